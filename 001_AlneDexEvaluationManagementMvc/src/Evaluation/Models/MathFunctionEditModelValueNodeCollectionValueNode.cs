@@ -1,0 +1,18 @@
+namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Models
+{
+	using System;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.MvcLib.Expressions;
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.MvcLib.Validation;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+	using AlneDex.EvaluationManagement.Mvc.Evaluation.Models.Generated;
+
+	[Serializable]
+	public partial class MathFunctionEditModelValueNodeCollectionValueNode : MathFunctionEditModelValueNodeCollectionValueNodeGenerated
+	{
+
+
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Linq.Expressions;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.EvaluationManagement.Mvc.Evaluation.Models.Generated;
+
+namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Models 
+{   
+	/// <summary>
+	/// Concrete value node for the edit model. It only forwards to the generated constructors.
+	/// </summary>
+	[Serializable()]
+    public class WeightingModelEditModelValueNode : WeightingModelEditModelValueNodeGenerated
+	{
+		#region Constructors and Initializers
+		/// <summary>
+        /// Initializes a new instance of the WeightingModelEditModelValueNode class. 
+        /// </summary>
+        public WeightingModelEditModelValueNode()
+		{	
+		} 
+
+        /// <summary>
+		/// Initializes a new instance of the WeightingModelEditModelValueNode class. 
+        /// </summary>
+		/// <param name="value">The default value for the WeightingModelEditModel</param> 
+        public WeightingModelEditModelValueNode(WeightingModelEditModel value)
+            : base(value)
+		{
+		} 
+ 
+		#endregion
+	}
+}

@@ -1,0 +1,49 @@
+using Fenlalio.CommonLibrary.MvcLib.Common.Mvc;
+using System;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.Common.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.Common;
+using Fenlalio.CommonLibrary.MvcLib.Common.Mvc.Filters;
+using Fenlalio.CommonLibrary.MvcLib.FormWizard;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.Common.UI;
+using Fenlalio.CommonLibrary.MvcLib.Components;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionResult;
+
+namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Views.Generated
+{
+    /// <summary>
+    /// Base page for relative scale management, typed to RelativeEvaluationScaleManagementModel.
+    /// </summary>
+    public abstract class RelativeEvaluationScaleManagementViewGenerated : MVCCommonViewPage<AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models.RelativeEvaluationScaleManagementModel>
+    {
+        protected MVCViewForm _frmMainForm;
+        protected MVCViewTable _tblMainTable;
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            
+            InitControls();
+        }
+
+        /// <summary>
+        /// Overrides should call this base so the form and main table are still read from ViewData.
+        /// </summary>
+        protected virtual void InitControls()
+        {
+            _frmMainForm = (MVCViewForm)ViewData["frmMainForm"];
+            // A missing entry leaves the table null rather than failing here.
+            _tblMainTable = (MVCViewTable)ViewData["tblMainTable"];
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using AlneDex.Mvc.Community.Administration.Models;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeEventUtils;
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+	/// <summary>
+	/// Generated Model Validator class. Do not update this class, instead update the class ApplicationClusterNodeModelValidator, which inherits this class. This class should never be touched by hand and it's functionality can and will change without any warning messages when the source code is being regenerated.
+	/// </summary>
+	[System.Serializable]
+	public abstract partial class ApplicationClusterNodeModelValidatorGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidator<ApplicationClusterNodeModel>
+	{
+		/// <summary>
+		/// Accepts every ApplicationClusterNodeModel. This always returns true, so any rule must be
+		/// added in the derived validator.
+		/// </summary>
+		protected override bool OnValidate(ApplicationClusterNodeModel node)
+		{
+			bool result = true;
+			return result;
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.TypeUtility;
+using AlneDex.Mvc.Community.Administration.Models;
+using Fenlalio.CommonLibrary.GenericList;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+using System.Xml.Serialization;
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+    [Serializable]
+    public abstract partial class GetMarketByCodeInMarketplaceQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<GetMarketByCodeInMarketplaceQueryResultSetModelValueNode, GetMarketByCodeInMarketplaceQueryResultSetModel>
+    {
+        /// <summary>
+        /// Protected; create the concrete collection value node subclass.
+        /// </summary>
+        protected GetMarketByCodeInMarketplaceQueryResultSetModelValueNodeCollectionValueNodeGenerated()
+            : base() { }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
+using AlneDex.Services.Community.Contracts.Models;
+using Fenlalio.CommonLibrary.MvcLib.Resources;
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+	/// <summary>
+	/// This cloud not be ObjectModel, since it is a Collection Node.
+	/// </summary>
+	[Serializable]
+	public abstract class GetUrlForApplicationInMarketplaceConfigurationQueryResultSetModelCollectionGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Administration.Models.GetUrlForApplicationInMarketplaceConfigurationQueryResultSetModel>
+	{
+
+		
+		
+
+
+		/// <summary>
+		/// Base for the application base-address collection. Because it is a NodeBase, it has no
+		/// validator and no dirty tracking of its own.
+		/// </summary>
+		protected GetUrlForApplicationInMarketplaceConfigurationQueryResultSetModelCollectionGenerated()
+			:base()	
+		{
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ObjectNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
+using AlneDex.Services.Community.Contracts.Models;
+using Fenlalio.CommonLibrary.MvcLib.Resources;
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+	[Serializable]
+	public abstract class GetUrlForApplicationInMarketplaceConfigurationQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<AlneDex.Mvc.Community.Administration.Models.GetUrlForApplicationInMarketplaceConfigurationQueryResultSetModelValueNode, AlneDex.Mvc.Community.Administration.Models.GetUrlForApplicationInMarketplaceConfigurationQueryResultSetModel>{
+
+		/// <summary>
+		/// Generated base for a collection of base-address wrappers. The wrapper type and the model
+		/// type must stay matched.
+		/// </summary>
+		protected GetUrlForApplicationInMarketplaceConfigurationQueryResultSetModelValueNodeCollectionValueNodeGenerated():base() {}
+
+	}
+
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Web;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{ 
+	[Serializable()]
+
+	public abstract partial class PortalGetActivePortalsQueryResultSetModelCollectionGenerated : NodeBase<PortalGetActivePortalsQueryResultSetModel>
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Administration.Models;
+using AlneDex.Mvc.Community.Administration.Models;
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+    /// <summary>
+    /// Represents the PortalSearchQueryParametersModel recurring generated commponent collection.
+    /// </summary>
+    [Serializable]
+    public abstract class PortalSearchQueryParametersModelCollectionGenerated : NodeBase<PortalSearchQueryParametersModel>
+    {
+    }
+}

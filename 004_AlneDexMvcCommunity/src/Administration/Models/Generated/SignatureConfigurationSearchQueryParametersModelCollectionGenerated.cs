@@ -1,0 +1,20 @@
+#pragma warning disable 1591
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+    /// <summary>
+    /// Model representing collection of SignatureConfigurationSearchQueryParametersModel objects
+    /// 
+    /// <br />
+    /// <em>WARNING: THIS IS A GENERATED FILE</em>
+    /// <br />
+    /// <em>The use of partial classes is encouraged whenever additional functionality or customizations are needed. Directly editing generated classes is strongly discouraged as the code could be completely overwritten
+    /// at next code generation run</em>. 
+    /// </summary>
+    [System.SerializableAttribute()]
+    public abstract class SignatureConfigurationSearchQueryParametersModelCollectionGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<SignatureConfigurationSearchQueryParametersModel>
+    {
+    }
+
+}
+#pragma warning restore 1591

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Mvc.Community.Administration.Models;
+
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+	/// <summary>
+	/// Generated class. Implementing partial methods and properties in other partial class files 
+	/// so that this file will not be overridden. This class should always be generated again when regenerated.
+	/// </summary>
+	[Serializable]
+	public abstract class SkinManagementModelCollectionGenerated : NodeBase<SkinManagementModel>
+	{
+		protected SkinManagementModelCollectionGenerated() { }
+	}
+}

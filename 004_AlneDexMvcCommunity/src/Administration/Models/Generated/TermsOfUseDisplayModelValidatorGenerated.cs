@@ -1,0 +1,27 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+    ///<summary>
+    ///Base generated validator <see cref="Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidator<TermsOfUseDisplayModel>"/> for view <c>TermsOfUseDisplay</c>.
+    ///</summary>
+    ///<remarks>
+    ///Do not update this class under any circumstances, as it's overwritten on each nHand gen operation.
+    ///</remarks>
+    [Serializable]
+    public abstract class TermsOfUseDisplayModelValidatorGenerated : NodeValidator<TermsOfUseDisplayModel>
+    {
+        /// <summary>
+        /// The OnValidate method ignores other calls, in order for us to not overwrite generated code. This method however can be overridden to contain custom validation.
+        /// </summary>
+        /// <param name="node">The current model to invoke validation on.</param>
+        protected override bool OnValidate(TermsOfUseDisplayModel node)
+        {
+            // No rule is checked here, so the model always passes unless a subclass overrides this
+            // method.
+            bool isValid = true;
+            return isValid;
+        }
+    }
+}

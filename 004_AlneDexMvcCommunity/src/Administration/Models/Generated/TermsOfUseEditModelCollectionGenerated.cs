@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+    ///<summary>
+    ///Base generated <see cref="NodeBase<TermsOfUseEditModel>"/> for view <c>TermsOfUseEdit</c>.
+    ///</summary>
+    ///<remarks>
+    ///Do not update this class under any circumstances, as it's overwritten on each nHand gen operation.
+    ///You might want to inherit the <see cref="TermsOfUseEditModelCollection"/> class instead, to add further validation/properties etc.
+    ///</remarks>
+    [Serializable]
+    public abstract class TermsOfUseEditModelCollectionGenerated : NodeBase<TermsOfUseEditModel>
+     
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+    ///<summary>
+    ///Base generated <see cref="MVCModelValueNodeCollectionBase<TermsOfUseEditModelValueNode,TermsOfUseEditModel>"/> for view <c>TermsOfUseEdit</c>.
+    ///</summary>
+    ///<remarks>
+    ///Do not update this class under any circumstances, as it's overwritten on each nHand gen operation.
+    ///</remarks>
+    [Serializable]
+    public abstract class TermsOfUseEditModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<TermsOfUseEditModelValueNode, TermsOfUseEditModel>
+
+    {
+    }
+}

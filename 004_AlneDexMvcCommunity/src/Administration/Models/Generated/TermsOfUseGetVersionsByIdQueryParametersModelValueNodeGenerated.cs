@@ -1,0 +1,39 @@
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+	#region Using Directives
+	using System;
+
+	using AlneDex.Mvc.Community.Administration.Models;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.DocumentsManager;
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.CommonLibrary.SOA.ErrorHandling;
+	#endregion Using Directives
+
+
+	///<summary>
+	///Query Parameters Model Generated class for TermsOfUse entity type. Model for filtering the Versions by given Id when searching for it by text.
+	///</summary>
+	[Serializable]
+	public abstract class TermsOfUseGetVersionsByIdQueryParametersModelValueNodeGenerated: MVCModelValueNodeBase<TermsOfUseGetVersionsByIdQueryParametersModel>
+	{
+		///<summary>
+		///Default constructor.
+		///</summary>
+		public TermsOfUseGetVersionsByIdQueryParametersModelValueNodeGenerated() { }
+
+		///<summary>
+		///Constructor with params.
+		///</summary>
+		///<param name="value">Model to set as value for the ValueNode</param>
+		public TermsOfUseGetVersionsByIdQueryParametersModelValueNodeGenerated(TermsOfUseGetVersionsByIdQueryParametersModel value) : base(value) { }
+
+		#region "Equals"
+		#endregion "Equals"
+	}
+
+}

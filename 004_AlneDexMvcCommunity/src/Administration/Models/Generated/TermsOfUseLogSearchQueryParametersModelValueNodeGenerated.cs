@@ -1,0 +1,32 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Administration.Models.Generated
+{
+    /// <summary>
+    /// Represents a collection of values that are handled by one type of
+    /// member (it is the next parent to <see cref="T:AlneDex.Mvc.Community.Administration.Models.TermsOfUseLogSearchQueryParametersModelValueNode"/>).
+    /// </summary>
+    [Serializable]
+    public abstract class TermsOfUseLogSearchQueryParametersModelValueNodeGenerated : MVCModelValueNodeBase<TermsOfUseLogSearchQueryParametersModel>
+    {
+        /// <summary>
+        /// Constructs a new TermsOfUseLogSearchQueryParametersModelValueNodeGenerated
+        /// with default values in members and no additional parameters.
+        /// </summary>
+        public TermsOfUseLogSearchQueryParametersModelValueNodeGenerated() : base()
+        {
+        }
+
+        /// <summary>
+        /// Constructs a new TermsOfUseLogSearchQueryParametersModelValueNodeGenerated
+        /// with default values in members and a given value.
+        /// </summary>
+        public TermsOfUseLogSearchQueryParametersModelValueNodeGenerated(TermsOfUseLogSearchQueryParametersModel value) : base(value)
+        {
+        }
+
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Mvc.Community.Administration.Models.Generated;
+
+using System.Xml.Serialization;
+
+namespace AlneDex.Mvc.Community.Administration.Models
+{
+    [Serializable]
+    public partial class GetPortalByCodeInMarketplaceQueryParametersModelValidator : GetPortalByCodeInMarketplaceQueryParametersModelValidatorGenerated
+    {
+        /// <summary>
+        /// Adds no rules of its own, so every portal parameter model validates.
+        /// </summary>
+        public GetPortalByCodeInMarketplaceQueryParametersModelValidator()
+            : base() { }
+    }
+}

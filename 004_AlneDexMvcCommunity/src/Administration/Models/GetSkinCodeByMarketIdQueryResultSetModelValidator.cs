@@ -1,0 +1,23 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Validation.ObjectModelValidation;
+using Fenlalio.CommonLibrary.MvcLib.Validation.NodeValidation;
+
+namespace AlneDex.Mvc.Community.Administration.Models
+{
+	[Serializable]
+	public class GetSkinCodeByMarketIdQueryResultSetModelValidator : AlneDex.Mvc.Community.Administration.Models.Generated.GetSkinCodeByMarketIdQueryResultSetModelValidatorGenerated {
+
+
+
+		/// <summary>
+		/// Any rules for skin-code models go here, in an OnValidate override.
+		/// </summary>
+		public GetSkinCodeByMarketIdQueryResultSetModelValidator() : base() {
+		}
+
+
+    }
+
+}

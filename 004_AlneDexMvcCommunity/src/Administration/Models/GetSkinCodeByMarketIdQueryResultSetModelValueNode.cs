@@ -1,0 +1,23 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Resources;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib;
+
+namespace AlneDex.Mvc.Community.Administration.Models
+{
+	[Serializable]
+	public class GetSkinCodeByMarketIdQueryResultSetModelValueNode : AlneDex.Mvc.Community.Administration.Models.Generated.GetSkinCodeByMarketIdQueryResultSetModelValueNodeGenerated{
+
+		public GetSkinCodeByMarketIdQueryResultSetModelValueNode() : base() {}
+
+
+		/// <summary>
+		/// Wraps an existing model. Handling of null is decided by MVCModelValueNodeBase.
+		/// </summary>
+		public GetSkinCodeByMarketIdQueryResultSetModelValueNode(GetSkinCodeByMarketIdQueryResultSetModel value) : base(value) { }
+
+	}
+
+}

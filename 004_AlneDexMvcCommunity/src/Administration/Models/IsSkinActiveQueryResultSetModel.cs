@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.Services.Contracts.Models;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Models.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Administration.Models
+{
+    /// <summary>
+    /// Concrete skin active result that the validator and wrappers are typed on.
+    /// </summary>
+    [Serializable]
+    public class IsSkinActiveQueryResultSetModel : AlneDex.Mvc.Community.Administration.Models.Generated.IsSkinActiveQueryResultSetModelGenerated
+    {
+    }
+}

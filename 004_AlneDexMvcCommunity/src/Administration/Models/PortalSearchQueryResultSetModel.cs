@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Resources;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using AlneDex.Mvc.Community.Administration.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Administration.Models
+{
+    /// <summary>
+    /// Represents the PortalSearchQueryResultSetModel.
+    /// </summary>
+    [Serializable]
+    public class PortalSearchQueryResultSetModel : PortalSearchQueryResultSetModelGenerated
+    {
+    }
+}

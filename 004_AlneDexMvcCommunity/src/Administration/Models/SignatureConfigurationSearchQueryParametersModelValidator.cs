@@ -1,0 +1,17 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common;
+
+using AlneDex.Mvc.Community.Administration.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Administration.Models
+{
+    /// <summary>
+	/// Validator for SignatureConfigurationSearchQueryParametersModel model node.
+	/// </summary>    
+	[Serializable()]
+    public class SignatureConfigurationSearchQueryParametersModelValidator : SignatureConfigurationSearchQueryParametersModelValidatorGenerated
+    {
+    }
+}

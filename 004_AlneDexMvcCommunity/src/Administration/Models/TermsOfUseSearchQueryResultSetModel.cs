@@ -1,0 +1,23 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Constants;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Administration.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Administration.Models
+{
+    /// <summary>
+    /// Result row model; fields and construction come from the generated base.
+    /// </summary>
+    [Serializable]
+    public class TermsOfUseSearchQueryResultSetModel : Generated.TermsOfUseSearchQueryResultSetModelGenerated
+    {
+        #region AA_Constructor: Put your constructors logic in the partial class constructor
+        #endregion
+
+        #region AA_CustomDeclarations: Put your custom declarations within the partial class
+
+        #endregion
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+
+using System.Web.Mvc;
+
+using Fenlalio.CommonLibrary.MvcLib.Controls.ControlBase;
+using Fenlalio.CommonLibrary.MvcLib.Controls;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+namespace AlneDex.Mvc.Community.Administration.Views.Generated
+{
+    /// <summary>
+    /// Defines the terms of use management view generated base class.
+    /// </summary>
+    public abstract class TermsOfUseManagementViewGenerated : MVCCommonViewPage<AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel>
+    {
+        /// <summary>
+        /// The form and the table are read under the keys frmMainForm and tblMainTable.
+        /// </summary>
+        protected MVCViewForm _frmMainForm;
+
+        protected MVCViewTable _tblMainTable;
+
+        /// <summary>
+        /// Base initialisation first, then the controls are read from ViewData.
+        /// </summary>
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            InitControls();
+        }
+
+        /// <summary>
+        /// A missing key leaves its field null. A wrong type throws InvalidCastException.
+        /// </summary>
+        protected virtual void InitControls()
+        {
+            _frmMainForm = (MVCViewForm) ViewData["frmMainForm"];
+            _tblMainTable = (MVCViewTable) ViewData["tblMainTable"];
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Administrativedocuments.Models
+{
+  	[Serializable]
+	public class AdministrativeDocumentTemplateEditModelValueNode : AdministrativeDocumentTemplateEditModelValueNodeGenerated
+	{			
+								
+		public AdministrativeDocumentTemplateEditModelValueNode() : base()
+		{			
+		}
+
+		public AdministrativeDocumentTemplateEditModelValueNode(AdministrativeDocumentTemplateEditModel value) : base(value)
+		{	
+		}
+	}
+}

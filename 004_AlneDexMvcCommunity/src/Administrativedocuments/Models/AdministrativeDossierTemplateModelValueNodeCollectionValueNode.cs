@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.PageModels;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Administrativedocuments.Models
+{
+    /// <summary>
+    /// Concrete collection of template value nodes, kept empty so generated code can be replaced.
+    /// </summary>
+    [System.Serializable]
+    public class AdministrativeDossierTemplateModelValueNodeCollectionValueNode : AlneDex.Mvc.Community.Administrativedocuments.Models.Generated.AdministrativeDossierTemplateModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

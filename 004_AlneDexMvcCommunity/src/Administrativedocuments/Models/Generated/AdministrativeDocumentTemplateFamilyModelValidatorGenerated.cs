@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Vortal.ReferenceData.Mvc.Core.Models;
+
+namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
+{
+    [Serializable]
+    public abstract class AdministrativeDocumentTemplateFamilyModelValidatorGenerated : NodeValidator<AdministrativeDocumentTemplateFamilyModel>
+    {
+        protected override bool OnValidate(AdministrativeDocumentTemplateFamilyModel node)
+		{
+		    bool result = true;
+
+		    return result;
+		}
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Logs;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using System.Linq.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+
+namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
+{
+/// <summary>
+/// Collection node whose items are value nodes that each wrap one display model.
+/// </summary>
+[System.SerializableAttribute]
+public abstract class AdministrativeDossierTemplateDisplayModelValueNodeCollectionValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeCollectionBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateDisplayModelValueNode, AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateDisplayModel>
+{
+}
+}

@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.PageModels;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
+{
+    /// <summary>
+    /// Collection of template value nodes; both type arguments must stay paired with the template
+    /// model.
+    /// </summary>
+    [System.Serializable]
+    public abstract class AdministrativeDossierTemplateModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<AdministrativeDossierTemplateModelValueNode,AdministrativeDossierTemplateModel>
+    {
+    }
+}

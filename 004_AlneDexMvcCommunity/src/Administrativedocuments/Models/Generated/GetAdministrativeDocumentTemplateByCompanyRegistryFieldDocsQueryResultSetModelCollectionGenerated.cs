@@ -1,0 +1,13 @@
+namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
+{
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using System;
+    
+    /// <summary>
+    /// Typed node base for a collection of template rows.
+    /// </summary>
+    [Serializable]
+    public abstract class GetAdministrativeDocumentTemplateByCompanyRegistryFieldDocsQueryResultSetModelCollectionGenerated : NodeBase<GetAdministrativeDocumentTemplateByCompanyRegistryFieldDocsQueryResultSetModel>
+    {
+    }
+}

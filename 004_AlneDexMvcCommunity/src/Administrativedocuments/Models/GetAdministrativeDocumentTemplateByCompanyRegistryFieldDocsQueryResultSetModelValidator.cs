@@ -1,0 +1,12 @@
+namespace AlneDex.Mvc.Community.Administrativedocuments.Models
+{
+    using System;
+
+    /// <summary>
+    /// Custom rules for template rows go here.
+    /// </summary>
+    [Serializable]
+    public class GetAdministrativeDocumentTemplateByCompanyRegistryFieldDocsQueryResultSetModelValidator : Generated.GetAdministrativeDocumentTemplateByCompanyRegistryFieldDocsQueryResultSetModelValidatorGenerated
+    {
+    }
+}

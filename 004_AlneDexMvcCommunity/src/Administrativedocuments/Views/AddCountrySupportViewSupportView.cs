@@ -1,0 +1,11 @@
+namespace AlneDex.Mvc.Community.Administrativedocuments.Views
+{
+    /// <summary>
+    /// Wrapper class around <see cref="Generated.AddCountrySupportViewSupportViewGenerated"/>.
+    /// This classes is generated only on the first generation.
+    /// </summary>
+    public class AddCountrySupportViewSupportView : Generated.AddCountrySupportViewSupportViewGenerated
+    {
+        
+    }
+}

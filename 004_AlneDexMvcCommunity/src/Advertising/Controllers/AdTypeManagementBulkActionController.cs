@@ -1,0 +1,46 @@
+using AlneDex.Mvc.Community.Advertising.Models;
+using AlneDex.Services.Community.Contracts.Advertising;
+using System.Web;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Control;
+using Fenlalio.CommonLibrary.MvcLib.Base.MVCEE;
+using Fenlalio.CommonLibrary.MvcLib.Base.MVCEE.Events;
+using Fenlalio.CommonLibrary.MvcLib.Base.MVCEE.MVCForms;
+using Fenlalio.CommonLibrary.MvcLib.List;
+using System.ComponentModel.DataAnnotations;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Base.MVCEE.Interfaces;
+using Fenlalio.CommonLibrary.MvcLib.Base.MVCEE.MVCForms.Templates.Interfaces;
+using Fenlalio.CommonLibrary.MvcLib.ContentPlaceHolders;
+using Fenlalio.CommonLibrary.MvcLib.ControlFactory;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.MasterPages;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.ViewBuilding;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.Validation;
+using AlneDex.Mvc.Community.Advertising.Controllers.Generated;
+
+namespace AlneDex.Mvc.Community.Advertising.Controllers
+{
+	/// <summary>
+	/// Concrete controller that MVC can instantiate. Everything it does comes from the abstract
+	/// generated base class, so custom overrides belong here, where they are kept apart from the
+	/// generated code.
+	/// </summary>
+	public class AdTypeManagementBulkActionController : AdTypeManagementBulkActionControllerGenerated
+	{
+		/// <summary>
+		/// A public parameterless constructor lets the default MVC controller factory create this
+		/// controller.
+		/// </summary>
+		public AdTypeManagementBulkActionController()
+			: base()
+		{
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+#region Namespaces And Usings
+namespace AlneDex.Mvc.Community.Advertising.Models
+{
+	/// <summary>
+    /// AdInstanceByCampaignIndexedSearchQueryParameters Model.
+    /// Any changes made here will be preserved
+    /// </summary>
+    [Serializable]
+    public class AdInstanceByCampaignIndexedSearchQueryParametersModel
+	    : Generated.AdInstanceByCampaignIndexedSearchQueryParametersModelGenerated
+    {
+		/// <summary>
+        /// Default constructor
+        /// </summary>
+        public AdInstanceByCampaignIndexedSearchQueryParametersModel()
+        {
+		}
+	}
+}
+#endregion

@@ -1,0 +1,23 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Advertising.Models
+{	
+    /// <summary>
+    /// AdInstanceByCampaignIndexedSearchQueryResultSet Model Value Node Collection.
+    /// Any changes made here will be preserved
+    /// </summary>
+    [Serializable]
+    public class AdInstanceByCampaignIndexedSearchQueryResultSetModelValueNodeCollectionValueNode
+		: Generated.AdInstanceByCampaignIndexedSearchQueryResultSetModelValueNodeCollectionValueNodeGenerated
+    {
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public AdInstanceByCampaignIndexedSearchQueryResultSetModelValueNodeCollectionValueNode()
+        {
+	    }
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Mvc.Community.Advertising.Views
+{
+	/// <summary>
+    /// Summary description for AdCampaignEditView
+	/// </summary>
+	public class AdCampaignEditView : Generated.AdCampaignEditViewGenerated
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Mvc.Community.Advertising.Views
+{
+	/// <summary>
+    /// Summary description for AdInstanceDisplayView
+	/// </summary>
+	public class AdInstanceDisplayView : Generated.AdInstanceDisplayViewGenerated
+	{
+	}
+}

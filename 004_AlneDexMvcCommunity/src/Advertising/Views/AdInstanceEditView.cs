@@ -1,0 +1,9 @@
+namespace AlneDex.Mvc.Community.Advertising.Views
+{
+	/// <summary>
+    /// Summary description for AdInstanceEditView
+	/// </summary>
+	public class AdInstanceEditView : Generated.AdInstanceEditViewGenerated
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Mvc.Community.Advertising.Views
+{
+	/// <summary>
+    /// Summary description for AdInstanceManagementView
+	/// </summary>
+	public class AdInstanceManagementView : Generated.AdInstanceManagementViewGenerated
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Mvc.Community.Advertising.Views
+{
+	/// <summary>
+    /// Summary description for AdTypeDetailView
+	/// </summary>
+	public class AdTypeDetailView : Generated.AdTypeDetailViewGenerated
+	{
+	}
+}

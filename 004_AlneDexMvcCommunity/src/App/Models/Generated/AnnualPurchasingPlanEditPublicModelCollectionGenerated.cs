@@ -1,0 +1,25 @@
+#region Using Directives
+using System;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.Translator.Mvc.Core.Utils;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.CommonLibrary.MvcBase.Utils;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using AlneDex.CommonBusiness.Contracts.Utils;
+
+#endregion
+
+namespace AlneDex.Mvc.Community.App.Models.Generated
+{
+	/// <summary>
+	/// This is a generated abstract class for <see cref="AnnualPurchasingPlanEditPublicModelCollection" />.
+	/// This class should not be modified.
+	/// </summary>
+	[Serializable]
+	public abstract class AnnualPurchasingPlanEditPublicModelCollectionGenerated : NodeBase<AnnualPurchasingPlanEditPublicModel>
+	{
+	}
+}

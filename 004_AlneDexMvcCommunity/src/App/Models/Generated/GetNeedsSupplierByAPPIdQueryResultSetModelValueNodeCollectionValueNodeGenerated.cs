@@ -1,0 +1,17 @@
+using System;
+using System.Linq.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.MvcBase;
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Community.App.Models;
+
+namespace AlneDex.Mvc.Community.App.Models.Generated 
+{ 
+    /// <summary>
+    /// Generated base for a collection of supplier-need value nodes.
+    /// </summary>
+    [Serializable]
+    public abstract class GetNeedsSupplierByAPPIdQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<GetNeedsSupplierByAPPIdQueryResultSetModelValueNode, GetNeedsSupplierByAPPIdQueryResultSetModel>
+    {
+    } 
+} 

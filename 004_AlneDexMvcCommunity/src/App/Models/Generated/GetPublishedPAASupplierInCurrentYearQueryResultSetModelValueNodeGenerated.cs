@@ -1,0 +1,28 @@
+using System;
+using System.Dynamic;
+using System.Linq.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.MvcBase;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+using Fenlalio.CommonLibrary.MvcLib.Utils.Scripting;
+using Fenlalio.CommonLibrary.MvcLib.Utils.Xml;
+
+using AlneDex.Mvc.Community.App.Models;
+
+namespace AlneDex.Mvc.Community.App.Models.Generated 
+{ 
+    /// <summary>
+    /// Generated value node that wraps a current-year published model.
+    /// </summary>
+    [Serializable]
+    public abstract class GetPublishedPAASupplierInCurrentYearQueryResultSetModelValueNodeGenerated : MVCModelValueNodeBase<GetPublishedPAASupplierInCurrentYearQueryResultSetModel>
+    {
+        public GetPublishedPAASupplierInCurrentYearQueryResultSetModelValueNodeGenerated() { } 
+        /// <summary>
+        /// Passes the given model to the base, which wraps it.
+        /// </summary>
+        public GetPublishedPAASupplierInCurrentYearQueryResultSetModelValueNodeGenerated(GetPublishedPAASupplierInCurrentYearQueryResultSetModel value) : base(value) {} 
+    } 
+} 

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using System.ComponentModel.DataAnnotations;
+
+namespace AlneDex.Mvc.Community.App.Models.Generated
+{    
+    /// <summary>
+    /// Typed node holding search parameter models; all behaviour comes from NodeBase.
+    /// </summary>
+    [Serializable()]
+    public abstract class NeedsSupplierSearchQueryParametersModelCollectionGenerated : NodeBase<NeedsSupplierSearchQueryParametersModel>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using AlneDex.Mvc.Community.Categories.Models.Generated;
+using System;
+
+
+namespace AlneDex.Mvc.Community.Categories.Models
+{
+	[Serializable]
+	public partial class CategoriesGroupModelValueNodeCollectionValueNode : CategoriesGroupModelValueNodeCollectionValueNodeGenerated
+	{
+
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Objects;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Categories.Models.Generated
+{
+	/// <summary>
+	/// Tree node base for a list of category rows from the given groups.
+	/// </summary>
+	[Serializable]
+	public abstract class GetAllCategoriesFromGivenGoupsQueryResultSetModelCollectionGenerated : NodeBase<GetAllCategoriesFromGivenGoupsQueryResultSetModel>
+	{
+	}
+}

@@ -1,0 +1,20 @@
+namespace AlneDex.Mvc.Community.Certificatekb.Models
+{
+	using System;
+	using System.Linq.Expressions;
+
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+	using AlneDex.Mvc.Community.Certificatekb.Models.Generated;
+
+	/// <summary>
+	/// Concrete collection of result-set models.
+	/// </summary>
+	[Serializable]
+	public class EldeDexLoggingSearchQueryResultSetModelCollection : EldeDexLoggingSearchQueryResultSetModelCollectionGenerated
+	{
+		public EldeDexLoggingSearchQueryResultSetModelCollection() : base() {}
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using Fenlalio.CommonLibrary.Common.Entities;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.BaseControllers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.Common.PagedReponse;
+using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
+using Fenlalio.CommonLibrary.MvcLib.Validators;
+
+namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated
+{
+    [Serializable]
+    public abstract partial class RecognizedCertificateIssuersIssuerQueryQueryResultSetModelValueNodeCollectionValueNodeGenerated: MVCModelValueNodeCollectionBase<RecognizedCertificateIssuersIssuerQueryQueryResultSetModelValueNode, RecognizedCertificateIssuersIssuerQueryQueryResultSetModel>
+    {
+        /// <summary>
+        /// Protected; collects value nodes that wrap result-set models.
+        /// </summary>
+        protected RecognizedCertificateIssuersIssuerQueryQueryResultSetModelValueNodeCollectionValueNodeGenerated() : base() { }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.MVC;
+using Fenlalio.Platform.Configuration;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+
+using Fenlalio.CommonLibrary.MvcBase.Logging;
+using Fenlalio.Platform.Platform.MVC.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Navigation;
+using Fenlalio.Platform.Platform.Logging;
+
+namespace AlneDex.Mvc.Community.Certificatekb.Models
+{
+    /// <summary>
+    /// Represents collection for 'RecognizedCertificateGenericDataEditModel'.<br/>
+    /// </summary>    
+    [System.Serializable]
+    public class RecognizedCertificateGenericDataEditModelCollection : global::AlneDex.Mvc.Community.Certificatekb.Models.Generated.RecognizedCertificateGenericDataEditModelCollectionGenerated
+    {         
+        /// <summary>
+        /// Standard constructor.
+        /// </summary>
+        public RecognizedCertificateGenericDataEditModelCollection()
+        {
+        }                         
+    }
+}

@@ -1,0 +1,25 @@
+namespace AlneDex.Mvc.Community.Certificatekb.Models
+{
+    using Fenlalio.CommonLibrary.Common;
+    using System;
+    using AlneDex.Mvc.Community.Certificatekb.Models.Generated;
+    
+
+    /// <summary>
+    /// Query result set for querying for all recognized certificates.
+    /// </summary>
+	/// <remarks>
+	/// This file is generated once. You can put all your additional code here.
+	/// </remarks>
+    [Serializable]
+    public class RecognizedCertificateSearchQueryQueryResultSetModelValidator : RecognizedCertificateSearchQueryQueryResultSetModelValidatorGenerated
+    {
+        #region Methods
+
+        #region Protected
+
+        #endregion Protected
+
+        #endregion Methods
+    }
+}

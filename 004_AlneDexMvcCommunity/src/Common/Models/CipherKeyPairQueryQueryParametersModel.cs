@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Common.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+
+namespace AlneDex.Mvc.Community.Common.Models 
+{
+	/// <summary>
+    /// CipherKeyPairQueryQueryParametersModel
+	/// </summary>
+	[System.Serializable]
+	public partial class CipherKeyPairQueryQueryParametersModel : CipherKeyPairQueryQueryParametersModelGenerated
+	{
+	}
+}

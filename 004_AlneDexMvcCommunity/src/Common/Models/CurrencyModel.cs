@@ -1,0 +1,20 @@
+using AlneDex.Mvc.Community.Common.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Common.Models
+{
+    /// <summary>
+    /// Currently empty, holding no fields.
+    /// </summary>
+    public class CurrencyModel
+    {
+        #region Constructors
+
+        public CurrencyModel()
+        {
+
+        }
+
+        #endregion Constructors        
+    }
+}

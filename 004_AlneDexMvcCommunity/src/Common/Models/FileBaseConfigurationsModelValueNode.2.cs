@@ -1,0 +1,34 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Validators;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Services.Community.ReferenceData.GlobalIds;
+
+namespace AlneDex.Mvc.Community.Common.Models
+{
+    /// <summary>
+    /// C#
+    /// </summary>
+    [Serializable]
+    public class FileBaseConfigurationsModelValueNode : AlneDex.Mvc.Community.Common.Models.Generated.FileBaseConfigurationsModelValueNodeGenerated
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="FileBaseConfigurationsModelValueNode"/> class.
+        /// </summary>
+        public FileBaseConfigurationsModelValueNode()
+            :base()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="FileBaseConfigurationsModelValueNode"/> class.
+        /// </summary>
+        /// <param name="value">The value.</param>
+        public FileBaseConfigurationsModelValueNode(FileBaseConfigurationsModel value)
+            : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Validators;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Services.Community.ReferenceData.GlobalIds;
+
+namespace AlneDex.Mvc.Community.Common.Models
+{
+    /// <summary>
+    /// C#
+    /// </summary>
+    [Serializable]
+    public class GeneralConfigurationModelValueNode : AlneDex.Mvc.Community.Common.Models.Generated.GeneralConfigurationModelValueNodeGenerated
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GeneralConfigurationModelValueNode"/> class.
+        /// </summary>
+        public GeneralConfigurationModelValueNode()
+            :base()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GeneralConfigurationModelValueNode"/> class.
+        /// </summary>
+        /// <param name="value">The value.</param>
+        public GeneralConfigurationModelValueNode(GeneralConfigurationModel value)
+            : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Common.Models.Generated
+{
+	[System.Serializable]
+	public abstract partial class BTMModelCollectionGenerated : NodeBase<BTMModel>
+	{
+	}
+}

@@ -1,0 +1,26 @@
+using System;  using System.Collections.Generic;  using System.Linq; using Fenlalio.CommonLibrary.MvcLib.TreeModel; using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; using Fenlalio.CommonLibrary.MvcLib.Utils;
+namespace AlneDex.Mvc.Community.Common.Models.Generated {
+                        ///<summary>
+            ///Base class for ErrorMessageSearchQueryParametersModel.
+            ///</summary><remarks>
+            ///No modifications should be applied to this file. All changes should be applied to the derived class.
+            ///</remarks>
+                    [Serializable()]
+    public abstract class ErrorMessageSearchQueryParametersModelValidatorGenerated : NodeValidator<ErrorMessageSearchQueryParametersModel>
+    {
+        #region Public Methods
+
+        /// <summary>
+        /// OnValidate overriding
+        /// </summary>
+        protected override bool OnValidate(ErrorMessageSearchQueryParametersModel node)
+        {
+            // The generated validator accepts every node; any real rules belong in the derived
+            // ErrorMessageSearchQueryParametersModelValidator.
+            bool retValue = true;
+            
+            return retValue;
+        }
+        #endregion
+    }
+}

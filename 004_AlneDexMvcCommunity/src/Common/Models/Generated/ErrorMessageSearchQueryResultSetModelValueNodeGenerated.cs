@@ -1,0 +1,21 @@
+using System;  using System.Collections.Generic;  using System.Linq; using Fenlalio.CommonLibrary.MvcLib.TreeModel; using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; using Fenlalio.CommonLibrary.MvcLib.Models; using Fenlalio.CommonLibrary.MvcLib.Utils;
+namespace AlneDex.Mvc.Community.Common.Models.Generated {
+                        ///<summary>
+            ///Base class for ErrorMessageSearchQueryResultSetModelValueNode.
+            ///</summary><remarks>
+            ///No modifications should be applied to this file. All changes should be applied to the derived class.
+            ///</remarks>
+                    [Serializable()]
+public abstract class ErrorMessageSearchQueryResultSetModelValueNodeGenerated : MVCModelValueNodeBase<ErrorMessageSearchQueryResultSetModel>
+    {
+        #region Constructors
+		/// <summary>
+		/// The parameterless constructor leaves the wrapped model to the base class; the other
+		/// constructor passes the given model through.
+		/// </summary>
+		public ErrorMessageSearchQueryResultSetModelValueNodeGenerated() { }
+        public ErrorMessageSearchQueryResultSetModelValueNodeGenerated(ErrorMessageSearchQueryResultSetModel value) : base(value) { }
+        #endregion
+
+    }
+}

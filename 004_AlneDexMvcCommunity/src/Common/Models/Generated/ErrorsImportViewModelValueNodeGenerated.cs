@@ -1,0 +1,20 @@
+using System;  using System.Collections.Generic;  using System.Linq; using Fenlalio.CommonLibrary.MvcLib.TreeModel; using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; using Fenlalio.CommonLibrary.MvcLib.Models; using Fenlalio.CommonLibrary.MvcLib.Utils;
+namespace AlneDex.Mvc.Community.Common.Models.Generated {
+                        ///<summary>
+            ///Base class for ErrorsImportViewModelValueNode.
+            ///</summary><remarks>
+            ///No modifications should be applied to this file. All changes should be applied to the derived class.
+            ///</remarks>
+                    [Serializable()]
+public abstract class ErrorsImportViewModelValueNodeGenerated : MVCModelValueNodeBase<ErrorsImportViewModel> 
+    {
+        #region Constructors
+		/// <summary>
+		/// The parameterless constructor leaves the wrapped model to the base; the other
+		/// constructor passes the given model through.
+		/// </summary>
+		public ErrorsImportViewModelValueNodeGenerated() { }
+        public ErrorsImportViewModelValueNodeGenerated(ErrorsImportViewModel value) : base(value) { }
+        #endregion
+    }
+}

@@ -1,0 +1,170 @@
+using System;
+using AlneDex.Mvc.Community.Companies.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
+using AlneDex.Mvc.Community.Translator.Models;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+using AlneDex.Mvc.Community.Companies.Controllers.Generated;
+using AlneDex.Mvc.Community.Translator.Models.Generated;
+using System.Web.Mvc;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common.Utilitaries;
+using Fenlalio.CommonLibrary.Exceptions;
+using AlneDex.Services.Community.Contracts.SoapClients;
+using AlneDex.Archive.Client;
+using Fenlalio.CommonLibrary.Configuration.Configuration;
+using Fenlalio.CommonLibrary.Exceptions.Exceptions;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Configuration;
+using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Resources;
+using Fenlalio.CommonLibrary.MvcBase.Resources.Texts;
+using Fenlalio.CommonLibrary.MvcBase.Resources.Texts.Resources;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements.Controls;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements.Controls.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Expressions.Util;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Generated.Consumer.Services;
+using Fenlalio.Receiver.Services.Contracts.Util;
+using Fenlalio.ReferenceData.Services.Contracts.Geo;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Services.Community.Contracts.Companies.Generated;
+using AlneDex.Services.Community.Contracts.Companies.Requests;
+using AlneDex.Services.Community.Contracts.Companies.Requests.Generated;
+using AlneDex.Services.Community.Contracts.Users;
+using AlneDex.Services.Community.Contracts.Users.Generated;
+using AlneDex.Services.Community.Contracts.Util;
+using AlneDex.Services.Community.Contracts.Util.Email;
+using AlneDex.Services.Community.Contracts.Util.Email.Generated;
+using AlneDex.Services.Community.Contracts.Util.Generated;
+using AlneDex.Services.Community.Contracts.Verticals;
+
+using AlneDex.Services.Community.Contracts.Administrativedocuments;
+using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
+using AlneDex.Mvc.Community.Administrativedocuments.Models;
+using Fenlalio.CommonLibrary.MetaModels.Elements.Other;
+
+namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
+{
+    /// <summary>
+    /// Representation of a AddAdministrativeDocumentsSupportController. This type is <b> generated </b>.
+    /// </summary>
+    public abstract partial class AddAdministrativeDocumentsSupportControllerGenerated : AlneDexMVCSupportControllerBase<CompanyRegistryConfigEditModel>
+    {
+        /// <summary>
+        /// The enumeration of actions that represent all sections of menu tool bar. This type is <b> generated </b>.
+        /// </summary>
+        protected enum ToolBarEnum
+        {
+            SelectDocuments,
+            ConfirmButton,
+            ClosePopUp,
+        }
+        
+        /// <summary>
+        /// Builds one option for the country filter list. The display text comes from the entry
+        /// value and the option value from its key.
+        /// </summary>
+        private MVCViewOption CreateCountryOption(KeyValuePairModelValueNode item)
+        {
+            return new MVCViewOption(null)
+            {
+                Text = item.Value.Value,
+                Value = item.Value.Key,
+                Selected = Model.SelectedCountryCode.HasValue && Model.SelectedCountryCode.Value.Equals(item.Value.Key.Value)
+            };
+        }
+        
+        /// <summary>
+        /// Returns the stored country filter element without building a new one.
+        /// </summary>
+        private MVCViewElement GetFilterByCountrySelect()
+        {
+            return _selFilterByCountry;
+        }
+        
+        private bool? IsAdministrativeDocumentTypeSelected()
+        {
+            // Short-circuits to false when no type is chosen, so the nullable result is never
+            // null. The comparison is an exact, case-sensitive match on the type code.
+            return Model.SelectedDocType2Add.HasValue && Object.Equals(Model.SelectedDocType2Add.Value, "ADMINISTRATIVE_DOCUMENT");
+        }
+        
+        private bool? IsCustomDocumentTypeSelected()
+        {
+            // Same rule as the administrative check but for the custom code. Both checks can't be
+            // true at once, and both are false when nothing is chosen.
+            return Model.SelectedDocType2Add.HasValue && Object.Equals(Model.SelectedDocType2Add.Value, "CUSTOM");
+        }
+        
+        /// <summary>
+        /// Holds the current result row and its checkbox so the per-row template selection can be
+        /// read and rendered. The item field must be assigned before the getters are called.
+        /// </summary>
+        private sealed class TemplateSelectionContext
+        {
+            public AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode item;
+            
+            public TemplateSelectionContext()
+            {
+            }
+            
+            public INode GetDocumentTemplateSelected()
+            {
+                return item.Value.DocumentTemplateSelected;
+            }
+            
+            public MVCViewElement GetSelectTemplateCheckBox()
+            {
+                return chkSelectTemplateP3Gen;
+            }
+            
+            /// <summary>
+            /// Element chkSelectTemplateP3. This member is <b> generated </b>.
+            /// </summary>
+            public MVCViewCheckBox chkSelectTemplateP3Gen;
+        }
+        
+        /// <summary>
+        /// Per-row context that tells whether a selected template still needs its periodicity
+        /// defined. The item field must be set before IsPeriodicityPending is called.
+        /// </summary>
+        private sealed class PeriodicityContext
+        {
+            public AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode item;
+            
+            public PeriodicityContext()
+            {
+            }
+            
+            /// <summary>
+            /// Never returns null even though the type is nullable, so callers can treat a null
+            /// result as impossible.
+            /// </summary>
+            public bool? IsPeriodicityPending()
+            {
+                bool e;
+                // Pending only when the template is selected, the row is periodic and no
+                // periodicity is defined yet. A false or missing selection short-circuits to false
+                // without reading the other flags. Periodicity and AlreadyDefinedPeriodicity are
+                // read through Value without a HasValue check, so both must be set on a selected
+                // row.
+                if ((item.Value.DocumentTemplateSelected.HasValue && item.Value.DocumentTemplateSelected.Value.Value) && item.Value.Periodicity.Value.Value)
+                {
+                    e = !item.Value.AlreadyDefinedPeriodicity.Value.Value;
+                }
+                else
+                {
+                    e = false;
+                }
+                return e;
+            }
+        }
+    }
+}

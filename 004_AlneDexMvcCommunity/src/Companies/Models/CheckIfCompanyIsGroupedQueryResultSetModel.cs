@@ -1,0 +1,13 @@
+using System;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+	/// <summary>
+	/// See: Fenlalio.Services.CommonModule.Managers.Company.Queries.CheckIfCompanyIsGroupedQueryResultSetModel
+	/// </summary>
+	[Serializable]
+    public class CheckIfCompanyIsGroupedQueryResultSetModel : CheckIfCompanyIsGroupedQueryResultSetModelGenerated
+    {
+    }
+}

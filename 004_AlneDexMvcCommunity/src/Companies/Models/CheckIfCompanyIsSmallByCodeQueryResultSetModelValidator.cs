@@ -1,0 +1,13 @@
+using System;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+	/// <summary>
+	/// Validator for the AlneDex.Mvc.Community.Companies.Models.CheckIfCompanyIsSmallByCodeQueryResultSetModel MVC model
+	/// </summary>
+	[Serializable]
+    public class CheckIfCompanyIsSmallByCodeQueryResultSetModelValidator : CheckIfCompanyIsSmallByCodeQueryResultSetModelValidatorGenerated
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+	public static partial class CompaniesModelsAdapter
+	{
+	}
+}

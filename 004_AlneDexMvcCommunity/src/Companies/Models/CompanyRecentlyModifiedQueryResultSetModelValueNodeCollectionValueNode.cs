@@ -1,0 +1,17 @@
+#region Using
+
+using System;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+
+#endregion
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+	/// <summary>
+	/// Value node holding a collection of result row value nodes.
+	/// </summary>
+	[Serializable]
+	public class CompanyRecentlyModifiedQueryResultSetModelValueNodeCollectionValueNode : CompanyRecentlyModifiedQueryResultSetModelValueNodeCollectionValueNodeGenerated
+	{
+	}
+}

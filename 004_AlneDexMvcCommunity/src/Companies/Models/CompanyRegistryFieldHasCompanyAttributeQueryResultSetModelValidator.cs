@@ -1,0 +1,26 @@
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+    /// <summary>
+    ///     <para>Validator for the model <see cref="CompanyRegistryFieldHasCompanyAttributeQueryResultSetModel" />.</para>
+    /// </summary>
+    [Serializable]
+    public class CompanyRegistryFieldHasCompanyAttributeQueryResultSetModelValidator : CompanyRegistryFieldHasCompanyAttributeQueryResultSetModelValidatorGenerated
+    {
+        #region Constructors and destructors
+
+        /// <summary>
+        ///     <para>Creates an instance of the <see cref="CompanyRegistryFieldHasCompanyAttributeQueryResultSetModelValidator"/> class.</para>
+        /// </summary>
+        public CompanyRegistryFieldHasCompanyAttributeQueryResultSetModelValidator()
+        {
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,19 @@
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Companies;
+using System;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+    //The code in this class is preserved if regeneration is done. No code outside of the namespaces is preserved (such as using statements)
+    [Serializable]
+    public class CompanyTypeProfileSearchOrderParamValueNodeCollection : Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<CompanyTypeProfileSearchOrderParamValueNode, CompanyTypeProfileSearchOrderParamDataContract?>
+    {
+        /// <summary>
+        /// This is a collection of nullable order values, so entries may hold no order at all.
+        /// </summary>
+        public CompanyTypeProfileSearchOrderParamValueNodeCollection()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SSO.STS.Mvc;
+using AlneDex.CommonBusiness.Mvc;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Companies;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.StateMachine;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+	[Serializable]
+	public partial class CompanyTypeScopeModelValidator : Generated.CompanyTypeScopeModelValidatorGenerated
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Concrete scope validator; no rules are added to the base, so validation always passes.
+		/// </summary>
+		public CompanyTypeScopeModelValidator() : base()
+		{
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using AlneDex.Services.Community.Contracts.Companies;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Constants;
+using AlneDex.Mvc.Community.Companies.Models;
+
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+    /// <summary>
+    /// A base abstract class for the <see cref="AlneDex.Mvc.Community.Companies.Models.CompanyBusinessUnitsSearchQueryParametersModelValidator "/> class.
+    /// </summary>
+    [Serializable] 
+    public abstract partial class CompanyBusinessUnitsSearchQueryParametersModelValidatorGenerated :  Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidator<CompanyBusinessUnitsSearchQueryParametersModel>
+    {
+        /// <summary>
+        /// Validates the current object.
+        /// </summary>
+        /// <param name="node">The node to which this validator is attached to.</param>
+        /// <returns></returns>
+        protected override bool OnValidate(CompanyBusinessUnitsSearchQueryParametersModel node)
+        {
+            // Nothing is checked, so any StartIdx and EndIdx pair passes, including a reversed or
+            // negative range. Any rules belong in the OnValidate override of the validator
+            // subclass.
+            bool result = true;
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Companies.Models;
+
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+    
+    [Serializable]
+    public abstract partial class CompanyDataSearchViewModelCollectionGenerated : NodeBase<CompanyDataSearchViewModel>
+    {        
+    }  
+}

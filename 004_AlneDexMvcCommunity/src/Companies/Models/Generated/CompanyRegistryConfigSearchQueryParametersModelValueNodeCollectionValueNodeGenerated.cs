@@ -1,0 +1,15 @@
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using AlneDex.Services.Community.Contracts.Companies;
+
+    /// <summary>
+    /// Generated base for a collection of search filter value nodes.
+    /// </summary>
+    [Serializable]
+    public abstract class CompanyRegistryConfigSearchQueryParametersModelValueNodeCollectionValueNodeGenerated
+        : MVCModelValueNodeCollectionBase<CompanyRegistryConfigSearchQueryParametersModelValueNode, CompanyRegistryConfigSearchQueryParametersModel>
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Services.Community.Contracts.Companies.Models;
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+	/// <summary>
+	/// Generated empty base for a collection of query-parameter models; extend it in the derived
+	/// class.
+	/// </summary>
+	[Serializable]
+	public abstract class CompanySearchAllCompaniesQueryParametersModelCollectionGenerated : NodeBase<Models.CompanySearchAllCompaniesQueryParametersModel>
+	{
+	}
+}

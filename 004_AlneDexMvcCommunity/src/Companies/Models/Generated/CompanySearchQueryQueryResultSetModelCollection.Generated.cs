@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+	/// <summary>
+	/// Generated base for a plain node collection of result rows.
+	/// </summary>
+	[Serializable]
+	public abstract class CompanySearchQueryQueryResultSetModelCollectionGenerated : NodeBase<CompanySearchQueryQueryResultSetModel>
+	{
+	}
+}

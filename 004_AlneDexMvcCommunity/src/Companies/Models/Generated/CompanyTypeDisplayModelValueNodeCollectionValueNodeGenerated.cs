@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using System;
+
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+    /// <summary>
+    /// CompanyTypeDisplay model value node collection generated class.
+    /// This class is a starting point for <code>CompanyTypeDisplayModelValueNodeCollectionValueNode</code>. Once CompanyTypeDisplayModelValueNodeCollectionValueNode is created,
+    /// this class will stop being generated.
+    /// </summary>
+    [Serializable]
+    public abstract class CompanyTypeDisplayModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<CompanyTypeDisplayModelValueNode, CompanyTypeDisplayModel>
+    {
+
+        #region Pluggable methods
+
+//Plugins: BEGIN:ValueNodeCollection
+//Plugins: END:ValueNodeCollection
+        #endregion
+    }
+
+}

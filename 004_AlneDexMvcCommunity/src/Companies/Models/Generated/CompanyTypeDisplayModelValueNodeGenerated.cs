@@ -1,0 +1,39 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using System;
+
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+    /// <summary>
+    /// CompanyTypeDisplay model value node generated class.
+    /// This class is a starting point for <code>CompanyTypeDisplayModelValueNode</code>. Once CompanyTypeDisplayModelValueNode is created,
+    /// this class will stop being generated.
+    /// </summary>
+    [Serializable]
+    public abstract class CompanyTypeDisplayModelValueNodeGenerated : MVCModelValueNodeBase<CompanyTypeDisplayModel>
+    {
+        /// <summary>
+        /// Creates the node with no model value. The base class decides what the node holds until a
+        /// value is assigned.
+        /// </summary>
+        public CompanyTypeDisplayModelValueNodeGenerated() : base()
+        {
+        }
+
+        /// <summary>
+        /// Wraps the given display model as this node's initial value, so the node starts out
+        /// holding that instance.
+        /// </summary>
+        public CompanyTypeDisplayModelValueNodeGenerated(CompanyTypeDisplayModel value) : base(value)
+        {
+        }
+
+        #region Pluggable methods
+
+//Plugins: BEGIN:ValueNode
+//Plugins: END:ValueNode
+        #endregion
+    }
+
+}

@@ -1,0 +1,50 @@
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+	using System;
+	using Fenlalio.CommonLibrary.Common;
+	
+	using Fenlalio.CommonLibrary.MetaModels.MetaModels.V1;
+	using AlneDex.Mvc.Community.Companies.Models;
+	
+	using System.Linq.Expressions;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcBase.BaseModels;
+	using Fenlalio.CommonLibrary.MvcBase.Resources;
+	using Fenlalio.CommonLibrary.MvcLib.Expressions;
+	
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.DocumentsManager.Models;
+	using Fenlalio.CommonLibrary.Services.Contracts;
+	using Fenlalio.Receiver.Services.Contracts;
+	using Fenlalio.ReferenceData.Services.Contracts;
+	using Fenlalio.Translator.Services.Contracts;
+	using Fenlalio.ReferenceData.Mvc.Client.Services;
+	
+	using AlneDex.Services.Community.Contracts;
+	using AlneDex.Services.Community.Contracts.Models;
+	using AlneDex.CommonBusiness.Services.Contracts;
+	using AlneDex.CommonBusiness.Mvc.Models;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+	using Fenlalio.CommonLibrary.MvcBase.Helpers;
+
+	using AlneDex.Mvc.Community.Administration.Models;
+	using Fenlalio.ReferenceData.Mvc.Core.Models;
+
+	/// <summary>
+	/// Base validator for the edit model; it accepts every node, so the rules live in the subclass
+	/// that overrides OnValidate.
+	/// </summary>
+	[Serializable]
+	public abstract class CompanyTypeEditModelValidatorGenerated : NodeValidator<CompanyTypeEditModel>
+	{
+		/// <summary>
+		/// Returns true for any node; a subclass that calls this first starts from a valid result
+		/// and only turns it false.
+		/// </summary>
+		protected override bool OnValidate(CompanyTypeEditModel node)
+		{
+			var valid = true;
+			return valid;
+		}
+	}
+}

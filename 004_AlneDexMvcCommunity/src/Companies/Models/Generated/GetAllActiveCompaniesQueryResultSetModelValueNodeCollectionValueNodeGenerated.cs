@@ -1,0 +1,24 @@
+using System;
+using AlneDex.Mvc.Community.Companies.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Mvc.Community;
+
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+	/// <summary>
+	/// Collection value model definition for GetAllActiveCompaniesQueryResultSetModel.
+	/// <para>No description in DB.</para>
+	/// </summary>
+	[Serializable]
+	public abstract class GetAllActiveCompaniesQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<GetAllActiveCompaniesQueryResultSetModelValueNode, GetAllActiveCompaniesQueryResultSetModel>
+	{
+
+		/// <summary>
+		/// Basic constructor, protected just to avoid invalid collection value instantiation.
+		/// </summary>
+		protected GetAllActiveCompaniesQueryResultSetModelValueNodeCollectionValueNodeGenerated()
+		{
+		}
+	}
+}

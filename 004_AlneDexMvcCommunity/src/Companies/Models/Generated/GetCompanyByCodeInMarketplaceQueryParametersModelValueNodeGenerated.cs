@@ -1,0 +1,24 @@
+#pragma warning disable
+
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using CommonTypes = Fenlalio.CommonLibrary.Common.CommonTypes;
+using ThreadsConstants = Fenlalio.CommonLibrary.Common.ThreadsConstants;
+using LibDefaultValues = Fenlalio.CommonLibrary.Common.LibDefaultValues;
+
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+     
+    [Serializable]
+     
+    public abstract partial class GetCompanyByCodeInMarketplaceQueryParametersModelValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<GetCompanyByCodeInMarketplaceQueryParametersModel>
+    {
+        public GetCompanyByCodeInMarketplaceQueryParametersModelValueNodeGenerated() : base() {}
+        /// <summary>
+        /// The overload that takes a value wraps a parameters model that is already filled.
+        /// </summary>
+        public GetCompanyByCodeInMarketplaceQueryParametersModelValueNodeGenerated(GetCompanyByCodeInMarketplaceQueryParametersModel value) : base(value) {}
+    }
+}

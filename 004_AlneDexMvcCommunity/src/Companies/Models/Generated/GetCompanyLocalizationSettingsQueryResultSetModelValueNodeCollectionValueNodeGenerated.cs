@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Companies.Models.Generated
+{
+    /// <summary>
+    /// Collection keyed on the localization wrapper and model types.
+    /// </summary>
+    [Serializable]
+    public abstract class GetCompanyLocalizationSettingsQueryResultSetModelValueNodeCollectionValueNodeGenerated:MVCModelValueNodeCollectionBase<GetCompanyLocalizationSettingsQueryResultSetModelValueNode, GetCompanyLocalizationSettingsQueryResultSetModel>
+    {
+    }
+
+}

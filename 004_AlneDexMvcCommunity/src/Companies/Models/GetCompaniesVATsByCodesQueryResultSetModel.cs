@@ -1,0 +1,13 @@
+using System;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+	/// <summary>
+	/// Concrete company tax-number row.
+	/// </summary>
+	[Serializable]
+	public class GetCompaniesVATsByCodesQueryResultSetModel : GetCompaniesVATsByCodesQueryResultSetModelGenerated
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+	/// <summary>
+	/// Concrete wrapper that passes both constructors through to the generated base.
+	/// </summary>
+	[Serializable]
+	public class GetCompaniesVATsByCodesQueryResultSetModelValueNode : GetCompaniesVATsByCodesQueryResultSetModelValueNodeGenerated
+	{
+		public GetCompaniesVATsByCodesQueryResultSetModelValueNode() : base()
+		{
+		}
+
+		public GetCompaniesVATsByCodesQueryResultSetModelValueNode(GetCompaniesVATsByCodesQueryResultSetModel value) : base(value)
+		{
+		}
+	}
+}

@@ -1,0 +1,23 @@
+#pragma warning disable
+
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using CommonTypes = Fenlalio.CommonLibrary.Common.CommonTypes;
+using ThreadsConstants = Fenlalio.CommonLibrary.Common.ThreadsConstants;
+using LibDefaultValues = Fenlalio.CommonLibrary.Common.LibDefaultValues;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+     
+    [Serializable]
+     
+    public partial class GetCompanyByCodeInMarketplaceQueryParametersModelCollection : Generated.GetCompanyByCodeInMarketplaceQueryParametersModelCollectionGenerated
+    {
+        /// <summary>
+        /// A node that holds parameters models.
+        /// </summary>
+        public GetCompanyByCodeInMarketplaceQueryParametersModelCollection() : base() {}
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+    /// <summary>
+    /// Concrete label validator; accepts every model.
+    /// </summary>
+    [Serializable]
+    public class GetCompanyLabelsQueryResultSetModelValidator:GetCompanyLabelsQueryResultSetModelValidatorGenerated
+    {
+    }
+
+}

@@ -1,0 +1,20 @@
+using System; 
+using Fenlalio.CommonLibrary.MvcLib.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
+using Fenlalio.CommonLibrary.MvcLib.Bundling; 
+using Fenlalio.CommonLibrary.MvcLib.Models; 
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+	/// <summary>
+	/// Custom validation goes here; none is defined, so validation always passes.
+	/// </summary>
+	[Serializable]
+	public class GetCompanyResponsibleUserQueryResultSetModelValidator : GetCompanyResponsibleUserQueryResultSetModelValidatorGenerated
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using System; 
+using Fenlalio.CommonLibrary.MvcLib.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
+using Fenlalio.CommonLibrary.MvcLib.Bundling; 
+using Fenlalio.CommonLibrary.MvcLib.Models; 
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+	/// <summary>
+	/// Place for parameter validation; none is defined yet, so checks such as a required reference
+	/// are not enforced.
+	/// </summary>
+	[Serializable]
+	public class GetCompanyTypeByReferenceQueryParametersModelValidator : GetCompanyTypeByReferenceQueryParametersModelValidatorGenerated
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models.GenericDataSource;
+using Fenlalio.CommonLibrary.MvcLib.Models.ValueNodes;
+using AlneDex.Mvc.Community.Companies.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+	/// <summary>
+	/// Concrete collection of parameter models with no members of its own.
+	/// </summary>
+	[Serializable]
+	public class GetContactsFromCompaniesQueryParametersModelCollection : GetContactsFromCompaniesQueryParametersModelCollectionGenerated 
+	{
+
+	}
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+    [System.Serializable()]
+    /// <summary>
+    /// A strongly-typed validator class for <see cref="GetMarketplaceEndpointByCompanyCodeQueryResultSetModel"/> that perform business validation.<br />
+    /// </summary>
+    public partial class GetMarketplaceEndpointByCompanyCodeQueryResultSetModelValidator : Generated.GetMarketplaceEndpointByCompanyCodeQueryResultSetModelValidatorGenerated
+    {
+    }
+}

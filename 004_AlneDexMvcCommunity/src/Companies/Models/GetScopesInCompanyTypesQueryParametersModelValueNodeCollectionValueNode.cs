@@ -1,0 +1,13 @@
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+    /// <summary>
+    /// Concrete name for the generated collection value node. It adds nothing.
+    /// </summary>
+    [System.Serializable()]
+    /// <summary>
+    /// A strongly-typed to GetScopesInCompanyTypesQueryParametersModelValueNodeCollection that acts as a <see cref="Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase"/> value node.
+    /// </summary>
+    public class GetScopesInCompanyTypesQueryParametersModelValueNodeCollectionValueNode : Generated.GetScopesInCompanyTypesQueryParametersModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

@@ -1,0 +1,54 @@
+namespace AlneDex.Mvc.Community.Companies.Views.Generated {
+    using System;
+    using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.DocumentsManager;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Models.Forms;
+    using Fenlalio.CommonLibrary.MvcLib.Models.Tables;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections.BaseValues;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections.BaseValues.Collections;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections.QueryCollections;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections.StringValues;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections.StringValues.Collections;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ControlInternals.ValidationManagement;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.Views;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    
+    
+    /// <summary>
+    /// Base class for views being rendered using CompanyRegistrationConfirmationManagementBulkActionModel
+    /// </summary>
+    public abstract class CompanyRegistrationConfirmationManagementBulkActionViewGenerated : MVCCommonViewPage<AlneDex.Mvc.Community.Companies.Models.CompanyRegistrationConfirmationManagementBulkActionModel> {
+        
+        /// <summary>
+        /// Auto generated field
+        /// </summary>
+        protected MVCViewForm _frmMainForm;
+        
+        /// <summary>
+        /// Auto generated field
+        /// </summary>
+        protected MVCViewTable _tblMainTable;
+        
+        /// <summary>
+        /// The controls are read after base.OnInit, so the lookups see this request's ViewData.
+        /// </summary>
+        protected override void OnInit(EventArgs e) {
+            base.OnInit(e);
+            InitControls();
+        }
+        
+        /// <summary>
+        /// Binds the form and the table by key for the bulk action page. A missing key gives null
+        /// and a wrong type throws InvalidCastException. Override it to bind further elements.
+        /// </summary>
+        protected virtual void InitControls() {
+            _frmMainForm = ((MVCViewForm)(ViewData["frmMainForm"]));
+            _tblMainTable = ((MVCViewTable)(ViewData["tblMainTable"]));
+        }
+    }
+}

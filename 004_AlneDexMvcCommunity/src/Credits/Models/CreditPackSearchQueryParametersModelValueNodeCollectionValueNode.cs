@@ -1,0 +1,12 @@
+namespace AlneDex.Mvc.Community.Credits.Models
+{
+    using AlneDex.Mvc.Community.Credits.Models.Generated;
+
+    /// <summary>
+    /// ValueNode Type that wraps/represents a Collection of CreditPackSearchQueryParametersModel.             
+    /// </summary>
+    [System.Serializable]
+    public class CreditPackSearchQueryParametersModelValueNodeCollectionValueNode : CreditPackSearchQueryParametersModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

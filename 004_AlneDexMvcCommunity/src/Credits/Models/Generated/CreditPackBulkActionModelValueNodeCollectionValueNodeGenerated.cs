@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using System;
+using AlneDex.Mvc.Community.Credits.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+namespace AlneDex.Mvc.Community.Credits.Models.Generated
+{
+    /// <summary>
+    /// Empty base for a collection of wrapped bulk action models, typed by both the node and the
+    /// model.
+    /// </summary>
+    [Serializable]
+    public abstract class CreditPackBulkActionModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<CreditPackBulkActionModelValueNode, CreditPackBulkActionModel>
+    {
+    }
+}

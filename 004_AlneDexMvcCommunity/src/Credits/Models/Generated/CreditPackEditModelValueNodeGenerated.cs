@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using System;
+using AlneDex.Mvc.Community.Credits.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+namespace AlneDex.Mvc.Community.Credits.Models.Generated
+{
+    /// <summary>
+    /// Wraps an edit model so it can be held as a value in another tree.
+    /// </summary>
+    [Serializable]
+    public abstract class CreditPackEditModelValueNodeGenerated : MVCModelValueNodeBase<CreditPackEditModel>
+    {
+        public CreditPackEditModelValueNodeGenerated() { }
+        public CreditPackEditModelValueNodeGenerated(CreditPackEditModel value) : base(value) { }
+    }
+}

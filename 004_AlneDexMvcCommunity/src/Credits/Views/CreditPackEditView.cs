@@ -1,0 +1,8 @@
+using AlneDex.Mvc.Community.Credits.Views.Generated;
+
+namespace AlneDex.Mvc.Community.Credits.Views{
+	/// <summary>
+	/// Concrete edit page; all behaviour comes from the base class.
+	/// </summary>
+	public class CreditPackEditView: CreditPackEditViewGenerated{ }
+}

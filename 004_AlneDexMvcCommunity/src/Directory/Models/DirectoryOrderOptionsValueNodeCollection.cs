@@ -1,0 +1,23 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serializers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.DataTransformers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeMergers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Validation.Contracts;
+using System.Web.Mvc;
+using AlneDex.Services.Community.Contracts.Directory;
+
+namespace AlneDex.Mvc.Community.Directory.Models
+{
+    /// <summary>
+    /// A serializable collection of order-option nodes whose primitive value type is the nullable
+    /// enum, so an unset option can be held.
+    /// </summary>
+    [Serializable]
+    public class DirectoryOrderOptionsValueNodeCollection : PrimitiveValueNodeCollectionBase<DirectoryOrderOptionsValueNode, DirectoryOrderOptionsDataContract?>
+    {
+        public DirectoryOrderOptionsValueNodeCollection() : base() { }
+    }
+}

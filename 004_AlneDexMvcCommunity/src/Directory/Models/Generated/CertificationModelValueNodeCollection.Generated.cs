@@ -1,0 +1,21 @@
+#region
+
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Services.Community.Contracts.Directory.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+#endregion
+
+namespace AlneDex.Mvc.Community.Directory.Models.Generated
+{
+    /// <summary>
+    /// Collection of CertificationModelValueNode.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "[Justify why this message can be ignored, why can't the code be changed.]")]
+    [Serializable]
+    public abstract class CertificationModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<CertificationModelValueNode, AlneDex.Mvc.Community.Directory.Models.CertificationModel>
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
+
+namespace AlneDex.Mvc.Community.Directory.Models.Generated
+{
+    /// <summary>
+    /// Base for a collection of value nodes, each wrapping one recommendation row.
+    /// </summary>
+    [Serializable]
+    public abstract class CompanyProfileGetRecomendationsQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<CompanyProfileGetRecomendationsQueryResultSetModelValueNode, CompanyProfileGetRecomendationsQueryResultSetModel>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Directory.Models.Generated {
+  /// <summary>
+  /// Generated collection of row value nodes, pairing the node type with the row type it wraps.
+  /// </summary>
+  [Serializable]
+  public abstract class GetDirectoryDataToExportQueryResultSetModelValueNodeCollectionValueNodeGenerated: MVCModelValueNodeCollectionBase<GetDirectoryDataToExportQueryResultSetModelValueNode, GetDirectoryDataToExportQueryResultSetModel> {
+  }
+}

@@ -1,0 +1,22 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Globalization;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Directory.Models {
+  /// <summary>
+  /// Concrete collection of export rows; it adds nothing to the generated base.
+  /// </summary>
+  [Serializable]
+  public class GetDirectoryDataToExportQueryResultSetModelCollection: GetDirectoryDataToExportQueryResultSetModelCollectionGenerated{
+
+    /// <summary>
+    /// Only calls the base constructor.
+    /// </summary>
+    public GetDirectoryDataToExportQueryResultSetModelCollection(): base() {
+    }
+  }
+}

@@ -1,0 +1,22 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Globalization;
+using AlneDex.Mvc.Community.Directory.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Directory.Models {
+  /// <summary>
+  /// Concrete import validator; custom checks go here and run alongside the generated one.
+  /// </summary>
+  [Serializable]
+  public class GetDirectoryDataToImportQueryResultSetModelValidator: GetDirectoryDataToImportQueryResultSetModelValidatorGenerated{
+
+    /// <summary>
+    /// Only calls the base, so no rules are added unless members are written here.
+    /// </summary>
+    public GetDirectoryDataToImportQueryResultSetModelValidator(): base() {
+    }
+  }
+}

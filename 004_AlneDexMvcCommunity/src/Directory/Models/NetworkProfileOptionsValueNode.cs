@@ -1,0 +1,90 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.DataAccess;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Community.Contracts.Directory;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Directory.Models
+{
+	/// <summary>
+	/// An enum value node that also compares against the enum member's name as a string.
+	/// </summary>
+	[Serializable]
+	public class NetworkProfileOptionsValueNode : Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNodeBase<NetworkProfileOptionsDataContract>
+	{
+		public NetworkProfileOptionsValueNode()
+		{
+		}
+
+		public NetworkProfileOptionsValueNode(NetworkProfileOptionsDataContract value) : base(value)
+		{
+		}
+		/// <summary>
+		/// A null node, or a node with no value, equals only a null, empty or whitespace string.
+		/// Any other text goes to Enum.Parse, which throws if the name is not a member of
+		/// NetworkProfileOptionsDataContract.
+		/// </summary>
+		public static bool operator ==(NetworkProfileOptionsValueNode v1, string v2)
+		{
+			if ((object)v1 != null && (v1.Value != null))
+			{
+				if (!string.IsNullOrWhiteSpace(v2))
+				{
+					return v1.Value.Value.Equals((NetworkProfileOptionsDataContract)Enum.Parse(typeof(NetworkProfileOptionsDataContract), v2));
+				}
+				else
+				{
+					return false;
+				}
+			}
+			else
+			{
+				if (string.IsNullOrWhiteSpace(v2))
+				{
+					return true;
+				}
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// Always the exact negation of ==, including the exception thrown for an unknown name.
+		/// </summary>
+		public static bool operator !=(NetworkProfileOptionsValueNode v1, string v2)
+		{
+			if ((object)v1 != null && (v1.Value != null))
+			{
+				if (!string.IsNullOrWhiteSpace(v2))
+				{
+					return !v1.Value.Value.Equals((NetworkProfileOptionsDataContract)Enum.Parse(typeof(NetworkProfileOptionsDataContract), v2));
+				}
+				else
+				{
+					return true;
+				}
+			}
+			else
+			{
+				if (!string.IsNullOrWhiteSpace(v2))
+				{
+					return true;
+				}
+				return false;
+			}
+		}
+		
+		/// <summary>
+		/// Kept only because == and != are overloaded. It follows the base behaviour.
+		/// </summary>
+		public override int GetHashCode()
+        {
+			return base.GetHashCode();
+        }
+
+		public override bool Equals(object obj)
+		{
+			return base.Equals(obj);
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace AlneDex.Mvc.Community.Directory.Models
+{
+    /// <summary>
+    /// Adds nothing to the generated collection base.
+    /// </summary>
+    [Serializable]
+    public class NetworkRecommendationModelCollection : Generated.NetworkRecommendationModelCollectionGenerated
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.Base;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using AlneDex.Mvc.Community.Directory.Models;
+using AlneDex.Mvc.Community.Directory.Views.Generated;
+
+
+using Fenlalio.CommonLibrary.MvcLib.Views;
+
+
+namespace AlneDex.Mvc.Community.Directory.Views
+{
+    /// <summary>
+    /// Concrete feedback management page; the form and table fields are set in the generated
+    /// OnInit.
+    /// </summary>
+    public class CompanyFeedbackManagementView : CompanyFeedbackManagementViewGenerated
+    {
+	}
+}

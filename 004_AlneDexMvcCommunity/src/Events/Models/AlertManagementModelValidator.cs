@@ -1,0 +1,14 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using AlneDex.Services.Community.Contracts.Events;
+
+namespace AlneDex.Mvc.Community.Events.Models
+{    
+    /// <summary>
+    /// Represents a IValidator that contains validatable instances of the AlertManagementModel
+    /// </summary>
+    [Serializable]
+    public partial class AlertManagementModelValidator : Generated.AlertManagementModelValidatorGenerated
+    {
+	}
+}

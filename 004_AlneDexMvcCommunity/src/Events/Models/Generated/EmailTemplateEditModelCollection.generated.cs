@@ -1,0 +1,13 @@
+namespace AlneDex.Mvc.Community.Events.Models.Generated {
+    using System;
+    using AlneDex.Mvc.Community.Shared;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    
+    
+    /// <summary>
+    /// Node holding EmailTemplateEditModel items. It adds no members of its own.
+    /// </summary>
+    [Serializable()]
+    public abstract class EmailTemplateEditModelCollectionGenerated : NodeBase<EmailTemplateEditModel> {
+    }
+}

@@ -1,0 +1,31 @@
+using AlneDex.Mvc.Community.Events.Models;
+using AlneDex.Mvc.Community.Events.Models.Generated;
+using AlneDex.Services.Community.Contracts.Events;
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Extenssions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Services.Contracts.CommunityFramework;
+
+namespace AlneDex.Mvc.Community.Events.Models.Generated
+{
+    /// <summary>
+    /// This class is auto generated. Do not modify.
+    /// To override it, please modify GetSubjectByEmailContentIdAndLanguageQueryResultSetModelValueNode, found in the same folder.
+    /// </summary>
+    [Serializable]
+    public abstract class GetSubjectByEmailContentIdAndLanguageQueryResultSetModelValueNodeGenerated : MVCModelValueNodeBase<GetSubjectByEmailContentIdAndLanguageQueryResultSetModel>
+    {
+        /// <summary>
+        /// Forwarding constructors. The parameterless one leaves the wrapped model unset.
+        /// </summary>
+        public GetSubjectByEmailContentIdAndLanguageQueryResultSetModelValueNodeGenerated() : base() { }
+        /// <summary>
+        /// This constructor wraps the given subject result model.
+        /// </summary>
+        public GetSubjectByEmailContentIdAndLanguageQueryResultSetModelValueNodeGenerated(GetSubjectByEmailContentIdAndLanguageQueryResultSetModel value) : base(value) { }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Community.Help.Models.Generated{
+    /// <summary><para>This file contains the machine generated node for the chain of two classes (ValueNode - CollectionValueNode) of the 'HelpManagerQuickPreviewModelValueNodeCollection'</para>
+	/// <para>You can extend or modify both classes directly, as this file is generated only upon creation</para></summary>
+    [Serializable]
+    public abstract class HelpManagerQuickPreviewModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<HelpManagerQuickPreviewModelValueNode, AlneDex.Mvc.Community.Help.Models.HelpManagerQuickPreviewModel>
+    {
+        /// <summary>
+        /// Protected; instances are created through the concrete subclass.
+        /// </summary>
+        protected HelpManagerQuickPreviewModelValueNodeCollectionValueNodeGenerated()
+        {
+        }
+    }
+}

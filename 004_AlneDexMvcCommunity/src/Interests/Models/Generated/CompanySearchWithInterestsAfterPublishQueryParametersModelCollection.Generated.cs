@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models.Gui;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Validation;
+using Fenlalio.CommonLibrary.MvcLib.Services;
+
+namespace AlneDex.Mvc.Community.Interests.Models.Generated
+{
+    /// <summary>
+    /// Node base typed to the parameters model. It declares no members.
+    /// </summary>
+    [Serializable]
+    public abstract class CompanySearchWithInterestsAfterPublishQueryParametersModelCollectionGenerated : NodeBase<CompanySearchWithInterestsAfterPublishQueryParametersModel>
+    {
+    }
+}

@@ -1,0 +1,33 @@
+namespace AlneDex.Mvc.Community.Interests.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.Presentation.Utilities;
+    using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
+    using AlneDex.Mvc.Community.Interests.Models.Generated;
+    using AlneDex.Services.Community.Contracts.Interests;
+    
+    
+    /// <summary>
+    /// View Node Class for ValueModel:InterestGetByFiltersQueryParametersModel
+    /// </summary>
+    [System.Serializable()]
+    public class InterestGetByFiltersQueryParametersModelValueNode : InterestGetByFiltersQueryParametersModelValueNodeGenerated
+    {
+        /// <summary>
+        /// Empty node, with no model value set yet.
+        /// </summary>
+        public InterestGetByFiltersQueryParametersModelValueNode()
+        {
+        }
+        
+        /// <summary>
+        /// Node holding the given parameters model as its value.
+        /// </summary>
+        public InterestGetByFiltersQueryParametersModelValueNode(InterestGetByFiltersQueryParametersModel value) : 
+                base(value)
+        {
+        }
+    }
+}

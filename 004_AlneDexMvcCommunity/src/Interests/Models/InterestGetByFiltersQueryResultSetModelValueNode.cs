@@ -1,0 +1,33 @@
+namespace AlneDex.Mvc.Community.Interests.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.Presentation.Utilities;
+    using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
+    using AlneDex.Mvc.Community.Interests.Models.Generated;
+    using AlneDex.Services.Community.Contracts.Interests;
+    
+    
+    /// <summary>
+    /// View Node Class for ValueModel:InterestGetByFiltersQueryResultSetModel
+    /// </summary>
+    [System.Serializable()]
+    public class InterestGetByFiltersQueryResultSetModelValueNode : InterestGetByFiltersQueryResultSetModelValueNodeGenerated
+    {
+        /// <summary>
+        /// Empty node, with no result row set yet.
+        /// </summary>
+        public InterestGetByFiltersQueryResultSetModelValueNode()
+        {
+        }
+        
+        /// <summary>
+        /// Node holding the given result row as its value.
+        /// </summary>
+        public InterestGetByFiltersQueryResultSetModelValueNode(InterestGetByFiltersQueryResultSetModel value) : 
+                base(value)
+        {
+        }
+    }
+}

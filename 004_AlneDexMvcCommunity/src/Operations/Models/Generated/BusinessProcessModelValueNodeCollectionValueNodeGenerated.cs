@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+
+namespace AlneDex.Mvc.Community.Operations.Models.Generated
+{
+    /// <summary>
+    /// An ordered list of BusinessProcessValueNode.
+    /// </summary>
+    [Serializable]
+    public abstract class BusinessProcessModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<BusinessProcessModelValueNode, BusinessProcessModel>
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Operations.Models.Generated
+{
+    /// <summary>
+    /// An ordered list of GetPublicOperationByCodeInMarketplaceQueryResultSet objects.
+    /// </summary>    
+    [Serializable]
+    public abstract class GetPublicOperationByCodeInMarketplaceQueryResultSetModelCollectionGenerated : NodeBase<GetPublicOperationByCodeInMarketplaceQueryResultSetModel>
+    {
+
+    }
+}

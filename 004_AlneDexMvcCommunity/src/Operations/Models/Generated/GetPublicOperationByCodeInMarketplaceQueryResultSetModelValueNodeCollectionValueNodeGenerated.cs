@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+
+namespace AlneDex.Mvc.Community.Operations.Models.Generated
+{
+    /// <summary>
+    /// An ordered list of GetPublicOperationByCodeInMarketplaceQueryResultSetValueNode.
+    /// </summary>
+    [Serializable]
+    public abstract class GetPublicOperationByCodeInMarketplaceQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<GetPublicOperationByCodeInMarketplaceQueryResultSetModelValueNode, GetPublicOperationByCodeInMarketplaceQueryResultSetModel>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Community.Operations.Models.Generated
+{
+    /// <summary>
+    /// The node collection used to wrap multiple OperationTypeModel instances
+    /// </summary>
+    [Serializable]
+    public abstract partial class OperationTypeModelValueNodeCollectionValueNodeGenerated: MVCEntityModelValueNodeCollectionBase<OperationTypeModelValueNode, OperationTypeModel>
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.Mvc.Community.Operations.Models.Generated {
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.AjaxScroll;
+    
+    
+    /// <summary>
+    /// Base class for a collection of filter models; it adds nothing of its own.
+    /// </summary>
+    [Serializable()]
+    public abstract class OperationTypeSearchQueryParametersModelCollectionGenerated : NodeBase<OperationTypeSearchQueryParametersModel> {
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Newtonsoft.Json;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcBase.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Operations.Models.Generated;
+namespace AlneDex.Mvc.Community.Operations.Models
+{
+    /// <summary>
+    /// Contains the object model fields related to the GetAllActiveOperationTypes query result set.
+    /// </summary>
+    [Serializable]
+    public class GetAllActiveOperationTypesQueryResultSetModel : GetAllActiveOperationTypesQueryResultSetModelGenerated
+    {
+        /// <summary>
+        /// Constructs a new GetAllActiveOperationTypesQueryResultSetModel with all of its fields.
+        /// </summary>
+        public GetAllActiveOperationTypesQueryResultSetModel() : base()
+        {
+        }
+    }
+}

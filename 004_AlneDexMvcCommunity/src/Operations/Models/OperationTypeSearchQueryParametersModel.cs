@@ -1,0 +1,20 @@
+namespace AlneDex.Mvc.Community.Operations.Models {
+    using System;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Lists.PrimitiveValues;
+    using Fenlalio.CommonLibrary.Common.Entity.Paging;
+    using AlneDex.Services.Community.Contracts.Operations;
+    using AlneDex.Mvc.Community.Operations.Models.Generated;
+    
+    
+    /// <summary>
+    /// Concrete filter model; all fields and the validator come from the generated base.
+    /// </summary>
+    [Serializable()]
+    public class OperationTypeSearchQueryParametersModel : OperationTypeSearchQueryParametersModelGenerated {
+        
+        public OperationTypeSearchQueryParametersModel() {
+        }
+    }
+}

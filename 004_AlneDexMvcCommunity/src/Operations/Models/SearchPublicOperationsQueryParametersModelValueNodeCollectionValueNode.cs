@@ -1,0 +1,21 @@
+using System;
+using System.Web;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Operations.Controllers;
+using AlneDex.Mvc.Community.Operations.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Operations.Models
+{
+    /// <summary>
+    /// Concrete collection of query-parameters value nodes with no behaviour of its own.
+    /// </summary>
+    [System.SerializableAttribute()]
+    public class SearchPublicOperationsQueryParametersModelValueNodeCollectionValueNode : SearchPublicOperationsQueryParametersModelValueNodeCollectionValueNodeGenerated
+    {
+        public SearchPublicOperationsQueryParametersModelValueNodeCollectionValueNode() : base()
+        { }
+    }
+}

@@ -1,0 +1,31 @@
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Common.Attributes;
+using Fenlalio.CommonLibrary.MvcBase.Common;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Conventions;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.OfflineSupport;
+using Fenlalio.CommonLibrary.MvcLib.Routing.RoutingStrategies;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.ReferenceData.Mvc.Core.Controllers;
+using Fenlalio.ReferenceData.Mvc.Core.HtmlHelpers;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Views;
+using AlneDex.Mvc.Community.ReferenceData.Models;
+using AlneDex.Mvc.Community.ReferenceData.Views.Generated;
+using AlneDex.Services.Community.Contracts.ReferenceData;
+
+namespace AlneDex.Mvc.Community.ReferenceData.Views
+{
+    /// <summary>
+    /// Class view for 'ReferenceDataManagementView' model in domain 'ReferenceData'
+    /// generated for 'ReferenceDataManagementModel'
+    /// </summary>
+    public class ReferenceDataManagementView : ReferenceDataManagementViewGenerated
+    {
+    }
+}

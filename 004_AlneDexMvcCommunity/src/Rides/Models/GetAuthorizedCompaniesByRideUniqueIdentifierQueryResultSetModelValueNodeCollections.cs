@@ -1,0 +1,25 @@
+using System;
+using AlneDex.Mvc.Community.Rides.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Rides.Models
+{
+	/// <summary>
+	/// Concrete collection of result rows.
+	/// </summary>
+	[Serializable]
+	public class GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSetModelCollection : GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSetModelCollectionGenerated
+	{
+		public GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSetModelCollection()
+			: base()
+		{
+		}
+	}
+	
+	/// <summary>
+	/// Concrete collection value node for result rows.
+	/// </summary>
+	[Serializable]
+	public class GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSetModelValueNodeCollectionValueNode : GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSetModelValueNodeCollectionValueNodeGenerated
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using AlneDex.Mvc.Community.Rides.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Rides.Models
+{
+    /// <summary>
+    /// Concrete collection of parameter models.
+    /// </summary>
+    [Serializable]
+    public class PublicOperationRidesSearchQueryParametersModelCollection
+        : PublicOperationRidesSearchQueryParametersModelCollectionGenerated
+    {
+        
+    }
+    
+}

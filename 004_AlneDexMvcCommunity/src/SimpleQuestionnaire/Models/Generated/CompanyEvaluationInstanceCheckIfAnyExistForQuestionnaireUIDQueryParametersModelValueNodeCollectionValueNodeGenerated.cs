@@ -1,0 +1,23 @@
+using System;
+using System.Data.SqlTypes;
+using Fenlalio.CommonLibrary.Contracts;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ObjectSearch;
+
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.SOA.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Attributes.MetaModels;
+
+
+	namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated {
+		
+		/// <summary>
+		/// Model collection value node Class that represents the concept CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryParameters.
+		/// </summary>
+	 
+		[Serializable]
+		public abstract class CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryParametersModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryParametersModelValueNode, CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryParametersModel> {			
+		}			
+	}

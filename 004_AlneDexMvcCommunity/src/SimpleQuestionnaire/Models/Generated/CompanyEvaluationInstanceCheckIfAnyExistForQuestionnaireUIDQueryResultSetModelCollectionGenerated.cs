@@ -1,0 +1,27 @@
+using System;
+using System.Data.SqlTypes;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Contracts;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ObjectSearch;
+
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.SOA.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Attributes.MetaModels;
+
+
+
+	namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated {
+				
+		/// <summary>
+		/// Collection of CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryResultSetModel
+		/// objects.
+		/// </summary>
+	 
+		[Serializable]				
+		public abstract class CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryResultSetModelCollectionGenerated : NodeBase<CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryResultSetModel> {		
+
+			
+		}			
+	}

@@ -1,0 +1,34 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Models;
+using Vortal.Receiver.Mvc.Models;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
+{
+	/// <summary>
+	/// Class that represent generated view model value node collection. Do not modify!!!
+	/// Model target value node class for <see cref="CompanyEvaluationQuestionnaireModel" />
+	/// </summary>
+	[Serializable]
+	public abstract partial class CompanyEvaluationQuestionnaireModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<CompanyEvaluationQuestionnaireModelValueNode, CompanyEvaluationQuestionnaireModel>
+	{
+		#region Construction & Initialization
+		/// <summary>
+		/// Initializes an instance of the <see cref="CompanyEvaluationQuestionnaireModelValueNodeCollectionValueNodeGenerated" /> class.
+		/// </summary>
+		protected CompanyEvaluationQuestionnaireModelValueNodeCollectionValueNodeGenerated()
+		{
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
+{
+    using System;
+
+    /// <summary>
+    /// ValueNode that represents a list of QuestionLine instances.
+    /// </summary>
+    /// <remarks>
+    /// Use when ValueNodes are needed. Can also contain functionality regarding how a list should behave.
+    /// </remarks>
+    [Serializable]
+    public class QuestionLineModelValueNodeCollectionValueNode : AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated.QuestionLineModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

@@ -1,0 +1,44 @@
+using System.Web.Compilation;
+using System.Web;
+using Fenlalio.CommonLibrary.Localization;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using System.Web.Routing;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Collections;
+using System.Security.Principal;
+using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContentBinders;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Security;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using System.Web.UI.WebControls;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MetaModels.UiMetaData;
+using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
+using Fenlalio.Receiver.Services.Contracts;
+
+namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Views
+{
+    /// <summary>
+    /// Concrete questionnaire viewer page; its controls are wired by the base class.
+    /// </summary>
+    public class QuestionnaireViewerView : Generated.QuestionnaireViewerViewGenerated
+    {
+
+        #region Constructors
+
+        /// <summary>
+        /// A parameterless constructor lets the framework instantiate the page.
+        /// </summary>
+        public QuestionnaireViewerView ()
+        {
+            // default constructor
+        }
+
+        #endregion
+
+
+    }
+}

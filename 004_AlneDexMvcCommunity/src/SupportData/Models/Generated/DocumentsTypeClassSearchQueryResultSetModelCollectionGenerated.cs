@@ -1,0 +1,15 @@
+#region Using
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+#endregion Using
+
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated
+{
+	/// <summary>
+	/// Base node for a collection of result row models.
+	/// </summary>
+	[Serializable]
+	public abstract class DocumentsTypeClassSearchQueryResultSetModelCollectionGenerated : NodeBase<DocumentsTypeClassSearchQueryResultSetModel>
+	{
+	}
+}

@@ -1,0 +1,16 @@
+#region Using
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+#endregion Using
+
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated
+{
+	/// <summary>
+	/// Collection of value nodes, each wrapping one result row.
+	/// </summary>
+	[Serializable]
+	public abstract class DocumentsTypeClassSearchQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<DocumentsTypeClassSearchQueryResultSetModelValueNode, DocumentsTypeClassSearchQueryResultSetModel>
+	{
+	}
+}

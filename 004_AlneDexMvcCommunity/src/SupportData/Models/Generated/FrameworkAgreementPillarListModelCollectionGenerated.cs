@@ -1,0 +1,15 @@
+using System;
+using System.ServiceModel;
+using System.Web;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated {
+	/// <summary> Generated class for defining properties and methods only </summary>
+	[System.Serializable]
+	public abstract class FrameworkAgreementPillarListModelCollectionGenerated : NodeBase<FrameworkAgreementPillarListModel> {
+
+
+	}
+
+}

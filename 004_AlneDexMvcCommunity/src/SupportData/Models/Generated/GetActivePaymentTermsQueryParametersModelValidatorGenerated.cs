@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.Platform;
+using AlneDex.Mvc.Community.SupportData.Models;
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated
+{
+    [Serializable]
+    public abstract class GetActivePaymentTermsQueryParametersModelValidatorGenerated : NodeValidator<GetActivePaymentTermsQueryParametersModel>
+    {
+        /// <summary>
+        /// Has no rules, so every payment terms parameter set, including an empty one, is valid.
+        /// </summary>
+        protected override bool OnValidate(GetActivePaymentTermsQueryParametersModel node)
+        {
+            bool isValid = true;
+            return isValid;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.SupportData.Models;
+
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated
+{
+    /// <summary>
+    /// Lets a scope of influence parameter model be held as a single value inside another model's
+    /// tree.
+    /// </summary>
+    [Serializable]
+    public abstract class GetActiveScopeOfInfluenceListQueryParametersModelValueNodeGenerated : MVCModelValueNodeBase<GetActiveScopeOfInfluenceListQueryParametersModel>
+    {
+        public GetActiveScopeOfInfluenceListQueryParametersModelValueNodeGenerated()
+        { }
+
+        /// <summary>
+        /// Wraps an existing parameter model as the node's value.
+        /// </summary>
+        public GetActiveScopeOfInfluenceListQueryParametersModelValueNodeGenerated( GetActiveScopeOfInfluenceListQueryParametersModel value )
+            : base( value )
+        {
+        }
+
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.Platform;
+using AlneDex.Mvc.Community.SupportData.Models;
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated
+{
+    [Serializable]
+    public abstract class GetActiveSpecificLegalFrameworkListQueryParametersModelValidatorGenerated : NodeValidator<GetActiveSpecificLegalFrameworkListQueryParametersModel>
+    {
+        /// <summary>
+        /// Has no rules, so every specific legal framework parameter set, including an empty one,
+        /// is valid.
+        /// </summary>
+        protected override bool OnValidate(GetActiveSpecificLegalFrameworkListQueryParametersModel node)
+        {
+            bool isValid = true;
+            return isValid;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated
+{
+    /// <summary>
+    /// Abstract generated type for SubProceduresLibrary.Builder.CustomParameters.QueryParameters.GetActiveSubProcedureTypesQueryParameters
+    /// We only want this class to be overridden on this level or subclasses of this module
+    /// </summary>
+    [Serializable]
+    public abstract partial class GetActiveSubProcedureTypesQueryParametersModelValueNodeGenerated : MVCModelValueNodeBase<GetActiveSubProcedureTypesQueryParametersModel>
+    {
+        /// <summary>
+        /// Empty node with no model attached.
+        /// </summary>
+        public GetActiveSubProcedureTypesQueryParametersModelValueNodeGenerated()
+            : base()
+        { }
+
+        /// <summary>
+        /// Node that holds the given model as its value.
+        /// </summary>
+        public GetActiveSubProcedureTypesQueryParametersModelValueNodeGenerated(
+            GetActiveSubProcedureTypesQueryParametersModel value
+        )
+            : base(value)
+        { }
+    }
+}

@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using System;
+
+
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated
+{
+	/// <summary>
+	/// Represents the GetPaymentTermsItemsByUniqueIdentifierQueryParametersGenerated value node collection object.
+	/// </summary>
+	[Serializable]
+	public abstract class GetPaymentTermsItemsByUniqueIdentifierQueryParametersModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<GetPaymentTermsItemsByUniqueIdentifierQueryParametersModelValueNode, GetPaymentTermsItemsByUniqueIdentifierQueryParametersModel>
+	{
+	}
+}

@@ -1,0 +1,85 @@
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Entities;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Serializers.default_;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DocumentoryTypes.Presentation;
+using System.Linq.Expressions;
+using Fenlalio.CommonLibrary.Common.UtilityClasses;
+
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated
+{
+	/// <summary>
+	/// Represents the GetUnitOfMeasurementByCompanyCodeAndSymbolQueryResultSetGenerated class
+	/// </summary> 
+	[Serializable]
+	public abstract class GetUnitOfMeasurementByCompanyCodeAndSymbolQueryResultSetModelGenerated : MVCModelBase
+	{
+        #region Members
+        
+        // Singles
+        private StringValueNode _uniqueIdentifier;
+        private StringValueNode _description;
+        
+        // Collections
+        #endregion
+        
+        #region Constructors
+        public GetUnitOfMeasurementByCompanyCodeAndSymbolQueryResultSetModelGenerated() : base()
+        {
+
+            UniqueIdentifier = new StringValueNode();
+            this.AddChildNode(UniqueIdentifier);
+
+            Description = new StringValueNode();
+            this.AddChildNode(Description);
+            
+            this.Validator = new GetUnitOfMeasurementByCompanyCodeAndSymbolQueryResultSetModelValidator();
+        }
+        #endregion
+        
+        #region Singles & Collections References
+        
+        public virtual StringValueNode UniqueIdentifier
+        {
+            get
+            {
+                return this._uniqueIdentifier;
+            }
+            protected set
+            {
+                this._uniqueIdentifier = value;
+            }
+        }
+        
+        public virtual StringValueNode Description
+        {
+            get
+            {
+                return this._description;
+            }
+            protected set
+            {
+                this._description = value;
+            }
+        }
+        
+        #endregion
+
+        #region Overrides
+
+        public override bool IsDirty
+		{
+			get
+			{
+				return base.IsDirty
+					|| this._uniqueIdentifier.IsDirty
+					|| this._description.IsDirty;
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated
+{
+    [System.Serializable]
+    public abstract class JustificationToSubProcedureTypeModelValidatorGenerated : NodeValidator<JustificationToSubProcedureTypeModel>
+    {
+        /// <summary>
+        /// No rules are defined, so every node passes validation.
+        /// </summary>
+        protected override bool OnValidate(JustificationToSubProcedureTypeModel node)
+        {
+            bool nodeIsValid = true;
+            return nodeIsValid;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.SupportData.Models.Generated
+{
+	/// <summary>
+	/// Model service collection node representing the PaymentModes entity
+	/// </summary>
+	[Serializable()]
+	public abstract class PaymentModesModelCollectionGenerated : NodeBase<PaymentModesModel>
+    {
+    }
+}

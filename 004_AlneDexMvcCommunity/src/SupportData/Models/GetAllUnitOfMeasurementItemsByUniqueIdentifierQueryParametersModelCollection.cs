@@ -1,0 +1,22 @@
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.SupportData.Models.Generated;
+using System;
+
+namespace AlneDex.Mvc.Community.SupportData.Models
+{
+
+    /// <summary>
+    /// Concrete collection of unit-of-measurement parameter models.
+    /// </summary>
+    [Serializable()]
+    public class GetAllUnitOfMeasurementItemsByUniqueIdentifierQueryParametersModelCollection:AlneDex.Mvc.Community.SupportData.Models.Generated.GetAllUnitOfMeasurementItemsByUniqueIdentifierQueryParametersModelCollectionGenerated
+    {
+        public GetAllUnitOfMeasurementItemsByUniqueIdentifierQueryParametersModelCollection()
+            : base()
+        {
+        }
+    }
+}

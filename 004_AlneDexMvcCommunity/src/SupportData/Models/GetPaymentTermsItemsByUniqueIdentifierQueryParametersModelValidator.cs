@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Mvc.Community.SupportData.Models.Generated;
+
+namespace AlneDex.Mvc.Community.SupportData.Models
+{
+    /// <summary>
+    /// Validator created by the parameters model constructor; the generated OnValidate always
+    /// returns true, so every instance passes.
+    /// </summary>
+    [Serializable]
+    public class GetPaymentTermsItemsByUniqueIdentifierQueryParametersModelValidator : GetPaymentTermsItemsByUniqueIdentifierQueryParametersModelValidatorGenerated
+    {
+        public GetPaymentTermsItemsByUniqueIdentifierQueryParametersModelValidator() : base() { }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Mvc.Community.SupportData.Models.Generated;
+
+namespace AlneDex.Mvc.Community.SupportData.Models
+{
+    /// <summary>
+    /// Validator created by the parameters model constructor; the generated OnValidate always
+    /// returns true for any node.
+    /// </summary>
+    [Serializable]
+    public class GetUnitOfMeasurementItemBySymbolQueryParametersModelValidator : GetUnitOfMeasurementItemBySymbolQueryParametersModelValidatorGenerated
+    {
+        public GetUnitOfMeasurementItemBySymbolQueryParametersModelValidator() : base() { }
+    }
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+
+using AlneDex.Mvc.Community.SupportData.Models.Generated;
+
+namespace AlneDex.Mvc.Community.SupportData.Models
+{
+	/// <summary>
+	/// Validator for the PaymentTermOption model
+	/// </summary>
+	public class PaymentTermOptionModelValidator : PaymentTermOptionModelValidatorGenerated
+	{
+	}
+}

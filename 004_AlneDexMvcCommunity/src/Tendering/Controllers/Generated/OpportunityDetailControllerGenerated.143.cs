@@ -1,0 +1,1155 @@
+using System.Web;
+using System.Web.SessionState;
+using System.Web.Mvc;
+using System.Security.Cryptography.X509Certificates;
+using Newtonsoft.Json;
+
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Service.Adapter;
+using Fenlalio.CommonLibrary.Common.WcfUtils;
+using Fenlalio.CommonLibrary.Common.Mvc.Binders;
+using Fenlalio.CommonLibrary.Common.Criteria;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.Helper;
+using Fenlalio.CommonLibrary.MvcBase.Attachments;
+using Fenlalio.CommonLibrary.MvcBase.OutputPipe.Core;
+using Fenlalio.CommonLibrary.MvcBase.OutputPipe.Content;
+using Fenlalio.CommonLibrary.MvcBase.OutputPipe.Criteria;
+using Fenlalio.CommonLibrary.MvcBase.Messaging;
+using Fenlalio.CommonLibrary.MetaModels.domain.viewmetamodel;
+using Fenlalio.Receiver.Services.Contracts;
+
+using AlneDex.Mvc.Community.Tendering;
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+using AlneDex.Mvc.Community.Tendering.Models;
+using AlneDex.Mvc.Community.Helpers;
+using AlneDex.CommonBusiness.Mvc.CollapsiblePanel;
+using AlneDex.CommonBusiness.Mvc.CollapsiblePanel.Models;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Mvc.Community.Tendering.Models.RequestsCriteria;
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.Mvc.Community.Tendering.Models.Requests;
+using AlneDex.Mvc.Community.General.Services;
+using AlneDex.Mvc.Community.General.Models.Requests;
+
+namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
+{
+	/// <summary>
+	/// Base auto-generated controller. This controller will be overwritten
+	///   every time that model is "regenerated". If you want to define or overwrite
+	///   controller functionality, define it in the OpportunityDetailController.
+	/// </summary>
+    public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
+	{
+		/// <summary>
+		/// Resets all html elements to default values, so that the current instance can be reused.
+		/// </summary>
+		protected virtual void CleanElements()
+		{
+			// Every element field of this page is set back to null here, 1006 assignments in all,
+			// so that the next use of this instance starts with no element left over from the last
+			// one. Any element field added to the page needs its own line in this method. A field
+			// left out keeps the element from the previous use, and the next use would read or
+			// render that old element instead of a new one. Each line is an independent field
+			// assignment, so the order has no effect on the result. The list follows the page's
+			// nesting (form, container table, row, cell, control) only to make it easier to find
+			// the right place when adding an element. Nothing here disposes or detaches an
+			// element; only this controller's reference is dropped. The method is virtual, so an
+			// override in the hand-written controller has to call this base method, or none of
+			// these fields are reset.
+			_frmMainForm= null;
+			_tblContainer= null;
+			_tblContainerTrRowToolbar= null;
+			_tblContainerTrRowToolbarTdCell1= null;
+			// The close, print and access buttons are cleared here and again under the toolbar
+			// placeholder at the end of the list. The two sets are distinct fields, and both must
+			// be reset.
+			_tbToolBar= null;
+			_tbToolBarBtnClose= null;
+			_btnTbPrint= null;
+			_btnAccessOpportunity= null;
+			_tblContainerTrRowTitle= null;
+			_tblContainerTrRowTitleTdCell1= null;
+			_tblContainerTrRowTitleTdCell1SpnActionTitle= null;
+			// The canceled-request panel is cleared down to its image, message spans and line
+			// break. After this, code that reads these fields before the panel is built again sees
+			// null for each of them.
+			_tblContainerTrRowCanceled= null;
+			_tblContainerTrRowCanceledTdRowCanceledCell1= null;
+			_tblContainerTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanel= null;
+			_tblContainerTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancel= null;
+			_tblContainerTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow1= null;
+			_tblContainerTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow1TdReqCancelRow1Cell1= null;
+			_imgWaningP2Gen= null;
+			_tblContainerTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow1TdReqCancelRow1Cell2= null;
+			_spnThisRequestWasCancelledByTheBuGen= null;
+			_tblContainerTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow1TdReqCancelRow1Cell2BrkCanceledBreakline= null;
+			_spnCanceldMessageExternalCommnets= null;
+			_tblContainerTrRowContent= null;
+			_tblContainerTrRowContentTdCell1= null;
+			_tblContainerTrRowContentTdCell1TblTableContent= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowSummaryInfo= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowSummaryInfoTdCell1= null;
+			// In the summary-info fieldset, each row has its own label field and value span. When
+			// a row is added or removed, clear its row, cells, label and value together so that no
+			// part of it survives a reuse.
+			_fdsRequestSummaryInfo= null;
+			_fdsRequestSummaryInfoTblDetail= null;
+			_fdsRequestSummaryInfoTblDetailTrRowBuyer= null;
+			_fdsRequestSummaryInfoTblDetailTrRowBuyerTdCell1= null;
+			_fdsRequestSummaryInfoTblDetailTrRowBuyerTdCell1CtzBusinessCard= null;
+			_spnBusinessCardNA= null;
+			_fdsRequestSummaryInfoTblDetailTrRowBasePrice= null;
+			_fdsRequestSummaryInfoTblDetailTrRowBasePriceTdCell1= null;
+			_lblBasePriceGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowBasePriceTdCell2= null;
+			_fdsRequestSummaryInfoTblDetailTrRowBasePriceTdCell2DivBasePriceColElements= null;
+			_cbxBasePriceValue= null;
+			_fdsRequestSummaryInfoTblDetailTrRowBasePriceTdCell3= null;
+			_fdsRequestSummaryInfoTblDetailTrRowRef= null;
+			_fdsRequestSummaryInfoTblDetailTrRowRefTdCell1= null;
+			_lblRequestReferenceGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowRefTdCell2= null;
+			_fdsRequestSummaryInfoTblDetailTrRowRefTdCell2SpnRequestReference= null;
+			// Each "NA" span (_spnNAGen, _spnNA2Gen, _spnNA3Gen and the later ...NA2Gen spans) is
+			// its own field and needs its own line. Clearing one does not clear the others.
+			_spnNAGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowRefTdCell3= null;
+			_fdsRequestSummaryInfoTblDetailTrRowName= null;
+			_fdsRequestSummaryInfoTblDetailTrRowNameTdCell1= null;
+			_lblRequestNameGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowNameTdCell2= null;
+			_fdsRequestSummaryInfoTblDetailTrRowNameTdCell2SpnRequestName= null;
+			_fdsRequestSummaryInfoTblDetailTrRowNameTdCell3= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPhase= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPhaseTdCell1= null;
+			_lblPhaseGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPhaseTdCell2= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPhaseTdCell2SpnPhase= null;
+			_fdsRequestSummaryInfoTblDetailTrRowState= null;
+			_fdsRequestSummaryInfoTblDetailTrRowStateTdCell1= null;
+			_lblStateGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowStateTdCell2= null;
+			_fdsRequestSummaryInfoTblDetailTrRowStateTdCell2SpnState= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPreviousPhase= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPreviousPhaseTdCell1= null;
+			_lblPreviousPhaseGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPreviousPhaseTdCell2= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPreviousPhaseTdCell2SpnPreviousPhaseName= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPreviousPhaseTdCell3= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPreviousPhaseTdCell3TblRelatedNotice= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPreviousPhaseTdCell3TblRelatedNoticeTrRow1= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPreviousPhaseTdCell3TblRelatedNoticeTrRow1TdCell1= null;
+			_spnRelatedRequestGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowPreviousPhaseTdCell3TblRelatedNoticeTrRow1TdCell2= null;
+			_lnkPreviousPhaseContractNotice= null;
+			_fdsRequestSummaryInfoTblDetailTrRowDescription= null;
+			_fdsRequestSummaryInfoTblDetailTrRowDescriptionTdCell1= null;
+			_lblDescriptionGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowDescriptionTdCell2= null;
+			_fdsRequestSummaryInfoTblDetailTrRowDescriptionTdCell2SpnDescription= null;
+			_fdsRequestSummaryInfoTblDetailTrRowDescriptionTdCell3= null;
+			_fdsRequestSummaryInfoTblDetailTrRowLegalFrameWorkName= null;
+			_fdsRequestSummaryInfoTblDetailTrRowLegalFrameWorkNameTdCell1= null;
+			_lblGeneralLegalFrameWorkGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowLegalFrameWorkNameTdCell2= null;
+			_fdsRequestSummaryInfoTblDetailTrRowLegalFrameWorkNameTdCell2SpnLegalFrameWorkName= null;
+			_fdsRequestSummaryInfoTblDetailTrRowLegalFrameWorkNameTdCell3= null;
+			_fdsRequestSummaryInfoTblDetailTrRowProcedureType= null;
+			_fdsRequestSummaryInfoTblDetailTrRowProcedureTypeTdCell1= null;
+			_lblProcedureTypeGen= null;
+			_fdsRequestSummaryInfoTblDetailTrRowProcedureTypeTdCell2= null;
+			_fdsRequestSummaryInfoTblDetailTrRowProcedureTypeTdCell2SpnProcedureType= null;
+			_fdsRequestSummaryInfoTblDetailTrRowProcedureTypeTdCell3= null;
+			// The Mipyme row is a separate fieldset with a radio button group. That group is
+			// cleared like any other element, so its previous selection is not kept on this
+			// instance.
+			_tblContainerTrRowContentTdCell1TblTableContentTrMipymesRow= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrMipymesRowTdCell1= null;
+			_fdsMipyme= null;
+			_fdsMipymeTblDetail= null;
+			_fdsMipymeTblDetailTrRow1= null;
+			_fdsMipymeTblDetailTrRow1TdCell1= null;
+			_lblMipymeLabel= null;
+			_fdsMipymeTblDetailTrRow1TdCell2= null;
+			_rdbgMipymeRadioButton= null;
+			_fdsMipymeTblDetailTrRow1TdCell3= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowObjectOfTheContract= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowObjectOfTheContractTdCell1= null;
+			_fdsObjectOfTheContract= null;
+			_fdsObjectOfTheContractTblDetail= null;
+			_fdsObjectOfTheContractTblDetailTrRowTypeOfContract= null;
+			_fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell1= null;
+			_lblTypeOfContractGen= null;
+			_fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell2= null;
+			_fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell2SpnTypeOfContract= null;
+			_spnNA2Gen= null;
+			_fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell3= null;
+			_fdsObjectOfTheContractTblDetailTrRowJustificationTypeOfContract= null;
+			_fdsObjectOfTheContractTblDetailTrRowJustificationTypeOfContractTdCell1= null;
+			_lblJustificationTypeOfContractGen= null;
+			_fdsObjectOfTheContractTblDetailTrRowJustificationTypeOfContractTdCell2= null;
+			_fdsObjectOfTheContractTblDetailTrRowJustificationTypeOfContractTdCell2SpnJustificationTypeOfContract= null;
+			_spnJustificationTypeOfContractNA2Gen= null;
+			_fdsObjectOfTheContractTblDetailTrRowJustificationTypeOfContractTdCell3= null;
+			_fdsObjectOfTheContractTblDetailTrRowSubTypeOfContract= null;
+			_fdsObjectOfTheContractTblDetailTrRowSubTypeOfContractTdCell1= null;
+			_lblSubtypeOfContractGen= null;
+			_fdsObjectOfTheContractTblDetailTrRowSubTypeOfContractTdCell2= null;
+			_fdsObjectOfTheContractTblDetailTrRowSubTypeOfContractTdCell2SpnSubTypeOfContract= null;
+			_spnNA3Gen= null;
+			_fdsObjectOfTheContractTblDetailTrRowSubTypeOfContractTdCell3= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractDuration= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell1= null;
+			_lblExpectedDurationOfContractGen= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell2= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell2SpnContractDuration= null;
+			// The duration value is built from several spans: the value, its type and the
+			// parenthesis pieces. Each is a separate field, so each is listed. The same pattern
+			// repeats for the bid maintenance term further down.
+			_spnparenthesis1Gen= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell2SpnContractDurationType= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell2Spnparenthesis2= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell3= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractEndDate= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractEndDateTdCell1= null;
+			_lblContractEndDateGen= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractEndDateTdCell2= null;
+			_dtmbContractEndDate= null;
+			_spnContractEndDateNA2Gen= null;
+			_fdsObjectOfTheContractTblDetailTrRowContractEndDateTdCell3= null;
+			_fdsObjectOfTheContractTblDetailTrRowPlaceOfWorks= null;
+			_fdsObjectOfTheContractTblDetailTrRowPlaceOfWorksTdCell1= null;
+			_lbllblPlaceOfWorks= null;
+			_fdsObjectOfTheContractTblDetailTrRowPlaceOfWorksTdCell2= null;
+			_fdsObjectOfTheContractTblDetailTrRowPlaceOfWorksTdCell2SpnspnPlaceOfWorks= null;
+			_fdsObjectOfTheContractTblDetailTrRowPlaceOfWorksTdCell3= null;
+			_fdsObjectOfTheContractTblDetailTrRowMainObjectCPV= null;
+			_fdsObjectOfTheContractTblDetailTrRowMainObjectCPVTdCellCat= null;
+			// The async categories script and its loading image are element fields like the rest
+			// and are dropped in the same way.
+			_scrLoadAsyncCategoriesScript= null;
+			_imgInLoadingCategoriesAsyncHelperImage= null;
+			_fdsObjectOfTheContractTblDetailTrRowLots= null;
+			_fdsObjectOfTheContractTblDetailTrRowLotsTdCellLotsLabel= null;
+			_lblHasLotsLabel= null;
+			_fdsObjectOfTheContractTblDetailTrRowLotsTdCellLotsRadio= null;
+			_rdbgHasLotsRadio= null;
+			_fdsObjectOfTheContractTblDetailTrLimitRepliesToSmallCompaniesByLotRow= null;
+			_fdsObjectOfTheContractTblDetailTrLimitRepliesToSmallCompaniesByLotRowTdCellLimitRepliesToSmallCompaniesByLotLabel= null;
+			_lblLimitRepliesToSmallCompaniesByLotLabel= null;
+			_fdsObjectOfTheContractTblDetailTrLimitRepliesToSmallCompaniesByLotRowTdCellLimitRepliesToSmallCompaniesByLotRadio= null;
+			_rdbgLimitRepliesToSmallCompaniesByLotRadio= null;
+			// The lots list table and its repeater row are cleared as single fields. Any per-lot
+			// rows made from the repeater are not fields of this class and are not touched here.
+			_fdsObjectOfTheContractTblDetailTrRowLotsList= null;
+			_fdsObjectOfTheContractTblDetailTrRowLotsListTdCellLotsListLabel= null;
+			_fdsObjectOfTheContractTblDetailTrRowLotsListTdCellLotsListTable= null;
+			_tblLotsListTable= null;
+			_tblLotsListTableTrLotsRepeaterRow= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowBuyerDossierCommercialAgreements= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowBuyerDossierCommercialAgreementsTdCell1= null;
+			_fdsBuyerDossierCommercialAgreementsFieldSetP2Gen= null;
+			_tblBuyerDossierCommercialAgreementsTable= null;
+			_tblBuyerDossierCommercialAgreementsTableTrRow1= null;
+			_tblBuyerDossierCommercialAgreementsTableTrRow1TdCell1= null;
+			// The annual purchasing plan rows use short names (_trRowAPP, _trRowApp_1,
+			// _trRowMissionVision and others) rather than the full nested path. A search by the
+			// fieldset's prefix will not find them, so when adding or removing an element here,
+			// check the whole section.
+			_trRowAPP= null;
+			_trRowAPPTdCell1= null;
+			_fdsPAAInfo= null;
+			_fdsPAAInfoTblAnnualPurchasingPlanDetails= null;
+			_fdsPAAInfoTblAnnualPurchasingPlanDetailsTrRow1= null;
+			_fdsPAAInfoTblAnnualPurchasingPlanDetailsTrRow1TdCell1= null;
+			_lblAcquisitionFromAnnualPurchasingPlanLabel= null;
+			_fdsPAAInfoTblAnnualPurchasingPlanDetailsTrRow1TdCell2= null;
+			_rdbgAcquisitionFromAnnualPurchasingPlanRadio= null;
+			_trRowApp_1= null;
+			_trRowApp_1TdCell1= null;
+			_lblAPPLabel= null;
+			_trRowApp_1TdCell2= null;
+			_lnkAppViewLink= null;
+			_trRowApp_1TdCell3= null;
+			_trRowMissionVision= null;
+			_trRowMissionVisionTdCell1= null;
+			_lblMissionVisionLabel= null;
+			_trRowMissionVisionTdCell2= null;
+			_txaMissionVisionDescription= null;
+			_trRowMissionVisionTdCell3= null;
+			// The estimated total value and the two contract-limit rows each keep a row, three
+			// cells, a label and a value box. Keep all six together when copying one of these
+			// rows.
+			_trRowAcqEstTotalValue= null;
+			_trRowAcqEstTotalValueTdCell1= null;
+			_lblAcqEstTotalValueLabel= null;
+			_trRowAcqEstTotalValueTdCell2= null;
+			_cbxAcqEstTotalValueCBox= null;
+			_trRowAcqEstTotalValueTdCell3= null;
+			_trRowMenorCuantiaContractLimit= null;
+			_trRowMenorCuantiaContractLimitTdCell1= null;
+			_lblMenorCuantiaContractLimitLabel= null;
+			_trRowMenorCuantiaContractLimitTdCell2= null;
+			_cbxMenorCuantiaContractLimitCBox= null;
+			_trRowMenorCuantiaContractLimitTdCell3= null;
+			_trRowMinimaCuantiaContractLimit= null;
+			_trRowMinimaCuantiaContractLimitTdCell1= null;
+			_lblMinimaCuantiaContractLimitLabel= null;
+			_trRowMinimaCuantiaContractLimitTdCell2= null;
+			_cbxMinimaCuantiaContractLimitCBox= null;
+			_trRowMinimaCuantiaContractLimitTdCell3= null;
+			_trRowAnnualPurchasingPlanList= null;
+			_trRowAnnualPurchasingPlanListTdCell1= null;
+			_tblAnnualPurchasingPlanList= null;
+			_tblAnnualPurchasingPlanListTrRow1= null;
+			_tblAnnualPurchasingPlanListTrRow1TdCell1= null;
+			_spnGridAcquisitionsHeaderTitleSpan= null;
+			_tblAnnualPurchasingPlanListTrRow2= null;
+			_tblAnnualPurchasingPlanListTrRow2TdCell1= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrPublicityRow= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrPublicityRowTdCell1= null;
+			_fdsPublicityField= null;
+			_fdsPublicityFieldTblPublicityTable= null;
+			// From here on, rows mix short names (_trOnlyPublicityRow, _tdOnlyPublicityFieldCell)
+			// with full-path names in the same fieldset. Both kinds must be cleared.
+			_trOnlyPublicityRow= null;
+			_trOnlyPublicityRowTdCell1= null;
+			_lblOnlyPublicityLabel= null;
+			// Yes/no fields are shown as a pair of spans, one for true and one for false. Both
+			// spans are always cleared, whichever one was shown, so neither value carries over to
+			// the next use.
+			_tdOnlyPublicityFieldCell= null;
+			_spnOnlyPublicityTrue= null;
+			_spnOnlyPublicityFieldFalse= null;
+			_spnOnlyPublicityHelpText= null;
+			_trOnlyPublicityRowTdCell3= null;
+			_fdsPublicityFieldTblPublicityTableTrAwardedCompanyRow= null;
+			_fdsPublicityFieldTblPublicityTableTrAwardedCompanyRowTdCell1= null;
+			_lblAwardedCompanyLabel= null;
+			_fdsPublicityFieldTblPublicityTableTrAwardedCompanyRowTdCell2= null;
+			_fdsPublicityFieldTblPublicityTableTrAwardedCompanyRowTdCell2SpnAwardedCompany= null;
+			_fdsPublicityFieldTblPublicityTableTrAwardedCompanyRowTdCell3= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrIdentificationRow= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrIdentificationRowTdCell1= null;
+			_fdsIdentification= null;
+			_fdsIdentificationTblDetail= null;
+			_trIsPublicRequestRow= null;
+			_trIsPublicRequestRowTdCell1= null;
+			_lblIsPublicRequestLabel= null;
+			_tdIsPublicRequestFieldCell= null;
+			_spnIsPublicRequestFieldTrue= null;
+			_spnIsPublicRequestFieldFalse= null;
+			_trIsPublicRequestRowTdCell3= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowDocumentsTypeClass= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowDocumentsTypeClassTdCell1= null;
+			_fdsDocumentsTypeClass= null;
+			_fdsDocumentsTypeClassTblDocumentsTypeClassTable= null;
+			_trHasDocumentsTypeClassRow= null;
+			_tdHasDocumentsTypeClassLabelCell= null;
+			_lblHasDocumentsTypeClassLabel= null;
+			_tdHasDocumentsTypeClassFieldCell= null;
+			_spnHasDocumentsTypeClassFieldTrue= null;
+			_spnHasDocumentsTypeClassFieldFalse= null;
+			_spnDocumentTypeClassHelpTextSpan= null;
+			_trHasDocumentsTypeClassRowTdCell3= null;
+			_trDocumentsTypeClassRow= null;
+			_tdDocumentsTypeClassLabelCell= null;
+			_lblDocumentsTypeClassLabel= null;
+			_tdDocumentsTypeClassFieldCell= null;
+			_spnDocumentsTypeClassField= null;
+			_trDocumentsTypeClassRowTdCell3= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowComplyWithMinimalPurchase= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowComplyWithMinimalPurchaseTdCell1= null;
+			_fdsComplyWithMinimalPurchase= null;
+			_fdsComplyWithMinimalPurchaseTblComplyWithMinimalPurchaseTable= null;
+			_trComplyWithMinimalPurchaseRow= null;
+			_tdComplyWithMinimalPurchaseLabelCell= null;
+			_lblComplyWithMinimalPurchaseLabel= null;
+			_tdComplyWithMinimalPurchaseFieldCell= null;
+			_spnComplyWithMinimalPurchaseFieldTrue= null;
+			_spnComplyWithMinimalPurchaseFieldFalse= null;
+			_spnComplyWithMinimalPurchaseHelpTextSpan= null;
+			_trComplyWithMinimalPurchaseRowTdCell3= null;
+			_trHasItemsNotRelatedRow= null;
+			_tdHasItemsNotRelatedLabelCell= null;
+			_lblHasItemsNotRelatedLabel= null;
+			_tdHasItemsNotRelatedFieldCell= null;
+			_spnHasItemsNotRelatedField= null;
+			_trHasItemsNotRelatedRowTdCell3= null;
+			// The fieldset for the T302 process keeps the same layout as the other yes/no
+			// sections: a true span, a false span and a help text span.
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowProcessAssociatedWithSentenceT302= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowProcessAssociatedWithSentenceT302TdCell1= null;
+			_fdsProcessAssociatedWithSentenceT302= null;
+			_fdsProcessAssociatedWithSentenceT302TblProcessAssociatedWithSentenceT302Table= null;
+			_trProcessAssociatedWithSentenceT302Row= null;
+			_tdProcessAssociatedWithSentenceT302LabelCell= null;
+			_lblProcessAssociatedWithSentenceT302Label= null;
+			_tdProcessAssociatedWithSentenceT302FieldCell= null;
+			_spnProcessAssociatedWithSentenceT302FieldTrue= null;
+			_spnProcessAssociatedWithSentenceT302FieldFalse= null;
+			_spnProcessAssociatedWithSentenceT302HelpTextSpan= null;
+			_trProcessAssociatedWithSentenceT302RowTdCell3= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowFullScheduling= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowFullSchedulingTdCell1= null;
+			_fdsFullSchedulingP2Gen= null;
+			_fdsFullSchedulingP2GenTblDetail= null;
+			// The time zone row uses lowercase "trrow"/"tdcell" names, unlike its neighbours.
+			// These names are used as they stand; a search that is case-sensitive on "TrRow" will
+			// skip this row.
+			_trrowTimezone= null;
+			_trrowTimezoneTdcellTZlabel= null;
+			_lblTimeZone_Label= null;
+			_trrowTimezoneTdcellTZtext= null;
+			_txttbTimeZone= null;
+			_fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTerm= null;
+			_fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell1= null;
+			_lblTermMaintenanceProposalsGen= null;
+			_fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2= null;
+			_fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2SpnBidMaintenanceTerm= null;
+			_spnparenthesis11Gen= null;
+			_fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2SpnContractDurationType= null;
+			_fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2Spnparenthesis2= null;
+			_fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell3= null;
+			_trRowDueDateForBidMaintenanceTerm= null;
+			_trRowDueDateForBidMaintenanceTermTdCell1= null;
+			_lblDueDateForBidMaintenanceTerm= null;
+			_trRowDueDateForBidMaintenanceTermTdCell2= null;
+			_dtmbDueDateForBidMaintenanceTermDate= null;
+			// _fdsFullSchedulingP2GenTblDetailRenewableContract sits between the bid maintenance
+			// rows and the renewable contract rows. It is cleared along with them.
+			_fdsFullSchedulingP2GenTblDetailRenewableContract= null;
+			_trRowRenewableContract= null;
+			_trRowRenewableContractTdCell1= null;
+			_lblRenewableContractLabel= null;
+			_trRowRenewableContractTdCell2= null;
+			_rdbgRenewableContractRadio= null;
+			_trRowRenewableContractTdCell3= null;
+			_trDueDateRenewingContract= null;
+			_trDueDateRenewingContractTdCell1= null;
+			_lblDueDateRenewingContractLabel= null;
+			_trDueDateRenewingContractTdCell2= null;
+			_dtmbDueDateRenewingContractDateBox= null;
+			_trDueDateRenewingContractTdCell3= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowFinancialSettings= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowFinancialSettingsTdCell1= null;
+			_fdsFinancialSettings= null;
+			_tblFinancialSettingsTable= null;
+			// Financial settings hold a run of yes/no rows. Each has a row, a label cell, a label,
+			// a field cell, true and false spans, and a third cell, which is seven fields per row.
+			// The advance-payment rows use this pattern, plus a number box for the percentage.
+			_trProofOfDepositRow= null;
+			_tdProofOfDepositLabelCell= null;
+			_lblProofOfDepositLabel= null;
+			_tdProofOfDepositFieldCell= null;
+			_spnProofOfDepositFieldTrue= null;
+			_spnProofOfDepositFieldFalse= null;
+			_trProofOfDepositRowTdCell3= null;
+			_trDefinePaymentPlanRow= null;
+			_tdDefinePaymentPlanLabelCell= null;
+			_lblDefinePaymentPlanLabel= null;
+			_tdDefinePaymentPlanFieldCell= null;
+			_spnDefinePaymentPlanFieldTrue= null;
+			_spnDefinePaymentPlanFieldFalse= null;
+			_trDefinePaymentPlanRowTdCell3= null;
+			_trAdvancePaymentsRow= null;
+			_tdAdvancePaymentsLabelCell= null;
+			_lblAdvancePaymentsLabel= null;
+			_tdAdvancePaymentsFieldCell= null;
+			_spnAdvancePaymentsFieldTrue= null;
+			_spnAdvancePaymentsFieldFalse= null;
+			_trAdvancePaymentsRowTdCell3= null;
+			_trAdvancePaymentsPercentageRow= null;
+			_tdAdvancePaymentsPercentageLabelCell= null;
+			_lblAdvancePaymentsPercentageLabel= null;
+			_tdAdvancePaymentsPercentageFieldCell= null;
+			_nbxAdvancePaymentsPercentageField= null;
+			_trAdvancePaymentsPercentageRowTdCell3= null;
+			_trAdvancePayIndependentPropertyRow= null;
+			_tdAdvancePayIndependentPropertyLabelCell= null;
+			_lblAdvancePayIndependentPropertyLabel= null;
+			_tdAdvancePayIndependentPropertyFieldCell= null;
+			_spnAdvancePayIndependentPropertyFieldTrue= null;
+			_spnAdvancePayIndependentPropertyFieldFalse= null;
+			_trAdvancePayIndependentPropertyRowTdCell3= null;
+			_trAdvancePayBankAccountRow= null;
+			_tdAdvancePayBankAccountLabelCell= null;
+			_lblAdvancePayBankAccountLabel= null;
+			_tdAdvancePayBankAccountFieldCell= null;
+			_spnAdvancePayBankAccountFieldTrue= null;
+			_spnAdvancePayBankAccountFieldFalse= null;
+			_trAdvancePayBankAccountRowTdCell3= null;
+			_trAdvancePayOtherRow= null;
+			_tdAdvancePayOtherLabelCell= null;
+			_spnAdvancePayOtherSpan= null;
+			_tdAdvancePayOtherFieldCell= null;
+			_spnAdvancePayOtherFieldTrue= null;
+			_spnAdvancePayOtherFieldFalse= null;
+			_trAdvancePayOtherRowTdCell3= null;
+			_trRepaymentPlanRow= null;
+			_tdRepaymentPlanLabelCell= null;
+			_lblRepaymentPlanLabel= null;
+			_tdRepaymentPlanFieldCell= null;
+			// The repayment plan shows a document link rather than a yes/no pair. The amortization
+			// plan has a total inside its own div, and the div and the span in it are both
+			// cleared.
+			_lnkRepaymentPlanDocName= null;
+			_trRepaymentPlanRowTdCell3= null;
+			_trAmortizationPlanRow= null;
+			_trAmortizationPlanRowTdAmortizationPlanCell1= null;
+			_spnAmortizationPlanSpan= null;
+			_trAmortizationPlanRowTdAmortizationPlanCell2= null;
+			_divAmortizanPlanTotal= null;
+			_spnAmortizanPlanTotalSpan= null;
+			_trAmortizationPlanRowTdAmortizationPlanCell3= null;
+			_trWarrantiesRow= null;
+			_tdWarrantiesLabelCell= null;
+			_lblWarrantiesLabel= null;
+			_tdWarrantiesFieldCell= null;
+			_spnWarrantiesFieldTrue= null;
+			_spnWarrantiesFieldFalse= null;
+			_trWarrantiesRowTdCell3= null;
+			_trWarrantiesByLotsGroupsStagesRow= null;
+			_tdWarrantiesByLotsGroupsStagesLabelCell= null;
+			_lblWarrantiesByLotsGroupsStagesLabel= null;
+			_tdWarrantiesByLotsGroupsStagesFieldCell= null;
+			_spnWarrantiesByLotsGroupsStagesFieldTrue= null;
+			_spnWarrantiesByLotsGroupsStagesFieldFalse= null;
+			_trWarrantiesByLotsGroupsStagesRowTdCell3= null;
+			// The seriousness guarantee has one yes/no row and three option rows: percentage,
+			// minimum wages and value. Each option row has an empty first cell, a radio button
+			// cell and a value field. The value option nests its own table with a currency text
+			// box, and every level of that table is cleared.
+			_trSeriousnessRow= null;
+			_tdSeriousnessLabelCell= null;
+			_lblSeriousnessLabel= null;
+			_tdSeriousnessFieldCell= null;
+			_spnSeriousnessFieldTrue= null;
+			_spnSeriousnessFieldFalse= null;
+			_trSeriousnessRowTdCell3= null;
+			_trSeriousnessPercentageRow= null;
+			_trSeriousnessPercentageRowTdEmptyCell1= null;
+			_tdSeriousnessPercentageRBCell= null;
+			_tdSeriousnessPercentageRBCellRdbSeriousnessPercentageRB= null;
+			_tdSeriousnessPercentageFieldCell= null;
+			_nbxSeriousnessPercentageField= null;
+			_trSeriousnessPercentageRowTdCell3= null;
+			_trSeriousnessMinWagesRow= null;
+			_trSeriousnessMinWagesRowTdEmptyCell1= null;
+			_tdSeriousnessMinWagesRBCell= null;
+			_tdSeriousnessMinWagesRBCellRdbSeriousnessMinWagesRB= null;
+			_nbxSeriousnessMinWagesField= null;
+			_trSeriousnessMinWagesRowTdCell3= null;
+			_trSeriousnessValueRow= null;
+			_trSeriousnessValueRowTdEmptyCell1= null;
+			_tdSeriousnessValueRBCell= null;
+			_tdSeriousnessValueRBCellRdbSeriousnessMinWagesRB= null;
+			_tdSeriousnessValueFieldCell= null;
+			_tdSeriousnessValueFieldCellTblSeriousnessValueTable= null;
+			_tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1= null;
+			_tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1TdCell1= null;
+			_nbxSeriousnessValueField= null;
+			_tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1TdCell2= null;
+			_txtSeriousnessValueCurrencyP3Gen= null;
+			_trSeriousnessValueRowTdCell3= null;
+			// The compliance guarantee has one yes/no row of 7 fields, followed by eight groups:
+			// Investment, Repayment, Contract, Wages, WorksQuality, ServiceQuality, GoodsQuality
+			// and Other. Each group clears 35 fields, 8 × 35 = 280 lines, in the same order: a
+			// checkbox row, a percentage row with a start date, and a value row with a nested
+			// currency table and an end date. To add a group, copy a whole 35-line block so that
+			// no sub-row is left set.
+			_trComplianceRow= null;
+			_tdComplianceLabelCell= null;
+			_lblComplianceLabel= null;
+			_tdComplianceFieldCell= null;
+			_spnComplianceFieldTrue= null;
+			_spnComplianceFieldFalse= null;
+			_trComplianceRowTdCell3= null;
+			_trComplianceInvestmentRow= null;
+			_tdComplianceInvestmentLabelCell= null;
+			_chkComplianceInvestmentCB= null;
+			_tdComplianceInvestmentFieldCell= null;
+			_lblComplianceInvestmentLabel= null;
+			_trComplianceInvestmentRowTdCell3= null;
+			_trComplianceInvestPercentageRow= null;
+			_trComplianceInvestPercentageRowTdEmptyCell1= null;
+			_tdComplianceInvestPercentageRBCell= null;
+			_tdComplianceInvestPercentageRBCellDivComplianceRepayPercentageRBDiv= null;
+			_tdComplianceInvestPercentageRBCellDivComplianceRepayPercentageRBDivRdbComplianceInvestPercentageRB= null;
+			_tdComplianceInvestPercentageFieldCell= null;
+			_nbxComplianceInvestPercentageField= null;
+			_tdComplianceInvestStartDateLabelCell= null;
+			_lblComplianceInvestStartDateLabel= null;
+			_tdComplianceInvestStartDateFieldCell= null;
+			_dtmbComplianceInvestStartDateBox= null;
+			_trComplianceInvestPercentageRowTdCell3= null;
+			_trComplianceInvestValueRow= null;
+			_trComplianceInvestValueRowTdEmptyCell1= null;
+			_tdComplianceInvestValueRBCell= null;
+			_tdComplianceInvestValueRBCellDivComplianceInvestValueRBDiv= null;
+			_tdComplianceInvestValueRBCellDivComplianceInvestValueRBDivRdbComplianceInvestValueRB= null;
+			_tdComplianceInvestValueFieldCell= null;
+			_tdComplianceInvestValueFieldCellTblComplianceInvestValueTable= null;
+			_tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1= null;
+			_tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell1= null;
+			_nbxComplianceInvestValueField= null;
+			_tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell2= null;
+			_txtComplianceInvestValueCurrencyP3Gen= null;
+			_tdComplianceInvestEndDateLabelCell= null;
+			_lblComplianceInvestEndDateLabel= null;
+			_tdComplianceInvestEndDateFieldCell= null;
+			_dtmbComplianceInvestEndDateBox= null;
+			_trComplianceInvestValueRowTdCell3= null;
+			_trComplianceRepaymentRow= null;
+			_tdComplianceRepaymentLabelCell= null;
+			_chkComplianceRepaymentCB= null;
+			_tdComplianceRepaymentFieldCell= null;
+			_lblComplianceRepaymentLabel= null;
+			_trComplianceRepaymentRowTdCell3= null;
+			_trComplianceRepayPercentageRow= null;
+			_trComplianceRepayPercentageRowTdEmptyCell1= null;
+			_tdComplianceRepayPercentageRBCell= null;
+			_tdComplianceRepayPercentageRBCellDivComplianceRepayPercentageRBDiv= null;
+			_tdComplianceRepayPercentageRBCellDivComplianceRepayPercentageRBDivRdbComplianceRepayPercentageRB= null;
+			_tdComplianceRepayPercentageFieldCell= null;
+			_nbxComplianceRepayPercentageField= null;
+			_tdComplianceRepayStartDateLabelCell= null;
+			_lblComplianceRepayStartDateLabel= null;
+			_tdComplianceRepayStartDateFieldCell= null;
+			_dtmbComplianceRepayStartDateBox= null;
+			_trComplianceRepayPercentageRowTdCell3= null;
+			_trComplianceRepayValueRow= null;
+			_trComplianceRepayValueRowTdEmptyCell1= null;
+			_tdComplianceRepayValueRBCell= null;
+			_tdComplianceRepayValueRBCellDivComplianceRepayValueRBDiv= null;
+			_tdComplianceRepayValueRBCellDivComplianceRepayValueRBDivRdbComplianceRepayValueRB= null;
+			_tdComplianceRepayValueFieldCell= null;
+			_tdComplianceRepayValueFieldCellTblComplianceRepayValueTable= null;
+			_tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1= null;
+			_tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1TdCell1= null;
+			_nbxComplianceRepayValueField= null;
+			_tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1TdCell2= null;
+			_txtComplianceRepayValueCurrencyP3Gen= null;
+			_tdComplianceRepayEndDateLabelCell= null;
+			_lblComplianceRepayEndDateLabel= null;
+			_tdComplianceRepayEndDateFieldCell= null;
+			_dtmbComplianceRepayEndDateBox= null;
+			_trComplianceRepayValueRowTdCell3= null;
+			_trComplianceContractRow= null;
+			_tdComplianceContractLabelCell= null;
+			_chkComplianceContractCB= null;
+			_tdComplianceContractFieldCell= null;
+			_lblComplianceContractLabel= null;
+			_trComplianceContractRowTdCell3= null;
+			_trComplianceContractPercentageRow= null;
+			_trComplianceContractPercentageRowTdEmptyCell1= null;
+			_tdComplianceContractPercentageLabelCell= null;
+			_tdComplianceContractPercentageLabelCellDivComplianceContractPercentageRBDiv= null;
+			_tdComplianceContractPercentageLabelCellDivComplianceContractPercentageRBDivRdbComplianceContractPercentageRB= null;
+			_tdComplianceContractPercentageFieldCell= null;
+			_nbxComplianceContractPercentageField= null;
+			_tdComplianceContractStartDateLabelCell= null;
+			_lblComplianceContractStartDateLabel= null;
+			_tdComplianceContractStartDateFieldCell= null;
+			_dtmbComplianceContractStartDateBox= null;
+			_trComplianceContractPercentageRowTdCell3= null;
+			_trComplianceContractValueRow= null;
+			_trComplianceContractValueRowTdEmptyCell1= null;
+			_tdComplianceContractValueRBCell= null;
+			_tdComplianceContractValueRBCellDivComplianceContractValueRBDiv= null;
+			_tdComplianceContractValueRBCellDivComplianceContractValueRBDivRdbComplianceContractValueRB= null;
+			_tdComplianceContractValueFieldCell= null;
+			_tdComplianceContractValueFieldCellTblComplianceContractValueTable= null;
+			_tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1= null;
+			_tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell1= null;
+			_nbxComplianceContractValueField= null;
+			_tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2= null;
+			_txtComplianceContractValueCurrencyP3Gen= null;
+			_tdComplianceContractEndDateLabelCell= null;
+			_lblComplianceContractEndDateLabel= null;
+			_tdComplianceContractEndDateFieldCell= null;
+			_dtmbComplianceContractEndDateBox= null;
+			_trComplianceContractValueRowTdCell3= null;
+			_trComplianceWagesRow= null;
+			_tdComplianceWagesLabelCell= null;
+			_chkComplianceWagesCB= null;
+			_tdComplianceWagesFieldCell= null;
+			_lblComplianceWagesLabel= null;
+			_trComplianceWagesRowTdCell3= null;
+			_trComplianceWagesPercentageRow= null;
+			_trComplianceWagesPercentageRowTdEmptyCell1= null;
+			_tdComplianceWagesPercentageRBCell= null;
+			_tdComplianceWagesPercentageRBCellDivComplianceWagesPercentageRBDiv= null;
+			_tdComplianceWagesPercentageRBCellDivComplianceWagesPercentageRBDivRdbComplianceWagesPercentageRB= null;
+			_tdComplianceWagesPercentageFieldCell= null;
+			_nbxComplianceWagesPercentageField= null;
+			_tdComplianceWagesStartDateLabelCell= null;
+			_lblComplianceWagesStartDateLabel= null;
+			_tdComplianceWagesStartDateFieldCell= null;
+			_dtmbComplianceWagesStartDateBox= null;
+			_trComplianceWagesPercentageRowTdCell3= null;
+			_trComplianceWagesValueRow= null;
+			_trComplianceWagesValueRowTdEmptyCell1= null;
+			_tdComplianceWagesValueRBCell= null;
+			_tdComplianceWagesValueRBCellDivComplianceWagesValueRBDiv= null;
+			_tdComplianceWagesValueRBCellDivComplianceWagesValueRBDivRdbComplianceWagesValueRB= null;
+			_tdComplianceWagesValueFieldCell= null;
+			_tdComplianceWagesValueFieldCellTblComplianceWagesValueTable= null;
+			_tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1= null;
+			_tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell1= null;
+			_nbxComplianceWagesValueField= null;
+			_tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell2= null;
+			_txtComplianceWagesValueCurrencyP3Gen= null;
+			_tdComplianceWagesEndDateLabelCell= null;
+			_lblComplianceWagesEndDateLabel= null;
+			_tdComplianceWagesEndDateFieldCell= null;
+			_dtmbComplianceWagesEndDateBox= null;
+			_trComplianceWagesValueRowTdCell3= null;
+			_trComplianceWorksQualityRow= null;
+			_tdComplianceWorksQualityLabelCell= null;
+			_chkComplianceWorksQualityCB= null;
+			_tdComplianceWorksQualityFieldCell= null;
+			_lblComplianceWorksQualityLabel= null;
+			_trComplianceWorksQualityRowTdCell3= null;
+			_trComplianceWorksPercentageRow= null;
+			_trComplianceWorksPercentageRowTdEmptyCell1= null;
+			_tdComplianceWorksPercentageRBCell= null;
+			_tdComplianceWorksPercentageRBCellDivComplianceWorksPercentageRBDiv= null;
+			_tdComplianceWorksPercentageRBCellDivComplianceWorksPercentageRBDivRdbComplianceWorksPercentageRB= null;
+			_tdComplianceWorksPercentageFieldCell= null;
+			_nbxComplianceWorksPercentageField= null;
+			_tdComplianceWorksStartDateLabelCell= null;
+			_lblComplianceWorksStartDateLabel= null;
+			_tdComplianceWorksStartDateFieldCell= null;
+			_dtmbComplianceWorksStartDateBox= null;
+			_trComplianceWorksPercentageRowTdCell3= null;
+			_trComplianceWorksValueRow= null;
+			_trComplianceWorksValueRowTdEmptyCell1= null;
+			_tdComplianceWorksValueRBCell= null;
+			_tdComplianceWorksValueRBCellDivComplianceWorksValueRBDiv= null;
+			_tdComplianceWorksValueRBCellDivComplianceWorksValueRBDivRdbComplianceWorksValueRB= null;
+			_tdComplianceWorksValueFieldCell= null;
+			_tdComplianceWorksValueFieldCellTblComplianceWorksValueTable= null;
+			_tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1= null;
+			_tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell1= null;
+			_nbxComplianceWorksValueField= null;
+			_tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell2= null;
+			_txtComplianceWorksValueCurrencyP3Gen= null;
+			_tdComplianceWorksEndDateLabelCell= null;
+			_lblComplianceWorksEndDateLabel= null;
+			_tdComplianceWorksEndDateFieldCell= null;
+			_dtmbComplianceWorksEndDateBox= null;
+			_trComplianceWorksValueRowTdCell3= null;
+			_trComplianceServiceQualityRow= null;
+			_tdComplianceServiceQualityLabelCell= null;
+			_chkComplianceServiceQualityCB= null;
+			_tdComplianceServiceQualityFieldCell= null;
+			_lblComplianceServiceQualityLabel= null;
+			_trComplianceServiceQualityRowTdCell3= null;
+			_trComplianceServicePercentageRow= null;
+			_trComplianceServicePercentageRowTdEmptyCell1= null;
+			_tdComplianceServicePercentageRBCell= null;
+			_tdComplianceServicePercentageRBCellDivComplianceServicePercentageRBDiv= null;
+			_tdComplianceServicePercentageRBCellDivComplianceServicePercentageRBDivRdbComplianceServicePercentageRB= null;
+			_tdComplianceServicePercentageFieldCell= null;
+			_nbxComplianceServicePercentageField= null;
+			_tdComplianceServiceStartDateLabelCell= null;
+			_lblComplianceServiceStartDateLabel= null;
+			_tdComplianceServiceStartDateFieldCell= null;
+			_dtmbComplianceServiceStartDateBox= null;
+			_trComplianceServicePercentageRowTdCell3= null;
+			_trComplianceServiceValueRow= null;
+			_trComplianceServiceValueRowTdEmptyCell1= null;
+			_tdComplianceServiceValueRBCell= null;
+			_tdComplianceServiceValueRBCellDivComplianceServiceValueRBDiv= null;
+			_tdComplianceServiceValueRBCellDivComplianceServiceValueRBDivRdbComplianceServiceValueRB= null;
+			_tdComplianceServiceValueFieldCell= null;
+			_tdComplianceServiceValueFieldCellTblComplianceServiceValueTable= null;
+			_tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1= null;
+			_tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell1= null;
+			_nbxComplianceServiceValueField= null;
+			_tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell2= null;
+			_txtComplianceServiceValueCurrencyP3Gen= null;
+			_tdComplianceServiceEndDateLabelCell= null;
+			_lblComplianceServiceEndDateLabel= null;
+			_tdComplianceServiceEndDateFieldCell= null;
+			_dtmbComplianceServiceEndDateBox= null;
+			_trComplianceServiceValueRowTdCell3= null;
+			_trComplianceGoodsQualityRow= null;
+			_tdComplianceGoodsQualityLabelCell= null;
+			_chkComplianceGoodsQualityCB= null;
+			_tdComplianceGoodsQualityFieldCell= null;
+			_lblComplianceGoodsQualityLabel= null;
+			_trComplianceGoodsQualityRowTdCell3= null;
+			_trComplianceGoodsPercentageRow= null;
+			_trComplianceGoodsPercentageRowTdEmptyCell1= null;
+			_tdComplianceGoodsPercentageRBCell= null;
+			_tdComplianceGoodsPercentageRBCellDivComplianceGoodsPercentageRBDiv= null;
+			_tdComplianceGoodsPercentageRBCellDivComplianceGoodsPercentageRBDivRdbComplianceGoodsPercentageRB= null;
+			_tdComplianceGoodsPercentageFieldCell= null;
+			_nbxComplianceGoodsPercentageField= null;
+			_tdComplianceGoodsStartDateLabelCell= null;
+			_lblComplianceGoodsStartDateLabel= null;
+			_tdComplianceGoodsStartDateFieldCell= null;
+			_dtmbComplianceGoodsStartDateBox= null;
+			_trComplianceGoodsPercentageRowTdCell3= null;
+			_trComplianceGoodsValueRow= null;
+			_trComplianceGoodsValueRowTdEmptyCell1= null;
+			_tdComplianceGoodsValueRBCell= null;
+			_tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDiv= null;
+			_tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDivRdbComplianceGoodsValueRB= null;
+			_tdComplianceGoodsValueFieldCell= null;
+			_tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTable= null;
+			_tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1= null;
+			_tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell1= null;
+			_nbxComplianceGoodsValueField= null;
+			_tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell2= null;
+			_txtComplianceGoodsValueCurrencyP3Gen= null;
+			_tdComplianceGoodsEndDateLabelCell= null;
+			_lblComplianceGoodsEndDateLabel= null;
+			_tdComplianceGoodsEndDateFieldCell= null;
+			_dtmbComplianceGoodsEndDateBox= null;
+			_trComplianceGoodsValueRowTdCell3= null;
+			// The "Other" compliance group clears a description field where the other groups clear
+			// a label. The rest of its 35-field block has the same shape as the groups above.
+			_trComplianceOtherRow= null;
+			_tdComplianceOtherLabelCell= null;
+			_chkComplianceOtherCB= null;
+			_tdComplianceOtherFieldCell= null;
+			_lblComplianceOtherDescriptionField= null;
+			_trComplianceOtherRowTdCell3= null;
+			_trComplianceOtherPercentageRow= null;
+			_trComplianceOtherPercentageRowTdEmptyCell1= null;
+			_tdComplianceOtherPercentageRBCell= null;
+			_tdComplianceOtherPercentageRBCellDivComplianceOtherPercentageRBDiv= null;
+			_tdComplianceOtherPercentageRBCellDivComplianceOtherPercentageRBDivRdbComplianceOtherPercentageRB= null;
+			_tdComplianceOtherPercentageFieldCell= null;
+			_nbxComplianceOtherPercentageField= null;
+			_tdComplianceOtherStartDateLabelCell= null;
+			_lblComplianceOtherStartDateLabel= null;
+			_tdComplianceOtherStartDateFieldCell= null;
+			_dtmbComplianceOtherStartDateBox= null;
+			_trComplianceOtherPercentageRowTdCell3= null;
+			_trComplianceOtherValueRow= null;
+			_trComplianceOtherValueRowTdEmptyCell1= null;
+			_tdComplianceOtherValueRBCell= null;
+			_tdComplianceOtherValueRBCellDivComplianceOtherValueRBDiv= null;
+			_tdComplianceOtherValueRBCellDivComplianceOtherValueRBDivRdbComplianceOtherValueRB= null;
+			_tdComplianceOtherValueFieldCell= null;
+			_tdComplianceOtherValueFieldCellTblComplianceOtherValueTable= null;
+			_tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1= null;
+			_tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell1= null;
+			_nbxComplianceOtherValueField= null;
+			_tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell2= null;
+			_txtComplianceOtherValueCurrencyP3Gen= null;
+			_tdComplianceOtherEndDateLabelCell= null;
+			_lblComplianceOtherEndDateLabel= null;
+			_tdComplianceOtherEndDateFieldCell= null;
+			_dtmbComplianceOtherEndDateBox= null;
+			_trComplianceOtherValueRowTdCell3= null;
+			// Civil liability has one yes/no row and three option rows: value, percentage and
+			// minimum wages. The value option here uses a box and a currency text box directly in
+			// the row, without the nested table used for seriousness and compliance.
+			_trCivilLiabilityRow= null;
+			_tdCivilLiabilityLabelCell= null;
+			_lblCivilLiabilityLabel= null;
+			_tdCivilLiabilityFieldCell= null;
+			_spnCivilLiabilityFieldTrue= null;
+			_spnCivilLiabilityFieldFalse= null;
+			_trCivilLiabilityRowTdCell3= null;
+			_trCivilLiabilityValueRow= null;
+			_trCivilLiabilityValueRowTdEmptyCell1= null;
+			_tdCivilLiabilityValueRBCell= null;
+			_tdCivilLiabilityValueRBCellRdbCivilLiabilityValueRB= null;
+			_cbxCivilLiabilityValueField= null;
+			_txtCivilLiabilityValueCurrency= null;
+			_trCivilLiabilityValueRowTdCell3= null;
+			_trCivilLiabilityPercentageRow= null;
+			_trCivilLiabilityPercentageRowTdEmptyCell1= null;
+			_tdCivilLiabilityPercentageRBCell= null;
+			_tdCivilLiabilityPercentageRBCellRdbCivilLiabilityPercentageRB= null;
+			_tdCivilLiabilityPercentageFieldCell= null;
+			_nbxCivilLiabilityPercentageField= null;
+			_trCivilLiabilityPercentageRowTdCell3= null;
+			_trCivilLiabilityMinWagesRow= null;
+			_trCivilLiabilityMinWagesRowTdEmptyCell1= null;
+			_tdCivilLiabilityMinWagesRBCell= null;
+			_tdCivilLiabilityMinWagesRBCellRdbCivilLiabilityMinWagesRB= null;
+			_tdCivilLiabilityMinWagesFieldCell= null;
+			_nbxCivilLiabilityMinWagesField= null;
+			_trCivilLiabilityMinWagesRowTdCell3= null;
+			// The warranty documents grid title and its container div are cleared here. The grid
+			// itself is not a field of this class.
+			_lblWarrantyDocsGridTitleLabel= null;
+			_divWarrantyDocumentsDiv= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowBiddersList= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowBiddersListTdCell1= null;
+			_fdsRowBiddersListFieldset= null;
+			_fdsRowBiddersListFieldsetTblDetail= null;
+			_fdsRowBiddersListFieldsetTblDetailTrRow1= null;
+			_fdsRowBiddersListFieldsetTblDetailTrRow1TdCell1= null;
+			_lblPublishingDateGen= null;
+			_fdsRowBiddersListFieldsetTblDetailTrRow1TdCell2= null;
+			_dtmbPublishDateDateTime= null;
+			_fdsRowBiddersListFieldsetTblDetailTrRow1TdCell3= null;
+			_fdsRowBiddersListFieldsetTblDetailTrRow2= null;
+			_fdsRowBiddersListFieldsetTblDetailTrRow2TdCell1= null;
+			// The contract documents fieldset clears the paid span, the payment details button and
+			// the price box. None of them keeps a value from the last use.
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowContractDocuments= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowContractDocumentsTdCell1= null;
+			_fdsContractDocumentsFieldset= null;
+			_fdsContractDocumentsFieldsetTblDetail= null;
+			_fdsContractDocumentsFieldsetTblDetailTrRow1= null;
+			_fdsContractDocumentsFieldsetTblDetailTrRow1TdCell1= null;
+			_lblAccessToDocumentsRequiresPaymeGen= null;
+			_fdsContractDocumentsFieldsetTblDetailTrRow1TdCell2= null;
+			_fdsContractDocumentsFieldsetTblDetailTrRow1TdCell2SpnIsPaid= null;
+			_btnPaymentDetailsGen= null;
+			_fdsContractDocumentsFieldsetTblDetailTrRow2= null;
+			_fdsContractDocumentsFieldsetTblDetailTrRow2TdCell1= null;
+			_lblPriceGen= null;
+			_tdDetailTableR2Cell2= null;
+			_cbxPrice= null;
+			_trtableDetailsRow3= null;
+			_trtableDetailsRow3TdCell1= null;
+			// The published interested-parties list clears its version span and the lottery radio
+			// group. The list itself is placed in a plain row cell with no field of its own.
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowCurrentPublishedInterestedList= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowCurrentPublishedInterestedListTdCell1= null;
+			_fdsCurrentPublishedInterestedList= null;
+			_fdsCurrentPublishedInterestedListTblDetail= null;
+			_fdsCurrentPublishedInterestedListTblDetailTrRowListVersion= null;
+			_fdsCurrentPublishedInterestedListTblDetailTrRowListVersionTdCell1= null;
+			_lblListVersionLabel= null;
+			_fdsCurrentPublishedInterestedListTblDetailTrRowListVersionTdCell2= null;
+			_spnListVersion= null;
+			_fdsCurrentPublishedInterestedListTblDetailTrRowListVersionTdCell3= null;
+			_fdsCurrentPublishedInterestedListTblDetailTrRowRealizedLottery= null;
+			_fdsCurrentPublishedInterestedListTblDetailTrRowRealizedLotteryTdCell1= null;
+			_lblRealizedLotteryLabel= null;
+			_fdsCurrentPublishedInterestedListTblDetailTrRowRealizedLotteryTdCell2= null;
+			_rdbgRealizedLottery= null;
+			_fdsCurrentPublishedInterestedListTblDetailTrRowRealizedLotteryTdCell3= null;
+			_fdsCurrentPublishedInterestedListTblDetailTrRowList= null;
+			_fdsCurrentPublishedInterestedListTblDetailTrRowListTdCell1= null;
+			// The award info fieldset clears the award detail element along with the summary table
+			// that holds it.
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowAwardInfo= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowAwardInfoTdCell1= null;
+			_fdsAwardInfoFieldset= null;
+			_tblSummaryTable= null;
+			_tblSummaryTableTrRow= null;
+			_tblSummaryTableTrRowTdCell= null;
+			_fltAwardDetailFT= null;
+			_tblSummaryTableTrRow2= null;
+			_tblSummaryTableTrRow2TdCell2= null;
+			// The visits section keeps the yes/no layout for allowing visits and adds a date box
+			// and a text area. All of them are reset on each use.
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowVisits= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowVisitsTdCell1= null;
+			_fdsVisits= null;
+			_fdsVisitsTblVisitsTable= null;
+			_trAllowVisitsToThePlaceOfWorkRow= null;
+			_tdAllowVisitsToThePlaceOfWorkLabelCell= null;
+			_lblAllowVisitsToThePlaceOfWorkLabel= null;
+			_tdAllowVisitsToThePlaceOfWorkFieldCell= null;
+			_spnAllowVisitsToThePlaceOfWorkFieldTrue= null;
+			_spnAllowVisitsToThePlaceOfWorkFieldFalse= null;
+			_trAllowVisitsToThePlaceOfWorkRowTdCell3= null;
+			_trDueDateForVisitsRow= null;
+			_tdDueDateForVisitsLabelCell= null;
+			_lblDueDateForVisitsLabel= null;
+			_tdDueDateForVisitsFieldCell= null;
+			_dtmbDueDateForVisitsField= null;
+			_trDueDateForVisitsRowTdCell3= null;
+			_trAdditionalInformationRow= null;
+			_tdAdditionalInformationLabelCell= null;
+			_lblAdditionalInformationLabel= null;
+			_tdAdditionalInformationFieldCell= null;
+			_txaAdditionalInformationField= null;
+			_trAdditionalInformationRowTdCell3= null;
+			// Budget settings have three alternative cells: from archive (literal), from blob
+			// (script and div), and an error message. All three are cleared every time, whichever
+			// one the last use filled. The questionnaire and evaluation sections below follow the
+			// same three-way layout.
+			_tblContainerTrRowContentTdCell1TblTableContentTrBudgetSettingsRow= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrBudgetSettingsRowTdCellFromArchive= null;
+			_litBudgetSettingsHTMLLiteral= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrBudgetSettingsRowTdCellFromBlob= null;
+			_scrBudgetSettingsHTMLScript= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrBudgetSettingsRowTdCellFromBlobDivBudgetSettingsHTML= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrBudgetSettingsRowTdCellErrorMessage= null;
+			_spnBudgetSettingsErrorMessage= null;
+			// Auction settings clear the date rows, the extension method, the rounds fieldset and
+			// the value change limits. Each limit row has its own default-limit label cell, which
+			// needs its own line.
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowAuctionSettings= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowAuctionSettingsTdCell1= null;
+			_fdsAuctionSettings= null;
+			_tblAuctionSettingsTable= null;
+			_trProcessWillAllowAuctionRow= null;
+			_trProcessWillAllowAuctionRowTdProcessWillAllowAuctionLabelCell= null;
+			_lblProcessWillAllowAuctionLabel= null;
+			_trProcessWillAllowAuctionRowTdProcessWillAllowAuctionFieldCell= null;
+			_rdbgProcessWillAllowAuctionField= null;
+			_trProcessWillAllowAuctionRowTdProcessWillAllowAuctionValidationCell= null;
+			_trAuctionPublishParticipantsDateTimeRow= null;
+			_trAuctionPublishParticipantsDateTimeRowTdCell1= null;
+			_lblAuctionPublishParticipantsDateTimeLabelGen= null;
+			_trAuctionPublishParticipantsDateTimeRowTdCell2= null;
+			_dtmbAuctionPublishParticipantsDateTimeGen= null;
+			_trAuctionPublishParticipantsDateTimeRowTdCell3= null;
+			_trAuctionStartDateTimeRow= null;
+			_trAuctionStartDateTimeRowTdCell1= null;
+			_lblExpectedAuctionStartDateGen= null;
+			_trAuctionStartDateTimeRowTdCell2= null;
+			_dtmbAuctionStartDateTimeGen= null;
+			_trAuctionStartDateTimeRowTdCell3= null;
+			_trAuctionEndDateTimeRow= null;
+			_trAuctionEndDateTimeRowTdCell1= null;
+			_lblExpectedAuctionEndDateGen= null;
+			_trAuctionEndDateTimeRowTdCell2= null;
+			_dtmbAuctionEndDateTimeGen= null;
+			_trAuctionEndDateTimeRowTdCell3= null;
+			_trAuctionPublishingDateRow= null;
+			_trAuctionPublishingDateRowTdCell1= null;
+			_lblAuctionPublishingDateLabel= null;
+			_trAuctionPublishingDateRowTdCell2= null;
+			_dtmbAuctionPublishingDateValue= null;
+			_trAuctionPublishingDateRowTdCell3= null;
+			_trAuctionSettingsRow= null;
+			_trAuctionSettingsRowTdExtensionMethodLabelCell= null;
+			_lblExtensionMethodLabel= null;
+			_trAuctionSettingsRowTdExtensionMethodFieldCell= null;
+			_rdbgExtensionMethodField= null;
+			_trAuctionSettingsRowTdExtensionMethodValidationCell= null;
+			_trRoundsRow= null;
+			_trRoundsRowTdRoundsRowCell= null;
+			_fdsRoundsRowFieldsetP2Gen= null;
+			_tblRoundsRowFieldsetTable= null;
+			_trNumberOfRoundsRow= null;
+			_trNumberOfRoundsRowTdNumberOfRoundsLabelCell= null;
+			_lblNumberOfRoundsLabel= null;
+			_trNumberOfRoundsRowTdNumberOfRoundsFieldCell= null;
+			_spnNumberOfRoundsField= null;
+			_trNumberOfRoundsRowTdNumberOfRoundsValidationCell= null;
+			_trRoundsGridRow= null;
+			_trRoundsGridRowTdRoundsFieldCell= null;
+			_trValuesChangeLimitsMinRow= null;
+			_tdValuesChangeLimitsMinLabelCell= null;
+			_lblMinimumDifferencesForEachSubmiGen= null;
+			_tdValuesChangeLimitsMinFieldCell= null;
+			_nbxValuesChangeLimitsMinField= null;
+			_tdValuesChangeDefaultLimitsMinLabelCell= null;
+			_tdValuesChangeDefaultLimitsMinLabelCellLblValuesChangeDefaultLimitsMinLabel= null;
+			_trValuesChangeLimitsMaxRow= null;
+			_tdValuesChangeLimitsMaxLabelCell= null;
+			_lblMaximumDifferencesForEachSubmiGen= null;
+			_tdValuesChangeLimitsMaxFieldCell= null;
+			_nbxValuesChangeLimitsMaxField= null;
+			_tdValuesChangeDefaultLimitsMaxLabelCell= null;
+			_tdValuesChangeDefaultLimitsMaxLabelCellLblValuesChangeDefaultLimitsMaxLabel= null;
+			// Each auction visibility option is a row with a label cell, a field cell, a radio
+			// group and a validation cell. That is six fields per option across the seven options.
+			// Adding an option means adding all six lines.
+			_trAllowInfoRow= null;
+			_trAllowInfoRowTdAllowInfoLabelCell= null;
+			_lblAllowInfoLabel= null;
+			_trAllowEachBidderToViewTheirCurrentSubmitedValuesRow= null;
+			_trAllowEachBidderToViewTheirCurrentSubmitedValuesRowTdAllowEachBidderToViewTheirCurrentSubmitedValuesLabelCell= null;
+			_lblAllowEachBidderToViewTheirCurrentSubmitedValuesLabel= null;
+			_trAllowEachBidderToViewTheirCurrentSubmitedValuesRowTdAllowEachBidderToViewTheirCurrentSubmitedValuesFieldCell= null;
+			_rdbgAllowEachBidderToViewTheirCurrentSubmitedValuesField= null;
+			_trAllowEachBidderToViewTheirCurrentSubmitedValuesRowTdAllowEachBidderToViewTheirCurrentSubmitedValuesValidationCell= null;
+			_trAllowEachBidderToViewTheirRankingPositionRow= null;
+			_trAllowEachBidderToViewTheirRankingPositionRowTdAllowEachBidderToViewTheirRankingPositionLabelCell= null;
+			_lblAllowEachBidderToViewTheirRankingPositionLabel= null;
+			_trAllowEachBidderToViewTheirRankingPositionRowTdAllowEachBidderToViewTheirRankingPositionCell= null;
+			_rdbgAllowEachBidderToViewTheirRankingPositionField= null;
+			_trAllowEachBidderToViewTheirRankingPositionRowTdAllowEachBidderToViewTheirRankingPositionValidationCell= null;
+			_trAllowEachBidderToViewBestAuctionValueRow= null;
+			_trAllowEachBidderToViewBestAuctionValueRowTdAllowEachBidderToViewBestAuctionValueLabelCell= null;
+			_lblAllowEachBidderToViewBestAuctionValueLabel= null;
+			_trAllowEachBidderToViewBestAuctionValueRowTdAllowEachBidderToViewBestAuctionValueCell= null;
+			_rdbgAllowEachBidderToViewBestAuctionValueField= null;
+			_trAllowEachBidderToViewBestAuctionValueRowTdAllowEachBidderToViewBestAuctionValueValidationCell= null;
+			_trAllowEachBidderToKnowTheNumberOfParticipantsRow= null;
+			_trAllowEachBidderToKnowTheNumberOfParticipantsRowTdAllowEachBidderToKnowTheNumberOfParticipantsLabelCell= null;
+			_lblAllowEachBidderToKnowTheNumberOfParticipantsLabel= null;
+			_trAllowEachBidderToKnowTheNumberOfParticipantsRowTdAllowEachBidderToKnowTheNumberOfParticipantsFieldCell= null;
+			_rdbgAllowEachBidderToKnowTheNumberOfParticipantsField= null;
+			_trAllowEachBidderToKnowTheNumberOfParticipantsRowTdAllowEachBidderToKnowTheNumberOfParticipantsValidationCell= null;
+			_trAllowEachBidderToViewTheirEvaluationScoreRow= null;
+			_trAllowEachBidderToViewTheirEvaluationScoreRowTdAllowEachBidderToViewTheirEvaluationScoreLabelCell= null;
+			_lblAllowEachBidderToViewTheirEvaluationScoreLabel= null;
+			_trAllowEachBidderToViewTheirEvaluationScoreRowTdAllowEachBidderToViewTheirEvaluationScoreCell= null;
+			_rdbgAllowEachBidderToViewTheirEvaluationScoreField= null;
+			_trAllowEachBidderToViewTheirEvaluationScoreRowTdAllowEachBidderToViewTheirEvaluationScoreValidationCell= null;
+			_trAllowEachBidderToViewOtherParticipantsEvaluationRow= null;
+			_trAllowEachBidderToViewOtherParticipantsEvaluationRowTdAllowEachBidderToViewOtherParticipantsEvaluationLabelCell= null;
+			_lblAllowEachBidderToViewOtherParticipantsEvaluationLabel= null;
+			_trAllowEachBidderToViewOtherParticipantsEvaluationRowTdAllowEachBidderToViewOtherParticipantsEvaluationCell= null;
+			_rdbgAllowEachBidderToViewOtherParticipantsEvaluationField= null;
+			_trAllowEachBidderToViewOtherParticipantsEvaluationRowTdAllowEachBidderToViewOtherParticipantsEvaluationValidationCell= null;
+			_trAllowEachBidderToViewOtherParticipantsSubmittedValuesRow= null;
+			_trAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdAllowEachBidderToViewOtherParticipantsSubmittedValuesLabelCell= null;
+			_lblAllowEachBidderToViewOtherParticipantsSubmittedValuesLabel= null;
+			_trAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdAllowEachBidderToViewOtherParticipantsSubmittedValuesCell= null;
+			_rdbgAllowEachBidderToViewOtherParticipantsSubmittedValuesField= null;
+			_trAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdAllowEachBidderToViewOtherParticipantsSubmittedValuesValidationCell= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowQuestionnaire= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowQuestionnaireTdCell1= null;
+			_fdsQuestionnaireFieldset= null;
+			_fdsQuestionnaireFieldsetTblDetails= null;
+			_fdsQuestionnaireFieldsetTblDetailsTrRow= null;
+			_fdsQuestionnaireFieldsetTblDetailsTrRowTdCell= null;
+			_fdsQuestionnaireFieldsetTblDetailsTrRowTdCellTblContainerTable= null;
+			_fdsQuestionnaireFieldsetTblDetailsTrRowTdCellTblContainerTableTrRow1= null;
+			_fdsQuestionnaireFieldsetTblDetailsTrRowTdCellTblContainerTableTrRow1TdCellFromArchive= null;
+			_litQuestionnaireHTMLLiteral= null;
+			_fdsQuestionnaireFieldsetTblDetailsTrRowTdCellTblContainerTableTrRow1TdCellFromBlob= null;
+			_scrQuestionnaireHTMLScript= null;
+			_fdsQuestionnaireFieldsetTblDetailsTrRowTdCellTblContainerTableTrRow1TdCellFromBlobDivQuestionnaireHTML= null;
+			_fdsQuestionnaireFieldsetTblDetailsTrRowTdCellTblContainerTableTrRow1TdCellErrorMessage= null;
+			_spnQuestionnaireHTMLErrorMessage= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowEvaluation= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowEvaluationTdCell1= null;
+			_fdsEvaluationFieldset= null;
+			_fdsEvaluationFieldsetTblDetails= null;
+			_fdsEvaluationFieldsetTblDetailsTrRow= null;
+			_fdsEvaluationFieldsetTblDetailsTrRowTdCell= null;
+			_fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTable= null;
+			_fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTableTrRowEvaluationCriteria= null;
+			_fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTableTrRowEvaluationCriteriaTdCellFromArchive= null;
+			_litEvaluationHTMLLiteral= null;
+			_fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTableTrRowEvaluationCriteriaTdCellFromBlob= null;
+			_scrEvaluationHTMLScript= null;
+			_fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTableTrRowEvaluationCriteriaTdCellFromBlobDivEvaluationHTML= null;
+			_fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTableTrRowEvaluationCriteriaTdCellErrorMessage= null;
+			_spnEvaluationHTMLErrorMessage= null;
+			// The public messages fieldset is cleared down to its innermost cell. Whatever is
+			// placed inside that cell is not a field of this class.
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowPublicMessages= null;
+			_tblContainerTrRowContentTdCell1TblTableContentTrRowPublicMessagesTdCell1= null;
+			_fdsPublicMessagesFieldset= null;
+			_fdsPublicMessagesFieldsetTblDetails= null;
+			_fdsPublicMessagesFieldsetTblDetailsTrRow= null;
+			_fdsPublicMessagesFieldsetTblDetailsTrRowTdCell= null;
+			_fdsPublicMessagesFieldsetTblDetailsTrRowTdCellTblContainerTable= null;
+			_fdsPublicMessagesFieldsetTblDetailsTrRowTdCellTblContainerTableTrRow1= null;
+			_fdsPublicMessagesFieldsetTblDetailsTrRowTdCellTblContainerTableTrRow1TdCell1= null;
+			// The toolbar placeholder has its own close, print and access buttons, separate from
+			// the toolbar fields at the top. Clearing one set leaves the other untouched, so both
+			// are listed.
+			_tblContainerTrRowToolbarPlaceHolder= null;
+			_tblContainerTrRowToolbarPlaceHolderTdCell1= null;
+			_tbToolBarPlaceholder= null;
+			_tbToolBarPlaceholderBtnClose= null;
+			_tbToolBarPlaceholderBtnTbPrint= null;
+			_tbToolBarPlaceholderBtnAccessOpportunity= null;
+		}
+	} //End of class OpportunityDetailControllerGenerated
+} //End of namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -1,0 +1,23 @@
+using System;
+using System.Web;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators.Validators;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators.Display;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators.Editor;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Services.Community.Contracts.Tendering;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// Collection of nullable assessment state nodes.
+    /// </summary>
+    [Serializable]
+    public class AssessmentStateValueNodeCollection : PrimitiveValueNodeCollectionBase<AssessmentStateValueNode, AssessmentStateDataContract?>
+    {
+    }
+}

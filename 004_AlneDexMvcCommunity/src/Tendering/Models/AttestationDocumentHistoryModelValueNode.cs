@@ -1,0 +1,29 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using SDC = Fenlalio.CommonLibrary.SOA;
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+	/// <summary>
+    /// Contract Detail Attestation Document History Model Value Node
+    /// </summary>
+    [Serializable]
+    public class AttestationDocumentHistoryModelValueNode : AttestationDocumentHistoryModelValueNodeGenerated
+    {
+		#region Constructors
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public AttestationDocumentHistoryModelValueNode(){}
+
+        /// <summary>
+        /// Constructor with value
+        /// </summary>
+        public AttestationDocumentHistoryModelValueNode(AttestationDocumentHistoryModel value) : base ( value ) 
+        {}
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+	using System;
+	using System.Web;
+	using System.Xml.Serialization;
+	using Fenlalio.CommonLibrary.MvcLib;
+	using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.MvcLib.Routers;
+	using Fenlalio.CommonLibrary.MvcLib.SelectLists;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+	using Fenlalio.Translator.Services.Contracts.Localization;
+	using AlneDex.Services.Community.Contracts.Tendering;
+
+  /// <summary>
+  /// Početna implementacija.
+  /// </summary>
+  [Serializable]
+  public class ContractDetailModificationTypeValueNodeCollection : PrimitiveValueNodeCollectionBase<ContractDetailModificationTypeValueNode, ContractDetailModificationTypeDataContract?>
+  {
+    /// <summary>
+    /// Collection of nullable type values, so an entry may be empty.
+    /// </summary>
+    public ContractDetailModificationTypeValueNodeCollection()
+    {
+    }
+  }
+
+}

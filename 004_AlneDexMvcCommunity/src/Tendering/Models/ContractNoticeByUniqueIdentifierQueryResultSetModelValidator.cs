@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// Place for custom result rules. With none added, validation always passes.
+    /// </summary>
+    [global::System.Serializable]
+    public class ContractNoticeByUniqueIdentifierQueryResultSetModelValidator : Generated.ContractNoticeByUniqueIdentifierQueryResultSetModelValidatorGenerated
+    {
+    }
+}

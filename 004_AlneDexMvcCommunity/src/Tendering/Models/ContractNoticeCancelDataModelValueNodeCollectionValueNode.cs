@@ -1,0 +1,14 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// Concrete value node collection for cancellation entities.
+    /// </summary>
+    [global::System.Serializable]
+    public class ContractNoticeCancelDataModelValueNodeCollectionValueNode : Generated.ContractNoticeCancelDataModelValueNodeCollectionValueNodeGenerated
+    { }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Xml.Serialization;
+using AlneDex.CommonBusiness.Shared.Classes.Exceptions;
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Logging;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TranslationManager;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// Concrete value node for an identifier lookup result. Both constructors pass straight through
+    /// to the base.
+    /// </summary>
+    [Serializable]
+    public class ContractNoticeGetUniqueIdentifierQueryResultSetModelValueNode : ContractNoticeGetUniqueIdentifierQueryResultSetModelValueNodeGenerated
+    {
+        public ContractNoticeGetUniqueIdentifierQueryResultSetModelValueNode() : base()
+        {
+        }
+
+        public ContractNoticeGetUniqueIdentifierQueryResultSetModelValueNode(ContractNoticeGetUniqueIdentifierQueryResultSetModel value) : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidationRules;
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    // ========================================================
+    //  ContractNoticeManagementIFrameModelValidator
+    // ========================================================	
+
+    [Serializable()]
+    public class ContractNoticeManagementIFrameModelValidator:ContractNoticeManagementIFrameModelValidatorGenerated{}   
+}

@@ -1,0 +1,23 @@
+using System.Web;
+using System;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.DocumentManager;
+using System.Linq.Expressions;
+using Fenlalio.CommonBusiness.ViewHelpers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+
+namespace AlneDex.Mvc.Community.Tendering.Models {
+	/// <summary>
+	/// Concrete collection value node; the generic arguments of its base fix which wrapper and
+	/// model it holds.
+	/// </summary>
+	[global::System.SerializableAttribute()]
+	public class CountProcedureBiddersRepliesListItemByListIdQueryResultSetModelValueNodeCollectionValueNode : AlneDex.Mvc.Community.Tendering.Models.Generated.CountProcedureBiddersRepliesListItemByListIdQueryResultSetModelValueNodeCollectionValueNodeGenerated {
+	}
+}

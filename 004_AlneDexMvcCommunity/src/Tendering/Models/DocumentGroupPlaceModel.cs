@@ -1,0 +1,19 @@
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+  using System;
+  using Fenlalio.CommonLibrary.MvcBase;
+  using AlneDex.Mvc.Community.Tendering;
+  using AlneDex.Mvc.Community.Tendering.Models.Generated;
+  using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+  
+  
+    using AlneDex.Services.Community.Contracts.Tendering;
+  
+  /// <summary>
+  /// Concrete placement model; behaviour comes from the generated base.
+  /// </summary>
+  [System.SerializableAttribute()]
+  public class DocumentGroupPlaceModel : DocumentGroupPlaceModelGenerated
+  {
+  }
+}

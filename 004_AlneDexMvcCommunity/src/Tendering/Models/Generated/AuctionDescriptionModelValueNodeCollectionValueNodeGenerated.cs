@@ -1,0 +1,32 @@
+using System;
+using Fenlalio.CommonLibrary.Assertions;
+using Fenlalio.CommonLibrary.Headers;
+using Fenlalio.CommonLibrary.MvcLib.Binders;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Utilities;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Utilities;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Base for a collection of AuctionDescriptionModelValueNode items, each wrapping one
+    /// AuctionDescriptionModel.
+    /// </summary>
+    [Serializable]
+    public abstract class AuctionDescriptionModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<AuctionDescriptionModelValueNode, AuctionDescriptionModel>
+	{
+        #region constructors
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        protected AuctionDescriptionModelValueNodeCollectionValueNodeGenerated()
+            : base()
+        {
+        }
+        #endregion
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+	/// <summary>
+	/// ValueNodeCollectionBase of AwardReportDocumentDetailModel
+	/// </summary>	
+   [Serializable]
+	public abstract class AwardReportDocumentDetailModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<AwardReportDocumentDetailModelValueNode, AwardReportDocumentDetailModel>
+	{
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Language;
+using Fenlalio.CommonLibrary.MvcLib.Services;
+using Fenlalio.CommonLibrary.MvcLib.DefaultModels.Collections;
+using FileModel = Fenlalio.CommonLibrary.MvcLib.Models.FileModel;
+using Fenlalio.CommonLibrary.MvcLib.Nodes;
+using Fenlalio.CommonLibrary.MvcLib.Nodes.Factories;
+using Fenlalio.CommonLibrary.MvcLib.Structure;
+using Fenlalio.CommonLibrary.MvcLib.Validators;
+using Fenlalio.Translator.Mvc;
+using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Mvc.Community.Tendering.Models;
+
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Plain node collection of modification models. It has no members of its own, and everything
+    /// comes from NodeBase.
+    /// </summary>
+    [Serializable]
+    public abstract class ContractDetailModificationModelCollectionGenerated
+        : NodeBase<ContractDetailModificationModel>
+    {
+    }
+}

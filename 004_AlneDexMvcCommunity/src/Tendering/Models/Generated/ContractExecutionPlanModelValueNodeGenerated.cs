@@ -1,0 +1,42 @@
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+	using System;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Common.States;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.Services.Contracts.Common.PriceValue;
+	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+	using Fenlalio.CommonLibrary.MvcBase.Common.PriceValue;
+	using Fenlalio.CommonLibrary.MvcBase.Common.Generated.PriceValue;
+	using Fenlalio.ReferenceData.Mvc.Models;
+	using Fenlalio.ReferenceData.Mvc.Helpers.PriceValue;
+	using Fenlalio.Receiver.Services.Contracts.DataContracts.Generated;
+	using Fenlalio.CommonLibrary.Services.Contracts.Helpers.PriceValue;
+	
+	
+	/// <summary>
+    /// Base abstract class that holds a object of type ContractExecutionPlanModel in one node
+    /// </summary>
+
+	[Serializable]
+    public abstract class ContractExecutionPlanModelValueNodeGenerated : MVCEntityModelValueNodeBase <ContractExecutionPlanModel>
+    {
+	    #region Life cicle
+	    /// <summary>
+	    /// Creates a node that holds no ContractExecutionPlanModel until a value is assigned.
+	    /// </summary>
+	    public ContractExecutionPlanModelValueNodeGenerated() : base()
+	    {
+		}
+	    
+	    /// <summary>
+	    /// Wraps an existing model; the node holds the given instance as its value.
+	    /// </summary>
+	    public ContractExecutionPlanModelValueNodeGenerated( ContractExecutionPlanModel  value) : base(value)
+	    {
+		}
+	    #endregion
+   	}
+
+}

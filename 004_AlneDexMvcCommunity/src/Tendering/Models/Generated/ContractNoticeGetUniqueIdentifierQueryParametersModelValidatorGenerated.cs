@@ -1,0 +1,29 @@
+using System;
+using System.Xml.Serialization;
+using AlneDex.CommonBusiness.Shared.Classes.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Logging;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TranslationManager;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Abstract validator base for the identifier lookup parameters.
+    /// </summary>
+    [Serializable]
+    public abstract class ContractNoticeGetUniqueIdentifierQueryParametersModelValidatorGenerated : NodeValidator<ContractNoticeGetUniqueIdentifierQueryParametersModel>
+    {
+        /// <summary>
+        /// This validator has no rules, so it always returns true, even for an empty identifier.
+        /// </summary>
+        protected override bool OnValidate(ContractNoticeGetUniqueIdentifierQueryParametersModel node)
+        {
+            bool isValid = true;
+            return isValid;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Web;
+using System;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.DocumentManager;
+using System.Linq.Expressions;
+using Fenlalio.CommonBusiness.ViewHelpers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
+	/// <summary>
+	/// Typed node container for result-set models; it adds nothing over its base and exists so the
+	/// subclass can be extended.
+	/// </summary>
+	[global::System.SerializableAttribute()]
+	public abstract class CountProcedureBiddersRepliesListItemByListIdQueryResultSetModelCollectionGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Tendering.Models.CountProcedureBiddersRepliesListItemByListIdQueryResultSetModel> {
+	}
+}

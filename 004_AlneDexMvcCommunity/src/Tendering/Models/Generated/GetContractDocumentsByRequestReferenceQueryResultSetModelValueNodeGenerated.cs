@@ -1,0 +1,24 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using AlneDex.CommonBusiness.Mvc.Models;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+	/// <summary>
+	/// Value-node wrapper base for request document rows; only constructors.
+	/// </summary>
+	[Serializable]
+	public abstract class GetContractDocumentsByRequestReferenceQueryResultSetModelValueNodeGenerated : MVCModelValueNodeBase<GetContractDocumentsByRequestReferenceQueryResultSetModel>
+	{
+		//constructors
+		public GetContractDocumentsByRequestReferenceQueryResultSetModelValueNodeGenerated() : base()
+		{}
+		public GetContractDocumentsByRequestReferenceQueryResultSetModelValueNodeGenerated(AlneDex.Mvc.Community.Tendering.Models.GetContractDocumentsByRequestReferenceQueryResultSetModel value) : base(value)
+		{}
+	}
+}

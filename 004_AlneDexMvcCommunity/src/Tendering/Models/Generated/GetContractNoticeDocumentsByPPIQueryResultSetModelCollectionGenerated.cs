@@ -1,0 +1,14 @@
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    using System;
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+	/// <summary>
+	/// Collection class for GetContractNoticeDocumentsByPPIQueryResultSetModel class. 
+	/// </summary>
+	[Serializable]
+	public abstract class GetContractNoticeDocumentsByPPIQueryResultSetModelCollectionGenerated : NodeBase<GetContractNoticeDocumentsByPPIQueryResultSetModel>
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Tree node typed to hold parameters models.
+    /// </summary>
+    [System.Serializable]
+    public abstract class GetContractNoticeMessagesBeforeInterestQueryParametersModelCollectionGenerated : NodeBase<GetContractNoticeMessagesBeforeInterestQueryParametersModel>
+    {
+    }
+}

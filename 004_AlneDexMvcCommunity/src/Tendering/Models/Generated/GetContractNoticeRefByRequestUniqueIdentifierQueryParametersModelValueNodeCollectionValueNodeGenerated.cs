@@ -1,0 +1,21 @@
+#region
+
+using System;
+using AlneDex.Mvc.Community.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+#endregion
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Generated base for a collection value node whose items are lookup input wrappers over their
+    /// models.
+    /// </summary>
+    [Serializable]
+    public abstract class GetContractNoticeRefByRequestUniqueIdentifierQueryParametersModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<GetContractNoticeRefByRequestUniqueIdentifierQueryParametersModelValueNode, GetContractNoticeRefByRequestUniqueIdentifierQueryParametersModel>
+    {
+    }
+}

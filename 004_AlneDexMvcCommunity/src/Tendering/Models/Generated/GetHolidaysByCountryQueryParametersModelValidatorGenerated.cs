@@ -1,0 +1,34 @@
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.XmlSchema;
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;
+using System.Web;
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+  #region GetHolidaysByCountryQueryParametersModelValidatorGenerated
+  /// <summary>
+  /// Validator for node 'GetHolidaysByCountryQueryParametersModel' in AlneDex.Mvc.Community.Tendering namespace.
+  /// <summary>
+  /// <remarks>
+  /// This class is a self-validatable node, it has a set of features ready to be used (INode specialization for MVC models).
+  /// In order to correctly provide MVC models, never change code in any 'Generated() where possible. If you need validations, edit classes in not 'Generated' folders.
+  /// </remarks>
+  [Serializable]
+  public abstract class GetHolidaysByCountryQueryParametersModelValidatorGenerated : NodeValidator<GetHolidaysByCountryQueryParametersModel>
+  {
+    /// <summary>
+    /// This always returns true, so a missing or malformed country code is not rejected at this
+    /// point. Custom rules belong in the subclass rather than in this file.
+    /// </summary>
+    protected override bool OnValidate(GetHolidaysByCountryQueryParametersModel node)
+    {
+      bool retVal = true;
+            
+      return retVal;
+    }
+  }
+  #endregion
+
+}

@@ -1,0 +1,29 @@
+using Snippets.Helpers;
+using System;
+using System.Web;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.Translator.Mvc;
+using AlneDex.Mvc.Community.Tendering.Helpers;
+using AlneDex.Mvc.Community.Tendering.Resources;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Generic value node base bound to the query parameter model type.
+    /// </summary>
+    [Serializable]
+    abstract public class GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierQueryParametersModelValueNodeGenerated :
+        MVCModelValueNodeBase<GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierQueryParametersModel>
+    {
+        public GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierQueryParametersModelValueNodeGenerated() : base()
+        {
+        }
+
+        public GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierQueryParametersModelValueNodeGenerated(GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierQueryParametersModel value) : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using AlneDex.Mvc.Community.Tendering.Models;
+using System;
+using Fenlalio.CommonLibrary.MvcLib;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// You can not directly modify this class since it is generated form ModelTemplate.t4. Instead create a file called HasContractDetailForProcurementContractQueryParametersModelValueNode.cs where you can extend this class
+    /// The model (node type), whose instances will be assigned as 'value' when the value node is of this specific type. In order to directly serialize and use a collection or value node you will have to derive from it and create
+    /// the model on which the node should do binding. This is a .Net limitation on restrictions with creating a generic type.
+    /// Generated: 02.07.2018 09:30:06
+    /// </summary>
+    [Serializable]
+    public abstract class HasContractDetailForProcurementContractQueryParametersModelValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.HasContractDetailForProcurementContractQueryParametersModel>
+    {
+        /// <summary>
+        /// Lets the node be created empty and given its model later.
+        /// </summary>
+        public HasContractDetailForProcurementContractQueryParametersModelValueNodeGenerated()
+        {
+        }
+
+        /// <summary>
+        /// Binds the given model as the node's value through the base.
+        /// </summary>
+        public HasContractDetailForProcurementContractQueryParametersModelValueNodeGenerated(AlneDex.Mvc.Community.Tendering.Models.HasContractDetailForProcurementContractQueryParametersModel value)
+            : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using AlneDex.Mvc.Community.Tendering.Models;
+using System;
+using Fenlalio.CommonLibrary.MvcLib;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// You can not directly modify this class since it is generated form ModelTemplate.t4. Instead create a file called HasContractDetailForProcurementContractQueryResultSetModelValueNode.cs where you can extend this class
+    /// The model (node type), whose instances will be assigned as 'value' when the value node is of this specific type. In order to directly serialize and use a collection or value node you will have to derive from it and create
+    /// the model on which the node should do binding. This is a .Net limitation on restrictions with creating a generic type.
+    /// Generated: 02.07.2018 09:31:02
+    /// </summary>
+    [Serializable]
+    public abstract class HasContractDetailForProcurementContractQueryResultSetModelValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.HasContractDetailForProcurementContractQueryResultSetModel>
+    {
+        /// <summary>
+        /// Parameterless constructor for creating the node before a model is assigned.
+        /// </summary>
+        public HasContractDetailForProcurementContractQueryResultSetModelValueNodeGenerated()
+        {
+        }
+
+        /// <summary>
+        /// Stores the model as the node's value through the base constructor.
+        /// </summary>
+        public HasContractDetailForProcurementContractQueryResultSetModelValueNodeGenerated(AlneDex.Mvc.Community.Tendering.Models.HasContractDetailForProcurementContractQueryResultSetModel value)
+            : base(value)
+        {
+        }
+    }
+}

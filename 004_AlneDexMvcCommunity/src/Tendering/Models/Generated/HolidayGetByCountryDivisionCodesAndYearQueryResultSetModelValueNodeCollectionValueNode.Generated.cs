@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Value node over a collection of division/year row value nodes.
+    /// </summary>
+    [Serializable]
+    public abstract class HolidayGetByCountryDivisionCodesAndYearQueryResultSetModelValueNodeCollectionValueNodeGenerated:MVCModelValueNodeCollectionBase<HolidayGetByCountryDivisionCodesAndYearQueryResultSetModelValueNode, HolidayGetByCountryDivisionCodesAndYearQueryResultSetModel>
+    {
+    }
+}

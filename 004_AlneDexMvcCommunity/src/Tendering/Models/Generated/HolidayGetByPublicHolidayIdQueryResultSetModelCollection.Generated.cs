@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.Common.Core;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
+    /// <summary>
+    /// Base collection of identifier rows; it declares no members.
+    /// </summary>
+    [Serializable]
+    public abstract class HolidayGetByPublicHolidayIdQueryResultSetModelCollectionGenerated : NodeBase<HolidayGetByPublicHolidayIdQueryResultSetModel> {
+        #region Methods
+        #endregion //End of Methods
+    }
+}

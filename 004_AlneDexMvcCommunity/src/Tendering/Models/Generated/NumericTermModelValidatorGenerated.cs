@@ -1,0 +1,32 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models.Exceptions;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA.Criteria;
+using System.Security;
+using System.Linq.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Services.Community.Contracts.Tendering;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+	/// <summary>
+	/// Base Class for Data Model <see cref="NumericTermModel"/>.
+	/// </summary>
+	/// <remarks>DO NOT CHANGE THIS FILE!</remarks>
+
+	[Serializable]
+	public abstract class NumericTermModelValidatorGenerated : NodeValidator<NumericTermModel>
+	{
+		/// <summary>
+		/// No rule is checked here, so every term passes; put checks in the derived validator
+		/// rather than this generated file.
+		/// </summary>
+		protected override bool OnValidate(NumericTermModel node)
+		{
+			bool isValid = true;
+			return isValid;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Represents a result row of PPCatalog querying
+    /// </summary>
+    [Serializable()]
+    public abstract partial class PPCatalogSearchQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<PPCatalogSearchQueryResultSetModelValueNode, PPCatalogSearchQueryResultSetModel>
+    {
+    }
+}

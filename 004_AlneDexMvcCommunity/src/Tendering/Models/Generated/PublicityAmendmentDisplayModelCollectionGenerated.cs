@@ -1,0 +1,13 @@
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
+    using System;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Collections;
+    using AlneDex.Mvc.Community.Tendering.Models;
+
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    
+    [Serializable()]
+    public abstract partial class PublicityAmendmentDisplayModelCollectionGenerated : NodeBase<PublicityAmendmentDisplayModel> 
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Cache;
+	using AlneDex.Mvc.Community.Tendering.Models;
+
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    [Serializable()]
+    public abstract partial class PublicityAmendmentDisplayModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<PublicityAmendmentDisplayModelValueNode, PublicityAmendmentDisplayModel> {
+    }
+}

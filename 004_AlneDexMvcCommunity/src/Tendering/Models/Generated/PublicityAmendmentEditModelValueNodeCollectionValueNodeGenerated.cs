@@ -1,0 +1,29 @@
+using System;
+using Fenlalio.CommonLibrary.Common.CommandModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.ViewModels.ResponseParser;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Ioc.Containers;
+using Fenlalio.CommonLibrary.Common.ExtensionMethods;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+	/// Generated model collection value node class wraps ModelCollection class. 
+	/// </summary>
+    [Serializable]
+	public abstract class PublicityAmendmentEditModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<PublicityAmendmentEditModelValueNode,PublicityAmendmentEditModel>
+	{
+		/// <summary>
+		/// Protected so only PublicityAmendmentEditModelValueNodeCollectionValueNode can be
+		/// created; that subclass is where extra logic may be added.
+		/// </summary>
+		protected PublicityAmendmentEditModelValueNodeCollectionValueNodeGenerated()
+		{
+		
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Web;
+using Newtonsoft.Json;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common.TenantHandling;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.ReferenceData.Models;
+using Fenlalio.ReferenceData.Models.Generated;
+using Fenlalio.ReferenceData.Mvc.Models;
+using Fenlalio.Receiver.Services.Contracts.Commands;
+using Fenlalio.SAFE.AWARD.ReceivingEnvelope;
+using ActionResult=Fenlalio.CommonLibrary.MvcLib.ActionResult;
+using ArgumentException=System.ArgumentException;
+using DateTime=System.DateTime;
+using Exception=System.Exception;
+using InvalidOperationException=System.InvalidOperationException;
+using NotImplementedException=System.NotImplementedException;
+using NotSupportedException=System.NotSupportedException;
+using String=System.String;
+using Timer=Fenlalio.CommonLibrary.MvcLib.Timer;
+using Uri=System.Uri;
+
+namespace AlneDex.Mvc.Community.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Base for the envelope validator. OnValidate has no checks here and always returns true;
+    /// rules belong in overrides.
+    /// </summary>
+    [Serializable]
+    public abstract class ReplyEnvelopeModelValidatorGenerated: NodeValidator<ReplyEnvelopeModel>
+    {
+        /// <summary>
+        /// Always returns true, whatever the node's contents are.
+        /// </summary>
+        protected override bool OnValidate(ReplyEnvelopeModel node)
+        {
+            var isValid = true;
+        
+            return isValid;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Web.UI;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.FormModel;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Validation;
+using Fenlalio.ReferenceData.Mvc.Models;
+using Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.Mvc.Community.Models;
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+using AlneDex.CommonBusiness.Services.Contracts.Resolvers;
+ 
+namespace AlneDex.Mvc.Community.Tendering.Models 
+{
+	/// <summary>
+	/// Extends <see cref="GetAssignationHistoryItemsByContractDetailQueryResultSetModelValueNodeGenerated"/>
+	/// </summary>
+	[Serializable]
+	public partial class GetAssignationHistoryItemsByContractDetailQueryResultSetModelValueNode : GetAssignationHistoryItemsByContractDetailQueryResultSetModelValueNodeGenerated 
+	{ 
+		/// <summary>
+		/// Parameterless constructor kept so the tree code can create the wrapper by reflection.
+		/// </summary>
+		public GetAssignationHistoryItemsByContractDetailQueryResultSetModelValueNode() : base() 
+		{ 			
+		}
+
+		/// <summary>
+		/// Wraps an existing history row model as the node value.
+		/// </summary>
+		public GetAssignationHistoryItemsByContractDetailQueryResultSetModelValueNode(GetAssignationHistoryItemsByContractDetailQueryResultSetModel value) : base(value) 
+		{ 			
+		}
+	}
+}

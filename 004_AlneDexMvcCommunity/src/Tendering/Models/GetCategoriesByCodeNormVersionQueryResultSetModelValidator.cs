@@ -1,0 +1,14 @@
+using System;
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+	/// <summary>
+	/// Hook for hand-written category validation rules.
+	/// </summary>
+	[Serializable]
+	public class GetCategoriesByCodeNormVersionQueryResultSetModelValidator : GetCategoriesByCodeNormVersionQueryResultSetModelValidatorGenerated
+	{
+	}
+
+}

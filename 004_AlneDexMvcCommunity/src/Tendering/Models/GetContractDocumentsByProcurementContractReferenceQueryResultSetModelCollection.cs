@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using AlneDex.CommonBusiness.Mvc.Models;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+	/// <summary>
+	/// Empty subclass of the generated collection base; custom members belong here rather than in
+	/// the generated file.
+	/// </summary>
+	[Serializable]
+	public class GetContractDocumentsByProcurementContractReferenceQueryResultSetModelCollection : AlneDex.Mvc.Community.Tendering.Models.Generated.GetContractDocumentsByProcurementContractReferenceQueryResultSetModelCollectionGenerated
+	{
+	}
+}

@@ -1,0 +1,31 @@
+#pragma warning disable CS1591
+#pragma warning disable CS1998
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// Root representation of a node. Must be serializable and must implement
+    /// parameterless constructor.
+    /// </summary>
+    [System.Serializable]
+    public class GetContractExecutionPlansByContractDetailQueryResultSetModelValueNode : GetContractExecutionPlansByContractDetailQueryResultSetModelValueNodeGenerated
+    {
+        /// <summary>
+        /// A parameterless constructor is required for serialization.
+        /// </summary>
+        public GetContractExecutionPlansByContractDetailQueryResultSetModelValueNode() : base()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing plan row as a node value by passing it to the base constructor.
+        /// </summary>
+        public GetContractExecutionPlansByContractDetailQueryResultSetModelValueNode(GetContractExecutionPlansByContractDetailQueryResultSetModel value) : base(value)
+        {
+        }
+    }
+}
+
+#pragma warning restore CS1998
+#pragma warning restore CS1591

@@ -1,0 +1,12 @@
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+using System;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// Adds no rules, so the generated check applies unchanged.
+    /// </summary>
+    [Serializable]
+    public class GetContractNoticeMessagesQueryParametersModelValidator : GetContractNoticeMessagesQueryParametersModelValidatorGenerated
+    { }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Web;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.Translator.Mvc;
+using AlneDex.Mvc.Community.Tendering.Helpers;
+using AlneDex.Mvc.Community.Tendering.Resources;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// Empty subclass of the generated collection of plan totals rows.
+    /// </summary>
+    [Serializable]
+    public class GetItemLinePlanSumsQueryResultSetModelCollection : Generated.GetItemLinePlanSumsQueryResultSetModelCollectionGenerated
+    { 
+    }
+}

@@ -1,0 +1,21 @@
+using Snippets.Helpers;
+using System;
+using System.Web;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.Translator.Mvc;
+using AlneDex.Mvc.Community.Tendering.Helpers;
+using AlneDex.Mvc.Community.Tendering.Resources;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// Empty subclass of the generated collection of plan totals value nodes.
+    /// </summary>
+    [Serializable]
+    public class GetItemLinePlanSumsQueryResultSetModelValueNodeCollectionValueNode : Generated.GetItemLinePlanSumsQueryResultSetModelValueNodeCollectionValueNodeGenerated
+    { 
+    }
+}

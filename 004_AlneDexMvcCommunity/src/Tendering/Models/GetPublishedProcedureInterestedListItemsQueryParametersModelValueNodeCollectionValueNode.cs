@@ -1,0 +1,20 @@
+using System;
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Tendering.Resources;
+using Fenlalio.Receiver.Services.Contracts.Query;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+        /// <summary>
+        /// Concrete collection of wrapped list query models. It has no members beyond its generated
+        /// base.
+        /// </summary>
+        [System.SerializableAttribute()]
+        public class GetPublishedProcedureInterestedListItemsQueryParametersModelValueNodeCollectionValueNode
+            : Generated.GetPublishedProcedureInterestedListItemsQueryParametersModelValueNodeCollectionValueNodeGenerated
+        {
+        }
+}

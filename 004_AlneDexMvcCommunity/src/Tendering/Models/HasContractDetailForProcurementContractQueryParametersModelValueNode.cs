@@ -1,0 +1,29 @@
+using AlneDex.Mvc.Community.Tendering.Models;
+using System;
+using Fenlalio.CommonLibrary.MvcLib;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// You can not directly modify this class since it is generated form ModelTemplate.t4. Instead modify the .tt file and run the task on the project so it gets regenerated.
+    /// Place your code here for extending the HasContractDetailForProcurementContractQueryParametersModelValueNodeGenerated class
+    /// </summary>
+    [Serializable]
+    public class HasContractDetailForProcurementContractQueryParametersModelValueNode : AlneDex.Mvc.Community.Tendering.Models.Generated.HasContractDetailForProcurementContractQueryParametersModelValueNodeGenerated
+    {
+        /// <summary>
+        /// Kept because defining the value constructor removes the implicit parameterless one.
+        /// </summary>
+        public HasContractDetailForProcurementContractQueryParametersModelValueNode()
+        {
+        }
+
+        /// <summary>
+        /// Passes the model unchanged to the generated base.
+        /// </summary>
+        public HasContractDetailForProcurementContractQueryParametersModelValueNode(HasContractDetailForProcurementContractQueryParametersModel value)
+            : base(value)
+        {
+        }
+    }
+}

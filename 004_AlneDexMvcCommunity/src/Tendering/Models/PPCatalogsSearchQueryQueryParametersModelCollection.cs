@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// Represents the parameters used in the PPCatalogs QueryPPCatalogs call
+    /// </summary>
+    [Serializable()]
+    public partial class PPCatalogsSearchQueryQueryParametersModelCollection : Generated.PPCatalogsSearchQueryQueryParametersModelCollectionGenerated
+    {
+	}
+}

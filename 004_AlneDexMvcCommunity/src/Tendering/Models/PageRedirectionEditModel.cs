@@ -1,0 +1,4 @@
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+namespace AlneDex.Mvc.Community.Tendering.Models 
+{	
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.Mvc.Community.Tendering.Models {
+    using System;
+    using AlneDex.Mvc.Community.Tendering.Models;
+    using AlneDex.Mvc.Community.Tendering.Models.Generated;
+
+    [Serializable()]
+    public partial class PublicContractDetailModelValidator : PublicContractDetailModelValidatorGenerated {    
+        /// <summary>
+        /// Adds no rules to the generated validator.
+        /// </summary>
+        public PublicContractDetailModelValidator() : base() {}
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+using BusinessExceptionFramework = AlneDex.Mvc.Community.Tendering.Models.BusinessSupport.BusinessExceptionFramework;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    
+    /// <summary> (Generated) </summary>
+	[Serializable]
+    public class PublicMessageDisplayModelValidator: PublicMessageDisplayModelValidatorGenerated
+    {
+        /// <summary> (Generated) </summary>
+        public PublicMessageDisplayModelValidator()
+        {
+        }
+    }
+}

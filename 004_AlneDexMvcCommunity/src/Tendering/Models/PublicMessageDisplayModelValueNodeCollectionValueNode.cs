@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.Patterns.Composite.NonCatatonic;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary> (Generated) </summary>
+	[Serializable]
+    public class PublicMessageDisplayModelValueNodeCollectionValueNode: PublicMessageDisplayModelValueNodeCollectionValueNodeGenerated
+    {
+
+        /// <summary> (Generated) </summary>
+        public PublicMessageDisplayModelValueNodeCollectionValueNode(): base()
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary>
+    /// This is consumer model code. Consumer can put additional logic here.
+    /// </summary>
+    [Serializable]
+    public class PublicityAmendmentManagementBulkActionModelValueNodeCollectionValueNode : PublicityAmendmentManagementBulkActionModelValueNodeCollectionValueNodeGenerated
+    {
+        /// <summary>
+        /// Empty on purpose; the generated base supplies the behaviour.
+        /// </summary>
+        public PublicityAmendmentManagementBulkActionModelValueNodeCollectionValueNode()
+        {
+        }
+    }
+}

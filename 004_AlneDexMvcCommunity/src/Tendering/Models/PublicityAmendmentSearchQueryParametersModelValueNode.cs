@@ -1,0 +1,24 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.Patterns.Composite.NonCatatonic;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    /// <summary> (Generated) </summary>
+	[Serializable]
+    public class PublicityAmendmentSearchQueryParametersModelValueNode: PublicityAmendmentSearchQueryParametersModelValueNodeGenerated
+    {
+        /// <summary> (Generated) </summary>
+        public PublicityAmendmentSearchQueryParametersModelValueNode(): base()
+        {
+        }
+
+        /// <summary> (Generated) </summary>
+        public PublicityAmendmentSearchQueryParametersModelValueNode(PublicityAmendmentSearchQueryParametersModel value): base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.MvcLib;
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+  /// <summary>
+  /// Hand-written extension point for the plain envelope item collection.
+  /// </summary>
+  [Serializable]
+  public class ReplyEnvelopeItemModelCollection : ReplyEnvelopeItemModelCollectionGenerated
+  {
+    public ReplyEnvelopeItemModelCollection()
+    {
+    }
+  }
+}

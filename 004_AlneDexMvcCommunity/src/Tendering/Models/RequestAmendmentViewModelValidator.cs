@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Localization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Extensions;
+using Fenlalio.CommonLibrary.HelperLib;
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    [Serializable]
+    public partial class RequestAmendmentViewModelValidator : RequestAmendmentViewModelValidatorGenerated
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using AlneDex.Services.Community.Contracts.Tendering;
+using System;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+
+using Fenlalio.CommonLibrary.MvcLib.STS;
+
+using Fenlalio.CommonLibrary.Validation.Validators;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Filters;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Mvc.Community.Tendering.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tendering.Models {
+    /// <summary>
+    /// List node of spreadsheet models; its behaviour comes entirely from the base class.
+    /// </summary>
+    [Serializable]
+    public class SpreadsheetModelCollection : SpreadsheetModelCollectionGenerated {
+        public SpreadsheetModelCollection() : base() {
+        }
+    }
+}

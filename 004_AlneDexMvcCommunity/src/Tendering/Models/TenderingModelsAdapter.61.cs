@@ -1,0 +1,625 @@
+using System;
+using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.CommonBusiness.Mvc.Models;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.ReferenceData.Mvc.Models;
+using Fenlalio.CommonLibrary.MVCModels;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.SOA;
+using Fenlalio.CommonLibrary.MvcLib.Mailer;
+using Fenlalio.CommonLibrary.Common.Mailer.Data;
+using System.Data.SqlTypes;
+using System.Web;
+using StarterSTSLib.Portal;
+
+namespace AlneDex.Mvc.Community.Tendering.Models {
+    public static partial class TenderingModelsAdapter { 
+        /// <summary>
+        /// Builds the service record from the contract detail model. A null model gives back null,
+        /// not an empty record, so callers must handle a null result.
+        /// </summary>
+        public static ContractDetailDataContract Transform(ContractDetailModel model) { 
+            // The cast gives the implicitly typed variable its type while it stays null. A null
+            // model therefore returns null here without any record being built.
+            var dataContract = (ContractDetailDataContract)null;
+
+            if (model != null) {
+                dataContract = new ContractDetailDataContract();
+                if (model != null)
+                {
+                    dataContract.InternalUID = model.InternalUID;
+                }
+                // Each scalar field is copied only when its wrapper exists and reports HasValue. A
+                // field left unset keeps the data contract's own default rather than being
+                // overwritten, so the service cannot tell "not filled in" from "left at default"
+                // on these fields.
+                if (model.RequestUniqueIdentifier != null && model.RequestUniqueIdentifier.HasValue)
+                {
+                    dataContract.RequestUniqueIdentifier = model.RequestUniqueIdentifier.Value;
+                }
+                if (model.AwardUniqueIdentifier != null && model.AwardUniqueIdentifier.HasValue)
+                {
+                    dataContract.AwardUniqueIdentifier = model.AwardUniqueIdentifier.Value;
+                }
+                if (model.ProcurementContractUniqueIdentifier != null && model.ProcurementContractUniqueIdentifier.HasValue)
+                {
+                    dataContract.ProcurementContractUniqueIdentifier = model.ProcurementContractUniqueIdentifier.Value;
+                }
+                if (model.OpportunityDossierUniqueIdentifier != null && model.OpportunityDossierUniqueIdentifier.HasValue)
+                {
+                    dataContract.OpportunityDossierUniqueIdentifier = model.OpportunityDossierUniqueIdentifier.Value;
+                }
+                if (model.TotalDecimalPlaces != null && model.TotalDecimalPlaces.HasValue)
+                {
+                    dataContract.TotalDecimalPlaces = model.TotalDecimalPlaces.Value;
+                }
+                if (model.IntermediumDecimalPlaces != null && model.IntermediumDecimalPlaces.HasValue)
+                {
+                    dataContract.IntermediumDecimalPlaces = model.IntermediumDecimalPlaces.Value;
+                }
+                if (model.RequestState != null && model.RequestState.HasValue)
+                {
+                    dataContract.RequestState = model.RequestState.Value;
+                }
+                if (model.ReplyUniqueIdentifier != null && model.ReplyUniqueIdentifier.HasValue)
+                {
+                    dataContract.ReplyUniqueIdentifier = model.ReplyUniqueIdentifier.Value;
+                }
+                if (model.ReplyReference != null && model.ReplyReference.HasValue)
+                {
+                    dataContract.ReplyReference = model.ReplyReference.Value;
+                }
+                if (model.FromOpportunityDossier != null && model.FromOpportunityDossier.HasValue)
+                {
+                    dataContract.FromOpportunityDossier = model.FromOpportunityDossier.Value;
+                }
+                if (model.Reference != null && model.Reference.HasValue)
+                {
+                    dataContract.Reference = model.Reference.Value;
+                }
+                if (model.Description != null && model.Description.HasValue)
+                {
+                    dataContract.Description = model.Description.Value;
+                }
+                if (model.ContractValue != null && model.ContractValue.HasValue)
+                {
+                    dataContract.ContractValue = model.ContractValue.Value;
+                }
+                // Some fields unwrap twice with Value.Value, because the wrapper's Value is itself
+                // a wrapped value. Keep the double unwrap when the field's type changes, or the
+                // assignment will no longer match the data contract's type.
+                if (model.Type != null && model.Type.HasValue)
+                {
+                    dataContract.Type = model.Type.Value.Value;
+                }
+                if (model.ContractDuration != null && model.ContractDuration.HasValue)
+                {
+                    dataContract.ContractDuration = model.ContractDuration.Value;
+                }
+                if (model.ContractDurationType != null && model.ContractDurationType.HasValue)
+                {
+                    // Same double unwrap as Type. The inner value is what the data contract
+                    // stores.
+                    dataContract.ContractDurationType = model.ContractDurationType.Value.Value;
+                }
+                if (model.StartDate != null && model.StartDate.HasValue)
+                {
+                    dataContract.StartDate = model.StartDate.Value;
+                }
+                if (model.EndDate != null && model.EndDate.HasValue)
+                {
+                    dataContract.EndDate = model.EndDate.Value;
+                }
+                if (model.ExtendedDays != null && model.ExtendedDays.HasValue)
+                {
+                    dataContract.ExtendedDays = model.ExtendedDays.Value;
+                }
+                if (model.SaleDate != null && model.SaleDate.HasValue)
+                {
+                    dataContract.SaleDate = model.SaleDate.Value;
+                }
+                if (model.HasLegalBinding != null && model.HasLegalBinding.HasValue)
+                {
+                    dataContract.HasLegalBinding = model.HasLegalBinding.Value;
+                }
+                if (model.FinancialDossierUniqueIdentifier != null && model.FinancialDossierUniqueIdentifier.HasValue)
+                {
+                    dataContract.FinancialDossierUniqueIdentifier = model.FinancialDossierUniqueIdentifier.Value;
+                }
+                if (model.SupplierCompanyId != null && model.SupplierCompanyId.HasValue)
+                {
+                    // SupplierCompanyId also unwraps twice before assignment, like Type.
+                    dataContract.SupplierCompanyId = model.SupplierCompanyId.Value.Value;
+                }
+                if (model.ClientCompanyCode != null && model.ClientCompanyCode.HasValue)
+                {
+                    dataContract.ClientCompanyCode = model.ClientCompanyCode.Value;
+                }
+                if (model.ClientVIPAccount != null && model.ClientVIPAccount.HasValue)
+                {
+                    dataContract.ClientVIPAccount = model.ClientVIPAccount.Value;
+                }
+                if (model.SubmissionUserId != null && model.SubmissionUserId.HasValue)
+                {
+                    dataContract.SubmissionUserId = model.SubmissionUserId.Value;
+                }
+                if (model.BusinessOperationName != null && model.BusinessOperationName.HasValue)
+                {
+                    dataContract.BusinessOperationName = model.BusinessOperationName.Value;
+                }
+                if (model.BusinessOperationReference != null && model.BusinessOperationReference.HasValue)
+                {
+                    dataContract.BusinessOperationReference = model.BusinessOperationReference.Value;
+                }
+                if (model.BusinessOperationDescription != null && model.BusinessOperationDescription.HasValue)
+                {
+                    dataContract.BusinessOperationDescription = model.BusinessOperationDescription.Value;
+                }
+                if (model.PublicOperationCode != null && model.PublicOperationCode.HasValue)
+                {
+                    dataContract.PublicOperationCode = model.PublicOperationCode.Value;
+                }
+                if (model.OperationUniqueIdentifier != null && model.OperationUniqueIdentifier.HasValue)
+                {
+                    dataContract.OperationUniqueIdentifier = model.OperationUniqueIdentifier.Value;
+                }
+                if (model.OperationTypeCode != null && model.OperationTypeCode.HasValue)
+                {
+                    dataContract.OperationTypeCode = model.OperationTypeCode.Value;
+                }
+                if (model.HasDeliveryLocation != null && model.HasDeliveryLocation.HasValue)
+                {
+                    dataContract.HasDeliveryLocation = model.HasDeliveryLocation.Value;
+                }
+                if (model.SameAddressOfOperation != null && model.SameAddressOfOperation.HasValue)
+                {
+                    dataContract.SameAddressOfOperation = model.SameAddressOfOperation.Value;
+                }
+                if (model.AddressOfOperation != null && model.AddressOfOperation.HasValue)
+                {
+                    dataContract.AddressOfOperation = model.AddressOfOperation.Value;
+                }
+                if (model.MainLocationUniqueIdentifier != null && model.MainLocationUniqueIdentifier.HasValue)
+                {
+                    dataContract.MainLocationUniqueIdentifier = model.MainLocationUniqueIdentifier.Value;
+                }
+                // Id lists are checked only for null, not HasValue. An empty list is still
+                // converted and sent, so an empty list and a missing one reach the service
+                // differently.
+                if (model.AttachmentsIds != null)
+                {
+                    // The copy is made with Transform on the model's list. The data contract never
+                    // receives the model's own list instance through this line.
+                    dataContract.AttachmentsIds = model.AttachmentsIds.Transform();
+                }
+                if (model.FinalDocumentsIds != null)
+                {
+                    dataContract.FinalDocumentsIds = model.FinalDocumentsIds.Transform();
+                }
+                if (model.WarrantyDocumentsIds != null)
+                {
+                    dataContract.WarrantyDocumentsIds = model.WarrantyDocumentsIds.Transform();
+                }
+                if (model.SupplierComments != null && model.SupplierComments.HasValue)
+                {
+                    dataContract.SupplierComments = model.SupplierComments.Value;
+                }
+                if (model.InternalComments != null && model.InternalComments.HasValue)
+                {
+                    dataContract.InternalComments = model.InternalComments.Value;
+                }
+                if (model.ContractTemplateId != null && model.ContractTemplateId.HasValue)
+                {
+                    dataContract.ContractTemplateId = model.ContractTemplateId.Value;
+                }
+                // The signature id lists follow the same rule as the attachment ids: null skips
+                // the field, and an empty list is still sent.
+                if (model.SupplierSignaturesIds != null)
+                {
+                    dataContract.SupplierSignaturesIds = model.SupplierSignaturesIds.Transform();
+                }
+                if (model.BuyerSignaturesIds != null)
+                {
+                    dataContract.BuyerSignaturesIds = model.BuyerSignaturesIds.Transform();
+                }
+                if (model.OtherPaymentTerm != null && model.OtherPaymentTerm.HasValue)
+                {
+                    dataContract.OtherPaymentTerm = model.OtherPaymentTerm.Value;
+                }
+                if (model.BaseState != null && model.BaseState.HasValue)
+                {
+                    // BaseState is stored as its inner value after the double unwrap.
+                    dataContract.BaseState = model.BaseState.Value.Value;
+                }
+                if (model.DeliveryStartDate != null && model.DeliveryStartDate.HasValue)
+                {
+                    dataContract.DeliveryStartDate = model.DeliveryStartDate.Value;
+                }
+                if (model.DeliveryEndDate != null && model.DeliveryEndDate.HasValue)
+                {
+                    dataContract.DeliveryEndDate = model.DeliveryEndDate.Value;
+                }
+                if (model.ExpectedDuration != null && model.ExpectedDuration.HasValue)
+                {
+                    dataContract.ExpectedDuration = model.ExpectedDuration.Value;
+                }
+                if (model.ExpectedDurationUnit != null && model.ExpectedDurationUnit.HasValue)
+                {
+                    // ExpectedDurationUnit is stored as the inner value of the wrapped field.
+                    dataContract.ExpectedDurationUnit = model.ExpectedDurationUnit.Value.Value;
+                }
+                if (model.Incoterm != null && model.Incoterm.HasValue)
+                {
+                    // Incoterm is taken as its inner value, like the other doubly wrapped fields.
+                    dataContract.Incoterm = model.Incoterm.Value.Value;
+                }
+                if (model.StandardDeliveryCondition != null && model.StandardDeliveryCondition.HasValue)
+                {
+                    dataContract.StandardDeliveryCondition = model.StandardDeliveryCondition.Value;
+                }
+                if (model.DeliveryMethod != null && model.DeliveryMethod.HasValue)
+                {
+                    dataContract.DeliveryMethod = model.DeliveryMethod.Value.Value;
+                }
+                if (model.PaymentConditions != null && model.PaymentConditions.HasValue)
+                {
+                    dataContract.PaymentConditions = model.PaymentConditions.Value.Value;
+                }
+                if (model.PaymentMethod != null && model.PaymentMethod.HasValue)
+                {
+                    dataContract.PaymentMethod = model.PaymentMethod.Value;
+                }
+                if (model.PaymentPeriodicity != null && model.PaymentPeriodicity.HasValue)
+                {
+                    dataContract.PaymentPeriodicity = model.PaymentPeriodicity.Value.Value;
+                }
+                if (model.BillingStartDate != null && model.BillingStartDate.HasValue)
+                {
+                    dataContract.BillingStartDate = model.BillingStartDate.Value;
+                }
+                if (model.BillingEndDate != null && model.BillingEndDate.HasValue)
+                {
+                    dataContract.BillingEndDate = model.BillingEndDate.Value;
+                }
+                if (model.BillingAddressOption != null && model.BillingAddressOption.HasValue)
+                {
+                    dataContract.BillingAddressOption = model.BillingAddressOption.Value.Value;
+                }
+                if (model.BillingAddress != null && model.BillingAddress.HasValue)
+                {
+                    dataContract.BillingAddress = model.BillingAddress.Value;
+                }
+                if (model.PaymentTerm != null && model.PaymentTerm.HasValue)
+                {
+                    dataContract.PaymentTerm = model.PaymentTerm.Value;
+                }
+                if (model.IsRenewable != null && model.IsRenewable.HasValue)
+                {
+                    dataContract.IsRenewable = model.IsRenewable.Value;
+                }
+                if (model.RenewalDate != null && model.RenewalDate.HasValue)
+                {
+                    dataContract.RenewalDate = model.RenewalDate.Value;
+                }
+                if (model.IsBreakable != null && model.IsBreakable.HasValue)
+                {
+                    dataContract.IsBreakable = model.IsBreakable.Value;
+                }
+                if (model.BreakingDate != null && model.BreakingDate.HasValue)
+                {
+                    dataContract.BreakingDate = model.BreakingDate.Value;
+                }
+                if (model.SendToBuyerDate != null && model.SendToBuyerDate.HasValue)
+                {
+                    dataContract.SendToBuyerDate = model.SendToBuyerDate.Value;
+                }
+                // Nested collections that sit inside a wrapper need both the wrapper check and
+                // HasValue. Only then is the inner value passed to Transform.
+                if (model.ContractReplyEnvelopes != null && model.ContractReplyEnvelopes.HasValue)
+                {
+                    // Transform runs on the inner value, so the conversion depends on that value's
+                    // type and not on the wrapper's type.
+                    dataContract.ContractReplyEnvelopes = model.ContractReplyEnvelopes.Value.Transform();
+                }
+                if (model.IsERPIntegrated != null && model.IsERPIntegrated.HasValue)
+                {
+                    // IsERPIntegrated is unwrapped twice before it is assigned.
+                    dataContract.IsERPIntegrated = model.IsERPIntegrated.Value.Value;
+                }
+                if (model.PaymentNoteReference != null && model.PaymentNoteReference.HasValue)
+                {
+                    dataContract.PaymentNoteReference = model.PaymentNoteReference.Value;
+                }
+                if (model.IsCounterProposal != null && model.IsCounterProposal.HasValue)
+                {
+                    dataContract.IsCounterProposal = model.IsCounterProposal.Value;
+                }
+                if (model.BuyerDossierTypeOfContract != null && model.BuyerDossierTypeOfContract.HasValue)
+                {
+                    dataContract.BuyerDossierTypeOfContract = model.BuyerDossierTypeOfContract.Value;
+                }
+                if (model.Liquidation != null && model.Liquidation.HasValue)
+                {
+                    dataContract.Liquidation = model.Liquidation.Value;
+                }
+                if (model.EnvironmentObligation != null && model.EnvironmentObligation.HasValue)
+                {
+                    dataContract.EnvironmentObligation = model.EnvironmentObligation.Value;
+                }
+                if (model.PostConsumptionObligation != null && model.PostConsumptionObligation.HasValue)
+                {
+                    dataContract.PostConsumptionObligation = model.PostConsumptionObligation.Value;
+                }
+                if (model.Reversion != null && model.Reversion.HasValue)
+                {
+                    dataContract.Reversion = model.Reversion.Value;
+                }
+                if (model.LiquidationDate != null && model.LiquidationDate.HasValue)
+                {
+                    dataContract.LiquidationDate = model.LiquidationDate.Value;
+                }
+                if (model.EnvironmentObligationDate != null && model.EnvironmentObligationDate.HasValue)
+                {
+                    dataContract.EnvironmentObligationDate = model.EnvironmentObligationDate.Value;
+                }
+                if (model.PostConsumptionObligationDate != null && model.PostConsumptionObligationDate.HasValue)
+                {
+                    dataContract.PostConsumptionObligationDate = model.PostConsumptionObligationDate.Value;
+                }
+                if (model.ReversionDate != null && model.ReversionDate.HasValue)
+                {
+                    dataContract.ReversionDate = model.ReversionDate.Value;
+                }
+                if (model.QuestionnaireHTMLHash != null && model.QuestionnaireHTMLHash.HasValue)
+                {
+                    dataContract.QuestionnaireHTMLHash = model.QuestionnaireHTMLHash.Value;
+                }
+                if (model.EProcurementProfileName != null && model.EProcurementProfileName.HasValue)
+                {
+                    dataContract.EProcurementProfileName = model.EProcurementProfileName.Value;
+                }
+                if (model.StateLabel != null && model.StateLabel.HasValue)
+                {
+                    dataContract.StateLabel = model.StateLabel.Value;
+                }
+                if (model.ContractVersion != null && model.ContractVersion.HasValue)
+                {
+                    // ContractVersion is unwrapped twice. The inner value is what the service
+                    // receives.
+                    dataContract.ContractVersion = model.ContractVersion.Value.Value;
+                }
+                if (model.LiquidationEndDate != null && model.LiquidationEndDate.HasValue)
+                {
+                    dataContract.LiquidationEndDate = model.LiquidationEndDate.Value;
+                }
+                if (model.EnvironmentObligationEndDate != null && model.EnvironmentObligationEndDate.HasValue)
+                {
+                    dataContract.EnvironmentObligationEndDate = model.EnvironmentObligationEndDate.Value;
+                }
+                if (model.EnvironmentObligationReason != null && model.EnvironmentObligationReason.HasValue)
+                {
+                    dataContract.EnvironmentObligationReason = model.EnvironmentObligationReason.Value;
+                }
+                if (model.PostConsumptionObligationEndDate != null && model.PostConsumptionObligationEndDate.HasValue)
+                {
+                    dataContract.PostConsumptionObligationEndDate = model.PostConsumptionObligationEndDate.Value;
+                }
+                if (model.PostConsumptionObligationReason != null && model.PostConsumptionObligationReason.HasValue)
+                {
+                    dataContract.PostConsumptionObligationReason = model.PostConsumptionObligationReason.Value;
+                }
+                if (model.ReversionEndDate != null && model.ReversionEndDate.HasValue)
+                {
+                    dataContract.ReversionEndDate = model.ReversionEndDate.Value;
+                }
+                if (model.ReversionReason != null && model.ReversionReason.HasValue)
+                {
+                    dataContract.ReversionReason = model.ReversionReason.Value;
+                }
+                // Bank information goes through TransformToCUDList instead of Transform. It is
+                // guarded only by a null check, so an empty list is still converted and sent.
+                if (model.ContractSupplierBankInformation != null)
+                {
+                    dataContract.ContractSupplierBankInformation = model.ContractSupplierBankInformation.TransformToCUDList();
+                }
+                if (model.LiquidationMinuteId != null && model.LiquidationMinuteId.HasValue)
+                {
+                    dataContract.LiquidationMinuteId = model.LiquidationMinuteId.Value;
+                }
+                if (model.FinancialSettings != null && model.FinancialSettings.HasValue)
+                {
+                    // FinancialSettings is a wrapped nested object. Its inner value is converted,
+                    // not the wrapper.
+                    dataContract.FinancialSettings = model.FinancialSettings.Value.Transform();
+                }
+                if (model.DocumentsSignedByBuyerAndSupplier != null && model.DocumentsSignedByBuyerAndSupplier.HasValue)
+                {
+                    dataContract.DocumentsSignedByBuyerAndSupplier = model.DocumentsSignedByBuyerAndSupplier.Value;
+                }
+                if (model.ContractSignatureDate != null && model.ContractSignatureDate.HasValue)
+                {
+                    dataContract.ContractSignatureDate = model.ContractSignatureDate.Value;
+                }
+                // Execution document ids are handled like the other id lists: only a null list is
+                // skipped.
+                if (model.ExecutionDocumentsIds != null)
+                {
+                    dataContract.ExecutionDocumentsIds = model.ExecutionDocumentsIds.Transform();
+                }
+                if (model.ExpenditureApproverName != null && model.ExpenditureApproverName.HasValue)
+                {
+                    dataContract.ExpenditureApproverName = model.ExpenditureApproverName.Value;
+                }
+                if (model.ExpenditureApproverTypeOfDocument != null && model.ExpenditureApproverTypeOfDocument.HasValue)
+                {
+                    dataContract.ExpenditureApproverTypeOfDocument = model.ExpenditureApproverTypeOfDocument.Value;
+                }
+                if (model.ExpenditureApproverDocumentNumber != null && model.ExpenditureApproverDocumentNumber.HasValue)
+                {
+                    dataContract.ExpenditureApproverDocumentNumber = model.ExpenditureApproverDocumentNumber.Value;
+                }
+                if (model.SupervisorName != null && model.SupervisorName.HasValue)
+                {
+                    dataContract.SupervisorName = model.SupervisorName.Value;
+                }
+                if (model.SupervisorTypeOfDocument != null && model.SupervisorTypeOfDocument.HasValue)
+                {
+                    dataContract.SupervisorTypeOfDocument = model.SupervisorTypeOfDocument.Value;
+                }
+                if (model.SupervisorDocumentNumber != null && model.SupervisorDocumentNumber.HasValue)
+                {
+                    dataContract.SupervisorDocumentNumber = model.SupervisorDocumentNumber.Value;
+                }
+                // The assignation history is converted from the wrapper's inner value once
+                // HasValue is confirmed.
+                if (model.AssignationHistory != null && model.AssignationHistory.HasValue)
+                {
+                    dataContract.AssignationHistory = model.AssignationHistory.Value.Transform();
+                }
+                if (model.BudgetSettingsHTMLHash != null && model.BudgetSettingsHTMLHash.HasValue)
+                {
+                    dataContract.BudgetSettingsHTMLHash = model.BudgetSettingsHTMLHash.Value;
+                }
+                if (model.BudgetCommitmentSettingsHTMLHash != null && model.BudgetCommitmentSettingsHTMLHash.HasValue)
+                {
+                    dataContract.BudgetCommitmentSettingsHTMLHash = model.BudgetCommitmentSettingsHTMLHash.Value;
+                }
+                if (model.ContractExecutionType != null && model.ContractExecutionType.HasValue)
+                {
+                    // ContractExecutionType is stored as its inner value after the double unwrap.
+                    dataContract.ContractExecutionType = model.ContractExecutionType.Value.Value;
+                }
+                // The execution plan uses the same TransformToCUDList conversion as the bank
+                // information and is skipped only when null.
+                if (model.ExecutionPlan != null)
+                {
+                    dataContract.ExecutionPlan = model.ExecutionPlan.TransformToCUDList();
+                }
+                if (model.AttestationDocumentHistory != null && model.AttestationDocumentHistory.HasValue)
+                {
+                    // The attestation document history is converted from its inner value, like the
+                    // assignation history.
+                    dataContract.AttestationDocumentHistory = model.AttestationDocumentHistory.Value.Transform();
+                }
+                if (model.ContractLocationUniqueIdentifier != null && model.ContractLocationUniqueIdentifier.HasValue)
+                {
+                    dataContract.ContractLocationUniqueIdentifier = model.ContractLocationUniqueIdentifier.Value;
+                }
+                // Additional location ids follow the id list rule: a null list is skipped, and an
+                // empty one is sent.
+                if (model.AdditionalContractLocationsIds != null)
+                {
+                    dataContract.AdditionalContractLocationsIds = model.AdditionalContractLocationsIds.Transform();
+                }
+                if (model.ContractExecutionIsVisible != null && model.ContractExecutionIsVisible.HasValue)
+                {
+                    dataContract.ContractExecutionIsVisible = model.ContractExecutionIsVisible.Value;
+                }
+                if (model.HasDocumentsTypeClass != null && model.HasDocumentsTypeClass.HasValue)
+                {
+                    dataContract.HasDocumentsTypeClass = model.HasDocumentsTypeClass.Value;
+                }
+                if (model.DocumentsTypeClass != null && model.DocumentsTypeClass.HasValue)
+                {
+                    dataContract.DocumentsTypeClass = model.DocumentsTypeClass.Value;
+                }
+                if (model.ContractConfirmedDocumentId != null && model.ContractConfirmedDocumentId.HasValue)
+                {
+                    dataContract.ContractConfirmedDocumentId = model.ContractConfirmedDocumentId.Value;
+                }
+                if (model.ContractInExecutionDocumentId != null && model.ContractInExecutionDocumentId.HasValue)
+                {
+                    dataContract.ContractInExecutionDocumentId = model.ContractInExecutionDocumentId.Value;
+                }
+                if (model.ComplyWithMinimalPurchaseFromSmallProducers != null && model.ComplyWithMinimalPurchaseFromSmallProducers.HasValue)
+                {
+                    dataContract.ComplyWithMinimalPurchaseFromSmallProducers = model.ComplyWithMinimalPurchaseFromSmallProducers.Value;
+                }
+                if (model.HasItemsNotRelatedToTheArticle != null && model.HasItemsNotRelatedToTheArticle.HasValue)
+                {
+                    dataContract.HasItemsNotRelatedToTheArticle = model.HasItemsNotRelatedToTheArticle.Value;
+                }
+                if (model.EnvironmentalSustainability != null && model.EnvironmentalSustainability.HasValue)
+                {
+                    dataContract.EnvironmentalSustainability = model.EnvironmentalSustainability.Value;
+                }
+                if (model.AcquireEnvironmentalRequirements != null && model.AcquireEnvironmentalRequirements.HasValue)
+                {
+                    dataContract.AcquireEnvironmentalRequirements = model.AcquireEnvironmentalRequirements.Value;
+                }
+                if (model.BidEvaluationCriteriaAssociated != null && model.BidEvaluationCriteriaAssociated.HasValue)
+                {
+                    dataContract.BidEvaluationCriteriaAssociated = model.BidEvaluationCriteriaAssociated.Value;
+                }
+                if (model.ContractualObligationsAssociated != null && model.ContractualObligationsAssociated.HasValue)
+                {
+                    dataContract.ContractualObligationsAssociated = model.ContractualObligationsAssociated.Value;
+                }
+                if (model.EcoLabelingUsed != null && model.EcoLabelingUsed.HasValue)
+                {
+                    dataContract.EcoLabelingUsed = model.EcoLabelingUsed.Value;
+                }
+                if (model.ProcessAssociatedWithSentenceT302 != null && model.ProcessAssociatedWithSentenceT302.HasValue)
+                {
+                    dataContract.ProcessAssociatedWithSentenceT302 = model.ProcessAssociatedWithSentenceT302.Value;
+                }
+                // The payment authorization responsibles go through TransformToCUDList and are
+                // guarded only by a null check.
+                if (model.ResponsiblesForPaymentAuthorization != null)
+                {
+                    dataContract.ResponsiblesForPaymentAuthorization = model.ResponsiblesForPaymentAuthorization.TransformToCUDList();
+                }
+                if (model.PublicFilesIsOnExternalStorage != null && model.PublicFilesIsOnExternalStorage.HasValue)
+                {
+                    dataContract.PublicFilesIsOnExternalStorage = model.PublicFilesIsOnExternalStorage.Value;
+                }
+                if (model.Id != null && model.Id.HasValue)
+                {
+                    // Id is unwrapped twice, and an unset Id leaves the data contract's default in
+                    // place.
+                    dataContract.Id = model.Id.Value.Value;
+                }
+                if (model.SalesContractCurrencyCode != null && model.SalesContractCurrencyCode.HasValue)
+                {
+                    dataContract.SalesContractCurrencyCode = model.SalesContractCurrencyCode.Value;
+                }
+                if (model.CategorizationCode != null && model.CategorizationCode.HasValue)
+                {
+                    dataContract.CategorizationCode = model.CategorizationCode.Value;
+                }
+                if (model.CategorizationVersion != null && model.CategorizationVersion.HasValue)
+                {
+                    dataContract.CategorizationVersion = model.CategorizationVersion.Value;
+                }
+                if (model.CategorizationNorm != null && model.CategorizationNorm.HasValue)
+                {
+                    dataContract.CategorizationNorm = model.CategorizationNorm.Value;
+                }
+                if (model.CategorizationDefaultCategoryCode != null && model.CategorizationDefaultCategoryCode.HasValue)
+                {
+                    dataContract.CategorizationDefaultCategoryCode = model.CategorizationDefaultCategoryCode.Value;
+                }
+                if (model.ProcedureCountryCode != null && model.ProcedureCountryCode.HasValue)
+                {
+                    dataContract.ProcedureCountryCode = model.ProcedureCountryCode.Value;
+                }
+                if (model.ProcedureCountryVersion != null && model.ProcedureCountryVersion.HasValue)
+                {
+                    dataContract.ProcedureCountryVersion = model.ProcedureCountryVersion.Value;
+                }
+                if (model.ProcedureCountryNorm != null && model.ProcedureCountryNorm.HasValue)
+                {
+                    dataContract.ProcedureCountryNorm = model.ProcedureCountryNorm.Value;
+                }
+                if (model.UniqueIdentifier != null && model.UniqueIdentifier.HasValue)
+                {
+                    dataContract.UniqueIdentifier = model.UniqueIdentifier.Value;
+                }
+                // Audit data is filled from the model only after every field has been copied. It
+                // never runs for a null model.
+                dataContract.FillAuditData(model);
+             }
+            return dataContract; 
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Web.UI;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonBusiness.MultiLang;
+using AlneDex.Mvc.Community.Tendering.Models;
+using TranslatorMVC;
+using AlneDex.Mvc.Community.Tendering.Utility;
+using AlneDex.Common.Services.Contracts.Generated;
+using AlneDex.CommonLibrary.MvcLib.ViewElements;
+using AlneDex.Common.Mvc.Client;
+namespace AlneDex.Mvc.Community.Tendering.Views.Generated
+{
+    #pragma warning disable 1591
+
+    /// <summary>
+    /// Base page for amendment bulk actions. It uses the same ViewData keys as the management view.
+    /// </summary>
+    public abstract class PublicityAmendmentManagementBulkActionViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.Mvc.Community.Tendering.Models.PublicityAmendmentManagementBulkActionModel>
+    {
+            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
+            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTable;
+            
+
+      protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+
+            InitControls();
+        }
+
+        /// <summary>
+        /// A wrong element type under either key throws during OnInit. A missing key leaves the
+        /// field null.
+        /// </summary>
+        protected virtual void InitControls()
+        {
+           this._frmMainForm = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm)ViewData["frmMainForm"];
+           this._tblMainTable = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable)ViewData["tblMainTable"];
+        }
+    }
+
+
+    #pragma warning restore 1591
+
+}

@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonBusiness.MultiLang;
+using AlneDex.Mvc.Community.Tendering.Models;
+using TranslatorMVC;
+using AlneDex.Mvc.Community.Tendering.Utility;
+using AlneDex.Common.Services.Contracts.Generated;
+using AlneDex.CommonLibrary.MvcLib.ViewElements;
+using AlneDex.Common.Mvc.Client;
+namespace AlneDex.Mvc.Community.Tendering.Views
+{
+    /// <summary>
+    /// Public message display page. All its behaviour comes from the generated base class.
+    /// </summary>
+    public class PublicMessageDisplayView : AlneDex.Mvc.Community.Tendering.Views.Generated.PublicMessageDisplayViewGenerated
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public PublicMessageDisplayView()
+            : base()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using AlneDex.Mvc.Community.Tsaproxy.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Tsaproxy.Models.Generated
+{
+    /// <summary>
+    /// Generated collection of bulk action models with no members of its own.
+    /// </summary>
+    [Serializable]
+    public abstract class TSAProviderManagementBulkActionModelCollectionGenerated : NodeBase<TSAProviderManagementBulkActionModel>
+	{
+
+
+	}
+}

@@ -1,0 +1,27 @@
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+    using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
+
+    /// <summary>
+    /// <para>
+    ///     Use this class to augment the code that is generated automatically, from NodeBase{TSAManagementModel}
+    /// </para>
+    /// <para>
+    ///     <b>Genrated code warning!</b>::&#160;DO not put code directly in this file! All non-referenced methods implemented natively will be removed by the next code generation!
+    /// </para>
+    /// </summary>
+    [System.Serializable]
+    public class TSAManagementModelCollection : TSAManagementModelCollectionGenerated
+    {
+        /// <summary>
+        /// <para>
+        ///     Use this class to augment the code that is generated automatically, from NodeBase{TSAManagementModel}
+        /// </para>
+        /// <para>
+        /// </para>
+        /// </summary>
+        public TSAManagementModelCollection()
+        {
+        }
+    }
+}

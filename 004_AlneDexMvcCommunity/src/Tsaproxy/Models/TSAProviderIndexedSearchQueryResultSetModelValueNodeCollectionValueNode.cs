@@ -1,0 +1,10 @@
+using System;
+using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+	[Serializable]
+	public class TSAProviderIndexedSearchQueryResultSetModelValueNodeCollectionValueNode : TSAProviderIndexedSearchQueryResultSetModelValueNodeCollectionValueNodeGenerated
+	{
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Linq;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using AlneDex.Mvc.Community.Models;
+using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+	/// <summary>
+	/// Class generated from its XML model specification.
+	/// </summary>
+	[Serializable]
+	public class TSAProviderSearchQueryParametersModelCollection : TSAProviderSearchQueryParametersModelCollectionGenerated
+	{		
+        #region Ctors.
+
+        /// <summary>
+        /// 
+        /// Initializes an instance of TSAProviderSearchQueryParametersModelCollection.
+        /// 
+        /// </summary>
+        public TSAProviderSearchQueryParametersModelCollection() 
+            : base()
+		{
+		}
+        #endregion
+    }
+}

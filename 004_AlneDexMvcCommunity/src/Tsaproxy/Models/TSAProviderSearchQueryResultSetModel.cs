@@ -1,0 +1,31 @@
+using System;
+using System.Linq;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using AlneDex.Mvc.Community.Models;
+using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+	/// <summary>
+	/// Class generated from its XML model specification.
+	/// </summary>
+	[Serializable]
+	public class TSAProviderSearchQueryResultSetModel : TSAProviderSearchQueryResultSetModelGenerated
+	{		
+        #region Ctors.
+
+        /// <summary>
+        /// 
+        /// Initializes an instance of TSAProviderSearchQueryResultSetModel.
+        /// 
+        /// </summary>
+        public TSAProviderSearchQueryResultSetModel()
+            : base()
+		{
+		}
+        #endregion
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Linq;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using AlneDex.Mvc.Community.Models;
+using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+	/// <summary>
+	/// Class generated from its XML model specification.
+	/// </summary>
+	[Serializable]
+	public class TSAProviderSearchQueryResultSetModelValueNode : TSAProviderSearchQueryResultSetModelValueNodeGenerated
+	{		
+        #region Ctors.
+
+        /// <summary>
+        /// 
+        /// Initializes an instance of TSAProviderSearchQueryResultSetModelValueNode.
+        /// 
+        /// </summary>
+        public TSAProviderSearchQueryResultSetModelValueNode() 
+            : base()
+		{
+		}
+        
+        /// <summary>
+        /// 
+        /// Initializes an instance of TSAProviderSearchQueryResultSetModelValueNode.
+        /// 
+        /// </summary>
+        /// <param name="value">Initial value of this node <see cref="Fenlalio.CommonLibrary.MvcLib.TreeModel.INode{T}.Value" /></param>
+        public TSAProviderSearchQueryResultSetModelValueNode(TSAProviderSearchQueryResultSetModel value) 
+            : base(value)
+		{
+		}
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using AlneDex.Services.Community.Contracts.Tsaproxy;
+using System;
+
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+    /// <summary>
+    /// **********************************    VERY IMPORTANT    **********************************
+    /// 
+    /// When GENERATING model again, content of this class will REMAIN untouched
+    /// 
+    /// **********************************    VERY IMPORTANT    **********************************
+    /// </summary>
+    [Serializable]
+    public class TSARuleSearchQueryParametersModel : Generated.TSARuleSearchQueryParametersModelGenerated
+    {
+    }
+}

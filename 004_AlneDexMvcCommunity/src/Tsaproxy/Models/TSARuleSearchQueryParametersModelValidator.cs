@@ -1,0 +1,16 @@
+using System;
+
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+    /// <summary>
+    /// **********************************    VERY IMPORTANT    **********************************
+    /// 
+    /// When GENERATING model again, content of this class will REMAIN untouched
+    /// 
+    /// **********************************    VERY IMPORTANT    **********************************
+    /// </summary>
+    [Serializable]
+    public class TSARuleSearchQueryParametersModelValidator : Generated.TSARuleSearchQueryParametersModelValidatorGenerated
+    {
+    }
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.Mvc.Community.Tsaproxy.Views {
+	using System.Web;
+
+	using AlneDex.Mvc.Community.Tsaproxy.Models;
+	using AlneDex.Mvc.Community.Tsaproxy.Views.Generated;
+	using Fenlalio.CommonLibrary.MvcLib.Views;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Util;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserControls;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+	/// <summary>
+	/// Provider list page; it adds nothing to the generated base.
+	/// </summary>
+	public class TSAProviderManagementView : TSAProviderManagementViewGenerated
+	{
+	}
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Mvc.Community.Users.Controllers
+{
+    using Fenlalio.CommonLibrary.Common.MetaModel;
+    using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using AlneDex.Mvc.Community.Users.Models;
+    using AlneDex.Mvc.Community.Users.Controllers.Generated;
+
+    /// <summary>
+    /// Concrete controller for the screen; all of its behavior comes from the generated base class.
+    /// </summary>
+    public class CertificateRequestManagementController : CertificateRequestManagementControllerGenerated
+    {
+    }
+}

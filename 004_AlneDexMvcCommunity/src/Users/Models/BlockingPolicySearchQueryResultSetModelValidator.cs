@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.CommonModels;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    /// <summary >
+    /// Validator class for class BlockingPolicySearchQueryResultSetModel
+    /// <summary>
+    /// The Class is Auto Generated for extension when the Model is modified.
+    /// Coding the Modifications are not Allowed either in Generated Base Class or this Class
+    /// The validation logic should be written in the Function OnValidate
+    /// </summary >
+    [Serializable]  
+	public class BlockingPolicySearchQueryResultSetModelValidator : AlneDex.Mvc.Community.Users.Models.Generated.BlockingPolicySearchQueryResultSetModelValidatorGenerated
+	{
+    }
+}

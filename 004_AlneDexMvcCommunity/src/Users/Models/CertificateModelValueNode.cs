@@ -1,0 +1,32 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.MVCEntityModels;
+using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Users;
+using AlneDex.Mvc.Community.Users.Models;
+using AlneDex.Mvc.Community.Users.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Users.Models {
+	#region Modifiable partial class 
+
+	[Serializable]
+	public partial class CertificateModelValueNode : CertificateModelValueNodeGenerated 
+	{
+
+		//Automatic implementations 
+
+		public CertificateModelValueNode () { }
+
+		/// <summary>
+		/// Wraps a CertificateModel in a value node so it can sit in the model tree and in typed
+		/// node collections.
+		/// </summary>
+		public CertificateModelValueNode (CertificateModel value) : base (value) { }
+
+	}
+
+	#endregion
+
+}

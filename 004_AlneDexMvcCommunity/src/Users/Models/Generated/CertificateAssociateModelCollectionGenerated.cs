@@ -1,0 +1,14 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Mvc.Community.Users.Models;
+
+namespace AlneDex.Mvc.Community.Users.Models.Generated
+{
+	/// <summary>
+	/// Collection base class for CertificateAssociateModel
+	/// </summary >
+	[Serializable]  
+	public abstract class CertificateAssociateModelCollectionGenerated : NodeBase<CertificateAssociateModel>
+	{
+	}
+}

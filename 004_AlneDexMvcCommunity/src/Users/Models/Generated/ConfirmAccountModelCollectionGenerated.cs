@@ -1,0 +1,32 @@
+using System;
+using System.Web;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Template;
+using Fenlalio.CommonLibrary.MvcLib.Render;
+using Fenlalio.CommonLibrary.DocumentsManager;
+
+using AlneDex.Mvc.Community.Users.Models;
+using AlneDex;
+
+namespace AlneDex.Mvc.Community.Users.Models.Generated
+{
+    /// <summary>
+    /// Abstract base for a plain node collection of ConfirmAccountModel.
+    /// </summary>
+    [Serializable()]
+    public abstract class ConfirmAccountModelCollectionGenerated
+        : NodeBase<ConfirmAccountModel>
+    {
+
+
+        protected ConfirmAccountModelCollectionGenerated()
+        {
+
+        }
+
+    }
+}

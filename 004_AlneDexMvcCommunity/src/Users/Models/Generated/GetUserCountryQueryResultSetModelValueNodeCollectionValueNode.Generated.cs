@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Services.Extensions;
+
+namespace AlneDex.Mvc.Community.Users.Models.Generated
+{
+    /// <summary>
+    /// Generated collection of value nodes, typed by the country wrapper node and its model.
+    /// </summary>
+    [Serializable]
+    public abstract class GetUserCountryQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<GetUserCountryQueryResultSetModelValueNode, GetUserCountryQueryResultSetModel>
+    {
+    }
+}

@@ -1,0 +1,21 @@
+namespace AlneDex.Mvc.Community.Users.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;  // MVCModel related BASE classes.
+    using Fenlalio.CommonLibrary.ServiceLocator;  // Container.Resolve
+
+    [Serializable]
+    public abstract class GetUserPermissionByCodeQueryResultSetModelValidatorGenerated : NodeValidator<GetUserPermissionByCodeQueryResultSetModel>
+    {
+        /// <summary>
+        /// No generated rule exists for this result, so it always passes.
+        /// </summary>
+        protected override bool OnValidate(GetUserPermissionByCodeQueryResultSetModel node)
+        {
+            bool isValidated = true;
+            // Validate root node: node
+            return isValidated;
+        }
+
+    }
+}

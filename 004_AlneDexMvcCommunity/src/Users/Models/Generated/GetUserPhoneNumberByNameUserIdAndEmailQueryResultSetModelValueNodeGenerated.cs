@@ -1,0 +1,31 @@
+namespace AlneDex.Mvc.Community.Users.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;  // MVCModel related BASE classes.
+    using Fenlalio.CommonLibrary.DocumentsManager.DomainModel.User;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.DocumentsManager.DomainModel.Image;
+    using Fenlalio.CommonLibrary.ServiceLocator;
+    using Fenlalio.CommonLibrary.DocumentsManager.DomainModel.Contact;
+
+    /// <summary>
+    /// Base for a value node that wraps one phone-lookup result.
+    /// </summary>
+    [Serializable]
+    public abstract class GetUserPhoneNumberByNameUserIdAndEmailQueryResultSetModelValueNodeGenerated : MVCModelValueNodeBase<GetUserPhoneNumberByNameUserIdAndEmailQueryResultSetModel>
+    {
+        /// <summary>
+        /// Leaves the wrapped result unset.
+        /// </summary>
+        public GetUserPhoneNumberByNameUserIdAndEmailQueryResultSetModelValueNodeGenerated() : base()
+        {
+        }
+
+        /// <summary>
+        /// Wraps the given phone-lookup result.
+        /// </summary>
+        public GetUserPhoneNumberByNameUserIdAndEmailQueryResultSetModelValueNodeGenerated(GetUserPhoneNumberByNameUserIdAndEmailQueryResultSetModel value) : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Community.Users.Models;
+
+namespace AlneDex.Mvc.Community.Users.Models.Generated
+{
+    /// <summary>
+    /// Node holding a set of IDCardModel children.
+    /// </summary>
+    [Serializable]
+    public abstract class IDCardModelCollectionGenerated : NodeBase<IDCardModel>
+    {
+
+    }
+}

@@ -1,0 +1,29 @@
+namespace AlneDex.Mvc.Community.Users.Models.Generated
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.CodeDom.Compiler;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using global::System.Collections.Specialized;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
+    using global::AlneDex.Mvc.Community.Administration.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using global::AlneDex.CertificateValidator.Client;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+    using global::System.Reflection;
+    
+    
+    [System.Serializable()]
+    public abstract partial class PasswordPolicyManagementBulkActionModelValueNodeCollectionValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeCollectionBase<PasswordPolicyManagementBulkActionModelValueNode, PasswordPolicyManagementBulkActionModel>
+    {
+        
+        /// <summary>
+        /// Typed collection pairing the value-node wrapper with the bulk-action model. It is
+        /// created only through its concrete subclass.
+        /// </summary>
+        protected PasswordPolicyManagementBulkActionModelValueNodeCollectionValueNodeGenerated()
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Web;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+namespace AlneDex.Mvc.Community.Users.Models.Generated 
+{
+  /// <summary>
+  /// Generated base for a value node holding a collection of user-code parameter value nodes.
+  /// </summary>
+  [System.Serializable]
+  public abstract class RENVITECGetUserCompaniesByUserCodeQueryParametersModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<RENVITECGetUserCompaniesByUserCodeQueryParametersModelValueNode, RENVITECGetUserCompaniesByUserCodeQueryParametersModel>
+  {
+    #region Constructors
+    #endregion
+  }
+}

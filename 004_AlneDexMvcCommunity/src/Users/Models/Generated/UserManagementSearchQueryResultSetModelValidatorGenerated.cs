@@ -1,0 +1,35 @@
+using System;
+using System.CodeDom.Compiler;
+using AlneDex.Mvc.Community.Users.Models.Common;
+using Fenlalio.CommonLibrary.DocumentsManager.Common;
+using Fenlalio.CommonLibrary.DocumentsManager.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcLib.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+namespace AlneDex.Mvc.Community.Users.Models.Generated
+{
+    /// <summary>
+    ///   UserManagementSearchQueryResultSetModel object validator implementation
+    /// </summary>
+    [Serializable]
+    public abstract class UserManagementSearchQueryResultSetModelValidatorGenerated : NodeValidator<UserManagementSearchQueryResultSetModel>
+    {
+        /// <summary>
+        /// Every result row passes validation without conditions.
+        /// </summary>
+        protected override bool OnValidate(UserManagementSearchQueryResultSetModel node)
+        {
+            var result = true;
+            return result;
+        }
+
+        /// <summary>
+        /// Protected so only the concrete subclass can be created.
+        /// </summary>
+        protected UserManagementSearchQueryResultSetModelValidatorGenerated()
+        {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace AlneDex.Mvc.Community.Users.Models.Generated
+{
+    using System;
+
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    using AlneDex.Mvc.Community.Users.Models;
+
+    /// <summary>
+    /// <para>Represents the value node of a collection of the generated Mvc model <i>UsersByCodesQueryResultSetModel</i>,
+    /// encapsulating the following functionality:</para>
+    /// <list type="bullet">
+    ///     <item>
+    ///         <see cref="UsersByCodesQueryResultSetModelValueNodeCollectionValueNodeGenerated"/> 
+    ///     </item>
+    /// </list>
+    /// </summary>
+#if DEBUG
+    [Serializable]
+#endif
+public abstract partial class UsersByCodesQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<UsersByCodesQueryResultSetModelValueNode, UsersByCodesQueryResultSetModel>
+    {
+#region Constructors and Destructors
+
+        /// <summary>
+        /// <para>Constructor, used to construct a new instance of <see cref="UsersByCodesQueryResultSetModelValueNodeCollectionValueNodeGenerated"/>.</para>
+        /// </summary>
+        protected UsersByCodesQueryResultSetModelValueNodeCollectionValueNodeGenerated() : base() { }
+        
+#endregion
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using AlneDex.Mvc.Community.Users.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+	/// <summary>
+	/// Hand-editable collection of access-code result models; it adds nothing to its generated
+	/// base.
+	/// </summary>
+	[Serializable]
+	public class GetUserByUserAccessCodeQueryResultSetModelCollection : GetUserByUserAccessCodeQueryResultSetModelCollectionGenerated
+	{
+	}
+}

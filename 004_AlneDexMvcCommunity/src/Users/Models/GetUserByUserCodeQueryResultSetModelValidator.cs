@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Mvc.Community.Users.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+	/// <summary>
+	/// Adds no rules, so the generated validator, which always passes, decides the outcome.
+	/// </summary>
+	[Serializable]
+	public class GetUserByUserCodeQueryResultSetModelValidator : GetUserByUserCodeQueryResultSetModelValidatorGenerated
+	{
+		// We are using default validator, do nothing
+	}
+}

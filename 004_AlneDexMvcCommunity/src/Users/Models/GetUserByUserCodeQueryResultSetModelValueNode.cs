@@ -1,0 +1,26 @@
+using System;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Community.Users;
+using AlneDex.Mvc.Community.Users.Models.Generated;
+
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+	/// <summary>
+	/// Wraps one user-code result model. The parameterless form leaves the value unset; the model
+	/// constructor sets it as the current node through the base.
+	/// </summary>
+	[Serializable]
+	public class GetUserByUserCodeQueryResultSetModelValueNode : GetUserByUserCodeQueryResultSetModelValueNodeGenerated
+	{
+		// Parameterless constructor would requre you to manually initialize values
+		public GetUserByUserCodeQueryResultSetModelValueNode() { }
+
+		// Use this constructor to automatically set current node and mark it as 'Var = Value'
+		// eg. '@model GetUserByUserCodeQueryResultSetModel.StringValueNode.ValueEntryValueNodeModel'
+		public GetUserByUserCodeQueryResultSetModelValueNode(GetUserByUserCodeQueryResultSetModel value)
+            : base(value) { }
+	}
+
+}

@@ -1,0 +1,14 @@
+using System;
+using AlneDex.Mvc.Community.Users.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+	/// <summary>
+	/// Empty subclass over the generated base, kept for hand-written additions.
+	/// </summary>
+	[Serializable]
+	public class GetUserByUserNameQueryResultSetModel : GetUserByUserNameQueryResultSetModelGenerated
+	{
+	}
+
+}

@@ -1,0 +1,21 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Services.Extensions;
+
+using AlneDex.Mvc.Community.Users.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    /// <summary>
+    /// Concrete validator for the user context result. It inherits the check that always passes.
+    /// </summary>
+    [Serializable]
+    public class GetUserContextQueryResultSetModelValidator :
+        GetUserContextQueryResultSetModelValidatorGenerated
+    {
+    }
+}

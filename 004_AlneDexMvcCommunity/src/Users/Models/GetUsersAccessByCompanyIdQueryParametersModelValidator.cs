@@ -1,0 +1,30 @@
+namespace AlneDex.Mvc.Community.Users.Models 
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;  // MVCModel related BASE classes.
+    using Fenlalio.CommonLibrary.ServiceLocator;  // Container.Resolve
+    using DocumentsManagerDomain = Fenlalio.CommonLibrary.DocumentsManager.DomainModel;  // DomainModel, Underlying.
+    using DocumentsManagerService = Fenlalio.CommonLibrary.DocumentsManager.ServiceFacade.Service;                // Result service interface.
+    using MVCModelBase = Fenlalio.CommonLibrary.MvcLib.Models.MVCModelBase;  
+    using Container = Fenlalio.CommonLibrary.ServiceLocator.Container;  // Container.Resolve
+    using ValidationMessage = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValidationMessage;  
+    using Language = Fenlalio.CommonLibrary.DocumentsManager.DomainModel.Language;  
+    using ValidationMessageSeverityValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValidationMessageSeverityValueNode;
+    using ValidationMessageValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValidationMessageValueNode;
+
+    /// <summary>
+    /// Validator for the users-access parameters. It adds no rules, so every model passes, whatever
+    /// its page bounds.
+    /// </summary>
+    [Serializable]
+    public class GetUsersAccessByCompanyIdQueryParametersModelValidator : Generated.GetUsersAccessByCompanyIdQueryParametersModelValidatorGenerated
+    {
+        #region Generated class members.
+
+        #endregion
+
+        #region Missing members from generated class for exposing serviceArgumentName.
+
+        #endregion
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using AlneDex.Mvc.Community.Users.Models.Generated;
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    /// <summary>
+    /// Concrete collection of IDCardModel value nodes.
+    /// </summary>
+    [System.Serializable]
+    public class IDCardModelValueNodeCollectionValueNode : IDCardModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

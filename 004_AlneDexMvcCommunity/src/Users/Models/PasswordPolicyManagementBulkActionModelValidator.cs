@@ -1,0 +1,29 @@
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.CodeDom.Compiler;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using global::System.Collections.Specialized;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
+    using global::AlneDex.Mvc.Community.Administration.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using global::AlneDex.CertificateValidator.Client;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+    using global::System.Reflection;
+    
+    
+    [System.Serializable()]
+    public partial class PasswordPolicyManagementBulkActionModelValidator : global::AlneDex.Mvc.Community.Users.Models.Generated.PasswordPolicyManagementBulkActionModelValidatorGenerated
+    {
+        
+        /// <summary>
+        /// Concrete validator the model constructor assigns. Custom rules for selection or paging
+        /// belong here.
+        /// </summary>
+        public PasswordPolicyManagementBulkActionModelValidator()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.ValidationResults;
+using AlneDex.Mvc.Community.Users.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+	[Serializable]
+    public partial class UserAccessGetByUserCodeQueryResultSetModelValidator : UserAccessGetByUserCodeQueryResultSetModelValidatorGenerated
+	{
+	}
+}

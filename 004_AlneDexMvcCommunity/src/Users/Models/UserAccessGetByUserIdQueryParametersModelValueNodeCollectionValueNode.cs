@@ -1,0 +1,12 @@
+using System;
+using AlneDex.Mvc.Community.Users.Models.Generated;
+
+//<JavaScriptNodeModelRequiredReferences>true</JavaScriptNodeModelRequiredReferences>
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+	[Serializable]
+	public partial class UserAccessGetByUserIdQueryParametersModelValueNodeCollectionValueNode : UserAccessGetByUserIdQueryParametersModelValueNodeCollectionValueNodeGenerated
+	{
+	}
+}

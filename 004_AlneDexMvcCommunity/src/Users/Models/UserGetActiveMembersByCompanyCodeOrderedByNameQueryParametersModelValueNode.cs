@@ -1,0 +1,22 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeFactory;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+using Fenlalio.CommonLibrary.MvcLib.Mapping;
+using Fenlalio.CommonLibrary.MvcLib.MapperFactory;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+	/// <summary>
+	/// Concrete value node for the parameters model; both constructors pass straight through to the
+	/// generated base.
+	/// </summary>
+	[Serializable]
+	public class UserGetActiveMembersByCompanyCodeOrderedByNameQueryParametersModelValueNode : Generated.UserGetActiveMembersByCompanyCodeOrderedByNameQueryParametersModelValueNodeGenerated
+	{
+		public UserGetActiveMembersByCompanyCodeOrderedByNameQueryParametersModelValueNode() : base() { }
+		public UserGetActiveMembersByCompanyCodeOrderedByNameQueryParametersModelValueNode(UserGetActiveMembersByCompanyCodeOrderedByNameQueryParametersModel value) : base(value) { }
+	}
+}

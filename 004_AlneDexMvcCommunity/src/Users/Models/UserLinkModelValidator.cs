@@ -1,0 +1,17 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.TreeModel;
+
+using AlneDex.Mvc.Community.Users.Models.Generated;
+using AlneDex.Mvc.Community.Users.Models;
+
+namespace AlneDex.Mvc.Community.Users.Models {
+	/// <summary>
+	/// Place for hand-written link validation rules.
+	/// </summary>
+	[Serializable()]
+	public class UserLinkModelValidator : UserLinkModelValidatorGenerated {
+	}
+}

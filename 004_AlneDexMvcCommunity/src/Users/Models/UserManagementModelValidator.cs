@@ -1,0 +1,21 @@
+using System;
+using System.Linq;
+
+using Fenlalio.CommonLibrary.Check;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.ExceptionsBase;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.StringUtils.Validators;
+using AlneDex.Mvc.Community.Users.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    /// <summary>
+    /// Validator derived from <see cref="NodeValidator&lt;UserManagementModel&gt;"/> class declared in UserManagementModelValidator.cs
+    /// </summary>
+    [Serializable]
+    public class UserManagementModelValidator :  UserManagementModelValidatorGenerated
+    {
+    }
+}

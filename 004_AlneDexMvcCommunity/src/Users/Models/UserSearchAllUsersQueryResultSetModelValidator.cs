@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.Interfaces;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Mvc.Community.Users.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    /// <summary>
+    /// Concrete validator for a result row. It adds no rules, so every row is accepted.
+    /// </summary>
+    [Serializable]
+    public class UserSearchAllUsersQueryResultSetModelValidator : UserSearchAllUsersQueryResultSetModelValidatorGenerated
+    {
+
+    }
+}

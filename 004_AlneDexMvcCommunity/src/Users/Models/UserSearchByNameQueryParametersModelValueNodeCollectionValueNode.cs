@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Extensions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.Mvc.Community.Users.Models {
+    /// <summary>
+    /// Empty subclass of the generated collection value node; members added here extend it.
+    /// </summary>
+    [Serializable]
+        public class UserSearchByNameQueryParametersModelValueNodeCollectionValueNode : AlneDex.Mvc.Community.Users.Models.Generated.UserSearchByNameQueryParametersModelValueNodeCollectionValueNodeGenerated
+    {
+        public UserSearchByNameQueryParametersModelValueNodeCollectionValueNode()
+        {
+        }
+    }
+}

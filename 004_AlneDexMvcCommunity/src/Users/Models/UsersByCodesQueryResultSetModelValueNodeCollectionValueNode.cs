@@ -1,0 +1,33 @@
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    using System;
+
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    using AlneDex.Mvc.Community.Users.Models.Generated;
+
+    /// <summary>
+    /// <para>Represents the Mvc model <i>UsersByCodesQueryResultSetModel</i>, encapsulating the following functionality:</para>
+    /// <list type="bullet">
+    ///     <item>
+    ///         <see cref="UsersByCodesQueryResultSetModelValueNodeCollectionValueNode"/> 
+    ///     </item>
+    /// </list>
+    /// </summary>
+#if DEBUG
+    [Serializable]
+#endif
+public partial class UsersByCodesQueryResultSetModelValueNodeCollectionValueNode : UsersByCodesQueryResultSetModelValueNodeCollectionValueNodeGenerated
+    {
+#region Constructors and Destructors
+
+        /// <summary>
+        /// <para>Constructor, used to construct a new instance of <see cref="UsersByCodesQueryResultSetModelValueNodeCollectionValueNode"/>.</para>
+        /// </summary>
+        public UsersByCodesQueryResultSetModelValueNodeCollectionValueNode() : base() { }
+        
+#endregion
+    }
+}

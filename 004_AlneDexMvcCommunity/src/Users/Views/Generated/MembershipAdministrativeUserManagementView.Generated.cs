@@ -1,0 +1,40 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.ExtensionMethods;
+using AlneDex.Mvc.Community.Users.Controllers;
+using AlneDex.Mvc.Community.Users.Models;
+
+namespace AlneDex.Mvc.Community.Users.Views.Generated
+{
+    /// <summary>
+    /// Class representing generated part of View.
+    /// </summary>
+    public abstract class MembershipAdministrativeUserManagementViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserManagementModel>
+    {
+        /// <summary>
+        /// Both elements come from ViewData. Here the table field name matches its key
+        /// "tblMainTable".
+        /// </summary>
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTable;
+                
+        /// <summary>
+        /// The base initialization runs before the controls are read.
+        /// </summary>
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            InitControls();
+        }
+        
+        /// <summary>
+        /// Initializes form controls.
+        /// </summary>
+        protected virtual void InitControls()
+        {
+            // Direct casts throw on a wrongly typed entry. A missing key leaves the field null.
+            _frmMainForm = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm)ViewData["frmMainForm"];
+            _tblMainTable = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable)ViewData["tblMainTable"];
+        }
+    }
+}

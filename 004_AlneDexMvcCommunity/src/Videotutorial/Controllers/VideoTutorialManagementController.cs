@@ -1,0 +1,9 @@
+namespace AlneDex.Mvc.Community.Videotutorial.Controllers
+{
+    using Generated;
+    
+	/// <inheritdoc />
+    public class VideoTutorialManagementController : VideoTutorialManagementControllerGenerated
+    {
+    }
+}

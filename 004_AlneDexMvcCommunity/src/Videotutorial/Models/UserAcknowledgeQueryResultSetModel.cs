@@ -1,0 +1,10 @@
+namespace AlneDex.Mvc.Community.Videotutorial.Models
+{
+    using System;
+        
+	/// <inheritdoc />
+	[Serializable]
+    public class UserAcknowledgeQueryResultSetModel : Generated.UserAcknowledgeQueryResultSetModelGenerated
+    {       
+    }
+}

@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using System;
+using AlneDex.Mvc.Community.Videotutorial.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Videotutorial.Models
+{
+	/// <summary>
+	/// Strongly-typed collection of <see cref="VideoTutorialAcknowledgeModel"/> value nodes.
+	/// </summary>
+	[Serializable]
+	public class VideoTutorialAcknowledgeModelValueNodeCollectionValueNode : VideoTutorialAcknowledgeModelValueNodeCollectionValueNodeGenerated
+	{
+
+	}
+}

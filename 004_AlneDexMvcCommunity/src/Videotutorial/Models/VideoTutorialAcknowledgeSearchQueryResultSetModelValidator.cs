@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using System;
+
+using Fenlalio.CommonLibrary.Common.Resources.ExceptionResources;
+
+using AlneDex.Mvc.Community.Videotutorial.Models.Generated;
+
+
+
+namespace AlneDex.Mvc.Community.Videotutorial.Models
+{
+    /// <summary>
+    /// Validator class for the <see cref="VideoTutorialAcknowledgeSearchQueryResultSetModel"/>
+    /// </summary>
+    [Serializable]
+    public class VideoTutorialAcknowledgeSearchQueryResultSetModelValidator : VideoTutorialAcknowledgeSearchQueryResultSetModelValidatorGenerated
+	{
+		
+
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using AlneDex.Mvc.Community.Videotutorial.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+
+namespace AlneDex.Mvc.Community.Videotutorial.Models
+{
+	/// <summary>
+	/// Validation handler for model VideoTutorialByPortalsSearchQueryParameters
+	/// </summary>
+	[Serializable]
+	public class VideoTutorialByPortalsSearchQueryParametersModelValidator : VideoTutorialByPortalsSearchQueryParametersModelValidatorGenerated
+	{
+
+	}
+	
+}

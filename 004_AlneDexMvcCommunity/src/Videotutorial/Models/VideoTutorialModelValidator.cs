@@ -1,0 +1,14 @@
+using System;
+using AlneDex.Mvc.Community.Videotutorial.Models.Generated;
+
+namespace AlneDex.Mvc.Community.Videotutorial.Models
+{
+    /// <summary>
+    /// Validator class for the VideoTutorialModel model.
+    /// </summary>
+    [Serializable]
+    public class VideoTutorialModelValidator : VideoTutorialModelValidatorGenerated
+    {
+
+    }
+}

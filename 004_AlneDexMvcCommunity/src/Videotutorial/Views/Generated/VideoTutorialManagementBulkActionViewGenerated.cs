@@ -1,0 +1,73 @@
+using System;
+using System.Xml.Serialization;
+using System.Linq.Expressions;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.Mvc;
+using System.Web.Routing;
+using System.Net.Mime;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Threading;
+using Fenlalio.CommonLibrary.SOA;
+
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.Main;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.ClientScript;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
+using Fenlalio.CommonLibrary.MvcLib.Configuration;
+using Fenlalio.CommonLibrary.MvcLib.Enums;
+using Fenlalio.CommonLibrary.MvcLib.Events;
+using Fenlalio.CommonLibrary.MvcLib.Interfaces;
+using Fenlalio.CommonLibrary.MetaModels.TableProperties;
+using Fenlalio.CommonLibrary.MetaModels.DataTypes;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using AlneDex.Mvc.Community.Videotutorial.Models;
+namespace AlneDex.Mvc.Community.Videotutorial.Views.Generated
+{
+	/// <summary>
+	/// Generated ASP Code-behind class for VideoTutorialManagementBulkActionViewGenerated
+	/// </summary> 
+	public abstract class VideoTutorialManagementBulkActionViewGenerated : MVCCommonViewPage<VideoTutorialManagementBulkActionModel>
+	{
+		#region Protected Fields
+
+		protected MVCViewForm _frmMainForm;
+		protected MVCViewTable _tblMainTable;
+
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// Base initialisation runs first, and only then are the controls taken from ViewData.
+		/// </summary>
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+
+			InitControls();
+		}
+
+		/// <summary>
+		/// InitControls
+		/// </summary>
+		protected virtual void InitControls()
+		{
+			// These keys are the same ones the management view uses. A missing entry leaves the
+			// field null, and an entry of another type makes the cast throw.
+			_frmMainForm = (MVCViewForm) ViewData["frmMainForm"];
+			_tblMainTable = (MVCViewTable) ViewData["tblMainTable"];
+
+		}
+
+		#endregion
+	}
+}

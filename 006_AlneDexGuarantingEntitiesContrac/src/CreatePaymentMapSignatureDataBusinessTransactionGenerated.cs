@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions
+{
+	/// <summary>
+	/// Base for the signature data transaction; the short constructor fixes the name and marks it
+	/// non-billable.
+	/// </summary>
+	public abstract class CreatePaymentMapSignatureDataBusinessTransactionGenerated : BusinessTransaction
+	{
+		public CreatePaymentMapSignatureDataBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Guaranting.Contracts.CreatePaymentMapSignatureData", applicationInfo, sessionInfo, processInfo, false)
+		{
+			SetEventInfo();
+		}
+		public CreatePaymentMapSignatureDataBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+		public CreatePaymentMapSignatureDataBusinessTransactionInput Input { get; set; }
+		public CreatePaymentMapSignatureDataBusinessTransactionOuput Output { get; set; }
+		/// <summary>
+		/// Credit detail falls back to this transaction's UniqueId when CreditInfoDetail is blank.
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+			EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions
+{
+	/// <summary>
+	/// Export-all needs no parameters.
+	/// </summary>
+	public class ExportAllToDORNEFENBusinessTransactionInputGenerated
+	{
+	}
+}

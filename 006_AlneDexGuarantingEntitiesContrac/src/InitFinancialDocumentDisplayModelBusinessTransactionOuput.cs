@@ -1,0 +1,6 @@
+namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions
+{
+    public class InitFinancialDocumentDisplayModelBusinessTransactionOuput : InitFinancialDocumentDisplayModelBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,23 @@
+namespace AlneDex.BusinessItemLibraryProperties {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/businessItemConfigurationModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/businessItemConfigurationModel", IsNullable=true)]
+    public class CategoryTypeGenerated : PropertyTypeBase {
+        
+        private int categorySelectionRuleField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual int CategorySelectionRule {
+            get {
+                return this.categorySelectionRuleField;
+            }
+            set {
+                this.categorySelectionRuleField = value;
+            }
+        }
+    }
+}

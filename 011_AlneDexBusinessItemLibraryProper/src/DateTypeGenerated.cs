@@ -1,0 +1,11 @@
+namespace AlneDex.BusinessItemLibraryProperties {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/businessItemConfigurationModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/businessItemConfigurationModel", IsNullable=true)]
+    public class DateTypeGenerated : PropertyTypeBase {
+    }
+}

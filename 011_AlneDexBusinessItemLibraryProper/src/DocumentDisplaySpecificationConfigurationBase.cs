@@ -1,0 +1,12 @@
+namespace AlneDex.BusinessItemLibraryProperties
+{
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/businessItemConfigurationModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/businessItemConfigurationModel", IsNullable=true)]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(DocumentDisplaySpecificationConfigurationType))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(DocumentChapterDisplaySpecificationConfigurationType))]
+    public class DocumentDisplaySpecificationConfigurationBase : DocumentDisplaySpecificationConfigurationBaseGenerated {
+    }
+}

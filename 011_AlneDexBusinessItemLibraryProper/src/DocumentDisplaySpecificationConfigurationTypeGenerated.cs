@@ -1,0 +1,34 @@
+namespace AlneDex.BusinessItemLibraryProperties
+{
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/businessItemConfigurationModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/businessItemConfigurationModel", IsNullable=true)]
+    public class DocumentDisplaySpecificationConfigurationTypeGenerated : DocumentDisplaySpecificationConfigurationBase {
+        
+        private LineConfigurationType lineField;
+        
+        private FormConfigurationType formField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public virtual LineConfigurationType Line {
+            get {
+                return this.lineField;
+            }
+            set {
+                this.lineField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public virtual FormConfigurationType Form {
+            get {
+                return this.formField;
+            }
+            set {
+                this.formField = value;
+            }
+        }
+    }
+}

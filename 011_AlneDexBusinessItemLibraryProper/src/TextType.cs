@@ -1,0 +1,14 @@
+using System;
+
+using System.Xml.Serialization;
+
+namespace AlneDex.BusinessItemLibraryProperties
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/businessItemConfigurationModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/businessItemConfigurationModel", IsNullable=true)]
+    public class TextType : TextTypeGenerated
+    {
+        public override PropertyTypes Type => PropertyTypes.Text;
+    }
+}

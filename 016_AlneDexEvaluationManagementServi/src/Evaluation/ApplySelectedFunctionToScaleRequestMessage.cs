@@ -1,0 +1,33 @@
+namespace AlneDex.EvaluationManagement.Services.Contracts.Evaluation
+{
+    using System.ServiceModel;
+    using AlneDex.EvaluationManagement.Services.Contracts.Evaluation.Generated;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+    using Fenlalio.CommonLibrary.SOA;
+
+
+    [MessageContract]
+    public partial class ApplySelectedFunctionToScaleRequestMessage : ApplySelectedFunctionToScaleRequestMessageGenerated
+    {
+
+        /// <summary>
+        /// Protected so that only serialization or subclasses can build an empty request.
+        /// </summary>
+        protected ApplySelectedFunctionToScaleRequestMessage()
+        : base()
+        {
+        }
+
+        /// <summary>
+        /// Callers build the request from a request caller or from request info.
+        /// </summary>
+        public ApplySelectedFunctionToScaleRequestMessage(IRequestCaller reqCaller)
+        : base(reqCaller)        
+        {
+        }
+        public ApplySelectedFunctionToScaleRequestMessage(RequestMessageInfo reqInfo)
+        : base(reqInfo)        
+        {
+        }
+    }
+}

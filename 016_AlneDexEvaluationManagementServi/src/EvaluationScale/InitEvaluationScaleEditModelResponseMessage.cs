@@ -1,0 +1,16 @@
+using System.Linq;
+using System.ServiceModel;
+
+using AlneDex.EvaluationManagement.Services.Contracts.EvaluationScale.Generated;
+
+namespace AlneDex.EvaluationManagement.Services.Contracts.EvaluationScale
+{
+    /// <summary>
+    /// Stores the information needed to build and return a response
+    /// from the InitEvaluationScaleEditModel.
+    /// </summary>
+    [MessageContract]
+    public class InitEvaluationScaleEditModelResponseMessage : InitEvaluationScaleEditModelResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.Guaranting.Services.Contracts.Contracts
+{
+    using System.ServiceModel;
+	using Fenlalio.CommonLibrary.SOA;
+
+
+    /// <summary>
+    /// Response message data contract for the BuyerGuarantingContractCloseResponseMessage operation
+    /// </summary>
+    [MessageContractAttribute()]
+    public partial class BuyerGuarantingContractCloseResponseMessage : Generated.BuyerGuarantingContractCloseResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Guaranting.Services.Contracts.Contracts
+{
+    using System.ServiceModel;
+    using AlneDex.Guaranting.Services.Contracts.Contracts.Generated;
+    
+    
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class InitImportFinancialDocumentsFromDORNEFENModelResponseMessage : InitImportFinancialDocumentsFromDORNEFENModelResponseMessageGenerated
+    {
+    }
+}

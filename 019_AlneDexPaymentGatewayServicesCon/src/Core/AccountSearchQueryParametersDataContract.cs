@@ -1,0 +1,20 @@
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{   
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.Serialization;
+    using AlneDex.PaymentGateway.Services.Contracts.Accountdata;
+    using Fenlalio.CommonLibrary.Data;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    
+    
+    /// <summary>
+    /// Pins the XML name "AccountSearchQueryParameters".
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AccountSearchQueryParameters", Namespace="http://www.alnedex.example/paymentgateway/Core")]
+    public class AccountSearchQueryParametersDataContract : AlneDex.PaymentGateway.Services.Contracts.Core.Generated.AccountSearchQueryParametersDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using AlneDex.PaymentGateway.Services.Contracts.Core.Generated;
+    
+    
+    /// <summary>
+    /// Data Contract class for Channel.Create
+    /// </summary>
+    [DataContract(Namespace="http://www.paygate.example/paymentgateway/Core", Name="ChannelCreate")]
+    [Serializable()]
+    public class ChannelCreateDataContract : ChannelCreateDataContractGenerated
+    {
+    }
+}

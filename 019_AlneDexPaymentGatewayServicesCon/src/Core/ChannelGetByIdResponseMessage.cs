@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using AlneDex.PaymentGateway.Services.Contracts.Core.Generated;
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    /// <summary>
+    /// The response message type for Service operation ChannelGetById
+    /// </summary>
+    [global::System.ServiceModel.MessageContractAttribute()]
+    public partial class ChannelGetByIdResponseMessage : ChannelGetByIdResponseMessageGenerated
+    {
+        /// <summary>
+        /// The wrapper adds no members, so it serializes exactly as its generated base does.
+        /// </summary>
+        public ChannelGetByIdResponseMessage()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using AlneDex.PaymentGateway.Services.Contracts.Core.Generated;
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    /// <summary>
+    /// The response message type for Service operation ConfirmShoppingCartPayment
+    /// </summary>
+    [global::System.ServiceModel.MessageContractAttribute()]
+    public partial class ConfirmShoppingCartPaymentResponseMessage : ConfirmShoppingCartPaymentResponseMessageGenerated
+    {
+        /// <summary>
+        /// The wrapper adds no members, so it serializes exactly as its generated base does.
+        /// </summary>
+        public ConfirmShoppingCartPaymentResponseMessage()
+        {
+
+        }
+    }
+}

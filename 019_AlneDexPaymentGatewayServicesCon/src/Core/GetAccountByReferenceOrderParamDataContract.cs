@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    /// <summary>
+    /// Sent by name; only sorting by Id is offered.
+    /// </summary>
+    [DataContract]
+    [Serializable]
+    public enum GetAccountByReferenceOrderParamDataContract
+    {
+        [EnumMember]
+        IdASC,
+        [EnumMember]
+        IdDESC
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PaymentNoteCreate", Namespace="http://www.alnedex.example/paymentgateway/Core")]
+    [System.SerializableAttribute()]
+    public class PaymentNoteCreateDataContract : AlneDex.PaymentGateway.Services.Contracts.Core.Generated.PaymentNoteCreateDataContractGenerated {
+    }
+}

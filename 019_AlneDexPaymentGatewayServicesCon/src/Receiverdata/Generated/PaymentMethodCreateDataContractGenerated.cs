@@ -1,0 +1,101 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Receiverdata.Generated
+{
+    /// <summary>
+    /// This is the create shape for a payment method. It holds one optional block for each method
+    /// kind: bank transfer, cash, ATM reference and PayPal.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Namespace = "http://www.alnedex.pt/paymentgateway/Receiverdata")]
+    public class PaymentMethodCreateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        [System.NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        private long _paymentChannelId;
+        private string _paymentMethodName;
+        /// <summary>
+        /// The nested blocks use the read shapes, not the create shapes, so their own Id and
+        /// version rules apply as in that shape.
+        /// </summary>
+        private BankTransferReceiverDataDataContract _bankTransfer;
+        private CashReceiverDataDataContract _cash;
+        private MBReceiverDataDataContract _mB;
+        private PayPalReveiverDataDataContract _payPal;
+        private long _id;
+        private long _accountAcceptedReceiverMethodsId;
+
+        [DataMember(IsRequired = true)]
+        public long PaymentChannelId
+        {
+            get { return _paymentChannelId; }
+            set { _paymentChannelId = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public string PaymentMethodName
+        {
+            get { return _paymentMethodName; }
+            set { _paymentMethodName = value; }
+        }
+
+        /// <summary>
+        /// All four method blocks are optional. The contract alone does not limit how many of them
+        /// may be set at once.
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public BankTransferReceiverDataDataContract BankTransfer
+        {
+            get { return _bankTransfer; }
+            set { _bankTransfer = value; }
+        }
+
+        [DataMember(IsRequired = false)]
+        public CashReceiverDataDataContract Cash
+        {
+            get { return _cash; }
+            set { _cash = value; }
+        }
+
+        [DataMember(IsRequired = false)]
+        public MBReceiverDataDataContract MB
+        {
+            get { return _mB; }
+            set { _mB = value; }
+        }
+
+        [DataMember(IsRequired = false)]
+        public PayPalReveiverDataDataContract PayPal
+        {
+            get { return _payPal; }
+            set { _payPal = value; }
+        }
+
+        /// <summary>
+        /// Id and AccountAcceptedReceiverMethodsId are required longs. Leaving either unset still
+        /// sends 0.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public long Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public long AccountAcceptedReceiverMethodsId
+        {
+            get { return _accountAcceptedReceiverMethodsId; }
+            set { _accountAcceptedReceiverMethodsId = value; }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get { return this._extensionDataField; }
+            set { this._extensionDataField = value; }
+        }
+
+    }
+}

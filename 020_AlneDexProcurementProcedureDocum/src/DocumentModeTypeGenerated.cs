@@ -1,0 +1,44 @@
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docs", IsNullable=true)]
+    public partial class DocumentModeTypeGenerated
+    {
+        
+        private string documentField;
+        
+        private ModeTypeEnum modeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string Document
+        {
+            get
+            {
+                return this.documentField;
+            }
+            set
+            {
+                this.documentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual ModeTypeEnum Mode
+        {
+            get
+            {
+                return this.modeField;
+            }
+            set
+            {
+                this.modeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docs", IsNullable=true)]
+    public partial class ModeTypeGenerated
+    {
+        
+        private MVCsType mVCsField;
+        
+        private ModeTypeEnum nameField;
+        
+        /// <remarks/>
+        public virtual MVCsType MVCs
+        {
+            get
+            {
+                return this.mVCsField;
+            }
+            set
+            {
+                this.mVCsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual ModeTypeEnum Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+namespace AlneDex.ZalvaRo.Services.Contracts.Store.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Common;
+    using AlneDex.Services.Marketplace.Contracts.Catalogs;
+    
+    /// <summary>
+    /// This is used as response parameter. PLEASE DO NOT EVER MODIFY THIS CLASS.
+    /// Any changes to the structure must only be done by modifying in the ServiceFactory tool.
+    /// Remember that the MessageBodyMembers are serialized in the order they appear here; so do not change this
+    /// or change the SortOrder on the properties in the tool.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class CallShoppingCartSearchResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// This field is excluded from binary serialization. It only holds unknown members kept by
+        /// the data contract round trip.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// The result list is not created here, so a reply that never sets it arrives with null
+        /// rather than an empty list.
+        /// </summary>
+        private CustomListDataContract<ShoppingCartSearchQueryResultSetDataContract> _queryResult;
+        
+        /// <summary>
+        /// This is the only body member. Readers should handle null as well as an empty list.
+        /// </summary>
+        [MessageBodyMemberAttribute()]
+        public CustomListDataContract<ShoppingCartSearchQueryResultSetDataContract> QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+        
+        /// <summary>
+        /// This keeps elements from a newer contract version so they survive a read and rewrite.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+
+        /// <summary>
+        /// The public parameterless constructor is needed to build and deserialize the reply.
+        /// </summary>
+        public CallShoppingCartSearchResponseMessageGenerated()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.ZalvaRo.Services.Contracts.Store
+{
+	[System.ServiceModel.MessageContract()]
+	public partial class GetStoreContentItemByCodeGatewayResponseMessage : AlneDex.ZalvaRo.Services.Contracts.Store.Generated.GetStoreContentItemByCodeGatewayResponseMessageGenerated
+	{
+	}
+}

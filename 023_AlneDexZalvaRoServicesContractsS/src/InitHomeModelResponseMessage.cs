@@ -1,0 +1,7 @@
+namespace AlneDex.ZalvaRo.Services.Contracts.Store
+{
+	[System.ServiceModel.MessageContract()]
+	public partial class InitHomeModelResponseMessage : AlneDex.ZalvaRo.Services.Contracts.Store.Generated.InitHomeModelResponseMessageGenerated
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
+using AlneDex.BLTemplate.Mvc.OpportunityBudget.Views.Generated;
+
+namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Views
+{
+    /// <summary>
+    /// Concrete edit page. All control wiring is inherited from the generated base.
+    /// </summary>
+    public class OpportunityBudgetEditView : OpportunityBudgetEditViewGenerated
+    {
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Web.Mvc;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Exchange;
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Permissions;
+
+using Fenlalio.BI.MvcLib.ViewElements;
+
+using Fenlalio.ReferenceData.Services.Exchange;
+
+using AlneDex.CommonBusiness.Services.Exchange;
+using AlneDex.Mvc.Marketplace.Helpers;
+
+using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
+
+using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
+
+using AlneDex.Mvc.Marketplace.Controllers;
+using AlneDex.Mvc.Marketplace.Views;
+using AlneDex.Mvc.Marketplace.Widgets;
+using AlneDex.BLTemplate.Mvc.ProcedureProfile.Views;
+using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated;
+
+namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Views.Generated
+{
+    /// <summary>
+    /// Generated base for the team bulk action page; it binds the main form and table from
+    /// ViewData.
+    /// </summary>
+    public abstract class ProcedureProfileCatalogTeamManagementBulkActionViewGenerated : MVCCommonViewPage<ProcedureProfileCatalogTeamManagementBulkActionModel>
+    {
+
+        protected MVCViewForm _frmMainForm;
+
+        protected MVCViewTable _tblMainTable;
+
+        protected override void OnInit(EventArgs e)
+        {
+
+            // Base initialization runs before binding, so ViewData is ready.
+            base.OnInit(e);
+
+            InitControls();
+        }
+
+        protected virtual void InitControls() {
+            // Keys must match the controller's. A missing key gives null, and a wrong type makes
+            // the cast throw.
+            _frmMainForm = (MVCViewForm)ViewData["frmMainForm"];
+			_tblMainTable = (MVCViewTable)ViewData["tblMainTable"];
+        }
+    }
+}

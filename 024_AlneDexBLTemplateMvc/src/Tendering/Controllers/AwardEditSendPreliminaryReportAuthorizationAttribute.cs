@@ -1,0 +1,24 @@
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+using System.Linq;
+using System.Web.Mvc;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
+    public class AwardEditSendPreliminaryReportAuthorizationAttribute : AwardEditSendPreliminaryReportAuthorizationAttributeGenerated {
+        public override bool ValidateAuthorizationRulesInternal(AuthorizationContext filterContext) {
+            // call generated partial function
+            var generatedResult = base.ValidateAuthorizationRulesInternal(filterContext);
+            if (!generatedResult)
+                return false;
+
+            var model = ((AwardEditController) filterContext.Controller).Model;
+
+            var actionNode = model.CurrentStep.Value.Actions.Value.ChildNodes.Where(InList =>
+                InList.Value.Name.Value == "Award_SendPreliminaryReport");
+            if (actionNode != null && actionNode.Count() > 0)
+                return actionNode.FirstOrDefault().Value.Enabled.Value.GetValueOrDefault(false);
+
+            return false;
+        }
+    }
+}

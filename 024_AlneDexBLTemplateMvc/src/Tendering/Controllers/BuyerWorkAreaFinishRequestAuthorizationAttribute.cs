@@ -1,0 +1,12 @@
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.Authorization;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
+{
+    /// <summary>
+    /// Authorization attribute for BuyerWorkArea's FinishRequest action
+    /// </summary>
+    public class BuyerWorkAreaFinishRequestAuthorizationAttribute : BuyerWorkAreaFinishRequestAuthorizationAttributeGenerated
+    {
+    }
+}

@@ -1,0 +1,32 @@
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.CommonServices;
+
+using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
+
+using Fenlalio.CommonLibrary.CommonServices.SearchContractsGeneric;
+using Fenlalio.CommonLibrary.Common.Contracts;
+using Fenlalio.CommonLibrary.Common.Security;
+using Fenlalio.CommonLibrary.CommonServices.ExportContracts;
+using System.ServiceModel;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.BLTemplate.Services.Contracts.Holders;
+using AlneDex.BLTemplate.Services.Contracts.MetaModels;
+using AlneDex.BLTemplate.Services.Contracts;
+using AlneDex.BLTemplate.Services.Contracts.OperationContexts;
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
+    /// <summary>
+    /// Controller for DigitalSignatureSupportController entity
+    /// </summary>
+    public class DigitalSignatureSupportController : DigitalSignatureSupportControllerGenerated{
+        /// <summary>
+        /// The parameterless constructor lets ASP.NET MVC's default controller factory create this
+        /// controller; it passes nothing to the base, so every action, and any setup the base
+        /// constructor does, comes from DigitalSignatureSupportControllerGenerated.
+        /// </summary>
+        public DigitalSignatureSupportController()
+            : base() {
+        }
+    }
+}

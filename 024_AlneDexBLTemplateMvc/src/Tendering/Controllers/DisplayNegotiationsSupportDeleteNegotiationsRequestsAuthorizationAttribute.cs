@@ -1,0 +1,12 @@
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.Authorization;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
+{
+    /// <summary>
+    /// Empty subclass that takes its always-allow behaviour from the generated base class.
+    /// </summary>
+    public class DisplayNegotiationsSupportDeleteNegotiationsRequestsAuthorizationAttribute : DisplayNegotiationsSupportDeleteNegotiationsRequestsAuthorizationAttributeGenerated
+    {
+    }
+}

@@ -1,0 +1,319 @@
+#pragma warning disable 108
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
+{
+          using System;
+          using System.Collections.Generic;
+          using System.Linq;
+          using System.Web;
+          using System.Web.Routing;
+          using System.Web.Mvc;
+          using System.Web.Mvc.Ajax;
+          using System.Web.Profile;
+          using System.Web.UI;
+          using System.Web.SessionState;
+          using System.Xml.XPath;
+          using Fenlalio.CommonLibrary.MvcLib.Models;
+          using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
+          using Fenlalio.CommonLibrary.MvcLib.Controllers;
+          using Fenlalio.CommonLibrary.MvcLib.Expressions;
+          using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+          using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+          using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+          using Fenlalio.CommonLibrary.MVCEncryption;
+          using Fenlalio.CommonLibrary.Services.Contracts;
+          using Fenlalio.CommonLibrary.MetaModels;
+          using Fenlalio.CommonLibrary.MvcLib.ExecutorContext;
+          using Fenlalio.CommonLibrary.Common;
+          using Fenlalio.CommonLibrary.DataContracts;
+          using Fenlalio.CommonLibrary.Common.ExecutorContext;
+          using Fenlalio.CommonLibrary.Encryption;
+          using Fenlalio.CommonLibrary.Logger;
+          using Fenlalio.ConnectPortal.Mvc.Infrastructure.Web;
+          using Fenlalio.BI.MvcLib.Common.Models;
+          using Fenlalio.BI.ServicesAgent.Common.Contracts;
+          using AlneDex.Archive.Client.Mvc.Interfaces;
+
+          using System.Collections.Generic;
+          using System.Linq;
+          using System.Web;
+          using System.Web.Routing;
+          using System.Web.Mvc;
+          using System.Web.Mvc.Ajax;
+          using System.Web.Profile;
+          using System.Web.UI;
+          using System.Web.SessionState;
+          using Fenlalio.CommonLibrary.MvcLib;
+          using Fenlalio.CommonLibrary.MvcLib.Controllers;
+          using Fenlalio.CommonLibrary.MvcLib.Content;
+          using Fenlalio.CommonLibrary.MvcLib.Expressions;
+          using Fenlalio.CommonLibrary.MvcLib.Models;
+          using Fenlalio.CommonLibrary.MvcLib.Results;
+          using Fenlalio.CommonLibrary.MvcLib.SecurityContext;
+          using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+          using Language=Fenlalio.CommonLibrary.MvcLib.MVCResources.Languages;
+          using System.Collections.Generic;
+          using Fenlalio.ReferenceData.Mvc.BL.Country.Proxy;
+          using Fenlalio.ReferenceData.Mvc.BL.Country.Controllers.Generated;
+          using Fenlalio.ReferenceData.Mvc.BL.Currency.Proxy;
+          using Fenlalio.ReferenceData.Mvc.BL.Currency.Controllers.Generated;
+          using Fenlalio.ReferenceData.Mvc.Common.Proxy;
+          using Fenlalio.ReferenceData.Mvc.Common.Controllers.Generated;
+          using Fenlalio.ReferenceData.Mvc.BL.TranslatorLanguage.Proxy;
+          using Fenlalio.ReferenceData.Mvc.BL.TranslatorLanguage.Controllers.Generated;
+          using AlneDex.BusinessItemLibrary.MVC.BL.DocumentType.Proxy;
+          using AlneDex.BusinessItemLibrary.MVC.BL.DocumentType.Controllers.Generated;
+          using AlneDex.BusinessItemLibrary.MVC.BL.BusinessItemDocumentTemplate.Proxy;
+          using AlneDex.BusinessItemLibrary.MVC.BL.BusinessItemDocumentTemplate.Controllers.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.CompanyUser.Proxy;
+          using AlneDex.CommonBusiness.Mvc.BL.CompanyUser.Controllers.Generated;
+          using Fenlalio.ReferenceData.Mvc.BL.Category.Proxy;
+          using Fenlalio.ReferenceData.Mvc.BL.Category.Controllers.Generated;
+          using Fenlalio.ReferenceData.Mvc.BL.Category.Models;
+          using Fenlalio.ReferenceData.Mvc.BL.Category.Models.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfile.Proxy;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfile.Controllers.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfile.Models;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfile.Models.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributePageField.Proxy;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributePageField.Controllers.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributePageField.Models;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributePageField.Models.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileItemInheritAttribute.Proxy;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileItemInheritAttribute.Controllers.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileItemInheritAttribute.Models;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileItemInheritAttribute.Models.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributeValue.Proxy;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributeValue.Controllers.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributeValue.Models;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributeValue.Models.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributePageSectionRow.Proxy;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributePageSectionRow.Controllers.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributePageSectionRow.Models;
+          using AlneDex.CommonBusiness.Mvc.BL.ProcedureItemProfileAttributePageSectionRow.Models.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.Archive.Proxy;
+          using AlneDex.CommonBusiness.Mvc.BL.Archive.Controllers.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.Archive.Models;
+          using AlneDex.CommonBusiness.Mvc.BL.Archive.Models.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.BusinessOperationDocument.Proxy;
+          using AlneDex.CommonBusiness.Mvc.BL.BusinessOperationDocument.Controllers.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.BusinessOperationDocument.Models;
+          using AlneDex.CommonBusiness.Mvc.BL.BusinessOperationDocument.Models.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.Translations.Proxy;
+          using AlneDex.CommonBusiness.Mvc.BL.Translations.Controllers.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.Translations.Models;
+          using AlneDex.CommonBusiness.Mvc.BL.Translations.Models.Generated;
+          using AlneDex.Mvc.Marketplace.BL.CompanyProfileCUI.Proxy;
+          using AlneDex.Mvc.Marketplace.BL.CompanyProfileCUI.Controllers.Generated;
+          using AlneDex.Mvc.Marketplace.BL.CompanyProfileCUI.Models;
+          using AlneDex.Mvc.Marketplace.BL.CompanyProfileCUI.Models.Generated;
+          using AlneDex.Mvc.Marketplace.BL.BuyerDossierCatalogFilter.Proxy;
+          using AlneDex.Mvc.Marketplace.BL.BuyerDossierCatalogFilter.Controllers.Generated;
+          using AlneDex.Mvc.Marketplace.BL.BuyerDossierCatalogFilter.Models;
+          using AlneDex.Mvc.Marketplace.BL.BuyerDossierCatalogFilter.Models.Generated;
+          using AlneDex.Mvc.Marketplace.BL.BuyerDossier.Proxy;
+          using AlneDex.Mvc.Marketplace.BL.BuyerDossier.Controllers.Generated;
+          using AlneDex.Mvc.Marketplace.BL.BuyerDossier.Models;
+          using AlneDex.Mvc.Marketplace.BL.BuyerDossier.Models.Generated;
+          using AlneDex.Archive.Client.Mvc.BL.Document.Controllers.Generated;
+          using AlneDex.Archive.Client.Mvc.MVC.Common.Controllers.Generated;
+          using AlneDex.BDT.Mvc.MVC.BL.BusinessDocumentTemplate.Controllers.Generated;
+          using AlneDex.DSM.Mvc.MVC.DataSheetManager.Controllers.Generated;
+          using AlneDex.DSM.Mvc.MVC.DataSheetManager.Models;
+          using AlneDex.DSM.Mvc.MVC.DataSheetManager.Models.Generated;
+          using AlneDex.Mvc.Common.BL.TimeoutCounter.Proxy;
+          using AlneDex.Mvc.Common.BL.TimeoutCounter.Controllers.Generated;
+          using AlneDex.Mvc.Common.BL.TimeoutCounter.Models;
+          using AlneDex.Mvc.Common.BL.TimeoutCounter.Models.Generated;
+          using AlneDex.CommonBusiness.Mvc.BL.CompanyUserManagementBulkAction.Proxy;
+          using AlneDex.Mvc.Community;
+          using Fenlalio.ConnectPortal.Mvc.BusinessLine.BLDefinitions;
+          using Fenlalio.ConnectPortal.Mvc.BusinessLine.Generated;
+    using Fenlalio.ConnectPortal.Mvc.HomeController;
+    
+      
+          /// <summary>
+          /// Controller for managing BuyerDossierManagementBulkAction operations.
+          /// </summary>
+          public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel>
+          {
+    
+        
+                 /// <summary>
+                /// Initialize values with Add Prefix on ids, and set in child of auto complete itemOperationName.
+                /// </summary>
+                public virtual MVCViewSpan InitializeBusinessOperationIdAutoComplete1ItemOperationNameElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode item, int rowIdxAutoComplete1)
+                {
+                    // The Id format string has no "{0}" placeholder, so rowIdxAutoComplete1 is
+                    // ignored and every row's span gets the same Id.
+                    MVCViewSpan spnItemOperationName1 = new MVCViewSpan(){Controller = this, Id = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1), ValueNode = () => item.Value.Value, ParentElement = parent};
+                    // Text stays null when the pair or its inner value is empty, so no text is
+                    // rendered for that row.
+                    spnItemOperationName1.Text = item.HasValue && item.Value.Value.HasValue? item.Value.Value : null;
+
+                    // A StringFormatValueWrapper carries separate values instead of one finished
+                    // string; they are passed to the page as a JSON attribute so the sentence can
+                    // be assembled on the client side.
+                    if (spnItemOperationName1.Text is StringFormatValueWrapper)
+                    {
+                        var formattedValues = new List<object>();
+                        StringFormatValueWrapper t = spnItemOperationName1.Text as StringFormatValueWrapper;
+                        foreach (var text in t.Values)
+                        {
+                            // Empty values become empty strings, which keeps the count and order
+                            // of entries the same as in t.Values.
+                            formattedValues.Add(new { Shortcut = String.Empty, Content = text.HasValue ? text.Value : string.Empty});
+                        }
+                        // The helper serializes the list for use inside an HTML attribute, so the
+                        // JSON can sit in "data-sentencevalues".
+                        spnItemOperationName1.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(formattedValues);
+                    }
+                    // Only enabled values get a node identifier; disabled or missing values keep
+                    // whatever NodeId they already had.
+                    if (item.HasValue && item.Value.Value != null && item.Value.Value.IsEnabled)
+                    {
+                        MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.Value);
+						// The name has no placeholder, just like the span Id, so all rows share
+						// one identifier name.
+						identifier.Name = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1);
+						item.Value.Value.NodeId = identifier;
+                    }
+                    return spnItemOperationName1;
+                }
+            
+
+              
+		/// <summary>
+		/// Builds the procedure-profile dropdown once per controller instance and publishes it in
+		/// ViewData for the view.
+		/// </summary>
+		public virtual void InitializeProcedureProfileTypeElement()
+		{
+			// Later calls do nothing once the field is set, so options reflect
+			// Model.ProcedureProfileCatalogs and the search criteria at the time of the first call
+			// only.
+			if (_selProcedureProfileType == null)
+			{			
+				// An empty help text is used as both HelpText and Title, so no tooltip text is
+				// shown for this field.
+				StringValueWrapper helpTextProcedureProfileType = new StringValueWrapper("");
+				BuyerDossierManagementBulkActionControllerGenerated _controller = this;
+				// One option is built per catalog entry; the label is the display text and
+				// UniqueName is the submitted value. An option is selected only when the criterion
+				// has a value equal to that entry's UniqueName, so a blank criterion leaves none
+				// selected.
+				_selProcedureProfileType = new MVCViewSelect("BusinessLine.Tendering.BuyerDossierManagementBulkAction.selProcedureProfileType"){Controller = this, Id="selProcedureProfileType", Name = "selProcedureProfileType", ValueNode = () => Model.SearchCriteria.Value.ProcedureProfileType, HelpText = helpTextProcedureProfileType, Title = helpTextProcedureProfileType
+				, LoadMSDropdownScript = false, DropDownOrientation = MVCViewEnumDropDownOrientation.Inherit
+				, ItemCreator = new MVCViewOptionValueNodeCollectionCreator<
+					AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogModelValueNode, 
+					AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogModel>
+					(Model.ProcedureProfileCatalogs,	 
+					 new MVCViewOptionValueNodeCreator<
+					AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogModelValueNode, 
+					AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogModel>(
+					 (AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogModelValueNode item) => new MVCViewOption
+			{
+				Text = item.Value.Label, 
+				Value = item.Value.UniqueName, 
+				Selected = Model.SearchCriteria.Value.ProcedureProfileType.HasValue && Model.SearchCriteria.Value.ProcedureProfileType.Value.Equals(item.Value.UniqueName.Value)
+			}))
+				};			
+					
+				// Assigns through the typed reference to the same field set above, so it has no
+				// further effect on this instance.
+				_controller._selProcedureProfileType = _selProcedureProfileType;
+
+				// The identifier links the model value to this control's name, so binding and
+				// messages for ProcedureProfileType point back to "selProcedureProfileType".
+				var _selProcedureProfileType_node =  new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.ProcedureProfileType);
+				
+				// This name must match the select's Name for the link between value and control to
+				// line up.
+				_selProcedureProfileType_node.Name = "selProcedureProfileType"; 
+				// Overwrites any identifier the value already had; the one created on the most
+				// recent initialization wins.
+				Model.SearchCriteria.Value.ProcedureProfileType.NodeId = _selProcedureProfileType_node;				
+				
+				// The label text is stored on the node identifier and the same wrapper is used for
+				// the visible label, so both always show the same text.
+				_selProcedureProfileType_node.Label = new StringValueWrapper("Procedure Profile"); MVCViewLabel _labelProcedureProfileType = new MVCViewLabel("BusinessLine.Tendering.BuyerDossierManagementBulkAction.selProcedureProfileType"){ Id = "ProcedureProfileTypeLabel", Controller = this, Text = _selProcedureProfileType_node.Label };
+				_selProcedureProfileType.AssociatedLabel = _labelProcedureProfileType;
+				// The view looks the control up by this key, so renaming it here requires the same
+				// change in the view.
+				ViewData["selProcedureProfileType"] = _selProcedureProfileType;
+			}
+		}
+            
+		/// <summary>
+		/// Builds the reply-count text box once and publishes it in ViewData.
+		/// </summary>
+		public virtual void InitializeTotalRepliesElement()
+		{
+			// Repeated calls are ignored once the field exists, so the Value captured on the first
+			// call is kept.
+			if (_txtTotalReplies == null)
+			{			
+				StringValueWrapper helpTextTotalReplies = new StringValueWrapper("");
+				BuyerDossierManagementBulkActionControllerGenerated _controller = this;
+				// MaxLength 10 limits typed input to ten characters; enough for the digits of a
+				// 32-bit count, though this does not check the range.
+				_txtTotalReplies = new MVCViewTextBox("BusinessLine.Tendering.BuyerDossierManagementBulkAction.txtTotalReplies"){Controller = this, Id="txtTotalReplies", Name = "txtTotalReplies", ValueNode = () => Model.SearchCriteria.Value.TotalReplies, HelpText = helpTextTotalReplies, Title = helpTextTotalReplies
+				, Value = Model.SearchCriteria.Value.TotalReplies
+				, MaxLength = 10
+				};
+
+                // Redundant self-assignment through the typed reference, as in the dropdown.
+                _controller._txtTotalReplies = _txtTotalReplies;
+
+				// Ties TotalReplies to "txtTotalReplies"; the name must stay equal to the text box
+				// Name.
+				var _txtTotalReplies_node =  new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.TotalReplies);
+				_txtTotalReplies_node.Name = "txtTotalReplies"; 
+				Model.SearchCriteria.Value.TotalReplies.NodeId = _txtTotalReplies_node;				
+				
+				// The node label and the visible label share one wrapper, so they cannot drift
+				// apart.
+				_txtTotalReplies_node.Label = new StringValueWrapper("Nr. of Replies"); MVCViewLabel _labelTotalReplies = new MVCViewLabel("BusinessLine.Tendering.BuyerDossierManagementBulkAction.txtTotalReplies"){ Id = "TotalRepliesLabel", Controller = this, Text = _txtTotalReplies_node.Label };
+				_txtTotalReplies.AssociatedLabel = _labelTotalReplies;
+				// The key must match the one the view reads.
+				ViewData["txtTotalReplies"] = _txtTotalReplies;
+			}
+		}
+            
+		/// <summary>
+		/// Builds the create-date lower-bound picker once and publishes it in ViewData.
+		/// </summary>
+		public virtual void InitializeCreateDateFromElement()
+		{
+			if (_dtmbCreateDateFrom == null)
+			{			
+				// Unlike the other two fields, help text and title are filled here, with the same
+				// text as the label.
+				StringValueWrapper helpTextCreateDateFrom = new StringValueWrapper("Create Date from");
+				BuyerDossierManagementBulkActionControllerGenerated _controller = this;
+				_dtmbCreateDateFrom = new MVCViewDateTimeBox("BusinessLine.Tendering.BuyerDossierManagementBulkAction.dtmbCreateDateFrom"){Controller = this, Id="dtmbCreateDateFrom", Name = "dtmbCreateDateFrom", ValueNode = () => Model.SearchCriteria.Value.CreateDateFrom, HelpText = helpTextCreateDateFrom, Title = helpTextCreateDateFrom
+				, Value = Model.SearchCriteria.Value.CreateDateFrom
+				};
+
+                // Redundant self-assignment, kept as in the sibling initializers.
+                _controller._dtmbCreateDateFrom = _dtmbCreateDateFrom;
+
+				// Runs after the box exists because the check receives the box itself;
+				// "Model_SearchCriteria_CreateDateFrom" is the key it is checked under, and the
+				// result is fixed at build time.
+				_dtmbCreateDateFrom.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(_dtmbCreateDateFrom, "Model_SearchCriteria_CreateDateFrom"));
+				var _dtmbCreateDateFrom_node =  new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.CreateDateFrom);
+				_dtmbCreateDateFrom_node.Name = "dtmbCreateDateFrom"; 
+				// Replaces any earlier NodeId on CreateDateFrom so messages point to this picker.
+				Model.SearchCriteria.Value.CreateDateFrom.NodeId = _dtmbCreateDateFrom_node;				
+				
+				// The label wrapper is shared between node and visible label.
+				_dtmbCreateDateFrom_node.Label = new StringValueWrapper("Create Date from"); MVCViewLabel _labelCreateDateFrom = new MVCViewLabel("BusinessLine.Tendering.BuyerDossierManagementBulkAction.dtmbCreateDateFrom"){ Id = "CreateDateFromLabel", Controller = this, Text = _dtmbCreateDateFrom_node.Label };
+				_dtmbCreateDateFrom.AssociatedLabel = _labelCreateDateFrom;
+				// The view reads the picker under this key.
+				ViewData["dtmbCreateDateFrom"] = _dtmbCreateDateFrom;
+			}
+		}
+            
+}
+}
+#pragma warning restore 1591

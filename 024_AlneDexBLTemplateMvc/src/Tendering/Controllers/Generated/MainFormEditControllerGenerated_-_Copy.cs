@@ -1,0 +1,264 @@
+using System.Web;
+using System.Web.Mvc;
+
+using Newtonsoft.Json;
+
+using Fenlalio.CommonLibrary.CommunicationBase;
+using Fenlalio.CommonLibrary.CommunicationBase.Client.ExceptionHandling;
+using Fenlalio.CommonLibrary.MvcLib.ModelCreators;
+using Fenlalio.CommonLibrary.MvcLib.ModelCreators.Creators;
+using Fenlalio.CommonLibrary.MvcLib.ValidationAttributes;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Menus;
+using Fenlalio.CommonLibrary.Applications;
+using Fenlalio.CommonLibrary.MvcLib.Menus.Elements;
+using Fenlalio.CommonLibrary.MvcLib.UserInput.Raw;
+using Fenlalio.CommonLibrary.MvcLib.UserInput;
+using Fenlalio.CommonLibrary.Applications.BusinessTransactions;
+using Fenlalio.CommonLibrary.MvcLib.BusinessStates;
+using Fenlalio.CommonLibrary.MvcLib.BusinessStates.Models;
+using Fenlalio.CommonLibrary.MvcLib.ButtonTools;
+using Fenlalio.CommonLibrary.MvcLib.ButtonTools.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.PopUp.Models;
+using Fenlalio.CommonLibrary.MvcLib.PopUp.Elements;
+using Fenlalio.CommonLibrary.MvcLib.PopUp.Parameters;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Mvc_UIInput;
+using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
+using Fenlalio.CommonLibrary.MvcLib.Files.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Files.Controllers.API;
+using Fenlalio.CommonLibrary.MvcLib.Files.CacheManager;
+using Fenlalio.CommonLibrary.MvcLib.Files.Models;
+using Fenlalio.CommonLibrary.MvcLib.Files.Parameters;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.CacheManager;
+using Fenlalio.CommonLibrary.Common.CacheManager.CacheManagers;
+
+using Fenlalio.CommonLibrary.Services.Contracts.Communications.Commands;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications.CommandHandlers;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications.Queries;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications.QueryHandlers;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications.Contracts;
+using Fenlalio.CommonLibrary.Applications.CommunicationsBase;
+using Fenlalio.CommonLibrary.Applications.CommunicationsBase.Exceptions;
+using Fenlalio.CommonLibrary.Applications.CommunicationsBase.Exceptions.FaultContracts;
+using Fenlalio.CommonLibrary.MvcLib.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+
+using AlneDex.Mvc.Marketplace.Tendering.Controllers;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Mvc.Models.Generated;
+using AlneDex.CommonBusiness.Mvc.Controllers;
+using AlneDex.CommonBusiness.Mvc.Models;
+using AlneDex.BLTemplate.Mvc.Controllers;
+using AlneDex.BLTemplate.Mvc.Models;
+using AlneDex.BLTemplate.Mvc.Models.Generated;
+using AlneDex.BLTemplate.Mvc.Support.Models;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.ProcurementProcedureDocuments.MetaModel.Controller;
+using AlneDex.ProcurementProcedureDocuments.MetaModel.Models;
+using AlneDex.ProcurementProcedureDocuments.MetaModel.Models.Generated;
+using AlneDex.ProcurementProcedureDocuments.MetaModel.Ops.Validator;
+using AlneDex.ProcurementProcedureInDocuments.ReferenceData.Controllers;
+using AlneDex.ProcurementProcedureInDocuments.ReferenceData.Models;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procedure_Support.Controllers;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procedure_Support.Models;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Activities.Generated;
+using AlneDex.Services.Marketplace.Contracts.Tendering.BusinessMessages;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Contexts;
+using AlneDex.Services.Marketplace.Contracts.Tendering.DataModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering.DataModel.Generated;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Queries;
+using AlneDex.Services.Marketplace.Contracts.Supplier.Contexts;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Shared;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Shared.Generated;
+
+using @AlneDex.Services.Community.Contracts.Authentication;
+using @AlneDex.Services.Community.Contracts.Authentication.Contexts;
+
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Contexts;
+using AlneDex.Services.Community.Contracts.DataModel;
+using AlneDex.Services.Community.Contracts.DataModel.Generated;
+using AlneDex.Services.Community.Contracts.EntitiesBase;
+
+using AlneDex.CommonBusiness.ReferenceData.Controllers;
+using AlneDex.CommonBusiness.ReferenceData.Models;
+using AlneDex.DataSheetManager.DataSheetRef.Controllers;
+using AlneDex.DataSheetManager.DataSheetRef.Models;
+using AlneDex.ReferenceData.Mvc.Client.Elements;
+using AlneDex.ReferenceData.Mvc.Client.Input.RefDataControls;
+using AlneDex.ReferenceData.Mvc.Client.Input.RefDataControls.Models;
+using AlneDex.ReferenceData.Mvc.Client.ModelCreators.Creators;
+using AlneDex.ReferenceData.Mvc.Client.ValidationAttributes;
+using AlneDex.ReferenceData.Models.DataModel;
+using AlneDex.ReferenceData.Models.DataModel.Generated;
+using AlneDex.ReferenceData.Models.Queries;
+using AlneDex.ProcurementProcedureInDocuments.ReferenceData.Mvc.Client.Controllers;
+using AlneDex.BusinessItemLibrary.MVC.Models;
+using AlneDex.BLTemplate.Services.Contracts.Tendering;
+
+using System.ComponentModel.Design;
+using AlneDex.DataSheetManager.DataSheet.Controllers;
+using AlneDex.DataSheetManager.DataSheet.Models;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
+{
+    public abstract partial class MainFormEditControllerGenerated : ProcedureDocumentControllerBaseBase<AlneDex.BLTemplate.Mvc.Tendering.Models.MainFormEditModel>
+    {
+        #region OnInitModelRequestCreate
+        protected virtual void FillInitModelRequestMessage(
+              InitMainFormEditModelRequestMessage req
+            )
+        {
+            // Each init action sends its own division id together with the action name as text.
+            // The two checks are independent, so with any other InitAction the request keeps
+            // whatever DivisionId and action name it already had.
+            if (this.Model.InitAction == MainFormEditInitActionEnum.Update)
+            {
+                req.DivisionId = _updateDivisionId;
+                // The name sent is the enum member's text, so renaming Update changes what the
+                // start request receives.
+                req.ControllerInitActionName = MainFormEditInitActionEnum.Update.ToString();
+            }
+            
+
+            if (this.Model.InitAction == MainFormEditInitActionEnum.View)
+            {
+                req.DivisionId = _viewDivisionId;
+                req.ControllerInitActionName = MainFormEditInitActionEnum.View.ToString();
+            }
+            
+        }
+        #endregion
+
+        #region OnModelPropertyChange
+
+        public override INode GetModelAttributeByPath(string modelAttributePath, bool searchInsideIncludes = true)
+        {
+            object item = null;
+            // Only the listed paths resolve. Any other path gives null, whatever the value of
+            // searchInsideIncludes.
+            switch (modelAttributePath)
+            {   
+                case "Model_SubmissionDate":
+                    item = (this.Model.SubmissionDate);
+                    break;
+                case "Model_NoteInEdition_Content":
+                    // When NoteInEdition has no value, item stays null and the path resolves to
+                    // null rather than failing.
+                    if (this.Model.NoteInEdition.HasValue)
+                    {
+                        item = (this.Model.NoteInEdition.Value.Content);
+                        break;
+                    }
+                    
+                    break;
+            }
+            // A path is found only if the stored value is itself an INode. A plain value found
+            // under a known path still yields null.
+            if (item is INode) { return item as INode; }
+            
+            return null;
+        }
+
+        #endregion
+
+		#region Enums
+
+        /// <summary>
+        /// The order of these members sets their underlying values, so add new items at the end if
+        /// stored or compared values depend on them.
+        /// </summary>
+        protected enum ToolBarEnum
+        {
+            Edit,
+            Confirm,
+            ClosePopUp
+        }
+
+        #endregion
+        
+#pragma warning disable 1591
+
+        protected MainFormEditControllerGenerated()
+        {
+        }
+
+        protected DataSheetManagerController GetQuestionnaireController()
+        {
+            // The questionnaire element is built on first use, and its controller is loaded only
+            // when it is still missing. Repeated calls therefore reuse the same controller.
+            if (_incQuestionnaire == null) { InitializeQuestionnaireElement(); }
+            // LoadModel is expected to set IncludedController. The return below gives back
+            // whatever is present after that call.
+            if (_incQuestionnaire.IncludedController == null) { _incQuestionnaire.ModelCreator.LoadModel(_incQuestionnaire); }
+            return _incQuestionnaire.IncludedController;
+        }
+
+        private ToolBarEnum? GetSelectedToolBarItem()
+        {
+            return GetToolBarSelectedItem();
+        }
+
+        /// <summary>
+        /// folderName is not used; the label is taken from folderLabel as given.
+        /// </summary>
+        private static IValueWrapper<string> GetFolderLabel(string folderName, string folderLabel)
+        {
+            return new StringValueWrapper(folderLabel);
+        }
+
+        private bool? IsReplyDivisionNotEditableForEdit()
+        {
+            // Expects CurrentReplyDivision and its IsEditable flag to both carry values; a reply
+            // section whose IsEditable is unset is not handled here. The result is true only when
+            // the section is explicitly marked not editable.
+            return this.Model.CurrentReplyDivision.Value.IsEditable.Value.Value == false;
+        }
+
+        private bool? IsReplyDivisionEditableOrNotConfirmedForEdit()
+        {
+            // isEditable is read once so both tests use the same flag. Like the other checks in
+            // this class, it expects IsEditable to carry a value.
+            bool? isEditable = this.Model.CurrentReplyDivision.Value.IsEditable.Value;
+            // True when the section is editable. It is also true when it is not editable but
+            // Confirmed is present and explicitly false. When Confirmed is absent, only the
+            // editable flag decides.
+            return isEditable.Value == true
+                || (this.Model.CurrentReplyDivision.Value.Confirmed.HasValue
+                    && this.Model.CurrentReplyDivision.Value.Confirmed.Value.Value == false);
+        }
+
+        /// <summary>
+        /// Same result as GetFolderLabel: folderName is ignored and the wrapper holds folderLabel.
+        /// </summary>
+        private static IValueWrapper<string> GetFolderLabelText(string folderName, string folderLabel)
+        {
+            return new StringValueWrapper(folderLabel);
+        }
+
+        private bool? IsReplyDivisionNotEditableForConfirm()
+        {
+            // Mirrors IsReplyDivisionNotEditableForEdit. The confirm and edit toolbar checks stay
+            // in step only while both methods keep the same condition.
+            return this.Model.CurrentReplyDivision.Value.IsEditable.Value.Value == false;
+        }
+
+        private bool? IsReplyDivisionEditableOrNotConfirmedForConfirm()
+        {
+            // Uses the same rule as IsReplyDivisionEditableOrNotConfirmedForEdit, so the confirm
+            // action and the edit action agree on the same reply section. Change both together.
+            bool? isEditable = this.Model.CurrentReplyDivision.Value.IsEditable.Value;
+            return isEditable.Value == true
+                || (this.Model.CurrentReplyDivision.Value.Confirmed.HasValue
+                    && this.Model.CurrentReplyDivision.Value.Confirmed.Value.Value == false);
+        }
+    }
+}

@@ -1,0 +1,215 @@
+using System.Collections.Generic;
+using System.Web.Mvc;
+using System.Web.UI.WebControls;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Identifiers;
+using Fenlalio.CommonLibrary.MvcBase.Factories;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Utilities;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selectors;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Binders;
+using Fenlalio.CommonLibrary.MvcModels;
+using Fenlalio.CommonLibrary.MvcModels.Flow;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Contexts;
+using Fenlalio.CommonLibrary.Services.MetadataService.Contracts;
+using Fenlalio.CommonLibrary.Utilities;
+using Fenlalio.Mvc.Core.Services.Client;
+using Fenlalio.Mvc.Core.Services.Contracts.ControlService;
+using Fenlalio.ReferenceData.Mvc.Services.Client;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts.Clients;
+using Fenlalio.ReferenceData.Services.Contracts.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts.Repositories;
+using Fenlalio.ReferenceData.Services.Contracts.Requests.Availability;
+using Fenlalio.ReferenceData.Services.Contracts.Responses.Availability;
+using AlneDex.Archive.Client.Containers;
+using AlneDex.Archive.Client.Exceptions;
+using AlneDex.BLTemplate.Services.Client;
+using AlneDex.BLTemplate.Services.Contracts;
+using AlneDex.BLTemplate.Services.Contracts.Models.Common;
+using AlneDex.BLTemplate.Services.Contracts.Requests.Encryption;
+using AlneDex.BLTemplate.Services.Contracts.Requests.ExternalUsers;
+using AlneDex.BLTemplate.Services.Contracts.Requests.FavoritesManagement;
+using AlneDex.BLTemplate.Services.Contracts.Requests.ProcedureXml;
+using AlneDex.BLTemplate.Services.Contracts.Requests.Search;
+using AlneDex.BLTemplate.Services.Contracts.Responses.Encryption;
+using AlneDex.BLTemplate.Services.Contracts.Responses.ExternalUsers;
+using AlneDex.BLTemplate.Services.Contracts.Responses.Search;
+using AlneDex.BusinessItemLibrary.Mvc.Controllers;
+using AlneDex.BusinessItemLibrary.Mvc.ViewElements.Selectors.Supplier;
+using AlneDex.BusinessLibrary.Generated.BusinessLogic.ReferenceData.BusinessFields;
+using AlneDex.BusinessLibrary.Generated.BusinessModel.CommonBusiness;
+using AlneDex.BusinessLibrary.Generated.BusinessModel.ExternalUsers.BusinessFields;
+using AlneDex.BusinessLibrary.Generated.BusinessModel.OpenProcedure.BusinessFields;
+using AlneDex.BusinessLibrary.Generated.BusinessModel.UserPaths.BusinessFields;
+using AlneDex.BusinessLogic.Constants;
+using AlneDex.BusinessLogic.Extensions;
+using AlneDex.BusinessLogic.TechService;
+using AlneDex.BusinessLogic.TechService.Constraints;
+using AlneDex.BusinessLogic.TechService.Resources;
+using AlneDex.BusinessLogic.TechService.TranslateAndConvert;
+using AlneDex.BusinessLogic.TechService.Utilities;
+using AlneDex.BusinessLogic.TechService.Utilities.Tendering;
+using AlneDex.BusinessLogic.TechService.Utilities.Tendering.MarketCheck;
+using AlneDex.BusinessLogic.TechService.XmlParser;
+using AlneDex.CommonBusiness.Services.Contracts.Adapters;
+using AlneDex.CommonBusiness.Services.Contracts.Common;
+using AlneDex.CommonBusiness.Services.Contracts.Requests;
+using AlneDex.CommonBusiness.Services.Contracts.Requests.Execution;
+using AlneDex.CommonBusiness.Services.Contracts.Responses;
+using AlneDex.CommonBusiness.Services.Contracts.Responses.Execution;
+using AlneDex.Mvc.Community.Consts;
+using AlneDex.Mvc.CommunityLib.ViewElements.Selectors;
+using AlneDex.Mvc.Marketplace.ExternalIntegration;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.Enums;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.ViewElements.Selectors;
+using AlneDex.Mvc.Marketplace.Models.Fields;
+using AlneDex.Mvc.Marketplace.Tendering.Controllers;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Fields;
+using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Elements;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
+using AlneDex.ProcurementProcedureProfile.Services.Contracts.Documents.Elements;
+using AlneDex.ProcurementProcedureProfile.Services.Contracts.Responses.Validations.RuleSet;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.Services.Marketplace.Contracts.Models.Common;
+using AlneDex.Services.Marketplace.Contracts.Requests;
+using AlneDex.Services.Marketplace.Contracts.Requests.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Responses;
+using AlneDex.Services.Marketplace.Contracts.Responses.Tendering;
+using Newtonsoft.Json;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
+{
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<Models.ProcedureEditModel>
+    {
+        #region Constants
+        private const string AREA_NAME = "Tendering";
+        #endregion
+        protected MVCViewTableRow _trBudgetOriginIRRow;
+
+        protected MVCViewTableCell _trBudgetOriginIRRowTdCell2;
+
+        protected MVCViewRadioButtonGroup _rdbgBudgetOriginIRCheckValueP2Gen;
+
+        protected MVCViewTableCell _trBudgetOriginIRRowTdCell3;
+
+        protected MvcViewCurrencyBox _cbxBudgetOriginIRValue;
+
+        /// <summary>
+        /// Метод, призначений для ініціалізації UI компоненти _rdbgBudgetOriginIRCheckValueP2Gen
+        /// </summary>
+        public virtual void InitializeBudgetOriginIRCheckValueP2GenElement()
+        {
+            // Built once per controller instance. Later calls return early, so the trigger, item
+            // creator and registration below are never added twice.
+            if (_rdbgBudgetOriginIRCheckValueP2Gen == null)
+            {
+                StringValueWrapper emptyStringValueWrapper = new StringValueWrapper("");
+                // The constructor key is the "false" text resource. Help text and title share one
+                // empty wrapper, so the group renders with no caption of its own.
+                _rdbgBudgetOriginIRCheckValueP2Gen = new MVCViewRadioButtonGroup("BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginIRCheckValueP2GenFalseText")
+                {
+                    Controller = this,
+                    Id = "rdbgBudgetOriginIRCheckValueP2Gen",
+                    Name = "rdbgBudgetOriginIRCheckValueP2Gen",
+                    ValueNode = () => Model.CurrentRequest.Value.SIIFIntegration.Value.IndigenousReservesCheck,
+                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentRequest.Value.SIIFIntegration.Value.IndigenousReservesCheck.IsVisible && Model.HasBudgetSettingsDetails.HasValue && Model.HasBudgetSettingsDetails.Value.Value == true),
+                    ParentElement = _trBudgetOriginIRRowTdCell2,
+                    HelpText = emptyStringValueWrapper,
+                    Title = emptyStringValueWrapper
+                };
+
+                // Clicking either option sends a GET over AJAX to
+                // ProcedureEdit.BudgetOriginIRCheckChanged with the form blocked until it returns,
+                // so a second click can't post a stale value while the first request is in flight.
+                // The selected value is read from this same group at click time and URI-encoded.
+                _rdbgBudgetOriginIRCheckValueP2Gen.OnClick.Add(new MVCViewElementCallActionTrigger
+                {
+                    AreaName = AREA_NAME,
+                    ControllerName = "ProcedureEdit",
+                    ActionName = "BudgetOriginIRCheckChanged",
+                    UseAjax = true,
+                    BlockForm = true,
+                    Method = HttpVerbs.Get,
+                    Arguments = new MVCViewArgumentCollection(new MVCViewArgument
+                    {
+                        Name = "budgetOriginIRCheckValue",
+                        Value = new MVCViewFormElementArgumentValue
+                        {
+                            Element = () => _rdbgBudgetOriginIRCheckValueP2Gen,
+                            AddEncodeUri = true,
+                        },
+                    }) 
+                });
+                // This maps the boolean node to two radio items, "Yes" and "No", each with its own
+                // resource key for the true and false texts. It reads Model.CurrentRequest.Value
+                // directly, with no HasValue guard, so the request must already be loaded when
+                // this runs.
+                _rdbgBudgetOriginIRCheckValueP2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgBudgetOriginIRCheckValueP2Gen, Model.CurrentRequest.Value.SIIFIntegration.Value.IndigenousReservesCheck, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginIRCheckValueP2GenTrueText", "BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginIRCheckValueP2GenFalseText");
+                // The node is tagged only when the whole request chain has values and the check is
+                // enabled. A disabled check keeps whatever NodeId it had, so alerts aimed at this
+                // element name attach only while the user can change the answer.
+                if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.SIIFIntegration.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.IndigenousReservesCheck != null && Model.CurrentRequest.Value.SIIFIntegration.Value.IndigenousReservesCheck.IsEnabled)
+                {
+                    var _AlertNodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.SIIFIntegration.Value.IndigenousReservesCheck);
+
+                    _AlertNodeIdentifier.Name = "rdbgBudgetOriginIRCheckValueP2Gen";
+
+
+                    Model.CurrentRequest.Value.SIIFIntegration.Value.IndigenousReservesCheck.NodeId = _AlertNodeIdentifier;
+                }
+
+                // This applies the service-side configuration registered for the
+                // BudgetOriginIRCheckChanged action to this element. It runs after the trigger is
+                // added so that the configuration sees the finished element.
+                GetServiceActionConfiguration(new List<string> { "ProcedureEdit.BudgetOriginIRCheckChanged" }, _rdbgBudgetOriginIRCheckValueP2Gen);
+                // The element is registered under the key "BudgetOriginIRCheckValueP2Gen", which
+                // other code uses to look it up. Renaming the key breaks those lookups.
+                AddViewElementInstance("BudgetOriginIRCheckValueP2Gen", _rdbgBudgetOriginIRCheckValueP2Gen);
+
+            }
+        }
+
+        /// <summary>
+        /// Метод, призначений для ініціалізації UI компоненти _trBudgetOriginIRRowTdCell3
+        /// </summary>
+        public virtual void InitializeBudgetOriginIRRowCell3Element()
+        {
+            // As with the radio group, the cell is created only on first call.
+            if (_trBudgetOriginIRRowTdCell3 == null)
+            {
+                // The cell gets a 0% width, so the layout sizes it from its content, the currency
+                // box.
+                _trBudgetOriginIRRowTdCell3 = new MVCViewTableCell(null)
+                {
+                    Controller = this,
+                    Id = "trBudgetOriginIRRow_tdCell3",
+                    CssClass = "Field",
+                    Width = new Unit("0%"),
+                    ParentElement = _trBudgetOriginIRRow
+                };
+                // A fresh collection is created here, so this cell holds only the currency box
+                // added below.
+                _trBudgetOriginIRRowTdCell3.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                // The currency box must be initialized before it is added. Otherwise a null
+                // _cbxBudgetOriginIRValue would go into ChildElements.
+                InitializeBudgetOriginIRValueElement();
+                _trBudgetOriginIRRowTdCell3.ChildElements.Add(_cbxBudgetOriginIRValue);
+                AddViewElementInstance("BudgetOriginIRRowCell3", _trBudgetOriginIRRowTdCell3);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,63 @@
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Performance;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.ObjectModel;
+using Fenlalio.CommonLibrary.MVCAttributes.ActionAttributes;
+using Fenlalio.CommonLibrary.MVCAttributes.TypeAttributes;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Common.Mvc.Filters;
+using Fenlalio.CommonLibrary.Services.GeneratedClient;
+ 
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Services;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Filters;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.AggregateData;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.Archive.Client;
+ 
+
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
+{
+    public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationQuestManagementModel>
+    {
+
+	protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
+	protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
+	protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
+	protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
+	
+      /// <summary>
+     /// Initialize instance for _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1
+     /// </summary>
+    public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1Element()
+    {
+        if (_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1 == null )
+        {
+	    // The cell is never replaced once built, so repeated calls keep the same instance and the
+	    // grids added under it; the call is idempotent.
+	    _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1 = new MVCViewTableCell((string)null)
+	    {
+	    Controller = this,
+	    Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1",
+	    CssClass = "SingleTD",
+	    ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow
+	    };
+	// The result list grid must be initialized before it is added, or a null reference would be
+	// added to the collection instead of the grid.
+	_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement();
+	// Child order sets render order: the result list grid comes first, then the custom query
+	// result grid.
+	_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1.ChildElements.Add(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+	// Initialized only after the result list grid is added, so the custom query grid stays second
+	// in the cell.
+	InitializeCustomQueryResultGridElement();
+	_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1.ChildElements.Add(_grdCustomQueryResultGrid);
+	}	
+    }
+    }
+    }

@@ -1,0 +1,31 @@
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Authorization;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Marketplace.Domain.Models.ProcedureProfile;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
+using ProcedureProfileServiceClient = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileServiceClient;
+using GetProcedureProfileInformationRequestMessage = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetProcedureProfileInformationRequestMessage;
+using GetProcedureProfileInformationResponseMessage = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetProcedureProfileInformationResponseMessage;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
+{
+    public class OpportunityDossierWorkAreaCreateMessageAuthorizationAttributeGenerated : AlneDexAuthorizationAttribute
+    {
+        protected override bool ValidateAuthorizationRules(AuthorizationContext filterContext)
+        {
+            return ValidateAuthorizationRulesInternal(filterContext);
+        }
+
+        public virtual bool ValidateAuthorizationRulesInternal(AuthorizationContext filterContext)
+        {
+            var model = ((OpportunityDossierWorkAreaController)filterContext.Controller).Model;
+
+            return true;
+        }
+    }
+}

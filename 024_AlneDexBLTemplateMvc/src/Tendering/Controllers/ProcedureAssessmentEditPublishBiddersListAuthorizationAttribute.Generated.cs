@@ -1,0 +1,26 @@
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
+{
+	using System.Web.Mvc;
+	using Fenlalio.CommonLibrary.MvcLib.Authorization;
+	using AlneDex.BLTemplate.Mvc.Tendering.Constants;
+	using AlneDex.BLTemplate.Mvc.Tendering.Models;
+
+	public class ProcedureAssessmentEditPublishBiddersListAuthorizationAttributeGenerated : AlneDexAuthorizationAttribute
+	{
+		/// <summary>
+		/// Delegates to a public virtual method so the Supports subclass can override the rules.
+		/// </summary>
+		protected override bool ValidateAuthorizationRules(AuthorizationContext filterContext)
+		{
+			return ValidateAuthorizationRulesInternal(filterContext);
+		}
+
+		public virtual bool ValidateAuthorizationRulesInternal(AuthorizationContext filterContext)
+		{
+			// The cast assumes the attribute sits only on ProcedureAssessmentEditController
+			// actions; any other controller throws InvalidCastException.
+			var model = ((ProcedureAssessmentEditController)filterContext.Controller).Model;
+			return true;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
+{
+	using System.Web.Mvc;
+	using Fenlalio.CommonLibrary.MvcLib.Authorization;
+	using AlneDex.BLTemplate.Mvc.Tendering.Constants;
+	using AlneDex.BLTemplate.Mvc.Tendering.Models;
+
+	/// <summary>
+	/// Extension point for adding rules over the generated bidders list check.
+	/// </summary>
+	public class ProcedureAssessmentEditPublishBiddersListAuthorizationAttribute : ProcedureAssessmentEditPublishBiddersListAuthorizationAttributeGenerated
+	{
+	}
+}

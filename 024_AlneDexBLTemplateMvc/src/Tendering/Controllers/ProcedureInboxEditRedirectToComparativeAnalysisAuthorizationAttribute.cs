@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcBase.Authorization;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.BLTemplate.Mvc.Tendering.Indexes;
+using AlneDex.BLTemplate.Mvc.Tendering.Shared;
+using AlneDex.Mvc.Community.Resolver;
+using AlneDex.BLTemplate.Mvc.Solutions;
+using System.Web.Mvc;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
+{
+    public class ProcedureInboxEditRedirectToComparativeAnalysisAuthorizationAttribute : ProcedureInboxEditRedirectToComparativeAnalysisAuthorizationAttributeGenerated
+    {
+    }
+}

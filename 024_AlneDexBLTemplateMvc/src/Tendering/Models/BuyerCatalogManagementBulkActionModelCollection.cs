@@ -1,0 +1,24 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeIdentifiers;
+using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+	
+	/// <summary>
+	/// Strongly Typed Collection of BuyerCatalogManagementBulkActionModel model
+	/// </summary>
+	[Serializable()]
+	public class BuyerCatalogManagementBulkActionModelCollection : BuyerCatalogManagementBulkActionModelCollectionGenerated
+	{
+	    /// <summary>
+	    /// Public constructor so the collection can be created, which the protected generated base
+	    /// does not allow.
+	    /// </summary>
+	    public BuyerCatalogManagementBulkActionModelCollection(){ }
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeIdentifiers;
+using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    /// <summary>
+    /// Strongly Typed ValueNodeCollection for BuyerCatalogManagementBulkActionModel model.
+    /// </summary>
+	[Serializable()]
+	public class BuyerCatalogManagementBulkActionModelValueNodeCollectionValueNode : BuyerCatalogManagementBulkActionModelValueNodeCollectionValueNodeGenerated
+	{	
+	    /// <summary>
+	    /// Public constructor for the collection of value nodes; the generated base constructor is
+	    /// protected.
+	    /// </summary>
+	    public BuyerCatalogManagementBulkActionModelValueNodeCollectionValueNode(){}
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using AlneDex.Mvc.Community.Utilities;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Newtonsoft.Json.Linq;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.Common.Repository;
+using Fenlalio.CommonLibrary.Common.Entities;
+using Fenlalio.CommonLibrary.Common.Services;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+	/// <summary>
+	/// Hook for custom validation rules of the edit model; none are added here.
+	/// </summary>
+	[Serializable]
+	public class BuyerDossierEditModelValidator : AlneDex.BLTemplate.Mvc.Tendering.Models.Generated.BuyerDossierEditModelValidatorGenerated
+	{
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using AlneDex.Mvc.Community.Utilities;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Newtonsoft.Json.Linq;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.Common.Repository;
+using Fenlalio.CommonLibrary.Common.Entities;
+using Fenlalio.CommonLibrary.Common.Services;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+	/// <summary>
+	/// Value node that wraps one BuyerDossierEditModel so it can sit as a child in a model tree.
+	/// </summary>
+	[Serializable]
+	public class BuyerDossierEditModelValueNode : AlneDex.BLTemplate.Mvc.Tendering.Models.Generated.BuyerDossierEditModelValueNodeGenerated
+	{
+		/// <summary>
+		/// Empty node; the value is supplied later through the base class.
+		/// </summary>
+		public BuyerDossierEditModelValueNode() : base() { }
+		/// <summary>
+		/// Wraps the given model at construction.
+		/// </summary>
+		public BuyerDossierEditModelValueNode(BuyerDossierEditModel value) : base(value) { }
+	}
+}

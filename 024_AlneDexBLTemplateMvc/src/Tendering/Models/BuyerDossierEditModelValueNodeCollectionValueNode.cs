@@ -1,0 +1,28 @@
+using System;
+using AlneDex.Mvc.Community.Utilities;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Newtonsoft.Json.Linq;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.Common.Repository;
+using Fenlalio.CommonLibrary.Common.Entities;
+using Fenlalio.CommonLibrary.Common.Services;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+	/// <summary>
+	/// Collection node that holds BuyerDossierEditModelValueNode children, letting a list of edit
+	/// models be a single child node.
+	/// </summary>
+	[Serializable]
+	public class BuyerDossierEditModelValueNodeCollectionValueNode : AlneDex.BLTemplate.Mvc.Tendering.Models.Generated.BuyerDossierEditModelValueNodeCollectionValueNodeGenerated
+	{
+	}
+}

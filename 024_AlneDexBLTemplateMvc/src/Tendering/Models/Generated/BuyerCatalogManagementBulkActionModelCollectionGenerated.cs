@@ -1,0 +1,22 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeIdentifiers;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
+{
+	
+	/// <summary>
+	/// Strongly Typed Collection of BuyerCatalogManagementBulkActionModel model
+	/// </summary>
+	[Serializable()]
+	public abstract class BuyerCatalogManagementBulkActionModelCollectionGenerated : NodeBase<BuyerCatalogManagementBulkActionModel>
+	{
+	    /// <summary>
+	    /// Protected, so instances come only from the derived collection class.
+	    /// </summary>
+	    protected BuyerCatalogManagementBulkActionModelCollectionGenerated(){ }
+	}
+}

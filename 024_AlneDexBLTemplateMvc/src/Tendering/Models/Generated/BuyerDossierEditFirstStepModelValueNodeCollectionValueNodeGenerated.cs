@@ -1,0 +1,37 @@
+using System;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcBase.Models;
+using Fenlalio.CommonLibrary.LogService.Contracts;
+using Fenlalio.CommonLibrary.DataServices.Contracts;
+using Vortal.ReferenceData.Mvc.Client.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Vortal.ReferenceData.Mvc.Client;
+using Fenlalio.CommonLibrary.MvcBase.JavaScript.AdditionalAttributes;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using Vortal.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Controllers.MvcEntityObject;
+using Vortal.Archive.Client.Controllers;
+using AlneDex.Archive.Client;
+using AlneDex.Archive.Client.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Client.Config;
+using Fenlalio.CommonLibrary.MvcLib.Client.Controllers;
+using System.Web.Routing;
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated {
+	/// <summary>
+	/// Collection of value nodes, each wrapping one first-step model. Both type arguments must stay
+	/// in step with the value-node type and its model type.
+	/// </summary>
+	[Serializable()]
+	public abstract class BuyerDossierEditFirstStepModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<BuyerDossierEditFirstStepModelValueNode, BuyerDossierEditFirstStepModel> {
+		/// <summary>
+		/// Protected, because only a concrete subclass creates instances; no setup beyond the base
+		/// class happens here.
+		/// </summary>
+		protected BuyerDossierEditFirstStepModelValueNodeCollectionValueNodeGenerated() {
+		}
+	}
+}

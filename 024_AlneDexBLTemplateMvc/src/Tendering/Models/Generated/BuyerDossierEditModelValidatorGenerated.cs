@@ -1,0 +1,38 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Newtonsoft.Json.Linq;
+using AlneDex.Mvc.Community.Utilities;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.Common.Repository;
+using Fenlalio.CommonLibrary.Common.Entities;
+using Fenlalio.CommonLibrary.Common.Services;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
+{
+	/// <summary>
+	/// This is the class for "BuyerDossierEditModel"
+	/// </summary>
+	[Serializable]
+	public abstract class BuyerDossierEditModelValidatorGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidator<BuyerDossierEditModel>
+	{
+		/// <summary>
+		/// No rule is checked, so every node passes; override OnValidate in the non-generated class
+		/// to add checks.
+		/// </summary>
+		protected override bool OnValidate(BuyerDossierEditModel node)
+		{
+			// Starts valid; any check added should only clear this flag, never set it back to
+			// true.
+			bool valid = true;
+			return valid;
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Web.Mvc;
+using AlneDex.Mvc.Marketplace.Tendering;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Generic MarketplaceModelValueNode implementation.
+    /// Typically valueable only for abstract class support, since many MarketplaceModelValueNode implementations are needed - so a base type is required.
+    /// </summary>
+    [Serializable]
+    public abstract class MarketplaceModelValueNodeGenerated : MVCModelValueNodeBase<MarketplaceModel>
+    {
+        /// <summary>
+        /// Creates the node with no MarketplaceModel value.
+        /// </summary>
+        public MarketplaceModelValueNodeGenerated() : base() { }
+        /// <summary>
+        /// Wraps the given MarketplaceModel as this node's value.
+        /// </summary>
+        public MarketplaceModelValueNodeGenerated( MarketplaceModel value ) : base( value ) { }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Web;
+using System.Web.SessionState;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
+using AlneDex.BLTemplate.Services.Contracts;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Generated OpportunityDossierWorkspaceDetailModelValueNodeCollectionValueNode
+    /// </summary>
+    [Serializable]
+    public abstract class OpportunityDossierWorkspaceDetailModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<OpportunityDossierWorkspaceDetailModelValueNode, OpportunityDossierWorkspaceDetailModel>
+    {
+    }
+}

@@ -1,0 +1,509 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using System.Xml.Serialization;
+using System.ComponentModel.DataAnnotations;
+using System.Web.Mvc;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.DocumentsManager;
+using Fenlalio.CommonLibrary.MetaModels;
+ 
+using AlneDex.ProcurementProcedureProfile.Services.Contracts.MetaModel; 
+using AlneDex.ProcurementProcedureProfile.Services.Contracts.QueriesResultSetElements; 
+using AlneDex.ProcurementProcedureProfile.MetaModel.BusinessEntities.QueryResultSetElements; 
+using AlneDex.ProcurementProcedureProfile.Services.Contracts.BusinessEntities; 
+using AlneDex.Services.Marketplace.Contracts; 
+using Fenlalio.CommonLibrary.MvcBase.BusinessEntities.MetaModel; 
+
+// This is a partial class to enable updates to the view model manually, if required
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
+{
+    public abstract partial class ProcedureEditModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase
+    {
+        /// <summary>
+        /// Reports the model as changed if the base model or any one of the tracked values listed
+        /// below reports itself changed. The result is false only when every one of them, and the
+        /// base, reports no change. A value added to this class is not covered until a line for it
+        /// is added to the chain below. Without that line, an edit to that value alone would leave
+        /// this property false.
+        /// </summary>
+        public override bool IsDirty
+        {
+            // Read-only: the state is worked out again on every read and never stored. When
+            // nothing has changed, each read walks the whole list. Code that reads this often,
+            // such as inside a loop, pays that full cost every time.
+            get
+            {
+                // The || operator short-circuits. The first operand that is true ends the
+                // evaluation, and no later getter runs. Checking base.IsDirty first means a change
+                // already seen by the base class skips all the per-field checks. The order of the
+                // remaining lines does not affect the result, only how many getters run. For
+                // example, if only _currentLots is dirty, every check up to and including it runs,
+                // and none after it. Each field is dereferenced directly. A field that is null
+                // when this is read throws a NullReferenceException instead of being treated as
+                // unchanged, so every listed field must be set before IsDirty is read. The closing
+                // false is the identity for ||, so it never changes the result. It only lets every
+                // real operand end the same way, so lines can be added, removed or reordered
+                // without touching the last one.
+                return (base.IsDirty ||
+                        this._tempDispatchText.IsDirty ||
+                        this._docType2DefineEntryStep.IsDirty ||
+                        this._taskApprovalModelKey.IsDirty ||
+                        this._users.IsDirty ||
+                        this._companies.IsDirty ||
+                        this._companyUserCodes.IsDirty ||
+                        this._bUs.IsDirty ||
+                        this._avaiableUsersGroups.IsDirty ||
+                        this._showTeamAlert.IsDirty ||
+                        this._teamHasWorkflow.IsDirty ||
+                        this._nextActionLabelWithWorkflow.IsDirty ||
+                        this._nextActionLabelWithoutWorkflow.IsDirty ||
+                        this._taskOwnersValidation.IsDirty ||
+                        this._approvalWorkflowUniqueIdentifier.IsDirty ||
+                        this._procedureHookName.IsDirty ||
+                        this._documentType.IsDirty ||
+                        this._pPIId.IsDirty ||
+                        this._currentDossier.IsDirty ||
+                        this._currentDossierStep.IsDirty ||
+                        this._documentName.IsDirty ||
+                        this._procedureProfileVersion.IsDirty ||
+                        this._procedureProfileName.IsDirty ||
+                        this._legalFrameWork.IsDirty ||
+                        this._specificLegalFrameWork.IsDirty ||
+                        this._currentPPI.IsDirty ||
+                        this._internalComments.IsDirty ||
+                        this._externalComments.IsDirty ||
+                        this._foundBusinessOperations.IsDirty ||
+                        this._operationSearchCriteria.IsDirty ||
+                        this._businessOperationName.IsDirty ||
+                        this._businessOperationLocationUniqueIdentifier.IsDirty ||
+                        this._businessOperationStartIndex.IsDirty ||
+                        this._businessOperationEndIndex.IsDirty ||
+                        this._businessOperationPageNumber.IsDirty ||
+                        this._businessOperationOriginal.IsDirty ||
+                        this._businessOperationNameOriginal.IsDirty ||
+                        this._foundDossiers.IsDirty ||
+                        this._eProcurementProfile.IsDirty ||
+                        this._relatedDossierName.IsDirty ||
+                        this._relatedDossierUID.IsDirty ||
+                        this._selectedRelatedDossiers.IsDirty ||
+                        this._dossiersIdsToAdd.IsDirty ||
+                        this._dossierSearchCriteria.IsDirty ||
+                        this._relatedDossierStartIndex.IsDirty ||
+                        this._relatedDossierEndIndex.IsDirty ||
+                        this._buyerDossierPageNumber.IsDirty ||
+                        this._buyerDossierState.IsDirty ||
+                        this._canChangeTeam.IsDirty ||
+                        this._companyRefSettings.IsDirty ||
+                        this._availableTeams.IsDirty ||
+                        this._usingTeams.IsDirty ||
+                        this._hasAccessToManageTeam.IsDirty ||
+                        this._originalProcTeamId.IsDirty ||
+                        this._hooksToHide.IsDirty ||
+                        this._refreshHooks.IsDirty ||
+                        this._dismissHooks.IsDirty ||
+                        this._isTeamEditable.IsDirty ||
+                        this._validateProcedureTeam.IsDirty ||
+                        this._changeDocStatePostbackArguments.IsDirty ||
+                        this._procedureTeamTaskAlertsCallbackAction.IsDirty ||
+                        this._dossierTeam.IsDirty ||
+                        this._legalFrameworks.IsDirty ||
+                        this._specificLegalFrameworks.IsDirty ||
+                        this._allowedOperationTypeFilters.IsDirty ||
+                        this._durationTypes.IsDirty ||
+                        this._procedurePurposes.IsDirty ||
+                        this._contractScopes.IsDirty ||
+                        this._contractPriorities.IsDirty ||
+                        this._allowedCurrencies.IsDirty ||
+                        this._migrationOptions.IsDirty ||
+                        this._allowedProcedureStatesList.IsDirty ||
+                        this._allowedProcedureTypesList.IsDirty ||
+                        this._contractTypes.IsDirty ||
+                        this._contractSubTypes.IsDirty ||
+                        this._justificationTypeOfContractList.IsDirty ||
+                        this._justificationTypeOfContractAmendmentList.IsDirty ||
+                        this._subProcedureTypeList.IsDirty ||
+                        this._clarificationTypes.IsDirty ||
+                        this._documentsTypeClassItems.IsDirty ||
+                        this._categorizationSystemUniqueName.IsDirty ||
+                        this._contractingAuthorityGroupName.IsDirty ||
+                        this._selectedBudgetChoiceExact.IsDirty ||
+                        this._selectedBudgetChoiceRange.IsDirty ||
+                        this._viewAddressDetails.IsDirty ||
+                        this._commercialAgreementsSelected.IsDirty ||
+                        this._documentsList.IsDirty ||
+                        this._selectedDocs.IsDirty ||
+                        this._signatureType.IsDirty ||
+                        this._signAllDocumentIds.IsDirty ||
+                        this._saveToCompanyDocs.IsDirty ||
+                        this._customOwnerCodes.IsDirty ||
+                        this._customOwnerTypes.IsDirty ||
+                        this._dossierMainLocation.IsDirty ||
+                        this._additionalLocationsList.IsDirty ||
+                        this._additionalLocationsSelected.IsDirty ||
+                        this._dossierLocationStreetAddress.IsDirty ||
+                        this._foundLocations.IsDirty ||
+                        this._currentLocation.IsDirty ||
+                        this._selectedLanguageRefData.IsDirty ||
+                        this._languageOptions.IsDirty ||
+                        this._languageOptionsSelected.IsDirty ||
+                        this._displayLanguageRefData.IsDirty ||
+                        this._currentRequest.IsDirty ||
+                        this._currentRequestStep.IsDirty ||
+                        this._phasesInEdition.IsDirty ||
+                        this._currentLots.IsDirty ||
+                        this._currentAmendmentLots.IsDirty ||
+                        this._lotInEditionId.IsDirty ||
+                        this._lotsEnabled.IsDirty ||
+                        this._editingLot.IsDirty ||
+                        this._editingLotCategory.IsDirty ||
+                        this._lotsSelectedIdentifier.IsDirty ||
+                        this._lotsSelectedIdentifierEnabled.IsDirty ||
+                        this._bidMaintenanceTermTypes.IsDirty ||
+                        this._flatTreeSort.IsDirty ||
+                        this._decimalListValues.IsDirty ||
+                        this._dataSheetQuestionsAvailabilityMode.IsDirty ||
+                        this._questionnaireProperty.IsDirty ||
+                        this._currentRequestData.IsDirty ||
+                        this._questionsList.IsDirty ||
+                        this._questionnairePimRegistryList.IsDirty ||
+                        this._deniedQuestionsNames.IsDirty ||
+                        this._questionItems.IsDirty ||
+                        this._templateItems.IsDirty ||
+                        this._recycleBinItems.IsDirty ||
+                        this._itemBoxVisible.IsDirty ||
+                        this._foundBuyerCatalogs.IsDirty ||
+                        this._announcementsSearch.IsDirty ||
+                        this._selectedAnnouncementName.IsDirty ||
+                        this._announcementList.IsDirty ||
+                        this._announcementStartIndex.IsDirty ||
+                        this._announcementEndIndex.IsDirty ||
+                        this._announcementPageNumber.IsDirty ||
+                        this._announcementPagingStyle.IsDirty ||
+                        this._isRequestWithoutNationalOfficialNoticeYear.IsDirty ||
+                        this._deliveryConditions.IsDirty ||
+                        this._standardDeliveryOptions.IsDirty ||
+                        this._incotermsDeliveryOptions.IsDirty ||
+                        this._paymentMethods.IsDirty ||
+                        this._paymentTerms.IsDirty ||
+                        this._isFinantialInformationVisible.IsDirty ||
+                        this._currentCurrency.IsDirty ||
+                        this._processWillAllowAuction.IsDirty ||
+                        this._auction.IsDirty ||
+                        this._auctionExtensionMethod.IsDirty ||
+                        this._minProcedureValue.IsDirty ||
+                        this._maxProcedureValue.IsDirty ||
+                        this._roundsSelection.IsDirty ||
+                        this._moreAuctionSettingsRoundsSelection.IsDirty ||
+                        this._minimumBidType.IsDirty ||
+                        this._minimumBidPerPercentageScreenConfigName.IsDirty ||
+                        this._minimumBidPerValueScreenConfigName.IsDirty ||
+                        this._isEAuctionProcedure.IsDirty ||
+                        this._currentRequestInvitations.IsDirty ||
+                        this._supplierBusinessCardName.IsDirty ||
+                        this._customSupplierBusinessCardName.IsDirty ||
+                        this._supplierBusinessCardType.IsDirty ||
+                        this._supplierBusinessCardLocation.IsDirty ||
+                        this._legalFrameworkCountryCode.IsDirty ||
+                        this._originatorParty.IsDirty ||
+                        this._invitationCategorizationSystemUniqueName.IsDirty ||
+                        this._catalogChanged.IsDirty ||
+                        this._showOpenOnlyAfterPreviousEnvelopesCheckBox.IsDirty ||
+                        this._buyerDossierMainCategoryTypeCode.IsDirty ||
+                        this._buyerDossierMainCategoryCode.IsDirty ||
+                        this._whenWillSampleSubmissionBeRequiredList.IsDirty ||
+                        this._dueDateForVisitsHelpText.IsDirty ||
+                        this._hideTheseBiddingRulesAreAllowed.IsDirty ||
+                        this._acceptedBidsFormats.IsDirty ||
+                        this._categoryMetaModelUniqueName.IsDirty ||
+                        this._editAdvancedSettings.IsDirty ||
+                        this._procedureRequestUID.IsDirty ||
+                        this._defaultPriceListScreenConfigurationName.IsDirty ||
+                        this._isExportableToExcel.IsDirty ||
+                        this._profileDocumentSate.IsDirty ||
+                        this._profileDocumentUniqueName.IsDirty ||
+                        this._procedureProfileUniqueName.IsDirty ||
+                        this._currentRequestDivision.IsDirty ||
+                        this._currentDivisionIdentifier.IsDirty ||
+                        this._requestDivisions.IsDirty ||
+                        this._timeUnits.IsDirty ||
+                        this._divisionInformations.IsDirty ||
+                        this._useDataSheetSummary.IsDirty ||
+                        this._dataSheetType.IsDirty ||
+                        this._dataSheetID.IsDirty ||
+                        this._dataSheetIdentifier.IsDirty ||
+                        this._summaryMode.IsDirty ||
+                        this._businessItemConfigurationName.IsDirty ||
+                        this._dataSheetManagerStepName.IsDirty ||
+                        this._dataSheetIsInStepManager.IsDirty ||
+                        this._useDataSheetManagerItemBox.IsDirty ||
+                        this._dataSheetSummaryDisplayed.IsDirty ||
+                        this._requestAttestationDocs.IsDirty ||
+                        this._administrativeDocumentAttestationTemplateList.IsDirty ||
+                        this._administrativeDocumentAttestationTemplateListAux.IsDirty ||
+                        this._administrativeDocumentAttestationTemplateFamilyList.IsDirty ||
+                        this._currentAmendment.IsDirty ||
+                        this._amendmentUniqueIdentifier.IsDirty ||
+                        this._canApplyAmendments.IsDirty ||
+                        this._scheduleAmendmentAvailable.IsDirty ||
+                        this._amendmentInActiveRequest.IsDirty ||
+                        this._pPIMarketCode.IsDirty ||
+                        this._pPCUniqueName.IsDirty ||
+                        this._limitedAmendment.IsDirty ||
+                        this._showAmendmentChangeSchedule.IsDirty ||
+                        this._showAmendmentChangeRequestSettings.IsDirty ||
+                        this._showAmendmentChangeStartDate.IsDirty ||
+                        this._showAmendmentChangeDueDateForReceivingReplies.IsDirty ||
+                        this._showAmendmentChangeRepliesOpeningDate.IsDirty ||
+                        this._showAmendmentChangeReceivingClarificationsDate.IsDirty ||
+                        this._showAmendmentChangeReceivingObjectionsDate.IsDirty ||
+                        this._showAmendmentChangeJOUEDate.IsDirty ||
+                        this._showAmendmentChangeQuestionnaire.IsDirty ||
+                        this._showAmendmentChangeContractDocuments.IsDirty ||
+                        this._showAmendmentChangeAttestationDocuments.IsDirty ||
+                        this._showAmendmentChangeEvaluation.IsDirty ||
+                        this._budgetGroupUniqueIdentifiers.IsDirty ||
+                        this._supportViewTitle.IsDirty ||
+                        this._basePriceTranslatorKey.IsDirty ||
+                        this._evaluationEditable.IsDirty ||
+                        this._budgetSettingsEditable.IsDirty ||
+                        this._questionnaireEditable.IsDirty ||
+                        this._scheduleEditable.IsDirty ||
+                        this._contractNoticeUniqueIdentifier.IsDirty ||
+                        this._isCopyRequestActionAvailable.IsDirty ||
+                        this._suspensionReason.IsDirty ||
+                        this._isPrintPdfActionAvailable.IsDirty ||
+                        this._isExportAllActionAvailable.IsDirty ||
+                        this._isEditActionAvailable.IsDirty ||
+                        this._isCreateAmendmentActionAvailable.IsDirty ||
+                        this._isViewAsSupplierActionAvailable.IsDirty ||
+                        this._isRegisterToReplyAvailable.IsDirty ||
+                        this._currentManagingAuthority.IsDirty ||
+                        this._contractingAuthorityCompanyLogo.IsDirty ||
+                        this._contractingAuthorityCompanyCode.IsDirty ||
+                        this._hasPriceListQuestions.IsDirty ||
+                        this._allowEditionWithoutPriceList.IsDirty ||
+                        this._contractDocumentList.IsDirty ||
+                        this._selectedPrintTemplateId.IsDirty ||
+                        this._availablePrintTemplateForContractDocs.IsDirty ||
+                        this._invitationsAllowed.IsDirty ||
+                        this._invitedFilterText.IsDirty ||
+                        this._biddersGridList.IsDirty ||
+                        this._biddersGridListStartIndex.IsDirty ||
+                        this._biddersGridListEndIndex.IsDirty ||
+                        this._biddersGridListPageNumber.IsDirty ||
+                        this._isOpened.IsDirty ||
+                        this._numberOfBidders.IsDirty ||
+                        this._numberOfBiddersManuallyInvited.IsDirty ||
+                        this._numberOfBiddersInterested.IsDirty ||
+                        this._numberOfBiddersRegisterToReply.IsDirty ||
+                        this._numberOfBiddersReplied.IsDirty ||
+                        this._biddersFilters.IsDirty ||
+                        this._currentBiddersFilter.IsDirty ||
+                        this._interestedModalTitle.IsDirty ||
+                        this._notInterestedModalTitle.IsDirty ||
+                        this._suppliersListOrderBy.IsDirty ||
+                        this._suppliersListLastOrdered.IsDirty ||
+                        this._lastInvitedFilterText.IsDirty ||
+                        this._supplierFilterText.IsDirty ||
+                        this._sIIFExpenseTypes.IsDirty ||
+                        this._sIIFBudgetOrigins.IsDirty ||
+                        this._selectedSIIFIntegrationItems.IsDirty ||
+                        this._budgetSettingsVisible.IsDirty ||
+                        this._pCICode.IsDirty ||
+                        this._companyRegisterInSIIF.IsDirty ||
+                        this._isSIIFAccessRequestVisible.IsDirty ||
+                        this._selectedSPGRIntegrationItems.IsDirty ||
+                        this._sPGRPCICode.IsDirty ||
+                        this._sPGRInteroperabilityIsActive.IsDirty ||
+                        this._justificationIsContractingServices.IsDirty ||
+                        this._stepsMetaDataModel.IsDirty ||
+                        this._requestStepsLock.IsDirty ||
+                        this._amendmentStepsLock.IsDirty ||
+                        this._auctionDetailsStepsLock.IsDirty ||
+                        this._openingPhases.IsDirty ||
+                        this._activeRequest.IsDirty ||
+                        this._companiesSearchResults.IsDirty ||
+                        this._dummyLookupCompanyGroups.IsDirty ||
+                        this._currentCategory.IsDirty ||
+                        this._foundFrameworkAgreements.IsDirty ||
+                        this._foundFrameworkAgreementStartIndex.IsDirty ||
+                        this._foundFrameworkAgreementEndIndex.IsDirty ||
+                        this._foundFrameworkAgreementPageNumber.IsDirty ||
+                        this._hasDormeroIntegration.IsDirty ||
+                        this._cancelUserName.IsDirty ||
+                        this._cancelDate.IsDirty ||
+                        this._extraValidations.IsDirty ||
+                        this._countDownDate.IsDirty ||
+                        this._countDownDateDefinedInPPI.IsDirty ||
+                        this._hasAccessToViewDossier.IsDirty ||
+                        this._hasAccessToViewRequest.IsDirty ||
+                        this._hasAccessToWriteDossier.IsDirty ||
+                        this._hasAccessToWriteRequest.IsDirty ||
+                        this._evaluationProperty.IsDirty ||
+                        this._budgetItemTemp.IsDirty ||
+                        this._performerComment.IsDirty ||
+                        this._performerCommentId.IsDirty ||
+                        this._auctionTypeMethod.IsDirty ||
+                        this._auctionVersionMethod.IsDirty ||
+                        this._auctionBestBidMethod.IsDirty ||
+                        this._currentEAuctionRequest.IsDirty ||
+                        this._currentUser.IsDirty ||
+                        this._currentEAuctionCurrency.IsDirty ||
+                        this._hasEAuctions.IsDirty ||
+                        this._dismissWorkflow.IsDirty ||
+                        this._financialSettingsDoc.IsDirty ||
+                        this._financialSettingsVisible.IsDirty ||
+                        this._financialSettingsEditable.IsDirty ||
+                        this._sIIFMessage.IsDirty ||
+                        this._requestSiifAuthCodeCompleted.IsDirty ||
+                        this._siifAuthCodeAsyncRequestUniqueIdentifier.IsDirty ||
+                        this._waitingForSiifResponse.IsDirty ||
+                        this._suggestDatesAvailable.IsDirty ||
+                        this._onPostItEdition.IsDirty ||
+                        this._countryRootCode.IsDirty ||
+                        this._currentYearAnnualPurchasingPlan.IsDirty ||
+                        this._associateAquisitionsWithProcedure.IsDirty ||
+                        this._associateAquisitionsWithProcedureLastReason.IsDirty ||
+                        this._associateBuyerDossierPAAReasonNoAquisitions.IsDirty ||
+                        this._associateBuyerDossierPAAReasonNoDefinedAquisitions.IsDirty ||
+                        this._associateBuyerDossierPAAReasonHigherBasePrice.IsDirty ||
+                        this._noAcquisitionsProceedProcedureCreation.IsDirty ||
+                        this._noAcquisitionsProceedProcedureCreationReason.IsDirty ||
+                        this._basePriceHigherThanContactLimitProcedurePublishing.IsDirty ||
+                        this._basePriceHigherThanContactLimitReason.IsDirty ||
+                        this._basePriceHigherThanAquisitionsValue.IsDirty ||
+                        this._acquisitionsEstimatedTotalValue.IsDirty ||
+                        this._planedAcquisitionCount.IsDirty ||
+                        this._planedAcquisitionPageNumber.IsDirty ||
+                        this._planedAcquisitionStartIndex.IsDirty ||
+                        this._planedAcquisitionEndIndex.IsDirty ||
+                        this._planedAcquisitionResult.IsDirty ||
+                        this._acquisitionsSearchCount.IsDirty ||
+                        this._acquisitionsSearchResult.IsDirty ||
+                        this._pAAIdsAndYear.IsDirty ||
+                        this._yearsList.IsDirty ||
+                        this._showAppEstimatedTotalValue.IsDirty ||
+                        this._showAppMenorCuantia.IsDirty ||
+                        this._showAppMinimaCuantia.IsDirty ||
+                        this._loadedAcquisitionPage.IsDirty ||
+                        this._loadedAcquisitionSupportPage.IsDirty ||
+                        this._categorizationCode.IsDirty ||
+                        this._selectedCategoryDelete.IsDirty ||
+                        this._acquisitionCategoryList.IsDirty ||
+                        this._buyerDossierSelectedCategoryDelete.IsDirty ||
+                        this._buyerDossierAcquisitionCategoryList.IsDirty ||
+                        this._sVFoundBusinessOperations.IsDirty ||
+                        this._sVBusinessOperationName.IsDirty ||
+                        this._sVCurrentOperationId.IsDirty ||
+                        this._sVAllowedOperationTypeFilters.IsDirty ||
+                        this._sVOperationId.IsDirty ||
+                        this._sVPlanedAcquisitionCount.IsDirty ||
+                        this._sVPlanedAcquisitionPageNumber.IsDirty ||
+                        this._sVPlanedAcquisitionStartIndex.IsDirty ||
+                        this._sVPlanedAcquisitionEndIndex.IsDirty ||
+                        this._sVPlanedAcquisitionResult.IsDirty ||
+                        this._sVSelectAllAcq.IsDirty ||
+                        this._sVSelectAllAcqItems.IsDirty ||
+                        this._sVExcludedAcquisitions.IsDirty ||
+                        this._sVSelectedAcquisitions.IsDirty ||
+                        this._sVAcquisitionsQuickSearchText.IsDirty ||
+                        this._sVType.IsDirty ||
+                        this._canChangeDefineLots.IsDirty ||
+                        this._sVShowTipMessage.IsDirty ||
+                        this._sVTipPlannedAcquisitionsText.IsDirty ||
+                        this._selectAllAcq.IsDirty ||
+                        this._selectAllAcqItems.IsDirty ||
+                        this._excludedAcquisitions.IsDirty ||
+                        this._selectedAcquisitions.IsDirty ||
+                        this._aPPSubProcedureTypeList.IsDirty ||
+                        this._publishAction.IsDirty ||
+                        this._categorizationMainIdentifier.IsDirty ||
+                        this._selectedAmortizationPlans.IsDirty ||
+                        this._amortizationPlanStartIndex.IsDirty ||
+                        this._amortizationPlanEndIndex.IsDirty ||
+                        this._amortizationPlanPageNumber.IsDirty ||
+                        this._integrationErrors.IsDirty ||
+                        this._enforceCityOnPlaceOfDeliveryValidation.IsDirty ||
+                        this._specialProceduralInstrumentTypes.IsDirty ||
+                        this._categoryTypeCode.IsDirty ||
+                        this._numberOfRequests.IsDirty ||
+                        this._appId.IsDirty ||
+                        this._enforceContractingAuthorityContactValidation.IsDirty ||
+                        this._complianceWagesPercentagePropertyIgnoreAutoNumericMinAndMaxValue.IsDirty ||
+                        this._isImportMultipleLotsAvailable.IsDirty ||
+                        this._importMultipleLotsModes.IsDirty ||
+                        this._selectedImportMultipleLotsMode.IsDirty ||
+                        this._isImportLotsSupportModal.IsDirty ||
+                        this._integrationPortalName.IsDirty ||
+                        this._integrationNationalName.IsDirty ||
+                        this._integrationInternationalName.IsDirty ||
+                        this._advancedContractManagementExpired.IsDirty ||
+                        this._withoutAdvancedContractManagement.IsDirty ||
+                        this._jSONEvaluationData.IsDirty ||
+                        this._auctionDetailsVisible.IsDirty ||
+                        this._showFlatTreeHeaderOptionForAuctions.IsDirty ||
+                        this._pPCDefaultLanguage.IsDirty ||
+                        this._contractNoticeCreate.IsDirty ||
+                        this._lockPastDates.IsDirty ||
+                        this._amendmentEditablePastDates.IsDirty ||
+                        this._isAmendmentLimitType.IsDirty ||
+                        this._miniAditamento.IsDirty ||
+                        this._changeRequestSettingsIsEnabled.IsDirty ||
+                        this._onLotImport.IsDirty ||
+                        this._withProposalsPresentationPhaseDefaultValue.IsDirty ||
+                        this._frameworkAgreementPoints.IsDirty ||
+                        this._frameworkAgreementPillars.IsDirty ||
+                        this._sumOfBugetOrigin.IsDirty ||
+                        this._bugetOriginStepName.IsDirty ||
+                        this._lauchBudgetSettingsInformationMessage.IsDirty ||
+                        this._defaultProcedureRequestTimeZoneCode.IsDirty ||
+                        this._warrantyDocuments.IsDirty ||
+                        this._amendmentWarrantyDocuments.IsDirty ||
+                        this._selectedWarrantyDocs.IsDirty ||
+                        this._amendmentRequestSettingsEditable.IsDirty ||
+                        this._requestSettingsEditable.IsDirty ||
+                        this._selectedBPINItems.IsDirty ||
+                        this._bPINYearsList.IsDirty ||
+                        this._hasOnGoingRequestModification.IsDirty ||
+                        this._bPINShouldBeValidatedInCurrentPhase.IsDirty ||
+                        this._bPINTableIsVisible.IsDirty ||
+                        this._bPINCode.IsDirty ||
+                        this._bPINYear.IsDirty ||
+                        this._bPINItemConsulted.IsDirty ||
+                        this._callBPINWebService.IsDirty ||
+                        this._sumOfBugetOriginAmendment.IsDirty ||
+                        this._isInScheduleModal.IsDirty ||
+                        this._isOnPrintMode.IsDirty ||
+                        this._hasBudgetSettingsDetails.IsDirty ||
+                        this._awardedCompanySearchResults.IsDirty ||
+                        this._isLastPhase.IsDirty ||
+                        this._isPublicityAmendment.IsDirty ||
+                        this._dataSheetManagerItemsBoxModelKey.IsDirty ||
+                        this._dossierCategorizationModelKey.IsDirty ||
+                        this._dossierLocationDetailsModelKey.IsDirty ||
+                        this._procedureWorkflowDossierViewModelKey.IsDirty ||
+                        this._gridDocumentListSortOrder.IsDirty ||
+                        this._identifiersSummaryWidgetModelKey.IsDirty ||
+                        this._questionnaireModelKey.IsDirty ||
+                        this._evaluationModelKey.IsDirty ||
+                        this._contractDocumentsModelKey.IsDirty ||
+                        this._attestationDocumentsModelKey.IsDirty ||
+                        this._envelopesModelKey.IsDirty ||
+                        this._openingPhasesModelKey.IsDirty ||
+                        this._invitationsModelKey.IsDirty ||
+                        this._proceduresToChooseModelKey.IsDirty ||
+                        this._supplierBusinessCard2ModelKey.IsDirty ||
+                        this._supplierContactsIncludeModelKey.IsDirty ||
+                        this._biddersInterestedInvitedGridSortOrder.IsDirty ||
+                        this._createEditLotModelKey.IsDirty ||
+                        this._cancelProcedureRequestAfterPublishModelKey.IsDirty ||
+                        this._treeViewModelKey.IsDirty ||
+                        this._cancelProcedureRequestBeforePublishModelKey.IsDirty ||
+                        false);
+            }
+        }
+    }
+
+    
+}

@@ -1,0 +1,25 @@
+using System.Diagnostics.CodeAnalysis;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Server;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Common.Localization;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using AlneDex.Mvc.Marketplace.References.Models;
+using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
+{
+	/// <summary>
+	/// Base collection of models, built directly on NodeBase with no members of its own.
+	/// </summary>
+	[Serializable]
+	public abstract class SelectMessageRecipientsModelCollectionGenerated : NodeBase<SelectMessageRecipientsModel>
+	{
+	}
+}

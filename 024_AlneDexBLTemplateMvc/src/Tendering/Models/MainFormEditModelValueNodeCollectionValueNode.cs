@@ -1,0 +1,27 @@
+using System;
+using System.Web.Mvc;
+using AlneDex.Mvc.Marketplace.Tendering;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    /// <summary>
+    /// MainFormEditModelValueNode collection implementation.
+    /// </summary>
+    [Serializable]
+    public class MainFormEditModelValueNodeCollectionValueNode : MainFormEditModelValueNodeCollectionValueNodeGenerated
+    {
+        #region construction
+
+        #endregion construction
+    }
+}

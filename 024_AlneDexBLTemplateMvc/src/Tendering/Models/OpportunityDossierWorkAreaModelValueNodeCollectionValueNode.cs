@@ -1,0 +1,18 @@
+using System;
+using Microsoft.VisualBasic;
+using System.Xml.Serialization;
+
+using AlneDex.BLTemplate.Mvc;
+using AlneDex.BLTemplate.Mvc.Tendering;
+using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+	/// <summary>
+	/// Collection of items of type OpportunityDossierWorkAreaModelValueNode.
+	/// </summary>
+	[Serializable]
+	public class OpportunityDossierWorkAreaModelValueNodeCollectionValueNode : OpportunityDossierWorkAreaModelValueNodeCollectionValueNodeGenerated
+	{
+	}
+}

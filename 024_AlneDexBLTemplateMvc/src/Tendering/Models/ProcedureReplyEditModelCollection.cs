@@ -1,0 +1,13 @@
+using System;
+using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    /// <summary>
+    /// A Node containing a collection of ProcedureReplyEditModel
+    /// </summary>
+    [Serializable]
+    public partial class ProcedureReplyEditModelCollection : ProcedureReplyEditModelCollectionGenerated
+    {
+    }
+}

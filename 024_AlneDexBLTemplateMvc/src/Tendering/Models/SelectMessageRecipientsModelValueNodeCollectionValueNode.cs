@@ -1,0 +1,23 @@
+using System.Diagnostics.CodeAnalysis;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Server;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Common.Localization;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+	/// <summary>
+	/// Concrete collection of model value nodes, and the place to add custom behaviour.
+	/// </summary>
+	[Serializable]
+	public class SelectMessageRecipientsModelValueNodeCollectionValueNode : Generated.SelectMessageRecipientsModelValueNodeCollectionValueNodeGenerated
+	{
+		public SelectMessageRecipientsModelValueNodeCollectionValueNode() 
+		{
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System.Web.Mvc;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.BLTemplate.Mvc.Tendering.Controlers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MetaModels.Filtering;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using AlneDex.BLTemplate.Mvc.Tendering.Views.Generated;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views 
+{
+    /// <summary>
+    /// No members of its own. The inherited class binds the elements.
+    /// </summary>
+    public class BiddersRepliesListItemsView : BiddersRepliesListItemsViewGenerated
+    {
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Security.Cryptography.X509Certificates;
+using System.Web.Hosting;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.ColumnElements;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
+using Fenlalio.CommonLibrary.EntitiesBase.PersistanceLayer;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.System.Commons;
+using System.Web.Security;
+using System.Web.Mvc;
+using System.Dynamic;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Client;
+using Fenlalio.CommonLibrary.MvcLib.Extensions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Databases;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Services;
+using AlneDex.BLTemplate.Mvc.Tendering.Client;
+using System.Web.UI;
+using AlneDex.DataSheetManager.Models;
+using AlneDex.DataSheetManager.Mvc;
+using AlneDex.Archive.Client.GenericClasses;
+using Archive = AlneDex.Archive.Client;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated
+{
+	#region Script Models Namespace Usings
+	#endregion Script Models Namespace Usings
+	/// <summary>
+	/// Base for catalogue management, with one form and one table taken from ViewData.
+	/// </summary>
+	public abstract class BuyerCatalogManagementViewGenerated: Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<BuyerCatalogManagementModel>
+	{
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTable;
+		
+		/// <summary>
+		/// InitControls follows base.OnInit, so ViewData is read once the page is initialised.
+		/// </summary>
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+
+			InitControls();
+		}
+
+		/// <summary>
+		/// Both casts are explicit. A null entry gives a null field, and an entry of another type
+		/// throws.
+		/// </summary>
+		protected virtual void InitControls()
+		{
+			_frmMainForm = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm)ViewData["frmMainForm"];
+			_tblMainTable = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable)ViewData["tblMainTable"];
+		}
+	}
+}
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views
+{
+	public class BuyerCatalogManagementView : AlneDex.BLTemplate.Mvc.Tendering.Views.Generated.BuyerCatalogManagementViewGenerated
+	{
+	}
+}

@@ -1,0 +1,67 @@
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated {
+	#region Using Directives
+
+	using System;
+	using System.Web.Mvc;
+	using Fenlalio.CommonLibrary.MvcBase.Common;
+	using Fenlalio.CommonLibrary.MvcBase.Enums;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Basic.Controls;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Collection;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Common;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Controls;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Handlers;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.ViewElements;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.ViewElements.Interfaces;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Views;
+	using Fenlalio.CommonLibrary.MvcBase.Utils;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+	using Fenlalio.CommonLibrary.MvcLib.Views;
+	using AlneDex.BLTemplate.Mvc.Tendering.Models;
+
+	#endregion
+
+	/// <summary>
+	/// Class that represents the 'BuyerDossierWorkAreaClarificationsMessageBox' view.
+	/// Note: This is an auto-generated class, changes to this code file will be overwritten on regeneration.
+	/// </summary>
+	/// <seealso cref="Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage{AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaClarificationsMessageBoxModel}" />
+	public abstract class BuyerDossierWorkAreaClarificationsMessageBoxViewGenerated : MVCCommonViewPage<BuyerDossierWorkAreaClarificationsMessageBoxModel> {
+
+		#region Controls
+		
+		/// <summary>
+		/// This is the main wrapper form.&lt;BR&gt;
+		/// ID="frmMainForm".
+		/// </summary>
+		protected MVCViewForm _frmMainForm;
+
+		/// <summary>
+		/// This is the main table that contains also all controls.
+		/// </summary>
+		protected MVCViewTable _frmMainFormTblFormContainer;
+
+		#endregion
+		
+		#region Initialization
+		
+		/// <summary>
+		/// Called when the view has been initialized.
+		/// </summary>
+		protected override void OnInit(EventArgs e) {
+			
+			base.OnInit(e);
+			
+			this.InitControls();
+		}
+		
+		/// <summary>
+		/// Initializes all controls from the current model.
+		/// </summary>
+		protected virtual void InitControls() {
+			this._frmMainForm = (MVCViewForm) this.ViewData["frmMainForm"];
+			this._frmMainFormTblFormContainer = (MVCViewTable) this.ViewData["tblFormContainer"];
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Common.Runtime;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.Utilities;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+using Fenlalio.CommonLibrary.Common;
+
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated
+{
+	public abstract class BuyerWorkAreaSpecificAreaGridsViewGenerated : MVCCommonViewPage<BuyerWorkAreaSpecificAreaGridsModel>
+	{
+		
+		#region DECLARATIONS
+
+		protected MVCViewSummaryWidget _sumWidgetRequestReplies;
+		protected MVCViewSummaryWidget _sumAwards;
+	    protected MVCViewSummaryWidget _sumContractsInfo;
+        protected MVCViewSummaryWidget _sumCatalogsInfo;
+        protected MVCViewSummaryWidget _sumComparativeMaps;
+		protected MVCViewSummaryWidget _sumNegotiationRequests;
+		protected MVCViewSummaryWidget _sumEvaluationSheets;
+		protected IMVCViewInclude _incWidgetAuction;
+
+		#endregion
+
+		#region INIT
+
+		///<summary>
+		/// Initializes the ascx and the view components
+		///</summary>
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+
+			//the  bootstrapping is started
+			InitControls();
+			//all the init code should be added here 
+			//all the dynamic elements  should be created here 
+			//all the css and javascript should be registered here 
+		}
+
+		// dummy -> load method that will contain everything required for loading the controls
+		protected virtual void InitControls()
+		{
+			//0. Standard elements
+			_sumWidgetRequestReplies = (MVCViewSummaryWidget)ViewData["sumWidgetRequestReplies"];
+			_sumAwards = (MVCViewSummaryWidget)ViewData["sumAwards"];
+		    _sumContractsInfo = (MVCViewSummaryWidget)ViewData["sumContractsInfo"];
+            _sumCatalogsInfo = (MVCViewSummaryWidget)ViewData["sumCatalogsInfo"];
+            _sumComparativeMaps = (MVCViewSummaryWidget)ViewData["sumComparativeMaps"];
+			_sumNegotiationRequests = (MVCViewSummaryWidget)ViewData["sumNegotiationRequests"];
+			_sumEvaluationSheets = (MVCViewSummaryWidget)ViewData["sumEvaluationSheets"];
+			_incWidgetAuction = (IMVCViewInclude)ViewData["incWidgetAuction"];
+		}
+
+		#endregion		
+	}
+}

@@ -1,0 +1,60 @@
+using System;
+using Fenlalio.CommonLibrary.EntitiesBase.JsonExtensions;
+using Fenlalio.CommonLibrary.EntitiesBase._Common;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ModelsMvc;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Caching;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Layout;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Processes.Common.Entities;
+using Fenlalio.CommonLibrary.Processes.Common.MetaModels;
+using Fenlalio.CommonLibrary.Processes.SelectionProcess.Entities;
+using Fenlalio.CommonLibrary.Translator;
+using Fenlalio.ReferenceData.Items;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.ProcurementProcedureProfile.Engine.MetaModels;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.BLTemplate.Mvc.Tendering.Views;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated
+{
+  /// <summary>
+  /// Base for the dialog that edits the buyer dossier during procedure editing. Its form, detail
+  /// section and button area come from ViewData.
+  /// </summary>
+  public abstract class EditBuyerDossierForProcedureEditSupportViewGenerated : MVCCommonViewPage<ProcedureEditModel>
+  {
+    protected MVCViewForm _frmSupViewMainForm;
+    protected MVCViewDiv _divProcedureDetail;
+    protected MVCViewDiv _frmSupViewMainFormDivButtons;
+
+    /// <summary>
+    /// Base setup runs before the fields are bound, so ViewData is read only after the base page is
+    /// ready.
+    /// </summary>
+    protected override void OnInit(EventArgs e)
+    {
+      base.OnInit(e);
+      this.InitControls();
+    }
+
+    /// <summary>
+    /// A missing key leaves its field null. An entry of another type throws InvalidCastException.
+    /// </summary>
+    protected virtual void InitControls()
+    {
+      this._frmSupViewMainForm = ((MVCViewForm)ViewData["frmSupViewMainForm"]);
+      this._divProcedureDetail = ((MVCViewDiv)ViewData["divProcedureDetail"]);
+      // The key is the generic "divButtons", which other dialogs also use. The field name adds the
+      // form prefix.
+      this._frmSupViewMainFormDivButtons = ((MVCViewDiv)ViewData["divButtons"]);
+    }
+  }
+}

@@ -1,0 +1,67 @@
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated {
+	#region Using Directives
+
+	using System;
+	using System.Web.Mvc;
+	using Fenlalio.CommonLibrary.MvcBase.Common;
+	using Fenlalio.CommonLibrary.MvcBase.Enums;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Basic.Controls;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Collection;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Common;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Controls;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Handlers;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.ViewElements;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.ViewElements.Interfaces;
+	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Views;
+	using Fenlalio.CommonLibrary.MvcBase.Utils;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+	using Fenlalio.CommonLibrary.MvcLib.Views;
+	using AlneDex.BLTemplate.Mvc.Tendering.Models;
+
+	#endregion
+
+	/// <summary>
+	/// Class that represents the 'EditBuyerDossierSupport' view.
+	/// Note: This is an auto-generated class, changes to this code file will be overwritten on regeneration.
+	/// </summary>
+	/// <seealso cref="Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage{AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel}" />
+	public abstract class EditBuyerDossierSupportViewGenerated : MVCCommonViewPage<BuyerDossierWorkAreaModel> {
+
+		#region Controls
+		
+		/// <summary>
+		/// Main wrapper form.&lt;BR&gt;
+		/// ID="frmSupViewMainForm".
+		/// </summary>
+		protected MVCViewForm _frmSupViewMainForm;
+
+		/// <summary>
+		/// This is the main table that contains also all controls.
+		/// </summary>
+		protected MVCViewTable _frmSupViewMainFormTblSupViewMainTable;
+
+		#endregion
+		
+		#region Initialization
+		
+		/// <summary>
+		/// Called when the view has been initialized.
+		/// </summary>
+		protected override void OnInit(EventArgs e) {
+			
+			base.OnInit(e);
+			
+			this.InitControls();
+		}
+		
+		/// <summary>
+		/// Initializes all controls from the current model.
+		/// </summary>
+		protected virtual void InitControls() {
+			this._frmSupViewMainForm = (MVCViewForm) this.ViewData["frmSupViewMainForm"];
+			this._frmSupViewMainFormTblSupViewMainTable = (MVCViewTable) this.ViewData["tblSupViewMainTable"];
+		}
+
+		#endregion
+	}
+}

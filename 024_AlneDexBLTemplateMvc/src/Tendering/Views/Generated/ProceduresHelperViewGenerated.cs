@@ -1,0 +1,72 @@
+using System;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Entities;
+using Fenlalio.CommonLibrary.Common.Resources;
+using Fenlalio.CommonLibrary.MvcLib.AJAX;
+using Fenlalio.CommonLibrary.MvcLib.Behaviors;
+using Fenlalio.CommonLibrary.MvcLib.Cache;
+using Fenlalio.CommonLibrary.MvcLib.Controls;
+using Fenlalio.CommonLibrary.MvcLib.Controls.Containers;
+using Fenlalio.CommonLibrary.MvcLib.Controls.DataBinding;
+using Fenlalio.CommonLibrary.MvcLib.Filters.Core;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Identification;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models.Binding;
+using Fenlalio.CommonLibrary.MvcLib.Models.Components;
+using Fenlalio.CommonLibrary.MvcLib.Models.Html;
+using Fenlalio.CommonLibrary.MvcLib.Resources;
+using Fenlalio.CommonLibrary.MvcLib.EventHandler;
+using Fenlalio.CommonLibrary.MvcLib.Session;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.CollectionSupport;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModels.Base;
+using Fenlalio.CommonLibrary.Utilities;
+using Vortal.ReferenceData.Mvc.Client;
+using AlneDex.BLTemplate.Services.Contracts;
+using AlneDex.BLTemplate.Mvc;
+using AlneDex.BLTemplate.Mvc.Resources;
+using AlneDex.BLTemplate.Mvc.Tendering.Views;
+using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated
+{
+	/// <summary>
+	/// Typed base for the procedures helper page. It holds only a main form and one span.
+	/// </summary>
+	public abstract class ProceduresHelperViewGenerated : MVCCommonViewPage<ProceduresHelperModel>
+	{
+		protected MVCViewForm _frmMainForm;
+		protected MVCViewSpan _frmMainFormSpnDummy;
+
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			this.InitControls();
+		}
+
+		/// <summary>
+		/// The span field carries the frmMainForm prefix, but it is read from the "spnDummy" key.
+		/// </summary>
+		protected virtual void InitControls()
+		{
+			this._frmMainForm = ((MVCViewForm)(ViewData["frmMainForm"]));
+			// If "spnDummy" is missing the field is null. If it holds a type other than
+			// MVCViewSpan the cast throws.
+			this._frmMainFormSpnDummy = ((MVCViewSpan)(ViewData["spnDummy"]));
+		}
+	}
+}
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views
+{	
+	/// <summary>
+	/// Empty subclass kept for page-specific code.
+	/// </summary>
+	public class ProceduresHelperView : Generated.ProceduresHelperViewGenerated
+	{
+	}
+}

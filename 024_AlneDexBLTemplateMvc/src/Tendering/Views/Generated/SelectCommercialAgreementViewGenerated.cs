@@ -1,0 +1,34 @@
+#pragma warning disable 1591
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated
+{
+    public abstract partial class SelectCommercialAgreementViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectCommercialAgreementModel>
+    {
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
+        /// <summary>
+        /// This page binds a field set instead of a table, so the ViewData entry must be an
+        /// MVCViewFieldSet.
+        /// </summary>
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsFieldSetContainer;
+
+        protected override void OnInit(System.EventArgs e)
+        {
+            // Base initialization runs before InitControls.
+            base.OnInit(e);
+
+            this.InitControls();
+
+        }
+
+        /// <summary>
+        /// An absent key yields null. An entry of a different type throws InvalidCastException.
+        /// </summary>
+        protected virtual void InitControls()
+        {
+            this._frmMainForm = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm)this.ViewData["frmMainForm"]);
+            this._fdsFieldSetContainer = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet)this.ViewData["fdsFieldSetContainer"]);
+        }
+
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,32 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.MVC;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated
+{
+
+    /// <summary>
+    /// Base page for viewing an envelope's history. It binds the form and the container table from
+    /// view data when the page starts.
+    /// </summary>
+    public abstract class ViewEnvelopeHistorySupportViewGenerated : MVCCommonViewPage<ProcedureInboxEditModel>
+    {
+        protected MVCViewForm _frmMainForm;
+
+        protected MVCViewTable _frmMainFormTblContainerTable;
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            InitControls();
+        }
+
+        protected virtual void InitControls()
+        {
+            _frmMainForm = (MVCViewForm)ViewData["frmMainForm"];
+            _frmMainFormTblContainerTable = (MVCViewTable)ViewData["tblContainerTable"];
+        }
+    }
+}

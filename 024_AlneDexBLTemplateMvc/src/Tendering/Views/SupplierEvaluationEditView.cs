@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.MvcLib.Views;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views
+{
+    /// <summary>
+    /// Main custom view class.
+    /// </summary>	
+    public class SupplierEvaluationEditView : AlneDex.BLTemplate.Mvc.Tendering.Views.Generated.SupplierEvaluationEditViewGenerated
+    {
+    }
+}

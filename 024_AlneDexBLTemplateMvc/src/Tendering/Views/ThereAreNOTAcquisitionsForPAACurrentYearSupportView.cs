@@ -1,0 +1,29 @@
+using System.Web.Mvc;
+using System.Web.Script.Serialization;
+using Fenlalio.CommonLibrary.Common.MetaModels;
+using Fenlalio.CommonLibrary.MvcLib.Enums;
+using Fenlalio.CommonLibrary.MvcLib.Imaging;
+using Fenlalio.CommonLibrary.MvcLib.Navigation;
+using Fenlalio.CommonLibrary.MvcLib.Rendering;
+using Fenlalio.CommonLibrary.MvcLib.Rendering.Models;
+using Fenlalio.CommonLibrary.MvcLib.Translator;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Models;
+using Newtonsoft.Json;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Enums;
+using AlneDex.BLTemplate.Mvc.Tendering.Views.Generated;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Views
+{
+    /// <summary>
+    /// Concrete view shown when no PAA acquisitions exist for the current year. Its base type is
+    /// declared outside this file. Page-specific rendering logic belongs here rather than in the
+    /// generated base.
+    /// </summary>
+    public class ThereAreNOTAcquisitionsForPAACurrentYearSupportView : ThereAreNOTAcquisitionsForPAACurrentYearSupportViewGenerated
+    {
+    }
+}

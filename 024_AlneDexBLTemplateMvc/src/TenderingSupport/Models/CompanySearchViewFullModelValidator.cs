@@ -1,0 +1,20 @@
+using System;
+
+namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Models
+{
+  /// <summary>
+  /// This is a validation rules class. It specifies the validation rules that analyze the CompanySearchViewFullModel and finds any input errors.
+  /// </summary>
+  [Serializable()]
+  public class CompanySearchViewFullModelValidator : Generated.CompanySearchViewFullModelValidatorGenerated
+  {
+    #region Constructor
+
+    /// <summary>
+    /// Create a new instance that is used to validate instances of CompanySearchViewFullModel objects. It contains a number of validation verification parameters.
+    /// </summary>
+    public CompanySearchViewFullModelValidator()
+      : base() { }
+    #endregion
+  }
+}

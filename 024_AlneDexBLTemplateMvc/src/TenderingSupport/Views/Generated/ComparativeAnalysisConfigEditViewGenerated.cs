@@ -1,0 +1,65 @@
+ #region Imports
+
+using System;
+using System.Web;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Ext;
+using Fenlalio.CommonLibrary.MvcLib.Menu;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Proxy;
+using Fenlalio.CommonLibrary.MvcLib.Proxy.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Resources;
+using Fenlalio.CommonLibrary.MvcLib.Routing;
+using Fenlalio.CommonLibrary.MvcLib.Security;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+using Fenlalio.CommonLibrary.MvcLib.Validator;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuObjects;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Skins;
+using Fenlalio.CommonLibrary.Services.Contracts.CommonMasterData;
+using Fenlalio.CommonLibrary.Services.Contracts.Memcache;
+using System.Linq.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;
+
+#endregion
+
+namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Views.Generated
+{
+	/// <summary>
+	/// ComparativeAnalysisConfigEditView view generation base. Every modification to this file will be lost on each custom code generation execution.
+	/// Consider making any modifications in the ComparativeAnalysisConfigEditView codebehind class.
+	/// 
+	/// </summary>
+	public abstract class ComparativeAnalysisConfigEditViewGenerated : MVCCommonViewPage< ComparativeAnalysisConfigEditModel > 
+	{
+        /// <summary>
+        /// These fields are filled from ViewData in InitControls. A missing key leaves the field
+        /// null.
+        /// </summary>
+        protected MVCViewForm _frmMainForm;
+        protected MVCViewTable _frmMainFormTblMainTable;
+        /// <summary>
+        /// Calls base.OnInit before InitControls so ViewData is read after the base setup.
+        /// </summary>
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            InitControls();
+        }
+        protected virtual void InitControls()
+        {
+            // The keys must match what the controller puts into ViewData, or the field stays null.
+            _frmMainForm =  (MVCViewForm) ViewData["frmMainForm"];
+            _frmMainFormTblMainTable =  (MVCViewTable) ViewData["tblMainTable"];
+         }
+    }
+}

@@ -1,0 +1,46 @@
+using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    /// <summary>
+    /// Request message class for the DataSheetBuyerReplyOutlineQuestionAddOperation requests.
+    /// </summary>
+    [MessageContract]
+    public class DataSheetBuyerReplyOutlineQuestionAddOperationRequestMessage : DataSheetBuyerReplyOutlineQuestionAddOperationRequestMessageGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Empty constructor for the DataSheetBuyerReplyOutlineQuestionAddOperationRequestMessage class.
+        /// </summary>
+        protected DataSheetBuyerReplyOutlineQuestionAddOperationRequestMessage()
+        {
+        }
+
+        /// <summary>
+        /// Constructor for the DataSheetBuyerReplyOutlineQuestionAddOperationRequestMessage class.
+        /// </summary>
+        /// <param name="reqCaller">The IRequestCaller object that represents the issuer of the request to create the message.</param>
+        public DataSheetBuyerReplyOutlineQuestionAddOperationRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Constructor for the DataSheetBuyerReplyOutlineQuestionAddOperationRequestMessage class.
+        /// </summary>
+        /// <param name="reqInfo">The RequestMessageInfo object that represents the info used to initialize the request.</param>
+        public DataSheetBuyerReplyOutlineQuestionAddOperationRequestMessage(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+        }
+
+        #endregion
+
+    }
+}

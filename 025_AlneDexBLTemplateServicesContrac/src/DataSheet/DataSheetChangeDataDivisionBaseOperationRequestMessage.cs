@@ -1,0 +1,46 @@
+using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    /// <summary>
+    /// Request message class for the DataSheetChangeDataDivisionBaseOperation requests.
+    /// </summary>
+    [MessageContract]
+    public class DataSheetChangeDataDivisionBaseOperationRequestMessage : DataSheetChangeDataDivisionBaseOperationRequestMessageGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Empty constructor for the DataSheetChangeDataDivisionBaseOperationRequestMessage class.
+        /// </summary>
+        protected DataSheetChangeDataDivisionBaseOperationRequestMessage()
+        {
+        }
+
+        /// <summary>
+        /// Constructor for the DataSheetChangeDataDivisionBaseOperationRequestMessage class.
+        /// </summary>
+        /// <param name="reqCaller">The IRequestCaller object that represents the issuer of the request to create the message.</param>
+        public DataSheetChangeDataDivisionBaseOperationRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Constructor for the DataSheetChangeDataDivisionBaseOperationRequestMessage class.
+        /// </summary>
+        /// <param name="reqInfo">The RequestMessageInfo object that represents the info used to initialize the request.</param>
+        public DataSheetChangeDataDivisionBaseOperationRequestMessage(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet {
+	
+	/// <summary>
+	/// Message which is used as a response to an Import operation on a Data Sheet Data Line
+	/// </summary>
+	[System.ServiceModel.MessageContractAttribute()]
+	public class DataSheetDataLineImportBaseOperationResponseMessage : Generated.DataSheetDataLineImportBaseOperationResponseMessageGenerated {
+	}
+}

@@ -1,0 +1,16 @@
+#pragma warning restore RECS0022 // A catch clause that catches System.Exception and has an empty body
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet {
+    [MessageContract]
+    public partial class DataSheetManagerItemsBoxSearchTemplatesResponseMessage: Generated.DataSheetManagerItemsBoxSearchTemplatesResponseMessageGenerated {
+      /// <summary>
+      /// Parameterless constructor for deserialization; the result travels in the inherited
+      /// RecycleBinItems member.
+      /// </summary>
+      public DataSheetManagerItemsBoxSearchTemplatesResponseMessage() {
+      }
+    }
+}

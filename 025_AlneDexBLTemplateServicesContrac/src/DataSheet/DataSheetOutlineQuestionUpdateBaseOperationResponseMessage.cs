@@ -1,0 +1,13 @@
+using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
+using System.ServiceModel;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    /// <summary>
+    /// Hand-editable question update response with no extra members.
+    /// </summary>
+    [MessageContract]
+    public class DataSheetOutlineQuestionUpdateBaseOperationResponseMessage : DataSheetOutlineQuestionUpdateBaseOperationResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
+using AlneDex.Services.Marketplace.Contracts.Common;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    /// <summary>
+    /// A Data Sheet Outline Section Update base operation response message.
+    /// </summary>
+    [MessageContract]
+    public class DataSheetOutlineSectionUpdateBaseOperationResponseMessage : DataSheetOutlineSectionUpdateBaseOperationResponseMessageGenerated
+    {
+        #region Class Constructors
+        /// <summary>
+        /// Creates a new instance. for deserialization purposes only.
+        /// </summary>
+        public DataSheetOutlineSectionUpdateBaseOperationResponseMessage() : base()
+        {
+        }
+        #endregion
+    }
+}

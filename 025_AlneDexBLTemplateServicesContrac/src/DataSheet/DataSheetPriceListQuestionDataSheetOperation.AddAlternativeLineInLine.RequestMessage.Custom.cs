@@ -1,0 +1,40 @@
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.BLTemplate.Services.Taxonomy;
+    using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
+    using Fenlalio.ReferenceData.Services.Contracts.Common;
+
+
+    /// <summary>
+    /// <para xml:lang="en">Invokes DataSheet query and save operation for PriceListQuestion. Used by PriceListQuestionForm.
+    /// It is not meant to be persisted and is immediately transformed into
+    /// PriceListQuestion business object, which is then processed and persisted. Request data is used as scripting parameter
+    /// to select data in database script. </para>
+    /// </summary>
+    [MessageContract]
+    public class DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessage : DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessageGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// <para xml:lang="en">Used for serialization</para>
+        /// </summary>
+        protected DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessage() { }
+        /// <summary>
+        /// <para xml:lang="en">Initializes a new instance of the AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessage class.</para>
+        /// </summary>
+        /// <param name="reqCaller"><para xml:lang="en">The request user context and language.</para></param>
+        public DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller) { }
+        /// <summary>
+        /// <para xml:lang="en">Initializes a new instance of the AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessage class.</para>
+        /// </summary>
+        /// <param name="reqInfo"><para xml:lang="en">Contains the execution context parameters.</para></param>
+        public DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessage(RequestMessageInfo reqInfo)
+            : base(reqInfo) { }
+        #endregion // Constructors
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated
+{
+    /// <summary>
+    /// Response message class for the DataSheetDataLineAddBaseOperation messages.
+    /// </summary>
+    [MessageContract]
+    public class DataSheetDataLineAddBaseOperationResponseMessageGenerated : DataSheetDataLineBaseOperationResponseMessage, IExtensibleDataObject
+    {
+
+        #region Private Attributes
+
+        /// <summary>
+        /// This level adds no body members. It exists only as a named step that the outline,
+        /// section and question add replies derive from.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        #endregion
+
+        #region Public Properties
+
+        /// <summary>
+        /// Placeholder for the additional data of the class.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,66 @@
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System;
+using AlneDex.Services.Marketplace.Contracts.Common;
+using System.Xml.Serialization;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataDataGridConfig;
+using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataDataGridConfigKeys;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Common.DataGridManagement;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Community.Contracts.Constants;
+using Fenlalio.ReferenceData.Common.DataGridManagement.TreeDataSources.Filters;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated
+{
+    /// <summary>
+    /// Request for adding a question above a line; the question data comes from the shared add base
+    /// request.
+    /// </summary>
+    [MessageContract()]
+    public class DataSheetOutlineQuestionAddAtAboveOperationRequestMessageGenerated : global::AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetOutlineQuestionAddBaseOperationRequestMessage, global::System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Skipped by binary serialization; used only by the data contract serializer.
+        /// </summary>
+        [global::System.NonSerialized()]
+        private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Protected so only the serializer and subclasses create an empty message.
+        /// </summary>
+        protected DataSheetOutlineQuestionAddAtAboveOperationRequestMessageGenerated()
+        {
+        }
+        
+        /// <summary>
+        /// Forwards the caller to the base request.
+        /// </summary>
+        public DataSheetOutlineQuestionAddAtAboveOperationRequestMessageGenerated(global::Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        public DataSheetOutlineQuestionAddAtAboveOperationRequestMessageGenerated(global::Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+        
+        /// <summary>
+        /// Round-trips unknown incoming members.
+        /// </summary>
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

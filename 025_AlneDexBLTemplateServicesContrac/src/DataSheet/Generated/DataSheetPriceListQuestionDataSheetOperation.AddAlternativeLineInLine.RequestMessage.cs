@@ -1,0 +1,68 @@
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.ReferenceData.Services.Contracts.Common;
+    
+    /// <summary>
+    /// <para xml:lang="en">Invokes DataSheet query and save operation for PriceListQuestion. Used by PriceListQuestionForm.
+    /// It is not meant to be persisted and is immediately transformed into
+    /// PriceListQuestion business object, which is then processed and persisted. Request data is used as scripting parameter
+    /// to select data in database script. </para>
+    /// </summary>
+    [MessageContract]
+    public class DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessageGenerated : DataSheetPriceListQuestionAddLineBellowInLineOperationRequestMessage, IExtensibleDataObject
+    {
+        #region Private members
+        #region Public IExtensibleDataObject implementation
+        /// <summary>
+        /// The alternative variant derives from the Below request, so it carries the full inherited
+        /// add-line field set without adding any fields.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Hides the base member of the same name. Access it through this type to reach this
+        /// level's slot.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+
+        #endregion // Public IExtensibleDataObject implementation
+        #endregion
+        #region Public Serializable Properties
+        #endregion //Public Serializable Properties
+        #region Constructors
+
+        /// <summary>
+        /// <para xml:lang="en">Used for Serialization</para>
+        /// </summary>
+        protected DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessageGenerated(){}        
+
+        /// <summary>
+        /// <para xml:lang="en">Initializes a new instance of the DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessageGenerated class.</para>
+        /// </summary>
+        /// <param name="reqCaller"><para xml:lang="en">The request user context and language.</para></param>
+        public DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessageGenerated(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// <para xml:lang="en">Initializes a new instance of the DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessageGenerated class.</para>
+        /// </summary>
+        /// <param name="reqInfo"><para xml:lang="en">Contains the execution context parameters.</para></param>
+        public DataSheetPriceListQuestionAddAlternativeLineInLineOperationRequestMessageGenerated(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+        }
+        #endregion // Constructors
+    }
+}

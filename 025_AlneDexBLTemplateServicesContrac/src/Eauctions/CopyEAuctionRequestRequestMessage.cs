@@ -1,0 +1,22 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Eauctions {
+    using System.ServiceModel;
+    
+    /// <summary>
+    ///Request Message for the generic CopyEAuctionRequest operation.
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Fenlalio.ServiceAutomation.T4Templates.SOA.RequestMessage.tt", "1.0.0.2")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class CopyEAuctionRequestRequestMessage : AlneDex.BLTemplate.Services.Contracts.Eauctions.Generated.CopyEAuctionRequestRequestMessageGenerated {
+        
+        protected CopyEAuctionRequestRequestMessage() {
+        }
+        
+        public CopyEAuctionRequestRequestMessage(global::Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        public CopyEAuctionRequestRequestMessage(global::Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Eauctions {
+    using System.ServiceModel;
+    
+    /// <summary>
+    ///Response Message for the generic CreateCounterProposalsFromEAuction operation.
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Fenlalio.ServiceAutomation.T4Templates.SOA.ResponseMessage.tt", "1.0.0.2")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateCounterProposalsFromEAuctionResponseMessage : AlneDex.BLTemplate.Services.Contracts.Eauctions.Generated.CreateCounterProposalsFromEAuctionResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,22 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Eauctions {
+    using System.ServiceModel;
+    
+    /// <summary>
+    ///Request Message for the generic EauctionConcluded operation.
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Fenlalio.ServiceAutomation.T4Templates.SOA.RequestMessage.tt", "1.0.0.2")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class EauctionConcludedRequestMessage : AlneDex.BLTemplate.Services.Contracts.Eauctions.Generated.EauctionConcludedRequestMessageGenerated {
+        
+        protected EauctionConcludedRequestMessage() {
+        }
+        
+        public EauctionConcludedRequestMessage(global::Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        public EauctionConcludedRequestMessage(global::Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Eauctions {
+    using System.ServiceModel;
+    
+    /// <summary>
+    ///Response Message for the generic EauctionConcluded operation.
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Fenlalio.ServiceAutomation.T4Templates.SOA.ResponseMessage.tt", "1.0.0.2")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class EauctionConcludedResponseMessage : AlneDex.BLTemplate.Services.Contracts.Eauctions.Generated.EauctionConcludedResponseMessageGenerated {
+    }
+}

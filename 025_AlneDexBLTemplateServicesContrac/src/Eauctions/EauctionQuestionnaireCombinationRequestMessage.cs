@@ -1,0 +1,22 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Eauctions {
+    using System.ServiceModel;
+    
+    /// <summary>
+    ///Request Message for the generic EauctionQuestionnaireCombination operation.
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Fenlalio.ServiceAutomation.T4Templates.SOA.RequestMessage.tt", "1.0.0.2")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class EauctionQuestionnaireCombinationRequestMessage : AlneDex.BLTemplate.Services.Contracts.Eauctions.Generated.EauctionQuestionnaireCombinationRequestMessageGenerated {
+        
+        protected EauctionQuestionnaireCombinationRequestMessage() {
+        }
+        
+        public EauctionQuestionnaireCombinationRequestMessage(global::Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        public EauctionQuestionnaireCombinationRequestMessage(global::Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

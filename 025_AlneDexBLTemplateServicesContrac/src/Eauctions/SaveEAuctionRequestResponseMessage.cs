@@ -1,0 +1,13 @@
+using System.ServiceModel;
+using AlneDex.BLTemplate.Services.Contracts.Eauctions.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Eauctions
+{
+    /// <summary>
+    /// This is the concrete save response type.
+    /// </summary>
+    [MessageContract]
+    public class SaveEAuctionRequestResponseMessage : SaveEAuctionRequestResponseMessageGenerated
+    {
+    }
+}

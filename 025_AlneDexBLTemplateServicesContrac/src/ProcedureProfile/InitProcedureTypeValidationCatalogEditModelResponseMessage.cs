@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.ProcedureProfile
+{
+    [MessageContract()]
+    public partial class InitProcedureTypeValidationCatalogEditModelResponseMessage : InitProcedureTypeValidationCatalogEditModelResponseMessageGenerated
+    {
+    }
+}

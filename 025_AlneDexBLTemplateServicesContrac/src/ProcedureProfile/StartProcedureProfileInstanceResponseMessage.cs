@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary;
+using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
+using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.ProcedureProfile
+{
+    /// <summary>
+    /// Concrete response with a public constructor so the service can fill it.
+    /// </summary>
+    [MessageContract]
+    public class StartProcedureProfileInstanceResponseMessage : StartProcedureProfileInstanceResponseMessageGenerated
+    {
+        //---------------------------------------------------------------------
+        // Constructors
+        //---------------------------------------------------------------------		
+
+        public StartProcedureProfileInstanceResponseMessage() : base() {}
+
+        
+    }
+}

@@ -1,0 +1,50 @@
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.SOA;
+using AlneDex.BLTemplate.Services.Contracts.Tendering;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract] 
+    public partial class AddComparativeAnalysisItemRequestMessage : AddComparativeAnalysisItemRequestMessageGenerated
+    {
+        /// <summary>
+        /// Default Service constructor
+        /// </summary>
+        protected AddComparativeAnalysisItemRequestMessage()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Service constructor that builds the contract using the invoker authentication token
+        /// </summary>
+        public AddComparativeAnalysisItemRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Service constructor that builds the contract from an authenticated request authentication token
+        /// </summary>
+        public AddComparativeAnalysisItemRequestMessage(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+        }
+    }
+    [MessageContract]
+    public partial class AddComparativeAnalysisItemResponseMessage : AddComparativeAnalysisItemResponseMessageGenerated
+    {
+        /// <summary>
+        /// Default constructor for the response
+        /// </summary>
+        public AddComparativeAnalysisItemResponseMessage()
+        {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using System.Runtime;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.WCF.Validators;
+using Fenlalio.CommonLibrary.WCF.Utils;
+using Fenlalio.CommonLibrary.WCF;
+using Fenlalio.CommonLibrary.Services.Contracts.SOA;
+using System.ServiceModel;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+	/// <summary>
+	/// Thin subclass; its constructors forward to the generated base, and the protected one is kept
+	/// for serialization.
+	/// </summary>
+	[MessageContract]
+	public class ApplyRequestAmendmentToReplyRequestMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.ApplyRequestAmendmentToReplyRequestMessageGenerated
+	{
+		protected ApplyRequestAmendmentToReplyRequestMessage()
+		{
+		}
+		public ApplyRequestAmendmentToReplyRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+		{
+		}
+
+		public ApplyRequestAmendmentToReplyRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+		{
+		}
+	}
+}

@@ -1,0 +1,39 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    ///Services contract: Award Service
+    ///</summary>
+    [System.ServiceModel.MessageContract()]
+    public class AwardRemoveSelectionItemsRequestMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.AwardRemoveSelectionItemsRequestMessageGenerated
+    {
+        
+        /// <summary>
+        ///.Ctor AwardRemoveSelectionItemsRequestMessage, used by wcf framework
+        ///</summary>
+        protected AwardRemoveSelectionItemsRequestMessage()
+        {
+        }
+        
+        /// <summary>
+        ///.Ctor AwardRemoveSelectionItemsRequestMessage, used within business components
+        ///</summary>
+        /// <param name="reqCaller">
+        ///IRequestCaller implementation to be used for filling message caller context information
+        ///</param>
+        public AwardRemoveSelectionItemsRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        /// <summary>
+        ///.Ctor AwardRemoveSelectionItemsRequestMessage, in rare cases used within business components, when caller information must not be obtained from IRequestCaller implementation but  from information known in business components
+        ///</summary>
+        /// <param name="reqInfo">
+        ///Stores caller context information
+        ///</param>
+        public AwardRemoveSelectionItemsRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    ///Message Response Class
+    ///Services contract: Award Service
+    ///</summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class BiddersListExportToExcelRequestViewResponseMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.BiddersListExportToExcelRequestViewResponseMessageGenerated
+    {
+        
+        /// <summary>
+        /// Adds no members beyond its generated base.
+        /// </summary>
+        public BiddersListExportToExcelRequestViewResponseMessage()
+        {
+        }
+    }
+}

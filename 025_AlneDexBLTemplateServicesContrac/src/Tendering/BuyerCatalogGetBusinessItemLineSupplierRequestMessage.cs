@@ -1,0 +1,39 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    ///Services contract: Award Service
+    ///</summary>
+    [System.ServiceModel.MessageContract()]
+    public class BuyerCatalogGetBusinessItemLineSupplierRequestMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.BuyerCatalogGetBusinessItemLineSupplierRequestMessageGenerated
+    {
+        
+        /// <summary>
+        ///.Ctor BuyerCatalogGetBusinessItemLineSupplierRequestMessage, used by wcf framework
+        ///</summary>
+        protected BuyerCatalogGetBusinessItemLineSupplierRequestMessage()
+        {
+        }
+        
+        /// <summary>
+        ///.Ctor BuyerCatalogGetBusinessItemLineSupplierRequestMessage, used within business components
+        ///</summary>
+        /// <param name="reqCaller">
+        ///IRequestCaller implementation to be used for filling message caller context information
+        ///</param>
+        public BuyerCatalogGetBusinessItemLineSupplierRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        /// <summary>
+        ///.Ctor BuyerCatalogGetBusinessItemLineSupplierRequestMessage, in rare cases used within business components, when caller information must not be obtained from IRequestCaller implementation but  from information known in business components
+        ///</summary>
+        /// <param name="reqInfo">
+        ///Stores caller context information
+        ///</param>
+        public BuyerCatalogGetBusinessItemLineSupplierRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    ///Message Response Class
+    ///Services contract: Award Service
+    ///</summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class BuyerCatalogGetBusinessItemLineSupplierResponseMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.BuyerCatalogGetBusinessItemLineSupplierResponseMessageGenerated
+    {
+        
+        /// <summary>
+        /// Adds no members beyond its generated base.
+        /// </summary>
+        public BuyerCatalogGetBusinessItemLineSupplierResponseMessage()
+        {
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    ///Services contract: Award Service
+    ///</summary>
+    [System.ServiceModel.MessageContract()]
+    public class BuyerDossierCopyRequestMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.BuyerDossierCopyRequestMessageGenerated
+    {
+        
+        /// <summary>
+        ///.Ctor BuyerDossierCopyRequestMessage, used by wcf framework
+        ///</summary>
+        protected BuyerDossierCopyRequestMessage()
+        {
+        }
+        
+        /// <summary>
+        ///.Ctor BuyerDossierCopyRequestMessage, used within business components
+        ///</summary>
+        /// <param name="reqCaller">
+        ///IRequestCaller implementation to be used for filling message caller context information
+        ///</param>
+        public BuyerDossierCopyRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        /// <summary>
+        ///.Ctor BuyerDossierCopyRequestMessage, in rare cases used within business components, when caller information must not be obtained from IRequestCaller implementation but  from information known in business components
+        ///</summary>
+        /// <param name="reqInfo">
+        ///Stores caller context information
+        ///</param>
+        public BuyerDossierCopyRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

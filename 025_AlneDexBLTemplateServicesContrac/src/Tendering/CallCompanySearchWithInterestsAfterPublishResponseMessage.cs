@@ -1,0 +1,19 @@
+using System.ServiceModel;
+
+
+
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+	/// <summary>
+ 	/// <para>Auto-generated wrapper for the <see cref="CallCompanySearchWithInterestsAfterPublishResponseMessageGenerated" /> message.</para>
+ 	/// </summary>
+	/// <remarks>
+ 	/// This class allows you to provide custom implementation of the <see cref="CallCompanySearchWithInterestsAfterPublishResponseMessageGenerated" /> message.
+ 	/// </remarks>
+	[MessageContract()]
+	public partial class CallCompanySearchWithInterestsAfterPublishResponseMessage : CallCompanySearchWithInterestsAfterPublishResponseMessageGenerated
+	{
+	}
+}

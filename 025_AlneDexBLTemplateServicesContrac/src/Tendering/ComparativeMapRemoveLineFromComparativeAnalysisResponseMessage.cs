@@ -1,0 +1,7 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+  [System.ServiceModel.MessageContractAttribute()]
+  public partial class ComparativeMapRemoveLineFromComparativeAnalysisResponseMessage : Generated.ComparativeMapRemoveLineFromComparativeAnalysisResponseMessageGenerated
+  {
+  }
+}

@@ -1,0 +1,12 @@
+using System.ServiceModel;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Unwrapped reply with the same body members as the envelope-based reply analysis response.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    public class CreateReplyAnalysisFromInboxEnvelopeIdsResponseMessage : Generated.CreateReplyAnalysisFromInboxEnvelopeIdsResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,44 @@
+#pragma warning disable 1591
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    using System.ComponentModel.Composition;
+    using System.Diagnostics.CodeAnalysis;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA.DataContracts;
+    using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.Services.Contracts.Messages;
+    
+
+
+	/// <summary>
+	/// Hand-written extension point over the generated dossier message filter request.
+	/// </summary>
+	[MessageContract()]
+    public class FilterDossierMessagesRequestMessage : FilterDossierMessagesRequestMessageGenerated
+    {
+		/// <summary>
+		/// Protected to match the generated base constructor.
+		/// </summary>
+		protected FilterDossierMessagesRequestMessage()
+		{
+		}
+
+		/// <summary>
+		/// Forwards the caller to the generated constructor.
+		/// </summary>
+		public FilterDossierMessagesRequestMessage(global::Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller)
+            : base(reqCaller)
+		{
+		}
+
+		/// <summary>
+		/// Forwards request info to the generated constructor.
+		/// </summary>
+		public FilterDossierMessagesRequestMessage(global::Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo)
+            : base(reqInfo)
+		{
+		}
+}
+}

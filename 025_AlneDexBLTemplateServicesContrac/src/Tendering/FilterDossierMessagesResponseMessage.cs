@@ -1,0 +1,23 @@
+#pragma warning disable 1591
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    using System.ComponentModel.Composition;
+    using System.Diagnostics.CodeAnalysis;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA.DataContracts;
+    using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+	using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
+	using Fenlalio.CommonLibrary.Services.Contracts.Messages;
+	using Fenlalio.CommonLibrary.Services.Contracts.Auditing;
+
+
+	/// <summary>
+	/// HINT ("AlneDex.BLTemplate.NWKPZ020FilterDossierMessagesResponseMessage") 
+	/// </summary>
+	[MessageContract()]
+    public class FilterDossierMessagesResponseMessage : FilterDossierMessagesResponseMessageGenerated
+    {
+}
+}

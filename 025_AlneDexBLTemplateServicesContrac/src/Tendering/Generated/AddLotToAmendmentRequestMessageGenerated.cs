@@ -1,0 +1,127 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+
+using AlneDex.BLTemplate.Services.Contracts.Tendering;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
+{
+	/// <summary>
+	/// Request contract for adding a lot to an amendment; AmendmentId is nullable, so an absent id
+	/// serializes as nil.
+	/// </summary>
+	[MessageContract()]
+	public class AddLotToAmendmentRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+	{
+
+		private Nullable<long> _amendmentId;
+
+		private string _pPI;
+
+		private AlneDex.Services.Marketplace.Contracts.Tendering.LotDataContract _lotToAdd;
+
+		/// <summary>
+		/// Type, numeric id and string identifier together name the data sheet; all three are
+		/// optional.
+		/// </summary>
+		private Nullable<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract> _dataSheetType;
+
+		private Nullable<long> _dataSheetId;
+
+		private string _dataSheetIdentifier;
+
+		/// <summary>
+		/// Nullable, so omitting this leaves the stored setting unchanged rather than forcing
+		/// false.
+		/// </summary>
+		private Nullable<bool> _limitRepliesToSmallCompanies;
+
+		private Nullable<bool> _limitRepliesToSmallCompaniesByLot;
+
+		[NonSerialized()]
+		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+		protected AddLotToAmendmentRequestMessageGenerated() : base()
+		{
+		}
+		
+		public AddLotToAmendmentRequestMessageGenerated(IRequestCaller reqCaller) : base(reqCaller)
+		{
+		}
+
+		public AddLotToAmendmentRequestMessageGenerated(RequestMessageInfo reqInfo) : base(reqInfo)
+		{
+		}
+
+		[MessageBodyMember()]
+		public Nullable<long> AmendmentId
+		{
+			get { return _amendmentId; }
+			set { _amendmentId = value; }
+		}
+	
+		[MessageBodyMember()]
+		public string PPI
+		{
+			get { return _pPI; }
+			set { _pPI = value; }
+		}
+	
+		[MessageBodyMember()]
+		public AlneDex.Services.Marketplace.Contracts.Tendering.LotDataContract LotToAdd
+		{
+			get { return _lotToAdd; }
+			set { _lotToAdd = value; }
+		}
+	
+		[MessageBodyMember()]
+		public Nullable<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract> DataSheetType
+		{
+			get { return _dataSheetType; }
+			set { _dataSheetType = value; }
+		}
+	
+		[MessageBodyMember()]
+		public Nullable<long> DataSheetId
+		{
+			get { return _dataSheetId; }
+			set { _dataSheetId = value; }
+		}
+	
+		[MessageBodyMember()]
+		public string DataSheetIdentifier
+		{
+			get { return _dataSheetIdentifier; }
+			set { _dataSheetIdentifier = value; }
+		}
+	
+		[MessageBodyMember()]
+		public Nullable<bool> LimitRepliesToSmallCompanies
+		{
+			get { return _limitRepliesToSmallCompanies; }
+			set { _limitRepliesToSmallCompanies = value; }
+		}
+	
+		[MessageBodyMember()]
+		public Nullable<bool> LimitRepliesToSmallCompaniesByLot
+		{
+			get { return _limitRepliesToSmallCompaniesByLot; }
+			set { _limitRepliesToSmallCompaniesByLot = value; }
+		}
+
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return this._extensionDataField;
+			}
+			set
+			{
+				this._extensionDataField = value;
+			}
+		}
+
+	}
+}

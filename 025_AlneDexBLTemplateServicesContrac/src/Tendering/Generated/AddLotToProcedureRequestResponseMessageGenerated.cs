@@ -1,0 +1,74 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+
+using AlneDex.BLTemplate.Services.Contracts.Tendering;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
+{
+	/// <summary>
+	/// Same shape as the amendment lot response; keep the two in step if either changes.
+	/// </summary>
+	[MessageContract()]
+	public class AddLotToProcedureRequestResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+	{
+
+		private AlneDex.Services.Marketplace.Contracts.Tendering.LotSimpleViewDataContract _createdLot;
+
+		private int _requestVersionNumber;
+
+		private Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> _removedQuestions;
+
+		private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionHelperDataContract> _addedQuestionsList;
+
+		[NonSerialized()]
+		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+		[MessageBodyMember()]
+		public AlneDex.Services.Marketplace.Contracts.Tendering.LotSimpleViewDataContract CreatedLot
+		{
+			get { return _createdLot; }
+			set { _createdLot = value; }
+		}
+
+		[MessageBodyMember()]
+		public int RequestVersionNumber
+		{
+			get { return _requestVersionNumber; }
+			set { _requestVersionNumber = value; }
+		}
+
+		[MessageBodyMember()]
+		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> RemovedQuestions
+		{
+			get { return _removedQuestions; }
+			set { _removedQuestions = value; }
+		}
+
+		[MessageBodyMember()]
+		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionHelperDataContract> AddedQuestionsList
+		{
+			get { return _addedQuestionsList; }
+			set { _addedQuestionsList = value; }
+		}
+
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return this._extensionDataField;
+			}
+			set
+			{
+				this._extensionDataField = value;
+			}
+		}
+
+		public AddLotToProcedureRequestResponseMessageGenerated() : base()
+		{
+		}
+
+	}
+}

@@ -1,0 +1,58 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Common;
+    using System.ServiceModel;
+
+    [MessageContract()]
+    public partial class AwardBoQRemoveSelectionItemResponseMessageGenerated : ComparativeMapBaseBusinessTransactionResponseMessage, IExtensibleDataObject
+    {
+
+		/// <summary>
+		/// Lines affected by the deselection, so the caller can refresh just those rows after the
+		/// change.
+		/// </summary>
+		private CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.AwardItemLineDataContract> _linesToRefresh;		
+
+        /// <summary>
+        /// Not serialized; preserves unmodelled members for round-tripping.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// <para xml:lang="en">Wrapped property for LinesToRefresh</para>
+        /// </summary>
+        [MessageBodyMember()]
+        public CustomListDataContract< AlneDex.Services.Marketplace.Contracts.TenderingSupport.AwardItemLineDataContract > LinesToRefresh
+        {
+            get
+            {
+                // Can be null when the service sets no lines; check before iterating.
+                return this._linesToRefresh;
+            }
+            set
+            {this._linesToRefresh = value; }
+        }
+	
+        /// <summary>
+        /// <para xml:lang="en">Gets or sets the structure containing all custom data contract information.</para>
+        /// <para xml:lang="pt">Obtém ou estabelece a estrutura contendo toda a informação de "custom data contracts" (contratos de dados).</para>
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+
+    }
+}

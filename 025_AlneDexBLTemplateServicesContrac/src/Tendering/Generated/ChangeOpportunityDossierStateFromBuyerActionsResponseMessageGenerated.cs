@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Message;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
+{
+	/// <summary>
+	/// Reply to the buyer-action change. Success is a string and may be null.
+	/// </summary>
+	[MessageContract]
+	public class ChangeOpportunityDossierStateFromBuyerActionsResponseMessageGenerated : ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+	{
+		private string _success;
+
+		[NonSerialized()]
+		private ExtensionDataObject _extensionDataField;
+
+		[MessageBodyMember()]
+		public string Success
+		{
+			get
+			{
+				return _success;
+			}
+			set
+			{
+				_success = value;
+			}
+		}
+
+		public ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return _extensionDataField;
+			}
+			set
+			{
+				_extensionDataField = value;
+			}
+		}
+		
+		public ChangeOpportunityDossierStateFromBuyerActionsResponseMessageGenerated() : base() 
+		{
+		}
+	}
+}

@@ -1,0 +1,61 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated {
+    using AlneDex.BLTemplate.Services.Contracts.Tendering;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.Common;
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    /// Generated response that returns the created selection plus the lines to refresh.
+    /// </summary>
+    [System.ServiceModel.MessageContract()]
+    public class ComparativeMapAddSelectionItemFullReplyResponseMessageGenerated : ComparativeMapBaseBusinessTransactionResponseMessage, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        /// <summary>
+        /// Null if the service set nothing. Check it before use.
+        /// </summary>
+        private ComparativeAnalysisItemDataContract _createdFullSelection;
+        
+        /// <summary>
+        /// Lines the caller should redraw. The list may be null or empty.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<ComparativeMapLineDataContract> _linesToRefresh;
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public ComparativeAnalysisItemDataContract CreatedFullSelection {
+            get {
+                return this._createdFullSelection;
+            }
+            set {
+                this._createdFullSelection = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<ComparativeMapLineDataContract> LinesToRefresh {
+            get {
+                return this._linesToRefresh;
+            }
+            set {
+                this._linesToRefresh = value;
+            }
+        }
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,112 @@
+#pragma warning disable 1591
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.DataContracts;
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+
+	using AlneDex.BLTemplate.Services.Contracts.Tendering;
+
+	using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+	using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
+
+	/// <summary>
+	/// HINT ("AlneDex.BLTemplate.FilterInvitedPartiesByRegionSuppliersMatchResponseMessage") HINT ("AlneDex.BLTemplate.FilterInvitedPartiesByRegionSuppliersMatchResponseMessage")
+	/// </summary>
+	[MessageContract()]
+	public class FilterInvitedPartiesByRegionSuppliersMatchResponseMessageGenerated : global::Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+	{
+        
+		#pragma warning disable 1591
+    
+    
+	/// <summary>
+	/// A bool defaults to false, so an omitted element reads as failure.
+	/// </summary>
+	[MessageBodyMember()]
+
+        public bool Success
+        {
+            get
+            {
+                return _success;
+            }
+            
+            set
+            {
+                _success = value;
+            }
+        }
+		
+        private bool _success;
+    
+    
+	/// <summary>
+	/// Nullable, so "not computed" (null) differs from zero invited companies.
+	/// </summary>
+	[MessageBodyMember()]
+
+        public System.Nullable<int> NumberInvitedCompanies
+        {
+            get
+            {
+                return _numberInvitedCompanies;
+            }
+            
+            set
+            {
+                _numberInvitedCompanies = value;
+            }
+        }
+		
+        private System.Nullable<int> _numberInvitedCompanies;
+    
+    
+	/// <summary>
+	/// Reported separately from the total above. Each count is independent and either may be null.
+	/// </summary>
+	[MessageBodyMember()]
+
+        public System.Nullable<int> NumberDirectInvitedCompanies
+        {
+            get
+            {
+                return _numberDirectInvitedCompanies;
+            }
+            
+            set
+            {
+                _numberDirectInvitedCompanies = value;
+            }
+        }
+		
+        private System.Nullable<int> _numberDirectInvitedCompanies;
+#pragma warning restore 1591
+
+
+        /// <summary>
+        /// Stores unmapped members. It is kept out of binary serialization.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// IExtensibleDataObject member for round-tripping.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated {
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Generated class. It's not recommended to change this file, since subsequent changes will be lost in the next Wizard Wizard generation.
+    /// To change this class' content, change the partial file or inherited class instead.
+    /// </summary>
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    [MessageContractAttribute()]
+    public class InitDefineRequestIdModelRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        /// <summary>
+        /// The only body member. It names the controller init action for the define request id
+        /// screen.
+        /// </summary>
+        private string _controllerInitActionName;
+        
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Protected, for the serializer. Callers build the message through the public
+        /// constructors.
+        /// </summary>
+        protected InitDefineRequestIdModelRequestMessageGenerated() {
+        }
+        
+        public InitDefineRequestIdModelRequestMessageGenerated(IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        public InitDefineRequestIdModelRequestMessageGenerated(RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute()]
+        public string ControllerInitActionName {
+            get {
+                return this._controllerInitActionName;
+            }
+            set {
+                this._controllerInitActionName = value;
+            }
+        }
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Web;
+
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
+{
+    [MessageContract]
+    public partial class RemoveOtherDocumentsFromRequestResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract
+        ,IExtensibleDataObject
+    {
+        /// <summary>
+        /// No body members of its own; only base members and extension data are returned.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+        /// <summary>
+        /// Keeps unknown members across a round trip.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Web;
+
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
+{
+    [MessageContract]
+    public partial class RemovePhaseFromRequestResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract
+        ,IExtensibleDataObject
+    {
+        private bool _success;
+        /// <summary>
+        /// Defaults to false, so a reply where this was never set reads as a failure.
+        /// </summary>
+        [MessageBodyMember]  public bool Success
+        {
+            get { return _success; }
+            set { _success = value; }
+        }
+        /// <summary>
+        /// Left out of binary serialization; WCF round trips unknown members through
+        /// IExtensibleDataObject.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Data structure used for request messages on CBIOrganizationService. GetAllowShowNotInterestAfterShowInterestByPPIUniqueIdentifier method
+    /// </summary>
+    [MessageContract]
+    public class GetAllowShowNotInterestAfterShowInterestByPPIUniqueIdentifierRequestMessage : GetAllowShowNotInterestAfterShowInterestByPPIUniqueIdentifierRequestMessageGenerated
+    {
+        #region Constructors
+        /// <summary>
+        /// Serialization only. It is not to be used in code by user.
+        /// </summary>
+        protected GetAllowShowNotInterestAfterShowInterestByPPIUniqueIdentifierRequestMessage() : base() { }
+
+        /// <summary>
+        /// Initialize the request message within the caller context.
+        /// </summary>
+        /// <param name="reqCaller">Request caller context.</param>
+        public GetAllowShowNotInterestAfterShowInterestByPPIUniqueIdentifierRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+
+        /// <summary>
+        /// Initialize the request with all arguments available.
+        /// </summary>
+        /// <param name="reqInfo">Request caller information.</param>
+        public GetAllowShowNotInterestAfterShowInterestByPPIUniqueIdentifierRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+
+        #endregion Constructors
+    }
+}

@@ -1,0 +1,13 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using System.ServiceModel;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Data structure used for response messages on CBIOrganizationService. GetAllowShowNotInterestAfterShowInterestByPPIUniqueIdentifier method
+    /// </summary>
+    [MessageContract]
+    public class GetAllowShowNotInterestAfterShowInterestByPPIUniqueIdentifierResponseMessage : GetAllowShowNotInterestAfterShowInterestByPPIUniqueIdentifierResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Response contract for the summary; members live in the generated base.
+    /// </summary>
+    [MessageContract]
+    public class GetComparativeAnalysisResumeInformationResponseMessage : GetComparativeAnalysisResumeInformationResponseMessageGenerated
+    {
+        /// <summary>
+        /// Public parameterless constructor used by service code and the serializer.
+        /// </summary>
+        public GetComparativeAnalysisResumeInformationResponseMessage() : base() { }
+    }
+}

@@ -1,0 +1,18 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Response contract for supplier answers; members live in the generated base.
+    /// </summary>
+    [MessageContract]
+    public class GetComparativeAnalysisSupplierQuestionAnswersResponseMessage : GetComparativeAnalysisSupplierQuestionAnswersResponseMessageGenerated
+    {
+        /// <summary>
+        /// Public parameterless constructor used by service code and the serializer.
+        /// </summary>
+        public GetComparativeAnalysisSupplierQuestionAnswersResponseMessage() : base() { }
+    }
+}

@@ -1,0 +1,34 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Linq;
+using Fenlalio.CommonLibrary.RefData;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Parties;
+using Fenlalio.ReferenceData;
+
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Community.Contracts.Discussion;
+using AlneDex.Services.Community.Contracts.Discussion.Rating;
+using AlneDex.Services.Community.Contracts.FileLibrary;
+using AlneDex.CommonBusiness.Services.Contracts.Logging;
+using AlneDex.CommonBusiness.Services.Contracts.Content.Xml;
+using AlneDex.Services.Marketplace.Configuration;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class GetContractDocumentsZipResponseMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.GetContractDocumentsZipResponseMessageGenerated
+    {
+        
+        /// <summary>
+        /// Public parameterless constructor so WCF can create the response when deserializing; the
+        /// zip document id stays 0 until the service sets it.
+        /// </summary>
+        public GetContractDocumentsZipResponseMessage():
+                base()
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Linq;
+using Fenlalio.CommonLibrary.RefData;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Parties;
+using Fenlalio.ReferenceData;
+
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Community.Contracts.Discussion;
+using AlneDex.Services.Community.Contracts.Discussion.Rating;
+using AlneDex.Services.Community.Contracts.FileLibrary;
+using AlneDex.CommonBusiness.Services.Contracts.Logging;
+using AlneDex.CommonBusiness.Services.Contracts.Content.Xml;
+using AlneDex.Services.Marketplace.Configuration;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class GetInvitedPartiesByInvitationConfigResponseMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.GetInvitedPartiesByInvitationConfigResponseMessageGenerated
+    {
+        
+        /// <summary>
+        /// Needed by WCF; every member stays null until the service sets it.
+        /// </summary>
+        public GetInvitedPartiesByInvitationConfigResponseMessage():
+                base()
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Services.Contracts.Generic;
+using AlneDex.BLTemplate.Services.Contracts.Tendering;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Convert;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+[MessageContract]
+public partial class GetInvitedPartiesByPPICompCodeResponseMessage : GetInvitedPartiesByPPICompCodeResponseMessageGenerated
+{
+}
+
+}

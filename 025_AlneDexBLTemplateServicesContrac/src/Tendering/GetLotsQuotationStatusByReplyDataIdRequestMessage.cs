@@ -1,0 +1,29 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Services.Contracts.Generic;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+[MessageContract]
+public partial class GetLotsQuotationStatusByReplyDataIdRequestMessage : GetLotsQuotationStatusByReplyDataIdRequestMessageGenerated
+{
+	/// <summary>
+	/// Pass-through constructors that keep the generated signatures.
+	/// </summary>
+	protected GetLotsQuotationStatusByReplyDataIdRequestMessage() : base() 
+	{ 
+	}
+
+	public GetLotsQuotationStatusByReplyDataIdRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+	{ 
+	}
+
+	public GetLotsQuotationStatusByReplyDataIdRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) 
+	{ 
+	}
+
+}
+
+}

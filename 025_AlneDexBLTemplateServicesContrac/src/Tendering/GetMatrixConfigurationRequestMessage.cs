@@ -1,0 +1,29 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Services.Contracts.Generic;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+[MessageContract]
+public partial class GetMatrixConfigurationRequestMessage : GetMatrixConfigurationRequestMessageGenerated
+{
+	/// <summary>
+	/// Pass-through constructors mirroring the generated base.
+	/// </summary>
+	protected GetMatrixConfigurationRequestMessage() : base() 
+	{ 
+	}
+
+	public GetMatrixConfigurationRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+	{ 
+	}
+
+	public GetMatrixConfigurationRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) 
+	{ 
+	}
+
+}
+
+}

@@ -1,0 +1,29 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Services.Contracts.Generic;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+[MessageContract]
+public partial class GetMyRidesByPublicOperationCodeRequestMessage : GetMyRidesByPublicOperationCodeRequestMessageGenerated
+{
+	protected GetMyRidesByPublicOperationCodeRequestMessage() : base() 
+	{ 
+	}
+
+	/// <summary>
+	/// Forwards the caller to the generated constructor.
+	/// </summary>
+	public GetMyRidesByPublicOperationCodeRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+	{ 
+	}
+
+	public GetMyRidesByPublicOperationCodeRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) 
+	{ 
+	}
+
+}
+
+}

@@ -1,0 +1,38 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Patterns.Behavioral.Command;
+using Fenlalio.CommonLibrary.DAO.Filters;
+using Fenlalio.CommonLibrary.Reflection;
+using Fenlalio.CommonLibrary.Services.Contracts.ApplicationLogging;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Workspace;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.Services.Community.Contracts.Industries;
+using AlneDex.Services.Community.Contracts.Companies;
+using Microsoft.VisualBasic;
+using AlneDex.Services.Community.Contracts.Contributors;
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Editable subclass whose constructors mirror the generated request's.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class GetReplyAnalysisByRideAndBudgetUniqueIdentifierRequestMessage : GetReplyAnalysisByRideAndBudgetUniqueIdentifierRequestMessageGenerated
+    {
+        protected GetReplyAnalysisByRideAndBudgetUniqueIdentifierRequestMessage() : 
+                base()
+        {
+        }
+        public GetReplyAnalysisByRideAndBudgetUniqueIdentifierRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        public GetReplyAnalysisByRideAndBudgetUniqueIdentifierRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

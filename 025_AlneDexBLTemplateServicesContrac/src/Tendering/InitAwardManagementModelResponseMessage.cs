@@ -1,0 +1,10 @@
+using System.ServiceModel;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public class InitAwardManagementModelResponseMessage : InitAwardManagementModelResponseMessageGenerated
+    {
+    }
+}

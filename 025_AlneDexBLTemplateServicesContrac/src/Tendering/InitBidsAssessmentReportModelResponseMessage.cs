@@ -1,0 +1,11 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering;
+
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using AlneDex.Services.Marketplace.Contracts.Office;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.SOA;
+
+
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public partial class InitBidsAssessmentReportModelResponseMessage : InitBidsAssessmentReportModelResponseMessageGenerated {
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Generated;
+    using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+    /// <summary>
+    /// Message for the operation GetProcedureRequestOpeningPhasesConfigModel (Service ProcedureRequest).
+    /// </summary>
+    [MessageContract]
+    public class InitProcedureRequestOpeningPhasesConfigModelResponseMessage : InitProcedureRequestOpeningPhasesConfigModelResponseMessageGenerated
+    {
+
+    }
+}

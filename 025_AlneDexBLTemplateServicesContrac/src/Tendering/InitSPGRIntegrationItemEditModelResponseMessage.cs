@@ -1,0 +1,13 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+    /// <summary>
+    /// Message for Controller InitSPGRIntegrationItemEdit action.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class InitSPGRIntegrationItemEditModelResponseMessage : InitSPGRIntegrationItemEditModelResponseMessageGenerated
+    {
+    }
+}

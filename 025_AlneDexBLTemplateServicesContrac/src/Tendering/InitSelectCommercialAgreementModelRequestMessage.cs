@@ -1,0 +1,44 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using System.CodeDom.Compiler;
+using Fenlalio.CommonLibrary.Services.Contracts.CommonMappings;
+using System.Xml.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Companies;
+using Fenlalio.CommonLibrary.Services.Contracts.Side;
+using Fenlalio.ReferenceData.Services.Contracts.Codebooks_ReferenceData;
+using Fenlalio.CommonLibrary.Services.Contracts.Audit;
+using Fenlalio.CommonLibrary.Services.Contracts.Marketplace;
+using Fenlalio.CommonLibrary.Services.Contracts.SearchEntities.Tendering;
+using AlneDex.Services.Community.Contracts.SupportData;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering{
+   /// <summary>
+   /// Class representing request message to service operation InitSelectCommercialAgreementModel
+   /// </summary>
+   [MessageContractAttribute()]
+   public class InitSelectCommercialAgreementModelRequestMessage: InitSelectCommercialAgreementModelRequestMessageGenerated{
+   
+   
+      /// <summary>
+      /// Protected constructor called from deserialization
+      /// </summary>
+      protected InitSelectCommercialAgreementModelRequestMessage() : base(){
+      }
+      
+      /// <summary>
+      /// Constructor which sets common parameters.
+      /// </summary>
+      /// <param name="reqCaller">caller which initiates invocation of the service operation InitSelectCommercialAgreementModel</param>
+      public InitSelectCommercialAgreementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller){
+      }
+      
+      /// <summary>
+      /// Constructor which sets common parameters and all parameters which are send to the service operation.
+      /// </summary>
+      /// <param name="reqInfo">information needed to build all required data for service operation to be invoked</param>
+      public InitSelectCommercialAgreementModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo){
+      }
+   }
+}

@@ -1,0 +1,22 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using System.CodeDom.Compiler;
+using Fenlalio.CommonLibrary.Services.Contracts.CommonMappings;
+using System.Xml.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Side;
+using Fenlalio.ReferenceData.Services.Contracts.Codebooks_ReferenceData;
+using Fenlalio.CommonLibrary.Services.Contracts.Audit;
+using Fenlalio.CommonLibrary.Services.Contracts.Community;
+using Fenlalio.CommonLibrary.Services.Contracts.SearchEntities.Tendering;
+using Fenlalio.CommonLibrary.Services.Contracts.Marketplace;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering{
+   /// <summary>
+   /// Class representing response from service operation InitSelectEvaluationSystemModel
+   /// </summary>
+   [MessageContractAttribute()]
+   public class InitSelectEvaluationSystemModelResponseMessage: InitSelectEvaluationSystemModelResponseMessageGenerated{
+   }
+}

@@ -1,0 +1,10 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using System.ServiceModel;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{	
+	[MessageContract(WrapperName = "InitSupplierEvaluationManagementBulkActionModelResponseMessage")]
+	public partial class InitSupplierEvaluationManagementBulkActionModelResponseMessage : InitSupplierEvaluationManagementBulkActionModelResponseMessageGenerated
+    {
+	}
+}

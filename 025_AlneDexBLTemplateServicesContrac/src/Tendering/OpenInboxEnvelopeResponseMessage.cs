@@ -1,0 +1,18 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Common;
+    using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+    
+
+
+    /// <summary>
+    /// Editable subclass with no members of its own.
+    /// </summary>
+    [MessageContract()]
+    public class OpenInboxEnvelopeResponseMessage : OpenInboxEnvelopeResponseMessageGenerated
+                                                            {
+
+
+    }
+}

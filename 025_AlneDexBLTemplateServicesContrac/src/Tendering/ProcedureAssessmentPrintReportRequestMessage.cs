@@ -1,0 +1,42 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Editable part of the generated pair. Constructors have to be repeated here because C# does
+    /// not inherit them.
+    /// </summary>
+    [MessageContract(IsWrapped = false)]
+    public class ProcedureAssessmentPrintReportRequestMessage : ProcedureAssessmentPrintReportRequestMessageGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// This constructor is used by WCF client service and it should not be used otherwise.
+        /// </summary>
+        protected ProcedureAssessmentPrintReportRequestMessage() { }
+
+
+
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        public ProcedureAssessmentPrintReportRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// This method is never used in the application framework as we are always using constructor which takes IRequestCaller instance.
+        /// We will, however, support this constructor just for complete object construction capabilities.
+        /// </summary>
+        /// <param name="reqInfo">Request meta object.</param>
+        public ProcedureAssessmentPrintReportRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+
+        #endregion
+    }
+}

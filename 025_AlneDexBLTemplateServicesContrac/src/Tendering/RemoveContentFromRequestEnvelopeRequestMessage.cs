@@ -1,0 +1,37 @@
+using System.ServiceModel;
+
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+	// this code is partial and will not get re-generated.
+	// use it to add your own functionality to the generated code
+    public partial class RemoveContentFromRequestEnvelopeRequestMessage: RemoveContentFromRequestEnvelopeRequestMessageGenerated
+    {
+        /// <summary>
+        /// Protected constructor for the serializer.
+        /// </summary>
+        protected RemoveContentFromRequestEnvelopeRequestMessage() {}
+        
+        /// <summary>
+        /// Passes the caller to the base for the header.
+        /// </summary>
+        public RemoveContentFromRequestEnvelopeRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+			// this is useful for instantiating the message with the given request caller. This sets the request info on the custom header
+        }
+
+        /// <summary>
+        /// Passes the request info to the base for the header.
+        /// </summary>
+        public RemoveContentFromRequestEnvelopeRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+			// this is useful for instantiating the message with the given request info. This sets the request info on the custom header
+        }
+    }
+}

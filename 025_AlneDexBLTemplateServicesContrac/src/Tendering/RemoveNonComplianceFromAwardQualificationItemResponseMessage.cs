@@ -1,0 +1,15 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering {
+    using System.CodeDom.Compiler;
+    using System.Diagnostics.CodeAnalysis;
+    using System;
+    using System.ServiceModel;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    
+    
+    /// <summary>
+    ///Represents /the WCF Action return message for the service method RemoveNonComplianceFromAwardQualificationItem of namespace AlneDex.BLTemplate.Services.Contracts.Tendering.  
+    ///</summary>
+    [MessageContract()]
+    public class RemoveNonComplianceFromAwardQualificationItemResponseMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.RemoveNonComplianceFromAwardQualificationItemResponseMessageGenerated {
+    }
+}

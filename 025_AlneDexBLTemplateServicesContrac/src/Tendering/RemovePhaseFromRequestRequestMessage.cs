@@ -1,0 +1,30 @@
+using System.Web;
+
+
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+ 
+
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    [MessageContract]
+    public partial class RemovePhaseFromRequestRequestMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.RemovePhaseFromRequestRequestMessageGenerated
+    {
+        /// <summary>
+        /// Protected so callers must build the request with a caller or request info.
+        /// </summary>
+        protected RemovePhaseFromRequestRequestMessage() : base() {}
+        /// <summary>
+        /// Passes the caller to the base request contract.
+        /// </summary>
+        public RemovePhaseFromRequestRequestMessage(IRequestCaller reqCaller): base(reqCaller) {}
+        /// <summary>
+        /// Builds the request from existing request info.
+        /// </summary>
+        public RemovePhaseFromRequestRequestMessage(RequestMessageInfo reqInfo): base(reqInfo) {}
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+    
+    
+    [MessageContractAttribute()]
+    public partial class ReplyExportResponseMessage : ReplyExportResponseMessageGenerated
+    {
+    }
+}

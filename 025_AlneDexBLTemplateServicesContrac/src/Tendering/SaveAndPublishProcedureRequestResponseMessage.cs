@@ -1,0 +1,13 @@
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    using System.ServiceModel;
+
+    /// <summary>
+    /// Custom extension of the generated method SaveAndPublishProcedureRequestResponseMessage
+    /// you can use it to add new behavior to the contract
+    /// </summary>
+    [MessageContract]
+    public class SaveAndPublishProcedureRequestResponseMessage : AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.SaveAndPublishProcedureRequestResponseMessageGenerated
+    {
+    }
+}

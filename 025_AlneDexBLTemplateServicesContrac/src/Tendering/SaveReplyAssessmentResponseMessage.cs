@@ -1,0 +1,12 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Message contract implementation class for SaveReplyAssessmentResponseMessage.
+    /// </summary>
+    [System.ServiceModel.MessageContract]
+    public class SaveReplyAssessmentResponseMessage : SaveReplyAssessmentResponseMessageGenerated
+    {
+    }
+}

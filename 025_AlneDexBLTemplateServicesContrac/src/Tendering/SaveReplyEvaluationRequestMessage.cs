@@ -1,0 +1,37 @@
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Message contract implementation class for SaveReplyEvaluationRequestMessage.
+    /// </summary>
+    [System.ServiceModel.MessageContract]
+    public class SaveReplyEvaluationRequestMessage : SaveReplyEvaluationRequestMessageGenerated
+    {
+        /// <summary>
+        /// Default constructor.
+        /// 
+        /// WARNING: This constructor is only used by serializers and should not be directly used by the developer.
+        /// </summary>
+        protected SaveReplyEvaluationRequestMessage()
+        {
+        }
+
+        /// <summary>
+        /// Builds the request for a caller; the reply evaluation and owners are set afterwards on
+        /// the generated base.
+        /// </summary>
+        public SaveReplyEvaluationRequestMessage(
+            Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller)
+            : base(reqCaller)
+        { }
+
+        /// <summary>
+        /// Builds the request from existing request information, passed unchanged to the generated
+        /// base.
+        /// </summary>
+        public SaveReplyEvaluationRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        { }
+    }
+}

@@ -1,0 +1,10 @@
+using System.ServiceModel;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering {
+    /// <summary>
+    /// Hand-written subclass of the generated ride response. It adds no members.
+    /// </summary>
+    [MessageContract]
+    public class SaveRideInMarketplaceResponseMessage : SaveRideInMarketplaceResponseMessageGenerated { public SaveRideInMarketplaceResponseMessage() { } }
+}

@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering {
+   [MessageContract()]
+   [System.Diagnostics.CodeAnalysis.SuppressMessage("MessageContractAnalyzer", "VT0001:DataContractShouldHaveTypeName", Justification="The class has a custom name already.")]
+   [System.Diagnostics.CodeAnalysis.SuppressMessage("MessageContractAnalyzer", "VT0002:DataContractShouldHaveNamespace", Justification="The class has a custom namespace already.")]
+   public partial class ValidateNegotiationReplyQuestionnaireRequestMessage : ValidateNegotiationReplyQuestionnaireRequestMessageGenerated {
+      /// <summary>
+      /// Matches the protected base constructor.
+      /// </summary>
+      protected ValidateNegotiationReplyQuestionnaireRequestMessage() {}
+      
+      /// <summary>
+      /// Forwards the caller, because constructors are not inherited.
+      /// </summary>
+      public ValidateNegotiationReplyQuestionnaireRequestMessage(IRequestCaller reqCaller) : 
+               base(reqCaller) {
+      }
+      
+      public ValidateNegotiationReplyQuestionnaireRequestMessage(RequestMessageInfo reqInfo) : 
+               base(reqInfo) {
+      }
+   }
+}

@@ -1,0 +1,33 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering {
+	/// <summary>
+	/// This service validates the if there is an already open evaluation process
+	/// for the procedure request
+	/// </summary>
+	[MessageContract]
+	public class ValidateProcedureRequestEvaluationRequestMessage : ValidateProcedureRequestEvaluationRequestMessageGenerated {
+		#region ctor
+		/// <summary>
+		/// Default constructor
+		/// </summary>
+		protected ValidateProcedureRequestEvaluationRequestMessage() : base() {}
+
+		/// <summary>
+		/// Constructor that receives a request caller like a session token or a
+		/// user token.
+		/// </summary>
+		/// <param name="reqCaller">The request caller object.</param>
+		public ValidateProcedureRequestEvaluationRequestMessage(IRequestCaller reqCaller) : base(reqCaller) {}
+ 
+		/// <summary>
+		/// Builds the message with the required info.
+		/// </summary>
+		/// <param name="reqInfo">The info about the service call.</param>
+		public ValidateProcedureRequestEvaluationRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) {}
+		#endregion
+
+	}
+}

@@ -1,0 +1,33 @@
+using System.Linq;
+using System.ServiceModel;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+	/// <summary>
+	/// A service message will be used for all exchanges from and to the service. It will be a wrapper to all data contract participating in the request.
+	/// As the fields defined here are constant along requests it is best to see the properties of the request message ( <i>exposed here by the request message</i> ) 
+	/// <i>- the Env.ValidateToCreateBuyerDossier() method - if one wants to check for request message parameters</i>.
+	/// </summary>
+	[MessageContract]
+	public class ValidateToCreateBuyerDossierRequestMessage : ValidateToCreateBuyerDossierRequestMessageGenerated
+	{ 
+		#region Constructors
+		/// <summary>
+		/// Protected to keep callers from building a request without caller or request info.
+		/// </summary>
+		protected ValidateToCreateBuyerDossierRequestMessage() : base() { }
+
+		/// <summary>
+		/// Forwards to the generated base; custom additions go in this class so regeneration does
+		/// not overwrite them.
+		/// </summary>
+		public ValidateToCreateBuyerDossierRequestMessage(IRequestCaller reqCaller) : base(reqCaller){}
+		
+		/// <param name="reqInfo">Represents the request call information such as session. See the <see cref="RequestMessageInfo"/>.</param>
+		public ValidateToCreateBuyerDossierRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo){}
+		#endregion
+	}
+
+}

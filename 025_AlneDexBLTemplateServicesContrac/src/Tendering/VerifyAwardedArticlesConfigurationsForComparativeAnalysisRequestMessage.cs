@@ -1,0 +1,34 @@
+using System.Linq;
+using System.ServiceModel;
+using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.Tendering
+{
+	/// <summary>
+	/// A service message will be used for all exchanges from and to the service. It will be a wrapper to all data contract participating in the request.
+	/// As the fields defined here are constant along requests it is best to see the properties of the request message ( <i>exposed here by the request message</i> ) 
+	/// <i>- the Env.VerifyAwardedArticlesConfigurationsForComparativeAnalysis() method - if one wants to check for request message parameters</i>.
+	/// </summary>
+	[MessageContract]
+	public class VerifyAwardedArticlesConfigurationsForComparativeAnalysisRequestMessage : VerifyAwardedArticlesConfigurationsForComparativeAnalysisRequestMessageGenerated
+	{ 
+		#region Constructors
+		/// <summary>
+		/// Protected so a request cannot be built without caller or request info outside
+		/// serialization.
+		/// </summary>
+		protected VerifyAwardedArticlesConfigurationsForComparativeAnalysisRequestMessage() : base() { }
+
+		/// <summary>
+		/// Forwards to the generated base; extend this class rather than the generated file, which
+		/// may be regenerated.
+		/// </summary>
+		public VerifyAwardedArticlesConfigurationsForComparativeAnalysisRequestMessage(IRequestCaller reqCaller) : base(reqCaller){}
+		
+		/// <param name="reqInfo">Represents the request call information such as session. See the <see cref="RequestMessageInfo"/>.</param>
+		public VerifyAwardedArticlesConfigurationsForComparativeAnalysisRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo){}
+		#endregion
+	}
+
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated
+{
+    /// <summary>
+    ///  Message contract
+    /// </summary>
+    [MessageContract()]
+    public partial class InitSingleAttachmentQuestionSupplierModelRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+    {
+        #region Protected Members
+
+        /// <summary>
+        /// PIMId (will be filled)
+        /// </summary>
+        private string _pIMId;
+
+        /// <summary>
+        /// BusinessItem (will be filled)
+        /// </summary>
+        private BusinessItemDataContract _businessItem;
+
+        /// <summary>
+        /// ControllerInitActionName (will be filled)
+        /// </summary>
+        private string _controllerInitActionName;
+
+        /// <summary>
+        /// Excluded from binary serialization, so unknown message data held here never goes with
+        /// binary copies.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Empty constructor (for serialization)
+        /// </summary>
+        protected InitSingleAttachmentQuestionSupplierModelRequestMessageGenerated() { }
+
+        #endregion
+
+        #region Ctor
+
+        /// <summary>
+        /// Constructs a wrapper with the specified request caller
+        /// </summary>
+        /// <param name="reqCaller">Request caller information</param>
+        public InitSingleAttachmentQuestionSupplierModelRequestMessageGenerated(IRequestCaller reqCaller) : base(reqCaller) { }
+        /// <summary>
+        /// Constructs a wrapper with the specified request message information
+        /// </summary>
+        /// <param name="reqInfo">Request information</param>
+        public InitSingleAttachmentQuestionSupplierModelRequestMessageGenerated(RequestMessageInfo reqInfo) : base(reqInfo) { }
+
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Spelled PIMId here but PimId in the buyer variant; serialized names follow the property
+        /// names, so the two requests differ on the wire.
+        /// </summary>
+        [MessageBodyMember()]
+        public string PIMId
+        {
+            get { return this._pIMId; }
+            set { this._pIMId = value; }
+        }
+
+        /// <summary>
+        /// Unlike the other requests shown, this one also sends a business item; it may be null,
+        /// and this contract does not check it.
+        /// </summary>
+        [MessageBodyMember()]
+        public BusinessItemDataContract BusinessItem
+        {
+            get { return this._businessItem; }
+            set { this._businessItem = value; }
+        }
+
+        /// <summary>
+        /// A separate body member; caller details travel on the base request type through the
+        /// constructors.
+        /// </summary>
+        [MessageBodyMember()]
+        public string ControllerInitActionName
+        {
+            get { return this._controllerInitActionName; }
+            set { this._controllerInitActionName = value; }
+        }
+
+        /// <summary>
+        /// Holds undeclared incoming elements so extra sender data is kept on a round trip.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return this._extensionDataField; }
+            set { this._extensionDataField = value; }
+        }
+
+        #endregion
+    }
+}

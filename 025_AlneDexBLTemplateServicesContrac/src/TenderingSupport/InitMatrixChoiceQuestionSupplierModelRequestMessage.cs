@@ -1,0 +1,25 @@
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.PExceptions;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Contracts;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated;
+
+    /// <summary>
+    /// Public request type for the supplier matrix-choice editor, built with caller context passed
+    /// to the base.
+    /// </summary>
+    [MessageContract()]
+    public class InitMatrixChoiceQuestionSupplierModelRequestMessage : InitMatrixChoiceQuestionSupplierModelRequestMessageGenerated {
+        
+        protected InitMatrixChoiceQuestionSupplierModelRequestMessage() { }
+        public InitMatrixChoiceQuestionSupplierModelRequestMessage(IRequestCaller reqCaller)
+    : base(reqCaller)
+    { }
+ public InitMatrixChoiceQuestionSupplierModelRequestMessage(RequestMessageInfo reqInfo)
+    : base(reqInfo)
+    { }
+    }
+}

@@ -1,0 +1,25 @@
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.PExceptions;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Contracts;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated;
+
+    /// <summary>
+    /// Public request type for the supplier multiple-choice editor. The protected constructor
+    /// serves serialization; callers supply caller context.
+    /// </summary>
+    [MessageContract()]
+    public class InitMultipleChoiceQuestionSupplierEditModelRequestMessage : InitMultipleChoiceQuestionSupplierEditModelRequestMessageGenerated {
+        
+        protected InitMultipleChoiceQuestionSupplierEditModelRequestMessage() { }
+        public InitMultipleChoiceQuestionSupplierEditModelRequestMessage(IRequestCaller reqCaller)
+    : base(reqCaller)
+    { }
+ public InitMultipleChoiceQuestionSupplierEditModelRequestMessage(RequestMessageInfo reqInfo)
+    : base(reqInfo)
+    { }
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated;
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    /// Customisation point for the generated response. Members added here survive regeneration.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class InitPaymentModeQuestionBuyerModelResponseMessage : InitPaymentModeQuestionBuyerModelResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport
+{
+    using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated;
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    /// Customisation point that survives regeneration of the generated base.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class InitPaymentTermQuestionBuyerModelResponseMessage : InitPaymentTermQuestionBuyerModelResponseMessageGenerated
+    {
+    }
+}

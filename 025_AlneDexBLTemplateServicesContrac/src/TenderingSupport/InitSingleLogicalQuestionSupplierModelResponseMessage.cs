@@ -1,0 +1,10 @@
+namespace AlneDex.BLTemplate.Services.Contracts.TenderingSupport {
+    using System.ServiceModel;
+    
+    /// <summary>
+    /// Hand-written extension point; regenerating the base leaves it untouched.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class InitSingleLogicalQuestionSupplierModelResponseMessage : AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated.InitSingleLogicalQuestionSupplierModelResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+	/// <summary>
+	///     A fórmula que recupera o valor absoluto de um tipo numérico.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.models.example/mdastudio/models/expressionsModel")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.models.example/mdastudio/models/expressionsModel", IsNullable = true)]
+	public class AbsExpression : AbsExpressionGenerated
+	{
+	}
+}

@@ -1,0 +1,21 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class BindingRefCollectionGenerated {
+        private System.Collections.Generic.List<BindingRef> bindingField;
+
+        [System.Xml.Serialization.XmlElementAttribute("Binding")]
+        public virtual System.Collections.Generic.List<BindingRef> Binding {
+            get {
+                return this.bindingField;
+            }
+            set {
+                this.bindingField = value;
+            }
+        }
+    }
+}

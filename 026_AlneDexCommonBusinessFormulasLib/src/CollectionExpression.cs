@@ -1,0 +1,16 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FirstCollectionExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FirstOrDefaultCollectionExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IsEmptyCollectionExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetCollectionItemExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LastCollectionExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LastOrDefaultCollectionExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetCollectionItemOrDefaultExpression))]
+    public abstract class CollectionExpression : CollectionExpressionGenerated {
+    }
+}

@@ -1,0 +1,43 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions {
+    using System.Text;
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    public class ExpExpression : ExpExpressionGenerated {
+
+        #region Public Methods
+
+        public override string GetCSharpExpression(bool useValueWrapper, ApplicationScopeEnum layer)
+        {
+            var sb = new StringBuilder();
+            sb.Append("(");
+            sb.Append("System.Convert.ToDecimal(");
+            sb.Append("System.Math.Pow(");
+            sb.Append("System.Convert.ToDouble(");
+            sb.Append(this.FirstArg.GetCSharpExpression(false, layer));
+            sb.Append(")");
+            sb.Append(", ");
+            sb.Append("System.Convert.ToDouble(");
+            sb.Append(this.SecondArg.GetCSharpExpression(false, layer));
+            sb.Append(")");
+            sb.Append(")");
+            sb.Append(")");
+            sb.Append(")");
+            return sb.ToString();
+        }
+        public override string GetFriendlyExpression()
+        {
+            var sb = new StringBuilder();
+            sb.Append("(");
+            sb.Append(this.FirstArg.GetFriendlyExpression());
+            sb.Append("^");
+            sb.Append(this.SecondArg.GetFriendlyExpression());
+            sb.Append(")");
+            return sb.ToString();
+        }
+
+        #endregion //Public Methods
+    }
+}

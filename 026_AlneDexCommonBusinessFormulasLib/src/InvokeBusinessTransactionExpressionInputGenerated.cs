@@ -1,0 +1,39 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    public partial class InvokeBusinessTransactionExpressionInputGenerated
+    {
+        private ExpressionChoice valueField;
+
+        private string nameField;
+
+        public virtual ExpressionChoice Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+
+            set
+            {
+                this.valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+}

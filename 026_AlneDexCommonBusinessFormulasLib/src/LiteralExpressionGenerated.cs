@@ -1,0 +1,30 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+    using System.CodeDom.Compiler;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/expressionsModel")]
+    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    public partial class LiteralExpressionGenerated : Expression
+    {
+        private string valueField;
+        
+        /// <remarks/>
+        [XmlAttributeAttribute()]
+        public virtual string Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+}

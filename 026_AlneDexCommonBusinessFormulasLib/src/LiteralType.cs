@@ -1,0 +1,28 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/mdastudio/models/common")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.example/mdastudio/models/common", IsNullable=true)]
+    public class LiteralTypeGenerated : TypeBase {
+        
+        private string typeFullNameField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string TypeFullName {
+            get {
+                return this.typeFullNameField;
+            }
+            set {
+                this.typeFullNameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/mdastudio/models/common")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.example/mdastudio/models/common", IsNullable=true)]
+    public class LiteralType : LiteralTypeGenerated {
+    }
+}

@@ -1,0 +1,34 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+    using System.CodeDom.Compiler;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+    using System.Text;
+    using Fenlalio.CommonLibrary.Common.Infra.Enum;
+    
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/expressionsModel")]
+    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    public partial class LowerThanExpression : LowerThanExpressionGenerated
+    {
+        public override string GetCSharpExpression(bool useValueWrapper, ApplicationScopeEnum layer)
+        {
+            StringBuilder builder = new StringBuilder();
+            builder.Append(FirstArg.GetCSharpExpression(false, layer));
+            builder.Append(" < ");
+            builder.Append(SecondArg.GetCSharpExpression(false, layer));
+            return builder.ToString();
+        }
+
+        public override string GetFriendlyExpression()
+        {
+            StringBuilder builder = new StringBuilder();
+            builder.Append(FirstArg.GetFriendlyExpression());
+            builder.Append(" < ");
+            builder.Append(SecondArg.GetFriendlyExpression());
+            return builder.ToString();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    public partial class MVCViewElementValueExpression : MVCViewElementValueExpressionGenerated
+    {
+    }
+}

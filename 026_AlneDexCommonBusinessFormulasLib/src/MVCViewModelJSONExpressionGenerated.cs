@@ -1,0 +1,38 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    public partial class MVCViewModelJSONExpressionGenerated : MVCExpression
+    {
+        private ExpressionChoice viewModelNameField;
+
+        private ExpressionChoice viewModelKeyField;
+
+        public virtual ExpressionChoice ViewModelName
+        {
+            get
+            {
+                return this.viewModelNameField;
+            }
+
+            set
+            {
+                this.viewModelNameField = value;
+            }
+        }
+
+        public virtual ExpressionChoice ViewModelKey
+        {
+            get
+            {
+                return this.viewModelKeyField;
+            }
+
+            set
+            {
+                this.viewModelKeyField = value;
+            }
+        }
+    }
+}

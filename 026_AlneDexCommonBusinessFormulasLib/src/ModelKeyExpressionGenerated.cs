@@ -1,0 +1,33 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    public partial class ModelKeyExpressionGenerated : Expression
+    {
+        
+        private bool getValueField;
+        
+        public ModelKeyExpressionGenerated()
+        {
+            this.getValueField = false;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public virtual bool GetValue
+        {
+            get
+            {
+                return this.getValueField;
+            }
+            set
+            {
+                this.getValueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+	/// <summary>
+	/// Embrulha em uma lista os valores NIE dos itens no mestre de configurações.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.models.example/mdastudio/models/expressionsModel")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.models.example/mdastudio/models/expressionsModel", IsNullable = true)]
+	public class NIEtoArrayExpression : NIEtoArrayExpressionGenerated
+	{
+	}
+}

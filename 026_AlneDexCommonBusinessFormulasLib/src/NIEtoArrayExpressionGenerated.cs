@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+    /// <summary>
+    /// Embrulha em uma lista os valores NIE dos itens no mestre de configurações.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace = "http://www.models.example/mdastudio/models/expressionsModel")]
+    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/expressionsModel", IsNullable = true)]
+    public class NIEtoArrayExpressionGenerated : Expression
+    {
+        private NIEExpression nIEField;
+
+        public virtual NIEExpression NIE
+        {
+            get
+            {
+                return this.nIEField;
+            }
+            set
+            {
+                this.nIEField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using AlneDex.CommonBusiness.FormulasLibrary.Expressions;
+
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.codetools.example/propertiesManagement")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.codetools.example/propertiesManagement", IsNullable = false)]
+    public enum OverrideFileMode
+    {
+
+        AppendProperties,
+
+        RemoveExistingProperties,
+
+    }
+}

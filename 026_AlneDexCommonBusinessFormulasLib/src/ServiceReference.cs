@@ -1,0 +1,36 @@
+namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
+{
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
+  [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+  public class ServiceReferenceGenerated : Reference
+  {
+
+    private string applicationNameField;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public virtual string ApplicationName
+    {
+      get
+      {
+        return this.applicationNameField;
+      }
+      set
+      {
+        this.applicationNameField = value;
+      }
+    }
+  }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
+  [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+  public class ServiceReference : ServiceReferenceGenerated
+  {
+    public ServiceReference()
+    {
+    }
+  }
+}

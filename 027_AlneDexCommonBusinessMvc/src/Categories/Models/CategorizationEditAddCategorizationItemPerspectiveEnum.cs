@@ -1,0 +1,10 @@
+namespace AlneDex.CommonBusiness.Mvc.Categories.Models
+{
+    public enum CategorizationEditAddCategorizationItemPerspectiveEnum
+    {
+        Default,
+        CreateItem,
+        UpdateItem,
+        ViewItem
+    }
+}

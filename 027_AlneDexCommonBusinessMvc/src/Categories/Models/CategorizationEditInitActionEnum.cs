@@ -1,0 +1,9 @@
+namespace AlneDex.CommonBusiness.Mvc.Categories.Models
+{
+    public enum CategorizationEditInitActionEnum
+    {
+        Create,
+        Update,
+        View
+    }
+}

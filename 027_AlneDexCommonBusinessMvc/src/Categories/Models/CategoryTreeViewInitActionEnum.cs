@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.CommonBusiness.Mvc.Categories.Models
+{
+    public enum CategoryTreeViewInitActionEnum
+    {
+        Index
+    }
+}

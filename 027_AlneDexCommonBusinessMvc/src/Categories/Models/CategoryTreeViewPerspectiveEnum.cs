@@ -1,0 +1,7 @@
+namespace AlneDex.CommonBusiness.Mvc.Categories.Models
+{
+    public enum CategoryTreeViewPerspectiveEnum
+    {
+        Default
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.CommonBusiness.Mvc.Categories.Models;
+
+namespace AlneDex.CommonBusiness.Mvc.Categories.Models.Generated
+{
+    /// <summary>
+    /// <c>CategorizationEditModelValueNodeCollectionValueNodeGenerated</c> is a generated collection class that is intended to be inherited in order to
+    /// produce your target class. Feel free to add new methods in order to implement custom features.
+    /// </summary>
+    [Serializable]
+    public abstract class
+        CategorizationEditModelValueNodeCollectionValueNodeGenerated :
+        MVCModelValueNodeCollectionBase<CategorizationEditModelValueNode, CategorizationEditModel>
+    {
+    }
+}

@@ -1,0 +1,27 @@
+namespace AlneDex.CommonBusiness.Mvc.Common.Models
+{
+	using System;
+	using System.Linq;
+	using AlneDex.CommonBusiness.Mvc.Common.Models.Generated;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel.IdentifierValueNodes;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	
+	
+	
+	/// <summary>
+	/// Generated from Member
+	/// </summary>
+	[Serializable]
+	public class ObjectContextDetailModelValueNodeCollectionValueNode : ObjectContextDetailModelValueNodeCollectionValueNodeGenerated
+	{
+		/// <summary>
+		/// A public constructor makes this collection creatable, since the generated base
+		/// constructor is protected.
+		/// </summary>
+		public ObjectContextDetailModelValueNodeCollectionValueNode() : base() {}
+	} /* ObjectContextDetailModelValueNodeCollectionValueNode */
+
+}

@@ -1,0 +1,8 @@
+namespace AlneDex.CommonBusiness.Mvc.Common.Models
+{
+    public enum ObjectContextDetailPerspectiveEnum
+    {
+        Default,
+        Detail
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.CommonBusiness.Mvc.Common.Models
+{
+    public enum ObjectContextEditPerspectiveEnum
+    {
+        Default,
+        Create,
+        Edit
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.CommonBusiness.Mvc.Common.Models
+{
+    public enum ObjectContextManagementBulkActionInitActionEnum
+    {
+        Activate,
+        Deactivate,
+        Delete
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.CommonBusiness.Mvc.Common.Models
+{
+    public enum ObjectContextManagementBulkActionPerspectiveEnum
+    {
+        Default,
+        Activate,
+        Deactivate,
+        Delete
+    }
+}

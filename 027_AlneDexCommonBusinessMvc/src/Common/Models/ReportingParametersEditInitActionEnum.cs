@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.CommonBusiness.Mvc.Common.Models
+{
+    public enum ReportingParametersEditInitActionEnum
+    {
+        Index
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.CommonBusiness.Mvc.Common.Models
+{
+    public enum ReportingParametersEditPerspectiveEnum
+    {
+        Default
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+    public enum DateEventConfigurationEditPerspectiveEnum
+    {
+        Default,
+        Index
+    }
+}

@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using System;
+using System.Web;
+using System.Web.Mvc;
+using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
+
+namespace AlneDex.CommonBusiness.Mvc.Events.Models {
+    /// <summary>
+    /// Represents a collection of EmailContentIndexedSearchQueryResultSetModel objects.
+    /// </summary>
+    [Serializable]
+    public class EmailContentIndexedSearchQueryResultSetModelCollection : EmailContentIndexedSearchQueryResultSetModelCollectionGenerated
+    {
+	}
+}

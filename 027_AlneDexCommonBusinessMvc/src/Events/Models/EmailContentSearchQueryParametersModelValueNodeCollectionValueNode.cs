@@ -1,0 +1,23 @@
+using System;
+
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+	/// <summary>
+	/// This is the value node collection class for the EmailContentSearchQueryParametersModel class
+	/// It is required because even when defining a collection, you also need to be able to define
+	/// the collection bound to a value node. Each defined collection in the model specification
+	/// has its own value node collection.
+	/// </summary>
+    [System.Serializable]
+    public class EmailContentSearchQueryParametersModelValueNodeCollectionValueNode : Generated.EmailContentSearchQueryParametersModelValueNodeCollectionValueNodeGenerated
+    {
+        #region ctor
+
+        /// <summary>
+        /// Collection of parameter model value nodes; adds nothing to its generated base.
+        /// </summary>
+        public EmailContentSearchQueryParametersModelValueNodeCollectionValueNode() : base() { ; }
+
+        #endregion
+    }
+}

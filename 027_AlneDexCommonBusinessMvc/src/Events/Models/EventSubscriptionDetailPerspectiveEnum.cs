@@ -1,0 +1,7 @@
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+    public enum EventSubscriptionDetailPerspectiveEnum
+    {
+        Default
+    }
+}

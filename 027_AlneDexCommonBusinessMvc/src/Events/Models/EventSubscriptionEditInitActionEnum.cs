@@ -1,0 +1,10 @@
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+    public enum EventSubscriptionEditInitActionEnum
+    {
+        Create,
+        Update,
+        CreateForInterest,
+        UpdateForInterest
+    }
+}

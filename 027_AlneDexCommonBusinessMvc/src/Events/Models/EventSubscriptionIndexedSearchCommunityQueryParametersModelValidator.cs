@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+    /// <summary>
+    /// Concrete parameter validator. It inherits a check that always succeeds.
+    /// </summary>
+    [System.Serializable]
+    public class EventSubscriptionIndexedSearchCommunityQueryParametersModelValidator : Generated.EventSubscriptionIndexedSearchCommunityQueryParametersModelValidatorGenerated
+    {
+    }
+}

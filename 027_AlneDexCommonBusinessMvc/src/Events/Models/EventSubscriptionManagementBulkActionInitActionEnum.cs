@@ -1,0 +1,9 @@
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+    public enum EventSubscriptionManagementBulkActionInitActionEnum
+    {
+        Activate,
+        Deactivate,
+        Delete
+    }
+}

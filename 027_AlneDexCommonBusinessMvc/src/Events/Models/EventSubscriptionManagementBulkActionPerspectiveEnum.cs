@@ -1,0 +1,10 @@
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+    public enum EventSubscriptionManagementBulkActionPerspectiveEnum
+    {
+        Default,
+        Activate,
+        Deactivate,
+        Delete
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+    public enum EventSubscriptionManagementInitActionEnum
+    {
+        Index
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+    public enum EventSubscriptionManagementPerspectiveEnum
+    {
+        Default,
+        LastModified,
+        All,
+        Active,
+        Inactive
+    }
+}

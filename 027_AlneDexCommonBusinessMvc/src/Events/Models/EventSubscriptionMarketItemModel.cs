@@ -1,0 +1,14 @@
+using System;
+
+using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
+
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+    /// <summary>
+    /// Eventssubscription
+    /// </summary>
+    [Serializable()]
+    public class EventSubscriptionMarketItemModel : EventSubscriptionMarketItemModelGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.CommonBusiness.Mvc.Events.Models.Generated
+{
+    using System;
+    using AlneDex.CommonBusiness.Mvc.Events.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    /// <summary>
+    /// Generated base for the result row collection.
+    /// </summary>
+    [Serializable]
+    public abstract class EventSubscriptionIndexedSearchQueryResultSetModelCollectionGenerated : NodeBase<EventSubscriptionIndexedSearchQueryResultSetModel>
+    {
+    }
+}

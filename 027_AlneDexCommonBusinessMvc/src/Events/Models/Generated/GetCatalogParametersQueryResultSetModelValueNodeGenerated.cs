@@ -1,0 +1,29 @@
+namespace AlneDex.CommonBusiness.Mvc.Events.Models.Generated
+{
+    using System;
+    using System.Xml.Serialization;    
+    using Fenlalio.CommonLibrary.MvcLib.Models;    
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.CommonBusiness.Services.Contracts.Events;
+    using AlneDex.CommonBusiness.Services.Contracts.Events.Catalog;
+
+    /// <summary>
+    /// Wraps a result row model so it can sit in a tree as a value node.
+    /// </summary>
+    [Serializable]
+    public abstract class GetCatalogParametersQueryResultSetModelValueNodeGenerated : MVCModelValueNodeBase<GetCatalogParametersQueryResultSetModel>
+    {
+        public GetCatalogParametersQueryResultSetModelValueNodeGenerated()
+        {
+        }
+
+        /// <summary>
+        /// Passes the model straight to the base as the held value.
+        /// </summary>
+        public GetCatalogParametersQueryResultSetModelValueNodeGenerated(GetCatalogParametersQueryResultSetModel value)
+            : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace AlneDex.CommonBusiness.Mvc.Events.Models.Generated
+{
+    using System;
+    using System.Xml.Serialization;    
+    using Fenlalio.CommonLibrary.MvcLib.Models;    
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.CommonBusiness.Services.Contracts.Events;
+    using AlneDex.CommonBusiness.Services.Contracts.Events.Catalog;
+
+    /// <summary>
+    /// Abstract base for a collection of wrapped sender address result models, pairing each value
+    /// node type with its model.
+    /// </summary>
+    [Serializable]
+    public abstract class GetEventCatalogSenderEmailAddressByUniqueIdentifierQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<GetEventCatalogSenderEmailAddressByUniqueIdentifierQueryResultSetModelValueNode, GetEventCatalogSenderEmailAddressByUniqueIdentifierQueryResultSetModel>
+    {
+        protected GetEventCatalogSenderEmailAddressByUniqueIdentifierQueryResultSetModelValueNodeCollectionValueNodeGenerated()
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
+
+    /// <summary>
+    /// Concrete sender address result model; fields come from the generated base.
+    /// </summary>
+    [Serializable]
+    public class GetEventCatalogSenderEmailAddressByUniqueIdentifierQueryResultSetModel : GetEventCatalogSenderEmailAddressByUniqueIdentifierQueryResultSetModelGenerated 
+    {
+        public GetEventCatalogSenderEmailAddressByUniqueIdentifierQueryResultSetModel()
+        {
+        }
+    }
+}

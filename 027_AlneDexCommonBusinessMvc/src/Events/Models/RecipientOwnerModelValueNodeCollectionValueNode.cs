@@ -1,0 +1,12 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
+
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+	[Serializable]
+	public partial class RecipientOwnerModelValueNodeCollectionValueNode : RecipientOwnerModelValueNodeCollectionValueNodeGenerated
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using AlneDex.CommonBusiness.Services.Contracts.Events;
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.CommonBusiness.Mvc.Events.Models
+{
+	/// <summary>
+	/// <copydoc cref="WhenToTriggerDataContract"/>
+	/// </summary>
+	[Serializable]
+	public class WhenToTriggerValueNodeCollection : PrimitiveValueNodeCollectionBase<WhenToTriggerValueNode, WhenToTriggerDataContract?>
+	{
+	}
+}

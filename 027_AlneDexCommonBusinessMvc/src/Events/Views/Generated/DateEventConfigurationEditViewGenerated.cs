@@ -1,0 +1,61 @@
+using System;
+using System.Resources;
+
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.Mvc;
+using System.Web.Routing;
+
+using AlneDex.CommonBusiness.Mvc.Events.Models;
+
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.ExtensionMethods;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ValidationModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+namespace AlneDex.CommonBusiness.Mvc.Events.Views.Generated
+{
+	/// <summary>
+	/// Base class for view 
+	/// <c>DateEventConfigurationEditView</c>
+	/// </summary>
+	public abstract class DateEventConfigurationEditViewGenerated : MVCCommonViewPage<DateEventConfigurationEditModel>
+	{
+        /// <summary>
+        /// <see cref="MVCViewForm"/>: m frm main form
+        /// </summary>
+		protected MVCViewForm _frmMainForm;
+
+        /// <summary>
+        /// <see cref="MVCViewFieldSet"/>: fds event configuration edit field set
+        /// </summary>
+		protected MVCViewFieldSet _fdsEventConfigurationEditFieldSet;
+		/// <summary>
+		/// base.OnInit runs first, so any setup the base does is in place before the view elements
+		/// are read.
+		/// </summary>
+		protected override void OnInit(EventArgs e)
+		{
+            base.OnInit(e);
+			InitControls();
+		}
+
+		/// <summary>
+		/// Virtual so a derived view can pick up more elements; an override should call this to
+		/// keep both fields set.
+		/// </summary>
+		protected virtual void InitControls()
+		{
+            // ViewData returns null for a missing key, leaving the field null; an entry of another
+            // type makes the cast throw InvalidCastException.
+            _frmMainForm = (MVCViewForm)ViewData["frmMainForm"];
+            _fdsEventConfigurationEditFieldSet = (MVCViewFieldSet)ViewData["fdsEventConfigurationEditFieldSet"];
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.CommonBusiness.Mvc.Referencedata.Models
+{
+    public enum IndustrialClassificationTreeViewPerspectiveEnum
+    {
+        Default
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.CommonBusiness.Mvc.Referencedata.Models
+{
+    public enum LocationTreeViewInitActionEnum
+    {
+        Index
+    }
+}

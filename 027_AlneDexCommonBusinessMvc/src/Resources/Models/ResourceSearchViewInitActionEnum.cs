@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.CommonBusiness.Mvc.Resources.Models
+{
+    public enum ResourceSearchViewInitActionEnum
+    {
+        Single
+    }
+}

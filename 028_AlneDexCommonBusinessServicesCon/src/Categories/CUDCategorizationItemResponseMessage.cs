@@ -1,0 +1,15 @@
+namespace AlneDex.CommonBusiness.Services.Contracts.Categories
+{
+	using System.ServiceModel;
+
+	using AlneDex.CommonBusiness.Services.Contracts.Categories.Generated;
+
+	/// <summary>
+	/// Returns the categorization items that were created and those that were updated.
+	/// </summary>
+	[MessageContract]
+	public class CUDCategorizationItemResponseMessage : CUDCategorizationItemResponseMessageGenerated
+	{
+	}
+
+}

@@ -1,0 +1,45 @@
+namespace AlneDex.CommonBusiness.Services.Contracts.Categories.Generated
+{
+    
+    
+    /// <summary>
+    /// Response carrying all categorizations.
+    /// </summary>
+    [global::System.ServiceModel.MessageContractAttribute()]
+    public class CategorizationGetAllResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// May be null when no result is set.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<CategorizationDataContract> _queryResult;
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<CategorizationDataContract> QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,156 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Categories
+{
+    /// <summary>
+    /// Groups categorization nodes by kind. Items is held separately from the three typed node
+    /// lists.
+    /// </summary>
+    public interface ICategorizationDataContract
+    {
+    
+
+        CategorizationItemCUDListDataContract SimpleNodes { get; set; }
+    
+
+        CategorizationItemCUDListDataContract MultipleNodes { get; set; }
+    
+
+        CategorizationItemCUDListDataContract ComplexNodes { get; set; }
+    
+
+        bool IsSelected { get; set; }
+    
+
+        CategorizationItemCUDListDataContract Items { get; set; }
+    }
+    
+    /// <summary>
+    /// WCF service for categorization catalogs and their items. Each operation takes one request
+    /// message and returns one response message.
+    /// </summary>
+    [ServiceContractAttribute(Namespace = "http://www.alnedex.example/commonbusiness/Categories")]
+    public interface ICategoriesService : IService
+    {
+        
+
+        [OperationContract()]
+        InitCategoryTreeViewModelResponseMessage InitCategoryTreeViewModel(InitCategoryTreeViewModelRequestMessage request);
+        
+
+        [OperationContract()]
+        GetCurrentCategorizationCatalogResponseMessage GetCurrentCategorizationCatalog(GetCurrentCategorizationCatalogRequestMessage request);
+        
+
+        [OperationContract()]
+        CategorizationItemGetAllResponseMessage CategorizationItemGetAll(CategorizationItemGetAllRequestMessage request);
+        
+
+        [OperationContract()]
+        GetComplexCategorizationItemsFromCategorizationIdResponseMessage GetComplexCategorizationItemsFromCategorizationId(GetComplexCategorizationItemsFromCategorizationIdRequestMessage request);
+        
+
+        [OperationContract()]
+        InitCategorizationEditModelResponseMessage InitCategorizationEditModel(InitCategorizationEditModelRequestMessage request);
+        
+
+        [OperationContract()]
+        CategorizationItemGetByIdResponseMessage CategorizationItemGetById(CategorizationItemGetByIdRequestMessage request);
+        
+
+        /// <summary>
+        /// CUD stands for create, update and delete; one message carries all three kinds of change
+        /// to a categorization.
+        /// </summary>
+        [OperationContract()]
+        CUDCategorizationResponseMessage CUDCategorization(CUDCategorizationRequestMessage request);
+        
+
+        [OperationContract()]
+        DeleteAcquisitionCategoryItemResponseMessage DeleteAcquisitionCategoryItem(DeleteAcquisitionCategoryItemRequestMessage request);
+        
+
+        [OperationContract()]
+        CategorizationGetByIdResponseMessage CategorizationGetById(CategorizationGetByIdRequestMessage request);
+        
+
+        [OperationContract()]
+        GetSimpleAndComplexCategorizationItemsFromCategorizationIdResponseMessage GetSimpleAndComplexCategorizationItemsFromCategorizationId(GetSimpleAndComplexCategorizationItemsFromCategorizationIdRequestMessage request);
+        
+
+        [OperationContract()]
+        CategorizationGetAllResponseMessage CategorizationGetAll(CategorizationGetAllRequestMessage request);
+        
+
+        /// <summary>
+        /// Item-level counterpart of CUDCategorization.
+        /// </summary>
+        [OperationContract()]
+        CUDCategorizationItemResponseMessage CUDCategorizationItem(CUDCategorizationItemRequestMessage request);
+    }
+
+    
+    /// <summary>
+    /// States for loading categories asynchronously. The data contract transmits the member names,
+    /// so renaming a member breaks existing clients.
+    /// </summary>
+    [Serializable]
+    [DataContractAttribute()]
+    public enum LoadCategoriesAsyncStateDataContract
+    {
+        
+        [EnumMemberAttribute()]
+        ShouldNotLoadAsync,
+        
+        [EnumMemberAttribute()]
+        ShouldLoadAsync,
+        
+        [EnumMemberAttribute()]
+        StartLoadAsync,
+        
+        [EnumMemberAttribute()]
+        LoadAsyncComplete,
+    }
+
+    
+    /// <summary>
+    /// Categorization item kinds. Multiple nodes in ICategorizationDataContract have no matching
+    /// member here.
+    /// </summary>
+    [Serializable]
+    [DataContractAttribute()]
+    public enum CategorizationItemTypeDataContract
+    {
+        
+        [EnumMemberAttribute()]
+        Simple,
+        
+        [EnumMemberAttribute()]
+        Complex,
+    }
+    
+    /// <summary>
+    /// Rules that decide which categorizations apply.
+    /// </summary>
+    [Serializable]
+    [DataContractAttribute()]
+    public enum CategorizationRulesDataContract
+    {
+        
+        [EnumMemberAttribute()]
+        All,
+        
+        [EnumMemberAttribute()]
+        Interest,
+        
+        [EnumMemberAttribute()]
+        MainCategory,
+        
+        [EnumMemberAttribute()]
+        PriceList,
+    }
+}

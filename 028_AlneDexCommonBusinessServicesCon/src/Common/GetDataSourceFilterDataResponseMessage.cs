@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+using AlneDex.CommonBusiness.Services.Contracts.Common.Generated;
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Common {
+    /// <summary>
+    /// Concrete response for GetDataSourceFilterData.
+    /// </summary>
+    [MessageContract]
+    public class GetDataSourceFilterDataResponseMessage : GetDataSourceFilterDataResponseMessageGenerated {
+        public GetDataSourceFilterDataResponseMessage() {
+        }
+    }
+}

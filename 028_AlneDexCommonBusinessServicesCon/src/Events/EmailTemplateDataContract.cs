@@ -1,0 +1,19 @@
+namespace AlneDex.CommonBusiness.Services.Contracts.Events
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
+    using Fenlalio.CommonLibrary.Common.Enum;
+
+    
+    
+    /// <summary>
+    /// An high-level structure that defines the structure of email content.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "EmailTemplate", Namespace = "http://www.alnedex.pt/commonbusiness/Events")]
+    public class EmailTemplateDataContract : EmailTemplateDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Events
+{
+    [Serializable()]
+    [DataContractAttribute(Name = "EventSubscriptionAttachmentCreate", Namespace = "http://www.contoso.example/commonbusiness/Events")]
+    public partial class EventSubscriptionAttachmentCreateDataContract:
+        AlneDex.CommonBusiness.Services.Contracts.Events.Generated.EventSubscriptionAttachmentCreateDataContractGenerated
+    {
+
+    }
+}

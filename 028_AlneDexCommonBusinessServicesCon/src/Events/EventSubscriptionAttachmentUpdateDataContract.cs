@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Events
+{
+    [Serializable()]
+    [DataContractAttribute(Name = "EventSubscriptionAttachmentUpdate", Namespace = "http://www.contoso.example/commonbusiness/Events")]
+    public partial class EventSubscriptionAttachmentUpdateDataContract:
+        AlneDex.CommonBusiness.Services.Contracts.Events.Generated.EventSubscriptionAttachmentUpdateDataContractGenerated
+    {
+
+    }
+}

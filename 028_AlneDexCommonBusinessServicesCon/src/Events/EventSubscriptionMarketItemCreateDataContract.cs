@@ -1,0 +1,19 @@
+namespace AlneDex.CommonBusiness.Services.Contracts.Events
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
+
+    /// <summary>
+    /// Wire name of a market item sent for creation inside a CUD list.
+    /// </summary>
+    [Serializable]
+    [DataContractAttribute(Name = "EventSubscriptionMarketItemCreate", Namespace = "http://www.alnedex.pt/commonbusiness/Events")]
+    public class EventSubscriptionMarketItemCreateDataContract : EventSubscriptionMarketItemCreateDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,42 @@
+namespace AlneDex.CommonBusiness.Services.Contracts.Events
+{
+	using System;
+	using System.ServiceModel;
+	using System.Xml.Serialization;
+	using Fenlalio.CommonLibrary.Services.Contracts.Common;
+	using Fenlalio.CommonLibrary.SOA;
+	using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
+
+	/// <summary>
+	/// The Fenlalio.AlneDex.SOA.FindItemByDateEventConfigurationParametersRequestMessage datacontract Type.
+	/// </summary>
+	[MessageContract()]
+	public class FindItemByDateEventConfigurationParametersRequestMessage: FindItemByDateEventConfigurationParametersRequestMessageGenerated
+	{
+		#region Constructors
+
+		/// <summary>
+		/// The Type empty constructor.
+		/// </summary>
+		protected FindItemByDateEventConfigurationParametersRequestMessage():base()
+		{
+		}
+
+		/// <summary>
+		/// The Type constructor with a IRequestCaller parameter.
+		/// </summary>
+		/// <param name="reqCaller">The request caller object.</param>
+		public  FindItemByDateEventConfigurationParametersRequestMessage(IRequestCaller reqCaller):base(reqCaller)
+		{
+		}
+
+		/// <summary>
+		/// The Type constructor with a RequestMessageInfo parameter.
+		/// </summary>
+		/// <param name="reqInfo">The request message info object.</param>
+		public  FindItemByDateEventConfigurationParametersRequestMessage(RequestMessageInfo reqInfo):base(reqInfo)
+		{
+		}
+		#endregion Constructors
+	}
+}

@@ -1,0 +1,112 @@
+namespace AlneDex.CommonBusiness.Services.Contracts.Events.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// Read shape of a market item; its members match the create contract.
+    /// </summary>
+    [Serializable]
+    [DataContractAttribute(Namespace = "http://www.alnedex.pt/commonbusiness/Events")]
+    public class EventSubscriptionMarketItemDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+        string _code;
+        string _name;
+        string _description;
+        /// <summary>
+        /// Required, so a returned item always carries its key.
+        /// </summary>
+        long _id;        
+        /// <summary>
+        /// Optional link to the owning market set; null when not sent.
+        /// </summary>
+        Nullable<long> _eventSubscriptionMarketsId;
+        [NonSerializedAttribute]
+        private ExtensionDataObject _extensionDataField;
+
+        [DataMember(IsRequired = true)]
+        public string Code
+        {
+            get
+            {
+                return this._code;
+            }
+            set
+            {
+                this._code = value;
+            }
+        }
+            
+        [DataMember(IsRequired = true)]
+        public string Name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+            
+        [DataMember(IsRequired = false)]
+        public string Description
+        {
+            get
+            {
+                return this._description;
+            }
+            set
+            {
+                this._description = value;
+            }
+        }
+              
+        [DataMember(IsRequired = true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+            
+        [DataMember(IsRequired = false)]
+        public Nullable<long> EventSubscriptionMarketsId
+        {
+            get
+            {
+                return this._eventSubscriptionMarketsId;
+            }
+            set
+            {
+                this._eventSubscriptionMarketsId = value;
+            }
+        }
+
+        /// <summary>
+        /// Retains unknown members across round-trips.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime.Installation;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime.Searching;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Screen;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Screen.Enums;
+using Fenlalio.CommonLibrary.Services.Contracts.Events;
+using Fenlalio.CommonLibrary.Services.Contracts.Extensibility;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Enums;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation.ImportResult;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.OutgoingIntegration;
+using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
+using Fenlalio.CommonLibrary.Services.Contracts.Workflow.Views;
+using AlneDex.CommonBusiness.Services.Contracts.Events;
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Events.Generated {
+    /// <summary>
+    /// Update shape. It matches the create shape and adds a required VersionNumber.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.contracts.example/commonbusiness/Events")]
+    [System.SerializableAttribute()]
+    public class RecipientOwnerUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private string _code;
+        private string _ownerType;
+        private string _description;
+        private long _id;
+        private long _eventSubscriptionRecipientsId;
+        /// <summary>
+        /// Present only on the update shape. It is required, so an update without it fails
+        /// deserialization instead of defaulting to 0.
+        /// </summary>
+        private int _versionNumber;
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Code {
+            get {
+                return this._code;
+            }
+            set {
+                this._code = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string OwnerType {
+            get {
+                return this._ownerType;
+            }
+            set {
+                this._ownerType = value;
+            }
+        }
+        
+        /// <summary>
+        /// The only optional member. It may be absent and then reads as null.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string Description {
+            get {
+                return this._description;
+            }
+            set {
+                this._description = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required, so a missing value fails deserialization and never silently becomes 0.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id {
+            get {
+                return this._id;
+            }
+            set {
+                this._id = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long EventSubscriptionRecipientsId {
+            get {
+                return this._eventSubscriptionRecipientsId;
+            }
+            set {
+                this._eventSubscriptionRecipientsId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int VersionNumber {
+            get {
+                return this._versionNumber;
+            }
+            set {
+                this._versionNumber = value;
+            }
+        }
+        
+        /// <summary>
+        /// Preserves unknown members across a data contract round trip.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace AlneDex.CommonBusiness.Services.Contracts.Events
+{
+	using System;
+	using System.ServiceModel;
+	using System.Xml.Serialization;
+	using Fenlalio.CommonLibrary.SOA;
+	using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
+
+	/// <summary>
+	/// The Fenlalio.AlneDex.SOA.GetCatalogParametersRequestMessage datacontract Type.
+	/// </summary>
+	[MessageContract()]
+	public class GetCatalogParametersRequestMessage: GetCatalogParametersRequestMessageGenerated
+	{
+		#region Constructors
+
+		/// <summary>
+		/// The Type empty constructor.
+		/// </summary>
+		protected GetCatalogParametersRequestMessage():base()
+		{
+		}
+
+		/// <summary>
+		/// The Type constructor with a IRequestCaller parameter.
+		/// </summary>
+		/// <param name="reqCaller">The request caller object.</param>
+		public  GetCatalogParametersRequestMessage(IRequestCaller reqCaller):base(reqCaller)
+		{
+		}
+
+		/// <summary>
+		/// The Type constructor with a RequestMessageInfo parameter.
+		/// </summary>
+		/// <param name="reqInfo">The request message info object.</param>
+		public  GetCatalogParametersRequestMessage(RequestMessageInfo reqInfo):base(reqInfo)
+		{
+		}
+		#endregion Constructors
+	}
+}

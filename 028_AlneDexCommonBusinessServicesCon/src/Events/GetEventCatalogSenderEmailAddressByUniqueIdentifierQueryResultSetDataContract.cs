@@ -1,0 +1,13 @@
+namespace AlneDex.CommonBusiness.Services.Contracts.Events {
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Common.DataContracts;
+    using DTOs = AlneDex.CommonBusiness.Services.Contracts;
+    
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetEventCatalogSenderEmailAddressByUniqueIdentifierQueryResultSet", Namespace="http://www.commonbusiness.example/commonbusiness/Events")]
+    public partial class GetEventCatalogSenderEmailAddressByUniqueIdentifierQueryResultSetDataContract : AlneDex.CommonBusiness.Services.Contracts.Events.Generated.GetEventCatalogSenderEmailAddressByUniqueIdentifierQueryResultSetDataContractGenerated {
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.CommonBusiness.Services.Contracts.Events {
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Common.DataContracts;
+    using DTOs = AlneDex.CommonBusiness.Services.Contracts;
+    
+    
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class GetEventCatalogSenderEmailAddressByUniqueIdentifierResponseMessage : AlneDex.CommonBusiness.Services.Contracts.Events.Generated.GetEventCatalogSenderEmailAddressByUniqueIdentifierResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,20 @@
+using System.ServiceModel;
+using AlneDex.CommonBusiness.Services.Contracts.Events;
+
+using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
+using Fenlalio.CommonLibrary.SOA;
+
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Events
+{
+    /// <summary>
+    /// Hand-written reply type; extend here, not in the generated base.
+    /// </summary>
+    [MessageContract]
+    public class InitEventSubscriptionDetailModelResponseMessage : InitEventSubscriptionDetailModelResponseMessageGenerated
+    {
+        public InitEventSubscriptionDetailModelResponseMessage()
+            : base()
+        { }
+    }
+}

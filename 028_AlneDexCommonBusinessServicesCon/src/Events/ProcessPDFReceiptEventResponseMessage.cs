@@ -1,0 +1,33 @@
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime.Installation;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime.Searching;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Screen;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Screen.Enums;
+using Fenlalio.CommonLibrary.Services.Contracts.Events;
+using Fenlalio.CommonLibrary.Services.Contracts.Extensibility;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Enums;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation.ImportResult;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.OutgoingIntegration;
+using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
+using Fenlalio.CommonLibrary.Services.Contracts.Workflow.Views;
+using AlneDex.CommonBusiness.Services.Contracts.Events;
+using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Events {
+    /// <summary>
+    /// Empty extension point. The attribute must stay on this type so it is treated as a message
+    /// contract.
+    /// </summary>
+    [MessageContract()]
+    public class ProcessPDFReceiptEventResponseMessage : ProcessPDFReceiptEventResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,46 @@
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime.Installation;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime.Searching;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Screen;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Screen.Enums;
+using Fenlalio.CommonLibrary.Services.Contracts.Events;
+using Fenlalio.CommonLibrary.Services.Contracts.Extensibility;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Enums;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation.ImportResult;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.OutgoingIntegration;
+using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
+using Fenlalio.CommonLibrary.Services.Contracts.Workflow.Views;
+using AlneDex.CommonBusiness.Services.Contracts.Events;
+using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Events {
+    /// <summary>
+    /// Hand-written layer. Its constructors must forward to the matching generated ones.
+    /// </summary>
+    [MessageContract()]
+    public class ProcessTimestampEventRequestMessage : ProcessTimestampEventRequestMessageGenerated {
+        
+        /// <summary>
+        /// Restricted parameterless constructor, the same as the base.
+        /// </summary>
+        protected ProcessTimestampEventRequestMessage() {
+        }
+        
+        public ProcessTimestampEventRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        public ProcessTimestampEventRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime.Installation;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Runtime.Searching;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Screen;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Screen.Enums;
+using Fenlalio.CommonLibrary.Services.Contracts.Events;
+using Fenlalio.CommonLibrary.Services.Contracts.Extensibility;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Enums;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation;
+using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation.ImportResult;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.OutgoingIntegration;
+using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
+using Fenlalio.CommonLibrary.Services.Contracts.Workflow.Views;
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Events {
+    /// <summary>
+    /// Groups creates and updates of recipient owners in one list. There is no separate delete
+    /// shape type here.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.contracts.example/commonbusiness/Events")]
+    [System.SerializableAttribute()]
+    public class RecipientOwnerCUDListDataContract : Fenlalio.CommonLibrary.SOA.CUDListDataContract<RecipientOwnerCreateDataContract, RecipientOwnerUpdateDataContract> {
+    }
+}

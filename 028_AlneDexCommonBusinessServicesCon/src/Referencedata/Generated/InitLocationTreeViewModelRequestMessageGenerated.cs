@@ -1,0 +1,59 @@
+namespace AlneDex.CommonBusiness.Services.Contracts.Referencedata.Generated {
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.SOA;
+
+
+    /// <summary>
+    /// Model von dem Request, der von dem Controller kommt, wenn das InitModel aufgerufen wird.
+    /// </summary>
+    [MessageContract]
+    public class InitLocationTreeViewModelRequestMessageGenerated : RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        /// <summary>
+        /// Excluded from binary serialization and round-trips unknown members.
+        /// </summary>
+        [NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        private string _controllerInitActionName;
+
+        /// <summary>
+        /// Protected, so code outside the hierarchy must pass caller or request info.
+        /// </summary>
+        protected InitLocationTreeViewModelRequestMessageGenerated()
+        {
+
+        }
+
+        public InitLocationTreeViewModelRequestMessageGenerated(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+
+        }
+
+        public InitLocationTreeViewModelRequestMessageGenerated(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+
+        }
+
+        /// <summary>
+        /// Sent as a separate body part of the message.
+        /// </summary>
+        [MessageBodyMember]
+        public string ControllerInitActionName
+        {
+            get { return _controllerInitActionName; }
+            set { _controllerInitActionName = value; }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace AlneDex.Community.Tendering.Client {
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="AuctionDescriptionUserAttributeGetByIdResponseMessage", WrapperNamespace="http://www.alnedex.pt/community/Tendering", IsWrapped=true)]
+    public partial class AuctionDescriptionUserAttributeGetByIdResponseMessage
+    {
+        
+        [MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Tendering", Order=0)]
+        public AuctionDescriptionUserAttribute QueryResult;
+        
+        public AuctionDescriptionUserAttributeGetByIdResponseMessage() {
+        }
+        
+        public AuctionDescriptionUserAttributeGetByIdResponseMessage(AuctionDescriptionUserAttribute QueryResult) {
+            this.QueryResult = QueryResult;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace AlneDex.Community.Tendering.Client {
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="GetOriginatorPartyByRequestUniqueIdentifierResponseMessage", WrapperNamespace="http://www.alnedex.pt/community/Tendering", IsWrapped=true)]
+    public partial class GetOriginatorPartyByRequestUniqueIdentifierResponseMessage
+    {
+        
+        [MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Tendering", Order=0)]
+        public CustomListDataContractOfGetOriginatorPartyByRequestUniqueIdentifierQueryResultSety9LbUzzX QueryResult;
+        
+        public GetOriginatorPartyByRequestUniqueIdentifierResponseMessage() {
+        }
+        
+        public GetOriginatorPartyByRequestUniqueIdentifierResponseMessage(CustomListDataContractOfGetOriginatorPartyByRequestUniqueIdentifierQueryResultSety9LbUzzX QueryResult) {
+            this.QueryResult = QueryResult;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Public response type with a parameterless constructor for the serializer.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class AddBuyerSignatureToContractResponseMessage : AddBuyerSignatureToContractResponseMessageGenerated
+    {
+        public AddBuyerSignatureToContractResponseMessage()
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
+{
+	/// <summary>
+	/// Public request type. It only forwards the generated constructors.
+	/// </summary>
+	[System.ServiceModel.MessageContractAttribute()]
+	public class AddOrRemoveSupplierContractDocumentRequestMessage : AddOrRemoveSupplierContractDocumentRequestMessageGenerated
+	{
+		protected AddOrRemoveSupplierContractDocumentRequestMessage() {
+		}
+		
+		/// <summary>
+		/// Requires the caller, so the base class always receives caller identity.
+		/// </summary>
+		public AddOrRemoveSupplierContractDocumentRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) :
+				base(reqCaller) {
+		}
+
+		public AddOrRemoveSupplierContractDocumentRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) :
+				base(reqInfo) {
+		}
+	}
+}

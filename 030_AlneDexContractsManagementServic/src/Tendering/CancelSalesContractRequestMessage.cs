@@ -1,0 +1,35 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Interoperation;
+using Fenlalio.CommonLibrary.Services.Contracts.Labels;
+using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
+using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
+
+namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
+{
+    /// <summary>
+    /// Public sales contract cancel request, with the base constructors repeated.
+    /// </summary>
+    [MessageContract()]
+    public class CancelSalesContractRequestMessage : CancelSalesContractRequestMessageGenerated
+    {
+        
+        protected CancelSalesContractRequestMessage() : 
+                base()
+        {
+        }
+        
+        public CancelSalesContractRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        public CancelSalesContractRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
+{
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.SOA;
+	using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
+
+	/// <summary>
+	/// Constructors are not inherited in C#, so this class must restate each base constructor to
+	/// remain constructible with a caller or request info.
+	/// </summary>
+	[MessageContract]
+	public class InitSuspendContractSupportModelRequestMessage : InitSuspendContractSupportModelRequestMessageGenerated
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Simple constructor
+		/// </summary>
+		protected InitSuspendContractSupportModelRequestMessage() { }
+
+		/// <summary>
+		/// Creates an instance of the class with the specified request caller 
+		/// </summary>
+		/// <param name="reqCaller">the request caller to use</param>
+		public InitSuspendContractSupportModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+
+		/// <summary>
+		/// Creates an instance of the class with the specified request message info 
+		/// </summary>
+		/// <param name="reqInfo">the request info to use</param>
+		public InitSuspendContractSupportModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+		#endregion
+	} // Class: InitSuspendContractSupportModelRequestMessage
+} // Namespace: AlneDex.ContractsManagement.Services.Contracts.Tendering

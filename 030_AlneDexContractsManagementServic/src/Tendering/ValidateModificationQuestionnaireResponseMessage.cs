@@ -1,0 +1,12 @@
+namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
+{
+    using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
+    /// <summary>
+    /// A complex type that denotes a response message wrapper for ValidateModificationQuestionnaire method
+    /// </summary>
+    [global::System.ServiceModel.MessageContractAttribute()]
+    public class ValidateModificationQuestionnaireResponseMessage : ValidateModificationQuestionnaireResponseMessageGenerated
+    {
+        
+    }
+}
