@@ -1,8 +1,6 @@
 using AlneDex.BLTemplate;
 using AlneDex.BLTemplate.QueueConfig;
-using AlneDex.Community.Global;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Community.CreditQueueConfig;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 
 namespace AlneDex.ProcedureProfilesCreditQueueConfig

@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.Web.PTExternalIntegration.MvcApplication" Language="C#" %>

@@ -1,0 +1,63 @@
+// Stand-in for the maker's framework: routes "Area/Controller/Action[/objectid]" to the controller
+// declared in a namespace "*.Area.Controllers", and lets other URLs fall through to later routes.
+namespace Fenlalio.CommonLibrary.MvcBase
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using System.Web;
+    using System.Web.Compilation;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+
+    public class AreaControllerRoute : Route
+    {
+        private static Dictionary<string, Type> controllers;
+
+        public AreaControllerRoute()
+            : base("{area}/{controller}/{action}/{objectid}",
+                   new RouteValueDictionary(new { action = "Index", objectid = UrlParameter.Optional }),
+                   new MvcRouteHandler())
+        {
+        }
+
+        public override RouteData GetRouteData(HttpContextBase httpContext)
+        {
+            RouteData data = base.GetRouteData(httpContext);
+            if (data == null)
+                return null;
+            Type type;
+            if (!Controllers().TryGetValue(data.Values["area"] + "/" + data.Values["controller"], out type))
+                return null;
+            data.DataTokens["area"] = data.Values["area"];
+            data.DataTokens["Namespaces"] = new[] { type.Namespace };
+            data.DataTokens["UseNamespaceFallback"] = false;
+            return data;
+        }
+
+        public override VirtualPathData GetVirtualPath(RequestContext requestContext, RouteValueDictionary values) => null;
+
+        private static Dictionary<string, Type> Controllers()
+        {
+            if (controllers != null)
+                return controllers;
+            var found = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
+            foreach (Assembly assembly in BuildManager.GetReferencedAssemblies())
+            {
+                Type[] types;
+                try { types = assembly.GetTypes(); }
+                catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+                foreach (Type type in types.Where(t => t.IsPublic && !t.IsAbstract && typeof(IController).IsAssignableFrom(t)
+                                                   && t.Name.EndsWith("Controller") && (t.Namespace ?? "").EndsWith(".Controllers")))
+                {
+                    string[] segments = type.Namespace.Split('.');
+                    string key = segments[segments.Length - 2] + "/" + type.Name.Substring(0, type.Name.Length - "Controller".Length);
+                    if (!found.ContainsKey(key))
+                        found.Add(key, type);
+                }
+            }
+            return controllers = found;
+        }
+    }
+}

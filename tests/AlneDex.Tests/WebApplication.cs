@@ -1,0 +1,73 @@
+namespace AlneDex.Tests
+{
+    using System;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Net;
+    using System.Threading;
+    using NUnit.Framework;
+
+    // Starts the web application of part 009 under stubs/WebHost on 127.0.0.1 for the tests.
+    [SetUpFixture]
+    public class WebApplication
+    {
+        private static Process host;
+        private const int Port = 18089;
+
+        public static string Root
+        {
+            get
+            {
+                string dir = TestContext.CurrentContext.TestDirectory;
+                while (!File.Exists(Path.Combine(dir, "AlneDex.sln")))
+                    dir = Path.GetDirectoryName(dir);
+                return dir;
+            }
+        }
+
+        public static string Get(string path, out HttpStatusCode status)
+        {
+            if (host == null)
+                Start();
+            var request = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Port + "/" + path);
+            try
+            {
+                using (var response = (HttpWebResponse)request.GetResponse())
+                using (var reader = new StreamReader(response.GetResponseStream()))
+                {
+                    status = response.StatusCode;
+                    return reader.ReadToEnd();
+                }
+            }
+            catch (WebException e) when (e.Response != null)
+            {
+                using (var response = (HttpWebResponse)e.Response)
+                using (var reader = new StreamReader(response.GetResponseStream()))
+                {
+                    status = response.StatusCode;
+                    return reader.ReadToEnd();
+                }
+            }
+        }
+
+        private static void Start()
+        {
+            string root = Root;
+            host = Process.Start(new ProcessStartInfo("mono")
+            {
+                Arguments = $"\"{Path.Combine(root, "stubs/WebHost/bin/Debug/WebHost.exe")}\" \"{Path.Combine(root, "009_AlneDexWebPTExternalIntegration")}\" {Port}",
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            host.StandardOutput.ReadLine();
+        }
+
+        [OneTimeTearDown]
+        public void Stop()
+        {
+            if (host != null && !host.HasExited)
+                host.Kill();
+            host = null;
+        }
+    }
+}
