@@ -1,0 +1,104 @@
+// Stand-in for the maker's framework: a business transaction: its name, who runs it (session),
+// from where (application), for which process, whether it is billable. Execute makes it the
+// current context, checks and takes the credits of a billable one, then runs its logic.
+namespace Fenlalio.CommonLibrary.BusinessTransactions
+{
+    using System;
+
+    public class BusinessTransaction : IDisposable
+    {
+        [ThreadStatic]
+        private static BusinessTransaction currentContext;
+
+        public BusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        {
+            Name = name;
+            ApplicationInfo = applicationInfo;
+            SessionInfo = sessionInfo;
+            ProcessInfo = processInfo ?? new ProcessInfo();
+            IsBillable = isBillable;
+            UniqueId = Guid.NewGuid();
+        }
+
+        /// <summary>The transaction running on this thread, or null.</summary>
+        public static BusinessTransaction CurrentContext
+        {
+            get { return currentContext; }
+        }
+
+        public string Name { get; private set; }
+
+        public ApplicationInfo ApplicationInfo { get; private set; }
+
+        public SessionInfo SessionInfo { get; private set; }
+
+        public ProcessInfo ProcessInfo { get; private set; }
+
+        public bool IsBillable { get; private set; }
+
+        public Guid UniqueId { get; private set; }
+
+        /// <summary>The event this transaction raises, set by SetEventInfo.</summary>
+        public string EventName { get; private set; }
+
+        /// <summary>What the credit event records; blank means the transaction's UniqueId.</summary>
+        public string CreditInfoDetail { get; set; }
+
+        public string GetUserCode()
+        {
+            return SessionInfo != null ? SessionInfo.ResponsibleUser : null;
+        }
+
+        public string GetCompanyCode()
+        {
+            return SessionInfo != null ? SessionInfo.LoggedCompanyCode : null;
+        }
+
+        /// <summary>The credit rules the credits service holds.</summary>
+        public CreditParameterization GetCreditParameterization()
+        {
+            return CreditParameterization.Current;
+        }
+
+        protected void SetEventInfo()
+        {
+            EventName = Name + "Event";
+        }
+
+        public void Execute()
+        {
+            BusinessTransaction previous = currentContext;
+            currentContext = this;
+            try
+            {
+                if (IsBillable)
+                {
+                    CreditQueueManagement();
+                }
+                ExecuteInternal();
+            }
+            finally
+            {
+                currentContext = previous;
+            }
+        }
+
+        protected virtual void ExecuteInternal()
+        {
+        }
+
+        protected virtual void CreditQueueManagement()
+        {
+            EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), EventName, Name,
+                string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+
+        public void Dispose()
+        {
+            if (currentContext == this)
+            {
+                currentContext = null;
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the maker's framework: the process and document a business transaction works on.
+namespace Fenlalio.CommonLibrary.BusinessTransactions
+{
+    using System;
+
+    [Serializable]
+    public class ProcessInfo
+    {
+        public string ProcessCodeBuyerSide { get; set; }
+
+        public string ProcessCodeSupplierSide { get; set; }
+
+        public string DocumentIdentifier { get; set; }
+
+        public string DocumentType { get; set; }
+
+        public string Detail { get; set; }
+    }
+}
