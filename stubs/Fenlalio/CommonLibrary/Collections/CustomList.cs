@@ -1,0 +1,22 @@
+// Stand-in for the maker's framework: the list the data contracts and models carry.
+namespace Fenlalio.CommonLibrary.Collections
+{
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>A list that knows whether more entities exist beyond the ones it holds (paging).</summary>
+    [Serializable]
+    public class CustomList<T> : List<T>
+    {
+        public CustomList()
+        {
+        }
+
+        public CustomList(IEnumerable<T> collection) : base(collection)
+        {
+        }
+
+        /// <summary>True when the source holds more entities than this page.</summary>
+        public bool HasMoreEntities { get; set; }
+    }
+}

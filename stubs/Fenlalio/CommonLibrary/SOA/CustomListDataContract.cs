@@ -1,0 +1,38 @@
+// Stand-in for the maker's framework: a list of data contracts on the wire.
+namespace Fenlalio.CommonLibrary.SOA
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Collections;
+
+    /// <summary>A page of items and whether more exist.</summary>
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    public class CustomListDataContract<T>
+    {
+        public CustomListDataContract()
+        {
+        }
+
+        /// <summary>A list holding the given items.</summary>
+        public CustomListDataContract(IEnumerable<T> items)
+        {
+            this.Items = new CustomList<T>(items);
+        }
+
+        [DataMember]
+        public bool HasMoreEntities { get; set; }
+
+        [DataMember]
+        public CustomList<T> Items { get; set; }
+
+        /// <summary>Adds an item, making the list on the first one.</summary>
+        public void Add(T item)
+        {
+            if (this.Items == null)
+                this.Items = new CustomList<T>();
+            this.Items.Add(item);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the maker's framework: the base of every entity data contract.
+namespace Fenlalio.CommonLibrary.SOA
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>An entity on the wire: its identity within a request and its version.</summary>
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    public class EntityDataContract
+    {
+        /// <summary>Identifies the entity within one request before it has an Id.</summary>
+        [DataMember]
+        public Guid InternalUID { get; set; }
+    }
+}

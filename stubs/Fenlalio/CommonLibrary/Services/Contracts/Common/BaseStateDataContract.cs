@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: the active/inactive state of a configuration entity.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
+    public enum BaseStateDataContract
+    {
+        [EnumMember] Inactive = 0,
+        [EnumMember] Active = 1,
+    }
+}
