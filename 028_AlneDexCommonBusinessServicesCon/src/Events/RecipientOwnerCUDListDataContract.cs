@@ -17,8 +17,8 @@ using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.Setup;
 using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation;
 using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation.ImportResult;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.OutgoingIntegration;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.OutgoingIntegration;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow.Views;
 

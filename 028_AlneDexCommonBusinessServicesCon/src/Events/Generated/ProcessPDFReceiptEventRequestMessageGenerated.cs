@@ -17,8 +17,8 @@ using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.Setup;
 using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation;
 using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation.ImportResult;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.OutgoingIntegration;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.OutgoingIntegration;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow.Views;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
@@ -46,7 +46,7 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events.Generated {
         /// <summary>
         /// The only non-string member. Its values come from the receiver document type contract.
         /// </summary>
-        private Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract _documentType;
+        private Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract _documentType;
         /// <summary>
         /// An identifier for the file, not its contents. The PDF bytes are not carried in this
         /// message.
@@ -150,7 +150,7 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events.Generated {
         }
         
         [MessageBodyMember()]
-        public Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract DocumentType {
+        public Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract DocumentType {
             get {
                 return this._documentType;
             }

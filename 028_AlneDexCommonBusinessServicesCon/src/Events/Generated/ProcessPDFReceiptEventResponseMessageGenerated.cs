@@ -17,8 +17,8 @@ using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.Setup;
 using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation;
 using Fenlalio.CommonLibrary.Services.Contracts.Setup.Installation.ImportResult;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.OutgoingIntegration;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.OutgoingIntegration;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow.Views;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
@@ -31,12 +31,12 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events.Generated {
     [MessageContract()]
     public class ProcessPDFReceiptEventResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
-        private Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioReceiptDataContract _receipt;
+        private Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.FenlalioReceiptDataContract _receipt;
         [System.NonSerialized()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
         
         [MessageBodyMember()]
-        public Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioReceiptDataContract Receipt {
+        public Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.FenlalioReceiptDataContract Receipt {
             get {
                 return this._receipt;
             }

@@ -27,6 +27,12 @@ namespace Fenlalio.CommonLibrary.SOA
         [DataMember]
         public CustomList<T> Items { get; set; }
 
+        /// <summary>The number of items held (none while Items is null).</summary>
+        public int Count
+        {
+            get { return this.Items == null ? 0 : this.Items.Count; }
+        }
+
         /// <summary>Adds an item, making the list on the first one.</summary>
         public void Add(T item)
         {

@@ -12,5 +12,9 @@ namespace Fenlalio.CommonLibrary.SOA
         /// <summary>Identifies the entity within one request before it has an Id.</summary>
         [DataMember]
         public Guid InternalUID { get; set; }
+
+        /// <summary>The version read, checked when the entity is updated.</summary>
+        [DataMember]
+        public int VersionNumber { get; set; }
     }
 }

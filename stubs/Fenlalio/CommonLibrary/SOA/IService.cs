@@ -1,8 +1,17 @@
 // Stand-in for the maker's framework: the base of every service contract interface.
 namespace Fenlalio.CommonLibrary.SOA
 {
-    /// <summary>Marks a service contract (and the clients that implement it).</summary>
+    using System.ServiceModel;
+
+    /// <summary>
+    /// The operations that every service answers (its actions are "http://tempuri.org/IService/..."):
+    /// Ping, the health check of the screens' test pages.
+    /// </summary>
+    [ServiceContract]
     public interface IService
     {
+        /// <summary>Answers when the service is up; the request may ask it to wait (BESleep, DBSleep).</summary>
+        [OperationContract]
+        void Ping(PingRequestMessage request);
     }
 }

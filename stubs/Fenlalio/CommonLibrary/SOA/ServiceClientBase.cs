@@ -46,6 +46,24 @@ namespace Fenlalio.CommonLibrary.SOA
             }
         }
 
+        /// <summary>Pings the service: answers when it is up.</summary>
+        public void Ping()
+        {
+            this.Ping(new PingRequestMessage());
+        }
+
+        /// <summary>Pings the service, which waits beSleep ms (and the database dbSleep ms when goToDB).</summary>
+        public void Ping(int? beSleep, int? dbSleep, bool? goToDB)
+        {
+            this.Ping(new PingRequestMessage { BESleep = beSleep, DBSleep = dbSleep, GoToDB = goToDB });
+        }
+
+        /// <summary>The Ping operation of every service (<see cref="IService"/>), through the channel.</summary>
+        public void Ping(PingRequestMessage request)
+        {
+            ((IService)base.Channel).Ping(request);
+        }
+
         /// <summary>Closes the client; a faulted or failing channel is aborted instead.</summary>
         public void Dispose()
         {

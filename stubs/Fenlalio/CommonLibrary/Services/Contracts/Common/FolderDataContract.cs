@@ -1,0 +1,23 @@
+// Stand-in for the maker's framework: a folder (saved filter) of a management screen.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
+    public class FolderDataContract
+    {
+        [DataMember]
+        public string FolderCode { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Label { get; set; }
+
+        [DataMember]
+        public string SentenceCode { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: a user-defined attribute of a meta object.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
+    public class MetaUserAttributeDataContract
+    {
+    }
+}

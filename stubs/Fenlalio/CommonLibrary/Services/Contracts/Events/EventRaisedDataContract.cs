@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: an event raised by an application, to be processed.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Events
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Events")]
+    public class EventRaisedDataContract
+    {
+    }
+}
