@@ -1,9 +1,10 @@
-// Stand-in for the maker's framework: the list type that entities, data contracts and outputs carry.
+// Stand-in for the maker's framework: the list the data contracts and models carry.
 namespace Fenlalio.CommonLibrary.Collections
 {
     using System;
     using System.Collections.Generic;
 
+    /// <summary>A list that knows whether more entities exist beyond the ones it holds (paging).</summary>
     [Serializable]
     public class CustomList<T> : List<T>
     {
@@ -11,9 +12,11 @@ namespace Fenlalio.CommonLibrary.Collections
         {
         }
 
-        public CustomList(IEnumerable<T> items)
-            : base(items)
+        public CustomList(IEnumerable<T> collection) : base(collection)
         {
         }
+
+        /// <summary>True when the source holds more entities than this page.</summary>
+        public bool HasMoreEntities { get; set; }
     }
 }
