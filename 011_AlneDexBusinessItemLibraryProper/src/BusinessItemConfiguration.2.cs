@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 namespace AlneDex.BusinessItemLibraryProperties {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/businessItemConfigurationModel", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
     public enum ItemChoiceType1 {
         
         ConfigurationName,
@@ -14,7 +14,7 @@ namespace AlneDex.BusinessItemLibraryProperties {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/businessItemConfigurationModel", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
     public enum ItemChoiceType {
         
         Formula,

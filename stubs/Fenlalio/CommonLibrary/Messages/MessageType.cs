@@ -1,0 +1,8 @@
+// Stand-in for the maker's framework: the kinds of message shown to the user.
+namespace Fenlalio.CommonLibrary.Messages
+{
+    public enum MessageType
+    {
+        Error
+    }
+}
