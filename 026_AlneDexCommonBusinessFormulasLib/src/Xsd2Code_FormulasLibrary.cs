@@ -490,14 +490,14 @@ namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions {
         /// </summary>
         /// <param name="sandBox"></param>
         /// <returns></returns>
-        public decimal CalculateFormula(Fenlalio.Container.Core.SandBox<object> sandBox) {
-            var r = new Fenlalio.Container.Core.CodeRunner();
+        public decimal CalculateFormula(SandBox<object> sandBox) {
+            var r = new CodeRunner();
             r.Code = GetCSharpExpression(true, ApplicationScopeEnum.Entity);
-            r.Arguments = new List<Fenlalio.Container.Core.CodeRunnerParameter>();
+            r.Arguments = new List<CodeRunnerParameter>();
             if ((sandBox != null) && (sandBox.Keys.Count > 0)) {
-                Fenlalio.Container.Core.CodeRunnerParameter p;
+                CodeRunnerParameter p;
                 foreach(String key in sandBox.Keys) {
-                    p = new Fenlalio.Container.Core.CodeRunnerParameter();
+                    p = new CodeRunnerParameter();
                     p.ParameterTypeName = sandBox[key].GetType().FullName; 
                     p.ParameterName = key;
                     p.SetParameterValue(sandBox[key]);
