@@ -1,6 +1,6 @@
 using Fenlalio.CommonLibrary.WindowsServicesBase.Tester;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using Fenlalio.CommonLibrary.Entities.Fenlalioreceiver;
 using System.ServiceProcess; 
 
 namespace AlneDex.WindowsServices.InboxErrorReader
@@ -9,9 +9,9 @@ namespace AlneDex.WindowsServices.InboxErrorReader
     {
         private static void Main(string[] args)
         {
-            // Registers the entity types from the VortalPackage assembly before any job runs, so
+            // Registers the entity types from the FenlalioPackage assembly before any job runs, so
             // entities read back can be deserialized to their types.
-            BaseEntityDeserializer.AddAssemblyTypes(typeof(VortalPackage).Assembly);
+            BaseEntityDeserializer.AddAssemblyTypes(typeof(FenlalioPackage).Assembly);
 
             // Only a first argument of "/debug", in any case, opens the test window; anything else
             // runs as a Windows service.
