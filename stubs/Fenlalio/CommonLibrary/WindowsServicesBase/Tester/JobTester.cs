@@ -47,15 +47,19 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Tester
             return button;
         }
 
+        // Lines from the job's workers and from the window itself are shown in the order they come.
         private void ShowLine(string line)
         {
-            if (InvokeRequired && IsHandleCreated)
-                BeginInvoke(new Action<string>(ShowLine), line);
+            line = DateTime.Now.ToString("HH:mm:ss") + "  " + line + Environment.NewLine;
+            if (IsHandleCreated)
+                BeginInvoke(new Action(() => log.AppendText(line)));
             else
-                log.AppendText(DateTime.Now.ToString("HH:mm:ss") + "  " + line + Environment.NewLine);
+                lock (log)
+                    log.AppendText(line);
         }
 
-        // Shows the job's log entries in the window as they are written.
+        // Shows the first line of each of the job's log entries in the window as it is written (the
+        // whole entry goes to the listeners of the configuration file).
         private sealed class WindowTraceListener : TraceListener
         {
             private readonly JobTester tester;
@@ -75,12 +79,12 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Tester
 
             public override void TraceEvent(TraceEventCache eventCache, string source, TraceEventType eventType, int id, string message)
             {
-                tester.ShowLine(eventType + ": " + message);
+                tester.ShowLine(eventType + ": " + message.Split('\n')[0].TrimEnd());
             }
 
             public override void TraceEvent(TraceEventCache eventCache, string source, TraceEventType eventType, int id, string format, params object[] args)
             {
-                tester.ShowLine(eventType + ": " + (args == null ? format : string.Format(format, args)));
+                TraceEvent(eventCache, source, eventType, id, args == null ? format : string.Format(format, args));
             }
         }
     }
