@@ -1,0 +1,34 @@
+namespace AlneDex.Tests.InboxErrorReader
+{
+    using System;
+    using System.Diagnostics;
+
+    // An X display for the Windows Forms windows that the tests open (Mono's Windows Forms draws on
+    // X): the one in DISPLAY, else an Xvfb started for the test run and stopped with it.
+    public static class Display
+    {
+        private static Process xvfb;
+
+        public static void Ensure()
+        {
+            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+                return;
+            xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -nolisten tcp -screen 0 800x600x24")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            Environment.SetEnvironmentVariable("DISPLAY", ":" + xvfb.StandardOutput.ReadLine().Trim());
+        }
+
+        public static void Close()
+        {
+            if (xvfb == null)
+                return;
+            if (!xvfb.HasExited)
+                xvfb.Kill();
+            xvfb = null;
+            Environment.SetEnvironmentVariable("DISPLAY", null);
+        }
+    }
+}
