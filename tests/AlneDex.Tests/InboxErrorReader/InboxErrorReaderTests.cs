@@ -64,10 +64,13 @@ namespace AlneDex.Tests.InboxErrorReader
                 service.WaitForExit(20000);
             }
 
+            string log = File.ReadAllText(Path.Combine(workDir, "InboxErrorReader.log"));
+            Directory.Delete(workDir, true);
+
             Assert.That(service.HasExited, "the service stops on SIGTERM");
             Assert.That(Handled(), Is.EqualTo(new[] { 1L, 2L }));
             Assert.That(Queued(), Is.EquivalentTo(new[] { "Tendering.ProcedureReply/1/5", "Tendering.Clarification/2/1" }));
-            StringAssert.Contains("(queue_name)=(Tendering.Unknown) is not present", File.ReadAllText(Path.Combine(workDir, "InboxErrorReader.log")));
+            StringAssert.Contains("(queue_name)=(Tendering.Unknown) is not present", log);
         }
 
         [Test]
