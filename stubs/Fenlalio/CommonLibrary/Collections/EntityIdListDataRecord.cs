@@ -1,9 +1,18 @@
-// Stand-in for the maker's framework: a list of entity ids passed to a repository or a service.
+// Stand-in for the maker's framework: a list of entity ids on the wire.
 namespace Fenlalio.CommonLibrary.Collections
 {
+    using System;
     using System.Collections.Generic;
 
-    public class EntityIdListDataRecord : List<long>
+    [Serializable]
+    public class EntityIdListDataRecord : CustomList<long>
     {
+        public EntityIdListDataRecord()
+        {
+        }
+
+        public EntityIdListDataRecord(IEnumerable<long> collection) : base(collection)
+        {
+        }
     }
 }
