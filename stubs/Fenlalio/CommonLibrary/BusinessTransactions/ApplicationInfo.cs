@@ -1,9 +1,8 @@
-// Stand-in for the maker's framework: the application a business transaction is called from.
+// Stand-in for the maker's framework: the calling application of a business transaction.
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
     using System;
 
-    [Serializable]
     public class ApplicationInfo
     {
         public string ClientApplicationName { get; set; }

@@ -1,9 +1,11 @@
 // Stand-in for the maker's framework: a business transaction: its name, who runs it (session),
 // from where (application), for which process, whether it is billable. Execute makes it the
-// current context, checks and takes the credits of a billable one, then runs its logic.
+// current context, checks and takes the credits of a billable one, then runs its logic. Unless
+// ShouldCreateLog is turned off it writes a log line when it is disposed.
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
     using System;
+    using System.Diagnostics;
 
     public class BusinessTransaction : IDisposable
     {
@@ -18,6 +20,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             ProcessInfo = processInfo ?? new ProcessInfo();
             IsBillable = isBillable;
             UniqueId = Guid.NewGuid();
+            ShouldCreateLog = true;
         }
 
         /// <summary>The transaction running on this thread, or null.</summary>
@@ -35,6 +38,8 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         public ProcessInfo ProcessInfo { get; private set; }
 
         public bool IsBillable { get; private set; }
+
+        public bool ShouldCreateLog { get; set; }
 
         public Guid UniqueId { get; private set; }
 
@@ -98,6 +103,11 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             if (currentContext == this)
             {
                 currentContext = null;
+            }
+            if (ShouldCreateLog)
+            {
+                Trace.TraceInformation("Business transaction {0} ran for {1}/{2} from {3}.", Name, GetUserCode(), GetCompanyCode(),
+                    ApplicationInfo != null ? ApplicationInfo.ClientApplicationName : null);
             }
         }
     }

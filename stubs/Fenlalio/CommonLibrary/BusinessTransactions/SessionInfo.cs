@@ -1,9 +1,6 @@
 // Stand-in for the maker's framework: the user and company a business transaction runs for.
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
-    using System;
-
-    [Serializable]
     public class SessionInfo
     {
         public string ResponsibleUser { get; set; }

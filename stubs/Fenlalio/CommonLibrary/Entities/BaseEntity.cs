@@ -1,5 +1,8 @@
-// Stand-in for the maker's framework: the base of every generated entity (identity, version, the
-// original values of changed properties, reading a data row, binary serialization of Id and version).
+// Stand-in for the maker's framework: the base of the entities, with the transaction options that
+// the entities' writes use: identity, version, the original values of changed properties, reading a
+// data row, binary serialization of Id and version. The generated entities override the members that
+// depend on their fields; an entity that does not (a hand-written stand-in) cannot be persisted,
+// cloned or serialized by them.
 namespace Fenlalio.CommonLibrary.Entities
 {
     using System;
@@ -56,11 +59,20 @@ namespace Fenlalio.CommonLibrary.Entities
             get { return IsNew || dirtyProperties.Count > 0; }
         }
 
-        public abstract string ClassName { get; }
+        public virtual string ClassName
+        {
+            get { return GetType().FullName; }
+        }
 
-        public abstract string EntityName { get; }
+        public virtual string EntityName
+        {
+            get { return GetType().Name; }
+        }
 
-        public abstract string GetEntityUniqueCode { get; }
+        public virtual string GetEntityUniqueCode
+        {
+            get { return Id.ToString(); }
+        }
 
         public static long GenerateRandomId()
         {
@@ -77,6 +89,11 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             IsNew = false;
             dirtyProperties.Clear();
+        }
+
+        private NotSupportedException NotGenerated(string member)
+        {
+            return new NotSupportedException(GetType().FullName + " has no generated " + member + ".");
         }
 
         protected bool CompareProperty(object currentValue, object newValue)
@@ -100,41 +117,95 @@ namespace Fenlalio.CommonLibrary.Entities
         {
         }
 
-        public abstract void Persist();
+        public virtual void Persist()
+        {
+            throw NotGenerated("Persist");
+        }
 
-        public abstract void Delete();
+        public virtual void Delete()
+        {
+            throw NotGenerated("Delete");
+        }
 
-        public abstract object Clone();
+        public virtual object Clone()
+        {
+            throw NotGenerated("Clone");
+        }
 
-        public abstract Repository GetRepository();
+        public virtual Repository GetRepository()
+        {
+            throw NotGenerated("GetRepository");
+        }
 
-        public abstract int GetSerializationTypeCode();
+        public virtual int GetSerializationTypeCode()
+        {
+            throw NotGenerated("GetSerializationTypeCode");
+        }
 
-        public abstract string GetXmlSerializationElementName();
+        public virtual string GetXmlSerializationElementName()
+        {
+            throw NotGenerated("GetXmlSerializationElementName");
+        }
 
-        public abstract XmlSerializationConfig GetDefaultXmlSerializationConfiguration();
+        public virtual XmlSerializationConfig GetDefaultXmlSerializationConfiguration()
+        {
+            throw NotGenerated("GetDefaultXmlSerializationConfiguration");
+        }
 
-        public abstract void SetFieldValue(string fieldName, string fieldValue);
+        public virtual void SetFieldValue(string fieldName, string fieldValue)
+        {
+            throw NotGenerated("SetFieldValue");
+        }
 
-        public abstract void SetAggregationValue(string fieldName, BaseEntity value);
+        public virtual void SetAggregationValue(string fieldName, BaseEntity value)
+        {
+            throw NotGenerated("SetAggregationValue");
+        }
 
-        public abstract List<AggregationPropertyInformation> GetAggregationsInfo();
+        public virtual List<AggregationPropertyInformation> GetAggregationsInfo()
+        {
+            throw NotGenerated("GetAggregationsInfo");
+        }
 
-        public abstract void MarkCompositionsNew(bool deep);
+        public virtual void MarkCompositionsNew(bool deep)
+        {
+            throw NotGenerated("MarkCompositionsNew");
+        }
 
-        public abstract bool AutoMergeIsPossible(BaseEntity entity);
+        public virtual bool AutoMergeIsPossible(BaseEntity entity)
+        {
+            throw NotGenerated("AutoMergeIsPossible");
+        }
 
-        public abstract void MergeVersions(BaseEntity entity);
+        public virtual void MergeVersions(BaseEntity entity)
+        {
+            throw NotGenerated("MergeVersions");
+        }
 
-        protected abstract void SerializeFieldAsXmlAttribute(XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName);
+        protected virtual void SerializeFieldAsXmlAttribute(XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName)
+        {
+            throw NotGenerated("SerializeFieldAsXmlAttribute");
+        }
 
-        protected abstract void SerializeFieldAsXmlAttributeExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName);
+        protected virtual void SerializeFieldAsXmlAttributeExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName)
+        {
+            throw NotGenerated("SerializeFieldAsXmlAttributeExtended");
+        }
 
-        protected abstract void SerializeFieldAsXmlElement(XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName);
+        protected virtual void SerializeFieldAsXmlElement(XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
+        {
+            throw NotGenerated("SerializeFieldAsXmlElement");
+        }
 
-        protected abstract void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName);
+        protected virtual void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
+        {
+            throw NotGenerated("SerializeFieldAsXmlElementExtended");
+        }
 
-        protected abstract void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig);
+        protected virtual void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig)
+        {
+            throw NotGenerated("DeserializeFieldFromXmlElement");
+        }
 
         /// <summary>Writes the base fields after the entity's own, then closes the object.</summary>
         protected virtual void SerializeFields(BinaryWriter bw)

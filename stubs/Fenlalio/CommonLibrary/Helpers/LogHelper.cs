@@ -1,5 +1,5 @@
-// Stand-in for the maker's framework: the application log; errors go to the trace listeners
-// (standard error unless the configuration names others).
+// Stand-in for the maker's framework: the application log. Entries go to System.Diagnostics.Trace,
+// so the listeners in the configuration file (or a test window) decide where they are written.
 namespace Fenlalio.CommonLibrary.Helpers
 {
     using System;
@@ -7,21 +7,18 @@ namespace Fenlalio.CommonLibrary.Helpers
 
     public class LogHelper
     {
-        private static readonly LogHelper instance = new LogHelper();
-
-        public static LogHelper Instance
-        {
-            get { return instance; }
-        }
+        public static LogHelper Instance { get; } = new LogHelper();
 
         public void Error(Exception exception)
         {
-            Error(exception.GetAllMessagesAndStackTrace());
+            Trace.TraceError(exception.ToString());
+            Trace.Flush();
         }
 
         public void Error(string message)
         {
             Trace.TraceError(message);
+            Trace.Flush();
         }
     }
 }
