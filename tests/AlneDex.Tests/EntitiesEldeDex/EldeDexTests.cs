@@ -28,7 +28,7 @@ namespace AlneDex.Tests.EntitiesEldeDex
             Environment.SetEnvironmentVariable("ALNEDEX_DB_ELDEDEX",
                 PostgreSql.Database("eldedex", "015_AlneDexEntitiesEldeDex/Database/EldeDex.sql"));
             authority = new RecordingEldeDexService();
-            host = new ServiceHost(authority, new Uri("http://127.0.0.1:18090/EldeDex"));
+            host = new ServiceHost(authority, new Uri("http://127.0.0.1:18415/EldeDex"));
             host.AddServiceEndpoint(typeof(IEldeDexService), new BasicHttpBinding(), "");
             host.Open();
         }
