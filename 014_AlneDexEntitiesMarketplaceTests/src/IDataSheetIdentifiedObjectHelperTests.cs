@@ -6,7 +6,6 @@ namespace AlneDex.Entities.Marketplace.Tests
     using NUnit.Framework;
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Entities.ProcurementData;
 
     [TestFixture]
     public class IDataSheetIdentifiedObjectHelperTests
@@ -77,7 +76,7 @@ namespace AlneDex.Entities.Marketplace.Tests
             mappings.Add ("Outline.0", "NewOutline.0");
 
             string newLine = IDataSheetIdentifiedObjectHelper.RefreshIdentifier ("Outline.0", mappings);
-            Assert.IsNotNullOrEmpty (newLine);
+            Assert.That(newLine, Is.Not.Null.And.Not.Empty);
             Assert.AreEqual ("NewOutline.0", newLine);
         }
 
@@ -92,7 +91,7 @@ namespace AlneDex.Entities.Marketplace.Tests
             mappings.Add ("Outline.0", "NewOutline.0");
 
             string newLine = IDataSheetIdentifiedObjectHelper.RefreshIdentifier (null, mappings);
-            Assert.IsNullOrEmpty (newLine);
+            Assert.That(newLine, Is.Null.Or.Empty);
         }
     }
 }

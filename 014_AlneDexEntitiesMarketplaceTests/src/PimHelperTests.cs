@@ -1,4 +1,4 @@
-using LanlaTec.Common.Tests;
+using CodeMadeSimple.Common.Tests;
 using Moq;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.TenderingSupport;
@@ -35,7 +35,7 @@ namespace AlneDex.Entities.Marketplace.Tests
             var result = PimHelper.GetQuestionLotValue(question);
 
             // Assert
-            Assert.IsNotNullOrEmpty(result);
+            Assert.That(result, Is.Not.Null.And.Not.Empty);
             // The mock builds the lot code as "Lot" plus the question id, so id 1 gives "Lot1".
             Assert.AreEqual("Lot1", result);
 
@@ -138,7 +138,7 @@ namespace AlneDex.Entities.Marketplace.Tests
             var result = PimHelper.GetQuestionPimId(item);
 
             // Assert
-            Assert.IsNotNullOrEmpty(result);
+            Assert.That(result, Is.Not.Null.And.Not.Empty);
             Assert.AreEqual("DummyPimId", result);
         }
 

@@ -201,7 +201,7 @@ namespace AlneDex.Entities.Marketplace.Tests.BusinessItemLineTests
             Assert.AreEqual("Line.2b", line.ParentLine);
             // A null reference has no entry in the mapping, so it is expected to stay null or
             // empty rather than fail.
-            Assert.IsNullOrEmpty(line.SiblingLine);
+            Assert.That(line.SiblingLine, Is.Null.Or.Empty);
         }
         #endregion
 
@@ -476,7 +476,7 @@ namespace AlneDex.Entities.Marketplace.Tests.BusinessItemLineTests
             Line.FillLinePropertiesWithItem(item);
 
             // The unique name is taken from ConfigurationProperties.UniqueName, "DummyItem".
-            Assert.IsNotNullOrEmpty(Line.ItemConfigurationUniqueName);
+            Assert.That(Line.ItemConfigurationUniqueName, Is.Not.Null.And.Not.Empty);
             Assert.AreEqual("DummyItem", Line.ItemConfigurationUniqueName);
             
 

@@ -76,7 +76,7 @@ namespace AlneDex.Entities.Marketplace.Tests.BusinessItemLineTests
             foreach (var clonedItemLine in clonedLines)
             {
                 Assert.AreEqual (clonedLinesAreInBundle, clonedItemLine.IsInBundleItem);
-                Assert.IsNotNullOrEmpty (clonedItemLine.OriginalIdentifier);
+                Assert.That(clonedItemLine.OriginalIdentifier, Is.Not.Null.And.Not.Empty);
 
                 // Every cloned line other than the clone of the root must map back to exactly one
                 // descendant by identifier.

@@ -35,7 +35,7 @@ namespace AlneDex.Entities.Marketplace.Tests.BusinessItemOutlineTests
             Assert.AreEqual ("Line.1b", origBusinessItemOutline.FirstChildLine);
             Assert.AreEqual ("Line.2b", origBusinessItemOutline.ParentLine);
             // A null link is expected to stay null or empty instead of causing a lookup failure.
-            Assert.IsNullOrEmpty (origBusinessItemOutline.SiblingLine);
+            Assert.That(origBusinessItemOutline.SiblingLine, Is.Null.Or.Empty);
         }
     }
 }

@@ -21,13 +21,13 @@ namespace AlneDex.Entities.Marketplace.Tests.DataSheet
         }
 
         // executes before tests in this fixture are run
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void FixtureSetUp ()
         {
         }
 
         // executes after all tests in this fixture have run
-        [TestFixtureTearDown]
+        [OneTimeTearDown]
         public void FixtureTearDown ()
         {
         }

@@ -7,11 +7,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Aspose.Cells;
 using AlneDex.Entities.Marketplace.Tendering;
 using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using CodeMadeSimple.Common;
 
 namespace AlneDex.Entities.Marketplace.Tests.Tendering
 {
@@ -131,7 +129,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering
 			if (!expectedResult)
 			{
 				Assert.IsNotNull(msg);
-				Assert.IsNotNullOrEmpty(msg.MessageText);
+				Assert.That(msg.MessageText, Is.Not.Null.And.Not.Empty);
 				Assert.AreEqual(ValidationMessageTypeEnum.Error, msg.Type);
 			}
 			else 
@@ -207,7 +205,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering
 			else
 			{
 				Assert.IsNotNull(message);
-				Assert.IsNotNullOrEmpty(message.MessageText);
+				Assert.That(message.MessageText, Is.Not.Null.And.Not.Empty);
 			}
 		}
 	}

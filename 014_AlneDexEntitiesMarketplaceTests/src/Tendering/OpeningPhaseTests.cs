@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering
 		/// </summary>
 		private DateTime ProcessTime;
 
-		[TestFixtureSetUp]
+		[OneTimeSetUp]
 		public void FixtureSetUp()
 		{
 			ProcessTime = DateTime.UtcNow;
@@ -93,7 +93,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering
 			Assert.IsNotNull(isValid);
 			Assert.IsFalse(isValid.Value);
 			Assert.IsNotNull(message);
-			Assert.IsNotNullOrEmpty(message.MessageText);
+			Assert.That(message.MessageText, Is.Not.Null.And.Not.Empty);
 		}
 
 		[Test]

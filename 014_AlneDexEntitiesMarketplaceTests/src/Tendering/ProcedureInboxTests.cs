@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering
         /// </summary>
         public DateTime ProcessTime;
 
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void FixtureSetUp()
         {
             // UtcNow is read once at fixture setup; each test builds its phases relative to it, so
@@ -401,7 +401,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering
             Assert.IsNotNull(valid);
             Assert.IsFalse(valid.Value);
             Assert.IsNotNull(msg);
-            Assert.IsNotNullOrEmpty(msg.MessageText);
+            Assert.That(msg.MessageText, Is.Not.Null.And.Not.Empty);
         }
         
         [Test]

@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Marketplace.Tests.TenderingSupport
 		/// <summary>
 		/// Create TestFixtureSetUp
 		/// </summary>
-		[TestFixtureSetUp]
+		[OneTimeSetUp]
 		public void TestFixtureSetUp()
 		{
 			// One configuration shared by every test, named "DUMMYCONFIG" so that the question
@@ -77,7 +77,7 @@ namespace AlneDex.Entities.Marketplace.Tests.TenderingSupport
 		/// <summary>
 		/// Create TestFixtureTearDown
 		/// </summary>
-		[TestFixtureTearDown]
+		[OneTimeTearDown]
 		public void TestFixtureTearDown()
 		{
 			// Resets the static singleton so the mock does not carry over into other fixtures that

@@ -43,7 +43,7 @@ namespace AlneDex.Entities.Marketplace.Tests.TenderingSupport
 
         #region Fixture Setup/TearDown
 
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void TestFixtureSetUp()
         {
             // Shared configuration built once for the whole fixture. It holds one line property
@@ -150,7 +150,7 @@ namespace AlneDex.Entities.Marketplace.Tests.TenderingSupport
             BusinessItemLibraryPropertiesCacheManager.Instance = this.CreateBusinessItemLibraryPropertiesCacheManagerMock();
         }
 
-        [TestFixtureTearDown]
+        [OneTimeTearDown]
         public void TestFixtureTearDown()
         {
             // Clears the static instance installed in the fixture setup. Without it the mock would
@@ -346,7 +346,7 @@ namespace AlneDex.Entities.Marketplace.Tests.TenderingSupport
             string value = this.LineValue.GetStringValue();
 
             //Assert
-            Assert.IsNotNullOrEmpty(this.LineValue.Value);
+            Assert.That(this.LineValue.Value, Is.Not.Null.And.Not.Empty);
             Assert.AreEqual("Dummy Value", this.LineValue.Value);
         }
 
@@ -598,7 +598,7 @@ namespace AlneDex.Entities.Marketplace.Tests.TenderingSupport
             LineValue = new BusinessItemLineValue(property);
 
             //Assert
-            Assert.IsNotNullOrEmpty(LineValue.Key);
+            Assert.That(LineValue.Key, Is.Not.Null.And.Not.Empty);
             // Key is taken from the property Name without change.
             Assert.AreEqual("DummyProperty", LineValue.Key);
             // Type is a nullable enum, so IsNotNull only boxes it. The HasValue check on the next

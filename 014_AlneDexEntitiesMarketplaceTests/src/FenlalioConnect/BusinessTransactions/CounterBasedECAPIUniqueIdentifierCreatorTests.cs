@@ -2,7 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.Entities;
 using NUnit.Framework;
 using Moq;
-using AlneDex.Entities.Marketplace.Vortalconnect.BusinessTransactions;
+using AlneDex.Entities.Marketplace.Fenlalioconnect.BusinessTransactions;
 using System.Text.RegularExpressions;
 
 namespace AlneDex.Entities.Marketplace.Tests.FenlalioConnect.BusinessTransactions

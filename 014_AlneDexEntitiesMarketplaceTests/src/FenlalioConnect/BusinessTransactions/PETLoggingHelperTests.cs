@@ -1,6 +1,6 @@
 using Moq;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Vortalconnect.BusinessTransactions;
+using AlneDex.Entities.Marketplace.Fenlalioconnect.BusinessTransactions;
 using NUnit.Framework;
 using System;
 using System.Linq;

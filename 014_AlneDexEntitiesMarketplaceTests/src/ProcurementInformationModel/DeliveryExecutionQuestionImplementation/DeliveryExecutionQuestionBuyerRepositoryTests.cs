@@ -1,4 +1,4 @@
-using LanlaTec.Common.Tests;
+using CodeMadeSimple.Common.Tests;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using NUnit.Framework;
 
@@ -13,13 +13,13 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.Deliver
     {
         private DeliveryExecutionQuestionBuyerRepository Repository;
 
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void FixtureSetUp()
         {
             Repository = new DeliveryExecutionQuestionBuyerRepository();
         }
 
-        [TestFixtureTearDown]
+        [OneTimeTearDown]
         public void FixtureTearDown()
         {
             Repository = null;

@@ -20,13 +20,13 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.Deliver
 
         #region SetUp & TearDown
 
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void FixtureSetUp()
         {
             Repository = new DeliveryExecutionQuestionSupplierRepository();
         }
 
-        [TestFixtureTearDown]
+        [OneTimeTearDown]
         public void FixtureTearDown()
         {
             Repository = null;

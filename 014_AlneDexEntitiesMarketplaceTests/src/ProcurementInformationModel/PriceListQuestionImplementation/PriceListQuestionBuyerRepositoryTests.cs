@@ -31,7 +31,7 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceLi
 
         #region SetUps & TearDowns
 
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void TestSuitSetUp()
         {
             Repository = new PriceListQuestionBuyerRepository();

@@ -31,7 +31,7 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceLi
 
         #region Setup and Teardown
 
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void TestFixtureSetUp() {
             // Built once for the whole fixture; the per-test cache mock and the preloaded lines
             // both use this same configuration.
@@ -184,7 +184,7 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceLi
             Assert.AreEqual(totalItemsToAssert, Question.NumberOfLines);
             // FirstChildLine must be set whenever the sheet has chapters, so the line tree can be
             // walked from the question.
-            Assert.IsNotNullOrEmpty(Question.FirstChildLine);
+            Assert.That(Question.FirstChildLine, Is.Not.Null.And.Not.Empty);
             // Only top-level chapters are direct children of the question, so this equals
             // numberOfChapters at any nesting depth.
             Assert.AreEqual(numberOfChapters, Question.ChildLineCount);

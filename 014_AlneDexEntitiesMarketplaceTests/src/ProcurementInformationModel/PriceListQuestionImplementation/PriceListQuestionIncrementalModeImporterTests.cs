@@ -28,7 +28,7 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceLi
         
         public BusinessItemConfiguration Configuration { set; get; }
 
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void TestFixtureSetUp()
         {
             // Built once for the whole fixture and shared by every test. The tests only read it,

@@ -37,7 +37,7 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceLi
         {
             PriceListQuestion question = new PriceListQuestion() { ConfigurationName = "DummyConfiguration" };
             string spName = Repository.GetUpdatePriceListQuestionLineSPName(question);
-            Assert.IsNotNullOrEmpty(spName);
+            Assert.That(spName, Is.Not.Null.And.Not.Empty);
             // The line procedure name is the fixed prefix followed by the configuration name, so
             // each configuration needs its own procedure of that name in the database.
             Assert.AreEqual("PriceListQuestion_UpdateLine_DummyConfiguration", spName);
@@ -65,7 +65,7 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceLi
         {
             PriceListQuestion question = new PriceListQuestion() { ConfigurationName = "DummyConfiguration" };
             string spName = Repository.GetUpdatePriceListQuestionLinesSPName(question);
-            Assert.IsNotNullOrEmpty(spName);
+            Assert.That(spName, Is.Not.Null.And.Not.Empty);
             // The plural "UpdateLines" prefix must stay distinct from the single-line "UpdateLine"
             // prefix. Each maps to a separate procedure.
             Assert.AreEqual("PriceListQuestion_UpdateLines_DummyConfiguration", spName);
@@ -93,7 +93,7 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceLi
         {
             PriceListQuestion question = new PriceListQuestion() { ConfigurationName = "DummyConfiguration" };
             string spName = Repository.GetUpdatePriceListQuestionSPName(question);
-            Assert.IsNotNullOrEmpty(spName);
+            Assert.That(spName, Is.Not.Null.And.Not.Empty);
             // The question-level procedure uses the "UpdateQuestion" prefix with the same
             // configuration-name suffix.
             Assert.AreEqual("PriceListQuestion_UpdateQuestion_DummyConfiguration", spName);

@@ -14,7 +14,7 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceLi
         /// One repository instance is shared by every test in the fixture, so tests must not depend
         /// on state it accumulates.
         /// </summary>
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void TestSuitSetUp()
         {
             Repository = new TenderingSupport.PriceListQuestionSupplierRepository();

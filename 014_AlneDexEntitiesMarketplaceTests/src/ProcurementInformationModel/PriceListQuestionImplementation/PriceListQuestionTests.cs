@@ -29,7 +29,7 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceLi
         /// two text properties, a request price, a reply price and a price property whose type is
         /// None, all on item lines.
         /// </summary>
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void TestFixtureSetUp()
         {
             //Mock Configuration

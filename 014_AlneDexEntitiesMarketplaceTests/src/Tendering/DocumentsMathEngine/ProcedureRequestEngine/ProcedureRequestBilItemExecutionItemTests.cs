@@ -1,5 +1,5 @@
 using NUnit.Framework;
-using LanlaTec.Common.Tests;
+using CodeMadeSimple.Common.Tests;
 
 // Main NameSpaces to be tested
 using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.ProcedureRequestEngine;

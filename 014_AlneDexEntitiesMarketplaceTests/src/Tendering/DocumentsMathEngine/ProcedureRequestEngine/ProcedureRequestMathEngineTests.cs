@@ -37,12 +37,12 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
 
     }
 
-    [TestFixtureSetUp]
+    [OneTimeSetUp]
     public void FixtureSetUp()
     {
     }
 
-    [TestFixtureTearDown]
+    [OneTimeTearDown]
     public  void FixtureTearDown()
     {
     }

@@ -1,0 +1,52 @@
+// Stand-in for the product's marketplace entities: reads a question's PIM properties (its lot, PIM id, whether it counts to the total).
+using System;
+using System.Linq;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+
+namespace AlneDex.Entities.Marketplace.Helpers
+{
+    public static class PimHelper
+    {
+        public const string PimIdPropertyName = "PimId";
+
+        public const string CountToTotalPropertyName = "CountToTotal";
+
+        public static string GetQuestionLotValue(IQuestion question)
+        {
+            if (question == null)
+            {
+                throw new ArgumentNullException(nameof(question));
+            }
+
+            OutlineLotValueQueryResultSet lot = BusinessItemOutlineGenerated.Repository.GetLotByQuestionId(question.Id);
+            return lot == null ? null : lot.LotCode;
+        }
+
+        public static bool QuestionCountsToTotal(BusinessItem item)
+        {
+            if (item == null)
+            {
+                throw new ArgumentNullException(nameof(item));
+            }
+
+            BusinessItem property = GetProperty(item, CountToTotalPropertyName);
+            return property != null && property.GetBooleanValue() == true;
+        }
+
+        public static string GetQuestionPimId(BusinessItem item)
+        {
+            if (item == null)
+            {
+                throw new ArgumentNullException(nameof(item));
+            }
+
+            BusinessItem property = GetProperty(item, PimIdPropertyName);
+            return property == null ? null : property.SimpleValue;
+        }
+
+        private static BusinessItem GetProperty(BusinessItem item, string name)
+        {
+            return item.Properties == null ? null : item.Properties.FirstOrDefault(p => p.Name == name);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for the outside test helper library CodeMadeSimple.Common.Tests: asserts on the exceptions a call throws.
+using System;
+using NUnit.Framework;
+
+namespace CodeMadeSimple.Common.Tests
+{
+    public static class ExceptionAssert
+    {
+        /// <summary>
+        /// The call must throw an ArgumentNullException for the named parameter.
+        /// </summary>
+        public static void AssertNullArgumentException(string paramName, Action call)
+        {
+            ArgumentNullException exception = Assert.Throws<ArgumentNullException>(() => call());
+            Assert.AreEqual(paramName, exception.ParamName);
+        }
+    }
+}
