@@ -1,6 +1,5 @@
 // Stand-in for the product's marketplace entities: reads a question's PIM properties (its lot, PIM id, whether it counts to the total).
 using System;
-using System.Linq;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 namespace AlneDex.Entities.Marketplace.Helpers
@@ -29,7 +28,7 @@ namespace AlneDex.Entities.Marketplace.Helpers
                 throw new ArgumentNullException(nameof(item));
             }
 
-            BusinessItem property = GetProperty(item, CountToTotalPropertyName);
+            BusinessItem property = item[CountToTotalPropertyName];
             return property != null && property.GetBooleanValue() == true;
         }
 
@@ -40,13 +39,8 @@ namespace AlneDex.Entities.Marketplace.Helpers
                 throw new ArgumentNullException(nameof(item));
             }
 
-            BusinessItem property = GetProperty(item, PimIdPropertyName);
+            BusinessItem property = item[PimIdPropertyName];
             return property == null ? null : property.SimpleValue;
-        }
-
-        private static BusinessItem GetProperty(BusinessItem item, string name)
-        {
-            return item.Properties == null ? null : item.Properties.FirstOrDefault(p => p.Name == name);
         }
     }
 }

@@ -17,6 +17,14 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public EntityList<BusinessItemLine> Lines { get; set; }
 
         /// <summary>
+        /// The property of the given name; none when the item has no such property.
+        /// </summary>
+        public BusinessItem this[string propertyName]
+        {
+            get { return this.Properties == null ? null : this.Properties.FirstOrDefault(p => p.Name == propertyName); }
+        }
+
+        /// <summary>
         /// The simple value read as a boolean; none when it holds no boolean.
         /// </summary>
         public bool? GetBooleanValue()
