@@ -7,6 +7,14 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     public class BusinessItemOutline : BusinessItemOutlineGenerated, IDataSheetIdentifiedObject
     {
         /// <summary>
+        /// The outline's totals for the given lot; none when it keeps none for it.
+        /// </summary>
+        public DataSheetTotalValues this[string lotCode]
+        {
+            get { return IDataSheetHelper.GetTotalValues(this.TotalValues, lotCode); }
+        }
+
+        /// <summary>
         /// Points the outline's links at the new identifiers of the lines they name.
         /// </summary>
         public void RefreshIdentifiers(Dictionary<string, string> identifierMappings)

@@ -1,11 +1,22 @@
 // Stand-in for the product's marketplace entities: the stored fields of a business item outline and its repository.
+using AlneDex.Entities.Marketplace.Common;
+using AlneDex.Entities.Marketplace.DataSheet;
+using Fenlalio.CommonLibrary.Entities;
+
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     public class BusinessItemOutlineGenerated
     {
         public static BusinessItemOutlineRepository Repository { get; set; }
 
+        public long Id { get; set; }
+
+        /// <summary>The container the outline belongs to.</summary>
+        public long BusinessItemOutlineContainerOutlinesId { get; set; }
+
         public string Identifier { get; set; }
+
+        public OutlineTypeEnum Type { get; set; }
 
         public string ParentLine { get; set; }
 
@@ -16,5 +27,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public string LotCode { get; set; }
 
         public BusinessItem BusinessItem { get; set; }
+
+        public EntityList<DataSheetTotalValues> TotalValues { get; set; }
     }
 }

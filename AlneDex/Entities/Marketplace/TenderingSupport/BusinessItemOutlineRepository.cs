@@ -8,5 +8,12 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public abstract EntityList<BusinessItemOutline> GetAllOutlineQuestionsByQuestionTypesAndBusinessItemOutlineContainerId(GetAllOutlineQuestionsByQuestionTypesAndBusinessItemOutlineContainerIdQueryParameters parameters);
 
         public abstract OutlineLotValueQueryResultSet GetLotByQuestionId(long questionId);
+
+        public abstract BusinessItemOutline GetByIdentifier(long containerId, string identifier);
+
+        /// <summary>
+        /// The question outline of the given business item.
+        /// </summary>
+        public abstract BusinessItemOutline GetByBusinessItemId(long businessItemId);
     }
 }

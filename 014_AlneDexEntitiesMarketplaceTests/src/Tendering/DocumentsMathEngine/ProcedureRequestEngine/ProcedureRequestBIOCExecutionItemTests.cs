@@ -45,7 +45,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// <summary>
         /// Data source for: <seealso cref="UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued"/>
         /// </summary>
-        private object[] UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
+        private static object[] UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             },
             new object[]
             {
-                DataSheet.IDataSheetHelper.AllLotsCode, // Tested Lot Code
+                IDataSheetHelper.AllLotsCode, // Tested Lot Code
                 null, // Old value of CostPriceTotal that was updated
                 null, // New value of CostPriceTotal that was updated
                 200M, // Initial value of CostPriceTotal in lot
@@ -65,7 +65,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             },
             new object[]
             {
-                DataSheet.IDataSheetHelper.AllLotsCode, // Tested Lot Code
+                IDataSheetHelper.AllLotsCode, // Tested Lot Code
                 0M, // Old value of CostPriceTotal that was updated
                 0M, // New value of CostPriceTotal that was updated
                 200M, // Initial value of CostPriceTotal in lot
@@ -76,7 +76,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// <summary>
         /// Data source for: <seealso cref="UpdateCostPriceTotal_ChangedValue_NextItemEnqueued"/>
         /// </summary>
-        private object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
+        private static object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -115,7 +115,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// <summary>
         /// Data source for: <seealso cref="UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued"/>
         /// </summary>
-        private object[] UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
+        private static object[] UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -127,7 +127,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             },
             new object[]
             {
-                DataSheet.IDataSheetHelper.AllLotsCode, // Tested Lot Code
+                IDataSheetHelper.AllLotsCode, // Tested Lot Code
                 null, // Old value of CeilingPriceTotal that was updated
                 null, // New value of CeilingPriceTotal that was updated
                 200M, // Initial value of CeilingPriceTotal in lot
@@ -135,7 +135,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             },
             new object[]
             {
-                DataSheet.IDataSheetHelper.AllLotsCode, // Tested Lot Code
+                IDataSheetHelper.AllLotsCode, // Tested Lot Code
                 0M, // Old value of CeilingPriceTotal that was updated
                 0M, // New value of CeilingPriceTotal that was updated
                 200M, // Initial value of CeilingPriceTotal in lot
@@ -146,7 +146,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// <summary>
         /// Data source for: <seealso cref="UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued"/>
         /// </summary>
-        private object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
+        private static object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -185,7 +185,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// <summary>
         /// Data source for: <seealso cref="UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued"/>
         /// </summary>
-        private object[] UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
+        private static object[] UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -197,7 +197,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             },
             new object[]
             {
-                DataSheet.IDataSheetHelper.AllLotsCode, // Tested Lot Code
+                IDataSheetHelper.AllLotsCode, // Tested Lot Code
                 null, // Old value of SalesPriceTotal that was updated
                 null, // New value of SalesPriceTotal that was updated
                 200M, // Initial value of SalesPriceTotal in lot
@@ -205,7 +205,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             },
             new object[]
             {
-                DataSheet.IDataSheetHelper.AllLotsCode, // Tested Lot Code
+                IDataSheetHelper.AllLotsCode, // Tested Lot Code
                 0M, // Old value of SalesPriceTotal that was updated
                 0M, // New value of SalesPriceTotal that was updated
                 200M, // Initial value of SalesPriceTotal in lot
@@ -216,7 +216,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// <summary>
         /// Data source for: <seealso cref="UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued"/>
         /// </summary>
-        private object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
+        private static object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -267,12 +267,12 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             {
                 // TestCase #2
                 "Lot1", // Old LotCode
-                DataSheet.IDataSheetHelper.AllLotsCode, // New LotCode
+                IDataSheetHelper.AllLotsCode, // New LotCode
             },
             new object[]
             {
                 // TestCase #3
-                DataSheet.IDataSheetHelper.AllLotsCode, // Old LotCode
+                IDataSheetHelper.AllLotsCode, // Old LotCode
                 "Lot2", // New LotCode
             },
         };
@@ -307,7 +307,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
                     {
                         // The all-lots entry must be present, because the changed-value tests look
                         // it up and write to it without a null check.
-                        LotCode = DataSheet.IDataSheetHelper.AllLotsCode
+                        LotCode = IDataSheetHelper.AllLotsCode
                     },
                     new DataSheetTotalValues()
                     {
@@ -421,7 +421,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             BusinessItemOutlineContainer model = CreateContainerMock();
             // Every changed-value case targets the all-lots entry, which the container built below
             // always contains, so no null check is needed here.
-            string lotKey = DataSheet.IDataSheetHelper.AllLotsCode;
+            string lotKey = IDataSheetHelper.AllLotsCode;
             DataSheetTotalValues expectedTotalValue = model[lotKey];
             // The lot total is seeded with 200. The update adds the difference between the new and
             // old item values, treating null as zero: 200 + (100 - 0) = 300, and 200 + (0 - 100) =
@@ -530,7 +530,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ProcedureRequestMathEngine executor = CreateExecutor();
             ProcedureRequestBIOCExecutionItem testItem = new ProcedureRequestBIOCExecutionItem();
             BusinessItemOutlineContainer model = CreateContainerMock();
-            string lotKey = DataSheet.IDataSheetHelper.AllLotsCode;
+            string lotKey = IDataSheetHelper.AllLotsCode;
             DataSheetTotalValues expectedTotalValue = model[lotKey];
             // Starting at 200, a change from null or 0 to 100 gives 300, and a change from 100 to
             // null or 0 gives 100.
@@ -637,7 +637,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ProcedureRequestMathEngine executor = CreateExecutor();
             ProcedureRequestBIOCExecutionItem testItem = new ProcedureRequestBIOCExecutionItem();
             BusinessItemOutlineContainer model = CreateContainerMock();
-            string lotKey = DataSheet.IDataSheetHelper.AllLotsCode;
+            string lotKey = IDataSheetHelper.AllLotsCode;
             DataSheetTotalValues expectedTotalValue = model[lotKey];
             // Starting at 200: 200 + 100 - 0 = 300, or 200 + 0 - 100 = 100, with null read as
             // zero.

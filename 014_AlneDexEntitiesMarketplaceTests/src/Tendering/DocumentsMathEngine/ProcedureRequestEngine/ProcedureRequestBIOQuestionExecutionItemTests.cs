@@ -29,13 +29,13 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             // Code that executes after each test
         }
 
-        [TestFixtureSetUp()]
+        [OneTimeSetUp()]
         public void FixtureSetUp()
         {
             // Code that executes before first test
         }
 
-        [TestFixtureTearDown()]
+        [OneTimeTearDown()]
         public void FixtureTearDown()
         {
             // Code that executes after all tests

@@ -30,7 +30,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
 		/*
 		 * UpdateCostPriceTotal
 		 */
-		private object[] UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
+		private static object[] UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
 		{
 			new object[]{ null, null, new decimal(200), new decimal(200)},
 			new object[]{ new decimal(0), new decimal(0), new decimal(200), new decimal(200)}
@@ -42,7 +42,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
 		/// For example, 200 - 0 + 100 = 300 and 200 - 100 + 0 = 100. Any such change must queue
 		/// exactly one follow-up item.
 		/// </summary>
-		private object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
+		private static object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
 		{
 			new object[]{ null, new decimal(100), new decimal(200), new decimal(300)},
 			new object[]{ new decimal(0), new decimal(100), new decimal(200), new decimal(300)},
@@ -161,7 +161,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
 		/*
 		 * UpdateCeilingPriceTotal
 		 */
-		private object[] UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
+		private static object[] UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
 		{
 			new object[]{ null, null, new decimal(200), new decimal(200)},
 			new object[]{ new decimal(0), new decimal(0), new decimal(200), new decimal(200)}
@@ -171,7 +171,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
 		/// Same four columns and arithmetic as the cost price set, here applied to
 		/// CeilingPriceTotal. For example, 200 + 100 = 300 and 200 - 100 = 100.
 		/// </summary>
-		private object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
+		private static object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
 		{
 			new object[]{ null, new decimal(100), new decimal(200), new decimal(300)},
 			new object[]{ new decimal(0), new decimal(100), new decimal(200), new decimal(300)},
@@ -238,7 +238,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
 		/*
 		 * UpdateSalesPriceTotal
 		 */
-		private object[] UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
+		private static object[] UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
 		{
 			new object[]{ null, null, new decimal(200), new decimal(200)},
 			new object[]{ new decimal(0), new decimal(0), new decimal(200), new decimal(200)}
@@ -247,7 +247,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
 		/// <summary>
 		/// Same four columns and arithmetic, applied to SalesPriceTotal.
 		/// </summary>
-		private object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
+		private static object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
 		{
 			new object[]{ null, new decimal(100), new decimal(200), new decimal(300)},
 			new object[]{ new decimal(0), new decimal(100), new decimal(200), new decimal(300)},
@@ -315,7 +315,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
 		 * UpdateLotCode
 		 */
 
-		private object[] UpdateLotCode_UnchangedValues_ItemEnqueued_Sucess_DataSource = new object[]
+		private static object[] UpdateLotCode_UnchangedValues_ItemEnqueued_Sucess_DataSource = new object[]
 		{
 			new object[]{ "Lot1", "Lot2"},
 			new object[]{ "Lot1", IDataSheetHelper.AllLotsCode},

@@ -334,7 +334,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// total of 300. A null old value counts as 0, so {null, 100} adds 100 and gives 400; a
         /// null new value also counts as 0, so {200, null} subtracts 200 and gives 100.
         /// </summary>
-        object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
+        static object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
         {
             new object[] {null, 100m, 400m},
             new object[] {200m, null, 100m}
@@ -344,7 +344,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// Same cases as the cost source, applied to the ceiling total: 300 - 0 + 100 = 400 and 300
         /// - 200 + 0 = 100.
         /// </summary>
-        object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
+        static object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
         {
             new object[] {null, 100m, 400m},
             new object[] {200m, null, 100m}
@@ -354,7 +354,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// Same cases as the cost source, applied to the sales total: 300 - 0 + 100 = 400 and 300 -
         /// 200 + 0 = 100.
         /// </summary>
-        object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
+        static object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
         {
             new object[] {null, 100m, 400m},
             new object[] {200m, null, 100m}

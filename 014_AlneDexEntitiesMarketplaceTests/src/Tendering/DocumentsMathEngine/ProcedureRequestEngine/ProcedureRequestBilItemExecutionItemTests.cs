@@ -355,7 +355,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// unit cost yields a total of 0, so a stored 0 is left unchanged; 10 x 15.5 = 155 matches
         /// a stored 155, so nothing is queued either.
         /// </summary>
-        private object[] UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
+        private static object[] UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -427,7 +427,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// must overwrite a stored 100. Each of these counts as a change and queues exactly one
         /// item.
         /// </summary>
-        private object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
+        private static object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -536,7 +536,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// a total of 0, and 10 x 15.5 = 155 equals the stored 155, so the stored value already
         /// matches and no follow-up work may be queued.
         /// </summary>
-        private object[] UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
+        private static object[] UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -599,7 +599,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// where it is 155), so the recalculation must write the new value and queue exactly one
         /// item.
         /// </summary>
-        private object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
+        private static object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -706,7 +706,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// price makes the total 0, and 10 x 15.5 = 155 equals the stored value, so the total stays
         /// as it is and nothing is queued.
         /// </summary>
-        private object[] UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
+        private static object[] UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued_DataSource = new object[]
         {
             new object[]
             {
@@ -769,7 +769,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// 10 x 15.5 = 155 replaces 100. Only this difference should queue the single follow-up
         /// item.
         /// </summary>
-        private object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
+        private static object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource = new object[]
         {
             new object[]
             {

@@ -112,7 +112,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// The total moves by the item's delta with null read as zero: old and new both null or
         /// both 0 give a delta of 0, so the 200 total stays 200 and nothing is queued.
         /// </summary>
-        object[] UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
+        static object[] UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
         {
             new object[] { null, null, 200m, 200m },
             new object[] { 0m, 0m, 200m, 200m },
@@ -123,7 +123,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// 100 gives 200 + (100 - 0) = 300; 100 to null gives 200 + (0 - 100) = 100, so null and 0
         /// must behave the same on either side.
         /// </summary>
-        object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
+        static object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
         {
             new object[] { null, 100m, 200m, 300m},
             new object[] { 0m, 100m, 200m, 300m },
@@ -223,7 +223,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// Ceiling price rows mirror the cost price rows: equal old and new values, whether null or
         /// 0, leave the 200 total unchanged and queue nothing.
         /// </summary>
-        object[] UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
+        static object[] UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
         {
             new object[] { null, null, 200m, 200m },
             new object[] { 0m, 0m, 200m, 200m },
@@ -233,7 +233,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// Same worked deltas as for cost price: 200 + 100 = 300 when the item gains 100, and 200 -
         /// 100 = 100 when it drops to null or 0.
         /// </summary>
-        object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
+        static object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
         {
             new object[] { null, 100m, 200m, 300m},
             new object[] { 0m, 100m, 200m, 300m },
@@ -323,7 +323,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// Sales price rows follow the same rule: no delta, no change to the 200 total and an empty
         /// queue.
         /// </summary>
-        object[] UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
+        static object[] UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
         {
             new object[] { null, null, 200m, 200m },
             new object[] { 0m, 0m, 200m, 200m },
@@ -332,7 +332,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
         /// <summary>
         /// 200 + (100 - 0) = 300 and 200 + (0 - 100) = 100; null on either side counts as 0.
         /// </summary>
-        object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
+        static object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
         {
             new object[] { null, 100m, 200m, 300m},
             new object[] { 0m, 100m, 200m, 300m },

@@ -150,14 +150,14 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             Assert.AreEqual(expectedCPTotal, expectedTotalValues.CostPriceTotal);
         }
 
-        object[] UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
+        static object[] UpdateCostPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
         {
             new object[] {"Lot3", 0.00M, 100.00M, 200.00M, 300.00M},
             new object[] {IDataSheetHelper.AllLotsCode, null, null, 200.00M, 200.00M},
             new object[] {IDataSheetHelper.AllLotsCode, 0.00M, 0.00M, 200.00M, 200.00M},
         };
 
-        object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
+        static object[] UpdateCostPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
         {
             new object[] {null, 100.00M, 200.00M, 300.00M},
             new object[] {0.00M, 100.00M, 200.00M, 300.00M},
@@ -243,14 +243,14 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             Assert.AreEqual(expectedCPTotal, expectedTotalValues.CeilingPriceTotal);
         }
 
-        object[] UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
+        static object[] UpdateCeilingPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
         {
             new object[] {"Lot3", 0.00M, 100.00M, 200.00M, 300.00M},
             new object[] {IDataSheetHelper.AllLotsCode, null, null, 200.00M, 200.00M},
             new object[] {IDataSheetHelper.AllLotsCode, 0.00M, 0.00M, 200.00M, 200.00M},
         };
 
-        object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
+        static object[] UpdateCeilingPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
         {
             new object[] {null, 100.00M, 200.00M, 300.00M},
             new object[] {0.00M, 100.00M, 200.00M, 300.00M},
@@ -333,14 +333,14 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             Assert.AreEqual(expectedSPTotal, expectedTotalValues.SalesPriceTotal);
         }
 
-        object[] UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
+        static object[] UpdateSalesPriceTotal_UnchangedValues_NoItemEnqueued_DataSource =
         {
             new object[] {"Lot3", 0.00M, 100.00M, 200.00M, 300.00M},
             new object[] {IDataSheetHelper.AllLotsCode, null, null, 200.00M, 200.00M},
             new object[] {IDataSheetHelper.AllLotsCode, 0.00M, 0.00M, 200.00M, 200.00M},
         };
 
-        object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
+        static object[] UpdateSalesPriceTotal_ChangedValue_NextItemEnqueued_DataSource =
         {
             new object[] {null, 100.00M, 200.00M, 300.00M},
             new object[] {0.00M, 100.00M, 200.00M, 300.00M},

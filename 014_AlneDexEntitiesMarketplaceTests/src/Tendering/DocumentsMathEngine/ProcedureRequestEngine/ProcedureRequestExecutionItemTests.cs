@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             item = new ET.Lot();
             // The all-lots entry sits in the same list as the real lots. Tests that pass its code
             // find a lot to match.
-            item.Identifier = DataSheet.IDataSheetHelper.AllLotsCode;
+            item.Identifier = DS.IDataSheetHelper.AllLotsCode;
             request.Lots.Add(item);
 
             item = new ET.Lot();
@@ -90,7 +90,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "model",
                 () =>
                 {
@@ -112,7 +112,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "engine",
                 () =>
                 {
@@ -141,7 +141,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             model.BasePrice = 10000.0m;
 
             // When lots are not defined the item names the all-lots code as its lot.
-            item.AddValue("BIO_LotCode", DataSheet.IDataSheetHelper.AllLotsCode);
+            item.AddValue("BIO_LotCode", DS.IDataSheetHelper.AllLotsCode);
             item.AddValue("OLD_CeilingPT", 100.0m);
             item.AddValue("NEW_CeilingPT", 200.0m);
 
@@ -288,7 +288,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "model",
                 () =>
                 {
@@ -311,7 +311,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "engine",
                 () =>
                 {
@@ -522,7 +522,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "model",
                 () =>
                 {
@@ -545,7 +545,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "engine",
                 () =>
                 {

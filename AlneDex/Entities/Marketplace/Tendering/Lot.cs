@@ -1,0 +1,10 @@
+// Stand-in for the product's marketplace entities: a lot of a procedure request and its base price.
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    public class Lot
+    {
+        public string Identifier { get; set; }
+
+        public decimal? BasePrice { get; set; }
+    }
+}

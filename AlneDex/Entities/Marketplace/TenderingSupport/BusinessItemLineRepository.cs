@@ -1,0 +1,10 @@
+// Stand-in for the product's marketplace entities: the queries on stored price list lines (the marketplace database is not in this build).
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    public abstract class BusinessItemLineRepository
+    {
+        public abstract BusinessItemLine GetByIdentifier(long businessItemId, string identifier);
+
+        public abstract BusinessItemLine GetTotalLine(long businessItemId);
+    }
+}

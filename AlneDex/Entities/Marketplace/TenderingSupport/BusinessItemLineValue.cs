@@ -1,0 +1,12 @@
+// Stand-in for the product's marketplace entities: one value of a price list line.
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    public class BusinessItemLineValue
+    {
+        public BusinessItemLineValuePropertyTypeEnum PropertyType { get; set; }
+
+        public BusinessItemLineValueTypeEnum Type { get; set; }
+
+        public decimal? NumericValue { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the product's marketplace entities: the kinds of line of a price list.
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    public enum ItemLineTypeEnum
+    {
+        Normal,
+        Chapter,
+        TotalLine
+    }
+}
