@@ -1,8 +1,8 @@
-// Stand-in for the maker's framework: the client application that starts a business transaction.
-using System;
-
+// Stand-in for the maker's framework: the calling application of a business transaction.
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
+    using System;
+
     public class ApplicationInfo
     {
         public string ClientApplicationName { get; set; }

@@ -1,4 +1,5 @@
-// Stand-in for the maker's framework: the process data of a business transaction (none is read yet).
+// Stand-in for the maker's framework: the process a business transaction belongs to (none of its
+// members is read by the parts built so far).
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
     public class ProcessInfo

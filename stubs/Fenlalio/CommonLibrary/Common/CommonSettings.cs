@@ -1,33 +1,15 @@
-// Stand-in for the maker's framework: the platform's common settings, read from appSettings.
-using System.Configuration;
-
+// Stand-in for the maker's framework: the settings every application shares, read from the
+// appSettings of its configuration file.
 namespace Fenlalio.CommonLibrary.Common
 {
+    using System.Configuration;
+
     public static class CommonSettings
     {
-        public static string ApplicationName
-        {
-            get { return Read("ApplicationName", "AlneDex"); }
-        }
+        public static string ApplicationName => ConfigurationManager.AppSettings["ApplicationName"];
 
-        public static string SystemUserCode
-        {
-            get { return Read("SystemUserCode", "SYSTEM"); }
-        }
+        public static string SystemUserCode => ConfigurationManager.AppSettings["SystemUserCode"];
 
-        public static string SystemCompanyCode
-        {
-            get { return Read("SystemCompanyCode", "SYSTEM"); }
-        }
-
-        public static string CommonDataBaseName
-        {
-            get { return Read("CommonDataBaseName", "Common"); }
-        }
-
-        private static string Read(string key, string defaultValue)
-        {
-            return ConfigurationManager.AppSettings[key] ?? defaultValue;
-        }
+        public static string SystemCompanyCode => ConfigurationManager.AppSettings["SystemCompanyCode"];
     }
 }

@@ -1,17 +1,15 @@
-// Stand-in for the maker's framework: a list of entities (a child collection of an entity).
-using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Collections;
-
+// Stand-in for the maker's framework: a list of entities as repositories return it.
 namespace Fenlalio.CommonLibrary.Entities
 {
-    public class EntityList<T> : CustomList<T>
+    using System.Collections.Generic;
+
+    public class EntityList<T> : List<T>
     {
         public EntityList()
         {
         }
 
-        public EntityList(IEnumerable<T> items)
-            : base(items)
+        public EntityList(IEnumerable<T> collection) : base(collection)
         {
         }
     }
