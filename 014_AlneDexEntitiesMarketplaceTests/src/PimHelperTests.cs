@@ -1,4 +1,4 @@
-using CodeMadeSimple.Common.Tests;
+using LanlaTec.Common.Tests;
 using Moq;
 using AlneDex.Entities.Marketplace.Helpers;
 using AlneDex.Entities.Marketplace.TenderingSupport;

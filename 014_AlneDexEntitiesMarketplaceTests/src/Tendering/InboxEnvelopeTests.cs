@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.Tendering;
 using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
+using CodeMadeSimple.Common;
 
 namespace AlneDex.Entities.Marketplace.Tests.Tendering
 {

@@ -1,4 +1,4 @@
-using CodeMadeSimple.Common.Tests;
+using LanlaTec.Common.Tests;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using NUnit.Framework;
 

@@ -1,5 +1,5 @@
 using NUnit.Framework;
-using CodeMadeSimple.Common.Tests;
+using LanlaTec.Common.Tests;
 
 // Main NameSpaces to be tested
 using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.ProcedureRequestEngine;

@@ -90,7 +90,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "model",
                 () =>
                 {
@@ -112,7 +112,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "engine",
                 () =>
                 {
@@ -288,7 +288,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "model",
                 () =>
                 {
@@ -311,7 +311,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "engine",
                 () =>
                 {
@@ -522,7 +522,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "model",
                 () =>
                 {
@@ -545,7 +545,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem item =
                 new ET.DocumentsMathEngine.ProcedureRequestEngine.ProcedureRequestExecutionItem();
 
-            CodeMadeSimple.Common.Tests.ExceptionAssert.AssertNullArgumentException(
+            LanlaTec.Common.Tests.ExceptionAssert.AssertNullArgumentException(
                 "engine",
                 () =>
                 {
