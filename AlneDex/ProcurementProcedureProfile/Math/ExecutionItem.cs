@@ -13,18 +13,18 @@ namespace AlneDex.ProcurementProcedureProfile.Math
             this.values[key] = value;
         }
 
-        public T GetValue<T>(string key)
+        protected T GetValue<T>(string key)
         {
             object value;
             return this.values.TryGetValue(key, out value) && value != null ? (T)value : default(T);
         }
 
-        public decimal? GetOldValue(string name)
+        protected decimal? GetOldValue(string name)
         {
             return this.GetValue<decimal?>(ExecutionValueKeys.OldPrefix + name);
         }
 
-        public decimal? GetNewValue(string name)
+        protected decimal? GetNewValue(string name)
         {
             return this.GetValue<decimal?>(ExecutionValueKeys.NewPrefix + name);
         }
@@ -32,12 +32,12 @@ namespace AlneDex.ProcurementProcedureProfile.Math
         /// <summary>
         /// What the value grew by; a missing value counts as zero.
         /// </summary>
-        public decimal GetDelta(string name)
+        protected decimal GetDelta(string name)
         {
             return this.GetNewValue(name).GetValueOrDefault() - this.GetOldValue(name).GetValueOrDefault();
         }
 
-        public void AddChange(string name, object oldValue, object newValue)
+        internal void AddChange(string name, object oldValue, object newValue)
         {
             this.AddValue(ExecutionValueKeys.OldPrefix + name, oldValue);
             this.AddValue(ExecutionValueKeys.NewPrefix + name, newValue);
