@@ -1,7 +1,9 @@
 // Stand-in for the product's marketplace entities: the price totals of a data sheet part (outline, container, request data) for one lot.
+using Fenlalio.CommonLibrary.Entities;
+
 namespace AlneDex.Entities.Marketplace.DataSheet
 {
-    public class DataSheetTotalValues
+    public class DataSheetTotalValues : BaseEntity
     {
         public string LotCode { get; set; }
 

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
-    public class InboxEnvelope
+    public class InboxEnvelope : BaseEntity
     {
         public InboxEnvelopeAcceptanceStateEnum AcceptanceState { get; set; }
 

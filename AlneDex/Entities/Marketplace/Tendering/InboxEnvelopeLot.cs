@@ -1,8 +1,9 @@
 // Stand-in for the product's marketplace entities: a lot an envelope of the inbox replies to.
+using Fenlalio.CommonLibrary.Entities;
+
 namespace AlneDex.Entities.Marketplace.Tendering
 {
-    public class InboxEnvelopeLot
+    public class InboxEnvelopeLot : BaseEntity
     {
-        public long Id { get; set; }
     }
 }

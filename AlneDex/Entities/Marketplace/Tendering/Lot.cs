@@ -1,7 +1,9 @@
 // Stand-in for the product's marketplace entities: a lot of a procedure request and its base price.
+using Fenlalio.CommonLibrary.Entities;
+
 namespace AlneDex.Entities.Marketplace.Tendering
 {
-    public class Lot
+    public class Lot : BaseEntity
     {
         public string Identifier { get; set; }
 

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
-    public class OpeningPhase
+    public class OpeningPhase : BaseEntity
     {
         public OpeningPhaseStateEnum BaseState { get; set; }
 

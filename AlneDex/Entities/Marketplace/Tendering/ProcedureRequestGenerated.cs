@@ -3,11 +3,9 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
-    public class ProcedureRequestGenerated
+    public class ProcedureRequestGenerated : BaseEntity
     {
         public static ProcedureRequestRepository Repository { get; set; }
-
-        public long Id { get; set; }
 
         public decimal? BasePrice { get; set; }
 

@@ -4,11 +4,9 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
-    public class RequestDataGenerated
+    public class RequestDataGenerated : BaseEntity
     {
         public static RequestDataRepository Repository { get; set; }
-
-        public long Id { get; set; }
 
         public long ProcedureRequestDataId { get; set; }
 

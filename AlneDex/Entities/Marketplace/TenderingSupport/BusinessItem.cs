@@ -4,10 +4,8 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
-    public class BusinessItem
+    public class BusinessItem : BaseEntity
     {
-        public long Id { get; set; }
-
         public string Name { get; set; }
 
         public string SimpleValue { get; set; }
@@ -38,14 +36,14 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         /// </summary>
         public BusinessItem Clone(bool deep)
         {
-            BusinessItem clone = (BusinessItem)this.MemberwiseClone();
-            if (deep)
+            return new BusinessItem
             {
-                clone.Properties = this.Properties == null ? null : new EntityList<BusinessItem>(this.Properties.Select(p => p.Clone(true)));
-                clone.Lines = this.Lines == null ? null : new EntityList<BusinessItemLine>(this.Lines);
-            }
-
-            return clone;
+                Id = this.Id,
+                Name = this.Name,
+                SimpleValue = this.SimpleValue,
+                Properties = !deep || this.Properties == null ? this.Properties : new EntityList<BusinessItem>(this.Properties.Select(p => p.Clone(true))),
+                Lines = !deep || this.Lines == null ? this.Lines : new EntityList<BusinessItemLine>(this.Lines)
+            };
         }
     }
 }

@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
-    public class BusinessItemLineGenerated
+    public class BusinessItemLineGenerated : BaseEntity
     {
         private EntityList<BusinessItemLineValue> values = new EntityList<BusinessItemLineValue>();
 

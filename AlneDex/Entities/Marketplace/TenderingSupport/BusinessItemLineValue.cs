@@ -1,7 +1,9 @@
 // Stand-in for the product's marketplace entities: one value of a price list line.
+using Fenlalio.CommonLibrary.Entities;
+
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
-    public class BusinessItemLineValue
+    public class BusinessItemLineValue : BaseEntity
     {
         public BusinessItemLineValuePropertyTypeEnum PropertyType { get; set; }
 

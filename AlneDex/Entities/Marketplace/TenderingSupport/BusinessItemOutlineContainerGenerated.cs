@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
-    public class BusinessItemOutlineContainerGenerated
+    public class BusinessItemOutlineContainerGenerated : BaseEntity
     {
         public static BusinessItemOutlineContainerRepository Repository { get; set; }
 

@@ -5,11 +5,9 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
-    public class BusinessItemOutlineGenerated
+    public class BusinessItemOutlineGenerated : BaseEntity
     {
         public static BusinessItemOutlineRepository Repository { get; set; }
-
-        public long Id { get; set; }
 
         /// <summary>The container the outline belongs to.</summary>
         public long BusinessItemOutlineContainerOutlinesId { get; set; }
