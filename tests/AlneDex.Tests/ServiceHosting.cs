@@ -1,0 +1,37 @@
+namespace AlneDex.Tests
+{
+    using System.Diagnostics;
+    using System.IO;
+    using NUnit.Framework;
+
+    // Starts stubs/ServiceHost (the WCF services on 127.0.0.1:18090, as App.config's client endpoints say) for the tests.
+    [SetUpFixture]
+    public class ServiceHosting
+    {
+        private static Process host;
+
+        public static void EnsureStarted()
+        {
+            if (host != null)
+                return;
+            host = Process.Start(new ProcessStartInfo("mono")
+            {
+                Arguments = $"\"{Path.Combine(WebApplication.Root, "stubs/ServiceHost/bin/Debug/ServiceHost.exe")}\"",
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            string line;
+            while ((line = host.StandardOutput.ReadLine()) != null && !line.StartsWith("ServiceHost ready"))
+            {
+            }
+        }
+
+        [OneTimeTearDown]
+        public void Stop()
+        {
+            if (host != null && !host.HasExited)
+                host.Kill();
+            host = null;
+        }
+    }
+}
