@@ -30,7 +30,7 @@ namespace ServiceHost
             var hosts = new List<System.ServiceModel.ServiceHost>();
             var addresses = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             int standIns = 0;
-            foreach (Type contract in types.Where(IsContract).OrderBy(t => t.FullName))
+            foreach (Type contract in types.Where(t => Safe(() => IsContract(t))).OrderBy(t => t.FullName))
             {
                 string address = AddressOf(contract, client, baseAddress);
                 if (!addresses.Add(address))
@@ -38,24 +38,22 @@ namespace ServiceHost
                     Console.WriteLine("skipped (address taken): " + contract.AssemblyQualifiedName);
                     continue;
                 }
-                Type implementation = types.FirstOrDefault(t => Implements(t, contract));
-                object service;
-                string kind;
-                if (implementation != null)
+                Type implementation = types.FirstOrDefault(t => Safe(() => Implements(t, contract)));
+                Type named = implementation == null ? types.FirstOrDefault(t => Safe(() => IsNamedImplementation(t, contract))) : null;
+                string kind = implementation != null ? implementation.FullName : named != null ? named.FullName + " (by name)" : "stand-in";
+                try
                 {
-                    service = Activator.CreateInstance(implementation);
-                    kind = implementation.FullName;
-                }
-                else
-                {
-                    Type named = types.FirstOrDefault(t => IsNamedImplementation(t, contract));
-                    service = Services.Proxy(contract, named == null ? null : Activator.CreateInstance(named));
-                    kind = named != null ? named.FullName + " (by name)" : "stand-in";
-                    if (named == null)
+                    object service = implementation != null ? Activator.CreateInstance(implementation)
+                        : Services.Proxy(contract, named == null ? null : Activator.CreateInstance(named));
+                    hosts.Add(Open(service, contract, address));
+                    Console.WriteLine(address + " <- " + kind);
+                    if (named == null && implementation == null)
                         standIns++;
                 }
-                hosts.Add(Open(service, contract, address));
-                Console.WriteLine(address + " <- " + kind);
+                catch (Exception e)
+                {
+                    Console.WriteLine("not hosted: " + contract.FullName + ": " + e.Message);
+                }
             }
             Console.WriteLine("ServiceHost ready: {0} services on {1} ({2} stand-ins)", hosts.Count, baseAddress, standIns);
 
@@ -82,6 +80,15 @@ namespace ServiceHost
                 catch (ReflectionTypeLoadException e) { types.AddRange(e.Types.Where(t => t != null)); }
             }
             return types;
+        }
+
+        // A test on a type whose dependencies do not load is false.
+        private static bool Safe(Func<bool> test)
+        {
+            try { return test(); }
+            catch (TypeLoadException) { return false; }
+            catch (FileNotFoundException) { return false; }
+            catch (FileLoadException) { return false; }
         }
 
         // A service contract of the product's (not the framework's own base contract, not WCF's).
