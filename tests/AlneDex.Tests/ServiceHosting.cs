@@ -20,10 +20,16 @@ namespace AlneDex.Tests
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             });
-            string line;
-            while ((line = host.StandardOutput.ReadLine()) != null && !line.StartsWith("ServiceHost ready"))
+            // Its last start line says it is ready; a host that never says so fails the tests after two minutes.
+            var ready = System.Threading.Tasks.Task.Run(() =>
             {
-            }
+                string line;
+                while ((line = host.StandardOutput.ReadLine()) != null && !line.StartsWith("ServiceHost ready"))
+                {
+                }
+            });
+            if (!ready.Wait(System.TimeSpan.FromMinutes(2)))
+                Assert.Fail("stubs/ServiceHost did not start");
         }
 
         [OneTimeTearDown]

@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.CommonBusinessServicesContracts
 {
     using System;
+    using System.ServiceModel;
     using AlneDex.CommonBusiness.Services.Contracts.Categories;
     using AlneDex.CommonBusiness.Services.Contracts.Common;
     using AlneDex.CommonBusiness.Services.Contracts.Events;
@@ -38,8 +39,16 @@ namespace AlneDex.Tests.CommonBusinessServicesContracts
             using (var client = new TimelineServiceClient())
             {
                 client.Ping();
-                Assert.That(client.State, Is.EqualTo(System.ServiceModel.CommunicationState.Opened));
+                Assert.That(client.State, Is.EqualTo(CommunicationState.Opened));
             }
+        }
+
+        [Test]
+        public void AFailedCallSurfacesTheServicesOwnExceptionToTheCaller()
+        {
+            // Nothing listens there: the generated operation reports the error (OnError) and rethrows it.
+            using (var client = new CategoriesServiceClient(new EndpointAddress("http://127.0.0.1:18091/AlneDex.CommonBusiness.Services.Contracts.Categories.ICategoriesService")))
+                Assert.Throws<EndpointNotFoundException>(() => client.CategorizationGetById(new CategorizationGetByIdRequestMessage(Info)));
         }
 
         [Test]
