@@ -13,13 +13,13 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.Deliver
     {
         private DeliveryExecutionQuestionBuyerRepository Repository;
 
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void FixtureSetUp()
         {
             Repository = new DeliveryExecutionQuestionBuyerRepository();
         }
 
-        [TestFixtureTearDown]
+        [OneTimeTearDown]
         public void FixtureTearDown()
         {
             Repository = null;

@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             item = new ET.Lot();
             // The all-lots entry sits in the same list as the real lots. Tests that pass its code
             // find a lot to match.
-            item.Identifier = DataSheet.IDataSheetHelper.AllLotsCode;
+            item.Identifier = DS.IDataSheetHelper.AllLotsCode;
             request.Lots.Add(item);
 
             item = new ET.Lot();
@@ -141,7 +141,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
             model.BasePrice = 10000.0m;
 
             // When lots are not defined the item names the all-lots code as its lot.
-            item.AddValue("BIO_LotCode", DataSheet.IDataSheetHelper.AllLotsCode);
+            item.AddValue("BIO_LotCode", DS.IDataSheetHelper.AllLotsCode);
             item.AddValue("OLD_CeilingPT", 100.0m);
             item.AddValue("NEW_CeilingPT", 200.0m);
 
