@@ -43,5 +43,6 @@ namespace Fenlalio.CommonLibrary.Common
         [EnumMember] Marketplace = 34,
         [EnumMember] Guaranting = 35,
         [EnumMember] AnyTester = 36,
+        [EnumMember] KERNEL = 37,
     }
 }

@@ -2,6 +2,7 @@
 namespace Fenlalio.CommonLibrary.SOA
 {
     using System;
+    using System.Collections;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Collections;
@@ -9,7 +10,7 @@ namespace Fenlalio.CommonLibrary.SOA
     /// <summary>A page of items and whether more exist.</summary>
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public class CustomListDataContract<T>
+    public class CustomListDataContract<T> : IEnumerable<T>
     {
         public CustomListDataContract()
         {
@@ -33,6 +34,17 @@ namespace Fenlalio.CommonLibrary.SOA
             if (this.Items == null)
                 this.Items = new CustomList<T>();
             this.Items.Add(item);
+        }
+
+        /// <summary>The items (none while empty): the list can be built with an initializer and walked.</summary>
+        public IEnumerator<T> GetEnumerator()
+        {
+            return (this.Items ?? new CustomList<T>()).GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return this.GetEnumerator();
         }
     }
 }

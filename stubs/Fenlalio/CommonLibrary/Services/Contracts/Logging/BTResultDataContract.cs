@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: the outcome of a business transaction, as a business-log entry records it.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Logging")]
+    public enum BTResultDataContract
+    {
+        [EnumMember] SUCCESS = 0,
+        [EnumMember] FAILURE = 1,
+    }
+}
