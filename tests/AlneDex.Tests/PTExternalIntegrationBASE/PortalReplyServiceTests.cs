@@ -2,20 +2,25 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.ServiceModel;
     using System.Threading;
     using AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE;
     using AlneDex.PTExternalIntegration.ExternalIntegrationServices.BASE;
     using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;
+    using Fenlalio.CommonLibrary.Services.Contracts.Logging;
     using NUnit.Framework;
+    using ServiceHost = System.ServiceModel.ServiceHost;
 
-    // ElmeLorIntegration hosted over WCF on 127.0.0.1, with the tendering support backend it forwards to.
+    // ElmeLorIntegration hosted over WCF on 127.0.0.1, with the tendering support backend it forwards to
+    // and the host's logging stand-in.
     [TestFixture]
     public class PortalReplyServiceTests
     {
         private const string Base = "http://127.0.0.1:18702/";
         private ServiceHost integrationHost;
         private ServiceHost tenderingSupportHost;
+        private ServiceHost loggingHost;
         private ChannelFactory<IFenlalioIntegrationResponse> portal;
 
         // The tendering support backend (not in the first commit): keeps the replies it is forwarded.
@@ -54,6 +59,9 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
             this.tenderingSupportHost = new ServiceHost(this.backend, new Uri(Base + "TenderingSupport"));
             this.tenderingSupportHost.AddServiceEndpoint(typeof(ITenderingSupportService), new BasicHttpBinding(), string.Empty);
             this.tenderingSupportHost.Open();
+            this.loggingHost = new ServiceHost(typeof(global::ServiceHost.LoggingServiceStandIn), new Uri(Base + "Logging"));
+            this.loggingHost.AddServiceEndpoint(typeof(ILoggingService), new BasicHttpBinding(), string.Empty);
+            this.loggingHost.Open();
             this.integrationHost = new ServiceHost(typeof(ElmeLorIntegration), new Uri(Base + "ElmeLorIntegration"));
             this.integrationHost.AddServiceEndpoint(typeof(IFenlalioIntegrationResponse), new BasicHttpBinding(), string.Empty);
             this.integrationHost.Open();
@@ -66,6 +74,7 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
             this.portal.Close();
             this.integrationHost.Close();
             this.tenderingSupportHost.Close();
+            this.loggingHost.Close();
         }
 
         [SetUp]
@@ -104,6 +113,24 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
             Assert.That(forwarded.FaultCode, Is.EqualTo("soap:Client"));
             Assert.That(forwarded.FaultString, Is.EqualTo("NIF invalido"));
             Assert.That(forwarded.Result, Is.Null);
+        }
+
+        [Test]
+        public void NullReplyWritesOnlyTheFailureLogEntry()
+        {
+            int before = global::ServiceHost.LoggingServiceStandIn.Kept.Count;
+
+            new ElmeLorIntegration().createResponse(null);
+
+            BTLogDataContract entry = global::ServiceHost.LoggingServiceStandIn.Kept.Skip(before).Single();
+            Assert.That(entry.Result, Is.EqualTo(BTResultDataContract.FAILURE));
+            Assert.That(entry.FailureReason, Is.EqualTo("AMA did not respond with any data."));
+            Assert.That(entry.Name, Is.EqualTo("PTExternalIntegration.BASE"));
+            Assert.That(entry.ClientApplicationName, Is.EqualTo("PTExternalIntegration"));
+            Assert.That(entry.DocumentIdentifier, Is.Null);
+            Assert.That(entry.CompanyCode, Is.EqualTo("TESTCOMPANY"));
+            lock (this.backend.Received)
+                Assert.That(this.backend.Received, Is.Empty);
         }
     }
 }
