@@ -116,6 +116,21 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
         }
 
         [Test]
+        public void ReadReplyWithoutResultForwardsTheNoticeAsXml()
+        {
+            this.portal.CreateChannel().readResponse(new readResponse
+            {
+                MessageID = Guid.NewGuid(), RelatesTo = Guid.NewGuid(), Action = "read",
+                resultAnuncio = new anuncioType { idanuncio = 77, designacaocontrato = "Reparacao da escola" }
+            });
+
+            string notice = this.backend.WaitForOne().Result;
+            StringAssert.StartsWith("<?xml version=\"1.0\" encoding=\"utf-8\"?><anuncio ", notice);
+            StringAssert.Contains("<id-anuncio>77</id-anuncio>", notice);
+            StringAssert.Contains("<designacao-contrato>Reparacao da escola</designacao-contrato>", notice);
+        }
+
+        [Test]
         public void NullReplyWritesOnlyTheFailureLogEntry()
         {
             int before = global::ServiceHost.LoggingServiceStandIn.Kept.Count;
