@@ -84,11 +84,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS.UserContext
             return this.LanguageCode;
         }
 
+        /// <summary>The context of this user's requests, for the application the config names (when it is one of ApplicationNamesEnum).</summary>
         public RequestMessageInfo GetRequestMessageInfo()
         {
+            ApplicationNamesEnum application;
+            Enum.TryParse(CommonSettings.ApplicationName, out application);
             return new RequestMessageInfo
             {
-                ApplicationName = CommonSettings.ApplicationName,
+                ApplicationName = application,
                 AuthenticationMethod = this.AuthenticationMethod,
                 CompanyCode = this.CurrentCompanyCode,
                 FrontEndAddress = this.GetFrontEndAddress(),
