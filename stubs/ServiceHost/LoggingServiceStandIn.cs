@@ -6,6 +6,7 @@ namespace ServiceHost
     using System.Linq;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Logging;
+    using Fenlalio.CommonLibrary.SOA;
 
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class LoggingServiceStandIn : ILoggingService
@@ -30,6 +31,11 @@ namespace ServiceHost
                     kept.AddRange(request.ListOfBTLogs);
             }
             return new RaiseBTLogEventResponseMessage();
+        }
+
+        /// <summary>Answers: the service is up.</summary>
+        public void Ping(PingRequestMessage request)
+        {
         }
     }
 }

@@ -9,6 +9,7 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
     using AlneDex.PTExternalIntegration.ExternalIntegrationServices.BASE;
     using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.Services.Contracts.Logging;
+    using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
     using ServiceHost = System.ServiceModel.ServiceHost;
 
@@ -37,6 +38,10 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
                     Monitor.PulseAll(this.Received);
                 }
                 return new BASEResponseResponseMessage { Success = true };
+            }
+
+            public void Ping(PingRequestMessage request)
+            {
             }
 
             public BASEResponseRequestMessage WaitForOne()

@@ -42,10 +42,10 @@ namespace Fenlalio.CommonLibrary.SOA
             this.Items.Add(item);
         }
 
-        /// <summary>The items (none while empty): the list can be built with an initializer and walked.</summary>
+        /// <summary>Enumerates the items (none while Items is null).</summary>
         public IEnumerator<T> GetEnumerator()
         {
-            return (this.Items ?? new CustomList<T>()).GetEnumerator();
+            return this.Items == null ? ((IEnumerable<T>)new T[0]).GetEnumerator() : this.Items.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
