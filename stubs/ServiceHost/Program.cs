@@ -67,7 +67,8 @@ namespace ServiceHost
         // Every type of the assemblies in the folder that use WCF (the referenced parts); an assembly that does not load is passed over.
         private static List<Type> LoadTypes(string folder)
         {
-            var types = new List<Type>();
+            // The host's own stand-ins of missing backends (LoggingServiceStandIn) first.
+            var types = new List<Type>(Assembly.GetExecutingAssembly().GetTypes());
             foreach (string file in Directory.GetFiles(folder, "*.dll"))
             {
                 Assembly assembly;
