@@ -5,6 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcBase
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Routing;
+    using Fenlalio.CommonLibrary.MvcLib.ViewEngine;
 
     public abstract class AlneDexApplicationBase : HttpApplication
     {
@@ -14,6 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcBase
         protected void Application_Start(object sender, EventArgs e)
         {
             RegisterRoutes(RouteTable.Routes);
+            // The screens' views are classes, found by the class view engine.
+            ViewEngines.Engines.Insert(0, new ClassViewEngine());
         }
 
         // The base routes answer "Area/Controller/Action[/objectid]", the form of the links that

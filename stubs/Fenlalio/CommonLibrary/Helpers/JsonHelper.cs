@@ -1,0 +1,14 @@
+// Stand-in for the maker's framework: JSON for the client side.
+namespace Fenlalio.CommonLibrary.Helpers
+{
+    using System.Web.Script.Serialization;
+
+    public static class JsonHelper
+    {
+        // JSON of the object, for an HTML attribute (the writer encodes the quotes).
+        public static string SerializeToHtmlAttribute(object value)
+        {
+            return new JavaScriptSerializer().Serialize(value);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for the maker's framework: attaches validation messages to the nodes of a model tree.
+namespace Fenlalio.CommonLibrary.MvcBase.Helpers
+{
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    public static class ValidationHelper
+    {
+        // The message shown is the translated one when given, else the default text.
+        public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message,
+            string defaultMessage = null, string detail = null, string field = null, string sentenceCode = null, List<object> values = null)
+        {
+            node.ValidationMessages.Add(new ValidationMessage
+            {
+                Type = type,
+                Message = message ?? defaultMessage,
+                SentenceCode = sentenceCode,
+                NodeName = node.NodeId?.Name
+            });
+        }
+    }
+}

@@ -1,0 +1,141 @@
+// Stand-in for the maker's framework: the base of a screen's controller: its names, the
+// elements it builds for the view, the messages it shows, the credits check and the hooks the
+// generated actions call around their work.
+namespace Fenlalio.CommonLibrary.MvcLib.Controllers
+{
+    using System.Collections.Generic;
+    using System.Web.Mvc;
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.STS;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+
+    public abstract class MVCControllerBase : FenlalioControllerBase
+    {
+        // ViewData key of the messages the view shows above the screen.
+        public const string MessagesKey = "__Messages";
+
+        public const string InsufficientCreditsMessage = "The operation could not be performed due to insufficient credits.";
+
+        private readonly Dictionary<string, MVCViewElement> viewElementInstances = new Dictionary<string, MVCViewElement>();
+        private UserContext currentUserContext;
+
+        public abstract string ReleaseName { get; }
+
+        public abstract string AreaName { get; }
+
+        public abstract string ControllerName { get; }
+
+        public abstract string ViewName { get; }
+
+        // Prefix of the codes under which the screen's actions are checked and charged for credits.
+        public abstract string ScreenCode { get; }
+
+        public UserContext CurrentUserContext => currentUserContext ?? (currentUserContext = UserContext.CurrentUserContext);
+
+        // Messages shown above the screen (errors of the action, refused credits ...).
+        public List<string> Messages
+        {
+            get
+            {
+                var messages = ViewData[MessagesKey] as List<string>;
+                if (messages == null)
+                    ViewData[MessagesKey] = messages = new List<string>();
+                return messages;
+            }
+        }
+
+        // The key under which the screen's model is kept between requests.
+        public virtual string CurrentModelKey => null;
+
+        public IDictionary<string, MVCViewElement> ViewElementInstances => viewElementInstances;
+
+        protected bool IsRequestBeingRedirected { get; set; }
+
+        protected bool AvoidInitializingElements { get; set; }
+
+        protected bool AvoidCallingInitTransaction { get; set; }
+
+        // The URL of the screen's current state, as the generated GetHyperLink builds it.
+        public string CurrentContextUrl { get; private set; }
+
+        public virtual List<string> BreadCrumbAvailabledScreenCodes() => new List<string>();
+
+        protected virtual bool DisableAccessValidation() => false;
+
+        protected virtual string GetHyperLink() => null;
+
+        protected virtual string GetPageId() => null;
+
+        protected virtual string GetPackageId() => null;
+
+        // Builds the screen's elements; the generated controllers add theirs.
+        public virtual void InitializeElements()
+        {
+        }
+
+        protected virtual void OnAfterInitializeElements()
+        {
+        }
+
+        public virtual void InitializeViewActions()
+        {
+        }
+
+        protected void AddViewElementInstance(string name, MVCViewElement element)
+        {
+            viewElementInstances[name] = element;
+        }
+
+        // The id under which an element is rendered.
+        public string GetId(string id) => id;
+
+        // The translated label of the screen; with no translation, the default text.
+        public string GetScreenLabelSentenceValue(string screenCode, string defaultValue) => defaultValue;
+
+        protected virtual void UpdateCurrentContextUrl()
+        {
+            CurrentContextUrl = GetHyperLink();
+        }
+
+        // True when the action is under no credits rule, or the company holds the credits it costs.
+        protected bool HasCreditsToPerformAction(string action)
+        {
+            return CreditManagementHelper.HasCredits(CurrentUserContext.CompanyCode, ScreenCode + "." + action);
+        }
+
+        protected void AddCreditsInsufficientMessage()
+        {
+            Messages.Add(InsufficientCreditsMessage);
+        }
+
+        protected virtual bool ExecuteBeforeActionMetaAction(string actionName) => true;
+
+        protected virtual void ExecuteAfterActionMetaAction(string actionName)
+        {
+        }
+
+        protected void AddExecuteBeforeActionFailedMessage(string actionName)
+        {
+            Messages.Add("The action " + actionName + " could not be performed.");
+        }
+
+        // An action succeeded when it left no message.
+        protected virtual bool IsActionSuccesful() => Messages.Count == 0;
+
+        // A modal screen closes by going back to the page that opened it.
+        protected ActionResult CloseModal()
+        {
+            return Content("<script>window.close();</script>", "text/html");
+        }
+
+        protected ActionResult CloseModalAndCallOpenerCallBackAction()
+        {
+            return Content("<script>if(window.opener&&window.opener.location){window.opener.location.reload();}window.close();</script>", "text/html");
+        }
+
+        protected virtual void IntegrationTestInternal(HtmlTextWriter writer)
+        {
+        }
+    }
+}

@@ -1,0 +1,86 @@
+// Stand-in for the maker's framework: the base of a screen's controller with its model. The
+// entry actions create the model; it is kept between the requests of the screen under its key
+// (posted back by the view in the field "__ModelKey"), and the in-page actions find it again.
+namespace Fenlalio.CommonLibrary.MvcLib.Controllers
+{
+    using System;
+    using System.Web.Caching;
+    using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    public abstract class MVCControllerBase<T> : MVCControllerBase where T : MVCInstanceModelBase, INode
+    {
+        public const string ModelKeyField = "__ModelKey";
+
+        private static readonly TimeSpan ModelLifetime = TimeSpan.FromMinutes(30);
+
+        public T Model { get; set; }
+
+        public override string CurrentModelKey => Model?.ModelKey;
+
+        protected virtual bool ModelStorageEnabled => true;
+
+        // The model of a screen opened without an entry action.
+        protected abstract T CreateModel();
+
+        protected virtual void BeforeModelInstanciation()
+        {
+        }
+
+        protected virtual void AfterModelInstanciation()
+        {
+        }
+
+        protected virtual void InitializeModelAttributes()
+        {
+        }
+
+        protected virtual void SetModelDefaultValues()
+        {
+        }
+
+        protected virtual void OnAfterFillModel()
+        {
+        }
+
+        // Loads the model from the screen's services (InitModelInternal).
+        protected void InitModel()
+        {
+            InitModelInternal();
+        }
+
+        protected virtual void InitModelInternal()
+        {
+        }
+
+        // Puts the posted values into the nodes of the model that the view's fields show.
+        protected void UpdateValueNodes(FormCollection formData)
+        {
+            ValueNodeBinder.Bind(Model, formData);
+        }
+
+        protected override void OnActionExecuting(ActionExecutingContext filterContext)
+        {
+            string key = Request.Form[ModelKeyField] ?? Request.QueryString[ModelKeyField];
+            if (!string.IsNullOrEmpty(key))
+                Model = HttpContext.Cache[CacheKey(key)] as T;
+            if (Model == null)
+            {
+                Model = CreateModel();
+                InitializeModelAttributes();
+                SetModelDefaultValues();
+            }
+            base.OnActionExecuting(filterContext);
+        }
+
+        protected override void OnActionExecuted(ActionExecutedContext filterContext)
+        {
+            base.OnActionExecuted(filterContext);
+            if (Model != null && ModelStorageEnabled)
+                HttpContext.Cache.Insert(CacheKey(Model.ModelKey), Model, null, Cache.NoAbsoluteExpiration, ModelLifetime);
+        }
+
+        private string CacheKey(string modelKey) => "model:" + GetType().FullName + ":" + modelKey;
+    }
+}

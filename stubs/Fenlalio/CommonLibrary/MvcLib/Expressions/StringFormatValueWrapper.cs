@@ -1,0 +1,32 @@
+// Stand-in for the maker's framework: a text formatted from a format string and the values
+// read when the text is.
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    using System;
+    using System.Linq;
+    using Fenlalio.CommonLibrary.Collections;
+
+    [Serializable]
+    public class StringFormatValueWrapper : IValueWrapper<string>
+    {
+        public IValueWrapper<string> FormatString { get; set; }
+
+        public CustomList<IValueWrapper<string>> Values { get; set; }
+
+        public string Value
+        {
+            get
+            {
+                if (FormatString == null || !FormatString.HasValue)
+                    return null;
+                object[] args = (Values ?? new CustomList<IValueWrapper<string>>())
+                    .Select(v => (object)(v != null && v.HasValue ? v.Value : string.Empty)).ToArray();
+                return string.Format(FormatString.Value, args);
+            }
+        }
+
+        public bool HasValue => FormatString != null && FormatString.HasValue;
+
+        public override string ToString() => Value;
+    }
+}

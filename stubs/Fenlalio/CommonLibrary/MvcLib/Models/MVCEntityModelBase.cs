@@ -1,0 +1,53 @@
+// Stand-in for the maker's framework: the model of a stored entity: its Id and whether it is new.
+namespace Fenlalio.CommonLibrary.MvcLib.Models
+{
+    using System;
+    using System.Threading;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public abstract class MVCEntityModelBase : MVCInstanceModelBase
+    {
+        private static long lastRandomId;
+        private Int64ValueNode id;
+
+        protected MVCEntityModelBase()
+        {
+            Id = new Int64ValueNode();
+        }
+
+        public virtual Int64ValueNode Id
+        {
+            get { return id; }
+            set
+            {
+                if (id != null)
+                    RemoveChildNode(id);
+                id = value;
+                if (id != null)
+                    AddChildNode(id);
+            }
+        }
+
+        // True for an entity not stored yet.
+        public bool IsNew { get; private set; }
+
+        public void MarkNew()
+        {
+            IsNew = true;
+        }
+
+        public void MarkOld()
+        {
+            IsNew = false;
+        }
+
+        public override bool IsDirty => IsNew || base.IsDirty;
+
+        // A temporary id for a new entity: negative, so it never meets a stored id.
+        public static Int64ValueNode GenerateRandomId()
+        {
+            return new Int64ValueNode(-Interlocked.Increment(ref lastRandomId));
+        }
+    }
+}

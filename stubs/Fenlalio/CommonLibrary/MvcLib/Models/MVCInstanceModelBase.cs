@@ -1,0 +1,57 @@
+// Stand-in for the maker's framework: the model of a screen (or of a part of it), the root of
+// its model tree, kept between the requests of the screen.
+namespace Fenlalio.CommonLibrary.MvcLib.Models
+{
+    using System;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    [Serializable]
+    public abstract class MVCInstanceModelBase : NodeBase<INode>, ICloneable
+    {
+        private readonly List<ValidationMessage> modelValidationMessages = new List<ValidationMessage>();
+
+        protected MVCInstanceModelBase()
+        {
+            IsValid = true;
+            ModelKey = Guid.NewGuid().ToString("N");
+        }
+
+        // The key under which the model is kept between the requests of the screen.
+        public string ModelKey { get; set; }
+
+        public IValueWrapper<string> CurrentPageName { get; set; }
+
+        public bool IsValid { get; set; }
+
+        // Messages of the last validation, of the model and of the nodes below it.
+        public IEnumerable<ValidationMessage> AllValidationMessages
+        {
+            get
+            {
+                foreach (ValidationMessage message in modelValidationMessages)
+                    yield return message;
+                foreach (ValidationMessage message in NodeValidation.Messages(this))
+                    if (!modelValidationMessages.Contains(message))
+                        yield return message;
+            }
+        }
+
+        public void AddValidationMessages(IEnumerable<ValidationMessage> messages)
+        {
+            foreach (ValidationMessage message in messages)
+                if (!modelValidationMessages.Contains(message))
+                    modelValidationMessages.Add(message);
+        }
+
+        public override bool Validate()
+        {
+            modelValidationMessages.Clear();
+            IsValid = base.Validate();
+            return IsValid;
+        }
+
+        public virtual object Clone() => MemberwiseClone();
+    }
+}

@@ -1,0 +1,41 @@
+// Stand-in for the maker's framework: a node of the model tree whose value is a list of model
+// value nodes; it starts with an empty list and tells when an item is added to or removed from it.
+namespace Fenlalio.CommonLibrary.MvcLib.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    [Serializable]
+    public abstract class MVCModelValueNodeCollectionBase<TNode, T> : ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>>
+        where TNode : MVCModelValueNodeBase<T>
+        where T : MVCInstanceModelBase
+    {
+        protected MVCModelValueNodeCollectionBase()
+        {
+            Value = new NodeBase<TNode>();
+            OriginalValue = Value;
+        }
+
+        public event Action<TNode> AddedValueItem;
+
+        public event Action<TNode> RemovedValueItem;
+
+        // Adds an item to the list and tells the listeners.
+        public void AddValueItem(TNode item)
+        {
+            if (Value == null)
+                Value = new NodeBase<TNode>();
+            Value.AddChildNode(item);
+            AddedValueItem?.Invoke(item);
+        }
+
+        // Removes an item from the list and tells the listeners.
+        public void RemoveValueItem(TNode item)
+        {
+            if (Value == null)
+                return;
+            Value.RemoveChildNode(item);
+            RemovedValueItem?.Invoke(item);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the maker's framework: the name of a node in the model tree and the node that owns it.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    using System;
+
+    [Serializable]
+    public class NodeIdentifier
+    {
+        public string Name { get; set; }
+
+        public INode Owner { get; set; }
+    }
+}

@@ -1,0 +1,52 @@
+// Stand-in for the maker's framework: while a context is open, validation is limited to the
+// nodes registered in it (and the nodes below them); with no context every node is validated.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+
+    public class NodeValidationContext : IDisposable
+    {
+        [ThreadStatic]
+        private static NodeValidationContext current;
+
+        private readonly NodeValidationContext previous;
+        private readonly List<INode> nodes = new List<INode>();
+
+        public NodeValidationContext()
+        {
+            previous = current;
+            current = this;
+        }
+
+        public static NodeValidationContext Current => current;
+
+        public IEnumerable<INode> Nodes => nodes;
+
+        public void AddNode(INode node)
+        {
+            if (node != null && !nodes.Contains(node))
+                nodes.Add(node);
+        }
+
+        public static bool ShouldValidateNode(INode node)
+        {
+            if (current == null)
+                return true;
+            for (INode n = node; n != null; n = n.ParentNode)
+                if (current.nodes.Contains(n))
+                    return true;
+            return false;
+        }
+
+        // Rules are not switched off one by one here: a rule runs when its node is validated.
+        public static bool ShouldValidateNodeRule(INode node, string ruleName) => ShouldValidateNode(node);
+
+        public void Dispose()
+        {
+            if (current == this)
+                current = previous;
+        }
+    }
+}

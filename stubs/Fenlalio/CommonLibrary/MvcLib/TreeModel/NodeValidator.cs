@@ -1,0 +1,14 @@
+// Stand-in for the maker's framework: the typed rule set of a node; the generated validators
+// override OnValidate.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    using System;
+
+    [Serializable]
+    public abstract class NodeValidator<T> : INodeValidator where T : INode
+    {
+        public bool Validate(INode node) => OnValidate((T)node);
+
+        protected abstract bool OnValidate(T node);
+    }
+}

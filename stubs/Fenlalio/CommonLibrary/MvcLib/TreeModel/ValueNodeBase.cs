@@ -1,0 +1,63 @@
+// Stand-in for the maker's framework: a node holding a value, the value it was loaded with
+// (OriginalValue) and whether it changed since (IsDirty).
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    using System;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    [Serializable]
+    public abstract class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T> where TChild : INode
+    {
+        private T value;
+
+        protected ValueNodeBase()
+        {
+        }
+
+        protected ValueNodeBase(T value)
+        {
+            Value = value;
+        }
+
+        public virtual T Value
+        {
+            get { return value; }
+            set { this.value = value; OnValueChanged(); }
+        }
+
+        public virtual T OriginalValue { get; set; }
+
+        public virtual bool HasValue => value != null;
+
+        public override bool IsDirty
+        {
+            get
+            {
+                if (!EqualityComparer<T>.Default.Equals(value, OriginalValue))
+                    return true;
+                var node = value as INode;
+                return node != null && !ReferenceEquals(node, this) && node.IsDirty;
+            }
+        }
+
+        // The value of a model or collection node is itself a node of the tree.
+        protected override IEnumerable<INode> Children
+        {
+            get
+            {
+                foreach (INode child in base.Children)
+                    yield return child;
+                var node = value as INode;
+                if (node != null && !ReferenceEquals(node, this))
+                    yield return node;
+            }
+        }
+
+        protected virtual void OnValueChanged()
+        {
+        }
+
+        public override string ToString() => value == null ? string.Empty : value.ToString();
+    }
+}

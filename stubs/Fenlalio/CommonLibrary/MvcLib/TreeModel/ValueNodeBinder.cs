@@ -1,0 +1,53 @@
+// Stand-in for the maker's framework: puts posted form values into the value nodes of a model
+// tree that are linked to a field (MVCViewElementNodeIdentifier); an empty field clears the value.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Globalization;
+    using System.Reflection;
+
+    public static class ValueNodeBinder
+    {
+        public static void Bind(INode root, NameValueCollection form)
+        {
+            Bind(root, form, new HashSet<INode>());
+        }
+
+        private static void Bind(INode node, NameValueCollection form, HashSet<INode> seen)
+        {
+            if (node == null || !seen.Add(node))
+                return;
+            var id = node.NodeId as MVCViewElementNodeIdentifier;
+            if (id != null && id.Name != null && form[id.Name] != null)
+                SetValue(node, form[id.Name]);
+            foreach (INode child in node.Children)
+                Bind(child, form, seen);
+        }
+
+        private static void SetValue(INode node, string text)
+        {
+            PropertyInfo value = node.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance);
+            if (value == null || !value.CanWrite)
+                return;
+            Type type = value.PropertyType;
+            if (type != typeof(string) && !(type.IsValueType))
+                return;
+            object converted;
+            if (string.IsNullOrEmpty(text))
+                converted = type == typeof(string) ? (object)null : (Nullable.GetUnderlyingType(type) != null ? null : Activator.CreateInstance(type));
+            else if (type == typeof(string))
+                converted = text;
+            else
+            {
+                Type target = Nullable.GetUnderlyingType(type) ?? type;
+                if (target == typeof(bool) && text.Contains(","))
+                    text = text.Split(',')[0];
+                converted = target.IsEnum ? Enum.Parse(target, text) : TypeDescriptor.GetConverter(target).ConvertFromString(null, CultureInfo.InvariantCulture, text);
+            }
+            value.SetValue(node, converted);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: a value node holding a boolean.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    using System;
+
+    [Serializable]
+    public class BooleanValueNode : ValueNodeBase<bool?, INode>
+    {
+        public BooleanValueNode()
+        {
+        }
+
+        public BooleanValueNode(bool? value)
+            : base(value)
+        {
+        }
+    }
+}

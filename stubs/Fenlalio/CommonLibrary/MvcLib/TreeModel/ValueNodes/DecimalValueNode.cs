@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: a value node holding a decimal number.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    using System;
+
+    [Serializable]
+    public class DecimalValueNode : ValueNodeBase<decimal?, INode>
+    {
+        public DecimalValueNode()
+        {
+        }
+
+        public DecimalValueNode(decimal? value)
+            : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: a value node holding a 64-bit integer.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    using System;
+
+    [Serializable]
+    public class Int64ValueNode : ValueNodeBase<long?, INode>
+    {
+        public Int64ValueNode()
+        {
+        }
+
+        public Int64ValueNode(long? value)
+            : base(value)
+        {
+        }
+    }
+}

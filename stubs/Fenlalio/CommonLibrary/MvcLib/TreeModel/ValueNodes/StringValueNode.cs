@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: a value node holding a string.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    using System;
+
+    [Serializable]
+    public class StringValueNode : ValueNodeBase<string, INode>
+    {
+        public StringValueNode()
+        {
+        }
+
+        public StringValueNode(string value)
+            : base(value)
+        {
+        }
+    }
+}

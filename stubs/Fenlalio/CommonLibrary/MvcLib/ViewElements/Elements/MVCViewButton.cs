@@ -1,0 +1,35 @@
+// Stand-in for the maker's framework: a button; its triggers say which action it calls.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewButton : MVCViewElement
+    {
+        public MVCViewButton()
+        {
+        }
+
+        public MVCViewButton(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> Text { get; set; }
+
+        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Button;
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "button");
+            if (!string.IsNullOrEmpty(Name))
+                writer.AddAttribute(HtmlTextWriterAttribute.Name, Name);
+            base.AddAttributesToRender(writer);
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            writer.WriteEncodedText(TextOf(Text) ?? string.Empty);
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// Stand-in for the maker's framework: a fieldset with its legend, holding child elements.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewFieldSet : MVCViewContainerElement
+    {
+        public MVCViewFieldSet()
+        {
+        }
+
+        public MVCViewFieldSet(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> Legend { get; set; }
+
+        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Fieldset;
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            string legend = TextOf(Legend);
+            if (!string.IsNullOrEmpty(legend))
+            {
+                writer.RenderBeginTag(HtmlTextWriterTag.Legend);
+                writer.WriteEncodedText(legend);
+                writer.RenderEndTag();
+            }
+            base.RenderContents(writer);
+        }
+    }
+}

@@ -1,0 +1,43 @@
+// Stand-in for the maker's framework: the form of a screen; its fields post back to the
+// screen's actions.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+
+    public class MVCViewForm : MVCViewContainerElement
+    {
+        public MVCViewForm()
+        {
+        }
+
+        public MVCViewForm(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Form;
+
+        // The form carries the key of the screen's model, so the posted actions find it again.
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            var controller = Controller as MVCControllerBase;
+            if (controller != null && controller.CurrentModelKey != null)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+                writer.AddAttribute(HtmlTextWriterAttribute.Name, "__ModelKey");
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, controller.CurrentModelKey);
+                writer.RenderBeginTag(HtmlTextWriterTag.Input);
+                writer.RenderEndTag();
+            }
+            base.RenderContents(writer);
+        }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            writer.AddAttribute("method", "post");
+            base.AddAttributesToRender(writer);
+        }
+    }
+}

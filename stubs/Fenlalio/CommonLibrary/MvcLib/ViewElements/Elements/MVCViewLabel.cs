@@ -1,0 +1,29 @@
+// Stand-in for the maker's framework: a label showing a text.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewLabel : MVCViewElement
+    {
+        public MVCViewLabel()
+        {
+        }
+
+        public MVCViewLabel(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> Text { get; set; }
+
+        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Label;
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            string text = TextOf(Text);
+            if (text != null)
+                writer.WriteEncodedText(text);
+        }
+    }
+}

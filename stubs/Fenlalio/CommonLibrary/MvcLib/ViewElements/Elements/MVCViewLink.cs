@@ -1,0 +1,39 @@
+// Stand-in for the maker's framework: a link; its triggers (or its URL) say where it goes.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewLink : MVCViewElement
+    {
+        public MVCViewLink()
+        {
+        }
+
+        public MVCViewLink(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> Text { get; set; }
+
+        public IValueWrapper<string> NavigateUrl { get; set; }
+
+        public IValueWrapper<bool> OpenInNewWindow { get; set; }
+
+        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.A;
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Href, TextOf(NavigateUrl) ?? "#");
+            if (OpenInNewWindow != null && OpenInNewWindow.Value)
+                writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
+            base.AddAttributesToRender(writer);
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            writer.WriteEncodedText(TextOf(Text) ?? string.Empty);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for the maker's framework: a span showing a text (often a model value).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewSpan : MVCViewElement
+    {
+        public MVCViewSpan()
+        {
+        }
+
+        public MVCViewSpan(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> Text { get; set; }
+
+        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Span;
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            string text = TextOf(Text);
+            if (text != null)
+                writer.WriteEncodedText(text);
+        }
+    }
+}

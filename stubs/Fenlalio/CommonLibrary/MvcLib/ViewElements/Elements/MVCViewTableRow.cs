@@ -1,0 +1,29 @@
+// Stand-in for the maker's framework: a table row rendering its cells.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+
+    public class MVCViewTableRow : MVCViewElement
+    {
+        public MVCViewTableRow()
+        {
+        }
+
+        public MVCViewTableRow(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public MVCViewTableCellCollection Cells { get; set; }
+
+        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Tr;
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            if (Cells == null)
+                return;
+            foreach (MVCViewTableCell cell in Cells)
+                cell?.Render(writer);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for the maker's framework: a text field showing its model node's value; the value
+// posted under its name goes back into the node.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewTextBox : MVCViewElement
+    {
+        public MVCViewTextBox()
+        {
+        }
+
+        public MVCViewTextBox(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> Text { get; set; }
+
+        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Input;
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text);
+            if (!string.IsNullOrEmpty(value))
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
+            base.AddAttributesToRender(writer);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Stand-in for the maker's framework: an element that renders its child elements inside its tag.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    using System.Web.UI;
+
+    public abstract class MVCViewContainerElement : MVCViewElement
+    {
+        protected MVCViewContainerElement()
+        {
+        }
+
+        protected MVCViewContainerElement(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            if (ChildElements == null)
+                return;
+            foreach (MVCViewElement child in ChildElements)
+                child?.Render(writer);
+        }
+    }
+}

@@ -1,0 +1,110 @@
+// Stand-in for the maker's framework: an element of a screen, built by the controller and
+// rendered to HTML by the view; the base renders the tag, its attributes and its contents.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    using System;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using System.Web.UI;
+    using System.Web.UI.WebControls;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+
+    public abstract class MVCViewElement
+    {
+        private Dictionary<string, string> attributes;
+        private List<MVCViewElementTrigger> onClick;
+        private List<MVCViewElementTrigger> onKeyPress;
+
+        protected MVCViewElement()
+        {
+        }
+
+        protected MVCViewElement(string sentenceCode)
+        {
+            SentenceCode = sentenceCode;
+        }
+
+        public MVCControllerBase Controller { get; set; }
+
+        public string Id { get; set; }
+
+        public string Name { get; set; }
+
+        public string CssClass { get; set; }
+
+        // Code of the sentence that translates the element's texts.
+        public string SentenceCode { get; set; }
+
+        public MVCViewElement ParentElement { get; set; }
+
+        public IValueWrapper<string> HelpText { get; set; }
+
+        public IValueWrapper<string> Title { get; set; }
+
+        // Hidden when this answers false; shown when it is not set or has no value.
+        public IValueWrapper<bool?> IsVisible { get; set; }
+
+        public Unit Width { get; set; }
+
+        // The model node the element shows (and, for an input, binds the posted value to).
+        public Func<INode> ValueNode { get; set; }
+
+        public Dictionary<string, string> Attributes => attributes ?? (attributes = new Dictionary<string, string>());
+
+        public List<MVCViewElementTrigger> OnClick => onClick ?? (onClick = new List<MVCViewElementTrigger>());
+
+        public List<MVCViewElementTrigger> OnKeyPress => onKeyPress ?? (onKeyPress = new List<MVCViewElementTrigger>());
+
+        protected abstract HtmlTextWriterTag Tag { get; }
+
+        public bool Visible
+        {
+            get
+            {
+                bool? visible = IsVisible == null ? null : IsVisible.Value;
+                return visible != false;
+            }
+        }
+
+        public virtual void Render(HtmlTextWriter writer)
+        {
+            if (!Visible)
+                return;
+            AddAttributesToRender(writer);
+            writer.RenderBeginTag(Tag);
+            RenderContents(writer);
+            writer.RenderEndTag();
+        }
+
+        protected virtual void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (!string.IsNullOrEmpty(Id))
+                writer.AddAttribute(HtmlTextWriterAttribute.Id, Id);
+            if (!string.IsNullOrEmpty(CssClass))
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            if (Title != null && Title.HasValue && !string.IsNullOrEmpty(Title.Value))
+                writer.AddAttribute(HtmlTextWriterAttribute.Title, Title.Value);
+            if (!Width.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
+            if (onClick != null && onClick.Count > 0)
+                writer.AddAttribute(HtmlTextWriterAttribute.Onclick, MVCViewElementTrigger.Script(onClick, this));
+            if (onKeyPress != null && onKeyPress.Count > 0)
+                writer.AddAttribute("onkeypress", MVCViewElementTrigger.Script(onKeyPress, this));
+            if (attributes != null)
+                foreach (KeyValuePair<string, string> attribute in attributes)
+                    writer.AddAttribute(attribute.Key, attribute.Value);
+        }
+
+        protected virtual void RenderContents(HtmlTextWriter writer)
+        {
+        }
+
+        // The text of a wrapper, or null when it has none.
+        protected static string TextOf(IValueWrapper<string> text)
+        {
+            return text != null && text.HasValue ? text.Value : null;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the maker's framework: the arguments a trigger sends to an action.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    using System.Collections.Generic;
+
+    public class MVCViewArgumentCollection : List<MVCViewArgument>
+    {
+        public MVCViewArgumentCollection()
+        {
+        }
+
+        public MVCViewArgumentCollection(IEnumerable<MVCViewArgument> arguments)
+            : base(arguments)
+        {
+        }
+    }
+}

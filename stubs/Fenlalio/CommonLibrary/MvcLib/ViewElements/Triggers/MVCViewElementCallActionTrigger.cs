@@ -1,0 +1,57 @@
+// Stand-in for the maker's framework: calls an action of a controller: a POST sends the form
+// that holds the element, a GET goes to the action's URL; the arguments go in the query string.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    using System;
+    using System.Linq;
+    using System.Reflection;
+    using System.Web;
+    using System.Web.Mvc;
+
+    public class MVCViewElementCallActionTrigger : MVCViewElementTrigger
+    {
+        public string AreaName { get; set; }
+
+        public string ControllerName { get; set; }
+
+        public string ActionName { get; set; }
+
+        public bool UseAjax { get; set; }
+
+        public bool BlockForm { get; set; }
+
+        public HttpVerbs Method { get; set; } = HttpVerbs.Post;
+
+        public MVCViewArgumentCollection Arguments { get; set; }
+
+        public string Url()
+        {
+            string url = "/" + AreaName + "/" + ControllerName + "/" + ActionName;
+            if (Arguments != null && Arguments.Count > 0)
+                url += "?" + string.Join("&", Arguments.Select(a => HttpUtility.UrlEncode(a.Name) + "=" + HttpUtility.UrlEncode(ValueOf(a.Value))));
+            return url;
+        }
+
+        public override string GetScript(MVCViewElement element)
+        {
+            string url = HttpUtility.JavaScriptStringEncode(Url());
+            if (Method == HttpVerbs.Get)
+                return "window.location.href='" + url + "'; return false;";
+            return "var f=this.form||document.forms[0]; f.action='" + url + "'; f.submit(); return false;";
+        }
+
+        // An argument holds a text or a wrapper (a model node, a sentence) read when the script is written.
+        internal static string ValueOf(object value)
+        {
+            if (value == null)
+                return string.Empty;
+            Type wrapper = value.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.Name == "IValueWrapper`1");
+            if (wrapper != null)
+            {
+                object inner = wrapper.GetProperty("Value").GetValue(value);
+                return inner == null ? string.Empty : inner.ToString();
+            }
+            return value.ToString();
+        }
+    }
+}

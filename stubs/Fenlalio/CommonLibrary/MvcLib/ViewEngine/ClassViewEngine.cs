@@ -1,0 +1,36 @@
+// Stand-in for the maker's framework: finds a screen's view class: for a controller in
+// "X.Area.Controllers", the view "Name" is the class "X.Area.Views.NameView" of its assembly.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewEngine
+{
+    using System;
+    using System.Collections.Concurrent;
+    using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib.Views;
+
+    public class ClassViewEngine : IViewEngine
+    {
+        private static readonly ConcurrentDictionary<string, Type> views = new ConcurrentDictionary<string, Type>();
+
+        public ViewEngineResult FindView(ControllerContext controllerContext, string viewName, string masterName, bool useCache)
+        {
+            return FindPartialView(controllerContext, viewName, useCache);
+        }
+
+        public ViewEngineResult FindPartialView(ControllerContext controllerContext, string partialViewName, bool useCache)
+        {
+            Type controller = controllerContext.Controller.GetType();
+            string ns = controller.Namespace ?? string.Empty;
+            if (ns.EndsWith(".Controllers"))
+                ns = ns.Substring(0, ns.Length - ".Controllers".Length);
+            string name = ns + ".Views." + partialViewName + "View";
+            Type view = views.GetOrAdd(name, n => controller.Assembly.GetType(n));
+            if (view == null || view.IsAbstract || !typeof(IClassView).IsAssignableFrom(view))
+                return new ViewEngineResult(new[] { name });
+            return new ViewEngineResult(new ClassView(view), this);
+        }
+
+        public void ReleaseView(ControllerContext controllerContext, IView view)
+        {
+        }
+    }
+}
