@@ -2,6 +2,7 @@ namespace AlneDex.CommonBusiness.Mvc.Referencedata.Models
 {
     public enum IndustrialClassificationTreeViewPerspectiveEnum
     {
-        Default
+        Default,
+        Grid = Default
     }
 }

@@ -2,6 +2,7 @@ namespace AlneDex.CommonBusiness.Mvc.Referencedata.Models
 {
     public enum LocationTreeViewPerspectiveEnum
     {
-        Default
+        Default,
+        Normal = Default
     }
 }

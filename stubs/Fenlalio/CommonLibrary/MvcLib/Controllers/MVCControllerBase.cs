@@ -7,6 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     using System.Web.Mvc;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
@@ -47,6 +48,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // The key under which the screen's model is kept between requests.
         public virtual string CurrentModelKey => null;
+
+        public IValueWrapper<string> ModelKey => new StringValueWrapper(CurrentModelKey);
+
+        // The model kept under the given key for this screen.
+        public virtual TModel GetModelInstance<TModel>(string modelKey) where TModel : class => null;
 
         public IDictionary<string, MVCViewElement> ViewElementInstances => viewElementInstances;
 
@@ -122,6 +128,32 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // An action succeeded when it left no message.
         protected virtual bool IsActionSuccesful() => Messages.Count == 0;
+
+        // False for the answers of ajax actions that carry no page around them.
+        protected bool RenderCommonAjaxElements { get; set; } = true;
+
+        // URL of a file of the web application ("Scripts\\x.css" -> "/Scripts/x.css").
+        public string GenerateContentUrl(string path)
+        {
+            return "/" + path.Replace('\\', '/').TrimStart('/');
+        }
+
+        // Lets the configuration of the services' actions adjust an element (hide, disable ...);
+        // with no configuration service, the element stays as built.
+        protected void GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
+        {
+        }
+
+        // A screen opened in its own window closes it.
+        protected ActionResult Close()
+        {
+            return CloseModal();
+        }
+
+        protected ActionResult CloseAndCallOpenerCallBackAction()
+        {
+            return CloseModalAndCallOpenerCallBackAction();
+        }
 
         // A modal screen closes by going back to the page that opened it.
         protected ActionResult CloseModal()

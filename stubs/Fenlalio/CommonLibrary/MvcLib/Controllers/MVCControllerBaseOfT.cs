@@ -19,6 +19,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public override string CurrentModelKey => Model?.ModelKey;
 
+        public override TModel GetModelInstance<TModel>(string modelKey)
+        {
+            if (Model != null && Model.ModelKey == modelKey)
+                return Model as TModel;
+            return HttpContext.Cache[CacheKey(modelKey)] as TModel;
+        }
+
         protected virtual bool ModelStorageEnabled => true;
 
         // The model of a screen opened without an entry action.
@@ -44,10 +51,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        private bool modelInitialized;
+
         // Loads the model from the screen's services (InitModelInternal).
         protected void InitModel()
         {
             InitModelInternal();
+            modelInitialized = true;
+        }
+
+        // Loads the model unless this request has already.
+        protected void InitModelIfNecessary()
+        {
+            if (!modelInitialized)
+                InitModel();
         }
 
         protected virtual void InitModelInternal()

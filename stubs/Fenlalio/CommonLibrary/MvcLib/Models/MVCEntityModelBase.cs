@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public abstract class MVCEntityModelBase : MVCInstanceModelBase
+    public abstract class MVCEntityModelBase : MVCInstanceModelBase, IMVCEntityModel
     {
         private static long lastRandomId;
         private Int64ValueNode id;

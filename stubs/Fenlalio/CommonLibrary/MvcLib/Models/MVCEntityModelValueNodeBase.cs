@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using System;
 
     [Serializable]
-    public abstract class MVCEntityModelValueNodeBase<T> : MVCModelValueNodeBase<T> where T : MVCEntityModelBase
+    public abstract class MVCEntityModelValueNodeBase<T> : MVCModelValueNodeBase<T> where T : IMVCEntityModel
     {
         protected MVCEntityModelValueNodeBase()
         {

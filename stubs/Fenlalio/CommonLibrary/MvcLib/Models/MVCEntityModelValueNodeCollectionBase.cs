@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     [Serializable]
     public abstract class MVCEntityModelValueNodeCollectionBase<TNode, T> : MVCModelValueNodeCollectionBase<TNode, T>
         where TNode : MVCEntityModelValueNodeBase<T>
-        where T : MVCEntityModelBase
+        where T : IMVCEntityModel
     {
     }
 }

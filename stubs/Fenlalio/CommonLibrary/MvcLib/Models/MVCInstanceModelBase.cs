@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     [Serializable]
-    public abstract class MVCInstanceModelBase : NodeBase<INode>, ICloneable
+    public abstract class MVCInstanceModelBase : NodeBase<INode>, IMVCModel, ICloneable
     {
         private readonly List<ValidationMessage> modelValidationMessages = new List<ValidationMessage>();
 

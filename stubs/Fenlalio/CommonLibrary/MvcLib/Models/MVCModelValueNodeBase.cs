@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     [Serializable]
-    public abstract class MVCModelValueNodeBase<T> : ValueNodeBase<T, INode> where T : MVCInstanceModelBase
+    public abstract class MVCModelValueNodeBase<T> : ValueNodeBase<T, INode> where T : IMVCModel
     {
         protected MVCModelValueNodeBase()
         {

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     [Serializable]
     public abstract class MVCModelValueNodeCollectionBase<TNode, T> : ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>>
         where TNode : MVCModelValueNodeBase<T>
-        where T : MVCInstanceModelBase
+        where T : IMVCModel
     {
         protected MVCModelValueNodeCollectionBase()
         {

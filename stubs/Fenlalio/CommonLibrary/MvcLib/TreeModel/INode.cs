@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
     public interface INode
     {
-        NodeIdentifier NodeId { get; set; }
+        INodeIdentifier NodeId { get; set; }
 
         INode ParentNode { get; set; }
 

@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             IsEnabled = true;
         }
 
-        public virtual NodeIdentifier NodeId { get; set; }
+        public virtual INodeIdentifier NodeId { get; set; }
 
         public INode ParentNode { get; set; }
 

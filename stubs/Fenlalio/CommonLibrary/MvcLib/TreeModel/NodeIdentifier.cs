@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     using System;
 
     [Serializable]
-    public class NodeIdentifier
+    public class NodeIdentifier : INodeIdentifier
     {
         public string Name { get; set; }
 

@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
 
-        protected override void RenderContents(HtmlTextWriter writer)
+        protected override void WriteChildren(HtmlTextWriter writer)
         {
             if (ChildElements == null)
                 return;

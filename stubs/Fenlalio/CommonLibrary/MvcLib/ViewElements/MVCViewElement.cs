@@ -57,7 +57,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public List<MVCViewElementTrigger> OnKeyPress => onKeyPress ?? (onKeyPress = new List<MVCViewElementTrigger>());
 
-        protected abstract HtmlTextWriterTag Tag { get; }
+        // The tag the element renders.
+        protected abstract string TagName { get; }
+
+        // The id the element has in the page.
+        public string ClientId => Id;
+
+        // Markup (scripts ...) rendered before the element.
+        public List<MVCViewLiteralElement> Instructions { get; } = new List<MVCViewLiteralElement>();
 
         public bool Visible
         {
@@ -70,11 +77,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public virtual void Render(HtmlTextWriter writer)
         {
-            if (!Visible)
-                return;
+            if (Visible)
+                RenderInternal(writer);
+        }
+
+        protected virtual void RenderInternal(HtmlTextWriter writer)
+        {
+            foreach (MVCViewLiteralElement instruction in Instructions)
+                instruction.Render(writer);
             AddAttributesToRender(writer);
-            writer.RenderBeginTag(Tag);
-            RenderContents(writer);
+            writer.RenderBeginTag(TagName);
+            WriteChildren(writer);
             writer.RenderEndTag();
         }
 
@@ -97,7 +110,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                     writer.AddAttribute(attribute.Key, attribute.Value);
         }
 
-        protected virtual void RenderContents(HtmlTextWriter writer)
+        protected virtual void WriteChildren(HtmlTextWriter writer)
         {
         }
 

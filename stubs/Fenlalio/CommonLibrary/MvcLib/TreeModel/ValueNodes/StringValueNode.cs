@@ -14,5 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             : base(value)
         {
         }
+
+        public static implicit operator string(StringValueNode node) => node?.Value;
     }
 }

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
-        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Button;
+        protected override string TagName => "button";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
@@ -27,7 +27,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             base.AddAttributesToRender(writer);
         }
 
-        protected override void RenderContents(HtmlTextWriter writer)
+        protected override void WriteChildren(HtmlTextWriter writer)
         {
             writer.WriteEncodedText(TextOf(Text) ?? string.Empty);
         }

@@ -14,6 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Div;
+        protected override string TagName => "div";
     }
 }

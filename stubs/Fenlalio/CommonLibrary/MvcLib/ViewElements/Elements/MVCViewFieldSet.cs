@@ -17,9 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Legend { get; set; }
 
-        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Fieldset;
+        protected override string TagName => "fieldset";
 
-        protected override void RenderContents(HtmlTextWriter writer)
+        protected override void WriteChildren(HtmlTextWriter writer)
         {
             string legend = TextOf(Legend);
             if (!string.IsNullOrEmpty(legend))
@@ -28,7 +28,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.WriteEncodedText(legend);
                 writer.RenderEndTag();
             }
-            base.RenderContents(writer);
+            base.WriteChildren(writer);
         }
     }
 }

@@ -16,10 +16,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Form;
+        protected override string TagName => "form";
 
         // The form carries the key of the screen's model, so the posted actions find it again.
-        protected override void RenderContents(HtmlTextWriter writer)
+        protected override void WriteChildren(HtmlTextWriter writer)
         {
             var controller = Controller as MVCControllerBase;
             if (controller != null && controller.CurrentModelKey != null)
@@ -30,7 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.RenderBeginTag(HtmlTextWriterTag.Input);
                 writer.RenderEndTag();
             }
-            base.RenderContents(writer);
+            base.WriteChildren(writer);
         }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -17,9 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
-        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Label;
+        protected override string TagName => "label";
 
-        protected override void RenderContents(HtmlTextWriter writer)
+        protected override void WriteChildren(HtmlTextWriter writer)
         {
             string text = TextOf(Text);
             if (text != null)

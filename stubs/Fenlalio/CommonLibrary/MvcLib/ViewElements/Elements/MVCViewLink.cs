@@ -21,7 +21,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<bool> OpenInNewWindow { get; set; }
 
-        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.A;
+        protected override string TagName => "a";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             base.AddAttributesToRender(writer);
         }
 
-        protected override void RenderContents(HtmlTextWriter writer)
+        protected override void WriteChildren(HtmlTextWriter writer)
         {
             writer.WriteEncodedText(TextOf(Text) ?? string.Empty);
         }

@@ -17,12 +17,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
-        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Unknown;
+        protected override string TagName => null;
 
-        public override void Render(HtmlTextWriter writer)
+        protected override void RenderInternal(HtmlTextWriter writer)
         {
-            if (Visible)
-                writer.Write(TextOf(Text));
+            writer.Write(TextOf(Text));
         }
     }
 }

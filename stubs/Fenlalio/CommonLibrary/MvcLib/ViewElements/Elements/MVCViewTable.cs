@@ -14,6 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Table;
+        protected override string TagName => "table";
     }
 }

@@ -16,9 +16,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTableCellCollection Cells { get; set; }
 
-        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Tr;
+        protected override string TagName => "tr";
 
-        protected override void RenderContents(HtmlTextWriter writer)
+        protected override void WriteChildren(HtmlTextWriter writer)
         {
             if (Cells == null)
                 return;

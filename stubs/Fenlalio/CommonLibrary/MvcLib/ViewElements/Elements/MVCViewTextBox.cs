@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
-        protected override HtmlTextWriterTag Tag => HtmlTextWriterTag.Input;
+        protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {

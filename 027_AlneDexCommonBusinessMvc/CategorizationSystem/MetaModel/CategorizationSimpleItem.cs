@@ -1,0 +1,11 @@
+// Product stand-in: an item holding one category of a reference data type.
+namespace AlneDex.CategorizationSystem.MetaModel
+{
+    using System;
+
+    [Serializable]
+    public class CategorizationSimpleItem : CategorizationItem
+    {
+        public string CategoryTypeRefDataCode { get; set; }
+    }
+}

@@ -1,0 +1,44 @@
+// Product stand-in: the web application's cache of the location reference data. The reference
+// data service that fills it is not rebuilt, so it holds no entries and the screens show their
+// empty state; the queries are the cache's own.
+namespace AlneDex.ReferenceData.Mvc.Client.Helpers
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Fenlalio.ReferenceData.Mvc.Core.Models;
+
+    public class LocationRefDataCache
+    {
+        private readonly List<LocationRefDataModel> entries = new List<LocationRefDataModel>();
+
+        public static LocationRefDataCache Instance { get; } = new LocationRefDataCache();
+
+        public LocationRefDataModel Get(string code)
+        {
+            return entries.FirstOrDefault(e => e.Code.Value == code);
+        }
+
+        // The entries of the given codes (the top of the tree).
+        public IEnumerable<LocationRefDataModel> GetLocationRoots(string[] codes)
+        {
+            return entries.Where(e => codes.Contains(e.Code.Value));
+        }
+
+        public IEnumerable<LocationRefDataModel> GetChildrenByParentLocation(string parentCode)
+        {
+            return entries.Where(e => e.ParentCode.Value == parentCode);
+        }
+
+        // Entries whose code or text contains the search text.
+        public List<LocationRefDataModel> SearchTreeNodes(string searchText)
+        {
+            return entries.Where(e => Matches(e.Code.Value, searchText) || (e.Description.Value != null && e.Description.Value.Any(d => Matches(d.Value, searchText)))).ToList();
+        }
+
+        private static bool Matches(string text, string searchText)
+        {
+            return text != null && searchText != null && text.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) >= 0;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Stand-in for the maker's framework: a sentence translated by its screen code and scope. No
+// translator service is rebuilt, so no sentence has a translation: the value is the default
+// text (or, with none, the screen code).
+namespace Fenlalio.CommonLibrary.MvcBase.ValueWrappers
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.Translator.Services.Contracts.Core;
+
+    [Serializable]
+    public class TranslatorValueWrapper : IValueWrapper<string>
+    {
+        public string ScreenCode { get; set; }
+
+        public SentenceTypeDataContract ScopeCode { get; set; }
+
+        public IValueWrapper<string> DefaultValue { get; set; }
+
+        public string Value => DefaultValue != null && DefaultValue.HasValue ? DefaultValue.Value : ScreenCode;
+
+        public bool HasValue => Value != null;
+
+        public override string ToString() => Value;
+    }
+}

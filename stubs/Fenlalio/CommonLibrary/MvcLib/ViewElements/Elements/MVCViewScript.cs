@@ -1,0 +1,33 @@
+// Stand-in for the maker's framework: a script block of the page.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewScript : MVCViewElement
+    {
+        public MVCViewScript()
+        {
+        }
+
+        public MVCViewScript(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> Script { get; set; }
+
+        protected override string TagName => "script";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "text/javascript");
+            base.AddAttributesToRender(writer);
+        }
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            writer.Write(TextOf(Script));
+        }
+    }
+}
