@@ -56,6 +56,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public IDictionary<string, MVCViewElement> ViewElementInstances => viewElementInstances;
 
+        // Screen codes whose sentences the page uses besides its own.
+        public List<string> IncludedScreenCodes { get; } = new List<string>();
+
         protected bool IsRequestBeingRedirected { get; set; }
 
         protected bool AvoidInitializingElements { get; set; }
@@ -142,6 +145,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // with no configuration service, the element stays as built.
         protected void GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
         {
+        }
+
+        // A writer of HTML straight into the response (for the answers of ajax actions).
+        protected HtmlTextWriter CreateHtmlTextWriter()
+        {
+            return new HtmlTextWriter(Response.Output);
+        }
+
+        // The values a grid's selection field posts: comma separated.
+        protected List<string> ParseGridSelection(string selection)
+        {
+            var values = new List<string>();
+            if (!string.IsNullOrEmpty(selection))
+                foreach (string value in selection.Split(','))
+                    if (value.Length > 0)
+                        values.Add(value);
+            return values;
         }
 
         // A screen opened in its own window closes it.

@@ -51,6 +51,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // Creates the screen's model (for an action reached with no model kept) and loads it
+        // from the services when asked.
+        protected void InitializeModel(bool callInitModel = true, object arg1 = null, object arg2 = null, object arg3 = null)
+        {
+            BeforeModelInstanciation();
+            Model = CreateModel();
+            AfterModelInstanciation();
+            InitializeModelAttributes();
+            SetModelDefaultValues();
+            if (callInitModel)
+                InitModel();
+        }
+
         private bool modelInitialized;
 
         // Loads the model from the screen's services (InitModelInternal).

@@ -32,6 +32,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public T this[int index] => childNodes[index];
 
+        public bool HasChildNodes => childNodes.Count > 0;
+
+        // True when the source holds more items than this page of them.
+        public bool HasMoreChildNodes { get; set; }
+
         IEnumerable<INode> INode.Children => Children;
 
         // The nodes below this one that validation and form binding walk through.
@@ -53,6 +58,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             if (childNodes.Remove(node) && node != null)
                 node.ParentNode = null;
+        }
+
+        public void AddChildNodes(IEnumerable<T> nodes)
+        {
+            foreach (T node in nodes)
+                AddChildNode(node);
+        }
+
+        public void RemoveChildNodeAt(int index)
+        {
+            RemoveChildNode(childNodes[index]);
+        }
+
+        // Starts the list of children again, empty.
+        public void InitializeChildNodes()
+        {
+            ClearChildNodes();
+            HasMoreChildNodes = false;
         }
 
         public virtual void ClearChildNodes()

@@ -4,10 +4,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 {
     using System;
     using System.Collections.Generic;
+    using System.Web;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     [Serializable]
-    public abstract class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T> where TChild : INode
+    public abstract class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue where TChild : INode
     {
         private T value;
 
@@ -57,6 +59,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         protected virtual void OnValueChanged()
         {
         }
+
+        // As the argument of a trigger: the node's value when the script is written.
+        public string GetArgumentScript() => "'" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(ToString())) + "'";
 
         public override string ToString() => value == null ? string.Empty : value.ToString();
     }

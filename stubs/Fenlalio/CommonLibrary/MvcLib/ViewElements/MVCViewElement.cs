@@ -37,6 +37,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // Code of the sentence that translates the element's texts.
         public string SentenceCode { get; set; }
 
+        public void SetSentenceCode(string sentenceCode)
+        {
+            SentenceCode = sentenceCode;
+        }
+
         public MVCViewElement ParentElement { get; set; }
 
         public IValueWrapper<string> HelpText { get; set; }

@@ -16,5 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         }
 
         public static implicit operator string(StringValueNode node) => node?.Value;
+
+        public static implicit operator StringValueNode(string value) => new StringValueNode(value);
     }
 }

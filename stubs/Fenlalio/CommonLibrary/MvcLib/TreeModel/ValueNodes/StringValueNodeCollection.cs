@@ -2,9 +2,19 @@
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
+    using System.Collections.Generic;
 
     [Serializable]
     public class StringValueNodeCollection : PrimitiveValueNodeCollectionBase<StringValueNode, string>
     {
+        // The selected values (of a grid ...) become the list.
+        public void SetValueFromSelectionList(IEnumerable<string> selection)
+        {
+            var list = new NodeBase<StringValueNode>();
+            if (selection != null)
+                foreach (string value in selection)
+                    list.AddChildNode(new StringValueNode(value));
+            Value = list;
+        }
     }
 }

@@ -17,7 +17,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // Id of the field the label is for.
+        public string AssociatedElementId { get; set; }
+
         protected override string TagName => "label";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (!string.IsNullOrEmpty(AssociatedElementId))
+                writer.AddAttribute(HtmlTextWriterAttribute.For, AssociatedElementId);
+            base.AddAttributesToRender(writer);
+        }
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {

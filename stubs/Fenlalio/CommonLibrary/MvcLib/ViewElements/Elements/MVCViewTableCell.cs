@@ -2,6 +2,7 @@
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     public class MVCViewTableCell : MVCViewContainerElement
     {
@@ -14,6 +15,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public IValueWrapper<int> ColumnSpan { get; set; }
+
         protected override string TagName => "td";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (ColumnSpan != null && ColumnSpan.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Colspan, ColumnSpan.Value.ToString());
+            base.AddAttributesToRender(writer);
+        }
     }
 }

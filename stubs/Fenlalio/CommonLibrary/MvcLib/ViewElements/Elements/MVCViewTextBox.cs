@@ -18,6 +18,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        public MVCViewLabel AssociatedLabel { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -24,20 +24,33 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public MVCViewArgumentCollection Arguments { get; set; }
 
-        public string Url()
+        // Id of the page the action opens (for reporting).
+        public string PageId { get; set; }
+
+        // The action's URL as script: fixed values are encoded here, values read in the browser
+        // (IMVCViewArgumentValue) are added by the script.
+        public string UrlScript()
         {
-            string url = "/" + AreaName + "/" + ControllerName + "/" + ActionName;
-            if (Arguments != null && Arguments.Count > 0)
-                url += "?" + string.Join("&", Arguments.Select(a => HttpUtility.UrlEncode(a.Name) + "=" + HttpUtility.UrlEncode(ValueOf(a.Value))));
-            return url;
+            string url = "'" + HttpUtility.JavaScriptStringEncode("/" + AreaName + "/" + ControllerName + "/" + ActionName) + "'";
+            if (Arguments == null || Arguments.Count == 0)
+                return url;
+            return url + "+'?" + string.Join("+'&", Arguments.Select(a => HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(a.Name)) + "='+" + ArgumentScript(a.Value))) ;
+        }
+
+        private static string ArgumentScript(object value)
+        {
+            var scripted = value as IMVCViewArgumentValue;
+            if (scripted != null)
+                return scripted.GetArgumentScript();
+            return "'" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(ValueOf(value))) + "'";
         }
 
         public override string GetScript(MVCViewElement element)
         {
-            string url = HttpUtility.JavaScriptStringEncode(Url());
+            string url = UrlScript();
             if (Method == HttpVerbs.Get)
-                return "window.location.href='" + url + "'; return false;";
-            return "var f=this.form||document.forms[0]; f.action='" + url + "'; f.submit(); return false;";
+                return "window.location.href=" + url + "; return false;";
+            return "var f=this.form||document.forms[0]; f.action=" + url + "; f.submit(); return false;";
         }
 
         // An argument holds a text or a wrapper (a model node, a sentence) read when the script is written.

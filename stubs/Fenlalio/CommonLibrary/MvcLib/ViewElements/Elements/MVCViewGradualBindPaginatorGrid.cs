@@ -1,0 +1,11 @@
+// Stand-in for the maker's framework: a paginator of a grid (gradualbind style).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public class MVCViewGradualBindPaginatorGrid : MVCViewPaginatorGrid
+    {
+        public MVCViewGradualBindPaginatorGrid(int rowCount, bool hasMoreRows, MVCViewGrid grid)
+            : base(rowCount, hasMoreRows, grid)
+        {
+        }
+    }
+}

@@ -1,0 +1,61 @@
+// Stand-in for the maker's framework: a grid: a table with a header row, one row per item of
+// its list (built by its rows creator) and its active paginator.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Collections.Generic;
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
+
+    public class MVCViewGrid : MVCViewElement
+    {
+        public MVCViewGrid()
+        {
+        }
+
+        public MVCViewGrid(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public string TableCssClass { get; set; }
+
+        public bool IsSelectable { get; set; }
+
+        public bool IsMultiSelection { get; set; }
+
+        public List<MVCViewGridHeaderColumn> HeaderColumns { get; } = new List<MVCViewGridHeaderColumn>();
+
+        public List<MVCViewPaginatorGrid> Paginators { get; } = new List<MVCViewPaginatorGrid>();
+
+        public MVCViewPaginatorGrid ActivePaginator { get; set; }
+
+        public IMVCViewGridRowsCreator RowCreator { get; set; }
+
+        public void SetCurrentPagingStyle(PaginatorStyleType style)
+        {
+            foreach (MVCViewPaginatorGrid paginator in Paginators)
+                paginator.Style = style;
+        }
+
+        protected override string TagName => "div";
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            if (!string.IsNullOrEmpty(TableCssClass))
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, TableCssClass);
+            writer.RenderBeginTag(HtmlTextWriterTag.Table);
+            if (HeaderColumns.Count > 0)
+            {
+                writer.RenderBeginTag(HtmlTextWriterTag.Tr);
+                foreach (MVCViewGridHeaderColumn header in HeaderColumns)
+                    header.Render(writer);
+                writer.RenderEndTag();
+            }
+            if (RowCreator != null)
+                foreach (MVCViewGridRow row in RowCreator.CreateRows())
+                    row?.Render(writer);
+            writer.RenderEndTag();
+            ActivePaginator?.Render(writer);
+        }
+    }
+}

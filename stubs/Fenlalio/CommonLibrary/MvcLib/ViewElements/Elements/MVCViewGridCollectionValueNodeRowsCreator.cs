@@ -1,0 +1,30 @@
+// Stand-in for the maker's framework: builds a grid's rows from the items of a collection node,
+// one row per item, read when the grid renders.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    public class MVCViewGridCollectionValueNodeRowsCreator<TNode, T> : IMVCViewGridRowsCreator
+        where TNode : MVCModelValueNodeBase<T>
+        where T : IMVCModel
+    {
+        private readonly MVCModelValueNodeCollectionBase<TNode, T> collection;
+        private readonly MVCViewGridRowCreator<TNode> rowCreator;
+
+        public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewGridRowCreator<TNode> rowCreator)
+        {
+            this.collection = collection;
+            this.rowCreator = rowCreator;
+        }
+
+        public IEnumerable<MVCViewGridRow> CreateRows()
+        {
+            if (collection == null || collection.Value == null)
+                yield break;
+            int index = 0;
+            foreach (TNode item in collection.Value)
+                yield return rowCreator.Create(index++, item);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+// Stand-in for the maker's framework: a header cell of a grid.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewGridHeaderColumn : MVCViewElement
+    {
+        public MVCViewGridHeaderColumn()
+        {
+        }
+
+        public MVCViewGridHeaderColumn(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> Text { get; set; }
+
+        // Whether the header offers ordering by its column.
+        public bool DisplayOrderBy { get; set; }
+
+        protected override string TagName => "th";
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            writer.WriteEncodedText(TextOf(Text) ?? string.Empty);
+        }
+    }
+}
