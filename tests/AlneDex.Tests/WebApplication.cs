@@ -12,7 +12,8 @@ namespace AlneDex.Tests
     public class WebApplication
     {
         private static Process host;
-        private const int Port = 18089;
+        // A free port, so that the web applications of tests run side by side do not meet.
+        private static readonly int Port = FreePort();
 
         public static string Root
         {
@@ -48,6 +49,15 @@ namespace AlneDex.Tests
                     return reader.ReadToEnd();
                 }
             }
+        }
+
+        private static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         private static void Start()
