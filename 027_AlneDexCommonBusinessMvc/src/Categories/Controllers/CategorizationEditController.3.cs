@@ -118,7 +118,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
             {
               item.Value.Items.Value = new NodeBase<CategorizationItemModelValueNode>();
             }
-            if (item.Value.Type.Value.Value == CategorizationItemTypeDataContract.ComplexCategorizationItem)
+            if (item.Value.Type.Value.Value == CategorizationItemTypeDataContract.Complex)
             {
               FillComplexCategorizationItems(startIndex, endIndex, item);
             }
@@ -140,7 +140,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
           {
             item.Value.Items.Value = new NodeBase<CategorizationItemModelValueNode>();
           }
-          if (item.Value.Type.Value.Value == CategorizationItemTypeDataContract.ComplexCategorizationItem)
+          if (item.Value.Type.Value.Value == CategorizationItemTypeDataContract.Complex)
           {
             FillComplexCategorizationItems(startIndex, endIndex, item);
           }

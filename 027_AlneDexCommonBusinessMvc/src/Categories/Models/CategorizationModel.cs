@@ -147,7 +147,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Models
         internal static void AddNodeToTree(ICategorizationModel parentNode, CategorizationSystemConfig config, CategorizationItemModelValueNode node)
         {
             node.Value.MetaModelUniqueName = config.UniqueName;
-            if (node.Value.Type.Value.Value == CategorizationItemTypeDataContract.RefData)
+            if (node.Value.Type.Value.Value == CategorizationItemTypeDataContract.Simple)
             {
                 CategorizationSimpleItem configSimpleItem = config.GetItemByIdentifier(node.Value.Identifier.Value) as CategorizationSimpleItem;
                 if (node.Value.CategoryRefDataCode.HasValue && !string.IsNullOrEmpty(node.Value.CategoryRefDataCode.Value) && string.IsNullOrEmpty(node.Value.CategoryRefDataDescription))
@@ -158,7 +158,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Models
                 parentNode.SimpleNodes.Value.AddChildNode(new CategorizationItemModelValueNode(node.Value));
 
             }
-            else if (node.Value.Type.Value.Value == CategorizationItemTypeDataContract.Text)
+            else if (node.Value.Type.Value.Value == CategorizationItemTypeDataContract.Complex)
             {
                 CategorizationItem configComplexItem = config.GetItemByIdentifier(node.Value.Identifier.Value);
                 if (node.Value.CategoryRefDataCode.HasValue && !string.IsNullOrEmpty(node.Value.CategoryRefDataCode.Value))

@@ -17,11 +17,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public T Model { get; set; }
 
-        public override string CurrentModelKey => Model?.ModelKey;
+        public override string CurrentModelKey => Model?.ModelKey?.Value;
 
         public override TModel GetModelInstance<TModel>(string modelKey)
         {
-            if (Model != null && Model.ModelKey == modelKey)
+            if (Model != null && Model.ModelKey?.Value == modelKey)
                 return Model as TModel;
             return HttpContext.Cache[CacheKey(modelKey)] as TModel;
         }
@@ -108,7 +108,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             base.OnActionExecuted(filterContext);
             if (Model != null && ModelStorageEnabled)
-                HttpContext.Cache.Insert(CacheKey(Model.ModelKey), Model, null, Cache.NoAbsoluteExpiration, ModelLifetime);
+                HttpContext.Cache.Insert(CacheKey(Model.ModelKey.Value), Model, null, Cache.NoAbsoluteExpiration, ModelLifetime);
         }
 
         private string CacheKey(string modelKey) => "model:" + GetType().FullName + ":" + modelKey;

@@ -5,13 +5,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 
     public static class MVCHelper
     {
-        // "/Area/Controller/Action", with the key of the screen's model when there is one.
-        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool withModelKey)
+        // "/Area/Controller/Action?__ModelKey=key" (the action finds the screen's model by its key);
+        // as a quoted script text when asScriptText.
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool asScriptText = false)
         {
             string url = "/" + areaName + "/" + controllerName + "/" + actionName;
-            if (withModelKey && !string.IsNullOrEmpty(modelKey))
+            if (!string.IsNullOrEmpty(modelKey))
                 url += "?__ModelKey=" + HttpUtility.UrlEncode(modelKey);
-            return url;
+            return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
     }
 }

@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public abstract class MVCInstanceModelBase : NodeBase<INode>, IMVCModel, ICloneable
@@ -15,11 +16,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         protected MVCInstanceModelBase()
         {
             IsValid = true;
-            ModelKey = Guid.NewGuid().ToString("N");
+            ModelKey = new StringValueNode(Guid.NewGuid().ToString("N"));
         }
 
         // The key under which the model is kept between the requests of the screen.
-        public string ModelKey { get; set; }
+        public StringValueNode ModelKey { get; set; }
 
         public IValueWrapper<string> CurrentPageName { get; set; }
 

@@ -30,6 +30,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public virtual T OriginalValue { get; set; }
 
+        // The step of a screen in steps that the node's field belongs to (for its messages).
+        public string StepName { get; set; }
+
         public virtual bool HasValue => value != null;
 
         public override bool IsDirty
