@@ -11,16 +11,6 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
 {
   public partial class CategorizationEditController : CategorizationEditControllerGenerated
   {
-    private CategorizationSystem.MetaModel.CategorizationSystemConfig Config
-    {
-      get
-      {
-        return Models.Common.GetCategorizationConfig(Model.CategorizationSystemUniqueName.Value);
-      }
-    }
-
-    private bool FromCategoriesGroupEdit { get; set; }
-
     private void SetupModel()
     {
       // MustFillFromDatabase and its inner value are both nullable wrappers; only an explicit true

@@ -24,7 +24,7 @@ using Fenlalio.ReferenceData.Mvc;
 
 namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 {
-    public abstract partial class CategoryTreeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Categories.Models.CategoryTreeViewModel>
+    public abstract partial class CategoryTreeViewControllerGenerated
     {
 
         public virtual void InitializeClearFilterP3GenElement()

@@ -14,26 +14,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 {
-	public abstract class CategoryTreeViewControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.CommonBusinessControllerBase<CategoryTreeViewModel>
+	public abstract partial class CategoryTreeViewControllerGenerated
 	{
-        #region Variables
-
-		private bool? _isIESubmitIsIEResultPlaceholder;
-		private bool? _hasMoreResultsSubmitHasMoreResultsResultPlaceholder;
-
-        #endregion Variables
-        #region Properties
-
-		public override string ViewName
-		{
-			get { return "CategoryTreeView"; }
-		}
-
-				public override string ScreenCode
-		{
-			get { return "66000936"; }
-		}
-        #endregion Properties
 
 		#region Hyperlink and Indetifier
 		protected virtual string GetIndexHyperLink()

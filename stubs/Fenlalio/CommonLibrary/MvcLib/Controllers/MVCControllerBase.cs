@@ -68,6 +68,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The URL of the screen's current state, as the generated GetHyperLink builds it.
         public string CurrentContextUrl { get; private set; }
 
+        // True for a screen opened from another one to work on its model.
+        public virtual bool IsSupportController => false;
+
         public virtual List<string> BreadCrumbAvailabledScreenCodes() => new List<string>();
 
         protected virtual bool DisableAccessValidation() => false;
@@ -78,8 +81,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected virtual string GetPackageId() => null;
 
-        // Builds the screen's elements; the generated controllers add theirs.
+        // Builds the screen's elements; the generated controllers add theirs after this.
         public virtual void InitializeElements()
+        {
+            OnBeforeInitializeElements();
+        }
+
+        public virtual void OnBeforeInitializeElements()
         {
         }
 

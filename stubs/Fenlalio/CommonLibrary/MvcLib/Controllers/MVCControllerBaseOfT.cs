@@ -28,8 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected virtual bool ModelStorageEnabled => true;
 
-        // The model of a screen opened without an entry action.
-        protected abstract T CreateModel();
+        // The model of a screen opened without an entry action (none for a screen that works on
+        // its opener's model).
+        protected virtual T CreateModel() => null;
 
         protected virtual void BeforeModelInstanciation()
         {
@@ -98,8 +99,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             if (Model == null)
             {
                 Model = CreateModel();
-                InitializeModelAttributes();
-                SetModelDefaultValues();
+                if (Model != null)
+                {
+                    InitializeModelAttributes();
+                    SetModelDefaultValues();
+                }
             }
             base.OnActionExecuting(filterContext);
         }

@@ -68,8 +68,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // The id the element has in the page.
         public string ClientId => Id;
 
-        // Markup (scripts ...) rendered before the element.
-        public List<MVCViewLiteralElement> Instructions { get; } = new List<MVCViewLiteralElement>();
+        // Elements (scripts, markers ...) rendered before the element.
+        public List<MVCViewElement> Instructions { get; } = new List<MVCViewElement>();
+
+        // More attributes of the tag, read when it renders.
+        public Dictionary<IValueWrapper<string>, IValueWrapper<string>> AddAttributes { get; } = new Dictionary<IValueWrapper<string>, IValueWrapper<string>>();
 
         public bool Visible
         {
@@ -88,7 +91,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         protected virtual void RenderInternal(HtmlTextWriter writer)
         {
-            foreach (MVCViewLiteralElement instruction in Instructions)
+            foreach (MVCViewElement instruction in Instructions)
                 instruction.Render(writer);
             AddAttributesToRender(writer);
             writer.RenderBeginTag(TagName);
@@ -110,6 +113,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick, MVCViewElementTrigger.Script(onClick, this));
             if (onKeyPress != null && onKeyPress.Count > 0)
                 writer.AddAttribute("onkeypress", MVCViewElementTrigger.Script(onKeyPress, this));
+            foreach (KeyValuePair<IValueWrapper<string>, IValueWrapper<string>> attribute in AddAttributes)
+                if (TextOf(attribute.Key) != null)
+                    writer.AddAttribute(TextOf(attribute.Key), TextOf(attribute.Value) ?? string.Empty);
             if (attributes != null)
                 foreach (KeyValuePair<string, string> attribute in attributes)
                     writer.AddAttribute(attribute.Key, attribute.Value);

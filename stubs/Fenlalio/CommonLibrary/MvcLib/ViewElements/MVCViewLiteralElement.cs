@@ -3,11 +3,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
     using System.Web.UI;
 
-    public class MVCViewLiteralElement
+    public class MVCViewLiteralElement : MVCViewElement
     {
         public string Content { get; set; }
 
-        public void Render(HtmlTextWriter writer)
+        protected override string TagName => null;
+
+        protected override void RenderInternal(HtmlTextWriter writer)
         {
             writer.Write(Content);
         }

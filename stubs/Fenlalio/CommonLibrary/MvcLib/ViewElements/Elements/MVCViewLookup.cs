@@ -1,0 +1,61 @@
+// Stand-in for the maker's framework: a lookup field: a text field with suggestions (filled by
+// its bind trigger), the hidden field holding the chosen code, and a button opening a picker.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+
+    public class MVCViewLookup : MVCViewElement
+    {
+        public MVCViewLookup()
+        {
+        }
+
+        public MVCViewLookup(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        // The text shown and the code kept.
+        public IValueWrapper<string> Value { get; set; }
+
+        public IValueWrapper<string> HiddenValue { get; set; }
+
+        public bool IsEnabled { get; set; } = true;
+
+        public MVCViewHidden HiddenField { get; set; }
+
+        public MVCViewTextBox TextField { get; set; }
+
+        public MVCViewButton OpenViewButton { get; set; }
+
+        public bool DisplayButton { get; set; }
+
+        public MVCViewAutoComplete AutoComplete { get; } = new MVCViewAutoComplete();
+
+        // Fetches the suggestions for the typed text.
+        public MVCViewElementCallActionTrigger BindTrigger { get; set; }
+
+        protected override string TagName => "span";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (BindTrigger != null)
+                writer.AddAttribute("data-bindurl", BindTrigger.UrlScript());
+            base.AddAttributesToRender(writer);
+        }
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            HiddenField?.Render(writer);
+            if (IsEnabled && TextField != null)
+                TextField.Render(writer);
+            else
+                writer.WriteEncodedText(TextOf(Value) ?? string.Empty);
+            if (IsEnabled && DisplayButton)
+                OpenViewButton?.Render(writer);
+            AutoComplete.Render(writer);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+// Stand-in for the maker's framework: repeats its element template once per item of a list
+// node (the elements its creator builds), with no tag of its own.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+
+    public class MVCViewRepeater : MVCViewElement
+    {
+        public MVCViewRepeater()
+        {
+        }
+
+        public MVCViewRepeater(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IMVCViewRepeaterElementsCreator ElementCreator { get; set; }
+
+        protected override string TagName => null;
+
+        protected override void RenderInternal(HtmlTextWriter writer)
+        {
+            if (ElementCreator == null)
+                return;
+            foreach (MVCViewRepeaterElement element in ElementCreator.CreateElements())
+                element?.Render(writer);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for the maker's framework: the elements a repeater renders for one item.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Collections.Generic;
+    using System.Web.UI;
+
+    public class MVCViewRepeaterElement : MVCViewElement
+    {
+        public MVCViewRepeaterElement(MVCViewRepeater repeater, int rowIndex)
+            : this(repeater, rowIndex, null)
+        {
+        }
+
+        public MVCViewRepeaterElement(MVCViewRepeater repeater, int rowIndex, string sentenceCode)
+            : base(sentenceCode)
+        {
+            ParentElement = repeater;
+            RowIndex = rowIndex;
+        }
+
+        public int RowIndex { get; }
+
+        public List<MVCViewRepeaterElementItem> Items { get; } = new List<MVCViewRepeaterElementItem>();
+
+        protected override string TagName => null;
+
+        protected override void RenderInternal(HtmlTextWriter writer)
+        {
+            foreach (MVCViewRepeaterElementItem item in Items)
+                item?.Render(writer);
+        }
+    }
+}
