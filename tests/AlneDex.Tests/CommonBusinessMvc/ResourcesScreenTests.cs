@@ -6,6 +6,12 @@ namespace AlneDex.Tests.CommonBusinessMvc
     [TestFixture]
     public class ResourcesScreenTests
     {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
         [Test]
         public void ResourceSearchScreenRendersItsSearchForm()
         {

@@ -158,7 +158,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // A writer of HTML straight into the response (for the answers of ajax actions).
         protected HtmlTextWriter CreateHtmlTextWriter()
         {
-            return new HtmlTextWriter(Response.Output);
+            return new HtmlTextWriter(new ResponseTextWriter(Response.Output));
         }
 
         // The values a grid's selection field posts: comma separated.

@@ -1,0 +1,43 @@
+namespace AlneDex.Tests
+{
+    using System.Diagnostics;
+    using System.IO;
+    using NUnit.Framework;
+
+    // Starts stubs/ServiceHost (the WCF services on 127.0.0.1:18090, as App.config's client endpoints say) for the tests.
+    [SetUpFixture]
+    public class ServiceHosting
+    {
+        private static Process host;
+
+        public static void EnsureStarted()
+        {
+            if (host != null)
+                return;
+            host = Process.Start(new ProcessStartInfo("mono")
+            {
+                Arguments = $"\"{Path.Combine(WebApplication.Root, "stubs/ServiceHost/bin/Debug/ServiceHost.exe")}\"",
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            // Its last start line says it is ready; a host that never says so fails the tests after two minutes.
+            var ready = System.Threading.Tasks.Task.Run(() =>
+            {
+                string line;
+                while ((line = host.StandardOutput.ReadLine()) != null && !line.StartsWith("ServiceHost ready"))
+                {
+                }
+            });
+            if (!ready.Wait(System.TimeSpan.FromMinutes(2)))
+                Assert.Fail("stubs/ServiceHost did not start");
+        }
+
+        [OneTimeTearDown]
+        public void Stop()
+        {
+            if (host != null && !host.HasExited)
+                host.Kill();
+            host = null;
+        }
+    }
+}
