@@ -51,7 +51,7 @@ namespace AlneDex.Tests.CommonBusinessMvc
         {
             CreditManagementHelper.SetCreditsRule(IndexCode, 2);
             LocationTreeViewController controller = Controller();
-            string company = controller.CurrentUserContext.CompanyCode;
+            string company = controller.CurrentUserContext.CurrentCompanyCode;
             CreditManagementHelper.AddCompanyCredits(company, 3 - CreditManagementHelper.CompanyCredits(company));
 
             controller.Index(null, null, null, null, null, null, null);

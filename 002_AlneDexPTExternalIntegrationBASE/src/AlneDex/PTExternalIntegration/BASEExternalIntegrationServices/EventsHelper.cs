@@ -1,6 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
+using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices

@@ -44,7 +44,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             int cost;
             if (!costs.TryGetValue(actionCode, out cost))
                 return;
-            string company = controller.CurrentUserContext.CompanyCode ?? string.Empty;
+            string company = controller.CurrentUserContext.CurrentCompanyCode ?? string.Empty;
             balances.AddOrUpdate(company, -cost, (code, balance) => balance - cost);
         }
     }

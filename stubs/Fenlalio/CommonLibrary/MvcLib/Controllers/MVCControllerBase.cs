@@ -118,7 +118,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // True when the action is under no credits rule, or the company holds the credits it costs.
         protected bool HasCreditsToPerformAction(string action)
         {
-            return CreditManagementHelper.HasCredits(CurrentUserContext.CompanyCode, ScreenCode + "." + action);
+            return CreditManagementHelper.HasCredits(CurrentUserContext.CurrentCompanyCode, ScreenCode + "." + action);
         }
 
         protected void AddCreditsInsufficientMessage()

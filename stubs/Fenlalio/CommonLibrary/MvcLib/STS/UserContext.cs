@@ -1,31 +1,106 @@
-// Stand-in for the maker's framework: the signed-in user. Sign-in (STS) is not rebuilt: the
-// user and company are the ones the web application's configuration names (appSettings
-// "SignedInUserCode", "SignedInCompanyCode", "LanguageCode").
+// Stand-in for the maker's framework: the signed-in user's context. Sign-in (STS) is not rebuilt: the
+// stand-in signs in the user and company that the application's config names (appSettings
+// "SignedInUserCode", "SignedInCompanyCode", "SignedInLanguageCode", "SignedInTimeZoneCode").
 namespace Fenlalio.CommonLibrary.MvcLib.STS
 {
+    using System;
     using System.Configuration;
+    using System.Web;
+    using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
 
     public class UserContext : IRequestCaller
     {
-        public string UserCode { get; set; }
+        private const string PasswordAuthentication = "http://schemas.microsoft.com/ws/2008/06/identity/authenticationmethod/password";
 
-        public string CompanyCode { get; set; }
+        private static readonly object SignInLock = new object();
+        private static UserContext current;
 
-        public string LanguageCode { get; set; }
+        private readonly string sessionId = Guid.NewGuid().ToString();
 
-        public static UserContext CurrentUserContext => new UserContext
+        /// <summary>The context of the signed-in user, signed in from the config on first use.</summary>
+        public static UserContext CurrentUserContext
         {
-            UserCode = ConfigurationManager.AppSettings["SignedInUserCode"],
-            CompanyCode = ConfigurationManager.AppSettings["SignedInCompanyCode"],
-            LanguageCode = ConfigurationManager.AppSettings["LanguageCode"] ?? "en"
-        };
+            get
+            {
+                lock (SignInLock)
+                {
+                    if (current == null)
+                    {
+                        current = new UserContext
+                        {
+                            UserCode = ConfigurationManager.AppSettings["SignedInUserCode"],
+                            CurrentCompanyCode = ConfigurationManager.AppSettings["SignedInCompanyCode"],
+                            LanguageCode = ConfigurationManager.AppSettings["SignedInLanguageCode"],
+                            UserTimeZoneCode = ConfigurationManager.AppSettings["SignedInTimeZoneCode"],
+                            AuthenticationMethod = PasswordAuthentication
+                        };
+                    }
+                    return current;
+                }
+            }
+        }
 
-        public string GetLanguageCode() => LanguageCode;
+        public string UserCode { get; private set; }
 
+        public string CurrentCompanyCode { get; private set; }
+
+        public string UserTimeZoneCode { get; private set; }
+
+        /// <summary>How the user signed in (a WS identity authentication method URI).</summary>
+        public string AuthenticationMethod { get; private set; }
+
+        /// <summary>The address the current web request came from; none outside a web request.</summary>
+        public string RemoteHostAddress
+        {
+            get { return HttpContext.Current != null ? HttpContext.Current.Request.UserHostAddress : null; }
+        }
+
+        private string LanguageCode { get; set; }
+
+        public string GetUserCode()
+        {
+            return this.UserCode;
+        }
+
+        public string GetCompanyCode()
+        {
+            return this.CurrentCompanyCode;
+        }
+
+        public string GetSessionId()
+        {
+            return this.sessionId;
+        }
+
+        /// <summary>The front end (host and port) the current web request reached; none outside a web request.</summary>
+        public string GetFrontEndAddress()
+        {
+            return HttpContext.Current != null ? HttpContext.Current.Request.Url.Authority : null;
+        }
+
+        public string GetLanguageCode()
+        {
+            return this.LanguageCode;
+        }
+
+        /// <summary>The context of this user's requests, for the application the config names (when it is one of ApplicationNamesEnum).</summary>
         public RequestMessageInfo GetRequestMessageInfo()
         {
-            return new RequestMessageInfo { UserCode = UserCode, CompanyCode = CompanyCode, LanguageCode = LanguageCode, CultureCode = LanguageCode };
+            ApplicationNamesEnum application;
+            Enum.TryParse(CommonSettings.ApplicationName, out application);
+            return new RequestMessageInfo
+            {
+                ApplicationName = application,
+                AuthenticationMethod = this.AuthenticationMethod,
+                CompanyCode = this.CurrentCompanyCode,
+                FrontEndAddress = this.GetFrontEndAddress(),
+                LanguageCode = this.LanguageCode,
+                RemoteHostAddress = this.RemoteHostAddress,
+                SessionId = this.sessionId,
+                TimeZoneCode = this.UserTimeZoneCode,
+                UserCode = this.UserCode
+            };
         }
     }
 }
