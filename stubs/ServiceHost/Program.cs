@@ -107,12 +107,13 @@ namespace ServiceHost
                 && !IsClient(type) && type.GetConstructor(Type.EmptyTypes) != null;
         }
 
-        // A class named after the contract (CategoriesService for ICategoriesService) with a public method for each of its operations.
+        // A class named after the contract (CategoriesService for ICategoriesService) with a public method for its operations
+        // (an operation that the first commit implements nowhere is answered empty, as by a stand-in).
         private static bool IsNamedImplementation(Type type, Type contract)
         {
             return type.IsClass && !type.IsAbstract && !IsClient(type) && type.Name == contract.Name.Substring(1)
                 && type.GetConstructor(Type.EmptyTypes) != null
-                && contract.GetMethods().All(m => Services.Find(type, m) != null);
+                && contract.GetMethods().Any(m => Services.Find(type, m) != null);
         }
 
         private static bool IsClient(Type type)

@@ -7,5 +7,8 @@ namespace AlneDex.CategorizationSystem.MetaModel
     public class CategorizationSimpleItem : CategorizationItem
     {
         public string CategoryTypeRefDataCode { get; set; }
+
+        // The identifier of another item whose chosen category narrows the categories offered here.
+        public string FilteredByItem { get; set; }
     }
 }

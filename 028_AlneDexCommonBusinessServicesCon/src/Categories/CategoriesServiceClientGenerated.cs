@@ -386,5 +386,41 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
                 this.Channel.AfterRequest("CommonBusiness.Categories.CUDCategorizationItem", request);
             }
         }
+
+        public virtual GetCategoryMappingsResponseMessage GetCategoryMappings(GetCategoryMappingsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("CommonBusiness.Categories.GetCategoryMappings", request);
+                return this.Channel.Service.GetCategoryMappings(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("CommonBusiness.Categories.GetCategoryMappings", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("CommonBusiness.Categories.GetCategoryMappings", request);
+            }
+        }
+
+        public virtual GetUnusedCategoriesInGroupsResponseMessage GetUnusedCategoriesInGroups(GetUnusedCategoriesInGroupsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("CommonBusiness.Categories.GetUnusedCategoriesInGroups", request);
+                return this.Channel.Service.GetUnusedCategoriesInGroups(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("CommonBusiness.Categories.GetUnusedCategoriesInGroups", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("CommonBusiness.Categories.GetUnusedCategoriesInGroups", request);
+            }
+        }
     }
 }

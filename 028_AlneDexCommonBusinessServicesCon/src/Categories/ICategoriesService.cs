@@ -91,6 +91,14 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
         /// </summary>
         [OperationContract()]
         CUDCategorizationItemResponseMessage CUDCategorizationItem(CUDCategorizationItemRequestMessage request);
+        
+
+        [OperationContract()]
+        GetCategoryMappingsResponseMessage GetCategoryMappings(GetCategoryMappingsRequestMessage request);
+        
+
+        [OperationContract()]
+        GetUnusedCategoriesInGroupsResponseMessage GetUnusedCategoriesInGroups(GetUnusedCategoriesInGroupsRequestMessage request);
     }
 
     

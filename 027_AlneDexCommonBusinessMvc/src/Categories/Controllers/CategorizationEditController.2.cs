@@ -189,7 +189,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
                 // While category descriptions are still waiting to load or loading in the
                 // background, model setup is skipped; it runs for every other state and when the
                 // state has no value.
-                if (value == LoadCategoriesAsyncStateDataContract.WaitingForLoad || value == LoadCategoriesAsyncStateDataContract.InLoad)
+                if (value == LoadCategoriesAsyncStateDataContract.ShouldLoadAsync || value == LoadCategoriesAsyncStateDataContract.StartLoadAsync)
                 {
                     return;
                 }

@@ -173,7 +173,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
                             var div = new MVCViewGridRowCoulumn(null);
                             div.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                             div.CssClass = "OneLine";
-                            var itemTextElem = new MVCViewLabel(null) { Title = new StringValueWrapper(row.Value.Value.Value), CssClass = "Transparent FullWidth GridListMultipleNode DplFlexed FlexVAlign SpaceBetween" };
+                            var itemTextElem = new MVCViewLabel(null) { Title = new StringValueWrapper(row.Value.ItemLabel.Value), CssClass = "Transparent FullWidth GridListMultipleNode DplFlexed FlexVAlign SpaceBetween" };
                             div.ChildElements.Add(itemTextElem);
                             var deleteElem = new MVCViewLinkButton(null) { Alt = new TranslatorValueWrapper() { ScreenCode = TranslatorCommonLabels.BtnDeleteAlt, ScopeCode = SentenceTypeDataContract.Button, DefaultValue = new StringValueWrapper("Delete") }, CssClass = "LButton DeleteClean ClearPostbackUrl", NoPostBackUrl = "" };
                             // The delete parameters give the index of the repeatable region and
@@ -197,7 +197,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
                             var div = new MVCViewGridRowCoulumn(null);
                             div.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                             div.CssClass = "OneLine";
-                            var itemTextDiv = new MVCViewLabel(null) { Title = new StringValueWrapper(row.Value.MultipleComplexNodeName.Value), CssClass = "Transparent FullWidth GridListMultipleNode" };
+                            var itemTextDiv = new MVCViewLabel(null) { Title = new StringValueWrapper(row.Value.ItemLabel.Value), CssClass = "Transparent FullWidth GridListMultipleNode" };
                             div.ChildElements.Add(itemTextDiv);
                             var deleteElem = new MVCViewLinkButton(null) { Alt = new TranslatorValueWrapper() { ScreenCode = TranslatorCommonLabels.BtnDeleteAlt, ScopeCode = SentenceTypeDataContract.Button, DefaultValue = new StringValueWrapper("Delete") }, CssClass = "LButton DeleteClean ClearPostbackUrl", NoPostBackUrl = "" };
                             dynamic del_action_params = new { nodeIdx = rowIdx, customListIdx = context.RowIndex, editableItem = configItem.ToJSGeneratableString(),  };

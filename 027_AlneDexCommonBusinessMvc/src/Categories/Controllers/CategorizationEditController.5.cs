@@ -25,7 +25,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
         /// </summary>
         protected override ActionResult DeleteTagInternal()
         {
-            var parentItem = Model.CurrentCat.Value.GetChildItemById(DeleteTagParentValue.Value);
+            ICategorizationModel parentItem = Model.CurrentCat.Value.GetChildItemById(DeleteTagParentValue.Value);
             var item = Config.GetItemByIdentifier(DeleteTagSelected.Value.ToString());
             // When the parent id resolves to the categorization root itself, the root node held by
             // the model is used as the parent.

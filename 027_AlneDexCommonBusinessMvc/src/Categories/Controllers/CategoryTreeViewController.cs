@@ -275,7 +275,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
                     // description, so node.v then has a single entry.
                     switch (this.Model.CategorySelectionRuleToDisplay.Value.Value)
                     {
-                        case (int)CategorizationRulesDataContract.AllTreeNodesCanBeSelected:
+                        case (int)CategorizationRulesDataContract.All:
                             treeviewData.Add(subcategory.Code.Value);
                             treeviewData.Add("");
                             treeviewData.Add(hasChildren ? "1" : "0");
@@ -283,13 +283,13 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
                             // false hides the node.
                             treeviewData.Add(!subcategory.VisibleNode.HasValue || !subcategory.VisibleNode.Value.HasValue || subcategory.VisibleNode.Value.Value ? "" : "display: none");
                             break;
-                        case (int)CategorizationRulesDataContract.OnlyTreeNodesConfiguredForInterestsCanBeSelected:
+                        case (int)CategorizationRulesDataContract.Interest:
                             treeviewData.Add(subcategory.Code.Value);
                             treeviewData.Add(subcategory.NotSelectableForInterests.Value.Value ? "0" : "1");
                             treeviewData.Add(hasChildren ? "1" : "0");
                             treeviewData.Add(!subcategory.VisibleNode.HasValue || !subcategory.VisibleNode.Value.HasValue || subcategory.VisibleNode.Value.Value ? "" : "display: none");
                             break;
-                        case (int)CategorizationRulesDataContract.OnlyTreeNodesConfiguredForMainCategoryCanBeSelected:
+                        case (int)CategorizationRulesDataContract.MainCategory:
                             treeviewData.Add(subcategory.Code.Value);
                             treeviewData.Add(subcategory.NotSelectableForMainCategory.Value.Value ? "0" : "1");
                             treeviewData.Add(hasChildren ? "1" : "0");

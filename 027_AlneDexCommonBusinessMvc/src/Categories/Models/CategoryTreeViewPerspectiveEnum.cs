@@ -2,6 +2,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Models
 {
     public enum CategoryTreeViewPerspectiveEnum
     {
-        Default
+        Default,
+        SubordinatedTo
     }
 }

@@ -11,5 +11,15 @@ namespace Fenlalio.CommonLibrary.Common
         public static string SystemUserCode => ConfigurationManager.AppSettings["SystemUserCode"];
 
         public static string SystemCompanyCode => ConfigurationManager.AppSettings["SystemCompanyCode"];
+
+        // Rows of a grid page: the setting "DefaultGridPageSize", else 10.
+        public static int DefaultGridPageSize
+        {
+            get
+            {
+                int size;
+                return int.TryParse(ConfigurationManager.AppSettings["DefaultGridPageSize"], out size) && size > 0 ? size : 10;
+            }
+        }
     }
 }

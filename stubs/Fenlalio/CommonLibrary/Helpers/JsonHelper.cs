@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Helpers
     public static class JsonHelper
     {
         // JSON of the object, for an HTML attribute (the writer encodes the quotes).
-        public static string SerializeToHtmlAttribute(object value)
+        public static string SerializeToHtmlAttribute(this object value)
         {
             return new JavaScriptSerializer().Serialize(value);
         }

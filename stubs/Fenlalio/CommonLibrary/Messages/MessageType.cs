@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.Messages
 {
     public enum MessageType
     {
-        Error
+        Error,
+        Warning
     }
 }

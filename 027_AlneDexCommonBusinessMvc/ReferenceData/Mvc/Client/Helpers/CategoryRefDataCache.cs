@@ -5,6 +5,7 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 {
     using System.Collections.Generic;
     using System.Linq;
+    using AlneDex.CommonBusiness.Services.Contracts.Categories;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
 
     public class CategoryRefDataCache
@@ -17,6 +18,58 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         public CategoryRefDataModel Get(string code, string version, string categoryTypeCode)
         {
             return entries.FirstOrDefault(e => e.Code.Value == code && e.Version.Value == version && e.CategoryTypeCode.Value == categoryTypeCode);
+        }
+
+        // The entries of the category type and version that have no parent (the top of its tree).
+        public IEnumerable<CategoryRefDataModel> GetRootsByCategoryTypeOwner(string categoryTypeCode, string version)
+        {
+            return Of(categoryTypeCode, version).Where(e => string.IsNullOrEmpty(e.ParentCode.Value));
+        }
+
+        public IEnumerable<CategoryRefDataModel> GetChildrenByParentCategory(string parentCode, string categoryTypeCode, string version)
+        {
+            return Of(categoryTypeCode, version).Where(e => e.ParentCode.Value == parentCode);
+        }
+
+        // The entries that match the search text and may be chosen under the rule, with their
+        // ancestors (so the tree can open down to them).
+        public List<CategoryRefDataModel> SearchTreeNodes(string searchText, string categoryTypeCode, CategorizationRulesDataContract rule, string version)
+        {
+            var result = new List<CategoryRefDataModel>();
+            foreach (CategoryRefDataModel found in Search(searchText, categoryTypeCode, version, rule))
+            {
+                for (CategoryRefDataModel e = found; e != null && !result.Contains(e); e = Get(e.ParentCode.Value, version, categoryTypeCode))
+                    result.Add(e);
+            }
+            return result;
+        }
+
+        // The entries that match the search text and may be chosen under the rule, at most
+        // maxElems of them, each code once when distinctCode.
+        public List<CategoryRefDataModel> SearchTreeNodesWithoutAncestors(string searchText, string categoryTypeCode, string version, CategorizationRulesDataContract rule, int maxElems, bool distinctCode)
+        {
+            IEnumerable<CategoryRefDataModel> found = Search(searchText, categoryTypeCode, version, rule);
+            if (distinctCode)
+                found = found.GroupBy(e => e.Code.Value).Select(g => g.First());
+            return found.Take(maxElems).ToList();
+        }
+
+        private IEnumerable<CategoryRefDataModel> Of(string categoryTypeCode, string version)
+        {
+            return entries.Where(e => e.CategoryTypeCode.Value == categoryTypeCode && e.Version.Value == version);
+        }
+
+        private IEnumerable<CategoryRefDataModel> Search(string searchText, string categoryTypeCode, string version, CategorizationRulesDataContract rule)
+        {
+            return Of(categoryTypeCode, version).Where(e =>
+                (Contains(e.Code.Value, searchText) || (e.Description.Value != null && e.Description.Value.Any(d => Contains(d.Value, searchText))))
+                && !(rule == CategorizationRulesDataContract.Interest && e.NotSelectableForInterests.Value == true)
+                && !(rule == CategorizationRulesDataContract.MainCategory && e.NotSelectableForMainCategory.Value == true));
+        }
+
+        private static bool Contains(string text, string searchText)
+        {
+            return text != null && text.IndexOf(searchText ?? string.Empty, System.StringComparison.OrdinalIgnoreCase) >= 0;
         }
     }
 }

@@ -814,7 +814,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
                 this.Model.CategorySelectionRule.Value = 1;
             // Default is no asynchronous call when nothing was set.
             if(!this.Model.LoadAsyncCategoryDescriptionFromCache.HasValue)
-                this.Model.LoadAsyncCategoryDescriptionFromCache.Value = LoadCategoriesAsyncStateDataContract.NoAsyncCall;
+                this.Model.LoadAsyncCategoryDescriptionFromCache.Value = LoadCategoriesAsyncStateDataContract.ShouldNotLoadAsync;
         }
 
         protected override void InitializeModelAttributes()

@@ -92,7 +92,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 			string hyperlinkString = null;
 			// A link is produced only for an Index initialisation; any other init action, or a
 			// null model, returns null.
-			if (Model != null && Model.InitAction == InitActionValues.Index)
+			if (Model != null && Model.InitAction == CategoryTreeViewInitActionEnum.Index)
 			{
 				hyperlinkString = GetIndexHyperLink();
 			}
@@ -107,7 +107,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 			{
 				// A page id is returned only for the SubordinatedTo perspective; other
 				// perspectives get null.
-				if (Model.CurrentPerspective == CategoryPerspectiveValues.SubordinatedTo)
+				if (Model.CurrentPerspective == CategoryTreeViewPerspectiveEnum.SubordinatedTo)
 				{
 					pageIdString = "66000936";
 				}
@@ -126,7 +126,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 			// Unlike the page id, a null model yields no package id.
 			if (Model != null)
 			{
-				if (Model.CurrentPerspective == CategoryPerspectiveValues.SubordinatedTo)
+				if (Model.CurrentPerspective == CategoryTreeViewPerspectiveEnum.SubordinatedTo)
 				{
 					packageIdString = "categories.66000936";
 				}

@@ -4,12 +4,16 @@
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
     using System.Collections.Generic;
+    using System.Web;
     using System.Web.Mvc;
     using System.Web.UI;
+    using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
+    using Fenlalio.CommonLibrary.MvcLib.ViewActions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
     public abstract class MVCControllerBase : FenlalioControllerBase
     {
@@ -121,6 +125,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CreditManagementHelper.HasCredits(CurrentUserContext.CurrentCompanyCode, ScreenCode + "." + action);
         }
 
+        // A message shown above the screen (an error or a warning).
+        protected void AddMessageToPanel(MessageType type, string message)
+        {
+            Messages.Add(message);
+        }
+
+        // Writes a cell of a table (an ajax action's answer that replaces the cell in the page).
+        protected void WriteCell(HtmlTextWriter writer, MVCViewTableCell cell)
+        {
+            cell.Render(writer);
+        }
+
+        // A command of the page that calls the action of the given controller of this screen's
+        // area, with the arguments (JSON) that say which node of the model it acts on.
+        public MVCViewElementActionCommand GetJSTreeModelMappingActionCommand(string actionName, System.Type controllerType, string jsonArguments)
+        {
+            string controllerName = controllerType.Name.EndsWith("Controller") ? controllerType.Name.Substring(0, controllerType.Name.Length - "Controller".Length) : controllerType.Name;
+            return new MVCViewElementActionCommand(Helpers.MVCHelper.CreateUrl(CurrentModelKey, AreaName, controllerName, actionName), jsonArguments);
+        }
+
         protected void AddCreditsInsufficientMessage()
         {
             Messages.Add(InsufficientCreditsMessage);
@@ -156,7 +180,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // A writer of HTML straight into the response (for the answers of ajax actions).
-        protected HtmlTextWriter CreateHtmlTextWriter()
+        public HtmlTextWriter CreateHtmlTextWriter()
         {
             return new HtmlTextWriter(new ResponseTextWriter(Response.Output));
         }
@@ -192,6 +216,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected ActionResult CloseModalAndCallOpenerCallBackAction()
         {
             return Content("<script>if(window.opener&&window.opener.location){window.opener.location.reload();}window.close();</script>", "text/html");
+        }
+
+        // A modal screen closes and its opener calls the given action of its own screen.
+        protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName)
+        {
+            string url = HttpUtility.JavaScriptStringEncode("/" + areaName + "/" + controllerName + "/" + actionName);
+            return Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
         }
 
         protected virtual void IntegrationTestInternal(HtmlTextWriter writer)

@@ -1,11 +1,8 @@
-// Stand-in for the maker's framework: a value read when it is needed (a fixed text, a format,
-// a translated sentence, a model node, a delegate).
+// Stand-in for the maker's framework: a value wrapper of any type, asked only whether it holds a value.
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
-    public interface IValueWrapper<T>
+    public interface IValueWrapper
     {
-        T Value { get; }
-
         bool HasValue { get; }
     }
 }

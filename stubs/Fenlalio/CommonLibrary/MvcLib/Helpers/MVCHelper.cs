@@ -1,6 +1,8 @@
 // Stand-in for the maker's framework: URLs of the screens' actions.
 namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 {
+    using System.Collections.Generic;
+    using System.IO;
     using System.Web;
 
     public static class MVCHelper
@@ -13,6 +15,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             if (!string.IsNullOrEmpty(modelKey))
                 url += "?__ModelKey=" + HttpUtility.UrlEncode(modelKey);
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
+        }
+
+        // Writes the action's URL with the given arguments as a quoted script text. The values are
+        // written as they are (not URL-encoded), so a placeholder such as "[0]" can be replaced in
+        // the browser.
+        public static void WriteUrl(TextWriter writer, string modelKey, string areaName, string controllerName, string actionName, IDictionary<string, object> arguments)
+        {
+            string url = CreateUrl(modelKey, areaName, controllerName, actionName);
+            if (arguments != null)
+                foreach (KeyValuePair<string, object> argument in arguments)
+                    url += (url.Contains("?") ? "&" : "?") + HttpUtility.UrlEncode(argument.Key) + "=" + argument.Value;
+            writer.Write("'" + HttpUtility.JavaScriptStringEncode(url) + "'");
         }
     }
 }

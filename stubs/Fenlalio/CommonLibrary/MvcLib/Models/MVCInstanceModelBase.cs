@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public IValueWrapper<string> CurrentPageName { get; set; }
 
+        // Prefix of the client ids of the elements of a screen included in another.
+        public StringValueNode ViewElementsPrefix { get; set; } = new StringValueNode();
+
         public bool IsValid { get; set; }
 
         // Messages of the last validation, of the model and of the nodes below it.

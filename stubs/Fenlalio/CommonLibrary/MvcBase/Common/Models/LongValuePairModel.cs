@@ -19,5 +19,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         public Int64ValueNode Key { get; set; }
 
         public StringValueNode Value { get; set; }
+
+        // The text of the pair.
+        public string KeyValue => Value?.Value;
     }
 }

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     public class MultiLanguageStringValueNode : ValueNodeBase<MultiLanguageDataContractValueCollection<string>, INode>
     {
         // The text in the given language; with none, the first text there is when useFirstAsDefault.
-        public string GetValueFromCulture(string languageCode, bool useFirstAsDefault)
+        public string GetValueFromCulture(string languageCode, bool useFirstAsDefault = false)
         {
             if (Value == null)
                 return null;

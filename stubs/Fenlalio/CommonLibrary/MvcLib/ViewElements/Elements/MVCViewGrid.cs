@@ -51,6 +51,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                     header.Render(writer);
                 writer.RenderEndTag();
             }
+            var owned = RowCreator as IMVCViewGridOwnedRowsCreator;
+            if (owned != null)
+                owned.Grid = this;
             if (RowCreator != null)
                 foreach (MVCViewGridRow row in RowCreator.CreateRows())
                     row?.Render(writer);

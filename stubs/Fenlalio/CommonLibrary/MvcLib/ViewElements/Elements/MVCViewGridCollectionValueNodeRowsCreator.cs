@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    public class MVCViewGridCollectionValueNodeRowsCreator<TNode, T> : IMVCViewGridRowsCreator
+    public class MVCViewGridCollectionValueNodeRowsCreator<TNode, T> : IMVCViewGridRowsCreator, IMVCViewGridOwnedRowsCreator
         where TNode : MVCModelValueNodeBase<T>
         where T : IMVCModel
     {
@@ -18,13 +18,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.rowCreator = rowCreator;
         }
 
+        public MVCViewGrid Grid { get; set; }
+
         public IEnumerable<MVCViewGridRow> CreateRows()
         {
             if (collection == null || collection.Value == null)
                 yield break;
             int index = 0;
             foreach (TNode item in collection.Value)
-                yield return rowCreator.Create(index++, item);
+                yield return rowCreator.Create(Grid, index++, item);
         }
     }
 }

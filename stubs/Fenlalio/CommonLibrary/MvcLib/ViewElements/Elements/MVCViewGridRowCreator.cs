@@ -1,4 +1,6 @@
-// Stand-in for the maker's framework: builds the row of a grid for one item of its list.
+// Stand-in for the maker's framework: builds the row of a grid for one item of its list, either
+// whole (from the row index and the item) or as the one cell of the row (from the item and the
+// row's context).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System;
@@ -7,11 +9,33 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     {
         private readonly Func<int, TNode, MVCViewGridRow> create;
 
+        private readonly Func<TNode, MVCViewGridRowCreatorContext, MVCViewGridColumn> createColumn;
+
         public MVCViewGridRowCreator(Func<int, TNode, MVCViewGridRow> create)
         {
             this.create = create;
         }
 
-        public MVCViewGridRow Create(int rowIndex, TNode item) => create(rowIndex, item);
+        public MVCViewGridRowCreator(Func<TNode, MVCViewGridRowCreatorContext, MVCViewGridColumn> createColumn)
+        {
+            this.createColumn = createColumn;
+        }
+
+        public MVCViewGridRow Create(int rowIndex, TNode item) => Create(null, rowIndex, item);
+
+        // The row of the item in the grid.
+        public MVCViewGridRow Create(MVCViewGrid grid, int rowIndex, TNode item)
+        {
+            if (create != null)
+                return create(rowIndex, item);
+            var row = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+            MVCViewGridColumn column = createColumn(item, new MVCViewGridRowCreatorContext(rowIndex, grid?.Controller));
+            if (column != null)
+            {
+                column.ParentElement = row;
+                row.Columns.Add(column);
+            }
+            return row;
+        }
     }
 }

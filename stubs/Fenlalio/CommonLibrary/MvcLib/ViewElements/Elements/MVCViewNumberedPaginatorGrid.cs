@@ -7,5 +7,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             : base(rowCount, hasMoreRows, grid)
         {
         }
+
+        // Rows of a page.
+        public int PageSize { get; set; }
+
+        // Whether the grid holds all the rows of the list (not only those of the page shown).
+        public bool RenderEntireDataSource { get; set; }
+
+        // The page the browser shows (the paginator starts there).
+        public int JavascriptCurrentPage
+        {
+            get { return CurrentPage; }
+            set { CurrentPage = value; }
+        }
     }
 }

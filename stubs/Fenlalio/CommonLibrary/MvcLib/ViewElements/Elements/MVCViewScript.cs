@@ -17,6 +17,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Script { get; set; }
 
+        // The script's text (the name other versions of the generated code give it).
+        public IValueWrapper<string> Text
+        {
+            get { return Script; }
+            set { Script = value; }
+        }
+
         protected override string TagName => "script";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

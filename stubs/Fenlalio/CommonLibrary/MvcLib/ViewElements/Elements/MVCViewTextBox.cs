@@ -18,6 +18,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // The value shown (the name other versions of the generated code give Text).
+        public IValueWrapper<string> Value
+        {
+            get { return Text; }
+            set { Text = value; }
+        }
+
         public MVCViewLabel AssociatedLabel { get; set; }
 
         protected override string TagName => "input";

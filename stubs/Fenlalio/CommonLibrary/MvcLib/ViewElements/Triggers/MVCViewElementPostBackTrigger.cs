@@ -9,5 +9,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
             Method = HttpVerbs.Post;
         }
+
+        // Posts to the action without the fields of the screen's form.
+        public bool BypassFormSubmit { get; set; }
+
+        public override string GetScript(MVCViewElement element)
+        {
+            if (!BypassFormSubmit)
+                return base.GetScript(element);
+            return "var f=document.createElement('form'); f.method='post'; f.action=" + UrlScript() + "; document.body.appendChild(f); f.submit(); return false;";
+        }
     }
 }

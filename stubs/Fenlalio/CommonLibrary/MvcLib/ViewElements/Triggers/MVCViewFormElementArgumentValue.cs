@@ -7,14 +7,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
     public class MVCViewFormElementArgumentValue : IMVCViewArgumentValue
     {
+        public MVCViewFormElementArgumentValue()
+        {
+        }
+
+        // The field of the form with the given client id.
+        public MVCViewFormElementArgumentValue(string elementId)
+        {
+            ElementId = elementId;
+        }
+
         public Func<MVCViewElement> Element { get; set; }
+
+        public string ElementId { get; }
 
         public bool AddEncodeUri { get; set; }
 
         public string GetArgumentScript()
         {
             MVCViewElement element = Element?.Invoke();
-            string value = "document.getElementById('" + HttpUtility.JavaScriptStringEncode(element?.ClientId ?? string.Empty) + "').value";
+            string value = "document.getElementById('" + HttpUtility.JavaScriptStringEncode(element?.ClientId ?? ElementId ?? string.Empty) + "').value";
             return AddEncodeUri ? "encodeURIComponent(" + value + ")" : value;
         }
     }

@@ -19,5 +19,15 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
         public StringValueNode Version { get; set; } = new StringValueNode();
 
         public MultiLanguageStringValueNode Description { get; set; } = new MultiLanguageStringValueNode();
+
+        public BooleanValueNode HasChilds { get; set; } = new BooleanValueNode(false);
+
+        // The entry may not be chosen where the categorization rule is interests (or main category).
+        public BooleanValueNode NotSelectableForInterests { get; set; } = new BooleanValueNode(false);
+
+        public BooleanValueNode NotSelectableForMainCategory { get; set; } = new BooleanValueNode(false);
+
+        // Whether the tree shows the entry; no value counts as shown.
+        public BooleanValueNode VisibleNode { get; set; } = new BooleanValueNode();
     }
 }

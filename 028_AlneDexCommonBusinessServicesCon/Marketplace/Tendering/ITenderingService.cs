@@ -1,0 +1,21 @@
+// Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
+// the operations and members that part 027's category screens call, written from those callers (beside part 028: they carry its categorization contract).
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// WCF service of the marketplace tendering backend. Each operation takes one request message
+    /// and returns one response message.
+    /// </summary>
+    [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/Tendering")]
+    public interface ITenderingService : IService
+    {
+        [OperationContract()]
+        UpdateBuyerDossierCategoryResponseMessage UpdateBuyerDossierCategory(UpdateBuyerDossierCategoryRequestMessage request);
+
+        [OperationContract()]
+        PlanedAcquisitionsTotalRowsResponseMessage PlanedAcquisitionsTotalRows(PlanedAcquisitionsTotalRowsRequestMessage request);
+    }
+}

@@ -1,0 +1,18 @@
+// Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
+// the operations and members that part 027's category screens call, written from those callers (beside part 028: they carry its categorization contract).
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// The number of planned acquisitions found.
+    /// </summary>
+    [Serializable]
+    [DataContract()]
+    public class PlanedAcquisitionsTotalRowsQueryResultSetDataContract
+    {
+        [DataMember()]
+        public int TotalRows { get; set; }
+    }
+}

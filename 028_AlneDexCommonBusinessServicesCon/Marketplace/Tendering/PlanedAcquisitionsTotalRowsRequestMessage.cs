@@ -1,0 +1,29 @@
+// Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
+// the operations and members that part 027's category screens call, written from those callers (beside part 028: they carry its categorization contract).
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Counts the planned acquisitions of a buyer dossier under the given categories.
+    /// </summary>
+    [MessageContract()]
+    public class PlanedAcquisitionsTotalRowsRequestMessage : RequestMessageDataContract
+    {
+        /// <summary>
+        /// Needed by deserialization.
+        /// </summary>
+        protected PlanedAcquisitionsTotalRowsRequestMessage() : base()
+        {
+        }
+
+        public PlanedAcquisitionsTotalRowsRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember()]
+        public PlanedAcquisitionsTotalRowsQueryParametersDataContract QueryParameters { get; set; }
+    }
+}

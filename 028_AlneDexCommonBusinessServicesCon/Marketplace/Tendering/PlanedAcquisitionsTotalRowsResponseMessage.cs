@@ -1,0 +1,17 @@
+// Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
+// the operations and members that part 027's category screens call, written from those callers (beside part 028: they carry its categorization contract).
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// The count of planned acquisitions (one row).
+    /// </summary>
+    [MessageContract()]
+    public class PlanedAcquisitionsTotalRowsResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember()]
+        public CustomListDataContract<PlanedAcquisitionsTotalRowsQueryResultSetDataContract> QueryResult { get; set; }
+    }
+}

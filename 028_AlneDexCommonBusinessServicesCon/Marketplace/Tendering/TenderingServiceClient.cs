@@ -1,0 +1,59 @@
+// Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
+// the operations and members that part 027's category screens call, written from those callers (beside part 028: they carry its categorization contract).
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Client of the marketplace tendering service; the endpoint comes from the configuration.
+    /// </summary>
+    public class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
+    {
+        public TenderingServiceClient()
+        {
+        }
+
+        public TenderingServiceClient(EndpointAddress address)
+            : base(address)
+        {
+        }
+
+        public virtual UpdateBuyerDossierCategoryResponseMessage UpdateBuyerDossierCategory(UpdateBuyerDossierCategoryRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.UpdateBuyerDossierCategory", request);
+                return this.Channel.Service.UpdateBuyerDossierCategory(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.UpdateBuyerDossierCategory", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.UpdateBuyerDossierCategory", request);
+            }
+        }
+
+        public virtual PlanedAcquisitionsTotalRowsResponseMessage PlanedAcquisitionsTotalRows(PlanedAcquisitionsTotalRowsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.PlanedAcquisitionsTotalRows", request);
+                return this.Channel.Service.PlanedAcquisitionsTotalRows(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.PlanedAcquisitionsTotalRows", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.PlanedAcquisitionsTotalRows", request);
+            }
+        }
+    }
+}

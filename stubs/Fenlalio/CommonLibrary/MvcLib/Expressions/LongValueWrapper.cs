@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: a fixed long integer.
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    using System;
+
+    [Serializable]
+    public class LongValueWrapper : IValueWrapper<long>
+    {
+        public LongValueWrapper(long value)
+        {
+            Value = value;
+        }
+
+        public long Value { get; }
+
+        public bool HasValue => true;
+    }
+}

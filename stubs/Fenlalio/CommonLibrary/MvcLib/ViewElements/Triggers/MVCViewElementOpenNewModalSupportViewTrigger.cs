@@ -1,0 +1,23 @@
+// Stand-in for the maker's framework: opens a support screen (Area/Controller/Action with its
+// arguments) in a new dialog window of the given size.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    using System.Web;
+
+    public class MVCViewElementOpenNewModalSupportViewTrigger : MVCViewElementOpenPageInModalDialogBoxTrigger
+    {
+        public int DialogHeight { get; set; }
+
+        public override string GetScript(MVCViewElement element)
+        {
+            string features = string.Empty;
+            if (DialogWidth > 0)
+                features += "width=" + DialogWidth;
+            if (DialogHeight > 0)
+                features += (features.Length > 0 ? "," : string.Empty) + "height=" + DialogHeight;
+            if (IframeScrollBar)
+                features += (features.Length > 0 ? "," : string.Empty) + "scrollbars=yes";
+            return "window.open(" + UrlScript() + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "'); return false;";
+        }
+    }
+}
