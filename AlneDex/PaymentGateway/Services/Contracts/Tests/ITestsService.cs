@@ -1,0 +1,12 @@
+// Stand-in for the product's own code: the Tests service contract that TestsServiceClient declares.
+namespace AlneDex.PaymentGateway.Services.Contracts.Tests
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The Tests service of the payment gateway: the health checks (Ping) that every service answers (<see cref="IService"/>).</summary>
+    [ServiceContract(Namespace = "http://www.alnedex.example/paymentgateway/Tests")]
+    public interface ITestsService : IService
+    {
+    }
+}
