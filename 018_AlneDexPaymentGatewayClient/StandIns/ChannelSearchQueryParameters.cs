@@ -1,0 +1,11 @@
+// The rest of the part's generated client: ChannelSearchQueryParameters, the known type that its generated base in Reference.2.cs names.
+namespace AlneDex.PaymentGateway.Client
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The data contract of the search parameters of the channel searches: its members are those of <see cref="ChannelSearchQueryParametersDataContractGenerated"/>.</summary>
+    [DataContract(Name = "ChannelSearchQueryParameters", Namespace = "http://www.alnedex.pt/payment_gateway/Core")]
+    public class ChannelSearchQueryParameters : ChannelSearchQueryParametersDataContractGenerated
+    {
+    }
+}
