@@ -1,4 +1,4 @@
-// The rest of the part's generated client: CompanyRef, which it names and no part ships.
+// Stand-in for the rest of the part's generated client: CompanyRef, which it names and no part ships.
 namespace AlneDex.PaymentGateway.Client
 {
     using System.Runtime.Serialization;

@@ -1,4 +1,4 @@
-// The rest of the part's generated client: the request of CreateAccountForUser, with the members CoreServiceClient sets.
+// Stand-in for the rest of the part's generated client: the request of CreateAccountForUser, with the members CoreServiceClient sets.
 namespace AlneDex.PaymentGateway.Client {
     using System.ServiceModel;
 

@@ -1,4 +1,4 @@
-// The rest of the part's generated client: Folder, the client's copy of the framework's FolderDataContract, joined to it.
+// Stand-in for the rest of the part's generated client: Folder, the client's copy of the framework's FolderDataContract, joined to it.
 namespace AlneDex.PaymentGateway.Client
 {
     using System.Runtime.Serialization;

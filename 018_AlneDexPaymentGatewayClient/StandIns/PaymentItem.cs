@@ -1,4 +1,4 @@
-// The rest of the part's generated client: PaymentItem, the client's copy of the service's PaymentItemDataContract (part 019), joined to it.
+// Stand-in for the rest of the part's generated client: PaymentItem, the client's copy of the service's PaymentItemDataContract (part 019), joined to it.
 namespace AlneDex.PaymentGateway.Client
 {
     using System.Runtime.Serialization;
