@@ -1,7 +1,6 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.Data, which the parts import; its types are added as the parts use them.
+// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.Data, which the first commit imports; none of its types is called yet.
 namespace Fenlalio.CommonLibrary.Data
 {
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
     internal static class NamespaceDoc
     {
     }
