@@ -229,13 +229,13 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
         {
             switch (enumDcValue)
             {
-                case LoadCategoriesAsyncStateDataContract.NONE:
+                case LoadCategoriesAsyncStateDataContract.ShouldNotLoadAsync:
                     return LoadCategoriesAsyncStateEnum.NONE;
-                case LoadCategoriesAsyncStateDataContract.FILLING:
+                case LoadCategoriesAsyncStateDataContract.StartLoadAsync:
                     return LoadCategoriesAsyncStateEnum.FILLING;
-                case LoadCategoriesAsyncStateDataContract.LAST_SYNCH_COMPLETED:
+                case LoadCategoriesAsyncStateDataContract.ShouldLoadAsync:
                     return LoadCategoriesAsyncStateEnum.LAST_SYNCH_COMPLETED;
-                case LoadCategoriesAsyncStateDataContract.FULLL_SYNCH_COMPLETED:
+                case LoadCategoriesAsyncStateDataContract.LoadAsyncComplete:
                     return LoadCategoriesAsyncStateEnum.FULLL_SYNCH_COMPLETED;
                 default:
                     throw new NotSupportedException();
@@ -252,13 +252,13 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
             {
                 switch (enumDcValue.Value)
                 {
-                    case LoadCategoriesAsyncStateDataContract.NONE:
+                    case LoadCategoriesAsyncStateDataContract.ShouldNotLoadAsync:
                         return LoadCategoriesAsyncStateEnum.NONE;
-                    case LoadCategoriesAsyncStateDataContract.FILLING:
+                    case LoadCategoriesAsyncStateDataContract.StartLoadAsync:
                         return LoadCategoriesAsyncStateEnum.FILLING;
-                    case LoadCategoriesAsyncStateDataContract.LAST_SYNCH_COMPLETED:
+                    case LoadCategoriesAsyncStateDataContract.ShouldLoadAsync:
                         return LoadCategoriesAsyncStateEnum.LAST_SYNCH_COMPLETED;
-                    case LoadCategoriesAsyncStateDataContract.FULLL_SYNCH_COMPLETED:
+                    case LoadCategoriesAsyncStateDataContract.LoadAsyncComplete:
                         return LoadCategoriesAsyncStateEnum.FULLL_SYNCH_COMPLETED;
                     default:
                         throw new NotSupportedException();
@@ -297,13 +297,13 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
             switch (enumValue)
             {
                 case LoadCategoriesAsyncStateEnum.NONE:
-                    return LoadCategoriesAsyncStateDataContract.NONE;
+                    return LoadCategoriesAsyncStateDataContract.ShouldNotLoadAsync;
                 case LoadCategoriesAsyncStateEnum.FILLING:
-                    return LoadCategoriesAsyncStateDataContract.FILLING;
+                    return LoadCategoriesAsyncStateDataContract.StartLoadAsync;
                 case LoadCategoriesAsyncStateEnum.LAST_SYNCH_COMPLETED:
-                    return LoadCategoriesAsyncStateDataContract.LAST_SYNCH_COMPLETED;
+                    return LoadCategoriesAsyncStateDataContract.ShouldLoadAsync;
                 case LoadCategoriesAsyncStateEnum.FULLL_SYNCH_COMPLETED:
-                    return LoadCategoriesAsyncStateDataContract.FULLL_SYNCH_COMPLETED;
+                    return LoadCategoriesAsyncStateDataContract.LoadAsyncComplete;
                 default:
                     throw new NotSupportedException();
             }
@@ -316,13 +316,13 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
                 switch (enumValue.Value)
                 {
                     case LoadCategoriesAsyncStateEnum.NONE:
-                        return LoadCategoriesAsyncStateDataContract.NONE;
+                        return LoadCategoriesAsyncStateDataContract.ShouldNotLoadAsync;
                     case LoadCategoriesAsyncStateEnum.FILLING:
-                        return LoadCategoriesAsyncStateDataContract.FILLING;
+                        return LoadCategoriesAsyncStateDataContract.StartLoadAsync;
                     case LoadCategoriesAsyncStateEnum.LAST_SYNCH_COMPLETED:
-                        return LoadCategoriesAsyncStateDataContract.LAST_SYNCH_COMPLETED;
+                        return LoadCategoriesAsyncStateDataContract.ShouldLoadAsync;
                     case LoadCategoriesAsyncStateEnum.FULLL_SYNCH_COMPLETED:
-                        return LoadCategoriesAsyncStateDataContract.FULLL_SYNCH_COMPLETED;
+                        return LoadCategoriesAsyncStateDataContract.LoadAsyncComplete;
                     default:
                         throw new NotSupportedException();
                 }

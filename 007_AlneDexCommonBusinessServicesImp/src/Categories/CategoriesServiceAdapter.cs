@@ -11,7 +11,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
 	/// <summary>
 	/// Service adapter to transform from contract to entity and vice versa
 	/// </summary>
-    public class CategoriesServiceAdapter : ServiceAdapterBase
+    public partial class CategoriesServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Transforms the entity to data contract.

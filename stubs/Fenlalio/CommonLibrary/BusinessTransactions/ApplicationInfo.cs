@@ -5,6 +5,17 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
     public class ApplicationInfo
     {
+        public ApplicationInfo()
+        {
+        }
+
+        /// <summary>The application a service request comes from.</summary>
+        public ApplicationInfo(SOA.RequestMessageInfo info)
+        {
+            ClientApplicationName = info.ApplicationName.ToString();
+            ClientApplicationDateTime = DateTime.Now;
+        }
+
         public string ClientApplicationName { get; set; }
 
         public DateTime ClientApplicationDateTime { get; set; }

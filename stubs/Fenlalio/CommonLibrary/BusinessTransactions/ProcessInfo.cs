@@ -6,6 +6,19 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
     [Serializable]
     public class ProcessInfo
     {
+        public ProcessInfo()
+        {
+        }
+
+        /// <summary>The process and document a service request is about.</summary>
+        public ProcessInfo(SOA.RequestMessageInfo info)
+        {
+            ProcessCodeBuyerSide = info.ProcessCodeBuyerSide;
+            ProcessCodeSupplierSide = info.ProcessCodeSupplierSide;
+            DocumentIdentifier = info.DocumentIdentifier;
+            DocumentType = info.DocumentType;
+        }
+
         public string ProcessCodeBuyerSide { get; set; }
 
         public string ProcessCodeSupplierSide { get; set; }

@@ -3,6 +3,17 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
     public class SessionInfo
     {
+        public SessionInfo()
+        {
+        }
+
+        /// <summary>The user and company a service request names.</summary>
+        public SessionInfo(SOA.RequestMessageInfo info)
+        {
+            ResponsibleUser = info.UserCode;
+            LoggedCompanyCode = info.CompanyCode;
+        }
+
         public string ResponsibleUser { get; set; }
 
         public string LoggedCompanyCode { get; set; }

@@ -42,6 +42,9 @@ namespace Fenlalio.CommonLibrary.Entities
 
         public long Id { get; set; }
 
+        /// <summary>Identifies the entity within one request before it has an Id.</summary>
+        public Guid InternalUID { get; set; }
+
         public int VersionNumber { get; set; }
 
         /// <summary>Position of the entity in the batch it is saved with.</summary>
@@ -82,6 +85,12 @@ namespace Fenlalio.CommonLibrary.Entities
         public void MarkNew()
         {
             IsNew = true;
+        }
+
+        /// <summary>The entity is stored already (it came back from a client with its Id): a save updates it.</summary>
+        public void MarkOld()
+        {
+            IsNew = false;
         }
 
         /// <summary>Called by the repository once the row is stored: the entity is clean again.</summary>

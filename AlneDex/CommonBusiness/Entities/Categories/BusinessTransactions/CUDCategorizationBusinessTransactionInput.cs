@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: the input of the CUDCategorization business transaction, with the members its service adapter maps.
+namespace AlneDex.CommonBusiness.Entities.Categories.BusinessTransactions
+{
+    using System;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+
+    [Serializable]
+    public class CUDCategorizationBusinessTransactionInput
+    {
+        public CustomList<Categorization> EntitiesToCreate { get; set; }
+
+        public CustomList<Categorization> EntitiesToUpdate { get; set; }
+
+        public CustomList<long> EntitiesToDelete { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the product's own code: the output of the CUDCategorization business transaction, with the members its service adapter maps.
+namespace AlneDex.CommonBusiness.Entities.Categories.BusinessTransactions
+{
+    using System;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+
+    [Serializable]
+    public class CUDCategorizationBusinessTransactionOuput : BusinessTransactionOutput
+    {
+        public CustomList<Categorization> CreatedEntities { get; set; }
+
+        public CustomList<Categorization> UpdatedEntities { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the product's own code: the output of the GetSimpleAndComplexCategorizationItemsFromCategorizationId business transaction, with the members its service adapter maps.
+namespace AlneDex.CommonBusiness.Entities.Categories.BusinessTransactions
+{
+    using System;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+
+    [Serializable]
+    public class GetSimpleAndComplexCategorizationItemsFromCategorizationIdBusinessTransactionOuput : BusinessTransactionOutput
+    {
+        public CustomList<CategorizationItemSimpleView> QueryResult { get; set; }
+    }
+}
