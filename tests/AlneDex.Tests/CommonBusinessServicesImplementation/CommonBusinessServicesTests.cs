@@ -1,0 +1,121 @@
+namespace AlneDex.Tests.CommonBusinessServicesImplementation
+{
+    using System.Configuration;
+    using System.IO;
+    using System.Linq;
+    using System.ServiceModel;
+    using AlneDex.CommonBusiness.Services.Contracts.Categories;
+    using AlneDex.CommonBusiness.Services.Contracts.Referencedata;
+    using AlneDex.CommonBusiness.Services.Contracts.Resources;
+    using Fenlalio.CommonLibrary.SOA;
+    using Npgsql;
+    using NUnit.Framework;
+
+    // Part 007: the CommonBusiness services answer through WCF from stubs/ServiceHost, called by part 028's
+    // clients; what they keep goes to PostgreSQL (007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql).
+    [TestFixture]
+    public class CommonBusinessServicesTests
+    {
+        private static readonly RequestMessageInfo Info = new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" };
+
+        [OneTimeSetUp]
+        public void CreateSchemaAndStartServiceHost()
+        {
+            Sql(File.ReadAllText(Path.Combine(WebApplication.Root, "007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql")));
+            ServiceHosting.EnsureStarted();
+        }
+
+        [Test]
+        public void ACategorizationCreatedAndUpdatedThroughTheServiceIsReadBackAsWritten()
+        {
+            using (var client = new CategoriesServiceClient())
+            {
+                var item = new CategorizationItemCreateDataContract { Identifier = "cpv-1", CategoryTypeRefDataCode = "CPV", CategoryRefDataCode = "45000000", ItemLabel = "Construction work", Type = CategorizationItemTypeDataContract.Complex, IsMain = true };
+                var create = new CUDCategorizationRequestMessage(Info) { EntitiesToCreate = new CustomListDataContract<CategorizationCreateDataContract>() };
+                create.EntitiesToCreate.Add(new CategorizationCreateDataContract
+                {
+                    MetaModelUniqueName = "CPV",
+                    CatalogVersion = 2008,
+                    Items = new CategorizationItemCUDListDataContract { NewEntities = new CustomListDataContract<CategorizationItemCreateDataContract>(new[] { item }) },
+                });
+                long id = client.CUDCategorization(create).CreatedEntities.Single().Id;
+
+                var update = new CUDCategorizationRequestMessage(Info) { EntitiesToUpdate = new CustomListDataContract<CategorizationUpdateDataContract>() };
+                update.EntitiesToUpdate.Add(new CategorizationUpdateDataContract { Id = id, MetaModelUniqueName = "CPV", CatalogVersion = 2010 });
+                client.CUDCategorization(update);
+
+                CategorizationDataContract read = client.CategorizationGetById(new CategorizationGetByIdRequestMessage(Info) { Id = id }).QueryResult;
+                Assert.That(read.CatalogVersion, Is.EqualTo(2010));
+                CategorizationItemUpdateDataContract storedItem = read.Items.ExistingEntities.Single();
+                Assert.That(storedItem.CategoryRefDataCode, Is.EqualTo("45000000"));
+                Assert.That(storedItem.Type, Is.EqualTo(CategorizationItemTypeDataContract.Complex));
+                Assert.That(storedItem.CategorizationItemsId, Is.EqualTo(id));
+            }
+        }
+
+        [Test]
+        public void TheCategoriesServiceRefusesAnUnknownCategorization()
+        {
+            using (var client = new CategoriesServiceClient())
+            {
+                var e = Assert.Throws<FaultException<ExceptionDetail>>(() => client.CategorizationGetById(new CategorizationGetByIdRequestMessage(Info) { Id = -42 }));
+                StringAssert.Contains("Categorization -42 does not exist", e.Message);
+            }
+        }
+
+        [Test]
+        public void TheComplexItemsOfACategorizationComeAPageAtATime()
+        {
+            using (var client = new CategoriesServiceClient())
+            {
+                var items = Enumerable.Range(1, 3).Select(i => new CategorizationItemCreateDataContract { CategoryRefDataCode = "C" + i, Type = CategorizationItemTypeDataContract.Complex })
+                    .Concat(new[] { new CategorizationItemCreateDataContract { CategoryRefDataCode = "S1", Type = CategorizationItemTypeDataContract.Simple } });
+                var create = new CUDCategorizationRequestMessage(Info) { EntitiesToCreate = new CustomListDataContract<CategorizationCreateDataContract>() };
+                create.EntitiesToCreate.Add(new CategorizationCreateDataContract { MetaModelUniqueName = "CPV", Items = new CategorizationItemCUDListDataContract { NewEntities = new CustomListDataContract<CategorizationItemCreateDataContract>(items) } });
+                long id = client.CUDCategorization(create).CreatedEntities.Single().Id;
+
+                var page = client.GetComplexCategorizationItemsFromCategorizationId(new GetComplexCategorizationItemsFromCategorizationIdRequestMessage(Info) { CategoryId = id, StartIdx = 1, EndIdx = 1 }).QueryResult;
+                Assert.That(page.Select(v => v.CategoryRefDataCode), Is.EqualTo(new[] { "C2" }));
+                Assert.That(page.HasMoreEntities, Is.True);
+            }
+        }
+
+        [Test]
+        public void TheResourcesServiceListsTheStoredResources()
+        {
+            string code = "R-" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO resource (code, name, resource_type) VALUES (@p0, 'Meeting room', 1)", code);
+            using (var client = new ResourcesServiceClient())
+            {
+                InitResourceSearchViewModelResponseMessage model = client.InitResourceSearchViewModel(new InitResourceSearchViewModelRequestMessage(Info));
+                ResourceDataContract resource = model.AllResources.Single(r => r.Code == code);
+                Assert.That(resource.ResourceType, Is.EqualTo(ResourceTypeDataContract.Buyer));
+                Assert.That(model.PageNumber, Is.EqualTo(1));
+            }
+        }
+
+        [Test]
+        public void TheReferencedataServiceAnswersTheLocationTreeModel()
+        {
+            using (var client = new ReferencedataServiceClient())
+            {
+                InitLocationTreeViewModelResponseMessage model = client.InitLocationTreeViewModel(new InitLocationTreeViewModelRequestMessage(Info) { ControllerInitActionName = "Init" });
+                Assert.That(model.SelectedLocations.Count, Is.EqualTo(0));
+            }
+        }
+
+        private static void Sql(string sql, params string[] values)
+        {
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(sql, connection))
+                {
+                    for (int i = 0; i < values.Length; i++)
+                        command.Parameters.AddWithValue("p" + i, values[i]);
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+    }
+}
