@@ -1,10 +1,13 @@
 namespace AlneDex.Tests
 {
+    using System.Configuration;
     using System.Diagnostics;
     using System.IO;
+    using Npgsql;
     using NUnit.Framework;
 
-    // Starts stubs/ServiceHost (the WCF services on 127.0.0.1:18090, as App.config's client endpoints say) for the tests.
+    // Starts stubs/ServiceHost (the WCF services on 127.0.0.1:18090, as App.config's client endpoints say) for the tests,
+    // after making the tables of the services that keep data (part 007's CommonBusinessSchema.sql) in the tests' database.
     [SetUpFixture]
     public class ServiceHosting
     {
@@ -14,6 +17,12 @@ namespace AlneDex.Tests
         {
             if (host != null)
                 return;
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(File.ReadAllText(Path.Combine(WebApplication.Root, "007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql")), connection))
+                    command.ExecuteNonQuery();
+            }
             host = Process.Start(new ProcessStartInfo("mono")
             {
                 Arguments = $"\"{Path.Combine(WebApplication.Root, "stubs/ServiceHost/bin/Debug/ServiceHost.exe")}\"",

@@ -27,7 +27,7 @@ namespace AlneDex.Tests.CommonBusinessServicesContracts
         public void EachCommonBusinessClientGetsItsResponseMessageFromTheServiceHost()
         {
             using (var client = new CategoriesServiceClient())
-                Assert.That(client.CategorizationGetAll(new CategorizationGetAllRequestMessage(Info)), Is.InstanceOf<CategorizationGetAllResponseMessage>());
+                Assert.That(client.InitCategoryTreeViewModel(new InitCategoryTreeViewModelRequestMessage(Info)), Is.InstanceOf<InitCategoryTreeViewModelResponseMessage>());
             using (var client = new CommonServiceClient())
                 Assert.That(client.InitObjectContextDetailModel(new InitObjectContextDetailModelRequestMessage(Info)), Is.InstanceOf<InitObjectContextDetailModelResponseMessage>());
             using (var client = new EventsServiceClient())

@@ -1,7 +1,6 @@
 namespace AlneDex.Tests.CommonBusinessServicesImplementation
 {
     using System.Configuration;
-    using System.IO;
     using System.Linq;
     using System.ServiceModel;
     using AlneDex.CommonBusiness.Services.Contracts.Categories;
@@ -12,16 +11,16 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
     using NUnit.Framework;
 
     // Part 007: the CommonBusiness services answer through WCF from stubs/ServiceHost, called by part 028's
-    // clients; what they keep goes to PostgreSQL (007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql).
+    // clients; what they keep goes to PostgreSQL (007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql,
+    // which ServiceHosting runs before it starts the host).
     [TestFixture]
     public class CommonBusinessServicesTests
     {
         private static readonly RequestMessageInfo Info = new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" };
 
         [OneTimeSetUp]
-        public void CreateSchemaAndStartServiceHost()
+        public void StartServiceHost()
         {
-            Sql(File.ReadAllText(Path.Combine(WebApplication.Root, "007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql")));
             ServiceHosting.EnsureStarted();
         }
 
