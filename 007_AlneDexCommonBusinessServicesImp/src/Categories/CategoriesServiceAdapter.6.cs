@@ -222,7 +222,8 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
         #region LoadCategoriesAsyncStateDataContract
 
         /// <summary>
-        /// Every contract value maps to the enum member of the same name. Adding a member to either
+        /// Each contract value maps to one enum member, in order (ShouldNotLoadAsync, StartLoadAsync, ShouldLoadAsync,
+        /// LoadAsyncComplete to NONE, FILLING, LAST_SYNCH_COMPLETED, FULLL_SYNCH_COMPLETED). Adding a member to either
         /// enum without a case here makes conversion throw NotSupportedException at run time.
         /// </summary>
         public static LoadCategoriesAsyncStateEnum Transform(LoadCategoriesAsyncStateDataContract enumDcValue)
