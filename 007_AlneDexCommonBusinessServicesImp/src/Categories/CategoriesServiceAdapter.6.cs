@@ -222,7 +222,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
         #region LoadCategoriesAsyncStateDataContract
 
         /// <summary>
-        /// Each contract value maps to one enum member, in order (ShouldNotLoadAsync, StartLoadAsync, ShouldLoadAsync,
+        /// Each contract value maps to one enum member, pairwise (ShouldNotLoadAsync, StartLoadAsync, ShouldLoadAsync,
         /// LoadAsyncComplete to NONE, FILLING, LAST_SYNCH_COMPLETED, FULLL_SYNCH_COMPLETED). Adding a member to either
         /// enum without a case here makes conversion throw NotSupportedException at run time.
         /// </summary>
