@@ -1,7 +1,7 @@
 // Stand-in for the maker's framework: the signed-in user's context. Sign-in (STS) is not rebuilt: the
 // stand-in signs in the user and company that the application's config names (appSettings
 // "SignedInUserCode", "SignedInCompanyCode", "SignedInLanguageCode", "SignedInTimeZoneCode").
-namespace Fenlalio.CommonLibrary.MvcLib.STS.UserContext
+namespace Fenlalio.CommonLibrary.MvcLib.STS
 {
     using System;
     using System.Configuration;
