@@ -2,8 +2,11 @@
 namespace AlneDex.CategorizationSystem.MetaModel
 {
     using System;
+    using System.Xml.Serialization;
 
     [Serializable]
+    [XmlInclude(typeof(CategorizationSimpleItem))]
+    [XmlInclude(typeof(CategorizationComplexItem))]
     public abstract class CategorizationItem
     {
         public string UniqueIdentifier { get; set; }

@@ -43,6 +43,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                     seen.Add(model.InternalUID);
                     result.AddChildNode(NewNode<TNode, TModel>(model));
                 }
+            // Entities the service holds that the list does not hold yet (a model loaded anew).
+            if (dc?.ExistingEntities?.Items != null)
+                foreach (TUpdate updated in dc.ExistingEntities.Items.Where(u => !seen.Contains(u.InternalUID)))
+                    result.AddChildNode(NewNode<TNode, TModel>(transformUpdated(new TModel(), updated)));
             if (dc?.NewEntities?.Items != null)
                 foreach (TCreate created in dc.NewEntities.Items.Where(c => !seen.Contains(c.InternalUID)))
                     result.AddChildNode(NewNode<TNode, TModel>(transformCreated(new TModel(), created)));
