@@ -23,7 +23,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             if (Model != null && Model.ModelKey?.Value == modelKey)
                 return Model as TModel;
-            return HttpContext.Cache[CacheKey(modelKey)] as TModel;
+            return HttpContext.Cache[CacheKey(typeof(TModel), modelKey)] as TModel;
         }
 
         protected virtual bool ModelStorageEnabled => true;
@@ -95,7 +95,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             string key = Request.Form[ModelKeyField] ?? Request.QueryString[ModelKeyField];
             if (!string.IsNullOrEmpty(key))
-                Model = HttpContext.Cache[CacheKey(key)] as T;
+                Model = HttpContext.Cache[CacheKey(typeof(T), key)] as T;
             if (Model == null)
             {
                 Model = CreateModel();
@@ -112,9 +112,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             base.OnActionExecuted(filterContext);
             if (Model != null && ModelStorageEnabled)
-                HttpContext.Cache.Insert(CacheKey(Model.ModelKey.Value), Model, null, Cache.NoAbsoluteExpiration, ModelLifetime);
+                HttpContext.Cache.Insert(CacheKey(typeof(T), Model.ModelKey.Value), Model, null, Cache.NoAbsoluteExpiration, ModelLifetime);
         }
 
-        private string CacheKey(string modelKey) => "model:" + GetType().FullName + ":" + modelKey;
+        // Models are kept by their type and key: a support screen (a dialog working on its opener's
+        // model) and a screen reading another screen's model (GetModelInstance) find it by its key.
+        private static string CacheKey(Type modelType, string modelKey) => "model:" + modelType.FullName + ":" + modelKey;
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework: finds a screen's view class: for a controller in
-// "X.Area.Controllers", the view "Name" is the class "X.Area.Views.NameView" of its assembly.
+// "X.Area.Controllers", the view "Name" is the class "X.Area.Views.NameView" of its assembly; a view
+// named by its markup path ("~/Areas/A/Views/C/NameView.aspx") is the class "X.Area.Views.NameView".
 namespace Fenlalio.CommonLibrary.MvcLib.ViewEngine
 {
     using System;
@@ -23,6 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewEngine
             if (ns.EndsWith(".Controllers"))
                 ns = ns.Substring(0, ns.Length - ".Controllers".Length);
             string name = ns + ".Views." + partialViewName + "View";
+            if (partialViewName.StartsWith("~/", StringComparison.Ordinal))
+                name = ns + ".Views." + System.IO.Path.GetFileNameWithoutExtension(partialViewName);
             Type view = views.GetOrAdd(name, n => controller.Assembly.GetType(n));
             if (view == null || view.IsAbstract || !typeof(IClassView).IsAssignableFrom(view))
                 return new ViewEngineResult(new[] { name });

@@ -17,7 +17,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                 features += (features.Length > 0 ? "," : string.Empty) + "height=" + DialogHeight;
             if (IframeScrollBar)
                 features += (features.Length > 0 ? "," : string.Empty) + "scrollbars=yes";
-            return "window.open(" + UrlScript() + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "'); return false;";
+            // The support screen works on the model of the screen that opens it (its key goes along).
+            string url = UrlScript();
+            string modelKey = element?.Controller?.CurrentModelKey;
+            if (!string.IsNullOrEmpty(modelKey))
+                url += "+'" + (Arguments != null && Arguments.Count > 0 ? "&" : "?") + "__ModelKey=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(modelKey)) + "'";
+            return "window.open(" + url + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "'); return false;";
         }
     }
 }
