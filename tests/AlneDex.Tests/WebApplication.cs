@@ -28,9 +28,28 @@ namespace AlneDex.Tests
 
         public static string Get(string path, out HttpStatusCode status)
         {
+            return Send(path, null, out status);
+        }
+
+        // Posts the form fields (name=value&...) to the path.
+        public static string Post(string path, string form, out HttpStatusCode status)
+        {
+            return Send(path, form ?? string.Empty, out status);
+        }
+
+        private static string Send(string path, string form, out HttpStatusCode status)
+        {
             if (host == null)
                 Start();
             var request = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Port + "/" + path);
+            if (form != null)
+            {
+                request.Method = "POST";
+                request.ContentType = "application/x-www-form-urlencoded";
+                byte[] body = System.Text.Encoding.UTF8.GetBytes(form);
+                using (Stream stream = request.GetRequestStream())
+                    stream.Write(body, 0, body.Length);
+            }
             try
             {
                 using (var response = (HttpWebResponse)request.GetResponse())
