@@ -1,7 +1,7 @@
 // Stand-in for IIS hosting of the product's WCF services: hosts on 127.0.0.1, with basicHttpBinding,
 // every service contract found in the assemblies beside it (the parts it references). A contract is
 // answered by its implementation when a part holds one (a class implementing it, or a class named
-// after it with its operations), else by a plain stand-in of the missing backend that answers each
+// after it with its operations; an operation such a class lacks is answered empty), else by a plain stand-in of the missing backend that answers each
 // operation with an empty response of its declared type.
 // Usage: mono ServiceHost.exe [port]   (port 18090 by default, from App.config's BaseAddress)
 namespace ServiceHost
