@@ -1,7 +1,7 @@
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Common.Serialization;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;

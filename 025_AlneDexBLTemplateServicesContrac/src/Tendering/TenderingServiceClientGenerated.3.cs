@@ -528,7 +528,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// types are fully qualified here, so the file's using directives do not decide which types
         /// are meant.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchResponseMessage ReceiptIndexedSearch(Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchRequestMessage request)
+        public virtual Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchResponseMessage ReceiptIndexedSearch(Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchRequestMessage request)
         {
             try
             {

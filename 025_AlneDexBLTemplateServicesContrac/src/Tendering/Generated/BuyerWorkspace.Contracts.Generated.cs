@@ -13,7 +13,7 @@ using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Businessunits;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated

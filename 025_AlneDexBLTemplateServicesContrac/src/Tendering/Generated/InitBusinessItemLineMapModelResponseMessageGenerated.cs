@@ -17,7 +17,7 @@ public partial class InitBusinessItemLineMapModelResponseMessageGenerated : Fenl
     /// Every flag here is a nullable bool, so null ("not sent") must be handled separately from
     /// false by whatever reads this response.
     /// </summary>
-    private System.Nullable<bool> _displayVortalTrust;
+    private System.Nullable<bool> _displayFenlalioTrust;
     
     private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineByOwnerDataContract> _supplierItemsBySupplier;
     
@@ -104,9 +104,9 @@ public partial class InitBusinessItemLineMapModelResponseMessageGenerated : Fenl
     
     private string _evaluationSupplierSupplierCode;
     
-    private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetDataContract> _evaluationsConnect;
+    private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Fenlalioconnect.GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetDataContract> _evaluationsConnect;
     
-    private AlneDex.Services.Community.Contracts.Companies.VortalConnectCompanySettingsDataContract _connectSettings;
+    private AlneDex.Services.Community.Contracts.Companies.FenlalioConnectCompanySettingsDataContract _connectSettings;
     
     private System.Nullable<bool> _showAnalysisInformation;
     
@@ -159,12 +159,12 @@ public partial class InitBusinessItemLineMapModelResponseMessageGenerated : Fenl
     }
     
     [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
-    public System.Nullable<bool> DisplayVortalTrust {
+    public System.Nullable<bool> DisplayFenlalioTrust {
         get {
-            return this._displayVortalTrust;
+            return this._displayFenlalioTrust;
         }
         set {
-            this._displayVortalTrust = value;
+            this._displayFenlalioTrust = value;
         }
     }
     
@@ -476,7 +476,7 @@ public partial class InitBusinessItemLineMapModelResponseMessageGenerated : Fenl
     }
     
     [System.ServiceModel.MessageBodyMemberAttribute(Order=32)]
-    public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetDataContract> EvaluationsConnect {
+    public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Fenlalioconnect.GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetDataContract> EvaluationsConnect {
         get {
             return this._evaluationsConnect;
         }
@@ -486,7 +486,7 @@ public partial class InitBusinessItemLineMapModelResponseMessageGenerated : Fenl
     }
     
     [System.ServiceModel.MessageBodyMemberAttribute(Order=33)]
-    public AlneDex.Services.Community.Contracts.Companies.VortalConnectCompanySettingsDataContract ConnectSettings {
+    public AlneDex.Services.Community.Contracts.Companies.FenlalioConnectCompanySettingsDataContract ConnectSettings {
         get {
             return this._connectSettings;
         }

@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated {
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-    using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+    using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.ReferenceData.Services.Contracts.Core;
     using AlneDex.Services.Community.Contracts;

@@ -13,7 +13,7 @@ using AlneDex.Services.Community.Contracts.Interests;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 

@@ -61,7 +61,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
 		private CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeAnalysisItemDataContract> _suppliersFullSelection ;
 		private string _buyerCode ;
 		private string _customerCategoryCode ;
-		private CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetDataContract> _evaluationsConnect ;
+		private CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Fenlalioconnect.GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetDataContract> _evaluationsConnect ;
 		private Nullable<bool> _awardsByArticle ;
 		private Nullable<bool> _showComparativeMap ;
 		private string _comparisonMapCallbackParentModelKey ;
@@ -316,7 +316,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
 			set {_customerCategoryCode=value;}
 		}
 		[System.ServiceModel.MessageBodyMemberAttribute]
-		public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetDataContract> EvaluationsConnect
+		public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Fenlalioconnect.GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetDataContract> EvaluationsConnect
 		{
 			get {return _evaluationsConnect;}
 			set {_evaluationsConnect=value;}

@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated {
         
         private Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract _selectedFolder;
         
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReplyTypeDataContract> _replyTypes;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReplyTypeDataContract> _replyTypes;
         
         private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.ReplyStateDataContract> _replyStates;
         
@@ -170,7 +170,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated {
         }
         
         [System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReplyTypeDataContract> ReplyTypes {
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReplyTypeDataContract> ReplyTypes {
             get {
                 return this._replyTypes;
             }

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common.Serialization;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 
 
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated

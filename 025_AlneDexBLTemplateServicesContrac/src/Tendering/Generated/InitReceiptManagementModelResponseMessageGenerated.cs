@@ -20,8 +20,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
         /// Renumbering or inserting a member changes the wire layout for every peer built against
         /// this contract.
         /// </summary>
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchQueryResultSetDataContract> _matchingResult;
-        private Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchQueryParametersDataContract _searchCriteria;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchQueryResultSetDataContract> _matchingResult;
+        private Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchQueryParametersDataContract _searchCriteria;
         /// <summary>
         /// Most scalar fields here are Nullable, so a member the service never set stays null and
         /// can be told apart from an explicit false or zero.
@@ -38,8 +38,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
         private System.Nullable<int> _currentPagingStyle;
         private System.Nullable<bool> _customSearchMode;
         private Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract _selectedFolder;
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract> _documentTypes;
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptEventDataContract> _receiptEvents;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract> _documentTypes;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract> _receiptEvents;
         private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract> _messageOriginSides;
         private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> _extraFolders;
         private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> _customQueryResult;
@@ -53,7 +53,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
         /// inside the wrapper element. Only the wrapper carries the messages namespace.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchQueryResultSetDataContract> MatchingResult
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchQueryResultSetDataContract> MatchingResult
         {
             get
             {
@@ -66,7 +66,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
         }
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
-        public Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchQueryParametersDataContract SearchCriteria
+        public Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchQueryParametersDataContract SearchCriteria
         {
             get
             {
@@ -187,7 +187,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
         /// empty. The class applies no default, so a consumer must check before it iterates.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=10)]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract> DocumentTypes
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract> DocumentTypes
         {
             get
             {
@@ -200,7 +200,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
         }
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=11)]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptEventDataContract> ReceiptEvents
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract> ReceiptEvents
         {
             get
             {

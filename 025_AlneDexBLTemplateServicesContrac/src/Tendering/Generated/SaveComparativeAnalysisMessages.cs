@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Vortalconnect;
+using AlneDex.Services.Marketplace.Contracts.Fenlalioconnect;
 using System.ServiceModel;
 
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
