@@ -111,301 +111,301 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
 		 [NonSerialized] 
 		private ExtensionDataObject _extensionDataField;
 		
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public OpportunityDossierDataContract OpportunityDossier
 		{
 			get { return _opportunityDossier; }
 			set { _opportunityDossier = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<System.DateTime> OpportunityDossierProposalDeadLine
 		{
 			get { return _opportunityDossierProposalDeadLine; }
 			set { _opportunityDossierProposalDeadLine = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<System.DateTime> OpportunityDossierReplySubmissionDeadLine
 		{
 			get { return _opportunityDossierReplySubmissionDeadLine; }
 			set { _opportunityDossierReplySubmissionDeadLine = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<System.DateTime> OpportunityDossierContractDeadLine
 		{
 			get { return _opportunityDossierContractDeadLine; }
 			set { _opportunityDossierContractDeadLine = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public LeadDataContract OpportunityLead
 		{
 			get { return _opportunityLead; }
 			set { _opportunityLead = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<bool> LeadShowCompanyCreatedMessage
 		{
 			get { return _leadShowCompanyCreatedMessage; }
 			set { _leadShowCompanyCreatedMessage = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<bool> HasAccessToLead
 		{
 			get { return _hasAccessToLead; }
 			set { _hasAccessToLead = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<OpportunitySourceDataContract> LovOpportunitySource
 		{
 			get { return _lovOpportunitySource; }
 			set { _lovOpportunitySource = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<OpportunityDossierStateDataContract> LovOpportunityStatus
 		{
 			get { return _lovOpportunityStatus; }
 			set { _lovOpportunityStatus = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<DurationTypeLovDataContract> DurationTypes
 		{
 			get { return _durationTypes; }
 			set { _durationTypes = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<bool> ShowBusinessOperation
 		{
 			get { return _showBusinessOperation; }
 			set { _showBusinessOperation = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<OperationDisplayDataDataContract> FoundBusinessOperation
 		{
 			get { return _foundBusinessOperation; }
 			set { _foundBusinessOperation = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public OperationIndexedSearchQueryParametersDataContract BusinessOperationParams
 		{
 			get { return _businessOperationParams; }
 			set { _businessOperationParams = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public string OpportunityDossierBusinessOperationName
 		{
 			get { return _opportunityDossierBusinessOperationName; }
 			set { _opportunityDossierBusinessOperationName = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<long> OpportunityDossierBusinessOperationId
 		{
 			get { return _opportunityDossierBusinessOperationId; }
 			set { _opportunityDossierBusinessOperationId = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<bool> ShowLead
 		{
 			get { return _showLead; }
 			set { _showLead = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public LeadSimpleSearchQueryParametersDataContract LeadParams
 		{
 			get { return _leadParams; }
 			set { _leadParams = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<LeadSimpleSearchQueryResultSetDataContract> FoundLead
 		{
 			get { return _foundLead; }
 			set { _foundLead = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public string OpportunityDossierLeadTitle
 		{
 			get { return _opportunityDossierLeadTitle; }
 			set { _opportunityDossierLeadTitle = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<long> OpportunityDossierLeadId
 		{
 			get { return _opportunityDossierLeadId; }
 			set { _opportunityDossierLeadId = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<bool> ShowCompany
 		{
 			get { return _showCompany; }
 			set { _showCompany = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CompanyRefSearchQueryQueryParametersDataContract CompanyParams
 		{
 			get { return _companyParams; }
 			set { _companyParams = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<CompanyRefSearchQueryQueryResultSetDataContract> FoundCompany
 		{
 			get { return _foundCompany; }
 			set { _foundCompany = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public string OpportunityDossierContractingCompanyName
 		{
 			get { return _opportunityDossierContractingCompanyName; }
 			set { _opportunityDossierContractingCompanyName = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<LocationRefDataDataContract> FoundLocation
 		{
 			get { return _foundLocation; }
 			set { _foundLocation = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public string LocationCode
 		{
 			get { return _locationCode; }
 			set { _locationCode = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public string LocationCodeDescription
 		{
 			get { return _locationCodeDescription; }
 			set { _locationCodeDescription = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<ProcedureTeamIndexedSearchQueryResultSetDataContract> FoundOpportunityTeam
 		{
 			get { return _foundOpportunityTeam; }
 			set { _foundOpportunityTeam = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<long> OpportunityDossierOpportunityTeamId
 		{
 			get { return _opportunityDossierOpportunityTeamId; }
 			set { _opportunityDossierOpportunityTeamId = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<ProcedureTeamDataContract> AvaiableTeams
 		{
 			get { return _avaiableTeams; }
 			set { _avaiableTeams = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<long> OriginalProcTeamId
 		{
 			get { return _originalProcTeamId; }
 			set { _originalProcTeamId = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<UserRefDataContract> Users
 		{
 			get { return _users; }
 			set { _users = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<CompanyRefDataContract> Companies
 		{
 			get { return _companies; }
 			set { _companies = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<string> CompanyUserCodes
 		{
 			get { return _companyUserCodes; }
 			set { _companyUserCodes = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<GetBusinessUnitsByCompanyCodeQueryResultSetDataContract> BUs
 		{
 			get { return _bUs; }
 			set { _bUs = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<UsersGroupDataContract> AvaiableUsersGroups
 		{
 			get { return _avaiableUsersGroups; }
 			set { _avaiableUsersGroups = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<bool> ShowTeamAlert
 		{
 			get { return _showTeamAlert; }
 			set { _showTeamAlert = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<bool> UsingTeams
 		{
 			get { return _usingTeams; }
 			set { _usingTeams = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<TypeOfContractItemDataContract> ContractTypes
 		{
 			get { return _contractTypes; }
 			set { _contractTypes = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<TypeOfContractItemDataContract> ContractSubTypes
 		{
 			get { return _contractSubTypes; }
 			set { _contractSubTypes = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public string LookupSearchText
 		{
 			get { return _lookupSearchText; }
 			set { _lookupSearchText = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<int> LookupStartIndex
 		{
 			get { return _lookupStartIndex; }
 			set { _lookupStartIndex = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<int> LookupEndIndex
 		{
 			get { return _lookupEndIndex; }

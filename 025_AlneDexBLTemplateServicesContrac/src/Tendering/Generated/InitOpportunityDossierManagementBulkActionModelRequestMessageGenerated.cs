@@ -46,35 +46,35 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
 		{
 		}
 		
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public OpportunityDossierSearchQueryParametersDataContract InitialSearchParameters
 		{
 			get { return _initialSearchParameters; }
 			set { _initialSearchParameters = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public string PerpectiveName
 		{
 			get { return _perpectiveName; }
 			set { _perpectiveName = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public string LoggedUserCode
 		{
 			get { return _loggedUserCode; }
 			set { _loggedUserCode = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public string ControllerScreenCode
 		{
 			get { return _controllerScreenCode; }
 			set { _controllerScreenCode = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public string ControllerInitActionName
 		{
 			get { return _controllerInitActionName; }

@@ -76,133 +76,133 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
 		 [NonSerialized] 
 		private ExtensionDataObject _extensionDataField;
 		
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<OpportunityDossierSearchQueryResultSetDataContract> MatchingResult
 		{
 			get { return _matchingResult; }
 			set { _matchingResult = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public OpportunityDossierSearchQueryParametersDataContract SearchCriteria
 		{
 			get { return _searchCriteria; }
 			set { _searchCriteria = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<bool> DisplayAdvancedParams
 		{
 			get { return _displayAdvancedParams; }
 			set { _displayAdvancedParams = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<bool> SearchExecuted
 		{
 			get { return _searchExecuted; }
 			set { _searchExecuted = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<int> PageNumber
 		{
 			get { return _pageNumber; }
 			set { _pageNumber = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<int> StartIndex
 		{
 			get { return _startIndex; }
 			set { _startIndex = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<int> EndIndex
 		{
 			get { return _endIndex; }
 			set { _endIndex = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<int> CurrentPagingStyle
 		{
 			get { return _currentPagingStyle; }
 			set { _currentPagingStyle = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public System.Nullable<bool> CustomSearchMode
 		{
 			get { return _customSearchMode; }
 			set { _customSearchMode = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public FolderDataContract SelectedFolder
 		{
 			get { return _selectedFolder; }
 			set { _selectedFolder = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<OpportunityDossierStateDataContract> OpportunityDossierStates
 		{
 			get { return _opportunityDossierStates; }
 			set { _opportunityDossierStates = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<FolderDataContract> ExtraFolders
 		{
 			get { return _extraFolders; }
 			set { _extraFolders = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult
 		{
 			get { return _customQueryResult; }
 			set { _customQueryResult = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns
 		{
 			get { return _customQueryColumns; }
 			set { _customQueryColumns = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryResultSetDataContract> ContractNoticeAccessList
 		{
 			get { return _contractNoticeAccessList; }
 			set { _contractNoticeAccessList = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<string> ViewedByUserCodeSelectionToRemove
 		{
 			get { return _viewedByUserCodeSelectionToRemove; }
 			set { _viewedByUserCodeSelectionToRemove = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<UserRefDataContract> SelectedViewedByUserCode
 		{
 			get { return _selectedViewedByUserCode; }
 			set { _selectedViewedByUserCode = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<ContractNoticeDueDatesDataContract> ContractNotices
 		{
 			get { return _contractNotices; }
 			set { _contractNotices = value; }
 		}
 
-		[MessageBodyMember(IsRequired = false, Order = 0)] 
+		[MessageBodyMember(Order = 0)] 
 		public CustomListDataContract<long> OpportunityDossiersSelected
 		{
 			get { return _opportunityDossiersSelected; }

@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the request message AlneDex.CommonBusiness.Services.Contracts.ProcurementPackages.ValidateAccessToProcedureDocumentRequestMessage.
+namespace AlneDex.CommonBusiness.Services.Contracts.ProcurementPackages
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The request of the validate access to procedure document operation.</summary>
+    [MessageContract]
+    public class ValidateAccessToProcedureDocumentRequestMessage : RequestMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Administrativedocuments.RequiredOtherDocumentDataContract.
+namespace AlneDex.Services.Community.Contracts.Administrativedocuments
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The required other document on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class RequiredOtherDocumentDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Common.GetExternalIdentifierByDocumentUniqueIdentifierQueryResultSetDataContract.
+namespace AlneDex.Services.Community.Contracts.Common
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The get external identifier by document unique identifier query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class GetExternalIdentifierByDocumentUniqueIdentifierQueryResultSetDataContract
+    {
+    }
+}

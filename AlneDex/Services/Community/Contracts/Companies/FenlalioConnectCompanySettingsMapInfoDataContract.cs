@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Companies.FenlalioConnectCompanySettingsMapInfoDataContract.
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The fenlalio connect company settings map info on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class FenlalioConnectCompanySettingsMapInfoDataContract
+    {
+    }
+}

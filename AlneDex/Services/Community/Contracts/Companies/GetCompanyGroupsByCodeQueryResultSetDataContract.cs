@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupsByCodeQueryResultSetDataContract.
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The get company groups by code query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class GetCompanyGroupsByCodeQueryResultSetDataContract
+    {
+    }
+}

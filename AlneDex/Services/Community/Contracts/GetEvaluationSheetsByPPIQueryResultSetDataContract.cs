@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.GetEvaluationSheetsByPPIQueryResultSetDataContract.
+namespace AlneDex.Services.Community.Contracts
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The get evaluation sheets by ppi query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class GetEvaluationSheetsByPPIQueryResultSetDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Interests.BuyerDossierGetDocumentsSentRecipientQueryResultSetDataContract.
+namespace AlneDex.Services.Community.Contracts.Interests
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The buyer dossier get documents sent recipient query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class BuyerDossierGetDocumentsSentRecipientQueryResultSetDataContract
+    {
+    }
+}

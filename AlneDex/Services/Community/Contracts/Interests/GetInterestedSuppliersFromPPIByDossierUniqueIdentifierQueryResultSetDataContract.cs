@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Interests.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetDataContract.
+namespace AlneDex.Services.Community.Contracts.Interests
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The get interested suppliers from ppi by dossier unique identifier query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Rides.RideRequestsCUDListDataContract.
+namespace AlneDex.Services.Community.Contracts.Rides
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The ride requests cud list on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class RideRequestsCUDListDataContract
+    {
+    }
+}

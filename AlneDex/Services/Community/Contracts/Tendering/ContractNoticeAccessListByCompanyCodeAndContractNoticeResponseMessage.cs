@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the response message AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListByCompanyCodeAndContractNoticeResponseMessage.
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The response of the contract notice access list by company code and contract notice operation.</summary>
+    [MessageContract]
+    public class ContractNoticeAccessListByCompanyCodeAndContractNoticeResponseMessage : ResponseMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.App.AcquisitionsSearchForProceduresQueryResultSetDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The acquisitions search for procedures query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class AcquisitionsSearchForProceduresQueryResultSetDataContract
+    {
+    }
+}

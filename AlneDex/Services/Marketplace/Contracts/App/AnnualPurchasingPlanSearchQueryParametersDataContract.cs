@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.App.AnnualPurchasingPlanSearchQueryParametersDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The annual purchasing plan search query parameters on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class AnnualPurchasingPlanSearchQueryParametersDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.App.GetAPPPreviousVersionListQueryResultSetDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The get app previous version list query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class GetAPPPreviousVersionListQueryResultSetDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Catalogs.CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The catalog get all catalogs by name and company code query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetDataContract
+    {
+    }
+}

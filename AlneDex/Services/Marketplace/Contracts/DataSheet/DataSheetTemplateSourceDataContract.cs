@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateSourceDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.DataSheet
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The data sheet template source data contract values.</summary>
+    [DataContract]
+    public enum DataSheetTemplateSourceDataContract
+    {
+
+    }
+}

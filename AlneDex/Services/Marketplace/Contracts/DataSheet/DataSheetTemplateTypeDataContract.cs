@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateTypeDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.DataSheet
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The data sheet template type data contract values.</summary>
+    [DataContract]
+    public enum DataSheetTemplateTypeDataContract
+    {
+
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.DataSheet.NegotiationRequestDataDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.DataSheet
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The negotiation request data on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class NegotiationRequestDataDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestVersionDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Eauctions
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The e auction request version on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class EAuctionRequestVersionDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.ExternalIntegration.SIIFIntegrationDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The siif integration on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class SIIFIntegrationDataContract
+    {
+    }
+}

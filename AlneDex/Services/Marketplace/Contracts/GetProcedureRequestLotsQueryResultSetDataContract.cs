@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.GetProcedureRequestLotsQueryResultSetDataContract.
+namespace AlneDex.Services.Marketplace.Contracts
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The get procedure request lots query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class GetProcedureRequestLotsQueryResultSetDataContract
+    {
+    }
+}

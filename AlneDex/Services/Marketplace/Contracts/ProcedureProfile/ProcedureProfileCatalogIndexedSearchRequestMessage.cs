@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the request message AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchRequestMessage.
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The request of the procedure profile catalog indexed search operation.</summary>
+    [MessageContract]
+    public class ProcedureProfileCatalogIndexedSearchRequestMessage : RequestMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the request message AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchRequestMessage.
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The request of the procedure type validation catalog indexed search operation.</summary>
+    [MessageContract]
+    public class ProcedureTypeValidationCatalogIndexedSearchRequestMessage : RequestMessageDataContract
+    {
+    }
+}

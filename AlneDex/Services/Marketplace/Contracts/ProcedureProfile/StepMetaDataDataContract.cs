@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The step meta data on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class StepMetaDataDataContract
+    {
+    }
+}

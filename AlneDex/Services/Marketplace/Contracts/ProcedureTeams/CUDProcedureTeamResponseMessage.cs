@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the response message AlneDex.Services.Marketplace.Contracts.ProcedureTeams.CUDProcedureTeamResponseMessage.
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The response of the cud procedure team operation.</summary>
+    [MessageContract]
+    public class CUDProcedureTeamResponseMessage : ResponseMessageDataContract
+    {
+    }
+}

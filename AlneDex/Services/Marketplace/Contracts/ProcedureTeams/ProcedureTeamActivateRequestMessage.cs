@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the request message AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamActivateRequestMessage.
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The request of the procedure team activate operation.</summary>
+    [MessageContract]
+    public class ProcedureTeamActivateRequestMessage : RequestMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamIndexedSearchQueryParametersDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The procedure team indexed search query parameters on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class ProcedureTeamIndexedSearchQueryParametersDataContract
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the response message AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamIndexedSearchResponseMessage.
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The response of the procedure team indexed search operation.</summary>
+    [MessageContract]
+    public class ProcedureTeamIndexedSearchResponseMessage : ResponseMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.References.ContractNoticeRefDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The contract notice ref on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class ContractNoticeRefDataContract
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the response message AlneDex.Services.Marketplace.Contracts.Tendering.AwardSearchResponseMessage.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The response of the award search operation.</summary>
+    [MessageContract]
+    public class AwardSearchResponseMessage : ResponseMessageDataContract
+    {
+    }
+}

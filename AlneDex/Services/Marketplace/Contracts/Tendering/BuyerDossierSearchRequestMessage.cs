@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the request message AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierSearchRequestMessage.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The request of the buyer dossier search operation.</summary>
+    [MessageContract]
+    public class BuyerDossierSearchRequestMessage : RequestMessageDataContract
+    {
+    }
+}

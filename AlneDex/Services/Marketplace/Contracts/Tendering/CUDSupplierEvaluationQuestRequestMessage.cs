@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the request message AlneDex.Services.Marketplace.Contracts.Tendering.CUDSupplierEvaluationQuestRequestMessage.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The request of the cud supplier evaluation quest operation.</summary>
+    [MessageContract]
+    public class CUDSupplierEvaluationQuestRequestMessage : RequestMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The get procedure requests by ppi for buyer dossier work area query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.GetReplyAnalysisToExportByCompanyQueryResultSetDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The get reply analysis to export by company query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class GetReplyAnalysisToExportByCompanyQueryResultSetDataContract
+    {
+    }
+}

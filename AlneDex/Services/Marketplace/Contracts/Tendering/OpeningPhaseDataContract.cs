@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.OpeningPhaseDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The opening phase on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class OpeningPhaseDataContract
+    {
+    }
+}

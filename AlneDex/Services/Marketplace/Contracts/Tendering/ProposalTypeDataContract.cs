@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.ProposalTypeDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The proposal type data contract values.</summary>
+    [DataContract]
+    public enum ProposalTypeDataContract
+    {
+        [EnumMember]
+        Wizard
+    }
+}

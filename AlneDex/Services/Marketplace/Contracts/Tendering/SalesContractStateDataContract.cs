@@ -1,0 +1,83 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractStateDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The sales contract state data contract values.</summary>
+    [DataContract]
+    public enum SalesContractStateDataContract
+    {
+        [EnumMember]
+        Accepted,
+        [EnumMember]
+        Activated,
+        [EnumMember]
+        Approved,
+        [EnumMember]
+        Cancelled,
+        [EnumMember]
+        Checked,
+        [EnumMember]
+        Created,
+        [EnumMember]
+        Disapproved,
+        [EnumMember]
+        DraftedByBuyer,
+        [EnumMember]
+        Excluded,
+        [EnumMember]
+        Executed,
+        [EnumMember]
+        FinalizedByBuyer,
+        [EnumMember]
+        Finished,
+        [EnumMember]
+        Frozen,
+        [EnumMember]
+        InConfigurator,
+        [EnumMember]
+        Locked,
+        [EnumMember]
+        NotConcluded,
+        [EnumMember]
+        PendingApproval,
+        [EnumMember]
+        PendingBuyerFinishAcceptance,
+        [EnumMember]
+        PendingDisapproval,
+        [EnumMember]
+        PendingSignature,
+        [EnumMember]
+        Rejected,
+        [EnumMember]
+        RejectedByQuestionnaire,
+        [EnumMember]
+        Revoked,
+        [EnumMember]
+        SIGNED,
+        [EnumMember]
+        SalesContractInNegotiationState,
+        [EnumMember]
+        Semiclosed,
+        [EnumMember]
+        SentModification,
+        [EnumMember]
+        Signed,
+        [EnumMember]
+        Validated,
+        [EnumMember]
+        WAITING_CONTRACT_SIGNATURE,
+        [EnumMember]
+        WaitingForApproval,
+        [EnumMember]
+        WaitingForApprovalByQuestionnaire,
+        [EnumMember]
+        WaitingSignature,
+        [EnumMember]
+        Waiting_Buyer,
+        [EnumMember]
+        Waiting_Supplier,
+        [EnumMember]
+        Withdrawn
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.WallFiltersDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The wall filters data contract values.</summary>
+    [DataContract]
+    public enum WallFiltersDataContract
+    {
+        [EnumMember]
+        All,
+        [EnumMember]
+        AnnouncementsOpenedInOrganization,
+        [EnumMember]
+        None,
+        [EnumMember]
+        Normal,
+        [EnumMember]
+        Pending,
+        [EnumMember]
+        Timeline
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemOutlineContainerDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The business item outline container on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class BusinessItemOutlineContainerDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.TsaProcess.TsaBasicInfoDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.TsaProcess
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The tsa basic info on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class TsaBasicInfoDataContract
+    {
+    }
+}

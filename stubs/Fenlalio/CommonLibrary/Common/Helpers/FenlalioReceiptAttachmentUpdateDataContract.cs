@@ -1,0 +1,13 @@
+// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Common.Helpers.FenlalioReceiptAttachmentUpdateDataContract.
+namespace Fenlalio.CommonLibrary.Common.Helpers
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The fenlalio receipt attachment update on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class FenlalioReceiptAttachmentUpdateDataContract
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: the request message Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchRequestMessage.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The request of the receipt indexed search operation.</summary>
+    [MessageContract]
+    public class ReceiptIndexedSearchRequestMessage : RequestMessageDataContract
+    {
+    }
+}

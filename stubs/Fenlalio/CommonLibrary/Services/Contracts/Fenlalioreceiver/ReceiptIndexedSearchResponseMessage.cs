@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: the response message Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchResponseMessage.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The response of the receipt indexed search operation.</summary>
+    [MessageContract]
+    public class ReceiptIndexedSearchResponseMessage : ResponseMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Messages.GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The get messages by message box address and message type query result set on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract
+    {
+    }
+}

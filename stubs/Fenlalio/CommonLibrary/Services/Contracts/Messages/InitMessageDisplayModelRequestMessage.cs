@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: the request message Fenlalio.CommonLibrary.Services.Contracts.Messages.InitMessageDisplayModelRequestMessage.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The request of the init message display model operation.</summary>
+    [MessageContract]
+    public class InitMessageDisplayModelRequestMessage : RequestMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: the response message Fenlalio.CommonLibrary.Services.Contracts.Messages.InitMessageDisplayModelResponseMessage.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The response of the init message display model operation.</summary>
+    [MessageContract]
+    public class InitMessageDisplayModelResponseMessage : ResponseMessageDataContract
+    {
+    }
+}
