@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Generated = AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 
     /// <summary>
     /// Hand-written subclass of the generated contract; members added here survive regeneration of

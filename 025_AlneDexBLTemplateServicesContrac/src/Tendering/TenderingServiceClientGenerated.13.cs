@@ -1,6 +1,6 @@
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 {
-	using AlneDex.BLTemplate.DataContracts.Tendering;
+	using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
     /// <summary>
     /// Generic service
@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.InitComparativeAnalysisManagementModelResponseMessage InitComparativeAnalysisManagementModel(AlneDex.BLTemplate.DataContracts.Tendering.InitComparativeAnalysisManagementModelRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.InitComparativeAnalysisManagementModelResponseMessage InitComparativeAnalysisManagementModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitComparativeAnalysisManagementModelRequestMessage request)
         {
             // Every operation in this class follows the same shape: BeforeRequest, then the remote
             // call, then OnError only when something throws, and AfterRequest in every case.
@@ -55,7 +55,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.GetProcedureInboxDetailsForExternalIntegrationResponseMessage GetProcedureInboxDetailsForExternalIntegration(AlneDex.BLTemplate.DataContracts.Tendering.GetProcedureInboxDetailsForExternalIntegrationRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.GetProcedureInboxDetailsForExternalIntegrationResponseMessage GetProcedureInboxDetailsForExternalIntegration(AlneDex.BLTemplate.Services.Contracts.Tendering.GetProcedureInboxDetailsForExternalIntegrationRequestMessage request)
         {
             // The method is virtual so a derived client can override it. An override that skips
             // this wrapper also skips all three reports for this operation.
@@ -88,7 +88,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.ValidateProcedureRequestQuestionnaireResponseMessage ValidateProcedureRequestQuestionnaire(AlneDex.BLTemplate.DataContracts.Tendering.ValidateProcedureRequestQuestionnaireRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.ValidateProcedureRequestQuestionnaireResponseMessage ValidateProcedureRequestQuestionnaire(AlneDex.BLTemplate.Services.Contracts.Tendering.ValidateProcedureRequestQuestionnaireRequestMessage request)
         {
             try
             {
@@ -116,7 +116,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.InitSupplierEvaluationEditModelResponseMessage InitSupplierEvaluationEditModel(AlneDex.BLTemplate.DataContracts.Tendering.InitSupplierEvaluationEditModelRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.InitSupplierEvaluationEditModelResponseMessage InitSupplierEvaluationEditModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitSupplierEvaluationEditModelRequestMessage request)
         {
             try
             {
@@ -139,7 +139,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.SuspendUnsuspendActionSchedulesResponseMessage SuspendUnsuspendActionSchedules(AlneDex.BLTemplate.DataContracts.Tendering.SuspendUnsuspendActionSchedulesRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.SuspendUnsuspendActionSchedulesResponseMessage SuspendUnsuspendActionSchedules(AlneDex.BLTemplate.Services.Contracts.Tendering.SuspendUnsuspendActionSchedulesRequestMessage request)
         {
             try
             {
@@ -166,7 +166,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.SaveContractNoticeAccessListResponseMessage SaveContractNoticeAccessList(AlneDex.BLTemplate.DataContracts.Tendering.SaveContractNoticeAccessListRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.SaveContractNoticeAccessListResponseMessage SaveContractNoticeAccessList(AlneDex.BLTemplate.Services.Contracts.Tendering.SaveContractNoticeAccessListRequestMessage request)
         {
             try
             {
@@ -191,7 +191,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.GetBusinessItemConfigurationResponseMessage GetBusinessItemConfiguration(AlneDex.BLTemplate.DataContracts.Tendering.GetBusinessItemConfigurationRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.GetBusinessItemConfigurationResponseMessage GetBusinessItemConfiguration(AlneDex.BLTemplate.Services.Contracts.Tendering.GetBusinessItemConfigurationRequestMessage request)
         {
             try
             {
@@ -214,7 +214,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.ReplyAnalysisLoadDataSheetResponseMessage ReplyAnalysisLoadDataSheet(AlneDex.BLTemplate.DataContracts.Tendering.ReplyAnalysisLoadDataSheetRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.ReplyAnalysisLoadDataSheetResponseMessage ReplyAnalysisLoadDataSheet(AlneDex.BLTemplate.Services.Contracts.Tendering.ReplyAnalysisLoadDataSheetRequestMessage request)
         {
             try
             {
@@ -237,7 +237,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.CreateProcedureInboxOpeningPhaseResponseMessage CreateProcedureInboxOpeningPhase(AlneDex.BLTemplate.DataContracts.Tendering.CreateProcedureInboxOpeningPhaseRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.CreateProcedureInboxOpeningPhaseResponseMessage CreateProcedureInboxOpeningPhase(AlneDex.BLTemplate.Services.Contracts.Tendering.CreateProcedureInboxOpeningPhaseRequestMessage request)
         {
             try
             {
@@ -262,7 +262,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.InitOpportunityDossierWorkspaceDetailModelResponseMessage InitOpportunityDossierWorkspaceDetailModel(AlneDex.BLTemplate.DataContracts.Tendering.InitOpportunityDossierWorkspaceDetailModelRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.InitOpportunityDossierWorkspaceDetailModelResponseMessage InitOpportunityDossierWorkspaceDetailModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitOpportunityDossierWorkspaceDetailModelRequestMessage request)
         {
             try
             {
@@ -285,7 +285,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.GetTotalAndAnalysisLinesForComparativeMapResponseMessage GetTotalAndAnalysisLinesForComparativeMap(AlneDex.BLTemplate.DataContracts.Tendering.GetTotalAndAnalysisLinesForComparativeMapRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.GetTotalAndAnalysisLinesForComparativeMapResponseMessage GetTotalAndAnalysisLinesForComparativeMap(AlneDex.BLTemplate.Services.Contracts.Tendering.GetTotalAndAnalysisLinesForComparativeMapRequestMessage request)
         {
             try
             {
@@ -308,7 +308,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.UpdateBuyerDossierDismissWorkflowResponseMessage UpdateBuyerDossierDismissWorkflow(AlneDex.BLTemplate.DataContracts.Tendering.UpdateBuyerDossierDismissWorkflowRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.UpdateBuyerDossierDismissWorkflowResponseMessage UpdateBuyerDossierDismissWorkflow(AlneDex.BLTemplate.Services.Contracts.Tendering.UpdateBuyerDossierDismissWorkflowRequestMessage request)
         {
             try
             {
@@ -331,7 +331,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.ChangeAttestationDocumentSubmissionAlsoInPaperResponseMessage ChangeAttestationDocumentSubmissionAlsoInPaper(AlneDex.BLTemplate.DataContracts.Tendering.ChangeAttestationDocumentSubmissionAlsoInPaperRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.ChangeAttestationDocumentSubmissionAlsoInPaperResponseMessage ChangeAttestationDocumentSubmissionAlsoInPaper(AlneDex.BLTemplate.Services.Contracts.Tendering.ChangeAttestationDocumentSubmissionAlsoInPaperRequestMessage request)
         {
             try
             {
@@ -354,7 +354,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.CancelAwardResponseMessage CancelAward(AlneDex.BLTemplate.DataContracts.Tendering.CancelAwardRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.CancelAwardResponseMessage CancelAward(AlneDex.BLTemplate.Services.Contracts.Tendering.CancelAwardRequestMessage request)
         {
             try
             {
@@ -382,7 +382,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.InitContractNoticeViewModelResponseMessage InitContractNoticeViewModel(AlneDex.BLTemplate.DataContracts.Tendering.InitContractNoticeViewModelRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.InitContractNoticeViewModelResponseMessage InitContractNoticeViewModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitContractNoticeViewModelRequestMessage request)
         {
             try
             {
@@ -405,7 +405,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.ContractNoticeSetRequestClosedForRepliesResponseMessage ContractNoticeSetRequestClosedForReplies(AlneDex.BLTemplate.DataContracts.Tendering.ContractNoticeSetRequestClosedForRepliesRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.ContractNoticeSetRequestClosedForRepliesResponseMessage ContractNoticeSetRequestClosedForReplies(AlneDex.BLTemplate.Services.Contracts.Tendering.ContractNoticeSetRequestClosedForRepliesRequestMessage request)
         {
             try
             {
@@ -430,7 +430,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.ChangeDefineLotsForProcedureRequestResponseMessage ChangeDefineLotsForProcedureRequest(AlneDex.BLTemplate.DataContracts.Tendering.ChangeDefineLotsForProcedureRequestRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.ChangeDefineLotsForProcedureRequestResponseMessage ChangeDefineLotsForProcedureRequest(AlneDex.BLTemplate.Services.Contracts.Tendering.ChangeDefineLotsForProcedureRequestRequestMessage request)
         {
             try
             {
@@ -456,7 +456,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.ApplyAmendmentToReplyResponseMessage ApplyAmendmentToReply(AlneDex.BLTemplate.DataContracts.Tendering.ApplyAmendmentToReplyRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.ApplyAmendmentToReplyResponseMessage ApplyAmendmentToReply(AlneDex.BLTemplate.Services.Contracts.Tendering.ApplyAmendmentToReplyRequestMessage request)
         {
             try
             {
@@ -481,7 +481,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.SaveReplyEvaluationResponseMessage SaveReplyEvaluation(AlneDex.BLTemplate.DataContracts.Tendering.SaveReplyEvaluationRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.SaveReplyEvaluationResponseMessage SaveReplyEvaluation(AlneDex.BLTemplate.Services.Contracts.Tendering.SaveReplyEvaluationRequestMessage request)
         {
             try
             {
@@ -504,7 +504,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.UpdateAndNotifyUserResponseMessage UpdateAndNotifyUser(AlneDex.BLTemplate.DataContracts.Tendering.UpdateAndNotifyUserRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.UpdateAndNotifyUserResponseMessage UpdateAndNotifyUser(AlneDex.BLTemplate.Services.Contracts.Tendering.UpdateAndNotifyUserRequestMessage request)
         {
             try
             {
@@ -529,7 +529,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.RemovePhaseFromRequestResponseMessage RemovePhaseFromRequest(AlneDex.BLTemplate.DataContracts.Tendering.RemovePhaseFromRequestRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.RemovePhaseFromRequestResponseMessage RemovePhaseFromRequest(AlneDex.BLTemplate.Services.Contracts.Tendering.RemovePhaseFromRequestRequestMessage request)
         {
             try
             {
@@ -554,7 +554,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.InitWidgetMessagesForSupplierModelResponseMessage InitWidgetMessagesForSupplierModel(AlneDex.BLTemplate.DataContracts.Tendering.InitWidgetMessagesForSupplierModelRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.InitWidgetMessagesForSupplierModelResponseMessage InitWidgetMessagesForSupplierModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitWidgetMessagesForSupplierModelRequestMessage request)
         {
             try
             {
@@ -577,7 +577,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.InitBuyerCatalogBoQItemListModelResponseMessage InitBuyerCatalogBoQItemListModel(AlneDex.BLTemplate.DataContracts.Tendering.InitBuyerCatalogBoQItemListModelRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.InitBuyerCatalogBoQItemListModelResponseMessage InitBuyerCatalogBoQItemListModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitBuyerCatalogBoQItemListModelRequestMessage request)
         {
             try
             {
@@ -600,7 +600,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.EditLotFromProcedureRequestResponseMessage EditLotFromProcedureRequest(AlneDex.BLTemplate.DataContracts.Tendering.EditLotFromProcedureRequestRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.EditLotFromProcedureRequestResponseMessage EditLotFromProcedureRequest(AlneDex.BLTemplate.Services.Contracts.Tendering.EditLotFromProcedureRequestRequestMessage request)
         {
             try
             {
@@ -625,7 +625,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.AssociateQuestionToCriterionResponseMessage AssociateQuestionToCriterion(AlneDex.BLTemplate.DataContracts.Tendering.AssociateQuestionToCriterionRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.AssociateQuestionToCriterionResponseMessage AssociateQuestionToCriterion(AlneDex.BLTemplate.Services.Contracts.Tendering.AssociateQuestionToCriterionRequestMessage request)
         {
             try
             {
@@ -648,7 +648,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.CreateSystemOpportunityDossierResponseMessage CreateSystemOpportunityDossier(AlneDex.BLTemplate.DataContracts.Tendering.CreateSystemOpportunityDossierRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.CreateSystemOpportunityDossierResponseMessage CreateSystemOpportunityDossier(AlneDex.BLTemplate.Services.Contracts.Tendering.CreateSystemOpportunityDossierRequestMessage request)
         {
             try
             {
@@ -673,7 +673,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.AddOtherDocumentToRequestResponseMessage AddOtherDocumentToRequest(AlneDex.BLTemplate.DataContracts.Tendering.AddOtherDocumentToRequestRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.AddOtherDocumentToRequestResponseMessage AddOtherDocumentToRequest(AlneDex.BLTemplate.Services.Contracts.Tendering.AddOtherDocumentToRequestRequestMessage request)
         {
             try
             {
@@ -696,7 +696,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.CopyContractInvoicesToContractDetailResponseMessage CopyContractInvoicesToContractDetail(AlneDex.BLTemplate.DataContracts.Tendering.CopyContractInvoicesToContractDetailRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.CopyContractInvoicesToContractDetailResponseMessage CopyContractInvoicesToContractDetail(AlneDex.BLTemplate.Services.Contracts.Tendering.CopyContractInvoicesToContractDetailRequestMessage request)
         {
             try
             {
@@ -721,7 +721,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.GetCompanyFaxsAndEmailsByCompanyCodeResponseMessage GetCompanyFaxsAndEmailsByCompanyCode(AlneDex.BLTemplate.DataContracts.Tendering.GetCompanyFaxsAndEmailsByCompanyCodeRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.GetCompanyFaxsAndEmailsByCompanyCodeResponseMessage GetCompanyFaxsAndEmailsByCompanyCode(AlneDex.BLTemplate.Services.Contracts.Tendering.GetCompanyFaxsAndEmailsByCompanyCodeRequestMessage request)
         {
             try
             {
@@ -744,7 +744,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.RemoveNoteFromProcedureInboxEnvelopeResponseMessage RemoveNoteFromProcedureInboxEnvelope(AlneDex.BLTemplate.DataContracts.Tendering.RemoveNoteFromProcedureInboxEnvelopeRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.RemoveNoteFromProcedureInboxEnvelopeResponseMessage RemoveNoteFromProcedureInboxEnvelope(AlneDex.BLTemplate.Services.Contracts.Tendering.RemoveNoteFromProcedureInboxEnvelopeRequestMessage request)
         {
             try
             {
@@ -769,7 +769,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.ChangeReplySubmissionTypeResponseMessage ChangeReplySubmissionType(AlneDex.BLTemplate.DataContracts.Tendering.ChangeReplySubmissionTypeRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.ChangeReplySubmissionTypeResponseMessage ChangeReplySubmissionType(AlneDex.BLTemplate.Services.Contracts.Tendering.ChangeReplySubmissionTypeRequestMessage request)
         {
             try
             {
@@ -794,7 +794,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.InitDefineRequestIdModelResponseMessage InitDefineRequestIdModel(AlneDex.BLTemplate.DataContracts.Tendering.InitDefineRequestIdModelRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.InitDefineRequestIdModelResponseMessage InitDefineRequestIdModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitDefineRequestIdModelRequestMessage request)
         {
             try
             {
@@ -817,7 +817,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.CreateContractDetailFronorneRiaContractResponseMessage CreateContractDetailFronorneRiaContract(AlneDex.BLTemplate.DataContracts.Tendering.CreateContractDetailFronorneRiaContractRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.CreateContractDetailFronorneRiaContractResponseMessage CreateContractDetailFronorneRiaContract(AlneDex.BLTemplate.Services.Contracts.Tendering.CreateContractDetailFronorneRiaContractRequestMessage request)
         {
             try
             {
@@ -842,7 +842,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.CreateProcedureReplyFromScratchResponseMessage CreateProcedureReplyFromScratch(AlneDex.BLTemplate.DataContracts.Tendering.CreateProcedureReplyFromScratchRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.CreateProcedureReplyFromScratchResponseMessage CreateProcedureReplyFromScratch(AlneDex.BLTemplate.Services.Contracts.Tendering.CreateProcedureReplyFromScratchRequestMessage request)
         {
             try
             {
@@ -867,7 +867,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.InitOpportunityDossierFromScratchModelResponseMessage InitOpportunityDossierFromScratchModel(AlneDex.BLTemplate.DataContracts.Tendering.InitOpportunityDossierFromScratchModelRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.InitOpportunityDossierFromScratchModelResponseMessage InitOpportunityDossierFromScratchModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitOpportunityDossierFromScratchModelRequestMessage request)
         {
             try
             {
@@ -890,7 +890,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         /// </summary>
         /// <param name="request">Request message</param>
         /// <returns>The response message</returns>
-        public virtual AlneDex.BLTemplate.DataContracts.Tendering.InitSupplierEvaluationQuestManagementModelResponseMessage InitSupplierEvaluationQuestManagementModel(AlneDex.BLTemplate.DataContracts.Tendering.InitSupplierEvaluationQuestManagementModelRequestMessage request)
+        public virtual AlneDex.BLTemplate.Services.Contracts.Tendering.InitSupplierEvaluationQuestManagementModelResponseMessage InitSupplierEvaluationQuestManagementModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitSupplierEvaluationQuestManagementModelRequestMessage request)
         {
             try
             {

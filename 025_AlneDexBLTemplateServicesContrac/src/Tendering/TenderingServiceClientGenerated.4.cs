@@ -1,4 +1,3 @@
-using Infrastructure;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;

@@ -10,7 +10,7 @@ using AlneDex.Services.Community.Contracts.Challenge;
 using Fenlalio.CommonLibrary.Services.Contracts.Directory;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Services.Community.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
+using Fenlalio.CommonLibrary.Services.Contracts.Referencedata;
 using AlneDex.Services.Community.Contracts.Taskz;
 using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;

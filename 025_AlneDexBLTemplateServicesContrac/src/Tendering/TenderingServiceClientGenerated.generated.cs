@@ -5,8 +5,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using VTL = Fenlalio.CommonLibrary.Common;
-    using BL = BusinessLine.Tendering;
-    using ExceptionType = Fenlalio.CommonLibrary.Common.ExceptionType;
 
     public abstract partial class TenderingServiceClientGenerated : ServiceClientBase<ITenderingService>, ITenderingService {
         /// <summary>

@@ -55,7 +55,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Eauctions.Generated
 	using AlneDex.CommonBusiness.Services.Contracts.References;
 	using AlneDex.CommonBusiness.Services.Contracts.References.Size;
 	using AlneDex.CommonBusiness.Services.Contracts.Security.Roles;
-	using AlneDex.CommonBusiness.Services.Contracts.System;
 	using AlneDex.CommonBusiness.Services.Contracts.Profile;
 	using AlneDex.CommonBusiness.Services.Contracts.Ecatalogues;
 
