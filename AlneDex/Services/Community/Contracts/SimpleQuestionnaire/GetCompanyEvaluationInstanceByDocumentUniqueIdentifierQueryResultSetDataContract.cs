@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
     /// <summary>The get company evaluation instance by document unique identifier query result set on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class GetCompanyEvaluationInstanceByDocumentUniqueIdentifierQueryResultSetDataContract<T>
+    public class GetCompanyEvaluationInstanceByDocumentUniqueIdentifierQueryResultSetDataContract
     {
     }
 }

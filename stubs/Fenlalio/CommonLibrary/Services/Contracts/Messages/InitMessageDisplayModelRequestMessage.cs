@@ -8,5 +8,19 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [MessageContract]
     public class InitMessageDisplayModelRequestMessage : RequestMessageDataContract
     {
+        /// <summary>Used by serialization.</summary>
+        public InitMessageDisplayModelRequestMessage()
+        {
+        }
+
+        /// <summary>A request with the caller's context.</summary>
+        public InitMessageDisplayModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        /// <summary>A request with the given context (the service side rebuilds it so).</summary>
+        public InitMessageDisplayModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
     }
 }

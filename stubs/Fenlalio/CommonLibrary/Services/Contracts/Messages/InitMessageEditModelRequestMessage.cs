@@ -8,5 +8,19 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [MessageContract]
     public class InitMessageEditModelRequestMessage : RequestMessageDataContract
     {
+        /// <summary>Used by serialization.</summary>
+        public InitMessageEditModelRequestMessage()
+        {
+        }
+
+        /// <summary>A request with the caller's context.</summary>
+        public InitMessageEditModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        /// <summary>A request with the given context (the service side rebuilds it so).</summary>
+        public InitMessageEditModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
     }
 }
