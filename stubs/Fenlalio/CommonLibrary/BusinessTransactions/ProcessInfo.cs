@@ -1,8 +1,19 @@
-// Stand-in for the maker's framework: the process a business transaction belongs to (none of its
-// members is read by the parts built so far).
+// Stand-in for the maker's framework: the process and document a business transaction works on.
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
+    using System;
+
+    [Serializable]
     public class ProcessInfo
     {
+        public string ProcessCodeBuyerSide { get; set; }
+
+        public string ProcessCodeSupplierSide { get; set; }
+
+        public string DocumentIdentifier { get; set; }
+
+        public string DocumentType { get; set; }
+
+        public string Detail { get; set; }
     }
 }
