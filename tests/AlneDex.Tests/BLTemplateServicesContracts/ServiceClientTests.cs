@@ -2,6 +2,7 @@ namespace AlneDex.Tests.BLTemplateServicesContracts
 {
     using System.ServiceModel;
     using AlneDex.BLTemplate.Services.Contracts.App;
+    using AlneDex.BLTemplate.Services.Contracts.DataSheet;
     using AlneDex.BLTemplate.Services.Contracts.Eauctions;
     using AlneDex.BLTemplate.Services.Contracts.Editors;
     using AlneDex.BLTemplate.Services.Contracts.Financial;
@@ -32,6 +33,8 @@ namespace AlneDex.Tests.BLTemplateServicesContracts
         {
             using (var client = new AppServiceClient())
                 Assert.That(client.InitAccessDeniedViewModel(new InitAccessDeniedViewModelRequestMessage(Info)), Is.InstanceOf<InitAccessDeniedViewModelResponseMessage>());
+            using (var client = new DataSheetServiceClient())
+                Assert.That(client.InitDataSheetLineEditModel(new InitDataSheetLineEditModelRequestMessage(Info)), Is.InstanceOf<InitDataSheetLineEditModelResponseMessage>());
             using (var client = new EauctionsServiceClient())
                 Assert.That(client.InitEAuctionRequestEditModel(new InitEAuctionRequestEditModelRequestMessage(Info)), Is.InstanceOf<InitEAuctionRequestEditModelResponseMessage>());
             using (var client = new FinancialServiceClient())
