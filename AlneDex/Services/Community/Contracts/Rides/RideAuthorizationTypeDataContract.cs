@@ -1,13 +1,15 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Rides.RideAuthorizationTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Community.Contracts.Rides.RideAuthorizationTypeDataContract.
 namespace AlneDex.Services.Community.Contracts.Rides
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The ride authorization type on the wire.</summary>
-    [Serializable]
+    /// <summary>The ride authorization type data contract values.</summary>
     [DataContract]
-    public class RideAuthorizationTypeDataContract
+    public enum RideAuthorizationTypeDataContract
     {
+        [EnumMember]
+        Automatic,
+        [EnumMember]
+        Restricted
     }
 }

@@ -1,13 +1,19 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessMethodDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessMethodDataContract.
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The contract notice access method on the wire.</summary>
-    [Serializable]
+    /// <summary>The contract notice access method data contract values.</summary>
     [DataContract]
-    public class ContractNoticeAccessMethodDataContract
+    public enum ContractNoticeAccessMethodDataContract
     {
+        [EnumMember]
+        BuyAccess,
+        [EnumMember]
+        Free,
+        [EnumMember]
+        PurchaseCode,
+        [EnumMember]
+        ServicePanel
     }
 }

@@ -1,13 +1,49 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.App.AppStateDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.App.AppStateDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.App
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The app state on the wire.</summary>
-    [Serializable]
+    /// <summary>The app state data contract values.</summary>
     [DataContract]
-    public class AppStateDataContract
+    public enum AppStateDataContract
     {
+        [EnumMember]
+        ACTIVE,
+        [EnumMember]
+        ARCHIVED,
+        [EnumMember]
+        Active,
+        [EnumMember]
+        Alive,
+        [EnumMember]
+        Approved,
+        [EnumMember]
+        CANCELED,
+        [EnumMember]
+        DRAFT,
+        [EnumMember]
+        Developed,
+        [EnumMember]
+        Draft,
+        [EnumMember]
+        EXPIRED,
+        [EnumMember]
+        Edit,
+        [EnumMember]
+        InProgress,
+        [EnumMember]
+        PA_ANNUAL_CONTRACTS,
+        [EnumMember]
+        Prepared,
+        [EnumMember]
+        Published,
+        [EnumMember]
+        Rejected,
+        [EnumMember]
+        RunningPurchasingPlan,
+        [EnumMember]
+        STATE0,
+        [EnumMember]
+        UnderApproval
     }
 }

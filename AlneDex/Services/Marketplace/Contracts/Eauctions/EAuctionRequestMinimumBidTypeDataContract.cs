@@ -1,13 +1,15 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestMinimumBidTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestMinimumBidTypeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Eauctions
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The e auction request minimum bid type on the wire.</summary>
-    [Serializable]
+    /// <summary>The e auction request minimum bid type data contract values.</summary>
     [DataContract]
-    public class EAuctionRequestMinimumBidTypeDataContract
+    public enum EAuctionRequestMinimumBidTypeDataContract
     {
+        [EnumMember]
+        ValuePerProcent,
+        [EnumMember]
+        ValuePerValue
     }
 }

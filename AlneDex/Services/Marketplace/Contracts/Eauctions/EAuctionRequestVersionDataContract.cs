@@ -1,13 +1,21 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestVersionDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestVersionDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Eauctions
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The e auction request version on the wire.</summary>
-    [Serializable]
+    /// <summary>The e auction request version data contract values.</summary>
     [DataContract]
-    public class EAuctionRequestVersionDataContract
+    public enum EAuctionRequestVersionDataContract
     {
+        [EnumMember]
+        Byequalproposal,
+        [EnumMember]
+        Byitem,
+        [EnumMember]
+        Bylot,
+        [EnumMember]
+        SingleLot,
+        [EnumMember]
+        WithLots
     }
 }

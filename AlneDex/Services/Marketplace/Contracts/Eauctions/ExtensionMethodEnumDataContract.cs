@@ -1,13 +1,13 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Eauctions
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The extension method enum on the wire.</summary>
-    [Serializable]
+    /// <summary>The extension method enum data contract values.</summary>
     [DataContract]
-    public class ExtensionMethodEnumDataContract
+    public enum ExtensionMethodEnumDataContract
     {
+        [EnumMember]
+        DoNotExtend
     }
 }

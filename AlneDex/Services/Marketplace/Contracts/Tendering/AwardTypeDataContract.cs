@@ -1,13 +1,109 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.AwardTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.AwardTypeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The award type on the wire.</summary>
-    [Serializable]
+    /// <summary>The award type data contract values.</summary>
     [DataContract]
-    public class AwardTypeDataContract
+    public enum AwardTypeDataContract
     {
+        [EnumMember]
+        APPROVAL,
+        [EnumMember]
+        AdjudicationLot,
+        [EnumMember]
+        Approval,
+        [EnumMember]
+        Award,
+        [EnumMember]
+        Awarded,
+        [EnumMember]
+        Bilateral,
+        [EnumMember]
+        BillOfQuantities,
+        [EnumMember]
+        BuyerCatalog,
+        [EnumMember]
+        ByLot,
+        [EnumMember]
+        ByPriceItem,
+        [EnumMember]
+        COM_ITEM_SELECION_SIIF,
+        [EnumMember]
+        Classic,
+        [EnumMember]
+        CompanyToCompany,
+        [EnumMember]
+        Direct,
+        [EnumMember]
+        EconomicallyMostFavouriteOffer,
+        [EnumMember]
+        Evaluation,
+        [EnumMember]
+        Final,
+        [EnumMember]
+        Fixed,
+        [EnumMember]
+        Flexible,
+        [EnumMember]
+        Framework,
+        [EnumMember]
+        FullAward,
+        [EnumMember]
+        IndividualLotManual,
+        [EnumMember]
+        IndividualProtocolManual,
+        [EnumMember]
+        InternationalCompanyToCompany,
+        [EnumMember]
+        Item,
+        [EnumMember]
+        ItemisedWithPerLotTransparency,
+        [EnumMember]
+        Lot,
+        [EnumMember]
+        LotAward,
+        [EnumMember]
+        Lottery,
+        [EnumMember]
+        LowestPrice,
+        [EnumMember]
+        MEAT,
+        [EnumMember]
+        MultiAwarding,
+        [EnumMember]
+        Optional,
+        [EnumMember]
+        PRELIMINARY_REPORT,
+        [EnumMember]
+        Partial,
+        [EnumMember]
+        Price,
+        [EnumMember]
+        PriceList,
+        [EnumMember]
+        ProcedureAward,
+        [EnumMember]
+        ProcedureCancellation,
+        [EnumMember]
+        ProductQualification,
+        [EnumMember]
+        Product_Qualification,
+        [EnumMember]
+        ProductsQualification,
+        [EnumMember]
+        QUALIFICATION_WITH_EVALUATION,
+        [EnumMember]
+        Qualification,
+        [EnumMember]
+        RFQ,
+        [EnumMember]
+        SimpleStructureOfPurchase,
+        [EnumMember]
+        Standard,
+        [EnumMember]
+        SupplierQualification,
+        [EnumMember]
+        WholeAward
     }
 }

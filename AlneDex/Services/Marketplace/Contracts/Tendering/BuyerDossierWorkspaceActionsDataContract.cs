@@ -1,13 +1,21 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierWorkspaceActionsDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierWorkspaceActionsDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The buyer dossier workspace actions on the wire.</summary>
-    [Serializable]
+    /// <summary>The buyer dossier workspace actions data contract values.</summary>
     [DataContract]
-    public class BuyerDossierWorkspaceActionsDataContract
+    public enum BuyerDossierWorkspaceActionsDataContract
     {
+        [EnumMember]
+        COPY,
+        [EnumMember]
+        Copy,
+        [EnumMember]
+        None,
+        [EnumMember]
+        PERFORM_NEW,
+        [EnumMember]
+        REMOVE
     }
 }

@@ -1,13 +1,13 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeAnalysisDecisionLevelDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeAnalysisDecisionLevelDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The comparative analysis decision level on the wire.</summary>
-    [Serializable]
+    /// <summary>The comparative analysis decision level data contract values.</summary>
     [DataContract]
-    public class ComparativeAnalysisDecisionLevelDataContract
+    public enum ComparativeAnalysisDecisionLevelDataContract
     {
+        [EnumMember]
+        NotDefined
     }
 }

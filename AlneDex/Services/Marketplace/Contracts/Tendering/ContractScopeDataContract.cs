@@ -1,13 +1,15 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.ContractScopeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.ContractScopeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The contract scope on the wire.</summary>
-    [Serializable]
+    /// <summary>The contract scope data contract values.</summary>
     [DataContract]
-    public class ContractScopeDataContract
+    public enum ContractScopeDataContract
     {
+        [EnumMember]
+        International,
+        [EnumMember]
+        Works
     }
 }

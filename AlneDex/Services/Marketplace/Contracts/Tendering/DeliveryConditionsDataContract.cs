@@ -1,13 +1,15 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.DeliveryConditionsDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.DeliveryConditionsDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The delivery conditions on the wire.</summary>
-    [Serializable]
+    /// <summary>The delivery conditions data contract values.</summary>
     [DataContract]
-    public class DeliveryConditionsDataContract
+    public enum DeliveryConditionsDataContract
     {
+        [EnumMember]
+        KA,
+        [EnumMember]
+        Remote
     }
 }

@@ -1,13 +1,19 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.LotAssessmentStateEnumDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.LotAssessmentStateEnumDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The lot assessment state enum on the wire.</summary>
-    [Serializable]
+    /// <summary>The lot assessment state enum data contract values.</summary>
     [DataContract]
-    public class LotAssessmentStateEnumDataContract
+    public enum LotAssessmentStateEnumDataContract
     {
+        [EnumMember]
+        Assessed,
+        [EnumMember]
+        Disqualified,
+        [EnumMember]
+        Pending,
+        [EnumMember]
+        Qualified
     }
 }

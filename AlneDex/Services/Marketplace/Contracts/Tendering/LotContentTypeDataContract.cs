@@ -1,13 +1,15 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.LotContentTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.LotContentTypeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The lot content type on the wire.</summary>
-    [Serializable]
+    /// <summary>The lot content type data contract values.</summary>
     [DataContract]
-    public class LotContentTypeDataContract
+    public enum LotContentTypeDataContract
     {
+        [EnumMember]
+        Product,
+        [EnumMember]
+        RESUME
     }
 }

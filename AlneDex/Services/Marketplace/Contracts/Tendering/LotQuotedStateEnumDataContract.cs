@@ -1,13 +1,13 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.LotQuotedStateEnumDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.LotQuotedStateEnumDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The lot quoted state enum on the wire.</summary>
-    [Serializable]
+    /// <summary>The lot quoted state enum data contract values.</summary>
     [DataContract]
-    public class LotQuotedStateEnumDataContract
+    public enum LotQuotedStateEnumDataContract
     {
+        [EnumMember]
+        RegardingAll
     }
 }

@@ -1,13 +1,19 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.NegotiationInvitationScopeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.NegotiationInvitationScopeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The negotiation invitation scope on the wire.</summary>
-    [Serializable]
+    /// <summary>The negotiation invitation scope data contract values.</summary>
     [DataContract]
-    public class NegotiationInvitationScopeDataContract
+    public enum NegotiationInvitationScopeDataContract
     {
+        [EnumMember]
+        AllOffers,
+        [EnumMember]
+        RecievedReplies,
+        [EnumMember]
+        RequestForDirectNegotiation,
+        [EnumMember]
+        SelectedBidders
     }
 }

@@ -1,13 +1,13 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.NegotiationOrderTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.NegotiationOrderTypeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The negotiation order type on the wire.</summary>
-    [Serializable]
+    /// <summary>The negotiation order type data contract values.</summary>
     [DataContract]
-    public class NegotiationOrderTypeDataContract
+    public enum NegotiationOrderTypeDataContract
     {
+        [EnumMember]
+        By_Initialized
     }
 }

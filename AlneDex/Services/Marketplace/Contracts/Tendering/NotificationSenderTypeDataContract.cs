@@ -1,13 +1,13 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.NotificationSenderTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.NotificationSenderTypeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The notification sender type on the wire.</summary>
-    [Serializable]
+    /// <summary>The notification sender type data contract values.</summary>
     [DataContract]
-    public class NotificationSenderTypeDataContract
+    public enum NotificationSenderTypeDataContract
     {
+        [EnumMember]
+        OtherNotification
     }
 }

@@ -1,13 +1,21 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.ObjectionDecisionStateDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.ObjectionDecisionStateDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The objection decision state on the wire.</summary>
-    [Serializable]
+    /// <summary>The objection decision state data contract values.</summary>
     [DataContract]
-    public class ObjectionDecisionStateDataContract
+    public enum ObjectionDecisionStateDataContract
     {
+        [EnumMember]
+        Accepted,
+        [EnumMember]
+        ObjectionAccepted,
+        [EnumMember]
+        Pending,
+        [EnumMember]
+        Rejected,
+        [EnumMember]
+        Reply
     }
 }

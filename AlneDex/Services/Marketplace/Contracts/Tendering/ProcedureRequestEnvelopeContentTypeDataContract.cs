@@ -1,13 +1,77 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestEnvelopeContentTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestEnvelopeContentTypeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The procedure request envelope content type on the wire.</summary>
-    [Serializable]
+    /// <summary>The procedure request envelope content type data contract values.</summary>
     [DataContract]
-    public class ProcedureRequestEnvelopeContentTypeDataContract
+    public enum ProcedureRequestEnvelopeContentTypeDataContract
     {
+        [EnumMember]
+        AdHoc,
+        [EnumMember]
+        AdditionalInformation,
+        [EnumMember]
+        BankGuarantee,
+        [EnumMember]
+        Bom,
+        [EnumMember]
+        ConfidentialEnvelope,
+        [EnumMember]
+        Content,
+        [EnumMember]
+        ContractApproval,
+        [EnumMember]
+        CriteriaTechnical,
+        [EnumMember]
+        Data,
+        [EnumMember]
+        Document,
+        [EnumMember]
+        Documents,
+        [EnumMember]
+        Envelope,
+        [EnumMember]
+        EvaluationQuestionnaireDoc,
+        [EnumMember]
+        FinancialGeneral,
+        [EnumMember]
+        General,
+        [EnumMember]
+        Generic,
+        [EnumMember]
+        Item,
+        [EnumMember]
+        MarketplaceArchive,
+        [EnumMember]
+        ProcedureInformation,
+        [EnumMember]
+        Property,
+        [EnumMember]
+        Question,
+        [EnumMember]
+        Questionnaire,
+        [EnumMember]
+        RequestEnvelope,
+        [EnumMember]
+        RequestSpecial,
+        [EnumMember]
+        Restricted,
+        [EnumMember]
+        Submission,
+        [EnumMember]
+        TableMatrix,
+        [EnumMember]
+        TechnicalApplication,
+        [EnumMember]
+        Tendering,
+        [EnumMember]
+        Undefined,
+        [EnumMember]
+        Uploadable,
+        [EnumMember]
+        Uploaded,
+        [EnumMember]
+        Warranty
     }
 }

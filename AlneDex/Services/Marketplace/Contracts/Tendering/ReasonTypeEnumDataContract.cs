@@ -1,13 +1,17 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.ReasonTypeEnumDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.ReasonTypeEnumDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The reason type enum on the wire.</summary>
-    [Serializable]
+    /// <summary>The reason type enum data contract values.</summary>
     [DataContract]
-    public class ReasonTypeEnumDataContract
+    public enum ReasonTypeEnumDataContract
     {
+        [EnumMember]
+        CannotRelateAcquisitionsFromEarlierYear,
+        [EnumMember]
+        NoPlannedAcquisitionsForCurrentYear,
+        [EnumMember]
+        OutsideContractual
     }
 }

@@ -1,13 +1,13 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisTypeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The reply analysis type on the wire.</summary>
-    [Serializable]
+    /// <summary>The reply analysis type data contract values.</summary>
     [DataContract]
-    public class ReplyAnalysisTypeDataContract
+    public enum ReplyAnalysisTypeDataContract
     {
+        [EnumMember]
+        PublicTender
     }
 }

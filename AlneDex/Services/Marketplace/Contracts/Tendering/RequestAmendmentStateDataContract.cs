@@ -1,13 +1,27 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.RequestAmendmentStateDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.RequestAmendmentStateDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The request amendment state on the wire.</summary>
-    [Serializable]
+    /// <summary>The request amendment state data contract values.</summary>
     [DataContract]
-    public class RequestAmendmentStateDataContract
+    public enum RequestAmendmentStateDataContract
     {
+        [EnumMember]
+        ApprovedForPublishing,
+        [EnumMember]
+        Cancelled,
+        [EnumMember]
+        DRAFT,
+        [EnumMember]
+        Draft,
+        [EnumMember]
+        Final,
+        [EnumMember]
+        InEdition,
+        [EnumMember]
+        Opened,
+        [EnumMember]
+        StateInProgress
     }
 }

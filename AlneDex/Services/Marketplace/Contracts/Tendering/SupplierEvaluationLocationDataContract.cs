@@ -1,13 +1,17 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationLocationDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationLocationDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The supplier evaluation location on the wire.</summary>
-    [Serializable]
+    /// <summary>The supplier evaluation location data contract values.</summary>
     [DataContract]
-    public class SupplierEvaluationLocationDataContract
+    public enum SupplierEvaluationLocationDataContract
     {
+        [EnumMember]
+        Award,
+        [EnumMember]
+        Marketplace,
+        [EnumMember]
+        ReplyAnalysis
     }
 }

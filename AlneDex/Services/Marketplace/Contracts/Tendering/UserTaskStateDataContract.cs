@@ -1,13 +1,13 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.UserTaskStateDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.UserTaskStateDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The user task state on the wire.</summary>
-    [Serializable]
+    /// <summary>The user task state data contract values.</summary>
     [DataContract]
-    public class UserTaskStateDataContract
+    public enum UserTaskStateDataContract
     {
+        [EnumMember]
+        Completed
     }
 }

@@ -1,13 +1,25 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineValuePropertyTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineValuePropertyTypeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The business item line value property type on the wire.</summary>
-    [Serializable]
+    /// <summary>The business item line value property type data contract values.</summary>
     [DataContract]
-    public class BusinessItemLineValuePropertyTypeDataContract
+    public enum BusinessItemLineValuePropertyTypeDataContract
     {
+        [EnumMember]
+        BudgetMargin,
+        [EnumMember]
+        ComercialRebateValue,
+        [EnumMember]
+        FinalUnitPrice,
+        [EnumMember]
+        GlobalDiscountValue,
+        [EnumMember]
+        InitialUnitPrice,
+        [EnumMember]
+        Price,
+        [EnumMember]
+        UnitOfMeasurementUniqueIdentifier
     }
 }

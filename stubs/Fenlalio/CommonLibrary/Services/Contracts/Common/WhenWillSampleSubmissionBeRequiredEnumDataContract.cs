@@ -1,13 +1,13 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract.
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The when will sample submission be required enum on the wire.</summary>
-    [Serializable]
+    /// <summary>The when will sample submission be required enum data contract values.</summary>
     [DataContract]
-    public class WhenWillSampleSubmissionBeRequiredEnumDataContract
+    public enum WhenWillSampleSubmissionBeRequiredEnumDataContract
     {
+        [EnumMember]
+        AfterImplementation
     }
 }

@@ -1,13 +1,13 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentAsyncTypeDataContract.
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentAsyncTypeDataContract.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The document async type on the wire.</summary>
-    [Serializable]
+    /// <summary>The document async type data contract values.</summary>
     [DataContract]
-    public class DocumentAsyncTypeDataContract
+    public enum DocumentAsyncTypeDataContract
     {
+        [EnumMember]
+        ProcedureDocuments
     }
 }

@@ -1,13 +1,23 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract.
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The receipt event on the wire.</summary>
-    [Serializable]
+    /// <summary>The receipt event data contract values.</summary>
     [DataContract]
-    public class ReceiptEventDataContract
+    public enum ReceiptEventDataContract
     {
+        [EnumMember]
+        Award,
+        [EnumMember]
+        ClarificationAnswer,
+        [EnumMember]
+        ClarificationRequest,
+        [EnumMember]
+        Qualifications,
+        [EnumMember]
+        Sent,
+        [EnumMember]
+        ToContractingEntity
     }
 }

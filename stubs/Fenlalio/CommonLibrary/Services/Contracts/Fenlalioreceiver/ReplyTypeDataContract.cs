@@ -1,13 +1,17 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReplyTypeDataContract.
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReplyTypeDataContract.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The reply type on the wire.</summary>
-    [Serializable]
+    /// <summary>The reply type data contract values.</summary>
     [DataContract]
-    public class ReplyTypeDataContract
+    public enum ReplyTypeDataContract
     {
+        [EnumMember]
+        Declaration,
+        [EnumMember]
+        FullProposal,
+        [EnumMember]
+        Proposal
     }
 }

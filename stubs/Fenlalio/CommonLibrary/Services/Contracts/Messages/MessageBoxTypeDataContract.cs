@@ -1,13 +1,23 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageBoxTypeDataContract.
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageBoxTypeDataContract.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The message box type on the wire.</summary>
-    [Serializable]
+    /// <summary>The message box type data contract values.</summary>
     [DataContract]
-    public class MessageBoxTypeDataContract
+    public enum MessageBoxTypeDataContract
     {
+        [EnumMember]
+        NOT_INFORMED,
+        [EnumMember]
+        Normal,
+        [EnumMember]
+        Opportunity,
+        [EnumMember]
+        Received,
+        [EnumMember]
+        Supplier,
+        [EnumMember]
+        Tendering
     }
 }

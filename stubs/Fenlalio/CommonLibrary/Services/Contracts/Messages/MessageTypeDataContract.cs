@@ -1,13 +1,75 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageTypeDataContract.
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageTypeDataContract.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The message type on the wire.</summary>
-    [Serializable]
+    /// <summary>The message type data contract values.</summary>
     [DataContract]
-    public class MessageTypeDataContract
+    public enum MessageTypeDataContract
     {
+        [EnumMember]
+        ActiveMessages,
+        [EnumMember]
+        Award,
+        [EnumMember]
+        CLARIFICATION,
+        [EnumMember]
+        CONTRACT_NOTICE_RESPONSE,
+        [EnumMember]
+        Cancel,
+        [EnumMember]
+        Clarification,
+        [EnumMember]
+        ClarificationMessage,
+        [EnumMember]
+        Clarifications,
+        [EnumMember]
+        ContractNoticeMessage,
+        [EnumMember]
+        DEF,
+        [EnumMember]
+        DirectMessageProcedure,
+        [EnumMember]
+        ERRORSANDOMISSIONS,
+        [EnumMember]
+        Error,
+        [EnumMember]
+        ErrorMessage,
+        [EnumMember]
+        ErrorsAndOmissions,
+        [EnumMember]
+        ErrorsAndOmissionsMessage,
+        [EnumMember]
+        ExternalObjectionMessage,
+        [EnumMember]
+        Info,
+        [EnumMember]
+        Information,
+        [EnumMember]
+        InterpretationMessage,
+        [EnumMember]
+        MessageDocuments,
+        [EnumMember]
+        Normal,
+        [EnumMember]
+        Notification,
+        [EnumMember]
+        Objection,
+        [EnumMember]
+        Objections,
+        [EnumMember]
+        OtherMessage,
+        [EnumMember]
+        ReceivedAnnouncementMessage,
+        [EnumMember]
+        ReportClarificationRequest,
+        [EnumMember]
+        Request,
+        [EnumMember]
+        SentAnnouncementMessage,
+        [EnumMember]
+        SupplierReceipt,
+        [EnumMember]
+        WidgetMessage
     }
 }

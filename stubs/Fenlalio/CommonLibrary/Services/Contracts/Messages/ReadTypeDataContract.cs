@@ -1,13 +1,23 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Messages.ReadTypeDataContract.
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Messages.ReadTypeDataContract.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The read type on the wire.</summary>
-    [Serializable]
+    /// <summary>The read type data contract values.</summary>
     [DataContract]
-    public class ReadTypeDataContract
+    public enum ReadTypeDataContract
     {
+        [EnumMember]
+        JustContext,
+        [EnumMember]
+        LIST,
+        [EnumMember]
+        Read,
+        [EnumMember]
+        ShowAllItemsWithoutRead,
+        [EnumMember]
+        Simple,
+        [EnumMember]
+        Unread
     }
 }
