@@ -222,20 +222,21 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
         #region LoadCategoriesAsyncStateDataContract
 
         /// <summary>
-        /// Every contract value maps to the enum member of the same name. Adding a member to either
+        /// Each contract value maps to one enum member, pairwise (ShouldNotLoadAsync, StartLoadAsync, ShouldLoadAsync,
+        /// LoadAsyncComplete to NONE, FILLING, LAST_SYNCH_COMPLETED, FULLL_SYNCH_COMPLETED). Adding a member to either
         /// enum without a case here makes conversion throw NotSupportedException at run time.
         /// </summary>
         public static LoadCategoriesAsyncStateEnum Transform(LoadCategoriesAsyncStateDataContract enumDcValue)
         {
             switch (enumDcValue)
             {
-                case LoadCategoriesAsyncStateDataContract.NONE:
+                case LoadCategoriesAsyncStateDataContract.ShouldNotLoadAsync:
                     return LoadCategoriesAsyncStateEnum.NONE;
-                case LoadCategoriesAsyncStateDataContract.FILLING:
+                case LoadCategoriesAsyncStateDataContract.StartLoadAsync:
                     return LoadCategoriesAsyncStateEnum.FILLING;
-                case LoadCategoriesAsyncStateDataContract.LAST_SYNCH_COMPLETED:
+                case LoadCategoriesAsyncStateDataContract.ShouldLoadAsync:
                     return LoadCategoriesAsyncStateEnum.LAST_SYNCH_COMPLETED;
-                case LoadCategoriesAsyncStateDataContract.FULLL_SYNCH_COMPLETED:
+                case LoadCategoriesAsyncStateDataContract.LoadAsyncComplete:
                     return LoadCategoriesAsyncStateEnum.FULLL_SYNCH_COMPLETED;
                 default:
                     throw new NotSupportedException();
@@ -252,13 +253,13 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
             {
                 switch (enumDcValue.Value)
                 {
-                    case LoadCategoriesAsyncStateDataContract.NONE:
+                    case LoadCategoriesAsyncStateDataContract.ShouldNotLoadAsync:
                         return LoadCategoriesAsyncStateEnum.NONE;
-                    case LoadCategoriesAsyncStateDataContract.FILLING:
+                    case LoadCategoriesAsyncStateDataContract.StartLoadAsync:
                         return LoadCategoriesAsyncStateEnum.FILLING;
-                    case LoadCategoriesAsyncStateDataContract.LAST_SYNCH_COMPLETED:
+                    case LoadCategoriesAsyncStateDataContract.ShouldLoadAsync:
                         return LoadCategoriesAsyncStateEnum.LAST_SYNCH_COMPLETED;
-                    case LoadCategoriesAsyncStateDataContract.FULLL_SYNCH_COMPLETED:
+                    case LoadCategoriesAsyncStateDataContract.LoadAsyncComplete:
                         return LoadCategoriesAsyncStateEnum.FULLL_SYNCH_COMPLETED;
                     default:
                         throw new NotSupportedException();
@@ -297,13 +298,13 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
             switch (enumValue)
             {
                 case LoadCategoriesAsyncStateEnum.NONE:
-                    return LoadCategoriesAsyncStateDataContract.NONE;
+                    return LoadCategoriesAsyncStateDataContract.ShouldNotLoadAsync;
                 case LoadCategoriesAsyncStateEnum.FILLING:
-                    return LoadCategoriesAsyncStateDataContract.FILLING;
+                    return LoadCategoriesAsyncStateDataContract.StartLoadAsync;
                 case LoadCategoriesAsyncStateEnum.LAST_SYNCH_COMPLETED:
-                    return LoadCategoriesAsyncStateDataContract.LAST_SYNCH_COMPLETED;
+                    return LoadCategoriesAsyncStateDataContract.ShouldLoadAsync;
                 case LoadCategoriesAsyncStateEnum.FULLL_SYNCH_COMPLETED:
-                    return LoadCategoriesAsyncStateDataContract.FULLL_SYNCH_COMPLETED;
+                    return LoadCategoriesAsyncStateDataContract.LoadAsyncComplete;
                 default:
                     throw new NotSupportedException();
             }
@@ -316,13 +317,13 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
                 switch (enumValue.Value)
                 {
                     case LoadCategoriesAsyncStateEnum.NONE:
-                        return LoadCategoriesAsyncStateDataContract.NONE;
+                        return LoadCategoriesAsyncStateDataContract.ShouldNotLoadAsync;
                     case LoadCategoriesAsyncStateEnum.FILLING:
-                        return LoadCategoriesAsyncStateDataContract.FILLING;
+                        return LoadCategoriesAsyncStateDataContract.StartLoadAsync;
                     case LoadCategoriesAsyncStateEnum.LAST_SYNCH_COMPLETED:
-                        return LoadCategoriesAsyncStateDataContract.LAST_SYNCH_COMPLETED;
+                        return LoadCategoriesAsyncStateDataContract.ShouldLoadAsync;
                     case LoadCategoriesAsyncStateEnum.FULLL_SYNCH_COMPLETED:
-                        return LoadCategoriesAsyncStateDataContract.FULLL_SYNCH_COMPLETED;
+                        return LoadCategoriesAsyncStateDataContract.LoadAsyncComplete;
                     default:
                         throw new NotSupportedException();
                 }

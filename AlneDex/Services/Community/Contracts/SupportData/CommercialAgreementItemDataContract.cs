@@ -1,12 +1,11 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementItemDataContract.
+// Stand-in for the product's own code: a support-data item of the community services, named by the PaymentGateway Core contract's imports.
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The commercial agreement item on the wire.</summary>
     [Serializable]
-    [DataContract]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
     public class CommercialAgreementItemDataContract
     {
     }
