@@ -64,6 +64,12 @@ namespace Fenlalio.CommonLibrary.SOA
             ((IService)base.Channel).Ping(request);
         }
 
+        /// <summary>The IntegrationTest operation of every service (<see cref="IService"/>): its check of the services it depends on.</summary>
+        public IntegrationTestResultDataContractCollection IntegrationTest()
+        {
+            return ((IService)base.Channel).IntegrationTest();
+        }
+
         /// <summary>Closes the client; a faulted or failing channel is aborted instead.</summary>
         public void Dispose()
         {

@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the request of the operation that searches relative evaluation scales.
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class RelativeEvaluationScaleSearchRequestMessage : RequestMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the product's own code: how a value is assigned to an evaluation variable.
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.TenderingSupport")]
+    public enum ValueAssignmentTypeDataContract
+    {
+    }
+}
