@@ -14,7 +14,7 @@ namespace AlneDex.EvaluationManagement.Services.Host.Tests
         /// Runs once per fixture, so all three tests share a single call to the health-check
         /// service.
         /// </summary>
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void Init()
         {
             col = new IntegrationTestResultDataContractCollection();

@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the client of the Marketplace customer management service.
+namespace AlneDex.Services.Marketplace.Contracts.Crm
+{
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The client of <see cref="ICrmService"/>; the endpoint comes from the configuration.</summary>
+    public class CrmServiceClient : ServiceClientBase<ICrmService>, ICrmService
+    {
+        public CrmServiceClient()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the product's own code: the Marketplace customer management service contract.
+namespace AlneDex.Services.Marketplace.Contracts.Crm
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// The Marketplace customer management service. Its callers (the integration checks of the other services
+    /// and the screens' test pages) use only the operations that every service answers (<see cref="IService"/>).
+    /// </summary>
+    [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/Crm")]
+    public interface ICrmService : IService
+    {
+    }
+}
