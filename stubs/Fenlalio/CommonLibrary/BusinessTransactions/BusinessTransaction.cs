@@ -1,7 +1,7 @@
-// Stand-in for the maker's framework: a named business transaction run for an application and a
-// session. Unless ShouldCreateLog is turned off it writes a log line when it ends. Billable
-// transactions are charged by the maker's credits service, which is not part of this stand-in:
-// such a transaction is refused rather than run free of charge.
+// Stand-in for the maker's framework: a business transaction: its name, who runs it (session),
+// from where (application), for which process, whether it is billable. Execute makes it the
+// current context, checks and takes the credits of a billable one, then runs its logic. Unless
+// ShouldCreateLog is turned off it writes a log line when it is disposed.
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
     using System;
@@ -9,27 +9,106 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
     public class BusinessTransaction : IDisposable
     {
-        private readonly string id;
-        private readonly ApplicationInfo applicationInfo;
-        private readonly SessionInfo sessionInfo;
+        [ThreadStatic]
+        private static BusinessTransaction currentContext;
 
-        public BusinessTransaction(string id, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        public BusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
         {
-            if (isBillable)
-                throw new NotSupportedException("Business transaction " + id + " is billable; billing is not available here.");
-            this.id = id;
-            this.applicationInfo = applicationInfo;
-            this.sessionInfo = sessionInfo;
+            Name = name;
+            ApplicationInfo = applicationInfo;
+            SessionInfo = sessionInfo;
+            ProcessInfo = processInfo ?? new ProcessInfo();
+            IsBillable = isBillable;
+            UniqueId = Guid.NewGuid();
             ShouldCreateLog = true;
         }
 
+        /// <summary>The transaction running on this thread, or null.</summary>
+        public static BusinessTransaction CurrentContext
+        {
+            get { return currentContext; }
+        }
+
+        public string Name { get; private set; }
+
+        public ApplicationInfo ApplicationInfo { get; private set; }
+
+        public SessionInfo SessionInfo { get; private set; }
+
+        public ProcessInfo ProcessInfo { get; private set; }
+
+        public bool IsBillable { get; private set; }
+
         public bool ShouldCreateLog { get; set; }
+
+        public Guid UniqueId { get; private set; }
+
+        /// <summary>The event this transaction raises, set by SetEventInfo.</summary>
+        public string EventName { get; private set; }
+
+        /// <summary>What the credit event records; blank means the transaction's UniqueId.</summary>
+        public string CreditInfoDetail { get; set; }
+
+        public string GetUserCode()
+        {
+            return SessionInfo != null ? SessionInfo.ResponsibleUser : null;
+        }
+
+        public string GetCompanyCode()
+        {
+            return SessionInfo != null ? SessionInfo.LoggedCompanyCode : null;
+        }
+
+        /// <summary>The credit rules the credits service holds.</summary>
+        public CreditParameterization GetCreditParameterization()
+        {
+            return CreditParameterization.Current;
+        }
+
+        protected void SetEventInfo()
+        {
+            EventName = Name + "Event";
+        }
+
+        public void Execute()
+        {
+            BusinessTransaction previous = currentContext;
+            currentContext = this;
+            try
+            {
+                if (IsBillable)
+                {
+                    CreditQueueManagement();
+                }
+                ExecuteInternal();
+            }
+            finally
+            {
+                currentContext = previous;
+            }
+        }
+
+        protected virtual void ExecuteInternal()
+        {
+        }
+
+        protected virtual void CreditQueueManagement()
+        {
+            EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), EventName, Name,
+                string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
 
         public void Dispose()
         {
+            if (currentContext == this)
+            {
+                currentContext = null;
+            }
             if (ShouldCreateLog)
-                Trace.TraceInformation("Business transaction {0} ran for {1}/{2} from {3}.", id,
-                    sessionInfo.ResponsibleUser, sessionInfo.LoggedCompanyCode, applicationInfo.ClientApplicationName);
+            {
+                Trace.TraceInformation("Business transaction {0} ran for {1}/{2} from {3}.", Name, GetUserCode(), GetCompanyCode(),
+                    ApplicationInfo != null ? ApplicationInfo.ClientApplicationName : null);
+            }
         }
     }
 }

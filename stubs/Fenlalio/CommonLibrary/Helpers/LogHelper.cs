@@ -14,5 +14,11 @@ namespace Fenlalio.CommonLibrary.Helpers
             Trace.TraceError(exception.ToString());
             Trace.Flush();
         }
+
+        public void Error(string message)
+        {
+            Trace.TraceError(message);
+            Trace.Flush();
+        }
     }
 }
