@@ -1,0 +1,71 @@
+// Stand-in for the maker's framework: a node holding a value, the value it was loaded with
+// (OriginalValue) and whether it changed since (IsDirty).
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Web;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+
+    [Serializable]
+    public abstract class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue where TChild : INode
+    {
+        private T value;
+
+        protected ValueNodeBase()
+        {
+        }
+
+        protected ValueNodeBase(T value)
+        {
+            Value = value;
+        }
+
+        public virtual T Value
+        {
+            get { return value; }
+            set { this.value = value; OnValueChanged(); }
+        }
+
+        public virtual T OriginalValue { get; set; }
+
+        // The step of a screen in steps that the node's field belongs to (for its messages).
+        public string StepName { get; set; }
+
+        public virtual bool HasValue => value != null;
+
+        public override bool IsDirty
+        {
+            get
+            {
+                if (!EqualityComparer<T>.Default.Equals(value, OriginalValue))
+                    return true;
+                var node = value as INode;
+                return node != null && !ReferenceEquals(node, this) && node.IsDirty;
+            }
+        }
+
+        // The value of a model or collection node is itself a node of the tree.
+        protected override IEnumerable<INode> Children
+        {
+            get
+            {
+                foreach (INode child in base.Children)
+                    yield return child;
+                var node = value as INode;
+                if (node != null && !ReferenceEquals(node, this))
+                    yield return node;
+            }
+        }
+
+        protected virtual void OnValueChanged()
+        {
+        }
+
+        // As the argument of a trigger: the node's value when the script is written.
+        public string GetArgumentScript() => "'" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(ToString())) + "'";
+
+        public override string ToString() => value == null ? string.Empty : value.ToString();
+    }
+}
