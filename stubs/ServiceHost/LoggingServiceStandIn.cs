@@ -37,5 +37,11 @@ namespace ServiceHost
         public void Ping(PingRequestMessage request)
         {
         }
+
+        /// <summary>Checks the services it depends on: none, so it reports no line.</summary>
+        public IntegrationTestResultDataContractCollection IntegrationTest()
+        {
+            return new IntegrationTestResultDataContractCollection();
+        }
     }
 }

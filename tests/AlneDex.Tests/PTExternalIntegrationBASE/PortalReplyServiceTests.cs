@@ -44,6 +44,11 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
             {
             }
 
+            public IntegrationTestResultDataContractCollection IntegrationTest()
+            {
+                return new IntegrationTestResultDataContractCollection();
+            }
+
             public BASEResponseRequestMessage WaitForOne()
             {
                 lock (this.Received)
