@@ -36,7 +36,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 {
-    public abstract partial class SalesContractIntegrationBulkActionControllerGenerated : AlneDex.AlriTo.Mvc.Financial.AlriToManagementControllerBase<AlneDex.AlriTo.Mvc.Financial.Models.SalesContractIntegrationBulkActionModel>
+    public abstract partial class SalesContractIntegrationBulkActionControllerGenerated : AlriToManagementControllerBase<AlneDex.AlriTo.Mvc.Financial.Models.SalesContractIntegrationBulkActionModel>
     {
         #region Constants
 

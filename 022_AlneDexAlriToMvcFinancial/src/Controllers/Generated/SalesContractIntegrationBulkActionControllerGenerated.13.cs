@@ -31,7 +31,7 @@ using AlneDex.Services.Marketplace.Contracts.Transversal.DataContracts;
 
 namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 {
-    public abstract partial class SalesContractIntegrationBulkActionControllerGenerated : AlneDex.AlriTo.Mvc.Financial.Controllers.AlriToManagementControllerBase<AlneDex.AlriTo.Mvc.Financial.Models.SalesContractIntegrationBulkActionModel> 
+    public abstract partial class SalesContractIntegrationBulkActionControllerGenerated : AlriToManagementControllerBase<AlneDex.AlriTo.Mvc.Financial.Models.SalesContractIntegrationBulkActionModel> 
     {
         protected virtual string GetIntegrateHyperLink()
         {

@@ -29,7 +29,7 @@ using AlneDex.AlriTo.Mvc.Financial.Models;
 
 namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 {
-    public abstract class SalesContractIntegrationBulkActionControllerGenerated : AlriToManagementControllerBase<SalesContractIntegrationBulkActionModel>
+    public abstract partial class SalesContractIntegrationBulkActionControllerGenerated : AlriToManagementControllerBase<SalesContractIntegrationBulkActionModel>
     {
         private SalesContractIntegrationBulkActionPerspectiveEnum? _currentPerspective;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;

@@ -86,7 +86,6 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 
 		#region Element _txtAllWords2SearchAdvanced
 
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
 		/// <summary>
 		/// Builds the advanced-search variant of the all-words box on first call.
@@ -137,7 +136,6 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 
 		#region Element _txtReference
 
-		protected MVCViewTextBox _txtReference;
 
 		/// <summary>
 		/// Builds the contract reference box and its label on first call.
@@ -184,7 +182,6 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 
 		#region Element _txtState
 
-		protected MVCViewTextBox _txtState;
 
 		/// <summary>
 		/// Builds the contract state box and its label on first call; state is entered as free
@@ -232,7 +229,6 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 
 		#region Element _dtmbCreatedFrom
 
-		protected MVCViewDateTimeBox _dtmbCreatedFrom;
 
 		/// <summary>
 		/// Builds the created-from date box, its working-hours flag and its label on first call.

@@ -12,7 +12,7 @@ using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 {
-    public abstract partial class SalesContractIntegrationBulkActionControllerGenerated : AlriTo.Mvc.Common.AlriToManagementControllerBase<AlriTo.Mvc.Financial.Models.SalesContractIntegrationBulkActionModel>
+    public abstract partial class SalesContractIntegrationBulkActionControllerGenerated : AlriToManagementControllerBase<AlriTo.Mvc.Financial.Models.SalesContractIntegrationBulkActionModel>
     {
         public virtual void InitializeCollapseFieldsElement()
         {

@@ -27,11 +27,9 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
     public abstract partial class SalesContractIntegrationBulkActionControllerGenerated : AlriToManagementControllerBase<SalesContractIntegrationBulkActionModel>
     {
 #region ConstantDeclarations
-        private const string AREA_NAME = "Financial";
         private const string CONTROLLER_NAME = "SalesContractIntegrationBulkAction";
         private const string VIEW_NAME = "SalesContractIntegrationBulkAction";
 #endregion ConstantDeclarations
-        private SalesContractIntegrationBulkActionPerspectiveEnum? _currentPerspective;
 
 #region PerspectiveFolders
         /// <summary>
@@ -49,7 +47,6 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 #endregion PerspectiveFolders
 #region ViewElementFields
         protected MVCViewForm _frmMainForm;
-        protected MVCViewTable _tblMainTable;
         protected MVCViewTableRow _tblMainTableTrRowTop;
         protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
         /// <summary>
@@ -62,19 +59,11 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
         protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
         protected MVCViewTableRow _tblMainTableTrRowMiddle;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtState;
-        protected MVCViewDateTimeBox _dtmbCreatedFrom;
-        protected MVCViewDateTimeBox _dtmbCreatedTo;
         protected MVCViewButton _btnGoButton;
         protected MVCViewButton _btnSearchButton;
         protected MVCViewLink _lnkCollapseFields;
@@ -83,8 +72,6 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
@@ -100,16 +87,6 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
-        /// <summary>
-        /// Results grid. The paging-style link is declared both in the grid cell and inside the
-        /// grid.
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
-        protected MVCViewTableRow _tblMainTableTrRowBottom;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
         protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
         protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopIntegrate;
         protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp;
@@ -121,37 +98,10 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
             get { return "AlriTo"; }
         }
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return CONTROLLER_NAME; }
-        }
 
-        public override string ViewName
-        {
-            get { return VIEW_NAME; }
-        }
 
-        /// <summary>
-        /// Screen code made of release, area and controller names. It must stay consistent with
-        /// ReleaseName, AREA_NAME and CONTROLLER_NAME.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get { return "AlriTo.Financial.SalesContractIntegrationBulkAction"; }
-        }
 
-        /// <summary>
-        /// Model storage is turned off for this screen.
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get { return false; }
-        }
 
 #region ViewArgumentHelpers
         private MVCViewArgumentCollection GetAllMvcViewArguments()
@@ -243,18 +193,6 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
         private DateTime? _saveSearchAjaxCreatedTo;
         private string _quickSearchAjaxAllWords2Search;
         private bool? _quickSearchAjaxDisplayAdvancedParams;
-        private string _advancedSearchAjaxAllWords2Search;
-        private int? _advancedSearchAjaxPageNumber;
-        private long? _advancedSearchAjaxStartIdx;
-        private long? _advancedSearchAjaxEndIdx;
-        private int? _advancedSearchAjaxCurrentPagingStyle;
-        private bool? _advancedSearchAjaxDisplayAdvancedParams;
-        private AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractIntegrationSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-        private bool? _advancedSearchAjaxSearchExecuted;
-        private string _advancedSearchAjaxReference;
-        private string _advancedSearchAjaxState;
-        private DateTime? _advancedSearchAjaxCreatedFrom;
-        private DateTime? _advancedSearchAjaxCreatedTo;
 #endregion ViewActionParamStorageFields
         private List<string> availableScreenCodes;
 

@@ -20,32 +20,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows;
 using AlneDex.AlriTo.Mvc.Financial.Models;
 namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 {
-    public abstract class SalesContractIntegrationControllerGenerated : AlriToManagementControllerBase<SalesContractIntegrationModel>
+    public abstract partial class SalesContractIntegrationControllerGenerated : AlriToManagementControllerBase<SalesContractIntegrationModel>
     {
-		private const string AREA_NAME = "Financial" ;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtReference;
-		protected MVCViewTextBox _txtState;
-		protected MVCViewDateTimeBox _dtmbCreatedFrom;
-		protected MVCViewDateTimeBox _dtmbCreatedTo;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-	    protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-		public override string AreaName
-				{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 
-		public override string ControllerName
-		{
-			get
-			{
-				return "SalesContractIntegration";
-			}
-		}
 
         /// <summary>
         /// Initializes '<code>CustomQueryResultGrid</code>' element.

@@ -27,17 +27,8 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 public abstract partial class SalesContractIntegrationControllerGenerated : AlriToManagementControllerBase<SalesContractIntegrationModel>
 {
 
-	protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-	protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
 
     
-	public override string ScreenCode
-	{
-		get { return "MK.F.SCI"; }
-	}
-	public string SaveSearchAjaxPopupModelKey { get; set; }
-	public string FolderFolderName { get; set; }
-	public string FolderFolderCode { get; set; }
 	protected virtual ActionResult SaveSearchAjaxInternal()
 	{
 		var temp_118_18_1_saveAjaxPopupModel = GetModelInstance<FolderEditModel>(SaveSearchAjaxPopupModelKey);

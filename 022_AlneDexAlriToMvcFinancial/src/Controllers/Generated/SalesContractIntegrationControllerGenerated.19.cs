@@ -35,18 +35,10 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements.Components.Familytree;
 
 namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 {
-    public abstract class SalesContractIntegrationControllerGenerated : AlriToManagementControllerBase<AlneDex.AlriTo.Mvc.Financial.Models.SalesContractIntegrationModel>
+    public abstract partial class SalesContractIntegrationControllerGenerated : AlriToManagementControllerBase<AlneDex.AlriTo.Mvc.Financial.Models.SalesContractIntegrationModel>
     {
 
 
-        /// <summary>Gets the screen code for searching</summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "WEBV-SCOA-SALESCONTRACTINTEGRATION-SEARCH";
-            }
-        }
 
         #region Overrides
 
@@ -256,29 +248,13 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
         #endregion
         #region Common Controls
 
-        /// <summary>Container for the control _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1</summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 
-        /// <summary>Span for the title used in the advanced search</summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 
-        /// <summary>Span for the title used in the quick search</summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
-        /// <summary>Span used to display the string "filtrando por"</summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 
-        /// <summary>Span used to dispay the the labels on the end of the sentence.</summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
-        /// <summary>This is a container used to carry the text that will be displayed in the friendly search message for the advanced search</summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 
-        /// <summary>Grid responsible for the search results.</summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
-        /// <summary>Grid responsible for the custom search results.</summary>
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 
         #endregion
     }

@@ -20,6 +20,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Technical,
         Title,
         ValidationMessageSentenceType,
+        Web,
         _GetModel
     }
 }

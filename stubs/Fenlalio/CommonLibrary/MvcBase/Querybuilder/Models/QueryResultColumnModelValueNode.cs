@@ -1,0 +1,19 @@
+// Stand-in for the maker's framework: a node of the model tree holding a QueryResultColumnModel.
+namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class QueryResultColumnModelValueNode : MVCModelValueNodeBase<QueryResultColumnModel>
+    {
+        public QueryResultColumnModelValueNode()
+        {
+        }
+
+        public QueryResultColumnModelValueNode(QueryResultColumnModel value)
+            : base(value)
+        {
+        }
+    }
+}
