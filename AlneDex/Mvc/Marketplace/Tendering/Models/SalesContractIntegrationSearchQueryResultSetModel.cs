@@ -2,30 +2,10 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
     [Serializable]
-    public class SalesContractIntegrationSearchQueryResultSetModel : MVCEntityModelBase
+    public class SalesContractIntegrationSearchQueryResultSetModel : SalesContractIntegrationSearchQueryResultSetModelGenerated
     {
-        public SalesContractIntegrationSearchQueryResultSetModel()
-        {
-            Reference = new StringValueNode();
-            AddChildNode(Reference);
-            BuyerName = new StringValueNode();
-            AddChildNode(BuyerName);
-            OperationName = new StringValueNode();
-            AddChildNode(OperationName);
-            Type = new StringValueNode();
-            AddChildNode(Type);
-        }
-
-        public StringValueNode Reference { get; set; }
-
-        public StringValueNode BuyerName { get; set; }
-
-        public StringValueNode OperationName { get; set; }
-
-        public StringValueNode Type { get; set; }
     }
 }
