@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return HttpContext.Cache[CacheKey(typeof(TModel), modelKey)] as TModel;
         }
 
-        public virtual bool ModelStorageEnabled => true;
+        protected virtual bool ModelStorageEnabled => true;
 
         // The model of a screen opened without an entry action (none for a screen that works on
         // its opener's model).
