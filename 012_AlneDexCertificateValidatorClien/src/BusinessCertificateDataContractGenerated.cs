@@ -8,7 +8,7 @@ namespace AlneDex.CertificateValidator.Client
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="BusinessCertificateDataContractGenerated", Namespace="http://www.alnedex.example/commonlibrary/Certificatekb")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(AlneDex.CertificateValidator.Client.BusinessCertificate))]
-    public class BusinessCertificateDataContractGenerated : Fenlalio.CommonLibrary.Common.Entity
+    public class BusinessCertificateDataContractGenerated : Entity
     {
         
         private bool AuthenticateUserField;

@@ -8,7 +8,7 @@ namespace AlneDex.CertificateValidator.Client {
     [System.Runtime.Serialization.DataContractAttribute(Name="CertificateDriversCreateDataContractGenerated", Namespace="http:" +
         "//www.portal.example/community/Certificatekb")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(CertificateDriversCreate))]
-    public class CertificateDriversCreateDataContractGenerated : CommonLibrary.Entity
+    public class CertificateDriversCreateDataContractGenerated : Entity
     {
         
         private string CodeField;

@@ -8,7 +8,7 @@ namespace AlneDex.CertificateValidator.Client {
     [System.Runtime.Serialization.DataContractAttribute(Name="CertificateDriversDataContractGenerated", Namespace="http:" +
         "//www.portal.example/community/Certificatekb")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(CertificateDrivers))]
-    public class CertificateDriversDataContractGenerated : CommonLibrary.Entity
+    public class CertificateDriversDataContractGenerated : Entity
     {
         
         private string CodeField;

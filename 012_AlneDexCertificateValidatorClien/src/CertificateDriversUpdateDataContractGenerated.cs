@@ -8,7 +8,7 @@ namespace AlneDex.CertificateValidator.Client {
     [System.Runtime.Serialization.DataContractAttribute(Name="CertificateDriversUpdateDataContractGenerated", Namespace="http:" +
         "//www.portal.example/community/Certificatekb")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(CertificateDriversUpdate))]
-    public class CertificateDriversUpdateDataContractGenerated : CommonLibrary.Entity
+    public class CertificateDriversUpdateDataContractGenerated : Entity
     {
         
         private string CodeField;

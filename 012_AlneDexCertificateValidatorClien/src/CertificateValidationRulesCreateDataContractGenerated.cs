@@ -8,7 +8,7 @@ namespace AlneDex.CertificateValidator.Client {
     [System.Runtime.Serialization.DataContractAttribute(Name="CertificateValidationRulesCreateDataContractGenerated", Namespace="http:" +
         "//www.portal.example/community/Certificatekb")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(CertificateValidationRulesCreate))]
-    public class CertificateValidationRulesCreateDataContractGenerated : CommonLibrary.Entity
+    public class CertificateValidationRulesCreateDataContractGenerated : Entity
     {
         
         private string CodeField;

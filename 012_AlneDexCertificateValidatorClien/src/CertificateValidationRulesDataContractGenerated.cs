@@ -8,7 +8,7 @@ namespace AlneDex.CertificateValidator.Client {
     [System.Runtime.Serialization.DataContractAttribute(Name="CertificateValidationRulesDataContractGenerated", Namespace="http:" +
         "//www.portal.example/community/Certificatekb")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(CertificateValidationRules))]
-    public class CertificateValidationRulesDataContractGenerated : CommonLibrary.Entity
+    public class CertificateValidationRulesDataContractGenerated : Entity
     {
         
         private string CodeField;

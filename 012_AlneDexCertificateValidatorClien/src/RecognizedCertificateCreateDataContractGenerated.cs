@@ -8,7 +8,7 @@ namespace AlneDex.CertificateValidator.Client {
     [System.Runtime.Serialization.DataContractAttribute(Name="RecognizedCertificateCreateDataContractGenerated", Namespace="http:" +
         "//www.portal.example/community/Certificatekb")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(RecognizedCertificateCreate))]
-    public class RecognizedCertificateCreateDataContractGenerated : CommonLibrary.Entity
+    public class RecognizedCertificateCreateDataContractGenerated : Entity
     {
         
         private BaseStateDataContract ActivationStateField;

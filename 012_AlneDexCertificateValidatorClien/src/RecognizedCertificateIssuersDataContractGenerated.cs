@@ -8,7 +8,7 @@ namespace AlneDex.CertificateValidator.Client {
     [System.Runtime.Serialization.DataContractAttribute(Name="RecognizedCertificateIssuersDataContractGenerated", Namespace="http:" +
         "//www.portal.example/community/Certificatekb")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(RecognizedCertificateIssuers))]
-    public class RecognizedCertificateIssuersDataContractGenerated : CommonLibrary.Entity
+    public class RecognizedCertificateIssuersDataContractGenerated : Entity
     {
         
         private string CodeField;

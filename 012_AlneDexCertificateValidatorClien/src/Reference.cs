@@ -407,30 +407,4 @@ namespace AlneDex.CertificateValidator.Client {
             }
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ApplicationNamesEnum", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public enum ApplicationNamesEnum : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Portal = 1,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Clipboard = 2,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        RemotingManager = 3,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        CatalogConnector = 4,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        IDENTITY = 5,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        EldeDex = 6,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        AmibaSearchAgent = 7,
-    }
 }

@@ -1,0 +1,10 @@
+// Stand-in for the generated WCF client code: the data contract BomAttributeDescriptorCreate, which the part's generated code names and no piece holds.
+namespace AlneDex.CertificateValidator.Client
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BomAttributeDescriptorCreate", Namespace="http://www.alnedex.pt/community/Certificatekb")]
+    public partial class BomAttributeDescriptorCreate : BomAttributeDescriptorCreateDataContractGenerated
+    {
+    }
+}
