@@ -1,0 +1,10 @@
+// Stand-in for the generated WCF client code: the data contract ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryParameters, which the part's generated code names and no piece holds.
+namespace AlneDex.Community.Tendering.Client
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryParameters", Namespace="http://www.alnedex.pt/community/Tendering")]
+    public partial class ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryParameters : Entity
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the generated WCF client code: the message PingWithErrorResponse, which the part's generated code names and no piece holds.
+namespace AlneDex.Community.Tendering.Client
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="PingWithErrorResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class PingWithErrorResponse
+    {
+        public PingWithErrorResponse()
+        {
+        }
+    }
+}
