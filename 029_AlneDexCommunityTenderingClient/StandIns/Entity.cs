@@ -7,11 +7,5 @@ namespace AlneDex.Community.Tendering.Client
     public partial class Entity : System.Runtime.Serialization.IExtensibleDataObject
     {
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid InternalUID { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int VersionNumber { get; set; }
     }
 }
