@@ -1,0 +1,29 @@
+// Stand-in for the maker's framework: a cell of a table row holding child elements.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewTableCell : MVCViewContainerElement
+    {
+        public MVCViewTableCell()
+        {
+        }
+
+        public MVCViewTableCell(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<int> ColumnSpan { get; set; }
+
+        protected override string TagName => "td";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (ColumnSpan != null && ColumnSpan.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Colspan, ColumnSpan.Value.ToString());
+            base.AddAttributesToRender(writer);
+        }
+    }
+}

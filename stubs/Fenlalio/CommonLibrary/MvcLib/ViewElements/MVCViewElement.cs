@@ -1,0 +1,134 @@
+// Stand-in for the maker's framework: an element of a screen, built by the controller and
+// rendered to HTML by the view; the base renders the tag, its attributes and its contents.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    using System;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using System.Web.UI;
+    using System.Web.UI.WebControls;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+
+    public abstract class MVCViewElement
+    {
+        private Dictionary<string, string> attributes;
+        private List<MVCViewElementTrigger> onClick;
+        private List<MVCViewElementTrigger> onKeyPress;
+
+        protected MVCViewElement()
+        {
+        }
+
+        protected MVCViewElement(string sentenceCode)
+        {
+            SentenceCode = sentenceCode;
+        }
+
+        public MVCControllerBase Controller { get; set; }
+
+        public string Id { get; set; }
+
+        public string Name { get; set; }
+
+        public string CssClass { get; set; }
+
+        // Code of the sentence that translates the element's texts.
+        public string SentenceCode { get; set; }
+
+        public void SetSentenceCode(string sentenceCode)
+        {
+            SentenceCode = sentenceCode;
+        }
+
+        public MVCViewElement ParentElement { get; set; }
+
+        public IValueWrapper<string> HelpText { get; set; }
+
+        public IValueWrapper<string> Title { get; set; }
+
+        // Hidden when this answers false; shown when it is not set or has no value.
+        public IValueWrapper<bool?> IsVisible { get; set; }
+
+        public Unit Width { get; set; }
+
+        // The model node the element shows (and, for an input, binds the posted value to).
+        public Func<INode> ValueNode { get; set; }
+
+        public Dictionary<string, string> Attributes => attributes ?? (attributes = new Dictionary<string, string>());
+
+        public List<MVCViewElementTrigger> OnClick => onClick ?? (onClick = new List<MVCViewElementTrigger>());
+
+        public List<MVCViewElementTrigger> OnKeyPress => onKeyPress ?? (onKeyPress = new List<MVCViewElementTrigger>());
+
+        // The tag the element renders.
+        protected abstract string TagName { get; }
+
+        // The id the element has in the page.
+        public string ClientId => Id;
+
+        // Elements (scripts, markers ...) rendered before the element.
+        public List<MVCViewElement> Instructions { get; } = new List<MVCViewElement>();
+
+        // More attributes of the tag, read when it renders.
+        public Dictionary<IValueWrapper<string>, IValueWrapper<string>> AddAttributes { get; } = new Dictionary<IValueWrapper<string>, IValueWrapper<string>>();
+
+        public bool Visible
+        {
+            get
+            {
+                bool? visible = IsVisible == null ? null : IsVisible.Value;
+                return visible != false;
+            }
+        }
+
+        public virtual void Render(HtmlTextWriter writer)
+        {
+            if (Visible)
+                RenderInternal(writer);
+        }
+
+        protected virtual void RenderInternal(HtmlTextWriter writer)
+        {
+            foreach (MVCViewElement instruction in Instructions)
+                instruction.Render(writer);
+            AddAttributesToRender(writer);
+            writer.RenderBeginTag(TagName);
+            WriteChildren(writer);
+            writer.RenderEndTag();
+        }
+
+        protected virtual void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (!string.IsNullOrEmpty(Id))
+                writer.AddAttribute(HtmlTextWriterAttribute.Id, Id);
+            if (!string.IsNullOrEmpty(CssClass))
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            if (Title != null && Title.HasValue && !string.IsNullOrEmpty(Title.Value))
+                writer.AddAttribute(HtmlTextWriterAttribute.Title, Title.Value);
+            if (!Width.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
+            if (onClick != null && onClick.Count > 0)
+                writer.AddAttribute(HtmlTextWriterAttribute.Onclick, MVCViewElementTrigger.Script(onClick, this));
+            if (onKeyPress != null && onKeyPress.Count > 0)
+                writer.AddAttribute("onkeypress", MVCViewElementTrigger.Script(onKeyPress, this));
+            foreach (KeyValuePair<IValueWrapper<string>, IValueWrapper<string>> attribute in AddAttributes)
+                if (TextOf(attribute.Key) != null)
+                    writer.AddAttribute(TextOf(attribute.Key), TextOf(attribute.Value) ?? string.Empty);
+            if (attributes != null)
+                foreach (KeyValuePair<string, string> attribute in attributes)
+                    writer.AddAttribute(attribute.Key, attribute.Value);
+        }
+
+        protected virtual void WriteChildren(HtmlTextWriter writer)
+        {
+        }
+
+        // The text of a wrapper, or null when it has none.
+        protected static string TextOf(IValueWrapper<string> text)
+        {
+            return text != null && text.HasValue ? text.Value : null;
+        }
+    }
+}
