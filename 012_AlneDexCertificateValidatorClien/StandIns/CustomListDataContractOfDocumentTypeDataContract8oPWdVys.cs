@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfDocumentTypeDataContract8oPWdVys, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfDocumentTypeDataContract8oPWdVys, the client's copy of the framework's CustomListDataContract<DocumentTypeDataContract>, joined to it.
 namespace AlneDex.CertificateValidator.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfDocumentTypeDataContract8oPWdVys", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfDocumentTypeDataContract8oPWdVys : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfDocumentTypeDataContract8oPWdVys : Fenlalio.CommonLibrary.SOA.CustomListDataContract<DocumentTypeDataContract>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public DocumentTypeDataContract[] Items { get; set; }
     }
 }

@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfEldeDexLoggingSearchQueryResultSetewp5iu_P4, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfEldeDexLoggingSearchQueryResultSetewp5iu_P4, the client's copy of the framework's CustomListDataContract<EldeDexLoggingSearchQueryResultSet>, joined to it.
 namespace AlneDex.CertificateValidator.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfEldeDexLoggingSearchQueryResultSetewp5iu_P4", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfEldeDexLoggingSearchQueryResultSetewp5iu_P4 : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfEldeDexLoggingSearchQueryResultSetewp5iu_P4 : Fenlalio.CommonLibrary.SOA.CustomListDataContract<EldeDexLoggingSearchQueryResultSet>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public EldeDexLoggingSearchQueryResultSet[] Items { get; set; }
     }
 }

@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfMarketplaceConfigurationCreateUiDqPFlu, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfMarketplaceConfigurationCreateUiDqPFlu, the client's copy of the framework's CustomListDataContract<MarketplaceConfigurationCreate>, joined to it.
 namespace AlneDex.CertificateValidator.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfMarketplaceConfigurationCreateUiDqPFlu", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfMarketplaceConfigurationCreateUiDqPFlu : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfMarketplaceConfigurationCreateUiDqPFlu : Fenlalio.CommonLibrary.SOA.CustomListDataContract<MarketplaceConfigurationCreate>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public MarketplaceConfigurationCreate[] Items { get; set; }
     }
 }

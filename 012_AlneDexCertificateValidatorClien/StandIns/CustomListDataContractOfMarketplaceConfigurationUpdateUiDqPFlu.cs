@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfMarketplaceConfigurationUpdateUiDqPFlu, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfMarketplaceConfigurationUpdateUiDqPFlu, the client's copy of the framework's CustomListDataContract<MarketplaceConfigurationUpdate>, joined to it.
 namespace AlneDex.CertificateValidator.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfMarketplaceConfigurationUpdateUiDqPFlu", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfMarketplaceConfigurationUpdateUiDqPFlu : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfMarketplaceConfigurationUpdateUiDqPFlu : Fenlalio.CommonLibrary.SOA.CustomListDataContract<MarketplaceConfigurationUpdate>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public MarketplaceConfigurationUpdate[] Items { get; set; }
     }
 }

@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfOperatingSystemDataContractjW4ROUp_S, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfOperatingSystemDataContractjW4ROUp_S, the client's copy of the framework's CustomListDataContract<OperatingSystemDataContract>, joined to it.
 namespace AlneDex.CertificateValidator.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfOperatingSystemDataContractjW4ROUp_S", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfOperatingSystemDataContractjW4ROUp_S : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfOperatingSystemDataContractjW4ROUp_S : Fenlalio.CommonLibrary.SOA.CustomListDataContract<OperatingSystemDataContract>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public OperatingSystemDataContract[] Items { get; set; }
     }
 }

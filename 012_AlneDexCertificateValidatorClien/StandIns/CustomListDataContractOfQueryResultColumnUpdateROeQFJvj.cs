@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfQueryResultColumnUpdateROeQFJvj, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfQueryResultColumnUpdateROeQFJvj, the client's copy of the framework's CustomListDataContract<QueryResultColumnUpdate>, joined to it.
 namespace AlneDex.CertificateValidator.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfQueryResultColumnUpdateROeQFJvj", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfQueryResultColumnUpdateROeQFJvj : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfQueryResultColumnUpdateROeQFJvj : Fenlalio.CommonLibrary.SOA.CustomListDataContract<QueryResultColumnUpdate>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public QueryResultColumnUpdate[] Items { get; set; }
     }
 }

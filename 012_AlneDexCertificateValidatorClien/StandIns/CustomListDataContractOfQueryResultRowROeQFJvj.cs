@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfQueryResultRowROeQFJvj, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfQueryResultRowROeQFJvj, the client's copy of the framework's CustomListDataContract<QueryResultRow>, joined to it.
 namespace AlneDex.CertificateValidator.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfQueryResultRowROeQFJvj", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfQueryResultRowROeQFJvj : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfQueryResultRowROeQFJvj : Fenlalio.CommonLibrary.SOA.CustomListDataContract<QueryResultRow>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public QueryResultRow[] Items { get; set; }
     }
 }

@@ -4,7 +4,6 @@ namespace AlneDex.CertificateValidator.Client
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="QueryResultRowDataContractGenerated", Namespace="http://www.alnedex.pt/community/Certificatekb")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QueryResultRow))]
     public partial class QueryResultRowDataContractGenerated : Entity
     {
     }

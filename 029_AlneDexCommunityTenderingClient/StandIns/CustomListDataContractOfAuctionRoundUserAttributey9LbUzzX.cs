@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfAuctionRoundUserAttributey9LbUzzX, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfAuctionRoundUserAttributey9LbUzzX, the client's copy of the framework's CustomListDataContract<AuctionRoundUserAttribute>, joined to it.
 namespace AlneDex.Community.Tendering.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfAuctionRoundUserAttributey9LbUzzX", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfAuctionRoundUserAttributey9LbUzzX : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfAuctionRoundUserAttributey9LbUzzX : Fenlalio.CommonLibrary.SOA.CustomListDataContract<AuctionRoundUserAttribute>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public AuctionRoundUserAttribute[] Items { get; set; }
     }
 }

@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfContractNoticeStateDataContract17Ai1v93, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfContractNoticeStateDataContract17Ai1v93, the client's copy of the framework's CustomListDataContract<ContractNoticeStateDataContract>, joined to it.
 namespace AlneDex.Community.Tendering.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfContractNoticeStateDataContract17Ai1v93", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfContractNoticeStateDataContract17Ai1v93 : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfContractNoticeStateDataContract17Ai1v93 : Fenlalio.CommonLibrary.SOA.CustomListDataContract<ContractNoticeStateDataContract>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public ContractNoticeStateDataContract[] Items { get; set; }
     }
 }

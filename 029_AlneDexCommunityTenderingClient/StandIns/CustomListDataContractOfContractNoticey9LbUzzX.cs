@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfContractNoticey9LbUzzX, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfContractNoticey9LbUzzX, the client's copy of the framework's CustomListDataContract<ContractNotice>, joined to it.
 namespace AlneDex.Community.Tendering.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfContractNoticey9LbUzzX", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfContractNoticey9LbUzzX : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfContractNoticey9LbUzzX : Fenlalio.CommonLibrary.SOA.CustomListDataContract<ContractNotice>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public ContractNotice[] Items { get; set; }
     }
 }

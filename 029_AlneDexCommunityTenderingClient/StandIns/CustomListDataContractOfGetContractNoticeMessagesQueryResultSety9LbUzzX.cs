@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfGetContractNoticeMessagesQueryResultSety9LbUzzX, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfGetContractNoticeMessagesQueryResultSety9LbUzzX, the client's copy of the framework's CustomListDataContract<GetContractNoticeMessagesQueryResultSet>, joined to it.
 namespace AlneDex.Community.Tendering.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfGetContractNoticeMessagesQueryResultSety9LbUzzX", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfGetContractNoticeMessagesQueryResultSety9LbUzzX : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfGetContractNoticeMessagesQueryResultSety9LbUzzX : Fenlalio.CommonLibrary.SOA.CustomListDataContract<GetContractNoticeMessagesQueryResultSet>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public GetContractNoticeMessagesQueryResultSet[] Items { get; set; }
     }
 }

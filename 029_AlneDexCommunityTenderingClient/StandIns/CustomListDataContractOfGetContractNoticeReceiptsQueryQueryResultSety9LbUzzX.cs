@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfGetContractNoticeReceiptsQueryQueryResultSety9LbUzzX, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfGetContractNoticeReceiptsQueryQueryResultSety9LbUzzX, the client's copy of the framework's CustomListDataContract<GetContractNoticeReceiptsQueryQueryResultSet>, joined to it.
 namespace AlneDex.Community.Tendering.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfGetContractNoticeReceiptsQueryQueryResultSety9LbUzzX", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfGetContractNoticeReceiptsQueryQueryResultSety9LbUzzX : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfGetContractNoticeReceiptsQueryQueryResultSety9LbUzzX : Fenlalio.CommonLibrary.SOA.CustomListDataContract<GetContractNoticeReceiptsQueryQueryResultSet>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public GetContractNoticeReceiptsQueryQueryResultSet[] Items { get; set; }
     }
 }

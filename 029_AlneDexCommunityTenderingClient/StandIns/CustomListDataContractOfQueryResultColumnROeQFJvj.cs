@@ -1,17 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract CustomListDataContractOfQueryResultColumnROeQFJvj, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: CustomListDataContractOfQueryResultColumnROeQFJvj, the client's copy of the framework's CustomListDataContract<QueryResultColumn>, joined to it.
 namespace AlneDex.Community.Tendering.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfQueryResultColumnROeQFJvj", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public partial class CustomListDataContractOfQueryResultColumnROeQFJvj : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class CustomListDataContractOfQueryResultColumnROeQFJvj : Fenlalio.CommonLibrary.SOA.CustomListDataContract<QueryResultColumn>
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public QueryResultColumn[] Items { get; set; }
     }
 }

@@ -1,10 +1,10 @@
-// Stand-in for the generated WCF client code: the data contract Folder, which the part's generated code names and no piece holds.
+// Stand-in for the generated WCF client code: Folder, the client's copy of the framework's FolderDataContract, joined to it.
 namespace AlneDex.Community.Tendering.Client
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Folder", Namespace="http://www.alnedex.pt/community/Tendering")]
-    public partial class Folder : Entity
+    public partial class Folder : Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract
     {
     }
 }
