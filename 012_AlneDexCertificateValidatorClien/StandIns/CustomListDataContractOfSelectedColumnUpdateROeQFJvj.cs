@@ -1,0 +1,10 @@
+// Stand-in for the generated WCF client code: CustomListDataContractOfSelectedColumnUpdateROeQFJvj, the client's copy of the framework's CustomListDataContract<SelectedColumnUpdate>, joined to it.
+namespace AlneDex.CertificateValidator.Client
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfSelectedColumnUpdateROeQFJvj", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    public partial class CustomListDataContractOfSelectedColumnUpdateROeQFJvj : Fenlalio.CommonLibrary.SOA.CustomListDataContract<SelectedColumnUpdate>
+    {
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the maker's framework: the request message Fenlalio.CommonLibrary.Services.Contracts.Messages.InitMessageDisplayModelRequestMessage.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The request of the init message display model operation.</summary>
+    [MessageContract]
+    public class InitMessageDisplayModelRequestMessage : RequestMessageDataContract
+    {
+        /// <summary>Used by serialization.</summary>
+        public InitMessageDisplayModelRequestMessage()
+        {
+        }
+
+        /// <summary>A request with the caller's context.</summary>
+        public InitMessageDisplayModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        /// <summary>A request with the given context (the service side rebuilds it so).</summary>
+        public InitMessageDisplayModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+    }
+}
