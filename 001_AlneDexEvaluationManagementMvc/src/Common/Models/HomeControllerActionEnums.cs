@@ -10,6 +10,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Common.Models
 
     public enum HomePerspectiveEnum
     {
-        Default
+        Default, BUYER
     } ;
 }

@@ -14,6 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewActions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
     public abstract class MVCControllerBase : FenlalioControllerBase
     {
@@ -85,10 +86,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected virtual string GetPackageId() => null;
 
-        // Builds the screen's elements; the generated controllers add theirs after this.
+        // The layout (master page) the screen is shown in; null for the default one.
+        protected virtual string MasterPageName => null;
+
+        // The screen's breadcrumb, built by InitializeBreadCrumbElement (null for a screen without one).
+        protected MVCViewBreadCrumb _breadcrumb;
+
+        // Builds the screen's breadcrumb into ViewData; a screen without one builds nothing.
+        public virtual void InitializeBreadCrumbElement()
+        {
+        }
+
+        // Builds the screen's elements (its breadcrumb first); the generated controllers add theirs after this.
         public virtual void InitializeElements()
         {
             OnBeforeInitializeElements();
+            InitializeBreadCrumbElement();
         }
 
         public virtual void OnBeforeInitializeElements()

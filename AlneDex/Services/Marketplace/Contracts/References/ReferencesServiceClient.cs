@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the client of the Marketplace references service.
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The client of <see cref="IReferencesService"/>; the endpoint comes from the configuration.</summary>
+    public class ReferencesServiceClient : ServiceClientBase<IReferencesService>, IReferencesService
+    {
+        public ReferencesServiceClient()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the maker's framework: the client of the reference data core service.
+namespace Fenlalio.ReferenceData.Services.Contracts.Core
+{
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The client of <see cref="ICoreService"/>; the endpoint comes from the configuration.</summary>
+    public class CoreServiceClient : ServiceClientBase<ICoreService>, ICoreService
+    {
+        public CoreServiceClient()
+        {
+        }
+    }
+}
