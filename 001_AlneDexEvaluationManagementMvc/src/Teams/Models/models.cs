@@ -39,6 +39,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Models
 
     public enum SelectEvaluationTeamPerspectiveEnum
     {
-        Default
+        Default, Select
     }
 }

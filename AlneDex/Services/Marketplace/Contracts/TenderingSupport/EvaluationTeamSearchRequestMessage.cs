@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class EvaluationTeamSearchRequestMessage : RequestMessageDataContract
     {
+        protected EvaluationTeamSearchRequestMessage()
+        {
+        }
+
+        public EvaluationTeamSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public EvaluationTeamSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class EvaluationTeamSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<EvaluationTeamSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

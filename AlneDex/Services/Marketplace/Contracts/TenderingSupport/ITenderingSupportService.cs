@@ -5,11 +5,13 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Marketplace tendering support service. Its callers (the integration checks of the other services
-    /// and the screens' test pages) use only the operations that every service answers (<see cref="IService"/>).
+    /// The Marketplace tendering support service: the operations that every service answers (<see cref="IService"/>)
+    /// and the search of evaluation teams that the team selection screen (part 001) calls.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/TenderingSupport")]
     public interface ITenderingSupportService : IService
     {
+        [OperationContract]
+        EvaluationTeamSearchResponseMessage EvaluationTeamSearch(EvaluationTeamSearchRequestMessage request);
     }
 }

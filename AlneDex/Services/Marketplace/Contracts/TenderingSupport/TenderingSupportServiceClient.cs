@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         public TenderingSupportServiceClient()
         {
         }
+
+        public virtual EvaluationTeamSearchResponseMessage EvaluationTeamSearch(EvaluationTeamSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.EvaluationTeamSearch", request);
+                return Channel.Service.EvaluationTeamSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.EvaluationTeamSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.EvaluationTeamSearch", request);
+            }
+        }
     }
 }

@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public IValueWrapper<string> CurrentPageName { get; set; }
 
+        // The URL of the opener's action that a screen opened as a dialog calls when it closes with a result.
+        public StringValueNode CallBackUrl { get; set; } = new StringValueNode();
+
         // Prefix of the client ids of the elements of a screen included in another.
         public StringValueNode ViewElementsPrefix { get; set; } = new StringValueNode();
 

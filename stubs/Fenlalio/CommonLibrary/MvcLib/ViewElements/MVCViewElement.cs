@@ -56,6 +56,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // The model node the element shows (and, for an input, binds the posted value to).
         public Func<INode> ValueNode { get; set; }
 
+        // Names the node of the model the element shows, for the page's scripts and the posted values.
+        public INodeIdentifier NodeId { get; set; }
+
         public Dictionary<string, string> Attributes => attributes ?? (attributes = new Dictionary<string, string>());
 
         public List<MVCViewElementTrigger> OnClick => onClick ?? (onClick = new List<MVCViewElementTrigger>());

@@ -8,6 +8,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Categorization,
         CategorizationSystem,
         Default,
+        DefaultEvaluationManagement,
         Embebed,
         FrontOffice,
         Global,

@@ -1,0 +1,39 @@
+// Stand-in for the product's own code: turns the tendering support data contracts of a service
+// response into the models of a screen's model.
+namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public static class TenderingSupportModelsAdapter
+    {
+        // A node holding a model per team found (a new node; the list's "more" flag says whether
+        // the search has further pages).
+        public static NodeBase<EvaluationTeamSearchQueryResultSetModelValueNode> Transform(NodeBase<EvaluationTeamSearchQueryResultSetModelValueNode> list, CustomListDataContract<EvaluationTeamSearchQueryResultSetDataContract> dcs)
+        {
+            list = new NodeBase<EvaluationTeamSearchQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (EvaluationTeamSearchQueryResultSetDataContract dc in dcs)
+            {
+                var model = new EvaluationTeamSearchQueryResultSetModel();
+                model.Id.Value = dc.Id;
+                model.Name.Value = dc.Name;
+                list.AddChildNode(new EvaluationTeamSearchQueryResultSetModelValueNode(model));
+            }
+            return list;
+        }
+
+        // The team's values put into the model (a new model when none is given).
+        public static EvaluationTeamModel Transform(EvaluationTeamModel model, EvaluationTeamDataContract dc)
+        {
+            if (model == null)
+                model = new EvaluationTeamModel();
+            model.Id.Value = dc.Id;
+            model.Name.Value = dc.Name;
+            return model;
+        }
+    }
+}
