@@ -50,6 +50,6 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models
 
     public enum SelectEvaluationScalePerspectiveEnum
     {
-        Default
+        Default, SelectEvaluationScale
     }
 }

@@ -35,5 +35,33 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             model.Name.Value = dc.Name;
             return model;
         }
+
+        // A node holding a model per scale found (a new node; the list's "more" flag says whether
+        // the search has further pages).
+        public static NodeBase<RelativeEvaluationScaleSearchQueryResultSetModelValueNode> Transform(NodeBase<RelativeEvaluationScaleSearchQueryResultSetModelValueNode> list, CustomListDataContract<RelativeEvaluationScaleSearchQueryResultSetDataContract> dcs)
+        {
+            list = new NodeBase<RelativeEvaluationScaleSearchQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (RelativeEvaluationScaleSearchQueryResultSetDataContract dc in dcs)
+            {
+                var model = new RelativeEvaluationScaleSearchQueryResultSetModel();
+                model.Id.Value = dc.Id;
+                model.Name.Value = dc.Name;
+                list.AddChildNode(new RelativeEvaluationScaleSearchQueryResultSetModelValueNode(model));
+            }
+            return list;
+        }
+
+        // The scale's values put into the model (a new model when none is given).
+        public static RelativeEvaluationScaleModel Transform(RelativeEvaluationScaleModel model, RelativeEvaluationScaleDataContract dc)
+        {
+            if (model == null)
+                model = new RelativeEvaluationScaleModel();
+            model.Id.Value = dc.Id;
+            model.Name.Value = dc.Name;
+            return model;
+        }
     }
 }

@@ -6,12 +6,18 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
     /// <summary>
     /// The Marketplace tendering support service: the operations that every service answers (<see cref="IService"/>)
-    /// and the search of evaluation teams that the team selection screen (part 001) calls.
+    /// and the searches of evaluation teams and scales that the selection screens of part 001 call.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/TenderingSupport")]
     public interface ITenderingSupportService : IService
     {
         [OperationContract]
         EvaluationTeamSearchResponseMessage EvaluationTeamSearch(EvaluationTeamSearchRequestMessage request);
+
+        [OperationContract]
+        RelativeEvaluationScaleSearchResponseMessage RelativeEvaluationScaleSearch(RelativeEvaluationScaleSearchRequestMessage request);
+
+        [OperationContract]
+        RelativeEvaluationScaleGetByIdResponseMessage RelativeEvaluationScaleGetById(RelativeEvaluationScaleGetByIdRequestMessage request);
     }
 }

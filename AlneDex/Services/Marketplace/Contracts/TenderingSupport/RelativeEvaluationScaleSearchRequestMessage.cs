@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class RelativeEvaluationScaleSearchRequestMessage : RequestMessageDataContract
     {
+        protected RelativeEvaluationScaleSearchRequestMessage()
+        {
+        }
+
+        public RelativeEvaluationScaleSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public RelativeEvaluationScaleSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class RelativeEvaluationScaleSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<RelativeEvaluationScaleSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

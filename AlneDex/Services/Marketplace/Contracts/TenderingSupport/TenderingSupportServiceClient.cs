@@ -27,5 +27,41 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("Marketplace.TenderingSupport.EvaluationTeamSearch", request);
             }
         }
+
+        public virtual RelativeEvaluationScaleSearchResponseMessage RelativeEvaluationScaleSearch(RelativeEvaluationScaleSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.RelativeEvaluationScaleSearch", request);
+                return Channel.Service.RelativeEvaluationScaleSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.RelativeEvaluationScaleSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.RelativeEvaluationScaleSearch", request);
+            }
+        }
+
+        public virtual RelativeEvaluationScaleGetByIdResponseMessage RelativeEvaluationScaleGetById(RelativeEvaluationScaleGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.RelativeEvaluationScaleGetById", request);
+                return Channel.Service.RelativeEvaluationScaleGetById(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.RelativeEvaluationScaleGetById", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.RelativeEvaluationScaleGetById", request);
+            }
+        }
     }
 }

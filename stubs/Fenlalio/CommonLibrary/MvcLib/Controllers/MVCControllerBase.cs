@@ -192,6 +192,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        protected void GetServiceActionConfiguration(List<string> actionCodes, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(actionCodes.ToArray(), element);
+        }
+
         // A writer of HTML straight into the response (for the answers of ajax actions).
         public HtmlTextWriter CreateHtmlTextWriter()
         {
