@@ -58,7 +58,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Models
 
     public enum SelectEvaluationSystemPerspectiveEnum
     {
-        Default
+        Default, Select_Screen_In_Modal
     }
 
     public enum SelectMathFunctionInitActionEnum

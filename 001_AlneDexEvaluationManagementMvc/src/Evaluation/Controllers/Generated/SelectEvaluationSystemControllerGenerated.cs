@@ -9,7 +9,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// <summary>
     /// Controller class for Next Evaluation &gt; SelectEvaluationSystem
     /// </summary>
-    public abstract partial class SelectEvaluationSystemControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.SelectEvaluationSystemModel>
+    public abstract partial class SelectEvaluationSystemControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.SelectEvaluationSystemModel>
     {
         
         private const string AREA_NAME = "Evaluation";
@@ -903,8 +903,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // count and the more-rows flag from that node.
                 if ((this.Model.FoundEvaluationSystems.Value != null))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid localFoundEvaluationSystemsPager;
-                    localFoundEvaluationSystemsPager = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.FoundEvaluationSystems.Value.ChildNodesCount, this.Model.FoundEvaluationSystems.Value.HasMoreChildNodes, this._grdFoundEvaluationSystems);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid localFoundEvaluationSystemsPager;
+                    localFoundEvaluationSystemsPager = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.FoundEvaluationSystems.Value.ChildNodesCount, this.Model.FoundEvaluationSystems.Value.HasMoreChildNodes, this._grdFoundEvaluationSystems);
                     localFoundEvaluationSystemsPager.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     localFoundEvaluationSystemsPager.PostBackTrigger.AreaName = AREA_NAME;
                     // Paging posts back to FoundEvaluationSystemsGoToPage, which is the only
@@ -925,8 +925,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 localThSelect.DisplayOrderBy = false;
                 localThSelect.Width = new System.Web.UI.WebControls.Unit("10%");
                 this._grdFoundEvaluationSystems.HeaderColumns.Add(localThSelect);
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModelValueNode> localRowCreator;
-                localRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModelValueNode>((rowIdxFoundEvaluationSystems, item)  =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModelValueNode> localRowCreator;
+                localRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModelValueNode>((rowIdxFoundEvaluationSystems, item)  =>
                 {
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow localRow;
                     localRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdFoundEvaluationSystems, rowIdxFoundEvaluationSystems, null)

@@ -8,11 +8,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 
     public static class TenderingSupportModelsAdapter
     {
-        // A node holding a model per team found (a new node; the list's "more" flag says whether
-        // the search has further pages).
+        // Adds a model per team found to the list (a new list when none is given); the list's "more"
+        // flag says whether the search has further pages.
         public static NodeBase<EvaluationTeamSearchQueryResultSetModelValueNode> Transform(NodeBase<EvaluationTeamSearchQueryResultSetModelValueNode> list, CustomListDataContract<EvaluationTeamSearchQueryResultSetDataContract> dcs)
         {
-            list = new NodeBase<EvaluationTeamSearchQueryResultSetModelValueNode>();
+            if (list == null)
+                list = new NodeBase<EvaluationTeamSearchQueryResultSetModelValueNode>();
             if (dcs == null)
                 return list;
             list.HasMoreChildNodes = dcs.HasMoreEntities;
@@ -36,11 +37,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return model;
         }
 
-        // A node holding a model per scale found (a new node; the list's "more" flag says whether
-        // the search has further pages).
+        // Adds a model per scale found to the list (a new list when none is given); the list's "more"
+        // flag says whether the search has further pages.
         public static NodeBase<RelativeEvaluationScaleSearchQueryResultSetModelValueNode> Transform(NodeBase<RelativeEvaluationScaleSearchQueryResultSetModelValueNode> list, CustomListDataContract<RelativeEvaluationScaleSearchQueryResultSetDataContract> dcs)
         {
-            list = new NodeBase<RelativeEvaluationScaleSearchQueryResultSetModelValueNode>();
+            if (list == null)
+                list = new NodeBase<RelativeEvaluationScaleSearchQueryResultSetModelValueNode>();
             if (dcs == null)
                 return list;
             list.HasMoreChildNodes = dcs.HasMoreEntities;
@@ -62,6 +64,25 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             model.Id.Value = dc.Id;
             model.Name.Value = dc.Name;
             return model;
+        }
+
+        // Adds a model per evaluation system found to the list (a new list when none is given); the
+        // list's "more" flag says whether the search has further pages.
+        public static NodeBase<EvaluationSystemSearchQueryResultSetModelValueNode> Transform(NodeBase<EvaluationSystemSearchQueryResultSetModelValueNode> list, CustomListDataContract<EvaluationSystemSearchQueryResultSetDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<EvaluationSystemSearchQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (EvaluationSystemSearchQueryResultSetDataContract dc in dcs)
+            {
+                var model = new EvaluationSystemSearchQueryResultSetModel();
+                model.Id.Value = dc.Id;
+                model.TemplateName.Value = dc.TemplateName;
+                list.AddChildNode(new EvaluationSystemSearchQueryResultSetModelValueNode(model));
+            }
+            return list;
         }
     }
 }

@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class EvaluationSystemSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string TemplateName { get; set; }
     }
 }

@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class EvaluationSystemSearchRequestMessage : RequestMessageDataContract
     {
+        protected EvaluationSystemSearchRequestMessage()
+        {
+        }
+
+        public EvaluationSystemSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public EvaluationSystemSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class EvaluationSystemSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<EvaluationSystemSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -6,13 +6,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
     /// <summary>
     /// The Marketplace tendering support service: the operations that every service answers (<see cref="IService"/>)
-    /// and the searches of evaluation teams and scales that the selection screens of part 001 call.
+    /// and the searches of evaluation systems, teams and scales that the selection screens of part 001 call.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/TenderingSupport")]
     public interface ITenderingSupportService : IService
     {
         [OperationContract]
         EvaluationTeamSearchResponseMessage EvaluationTeamSearch(EvaluationTeamSearchRequestMessage request);
+
+        [OperationContract]
+        EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request);
 
         [OperationContract]
         RelativeEvaluationScaleSearchResponseMessage RelativeEvaluationScaleSearch(RelativeEvaluationScaleSearchRequestMessage request);

@@ -28,6 +28,24 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
             }
         }
 
+        public virtual EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.EvaluationSystemSearch", request);
+                return Channel.Service.EvaluationSystemSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.EvaluationSystemSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.EvaluationSystemSearch", request);
+            }
+        }
+
         public virtual RelativeEvaluationScaleSearchResponseMessage RelativeEvaluationScaleSearch(RelativeEvaluationScaleSearchRequestMessage request)
         {
             try

@@ -10,6 +10,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ParentElement = row;
         }
 
+        // With the code of the sentence that translates the column's texts.
+        public MVCViewGridColumn(MVCViewGridRow row, string sentenceCode)
+            : this(row)
+        {
+            SentenceCode = sentenceCode;
+        }
+
         // Id of the header cell of the column.
         public string HeaderId { get; set; }
 

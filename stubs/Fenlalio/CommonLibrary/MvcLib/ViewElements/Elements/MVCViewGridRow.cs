@@ -12,6 +12,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             RowIndex = rowIndex;
         }
 
+        // With the code of the sentence that translates the row's texts.
+        public MVCViewGridRow(MVCViewGrid grid, int rowIndex, string sentenceCode)
+            : this(grid, rowIndex)
+        {
+            SentenceCode = sentenceCode;
+        }
+
         public int RowIndex { get; }
 
         public List<MVCViewGridColumn> Columns { get; } = new List<MVCViewGridColumn>();

@@ -1,0 +1,75 @@
+namespace AlneDex.Tests.EvaluationManagementMvc
+{
+    using System.Net;
+    using NUnit.Framework;
+
+    // Part 001's screens in the web application; the evaluation backend is not in the first commit, so the
+    // service host's stand-ins answer empty and the screens show their empty state.
+    [TestFixture]
+    public class EvaluationScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        [Test]
+        public void HomeScreenShowsTheEvaluationManagementTitleUnderItsBreadcrumb()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Common/Home/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<label class=\"BreadCrumbLabel\">Configuration Manager</label>", body);
+            StringAssert.Contains("id=\"spnPageTitle\"", body);
+            StringAssert.Contains("Evaluation Management", body);
+        }
+
+        [Test]
+        public void EvaluationSystemSelectionScreenSearchesOnOpeningAndShowsNoSystem()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/SelectEvaluationSystem/Select", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Evaluation Systems", body);
+            StringAssert.Contains("<th id=\"grdFoundEvaluationSystems_thNameCol\">Name</th>", body);
+            StringAssert.DoesNotContain("grdFoundEvaluationSystemstd_thNameCol", body);
+        }
+
+        [Test]
+        public void TeamSelectionScreenShowsItsSearchAndAGridWithNoTeam()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Teams/SelectEvaluationTeam/Select", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Select Evaluation Team", body);
+            StringAssert.Contains("<th id=\"grdFoundEvalTeams_thNameCol\">Name</th>", body);
+            StringAssert.DoesNotContain("tdNameColP2Gen_spnName_", body);
+        }
+
+        [Test]
+        public void TeamSearchAnswersTheGridOfTheTeamsTheServiceFound()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Teams/SelectEvaluationTeam/Search?inputText=board", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdFoundEvalTeams\">", body.TrimStart());
+            StringAssert.DoesNotContain("<html", body);
+        }
+
+        [Test]
+        public void ScaleSelectionScreenShowsItsSearchForm()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("EvaluationScale/SelectEvaluationScale/Select", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Evaluation Scales", body);
+            StringAssert.Contains("id=\"grdFoundScales\"", body);
+        }
+    }
+}
