@@ -30,7 +30,8 @@ namespace AlneDex.Tests.EntitiesEldeDex
             authority = new RecordingEldeDexService();
             host = new ServiceHost(authority, new Uri("http://127.0.0.1:18091/EldeDex"));
             host.AddServiceEndpoint(typeof(IEldeDexService), new BasicHttpBinding(), "");
-            host.Open();
+            // Mono's WCF leaves an ambient transaction on the thread that opens a host: open it on another.
+            System.Threading.Tasks.Task.Run(() => host.Open()).Wait();
         }
 
         [OneTimeTearDown]

@@ -21,7 +21,8 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
         {
             this.loggingHost = new System.ServiceModel.ServiceHost(typeof(LoggingServiceStandIn), new Uri("http://127.0.0.1:18702/Logging"));
             this.loggingHost.AddServiceEndpoint(typeof(ILoggingService), new BasicHttpBinding(), string.Empty);
-            this.loggingHost.Open();
+            // Mono's WCF leaves an ambient transaction on the thread that opens a host: open it on another.
+            System.Threading.Tasks.Task.Run(() => this.loggingHost.Open()).Wait();
         }
 
         [OneTimeTearDown]

@@ -68,13 +68,14 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
         {
             this.tenderingSupportHost = new ServiceHost(this.backend, new Uri(Base + "TenderingSupport"));
             this.tenderingSupportHost.AddServiceEndpoint(typeof(ITenderingSupportService), new BasicHttpBinding(), string.Empty);
-            this.tenderingSupportHost.Open();
+            // Mono's WCF leaves an ambient transaction on the thread that opens a host: open it on another.
+            System.Threading.Tasks.Task.Run(() => this.tenderingSupportHost.Open()).Wait();
             this.loggingHost = new ServiceHost(typeof(global::ServiceHost.LoggingServiceStandIn), new Uri(Base + "Logging"));
             this.loggingHost.AddServiceEndpoint(typeof(ILoggingService), new BasicHttpBinding(), string.Empty);
-            this.loggingHost.Open();
+            System.Threading.Tasks.Task.Run(() => this.loggingHost.Open()).Wait();
             this.integrationHost = new ServiceHost(typeof(ElmeLorIntegration), new Uri(Base + "ElmeLorIntegration"));
             this.integrationHost.AddServiceEndpoint(typeof(IFenlalioIntegrationResponse), new BasicHttpBinding(), string.Empty);
-            this.integrationHost.Open();
+            System.Threading.Tasks.Task.Run(() => this.integrationHost.Open()).Wait();
             this.portal = new ChannelFactory<IFenlalioIntegrationResponse>(new BasicHttpBinding(), new EndpointAddress(Base + "ElmeLorIntegration"));
         }
 
