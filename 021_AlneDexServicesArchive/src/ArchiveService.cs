@@ -1,7 +1,8 @@
 using Ionic.Zip;
 using AlneDex.Services.Archive.Cache;
+using AlneDex.Services.Archive.Helpers;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.Vortalreceiver;
+using AlneDex.Services.Community.Contracts.Fenlalioreceiver;
 using AlneDex.EldeDex.Client;
 using System;
 using System.Collections.Generic;
@@ -24,12 +25,12 @@ using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.EntitiesBaseOperation;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using Fenlalio.CommonLibrary.Entities.Fenlalioreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Implementation.Fenlalioreceiver;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Archive
@@ -718,7 +719,7 @@ namespace AlneDex.Services.Archive
                     LoggedCompanyCode = CommonSettings.SystemCompanyCode
                 };
 
-                Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt fenlalioReceipt =
+                Fenlalio.CommonLibrary.Entities.Fenlalioreceiver.FenlalioReceipt fenlalioReceipt =
                     EventHelper.GetTimeStampReferenceNoPersistReceipt("TSAEV.30", application, session, new ProcessInfo(),
                                     "Export File", filename, contentHash, CommonSettings.SystemCompanyCode);
 
@@ -727,16 +728,16 @@ namespace AlneDex.Services.Archive
                     string from = CommonSettings.SystemCompanyCode;
                     string to = CommonSettings.SystemCompanyCode;
 
-                    CommunicationAddress caFrom = new CommunicationAddress() { Type = CommunicationAddressTypeEnum.Vortalreceiver };
+                    CommunicationAddress caFrom = new CommunicationAddress() { Type = CommunicationAddressTypeEnum.Fenlalioreceiver };
                     caFrom.Fields = new EntityList<CommunicationAddressField> { new CommunicationAddressField { Name = AddressFieldNameEnum.Id, Value = from } };
 
                     using (BusinessTransaction bt = new BusinessTransaction("POTAgentPersistReceipt", ApplicationInfo.DefaultInstance, SessionInfo.DefaultInstance, new ProcessInfo()))
                     {
-                        using (VortalreceiverServiceClient client = new VortalreceiverServiceClient())
+                        using (FenlalioreceiverServiceClient client = new FenlalioreceiverServiceClient())
                         {
                             client.PersistReceipt(new PersistReceiptRequestMessage(bt)
                             {
-                                Receipt = VortalreceiverServiceAdapter.Transform(fenlalioReceipt)
+                                Receipt = FenlalioreceiverServiceAdapter.Transform(fenlalioReceipt)
                             });
                         }
                     }
@@ -2891,7 +2892,7 @@ namespace AlneDex.Services.Archive
                     newValidation = DateTime.UtcNow;
 
                     responseS.QueryResult.LastValidation = newValidation;
-                    responseS.QueryResult.ValidationError = SignatureHelper.GetValidationString(result.SignatureValidation, isEmbeddedSignature);
+                    responseS.QueryResult.ValidationError = Fenlalio.CommonLibrary.Helpers.SignatureHelper.GetValidationString(result.SignatureValidation, isEmbeddedSignature);
 
                     di.Delete(true);
                 }
@@ -2912,7 +2913,7 @@ namespace AlneDex.Services.Archive
             if (revalidate)
             {
                 responseS.QueryResult.LastValidation = newValidation;
-                responseS.QueryResult.ValidationError = SignatureHelper.GetValidationString(result.SignatureValidation, isEmbeddedSignature);
+                responseS.QueryResult.ValidationError = Fenlalio.CommonLibrary.Helpers.SignatureHelper.GetValidationString(result.SignatureValidation, isEmbeddedSignature);
 
                 switch (result.CertificateValidity)
                 {
@@ -2967,7 +2968,7 @@ namespace AlneDex.Services.Archive
                     clientS.CUDSignature(requestU);
                 }
                 result.SignatureValidationDate = responseS.QueryResult.LastValidation.Value;
-                result.SignatureValidation = SignatureHelper.GetValidation(String.IsNullOrEmpty(responseS.QueryResult.ValidationError) ? "0" : responseS.QueryResult.ValidationError);
+                result.SignatureValidation = Fenlalio.CommonLibrary.Helpers.SignatureHelper.GetValidation(String.IsNullOrEmpty(responseS.QueryResult.ValidationError) ? "0" : responseS.QueryResult.ValidationError);
             }
 
             result.SignatureDate = signatureValidationDate;

@@ -35,7 +35,7 @@ namespace AlneDex.Services.Archive
         /// Signature type
         /// </summary>
         [DataMember]
-        public SignatureHelper.SignatureType SignatureType { get; set; }
+        public Fenlalio.CommonLibrary.Helpers.SignatureHelper.SignatureType SignatureType { get; set; }
 
         /// <summary>
         /// Signature date
@@ -53,7 +53,7 @@ namespace AlneDex.Services.Archive
         /// State of signature valitity
         /// </summary>
         [DataMember]
-        public SignatureHelper.Validation SignatureValidation { get; set; }
+        public Fenlalio.CommonLibrary.Helpers.SignatureHelper.Validation SignatureValidation { get; set; }
 
         /// <summary>
         /// Signature validation date

@@ -5,6 +5,12 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
     public class ApplicationInfo
     {
+        /// <summary>This application (the ApplicationName setting), now.</summary>
+        public static ApplicationInfo DefaultInstance
+        {
+            get { return new ApplicationInfo { ClientApplicationName = Common.CommonSettings.ApplicationName, ClientApplicationDateTime = DateTime.UtcNow }; }
+        }
+
         public string ClientApplicationName { get; set; }
 
         public DateTime ClientApplicationDateTime { get; set; }

@@ -23,6 +23,12 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             ShouldCreateLog = true;
         }
 
+        /// <summary>A transaction that takes no credits.</summary>
+        public BusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : this(name, applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
         /// <summary>The transaction running on this thread, or null.</summary>
         public static BusinessTransaction CurrentContext
         {

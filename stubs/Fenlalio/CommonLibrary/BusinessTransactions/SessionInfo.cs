@@ -3,6 +3,12 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
     public class SessionInfo
     {
+        /// <summary>The system user and company (the SystemUserCode and SystemCompanyCode settings).</summary>
+        public static SessionInfo DefaultInstance
+        {
+            get { return new SessionInfo { ResponsibleUser = Common.CommonSettings.SystemUserCode, LoggedCompanyCode = Common.CommonSettings.SystemCompanyCode }; }
+        }
+
         public string ResponsibleUser { get; set; }
 
         public string LoggedCompanyCode { get; set; }

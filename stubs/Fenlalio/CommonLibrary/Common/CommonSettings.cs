@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Common
 
     public static class CommonSettings
     {
-        public static string ApplicationName => ConfigurationManager.AppSettings["ApplicationName"];
+        public static ApplicationNameSetting ApplicationName => new ApplicationNameSetting(ConfigurationManager.AppSettings["ApplicationName"]);
 
         public static string SystemUserCode => ConfigurationManager.AppSettings["SystemUserCode"];
 

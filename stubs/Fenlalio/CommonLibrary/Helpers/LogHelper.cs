@@ -20,5 +20,11 @@ namespace Fenlalio.CommonLibrary.Helpers
             Trace.TraceError(message);
             Trace.Flush();
         }
+
+        public void Warn(string message)
+        {
+            Trace.TraceWarning(message);
+            Trace.Flush();
+        }
     }
 }

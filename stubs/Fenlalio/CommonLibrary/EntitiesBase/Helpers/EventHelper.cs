@@ -1,7 +1,9 @@
 // Stand-in for the maker's framework: records on a business transaction the process and document it works on.
 namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
 {
+    using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities.Fenlalioreceiver;
 
     public static class EventHelper
     {
@@ -12,6 +14,25 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
             context.ProcessInfo.DocumentIdentifier = documentIdentifier;
             context.ProcessInfo.DocumentType = documentType;
             context.ProcessInfo.Detail = detail;
+        }
+
+        /// <summary>
+        /// The receipt of an event over a content hash, stamped with this machine's UTC clock,
+        /// without keeping it (the caller persists it where it belongs).
+        /// </summary>
+        public static FenlalioReceipt GetTimeStampReferenceNoPersistReceipt(string eventCode, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo,
+            string documentDescription, string documentReference, string contentHash, string companyCode)
+        {
+            return new FenlalioReceipt
+            {
+                EventCode = eventCode,
+                DocumentDescription = documentDescription,
+                DocumentReference = documentReference,
+                ContentHash = contentHash,
+                CompanyCode = companyCode,
+                ResponsibleUser = sessionInfo != null ? sessionInfo.ResponsibleUser : null,
+                TimeStamp = DateTime.UtcNow
+            };
         }
     }
 }

@@ -1,0 +1,14 @@
+// Stand-in for the product's community administration service contract (the operation the archive calls).
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [ServiceContract]
+    public interface IAdministrationService : IService
+    {
+        /// <summary>Sends a notification to the platform's system administrators.</summary>
+        [OperationContract]
+        SendSystemNotificationResponseMessage SendSystemNotification(SendSystemNotificationRequestMessage request);
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for the maker's framework: a document and its file.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Documents")]
+    public class DocumentDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public FileDataContract File { get; set; }
+    }
+}

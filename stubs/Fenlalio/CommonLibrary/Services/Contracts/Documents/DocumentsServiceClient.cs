@@ -1,0 +1,82 @@
+// Stand-in for the maker's framework: the WCF client of the documents service.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+    using System;
+    using System.ServiceModel;
+    using System.ServiceModel.Channels;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>Each operation goes through Channel, wrapped by BeforeRequest, OnError and AfterRequest.</summary>
+    public class DocumentsServiceClient : ServiceClientBase<IDocumentsService>, IDocumentsService
+    {
+        public DocumentsServiceClient()
+        {
+        }
+
+        public DocumentsServiceClient(string endpointConfigurationName) : base(endpointConfigurationName)
+        {
+        }
+
+        public DocumentsServiceClient(EndpointAddress address, Binding binding) : base(address, binding)
+        {
+        }
+
+        public ExistsFileByIdResponseMessage ExistsFileById(ExistsFileByIdRequestMessage request)
+        {
+            return this.Call("ExistsFileById", request, () => Channel.Service.ExistsFileById(request));
+        }
+
+        public ChangeFileResponseMessage ChangeFile(ChangeFileRequestMessage request)
+        {
+            return this.Call("ChangeFile", request, () => Channel.Service.ChangeFile(request));
+        }
+
+        public GetFileByFileHashNameResponseMessage GetFileByFileHashName(GetFileByFileHashNameRequestMessage request)
+        {
+            return this.Call("GetFileByFileHashName", request, () => Channel.Service.GetFileByFileHashName(request));
+        }
+
+        public ChangeDocumentStateResponseMessage ChangeDocumentState(ChangeDocumentStateRequestMessage request)
+        {
+            return this.Call("ChangeDocumentState", request, () => Channel.Service.ChangeDocumentState(request));
+        }
+
+        public CanAccessDocumentResponseMessage CanAccessDocument(CanAccessDocumentRequestMessage request)
+        {
+            return this.Call("CanAccessDocument", request, () => Channel.Service.CanAccessDocument(request));
+        }
+
+        public SignatureGetByIdResponseMessage SignatureGetById(SignatureGetByIdRequestMessage request)
+        {
+            return this.Call("SignatureGetById", request, () => Channel.Service.SignatureGetById(request));
+        }
+
+        public GetDocumentByIdResponseMessage GetDocumentById(GetDocumentByIdRequestMessage request)
+        {
+            return this.Call("GetDocumentById", request, () => Channel.Service.GetDocumentById(request));
+        }
+
+        public CUDSignatureResponseMessage CUDSignature(CUDSignatureRequestMessage request)
+        {
+            return this.Call("CUDSignature", request, () => Channel.Service.CUDSignature(request));
+        }
+
+        private TResponse Call<TResponse>(string operationName, object request, Func<TResponse> operation)
+        {
+            Channel.BeforeRequest(operationName, request);
+            try
+            {
+                return operation();
+            }
+            catch (Exception e)
+            {
+                Channel.OnError(operationName, request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
+    }
+}

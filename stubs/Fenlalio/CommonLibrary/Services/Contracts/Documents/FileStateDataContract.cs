@@ -1,0 +1,16 @@
+// Stand-in for the maker's framework: the state of an archived file.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Documents")]
+    public enum FileStateDataContract
+    {
+        [EnumMember]
+        Pending,
+        [EnumMember]
+        Valid,
+        [EnumMember]
+        Invalid
+    }
+}

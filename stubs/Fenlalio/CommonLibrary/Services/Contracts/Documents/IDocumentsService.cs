@@ -1,0 +1,34 @@
+// Stand-in for the maker's framework: the documents service contract (the operations the archive calls).
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [ServiceContract]
+    public interface IDocumentsService : IService
+    {
+        [OperationContract]
+        ExistsFileByIdResponseMessage ExistsFileById(ExistsFileByIdRequestMessage request);
+
+        [OperationContract]
+        ChangeFileResponseMessage ChangeFile(ChangeFileRequestMessage request);
+
+        [OperationContract]
+        GetFileByFileHashNameResponseMessage GetFileByFileHashName(GetFileByFileHashNameRequestMessage request);
+
+        [OperationContract]
+        ChangeDocumentStateResponseMessage ChangeDocumentState(ChangeDocumentStateRequestMessage request);
+
+        [OperationContract]
+        CanAccessDocumentResponseMessage CanAccessDocument(CanAccessDocumentRequestMessage request);
+
+        [OperationContract]
+        SignatureGetByIdResponseMessage SignatureGetById(SignatureGetByIdRequestMessage request);
+
+        [OperationContract]
+        GetDocumentByIdResponseMessage GetDocumentById(GetDocumentByIdRequestMessage request);
+
+        [OperationContract]
+        CUDSignatureResponseMessage CUDSignature(CUDSignatureRequestMessage request);
+    }
+}
