@@ -17,6 +17,8 @@ namespace AlneDex.Tests
             host = Process.Start(new ProcessStartInfo("mono")
             {
                 Arguments = $"\"{Path.Combine(WebApplication.Root, "stubs/ServiceHost/bin/Debug/ServiceHost.exe")}\"",
+                // It runs in its folder, as IIS runs a service in its own (relative settings such as part 021's ArchiveResources.xml).
+                WorkingDirectory = Path.Combine(WebApplication.Root, "stubs/ServiceHost/bin/Debug"),
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             });

@@ -56,6 +56,8 @@ namespace AlneDex.Tests
             host = Process.Start(new ProcessStartInfo("mono")
             {
                 Arguments = $"\"{Path.Combine(root, "stubs/WebHost/bin/Debug/WebHost.exe")}\" \"{Path.Combine(root, "009_AlneDexWebPTExternalIntegration")}\" {Port}",
+                // It runs in the web root, as IIS runs an application (relative settings such as part 021's bin/ArchiveResources.xml).
+                WorkingDirectory = Path.Combine(root, "009_AlneDexWebPTExternalIntegration"),
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             });

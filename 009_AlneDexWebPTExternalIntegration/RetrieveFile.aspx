@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="AlneDex.Services.Archive.RetrieveFile" %>
