@@ -11,6 +11,17 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             get { return new ApplicationInfo { ClientApplicationName = Common.CommonSettings.ApplicationName, ClientApplicationDateTime = DateTime.UtcNow }; }
         }
 
+        public ApplicationInfo()
+        {
+        }
+
+        /// <summary>The application a service request comes from.</summary>
+        public ApplicationInfo(SOA.RequestMessageInfo info)
+        {
+            ClientApplicationName = info.ApplicationName.ToString();
+            ClientApplicationDateTime = DateTime.Now;
+        }
+
         public string ClientApplicationName { get; set; }
 
         public DateTime ClientApplicationDateTime { get; set; }

@@ -9,6 +9,17 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             get { return new SessionInfo { ResponsibleUser = Common.CommonSettings.SystemUserCode, LoggedCompanyCode = Common.CommonSettings.SystemCompanyCode }; }
         }
 
+        public SessionInfo()
+        {
+        }
+
+        /// <summary>The user and company a service request names.</summary>
+        public SessionInfo(SOA.RequestMessageInfo info)
+        {
+            ResponsibleUser = info.UserCode;
+            LoggedCompanyCode = info.CompanyCode;
+        }
+
         public string ResponsibleUser { get; set; }
 
         public string LoggedCompanyCode { get; set; }
