@@ -46,7 +46,35 @@ namespace AlneDex.Services.Archive
             {
                 sizes[size.Key] = size.Value;
             }
+            // The build's writer never closes the temp file it writes a signed PDF to (its counting stream
+            // does not close the file), and PreClose then reopens that file: a sharing violation. The writer
+            // gets a counting stream that closes the file when the writer closes it.
+            PdfWriter writer = appearance.Stamper.Writer;
+            if (appearance.TempFile != null)
+            {
+                writer.CloseStream = true;
+                writer.Os = new FileClosingCounter(writer.Os);
+            }
             appearance.PreClose(sizes);
+        }
+
+        /// <summary>Counts on from the writer's counting stream and closes the file under it when disposed.</summary>
+        private sealed class FileClosingCounter : OutputStreamCounter
+        {
+            private readonly System.IO.Stream file;
+
+            public FileClosingCounter(OutputStreamCounter written) : base(written)
+            {
+                this.counter = written.Counter;
+                this.file = (System.IO.Stream)typeof(OutputStreamCounter).GetField("Outc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(written);
+            }
+
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing)
+                    this.file.Dispose();
+                base.Dispose(disposing);
+            }
         }
     }
 }
