@@ -63,7 +63,7 @@ namespace WebHost
         public override object InitializeLifetimeService() => null;
     }
 
-    // Carries method, path, query, headers and body in, and status, headers and body out.
+    // Carries method, path, query, headers and body in, and status, headers and body (or a file) out.
     public class ListenerWorkerRequest : SimpleWorkerRequest
     {
         private readonly Exchange exchange;
@@ -85,5 +85,22 @@ namespace WebHost
         public override void SendKnownResponseHeader(int index, string value) => exchange.Header(GetKnownResponseHeaderName(index), value);
         public override void SendUnknownResponseHeader(string name, string value) => exchange.Header(name, value);
         public override void SendResponseFromMemory(byte[] data, int length) => exchange.Write(data, 0, length);
+
+        // A file the application sends as it is (Response.TransmitFile, WriteFile): length bytes from offset (-1: to its end).
+        public override void SendResponseFromFile(string filename, long offset, long length)
+        {
+            using (var file = File.OpenRead(filename))
+            {
+                file.Seek(offset, SeekOrigin.Begin);
+                long left = length < 0 ? file.Length - offset : length;
+                var buffer = new byte[65536];
+                int read;
+                while (left > 0 && (read = file.Read(buffer, 0, (int)Math.Min(buffer.Length, left))) > 0)
+                {
+                    exchange.Write(buffer, 0, read);
+                    left -= read;
+                }
+            }
+        }
     }
 }
