@@ -35,7 +35,7 @@ namespace AlneDex.Tests.ServicesArchive
                 "pasv_enable=YES", "pasv_address=127.0.0.1", "pasv_min_port=18022", "pasv_max_port=18040",
                 "secure_chroot_dir=/var/run/vsftpd/empty", "seccomp_sandbox=NO", "isolate=NO", "isolate_network=NO"
             });
-            this.process = Process.Start(new ProcessStartInfo("vsftpd", "\"" + config + "\"") { UseShellExecute = false });
+            this.process = Process.Start(new ProcessStartInfo(File.Exists("/usr/sbin/vsftpd") ? "/usr/sbin/vsftpd" : "vsftpd", "\"" + config + "\"") { UseShellExecute = false });
             for (int i = 0; i < 50; i++)
             {
                 try
