@@ -277,7 +277,7 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/docs", IncludeInSchema = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema = false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public enum ItemChoiceType
     {

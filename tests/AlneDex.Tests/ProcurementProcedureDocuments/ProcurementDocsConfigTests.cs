@@ -1,5 +1,6 @@
 namespace AlneDex.Tests.ProcurementProcedureDocuments
 {
+    using System;
     using System.IO;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using NUnit.Framework;
@@ -7,12 +8,16 @@ namespace AlneDex.Tests.ProcurementProcedureDocuments
     [TestFixture]
     public class ProcurementDocsConfigTests
     {
-        private const string Xml =
+        // The actions' elements are in the namespace that the action classes declare.
+        private static readonly string ActionNamespace =
+            ((System.Xml.Serialization.XmlTypeAttribute)Attribute.GetCustomAttribute(typeof(ActionType), typeof(System.Xml.Serialization.XmlTypeAttribute))).Namespace;
+
+        private static readonly string Xml =
             "<ProcurementDocsConfig xmlns='http://www.models.example/mdastudio/models/docs'>" +
             "  <ProcurementDoc UniqueName='BuyerDossier' BOMName='Dossier' RequiresOpen='true'>" +
             "    <AvailableActions>" +
             "      <Action Name='ApproveDossier' DefaultVisibility='Invisible'>" +
-            "        <ExecElements xmlns='http://www.indracompany.com/mdastudio/models/docs'><Element ElementId='approveButton' /></ExecElements>" +
+            "        <ExecElements xmlns='" + ActionNamespace + "'><Element ElementId='approveButton' /></ExecElements>" +
             "      </Action>" +
             "    </AvailableActions>" +
             "  </ProcurementDoc>" +
