@@ -47,7 +47,7 @@ namespace AlneDex.Tests.CommonBusinessServicesContracts
         public void AFailedCallSurfacesTheServicesOwnExceptionToTheCaller()
         {
             // Nothing listens there: the generated operation reports the error (OnError) and rethrows it.
-            using (var client = new CategoriesServiceClient(new EndpointAddress("http://127.0.0.1:18091/AlneDex.CommonBusiness.Services.Contracts.Categories.ICategoriesService")))
+            using (var client = new CategoriesServiceClient(new EndpointAddress("http://127.0.0.1:18099/AlneDex.CommonBusiness.Services.Contracts.Categories.ICategoriesService")))
                 Assert.Throws<EndpointNotFoundException>(() => client.CategorizationGetById(new CategorizationGetByIdRequestMessage(Info)));
         }
 

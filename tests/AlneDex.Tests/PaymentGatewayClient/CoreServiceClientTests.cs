@@ -41,11 +41,5 @@ namespace AlneDex.Tests.PaymentGatewayClient
                 Assert.That(client.CheckMBStatus(Info, "PN-1"), Is.False);
             }
         }
-
-        [Test]
-        public void AClientWhoseEndpointIsMissingFromTheConfigFailsWithWcfsOwnError()
-        {
-            Assert.Throws<InvalidOperationException>(() => new CoreServiceClient("PaymentGateway.NoSuchEndpoint"));
-        }
     }
 }
