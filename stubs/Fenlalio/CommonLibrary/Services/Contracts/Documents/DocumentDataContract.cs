@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: a document (file) on the wire.
+// Stand-in for the maker's framework: a document and its file.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 {
     using System;
@@ -8,5 +8,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Documents")]
     public class DocumentDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public FileDataContract File { get; set; }
     }
 }
