@@ -10,10 +10,10 @@ namespace AlneDex.Tests.Foundation
         public void CommonRouteReachesTheMvcPipeline()
         {
             HttpStatusCode status;
-            string body = WebApplication.Get("Common/Home/Index", out status);
+            string body = WebApplication.Get("Common/NoSuchScreen/Index", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.NotFound));
-            StringAssert.Contains("The controller for path &#39;/Common/Home/Index&#39; was not found", body);
+            StringAssert.Contains("The controller for path &#39;/Common/NoSuchScreen/Index&#39; was not found", body);
         }
     }
 }
