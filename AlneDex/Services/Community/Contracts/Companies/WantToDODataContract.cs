@@ -1,0 +1,21 @@
+// Stand-in for the product's own code: the values WantToDODataContract, which no part ships (the values the callers name).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public enum WantToDODataContract
+    {
+        [EnumMember]
+        Buyer,
+
+        [EnumMember]
+        Create,
+
+        [EnumMember]
+        CreateAccount,
+
+        [EnumMember]
+        Supplier
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarItemDataContract.
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The framework agreement pillar item on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class FrameworkAgreementPillarItemDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The document on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class DocumentDataContract
+    {
+    }
+}
