@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.References.CompanyRefDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The company ref on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class CompanyRefDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDossierDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The financial dossier on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class FinancialDossierDataContract
+    {
+    }
+}

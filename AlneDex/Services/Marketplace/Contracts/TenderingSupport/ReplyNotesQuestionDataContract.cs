@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.TenderingSupport.ReplyNotesQuestionDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>The reply notes question on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class ReplyNotesQuestionDataContract
+    {
+    }
+}
