@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the request message InitSelectFinancialDossierModelRequestMessage, which no part ships.
+namespace AlneDex.ContractsManagement.Services.Contracts.Financial
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitSelectFinancialDossierModelRequestMessage : RequestMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the response message FinancialDossierSearchResponseMessage, which no part ships.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class FinancialDossierSearchResponseMessage : ResponseMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the product's own code: the values InvoiceApprovalStateDataContract, which no part ships (the values the callers name).
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.Tendering")]
+    public enum InvoiceApprovalStateDataContract
+    {
+        [EnumMember]
+        RejectedByBuyer
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: the data contract ContractDocumentTypeDataContract, which no part ships.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Documents")]
+    public class ContractDocumentTypeDataContract
+    {
+    }
+}
