@@ -1,12 +1,11 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Companies.CompanyDataContract.
+// Stand-in for the product's own code: a company of the community services.
 namespace AlneDex.Services.Community.Contracts.Companies
 {
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The company on the wire.</summary>
     [Serializable]
-    [DataContract]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
     public class CompanyDataContract
     {
     }

@@ -1,12 +1,11 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract.
+// Stand-in for the maker's framework: a document (file) on the wire.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 {
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The document on the wire.</summary>
     [Serializable]
-    [DataContract]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Documents")]
     public class DocumentDataContract
     {
     }
