@@ -1,0 +1,12 @@
+// Stand-in for the product's own code: the data contract GetOffersNamesByReferencesQueryResultSetDataContract, which no part ships.
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.Catalogs")]
+    public class GetOffersNamesByReferencesQueryResultSetDataContract
+    {
+    }
+}

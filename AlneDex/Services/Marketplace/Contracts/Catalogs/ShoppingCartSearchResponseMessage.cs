@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the response message ShoppingCartSearchResponseMessage, which no part ships.
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class ShoppingCartSearchResponseMessage : ResponseMessageDataContract
+    {
+    }
+}
