@@ -1,0 +1,33 @@
+// Stand-in for the product's marketplace entities: the financial documents' repository.
+namespace AlneDex.Entities.Marketplace.Guaranting
+{
+    using System.Data;
+    using System.Data.Common;
+    using Fenlalio.CommonLibrary.Entities;
+
+    public class FinancialDocumentRepository : GuarantingRepository<FinancialDocument>
+    {
+        protected override string ProcedurePrefix
+        {
+            get { return "FinancialDocument"; }
+        }
+
+        protected override void AddFieldParameters(DbCommand command, FinancialDocument entity)
+        {
+            Database.AddInParameter(command, "PaymentMapId", DbType.Int64, GetDbValue(entity.PaymentMapId));
+            Database.AddInParameter(command, "BuyerGuarantingContractId", DbType.Int64, GetDbValue(entity.BuyerGuarantingContractId));
+            Database.AddInParameter(command, "SupplierCompanyId", DbType.Int64, GetDbValue(entity.SupplierCompanyId));
+            Database.AddInParameter(command, "Type", DbType.Int32, GetDbValue(entity.Type));
+            Database.AddInParameter(command, "State", DbType.Int32, GetDbValue(entity.State));
+            Database.AddInParameter(command, "Amount", DbType.Decimal, GetDbValue(entity.Amount));
+        }
+
+        /// <summary>The documents listed in a payment map, in the order they were stored.</summary>
+        public EntityList<FinancialDocument> GetByPaymentMap(long paymentMapId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PaymentMapId", DbType.Int64, GetDbValue(paymentMapId));
+            return GetCustomList(parameters, "[dbo].[FinancialDocumentGetByPaymentMap]", false, false);
+        }
+    }
+}

@@ -1,0 +1,67 @@
+// Stand-in for the product's marketplace entities: the rules of the guaranting balance that the guaranting
+// transactions call: credit notes set against the invoices of the same supplier, and the buyer's balance
+// given back what the invoices no longer cost.
+namespace AlneDex.Entities.Marketplace.Guaranting
+{
+    using System.Linq;
+    using Fenlalio.CommonLibrary.Entities;
+
+    public static class GuarantingBalanceHelper
+    {
+        /// <summary>
+        /// Sets each credit note of the documents not yet consumed against the invoices of its supplier, in
+        /// their order: their amounts go down by the credit note's, and the credit note is consumed. The
+        /// documents change in place and are not saved. When a supplier's credit notes exceed its invoices,
+        /// nothing changes and a GuarantingException says so.
+        /// </summary>
+        public static void ApplyCreditNotes(EntityList<FinancialDocument> documents)
+        {
+            var creditNotes = documents.Where(d => d.Type == FinancialDocumentTypeEnum.CreditNote && d.State != FinancialDocumentStateEnum.Consumed).ToList();
+            var invoices = documents.Where(d => d.Type == FinancialDocumentTypeEnum.Invoice).ToList();
+
+            foreach (IGrouping<long?, FinancialDocument> supplierCreditNotes in creditNotes.GroupBy(d => d.SupplierCompanyId))
+            {
+                decimal credit = supplierCreditNotes.Sum(d => d.Amount);
+                decimal invoiced = invoices.Where(d => d.SupplierCompanyId == supplierCreditNotes.Key).Sum(d => d.Amount);
+                if (credit > invoiced)
+                {
+                    throw new GuarantingException(string.Format("The credit notes of supplier {0} ({1}) exceed its invoices in the payment map ({2}).",
+                        supplierCreditNotes.Key, credit, invoiced));
+                }
+            }
+
+            foreach (FinancialDocument creditNote in creditNotes)
+            {
+                decimal left = creditNote.Amount;
+                foreach (FinancialDocument invoice in invoices.Where(d => d.SupplierCompanyId == creditNote.SupplierCompanyId))
+                {
+                    if (left == 0)
+                    {
+                        break;
+                    }
+                    decimal taken = invoice.Amount < left ? invoice.Amount : left;
+                    invoice.Amount -= taken;
+                    left -= taken;
+                }
+                creditNote.State = FinancialDocumentStateEnum.Consumed;
+            }
+        }
+
+        /// <summary>
+        /// Gives back to the balance of the document's guaranting contract the amount that the document no
+        /// longer costs (its plafond reserved goes down by it) and saves the balance.
+        /// </summary>
+        public static void UpdateAndPersistGuarantingBalance(FinancialDocument financialDocument, decimal amount)
+        {
+            GuarantingBalance balance = financialDocument.BuyerGuarantingContractId.HasValue
+                ? GuarantingBalance.Repository.GetByBuyerGuarantingContract(financialDocument.BuyerGuarantingContractId.Value)
+                : null;
+            if (balance == null)
+            {
+                throw new GuarantingException(string.Format("The financial document {0} has no guaranting contract balance.", financialDocument.Id));
+            }
+            balance.ReservedPlafondAmount -= amount;
+            GuarantingBalance.Repository.Save(balance);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for the product's marketplace entities: the payment maps' repository.
+namespace AlneDex.Entities.Marketplace.Guaranting
+{
+    using System.Data;
+    using System.Data.Common;
+    using Fenlalio.CommonLibrary.Entities;
+
+    public class PaymentMapRepository : GuarantingRepository<PaymentMap>
+    {
+        protected override string ProcedurePrefix
+        {
+            get { return "PaymentMap"; }
+        }
+
+        protected override void AddFieldParameters(DbCommand command, PaymentMap entity)
+        {
+            Database.AddInParameter(command, "State", DbType.Int32, GetDbValue(entity.State));
+        }
+
+        /// <summary>Puts every listed map in the given state at once; returns the maps it changed (an id no map has changes nothing).</summary>
+        public EntityList<PaymentMap> PaymentMapBulkUpdateState(PaymentMapBulkUpdateStateQueryParameters args)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PaymentMapIds", DbType.Object, GetDbValue(args.PaymentMapIds));
+            parameters.AddInParameter("State", DbType.Int32, GetDbValue(args.State));
+            return GetCustomList(parameters, "[dbo].[PaymentMapBulkUpdateState]", false, false);
+        }
+    }
+}
