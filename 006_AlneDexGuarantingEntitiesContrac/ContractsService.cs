@@ -1,0 +1,89 @@
+// Stand-in for the product's Guaranting service implementation, which no part ships: the operations of
+// part 017's IContractsService that part 006's business transactions serve, in the form of the generated
+// service implementations of part 007 (EventsServiceGenerated): each builds the transaction from the
+// caller's request.Info, gives it the request as its input, runs it and answers its output. The service
+// host serves this class by its name for IContractsService; the contract's other operations stay unanswered (empty).
+namespace AlneDex.Guaranting.Services.Implementation.Contracts
+{
+    using AlneDex.Guaranting.Entities.Contracts.BusinessTransactions;
+    using AlneDex.Guaranting.Services.Contracts.Contracts;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [System.ServiceModel.ServiceBehavior(ConcurrencyMode = System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode = System.ServiceModel.InstanceContextMode.Single)]
+    public class ContractsService : ServiceImplementationBase
+    {
+        public virtual PaymentMapSendToApprovalResponseMessage PaymentMapSendToApproval(PaymentMapSendToApprovalRequestMessage request)
+        {
+            return Execute(request, PaymentMapSendToApprovalImplementation);
+        }
+
+        protected virtual PaymentMapSendToApprovalResponseMessage PaymentMapSendToApprovalImplementation(PaymentMapSendToApprovalRequestMessage request)
+        {
+            PaymentMapSendToApprovalResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new PaymentMapSendToApprovalBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new PaymentMapSendToApprovalBusinessTransactionInput { PaymentMapIds = request.PaymentMapIds };
+                transaction.Execute();
+                response = new PaymentMapSendToApprovalResponseMessage();
+            }
+            return response;
+        }
+
+        public virtual PaymentMapRejectResponseMessage PaymentMapReject(PaymentMapRejectRequestMessage request)
+        {
+            return Execute(request, PaymentMapRejectImplementation);
+        }
+
+        protected virtual PaymentMapRejectResponseMessage PaymentMapRejectImplementation(PaymentMapRejectRequestMessage request)
+        {
+            PaymentMapRejectResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new PaymentMapRejectBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new PaymentMapRejectBusinessTransactionInput { PaymentMapIds = request.PaymentMapIds };
+                transaction.Execute();
+                response = new PaymentMapRejectResponseMessage();
+            }
+            return response;
+        }
+
+        public virtual PaymentMapSendForPaymentResponseMessage PaymentMapSendForPayment(PaymentMapSendForPaymentRequestMessage request)
+        {
+            return Execute(request, PaymentMapSendForPaymentImplementation);
+        }
+
+        protected virtual PaymentMapSendForPaymentResponseMessage PaymentMapSendForPaymentImplementation(PaymentMapSendForPaymentRequestMessage request)
+        {
+            PaymentMapSendForPaymentResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new PaymentMapSendForPaymentBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new PaymentMapSendForPaymentBusinessTransactionInput { PaymentMapIds = request.PaymentMapIds };
+                transaction.Execute();
+                response = new PaymentMapSendForPaymentResponseMessage();
+            }
+            return response;
+        }
+
+        public virtual ApplyCreditNotesResponseMessage ApplyCreditNotes(ApplyCreditNotesRequestMessage request)
+        {
+            return Execute(request, ApplyCreditNotesImplementation);
+        }
+
+        protected virtual ApplyCreditNotesResponseMessage ApplyCreditNotesImplementation(ApplyCreditNotesRequestMessage request)
+        {
+            ApplyCreditNotesResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new ApplyCreditNotesBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new ApplyCreditNotesBusinessTransactionInput { PaymentMapId = request.PaymentMapId };
+                transaction.Execute();
+                response = new ApplyCreditNotesResponseMessage { Success = transaction.Output.Success, ErrorMessage = transaction.Output.ErrorMessage };
+            }
+            return response;
+        }
+    }
+}

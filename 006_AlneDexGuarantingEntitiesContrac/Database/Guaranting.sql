@@ -1,0 +1,118 @@
+-- The guaranting data of the "Marketplace" database (PostgreSQL, database alnedex), written from the
+-- repositories that part 006's business transactions call (AlneDex/Entities/Marketplace/Guaranting):
+-- payment maps, the financial documents they list, the balances of the buyers' guaranting contracts.
+-- Each procedure a repository names ("[dbo].[PaymentMapInsert]") is a function of the same name here
+-- (dbo.paymentmapinsert) whose parameters carry the names the repository gives them. Insert returns
+-- the new Id and VersionNumber, update the new VersionNumber; queries return whole rows. Safe to run again.
+
+CREATE SCHEMA IF NOT EXISTS dbo;
+
+CREATE TABLE IF NOT EXISTS dbo.paymentmap (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    state integer NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS dbo.financialdocument (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    paymentmapid bigint REFERENCES dbo.paymentmap (id) ON DELETE SET NULL,
+    buyerguarantingcontractid bigint,
+    suppliercompanyid bigint,
+    type integer NOT NULL,
+    state integer NOT NULL,
+    amount numeric(18, 2) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS dbo.guarantingbalance (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    buyerguarantingcontractid bigint NOT NULL UNIQUE,
+    reservedplafondamount numeric(18, 2) NOT NULL,
+    usedreserveamout numeric(18, 2) NOT NULL,
+    extraconsumedamount numeric(18, 2) NOT NULL
+);
+
+-- Payment maps.
+CREATE OR REPLACE FUNCTION dbo.paymentmapinsert(state integer)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.paymentmap (state) VALUES ($1) RETURNING paymentmap.id, paymentmap.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.paymentmapupdate(id bigint, state integer)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.paymentmap p SET state = $2, versionnumber = p.versionnumber + 1 WHERE p.id = $1 RETURNING p.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.paymentmapdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
+    DELETE FROM dbo.paymentmap p WHERE p.id = $1 RETURNING p.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.paymentmapgetbyid(id bigint) RETURNS SETOF dbo.paymentmap LANGUAGE sql AS $$
+    SELECT * FROM dbo.paymentmap p WHERE p.id = $1;
+$$;
+
+-- Every listed map takes the state; an id that no map has changes nothing.
+CREATE OR REPLACE FUNCTION dbo.paymentmapbulkupdatestate(paymentmapids bigint[], state integer) RETURNS SETOF dbo.paymentmap LANGUAGE sql AS $$
+    UPDATE dbo.paymentmap p SET state = $2, versionnumber = p.versionnumber + 1 WHERE p.id = ANY ($1) RETURNING p.*;
+$$;
+
+-- Financial documents.
+CREATE OR REPLACE FUNCTION dbo.financialdocumentinsert(paymentmapid bigint, buyerguarantingcontractid bigint, suppliercompanyid bigint,
+    type integer, state integer, amount numeric)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.financialdocument (paymentmapid, buyerguarantingcontractid, suppliercompanyid, type, state, amount)
+    VALUES ($1, $2, $3, $4, $5, $6)
+    RETURNING financialdocument.id, financialdocument.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.financialdocumentupdate(id bigint, paymentmapid bigint, buyerguarantingcontractid bigint, suppliercompanyid bigint,
+    type integer, state integer, amount numeric)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.financialdocument d SET paymentmapid = $2, buyerguarantingcontractid = $3, suppliercompanyid = $4, type = $5,
+        state = $6, amount = $7, versionnumber = d.versionnumber + 1
+    WHERE d.id = $1
+    RETURNING d.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.financialdocumentdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
+    DELETE FROM dbo.financialdocument d WHERE d.id = $1 RETURNING d.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.financialdocumentgetbyid(id bigint) RETURNS SETOF dbo.financialdocument LANGUAGE sql AS $$
+    SELECT * FROM dbo.financialdocument d WHERE d.id = $1;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.financialdocumentgetbypaymentmap(paymentmapid bigint) RETURNS SETOF dbo.financialdocument LANGUAGE sql AS $$
+    SELECT * FROM dbo.financialdocument d WHERE d.paymentmapid = $1 ORDER BY d.id;
+$$;
+
+-- Balances of the buyers' guaranting contracts.
+CREATE OR REPLACE FUNCTION dbo.guarantingbalanceinsert(buyerguarantingcontractid bigint, reservedplafondamount numeric,
+    usedreserveamout numeric, extraconsumedamount numeric)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.guarantingbalance (buyerguarantingcontractid, reservedplafondamount, usedreserveamout, extraconsumedamount)
+    VALUES ($1, $2, $3, $4)
+    RETURNING guarantingbalance.id, guarantingbalance.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.guarantingbalanceupdate(id bigint, buyerguarantingcontractid bigint, reservedplafondamount numeric,
+    usedreserveamout numeric, extraconsumedamount numeric)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.guarantingbalance b SET buyerguarantingcontractid = $2, reservedplafondamount = $3, usedreserveamout = $4,
+        extraconsumedamount = $5, versionnumber = b.versionnumber + 1
+    WHERE b.id = $1
+    RETURNING b.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.guarantingbalancedelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
+    DELETE FROM dbo.guarantingbalance b WHERE b.id = $1 RETURNING b.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.guarantingbalancegetbyid(id bigint) RETURNS SETOF dbo.guarantingbalance LANGUAGE sql AS $$
+    SELECT * FROM dbo.guarantingbalance b WHERE b.id = $1;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.guarantingbalancegetbybuyerguarantingcontract(buyerguarantingcontractid bigint) RETURNS SETOF dbo.guarantingbalance LANGUAGE sql AS $$
+    SELECT * FROM dbo.guarantingbalance b WHERE b.buyerguarantingcontractid = $1;
+$$;

@@ -1,0 +1,140 @@
+namespace AlneDex.Tests.GuarantingEntitiesContracts
+{
+    using System;
+    using System.Configuration;
+    using System.IO;
+    using System.Linq;
+    using System.ServiceModel;
+    using AlneDex.Entities.Marketplace.Guaranting;
+    using AlneDex.Guaranting.Services.Contracts.Contracts;
+    using Fenlalio.CommonLibrary.Collections;
+    using Npgsql;
+    using NUnit.Framework;
+
+    // Part 006: its business transactions served by stubs/ServiceHost behind part 017's IContractsService,
+    // called through 017's ContractsServiceClient, on payment maps, documents and balances stored first
+    // through the guaranting repositories (database "Marketplace", 006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql).
+    [TestFixture]
+    public class GuarantingTransactionsTests : ServiceClientFixture
+    {
+        private static long contractIds = DateTime.UtcNow.Ticks;
+
+        [OneTimeSetUp]
+        public void MakeTables()
+        {
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(File.ReadAllText(Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
+                    command.ExecuteNonQuery();
+            }
+        }
+
+        private static PaymentMap Map(params FinancialDocument[] documents)
+        {
+            var map = new PaymentMap { State = PaymentMapStateEnum.Created };
+            PaymentMap.Repository.Insert(map);
+            foreach (FinancialDocument document in documents)
+            {
+                document.PaymentMapId = map.Id;
+                FinancialDocument.Repository.Insert(document);
+            }
+            return map;
+        }
+
+        private static FinancialDocument Document(FinancialDocumentTypeEnum type, decimal amount, long contractId)
+        {
+            return new FinancialDocument { Type = type, State = FinancialDocumentStateEnum.Accepted, Amount = amount, SupplierCompanyId = 11, BuyerGuarantingContractId = contractId };
+        }
+
+        private static EntityIdListDataRecord Ids(params PaymentMap[] maps)
+        {
+            return new EntityIdListDataRecord(maps.Select(m => m.Id));
+        }
+
+        private static PaymentMapStateEnum StoredState(PaymentMap map)
+        {
+            return PaymentMap.Repository.GetById(map.Id).State;
+        }
+
+        [Test]
+        public void SendToApprovalPutsTheListedMapsInApproval()
+        {
+            PaymentMap first = Map(), second = Map(), other = Map();
+            using (var client = new ContractsServiceClient())
+                Assert.That(client.PaymentMapSendToApproval(new PaymentMapSendToApprovalRequestMessage(Info) { PaymentMapIds = Ids(first, second) }), Is.Not.Null);
+            Assert.That(new[] { StoredState(first), StoredState(second), StoredState(other) },
+                Is.EqualTo(new[] { PaymentMapStateEnum.SentToApproval, PaymentMapStateEnum.SentToApproval, PaymentMapStateEnum.Created }));
+        }
+
+        [Test]
+        public void RejectRejectsTheMap()
+        {
+            PaymentMap map = Map();
+            using (var client = new ContractsServiceClient())
+                client.PaymentMapReject(new PaymentMapRejectRequestMessage(Info) { PaymentMapIds = Ids(map) });
+            Assert.That(StoredState(map), Is.EqualTo(PaymentMapStateEnum.Rejected));
+        }
+
+        [Test]
+        public void SendForPaymentConsumesTheInvoicesLessTheirCreditNotesAndGivesTheDifferenceBackToTheBalance()
+        {
+            long contractId = ++contractIds;
+            var balance = new GuarantingBalance { BuyerGuarantingContractId = contractId, ReservedPlafondAmount = 500m };
+            GuarantingBalance.Repository.Insert(balance);
+            FinancialDocument invoice = Document(FinancialDocumentTypeEnum.Invoice, 100m, contractId);
+            FinancialDocument creditNote = Document(FinancialDocumentTypeEnum.CreditNote, 30m, contractId);
+            PaymentMap map = Map(invoice, creditNote);
+
+            using (var client = new ContractsServiceClient())
+                client.PaymentMapSendForPayment(new PaymentMapSendForPaymentRequestMessage(Info) { PaymentMapIds = Ids(map) });
+
+            FinancialDocument storedInvoice = FinancialDocument.Repository.GetById(invoice.Id);
+            Assert.That(StoredState(map), Is.EqualTo(PaymentMapStateEnum.SentToSeo));
+            Assert.That(storedInvoice.Amount, Is.EqualTo(70m));
+            Assert.That(storedInvoice.State, Is.EqualTo(FinancialDocumentStateEnum.Consumed));
+            Assert.That(FinancialDocument.Repository.GetById(creditNote.Id).State, Is.EqualTo(FinancialDocumentStateEnum.Consumed));
+            Assert.That(GuarantingBalance.Repository.GetById(balance.Id).ReservedPlafondAmount, Is.EqualTo(470m));
+        }
+
+        [Test]
+        public void ApplyCreditNotesAnswersSuccessAndSavesNothing()
+        {
+            long contractId = ++contractIds;
+            FinancialDocument invoice = Document(FinancialDocumentTypeEnum.Invoice, 100m, contractId);
+            PaymentMap map = Map(invoice, Document(FinancialDocumentTypeEnum.CreditNote, 40m, contractId));
+
+            ApplyCreditNotesResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.ApplyCreditNotes(new ApplyCreditNotesRequestMessage(Info) { PaymentMapId = map.Id });
+
+            Assert.That(response.Success, Is.True);
+            Assert.That(response.ErrorMessage, Is.Null);
+            Assert.That(FinancialDocument.Repository.GetById(invoice.Id).Amount, Is.EqualTo(100m));
+        }
+
+        [Test]
+        public void ApplyCreditNotesAnswersTheErrorWhenTheCreditNotesExceedTheInvoices()
+        {
+            long contractId = ++contractIds;
+            PaymentMap map = Map(Document(FinancialDocumentTypeEnum.Invoice, 20m, contractId), Document(FinancialDocumentTypeEnum.CreditNote, 50m, contractId));
+
+            ApplyCreditNotesResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.ApplyCreditNotes(new ApplyCreditNotesRequestMessage(Info) { PaymentMapId = map.Id });
+
+            Assert.That(response.Success, Is.False);
+            Assert.That(response.ErrorMessage, Does.Contain("exceed its invoices"));
+        }
+
+        [Test]
+        public void SendForPaymentOfAMapThatDoesNotExistFailsAndChangesNoMap()
+        {
+            PaymentMap map = Map();
+            using (var client = new ContractsServiceClient())
+                Assert.Throws<FaultException<ExceptionDetail>>(() =>
+                    client.PaymentMapSendForPayment(new PaymentMapSendForPaymentRequestMessage(Info) { PaymentMapIds = new EntityIdListDataRecord(new[] { map.Id, long.MaxValue }) }));
+            Assert.That(StoredState(map), Is.EqualTo(PaymentMapStateEnum.Created));
+        }
+    }
+}
