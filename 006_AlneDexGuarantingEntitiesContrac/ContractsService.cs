@@ -85,5 +85,59 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
             }
             return response;
         }
+
+        public virtual BuyerGuarantingContractActivateResponseMessage BuyerGuarantingContractActivate(BuyerGuarantingContractActivateRequestMessage request)
+        {
+            return Execute(request, BuyerGuarantingContractActivateImplementation);
+        }
+
+        protected virtual BuyerGuarantingContractActivateResponseMessage BuyerGuarantingContractActivateImplementation(BuyerGuarantingContractActivateRequestMessage request)
+        {
+            BuyerGuarantingContractActivateResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new BuyerGuarantingContractActivateBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new BuyerGuarantingContractActivateBusinessTransactionInput { BuyerGuarantingContractIds = request.BuyerGuarantingContractIds };
+                transaction.Execute();
+                response = new BuyerGuarantingContractActivateResponseMessage();
+            }
+            return response;
+        }
+
+        public virtual BuyerGuarantingContractCloseResponseMessage BuyerGuarantingContractClose(BuyerGuarantingContractCloseRequestMessage request)
+        {
+            return Execute(request, BuyerGuarantingContractCloseImplementation);
+        }
+
+        protected virtual BuyerGuarantingContractCloseResponseMessage BuyerGuarantingContractCloseImplementation(BuyerGuarantingContractCloseRequestMessage request)
+        {
+            BuyerGuarantingContractCloseResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new BuyerGuarantingContractCloseBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new BuyerGuarantingContractCloseBusinessTransactionInput { BuyerGuarantingContractIds = request.BuyerGuarantingContractIds };
+                transaction.Execute();
+                response = new BuyerGuarantingContractCloseResponseMessage();
+            }
+            return response;
+        }
+
+        public virtual BuyerGuarantingContractDeactivateResponseMessage BuyerGuarantingContractDeactivate(BuyerGuarantingContractDeactivateRequestMessage request)
+        {
+            return Execute(request, BuyerGuarantingContractDeactivateImplementation);
+        }
+
+        protected virtual BuyerGuarantingContractDeactivateResponseMessage BuyerGuarantingContractDeactivateImplementation(BuyerGuarantingContractDeactivateRequestMessage request)
+        {
+            BuyerGuarantingContractDeactivateResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new BuyerGuarantingContractDeactivateBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new BuyerGuarantingContractDeactivateBusinessTransactionInput { BuyerGuarantingContractIds = request.BuyerGuarantingContractIds };
+                transaction.Execute();
+                response = new BuyerGuarantingContractDeactivateResponseMessage();
+            }
+            return response;
+        }
     }
 }

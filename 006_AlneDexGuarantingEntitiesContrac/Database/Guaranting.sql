@@ -1,6 +1,6 @@
 -- The guaranting data of the "Marketplace" database (PostgreSQL, database alnedex), written from the
 -- repositories that part 006's business transactions call (AlneDex/Entities/Marketplace/Guaranting):
--- payment maps, the financial documents they list, the balances of the buyers' guaranting contracts.
+-- payment maps, the financial documents they list, the buyers' guaranting contracts and their balances.
 -- Each procedure a repository names ("[dbo].[PaymentMapInsert]") is a function of the same name here
 -- (dbo.paymentmapinsert) whose parameters carry the names the repository gives them. Insert returns
 -- the new Id and VersionNumber, update the new VersionNumber; queries return whole rows. Safe to run again.
@@ -22,6 +22,12 @@ CREATE TABLE IF NOT EXISTS dbo.financialdocument (
     type integer NOT NULL,
     state integer NOT NULL,
     amount numeric(18, 2) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS dbo.buyerguarantingcontract (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    state integer NOT NULL
 );
 
 CREATE TABLE IF NOT EXISTS dbo.guarantingbalance (
@@ -115,4 +121,29 @@ $$;
 
 CREATE OR REPLACE FUNCTION dbo.guarantingbalancegetbybuyerguarantingcontract(buyerguarantingcontractid bigint) RETURNS SETOF dbo.guarantingbalance LANGUAGE sql AS $$
     SELECT * FROM dbo.guarantingbalance b WHERE b.buyerguarantingcontractid = $1;
+$$;
+
+-- Buyers' guaranting contracts.
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractinsert(state integer)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.buyerguarantingcontract (state) VALUES ($1) RETURNING buyerguarantingcontract.id, buyerguarantingcontract.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractupdate(id bigint, state integer)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.buyerguarantingcontract c SET state = $2, versionnumber = c.versionnumber + 1 WHERE c.id = $1 RETURNING c.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
+    DELETE FROM dbo.buyerguarantingcontract c WHERE c.id = $1 RETURNING c.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractgetbyid(id bigint) RETURNS SETOF dbo.buyerguarantingcontract LANGUAGE sql AS $$
+    SELECT * FROM dbo.buyerguarantingcontract c WHERE c.id = $1;
+$$;
+
+-- Every listed contract takes the state; an id that no contract has changes nothing.
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractbulkupdatestate(buyerguarantingcontractids bigint[], state integer)
+RETURNS SETOF dbo.buyerguarantingcontract LANGUAGE sql AS $$
+    UPDATE dbo.buyerguarantingcontract c SET state = $2, versionnumber = c.versionnumber + 1 WHERE c.id = ANY ($1) RETURNING c.*;
 $$;

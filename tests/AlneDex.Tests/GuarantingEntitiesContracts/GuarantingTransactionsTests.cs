@@ -12,7 +12,7 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
     using NUnit.Framework;
 
     // Part 006: its business transactions served by stubs/ServiceHost behind part 017's IContractsService,
-    // called through 017's ContractsServiceClient, on payment maps, documents and balances stored first
+    // called through 017's ContractsServiceClient, on payment maps, documents, contracts and balances stored first
     // through the guaranting repositories (database "Marketplace", 006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql).
     [TestFixture]
     public class GuarantingTransactionsTests : ServiceClientFixture
@@ -135,6 +135,16 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
                 Assert.Throws<FaultException<ExceptionDetail>>(() =>
                     client.PaymentMapSendForPayment(new PaymentMapSendForPaymentRequestMessage(Info) { PaymentMapIds = new EntityIdListDataRecord(new[] { map.Id, long.MaxValue }) }));
             Assert.That(StoredState(map), Is.EqualTo(PaymentMapStateEnum.Created));
+        }
+
+        [Test]
+        public void CloseClosesTheListedBuyerGuarantingContracts()
+        {
+            var contract = new BuyerGuarantingContract { State = GuarantingContractStateEnum.Active };
+            BuyerGuarantingContract.Repository.Insert(contract);
+            using (var client = new ContractsServiceClient())
+                client.BuyerGuarantingContractClose(new BuyerGuarantingContractCloseRequestMessage(Info) { BuyerGuarantingContractIds = new EntityIdListDataRecord(new[] { contract.Id }) });
+            Assert.That(BuyerGuarantingContract.Repository.GetById(contract.Id).State, Is.EqualTo(GuarantingContractStateEnum.Closed));
         }
     }
 }

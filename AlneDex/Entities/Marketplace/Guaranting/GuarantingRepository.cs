@@ -7,6 +7,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
     using System.Collections.Generic;
     using System.Data;
     using System.Data.Common;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
 
     public abstract class GuarantingRepository<T> : EntityRepository<T> where T : BaseEntity, new()
@@ -93,6 +94,15 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         protected override string GetCUDProcedureName()
         {
             return "[dbo].[" + ProcedurePrefix + "BulkCUD]";
+        }
+
+        /// <summary>Puts every listed entity in the state at once ("[dbo].[<Entity>BulkUpdateState]"); returns those it changed (an id no entity has changes nothing).</summary>
+        protected EntityList<T> BulkUpdateState(string idsName, EntityIdListDataRecord ids, object state)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter(idsName, DbType.Object, GetDbValue(ids));
+            parameters.AddInParameter("State", DbType.Int32, GetDbValue(state));
+            return GetCustomList(parameters, "[dbo].[" + ProcedurePrefix + "BulkUpdateState]", false, false);
         }
 
         public override T GetById(long Id)

@@ -20,10 +20,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         /// <summary>Puts every listed map in the given state at once; returns the maps it changed (an id no map has changes nothing).</summary>
         public EntityList<PaymentMap> PaymentMapBulkUpdateState(PaymentMapBulkUpdateStateQueryParameters args)
         {
-            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
-            parameters.AddInParameter("PaymentMapIds", DbType.Object, GetDbValue(args.PaymentMapIds));
-            parameters.AddInParameter("State", DbType.Int32, GetDbValue(args.State));
-            return GetCustomList(parameters, "[dbo].[PaymentMapBulkUpdateState]", false, false);
+            return BulkUpdateState("PaymentMapIds", args.PaymentMapIds, args.State);
         }
     }
 }
