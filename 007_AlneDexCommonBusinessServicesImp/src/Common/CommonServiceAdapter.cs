@@ -1383,7 +1383,7 @@ public static ReportParameterCUDListDataContract Transform(Fenlalio.CommonLibrar
 {
     // Outgoing CUD lists are always built with the update-attribute-group mapping, so every item
     // carries VersionNumber regardless of whether it is new.
-    return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+    return TransformEntityListToCUDDataContractList<ReportParameterCUDListDataContract, ReportParameterCreateDataContract, ReportParameterUpdateDataContract, ReportParameter>(list, TransformToUpdateAttributeGroup);
 }
 
 public static Fenlalio.CommonLibrary.Entities.EntityList<TranslatorKeyValue> Transform(TranslatorKeyValueCUDListDataContract dc)
@@ -1393,7 +1393,7 @@ public static Fenlalio.CommonLibrary.Entities.EntityList<TranslatorKeyValue> Tra
 
 public static TranslatorKeyValueCUDListDataContract Transform(Fenlalio.CommonLibrary.Entities.EntityList<TranslatorKeyValue> list)
 {
-    return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+    return TransformEntityListToCUDDataContractList<TranslatorKeyValueCUDListDataContract, TranslatorKeyValueCreateDataContract, TranslatorKeyValueUpdateDataContract, TranslatorKeyValue>(list, TransformToUpdateAttributeGroup);
 }
 
 public static Fenlalio.CommonLibrary.Entities.EntityList<Serie> Transform(SerieCUDListDataContract dc)
@@ -1403,7 +1403,7 @@ public static Fenlalio.CommonLibrary.Entities.EntityList<Serie> Transform(SerieC
 
 public static SerieCUDListDataContract Transform(Fenlalio.CommonLibrary.Entities.EntityList<Serie> list)
 {
-    return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+    return TransformEntityListToCUDDataContractList<SerieCUDListDataContract, SerieCreateDataContract, SerieUpdateDataContract, Serie>(list, TransformToUpdateAttributeGroup);
 }
 
 /// <summary>

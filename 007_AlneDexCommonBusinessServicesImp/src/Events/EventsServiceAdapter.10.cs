@@ -15,7 +15,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// services. Every single-item method returns null for null input, and every list overload
     /// delegates to the base class helpers with the matching single-item method.
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
     	/// <summary>
     	/// Builds the update contract for a subscription market item, including audit fields and

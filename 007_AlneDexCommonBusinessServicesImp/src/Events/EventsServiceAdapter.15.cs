@@ -307,7 +307,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
             btInput.DocumentReference = dc.DocumentReference;
             // DocumentType is converted by the adapter of another service library, so its mapping
             // rules live there; this line only forwards the request value to it.
-            btInput.DocumentType = Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver.VortalreceiverServiceAdapter.Transform(dc.DocumentType);
+            btInput.DocumentType = Fenlalio.CommonLibrary.Services.Implementation.Fenlalioreceiver.FenlalioreceiverServiceAdapter.Transform(dc.DocumentType);
             btInput.PDFFileId = dc.PDFFileId;
         }
 

@@ -163,7 +163,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
 			// throws NullReferenceException.
 			var btOutputGen = (global::AlneDex.CommonBusiness.Entities.Events.BusinessTransactions.ProcessPDFReceiptEventBusinessTransactionOuputGenerated)btOutput;
 			
-			((Gen::ProcessPDFReceiptEventResponseMessageGenerated)dc).Receipt = Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver.VortalreceiverServiceAdapter.Transform(btOutputGen.Receipt);
+			((Gen::ProcessPDFReceiptEventResponseMessageGenerated)dc).Receipt = Fenlalio.CommonLibrary.Services.Implementation.Fenlalioreceiver.FenlalioreceiverServiceAdapter.Transform(btOutputGen.Receipt);
 			
 						
 		}

@@ -33,7 +33,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
                 pResult = new EmailTemplateIndexedSearchQueryResultSet();
                 // If the contract exposes Id as a nullable value, this explicit cast throws when
                 // Id is empty. A contract without an Id cannot be converted.
-                pResult.Id = (System.Guid)dc.Id;
+                pResult.Id = (System.Int64)dc.Id;
                 pResult.Name = (System.String)dc.Name;
                 pResult.Description = (System.String)dc.Description;
                 // If CreateDate is nullable on the contract, a missing value makes this cast throw
@@ -145,7 +145,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
                 pResult = new EmailTemplateGetHtmlCodeByIdQueryResultSet();
                 // If the contract exposes Id as a nullable value, this explicit cast throws when
                 // Id is empty.
-                pResult.Id = (System.Guid)dc.Id;
+                pResult.Id = (System.Int64)dc.Id;
                 // Unlike the other fields, this one is assigned without a cast, so the two
                 // LanguageCode types must already be assignment-compatible.
                 pResult.LanguageCode = dc.LanguageCode;
@@ -225,7 +225,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
                 pResult = new EventSubscriptionIndexedSearchQueryResultSet();
                 // If the contract exposes Id as a nullable value, this explicit cast throws when
                 // Id is empty.
-                pResult.Id = (System.Guid)dc.Id;
+                pResult.Id = (System.Int64)dc.Id;
                 pResult.Name = (System.String)dc.Name;
                 pResult.Description = (System.String)dc.Description;
                 pResult.Event = (System.String)dc.Event;
@@ -341,7 +341,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
                 pResult = new EmailContentGetHtmlCodeByIdQueryResultSet();
                 // If the contract exposes Id as a nullable value, this explicit cast throws when
                 // Id is empty.
-                pResult.Id = (System.Guid)dc.Id;
+                pResult.Id = (System.Int64)dc.Id;
                 pResult.BodyHTMLCode = (System.String)dc.BodyHTMLCode;
                 pResult.TitleHTMLCode = (System.String)dc.TitleHTMLCode;
             }

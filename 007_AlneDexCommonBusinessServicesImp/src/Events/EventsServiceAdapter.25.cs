@@ -15,7 +15,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// each overload returns null for null input, so callers never get an empty object for a
     /// missing request.
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
         public static GetEventCatalogByTextQueryParameters Transform(GetEventCatalogByTextQueryParametersDataContract dc)
         {

@@ -15,7 +15,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// overloads named in the delegates are resolved by overload, so each record needs both of them
     /// somewhere in this class.
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
         #region EmailTemplate
 

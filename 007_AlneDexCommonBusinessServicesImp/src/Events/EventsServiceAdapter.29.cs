@@ -12,7 +12,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// gets required, optional and list overloads. Any member that is not mapped raises
     /// NotSupportedException.
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
         // BusinessEventState BusinessEventStateEnum to BusinessEventStateDataContract conversion
         

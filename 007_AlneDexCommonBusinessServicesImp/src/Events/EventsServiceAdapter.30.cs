@@ -11,7 +11,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// may number their members differently. Any value without a mapping throws
     /// NotSupportedException rather than falling back to a default.
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
 /// <summary>
 /// This overload converts an inbound sort order. Every contract member needs its own branch here. A

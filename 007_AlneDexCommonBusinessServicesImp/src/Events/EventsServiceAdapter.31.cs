@@ -12,7 +12,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// stay correct even if their numeric values differ. Any value that is not listed throws
     /// NotSupportedException rather than passing an unmapped number across the service boundary.
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Business-to-contract conversion for the indexed community search order. When a member is

@@ -19,7 +19,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
 	/// member. A member added to either side needs a branch in each of the four methods for that
 	/// enum, or it will throw at run time.
 	/// </summary>
-	public class EventsServiceAdapter: ServiceAdapterBase
+	public partial class EventsServiceAdapter: ServiceAdapterBase
 	{
 		#region Enumeration Transformation
 		/// <summary>

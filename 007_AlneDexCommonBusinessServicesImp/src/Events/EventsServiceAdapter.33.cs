@@ -12,7 +12,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// to data contract classes used by service contracts.
     /// 
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps a service-side task relation to its business value name by name, not by number. The

@@ -16,7 +16,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// enums sharing underlying numbers. Overloads differ only by parameter type, so the compiler
     /// picks the direction and the single, nullable or list form from the argument.
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
         #region GetEventsByBoxAddressOrderParam
         /// <summary>

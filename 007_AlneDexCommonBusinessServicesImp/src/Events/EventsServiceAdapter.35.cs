@@ -10,7 +10,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
 	/// differ without breaking anything here. A member added to either side must get a line in
 	/// every overload of its family, or those overloads throw for it.
 	/// </summary>
-	public class EventsServiceAdapter : ServiceAdapterBase
+	public partial class EventsServiceAdapter : ServiceAdapterBase
     {
         public static AlneDex.CommonBusiness.Services.Contracts.Events.EmailContentIndexedSearchOrderParamDataContract? Transform(AlneDex.CommonBusiness.Entities.Events.EmailContentIndexedSearchOrderParamEnum? enumValue)
         {

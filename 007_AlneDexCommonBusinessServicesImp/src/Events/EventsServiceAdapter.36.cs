@@ -16,7 +16,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// service-interface enums and the business-layer enums. Each value is matched by name, so the
     /// two enums may number their members differently without breaking the mapping.
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
         #region EventSubscriptionIndexedSearchOrderParamDataContract
 

@@ -13,7 +13,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// <summary>
     /// Class responsible for transforming the entity objects in data contract ones and vice-versa
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
 
         /// <summary>

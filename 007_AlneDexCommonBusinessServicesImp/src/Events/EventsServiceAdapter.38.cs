@@ -8,7 +8,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
 	/// nullable methods in both directions. Without it, that value throws at run time instead of
 	/// failing to compile.
 	/// </summary>
-	public class EventsServiceAdapter : ServiceAdapterBase
+	public partial class EventsServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Maps a nullable buyer state to its contract value. Null stays null. A non-null value

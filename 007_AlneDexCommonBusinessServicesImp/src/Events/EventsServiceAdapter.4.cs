@@ -13,7 +13,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
     // Entity: DateEventConfiguration
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
         // DataContract: DateEventConfiguration <- Entity: DateEventConfiguration
         public static DateEventConfigurationDataContract Transform(DateEventConfiguration ent)

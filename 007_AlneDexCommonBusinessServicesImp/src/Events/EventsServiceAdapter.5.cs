@@ -15,7 +15,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
     /// and platform entities. Every single-item overload returns null for null input, so callers
     /// must handle a null result.
     /// </summary>
-    public class EventsServiceAdapter : ServiceAdapterBase
+    public partial class EventsServiceAdapter : ServiceAdapterBase
     {
 
         /// <summary>

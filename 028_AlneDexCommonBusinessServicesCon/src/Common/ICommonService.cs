@@ -52,5 +52,6 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Common
         
         [EnumMemberAttribute()]
         EXCEL,
+        [EnumMemberAttribute()] PDF_Documents_PDF_,
     }
 }

@@ -74,6 +74,26 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		VersionDateDESC = 9,
+		[EnumMember] Active,
+		[EnumMember] Code,
+		[EnumMember] DO_NOT_DELETE_ASC,
+		[EnumMember] DO_NOT_DELETE_DESC,
+		[EnumMember] EventClassName,
+		[EnumMember] ID_ASC,
+		[EnumMember] ID_DESC,
+		[EnumMember] LANGUAGE_ASC,
+		[EnumMember] LANGUAGE_DESC,
+		[EnumMember] Language,
+		[EnumMember] LastUpdated,
+		[EnumMember] Name,
+		[EnumMember] Recipients,
+		[EnumMember] Subject,
+		[EnumMember] SubscriptionCount,
+		[EnumMember] TYPE_ASC,
+		[EnumMember] TYPE_DESC,
+		[EnumMember] TestRecipients,
+		NAME_ASC = NameASC,
+		NAME_DESC = NameDESC,
 	}
 
 	/// <summary>
@@ -92,6 +112,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		Company = 1,
+		[EnumMember] Incoming,
+		[EnumMember] Outgoing,
 	}
 
 	/// <summary>
@@ -115,6 +137,9 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		Administrators = 2,
+		[EnumMember] CATALOG_ART_PACKAGE,
+		[EnumMember] IVENT_CATALOG,
+		[EnumMember] PLATFORM,
 	}
 
 	/// <summary>
@@ -143,6 +168,9 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		Boolean = 3,
+		[EnumMember] ComboBox,
+		[EnumMember] DateTime,
+		[EnumMember] RadioButton,
 	}
 
 	/// <summary>
@@ -161,6 +189,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		Explicit = 1,
+		[EnumMember] TECHNICAL,
+		[EnumMember] USER_CONFIGURABLE,
 	}
 
 	/// <summary>
@@ -184,6 +214,9 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		Supplier = 2,
+		[EnumMember] PLATFORM,
+		[EnumMember] SUPPLIER_LIST,
+		SUPPLIER = Supplier,
 	}
 
 	/// <summary>
@@ -202,6 +235,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		Literal = 1,
+		[EnumMember] AttachmentProperty,
+		[EnumMember] UserProfileProperty,
 	}
 
 	/// <summary>
@@ -215,6 +250,7 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		Receipt = 0,
+		[EnumMember] None,
 	}
 
 	/// <summary>
@@ -293,6 +329,34 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		VersionDateDESC = 13,
+		[EnumMember] CreateDate,
+		[EnumMember] CreateDateAsc,
+		[EnumMember] CreateDateDesc,
+		[EnumMember] EverConcatenatedTotalDocumentNumber,
+		[EnumMember] EverConcatenatedTotalDocumentNumberDescending,
+		[EnumMember] EvertConcatenatedData,
+		[EnumMember] EvertConcatenatedDataDescending,
+		[EnumMember] IsRecurrent,
+		[EnumMember] IsRecurrentAsc,
+		[EnumMember] IsRecurrentDesc,
+		[EnumMember] None,
+		[EnumMember] PickPocket,
+		[EnumMember] PickPocketDescending,
+		[EnumMember] Priority,
+		[EnumMember] PriorityAsc,
+		[EnumMember] PriorityDesc,
+		[EnumMember] Relevance,
+		[EnumMember] RelevanceDesc,
+		[EnumMember] StartDateTime,
+		[EnumMember] StartDateTimeAsc,
+		[EnumMember] StartDateTimeDesc,
+		[EnumMember] SubscriptionLaunchDate,
+		[EnumMember] SubscriptionLaunchDateDescending,
+		[EnumMember] SubscriptionName,
+		[EnumMember] SubscriptionNameDescending,
+		[EnumMember] SubscriptionNotificationDate,
+		[EnumMember] SubscriptionNotificationDateDescending,
+		[EnumMember] SubscriptionState,
 	}
 
 	/// <summary>
@@ -371,6 +435,34 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		VersionDateDESC = 13,
+		[EnumMember] AttachmentId,
+		[EnumMember] CommitedDateAscending,
+		[EnumMember] CommitedDateDescending,
+		[EnumMember] CreationDate,
+		[EnumMember] CreationDateAscending,
+		[EnumMember] CreationDateDescending,
+		[EnumMember] DateOfSuccessfulLastRun,
+		[EnumMember] DebugModeActive,
+		[EnumMember] DebugModeRecipients,
+		[EnumMember] EmailTemplateId,
+		[EnumMember] EventClassName,
+		[EnumMember] FromDate,
+		[EnumMember] IsArchived,
+		[EnumMember] LastUpdated,
+		[EnumMember] ModifiedDateAscending,
+		[EnumMember] ModifiedDateDescending,
+		[EnumMember] NumberOfUsesAscending,
+		[EnumMember] NumberOfUsesDescending,
+		[EnumMember] Recurrence,
+		[EnumMember] SearchRelevanceAscending,
+		[EnumMember] SearchRelevanceDescending,
+		[EnumMember] Status,
+		[EnumMember] Subscription,
+		[EnumMember] ToDate,
+		EndDateAscending = EndDateASC,
+		EndDateDescending = EndDateDESC,
+		StartDateAscending = BeginDateASC,
+		StartDateDescending = BeginDateDESC,
 	}
 
 	/// <summary>
@@ -399,6 +491,10 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		HomeAlert = 4,
+		[EnumMember] Type1,
+		[EnumMember] Type2,
+		[EnumMember] Type3,
+		[EnumMember] Type4,
 	}
 
 	/// <summary>
@@ -477,6 +573,34 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		VersionDateDESC = 13,
+		[EnumMember] CreatedBy,
+		[EnumMember] DateCreated,
+		[EnumMember] DateModified,
+		[EnumMember] Description,
+		[EnumMember] Event,
+		[EnumMember] EventMessage,
+		[EnumMember] EverConcatenatedTotalDocumentNumber,
+		[EnumMember] EverConcatenatedTotalDocumentNumberDescending,
+		[EnumMember] EvertConcatenatedData,
+		[EnumMember] EvertConcatenatedDataDescending,
+		[EnumMember] LastModifiedReminderTime,
+		[EnumMember] ModifiedBy,
+		[EnumMember] Name,
+		[EnumMember] NextReminderSendTime,
+		[EnumMember] NextReminderTime,
+		[EnumMember] None,
+		[EnumMember] Notes,
+		[EnumMember] PickPocket,
+		[EnumMember] PickPocketDescending,
+		[EnumMember] ReminderPeriod,
+		[EnumMember] SubscriptionLaunchDate,
+		[EnumMember] SubscriptionLaunchDateDescending,
+		[EnumMember] SubscriptionName,
+		[EnumMember] SubscriptionNameDescending,
+		[EnumMember] SubscriptionNotificationDate,
+		[EnumMember] SubscriptionNotificationDateDescending,
+		[EnumMember] SubscriptionState,
+		[EnumMember] User,
 	}
 
 	/// <summary>
@@ -505,6 +629,10 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		VersionDateDESC = 3,
+		[EnumMember] CreationTimestamp,
+		[EnumMember] DefaultRanking,
+		[EnumMember] LastModificationTimestamp,
+		[EnumMember] MarketCount,
 	}
 
 	/// <summary>
@@ -583,6 +711,33 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		EventTypeNameTranslatorKeyDESC = 13,
+		[EnumMember] CreationDateAsc,
+		[EnumMember] CreationDateDesc,
+		[EnumMember] DispatchDateAsc,
+		[EnumMember] DispatchDateDesc,
+		[EnumMember] EventDateAsc,
+		[EnumMember] EventDateDesc,
+		[EnumMember] EventGuid,
+		[EnumMember] EventType,
+		[EnumMember] EventTypeDescending,
+		[EnumMember] EventTypeValue,
+		[EnumMember] ExternalRelatedEvent,
+		[EnumMember] InternalRelatedEvent,
+		[EnumMember] Location,
+		[EnumMember] MinTime,
+		[EnumMember] MinTimeDescending,
+		[EnumMember] None,
+		[EnumMember] OrganizerAddress,
+		[EnumMember] OrganizerAddressDescending,
+		[EnumMember] OrganizerName,
+		[EnumMember] OrganizerNameDescending,
+		[EnumMember] OrganizerState,
+		[EnumMember] OrganizerStateDescending,
+		[EnumMember] ReferenceId,
+		[EnumMember] ReferenceIdDescending,
+		[EnumMember] Source,
+		[EnumMember] Subject,
+		[EnumMember] Tracking,
 	}
 
 	/// <summary>
@@ -611,6 +766,10 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		UniqueIdentifierDESC = 3,
+		[EnumMember] CreateDateAsc,
+		[EnumMember] CreateDateDesc,
+		[EnumMember] StartDateTimeAsc,
+		[EnumMember] StartDateTimeDesc,
 	}
 
 	/// <summary>
@@ -682,6 +841,15 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		TwoWeekBefore = 8,
+		[EnumMember] Bimonthly,
+		[EnumMember] Daily,
+		[EnumMember] HalfYearly,
+		[EnumMember] Monthly,
+		[EnumMember] Off,
+		[EnumMember] Once,
+		[EnumMember] Quarterly,
+		[EnumMember] TwiceAMonth,
+		[EnumMember] Weekly,
 	}
 
 	/// <summary>
@@ -705,6 +873,7 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		Low = 2,
+		Medium = Normal,
 	}
 
 	/// <summary>
@@ -758,6 +927,15 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		Solution = 8,
+		[EnumMember] Conversation,
+		[EnumMember] Event,
+		[EnumMember] EventArticle,
+		[EnumMember] EventId,
+		[EnumMember] Invitation,
+		[EnumMember] Letter,
+		[EnumMember] Other,
+		[EnumMember] Registration,
+		[EnumMember] Task,
 	}
 
 	/// <summary>
@@ -786,6 +964,10 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		Other = 3,
+		[EnumMember] ASSIGNMENT,
+		[EnumMember] FOLLOW_UP,
+		[EnumMember] GROUP_ASSIGNMENT,
+		[EnumMember] WATCH_DOG,
 	}
 
 	/// <summary>
@@ -809,6 +991,9 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		/// </summary>
 		[EnumMember]
 		AfterOccurs = 2,
+		AFTER_TRIGGERED = AfterOccurs,
+		BEFORE_TRIGGERED = BeforeOccurs,
+		ON_TRIGGERED = WhenOccurs,
 	}
 
 	#endregion

@@ -15,6 +15,10 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 
         [EnumMemberAttribute()]
         Finished,
+        [EnumMemberAttribute()] INITIAL,
+        [EnumMemberAttribute()] NotPublished,
+        [EnumMemberAttribute()] Published,
+        [EnumMemberAttribute()] TRIGGERED,
     }
 
     /// <summary>
@@ -87,6 +91,48 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 
         [EnumMemberAttribute()]
         Canceled,
+        [EnumMemberAttribute()] ACCEPTED,
+        [EnumMemberAttribute()] Assigned,
+        [EnumMemberAttribute()] BillTransferred,
+        [EnumMemberAttribute()] Closed,
+        [EnumMemberAttribute()] Completed,
+        [EnumMemberAttribute()] ConfidentialParticipation,
+        [EnumMemberAttribute()] DA_VERIFICATION_ACCEPTED,
+        [EnumMemberAttribute()] DA_VERIFICATION_PENDING,
+        [EnumMemberAttribute()] DA_VERIFICATION_REJECTED,
+        [EnumMemberAttribute()] EvaluationApproved,
+        [EnumMemberAttribute()] EvaluationNotApproved,
+        [EnumMemberAttribute()] INVITED,
+        [EnumMemberAttribute()] IncompleteParticipation,
+        [EnumMemberAttribute()] InvitationAccepted,
+        [EnumMemberAttribute()] InvitationDeclined,
+        [EnumMemberAttribute()] LEASE_REQUEST_APPROVAL_REFUSED,
+        [EnumMemberAttribute()] LEASE_REQUEST_APPROVED,
+        [EnumMemberAttribute()] LEASE_REQUEST_EXPIRED,
+        [EnumMemberAttribute()] LEFT,
+        [EnumMemberAttribute()] LESSEE_PAYMENT_MADE,
+        [EnumMemberAttribute()] LESSEE_PAYMENT_NOT_MADE,
+        [EnumMemberAttribute()] New,
+        [EnumMemberAttribute()] None,
+        [EnumMemberAttribute()] NotStarted,
+        [EnumMemberAttribute()] PENDING,
+        [EnumMemberAttribute()] PRE_APPROVAL_REFUSED,
+        [EnumMemberAttribute()] PRE_APPROVAL_REQUEST_EXPIRED,
+        [EnumMemberAttribute()] PRE_APPROVED,
+        [EnumMemberAttribute()] PaperParticipationNotAllowed,
+        [EnumMemberAttribute()] ParticipationNotAccepted,
+        [EnumMemberAttribute()] Progress,
+        [EnumMemberAttribute()] QuotationReceived,
+        [EnumMemberAttribute()] REJECTED,
+        [EnumMemberAttribute()] RequestForInformation,
+        [EnumMemberAttribute()] RequestForQuotation,
+        [EnumMemberAttribute()] Terminated,
+        [EnumMemberAttribute()] USER_SIGNED,
+        [EnumMemberAttribute()] USER_VERIFICATION_ACCEPTED,
+        [EnumMemberAttribute()] USER_VERIFICATION_PENDING,
+        [EnumMemberAttribute()] USER_VERIFICATION_REJECTED,
+        [EnumMemberAttribute()] USER_WAITING_INPUT,
+        [EnumMemberAttribute()] WaitingApproval,
     }
 
     /// <summary>
@@ -126,6 +172,26 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 
         [EnumMemberAttribute()]
         VersionDateDESC,
+        [EnumMemberAttribute()] CommitedDateAscending,
+        [EnumMemberAttribute()] CommitedDateDescending,
+        [EnumMemberAttribute()] EventDateAsc,
+        [EnumMemberAttribute()] EventDateDesc,
+        [EnumMemberAttribute()] EventGuid,
+        [EnumMemberAttribute()] EventType,
+        [EnumMemberAttribute()] EventTypeValue,
+        [EnumMemberAttribute()] Location,
+        [EnumMemberAttribute()] NumberOfTimesAutoSentAscending,
+        [EnumMemberAttribute()] NumberOfTimesAutoSentDescending,
+        [EnumMemberAttribute()] NumberOfTimesSentAscending,
+        [EnumMemberAttribute()] NumberOfTimesSentDescending,
+        [EnumMemberAttribute()] NumberOfUsesAscending,
+        [EnumMemberAttribute()] NumberOfUsesDescending,
+        [EnumMemberAttribute()] SearchRelevanceAscending,
+        [EnumMemberAttribute()] SearchRelevanceDescending,
+        [EnumMemberAttribute()] Source,
+        [EnumMemberAttribute()] Tracking,
+        CreationDateAsc = CreateDateASC,
+        CreationDateDesc = CreateDateDESC,
     }
 
     /// <summary>
@@ -165,6 +231,16 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 
         [EnumMemberAttribute()]
         VersionDateDESC,
+        [EnumMemberAttribute()] CommitedDateAscending,
+        [EnumMemberAttribute()] CommitedDateDescending,
+        [EnumMemberAttribute()] NumberOfTimesAutoSentAscending,
+        [EnumMemberAttribute()] NumberOfTimesAutoSentDescending,
+        [EnumMemberAttribute()] NumberOfTimesSentAscending,
+        [EnumMemberAttribute()] NumberOfTimesSentDescending,
+        [EnumMemberAttribute()] NumberOfUsesAscending,
+        [EnumMemberAttribute()] NumberOfUsesDescending,
+        [EnumMemberAttribute()] SearchRelevanceAscending,
+        [EnumMemberAttribute()] SearchRelevanceDescending,
     }
 
     /// <summary>
@@ -200,5 +276,14 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 
         [EnumMemberAttribute()]
         RelatedWithContract,
+        [EnumMemberAttribute()] BuyerEvent,
+        [EnumMemberAttribute()] Company,
+        [EnumMemberAttribute()] CompanyAuthenticatedUser,
+        [EnumMemberAttribute()] Criteria,
+        [EnumMemberAttribute()] CriteriaItem,
+        [EnumMemberAttribute()] CustomOffice,
+        [EnumMemberAttribute()] Event,
+        [EnumMemberAttribute()] Product,
+        [EnumMemberAttribute()] SellerEvent,
     }
 }

@@ -33,6 +33,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Timeline
 		/// </summary>
 		[EnumMember]
 		Year = 1,
+		[EnumMember] ByDay,
+		ByMonth = Month,
 	}
 
 	/// <summary>
@@ -56,6 +58,9 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Timeline
 		/// </summary>
 		[EnumMember]
 		OnMouseOver = 2,
+		[EnumMember] Add,
+		[EnumMember] Remove,
+		[EnumMember] Switch,
 	}
 
 	/// <summary>
@@ -74,6 +79,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Timeline
 		/// </summary>
 		[EnumMember]
 		External = 1,
+		[EnumMember] Javascript,
+		[EnumMember] Movie,
 	}
 
 	/// <summary>
@@ -102,6 +109,10 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Timeline
 		/// </summary>
 		[EnumMember]
 		FromOthers = 9,
+		[EnumMember] None,
+		[EnumMember] Payload,
+		[EnumMember] ProcessTimeline,
+		[EnumMember] Undefined,
 	}
 
 	#endregion

@@ -8,6 +8,12 @@ namespace Fenlalio.CommonLibrary.SOA
 
     public class ServiceAdapterBase
     {
+        /// <summary>As SOAAdapter.SetAuditFieldsInDataContract, for the adapters that call it unqualified.</summary>
+        protected static void SetAuditFieldsInDataContract(BaseEntity ent, EntityDataContract dc)
+        {
+            SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
+        }
+
         /// <summary>Each entity through the converter, in order; a null list gives null.</summary>
         public static CustomListDataContract<TDataContract> TransformEntityListToDataContractList<TDataContract, TEntity>(CustomList<TEntity> ents, Func<TEntity, TDataContract> transform)
         {
@@ -42,9 +48,25 @@ namespace Fenlalio.CommonLibrary.SOA
             return items;
         }
 
-        /// <summary>The new entities, then the existing ones, with the deleted ids as the list's removed ids; null gives null.</summary>
-        public static EntityList<TEntity> TransformCUDDataContractListToEntityList<TCUDList, TCreate, TUpdate, TEntity>(TCUDList dc, Func<TCreate, TEntity> create, Func<TUpdate, TEntity> update)
+        /// <summary>The new entities, then the existing ones (each list through its converter), with the deleted ids as the list's removed ids; null gives null.</summary>
+        public static EntityList<TEntity> TransformCUDDataContractListToEntityList<TCUDList, TCreate, TUpdate, TEntity>(TCUDList dc, Func<CustomListDataContract<TCreate>, EntityList<TEntity>> create, Func<CustomListDataContract<TUpdate>, EntityList<TEntity>> update)
             where TCUDList : CUDListDataContract<TCreate, TUpdate>
+            where TEntity : BaseEntity
+        {
+            if (dc == null)
+                return null;
+            var ents = new EntityList<TEntity>();
+            if (dc.NewEntities != null)
+                ents.AddRange(create(dc.NewEntities));
+            if (dc.ExistingEntities != null)
+                ents.AddRange(update(dc.ExistingEntities));
+            if (dc.DeletedEntities != null)
+                ents.RemovedIds.AddRange(dc.DeletedEntities);
+            return ents;
+        }
+
+        /// <summary>As above, an item at a time, for callers that leave the types to be inferred from the CUD list.</summary>
+        public static EntityList<TEntity> TransformCUDDataContractListToEntityList<TCreate, TUpdate, TEntity>(CUDListDataContract<TCreate, TUpdate> dc, Func<TCreate, TEntity> create, Func<TUpdate, TEntity> update)
             where TEntity : BaseEntity
         {
             if (dc == null)

@@ -1,0 +1,25 @@
+// Stand-in for the product's own code: the ExportReport business transaction: TODO
+namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
+{
+    using System;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    public class ExportReportBusinessTransaction : BusinessTransaction
+    {
+        public ExportReportBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("ExportReport", applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
+        public ExportReportBusinessTransactionInput Input { get; set; }
+
+        public ExportReportBusinessTransactionOuput Output { get; private set; }
+
+        protected override void ExecuteInternal()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

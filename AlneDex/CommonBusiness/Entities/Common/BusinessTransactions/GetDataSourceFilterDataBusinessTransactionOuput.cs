@@ -1,0 +1,16 @@
+// Stand-in for the product's own code: the output of the GetDataSourceFilterData business transaction, with the members of its GetDataSourceFilterDataResponseMessage.
+namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
+{
+    using System;
+    using Fenlalio.CommonLibrary.Entities.Batchinput;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Common;
+
+    [Serializable]
+    public class GetDataSourceFilterDataBusinessTransactionOuput : BusinessTransactionOutput
+    {
+        public CustomList<Parameter> FilterData { get; set; }
+    }
+}

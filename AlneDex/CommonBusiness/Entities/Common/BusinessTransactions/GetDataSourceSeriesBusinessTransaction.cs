@@ -1,0 +1,25 @@
+// Stand-in for the product's own code: the GetDataSourceSeries business transaction: TODO
+namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
+{
+    using System;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    public class GetDataSourceSeriesBusinessTransaction : BusinessTransaction
+    {
+        public GetDataSourceSeriesBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("GetDataSourceSeries", applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
+        public GetDataSourceSeriesBusinessTransactionInput Input { get; set; }
+
+        public GetDataSourceSeriesBusinessTransactionOuput Output { get; private set; }
+
+        protected override void ExecuteInternal()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

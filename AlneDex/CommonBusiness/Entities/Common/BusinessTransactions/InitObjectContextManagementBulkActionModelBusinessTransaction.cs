@@ -1,0 +1,25 @@
+// Stand-in for the product's own code: the InitObjectContextManagementBulkActionModel business transaction: TODO
+namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
+{
+    using System;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    public class InitObjectContextManagementBulkActionModelBusinessTransaction : BusinessTransaction
+    {
+        public InitObjectContextManagementBulkActionModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("InitObjectContextManagementBulkActionModel", applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
+        public InitObjectContextManagementBulkActionModelBusinessTransactionInput Input { get; set; }
+
+        public InitObjectContextManagementBulkActionModelBusinessTransactionOuput Output { get; private set; }
+
+        protected override void ExecuteInternal()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

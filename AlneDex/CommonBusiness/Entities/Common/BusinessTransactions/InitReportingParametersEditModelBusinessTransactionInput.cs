@@ -1,0 +1,20 @@
+// Stand-in for the product's own code: the input of the InitReportingParametersEditModel business transaction, with the members of its InitReportingParametersEditModelRequestMessage.
+namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
+{
+    using System;
+    using Fenlalio.CommonLibrary.Entities.Batchinput;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Common;
+
+    [Serializable]
+    public class InitReportingParametersEditModelBusinessTransactionInput
+    {
+        public string ReportPath { get; set; }
+
+        public string ReportLabel { get; set; }
+
+        public string ControllerInitActionName { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the CUDDateEventConfiguration business transaction: TODO
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    public class CUDDateEventConfigurationBusinessTransaction : BusinessTransaction
+    {
+        public CUDDateEventConfigurationBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("CUDDateEventConfiguration", applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
+        public CUDDateEventConfigurationBusinessTransactionInput Input { get; set; }
+
+        public CUDDateEventConfigurationBusinessTransactionOuput Output { get; private set; }
+
+        protected override void ExecuteInternal()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Stand-in for the product's own code: the input of the CUDEmailTemplate business transaction, with the members of its CUDEmailTemplateRequestMessage.
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Batchinput;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Communications;
+    using Fenlalio.CommonLibrary.Entities.Events;
+    using Fenlalio.CommonLibrary.Entities.Fenlalioreceiver;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
+
+    [Serializable]
+    public class CUDEmailTemplateBusinessTransactionInput
+    {
+        public CustomList<EmailTemplate> EntitiesToCreate { get; set; }
+
+        public CustomList<EmailTemplate> EntitiesToUpdate { get; set; }
+
+        public CustomList<long> EntitiesToDelete { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the EmailContentGetById business transaction: TODO
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    public class EmailContentGetByIdBusinessTransaction : BusinessTransaction
+    {
+        public EmailContentGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("EmailContentGetById", applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
+        public EmailContentGetByIdBusinessTransactionInput Input { get; set; }
+
+        public EmailContentGetByIdBusinessTransactionOuput Output { get; private set; }
+
+        protected override void ExecuteInternal()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

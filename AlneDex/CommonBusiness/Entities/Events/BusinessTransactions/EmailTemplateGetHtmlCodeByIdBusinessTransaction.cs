@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the EmailTemplateGetHtmlCodeById business transaction: TODO
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    public class EmailTemplateGetHtmlCodeByIdBusinessTransaction : BusinessTransaction
+    {
+        public EmailTemplateGetHtmlCodeByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("EmailTemplateGetHtmlCodeById", applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
+        public EmailTemplateGetHtmlCodeByIdBusinessTransactionInput Input { get; set; }
+
+        public EmailTemplateGetHtmlCodeByIdBusinessTransactionOuput Output { get; private set; }
+
+        protected override void ExecuteInternal()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the FindItemByDateEventConfigurationParameters business transaction: TODO
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    public class FindItemByDateEventConfigurationParametersBusinessTransaction : BusinessTransaction
+    {
+        public FindItemByDateEventConfigurationParametersBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("FindItemByDateEventConfigurationParameters", applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
+        public FindItemByDateEventConfigurationParametersBusinessTransactionInput Input { get; set; }
+
+        public FindItemByDateEventConfigurationParametersBusinessTransactionOuput Output { get; private set; }
+
+        protected override void ExecuteInternal()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

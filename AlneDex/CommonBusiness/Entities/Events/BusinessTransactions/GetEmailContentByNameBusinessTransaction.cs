@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the GetEmailContentByName business transaction: TODO
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    public class GetEmailContentByNameBusinessTransaction : BusinessTransaction
+    {
+        public GetEmailContentByNameBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("GetEmailContentByName", applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
+        public GetEmailContentByNameBusinessTransactionInput Input { get; set; }
+
+        public GetEmailContentByNameBusinessTransactionOuput Output { get; private set; }
+
+        protected override void ExecuteInternal()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for the product's own code: the generated base of the input of the InitDateEventConfigurationEditModel business transaction, with the members of its InitDateEventConfigurationEditModelRequestMessage.
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Batchinput;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Communications;
+    using Fenlalio.CommonLibrary.Entities.Events;
+    using Fenlalio.CommonLibrary.Entities.Fenlalioreceiver;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
+
+    [Serializable]
+    public abstract class InitDateEventConfigurationEditModelBusinessTransactionInputGenerated
+    {
+        public long? Id { get; set; }
+
+        public long? EventSubscriptionId { get; set; }
+
+        public string EventCatalog { get; set; }
+
+        public string ParentModelKey { get; set; }
+
+        public string ControllerInitActionName { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the InitEventSubscriptionDetailModel business transaction: TODO
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    public class InitEventSubscriptionDetailModelBusinessTransaction : BusinessTransaction
+    {
+        public InitEventSubscriptionDetailModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("InitEventSubscriptionDetailModel", applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
+        public InitEventSubscriptionDetailModelBusinessTransactionInput Input { get; set; }
+
+        public InitEventSubscriptionDetailModelBusinessTransactionOuput Output { get; private set; }
+
+        protected override void ExecuteInternal()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

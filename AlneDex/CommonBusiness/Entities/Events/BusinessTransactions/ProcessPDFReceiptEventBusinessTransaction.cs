@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the ProcessPDFReceiptEvent business transaction: TODO
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    public class ProcessPDFReceiptEventBusinessTransaction : BusinessTransaction
+    {
+        public ProcessPDFReceiptEventBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("ProcessPDFReceiptEvent", applicationInfo, sessionInfo, processInfo, false)
+        {
+        }
+
+        public ProcessPDFReceiptEventBusinessTransactionInput Input { get; set; }
+
+        public ProcessPDFReceiptEventBusinessTransactionOuput Output { get; private set; }
+
+        protected override void ExecuteInternal()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

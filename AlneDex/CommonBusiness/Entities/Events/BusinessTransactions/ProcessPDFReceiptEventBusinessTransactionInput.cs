@@ -1,0 +1,39 @@
+// Stand-in for the product's own code: the input of the ProcessPDFReceiptEvent business transaction, with the members of its ProcessPDFReceiptEventRequestMessage.
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Batchinput;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Communications;
+    using Fenlalio.CommonLibrary.Entities.Events;
+    using Fenlalio.CommonLibrary.Entities.Fenlalioreceiver;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
+
+    [Serializable]
+    public class ProcessPDFReceiptEventBusinessTransactionInput
+    {
+        public string TSAEvent { get; set; }
+
+        public string Portal { get; set; }
+
+        public string Market { get; set; }
+
+        public string CatalogName { get; set; }
+
+        public string CompanyCode { get; set; }
+
+        public string ProcedureUniqueIdentifier { get; set; }
+
+        public string ProcedureReference { get; set; }
+
+        public string DocumentReference { get; set; }
+
+        public DocumentTypeEnum DocumentType { get; set; }
+
+        public string PDFFileId { get; set; }
+    }
+}

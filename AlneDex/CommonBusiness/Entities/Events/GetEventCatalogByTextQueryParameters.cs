@@ -1,0 +1,28 @@
+// Stand-in for the product's own code: GetEventCatalogByTextQueryParameters of the Events area, with the members its service adapter maps.
+namespace AlneDex.CommonBusiness.Entities.Events
+{
+    using System;
+    using AlneDex.CommonBusiness.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Batchinput;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Communications;
+    using Fenlalio.CommonLibrary.Entities.Events;
+    using Fenlalio.CommonLibrary.Entities.Fenlalioreceiver;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
+
+    [Serializable]
+    public class GetEventCatalogByTextQueryParameters : BaseEntity
+    {
+        public string InputString { get; set; }
+
+        public long? StartIdx { get; set; }
+
+        public long? EndIdx { get; set; }
+
+        public GetEventCatalogByTextOrderParamEnum? OrderParam { get; set; }
+
+        public bool? GetAuditFields { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the maker's framework: 
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    public enum MailOwnerSideEnum
+    {
+    }
+}

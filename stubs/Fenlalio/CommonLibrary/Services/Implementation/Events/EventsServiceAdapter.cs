@@ -1,0 +1,17 @@
+// Stand-in for the maker's framework: the service adapter of the events the platform raises; their
+// contract carries no members yet in this build, so each event becomes an empty twin.
+namespace Fenlalio.CommonLibrary.Services.Implementation.Events
+{
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities.Events;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Events;
+
+    public class EventsServiceAdapter : ServiceAdapterBase
+    {
+        public static CustomList<EventRaised> Transform(CustomListDataContract<EventRaisedDataContract> dcs)
+        {
+            return TransformDataContractListToCustomList<EventRaised, EventRaisedDataContract>(dcs, dc => dc == null ? null : new EventRaised());
+        }
+    }
+}
