@@ -40,3 +40,47 @@ CREATE TABLE IF NOT EXISTS resource (
     name text,
     resource_type integer NOT NULL
 );
+
+-- Events: the event subscriptions with their owners and recipients (enum values by name).
+CREATE TABLE IF NOT EXISTS event_subscription (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    name text,
+    code text,
+    description text,
+    begin_date timestamp,
+    end_date timestamp,
+    event_catalog text,
+    job_type text NOT NULL,
+    message_subject text,
+    message_body text,
+    parameters_evaluation_mode text,
+    mail_priority text,
+    close_task_uid text,
+    related_to_object_key text,
+    sender_email_address text,
+    certificate_thumbprint text,
+    email_event_type text,
+    email_content_id bigint,
+    is_event_admin boolean NOT NULL DEFAULT FALSE,
+    activation_state text NOT NULL,
+    unique_identifier text
+);
+
+CREATE INDEX IF NOT EXISTS event_subscription_related_to_object_key ON event_subscription (related_to_object_key);
+
+CREATE TABLE IF NOT EXISTS event_subscription_owner (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    event_subscription_owners_id bigint NOT NULL REFERENCES event_subscription (id) ON DELETE CASCADE,
+    key text
+);
+
+CREATE TABLE IF NOT EXISTS event_subscription_recipient (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    event_subscription_recipients_id bigint NOT NULL REFERENCES event_subscription (id) ON DELETE CASCADE,
+    code text,
+    owner_type text,
+    description text
+);

@@ -4,9 +4,12 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
     using System.Linq;
     using System.ServiceModel;
     using AlneDex.CommonBusiness.Services.Contracts.Categories;
+    using AlneDex.CommonBusiness.Services.Contracts.Events;
     using AlneDex.CommonBusiness.Services.Contracts.Referencedata;
     using AlneDex.CommonBusiness.Services.Contracts.Resources;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Npgsql;
     using NUnit.Framework;
 
@@ -76,6 +79,48 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
                 var page = client.GetComplexCategorizationItemsFromCategorizationId(new GetComplexCategorizationItemsFromCategorizationIdRequestMessage(Info) { CategoryId = id, StartIdx = 1, EndIdx = 1 }).QueryResult;
                 Assert.That(page.Select(v => v.CategoryRefDataCode), Is.EqualTo(new[] { "C2" }));
                 Assert.That(page.HasMoreEntities, Is.True);
+            }
+        }
+
+        [Test]
+        public void AnEventSubscriptionCreatedThroughTheServiceIsReadBackByItsObjectKeyAsWritten()
+        {
+            string key = "procedure-" + System.Guid.NewGuid().ToString("N");
+            using (var client = new EventsServiceClient())
+            {
+                var create = new CUDEventSubscriptionRequestMessage(Info) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
+                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract
+                {
+                    Name = "Proposal deadline",
+                    EventCatalog = "ProposalDeadline",
+                    JobType = EventSubscriptionJobTypeDataContract.Type2,
+                    RelatedToObjectKey = key,
+                    MessageSubject = "The deadline is near",
+                    ActivationState = BaseStateDataContract.Active,
+                    Owners = new EventOwnerCUDListDataContract { NewEntities = new CustomListDataContract<EventOwnerCreateDataContract>(new[] { new EventOwnerCreateDataContract { Key = "user1" } }) },
+                });
+                long id = client.CUDEventSubscription(create).CreatedEntities.Single().Id;
+
+                client.EventSubscriptionDeactivate(new EventSubscriptionDeactivateRequestMessage(Info) { EventSubscriptionsToDeactivate = new EntityIdListDataRecord(new[] { id }) });
+
+                EventSubscriptionDataContract read = client.EventSubscriptionGetByObjectKey(new EventSubscriptionGetByObjectKeyRequestMessage(Info) { RelatedToObjectKey = key }).QueryResult.Single();
+                Assert.That(read.Id, Is.EqualTo(id));
+                Assert.That(read.Name, Is.EqualTo("Proposal deadline"));
+                Assert.That(read.JobType, Is.EqualTo(EventSubscriptionJobTypeDataContract.Type2));
+                Assert.That(read.MessageSubject, Is.EqualTo("The deadline is near"));
+                Assert.That(read.ActivationState, Is.EqualTo(BaseStateDataContract.Inactive));
+                Assert.That(read.Owners.ExistingEntities.Single().Key, Is.EqualTo("user1"));
+            }
+        }
+
+        [Test]
+        public void TheEventsServiceRefusesToDeactivateAnUnknownSubscription()
+        {
+            using (var client = new EventsServiceClient())
+            {
+                var request = new EventSubscriptionDeactivateRequestMessage(Info) { EventSubscriptionsToDeactivate = new EntityIdListDataRecord(new long[] { -42 }) };
+                var e = Assert.Throws<FaultException<ExceptionDetail>>(() => client.EventSubscriptionDeactivate(request));
+                StringAssert.Contains("Event subscription -42 does not exist", e.Message);
             }
         }
 

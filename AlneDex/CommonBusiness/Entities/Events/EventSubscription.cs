@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: EventSubscription of the Events area, with the members its service adapter maps.
+// Stand-in for the product's own code: an event subscription (what the platform does when a catalog event
+// occurs: the job, its recipients and owners, the message), stored in PostgreSQL (EventSubscriptionRepository).
 namespace AlneDex.CommonBusiness.Entities.Events
 {
     using System;
@@ -15,6 +16,13 @@ namespace AlneDex.CommonBusiness.Entities.Events
     [Serializable]
     public class EventSubscription : BaseEntity
     {
+        private static readonly EventSubscriptionRepository repository = new EventSubscriptionRepository();
+
+        public static EventSubscriptionRepository Repository
+        {
+            get { return repository; }
+        }
+
         public string Name { get; set; }
 
         public string Code { get; set; }

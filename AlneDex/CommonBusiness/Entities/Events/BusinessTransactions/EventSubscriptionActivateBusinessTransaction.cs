@@ -1,9 +1,11 @@
-// Stand-in for the product's own code: the EventSubscriptionActivate business transaction: TODO
+// Stand-in for the product's own code: the EventSubscriptionActivate business transaction: sets the subscriptions active in one database transaction; an unknown id is refused.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
-    using AlneDex.CommonBusiness.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
+    using System.Transactions;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Common;
 
     public class EventSubscriptionActivateBusinessTransaction : BusinessTransaction
     {
@@ -18,7 +20,14 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            using (var scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
+            {
+                if (Input.EventSubscriptionsToActivate != null)
+                    foreach (long id in Input.EventSubscriptionsToActivate)
+                        EventSubscription.Repository.SetActivationState(id, BaseStateEnum.Active);
+                scope.Complete();
+            }
+            Output = new EventSubscriptionActivateBusinessTransactionOuput();
         }
     }
 }

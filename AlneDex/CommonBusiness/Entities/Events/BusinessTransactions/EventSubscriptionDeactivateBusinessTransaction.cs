@@ -1,9 +1,11 @@
-// Stand-in for the product's own code: the EventSubscriptionDeactivate business transaction: TODO
+// Stand-in for the product's own code: the EventSubscriptionDeactivate business transaction: sets the subscriptions inactive in one database transaction; an unknown id is refused.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
-    using AlneDex.CommonBusiness.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
+    using System.Transactions;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Common;
 
     public class EventSubscriptionDeactivateBusinessTransaction : BusinessTransaction
     {
@@ -18,7 +20,14 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            using (var scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
+            {
+                if (Input.EventSubscriptionsToDeactivate != null)
+                    foreach (long id in Input.EventSubscriptionsToDeactivate)
+                        EventSubscription.Repository.SetActivationState(id, BaseStateEnum.Inactive);
+                scope.Complete();
+            }
+            Output = new EventSubscriptionDeactivateBusinessTransactionOuput();
         }
     }
 }

@@ -1,8 +1,7 @@
-// Stand-in for the product's own code: the EventSubscriptionGetByObjectKey business transaction: TODO
+// Stand-in for the product's own code: the EventSubscriptionGetByObjectKey business transaction: the subscriptions related to an object (by its key).
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
-    using AlneDex.CommonBusiness.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 
     public class EventSubscriptionGetByObjectKeyBusinessTransaction : BusinessTransaction
@@ -18,7 +17,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new EventSubscriptionGetByObjectKeyBusinessTransactionOuput { QueryResult = EventSubscription.Repository.GetByObjectKey(Input.RelatedToObjectKey) };
         }
     }
 }
