@@ -4,6 +4,7 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
     using System.Linq;
     using System.ServiceModel;
     using AlneDex.CommonBusiness.Services.Contracts.Categories;
+    using AlneDex.CommonBusiness.Services.Contracts.Common;
     using AlneDex.CommonBusiness.Services.Contracts.Events;
     using AlneDex.CommonBusiness.Services.Contracts.Referencedata;
     using AlneDex.CommonBusiness.Services.Contracts.Resources;
@@ -121,6 +122,20 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
                 var request = new EventSubscriptionDeactivateRequestMessage(Info) { EventSubscriptionsToDeactivate = new EntityIdListDataRecord(new long[] { -42 }) };
                 var e = Assert.Throws<FaultException<ExceptionDetail>>(() => client.EventSubscriptionDeactivate(request));
                 StringAssert.Contains("Event subscription -42 does not exist", e.Message);
+            }
+        }
+
+        [Test]
+        public void TheCommonServiceDoesNotRenderAReportWhoseRequiredParameterHasNoValue()
+        {
+            using (var client = new CommonServiceClient())
+            {
+                var request = new ValidateReportParametersRequestMessage(Info) { ReportPath = "/Procedures/Summary", ReportParameters = new CustomListDataContract<ReportParameterDataContract>() };
+                request.ReportParameters.Add(new ReportParameterDataContract { Name = "Year", IsRequired = true, Value = "2026" });
+                request.ReportParameters.Add(new ReportParameterDataContract { Name = "Company", IsRequired = true });
+                ValidateReportParametersResponseMessage response = client.ValidateReportParameters(request);
+                Assert.That(response.IsRenderable, Is.False);
+                Assert.That(response.ReportParameters.Select(p => p.Name), Is.EqualTo(new[] { "Year", "Company" }));
             }
         }
 

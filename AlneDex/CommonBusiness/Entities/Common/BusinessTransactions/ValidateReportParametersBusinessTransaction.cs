@@ -1,7 +1,8 @@
-// Stand-in for the product's own code: the ValidateReportParameters business transaction: TODO
+// Stand-in for the product's own code: the ValidateReportParameters business transaction: a report can be rendered when every required parameter has a value; the parameters go back as given.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;
+    using System.Linq;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -19,7 +20,11 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new ValidateReportParametersBusinessTransactionOuput
+            {
+                ReportParameters = Input.ReportParameters,
+                IsRenderable = Input.ReportParameters == null || Input.ReportParameters.All(p => !p.IsRequired || !string.IsNullOrEmpty(p.Value)),
+            };
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the ProcessEvents business transaction: TODO
+// Stand-in for the product's own code: the ProcessEvents business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
