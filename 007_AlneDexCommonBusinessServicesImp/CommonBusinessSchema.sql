@@ -41,7 +41,8 @@ CREATE TABLE IF NOT EXISTS resource (
     resource_type integer NOT NULL
 );
 
--- Events: the event subscriptions with their owners and recipients (enum values by name).
+-- Events: the event subscriptions with their owners, recipients and date event configurations, and the total
+-- feedback records (enum values by name).
 CREATE TABLE IF NOT EXISTS event_subscription (
     id bigserial PRIMARY KEY,
     version_number integer NOT NULL DEFAULT 1,
@@ -83,4 +84,26 @@ CREATE TABLE IF NOT EXISTS event_subscription_recipient (
     code text,
     owner_type text,
     description text
+);
+
+CREATE TABLE IF NOT EXISTS date_event_configuration (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    event_subscription_date_event_configurations_id bigint REFERENCES event_subscription (id) ON DELETE CASCADE,
+    event_recipient text NOT NULL,
+    when_to_trigger text NOT NULL,
+    event_date_type text NOT NULL,
+    number_of_days integer NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS total_feedback_info (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    reply_identifier text,
+    lot_identifier text,
+    envelope_name text,
+    buyer_state text NOT NULL,
+    effective_date timestamp NOT NULL,
+    buyer_state_weight integer NOT NULL,
+    business_event_total_feedback_info_id bigint
 );

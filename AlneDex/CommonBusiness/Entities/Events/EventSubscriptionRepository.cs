@@ -1,7 +1,7 @@
 // Stand-in for the product's own code: the event subscriptions' repository (tables event_subscription,
 // event_subscription_owner and event_subscription_recipient of
 // 007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql) through the thread's RepositoryContext.
-// A subscription is stored with its owners and recipients; enum values are stored by name.
+// A subscription is stored with its owners, recipients and date event configurations; enum values are stored by name.
 namespace AlneDex.CommonBusiness.Entities.Events
 {
     using System;
@@ -31,7 +31,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
             return Query("WHERE related_to_object_key = @value", relatedToObjectKey);
         }
 
-        /// <summary>Inserts a new subscription or updates a stored one, then replaces its owners and recipients when given.</summary>
+        /// <summary>Inserts a new subscription or updates a stored one, then saves its owners, recipients and date event configurations when given.</summary>
         public void Save(EventSubscription ent)
         {
             string sql = ent.IsNew
@@ -68,19 +68,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 command.Parameters.AddWithValue("admin", ent.IsEventAdmin);
                 command.Parameters.AddWithValue("state", ent.ActivationState.ToString());
                 command.Parameters.AddWithValue("uid", Value(ent.UniqueIdentifier));
-                using (var reader = command.ExecuteReader())
-                {
-                    if (!reader.Read())
-                        throw new DBConcurrencyException("Event subscription " + ent.Id + " does not exist.");
-                    ent.Id = reader.GetInt64(0);
-                    ent.VersionNumber = reader.GetInt32(1);
-                }
+                Stored(command, ent, "Event subscription");
             }
-            ent.MarkPersisted();
             if (ent.Owners != null)
                 SaveOwners(ent.Id, ent.Owners);
             if (ent.Recipients != null)
                 SaveRecipients(ent.Id, ent.Recipients);
+            if (ent.DateEventConfigurations != null)
+                DateEventConfiguration.Repository.SaveChildren(ent.DateEventConfigurations, ent.Id);
         }
 
         /// <summary>Sets the activation state of a stored subscription; an unknown id is an error.</summary>
@@ -108,53 +103,64 @@ namespace AlneDex.CommonBusiness.Entities.Events
 
         private static void SaveOwners(long subscriptionId, EntityList<EventOwner> owners)
         {
-            Execute("DELETE FROM event_subscription_owner WHERE event_subscription_owners_id = @subscription", subscriptionId);
+            foreach (long id in owners.RemovedIds)
+                Execute("DELETE FROM event_subscription_owner WHERE id = @id", id);
             foreach (EventOwner owner in owners)
             {
-                using (var command = RepositoryContext.Current.CreateCommand("INSERT INTO event_subscription_owner (event_subscription_owners_id, key) VALUES (@subscription, @key) RETURNING id, version_number"))
+                string sql = owner.IsNew
+                    ? "INSERT INTO event_subscription_owner (event_subscription_owners_id, key) VALUES (@subscription, @key) RETURNING id, version_number"
+                    : "UPDATE event_subscription_owner SET event_subscription_owners_id = @subscription, key = @key, version_number = version_number + 1 WHERE id = @id RETURNING id, version_number";
+                using (var command = RepositoryContext.Current.CreateCommand(sql))
                 {
+                    command.Parameters.AddWithValue("id", owner.Id);
                     command.Parameters.AddWithValue("subscription", subscriptionId);
                     command.Parameters.AddWithValue("key", Value(owner.Key));
-                    using (var reader = command.ExecuteReader())
-                    {
-                        reader.Read();
-                        owner.Id = reader.GetInt64(0);
-                        owner.VersionNumber = reader.GetInt32(1);
-                    }
+                    Stored(command, owner, "Event owner");
                 }
                 owner.EventSubscriptionOwnersId = subscriptionId;
-                owner.MarkPersisted();
             }
         }
 
         private static void SaveRecipients(long subscriptionId, EntityList<RecipientOwner> recipients)
         {
-            Execute("DELETE FROM event_subscription_recipient WHERE event_subscription_recipients_id = @subscription", subscriptionId);
+            foreach (long id in recipients.RemovedIds)
+                Execute("DELETE FROM event_subscription_recipient WHERE id = @id", id);
             foreach (RecipientOwner recipient in recipients)
             {
-                using (var command = RepositoryContext.Current.CreateCommand("INSERT INTO event_subscription_recipient (event_subscription_recipients_id, code, owner_type, description) VALUES (@subscription, @code, @type, @description) RETURNING id, version_number"))
+                string sql = recipient.IsNew
+                    ? "INSERT INTO event_subscription_recipient (event_subscription_recipients_id, code, owner_type, description) VALUES (@subscription, @code, @type, @description) RETURNING id, version_number"
+                    : "UPDATE event_subscription_recipient SET event_subscription_recipients_id = @subscription, code = @code, owner_type = @type, description = @description, version_number = version_number + 1 WHERE id = @id RETURNING id, version_number";
+                using (var command = RepositoryContext.Current.CreateCommand(sql))
                 {
+                    command.Parameters.AddWithValue("id", recipient.Id);
                     command.Parameters.AddWithValue("subscription", subscriptionId);
                     command.Parameters.AddWithValue("code", Value(recipient.Code));
                     command.Parameters.AddWithValue("type", Value(recipient.OwnerType));
                     command.Parameters.AddWithValue("description", Value(recipient.Description));
-                    using (var reader = command.ExecuteReader())
-                    {
-                        reader.Read();
-                        recipient.Id = reader.GetInt64(0);
-                        recipient.VersionNumber = reader.GetInt32(1);
-                    }
+                    Stored(command, recipient, "Event recipient");
                 }
                 recipient.EventSubscriptionRecipientsId = subscriptionId;
-                recipient.MarkPersisted();
             }
         }
 
-        private static void Execute(string sql, long subscriptionId)
+        // Runs an INSERT/UPDATE ... RETURNING id, version_number and takes both into the entity; no row means an unknown id.
+        private static void Stored(NpgsqlCommand command, BaseEntity ent, string what)
+        {
+            using (var reader = command.ExecuteReader())
+            {
+                if (!reader.Read())
+                    throw new DBConcurrencyException(what + " " + ent.Id + " does not exist.");
+                ent.Id = reader.GetInt64(0);
+                ent.VersionNumber = reader.GetInt32(1);
+            }
+            ent.MarkPersisted();
+        }
+
+        private static void Execute(string sql, long id)
         {
             using (var command = RepositoryContext.Current.CreateCommand(sql))
             {
-                command.Parameters.AddWithValue("subscription", subscriptionId);
+                command.Parameters.AddWithValue("id", id);
                 command.ExecuteNonQuery();
             }
         }
@@ -203,6 +209,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
             {
                 ent.Owners = ReadOwners(ent.Id);
                 ent.Recipients = ReadRecipients(ent.Id);
+                ent.DateEventConfigurations = DateEventConfiguration.Repository.GetByEventSubscriptionId(ent.Id);
             }
             return list;
         }

@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: TotalFeedbackInfo of the Events area, with the members its service adapter maps.
+// Stand-in for the product's own code: a total feedback record (the buyer state of a reply's lot and envelope at a
+// date), stored in PostgreSQL (TotalFeedbackInfoRepository).
 namespace AlneDex.CommonBusiness.Entities.Events
 {
     using System;
@@ -15,6 +16,13 @@ namespace AlneDex.CommonBusiness.Entities.Events
     [Serializable]
     public class TotalFeedbackInfo : BaseEntity
     {
+        private static readonly TotalFeedbackInfoRepository repository = new TotalFeedbackInfoRepository();
+
+        public static TotalFeedbackInfoRepository Repository
+        {
+            get { return repository; }
+        }
+
         public string ReplyIdentifier { get; set; }
 
         public string LotIdentifier { get; set; }
