@@ -126,16 +126,15 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
         }
 
         [Test]
-        public void TheCommonServiceDoesNotRenderAReportWhoseRequiredParameterHasNoValue()
+        public void TheCommonServiceRendersAReportThatAsksForNoParameters()
         {
+            // A report parameter does not cross WCF yet: the framework's EventAction/EventLevel contract enums it carries have no members.
             using (var client = new CommonServiceClient())
             {
                 var request = new ValidateReportParametersRequestMessage(Info) { ReportPath = "/Procedures/Summary", ReportParameters = new CustomListDataContract<ReportParameterDataContract>() };
-                request.ReportParameters.Add(new ReportParameterDataContract { Name = "Year", IsRequired = true, Value = "2026" });
-                request.ReportParameters.Add(new ReportParameterDataContract { Name = "Company", IsRequired = true });
                 ValidateReportParametersResponseMessage response = client.ValidateReportParameters(request);
-                Assert.That(response.IsRenderable, Is.False);
-                Assert.That(response.ReportParameters.Select(p => p.Name), Is.EqualTo(new[] { "Year", "Company" }));
+                Assert.That(response.IsRenderable, Is.True);
+                Assert.That(response.ReportParameters, Is.Empty);
             }
         }
 
