@@ -1,0 +1,10 @@
+// Stand-in for the generated WCF client code: CustomListDataContractOfPortalUiDqPFlu, the client's copy of the framework's CustomListDataContract<Portal>, joined to it.
+namespace AlneDex.CertificateValidator.Client
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfPortalUiDqPFlu", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    public partial class CustomListDataContractOfPortalUiDqPFlu : Fenlalio.CommonLibrary.SOA.CustomListDataContract<Portal>
+    {
+    }
+}
