@@ -29,7 +29,7 @@ namespace AlneDex.Tests.CommonBusinessServicesContracts
             using (var client = new CategoriesServiceClient())
                 Assert.That(client.InitCategoryTreeViewModel(new InitCategoryTreeViewModelRequestMessage(Info)), Is.InstanceOf<InitCategoryTreeViewModelResponseMessage>());
             using (var client = new CommonServiceClient())
-                Assert.That(client.InitObjectContextDetailModel(new InitObjectContextDetailModelRequestMessage(Info)), Is.InstanceOf<InitObjectContextDetailModelResponseMessage>());
+                Assert.That(client.ValidateReportParameters(new ValidateReportParametersRequestMessage(Info)), Is.InstanceOf<ValidateReportParametersResponseMessage>());
             using (var client = new EventsServiceClient())
                 Assert.That(client.InitEventSubscriptionManagementModel(new InitEventSubscriptionManagementModelRequestMessage(Info)), Is.InstanceOf<InitEventSubscriptionManagementModelResponseMessage>());
             using (var client = new ReferencedataServiceClient())
