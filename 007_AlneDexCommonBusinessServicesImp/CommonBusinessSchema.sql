@@ -42,7 +42,7 @@ CREATE TABLE IF NOT EXISTS resource (
 );
 
 -- Events: the event subscriptions with their owners, recipients and date event configurations, and the total
--- feedback records (enum values by name).
+-- feedback records (enum values by name); the e-mail templates and contents with their texts in each language.
 CREATE TABLE IF NOT EXISTS event_subscription (
     id bigserial PRIMARY KEY,
     version_number integer NOT NULL DEFAULT 1,
@@ -106,4 +106,39 @@ CREATE TABLE IF NOT EXISTS total_feedback_info (
     effective_date timestamp NOT NULL,
     buyer_state_weight integer NOT NULL,
     business_event_total_feedback_info_id bigint
+);
+
+CREATE TABLE IF NOT EXISTS email_template (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    name text,
+    description text,
+    default_language text
+);
+
+CREATE TABLE IF NOT EXISTS email_template_html_code (
+    email_template_id bigint NOT NULL REFERENCES email_template (id) ON DELETE CASCADE,
+    language text NOT NULL,
+    value text,
+    PRIMARY KEY (email_template_id, language)
+);
+
+CREATE TABLE IF NOT EXISTS email_content (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    name text,
+    code text,
+    description text,
+    template_id bigint NOT NULL,
+    default_language text
+);
+
+CREATE INDEX IF NOT EXISTS email_content_name ON email_content (name);
+
+CREATE TABLE IF NOT EXISTS email_content_text (
+    email_content_id bigint NOT NULL REFERENCES email_content (id) ON DELETE CASCADE,
+    attribute text NOT NULL,
+    language text NOT NULL,
+    value text,
+    PRIMARY KEY (email_content_id, attribute, language)
 );

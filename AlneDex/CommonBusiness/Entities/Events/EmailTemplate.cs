@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: EmailTemplate of the Events area, with the members its service adapter maps.
+// Stand-in for the product's own code: an e-mail template (its HTML in each language), stored in PostgreSQL
+// (EmailTemplateRepository).
 namespace AlneDex.CommonBusiness.Entities.Events
 {
     using System;
@@ -15,6 +16,13 @@ namespace AlneDex.CommonBusiness.Entities.Events
     [Serializable]
     public class EmailTemplate : BaseEntity
     {
+        private static readonly EmailTemplateRepository repository = new EmailTemplateRepository();
+
+        public static EmailTemplateRepository Repository
+        {
+            get { return repository; }
+        }
+
         public string Name { get; set; }
 
         public string Description { get; set; }

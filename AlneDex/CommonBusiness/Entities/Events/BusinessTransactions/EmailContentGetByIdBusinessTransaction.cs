@@ -1,9 +1,9 @@
-// Stand-in for the product's own code: the EmailContentGetById business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the EmailContentGetById business transaction: one e-mail content; an unknown id is refused.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
-    using AlneDex.CommonBusiness.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
+    using System.Collections.Generic;
 
     public class EmailContentGetByIdBusinessTransaction : BusinessTransaction
     {
@@ -18,7 +18,10 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            EmailContent found = EmailContent.Repository.GetById(Input.Id);
+            if (found == null)
+                throw new KeyNotFoundException("E-mail content " + Input.Id + " does not exist.");
+            Output = new EmailContentGetByIdBusinessTransactionOuput { QueryResult = found };
         }
     }
 }

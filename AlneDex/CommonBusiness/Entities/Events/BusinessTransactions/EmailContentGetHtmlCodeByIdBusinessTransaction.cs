@@ -1,9 +1,10 @@
-// Stand-in for the product's own code: the EmailContentGetHtmlCodeById business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the EmailContentGetHtmlCodeById business transaction: a content's body and title HTML in a language (in its default language when it has none in that one); an unknown id is refused.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
-    using AlneDex.CommonBusiness.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Entities;
 
     public class EmailContentGetHtmlCodeByIdBusinessTransaction : BusinessTransaction
     {
@@ -18,7 +19,28 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            long id = Input.QueryParameters.Id.GetValueOrDefault();
+            EmailContent found = EmailContent.Repository.GetById(id);
+            if (found == null)
+                throw new KeyNotFoundException("E-mail content " + id + " does not exist.");
+            Output = new EmailContentGetHtmlCodeByIdBusinessTransactionOuput
+            {
+                QueryResult = new EmailContentGetHtmlCodeByIdQueryResultSet
+                {
+                    Id = found.Id,
+                    BodyHTMLCode = InLanguage(found.BodyHTMLCode, Input.QueryParameters.LanguageCode, found.DefaultLanguage),
+                    TitleHTMLCode = InLanguage(found.TitleHTMLCode, Input.QueryParameters.LanguageCode, found.DefaultLanguage),
+                },
+            };
+        }
+
+        // The text in the language asked for when there is one, else in the default language, else none.
+        private static string InLanguage(MultiLanguageAttribute<string> texts, string language, string defaultLanguage)
+        {
+            string text;
+            if (language != null && texts.TryGetValue(language, out text))
+                return text;
+            return defaultLanguage != null && texts.TryGetValue(defaultLanguage, out text) ? text : null;
         }
     }
 }

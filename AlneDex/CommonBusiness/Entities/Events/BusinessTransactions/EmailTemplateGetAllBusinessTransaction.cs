@@ -1,8 +1,7 @@
-// Stand-in for the product's own code: the EmailTemplateGetAll business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the EmailTemplateGetAll business transaction: every e-mail template.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
-    using AlneDex.CommonBusiness.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 
     public class EmailTemplateGetAllBusinessTransaction : BusinessTransaction
@@ -18,7 +17,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new EmailTemplateGetAllBusinessTransactionOuput { QueryResult = EmailTemplate.Repository.GetAll() };
         }
     }
 }

@@ -1,9 +1,10 @@
-// Stand-in for the product's own code: the EmailTemplateGetHtmlCodeById business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the EmailTemplateGetHtmlCodeById business transaction: a template's HTML in a language (in its default language when it has none in that one); an unknown id is refused.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
-    using AlneDex.CommonBusiness.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Entities;
 
     public class EmailTemplateGetHtmlCodeByIdBusinessTransaction : BusinessTransaction
     {
@@ -18,7 +19,23 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            long id = Input.QueryParameters.Id.GetValueOrDefault();
+            EmailTemplate found = EmailTemplate.Repository.GetById(id);
+            if (found == null)
+                throw new KeyNotFoundException("E-mail template " + id + " does not exist.");
+            string language = InLanguage(found.HTMLCode, Input.QueryParameters.LanguageCode, found.DefaultLanguage);
+            Output = new EmailTemplateGetHtmlCodeByIdBusinessTransactionOuput
+            {
+                QueryResult = new EmailTemplateGetHtmlCodeByIdQueryResultSet { Id = found.Id, LanguageCode = language, HtmlCode = language == null ? null : found.HTMLCode[language] },
+            };
+        }
+
+        // The language asked for when the texts hold it, else the default language when they hold that, else none.
+        private static string InLanguage(MultiLanguageAttribute<string> texts, string language, string defaultLanguage)
+        {
+            if (language != null && texts.ContainsKey(language))
+                return language;
+            return defaultLanguage != null && texts.ContainsKey(defaultLanguage) ? defaultLanguage : null;
         }
     }
 }
