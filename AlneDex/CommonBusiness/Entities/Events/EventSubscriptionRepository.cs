@@ -31,6 +31,12 @@ namespace AlneDex.CommonBusiness.Entities.Events
             return Query("WHERE related_to_object_key = @value", relatedToObjectKey);
         }
 
+        /// <summary>The subscriptions that send an e-mail content, oldest first.</summary>
+        public CustomList<EventSubscription> GetByEmailContentId(long emailContentId)
+        {
+            return Query("WHERE email_content_id = @value", emailContentId);
+        }
+
         /// <summary>Inserts a new subscription or updates a stored one, then saves its owners, recipients and date event configurations when given.</summary>
         public void Save(EventSubscription ent)
         {

@@ -1,8 +1,7 @@
-// Stand-in for the product's own code: the GetEventSubscriptionByContentId business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the GetEventSubscriptionByContentId business transaction: the event subscriptions that send an e-mail content.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
-    using AlneDex.CommonBusiness.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 
     public class GetEventSubscriptionByContentIdBusinessTransaction : BusinessTransaction
@@ -18,7 +17,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new GetEventSubscriptionByContentIdBusinessTransactionOuput { QueryResult = EventSubscription.Repository.GetByEmailContentId(Input.ContentId) };
         }
     }
 }
