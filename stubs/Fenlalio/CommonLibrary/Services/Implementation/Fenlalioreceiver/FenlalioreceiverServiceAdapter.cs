@@ -1,20 +1,30 @@
-// Stand-in for the maker's framework: the service adapter of the receiver's types (document type, receipt).
+// Stand-in for the maker's framework: turns the receiver's entities into their data contracts and back
+// (receipts, document types).
 namespace Fenlalio.CommonLibrary.Services.Implementation.Fenlalioreceiver
 {
     using Fenlalio.CommonLibrary.Entities.Fenlalioreceiver;
-    using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 
-    public class FenlalioreceiverServiceAdapter : ServiceAdapterBase
+    public static class FenlalioreceiverServiceAdapter
     {
+        public static FenlalioReceiptDataContract Transform(FenlalioReceipt receipt)
+        {
+            if (receipt == null)
+                return null;
+            return new FenlalioReceiptDataContract
+            {
+                EventCode = receipt.EventCode,
+                DocumentDescription = receipt.DocumentDescription,
+                DocumentReference = receipt.DocumentReference,
+                ContentHash = receipt.ContentHash,
+                CompanyCode = receipt.CompanyCode,
+                TimeStamp = receipt.TimeStamp
+            };
+        }
+
         public static DocumentTypeEnum Transform(DocumentTypeDataContract value)
         {
             return (DocumentTypeEnum)(int)value;
-        }
-
-        public static FenlalioReceiptDataContract Transform(FenlalioReceipt ent)
-        {
-            return ent == null ? null : new FenlalioReceiptDataContract();
         }
     }
 }
