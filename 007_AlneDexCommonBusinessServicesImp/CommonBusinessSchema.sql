@@ -40,3 +40,105 @@ CREATE TABLE IF NOT EXISTS resource (
     name text,
     resource_type integer NOT NULL
 );
+
+-- Events: the event subscriptions with their owners, recipients and date event configurations, and the total
+-- feedback records (enum values by name); the e-mail templates and contents with their texts in each language.
+CREATE TABLE IF NOT EXISTS event_subscription (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    name text,
+    code text,
+    description text,
+    begin_date timestamp,
+    end_date timestamp,
+    event_catalog text,
+    job_type text NOT NULL,
+    message_subject text,
+    message_body text,
+    parameters_evaluation_mode text,
+    mail_priority text,
+    close_task_uid text,
+    related_to_object_key text,
+    sender_email_address text,
+    certificate_thumbprint text,
+    email_event_type text,
+    email_content_id bigint,
+    is_event_admin boolean NOT NULL DEFAULT FALSE,
+    activation_state text NOT NULL,
+    unique_identifier text
+);
+
+CREATE INDEX IF NOT EXISTS event_subscription_related_to_object_key ON event_subscription (related_to_object_key);
+
+CREATE TABLE IF NOT EXISTS event_subscription_owner (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    event_subscription_owners_id bigint NOT NULL REFERENCES event_subscription (id) ON DELETE CASCADE,
+    key text
+);
+
+CREATE TABLE IF NOT EXISTS event_subscription_recipient (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    event_subscription_recipients_id bigint NOT NULL REFERENCES event_subscription (id) ON DELETE CASCADE,
+    code text,
+    owner_type text,
+    description text
+);
+
+CREATE TABLE IF NOT EXISTS date_event_configuration (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    event_subscription_date_event_configurations_id bigint REFERENCES event_subscription (id) ON DELETE CASCADE,
+    event_recipient text NOT NULL,
+    when_to_trigger text NOT NULL,
+    event_date_type text NOT NULL,
+    number_of_days integer NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS total_feedback_info (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    reply_identifier text,
+    lot_identifier text,
+    envelope_name text,
+    buyer_state text NOT NULL,
+    effective_date timestamp NOT NULL,
+    buyer_state_weight integer NOT NULL,
+    business_event_total_feedback_info_id bigint
+);
+
+CREATE TABLE IF NOT EXISTS email_template (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    name text,
+    description text,
+    default_language text
+);
+
+CREATE TABLE IF NOT EXISTS email_template_html_code (
+    email_template_id bigint NOT NULL REFERENCES email_template (id) ON DELETE CASCADE,
+    language text NOT NULL,
+    value text,
+    PRIMARY KEY (email_template_id, language)
+);
+
+CREATE TABLE IF NOT EXISTS email_content (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    name text,
+    code text,
+    description text,
+    template_id bigint NOT NULL,
+    default_language text
+);
+
+CREATE INDEX IF NOT EXISTS email_content_name ON email_content (name);
+
+CREATE TABLE IF NOT EXISTS email_content_text (
+    email_content_id bigint NOT NULL REFERENCES email_content (id) ON DELETE CASCADE,
+    attribute text NOT NULL,
+    language text NOT NULL,
+    value text,
+    PRIMARY KEY (email_content_id, attribute, language)
+);
