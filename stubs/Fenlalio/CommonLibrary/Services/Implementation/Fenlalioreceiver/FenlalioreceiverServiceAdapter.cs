@@ -1,4 +1,5 @@
-// Stand-in for the maker's framework: turns receipt entities into their data contracts.
+// Stand-in for the maker's framework: turns the receiver's entities into their data contracts and back
+// (receipts, document types).
 namespace Fenlalio.CommonLibrary.Services.Implementation.Fenlalioreceiver
 {
     using Fenlalio.CommonLibrary.Entities.Fenlalioreceiver;
@@ -8,6 +9,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Fenlalioreceiver
     {
         public static FenlalioReceiptDataContract Transform(FenlalioReceipt receipt)
         {
+            if (receipt == null)
+                return null;
             return new FenlalioReceiptDataContract
             {
                 EventCode = receipt.EventCode,
@@ -17,6 +20,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Fenlalioreceiver
                 CompanyCode = receipt.CompanyCode,
                 TimeStamp = receipt.TimeStamp
             };
+        }
+
+        public static DocumentTypeEnum Transform(DocumentTypeDataContract value)
+        {
+            return (DocumentTypeEnum)(int)value;
         }
     }
 }
