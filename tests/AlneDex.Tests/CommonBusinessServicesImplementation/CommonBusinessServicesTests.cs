@@ -129,7 +129,7 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
         public void TheCommonServiceRendersAReportThatAsksForNoParameters()
         {
             // A report parameter does not cross WCF yet: the framework's EventAction/EventLevel contract enums it carries have no members.
-            using (var client = new CommonServiceClient())
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
             {
                 var request = new ValidateReportParametersRequestMessage(Info) { ReportPath = "/Procedures/Summary", ReportParameters = new CustomListDataContract<ReportParameterDataContract>() };
                 ValidateReportParametersResponseMessage response = client.ValidateReportParameters(request);
