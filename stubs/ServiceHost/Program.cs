@@ -26,6 +26,9 @@ namespace ServiceHost
                 baseAddress = new UriBuilder(baseAddress) { Port = int.Parse(args[0]) }.Uri.ToString();
             var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
 
+            // Each open host keeps pool threads waiting for its requests: with few ready, the first calls wait
+            // for the pool to grow, one thread at a time, past WCF's timeout.
+            ThreadPool.SetMinThreads(256, 200);
             List<Type> types = LoadTypes(AppDomain.CurrentDomain.BaseDirectory);
             var hosts = new List<System.ServiceModel.ServiceHost>();
             var addresses = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
