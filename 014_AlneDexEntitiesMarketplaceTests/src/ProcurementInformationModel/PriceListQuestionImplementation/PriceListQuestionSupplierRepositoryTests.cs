@@ -5,6 +5,8 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceListQuestionImplementation
 {
+    using TenderingSupport = AlneDex.Entities.Marketplace.TenderingSupport;
+
     [TestFixture]
     public class PriceListQuestionSupplierRepositoryTests
     {

@@ -8,11 +8,16 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
         public string Name { get; set; }
 
+        public string Identifier { get; set; }
+
         public string SimpleValue { get; set; }
 
         public EntityList<BusinessItem> Properties { get; set; }
 
         public EntityList<BusinessItemLine> Lines { get; set; }
+
+        /// <summary>The line that holds the item's totals.</summary>
+        public BusinessItemLine TotalLine { get; set; }
 
         /// <summary>
         /// The property of the given name; none when the item has no such property.
@@ -40,9 +45,11 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             {
                 Id = this.Id,
                 Name = this.Name,
+                Identifier = this.Identifier,
                 SimpleValue = this.SimpleValue,
                 Properties = !deep || this.Properties == null ? this.Properties : new EntityList<BusinessItem>(this.Properties.Select(p => p.Clone(true))),
-                Lines = !deep || this.Lines == null ? this.Lines : new EntityList<BusinessItemLine>(this.Lines)
+                Lines = !deep || this.Lines == null ? this.Lines : new EntityList<BusinessItemLine>(this.Lines),
+                TotalLine = this.TotalLine
             };
         }
     }

@@ -18,5 +18,11 @@ namespace Fenlalio.CommonLibrary.Collections
 
         /// <summary>True when the source holds more entities than this page.</summary>
         public bool HasMoreEntities { get; set; }
+
+        /// <summary>The items that match, as a list of the same kind.</summary>
+        public new CustomList<T> FindAll(Predicate<T> match)
+        {
+            return new CustomList<T>(base.FindAll(match));
+        }
     }
 }
