@@ -22,6 +22,10 @@ namespace AlneDex.BusinessItemLibraryProperties {
         GrandTotal,
         
         RestrictedGrandTotal,
+        
+        No,
+        
+        Yes = GrandTotal,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -179,6 +183,22 @@ namespace AlneDex.BusinessItemLibraryProperties {
         
         MinimumBidPerc,
 
+        PriceType,
+
+        NumberType,
+
+        StringType,
+
+        TextType,
+
+        Text,
+
+        LongText,
+
+        DecimalMonetary,
+
+        None,
+
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -197,6 +217,14 @@ namespace AlneDex.BusinessItemLibraryProperties {
         WriteException,
         
         ReadException,
+        
+        Mandatory,
+        
+        Optional,
+        
+        Editable = Write,
+        
+        ReadOnly = Read,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -37,7 +37,7 @@ namespace AlneDex.ProcurementProcedureProfile.Math
             return this.GetNewValue(name).GetValueOrDefault() - this.GetOldValue(name).GetValueOrDefault();
         }
 
-        internal void AddChange(string name, object oldValue, object newValue)
+        public void AddChange(string name, object oldValue, object newValue)
         {
             this.AddValue(ExecutionValueKeys.OldPrefix + name, oldValue);
             this.AddValue(ExecutionValueKeys.NewPrefix + name, newValue);
