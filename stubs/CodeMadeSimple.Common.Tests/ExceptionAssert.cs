@@ -1,5 +1,6 @@
 // Stand-in for the outside test helper library CodeMadeSimple.Common.Tests: asserts on the exceptions a call throws.
 using System;
+using LanlaTec.Common.Exceptions;
 using NUnit.Framework;
 
 namespace CodeMadeSimple.Common.Tests
@@ -12,6 +13,15 @@ namespace CodeMadeSimple.Common.Tests
         public static void AssertNullArgumentException(string paramName, Action call)
         {
             ArgumentNullException exception = Assert.Throws<ArgumentNullException>(() => call());
+            Assert.AreEqual(paramName, exception.ParamName);
+        }
+
+        /// <summary>
+        /// The call must throw the common library's EmptyStringException for the named value.
+        /// </summary>
+        public static void AssertEmptyStringException(string paramName, Action call)
+        {
+            EmptyStringException exception = Assert.Throws<EmptyStringException>(() => call());
             Assert.AreEqual(paramName, exception.ParamName);
         }
     }

@@ -12,6 +12,9 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
         public string Identifier { get; set; }
 
+        /// <summary>The unique name of the business item configuration its lines follow.</summary>
+        public string ConfigurationName { get; set; }
+
         public string FirstChildLine { get; set; }
 
         public string LastChildLine { get; set; }
