@@ -197,6 +197,8 @@ namespace AlneDex.BusinessItemLibraryProperties {
 
         DecimalMonetary,
 
+        RequestPrice,
+
         None,
 
     }

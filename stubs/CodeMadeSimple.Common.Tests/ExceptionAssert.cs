@@ -17,6 +17,15 @@ namespace CodeMadeSimple.Common.Tests
         }
 
         /// <summary>
+        /// The call must throw an ArgumentException (none of its subclasses) for the named parameter, which was empty.
+        /// </summary>
+        public static void AssertEmptyStringArgumentException(string paramName, Action call)
+        {
+            ArgumentException exception = Assert.Throws<ArgumentException>(() => call());
+            Assert.AreEqual(paramName, exception.ParamName);
+        }
+
+        /// <summary>
         /// The call must throw the common library's EmptyStringException for the named value.
         /// </summary>
         public static void AssertEmptyStringException(string paramName, Action call)

@@ -1,4 +1,5 @@
 // Stand-in for the product's marketplace entities: the stored fields of a price list line and its repository.
+using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.TenderingSupport
@@ -17,7 +18,22 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
         public string Identifier { get; set; }
 
+        /// <summary>The identifier of the line this one was cloned from.</summary>
+        public string OriginalIdentifier { get; set; }
+
+        /// <summary>The unique name of the business item configuration the line follows.</summary>
+        public string ItemConfigurationUniqueName { get; set; }
+
         public ItemLineTypeEnum ItemType { get; set; }
+
+        public bool IsInBundleItem { get; set; }
+
+        public bool CountsToTotal { get; set; }
+
+        /// <summary>The document the line was made on.</summary>
+        public DataSheetDocumentTypeEnum CreatedOnDocument { get; set; }
+
+        public QuestionStateEnum ValidationState { get; set; }
 
         public string ParentLine { get; set; }
 

@@ -3,6 +3,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     public enum BusinessItemLineValuePropertyTypeEnum
     {
+        None,
         Quantity,
         CostPrice,
         CeilingPrice,
@@ -15,6 +16,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         ChapterSales,
         CostPriceTotal,
         CeilingPriceTotal,
-        SalesPriceTotal
+        SalesPriceTotal,
+        ReplyPrice,
+        ReplyPriceTotal
     }
 }

@@ -5,6 +5,14 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
         Normal,
         Chapter,
-        TotalLine
+        TotalLine,
+        ExtraLine,
+        Lot,
+        Reply,
+        Empty,
+        Root,
+        ItemLine = Normal,
+        ChapterBlockLine = Chapter,
+        GrandTotalLine = TotalLine
     }
 }

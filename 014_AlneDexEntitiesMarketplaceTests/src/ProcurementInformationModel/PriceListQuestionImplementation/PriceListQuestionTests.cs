@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Moq;
+using Range = AlneDex.BusinessItemLibraryProperties.Range;
 using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.TenderingSupport.Exceptions;

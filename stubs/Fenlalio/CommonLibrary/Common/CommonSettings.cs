@@ -12,6 +12,9 @@ namespace Fenlalio.CommonLibrary.Common
 
         public static string SystemCompanyCode => ConfigurationManager.AppSettings["SystemCompanyCode"];
 
+        // The name of the database the common entities (counters ...) are kept in.
+        public static string CommonDataBaseName => ConfigurationManager.AppSettings["CommonDataBaseName"];
+
         // Rows of a grid page: the setting "DefaultGridPageSize", else 10.
         public static int DefaultGridPageSize
         {
