@@ -17,6 +17,15 @@ namespace CodeMadeSimple.Common.Tests
         }
 
         /// <summary>
+        /// The call must throw a NullReferenceException that names the value found null.
+        /// </summary>
+        public static void AssertNullReferenceException(string name, Action call)
+        {
+            NullReferenceException exception = Assert.Throws<NullReferenceException>(() => call());
+            StringAssert.Contains(name, exception.Message);
+        }
+
+        /// <summary>
         /// The call must throw an ArgumentException (none of its subclasses) for the named parameter, which was empty.
         /// </summary>
         public static void AssertEmptyStringArgumentException(string paramName, Action call)

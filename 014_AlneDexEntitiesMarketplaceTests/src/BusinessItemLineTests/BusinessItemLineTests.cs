@@ -30,8 +30,6 @@ using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.CatalogueSupportEntities;
 using AlneDex.Entities.Marketplace.Common;
-using AlneDex.Entities.Marketplace.Entities.FilteredCollections;
-using AlneDex.Entities.Marketplace.Entities.Validations;
 using AlneDex.MarketPlaceLibrary.Permissions;
 using AlneDex.ModuleLibrary.PermissionsManagement.Services;
 using AlneDex.Entities.Marketplace.Questionnaires;
