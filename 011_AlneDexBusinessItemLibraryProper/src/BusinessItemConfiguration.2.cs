@@ -199,6 +199,22 @@ namespace AlneDex.BusinessItemLibraryProperties {
 
         RequestPrice,
 
+        ITEMLEVEL = ItemLevel,
+
+        ITEMISINCLUDEDIN = ItemIsIncludedIn,
+
+        COUNTSTOTOTAL = ItemCountsToTotal,
+
+        BUYERCOMMENTS = BuyerNotes,
+
+        SUPPLIERCOMMENTS = SupplierNotes,
+
+        TEXT = Text,
+
+        NUMBER = NumberType,
+
+        TEXTAREA = LongText,
+
         None,
 
     }
@@ -227,6 +243,10 @@ namespace AlneDex.BusinessItemLibraryProperties {
         Editable = Write,
         
         ReadOnly = Read,
+        
+        READONLY = Read,
+        
+        READANDWRITE = Write,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -329,6 +349,8 @@ namespace AlneDex.BusinessItemLibraryProperties {
         ManualProcurementContract,
 
         EAuctionProcedure,
+
+        RequestDocument = Request,
     }
 
     public interface IBusinessItemLinePropertyValue

@@ -85,7 +85,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             foreach (PropertyTypeBase property in properties.Items)
             {
                 BusinessItemLineValuePropertyTypeEnum propertyType;
-                Enum.TryParse(property.PropertyType.ToString(), out propertyType);
+                Enum.TryParse(property.PropertyType.ToString(), true, out propertyType);
                 this.Values.Add(new BusinessItemLineValue { Key = property.Name, PropertyType = propertyType, Value = property.InitialValue });
             }
         }

@@ -18,6 +18,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         CeilingPriceTotal,
         SalesPriceTotal,
         ReplyPrice,
-        ReplyPriceTotal
+        ReplyPriceTotal,
+        ITEMLEVEL
     }
 }

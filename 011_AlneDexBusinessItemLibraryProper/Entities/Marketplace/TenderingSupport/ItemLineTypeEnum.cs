@@ -11,6 +11,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         Reply,
         Empty,
         Root,
+        Identifier,
         ItemLine = Normal,
         ChapterBlockLine = Chapter,
         GrandTotalLine = TotalLine

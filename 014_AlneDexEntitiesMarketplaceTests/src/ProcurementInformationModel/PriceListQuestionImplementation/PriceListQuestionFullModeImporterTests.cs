@@ -9,7 +9,6 @@ using AlneDex.Entities.Marketplace.ProcurementInformationModel;
 using AlneDex.Entities.Marketplace.ProcurementInformationModel.PriceListQuestionImplementation;
 using AlneDex.Entities.Marketplace.ProcurementInformationModel.PublicConsultationImplementation;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.ProcurementInformationModelServicesImplementation;
 using NUnit.Framework;
 
 namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceListQuestionImplementation {

@@ -13,7 +13,7 @@ namespace AlneDex.Entities.Marketplace.Tests.ProcurementInformationModel.PriceLi
     using Fenlalio.CommonLibrary.Entities.Common;
 
 
-    internal static class PriceListQuestionMocks
+    internal static partial class PriceListQuestionMocks
     {
         /// <summary>
         /// Creates a line through the library factory with a random Id, so lines made by separate
