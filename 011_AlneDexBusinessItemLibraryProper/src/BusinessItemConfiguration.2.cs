@@ -44,6 +44,18 @@ namespace AlneDex.BusinessItemLibraryProperties {
         DateTime,
         
         Boolean,
+        
+        NumberType = Number,
+        
+        PriceType = Price,
+        
+        TextType = Text,
+        
+        DateType = Date,
+        
+        DateTimeType = DateTime,
+        
+        BooleanType = Boolean,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -199,6 +211,14 @@ namespace AlneDex.BusinessItemLibraryProperties {
 
         RequestPrice,
 
+        AuctionValue,
+
+        UnknownType,
+
+        CompanyName,
+
+        None,
+
         ITEMLEVEL = ItemLevel,
 
         ITEMISINCLUDEDIN = ItemIsIncludedIn,
@@ -215,7 +235,7 @@ namespace AlneDex.BusinessItemLibraryProperties {
 
         TEXTAREA = LongText,
 
-        None,
+        Abstract = Description,
 
     }
     
@@ -240,7 +260,11 @@ namespace AlneDex.BusinessItemLibraryProperties {
         
         Optional,
         
+        InputByDefault,
+        
         Editable = Write,
+        
+        InputOnly = Write,
         
         ReadOnly = Read,
         

@@ -7,6 +7,7 @@ using Aspose.Cells;
 using CodeMadeSimple.Common;
 
 using Moq;
+using Range = AlneDex.BusinessItemLibraryProperties.Range;
 
 using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.Entities.Community;

@@ -69,7 +69,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         }
 
         /// <summary>
-        /// Adds a value for each property, keyed by its name; a property whose kind names a kind of line value takes that kind.
+        /// Adds a value for each property, keyed by its name, of the property's kind.
         /// </summary>
         public void FillLineValuesWithItemProperties(PropertiesType properties)
         {
@@ -84,9 +84,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
             foreach (PropertyTypeBase property in properties.Items)
             {
-                BusinessItemLineValuePropertyTypeEnum propertyType;
-                Enum.TryParse(property.PropertyType.ToString(), true, out propertyType);
-                this.Values.Add(new BusinessItemLineValue { Key = property.Name, PropertyType = propertyType, Value = property.InitialValue });
+                this.Values.Add(new BusinessItemLineValue(property) { Value = property.InitialValue });
             }
         }
 

@@ -3,7 +3,6 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     public enum BusinessItemLineValuePropertyTypeEnum
     {
-        None,
         Quantity,
         CostPrice,
         CeilingPrice,
@@ -19,6 +18,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         SalesPriceTotal,
         ReplyPrice,
         ReplyPriceTotal,
-        ITEMLEVEL
+        ITEMLEVEL,
+        CompanyName
     }
 }

@@ -5,6 +5,12 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
         Request,
         Total,
-        QuantityValue
+        QuantityValue,
+        StringValue,
+        DecimalValue,
+        PriceValue,
+        BooleanValue,
+        DateValue,
+        DateTimeValue
     }
 }

@@ -108,9 +108,7 @@ namespace AlneDex.Entities.Marketplace.ProcurementInformationModel.PriceListQues
                 PropertyTypeBase property = properties.Items.FirstOrDefault(p => p.Name == column.Value);
                 if (property != null && property.Persistable)
                 {
-                    BusinessItemLineValuePropertyTypeEnum propertyType;
-                    Enum.TryParse(property.PropertyType.ToString(), true, out propertyType);
-                    line.Values.Add(new BusinessItemLineValue { Key = property.Name, PropertyType = propertyType, Value = this.Sheet.Cells[row, column.Key].StringValue });
+                    line.Values.Add(new BusinessItemLineValue(property) { Value = this.Sheet.Cells[row, column.Key].StringValue });
                 }
             }
             return line;
