@@ -142,3 +142,87 @@ CREATE TABLE IF NOT EXISTS email_content_text (
     value text,
     PRIMARY KEY (email_content_id, attribute, language)
 );
+
+-- When an e-mail template or content was created and last changed (the indexed searches filter and show them).
+ALTER TABLE email_template ADD COLUMN IF NOT EXISTS create_date timestamp NOT NULL DEFAULT now();
+ALTER TABLE email_template ADD COLUMN IF NOT EXISTS version_date timestamp;
+ALTER TABLE email_content ADD COLUMN IF NOT EXISTS create_date timestamp NOT NULL DEFAULT now();
+ALTER TABLE email_content ADD COLUMN IF NOT EXISTS version_date timestamp;
+
+-- The event catalog: the events a subscription may listen to (by unique identifier), their names and
+-- descriptions in each language and the parameters they expose (enum values by name).
+CREATE TABLE IF NOT EXISTS event_catalog (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    unique_identifier text NOT NULL UNIQUE,
+    active boolean NOT NULL DEFAULT TRUE,
+    level text NOT NULL,
+    type text NOT NULL,
+    category text,
+    sub_category text,
+    sender_email_address text,
+    default_language text
+);
+
+CREATE TABLE IF NOT EXISTS event_catalog_text (
+    event_catalog_id bigint NOT NULL REFERENCES event_catalog (id) ON DELETE CASCADE,
+    attribute text NOT NULL,
+    language text NOT NULL,
+    value text,
+    PRIMARY KEY (event_catalog_id, attribute, language)
+);
+
+CREATE TABLE IF NOT EXISTS event_catalog_parameter (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    event_catalog_exposed_parameters_id bigint NOT NULL REFERENCES event_catalog (id) ON DELETE CASCADE,
+    name text NOT NULL,
+    label text,
+    is_visible boolean NOT NULL DEFAULT TRUE,
+    type text NOT NULL
+);
+
+-- The types of date a date event configuration may count from (a list of values: LovIdentifier is the date type).
+CREATE TABLE IF NOT EXISTS date_event_configuration_date_type (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    lov_identifier integer NOT NULL UNIQUE,
+    lov_text text NOT NULL
+);
+
+-- The business events (the walls' events) kept in event boxes by address; a child event names its main event.
+CREATE TABLE IF NOT EXISTS business_event_box (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    address text NOT NULL UNIQUE,
+    event_box_type text NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS business_event (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    business_event_box_events_id bigint REFERENCES business_event_box (id) ON DELETE CASCADE,
+    business_event_child_events_id bigint REFERENCES business_event (id) ON DELETE CASCADE,
+    source_identifier text,
+    source_class_name text,
+    source_translator_key text,
+    label text,
+    label_translator_key text,
+    attached_message text,
+    event_type_name text,
+    event_type_name_translator_key text,
+    extra_info text,
+    state text NOT NULL,
+    estimated_date timestamp,
+    effective_date timestamp,
+    author_login_name text,
+    author_display_name text,
+    author_company_code text,
+    author_company_display_name text,
+    is_main_event boolean NOT NULL DEFAULT TRUE,
+    hide_from_wall boolean,
+    unique_identifier text,
+    create_date timestamp NOT NULL DEFAULT now()
+);
+
+CREATE INDEX IF NOT EXISTS business_event_source_identifier ON business_event (source_identifier);

@@ -37,7 +37,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         {
             string sql = ent.IsNew
                 ? "INSERT INTO email_content (name, code, description, template_id, default_language) VALUES (@name, @code, @description, @template, @language) RETURNING id, version_number"
-                : "UPDATE email_content SET name = @name, code = @code, description = @description, template_id = @template, default_language = @language, version_number = version_number + 1 WHERE id = @id RETURNING id, version_number";
+                : "UPDATE email_content SET name = @name, code = @code, description = @description, template_id = @template, default_language = @language, version_number = version_number + 1, version_date = now() WHERE id = @id RETURNING id, version_number";
             using (var command = RepositoryContext.Current.CreateCommand(sql))
             {
                 command.Parameters.AddWithValue("id", ent.Id);
@@ -68,6 +68,77 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 command.Parameters.AddWithValue("id", id);
                 if (command.ExecuteNonQuery() == 0)
                     throw new DBConcurrencyException("E-mail content " + id + " does not exist.");
+            }
+        }
+
+        // A content's text of one attribute in the language @p0, else in the content's own language.
+        private const string TextIn = "(SELECT x.value FROM email_content_text x WHERE x.email_content_id = e.id AND x.attribute = '{0}' AND x.language = coalesce(@p0, e.default_language))";
+
+        // The content holds the text in one of its languages (ignoring case).
+        private const string AnyText = "EXISTS (SELECT 1 FROM email_content_text x WHERE x.email_content_id = e.id AND x.attribute = '{0}' AND strpos(lower(coalesce(x.value, '')), lower({{0}})) > 0)";
+
+        /// <summary>The management screens' search of contents: each criterion given narrows it; the texts shown are in the language asked, else the content's own.</summary>
+        public CustomList<EmailContentIndexedSearchQueryResultSet> IndexedSearch(EmailContentIndexedSearchQueryParameters p)
+        {
+            string from = "SELECT e.id, e.version_number, e.name, e.template_id, e.description, " + string.Format(TextIn, "TitleHTMLCode") + ", " + string.Format(TextIn, "BodyHTMLCode") +
+                ", e.default_language, e.create_date, e.version_date FROM email_content e";
+            return Criteria(new EventsSearchQuery(from, p.Language), p.Name, p.Description, p.TitleHTMLCode, p.BodyHTMLCode, p.CreateDate, p.VersionDate)
+                .WhereGiven("(e.default_language = {0} OR EXISTS (SELECT 1 FROM email_content_text x WHERE x.email_content_id = e.id AND x.language = {0}))", p.Language)
+                .WhereGiven("EXISTS (SELECT 1 FROM email_template t WHERE t.id = e.template_id AND strpos(lower(coalesce(t.name, '')), lower({0})) > 0)", p.TemplateName)
+                .AllWords(p.AllWords2Search, "e.name", "e.description")
+                .Run(IndexedOrder(p.OrderParam), p.StartIdx, p.EndIdx, r =>
+                {
+                    var row = new EmailContentIndexedSearchQueryResultSet
+                    {
+                        Id = r.GetInt64(0), VersionNumber = r.GetInt32(1), Name = EventsSearchQuery.Text(r, 2), Template = r.GetInt64(3), Description = EventsSearchQuery.Text(r, 4),
+                        TitleHTMLCode = EventsSearchQuery.Text(r, 5), BodyHTMLCode = EventsSearchQuery.Text(r, 6), DefaultLanguage = EventsSearchQuery.Text(r, 7),
+                        CreateDate = EventsSearchQuery.Date(r, 8), VersionDate = EventsSearchQuery.Date(r, 9),
+                    };
+                    row.MarkPersisted();
+                    return row;
+                });
+        }
+
+        /// <summary>The plain search of contents: each criterion given narrows it; the texts shown are in the content's own language.</summary>
+        public CustomList<EmailContentSearchQueryResultSet> Search(EmailContentSearchQueryParameters p)
+        {
+            string from = "SELECT e.id, e.version_number, e.name, e.description, " + string.Format(TextIn, "TitleHTMLCode") + ", " + string.Format(TextIn, "BodyHTMLCode") +
+                ", e.create_date, coalesce(e.version_date, e.create_date) FROM email_content e";
+            return Criteria(new EventsSearchQuery(from, (object)null), p.Name, p.Description, p.TitleHTMLCode, p.BodyHTMLCode, p.CreateDate, p.VersionDAte)
+                .Run(p.OrderParam == EmailContentSearchOrderParamEnum.CommitedDateAscending ? "coalesce(e.version_date, e.create_date), e.id"
+                    : p.OrderParam == EmailContentSearchOrderParamEnum.CommitedDateDescending ? "coalesce(e.version_date, e.create_date) DESC, e.id" : "e.id",
+                    p.StartIdx, p.EndIdx, r =>
+                {
+                    var row = new EmailContentSearchQueryResultSet
+                    {
+                        Id = r.GetInt64(0), VersionNumber = r.GetInt32(1), Name = EventsSearchQuery.Text(r, 2), Description = EventsSearchQuery.Text(r, 3),
+                        TitleHTMLCode = EventsSearchQuery.Text(r, 4), BodyHTMLCode = EventsSearchQuery.Text(r, 5), CreateDate = r.GetDateTime(6), VersionDate = r.GetDateTime(7),
+                    };
+                    row.MarkPersisted();
+                    return row;
+                });
+        }
+
+        // The criteria both searches share: texts held (ignoring case), created or last changed on a day.
+        private static EventsSearchQuery Criteria(EventsSearchQuery query, string name, string description, string title, string body, DateTime? created, DateTime? changed)
+        {
+            return query.Contains("e.name", name)
+                .Contains("e.description", description)
+                .WhereGiven(string.Format(AnyText, "TitleHTMLCode"), title)
+                .WhereGiven(string.Format(AnyText, "BodyHTMLCode"), body)
+                .WhereGiven("e.create_date::date = {0}::date", created)
+                .WhereGiven("e.version_date::date = {0}::date", changed);
+        }
+
+        private static string IndexedOrder(EmailContentIndexedSearchOrderParamEnum? order)
+        {
+            switch (order)
+            {
+                case EmailContentIndexedSearchOrderParamEnum.CreationDateAsc: return "e.create_date, e.id";
+                case EmailContentIndexedSearchOrderParamEnum.CreationDateDesc: return "e.create_date DESC, e.id";
+                case EmailContentIndexedSearchOrderParamEnum.CommitedDateAscending: return "coalesce(e.version_date, e.create_date), e.id";
+                case EmailContentIndexedSearchOrderParamEnum.CommitedDateDescending: return "coalesce(e.version_date, e.create_date) DESC, e.id";
+                default: return "e.id";
             }
         }
 

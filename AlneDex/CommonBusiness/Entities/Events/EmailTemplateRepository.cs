@@ -29,7 +29,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         {
             string sql = ent.IsNew
                 ? "INSERT INTO email_template (name, description, default_language) VALUES (@name, @description, @language) RETURNING id, version_number"
-                : "UPDATE email_template SET name = @name, description = @description, default_language = @language, version_number = version_number + 1 WHERE id = @id RETURNING id, version_number";
+                : "UPDATE email_template SET name = @name, description = @description, default_language = @language, version_number = version_number + 1, version_date = now() WHERE id = @id RETURNING id, version_number";
             using (var command = RepositoryContext.Current.CreateCommand(sql))
             {
                 command.Parameters.AddWithValue("id", ent.Id);
@@ -70,6 +70,45 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 command.Parameters.AddWithValue("id", id);
                 if (command.ExecuteNonQuery() == 0)
                     throw new DBConcurrencyException("E-mail template " + id + " does not exist.");
+            }
+        }
+
+        /// <summary>The management screens' search of templates: each criterion given narrows it; a page of rows in the order asked.</summary>
+        public CustomList<EmailTemplateIndexedSearchQueryResultSet> IndexedSearch(EmailTemplateIndexedSearchQueryParameters p)
+        {
+            return new EventsSearchQuery("SELECT t.id, t.version_number, t.name, t.description, t.create_date, t.version_date, t.default_language FROM email_template t")
+                .Contains("t.name", p.Name)
+                .Contains("t.description", p.Description)
+                .WhereGiven("t.create_date::date = {0}::date", p.CreateDate)
+                .WhereGiven("t.version_date::date = {0}::date", p.VersionDate)
+                .WhereGiven("EXISTS (SELECT 1 FROM email_template_html_code h WHERE h.email_template_id = t.id AND strpos(lower(coalesce(h.value, '')), lower({0})) > 0)", p.HTMLCode)
+                .WhereGiven("(t.default_language = {0} OR EXISTS (SELECT 1 FROM email_template_html_code h WHERE h.email_template_id = t.id AND h.language = {0}))", p.Language)
+                .AllWords(p.AllWords2Search, "t.name", "t.description")
+                .Run(IndexedOrder(p.OrderParam), p.StartIdx, p.EndIdx, r =>
+                {
+                    var row = new EmailTemplateIndexedSearchQueryResultSet
+                    {
+                        Id = r.GetInt64(0), VersionNumber = r.GetInt32(1), Name = EventsSearchQuery.Text(r, 2), Description = EventsSearchQuery.Text(r, 3),
+                        CreateDate = r.GetDateTime(4), VersionDate = EventsSearchQuery.Date(r, 5), DefaultLanguage = EventsSearchQuery.Text(r, 6),
+                    };
+                    row.MarkPersisted();
+                    return row;
+                });
+        }
+
+        private static string IndexedOrder(EmailTemplateIndexedSearchOrderParamEnum? order)
+        {
+            switch (order)
+            {
+                case EmailTemplateIndexedSearchOrderParamEnum.Name:
+                case EmailTemplateIndexedSearchOrderParamEnum.NAME_ASC: return "t.name, t.id";
+                case EmailTemplateIndexedSearchOrderParamEnum.NAME_DESC: return "t.name DESC, t.id";
+                case EmailTemplateIndexedSearchOrderParamEnum.ID_DESC: return "t.id DESC";
+                case EmailTemplateIndexedSearchOrderParamEnum.Language:
+                case EmailTemplateIndexedSearchOrderParamEnum.LANGUAGE_ASC: return "t.default_language, t.id";
+                case EmailTemplateIndexedSearchOrderParamEnum.LANGUAGE_DESC: return "t.default_language DESC, t.id";
+                case EmailTemplateIndexedSearchOrderParamEnum.LastUpdated: return "coalesce(t.version_date, t.create_date) DESC, t.id";
+                default: return "t.id";
             }
         }
 

@@ -2,6 +2,7 @@
 // event_subscription_owner and event_subscription_recipient of
 // 007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql) through the thread's RepositoryContext.
 // A subscription is stored with its owners, recipients and date event configurations; enum values are stored by name.
+// The searches read the subscriptions with their event's name from the event catalog (EventsSearchQuery).
 namespace AlneDex.CommonBusiness.Entities.Events
 {
     using System;
@@ -104,6 +105,135 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 command.Parameters.AddWithValue("id", id);
                 if (command.ExecuteNonQuery() == 0)
                     throw new DBConcurrencyException("Event subscription " + id + " does not exist.");
+            }
+        }
+
+        // A subscription's row for the searches: its event's name is the catalog's name in the catalog's language, else the event's identifier.
+        private const string SearchFrom = "SELECT s.id, s.version_number, s.name, s.description, s.event_catalog, s.begin_date, s.end_date, s.activation_state, s.job_type, " +
+            "coalesce(n.value, s.event_catalog), s.related_to_object_key FROM event_subscription s LEFT JOIN LATERAL (SELECT t.value FROM event_catalog c " +
+            "JOIN event_catalog_text t ON t.event_catalog_id = c.id AND t.attribute = 'Name' WHERE c.unique_identifier = s.event_catalog " +
+            "ORDER BY t.language = c.default_language DESC, t.language LIMIT 1) n ON TRUE";
+
+        private const string EventNameColumn = "coalesce(n.value, s.event_catalog)";
+
+        private const string OwnedBy = "EXISTS (SELECT 1 FROM event_subscription_owner o WHERE o.event_subscription_owners_id = s.id AND o.key = {0})";
+
+        /// <summary>The management screens' search: each criterion given narrows it; a page of rows in the order asked.</summary>
+        public CustomList<EventSubscriptionIndexedSearchQueryResultSet> IndexedSearch(EventSubscriptionIndexedSearchQueryParameters p)
+        {
+            EventsSearchQuery query = Criteria(p.Name, p.Description, p.EventName, p.BeginDate, p.EndDate, p.JobType, p.State, p.UserCode)
+                .AllWords(p.AllWords2Search, "s.name", "s.description", EventNameColumn);
+            if (p.EventNameList != null && p.EventNameList.Count > 0)
+                query.Where("s.event_catalog = ANY({0})", p.EventNameList.ToArray());
+            return query.Run(IndexedOrder(p.OrderParam), p.StartIdx, p.EndIdx, r =>
+            {
+                var row = new EventSubscriptionIndexedSearchQueryResultSet
+                {
+                    Id = r.GetInt64(0), VersionNumber = r.GetInt32(1), Name = Text(r, 2), Description = Text(r, 3), Event = Text(r, 4),
+                    BeginDate = EventsSearchQuery.Date(r, 5), EndDate = EventsSearchQuery.Date(r, 6), State = EventsSearchQuery.Parse<BaseStateEnum>(r, 7),
+                    JobType = EventsSearchQuery.Parse<EventSubscriptionJobTypeEnum>(r, 8), EventName = Text(r, 9), Target = Text(r, 10),
+                };
+                row.MarkPersisted();
+                return row;
+            });
+        }
+
+        /// <summary>The community screens' search (the same criteria, without a list of events).</summary>
+        public CustomList<EventSubscriptionIndexedSearchCommunityQueryResultSet> IndexedSearchCommunity(EventSubscriptionIndexedSearchCommunityQueryParameters p)
+        {
+            return Criteria(p.Name, p.Description, p.EventName, p.BeginDate, p.EndDate, p.JobType, p.State, p.UserCode)
+                .AllWords(p.AllWords2Search, "s.name", "s.description", EventNameColumn)
+                .Run(CommunityOrder(p.OrderParam), p.StartIdx, p.EndIdx, r =>
+                {
+                    var row = new EventSubscriptionIndexedSearchCommunityQueryResultSet
+                    {
+                        Id = r.GetInt64(0), VersionNumber = r.GetInt32(1), Name = Text(r, 2), Description = Text(r, 3), Event = Text(r, 4),
+                        BeginDate = EventsSearchQuery.Date(r, 5), EndDate = EventsSearchQuery.Date(r, 6), State = EventsSearchQuery.Parse<BaseStateEnum>(r, 7),
+                        JobType = EventsSearchQuery.Parse<EventSubscriptionJobTypeEnum>(r, 8), EventName = Text(r, 9),
+                    };
+                    row.MarkPersisted();
+                    return row;
+                });
+        }
+
+        /// <summary>The advanced search: all words, the exact phrase, one or more words, none of the words to exclude, and the criteria.</summary>
+        public CustomList<EventSubscriptionSearchQueryResultSet> Search(EventSubscriptionSearchQueryParameters p)
+        {
+            string[] columns = { "s.name", "s.description", EventNameColumn };
+            EventsSearchQuery query = Criteria(p.Name, p.Description, null, p.BeginDate, p.EndDate, p.JobType, p.State, p.UserCode)
+                .AllWords(p.AllWords2Search, columns).AnyWord(p.OneOrMoreWords2Search, columns).NoWord(p.WordsToExclude2Search, columns);
+            if (!string.IsNullOrWhiteSpace(p.ExactPhrase2Search))
+                query.Where("(strpos(lower(coalesce(s.name, '')), lower({0})) > 0 OR strpos(lower(coalesce(s.description, '')), lower({0})) > 0)", p.ExactPhrase2Search);
+            // This search's rows carry plain dates: a subscription without one shows DateTime.MinValue.
+            return query.Run(SearchOrder(p.OrderParam), p.StartIdx, p.EndIdx, r =>
+            {
+                var row = new EventSubscriptionSearchQueryResultSet
+                {
+                    Id = r.GetInt64(0), VersionNumber = r.GetInt32(1), Name = Text(r, 2), Description = Text(r, 3), Event = Text(r, 4),
+                    BeginDate = EventsSearchQuery.Date(r, 5) ?? DateTime.MinValue, EndDate = EventsSearchQuery.Date(r, 6) ?? DateTime.MinValue,
+                    State = EventsSearchQuery.Parse<BaseStateEnum>(r, 7), JobType = EventsSearchQuery.Parse<EventSubscriptionJobTypeEnum>(r, 8), EventName = Text(r, 9),
+                };
+                row.MarkPersisted();
+                return row;
+            });
+        }
+
+        // The criteria the three searches share: texts held (ignoring case), a subscription within the dates, its job type and state, and an owner.
+        private static EventsSearchQuery Criteria(string name, string description, string eventName, DateTime? begin, DateTime? end, EventSubscriptionJobTypeEnum? jobType, BaseStateEnum? state, string userCode)
+        {
+            return new EventsSearchQuery(SearchFrom)
+                .Contains("s.name", name)
+                .Contains("s.description", description)
+                .Contains(EventNameColumn, eventName)
+                .WhereGiven("s.begin_date >= {0}", begin)
+                .WhereGiven("s.end_date <= {0}", end)
+                .WhereGiven("s.job_type = {0}", jobType)
+                .WhereGiven("s.activation_state = {0}", state)
+                .WhereGiven(OwnedBy, userCode);
+        }
+
+        private static string IndexedOrder(EventSubscriptionIndexedSearchOrderParamEnum? order)
+        {
+            switch (order)
+            {
+                case EventSubscriptionIndexedSearchOrderParamEnum.StartDateAscending: return "s.begin_date, s.id";
+                case EventSubscriptionIndexedSearchOrderParamEnum.StartDateDescending: return "s.begin_date DESC, s.id";
+                case EventSubscriptionIndexedSearchOrderParamEnum.EndDateAscending: return "s.end_date, s.id";
+                case EventSubscriptionIndexedSearchOrderParamEnum.EndDateDescending: return "s.end_date DESC, s.id";
+                case EventSubscriptionIndexedSearchOrderParamEnum.CreationDateDescending: return "s.id DESC";
+                case EventSubscriptionIndexedSearchOrderParamEnum.Subscription: return "s.name, s.id";
+                case EventSubscriptionIndexedSearchOrderParamEnum.EventClassName: return EventNameColumn + ", s.id";
+                case EventSubscriptionIndexedSearchOrderParamEnum.Status: return "s.activation_state, s.id";
+                default: return "s.id";
+            }
+        }
+
+        private static string CommunityOrder(EventSubscriptionIndexedSearchCommunityOrderParamEnum? order)
+        {
+            switch (order)
+            {
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.SubscriptionName: return "s.name, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.SubscriptionNameDescending: return "s.name DESC, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.SubscriptionState: return "s.activation_state, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.StartDateTime:
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.StartDateTimeAsc: return "s.begin_date, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.StartDateTimeDesc: return "s.begin_date DESC, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.CreateDateDesc: return "s.id DESC";
+                default: return "s.id";
+            }
+        }
+
+        private static string SearchOrder(EventSubscriptionSearchOrderParamEnum? order)
+        {
+            switch (order)
+            {
+                case EventSubscriptionSearchOrderParamEnum.Name:
+                case EventSubscriptionSearchOrderParamEnum.SubscriptionName: return "s.name, s.id";
+                case EventSubscriptionSearchOrderParamEnum.SubscriptionNameDescending: return "s.name DESC, s.id";
+                case EventSubscriptionSearchOrderParamEnum.Description: return "s.description, s.id";
+                case EventSubscriptionSearchOrderParamEnum.Event: return EventNameColumn + ", s.id";
+                case EventSubscriptionSearchOrderParamEnum.SubscriptionState: return "s.activation_state, s.id";
+                default: return "s.id";
             }
         }
 

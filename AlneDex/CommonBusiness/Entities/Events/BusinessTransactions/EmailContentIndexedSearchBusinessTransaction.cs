@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the EmailContentIndexedSearch business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the EmailContentIndexedSearch business transaction: the management screens' search of e-mail contents (each criterion given narrows it, a page at a time).
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
@@ -18,7 +18,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new EmailContentIndexedSearchBusinessTransactionOuput { QueryResult = EmailContent.Repository.IndexedSearch(Input.QueryParameters ?? new EmailContentIndexedSearchQueryParameters()) };
         }
     }
 }

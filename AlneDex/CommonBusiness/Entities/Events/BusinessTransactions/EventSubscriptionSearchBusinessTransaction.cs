@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the EventSubscriptionSearch business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the EventSubscriptionSearch business transaction: the advanced search of event subscriptions (all words, exact phrase, one or more words, words to exclude, and the criteria; a page at a time).
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
@@ -18,7 +18,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new EventSubscriptionSearchBusinessTransactionOuput { QueryResult = EventSubscription.Repository.Search(Input.QueryParameters ?? new EventSubscriptionSearchQueryParameters()) };
         }
     }
 }
