@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: BusinessEvent of the Events area, with the members its service adapter maps.
+// Stand-in for the product's own code: BusinessEvent of the Events area, with the members its service adapter maps,
+// stored in PostgreSQL (BusinessEventRepository).
 namespace AlneDex.CommonBusiness.Entities.Events
 {
     using System;
@@ -15,6 +16,13 @@ namespace AlneDex.CommonBusiness.Entities.Events
     [Serializable]
     public class BusinessEvent : BaseEntity
     {
+        private static readonly BusinessEventRepository repository = new BusinessEventRepository();
+
+        public static BusinessEventRepository Repository
+        {
+            get { return repository; }
+        }
+
         public string SourceIdentifier { get; set; }
 
         public string SourceClassName { get; set; }

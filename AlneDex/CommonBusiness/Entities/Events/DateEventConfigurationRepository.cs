@@ -1,6 +1,7 @@
 // Stand-in for the product's own code: the date event configurations' repository (table date_event_configuration
 // of 007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql; a configuration may belong to an event
-// subscription, event_subscription_date_event_configurations_id). Enum values are stored by name.
+// subscription, event_subscription_date_event_configurations_id). Enum values are stored by name. The types of date
+// to choose from are the list of values in table date_event_configuration_date_type.
 namespace AlneDex.CommonBusiness.Entities.Events
 {
     using System;
@@ -87,6 +88,29 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 configuration.EventSubscriptionDateEventConfigurationsId = eventSubscriptionId;
                 Save(configuration);
             }
+        }
+
+        /// <summary>The types of date a configuration may count from, by their identifier.</summary>
+        public CustomList<DateEventConfigurationDateType> GetDateTypes()
+        {
+            return new EventsSearchQuery("SELECT id, version_number, lov_identifier, lov_text FROM date_event_configuration_date_type").Run("lov_identifier", null, null, r =>
+            {
+                var row = new DateEventConfigurationDateType { Id = r.GetInt64(0), VersionNumber = r.GetInt32(1), LovIdentifier = r.GetInt32(2), LovText = r.GetString(3) };
+                row.MarkPersisted();
+                return row;
+            });
+        }
+
+        /// <summary>Whether another configuration (not the one with that id) tells the same recipients on the same day from the same type of date.</summary>
+        public bool ExistsWith(DateTypeEnum dateType, EventRecipientsEnum recipients, WhenToTriggerEnum whenToTrigger, int numberOfDays, long? exceptId)
+        {
+            return new EventsSearchQuery("SELECT id FROM date_event_configuration")
+                .Where("event_date_type = {0}", dateType.ToString())
+                .Where("event_recipient = {0}", recipients.ToString())
+                .Where("when_to_trigger = {0}", whenToTrigger.ToString())
+                .Where("number_of_days = {0}", numberOfDays)
+                .WhereGiven("id <> {0}", exceptId)
+                .Run("id", 0, 0, r => r.GetInt64(0)).Count > 0;
         }
 
         private static EntityList<DateEventConfiguration> Query(string where, object value)

@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: EventCatalog of the Events area, with the members its service adapter maps.
+// Stand-in for the product's own code: EventCatalog of the Events area, with the members its service adapter maps,
+// stored in PostgreSQL (EventCatalogRepository).
 namespace AlneDex.CommonBusiness.Entities.Events
 {
     using System;
@@ -15,6 +16,13 @@ namespace AlneDex.CommonBusiness.Entities.Events
     [Serializable]
     public class EventCatalog : BaseEntity
     {
+        private static readonly EventCatalogRepository repository = new EventCatalogRepository();
+
+        public static EventCatalogRepository Repository
+        {
+            get { return repository; }
+        }
+
         public bool Active { get; set; }
 
         public EventCatalogLevelEnum Level { get; set; }

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the DateEventConfigurationDateTypeGetAll business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the DateEventConfigurationDateTypeGetAll business transaction: the types of date a date event configuration may count from (the list of values stored).
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
@@ -18,7 +18,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new DateEventConfigurationDateTypeGetAllBusinessTransactionOuput { QueryResult = DateEventConfiguration.Repository.GetDateTypes() };
         }
     }
 }

@@ -1,7 +1,8 @@
-// Stand-in for the product's own code: the EventCatalogGetByUID business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the EventCatalogGetByUID business transaction: the event of the catalog with that unique identifier, with its names, descriptions and parameters; an unknown identifier is refused.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
+    using System.Collections.Generic;
     using AlneDex.CommonBusiness.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 
@@ -18,7 +19,10 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            EventCatalog found = EventCatalog.Repository.GetByUniqueIdentifier(Input.QueryParameters.UID);
+            if (found == null)
+                throw new KeyNotFoundException("Event catalog " + Input.QueryParameters.UID + " does not exist.");
+            Output = new EventCatalogGetByUIDBusinessTransactionOuput { QueryResult = found };
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the FindItemByDateEventConfigurationParameters business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the FindItemByDateEventConfigurationParameters business transaction: whether another date event configuration (not the one being edited, Id) already has the same type of date, recipients, trigger and number of days (the edit screen's duplicate check).
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
@@ -18,7 +18,10 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new FindItemByDateEventConfigurationParametersBusinessTransactionOuput
+            {
+                QueryResult = new FindItemByDateEventConfigurationParametersQueryResultSet { FoundItem = DateEventConfiguration.Repository.ExistsWith(Input.DateType, Input.EventRecipients, Input.WhenToTrigger, Input.NumberOfDays, Input.Id) },
+            };
         }
     }
 }

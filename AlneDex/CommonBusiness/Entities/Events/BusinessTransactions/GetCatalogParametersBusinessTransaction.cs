@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the GetCatalogParameters business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the GetCatalogParameters business transaction: the visible parameters that an event of the catalog exposes (by its unique identifier), for the conditions of a subscription.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
@@ -18,7 +18,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new GetCatalogParametersBusinessTransactionOuput { QueryResult = EventCatalog.Repository.GetVisibleParameters(Input.QueryParameters.CatalogUID) };
         }
     }
 }

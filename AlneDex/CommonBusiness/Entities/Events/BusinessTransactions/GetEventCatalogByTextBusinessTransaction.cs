@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the GetEventCatalogByText business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the GetEventCatalogByText business transaction: the events of the catalog whose identifier, name or description holds the text (every event without a text), a page at a time.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
@@ -18,7 +18,8 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            GetEventCatalogByTextQueryParameters p = Input.QueryParameters ?? new GetEventCatalogByTextQueryParameters();
+            Output = new GetEventCatalogByTextBusinessTransactionOuput { QueryResult = EventCatalog.Repository.GetByText(p.InputString, p.StartIdx, p.EndIdx, p.OrderParam) };
         }
     }
 }

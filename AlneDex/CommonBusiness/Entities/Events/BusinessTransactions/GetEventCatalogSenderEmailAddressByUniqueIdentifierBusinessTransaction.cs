@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the GetEventCatalogSenderEmailAddressByUniqueIdentifier business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the GetEventCatalogSenderEmailAddressByUniqueIdentifier business transaction: the address the e-mails of an event of the catalog are sent from (null for an unknown event).
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
@@ -18,7 +18,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new GetEventCatalogSenderEmailAddressByUniqueIdentifierBusinessTransactionOuput { QueryResult = EventCatalog.Repository.GetSenderEmailAddress(Input.QueryParameters.UniqueIdentifier) };
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the GetEventsByBoxAddress business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the GetEventsByBoxAddress business transaction: the events of an event box (by its address) with their child events: of a company, of the user or of others, without one kind of event; a page at a time.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
@@ -18,7 +18,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new GetEventsByBoxAddressBusinessTransactionOuput { QueryResult = BusinessEvent.Repository.GetByBoxAddress(Input.QueryParameters) };
         }
     }
 }

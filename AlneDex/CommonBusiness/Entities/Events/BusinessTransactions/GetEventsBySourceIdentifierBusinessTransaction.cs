@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the GetEventsBySourceIdentifier business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the GetEventsBySourceIdentifier business transaction: the events of an event box (by its address) that one source raised (by its identifier), with their child events; a page at a time.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
@@ -18,7 +18,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new GetEventsBySourceIdentifierBusinessTransactionOuput { QueryResult = BusinessEvent.Repository.GetBySourceIdentifier(Input.QueryParameters) };
         }
     }
 }
