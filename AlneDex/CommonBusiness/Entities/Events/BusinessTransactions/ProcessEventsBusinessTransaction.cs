@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the ProcessEvents business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the ProcessEvents business transaction: not carried out in this build (its call fails with NotImplementedException): it picks the subscriptions that raised events fall under, but an EventRaised (and its data contract) carries no member any caller names, so there is nothing to match the subscriptions on.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the ProcessPDFReceiptEvent business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the ProcessPDFReceiptEvent business transaction: not carried out in this build (its call fails with NotImplementedException): the receipt holds the time-stamped hash of a PDF kept elsewhere (PDFFileId) from the time-stamping authority, an outside service that this build holds no client for.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the ProcessTimestampEvent business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the ProcessTimestampEvent business transaction: not carried out in this build (its call fails with NotImplementedException): its token comes from a time-stamping authority (ProviderName), an outside service that neither the first commit nor this build holds a client for.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
