@@ -126,6 +126,97 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
         }
 
         [Test]
+        public void AnEventSubscriptionCreatedThroughTheServiceIsFoundByTheManagementSearchUnderItsEventsName()
+        {
+            string word = "w" + System.Guid.NewGuid().ToString("N");
+            string uid = "Event-" + word;
+            Sql("INSERT INTO event_catalog (unique_identifier, level, type, default_language) VALUES (@p0, 'PLATFORM', 'USER_CONFIGURABLE', 'en')", uid);
+            Sql("INSERT INTO event_catalog_text (event_catalog_id, attribute, language, value) SELECT id, 'Name', 'en', 'Offer received' FROM event_catalog WHERE unique_identifier = @p0", uid);
+            using (var client = new EventsServiceClient())
+            {
+                var create = new CUDEventSubscriptionRequestMessage(Info) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
+                foreach (string name in new[] { "First " + word, "Second " + word })
+                    create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = name, EventCatalog = uid, JobType = EventSubscriptionJobTypeDataContract.Type2, ActivationState = BaseStateDataContract.Active });
+                long first = client.CUDEventSubscription(create).CreatedEntities.First().Id;
+
+                var search = new EventSubscriptionIndexedSearchRequestMessage(Info)
+                {
+                    QueryParameters = new EventSubscriptionIndexedSearchQueryParametersDataContract { AllWords2Search = word.ToUpperInvariant(), EventName = "offer", State = BaseStateDataContract.Active, StartIdx = 0, EndIdx = 0 },
+                };
+                var page = client.EventSubscriptionIndexedSearch(search).QueryResult;
+                EventSubscriptionIndexedSearchQueryResultSetDataContract row = page.Single();
+                Assert.That(row.Id, Is.EqualTo(first));
+                Assert.That(row.Name, Is.EqualTo("First " + word));
+                Assert.That(row.EventName, Is.EqualTo("Offer received"));
+                Assert.That(page.HasMoreEntities, Is.True);
+            }
+        }
+
+        [Test]
+        public void TheEventsServiceRefusesAnUnknownEventOfTheCatalog()
+        {
+            using (var client = new EventsServiceClient())
+            {
+                var request = new EventCatalogGetByUIDRequestMessage(Info) { QueryParameters = new EventCatalogGetByUIDQueryParametersDataContract { UID = "NoSuchEvent" } };
+                var e = Assert.Throws<FaultException<ExceptionDetail>>(() => client.EventCatalogGetByUID(request));
+                StringAssert.Contains("Event catalog NoSuchEvent does not exist", e.Message);
+            }
+        }
+
+        [Test]
+        public void AnEventOfTheCatalogOffersOnlyItsVisibleParametersForConditions()
+        {
+            string uid = "Event-" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO event_catalog (unique_identifier, level, type) VALUES (@p0, 'PLATFORM', 'USER_CONFIGURABLE')", uid);
+            Sql("INSERT INTO event_catalog_parameter (event_catalog_exposed_parameters_id, name, label, is_visible, type) " +
+                "SELECT id, 'Market', 'Market', TRUE, 'ComboBox' FROM event_catalog WHERE unique_identifier = @p0 UNION ALL " +
+                "SELECT id, 'InternalKey', NULL, FALSE, 'Text' FROM event_catalog WHERE unique_identifier = @p0", uid);
+            using (var client = new EventsServiceClient())
+            {
+                var request = new GetCatalogParametersRequestMessage(Info) { QueryParameters = new GetCatalogParametersQueryParametersDataContract { CatalogUID = uid } };
+                GetCatalogParametersQueryResultSetDataContract parameter = client.GetCatalogParameters(request).QueryResult.Single();
+                Assert.That(parameter.Name, Is.EqualTo("Market"));
+                Assert.That(parameter.Type, Is.EqualTo(EventCatalogParameterTypeDataContract.ComboBox));
+            }
+        }
+
+        [Test]
+        public void AnEventBoxShowsTheUserTheEventsOfOthersWithTheirChildEvents()
+        {
+            string address = "box-" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO business_event_box (address, event_box_type) VALUES (@p0, 'Incoming')", address);
+            Sql("INSERT INTO business_event (business_event_box_events_id, label, state, author_login_name) SELECT id, 'Own', 'TRIGGERED', 'user1' FROM business_event_box WHERE address = @p0 UNION ALL " +
+                "SELECT id, 'Theirs', 'TRIGGERED', 'user2' FROM business_event_box WHERE address = @p0", address);
+            Sql("INSERT INTO business_event (business_event_child_events_id, label, state, is_main_event) SELECT e.id, 'Reply', 'TRIGGERED', FALSE FROM business_event e " +
+                "JOIN business_event_box b ON b.id = e.business_event_box_events_id WHERE b.address = @p0 AND e.label = 'Theirs'", address);
+            using (var client = new EventsServiceClient())
+            {
+                var request = new GetEventsByBoxAddressRequestMessage(Info) { QueryParameters = new GetEventsByBoxAddressQueryParametersDataContract { Address = address, UserCode = "user1", OthersEvents = true } };
+                BusinessEventDataContract found = client.GetEventsByBoxAddress(request).QueryResult.Single();
+                Assert.That(found.Label, Is.EqualTo("Theirs"));
+                Assert.That(found.ChildEvents.ExistingEntities.Single().Label, Is.EqualTo("Reply"));
+            }
+        }
+
+        [Test]
+        public void AnEmailTemplateCreatedThroughTheServiceIsFoundByTheTextOfItsHtml()
+        {
+            string text = "t" + System.Guid.NewGuid().ToString("N");
+            using (var client = new EventsServiceClient())
+            {
+                var html = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "fr", Value = "<p>" + text + "</p>" } };
+                var create = new CUDEmailTemplateRequestMessage(Info) { EntitiesToCreate = new CustomListDataContract<EmailTemplateCreateDataContract>() };
+                create.EntitiesToCreate.Add(new EmailTemplateCreateDataContract { Name = "Invitation", DefaultLanguage = "en", HTMLCode = html });
+                long id = client.CUDEmailTemplate(create).CreatedEntities.Single().Id;
+
+                var search = new EmailTemplateIndexedSearchRequestMessage(Info) { QueryParameters = new EmailTemplateIndexedSearchQueryParametersDataContract { HTMLCode = text, Language = "fr" } };
+                EmailTemplateIndexedSearchQueryResultSetDataContract found = client.EmailTemplateIndexedSearch(search).QueryResult.Single();
+                Assert.That(found.Id, Is.EqualTo(id));
+                Assert.That(found.Name, Is.EqualTo("Invitation"));
+            }
+        }
+
+        [Test]
         public void TheCommonServiceRendersAReportThatAsksForNoParameters()
         {
             // A report parameter does not cross WCF yet: the framework's EventAction/EventLevel contract enums it carries have no members.
