@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the ExportReport business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the ExportReport business transaction: not carried out in this build (its call fails with NotImplementedException): it renders a report (ReportPath) on the report server, an outside service that this build holds no client for.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;

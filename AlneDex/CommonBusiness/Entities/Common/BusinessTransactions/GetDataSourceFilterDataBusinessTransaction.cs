@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the GetDataSourceFilterData business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the GetDataSourceFilterData business transaction: not carried out in this build (its call fails with NotImplementedException): it reads a named data source's filter values through a named connection string, data sources that nothing in this build defines.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the InitObjectContextDetailModel business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the InitObjectContextDetailModel business transaction: not carried out in this build (its call fails with NotImplementedException): it reads a stored meta object context (by id) and its fields, which nothing in this build keeps (no operation writes one).
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;

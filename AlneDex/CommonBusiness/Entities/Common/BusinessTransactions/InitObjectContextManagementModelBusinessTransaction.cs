@@ -1,7 +1,8 @@
-// Stand-in for the product's own code: the InitObjectContextManagementModel business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the InitObjectContextManagementModel business transaction: the management screen's first model of meta object contexts: its search criteria, no result; nothing is searched until the screen asks.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -19,7 +20,13 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new InitObjectContextManagementModelBusinessTransactionOuput
+            {
+                SearchCriteria = Input.InitialSearchParameters ?? new MetaObjectContextSearchQueryParameters(),
+                MatchingResult = new CustomList<MetaObjectContextSearchQueryResultSet>(),
+                SearchExecuted = false,
+                PageNumber = 1,
+            };
         }
     }
 }

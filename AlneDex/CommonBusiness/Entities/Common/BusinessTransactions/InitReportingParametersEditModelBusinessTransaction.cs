@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the InitReportingParametersEditModel business transaction: not carried out in this build yet (its call fails with NotImplementedException; see README, part 007).
+// Stand-in for the product's own code: the InitReportingParametersEditModel business transaction: not carried out in this build (its call fails with NotImplementedException): the report's description and parameters come from the report server (ReportPath), an outside service that this build holds no client for.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;
