@@ -82,7 +82,7 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers
                 // Ticks are cleared whatever the outcome, so the same contracts are not sent again
                 // by accident.
                 Model.SalesContractsSelected.Value.ClearChildNodes();
-                PerformSearch(varBackInteraction: false);
+                PerformSearch(mantainPreviousValues: false);
                 // This is set after the search so that the trimmed set replaces the fresh results,
                 // and integrated rows stay hidden.
                 Model.MatchingResult.Value = remainingResults;

@@ -8,11 +8,13 @@ namespace AlneDex.AlriTo.Mvc.Financial.Models
         /// Default is 0, so it is the value of an unset field of this enum.
         /// </summary>
         Default = 0,
-        Integrate = 1
+        Integrate = 1,
+        Show = 2
     }
 
     public enum SalesContractIntegrationBulkActionInitActionEnum
     {
-        Integrate = 0
+        Integrate = 0,
+        Show = 1
     }
 }

@@ -12,7 +12,8 @@ namespace AlneDex.AlriTo.Mvc.Financial.Models
     {
         Default = 0,
         LastModified = 1,
-        All = 2
+        All = 2,
+        CreationDate = 3
     }
 
     public enum SalesContractIntegrationInitActionEnum 

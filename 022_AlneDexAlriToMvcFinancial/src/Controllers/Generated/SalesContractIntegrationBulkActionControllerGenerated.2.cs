@@ -80,7 +80,7 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 				// (history.length of 1, for example a fresh popup or a new tab), the back link is
 				// hidden because there is nowhere to return to. The selector must stay in step
 				// with the link's Id.
-				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement() {Content = @"<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>"});
+				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement() {Content = @"<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>"});
 				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
 				// Right-side order is Integrate, then Close, and the buttons render in that order.
 				InitializeMainTableRowTopCell1PerpectiveFoldersTopIntegrateElement();

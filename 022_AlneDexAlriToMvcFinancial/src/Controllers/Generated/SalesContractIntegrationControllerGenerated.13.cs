@@ -131,7 +131,7 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 			string hyperlink = null;
 			if (Model != null)
 			{
-				if (Model.InitAction == InitActionEnum.Index)
+				if (Model.InitAction == SalesContractIntegrationInitActionEnum.Index)
 				{
 					hyperlink = GetIndexHyperLink();
 				}

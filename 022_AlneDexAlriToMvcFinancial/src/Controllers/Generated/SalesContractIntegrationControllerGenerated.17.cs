@@ -224,7 +224,7 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
             // 20, the first page spans rows 1 to 20.
             Model.EndIndex.Value = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            PerformSearch(fromFolder: false);
+            PerformSearch(mantainPreviousValues: false);
 
             // Cleared after the reset search, so the flag is never left set by a reset.
             Model.SearchExecuted.Value = false;

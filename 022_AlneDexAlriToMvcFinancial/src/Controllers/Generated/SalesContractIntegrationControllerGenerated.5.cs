@@ -14,6 +14,7 @@ using AlneDex.Services.Community.Contracts.ServiceContracts;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using AlneDex.Services.Marketplace.Contracts.ServiceContracts;
 using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers.Media;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.DragDrop;

@@ -127,7 +127,7 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
         this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.HeaderColumns.Add(contractStateHeader);
 
         //ROWS
-        MVCViewGridRowCreator<SalesContractIntegrationSearchQueryResultSetModelValueNode> rowCreator = (rowIdxResultList, item) =>
+        MVCViewGridRowCreator<SalesContractIntegrationSearchQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<SalesContractIntegrationSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
         {
             // Each row copies the grid's visibility wrapper, so rows hide together with the grid
             // in advanced search mode.
@@ -180,7 +180,7 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
             contractStateColumn.Elements.Add(stateSpan);
 
             return row;
-        };
+        });
 
         // Rows are produced by applying the row creator to each child node of MatchingResult,
         // typed as result-set model nodes.

@@ -16,6 +16,10 @@ namespace Fenlalio.CommonLibrary.Collections
         {
         }
 
+        public CustomList(params T[] items) : base(items)
+        {
+        }
+
         /// <summary>True when the source holds more entities than this page.</summary>
         public bool HasMoreEntities { get; set; }
     }

@@ -23,5 +23,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         /// <summary>The sales contract type (its sentence is "Marketplace.Tendering.SalesContractType." + Type).</summary>
         [DataMember]
         public string Type { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
     }
 }

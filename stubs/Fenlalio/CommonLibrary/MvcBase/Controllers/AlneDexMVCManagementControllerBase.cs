@@ -2,6 +2,9 @@
 // screen over the records of a module, with its folders, criteria and result grid).
 namespace Fenlalio.CommonLibrary.MvcBase.Controllers
 {
+    using System;
+    using System.Reflection;
+    using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -10,5 +13,35 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
     {
         // True for the screens that manage records (search, folders, bulk actions).
         protected virtual bool IsMvcManagement() => true;
+
+        // Message of a date range whose start is after its end ({0}: the range, e.g. "Created").
+        public const string DateRangeOrderMessage = "The start date of {0} is after its end date.";
+
+        // Checks the filled search criteria before they are sent: each date range of the criteria
+        // (a "<Name>From" date with its "<Name>To") must not start after it ends; a range that
+        // does is named in a message above the screen, and the search is not sent.
+        protected virtual bool ValidateSearchParameters(object queryParameters)
+        {
+            if (queryParameters == null)
+                return true;
+            bool valid = true;
+            foreach (PropertyInfo from in queryParameters.GetType().GetProperties())
+            {
+                if (!from.Name.EndsWith("From") || (from.PropertyType != typeof(DateTime?) && from.PropertyType != typeof(DateTime)))
+                    continue;
+                string range = from.Name.Substring(0, from.Name.Length - "From".Length);
+                PropertyInfo to = queryParameters.GetType().GetProperty(range + "To");
+                if (to == null || to.PropertyType != from.PropertyType)
+                    continue;
+                var start = (DateTime?)from.GetValue(queryParameters);
+                var end = (DateTime?)to.GetValue(queryParameters);
+                if (start.HasValue && end.HasValue && start.Value > end.Value)
+                {
+                    AddMessageToPanel(MessageType.Error, string.Format(DateRangeOrderMessage, range));
+                    valid = false;
+                }
+            }
+            return valid;
+        }
     }
 }

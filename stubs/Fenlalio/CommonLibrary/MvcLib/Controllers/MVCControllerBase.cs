@@ -71,7 +71,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected bool AvoidCallingInitTransaction { get; set; }
 
         // The URL of the screen's current state, as the generated GetHyperLink builds it.
-        public string CurrentContextUrl { get; private set; }
+        public UrlValueWrapper CurrentContextUrl { get; private set; }
+
+        // Prefix of the sentence codes of the screen's elements: "<release>.<area>.<controller>".
+        public string ControllerKey => ReleaseName + "." + AreaName + "." + ControllerName;
+
+        // The controller of the screen that shows this one inside it (none for a screen of its own).
+        public MVCControllerBase ParentController { get; set; }
 
         // True for a screen opened from another one to work on its model.
         public virtual bool IsSupportController => false;
@@ -127,9 +133,35 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The translated label of the screen; with no translation, the default text.
         public string GetScreenLabelSentenceValue(string screenCode, string defaultValue) => defaultValue;
 
+        // Rows of a grid page (the setting "DefaultGridPageSize").
+        protected int DEFAULT_GRID_PAGE_SIZE => Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
+
+        // A sentence every screen shares ("Global.Messages..."); with no translation, the default text.
+        public string GetGlobalSentenceValue(string sentenceCode, string defaultValue) => defaultValue;
+
+        // Lets a screen add to or change a tool bar once its items are built.
+        protected virtual void OnPageToolBarInitialize(MVCViewElement toolBar)
+        {
+        }
+
+        // The order a grid's header posts ("ReferenceDesc" ...) as the search's order value; none for an unknown one.
+        protected T? GetSortOrder<T>(string sort) where T : struct
+        {
+            T order;
+            return System.Enum.TryParse(sort, true, out order) ? order : (T?)null;
+        }
+
+        // Whether the date field's value is checked against the working hours: the setting
+        // "ValidateWorkingHours.<field path>" (e.g. "Model_SearchCriteria_CreatedFrom") set to true.
+        protected bool ValidateWorkingHours(MVCViewElement element, string fieldPath)
+        {
+            bool validate;
+            return bool.TryParse(System.Configuration.ConfigurationManager.AppSettings["ValidateWorkingHours." + fieldPath], out validate) && validate;
+        }
+
         protected virtual void UpdateCurrentContextUrl()
         {
-            CurrentContextUrl = GetHyperLink();
+            CurrentContextUrl = new UrlValueWrapper(GetHyperLink());
         }
 
         // True when the action is under no credits rule, or the company holds the credits it costs.
@@ -192,9 +224,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
-        protected void GetServiceActionConfiguration(List<string> actionCodes, MVCViewElement element)
+        // Answers the action codes the element was configured by.
+        protected List<string> GetServiceActionConfiguration(List<string> actionCodes, MVCViewElement element)
         {
             GetServiceActionConfiguration(actionCodes.ToArray(), element);
+            return actionCodes;
         }
 
         // A writer of HTML straight into the response (for the answers of ajax actions).

@@ -24,6 +24,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public IValueWrapper<string> CurrentPageName { get; set; }
 
+        // The URL of the screen's current state, which the screens it opens come back to.
+        public UrlValueWrapper CurrentUrl { get; set; } = new UrlValueWrapper();
+
+        // The URL of the screen that opened this one (its "back" goes there).
+        public UrlValueWrapper PreviousContextUrl { get; set; } = new UrlValueWrapper();
+
+        // The screen is shown in a dialog (popup) of its opener.
+        public BooleanValueNode DisplayViewAsPopup { get; set; } = new BooleanValueNode(false);
+
         // The URL of the opener's action that a screen opened as a dialog calls when it closes with a result.
         public StringValueNode CallBackUrl { get; set; } = new StringValueNode();
 

@@ -11,5 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             Owner = node;
         }
+
+        // The caption of the node's field (its label's text).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
     }
 }

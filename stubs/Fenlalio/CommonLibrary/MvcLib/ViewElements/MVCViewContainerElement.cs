@@ -14,8 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         {
         }
 
-        public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
-
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             if (ChildElements == null)

@@ -44,6 +44,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public MVCViewElement ParentElement { get; set; }
 
+        // The elements inside this one (a container renders them inside its tag).
+        public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
+
         public IValueWrapper<string> HelpText { get; set; }
 
         public IValueWrapper<string> Title { get; set; }

@@ -18,6 +18,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(OperationName);
             Type = new StringValueNode();
             AddChildNode(Type);
+            State = new StringValueNode();
+            AddChildNode(State);
         }
 
         public StringValueNode Reference { get; set; }
@@ -27,5 +29,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode OperationName { get; set; }
 
         public StringValueNode Type { get; set; }
+
+        public StringValueNode State { get; set; }
     }
 }

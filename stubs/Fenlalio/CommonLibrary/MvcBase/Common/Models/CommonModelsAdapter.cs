@@ -1,10 +1,12 @@
-// Stand-in for the maker's framework: turns the common pair data contracts of a service response
-// into the pair models of a screen's model.
+// Stand-in for the maker's framework: turns the common pair and folder data contracts of a service
+// response into the models of a screen's model (and a folder back into its data contract).
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
     public static class CommonModelsAdapter
     {
@@ -46,6 +48,69 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 }
             }
             return list;
+        }
+            // A folder of the response; none leaves the model's folder as it is.
+        public static FolderModel Transform(FolderModel model, FolderDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = new FolderModel();
+            model.FolderCode.Value = dc.FolderCode;
+            model.Name.Value = dc.Name;
+            model.Label.Value = dc.Label;
+            model.ScreenCode.Value = dc.ScreenCode;
+            model.FolderType.Value = dc.FolderType;
+            if (dc.Owner != null)
+            {
+                model.Owner.Value.OwnerType.Value = dc.Owner.OwnerType;
+                model.Owner.Value.OwnerCode.Value = dc.Owner.OwnerCode;
+                model.Owner.Value.CreatedByUserCode.Value = dc.Owner.CreatedByUserCode;
+            }
+            if (dc.Arguments != null)
+                foreach (FolderArgumentDataContract argument in dc.Arguments.Items)
+                {
+                    var argumentModel = new FolderArgumentModel();
+                    argumentModel.Name.Value = argument.Name;
+                    argumentModel.Value.Value = argument.Value;
+                    model.Arguments.AddValueItem(new FolderArgumentModelValueNode(argumentModel));
+                }
+            if (dc.Query != null)
+            {
+                var query = new QueryModel();
+                query.QuerySQL.Value = dc.Query.QuerySQL;
+                if (dc.Query.ResultColumns != null)
+                    foreach (QueryResultColumnDataContract column in dc.Query.ResultColumns)
+                        query.ResultColumns.AddValueItem(new QueryResultColumnModelValueNode(QuerybuilderModelsAdapter.Transform(column)));
+                model.Query.Value = query;
+            }
+            return model;
+        }
+
+        // The folders of the response are added to the node (a new one when it is null).
+        public static NodeBase<FolderModelValueNode> Transform(NodeBase<FolderModelValueNode> list, CustomListDataContract<FolderDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<FolderModelValueNode>();
+            if (dcs != null)
+                foreach (FolderDataContract dc in dcs.Items)
+                    list.AddChildNode(new FolderModelValueNode(Transform(null, dc)));
+            return list;
+        }
+
+        // The folder as the common service stores it.
+        public static FolderDataContract Transform(FolderModel model)
+        {
+            return new FolderDataContract
+            {
+                FolderCode = model.FolderCode.Value,
+                Name = model.Name.Value,
+                Label = model.Label.Value,
+                ScreenCode = model.ScreenCode.Value,
+                FolderType = model.FolderType.Value,
+                Owner = model.Owner.HasValue ? new OwnerDataContract { OwnerType = model.Owner.Value.OwnerType.Value.GetValueOrDefault(), OwnerCode = model.Owner.Value.OwnerCode.Value, CreatedByUserCode = model.Owner.Value.CreatedByUserCode.Value } : null,
+                Arguments = model.Arguments.TransformToCUDList(),
+                Query = model.Query.HasValue ? new QueryDataContract { QuerySQL = model.Query.Value.QuerySQL.Value, ResultColumns = QuerybuilderModelsAdapter.Transform(model.Query.Value.ResultColumns.Value) } : null
+            };
         }
     }
 }

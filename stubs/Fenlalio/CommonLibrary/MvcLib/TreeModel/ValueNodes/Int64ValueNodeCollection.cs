@@ -2,9 +2,21 @@
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
+    using System.Collections.Generic;
+    using System.Globalization;
 
     [Serializable]
     public class Int64ValueNodeCollection : PrimitiveValueNodeCollectionBase<Int64ValueNode, long?>
     {
+        // The selected values (the ids a grid's ticked rows post) become the list; with none
+        // selected, the node holds no list.
+        public void SetValueFromSelectionList(IEnumerable<string> selection)
+        {
+            var list = new NodeBase<Int64ValueNode>();
+            if (selection != null)
+                foreach (string value in selection)
+                    list.AddChildNode(new Int64ValueNode(long.Parse(value, CultureInfo.InvariantCulture)));
+            Value = list.ChildNodesCount > 0 ? list : null;
+        }
     }
 }

@@ -15,7 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public IValueWrapper<string> Value { get; set; }
+        // The value posted (a text, or a model node such as a row's id).
+        public IValueWrapper Value { get; set; }
 
         protected override string TagName => "input";
 
@@ -23,7 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
-            string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Value);
+            string value = ValueNode != null ? ValueNode()?.ToString() : (Value != null && Value.HasValue ? Triggers.MVCViewElementCallActionTrigger.ValueOf(Value) : null);
             writer.AddAttribute(HtmlTextWriterAttribute.Value, value ?? string.Empty);
             base.AddAttributesToRender(writer);
         }

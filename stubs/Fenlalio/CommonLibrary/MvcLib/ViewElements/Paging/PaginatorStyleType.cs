@@ -5,6 +5,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
     {
         Normal,
         Pagination,
-        OnlyGoToNextPageActive
+        OnlyGoToNextPageActive,
+        // "< 1 2 3 >" with the rows-per-page choice.
+        Prev_Num_Next_RPP,
+        // "< >" with the rows-per-page choice.
+        Prev_Next_RPP,
+        Compact
     }
 }

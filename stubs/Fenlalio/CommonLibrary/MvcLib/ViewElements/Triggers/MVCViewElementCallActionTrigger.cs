@@ -34,15 +34,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             string url = "'" + HttpUtility.JavaScriptStringEncode("/" + AreaName + "/" + ControllerName + "/" + ActionName) + "'";
             if (Arguments == null || Arguments.Count == 0)
                 return url;
-            return url + "+'?" + string.Join("+'&", Arguments.Select(a => HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(a.Name)) + "='+" + ArgumentScript(a.Value))) ;
+            return url + "+'?" + string.Join("+'&", Arguments.Select(a => HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(a.Name)) + "='+" + ArgumentScript(a))) ;
         }
 
-        private static string ArgumentScript(object value)
+        private static string ArgumentScript(MVCViewArgument argument)
         {
-            var scripted = value as IMVCViewArgumentValue;
+            var scripted = argument.Value as IMVCViewArgumentValue;
             if (scripted != null)
                 return scripted.GetArgumentScript();
-            return "'" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(ValueOf(value))) + "'";
+            string text = ValueOf(argument.Value);
+            return "'" + HttpUtility.JavaScriptStringEncode(argument.AvoidEncode ? text : HttpUtility.UrlEncode(text)) + "'";
         }
 
         public override string GetScript(MVCViewElement element)

@@ -1,0 +1,60 @@
+// Stand-in for the product's own code: puts the tendering data contracts of the sales contract
+// integration search into the screens' models (part 022).
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+    public static class TenderingModelsAdapter
+    {
+        // The rows of a search page: added to the given list (a new one when none is given), which
+        // says whether the service holds more rows than it sent.
+        public static NodeBase<SalesContractIntegrationSearchQueryResultSetModelValueNode> Transform(
+            NodeBase<SalesContractIntegrationSearchQueryResultSetModelValueNode> models,
+            CustomListDataContract<SalesContractIntegrationSearchQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<SalesContractIntegrationSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (SalesContractIntegrationSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new SalesContractIntegrationSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static SalesContractIntegrationSearchQueryResultSetModel Transform(
+            SalesContractIntegrationSearchQueryResultSetModel model,
+            SalesContractIntegrationSearchQueryResultSetDataContract dataContract)
+        {
+            if (model == null)
+                model = new SalesContractIntegrationSearchQueryResultSetModel();
+            model.Id.Value = dataContract.Id;
+            model.Reference.Value = dataContract.Reference;
+            model.BuyerName.Value = dataContract.BuyerName;
+            model.OperationName.Value = dataContract.OperationName;
+            model.Type.Value = dataContract.Type;
+            model.State.Value = dataContract.State;
+            return model;
+        }
+
+        public static SalesContractIntegrationSearchQueryParametersModel Transform(
+            SalesContractIntegrationSearchQueryParametersModel model,
+            SalesContractIntegrationSearchQueryParametersDataContract dataContract)
+        {
+            if (model == null)
+                model = new SalesContractIntegrationSearchQueryParametersModel();
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.Reference.Value = dataContract.Reference;
+            model.State.Value = dataContract.State;
+            model.CreatedFrom.Value = dataContract.CreatedFrom;
+            model.CreatedTo.Value = dataContract.CreatedTo;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.CompanyCode.Value = dataContract.CompanyCode;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
+    }
+}
