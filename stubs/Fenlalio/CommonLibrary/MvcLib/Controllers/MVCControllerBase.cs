@@ -277,6 +277,30 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
         }
 
+        // An ajax action that writes its part of the page itself (an empty result) also writes the
+        // messages it left, as the page's message panel shows them.
+        protected override void OnActionExecuted(ActionExecutedContext filterContext)
+        {
+            base.OnActionExecuted(filterContext);
+            if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && Messages.Count > 0)
+            {
+                var panel = new System.IO.StringWriter();
+                using (var writer = new HtmlTextWriter(panel))
+                {
+                    writer.AddAttribute(HtmlTextWriterAttribute.Class, "ValidationMessages");
+                    writer.RenderBeginTag(HtmlTextWriterTag.Ul);
+                    foreach (string message in Messages)
+                    {
+                        writer.RenderBeginTag(HtmlTextWriterTag.Li);
+                        writer.WriteEncodedText(message);
+                        writer.RenderEndTag();
+                    }
+                    writer.RenderEndTag();
+                }
+                Response.Write(panel.ToString());
+            }
+        }
+
         protected virtual void IntegrationTestInternal(HtmlTextWriter writer)
         {
         }

@@ -1,6 +1,7 @@
 // Stand-in for the maker's framework: finds a screen's view class: for a controller in
 // "X.Area.Controllers", the view "Name" is the class "X.Area.Views.NameView" of its assembly; a view
-// named by its markup path ("~/Areas/A/Views/C/NameView.aspx") is the class "X.Area.Views.NameView".
+// named by its markup path ("~/Areas/A/Views/C/NameView.aspx") is the class "X.Area.Views.NameView";
+// a view named by its release and area ("Release/Area/Name") is the class "X.Area.Views.NameView".
 namespace Fenlalio.CommonLibrary.MvcLib.ViewEngine
 {
     using System;
@@ -26,6 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewEngine
             string name = ns + ".Views." + partialViewName + "View";
             if (partialViewName.StartsWith("~/", StringComparison.Ordinal))
                 name = ns + ".Views." + System.IO.Path.GetFileNameWithoutExtension(partialViewName);
+            else if (partialViewName.Contains("/"))
+                name = ns + ".Views." + partialViewName.Substring(partialViewName.LastIndexOf('/') + 1) + "View";
             Type view = views.GetOrAdd(name, n => controller.Assembly.GetType(n));
             if (view == null || view.IsAbstract || !typeof(IClassView).IsAssignableFrom(view))
                 return new ViewEngineResult(new[] { name });

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                 var scripted = a.Value as IMVCViewArgumentValue;
                 return scripted != null ? scripted.GetArgumentScript() : "'" + HttpUtility.JavaScriptStringEncode(MVCViewElementCallActionTrigger.ValueOf(a.Value)) + "'";
             });
-            return MethodName + "(" + string.Join(",", arguments) + "); return false;";
+            return MethodName + "(" + string.Join(",", arguments) + ");";
         }
     }
 }

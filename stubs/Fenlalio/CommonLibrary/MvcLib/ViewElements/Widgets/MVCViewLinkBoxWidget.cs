@@ -21,7 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         {
         }
 
-        public List<MVCViewElement> Fields { get; } = new List<MVCViewElement>();
+        private MVCViewOwnedElementCollection fields;
+
+        public MVCViewOwnedElementCollection Fields => fields ?? (fields = new MVCViewOwnedElementCollection(this));
 
         public string ReleaseName { get; set; }
 

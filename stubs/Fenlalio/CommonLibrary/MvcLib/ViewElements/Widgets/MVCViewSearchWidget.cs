@@ -30,19 +30,53 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public IValueWrapper<string> BottomSectionTitle { get; set; }
 
-        public MVCViewElement SimpleSearchField { get; set; }
+        private MVCViewElement simpleSearchField;
 
-        public MVCViewElement SimpleSearchButton { get; set; }
+        public MVCViewElement SimpleSearchField
+        {
+            get { return simpleSearchField; }
+            set { simpleSearchField = Own(value); }
+        }
 
-        public MVCViewElement AdvancedSearchToggleLink { get; set; }
+        private MVCViewElement simpleSearchButton;
 
-        public MVCViewElement CollapseFieldsLink { get; set; }
+        public MVCViewElement SimpleSearchButton
+        {
+            get { return simpleSearchButton; }
+            set { simpleSearchButton = Own(value); }
+        }
 
-        public MVCViewElement AdvancedSearchButton { get; set; }
+        private MVCViewElement advancedSearchToggleLink;
 
-        public List<MVCViewElement> TopSectionFields { get; } = new List<MVCViewElement>();
+        public MVCViewElement AdvancedSearchToggleLink
+        {
+            get { return advancedSearchToggleLink; }
+            set { advancedSearchToggleLink = Own(value); }
+        }
 
-        public List<MVCViewElement> BottomSectionFields { get; } = new List<MVCViewElement>();
+        private MVCViewElement collapseFieldsLink;
+
+        public MVCViewElement CollapseFieldsLink
+        {
+            get { return collapseFieldsLink; }
+            set { collapseFieldsLink = Own(value); }
+        }
+
+        private MVCViewElement advancedSearchButton;
+
+        public MVCViewElement AdvancedSearchButton
+        {
+            get { return advancedSearchButton; }
+            set { advancedSearchButton = Own(value); }
+        }
+
+        private MVCViewOwnedElementCollection topSectionFields;
+
+        private MVCViewOwnedElementCollection bottomSectionFields;
+
+        public MVCViewOwnedElementCollection TopSectionFields => topSectionFields ?? (topSectionFields = new MVCViewOwnedElementCollection(this));
+
+        public MVCViewOwnedElementCollection BottomSectionFields => bottomSectionFields ?? (bottomSectionFields = new MVCViewOwnedElementCollection(this));
 
         // The advanced part is open.
         public bool ShowAdvancedSearch { get; set; }
@@ -74,7 +108,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             base.WriteChildren(writer);
         }
 
-        private static void WriteSection(HtmlTextWriter writer, IValueWrapper<string> title, List<MVCViewElement> fields)
+        // The widget's elements are rendered inside it (an element with no parent is the widget's).
+        private MVCViewElement Own(MVCViewElement element)
+        {
+            if (element != null && element.ParentElement == null)
+                element.ParentElement = this;
+            return element;
+        }
+
+        private static void WriteSection(HtmlTextWriter writer, IValueWrapper<string> title, IEnumerable<MVCViewElement> fields)
         {
             WriteText(writer, "SearchSectionTitle", TextOf(title));
             writer.RenderBeginTag(HtmlTextWriterTag.Table);
