@@ -14,6 +14,15 @@ namespace Fenlalio.CommonLibrary.Common
 
         // The name of the database the common entities (counters ...) are kept in.
         public static string CommonDataBaseName => ConfigurationManager.AppSettings["CommonDataBaseName"];
+        // Fewest characters a quick search takes: the setting "SimpleSearchMinCharacters", else 0 (no minimum).
+        public static int SimpleSearchMinCharacters
+        {
+            get
+            {
+                int count;
+                return int.TryParse(ConfigurationManager.AppSettings["SimpleSearchMinCharacters"], out count) ? count : 0;
+            }
+        }
 
         // Rows of a grid page: the setting "DefaultGridPageSize", else 10.
         public static int DefaultGridPageSize
