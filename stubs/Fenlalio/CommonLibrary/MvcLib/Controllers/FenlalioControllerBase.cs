@@ -2,8 +2,22 @@
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
     using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Threading;
 
     public abstract class FenlalioControllerBase : Controller
     {
+        /// <summary>
+        /// The health check of the test pages: the web application waits feSleep ms, and with goToBE the
+        /// service is pinged (it waits beSleep ms, and goes to the database when goToDB, which waits dbSleep ms).
+        /// A service that does not answer fails the request.
+        /// </summary>
+        protected void Ping(IThreadManager threadManager, IService service, int? feSleep, int? beSleep, bool? goToBE, int? dbSleep, bool? goToDB)
+        {
+            if (feSleep.HasValue)
+                threadManager.Sleep(feSleep.Value);
+            if (goToBE == true)
+                service.Ping(new PingRequestMessage { BESleep = beSleep, DBSleep = dbSleep, GoToDB = goToDB });
+        }
     }
 }
