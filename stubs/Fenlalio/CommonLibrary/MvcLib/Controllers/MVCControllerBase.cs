@@ -237,6 +237,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // A modal screen closes and its opener calls the given action of its own screen.
+        // The opener's action in this controller's area.
+        protected ActionResult CloseModalAndCallOpenerAction(string controllerName, string actionName)
+        {
+            return CloseModalAndCallOpenerAction(AreaName, controllerName, actionName);
+        }
+
         protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName)
         {
             string url = HttpUtility.JavaScriptStringEncode("/" + areaName + "/" + controllerName + "/" + actionName);

@@ -59,6 +59,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             return IsValid;
         }
 
+        // Marks the nodes that the screen requires (IsRequiredAttribute) for the client-side check; a screen's model names its own.
+        public virtual void FillRequiredModelAttributes()
+        {
+        }
+
         public virtual object Clone() => MemberwiseClone();
     }
 }

@@ -18,6 +18,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.rowCreator = rowCreator;
         }
 
+        // The rows made by a method of the controller (its index in the collection and the item).
+        public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, System.Func<int, TNode, MVCViewGridRow> createRow)
+            : this(collection, new MVCViewGridRowCreator<TNode>(createRow))
+        {
+        }
+
         public MVCViewGrid Grid { get; set; }
 
         public IEnumerable<MVCViewGridRow> CreateRows()

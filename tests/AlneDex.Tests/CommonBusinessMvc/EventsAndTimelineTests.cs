@@ -3,9 +3,9 @@ namespace AlneDex.Tests.CommonBusinessMvc
     using System.Net;
     using NUnit.Framework;
 
-    // Part 027's test pages in the web application: the Events and Timeline areas' pings of their services.
+    // Part 027's Events and Timeline areas in the web application: their test pages (the pings of their services) and the Events date type dialog.
     [TestFixture]
-    public class TestPagesTests
+    public class EventsAndTimelineTests
     {
         [OneTimeSetUp]
         public void StartServiceHost()
@@ -22,6 +22,18 @@ namespace AlneDex.Tests.CommonBusinessMvc
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
+        }
+
+        // The Events area's date type dialog works on its opener's model (the date event configuration edit); opened
+        // without one, it closes itself.
+        [Test]
+        public void TheDateTypeDialogClosesWithoutItsOpener()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Events/SelectDateEventTypeSupport/Select", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
         }
 
         [Test]

@@ -1,0 +1,97 @@
+// Stand-in for the maker's framework: a node of the model tree holding child nodes of one type;
+// models, value nodes and the values of collection nodes are NodeBase.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq;
+
+    [Serializable]
+    public class NodeBase<T> : NodeBase, INode, IEnumerable<T> where T : INode
+    {
+        private readonly List<T> childNodes = new List<T>();
+        private List<ValidationMessage> validationMessages;
+
+        public NodeBase()
+        {
+            IsEnabled = true;
+        }
+
+        public virtual INodeIdentifier NodeId { get; set; }
+
+        public INode ParentNode { get; set; }
+
+        public INodeValidator Validator { get; set; }
+
+        public bool IsEnabled { get; set; }
+
+        public List<T> ChildNodes => childNodes;
+
+        public int ChildNodesCount => childNodes.Count;
+
+        public T this[int index] => childNodes[index];
+
+        public bool HasChildNodes => childNodes.Count > 0;
+
+        // True when the source holds more items than this page of them.
+        public bool HasMoreChildNodes { get; set; }
+
+        IEnumerable<INode> INode.Children => Children;
+
+        // The nodes below this one that validation and form binding walk through.
+        protected virtual IEnumerable<INode> Children => childNodes.Cast<INode>();
+
+        public List<ValidationMessage> ValidationMessages => validationMessages ?? (validationMessages = new List<ValidationMessage>());
+
+        // A node is dirty when one of its children is; value nodes add their own value.
+        public override bool IsDirty => childNodes.Any(child => child != null && child.IsDirty);
+
+        public virtual void AddChildNode(T node)
+        {
+            if (node != null)
+                node.ParentNode = this;
+            childNodes.Add(node);
+        }
+
+        public virtual void RemoveChildNode(T node)
+        {
+            if (childNodes.Remove(node) && node != null)
+                node.ParentNode = null;
+        }
+
+        public void AddChildNodes(IEnumerable<T> nodes)
+        {
+            foreach (T node in nodes)
+                AddChildNode(node);
+        }
+
+        public void RemoveChildNodeAt(int index)
+        {
+            RemoveChildNode(childNodes[index]);
+        }
+
+        // Starts the list of children again, empty.
+        public void InitializeChildNodes()
+        {
+            ClearChildNodes();
+            HasMoreChildNodes = false;
+        }
+
+        public virtual void ClearChildNodes()
+        {
+            foreach (T node in childNodes.ToArray())
+                RemoveChildNode(node);
+        }
+
+        // Runs the validators of this node and of every node below it; true when all pass.
+        public virtual bool Validate()
+        {
+            return NodeValidation.Validate(this);
+        }
+
+        public IEnumerator<T> GetEnumerator() => childNodes.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}
