@@ -1,7 +1,7 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.MvcLib.Grid.Model, which part 027's Events files import; none of its types is used.
+// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.MvcLib.Grid.Model, which the parts import; its types are added as the parts use them.
 namespace Fenlalio.CommonLibrary.MvcLib.Grid.Model
 {
-    /// <summary>Makes the imported namespace exist while none of its types is used.</summary>
+    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
     internal static class NamespaceDoc
     {
     }
