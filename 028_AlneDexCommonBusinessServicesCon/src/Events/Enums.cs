@@ -495,6 +495,10 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		[EnumMember] Type2,
 		[EnumMember] Type3,
 		[EnumMember] Type4,
+		[EnumMember] SendNotification,
+		[EnumMember] Redirect,
+		[EnumMember] SendAsMessage,
+		[EnumMember] FireTask,
 	}
 
 	/// <summary>

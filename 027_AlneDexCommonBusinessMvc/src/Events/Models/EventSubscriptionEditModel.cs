@@ -44,7 +44,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
         /// <summary>
         /// Both arguments may be null and are passed unchanged to the generated base.
         /// </summary>
-        public EventSubscriptionEditModel(global::System.Nullable<AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EventSubscriptionEditInitActionEnum> initAction, global::System.Nullable<AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EventSubscriptionEditPerspectiveEnum> initPerspective)
+        public EventSubscriptionEditModel(global::System.Nullable<AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionEditInitActionEnum> initAction, global::System.Nullable<AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionEditPerspectiveEnum> initPerspective)
 			:base(initAction, initPerspective)
 	    {
 	    }

@@ -5,7 +5,7 @@ using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.CommonBusiness.Mvc.Common.Models;
 namespace AlneDex.CommonBusiness.Mvc.Events.Models
 {
-    public static class EventsModelsAdapter
+    public static partial class EventsModelsAdapter
     {
     #region Public
         /// <summary>

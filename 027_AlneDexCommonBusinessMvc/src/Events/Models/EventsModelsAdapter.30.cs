@@ -15,7 +15,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
     /// Maps event subscription search filters between the editable screen model and the service
     /// data contract, both for one item and for lists matched by InternalUID.
     /// </summary>
-    public static class EventsModelsAdapter
+    public static partial class EventsModelsAdapter
     {
         /// <summary>
         /// Returns null when the model is null. A filter whose wrapper is missing or has no value

@@ -235,11 +235,11 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
         /// </summary>
         public static AlneDex.CommonBusiness.Services.Contracts.Events.EmailTemplateDataContract Transform(EmailTemplateModel model)
         {
-            Services.EmailTemplateDataContract dc = null;
+            Services.Contracts.Events.EmailTemplateDataContract dc = null;
 
             if (model != null)
             {
-				dc = new Services.EmailTemplateDataContract();
+				dc = new Services.Contracts.Events.EmailTemplateDataContract();
 				
 				    
 				if(model != null)
@@ -297,14 +297,14 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
         /// </summary>
         public static CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EmailTemplateDataContract> Transform(NodeBase<EmailTemplateModelValueNode> models)
         {
-            CustomListDataContract<Services.EmailTemplateDataContract> dcs = null;
+            CustomListDataContract<Services.Contracts.Events.EmailTemplateDataContract> dcs = null;
 
             if (models != null && models.HasChildNodes)
             {
-                dcs = new CustomListDataContract<Services.EmailTemplateDataContract>();
+                dcs = new CustomListDataContract<Services.Contracts.Events.EmailTemplateDataContract>();
                 // Items must be created explicitly before adding; the list contract is filled here
                 // rather than relying on its constructor.
-                dcs.Items = new CustomList<Services.EmailTemplateDataContract>();
+                dcs.Items = new CustomList<Services.Contracts.Events.EmailTemplateDataContract>();
 
                 foreach (var model in models.ChildNodes)
                 {

@@ -16,7 +16,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
 	/// that reads from a contract stamps OriginalValue alongside Value, so the loaded state counts
 	/// as unchanged until the user edits it.
 	/// </summary>
-	public static class EventsModelsAdapter
+	public static partial class EventsModelsAdapter
 	{
 		/// <summary>
 		/// Fills the model from an update contract, creating the model if it is null. A null

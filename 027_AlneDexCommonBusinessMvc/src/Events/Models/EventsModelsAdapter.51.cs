@@ -149,7 +149,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
         /// </summary>
         public static NodeBase<DateEventConfigurationModelValueNode> Transform(NodeBase<DateEventConfigurationModelValueNode> list, DateEventConfigurationCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(
+            return ModelsAdapterHelper.TransformLists<DateEventConfigurationCUDListDataContract, DateEventConfigurationCreateDataContract, DateEventConfigurationUpdateDataContract, DateEventConfigurationModelValueNode, DateEventConfigurationModel>(
 				dc, 
                 list, 
                 new NodeBase<DateEventConfigurationModelValueNode>(),
@@ -235,7 +235,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
         /// </summary>
         public static NodeBase<RecipientOwnerModelValueNode> Transform(NodeBase<RecipientOwnerModelValueNode> list, RecipientOwnerCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(
+            return ModelsAdapterHelper.TransformLists<RecipientOwnerCUDListDataContract, RecipientOwnerCreateDataContract, RecipientOwnerUpdateDataContract, RecipientOwnerModelValueNode, RecipientOwnerModel>(
 				dc, 
                 list, 
                 new NodeBase<RecipientOwnerModelValueNode>(),
@@ -318,7 +318,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
         /// </summary>
         public static NodeBase<EventForSubscriptionModelValueNode> Transform(NodeBase<EventForSubscriptionModelValueNode> list, EventForSubscriptionCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(
+            return ModelsAdapterHelper.TransformLists<EventForSubscriptionCUDListDataContract, EventForSubscriptionCreateDataContract, EventForSubscriptionUpdateDataContract, EventForSubscriptionModelValueNode, EventForSubscriptionModel>(
 				dc, 
                 list, 
                 new NodeBase<EventForSubscriptionModelValueNode>(),

@@ -93,7 +93,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
 				EventSubscriptionParameterCUDListDataContract dc)
 		{
 			return ModelsAdapterHelper
-					.TransformLists(dc, list,
+					.TransformLists<EventSubscriptionParameterCUDListDataContract, EventSubscriptionParameterCreateDataContract, EventSubscriptionParameterUpdateDataContract, EventSubscriptionParameterModelValueNode, EventSubscriptionParameterModel>(dc, list,
 							new NodeBase<EventSubscriptionParameterModelValueNode>(),
 							Transform,
 							Transform);
@@ -164,7 +164,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
 				BusinessEventCUDListDataContract dc)
 		{
 			return ModelsAdapterHelper
-					.TransformLists(dc, list,
+					.TransformLists<BusinessEventCUDListDataContract, BusinessEventCreateDataContract, BusinessEventUpdateDataContract, BusinessEventModelValueNode, BusinessEventModel>(dc, list,
 							new NodeBase<BusinessEventModelValueNode>(),
 							Transform,
 							Transform);
@@ -235,7 +235,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
 				DateEventConfigurationDateTypeCUDListDataContract dc)
 		{
 			return ModelsAdapterHelper
-					.TransformLists(dc, list,
+					.TransformLists<DateEventConfigurationDateTypeCUDListDataContract, DateEventConfigurationDateTypeCreateDataContract, DateEventConfigurationDateTypeUpdateDataContract, DateEventConfigurationDateTypeModelValueNode, DateEventConfigurationDateTypeModel>(dc, list,
 							new NodeBase<DateEventConfigurationDateTypeModelValueNode>(),
 							Transform,
 							Transform);

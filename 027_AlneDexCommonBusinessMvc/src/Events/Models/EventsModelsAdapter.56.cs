@@ -110,7 +110,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
             // Merges the service result into the page list through the shared helper, passing a
             // fresh empty node and the per-item Transform overloads; overload resolution picks the
             // item converters for this type.
-            return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<EventSubscriptionMarketItemModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<EventSubscriptionMarketItemCUDListDataContract, EventSubscriptionMarketItemCreateDataContract, EventSubscriptionMarketItemUpdateDataContract, EventSubscriptionMarketItemModelValueNode, EventSubscriptionMarketItemModel>(dc, list, new NodeBase<EventSubscriptionMarketItemModelValueNode>(), Transform, Transform);
         }
         #endregion //EventSubscriptionMarketItemModel
 
@@ -207,7 +207,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
         public static NodeBase<EventOwnerModelValueNode> Transform(NodeBase<EventOwnerModelValueNode> list, EventOwnerCUDListDataContract dc)
         {
             // Same merge as for market items, using the owner item Transform overloads.
-            return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<EventOwnerModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<EventOwnerCUDListDataContract, EventOwnerCreateDataContract, EventOwnerUpdateDataContract, EventOwnerModelValueNode, EventOwnerModel>(dc, list, new NodeBase<EventOwnerModelValueNode>(), Transform, Transform);
         }
         #endregion //EventOwnerModel
 
@@ -302,7 +302,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
         public static NodeBase<EventCatalogModelValueNode> Transform(NodeBase<EventCatalogModelValueNode> list, EventCatalogCUDListDataContract dc)
         {
             // Same merge as for market items, using the catalog item Transform overloads.
-            return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<EventCatalogModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<EventCatalogCUDListDataContract, EventCatalogCreateDataContract, EventCatalogUpdateDataContract, EventCatalogModelValueNode, EventCatalogModel>(dc, list, new NodeBase<EventCatalogModelValueNode>(), Transform, Transform);
         }
         #endregion //EventCatalogModel
     }

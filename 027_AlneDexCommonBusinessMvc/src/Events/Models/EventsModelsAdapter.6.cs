@@ -10,7 +10,7 @@ using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
 
 namespace AlneDex.CommonBusiness.Mvc.Events.Models
 {
-    public static class EventsModelsAdapter
+    public static partial class EventsModelsAdapter
     {
         /// <summary>
         /// Returns null for a null model; otherwise copies only the nodes whose HasValue is true,

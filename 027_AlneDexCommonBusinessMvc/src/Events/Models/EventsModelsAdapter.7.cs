@@ -14,7 +14,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
     /// Maps event subscription market items between editable form models and service contracts.
     /// Plain, update and create contracts each get their own single-item and list overloads.
     /// </summary>
-    public static class EventsModelsAdapter
+    public static partial class EventsModelsAdapter
     {
         /// <summary>
         /// Builds the read contract from the form model. Fields without a value keep the contract's

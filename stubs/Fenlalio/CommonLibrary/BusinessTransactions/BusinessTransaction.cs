@@ -65,6 +65,11 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             return SessionInfo != null ? SessionInfo.LoggedCompanyCode : null;
         }
 
+        public string GetLanguageCode()
+        {
+            return SessionInfo != null ? SessionInfo.LanguageCode : null;
+        }
+
         /// <summary>The credit rules the credits service holds.</summary>
         public CreditParameterization GetCreditParameterization()
         {

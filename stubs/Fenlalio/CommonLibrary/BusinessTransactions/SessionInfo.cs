@@ -18,10 +18,14 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         {
             ResponsibleUser = info.UserCode;
             LoggedCompanyCode = info.CompanyCode;
+            LanguageCode = info.LanguageCode;
         }
 
         public string ResponsibleUser { get; set; }
 
         public string LoggedCompanyCode { get; set; }
+
+        /// <summary>The language of the request.</summary>
+        public string LanguageCode { get; set; }
     }
 }

@@ -44,5 +44,6 @@ namespace Fenlalio.CommonLibrary.Common
         [EnumMember] Guaranting = 35,
         [EnumMember] AnyTester = 36,
         [EnumMember] KERNEL = 37,
+        [EnumMember] Nextcompany = 38,
     }
 }

@@ -12,6 +12,16 @@ namespace Fenlalio.CommonLibrary.Common
 
         public static string SystemCompanyCode => ConfigurationManager.AppSettings["SystemCompanyCode"];
 
+        // The release the application runs (the setting "CurrentReleaseName"); none when the setting is not given.
+        public static ApplicationNamesEnum? CurrentReleaseName
+        {
+            get
+            {
+                string name = ConfigurationManager.AppSettings["CurrentReleaseName"];
+                return string.IsNullOrEmpty(name) ? (ApplicationNamesEnum?)null : (ApplicationNamesEnum)System.Enum.Parse(typeof(ApplicationNamesEnum), name, true);
+            }
+        }
+
         // Rows of a grid page: the setting "DefaultGridPageSize", else 10.
         public static int DefaultGridPageSize
         {

@@ -11,5 +11,9 @@ namespace Fenlalio.CommonLibrary.SOA
         /// <summary>The free-text filter: words that each result contains.</summary>
         [DataMember]
         public string AllWords2Search { get; set; }
+
+        /// <summary>Identifies the parameters within one request (as an entity's InternalUID).</summary>
+        [DataMember]
+        public Guid InternalUID { get; set; }
     }
 }

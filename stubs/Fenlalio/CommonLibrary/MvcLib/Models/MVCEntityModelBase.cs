@@ -16,9 +16,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             Id = new Int64ValueNode();
         }
 
-        // Identifies the model (and its data contract) while it has no stored id.
-        public Guid InternalUID { get; set; } = Guid.NewGuid();
-
         // The version of the stored entity the model was loaded from.
         public Int32ValueNode VersionNumber { get; set; } = new Int32ValueNode();
 

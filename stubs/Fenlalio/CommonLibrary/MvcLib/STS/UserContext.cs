@@ -47,6 +47,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string UserTimeZoneCode { get; private set; }
 
+        /// <summary>The scope of the translations the user sees; the signed-in user has none of their own (the common scope).</summary>
+        public string CurrentScope { get; private set; }
+
         /// <summary>How the user signed in (a WS identity authentication method URI).</summary>
         public string AuthenticationMethod { get; private set; }
 

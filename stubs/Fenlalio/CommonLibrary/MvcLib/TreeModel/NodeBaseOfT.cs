@@ -44,6 +44,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public List<ValidationMessage> ValidationMessages => validationMessages ?? (validationMessages = new List<ValidationMessage>());
 
+        // A message about the node found by a model's own check, shown with the validation messages.
+        public void AddValidationMessage(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage message)
+        {
+            ValidationMessages.Add(new ValidationMessage
+            {
+                Type = message.MessageType == Fenlalio.CommonLibrary.Messages.MessageType.Error ? Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.Error : Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.General,
+                Message = message.Text,
+                NodeName = NodeId?.Name
+            });
+        }
+
         // A node is dirty when one of its children is; value nodes add their own value.
         public override bool IsDirty => childNodes.Any(child => child != null && child.IsDirty);
 

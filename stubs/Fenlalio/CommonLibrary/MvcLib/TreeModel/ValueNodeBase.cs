@@ -25,8 +25,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public virtual T Value
         {
             get { return value; }
-            set { this.value = value; OnValueChanged(); }
+            set
+            {
+                T oldValue = this.value;
+                this.value = value;
+                OnValueChanged();
+                TypedValueChanged?.Invoke(new ValueNodeValueChangedEventArguments<T, TChild>(oldValue, value));
+            }
         }
+
+        // Raised when a value is set, with the value it replaces.
+        [field: NonSerialized]
+        public event Action<ValueNodeValueChangedEventArguments<T, TChild>> TypedValueChanged;
 
         public virtual T OriginalValue { get; set; }
 

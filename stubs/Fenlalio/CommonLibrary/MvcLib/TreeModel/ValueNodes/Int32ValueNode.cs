@@ -2,6 +2,7 @@
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     [Serializable]
     public class Int32ValueNode : ValueNodeBase<int?, INode>
@@ -14,5 +15,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             : base(value)
         {
         }
+
+        // The bounds of the number, for the numeric field that shows the node.
+        public IValueWrapper MinValue { get; set; }
+
+        public IValueWrapper MaxValue { get; set; }
     }
 }

@@ -2,6 +2,7 @@
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -17,6 +18,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             if (match == null && useFirstAsDefault)
                 match = Value.FirstOrDefault();
             return match?.Value;
+        }
+
+        // The text in the given language: replaces the one held in that language, else is added.
+        public void SetValueFromCulture(string languageCode, string text)
+        {
+            MultiLanguageDataContractValueCollection<string> values = Value ?? new MultiLanguageDataContractValueCollection<string>();
+            MultiLanguageDataContractValue<string> match = values.FirstOrDefault(v => string.Equals(v.Language, languageCode, StringComparison.OrdinalIgnoreCase));
+            if (match != null)
+                match.Value = text;
+            else
+                values.Add(new MultiLanguageDataContractValue<string> { Language = languageCode, Value = text });
+            Value = values;
+        }
+
+        // Every text held, each with its language.
+        public IEnumerable<LocalizedStringValueNode> GetAllValues()
+        {
+            if (Value == null)
+                yield break;
+            foreach (MultiLanguageDataContractValue<string> value in Value)
+                yield return new LocalizedStringValueNode(value.Value, value.Language);
         }
     }
 }

@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
     using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Collections;
 
     [Serializable]
     public class StringValueNodeCollection : PrimitiveValueNodeCollectionBase<StringValueNode, string>
@@ -15,6 +16,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
                 foreach (string value in selection)
                     list.AddChildNode(new StringValueNode(value));
             Value = list;
+        }
+
+        // The texts held, in their order.
+        public CustomList<string> ToValueList()
+        {
+            var values = new CustomList<string>();
+            if (Value != null)
+                foreach (StringValueNode node in Value)
+                    values.Add(node.Value);
+            return values;
         }
     }
 }

@@ -1,0 +1,13 @@
+// Stand-in for the maker's framework: a model of the model tree that is not a screen's own (the parameters or a row of a query).
+namespace Fenlalio.CommonLibrary.MvcLib.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    [Serializable]
+    public abstract class MVCModelBase : NodeBase<INode>, IMVCModel
+    {
+        // Identifies the model (and the data contract it is read from or written to) in a list.
+        public Guid InternalUID { get; set; } = Guid.NewGuid();
+    }
+}

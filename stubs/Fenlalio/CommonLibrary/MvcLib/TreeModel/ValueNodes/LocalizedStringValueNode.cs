@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: a value node holding a text in one language.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    using System;
+
+    [Serializable]
+    public class LocalizedStringValueNode : ValueNodeBase<string, INode>
+    {
+        public LocalizedStringValueNode(string value, string language)
+            : base(value)
+        {
+            Language = language;
+        }
+
+        // The code of the text's language.
+        public string Language { get; set; }
+    }
+}

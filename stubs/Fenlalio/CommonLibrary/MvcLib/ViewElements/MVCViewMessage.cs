@@ -1,0 +1,14 @@
+// Stand-in for the maker's framework: a message shown to the user (its kind and text).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    using System;
+    using Fenlalio.CommonLibrary.Messages;
+
+    [Serializable]
+    public class MVCViewMessage
+    {
+        public MessageType MessageType { get; set; }
+
+        public string Text { get; set; }
+    }
+}

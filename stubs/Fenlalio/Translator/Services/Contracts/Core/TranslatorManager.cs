@@ -1,0 +1,14 @@
+// Stand-in for the maker's framework: the web application's access to the translator's sentences. The translator
+// service is not rebuilt (PLAN.md: backends the first commit does not hold), so no sentence is found: callers fall
+// back to their default texts.
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    public static class TranslatorManager
+    {
+        /// <summary>The sentence's text in the language, within the scope; null when the translator holds none.</summary>
+        public static string GetSpecificSentenceValue(string sentenceCode, string languageCode, SentenceTypeDataContract sentenceType, string scope)
+        {
+            return null;
+        }
+    }
+}
