@@ -998,6 +998,7 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		AFTER_TRIGGERED = AfterOccurs,
 		BEFORE_TRIGGERED = BeforeOccurs,
 		ON_TRIGGERED = WhenOccurs,
+		DuringEvent = WhenOccurs,
 	}
 
 	#endregion

@@ -62,7 +62,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public IDictionary<string, MVCViewElement> ViewElementInstances => viewElementInstances;
 
         // Screen codes whose sentences the page uses besides its own.
-        public List<string> IncludedScreenCodes { get; } = new List<string>();
+        public ScreenCodeList IncludedScreenCodes { get; } = new ScreenCodeList();
 
         protected bool IsRequestBeingRedirected { get; set; }
 

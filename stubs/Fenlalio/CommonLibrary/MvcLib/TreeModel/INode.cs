@@ -20,6 +20,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // Runs the validators of this node and of the nodes below it.
         bool Validate();
 
+        // Validates the node for a step of a screen in steps (null: the whole node).
+        bool Validate(string stepId);
+
         // Messages the validators attached to this node.
         List<ValidationMessage> ValidationMessages { get; }
     }

@@ -11,5 +11,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             Owner = node;
         }
+
+        // The label of the node's field and its sentence code, which its validation messages name.
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> SentenceCode { get; set; }
     }
 }

@@ -96,6 +96,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         }
 
         // Runs the validators of this node and of every node below it; true when all pass.
+        // Validation by step (the screens in steps) is not written yet: null validates the whole node.
+        public virtual bool Validate(string stepId)
+        {
+            if (stepId != null)
+                throw new NotSupportedException("Validation of the step " + stepId + " is not written yet.");
+            return Validate();
+        }
+
+        // Whether a child node matches.
+        public bool Exists(Predicate<T> match) => childNodes.Exists(match);
+
         public virtual bool Validate()
         {
             return NodeValidation.Validate(this);

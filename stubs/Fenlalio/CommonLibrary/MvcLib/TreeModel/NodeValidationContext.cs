@@ -30,6 +30,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 nodes.Add(node);
         }
 
+        // Takes a node out of the nodes validated.
+        public void RemoveNode(INode node)
+        {
+            nodes.Remove(node);
+        }
+
         public static bool ShouldValidateNode(INode node)
         {
             if (current == null)

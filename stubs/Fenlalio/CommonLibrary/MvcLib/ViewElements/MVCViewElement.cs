@@ -133,5 +133,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         {
             return text != null && text.HasValue ? text.Value : null;
         }
+
+        // The text of a value of another type (a value node writes its value).
+        protected static string TextOf(IValueWrapper value)
+        {
+            var text = value as IValueWrapper<string>;
+            if (text != null)
+                return TextOf(text);
+            return value != null && value.HasValue ? value.ToString() : null;
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ParentElement = row;
         }
 
-        public Dictionary<string, IValueWrapper<string>> DataKeyValues { get; } = new Dictionary<string, IValueWrapper<string>>();
+        public Dictionary<string, IValueWrapper> DataKeyValues { get; } = new Dictionary<string, IValueWrapper>();
 
         public MVCViewElementCollection<MVCViewElement> Elements { get; } = new MVCViewElementCollection<MVCViewElement>();
 
@@ -21,7 +21,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            foreach (KeyValuePair<string, IValueWrapper<string>> data in DataKeyValues)
+            foreach (KeyValuePair<string, IValueWrapper> data in DataKeyValues)
                 writer.AddAttribute("data-" + data.Key.ToLowerInvariant(), TextOf(data.Value) ?? string.Empty);
             base.AddAttributesToRender(writer);
         }

@@ -1,17 +1,5 @@
-// Stand-in for the maker's framework: builds the suggestion of a lookup field for one item.
+// Stand-in for the maker's framework: makes the row of an auto-complete list for an item (its index and the item).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
-    using System;
-
-    public class MVCViewAutoCompleteRowCreator<TNode>
-    {
-        private readonly Func<int, TNode, MVCViewAutoCompleteRow> create;
-
-        public MVCViewAutoCompleteRowCreator(Func<int, TNode, MVCViewAutoCompleteRow> create)
-        {
-            this.create = create;
-        }
-
-        public MVCViewAutoCompleteRow Create(int rowIndex, TNode item) => create(rowIndex, item);
-    }
+    public delegate MVCViewAutoCompleteRow MVCViewAutoCompleteRowCreator<TNode>(int rowIndex, TNode item);
 }

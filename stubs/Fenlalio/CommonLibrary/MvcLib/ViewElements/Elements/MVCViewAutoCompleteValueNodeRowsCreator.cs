@@ -24,7 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 yield break;
             int index = 0;
             foreach (TNode item in collection.Value)
-                yield return creator.Create(index++, item);
+                yield return creator(index++, item);
         }
     }
 }

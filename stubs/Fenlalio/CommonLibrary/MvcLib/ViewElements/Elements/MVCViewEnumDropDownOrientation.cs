@@ -4,5 +4,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public enum MVCViewEnumDropDownOrientation
     {
         Default,
+        DOWN,
     }
 }

@@ -15,7 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public IValueWrapper<string> Value { get; set; }
+        // The value posted when the field has no model node (a text, or a value node of another type).
+        public IValueWrapper Value { get; set; }
 
         protected override string TagName => "input";
 

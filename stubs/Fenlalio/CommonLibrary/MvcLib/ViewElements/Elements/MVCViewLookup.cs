@@ -20,7 +20,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The text shown and the code kept.
         public IValueWrapper<string> Value { get; set; }
 
-        public IValueWrapper<string> HiddenValue { get; set; }
+        // The value of the lookup's hidden field (a text, or a value node of another type).
+        public IValueWrapper HiddenValue { get; set; }
+
+        // Whether the typed text is cleared when no item of the list is chosen.
+        public bool RemoveInputText { get; set; }
+
+        public MVCViewLabel AssociatedLabel { get; set; }
 
         public bool IsEnabled { get; set; } = true;
 

@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        // What happens when another option is chosen.
+        public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
+
         // Whether the page loads the script of the styled drop-down.
         public bool LoadMSDropdownScript { get; set; }
 
@@ -32,6 +35,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            if (OnChange.Count > 0)
+                writer.AddAttribute(HtmlTextWriterAttribute.Onchange, Triggers.MVCViewElementTrigger.Script(OnChange, this));
             base.AddAttributesToRender(writer);
         }
 

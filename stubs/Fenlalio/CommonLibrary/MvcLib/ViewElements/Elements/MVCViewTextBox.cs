@@ -27,12 +27,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        // The most characters the field takes (none: no limit).
+        public int MaxLength { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            if (MaxLength > 0)
+                writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
             string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text);
             if (!string.IsNullOrEmpty(value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
