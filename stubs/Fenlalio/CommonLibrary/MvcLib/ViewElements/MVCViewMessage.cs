@@ -1,8 +1,10 @@
-// Stand-in for the maker's framework: a message shown above the screen, of a kind (error, warning, success ...).
+// Stand-in for the maker's framework: a message shown to the user (its kind and text).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
+    using System;
     using Fenlalio.CommonLibrary.Messages;
 
+    [Serializable]
     public class MVCViewMessage
     {
         public MessageType MessageType { get; set; }
