@@ -139,5 +139,23 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
             }
             return response;
         }
+
+        public virtual InitImportFinancialDocumentsFromDORNEFENModelResponseMessage InitImportFinancialDocumentsFromDORNEFENModel(InitImportFinancialDocumentsFromDORNEFENModelRequestMessage request)
+        {
+            return Execute(request, InitImportFinancialDocumentsFromDORNEFENModelImplementation);
+        }
+
+        protected virtual InitImportFinancialDocumentsFromDORNEFENModelResponseMessage InitImportFinancialDocumentsFromDORNEFENModelImplementation(InitImportFinancialDocumentsFromDORNEFENModelRequestMessage request)
+        {
+            InitImportFinancialDocumentsFromDORNEFENModelResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new InitImportFinancialDocumentsFromDORNEFENModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new InitImportFinancialDocumentsFromDORNEFENModelBusinessTransactionInput();
+                transaction.Execute();
+                response = new InitImportFinancialDocumentsFromDORNEFENModelResponseMessage { ImportErrorMessage = transaction.Output.ImportErrorMessage, ImportSuccessMessage = transaction.Output.ImportSuccessMessage };
+            }
+            return response;
+        }
     }
 }

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Entities.Actions;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Users;
-using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using Fenlalio.CommonLibrary.Entities.Fenlalioreceiver;
 using AlneDex.Entities.Marketplace.Guaranting;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Tendering.Helpers;
@@ -91,9 +91,9 @@ namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions.Events
             // TimeStampReference.
             _timeStampReference = Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventHelper.GetTimeStampReference(this.AppInfo, this.SessInfo, this.ProcInfo
                         , null, null
-                        , timeStampDescription, timeStampDocRef, Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum.ApplicationEvent
+                        , timeStampDescription, timeStampDocRef, Fenlalio.CommonLibrary.Entities.Fenlalioreceiver.DocumentTypeEnum.ApplicationEvent
                         , hashData, null, true, null, null
-                        , providerName, Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptEventEnum.Sent
+                        , providerName, Fenlalio.CommonLibrary.Entities.Fenlalioreceiver.ReceiptEventEnum.Sent
                         , null, true, null);
 
             Parameters.Add("Buyer.Name", getBuyerName());
