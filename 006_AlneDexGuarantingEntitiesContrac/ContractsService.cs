@@ -9,6 +9,8 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
     using AlneDex.Guaranting.Services.Contracts.Contracts;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
 
     [System.ServiceModel.ServiceBehavior(ConcurrencyMode = System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode = System.ServiceModel.InstanceContextMode.Single)]
@@ -156,6 +158,42 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
                 response = new InitImportFinancialDocumentsFromDORNEFENModelResponseMessage { ImportErrorMessage = transaction.Output.ImportErrorMessage, ImportSuccessMessage = transaction.Output.ImportSuccessMessage };
             }
             return response;
+        }
+
+        public virtual InitPaymentMapBankManagementModelResponseMessage InitPaymentMapBankManagementModel(InitPaymentMapBankManagementModelRequestMessage request)
+        {
+            return Execute(request, InitPaymentMapBankManagementModelImplementation);
+        }
+
+        protected virtual InitPaymentMapBankManagementModelResponseMessage InitPaymentMapBankManagementModelImplementation(InitPaymentMapBankManagementModelRequestMessage request)
+        {
+            InitPaymentMapBankManagementModelResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new InitPaymentMapBankManagementModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new InitPaymentMapBankManagementModelBusinessTransactionInput
+                {
+                    InitialSearchParameters = request.InitialSearchParameters,
+                    PerpectiveName = request.PerpectiveName,
+                    LoggedUserCode = request.LoggedUserCode,
+                    ControllerScreenCode = request.ControllerScreenCode,
+                    ControllerInitActionName = request.ControllerInitActionName,
+                };
+                transaction.Execute();
+                response = new InitPaymentMapBankManagementModelResponseMessage
+                {
+                    MatchingResult = ServiceAdapterBase.TransformEntityListToDataContractList(transaction.Output.MatchingResult, r => r),
+                    SelectedFolder = Transform(transaction.Output.SelectedFolder),
+                    ExtraFolders = ServiceAdapterBase.TransformEntityListToDataContractList(transaction.Output.ExtraFolders, Transform),
+                };
+            }
+            return response;
+        }
+
+        // A folder of the screen models on the wire.
+        private static FolderDataContract Transform(Folder folder)
+        {
+            return folder == null ? null : new FolderDataContract { FolderCode = folder.FolderCode, Name = folder.Name, Label = folder.Label };
         }
     }
 }

@@ -147,3 +147,14 @@ CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractbulkupdatestate(buyerguara
 RETURNS SETOF dbo.buyerguarantingcontract LANGUAGE sql AS $$
     UPDATE dbo.buyerguarantingcontract c SET state = $2, versionnumber = c.versionnumber + 1 WHERE c.id = ANY ($1) RETURNING c.*;
 $$;
+
+-- The folders (perspectives) that users keep on a screen, read by the framework's Folder.Repository.GetFoldersByUserCode.
+CREATE TABLE IF NOT EXISTS dbo.userfolder (
+    id bigserial PRIMARY KEY,
+    usercode text NOT NULL,
+    companycode text NOT NULL,
+    screencode text NOT NULL,
+    foldercode text NOT NULL,
+    name text NOT NULL,
+    label text NOT NULL
+);

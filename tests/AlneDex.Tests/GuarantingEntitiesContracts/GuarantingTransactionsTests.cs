@@ -146,5 +146,30 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
                 client.BuyerGuarantingContractClose(new BuyerGuarantingContractCloseRequestMessage(Info) { BuyerGuarantingContractIds = new EntityIdListDataRecord(new[] { contract.Id }) });
             Assert.That(BuyerGuarantingContract.Repository.GetById(contract.Id).State, Is.EqualTo(GuarantingContractStateEnum.Closed));
         }
+
+        [Test]
+        public void PaymentMapBankManagementModelSelectsThePerspectiveAndListsTheUsersFolders()
+        {
+            string screen = "PaymentMapBank" + (++contractIds);
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand("INSERT INTO dbo.userfolder (usercode, companycode, screencode, foldercode, name, label) VALUES (@u, @c, @s, 'Mine', 'Mine', 'My maps')", connection))
+                {
+                    command.Parameters.AddWithValue("u", Info.UserCode);
+                    command.Parameters.AddWithValue("c", Info.CompanyCode);
+                    command.Parameters.AddWithValue("s", screen);
+                    command.ExecuteNonQuery();
+                }
+            }
+
+            InitPaymentMapBankManagementModelResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.InitPaymentMapBankManagementModel(new InitPaymentMapBankManagementModelRequestMessage(Info) { PerpectiveName = "All", LoggedUserCode = Info.UserCode, ControllerScreenCode = screen });
+
+            Assert.That(response.SelectedFolder.FolderCode, Is.EqualTo("All"));
+            Assert.That(response.ExtraFolders.Select(f => f.Label), Is.EqualTo(new[] { "My maps" }));
+            Assert.That(response.MatchingResult, Is.Null);
+        }
     }
 }

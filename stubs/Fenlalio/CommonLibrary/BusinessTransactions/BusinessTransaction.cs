@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
     using System;
     using System.Diagnostics;
 
-    public class BusinessTransaction : IDisposable
+    public class BusinessTransaction : IDisposable, SOA.IRequestCaller
     {
         [ThreadStatic]
         private static BusinessTransaction currentContext;
@@ -54,6 +54,34 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
         /// <summary>What the credit event records; blank means the transaction's UniqueId.</summary>
         public string CreditInfoDetail { get; set; }
+
+        /// <summary>The company the session is signed in for.</summary>
+        public string LoginCompanyCode
+        {
+            get { return GetCompanyCode(); }
+        }
+
+        /// <summary>The user the session runs for.</summary>
+        public string ResponsibleUser
+        {
+            get { return GetUserCode(); }
+        }
+
+        /// <summary>The language of the calls this transaction makes (none is kept by the session).</summary>
+        public string GetLanguageCode()
+        {
+            return null;
+        }
+
+        /// <summary>The context of the calls this transaction makes to other services: its application, user and company.</summary>
+        public SOA.RequestMessageInfo GetRequestMessageInfo()
+        {
+            var info = new SOA.RequestMessageInfo { UserCode = GetUserCode(), CompanyCode = GetCompanyCode() };
+            Common.ApplicationNamesEnum application;
+            if (ApplicationInfo != null && Enum.TryParse(ApplicationInfo.ClientApplicationName, out application))
+                info.ApplicationName = application;
+            return info;
+        }
 
         public string GetUserCode()
         {

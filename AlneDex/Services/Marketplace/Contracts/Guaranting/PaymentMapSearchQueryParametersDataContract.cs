@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: the data contract PaymentMapSearchQueryParametersDataContract, which no part ships.
+// Stand-in for the product's own code: the data contract PaymentMapSearchQueryParametersDataContract, which no part ships:
+// the page (StartIdx to EndIdx) and order of a payment map search.
 namespace AlneDex.Services.Marketplace.Contracts.Guaranting
 {
     using System;
@@ -8,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.Guaranting")]
     public class PaymentMapSearchQueryParametersDataContract
     {
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public PaymentMapSearchOrderParamDataContract? OrderParam { get; set; }
     }
 }

@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
     [MessageContract]
     public class PaymentMapSearchRequestMessage : RequestMessageDataContract
     {
+        public PaymentMapSearchRequestMessage()
+        {
+        }
+
+        /// <summary>A search with the caller's context.</summary>
+        public PaymentMapSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public PaymentMapSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -7,5 +7,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
     [MessageContract]
     public class PaymentMapSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of payment maps found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<PaymentMapSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }
