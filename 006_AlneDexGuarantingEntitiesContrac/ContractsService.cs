@@ -190,6 +190,96 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
             return response;
         }
 
+        public virtual InitGuarantingContractManagementModelResponseMessage InitGuarantingContractManagementModel(InitGuarantingContractManagementModelRequestMessage request)
+        {
+            return Execute(request, InitGuarantingContractManagementModelImplementation);
+        }
+
+        protected virtual InitGuarantingContractManagementModelResponseMessage InitGuarantingContractManagementModelImplementation(InitGuarantingContractManagementModelRequestMessage request)
+        {
+            InitGuarantingContractManagementModelResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new InitGuarantingContractManagementModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new InitGuarantingContractManagementModelBusinessTransactionInput
+                {
+                    InitialSearchParameters = request.InitialSearchParameters,
+                    PerpectiveName = request.PerpectiveName,
+                    LoggedUserCode = request.LoggedUserCode,
+                    ControllerScreenCode = request.ControllerScreenCode,
+                    ControllerInitActionName = request.ControllerInitActionName,
+                };
+                transaction.Execute();
+                response = new InitGuarantingContractManagementModelResponseMessage
+                {
+                    MatchingResult = ServiceAdapterBase.TransformEntityListToDataContractList(transaction.Output.MatchingResult, r => r),
+                    SelectedFolder = Transform(transaction.Output.SelectedFolder),
+                    ExtraFolders = ServiceAdapterBase.TransformEntityListToDataContractList(transaction.Output.ExtraFolders, Transform),
+                };
+            }
+            return response;
+        }
+
+        public virtual InitGuarantingContractManagementBulkActionModelResponseMessage InitGuarantingContractManagementBulkActionModel(InitGuarantingContractManagementBulkActionModelRequestMessage request)
+        {
+            return Execute(request, InitGuarantingContractManagementBulkActionModelImplementation);
+        }
+
+        protected virtual InitGuarantingContractManagementBulkActionModelResponseMessage InitGuarantingContractManagementBulkActionModelImplementation(InitGuarantingContractManagementBulkActionModelRequestMessage request)
+        {
+            InitGuarantingContractManagementBulkActionModelResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new InitGuarantingContractManagementBulkActionModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new InitGuarantingContractManagementBulkActionModelBusinessTransactionInput
+                {
+                    InitialSearchParameters = request.InitialSearchParameters,
+                    PerpectiveName = request.PerpectiveName,
+                    LoggedUserCode = request.LoggedUserCode,
+                    ControllerScreenCode = request.ControllerScreenCode,
+                    ControllerInitActionName = request.ControllerInitActionName,
+                };
+                transaction.Execute();
+                response = new InitGuarantingContractManagementBulkActionModelResponseMessage
+                {
+                    MatchingResult = ServiceAdapterBase.TransformEntityListToDataContractList(transaction.Output.MatchingResult, r => r),
+                    SelectedFolder = Transform(transaction.Output.SelectedFolder),
+                    ExtraFolders = ServiceAdapterBase.TransformEntityListToDataContractList(transaction.Output.ExtraFolders, Transform),
+                };
+            }
+            return response;
+        }
+
+        public virtual InitFinancialDocumentManagementModelResponseMessage InitFinancialDocumentManagementModel(InitFinancialDocumentManagementModelRequestMessage request)
+        {
+            return Execute(request, InitFinancialDocumentManagementModelImplementation);
+        }
+
+        protected virtual InitFinancialDocumentManagementModelResponseMessage InitFinancialDocumentManagementModelImplementation(InitFinancialDocumentManagementModelRequestMessage request)
+        {
+            InitFinancialDocumentManagementModelResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new InitFinancialDocumentManagementModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new InitFinancialDocumentManagementModelBusinessTransactionInput
+                {
+                    InitialSearchParameters = request.InitialSearchParameters,
+                    PerpectiveName = request.PerpectiveName,
+                    LoggedUserCode = request.LoggedUserCode,
+                    ControllerScreenCode = request.ControllerScreenCode,
+                    ControllerInitActionName = request.ControllerInitActionName,
+                };
+                transaction.Execute();
+                response = new InitFinancialDocumentManagementModelResponseMessage
+                {
+                    MatchingResult = ServiceAdapterBase.TransformEntityListToDataContractList(transaction.Output.MatchingResult, r => r),
+                    SelectedFolder = Transform(transaction.Output.SelectedFolder),
+                    ExtraFolders = ServiceAdapterBase.TransformEntityListToDataContractList(transaction.Output.ExtraFolders, Transform),
+                };
+            }
+            return response;
+        }
+
         // A folder of the screen models on the wire.
         private static FolderDataContract Transform(Folder folder)
         {

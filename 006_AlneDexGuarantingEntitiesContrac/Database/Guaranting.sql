@@ -30,6 +30,17 @@ CREATE TABLE IF NOT EXISTS dbo.buyerguarantingcontract (
     state integer NOT NULL
 );
 
+-- The buyer's company reference that holds the contract.
+ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS ownerid bigint;
+
+-- The companies' references, by code.
+CREATE TABLE IF NOT EXISTS dbo.companyref (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    code text NOT NULL UNIQUE,
+    name text
+);
+
 CREATE TABLE IF NOT EXISTS dbo.guarantingbalance (
     id bigserial PRIMARY KEY,
     versionnumber integer NOT NULL DEFAULT 1,
@@ -124,14 +135,18 @@ CREATE OR REPLACE FUNCTION dbo.guarantingbalancegetbybuyerguarantingcontract(buy
 $$;
 
 -- Buyers' guaranting contracts.
-CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractinsert(state integer)
+-- (A first version took no owner: its functions go.)
+DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractinsert(integer);
+DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractupdate(bigint, integer);
+
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractinsert(state integer, ownerid bigint)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
-    INSERT INTO dbo.buyerguarantingcontract (state) VALUES ($1) RETURNING buyerguarantingcontract.id, buyerguarantingcontract.versionnumber;
+    INSERT INTO dbo.buyerguarantingcontract (state, ownerid) VALUES ($1, $2) RETURNING buyerguarantingcontract.id, buyerguarantingcontract.versionnumber;
 $$;
 
-CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractupdate(id bigint, state integer)
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractupdate(id bigint, state integer, ownerid bigint)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
-    UPDATE dbo.buyerguarantingcontract c SET state = $2, versionnumber = c.versionnumber + 1 WHERE c.id = $1 RETURNING c.versionnumber;
+    UPDATE dbo.buyerguarantingcontract c SET state = $2, ownerid = $3, versionnumber = c.versionnumber + 1 WHERE c.id = $1 RETURNING c.versionnumber;
 $$;
 
 CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
@@ -158,3 +173,41 @@ CREATE TABLE IF NOT EXISTS dbo.userfolder (
     name text NOT NULL,
     label text NOT NULL
 );
+
+-- The contracts of a buyer: the active one of a company (by its code), all those of its reference.
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractgetactivebycompanycode(companycode text, state integer)
+RETURNS SETOF dbo.buyerguarantingcontract LANGUAGE sql AS $$
+    SELECT c.* FROM dbo.buyerguarantingcontract c JOIN dbo.companyref r ON r.id = c.ownerid
+    WHERE r.code = $1 AND c.state = $2 ORDER BY c.id LIMIT 1;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractgetbyowner(ownerid bigint) RETURNS SETOF dbo.buyerguarantingcontract LANGUAGE sql AS $$
+    SELECT * FROM dbo.buyerguarantingcontract c WHERE c.ownerid = $1 ORDER BY c.id;
+$$;
+
+-- Company references.
+CREATE OR REPLACE FUNCTION dbo.companyrefinsert(code text, name text)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.companyref (code, name) VALUES ($1, $2) RETURNING companyref.id, companyref.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.companyrefupdate(id bigint, code text, name text)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.companyref r SET code = $2, name = $3, versionnumber = r.versionnumber + 1 WHERE r.id = $1 RETURNING r.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.companyrefdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
+    DELETE FROM dbo.companyref r WHERE r.id = $1 RETURNING r.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.companyrefgetbyid(id bigint) RETURNS SETOF dbo.companyref LANGUAGE sql AS $$
+    SELECT * FROM dbo.companyref r WHERE r.id = $1;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.companyrefgetbycode(code text) RETURNS SETOF dbo.companyref LANGUAGE sql AS $$
+    SELECT * FROM dbo.companyref r WHERE r.code = $1;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.companyrefgetidbycode(codes text[]) RETURNS SETOF dbo.companyref LANGUAGE sql AS $$
+    SELECT * FROM dbo.companyref r WHERE r.code = ANY ($1) ORDER BY r.id;
+$$;

@@ -1,11 +1,40 @@
-// Stand-in for the product's own code: the request message InitGuarantingContractManagementBulkActionModelRequestMessage, which no part ships.
+// Stand-in for the product's own code: the request message InitGuarantingContractManagementBulkActionModelRequestMessage, which no part ships: what
+// part 006's InitGuarantingContractManagementBulkActionModel transaction takes to open the guaranting contract bulk action screen (its input's members).
 namespace AlneDex.Guaranting.Services.Contracts.Contracts
 {
     using System.ServiceModel;
+    using AlneDex.Services.Marketplace.Contracts.Guaranting;
     using Fenlalio.CommonLibrary.SOA;
 
     [MessageContract]
     public class InitGuarantingContractManagementBulkActionModelRequestMessage : RequestMessageDataContract
     {
+        public InitGuarantingContractManagementBulkActionModelRequestMessage()
+        {
+        }
+
+        public InitGuarantingContractManagementBulkActionModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        public InitGuarantingContractManagementBulkActionModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+
+        /// <summary>The first search; none searches the first page.</summary>
+        [MessageBodyMember]
+        public GuarantingContractSearchQueryParametersDataContract InitialSearchParameters { get; set; }
+
+        [MessageBodyMember]
+        public string PerpectiveName { get; set; }
+
+        [MessageBodyMember]
+        public string LoggedUserCode { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerScreenCode { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
     }
 }

@@ -6,6 +6,7 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
     using System.Linq;
     using System.ServiceModel;
     using AlneDex.Entities.Marketplace.Guaranting;
+    using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Guaranting.Services.Contracts.Contracts;
     using Fenlalio.CommonLibrary.Collections;
     using Npgsql;
@@ -147,28 +148,59 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             Assert.That(BuyerGuarantingContract.Repository.GetById(contract.Id).State, Is.EqualTo(GuarantingContractStateEnum.Closed));
         }
 
-        [Test]
-        public void PaymentMapBankManagementModelSelectsThePerspectiveAndListsTheUsersFolders()
+        // A folder that the test's user keeps on a screen of its own; returns the screen's code.
+        private static string ScreenWithFolder(string name, string label)
         {
-            string screen = "PaymentMapBank" + (++contractIds);
+            string screen = name + (++contractIds);
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
             {
                 connection.Open();
-                using (var command = new NpgsqlCommand("INSERT INTO dbo.userfolder (usercode, companycode, screencode, foldercode, name, label) VALUES (@u, @c, @s, 'Mine', 'Mine', 'My maps')", connection))
+                using (var command = new NpgsqlCommand("INSERT INTO dbo.userfolder (usercode, companycode, screencode, foldercode, name, label) VALUES (@u, @c, @s, @l, @l, @l)", connection))
                 {
                     command.Parameters.AddWithValue("u", Info.UserCode);
                     command.Parameters.AddWithValue("c", Info.CompanyCode);
                     command.Parameters.AddWithValue("s", screen);
+                    command.Parameters.AddWithValue("l", label);
                     command.ExecuteNonQuery();
                 }
             }
+            return screen;
+        }
 
+        [Test]
+        public void PaymentMapBankManagementModelSelectsThePerspectiveAndListsTheUsersFolders()
+        {
+            string screen = ScreenWithFolder("PaymentMapBank", "My maps");
             InitPaymentMapBankManagementModelResponseMessage response;
             using (var client = new ContractsServiceClient())
                 response = client.InitPaymentMapBankManagementModel(new InitPaymentMapBankManagementModelRequestMessage(Info) { PerpectiveName = "All", LoggedUserCode = Info.UserCode, ControllerScreenCode = screen });
 
             Assert.That(response.SelectedFolder.FolderCode, Is.EqualTo("All"));
             Assert.That(response.ExtraFolders.Select(f => f.Label), Is.EqualTo(new[] { "My maps" }));
+            Assert.That(response.MatchingResult, Is.Null);
+        }
+
+        [Test]
+        public void GuarantingContractManagementModelSelectsTheActivePerspective()
+        {
+            string screen = ScreenWithFolder("GuarantingContracts", "My contracts");
+            InitGuarantingContractManagementModelResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.InitGuarantingContractManagementModel(new InitGuarantingContractManagementModelRequestMessage(Info) { PerpectiveName = "Active", LoggedUserCode = Info.UserCode, ControllerScreenCode = screen });
+
+            Assert.That(response.SelectedFolder.FolderCode, Is.EqualTo("Active"));
+            Assert.That(response.ExtraFolders.Select(f => f.Label), Is.EqualTo(new[] { "My contracts" }));
+        }
+
+        [Test]
+        public void FinancialDocumentManagementModelWithoutPerspectiveSelectsNoFolder()
+        {
+            InitFinancialDocumentManagementModelResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.InitFinancialDocumentManagementModel(new InitFinancialDocumentManagementModelRequestMessage(Info) { LoggedUserCode = Info.UserCode, ControllerScreenCode = "FinancialDocuments" + (++contractIds) });
+
+            Assert.That(response.SelectedFolder, Is.Null);
+            Assert.That(response.ExtraFolders, Is.Empty);
             Assert.That(response.MatchingResult, Is.Null);
         }
     }

@@ -1,5 +1,5 @@
-// Stand-in for the product's marketplace entities: a buyer's guaranting contract, with its state (the
-// balance of the contract is a GuarantingBalance that names it).
+// Stand-in for the product's marketplace entities: a buyer's guaranting contract, with its state and the buyer's company
+// reference that owns it (the balance of the contract is a GuarantingBalance that names it).
 namespace AlneDex.Entities.Marketplace.Guaranting
 {
     using System.Data;
@@ -9,6 +9,8 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         private static BuyerGuarantingContractRepository repository;
 
         private GuarantingContractStateEnum state;
+        private long ownerId;
+        private GuarantingBalance balance;
 
         public static BuyerGuarantingContractRepository Repository
         {
@@ -32,10 +34,32 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             set { Set("State", ref state, value); }
         }
 
+        /// <summary>The id of the buyer's company reference (CompanyRef) that holds the contract.</summary>
+        public long OwnerId
+        {
+            get { return ownerId; }
+            set { Set("OwnerId", ref ownerId, value); }
+        }
+
+        /// <summary>The balance of the contract, read from the database when first asked for (null when it has none).</summary>
+        public GuarantingBalance Balance
+        {
+            get
+            {
+                if (balance == null && !IsNew)
+                {
+                    balance = GuarantingBalance.Repository.GetByBuyerGuarantingContract(Id);
+                }
+                return balance;
+            }
+            set { balance = value; }
+        }
+
         protected override void FillInternal(IDataReader dr)
         {
             base.FillInternal(dr);
             state = (GuarantingContractStateEnum)GetInt32(dr, "State");
+            ownerId = GetNullableInt64(dr, "OwnerId") ?? 0;
         }
     }
 }

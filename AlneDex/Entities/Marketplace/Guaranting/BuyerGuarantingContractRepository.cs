@@ -15,6 +15,24 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         protected override void AddFieldParameters(DbCommand command, BuyerGuarantingContract entity)
         {
             Database.AddInParameter(command, "State", DbType.Int32, GetDbValue(entity.State));
+            Database.AddInParameter(command, "OwnerId", DbType.Int64, GetDbValue(entity.OwnerId));
+        }
+
+        /// <summary>The active contract of the buyer company with the code, or null when it has none.</summary>
+        public BuyerGuarantingContract GetActiveBuyerGuarantingContractByCompanyCode(string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCode", DbType.String, GetDbValue(companyCode));
+            parameters.AddInParameter("State", DbType.Int32, GetDbValue(GuarantingContractStateEnum.Active));
+            return GetCustom(parameters, "[dbo].[BuyerGuarantingContractGetActiveByCompanyCode]", false, false);
+        }
+
+        /// <summary>The contracts of the buyer's company reference, oldest first.</summary>
+        public EntityList<BuyerGuarantingContract> GetByOwner(long ownerId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("OwnerId", DbType.Int64, GetDbValue(ownerId));
+            return GetCustomList(parameters, "[dbo].[BuyerGuarantingContractGetByOwner]", false, false);
         }
 
         /// <summary>Puts every listed contract in the given state at once; returns the contracts it changed (an id no contract has changes nothing).</summary>

@@ -4,10 +4,17 @@
 namespace AlneDex.Entities.Marketplace.Guaranting
 {
     using System.Linq;
+    using AlneDex.Entities.Marketplace.Tendering;
     using Fenlalio.CommonLibrary.Entities;
 
     public static class GuarantingBalanceHelper
     {
+        /// <summary>Whether there is a contract and it is active (a closed, inactive or missing one is not).</summary>
+        public static bool IsBuyerGuarantingContractActive(BuyerGuarantingContract buyerGuarantingContract)
+        {
+            return buyerGuarantingContract != null && buyerGuarantingContract.State == GuarantingContractStateEnum.Active;
+        }
+
         /// <summary>
         /// Sets each credit note of the documents not yet consumed against the invoices of its supplier, in
         /// their order: their amounts go down by the credit note's, and the credit note is consumed. The

@@ -3,6 +3,7 @@
 namespace AlneDex.Entities.Marketplace.Guaranting
 {
     using System.Data;
+    using AlneDex.Entities.Marketplace.Tendering;
     using Fenlalio.CommonLibrary.Entities;
 
     public class PaymentMap : GuarantingEntity

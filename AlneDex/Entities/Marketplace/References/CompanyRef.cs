@@ -1,10 +1,21 @@
-// Stand-in for the product's marketplace entities: a reference to a company, its code and legal name.
+// Stand-in for the product's marketplace entities: a reference to a company, its code and legal name (table dbo.companyref
+// of the "Marketplace" database, see 006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql).
 namespace AlneDex.Entities.Marketplace.References
 {
-    public class CompanyRef
+    using System;
+    using System.Data;
+
+    public class CompanyRef : CompanyRefGenerated
     {
         public virtual string Code { get; set; }
 
         public virtual string Name { get; set; }
+
+        protected override void FillInternal(IDataReader dr)
+        {
+            base.FillInternal(dr);
+            Code = Convert.ToString(dr.GetValue(dr.GetOrdinal("Code")));
+            Name = Convert.ToString(dr.GetValue(dr.GetOrdinal("Name")));
+        }
     }
 }

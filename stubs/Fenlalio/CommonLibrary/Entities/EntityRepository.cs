@@ -174,7 +174,7 @@ namespace Fenlalio.CommonLibrary.Entities
             return GetDbValue(value, false);
         }
 
-        /// <summary>Null becomes DBNull, an enum its number, an id list an array; with the joker a text matches anywhere.</summary>
+        /// <summary>Null becomes DBNull, an enum its number, an id or text list an array; with the joker a text matches anywhere.</summary>
         protected object GetDbValue(object value, bool addJokerCharToTextFields)
         {
             if (value == null)
@@ -192,6 +192,10 @@ namespace Fenlalio.CommonLibrary.Entities
             if (value is IEnumerable<long>)
             {
                 return ((IEnumerable<long>)value).ToArray();
+            }
+            if (value is IEnumerable<string>)
+            {
+                return ((IEnumerable<string>)value).ToArray();
             }
             return value;
         }

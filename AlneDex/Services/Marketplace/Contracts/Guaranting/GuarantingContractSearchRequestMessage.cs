@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
     [MessageContract]
     public class GuarantingContractSearchRequestMessage : RequestMessageDataContract
     {
+        public GuarantingContractSearchRequestMessage()
+        {
+        }
+
+        /// <summary>A search with the caller's context.</summary>
+        public GuarantingContractSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public GuarantingContractSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -7,5 +7,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
     [MessageContract]
     public class GuarantingContractSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of guaranting contracts found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<GuarantingContractSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

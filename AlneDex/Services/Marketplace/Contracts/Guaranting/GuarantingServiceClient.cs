@@ -27,5 +27,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
                 Channel.AfterRequest("Marketplace.Guaranting.PaymentMapSearch", request);
             }
         }
+
+        public GuarantingContractSearchResponseMessage GuarantingContractSearch(GuarantingContractSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Guaranting.GuarantingContractSearch", request);
+                return Channel.Service.GuarantingContractSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Guaranting.GuarantingContractSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Guaranting.GuarantingContractSearch", request);
+            }
+        }
     }
 }

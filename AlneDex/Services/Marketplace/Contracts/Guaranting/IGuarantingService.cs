@@ -10,5 +10,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting
     {
         [OperationContract]
         PaymentMapSearchResponseMessage PaymentMapSearch(PaymentMapSearchRequestMessage request);
+
+        [OperationContract]
+        GuarantingContractSearchResponseMessage GuarantingContractSearch(GuarantingContractSearchRequestMessage request);
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: the data contract FinancialDocumentSearchQueryParametersDataContract, which no part ships.
+// Stand-in for the product's own code: the data contract FinancialDocumentSearchQueryParametersDataContract, which no part ships:
+// the page (StartIdx to EndIdx) and order of a financial document search.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
     using System;
@@ -8,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.Tendering")]
     public class FinancialDocumentSearchQueryParametersDataContract
     {
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public FinancialDocumentSearchOrderParamDataContract? OrderParam { get; set; }
     }
 }

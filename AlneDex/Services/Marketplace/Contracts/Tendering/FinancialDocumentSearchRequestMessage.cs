@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class FinancialDocumentSearchRequestMessage : RequestMessageDataContract
     {
+        public FinancialDocumentSearchRequestMessage()
+        {
+        }
+
+        /// <summary>A search with the caller's context.</summary>
+        public FinancialDocumentSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public FinancialDocumentSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

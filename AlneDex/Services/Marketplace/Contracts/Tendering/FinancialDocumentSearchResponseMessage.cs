@@ -7,5 +7,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class FinancialDocumentSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of financial documents found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<FinancialDocumentSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

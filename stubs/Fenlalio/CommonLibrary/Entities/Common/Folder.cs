@@ -2,19 +2,10 @@
 namespace Fenlalio.CommonLibrary.Entities.Common
 {
     using System;
-    using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities;
 
     [Serializable]
-    public class Folder : BaseEntity
+    public class Folder : FolderGenerated
     {
-        private static readonly FolderRepository repository = new FolderRepository();
-
-        public static FolderRepository Repository
-        {
-            get { return repository; }
-        }
-
         public string FolderCode { get; set; }
 
         public string Name { get; set; }

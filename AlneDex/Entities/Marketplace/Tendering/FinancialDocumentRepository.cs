@@ -1,7 +1,8 @@
 // Stand-in for the product's marketplace entities: the financial documents' repository.
-namespace AlneDex.Entities.Marketplace.Guaranting
+namespace AlneDex.Entities.Marketplace.Tendering
 {
     using System.Data;
+    using AlneDex.Entities.Marketplace.Guaranting;
     using System.Data.Common;
     using Fenlalio.CommonLibrary.Entities;
 

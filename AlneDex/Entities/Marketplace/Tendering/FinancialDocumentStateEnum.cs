@@ -1,5 +1,5 @@
 // Stand-in for the product's marketplace entities: the states of a financial document, those the guaranting transactions name.
-namespace AlneDex.Entities.Marketplace.Guaranting
+namespace AlneDex.Entities.Marketplace.Tendering
 {
     public enum FinancialDocumentStateEnum
     {

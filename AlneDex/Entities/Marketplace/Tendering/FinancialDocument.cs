@@ -1,8 +1,9 @@
 // Stand-in for the product's marketplace entities: a financial document (an invoice or a credit note) of a
 // supplier to a buyer under the buyer's guaranting contract, listed in a payment map.
-namespace AlneDex.Entities.Marketplace.Guaranting
+namespace AlneDex.Entities.Marketplace.Tendering
 {
     using System.Data;
+    using AlneDex.Entities.Marketplace.Guaranting;
 
     public class FinancialDocument : GuarantingEntity
     {
