@@ -280,6 +280,27 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
             return response;
         }
 
+        public virtual CompanySearchWithoutGuarantingResponseMessage CompanySearchWithoutGuaranting(CompanySearchWithoutGuarantingRequestMessage request)
+        {
+            return Execute(request, CompanySearchWithoutGuarantingImplementation);
+        }
+
+        protected virtual CompanySearchWithoutGuarantingResponseMessage CompanySearchWithoutGuarantingImplementation(CompanySearchWithoutGuarantingRequestMessage request)
+        {
+            CompanySearchWithoutGuarantingResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new CompanySearchWithoutGuarantingBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new CompanySearchWithoutGuarantingBusinessTransactionInput { CompanyName = request.CompanyName, StartIdx = request.StartIdx, EndIdx = request.EndIdx };
+                transaction.Execute();
+                response = new CompanySearchWithoutGuarantingResponseMessage
+                {
+                    Companies = ServiceAdapterBase.TransformEntityListToDataContractList(transaction.Output.Companies, c => new KeyValuePairDataContract { Key = c.Key, Value = c.Value }),
+                };
+            }
+            return response;
+        }
+
         // A folder of the screen models on the wire.
         private static FolderDataContract Transform(Folder folder)
         {

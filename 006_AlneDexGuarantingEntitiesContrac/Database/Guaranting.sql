@@ -211,3 +211,11 @@ $$;
 CREATE OR REPLACE FUNCTION dbo.companyrefgetidbycode(codes text[]) RETURNS SETOF dbo.companyref LANGUAGE sql AS $$
     SELECT * FROM dbo.companyref r WHERE r.code = ANY ($1) ORDER BY r.id;
 $$;
+
+-- The companies (their references) whose name holds the text, any case, and that hold a buyer's guaranting contract.
+CREATE OR REPLACE FUNCTION dbo.companyrefssearchhasguaranting(companyname text) RETURNS SETOF dbo.companyref LANGUAGE sql AS $$
+    SELECT r.* FROM dbo.companyref r
+    WHERE r.name ILIKE '%' || coalesce($1, '') || '%'
+      AND EXISTS (SELECT 1 FROM dbo.buyerguarantingcontract c WHERE c.ownerid = r.id)
+    ORDER BY r.id;
+$$;

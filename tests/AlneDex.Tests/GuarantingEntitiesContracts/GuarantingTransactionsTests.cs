@@ -6,6 +6,7 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
     using System.Linq;
     using System.ServiceModel;
     using AlneDex.Entities.Marketplace.Guaranting;
+    using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Guaranting.Services.Contracts.Contracts;
     using Fenlalio.CommonLibrary.Collections;
@@ -202,6 +203,20 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             Assert.That(response.SelectedFolder, Is.Null);
             Assert.That(response.ExtraFolders, Is.Empty);
             Assert.That(response.MatchingResult, Is.Null);
+        }
+
+        [Test]
+        public void CompanySearchWithoutGuarantingListsNoCompanyWhileTheCompaniesServiceFindsNone()
+        {
+            var company = new CompanyRef { Code = "BUYER" + (++contractIds), Name = "Buyer with a contract" };
+            CompanyRef.Repository.Insert(company);
+            BuyerGuarantingContract.Repository.Insert(new BuyerGuarantingContract { State = GuarantingContractStateEnum.Active, OwnerId = company.Id });
+
+            CompanySearchWithoutGuarantingResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.CompanySearchWithoutGuaranting(new CompanySearchWithoutGuarantingRequestMessage(Info) { CompanyName = "Buyer", StartIdx = 1, EndIdx = 20 });
+
+            Assert.That(response.Companies, Is.Empty);
         }
     }
 }

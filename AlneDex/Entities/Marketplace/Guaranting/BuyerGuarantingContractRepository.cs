@@ -3,6 +3,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
 {
     using System.Data;
     using System.Data.Common;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
 
     public class BuyerGuarantingContractRepository : GuarantingRepository<BuyerGuarantingContract>
@@ -25,6 +26,14 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             parameters.AddInParameter("CompanyCode", DbType.String, GetDbValue(companyCode));
             parameters.AddInParameter("State", DbType.Int32, GetDbValue(GuarantingContractStateEnum.Active));
             return GetCustom(parameters, "[dbo].[BuyerGuarantingContractGetActiveByCompanyCode]", false, false);
+        }
+
+        /// <summary>The companies whose name holds the text (any case) and that hold a buyer's guaranting contract.</summary>
+        public PagedList<CompanyRefsSearchHasGuarantingQueryResultSet> CompanyRefsSearchHasGuaranting(CompanyRefsSearchHasGuarantingQueryParameters args)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyName", DbType.String, GetDbValue(args.CompanyName));
+            return new PagedList<CompanyRefsSearchHasGuarantingQueryResultSet>(GetQueryResultList<CompanyRefsSearchHasGuarantingQueryResultSet>(parameters, "[dbo].[CompanyRefsSearchHasGuaranting]"));
         }
 
         /// <summary>The contracts of the buyer's company reference, oldest first.</summary>

@@ -145,17 +145,23 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <summary>Runs a query procedure; getAuditFields only chose which procedure the caller names.</summary>
         protected EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool getAuditFields)
         {
+            return GetQueryResultList<T>(parameters, procedureName);
+        }
+
+        /// <summary>Runs a query procedure whose rows are of another kind than the repository's entities (a query's result set).</summary>
+        protected EntityList<TResult> GetQueryResultList<TResult>(RepositoryParameterCollection parameters, string procedureName) where TResult : BaseEntity, new()
+        {
             DbCommand command = Database.GetStoredProcCommand(procedureName);
             foreach (RepositoryParameter parameter in parameters)
             {
                 Database.AddInParameter(command, parameter.Name, parameter.DbType, parameter.Value);
             }
-            EntityList<T> list = new EntityList<T>();
+            EntityList<TResult> list = new EntityList<TResult>();
             using (IDataReader reader = ExecuteReader(command))
             {
                 while (reader.Read())
                 {
-                    T entity = new T();
+                    TResult entity = new TResult();
                     entity.Fill(reader);
                     list.Add(entity);
                 }

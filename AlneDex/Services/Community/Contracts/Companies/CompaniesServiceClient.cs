@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public CompaniesServiceClient()
         {
         }
+
+        public CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanySearchQuery", request);
+                return Channel.Service.CompanySearchQuery(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanySearchQuery", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanySearchQuery", request);
+            }
+        }
     }
 }

@@ -8,5 +8,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
     public class CompanySearchQueryQueryResultSetDataContract
     {
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

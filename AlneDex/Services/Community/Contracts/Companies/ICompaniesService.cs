@@ -5,11 +5,13 @@ namespace AlneDex.Services.Community.Contracts.Companies
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community companies service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>).
+    /// The Community companies service: the operations that every service answers (<see cref="IService"/>, the screens'
+    /// integration checks call them) and the company search (part 006's company search calls it).
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Companies")]
     public interface ICompaniesService : IService
     {
+        [OperationContract]
+        CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request);
     }
 }

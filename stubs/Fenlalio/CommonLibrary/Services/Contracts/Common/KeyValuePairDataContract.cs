@@ -11,6 +11,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [DataMember]
         public long Id { get; set; }
 
+        /// <summary>The key of a KeyValuePair entity (its code).</summary>
+        [DataMember]
+        public string Key { get; set; }
+
         [DataMember]
         public string Value { get; set; }
     }
