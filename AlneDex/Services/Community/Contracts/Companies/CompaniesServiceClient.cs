@@ -10,6 +10,24 @@ namespace AlneDex.Services.Community.Contracts.Companies
         {
         }
 
+        public GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompanyNamesByCodes", request);
+                return Channel.Service.GetCompanyNamesByCodes(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompanyNamesByCodes", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompanyNamesByCodes", request);
+            }
+        }
+
         public CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request)
         {
             try

@@ -6,11 +6,15 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     /// <summary>
     /// The Community companies service: the operations that every service answers (<see cref="IService"/>, the screens'
-    /// integration checks call them) and the company search (part 006's company search calls it).
+    /// integration checks call them), the company search (part 006's company search calls it) and the company names by
+    /// code (part 015's CompanyService calls it).
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Companies")]
     public interface ICompaniesService : IService
     {
+        [OperationContract]
+        GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request);
+
         [OperationContract]
         CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request);
     }

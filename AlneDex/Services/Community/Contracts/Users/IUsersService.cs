@@ -5,11 +5,13 @@ namespace AlneDex.Services.Community.Contracts.Users
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community users service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>).
+    /// The Community users service: the operations that every service answers (<see cref="IService"/>, the screens'
+    /// integration checks call them) and the user names by code (part 015's UserService calls it).
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Users")]
     public interface IUsersService : IService
     {
+        [OperationContract]
+        GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request);
     }
 }

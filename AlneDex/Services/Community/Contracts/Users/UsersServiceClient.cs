@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Users
         public UsersServiceClient()
         {
         }
+
+        public GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUserNamesByCodes", request);
+                return Channel.Service.GetUserNamesByCodes(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUserNamesByCodes", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUserNamesByCodes", request);
+            }
+        }
     }
 }
