@@ -10,6 +10,8 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Documents;
+    using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -301,10 +303,63 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
             return response;
         }
 
+        public virtual CreatePaymentMapSignatureDataResponseMessage CreatePaymentMapSignatureData(CreatePaymentMapSignatureDataRequestMessage request)
+        {
+            return Execute(request, CreatePaymentMapSignatureDataImplementation);
+        }
+
+        protected virtual CreatePaymentMapSignatureDataResponseMessage CreatePaymentMapSignatureDataImplementation(CreatePaymentMapSignatureDataRequestMessage request)
+        {
+            CreatePaymentMapSignatureDataResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new CreatePaymentMapSignatureDataBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new CreatePaymentMapSignatureDataBusinessTransactionInput { PaymentMapId = request.PaymentMapId };
+                transaction.Execute();
+                response = new CreatePaymentMapSignatureDataResponseMessage { PaymentMapDocument = Transform(transaction.Output.PaymentMapDocument) };
+            }
+            return response;
+        }
+
+        public virtual IsPaymentMapSignedByUserResponseMessage IsPaymentMapSignedByUser(IsPaymentMapSignedByUserRequestMessage request)
+        {
+            return Execute(request, IsPaymentMapSignedByUserImplementation);
+        }
+
+        protected virtual IsPaymentMapSignedByUserResponseMessage IsPaymentMapSignedByUserImplementation(IsPaymentMapSignedByUserRequestMessage request)
+        {
+            IsPaymentMapSignedByUserResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new IsPaymentMapSignedByUserBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new IsPaymentMapSignedByUserBusinessTransactionInput { PaymentMapId = request.PaymentMapId, UserCode = request.UserCode };
+                transaction.Execute();
+                response = new IsPaymentMapSignedByUserResponseMessage { PaymentMapIsSignedByUser = transaction.Output.PaymentMapIsSignedByUser };
+            }
+            return response;
+        }
+
         // A folder of the screen models on the wire.
         private static FolderDataContract Transform(Folder folder)
         {
             return folder == null ? null : new FolderDataContract { FolderCode = folder.FolderCode, Name = folder.Name, Label = folder.Label };
+        }
+
+        // A stored document on the wire: its name, description and file.
+        private static DocumentDataContract Transform(Document document)
+        {
+            if (document == null)
+                return null;
+            var dc = new DocumentDataContract { Id = document.Id, Name = document.Name, Description = document.Description };
+            if (document.File != null)
+            {
+                dc.File = new FileDataContract
+                {
+                    Id = document.File.Id, FileId = document.File.FileId, Storage = document.File.Storage, Hash = document.File.Hash,
+                    HashSha1 = document.File.HashSha1, Size = document.Size, State = FileStateDataContract.Available,
+                };
+            }
+            return dc;
         }
     }
 }

@@ -13,6 +13,12 @@ CREATE TABLE IF NOT EXISTS dbo.paymentmap (
     state integer NOT NULL
 );
 
+-- The map's number, the buyer's company reference that owns it, the document its signers sign, when it was last stored.
+ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS uniqueidentifier text;
+ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS ownerid bigint;
+ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS filetosignid bigint;
+ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS timestamp timestamptz NOT NULL DEFAULT now();
+
 CREATE TABLE IF NOT EXISTS dbo.financialdocument (
     id bigserial PRIMARY KEY,
     versionnumber integer NOT NULL DEFAULT 1,
@@ -51,14 +57,21 @@ CREATE TABLE IF NOT EXISTS dbo.guarantingbalance (
 );
 
 -- Payment maps.
-CREATE OR REPLACE FUNCTION dbo.paymentmapinsert(state integer)
+-- (A first version kept only the state: its functions go.)
+DROP FUNCTION IF EXISTS dbo.paymentmapinsert(integer);
+DROP FUNCTION IF EXISTS dbo.paymentmapupdate(bigint, integer);
+
+CREATE OR REPLACE FUNCTION dbo.paymentmapinsert(state integer, uniqueidentifier text, ownerid bigint, filetosignid bigint)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
-    INSERT INTO dbo.paymentmap (state) VALUES ($1) RETURNING paymentmap.id, paymentmap.versionnumber;
+    INSERT INTO dbo.paymentmap (state, uniqueidentifier, ownerid, filetosignid) VALUES ($1, $2, $3, $4)
+    RETURNING paymentmap.id, paymentmap.versionnumber;
 $$;
 
-CREATE OR REPLACE FUNCTION dbo.paymentmapupdate(id bigint, state integer)
+CREATE OR REPLACE FUNCTION dbo.paymentmapupdate(id bigint, state integer, uniqueidentifier text, ownerid bigint, filetosignid bigint)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
-    UPDATE dbo.paymentmap p SET state = $2, versionnumber = p.versionnumber + 1 WHERE p.id = $1 RETURNING p.versionnumber;
+    UPDATE dbo.paymentmap p SET state = $2, uniqueidentifier = $3, ownerid = $4, filetosignid = $5, timestamp = now(),
+        versionnumber = p.versionnumber + 1
+    WHERE p.id = $1 RETURNING p.versionnumber;
 $$;
 
 CREATE OR REPLACE FUNCTION dbo.paymentmapdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
@@ -71,7 +84,7 @@ $$;
 
 -- Every listed map takes the state; an id that no map has changes nothing.
 CREATE OR REPLACE FUNCTION dbo.paymentmapbulkupdatestate(paymentmapids bigint[], state integer) RETURNS SETOF dbo.paymentmap LANGUAGE sql AS $$
-    UPDATE dbo.paymentmap p SET state = $2, versionnumber = p.versionnumber + 1 WHERE p.id = ANY ($1) RETURNING p.*;
+    UPDATE dbo.paymentmap p SET state = $2, timestamp = now(), versionnumber = p.versionnumber + 1 WHERE p.id = ANY ($1) RETURNING p.*;
 $$;
 
 -- Financial documents.
@@ -219,3 +232,46 @@ CREATE OR REPLACE FUNCTION dbo.companyrefssearchhasguaranting(companyname text) 
       AND EXISTS (SELECT 1 FROM dbo.buyerguarantingcontract c WHERE c.ownerid = r.id)
     ORDER BY r.id;
 $$;
+
+-- The framework's stored documents (Fenlalio.CommonLibrary.Entities.Documents.DocumentRepository): a document, its file in
+-- the archive, its owners and its signatures (a payment map's FileToSign is one).
+CREATE TABLE IF NOT EXISTS dbo.document (
+    id bigserial PRIMARY KEY,
+    fileid text,
+    name text,
+    description text,
+    type text,
+    keylocation text,
+    state integer NOT NULL,
+    issigned boolean NOT NULL,
+    isencrypted boolean NOT NULL,
+    iscompressed boolean NOT NULL,
+    hasembeddedsignature boolean NOT NULL,
+    uploadeddatetime timestamp NOT NULL,
+    size bigint NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS dbo.documentfile (
+    id bigserial PRIMARY KEY,
+    documentid bigint NOT NULL REFERENCES dbo.document (id) ON DELETE CASCADE,
+    fileid text,
+    name text,
+    description text,
+    hash text,
+    hashsha1 text,
+    state integer NOT NULL,
+    storage text
+);
+
+CREATE TABLE IF NOT EXISTS dbo.documentowner (
+    id bigserial PRIMARY KEY,
+    documentid bigint NOT NULL REFERENCES dbo.document (id) ON DELETE CASCADE,
+    code text NOT NULL,
+    ownertype text NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS dbo.documentsignature (
+    id bigserial PRIMARY KEY,
+    documentid bigint NOT NULL REFERENCES dbo.document (id) ON DELETE CASCADE,
+    signedby text
+);

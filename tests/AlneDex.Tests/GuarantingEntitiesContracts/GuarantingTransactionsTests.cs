@@ -10,6 +10,9 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Guaranting.Services.Contracts.Contracts;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Signature = Fenlalio.CommonLibrary.Entities.Documents.Signature;
+    using StoredDocument = Fenlalio.CommonLibrary.Entities.Documents.Document;
     using Npgsql;
     using NUnit.Framework;
 
@@ -27,7 +30,7 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
             {
                 connection.Open();
-                using (var command = new NpgsqlCommand(File.ReadAllText(Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
+                using (var command = new NpgsqlCommand(System.IO.File.ReadAllText(Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
                     command.ExecuteNonQuery();
             }
         }
@@ -217,6 +220,47 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
                 response = client.CompanySearchWithoutGuaranting(new CompanySearchWithoutGuarantingRequestMessage(Info) { CompanyName = "Buyer", StartIdx = 1, EndIdx = 20 });
 
             Assert.That(response.Companies, Is.Empty);
+        }
+
+        [Test]
+        public void PaymentMapSignatureDataStoresTheMapsXmlInTheArchiveAsADocumentOfTheCallersCompany()
+        {
+            var buyer = new CompanyRef { Code = "B" + (++contractIds), Name = "Buyer" };
+            CompanyRef.Repository.Insert(buyer);
+            PaymentMap map = Map(Document(FinancialDocumentTypeEnum.Invoice, 120m, contractIds));
+            map.UniqueIdentifier = "PM-" + contractIds;
+            map.OwnerId = buyer.Id;
+            PaymentMap.Repository.Save(map);
+
+            CreatePaymentMapSignatureDataResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.CreatePaymentMapSignatureData(new CreatePaymentMapSignatureDataRequestMessage(Info) { PaymentMapId = map.Id });
+
+            Assert.That(response.PaymentMapDocument.Name, Is.EqualTo("PaymentMap_" + map.UniqueIdentifier + "_" + buyer.Code + ".xml"));
+            Assert.That(System.IO.File.ReadAllText("/tmp/alnedex-archive/File/" + response.PaymentMapDocument.File.FileId), Does.Contain("Amount=\"120"));
+            using (new RepositoryContext())
+            {
+                StoredDocument stored = StoredDocument.Repository.GetById(response.PaymentMapDocument.Id);
+                Assert.That(stored.Owners.Single().Code, Is.EqualTo(Info.CompanyCode));
+                Assert.That(stored.File.Hash, Is.Not.Empty);
+            }
+        }
+
+        [Test]
+        public void IsPaymentMapSignedByUserAnswersWhetherTheUserSignedTheMapsDocument()
+        {
+            var document = new StoredDocument { Name = "map.xml", UploadedDateTime = DateTime.UtcNow, Signatures = new EntityList<Signature> { new Signature { SignedBy = "signer1" } } };
+            using (new RepositoryContext())
+                document.Persist();
+            PaymentMap map = Map();
+            map.FileToSignId = document.Id;
+            PaymentMap.Repository.Save(map);
+
+            using (var client = new ContractsServiceClient())
+            {
+                Assert.That(client.IsPaymentMapSignedByUser(new IsPaymentMapSignedByUserRequestMessage(Info) { PaymentMapId = map.Id, UserCode = "signer1" }).PaymentMapIsSignedByUser, Is.True);
+                Assert.That(client.IsPaymentMapSignedByUser(new IsPaymentMapSignedByUserRequestMessage(Info) { PaymentMapId = map.Id, UserCode = "other" }).PaymentMapIsSignedByUser, Is.False);
+            }
         }
     }
 }

@@ -15,6 +15,9 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         protected override void AddFieldParameters(DbCommand command, PaymentMap entity)
         {
             Database.AddInParameter(command, "State", DbType.Int32, GetDbValue(entity.State));
+            Database.AddInParameter(command, "UniqueIdentifier", DbType.String, GetDbValue(entity.UniqueIdentifier));
+            Database.AddInParameter(command, "OwnerId", DbType.Int64, GetDbValue(entity.OwnerId));
+            Database.AddInParameter(command, "FileToSignId", DbType.Int64, GetDbValue(entity.FileToSignId));
         }
 
         /// <summary>Puts every listed map in the given state at once; returns the maps it changed (an id no map has changes nothing).</summary>

@@ -11,6 +11,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         [EnumMember]
         Valid,
         [EnumMember]
-        Invalid
+        Invalid,
+        /// <summary>The file is in the archive (FileStateEnum.Available).</summary>
+        [EnumMember]
+        Available
     }
 }

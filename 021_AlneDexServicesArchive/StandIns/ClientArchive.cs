@@ -1,0 +1,53 @@
+// Stand-in for the product's archive client library (AlneDex.Archive.Client), which no part ships: stores and reads
+// the archive's files through the archive service (IArchiveService, the endpoint the configuration gives it). It
+// stands beside part 021 because it calls that service's contract and names its files as the archive does.
+namespace AlneDex.Archive.Client
+{
+    using System;
+    using System.ServiceModel;
+    using System.Text;
+    using AlneDex.Services.Archive;
+
+    public class ClientArchive
+    {
+        /// <summary>
+        /// Stores the text (UTF-8) as a file of the archive's "File" location; returns the file's id, named as the
+        /// archive names files (its content's hash followed by the hash of its name).
+        /// </summary>
+        public string StoreFileFromString(string fileName, string contents)
+        {
+            string hash;
+            using (var sha1 = System.Security.Cryptography.SHA1.Create())
+                hash = BitConverter.ToString(sha1.ComputeHash(Encoding.UTF8.GetBytes(contents)));
+            string fileId = FileArchive.GetFileHashName(fileName, hash);
+            if (!Call(archive => archive.StoreXMLData(fileId, "File", contents)))
+                throw new InvalidOperationException("The archive did not store the file " + fileName + ".");
+            return fileId;
+        }
+
+        /// <summary>The hash of a file of the archive's "File" location, as the archive computes it.</summary>
+        public string GetFileHash(string fileId, SignatureHelperHashType hashType)
+        {
+            return Call(archive => archive.GetFileHash(fileId, (SignatureHelper.HashType)(int)hashType));
+        }
+
+        private static T Call<T>(Func<IArchiveService, T> operation)
+        {
+            var factory = new ChannelFactory<IArchiveService>("*");
+            IArchiveService archive = factory.CreateChannel();
+            try
+            {
+                T result = operation(archive);
+                ((ICommunicationObject)archive).Close();
+                factory.Close();
+                return result;
+            }
+            catch
+            {
+                ((ICommunicationObject)archive).Abort();
+                factory.Abort();
+                throw;
+            }
+        }
+    }
+}

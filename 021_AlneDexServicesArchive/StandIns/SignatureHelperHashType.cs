@@ -1,0 +1,12 @@
+// Stand-in for the archive client's name of the archive's hash kinds (SignatureHelper.HashType, under the name its
+// callers give it), which no part ships; ClientArchive passes it on to the archive service.
+namespace AlneDex.Services.Archive
+{
+    public enum SignatureHelperHashType
+    {
+        MD5 = 0,
+        SHA1 = 1,
+        SHA256 = 2,
+        SHA512 = 3,
+    }
+}
