@@ -339,6 +339,60 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
             return response;
         }
 
+        public virtual ExportPaymentMapToDORNEFENResponseMessage ExportPaymentMapToDORNEFEN(ExportPaymentMapToDORNEFENRequestMessage request)
+        {
+            return Execute(request, ExportPaymentMapToDORNEFENImplementation);
+        }
+
+        protected virtual ExportPaymentMapToDORNEFENResponseMessage ExportPaymentMapToDORNEFENImplementation(ExportPaymentMapToDORNEFENRequestMessage request)
+        {
+            ExportPaymentMapToDORNEFENResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new ExportPaymentMapToDORNEFENBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new ExportPaymentMapToDORNEFENBusinessTransactionInput { PaymentMapId = request.PaymentMapId };
+                transaction.Execute();
+                response = new ExportPaymentMapToDORNEFENResponseMessage { DocId = transaction.Output.DocId };
+            }
+            return response;
+        }
+
+        public virtual ExportPaymentMapToBESsplitSuppliersResponseMessage ExportPaymentMapToBESsplitSuppliers(ExportPaymentMapToBESsplitSuppliersRequestMessage request)
+        {
+            return Execute(request, ExportPaymentMapToBESsplitSuppliersImplementation);
+        }
+
+        protected virtual ExportPaymentMapToBESsplitSuppliersResponseMessage ExportPaymentMapToBESsplitSuppliersImplementation(ExportPaymentMapToBESsplitSuppliersRequestMessage request)
+        {
+            ExportPaymentMapToBESsplitSuppliersResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new ExportPaymentMapToBESsplitSuppliersBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new ExportPaymentMapToBESsplitSuppliersBusinessTransactionInput { PaymentMapId = request.PaymentMapId };
+                transaction.Execute();
+                response = new ExportPaymentMapToBESsplitSuppliersResponseMessage { FileURIParameters = transaction.Output.FileURIParameters };
+            }
+            return response;
+        }
+
+        public virtual ExportAllToDORNEFENResponseMessage ExportAllToDORNEFEN(ExportAllToDORNEFENRequestMessage request)
+        {
+            return Execute(request, ExportAllToDORNEFENImplementation);
+        }
+
+        protected virtual ExportAllToDORNEFENResponseMessage ExportAllToDORNEFENImplementation(ExportAllToDORNEFENRequestMessage request)
+        {
+            ExportAllToDORNEFENResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new ExportAllToDORNEFENBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new ExportAllToDORNEFENBusinessTransactionInput();
+                transaction.Execute();
+                response = new ExportAllToDORNEFENResponseMessage { DocId = transaction.Output.DocId, NumberOfFiles = transaction.Output.NumberOfFiles };
+            }
+            return response;
+        }
+
         // A folder of the screen models on the wire.
         private static FolderDataContract Transform(Folder folder)
         {

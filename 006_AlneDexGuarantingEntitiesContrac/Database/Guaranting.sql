@@ -30,14 +30,23 @@ CREATE TABLE IF NOT EXISTS dbo.financialdocument (
     amount numeric(18, 2) NOT NULL
 );
 
+-- The document's reference, dates, advance payment, the financial entity's state and the financial dossier it belongs to.
+ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS name text;
+ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS issuedate timestamp;
+ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS paymentdeadline timestamp;
+ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS advancepayment boolean NOT NULL DEFAULT false;
+ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS statebyfinancialentity integer;
+ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS financialdossierfinancialdocumentsid bigint;
+
 CREATE TABLE IF NOT EXISTS dbo.buyerguarantingcontract (
     id bigserial PRIMARY KEY,
     versionnumber integer NOT NULL DEFAULT 1,
     state integer NOT NULL
 );
 
--- The buyer's company reference that holds the contract.
+-- The buyer's company reference that holds the contract, and the currency of its plafond.
 ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS ownerid bigint;
+ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS plafondcurrencycode text;
 
 -- The companies' references, by code.
 CREATE TABLE IF NOT EXISTS dbo.companyref (
@@ -82,25 +91,37 @@ CREATE OR REPLACE FUNCTION dbo.paymentmapgetbyid(id bigint) RETURNS SETOF dbo.pa
     SELECT * FROM dbo.paymentmap p WHERE p.id = $1;
 $$;
 
+CREATE OR REPLACE FUNCTION dbo.paymentmapgetall() RETURNS SETOF dbo.paymentmap LANGUAGE sql AS $$
+    SELECT * FROM dbo.paymentmap p ORDER BY p.id;
+$$;
+
 -- Every listed map takes the state; an id that no map has changes nothing.
 CREATE OR REPLACE FUNCTION dbo.paymentmapbulkupdatestate(paymentmapids bigint[], state integer) RETURNS SETOF dbo.paymentmap LANGUAGE sql AS $$
     UPDATE dbo.paymentmap p SET state = $2, timestamp = now(), versionnumber = p.versionnumber + 1 WHERE p.id = ANY ($1) RETURNING p.*;
 $$;
 
 -- Financial documents.
+-- (A first version kept fewer columns: its functions go.)
+DROP FUNCTION IF EXISTS dbo.financialdocumentinsert(bigint, bigint, bigint, integer, integer, numeric);
+DROP FUNCTION IF EXISTS dbo.financialdocumentupdate(bigint, bigint, bigint, bigint, integer, integer, numeric);
+
 CREATE OR REPLACE FUNCTION dbo.financialdocumentinsert(paymentmapid bigint, buyerguarantingcontractid bigint, suppliercompanyid bigint,
-    type integer, state integer, amount numeric)
+    type integer, state integer, amount numeric, name text, issuedate timestamp, paymentdeadline timestamp, advancepayment boolean,
+    statebyfinancialentity integer, financialdossierfinancialdocumentsid bigint)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
-    INSERT INTO dbo.financialdocument (paymentmapid, buyerguarantingcontractid, suppliercompanyid, type, state, amount)
-    VALUES ($1, $2, $3, $4, $5, $6)
+    INSERT INTO dbo.financialdocument (paymentmapid, buyerguarantingcontractid, suppliercompanyid, type, state, amount, name, issuedate,
+        paymentdeadline, advancepayment, statebyfinancialentity, financialdossierfinancialdocumentsid)
+    VALUES ($1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12)
     RETURNING financialdocument.id, financialdocument.versionnumber;
 $$;
 
 CREATE OR REPLACE FUNCTION dbo.financialdocumentupdate(id bigint, paymentmapid bigint, buyerguarantingcontractid bigint, suppliercompanyid bigint,
-    type integer, state integer, amount numeric)
+    type integer, state integer, amount numeric, name text, issuedate timestamp, paymentdeadline timestamp, advancepayment boolean,
+    statebyfinancialentity integer, financialdossierfinancialdocumentsid bigint)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
     UPDATE dbo.financialdocument d SET paymentmapid = $2, buyerguarantingcontractid = $3, suppliercompanyid = $4, type = $5,
-        state = $6, amount = $7, versionnumber = d.versionnumber + 1
+        state = $6, amount = $7, name = $8, issuedate = $9, paymentdeadline = $10, advancepayment = $11, statebyfinancialentity = $12,
+        financialdossierfinancialdocumentsid = $13, versionnumber = d.versionnumber + 1
     WHERE d.id = $1
     RETURNING d.versionnumber;
 $$;
@@ -148,18 +169,20 @@ CREATE OR REPLACE FUNCTION dbo.guarantingbalancegetbybuyerguarantingcontract(buy
 $$;
 
 -- Buyers' guaranting contracts.
--- (A first version took no owner: its functions go.)
+-- (A first version took no owner nor currency: its functions go.)
 DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractinsert(integer);
 DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractupdate(bigint, integer);
 
-CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractinsert(state integer, ownerid bigint)
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractinsert(state integer, ownerid bigint, plafondcurrencycode text)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
-    INSERT INTO dbo.buyerguarantingcontract (state, ownerid) VALUES ($1, $2) RETURNING buyerguarantingcontract.id, buyerguarantingcontract.versionnumber;
+    INSERT INTO dbo.buyerguarantingcontract (state, ownerid, plafondcurrencycode) VALUES ($1, $2, $3)
+    RETURNING buyerguarantingcontract.id, buyerguarantingcontract.versionnumber;
 $$;
 
-CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractupdate(id bigint, state integer, ownerid bigint)
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractupdate(id bigint, state integer, ownerid bigint, plafondcurrencycode text)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
-    UPDATE dbo.buyerguarantingcontract c SET state = $2, ownerid = $3, versionnumber = c.versionnumber + 1 WHERE c.id = $1 RETURNING c.versionnumber;
+    UPDATE dbo.buyerguarantingcontract c SET state = $2, ownerid = $3, plafondcurrencycode = $4, versionnumber = c.versionnumber + 1
+    WHERE c.id = $1 RETURNING c.versionnumber;
 $$;
 
 CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$

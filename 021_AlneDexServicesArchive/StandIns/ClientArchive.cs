@@ -1,9 +1,13 @@
 // Stand-in for the product's archive client library (AlneDex.Archive.Client), which no part ships: stores and reads
 // the archive's files through the archive service (IArchiveService, the endpoint the configuration gives it). It
 // stands beside part 021 because it calls that service's contract and names its files as the archive does.
+// A temporary file is handed over as the archive takes files: put in the shared working folder (appSetting
+// MagicBucket), which the FTP server of appSetting ArchiveFtpUrl serves, and fetched from there by the archive.
 namespace AlneDex.Archive.Client
 {
     using System;
+    using System.Configuration;
+    using System.IO;
     using System.ServiceModel;
     using System.Text;
     using AlneDex.Services.Archive;
@@ -23,6 +27,31 @@ namespace AlneDex.Archive.Client
             if (!Call(archive => archive.StoreXMLData(fileId, "File", contents)))
                 throw new InvalidOperationException("The archive did not store the file " + fileName + ".");
             return fileId;
+        }
+
+        /// <summary>
+        /// Has the archive keep, as a temporary file of the user and company, the file of that name in the shared working
+        /// folder; validateWithDB asks the archive to check the file against the documents service first.
+        /// </summary>
+        public void StoreTempFile(string fileName, string userCode, string companyCode, bool validateWithDB)
+        {
+            string ftpUrl = ConfigurationManager.AppSettings["ArchiveFtpUrl"];
+            string documents = ConfigurationManager.AppSettings["DocumentsEndpointAddress"];
+            if (!Call(archive => archive.StoreTempFile(fileName, ftpUrl, userCode, companyCode, documents, validateWithDB)))
+                throw new InvalidOperationException("The archive did not take the temporary file " + fileName + " from " + ftpUrl + ".");
+        }
+
+        /// <summary>Puts the bytes in the shared working folder under the name and has the archive keep them as a temporary file of the user and company.</summary>
+        public void StoreTempFileFromByteArr(string fileName, byte[] data, string userCode, string companyCode)
+        {
+            System.IO.File.WriteAllBytes(Path.Combine(ConfigurationManager.AppSettings["MagicBucket"], fileName), data);
+            StoreTempFile(fileName, userCode, companyCode, false);
+        }
+
+        /// <summary>The parameters of the address under which the temporary file is downloaded with the given name.</summary>
+        public string RetrieveTempFileURIParameters(string fileHashName, string fileName, string userCode, string companyCode)
+        {
+            return Call(archive => archive.RetrieveTempFileURIParameters(fileHashName, fileName, userCode, companyCode));
         }
 
         /// <summary>The hash of a file of the archive's "File" location, as the archive computes it.</summary>

@@ -9,6 +9,8 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Tendering;
     using AlneDex.Guaranting.Services.Contracts.Contracts;
+    using AlneDex.Services.Archive;
+    using AlneDex.Tests.ServicesArchive;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Signature = Fenlalio.CommonLibrary.Entities.Documents.Signature;
@@ -260,6 +262,113 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             {
                 Assert.That(client.IsPaymentMapSignedByUser(new IsPaymentMapSignedByUserRequestMessage(Info) { PaymentMapId = map.Id, UserCode = "signer1" }).PaymentMapIsSignedByUser, Is.True);
                 Assert.That(client.IsPaymentMapSignedByUser(new IsPaymentMapSignedByUserRequestMessage(Info) { PaymentMapId = map.Id, UserCode = "other" }).PaymentMapIsSignedByUser, Is.False);
+            }
+        }
+
+        // A map of a buyer (with a contract in euros) listing a claimed invoice of each given supplier; the map is in the state.
+        private static PaymentMap ExportableMap(PaymentMapStateEnum state, params CompanyRef[] suppliers)
+        {
+            var buyer = new CompanyRef { Code = "B" + (++contractIds), Name = "Buyer" };
+            CompanyRef.Repository.Insert(buyer);
+            BuyerGuarantingContract.Repository.Insert(new BuyerGuarantingContract { State = GuarantingContractStateEnum.Active, OwnerId = buyer.Id, PlafondCurrencyCode = "EUR" });
+            PaymentMap map = Map(suppliers.Select(supplier => new FinancialDocument
+            {
+                Type = FinancialDocumentTypeEnum.Invoice, State = FinancialDocumentStateEnum.CLAIMED_BY_COMPANY, Amount = 250m, SupplierCompanyId = supplier.Id,
+                Name = "FT " + supplier.Code, IssueDate = new DateTime(2026, 3, 1), PaymentDeadline = new DateTime(2026, 4, 30),
+            }).ToArray());
+            map.UniqueIdentifier = "PM-" + contractIds;
+            map.OwnerId = buyer.Id;
+            map.State = state;
+            PaymentMap.Repository.Save(map);
+            return map;
+        }
+
+        private static CompanyRef Supplier()
+        {
+            var supplier = new CompanyRef { Code = "S" + (++contractIds), Name = "Supplier" };
+            CompanyRef.Repository.Insert(supplier);
+            return supplier;
+        }
+
+        [Test]
+        public void ExportPaymentMapToDORNEFENKeepsTheMapsXmlAsATemporaryDocumentOfTheUser()
+        {
+            PaymentMap map = ExportableMap(PaymentMapStateEnum.Pending, Supplier());
+
+            ExportPaymentMapToDORNEFENResponseMessage response;
+            using (var ftp = new FtpOnTheWorkingFolder())
+            using (var client = new ContractsServiceClient())
+                response = client.ExportPaymentMapToDORNEFEN(new ExportPaymentMapToDORNEFENRequestMessage(Info) { PaymentMapId = map.Id });
+
+            using (new RepositoryContext())
+            {
+                StoredDocument document = StoredDocument.Repository.GetById(response.DocId);
+                Assert.That(document.Name, Does.StartWith("AlneDexGuaranting_" + map.UniqueIdentifier + "_AllSuppliers_").And.EndWith(".xml"));
+                Assert.That(document.Owners.Single().Code, Is.EqualTo(Info.UserCode));
+                Assert.That(Archive(a => a.TempFileExists(document.Name, Info.UserCode, Info.CompanyCode)), Is.True);
+            }
+        }
+
+        [Test]
+        public void ExportPaymentMapToBESsplitSuppliersZipsAFileForEachSupplier()
+        {
+            CompanyRef first = Supplier(), second = Supplier();
+            PaymentMap map = ExportableMap(PaymentMapStateEnum.Pending, first, second);
+
+            ExportPaymentMapToBESsplitSuppliersResponseMessage response;
+            using (var ftp = new FtpOnTheWorkingFolder())
+            using (var client = new ContractsServiceClient())
+                response = client.ExportPaymentMapToBESsplitSuppliers(new ExportPaymentMapToBESsplitSuppliersRequestMessage(Info) { PaymentMapId = map.Id });
+
+            Assert.That(response.FileURIParameters, Does.EndWith("&tempFile=true"));
+            foreach (CompanyRef supplier in new[] { first, second })
+                Assert.That(System.IO.Directory.GetFiles(FtpOnTheWorkingFolder.Folder, "AlneDexGuaranting_" + map.UniqueIdentifier + "_" + supplier.Code + "_*.xml"), Has.Length.EqualTo(1));
+        }
+
+        [Test]
+        public void ExportAllToDORNEFENWritesTheFilesOfTheAvailableMaps()
+        {
+            CompanyRef supplier = Supplier();
+            PaymentMap available = ExportableMap(PaymentMapStateEnum.Available, supplier);
+            PaymentMap pending = ExportableMap(PaymentMapStateEnum.Pending, supplier);
+
+            ExportAllToDORNEFENResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.ExportAllToDORNEFEN(new ExportAllToDORNEFENRequestMessage(Info));
+
+            Assert.That(response.NumberOfFiles, Is.GreaterThanOrEqualTo(1));
+            Assert.That(System.IO.Directory.GetFiles(FtpOnTheWorkingFolder.Folder, "AlneDexGuaranting_" + available.UniqueIdentifier + "_*.xml"), Has.Length.EqualTo(1));
+            Assert.That(System.IO.Directory.GetFiles(FtpOnTheWorkingFolder.Folder, "AlneDexGuaranting_" + pending.UniqueIdentifier + "_*.xml"), Is.Empty);
+        }
+
+        private static T Archive<T>(Func<IArchiveService, T> call)
+        {
+            var factory = new ChannelFactory<IArchiveService>("Archive");
+            try
+            {
+                return call(factory.CreateChannel());
+            }
+            finally
+            {
+                factory.Abort();
+            }
+        }
+
+        // The FTP server that serves the service host's working folder (MagicBucket) to the archive, as its ArchiveFtpUrl says.
+        private sealed class FtpOnTheWorkingFolder : IDisposable
+        {
+            public const string Folder = "/tmp/alnedex-archive/MagicBucket";
+
+            private readonly FtpServer server = new FtpServer(Folder);
+
+            public FtpOnTheWorkingFolder()
+            {
+                server.Start();
+            }
+
+            public void Dispose()
+            {
+                server.Stop();
             }
         }
     }

@@ -12,7 +12,18 @@ namespace AlneDex.Tests.ServicesArchive
     {
         public const int Port = 18021;
 
+        private readonly string root;
         private Process process;
+
+        public FtpServer()
+        {
+        }
+
+        /// <summary>A server over the given folder (made when missing) instead of a folder of its own.</summary>
+        public FtpServer(string root)
+        {
+            this.root = root;
+        }
 
         public string Root { get; private set; }
 
@@ -24,7 +35,8 @@ namespace AlneDex.Tests.ServicesArchive
         public void Start()
         {
             string folder = Path.Combine(Path.GetTempPath(), "alnedex-ftp-" + Process.GetCurrentProcess().Id);
-            this.Root = Path.Combine(folder, "root");
+            this.Root = this.root ?? Path.Combine(folder, "root");
+            Directory.CreateDirectory(folder);
             Directory.CreateDirectory(this.Root);
             Directory.CreateDirectory("/var/run/vsftpd/empty");
             string config = Path.Combine(folder, "vsftpd.conf");

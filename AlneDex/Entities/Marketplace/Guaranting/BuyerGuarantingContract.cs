@@ -10,6 +10,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
 
         private GuarantingContractStateEnum state;
         private long ownerId;
+        private string plafondCurrencyCode;
         private GuarantingBalance balance;
 
         public static BuyerGuarantingContractRepository Repository
@@ -41,6 +42,13 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             set { Set("OwnerId", ref ownerId, value); }
         }
 
+        /// <summary>The currency of the contract's plafond (e.g. EUR).</summary>
+        public string PlafondCurrencyCode
+        {
+            get { return plafondCurrencyCode; }
+            set { Set("PlafondCurrencyCode", ref plafondCurrencyCode, value); }
+        }
+
         /// <summary>The balance of the contract, read from the database when first asked for (null when it has none).</summary>
         public GuarantingBalance Balance
         {
@@ -60,6 +68,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             base.FillInternal(dr);
             state = (GuarantingContractStateEnum)GetInt32(dr, "State");
             ownerId = GetNullableInt64(dr, "OwnerId") ?? 0;
+            plafondCurrencyCode = dr.IsDBNull(dr.GetOrdinal("PlafondCurrencyCode")) ? null : System.Convert.ToString(dr.GetValue(dr.GetOrdinal("PlafondCurrencyCode")));
         }
     }
 }

@@ -17,6 +17,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         {
             Database.AddInParameter(command, "State", DbType.Int32, GetDbValue(entity.State));
             Database.AddInParameter(command, "OwnerId", DbType.Int64, GetDbValue(entity.OwnerId));
+            Database.AddInParameter(command, "PlafondCurrencyCode", DbType.String, GetDbValue(entity.PlafondCurrencyCode));
         }
 
         /// <summary>The active contract of the buyer company with the code, or null when it has none.</summary>

@@ -20,6 +20,12 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             Database.AddInParameter(command, "FileToSignId", DbType.Int64, GetDbValue(entity.FileToSignId));
         }
 
+        /// <summary>Every payment map, oldest first.</summary>
+        public EntityList<PaymentMap> GetAll()
+        {
+            return GetCustomList("[dbo].[PaymentMapGetAll]", false, false);
+        }
+
         /// <summary>Puts every listed map in the given state at once; returns the maps it changed (an id no map has changes nothing).</summary>
         public EntityList<PaymentMap> PaymentMapBulkUpdateState(PaymentMapBulkUpdateStateQueryParameters args)
         {

@@ -2,8 +2,10 @@
 // supplier to a buyer under the buyer's guaranting contract, listed in a payment map.
 namespace AlneDex.Entities.Marketplace.Tendering
 {
+    using System;
     using System.Data;
     using AlneDex.Entities.Marketplace.Guaranting;
+    using AlneDex.Entities.Marketplace.References;
 
     public class FinancialDocument : GuarantingEntity
     {
@@ -15,6 +17,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private FinancialDocumentTypeEnum type;
         private FinancialDocumentStateEnum state;
         private decimal amount;
+        private string name;
+        private DateTime? issueDate;
+        private DateTime? paymentDeadline;
+        private bool advancePayment;
+        private FinancialDocumentStateByFinancialEntityEnum? stateByFinancialEntity;
+        private long? financialDossierFinancialDocumentsId;
+        private CompanyRef supplierCompany;
 
         public static FinancialDocumentRepository Repository
         {
@@ -68,6 +77,59 @@ namespace AlneDex.Entities.Marketplace.Tendering
             set { Set("Amount", ref amount, value); }
         }
 
+        /// <summary>The document's reference (its number).</summary>
+        public string Name
+        {
+            get { return name; }
+            set { Set("Name", ref name, value); }
+        }
+
+        public DateTime? IssueDate
+        {
+            get { return issueDate; }
+            set { Set("IssueDate", ref issueDate, value); }
+        }
+
+        public DateTime? PaymentDeadline
+        {
+            get { return paymentDeadline; }
+            set { Set("PaymentDeadline", ref paymentDeadline, value); }
+        }
+
+        /// <summary>Whether the supplier asked for the document to be paid in advance.</summary>
+        public bool AdvancePayment
+        {
+            get { return advancePayment; }
+            set { Set("AdvancePayment", ref advancePayment, value); }
+        }
+
+        /// <summary>The state the financial entity gave the document, if any yet.</summary>
+        public FinancialDocumentStateByFinancialEntityEnum? StateByFinancialEntity
+        {
+            get { return stateByFinancialEntity; }
+            set { Set("StateByFinancialEntity", ref stateByFinancialEntity, value); }
+        }
+
+        /// <summary>The id of the financial dossier (the contract) the document belongs to, if any.</summary>
+        public long? FinancialDossierFinancialDocumentsId
+        {
+            get { return financialDossierFinancialDocumentsId; }
+            set { Set("FinancialDossierFinancialDocumentsId", ref financialDossierFinancialDocumentsId, value); }
+        }
+
+        /// <summary>The supplier's company reference, read when first asked for (null when the document names none).</summary>
+        public CompanyRef SupplierCompany
+        {
+            get
+            {
+                if (supplierCompany == null && SupplierCompanyId.HasValue)
+                {
+                    supplierCompany = CompanyRef.Repository.GetById(SupplierCompanyId.Value);
+                }
+                return supplierCompany;
+            }
+        }
+
         protected override void FillInternal(IDataReader dr)
         {
             base.FillInternal(dr);
@@ -77,6 +139,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
             type = (FinancialDocumentTypeEnum)GetInt32(dr, "Type");
             state = (FinancialDocumentStateEnum)GetInt32(dr, "State");
             amount = GetDecimal(dr, "Amount");
+            name = dr.IsDBNull(dr.GetOrdinal("Name")) ? null : Convert.ToString(dr.GetValue(dr.GetOrdinal("Name")));
+            issueDate = dr.IsDBNull(dr.GetOrdinal("IssueDate")) ? (DateTime?)null : Convert.ToDateTime(dr.GetValue(dr.GetOrdinal("IssueDate")));
+            paymentDeadline = dr.IsDBNull(dr.GetOrdinal("PaymentDeadline")) ? (DateTime?)null : Convert.ToDateTime(dr.GetValue(dr.GetOrdinal("PaymentDeadline")));
+            advancePayment = Convert.ToBoolean(dr.GetValue(dr.GetOrdinal("AdvancePayment")));
+            long? byFinancialEntity = GetNullableInt64(dr, "StateByFinancialEntity");
+            stateByFinancialEntity = byFinancialEntity.HasValue ? (FinancialDocumentStateByFinancialEntityEnum?)byFinancialEntity.Value : null;
+            financialDossierFinancialDocumentsId = GetNullableInt64(dr, "FinancialDossierFinancialDocumentsId");
         }
     }
 }

@@ -21,6 +21,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
             Database.AddInParameter(command, "Type", DbType.Int32, GetDbValue(entity.Type));
             Database.AddInParameter(command, "State", DbType.Int32, GetDbValue(entity.State));
             Database.AddInParameter(command, "Amount", DbType.Decimal, GetDbValue(entity.Amount));
+            Database.AddInParameter(command, "Name", DbType.String, GetDbValue(entity.Name));
+            Database.AddInParameter(command, "IssueDate", DbType.DateTime, GetDbValue(entity.IssueDate));
+            Database.AddInParameter(command, "PaymentDeadline", DbType.DateTime, GetDbValue(entity.PaymentDeadline));
+            Database.AddInParameter(command, "AdvancePayment", DbType.Boolean, GetDbValue(entity.AdvancePayment));
+            Database.AddInParameter(command, "StateByFinancialEntity", DbType.Int32, GetDbValue(entity.StateByFinancialEntity));
+            Database.AddInParameter(command, "FinancialDossierFinancialDocumentsId", DbType.Int64, GetDbValue(entity.FinancialDossierFinancialDocumentsId));
         }
 
         /// <summary>The documents listed in a payment map, in the order they were stored.</summary>

@@ -8,5 +8,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
         AnticipationAvailable = 3,
         Payed = 4,
         Restored = 5,
+        ACCEPTED_WITH_SUCCESS = 6,
     }
 }

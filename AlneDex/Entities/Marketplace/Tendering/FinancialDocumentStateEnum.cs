@@ -9,5 +9,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Rejected = 4,
         Signed = 5,
         CLAIMED = 6,
+        CLAIMED_BY_COMPANY = 7,
     }
 }
