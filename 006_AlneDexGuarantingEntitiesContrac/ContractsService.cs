@@ -2,7 +2,9 @@
 // part 017's IContractsService that part 006's business transactions serve, in the form of the generated
 // service implementations of part 007 (EventsServiceGenerated): each builds the transaction from the
 // caller's request.Info, gives it the request as its input, runs it and answers its output. The service
-// host serves this class by its name for IContractsService; the contract's other operations stay unanswered (empty).
+// host serves this class by its name for IContractsService; the contract's other operations (the searches
+// PaymentMapSearch, GuarantingContractSearch and FinancialDocumentSearch, which no part's transaction serves, and
+// ImportPaymentMapFromDORNEFEN, whose transaction is left out of the build) stay unanswered (empty).
 namespace AlneDex.Guaranting.Services.Implementation.Contracts
 {
     using AlneDex.Guaranting.Entities.Contracts.BusinessTransactions;
