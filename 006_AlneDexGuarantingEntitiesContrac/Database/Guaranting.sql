@@ -298,3 +298,94 @@ CREATE TABLE IF NOT EXISTS dbo.documentsignature (
     documentid bigint NOT NULL REFERENCES dbo.document (id) ON DELETE CASCADE,
     signedby text
 );
+
+-- Suppliers' guaranting contracts (their supplier and financial entity: company references), their conditions (a buyer
+-- each) and the stored versions of buyers' contracts.
+CREATE TABLE IF NOT EXISTS dbo.supplierguarantingcontract (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    ownerid bigint NOT NULL,
+    financialentityid bigint NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS dbo.guarantingcondition (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    supplierguarantingcontractid bigint NOT NULL REFERENCES dbo.supplierguarantingcontract (id) ON DELETE CASCADE,
+    targetbuyerid bigint NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS dbo.buyerguarantingcontractversion (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    buyerguarantingcontractid bigint NOT NULL
+);
+
+CREATE OR REPLACE FUNCTION dbo.supplierguarantingcontractinsert(ownerid bigint, financialentityid bigint)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.supplierguarantingcontract (ownerid, financialentityid) VALUES ($1, $2)
+    RETURNING supplierguarantingcontract.id, supplierguarantingcontract.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.supplierguarantingcontractupdate(id bigint, ownerid bigint, financialentityid bigint)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.supplierguarantingcontract c SET ownerid = $2, financialentityid = $3, versionnumber = c.versionnumber + 1
+    WHERE c.id = $1 RETURNING c.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.supplierguarantingcontractdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
+    DELETE FROM dbo.supplierguarantingcontract c WHERE c.id = $1 RETURNING c.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.supplierguarantingcontractgetbyid(id bigint) RETURNS SETOF dbo.supplierguarantingcontract LANGUAGE sql AS $$
+    SELECT * FROM dbo.supplierguarantingcontract c WHERE c.id = $1;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.supplierguarantingcontractgetbyowner(ownerid bigint) RETURNS SETOF dbo.supplierguarantingcontract LANGUAGE sql AS $$
+    SELECT * FROM dbo.supplierguarantingcontract c WHERE c.ownerid = $1 ORDER BY c.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.guarantingconditioninsert(supplierguarantingcontractid bigint, targetbuyerid bigint)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.guarantingcondition (supplierguarantingcontractid, targetbuyerid) VALUES ($1, $2)
+    RETURNING guarantingcondition.id, guarantingcondition.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.guarantingconditionupdate(id bigint, supplierguarantingcontractid bigint, targetbuyerid bigint)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.guarantingcondition g SET supplierguarantingcontractid = $2, targetbuyerid = $3, versionnumber = g.versionnumber + 1
+    WHERE g.id = $1 RETURNING g.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.guarantingconditiondelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
+    DELETE FROM dbo.guarantingcondition g WHERE g.id = $1 RETURNING g.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.guarantingconditiongetbyid(id bigint) RETURNS SETOF dbo.guarantingcondition LANGUAGE sql AS $$
+    SELECT * FROM dbo.guarantingcondition g WHERE g.id = $1;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.guarantingconditiongetbysupplierguarantingcontract(supplierguarantingcontractid bigint)
+RETURNS SETOF dbo.guarantingcondition LANGUAGE sql AS $$
+    SELECT * FROM dbo.guarantingcondition g WHERE g.supplierguarantingcontractid = $1 ORDER BY g.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractversioninsert(buyerguarantingcontractid bigint)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.buyerguarantingcontractversion (buyerguarantingcontractid) VALUES ($1)
+    RETURNING buyerguarantingcontractversion.id, buyerguarantingcontractversion.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractversionupdate(id bigint, buyerguarantingcontractid bigint)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.buyerguarantingcontractversion v SET buyerguarantingcontractid = $2, versionnumber = v.versionnumber + 1
+    WHERE v.id = $1 RETURNING v.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractversiondelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
+    DELETE FROM dbo.buyerguarantingcontractversion v WHERE v.id = $1 RETURNING v.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractversiongetbyid(id bigint) RETURNS SETOF dbo.buyerguarantingcontractversion LANGUAGE sql AS $$
+    SELECT * FROM dbo.buyerguarantingcontractversion v WHERE v.id = $1;
+$$;

@@ -8,9 +8,11 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
     using AlneDex.Entities.Marketplace.Guaranting;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Entities.Marketplace.Tendering;
+    using AlneDex.Guaranting.Entities.Contracts.BusinessTransactions;
     using AlneDex.Guaranting.Services.Contracts.Contracts;
     using AlneDex.Services.Archive;
     using AlneDex.Tests.ServicesArchive;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Signature = Fenlalio.CommonLibrary.Entities.Documents.Signature;
@@ -339,6 +341,38 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             Assert.That(response.NumberOfFiles, Is.GreaterThanOrEqualTo(1));
             Assert.That(System.IO.Directory.GetFiles(FtpOnTheWorkingFolder.Folder, "AlneDexGuaranting_" + available.UniqueIdentifier + "_*.xml"), Has.Length.EqualTo(1));
             Assert.That(System.IO.Directory.GetFiles(FtpOnTheWorkingFolder.Folder, "AlneDexGuaranting_" + pending.UniqueIdentifier + "_*.xml"), Is.Empty);
+        }
+
+        [Test]
+        public void SupplierGuarantingContractEditModelInViewModeOpensTheCompanysContractWithItsBuyers()
+        {
+            CompanyRef supplier = Supplier(), bank = Supplier(), buyer = Supplier();
+            var contract = new SupplierGuarantingContract { OwnerId = supplier.Id, FinancialEntityId = bank.Id };
+            SupplierGuarantingContract.Repository.Insert(contract);
+            GuarantingCondition.Repository.Insert(new GuarantingCondition { SupplierGuarantingContractId = contract.Id, TargetBuyerId = buyer.Id });
+
+            var session = new SessionInfo { ResponsibleUser = Info.UserCode, LoggedCompanyCode = supplier.Code };
+            using (var model = new InitSupplierGuarantingContractEditModelBusinessTransaction(new ApplicationInfo(), session, new ProcessInfo()))
+            {
+                model.Input = new InitSupplierGuarantingContractEditModelBusinessTransactionInput { ViewMode = true };
+                model.Execute();
+                Assert.That(model.Output.SupplierGuarantingContract.Id, Is.EqualTo(contract.Id));
+                Assert.That(model.Output.FinancialEntity.Code, Is.EqualTo(bank.Code));
+                Assert.That(model.Output.BuyerCompanies.Select(c => c.Code), Is.EqualTo(new[] { buyer.Code }));
+            }
+        }
+
+        [Test]
+        public void BuyerGuarantingContractVersionDisplayModelReadsTheVersion()
+        {
+            var version = new BuyerGuarantingContractVersion { BuyerGuarantingContractId = ++contractIds };
+            BuyerGuarantingContractVersion.Repository.Insert(version);
+            using (var model = new InitBuyerGuarantingContractVersionDisplayModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo()))
+            {
+                model.Input = new InitBuyerGuarantingContractVersionDisplayModelBusinessTransactionInput { Id = version.Id };
+                model.Execute();
+                Assert.That(model.Output.BuyerGuarantingContractVersion.BuyerGuarantingContractId, Is.EqualTo(contractIds));
+            }
         }
 
         private static T Archive<T>(Func<IArchiveService, T> call)
