@@ -37,6 +37,8 @@ ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS paymentdeadline times
 ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS advancepayment boolean NOT NULL DEFAULT false;
 ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS statebyfinancialentity integer;
 ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS financialdossierfinancialdocumentsid bigint;
+-- The buyer's company reference.
+ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS buyercompanyid bigint;
 
 CREATE TABLE IF NOT EXISTS dbo.buyerguarantingcontract (
     id bigserial PRIMARY KEY,
@@ -104,24 +106,26 @@ $$;
 -- (A first version kept fewer columns: its functions go.)
 DROP FUNCTION IF EXISTS dbo.financialdocumentinsert(bigint, bigint, bigint, integer, integer, numeric);
 DROP FUNCTION IF EXISTS dbo.financialdocumentupdate(bigint, bigint, bigint, bigint, integer, integer, numeric);
+DROP FUNCTION IF EXISTS dbo.financialdocumentinsert(bigint, bigint, bigint, integer, integer, numeric, text, timestamp, timestamp, boolean, integer, bigint);
+DROP FUNCTION IF EXISTS dbo.financialdocumentupdate(bigint, bigint, bigint, bigint, integer, integer, numeric, text, timestamp, timestamp, boolean, integer, bigint);
 
 CREATE OR REPLACE FUNCTION dbo.financialdocumentinsert(paymentmapid bigint, buyerguarantingcontractid bigint, suppliercompanyid bigint,
-    type integer, state integer, amount numeric, name text, issuedate timestamp, paymentdeadline timestamp, advancepayment boolean,
-    statebyfinancialentity integer, financialdossierfinancialdocumentsid bigint)
+    buyercompanyid bigint, type integer, state integer, amount numeric, name text, issuedate timestamp, paymentdeadline timestamp,
+    advancepayment boolean, statebyfinancialentity integer, financialdossierfinancialdocumentsid bigint)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
-    INSERT INTO dbo.financialdocument (paymentmapid, buyerguarantingcontractid, suppliercompanyid, type, state, amount, name, issuedate,
-        paymentdeadline, advancepayment, statebyfinancialentity, financialdossierfinancialdocumentsid)
-    VALUES ($1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12)
+    INSERT INTO dbo.financialdocument (paymentmapid, buyerguarantingcontractid, suppliercompanyid, buyercompanyid, type, state, amount, name,
+        issuedate, paymentdeadline, advancepayment, statebyfinancialentity, financialdossierfinancialdocumentsid)
+    VALUES ($1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13)
     RETURNING financialdocument.id, financialdocument.versionnumber;
 $$;
 
 CREATE OR REPLACE FUNCTION dbo.financialdocumentupdate(id bigint, paymentmapid bigint, buyerguarantingcontractid bigint, suppliercompanyid bigint,
-    type integer, state integer, amount numeric, name text, issuedate timestamp, paymentdeadline timestamp, advancepayment boolean,
-    statebyfinancialentity integer, financialdossierfinancialdocumentsid bigint)
+    buyercompanyid bigint, type integer, state integer, amount numeric, name text, issuedate timestamp, paymentdeadline timestamp,
+    advancepayment boolean, statebyfinancialentity integer, financialdossierfinancialdocumentsid bigint)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
-    UPDATE dbo.financialdocument d SET paymentmapid = $2, buyerguarantingcontractid = $3, suppliercompanyid = $4, type = $5,
-        state = $6, amount = $7, name = $8, issuedate = $9, paymentdeadline = $10, advancepayment = $11, statebyfinancialentity = $12,
-        financialdossierfinancialdocumentsid = $13, versionnumber = d.versionnumber + 1
+    UPDATE dbo.financialdocument d SET paymentmapid = $2, buyerguarantingcontractid = $3, suppliercompanyid = $4, buyercompanyid = $5,
+        type = $6, state = $7, amount = $8, name = $9, issuedate = $10, paymentdeadline = $11, advancepayment = $12,
+        statebyfinancialentity = $13, financialdossierfinancialdocumentsid = $14, versionnumber = d.versionnumber + 1
     WHERE d.id = $1
     RETURNING d.versionnumber;
 $$;
@@ -388,4 +392,34 @@ $$;
 
 CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractversiongetbyid(id bigint) RETURNS SETOF dbo.buyerguarantingcontractversion LANGUAGE sql AS $$
     SELECT * FROM dbo.buyerguarantingcontractversion v WHERE v.id = $1;
+$$;
+
+-- Financial dossiers (the contracts that financial documents belong to), by the company that keeps them.
+CREATE TABLE IF NOT EXISTS dbo.financialdossier (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    name text NOT NULL,
+    companycode text NOT NULL
+);
+
+CREATE OR REPLACE FUNCTION dbo.financialdossierinsert(name text, companycode text)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.financialdossier (name, companycode) VALUES ($1, $2) RETURNING financialdossier.id, financialdossier.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.financialdossierupdate(id bigint, name text, companycode text)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.financialdossier f SET name = $2, companycode = $3, versionnumber = f.versionnumber + 1 WHERE f.id = $1 RETURNING f.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.financialdossierdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
+    DELETE FROM dbo.financialdossier f WHERE f.id = $1 RETURNING f.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.financialdossiergetbyid(id bigint) RETURNS SETOF dbo.financialdossier LANGUAGE sql AS $$
+    SELECT * FROM dbo.financialdossier f WHERE f.id = $1;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.financialdossiersearch(companycode text) RETURNS SETOF dbo.financialdossier LANGUAGE sql AS $$
+    SELECT * FROM dbo.financialdossier f WHERE f.companycode = $1 ORDER BY f.id;
 $$;

@@ -375,6 +375,29 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             }
         }
 
+        [Test]
+        public void FinancialDocumentDisplayModelOpensTheDocumentWithItsCompaniesAndTheCompanysDossiers()
+        {
+            CompanyRef buyer = Supplier(), supplier = Supplier();
+            var dossier = new FinancialDossier { Name = "Dossier " + contractIds, CompanyCode = buyer.Code };
+            FinancialDossier.Repository.Insert(dossier);
+            FinancialDocument document = Document(FinancialDocumentTypeEnum.Invoice, 80m, contractIds);
+            document.SupplierCompanyId = supplier.Id;
+            document.BuyerCompanyId = buyer.Id;
+            document.FinancialDossierFinancialDocumentsId = dossier.Id;
+            FinancialDocument.Repository.Insert(document);
+
+            var session = new SessionInfo { ResponsibleUser = Info.UserCode, LoggedCompanyCode = buyer.Code };
+            using (var model = new InitFinancialDocumentDisplayModelBusinessTransaction(new ApplicationInfo(), session, new ProcessInfo()))
+            {
+                model.Input = new InitFinancialDocumentDisplayModelBusinessTransactionInput { Id = document.Id };
+                model.Execute();
+                Assert.That(new[] { model.Output.Buyer.Code, model.Output.Supplier.Code }, Is.EqualTo(new[] { buyer.Code, supplier.Code }));
+                Assert.That(model.Output.CurrentFinancialDossier.Name, Is.EqualTo(dossier.Name));
+                Assert.That(model.Output.FinancialDossiers.Select(d => d.Name), Is.EqualTo(new[] { dossier.Name }));
+            }
+        }
+
         private static T Archive<T>(Func<IArchiveService, T> call)
         {
             var factory = new ChannelFactory<IArchiveService>("Archive");

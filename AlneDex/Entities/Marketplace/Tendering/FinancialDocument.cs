@@ -1,5 +1,5 @@
 // Stand-in for the product's marketplace entities: a financial document (an invoice or a credit note) of a
-// supplier to a buyer under the buyer's guaranting contract, listed in a payment map.
+// supplier to a buyer under the buyer's guaranting contract, listed in a payment map, maybe part of a financial dossier.
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     using System;
@@ -7,13 +7,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
     using AlneDex.Entities.Marketplace.Guaranting;
     using AlneDex.Entities.Marketplace.References;
 
-    public class FinancialDocument : GuarantingEntity
+    public class FinancialDocument : FinancialDocumentGenerated
     {
-        private static FinancialDocumentRepository repository;
-
         private long? paymentMapId;
         private long? buyerGuarantingContractId;
         private long? supplierCompanyId;
+        private long? buyerCompanyId;
         private FinancialDocumentTypeEnum type;
         private FinancialDocumentStateEnum state;
         private decimal amount;
@@ -24,22 +23,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private FinancialDocumentStateByFinancialEntityEnum? stateByFinancialEntity;
         private long? financialDossierFinancialDocumentsId;
         private CompanyRef supplierCompany;
-
-        public static FinancialDocumentRepository Repository
-        {
-            get
-            {
-                lock (typeof(FinancialDocument))
-                {
-                    if (repository == null)
-                    {
-                        repository = new FinancialDocumentRepository();
-                        repository.Initialize();
-                    }
-                    return repository;
-                }
-            }
-        }
+        private CompanyRef buyerCompany;
 
         public long? PaymentMapId
         {
@@ -57,6 +41,26 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             get { return supplierCompanyId; }
             set { Set("SupplierCompanyId", ref supplierCompanyId, value); }
+        }
+
+        /// <summary>The id of the buyer's company reference.</summary>
+        public long? BuyerCompanyId
+        {
+            get { return buyerCompanyId; }
+            set { Set("BuyerCompanyId", ref buyerCompanyId, value); buyerCompany = null; }
+        }
+
+        /// <summary>The buyer's company reference, read when first asked for (null when the document names none).</summary>
+        public CompanyRef BuyerCompany
+        {
+            get
+            {
+                if (buyerCompany == null && BuyerCompanyId.HasValue)
+                {
+                    buyerCompany = CompanyRef.Repository.GetById(BuyerCompanyId.Value);
+                }
+                return buyerCompany;
+            }
         }
 
         public FinancialDocumentTypeEnum Type
@@ -136,6 +140,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
             paymentMapId = GetNullableInt64(dr, "PaymentMapId");
             buyerGuarantingContractId = GetNullableInt64(dr, "BuyerGuarantingContractId");
             supplierCompanyId = GetNullableInt64(dr, "SupplierCompanyId");
+            buyerCompanyId = GetNullableInt64(dr, "BuyerCompanyId");
             type = (FinancialDocumentTypeEnum)GetInt32(dr, "Type");
             state = (FinancialDocumentStateEnum)GetInt32(dr, "State");
             amount = GetDecimal(dr, "Amount");

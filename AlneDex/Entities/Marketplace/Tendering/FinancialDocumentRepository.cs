@@ -18,6 +18,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
             Database.AddInParameter(command, "PaymentMapId", DbType.Int64, GetDbValue(entity.PaymentMapId));
             Database.AddInParameter(command, "BuyerGuarantingContractId", DbType.Int64, GetDbValue(entity.BuyerGuarantingContractId));
             Database.AddInParameter(command, "SupplierCompanyId", DbType.Int64, GetDbValue(entity.SupplierCompanyId));
+            Database.AddInParameter(command, "BuyerCompanyId", DbType.Int64, GetDbValue(entity.BuyerCompanyId));
             Database.AddInParameter(command, "Type", DbType.Int32, GetDbValue(entity.Type));
             Database.AddInParameter(command, "State", DbType.Int32, GetDbValue(entity.State));
             Database.AddInParameter(command, "Amount", DbType.Decimal, GetDbValue(entity.Amount));
