@@ -18,6 +18,8 @@ ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS uniqueidentifier text;
 ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS ownerid bigint;
 ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS filetosignid bigint;
 ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS timestamp timestamptz NOT NULL DEFAULT now();
+-- Who made the map (its audit fields).
+ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS createauthor text;
 
 CREATE TABLE IF NOT EXISTS dbo.financialdocument (
     id bigserial PRIMARY KEY,
@@ -68,19 +70,21 @@ CREATE TABLE IF NOT EXISTS dbo.guarantingbalance (
 );
 
 -- Payment maps.
--- (A first version kept only the state: its functions go.)
+-- (Earlier versions kept fewer columns: their functions go.)
 DROP FUNCTION IF EXISTS dbo.paymentmapinsert(integer);
 DROP FUNCTION IF EXISTS dbo.paymentmapupdate(bigint, integer);
+DROP FUNCTION IF EXISTS dbo.paymentmapinsert(integer, text, bigint, bigint);
+DROP FUNCTION IF EXISTS dbo.paymentmapupdate(bigint, integer, text, bigint, bigint);
 
-CREATE OR REPLACE FUNCTION dbo.paymentmapinsert(state integer, uniqueidentifier text, ownerid bigint, filetosignid bigint)
+CREATE OR REPLACE FUNCTION dbo.paymentmapinsert(state integer, uniqueidentifier text, ownerid bigint, filetosignid bigint, createauthor text)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
-    INSERT INTO dbo.paymentmap (state, uniqueidentifier, ownerid, filetosignid) VALUES ($1, $2, $3, $4)
+    INSERT INTO dbo.paymentmap (state, uniqueidentifier, ownerid, filetosignid, createauthor) VALUES ($1, $2, $3, $4, $5)
     RETURNING paymentmap.id, paymentmap.versionnumber;
 $$;
 
-CREATE OR REPLACE FUNCTION dbo.paymentmapupdate(id bigint, state integer, uniqueidentifier text, ownerid bigint, filetosignid bigint)
+CREATE OR REPLACE FUNCTION dbo.paymentmapupdate(id bigint, state integer, uniqueidentifier text, ownerid bigint, filetosignid bigint, createauthor text)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
-    UPDATE dbo.paymentmap p SET state = $2, uniqueidentifier = $3, ownerid = $4, filetosignid = $5, timestamp = now(),
+    UPDATE dbo.paymentmap p SET state = $2, uniqueidentifier = $3, ownerid = $4, filetosignid = $5, createauthor = $6, timestamp = now(),
         versionnumber = p.versionnumber + 1
     WHERE p.id = $1 RETURNING p.versionnumber;
 $$;
@@ -422,4 +426,46 @@ $$;
 
 CREATE OR REPLACE FUNCTION dbo.financialdossiersearch(companycode text) RETURNS SETOF dbo.financialdossier LANGUAGE sql AS $$
     SELECT * FROM dbo.financialdossier f WHERE f.companycode = $1 ORDER BY f.id;
+$$;
+
+-- The financial documents under a buyer's guaranting contract.
+CREATE OR REPLACE FUNCTION dbo.getfinancialdocumentsbybuyerguarantingcontract(buyerguarantingcontractid bigint)
+RETURNS SETOF dbo.financialdocument LANGUAGE sql AS $$
+    SELECT * FROM dbo.financialdocument d WHERE d.buyerguarantingcontractid = $1 ORDER BY d.id;
+$$;
+
+-- The framework's named counters (Fenlalio.CommonLibrary.Entities.Common.CounterRepository), e.g. the payment maps' numbers.
+CREATE TABLE IF NOT EXISTS dbo.counter (
+    name text PRIMARY KEY,
+    value bigint NOT NULL
+);
+
+-- The users' references, by code.
+CREATE TABLE IF NOT EXISTS dbo.userref (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    code text NOT NULL UNIQUE,
+    displayname text
+);
+
+CREATE OR REPLACE FUNCTION dbo.userrefinsert(code text, displayname text)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.userref (code, displayname) VALUES ($1, $2) RETURNING userref.id, userref.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.userrefupdate(id bigint, code text, displayname text)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.userref u SET code = $2, displayname = $3, versionnumber = u.versionnumber + 1 WHERE u.id = $1 RETURNING u.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.userrefdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
+    DELETE FROM dbo.userref u WHERE u.id = $1 RETURNING u.id;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.userrefgetbyid(id bigint) RETURNS SETOF dbo.userref LANGUAGE sql AS $$
+    SELECT * FROM dbo.userref u WHERE u.id = $1;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.userrefgetbycode(code text) RETURNS SETOF dbo.userref LANGUAGE sql AS $$
+    SELECT * FROM dbo.userref u WHERE u.code = $1;
 $$;

@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.GuarantingEntitiesContracts
 {
     using System;
+    using System.Collections.Generic;
     using System.Configuration;
     using System.IO;
     using System.Linq;
@@ -396,6 +397,35 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
                 Assert.That(model.Output.CurrentFinancialDossier.Name, Is.EqualTo(dossier.Name));
                 Assert.That(model.Output.FinancialDossiers.Select(d => d.Name), Is.EqualTo(new[] { dossier.Name }));
             }
+        }
+
+        [Test]
+        public void PaymentMapEditModelStartsANewNumberedMapOfTheCompanyWithItsContractsDocuments()
+        {
+            CompanyRef buyer = Supplier();
+            var contract = new BuyerGuarantingContract { State = GuarantingContractStateEnum.Active, OwnerId = buyer.Id };
+            BuyerGuarantingContract.Repository.Insert(contract);
+            FinancialDocument invoice = Document(FinancialDocumentTypeEnum.Invoice, 60m, contract.Id);
+            invoice.Name = "FT 1/" + contractIds;
+            FinancialDocument.Repository.Insert(invoice);
+            var user = new UserRef { Code = "editor" + contractIds, DisplayName = "Eda Editor" };
+            UserRef.Repository.Insert(user);
+
+            var numbers = new List<long>();
+            for (int i = 0; i < 2; i++)
+            {
+                using (var model = new InitPaymentMapEditModelBusinessTransaction(new ApplicationInfo(), new SessionInfo { ResponsibleUser = user.Code, LoggedCompanyCode = buyer.Code }, new ProcessInfo()))
+                {
+                    model.Input = new InitPaymentMapEditModelBusinessTransactionInput();
+                    model.Execute();
+                    Assert.That(model.Output.CreatedBy, Is.EqualTo("Eda Editor"));
+                    Assert.That(model.Output.PaymentMap.OwnerId, Is.EqualTo(buyer.Id));
+                    Assert.That(model.Output.IsBuyerGuarantingContractActive, Is.True);
+                    Assert.That(model.Output.FinancialDocuments.Select(d => d.Name), Is.EqualTo(new[] { invoice.Name }));
+                    numbers.Add(long.Parse(model.Output.PaymentMap.UniqueIdentifier));
+                }
+            }
+            Assert.That(numbers[1], Is.EqualTo(numbers[0] + 1));
         }
 
         private static T Archive<T>(Func<IArchiveService, T> call)

@@ -37,6 +37,14 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             return new PagedList<CompanyRefsSearchHasGuarantingQueryResultSet>(GetQueryResultList<CompanyRefsSearchHasGuarantingQueryResultSet>(parameters, "[dbo].[CompanyRefsSearchHasGuaranting]"));
         }
 
+        /// <summary>The financial documents under the contract, in the order they were stored.</summary>
+        public CustomList<GetFinancialDocumentsByBuyerGuarantingContractQueryResultSet> GetFinancialDocumentsByBuyerGuarantingContract(GetFinancialDocumentsByBuyerGuarantingContractQueryParameters args)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerGuarantingContractId", DbType.Int64, GetDbValue(args.BuyerGuarantingContractId));
+            return GetQueryResultList<GetFinancialDocumentsByBuyerGuarantingContractQueryResultSet>(parameters, "[dbo].[GetFinancialDocumentsByBuyerGuarantingContract]");
+        }
+
         /// <summary>The contracts of the buyer's company reference, oldest first.</summary>
         public EntityList<BuyerGuarantingContract> GetByOwner(long ownerId)
         {

@@ -95,6 +95,9 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             }
         }
 
+        /// <summary>Who made the map (read with the map; a new map takes it from its author).</summary>
+        public BaseEntityAuditFields AuditFields { get; set; }
+
         /// <summary>When the map was last stored.</summary>
         public DateTime Timestamp
         {
@@ -146,6 +149,10 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             ownerId = GetNullableInt64(dr, "OwnerId") ?? 0;
             fileToSignId = GetNullableInt64(dr, "FileToSignId");
             timestamp = Convert.ToDateTime(dr.GetValue(dr.GetOrdinal("Timestamp")));
+            AuditFields = new BaseEntityAuditFields
+            {
+                CreateAuthor = dr.IsDBNull(dr.GetOrdinal("CreateAuthor")) ? null : Convert.ToString(dr.GetValue(dr.GetOrdinal("CreateAuthor"))),
+            };
         }
     }
 }

@@ -18,6 +18,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             Database.AddInParameter(command, "UniqueIdentifier", DbType.String, GetDbValue(entity.UniqueIdentifier));
             Database.AddInParameter(command, "OwnerId", DbType.Int64, GetDbValue(entity.OwnerId));
             Database.AddInParameter(command, "FileToSignId", DbType.Int64, GetDbValue(entity.FileToSignId));
+            Database.AddInParameter(command, "CreateAuthor", DbType.String, GetDbValue(entity.AuditFields == null ? null : entity.AuditFields.CreateAuthor));
         }
 
         /// <summary>Every payment map, oldest first.</summary>

@@ -1,5 +1,4 @@
-// Stand-in for the maker's framework: who made and changed an entity and when (its audit fields); the screens' models
-// give a new entity an empty one. No caller reads one of its fields yet.
+// Stand-in for the maker's framework: who made and changed an entity and when (its audit fields), those the parts read.
 namespace Fenlalio.CommonLibrary.Entities
 {
     using System;
@@ -7,5 +6,7 @@ namespace Fenlalio.CommonLibrary.Entities
     [Serializable]
     public class BaseEntityAuditFields
     {
+        /// <summary>The code of the user who made the entity.</summary>
+        public string CreateAuthor { get; set; }
     }
 }
