@@ -14,7 +14,7 @@ CREATE TABLE IF NOT EXISTS dbo.paymentmap (
 );
 
 -- The map's number, the buyer's company reference that owns it, the document its signers sign, when it was last stored.
-ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS uniqueidentifier text;
+ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS uniqueidentifier bigint;
 ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS ownerid bigint;
 ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS filetosignid bigint;
 ALTER TABLE dbo.paymentmap ADD COLUMN IF NOT EXISTS timestamp timestamptz NOT NULL DEFAULT now();
@@ -76,13 +76,13 @@ DROP FUNCTION IF EXISTS dbo.paymentmapupdate(bigint, integer);
 DROP FUNCTION IF EXISTS dbo.paymentmapinsert(integer, text, bigint, bigint);
 DROP FUNCTION IF EXISTS dbo.paymentmapupdate(bigint, integer, text, bigint, bigint);
 
-CREATE OR REPLACE FUNCTION dbo.paymentmapinsert(state integer, uniqueidentifier text, ownerid bigint, filetosignid bigint, createauthor text)
+CREATE OR REPLACE FUNCTION dbo.paymentmapinsert(state integer, uniqueidentifier bigint, ownerid bigint, filetosignid bigint, createauthor text)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
     INSERT INTO dbo.paymentmap (state, uniqueidentifier, ownerid, filetosignid, createauthor) VALUES ($1, $2, $3, $4, $5)
     RETURNING paymentmap.id, paymentmap.versionnumber;
 $$;
 
-CREATE OR REPLACE FUNCTION dbo.paymentmapupdate(id bigint, state integer, uniqueidentifier text, ownerid bigint, filetosignid bigint, createauthor text)
+CREATE OR REPLACE FUNCTION dbo.paymentmapupdate(id bigint, state integer, uniqueidentifier bigint, ownerid bigint, filetosignid bigint, createauthor text)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
     UPDATE dbo.paymentmap p SET state = $2, uniqueidentifier = $3, ownerid = $4, filetosignid = $5, createauthor = $6, timestamp = now(),
         versionnumber = p.versionnumber + 1
@@ -434,11 +434,18 @@ RETURNS SETOF dbo.financialdocument LANGUAGE sql AS $$
     SELECT * FROM dbo.financialdocument d WHERE d.buyerguarantingcontractid = $1 ORDER BY d.id;
 $$;
 
--- The framework's named counters (Fenlalio.CommonLibrary.Entities.Common.CounterRepository), e.g. the payment maps' numbers.
+-- The framework's named counters (Fenlalio.CommonLibrary.Entities.Common.CounterRepository over dbo.counternextvalue),
+-- e.g. the payment maps' numbers: each next value one more than the last, the first 1.
 CREATE TABLE IF NOT EXISTS dbo.counter (
     name text PRIMARY KEY,
     value bigint NOT NULL
 );
+
+CREATE OR REPLACE FUNCTION dbo.counternextvalue(name text) RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.counter (name, value) VALUES ($1, 1)
+    ON CONFLICT ON CONSTRAINT counter_pkey DO UPDATE SET value = dbo.counter.value + 1
+    RETURNING value;
+$$;
 
 -- The users' references, by code.
 CREATE TABLE IF NOT EXISTS dbo.userref (

@@ -22,6 +22,10 @@ namespace AlneDex.BusinessItemLibraryProperties {
         GrandTotal,
         
         RestrictedGrandTotal,
+        
+        No,
+        
+        Yes = GrandTotal,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -40,6 +44,18 @@ namespace AlneDex.BusinessItemLibraryProperties {
         DateTime,
         
         Boolean,
+        
+        NumberType = Number,
+        
+        PriceType = Price,
+        
+        TextType = Text,
+        
+        DateType = Date,
+        
+        DateTimeType = DateTime,
+        
+        BooleanType = Boolean,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -179,6 +195,48 @@ namespace AlneDex.BusinessItemLibraryProperties {
         
         MinimumBidPerc,
 
+        PriceType,
+
+        NumberType,
+
+        StringType,
+
+        TextType,
+
+        Text,
+
+        LongText,
+
+        DecimalMonetary,
+
+        RequestPrice,
+
+        AuctionValue,
+
+        UnknownType,
+
+        CompanyName,
+
+        None,
+
+        ITEMLEVEL = ItemLevel,
+
+        ITEMISINCLUDEDIN = ItemIsIncludedIn,
+
+        COUNTSTOTOTAL = ItemCountsToTotal,
+
+        BUYERCOMMENTS = BuyerNotes,
+
+        SUPPLIERCOMMENTS = SupplierNotes,
+
+        TEXT = Text,
+
+        NUMBER = NumberType,
+
+        TEXTAREA = LongText,
+
+        Abstract = Description,
+
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -197,6 +255,22 @@ namespace AlneDex.BusinessItemLibraryProperties {
         WriteException,
         
         ReadException,
+        
+        Mandatory,
+        
+        Optional,
+        
+        InputByDefault,
+        
+        Editable = Write,
+        
+        InputOnly = Write,
+        
+        ReadOnly = Read,
+        
+        READONLY = Read,
+        
+        READANDWRITE = Write,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -299,6 +373,8 @@ namespace AlneDex.BusinessItemLibraryProperties {
         ManualProcurementContract,
 
         EAuctionProcedure,
+
+        RequestDocument = Request,
     }
 
     public interface IBusinessItemLinePropertyValue

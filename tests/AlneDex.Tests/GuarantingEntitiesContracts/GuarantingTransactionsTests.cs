@@ -233,7 +233,7 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             var buyer = new CompanyRef { Code = "B" + (++contractIds), Name = "Buyer" };
             CompanyRef.Repository.Insert(buyer);
             PaymentMap map = Map(Document(FinancialDocumentTypeEnum.Invoice, 120m, contractIds));
-            map.UniqueIdentifier = "PM-" + contractIds;
+            map.UniqueIdentifier = contractIds;
             map.OwnerId = buyer.Id;
             PaymentMap.Repository.Save(map);
 
@@ -279,7 +279,7 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
                 Type = FinancialDocumentTypeEnum.Invoice, State = FinancialDocumentStateEnum.CLAIMED_BY_COMPANY, Amount = 250m, SupplierCompanyId = supplier.Id,
                 Name = "FT " + supplier.Code, IssueDate = new DateTime(2026, 3, 1), PaymentDeadline = new DateTime(2026, 4, 30),
             }).ToArray());
-            map.UniqueIdentifier = "PM-" + contractIds;
+            map.UniqueIdentifier = contractIds;
             map.OwnerId = buyer.Id;
             map.State = state;
             PaymentMap.Repository.Save(map);
@@ -422,7 +422,7 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
                     Assert.That(model.Output.PaymentMap.OwnerId, Is.EqualTo(buyer.Id));
                     Assert.That(model.Output.IsBuyerGuarantingContractActive, Is.True);
                     Assert.That(model.Output.FinancialDocuments.Select(d => d.Name), Is.EqualTo(new[] { invoice.Name }));
-                    numbers.Add(long.Parse(model.Output.PaymentMap.UniqueIdentifier));
+                    numbers.Add(model.Output.PaymentMap.UniqueIdentifier.Value);
                 }
             }
             Assert.That(numbers[1], Is.EqualTo(numbers[0] + 1));

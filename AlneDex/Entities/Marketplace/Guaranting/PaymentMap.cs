@@ -18,7 +18,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         private static PaymentMapRepository repository;
 
         private PaymentMapStateEnum state;
-        private string uniqueIdentifier;
+        private long? uniqueIdentifier;
         private long ownerId;
         private long? fileToSignId;
         private DateTime timestamp;
@@ -48,8 +48,8 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             set { Set("State", ref state, value); }
         }
 
-        /// <summary>The map's number as its users know it.</summary>
-        public string UniqueIdentifier
+        /// <summary>The map's number as its users know it (from the payment maps' counter).</summary>
+        public long? UniqueIdentifier
         {
             get { return uniqueIdentifier; }
             set { Set("UniqueIdentifier", ref uniqueIdentifier, value); }
@@ -125,7 +125,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         {
             writer.WriteStartElement("PaymentMap");
             writer.WriteAttributeString("Id", Id.ToString(CultureInfo.InvariantCulture));
-            writer.WriteAttributeString("UniqueIdentifier", UniqueIdentifier ?? string.Empty);
+            writer.WriteAttributeString("UniqueIdentifier", UniqueIdentifier.HasValue ? UniqueIdentifier.Value.ToString(CultureInfo.InvariantCulture) : string.Empty);
             writer.WriteAttributeString("State", State.ToString());
             writer.WriteAttributeString("OwnerId", OwnerId.ToString(CultureInfo.InvariantCulture));
             foreach (FinancialDocument document in Documents ?? new EntityList<FinancialDocument>())
@@ -145,7 +145,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         {
             base.FillInternal(dr);
             state = (PaymentMapStateEnum)GetInt32(dr, "State");
-            uniqueIdentifier = dr.IsDBNull(dr.GetOrdinal("UniqueIdentifier")) ? null : Convert.ToString(dr.GetValue(dr.GetOrdinal("UniqueIdentifier")));
+            uniqueIdentifier = GetNullableInt64(dr, "UniqueIdentifier");
             ownerId = GetNullableInt64(dr, "OwnerId") ?? 0;
             fileToSignId = GetNullableInt64(dr, "FileToSignId");
             timestamp = Convert.ToDateTime(dr.GetValue(dr.GetOrdinal("Timestamp")));

@@ -15,7 +15,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         protected override void AddFieldParameters(DbCommand command, PaymentMap entity)
         {
             Database.AddInParameter(command, "State", DbType.Int32, GetDbValue(entity.State));
-            Database.AddInParameter(command, "UniqueIdentifier", DbType.String, GetDbValue(entity.UniqueIdentifier));
+            Database.AddInParameter(command, "UniqueIdentifier", DbType.Int64, GetDbValue(entity.UniqueIdentifier));
             Database.AddInParameter(command, "OwnerId", DbType.Int64, GetDbValue(entity.OwnerId));
             Database.AddInParameter(command, "FileToSignId", DbType.Int64, GetDbValue(entity.FileToSignId));
             Database.AddInParameter(command, "CreateAuthor", DbType.String, GetDbValue(entity.AuditFields == null ? null : entity.AuditFields.CreateAuthor));

@@ -1,5 +1,4 @@
-// Stand-in for the maker's framework: the repository of the counters, on the database it is given by name (table
-// dbo.counter, see 006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql).
+// Stand-in for the maker's framework: the repository of the counters, on the database it is given by name.
 namespace Fenlalio.CommonLibrary.Entities.Common
 {
     using System;
@@ -13,17 +12,19 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         {
         }
 
-        /// <summary>Moves the named counter on by one and returns its new value (1 for a counter not used before).</summary>
+        /// <summary>The counter's next value, from the database function dbo.counternextvalue.</summary>
         public virtual long NextValue(string counterName)
         {
-            DbCommand command = Database.GetSqlStringCommand(
-                "INSERT INTO dbo.counter (name, value) VALUES (@name, 1) " +
-                "ON CONFLICT (name) DO UPDATE SET value = counter.value + 1 RETURNING value");
-            Database.AddInParameter(command, "name", DbType.String, counterName);
+            if (Database == null)
+            {
+                Initialize();
+            }
+            DbCommand command = Database.GetSqlStringCommand("SELECT dbo.counternextvalue(@Name)");
+            Database.AddInParameter(command, "Name", DbType.String, counterName);
             using (IDataReader reader = Database.ExecuteReader(command))
             {
                 reader.Read();
-                return Convert.ToInt64(reader.GetValue(0));
+                return Convert.ToInt64(reader[0]);
             }
         }
     }

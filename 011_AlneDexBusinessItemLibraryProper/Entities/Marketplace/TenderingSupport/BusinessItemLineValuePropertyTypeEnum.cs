@@ -15,6 +15,10 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         ChapterSales,
         CostPriceTotal,
         CeilingPriceTotal,
-        SalesPriceTotal
+        SalesPriceTotal,
+        ReplyPrice,
+        ReplyPriceTotal,
+        ITEMLEVEL,
+        CompanyName
     }
 }

@@ -5,6 +5,15 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
         Normal,
         Chapter,
-        TotalLine
+        TotalLine,
+        ExtraLine,
+        Lot,
+        Reply,
+        Empty,
+        Root,
+        Identifier,
+        ItemLine = Normal,
+        ChapterBlockLine = Chapter,
+        GrandTotalLine = TotalLine
     }
 }
