@@ -3,6 +3,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
 {
     using System.Data;
     using System.Data.Common;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
 
     public class BuyerGuarantingContractRepository : GuarantingRepository<BuyerGuarantingContract>
@@ -15,6 +16,41 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         protected override void AddFieldParameters(DbCommand command, BuyerGuarantingContract entity)
         {
             Database.AddInParameter(command, "State", DbType.Int32, GetDbValue(entity.State));
+            Database.AddInParameter(command, "OwnerId", DbType.Int64, GetDbValue(entity.OwnerId));
+            Database.AddInParameter(command, "PlafondCurrencyCode", DbType.String, GetDbValue(entity.PlafondCurrencyCode));
+        }
+
+        /// <summary>The active contract of the buyer company with the code, or null when it has none.</summary>
+        public BuyerGuarantingContract GetActiveBuyerGuarantingContractByCompanyCode(string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCode", DbType.String, GetDbValue(companyCode));
+            parameters.AddInParameter("State", DbType.Int32, GetDbValue(GuarantingContractStateEnum.Active));
+            return GetCustom(parameters, "[dbo].[BuyerGuarantingContractGetActiveByCompanyCode]", false, false);
+        }
+
+        /// <summary>The companies whose name holds the text (any case) and that hold a buyer's guaranting contract.</summary>
+        public PagedList<CompanyRefsSearchHasGuarantingQueryResultSet> CompanyRefsSearchHasGuaranting(CompanyRefsSearchHasGuarantingQueryParameters args)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyName", DbType.String, GetDbValue(args.CompanyName));
+            return new PagedList<CompanyRefsSearchHasGuarantingQueryResultSet>(GetQueryResultList<CompanyRefsSearchHasGuarantingQueryResultSet>(parameters, "[dbo].[CompanyRefsSearchHasGuaranting]"));
+        }
+
+        /// <summary>The financial documents under the contract, in the order they were stored.</summary>
+        public CustomList<GetFinancialDocumentsByBuyerGuarantingContractQueryResultSet> GetFinancialDocumentsByBuyerGuarantingContract(GetFinancialDocumentsByBuyerGuarantingContractQueryParameters args)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerGuarantingContractId", DbType.Int64, GetDbValue(args.BuyerGuarantingContractId));
+            return GetQueryResultList<GetFinancialDocumentsByBuyerGuarantingContractQueryResultSet>(parameters, "[dbo].[GetFinancialDocumentsByBuyerGuarantingContract]");
+        }
+
+        /// <summary>The contracts of the buyer's company reference, oldest first.</summary>
+        public EntityList<BuyerGuarantingContract> GetByOwner(long ownerId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("OwnerId", DbType.Int64, GetDbValue(ownerId));
+            return GetCustomList(parameters, "[dbo].[BuyerGuarantingContractGetByOwner]", false, false);
         }
 
         /// <summary>Puts every listed contract in the given state at once; returns the contracts it changed (an id no contract has changes nothing).</summary>

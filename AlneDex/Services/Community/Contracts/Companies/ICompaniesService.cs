@@ -5,11 +5,17 @@ namespace AlneDex.Services.Community.Contracts.Companies
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community companies service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>).
+    /// The Community companies service: the operations that every service answers (<see cref="IService"/>, the screens'
+    /// integration checks call them), the company search (part 006's company search calls it) and the company names by
+    /// code (part 015's CompanyService calls it).
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Companies")]
     public interface ICompaniesService : IService
     {
+        [OperationContract]
+        GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request);
+
+        [OperationContract]
+        CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request);
     }
 }

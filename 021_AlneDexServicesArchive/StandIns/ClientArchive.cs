@@ -1,0 +1,82 @@
+// Stand-in for the product's archive client library (AlneDex.Archive.Client), which no part ships: stores and reads
+// the archive's files through the archive service (IArchiveService, the endpoint the configuration gives it). It
+// stands beside part 021 because it calls that service's contract and names its files as the archive does.
+// A temporary file is handed over as the archive takes files: put in the shared working folder (appSetting
+// MagicBucket), which the FTP server of appSetting ArchiveFtpUrl serves, and fetched from there by the archive.
+namespace AlneDex.Archive.Client
+{
+    using System;
+    using System.Configuration;
+    using System.IO;
+    using System.ServiceModel;
+    using System.Text;
+    using AlneDex.Services.Archive;
+
+    public class ClientArchive
+    {
+        /// <summary>
+        /// Stores the text (UTF-8) as a file of the archive's "File" location; returns the file's id, named as the
+        /// archive names files (its content's hash followed by the hash of its name).
+        /// </summary>
+        public string StoreFileFromString(string fileName, string contents)
+        {
+            string hash;
+            using (var sha1 = System.Security.Cryptography.SHA1.Create())
+                hash = BitConverter.ToString(sha1.ComputeHash(Encoding.UTF8.GetBytes(contents)));
+            string fileId = FileArchive.GetFileHashName(fileName, hash);
+            if (!Call(archive => archive.StoreXMLData(fileId, "File", contents)))
+                throw new InvalidOperationException("The archive did not store the file " + fileName + ".");
+            return fileId;
+        }
+
+        /// <summary>
+        /// Has the archive keep, as a temporary file of the user and company, the file of that name in the shared working
+        /// folder; validateWithDB asks the archive to check the file against the documents service first.
+        /// </summary>
+        public void StoreTempFile(string fileName, string userCode, string companyCode, bool validateWithDB)
+        {
+            string ftpUrl = ConfigurationManager.AppSettings["ArchiveFtpUrl"];
+            string documents = ConfigurationManager.AppSettings["DocumentsEndpointAddress"];
+            if (!Call(archive => archive.StoreTempFile(fileName, ftpUrl, userCode, companyCode, documents, validateWithDB)))
+                throw new InvalidOperationException("The archive did not take the temporary file " + fileName + " from " + ftpUrl + ".");
+        }
+
+        /// <summary>Puts the bytes in the shared working folder under the name and has the archive keep them as a temporary file of the user and company.</summary>
+        public void StoreTempFileFromByteArr(string fileName, byte[] data, string userCode, string companyCode)
+        {
+            System.IO.File.WriteAllBytes(Path.Combine(ConfigurationManager.AppSettings["MagicBucket"], fileName), data);
+            StoreTempFile(fileName, userCode, companyCode, false);
+        }
+
+        /// <summary>The parameters of the address under which the temporary file is downloaded with the given name.</summary>
+        public string RetrieveTempFileURIParameters(string fileHashName, string fileName, string userCode, string companyCode)
+        {
+            return Call(archive => archive.RetrieveTempFileURIParameters(fileHashName, fileName, userCode, companyCode));
+        }
+
+        /// <summary>The hash of a file of the archive's "File" location, as the archive computes it.</summary>
+        public string GetFileHash(string fileId, SignatureHelperHashType hashType)
+        {
+            return Call(archive => archive.GetFileHash(fileId, (SignatureHelper.HashType)(int)hashType));
+        }
+
+        private static T Call<T>(Func<IArchiveService, T> operation)
+        {
+            var factory = new ChannelFactory<IArchiveService>("*");
+            IArchiveService archive = factory.CreateChannel();
+            try
+            {
+                T result = operation(archive);
+                ((ICommunicationObject)archive).Close();
+                factory.Close();
+                return result;
+            }
+            catch
+            {
+                ((ICommunicationObject)archive).Abort();
+                factory.Abort();
+                throw;
+            }
+        }
+    }
+}
