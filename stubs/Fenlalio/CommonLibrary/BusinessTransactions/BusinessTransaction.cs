@@ -67,12 +67,6 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             get { return GetUserCode(); }
         }
 
-        /// <summary>The language of the calls this transaction makes (none is kept by the session).</summary>
-        public string GetLanguageCode()
-        {
-            return null;
-        }
-
         /// <summary>The context of the calls this transaction makes to other services: its application, user and company.</summary>
         public SOA.RequestMessageInfo GetRequestMessageInfo()
         {
