@@ -1,0 +1,91 @@
+namespace AlneDex.Tests.AlriToMvcFinancial
+{
+    using System.Net;
+    using System.Text.RegularExpressions;
+    using NUnit.Framework;
+
+    // Part 022's screens in the web application (stubs/WebHost), their financial service in stubs/ServiceHost: the financial
+    // backend is not in the first commit, so the host's plain stand-in finds no contract and reports none integrated.
+    [TestFixture]
+    public class SalesContractIntegrationScreensTests
+    {
+        private const string Selection = "tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection";
+
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        [Test]
+        public void AnAdvancedSearchAnswersTheGridAndTheCriteriaEntered()
+        {
+            string body = Post("Financial/SalesContractIntegration/AdvancedSearchAjax", "perspective=LastModified&displayAdvancedParams=true&reference=SC-2020&state=Open&createdFrom=2020-01-01&createdTo=2020-12-31");
+
+            StringAssert.Contains(">Contract ref.</th>", body);
+            StringAssert.Contains("name=\"txtReference\" value=\"SC-2020\"", body);
+            StringAssert.Contains("name=\"dtmbCreatedTo\" value=\"2020-12-31\"", body);
+            StringAssert.DoesNotContain("_spnMatchingResultReference_0", body);
+        }
+
+        [Test]
+        public void TheBulkActionScreenKeepsAReferenceChangedAndPostedBack()
+        {
+            string key = OpenBulkAction("reference=SC-1");
+            Post("Financial/SalesContractIntegrationBulkAction/AdvancedSearchAjax", "__ModelKey=" + key + "&perspective=Integrate&displayAdvancedParams=true&reference=SC-2");
+
+            string body = Post("Financial/SalesContractIntegrationBulkAction/QuickSearchAjax", "__ModelKey=" + key + "&perspective=Integrate&allWords2Search=steel");
+
+            StringAssert.Contains("name=\"txtReference\" value=\"SC-2\"", body);
+        }
+
+        [Test]
+        public void TwoSelectedContractsAreSentToTheERPAndTheScreenSaysTheyWereNotIntegrated()
+        {
+            string key = OpenBulkAction(string.Empty);
+
+            string body = Post("Financial/SalesContractIntegrationBulkAction/IntegrateSalesContracts", "__ModelKey=" + key + "&perspective=Integrate&" + Selection + "=11,12");
+
+            StringAssert.Contains("<li>Sales Contracts where not integrated.</li>", body);
+        }
+
+        [Test]
+        public void WithNoContractSelectedTheBulkActionOnlyAsksForOne()
+        {
+            string key = OpenBulkAction(string.Empty);
+
+            string body = Post("Financial/SalesContractIntegrationBulkAction/IntegrateSalesContracts", "__ModelKey=" + key + "&perspective=Integrate");
+
+            StringAssert.Contains("<li>Please select a Sales Contract to integrate.</li>", body);
+            StringAssert.DoesNotContain("grdResultList", body);
+        }
+
+        [Test]
+        public void AnInvalidCreationDateLeavesThatBoundOutOfTheSearch()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Financial/SalesContractIntegration/Index?perspective=All&displayAdvancedParams=true&createdFrom=31-02-2020&createdTo=15-03-2020", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<input type=\"text\" name=\"dtmbCreatedFrom\" id=\"dtmbCreatedFrom\"", body);
+            StringAssert.Contains("name=\"dtmbCreatedTo\" value=\"2020-03-15\"", body);
+        }
+
+        // Opens the bulk action screen; answers the key under which it keeps its model.
+        private static string OpenBulkAction(string arguments)
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Financial/SalesContractIntegrationBulkAction/Integrate?perspective=Integrate&" + arguments, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            return Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+        }
+
+        private static string Post(string path, string form)
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post(path, form, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            return body;
+        }
+    }
+}
