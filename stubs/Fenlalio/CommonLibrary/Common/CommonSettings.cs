@@ -12,6 +12,8 @@ namespace Fenlalio.CommonLibrary.Common
 
         public static string SystemCompanyCode => ConfigurationManager.AppSettings["SystemCompanyCode"];
 
+        // The name of the database the common entities (counters ...) are kept in.
+        public static string CommonDataBaseName => ConfigurationManager.AppSettings["CommonDataBaseName"];
         // Fewest characters a quick search takes: the setting "SimpleSearchMinCharacters", else 0 (no minimum).
         public static int SimpleSearchMinCharacters
         {
@@ -19,6 +21,16 @@ namespace Fenlalio.CommonLibrary.Common
             {
                 int count;
                 return int.TryParse(ConfigurationManager.AppSettings["SimpleSearchMinCharacters"], out count) ? count : 0;
+            }
+        }
+
+        // The release the application runs (the setting "CurrentReleaseName"); none when the setting is not given.
+        public static ApplicationNamesEnum? CurrentReleaseName
+        {
+            get
+            {
+                string name = ConfigurationManager.AppSettings["CurrentReleaseName"];
+                return string.IsNullOrEmpty(name) ? (ApplicationNamesEnum?)null : (ApplicationNamesEnum)System.Enum.Parse(typeof(ApplicationNamesEnum), name, true);
             }
         }
 

@@ -62,7 +62,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public IDictionary<string, MVCViewElement> ViewElementInstances => viewElementInstances;
 
         // Screen codes whose sentences the page uses besides its own.
-        public List<string> IncludedScreenCodes { get; } = new List<string>();
+        public ScreenCodeList IncludedScreenCodes { get; } = new ScreenCodeList();
 
         protected bool IsRequestBeingRedirected { get; set; }
 
@@ -271,6 +271,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // A modal screen closes and its opener calls the given action of its own screen.
+        // The opener's action in this controller's area.
+        protected ActionResult CloseModalAndCallOpenerAction(string controllerName, string actionName)
+        {
+            return CloseModalAndCallOpenerAction(AreaName, controllerName, actionName);
+        }
+
         protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName)
         {
             string url = HttpUtility.JavaScriptStringEncode("/" + areaName + "/" + controllerName + "/" + actionName);

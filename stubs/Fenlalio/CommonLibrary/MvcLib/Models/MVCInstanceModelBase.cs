@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public abstract class MVCInstanceModelBase : NodeBase<INode>, IMVCModel, ICloneable
+    public abstract class MVCInstanceModelBase : MVCModelBase, ICloneable
     {
         private readonly List<ValidationMessage> modelValidationMessages = new List<ValidationMessage>();
 
@@ -66,6 +66,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             modelValidationMessages.Clear();
             IsValid = base.Validate();
             return IsValid;
+        }
+
+        // Marks the nodes that the screen requires (IsRequiredAttribute) for the client-side check; a screen's model names its own.
+        public virtual void FillRequiredModelAttributes()
+        {
         }
 
         public virtual object Clone() => MemberwiseClone();

@@ -36,11 +36,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            if (MaxLength > 0)
+                writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
             string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text);
             if (!string.IsNullOrEmpty(value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
-            if (MaxLength.HasValue)
-                writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.Value.ToString());
             base.AddAttributesToRender(writer);
         }
     }
