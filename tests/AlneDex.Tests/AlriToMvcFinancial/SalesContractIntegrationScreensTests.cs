@@ -23,8 +23,8 @@ namespace AlneDex.Tests.AlriToMvcFinancial
             string body = Post("Financial/SalesContractIntegration/AdvancedSearchAjax", "perspective=LastModified&displayAdvancedParams=true&reference=SC-2020&state=Open&createdFrom=2020-01-01&createdTo=2020-12-31");
 
             StringAssert.Contains(">Contract ref.</th>", body);
-            StringAssert.Contains("name=\"txtReference\" value=\"SC-2020\"", body);
-            StringAssert.Contains("name=\"dtmbCreatedTo\" value=\"2020-12-31\"", body);
+            Assert.That(FieldValue(body, "txtReference"), Is.EqualTo("SC-2020"));
+            Assert.That(FieldValue(body, "dtmbCreatedTo"), Is.EqualTo("2020-12-31"));
             StringAssert.DoesNotContain("_spnMatchingResultReference_0", body);
         }
 
@@ -36,7 +36,7 @@ namespace AlneDex.Tests.AlriToMvcFinancial
 
             string body = Post("Financial/SalesContractIntegrationBulkAction/QuickSearchAjax", "__ModelKey=" + key + "&perspective=Integrate&allWords2Search=steel");
 
-            StringAssert.Contains("name=\"txtReference\" value=\"SC-2\"", body);
+            Assert.That(FieldValue(body, "txtReference"), Is.EqualTo("SC-2"));
         }
 
         [Test]
@@ -67,8 +67,8 @@ namespace AlneDex.Tests.AlriToMvcFinancial
             string body = WebApplication.Get("Financial/SalesContractIntegration/Index?perspective=All&displayAdvancedParams=true&createdFrom=31-02-2020&createdTo=15-03-2020", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            StringAssert.Contains("<input type=\"text\" name=\"dtmbCreatedFrom\" id=\"dtmbCreatedFrom\"", body);
-            StringAssert.Contains("name=\"dtmbCreatedTo\" value=\"2020-03-15\"", body);
+            Assert.That(FieldValue(body, "dtmbCreatedFrom"), Is.Null);
+            Assert.That(FieldValue(body, "dtmbCreatedTo"), Is.EqualTo("2020-03-15"));
         }
 
         // Opens the bulk action screen; answers the key under which it keeps its model.
@@ -78,6 +78,15 @@ namespace AlneDex.Tests.AlriToMvcFinancial
             string body = WebApplication.Get("Financial/SalesContractIntegrationBulkAction/Integrate?perspective=Integrate&" + arguments, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             return Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+        }
+
+        // The value a field of the page shows (null for an empty one).
+        private static string FieldValue(string body, string name)
+        {
+            Match field = Regex.Match(body, "<input [^>]*name=\"" + name + "\"[^>]*>");
+            Assert.That(field.Success, "no field " + name);
+            Match value = Regex.Match(field.Value, " value=\"([^\"]*)\"");
+            return value.Success ? value.Groups[1].Value : null;
         }
 
         private static string Post(string path, string form)
