@@ -3,7 +3,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using System.Web.UI;
     using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
-    using Vortal.ReferenceData.Mvc.Models;
+    using Fenlalio.ReferenceData.Mvc.Models;
     using AlneDex.ReferenceData.Mvc.Client.ReferenceDataManagement.Models;
     using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationModel;
@@ -17,7 +17,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Vortal.ReferenceData.Mvc;
+    using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers;
@@ -25,12 +25,12 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using AlneDex.EvaluationManagement.Mvc.Evaluation;
-    using Vortal.Translator.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Specifications;
     using AlneDex.EvaluationManagement.Services.Contracts;
-    using Vortal.ReferenceData.Services.Contracts;
+    using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     
     

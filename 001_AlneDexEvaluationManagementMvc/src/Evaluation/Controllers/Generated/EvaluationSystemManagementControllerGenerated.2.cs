@@ -15,12 +15,12 @@ using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Security.Authentication;
 using Fenlalio.CommonLibrary.Types.Navigation;
-using Vortal.ReferenceData.Mvc.Controllers;
-using Vortal.ReferenceData.Mvc.Controllers.Generated;
-using Vortal.ReferenceData.Mvc.Models;
-using Vortal.Translator.Services.ServiceContracts;
+using Fenlalio.ReferenceData.Mvc.Controllers;
+using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
+using Fenlalio.ReferenceData.Mvc.Models;
+using Fenlalio.Translator.Services.ServiceContracts;
 
-using Common = Vortal.ReferenceData.Common;
+using Common = Fenlalio.ReferenceData.Common;
 using siteMapNode = Fenlalio.CommonLibrary.Types.Navigation.SiteMapNode;
 
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers;

@@ -25,7 +25,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// <summary>
     /// The default controller for action represented by the view "EvaluationSystemManagement".    
     /// </summary>
-    public abstract partial class EvaluationSystemManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementModel>
+    public abstract partial class EvaluationSystemManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementModel>
     {
         /// <summary>
         /// Controller action that responds to the request to HttpAjaxRequest: False and Method: AdvancedSearchAjax. Also, it controls the HTML generated when the view "EvaluationSystemManagement" is requested.        

@@ -22,7 +22,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Session;
 using System.Runtime.CompilerServices;
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {
-    public abstract partial class EvaluationSystemManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementModel>
+    public abstract partial class EvaluationSystemManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementModel>
     {
         public virtual void InitializeDescriptionElement()
         {

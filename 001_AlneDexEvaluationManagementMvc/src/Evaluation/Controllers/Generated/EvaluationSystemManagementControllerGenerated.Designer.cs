@@ -38,42 +38,19 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Tasks;
     
     
-    public abstract class EvaluationSystemManagementControllerGenerated : EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementModel>
+    public abstract partial class EvaluationSystemManagementControllerGenerated : EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementModel>
     {
         
-        private const string AREA_NAME = "Evaluation";
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtTemplateName;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtDescription;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selTemplateSharingType;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAssociatedMarketCode;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selState;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-                return "EvaluationSystemManagement";
-            }
-        }
         
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListLinkChangePagingStyleElement()
         {

@@ -12,8 +12,25 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             TemplateName = new StringValueNode();
             AddChildNode(TemplateName);
+            AddChildNode(TemplateIdentifier = new StringValueNode());
+            AddChildNode(Description = new StringValueNode());
+            AddChildNode(TemplateSharingType = new StringValueNode());
+            AddChildNode(ActivationState = new StringValueNode());
+            AddChildNode(AssociatedMarkets = new StringValueNode());
         }
 
         public StringValueNode TemplateName { get; set; }
+
+        // The code the edit and view screens open the system by.
+        public StringValueNode TemplateIdentifier { get; set; }
+
+        public StringValueNode Description { get; set; }
+
+        // The names of the system's sharing type and state, and of the markets it is associated with, as the grid shows them.
+        public StringValueNode TemplateSharingType { get; set; }
+
+        public StringValueNode ActivationState { get; set; }
+
+        public StringValueNode AssociatedMarkets { get; set; }
     }
 }

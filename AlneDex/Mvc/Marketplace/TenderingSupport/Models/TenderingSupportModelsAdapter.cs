@@ -80,6 +80,11 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 var model = new EvaluationSystemSearchQueryResultSetModel();
                 model.Id.Value = dc.Id;
                 model.TemplateName.Value = dc.TemplateName;
+                model.TemplateIdentifier.Value = dc.TemplateIdentifier;
+                model.Description.Value = dc.Description;
+                model.TemplateSharingType.Value = dc.TemplateSharingType;
+                model.ActivationState.Value = dc.ActivationState;
+                model.AssociatedMarkets.Value = dc.AssociatedMarkets;
                 list.AddChildNode(new EvaluationSystemSearchQueryResultSetModelValueNode(model));
             }
             return list;

@@ -14,5 +14,20 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [DataMember]
         public string TemplateName { get; set; }
+
+        [DataMember]
+        public string TemplateIdentifier { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public string TemplateSharingType { get; set; }
+
+        [DataMember]
+        public string ActivationState { get; set; }
+
+        [DataMember]
+        public string AssociatedMarkets { get; set; }
     }
 }

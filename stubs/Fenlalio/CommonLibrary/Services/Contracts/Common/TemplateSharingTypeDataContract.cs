@@ -6,5 +6,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
     public enum TemplateSharingTypeDataContract
     {
+        [EnumMember] Shared = 0,
     }
 }

@@ -1,0 +1,8 @@
+// Stand-in for the maker's framework: the side a drop-down opens to.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public enum MVCViewEnumDropDownOrientation
+    {
+        Default,
+    }
+}

@@ -1,0 +1,39 @@
+// Stand-in for the maker's framework: an option of a drop-down (its text, the value it posts, whether it is chosen).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewOption : MVCViewElement
+    {
+        public MVCViewOption()
+        {
+        }
+
+        public MVCViewOption(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> Text { get; set; }
+
+        public IValueWrapper<string> Value { get; set; }
+
+        public bool Selected { get; set; }
+
+        protected override string TagName => "option";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, TextOf(Value) ?? string.Empty);
+            if (Selected)
+                writer.AddAttribute(HtmlTextWriterAttribute.Selected, "selected");
+            base.AddAttributesToRender(writer);
+        }
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            writer.WriteEncodedText(TextOf(Text) ?? string.Empty);
+        }
+    }
+}

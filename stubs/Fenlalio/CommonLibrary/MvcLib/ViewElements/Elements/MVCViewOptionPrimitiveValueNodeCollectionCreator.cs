@@ -1,0 +1,28 @@
+// Stand-in for the maker's framework: makes an option of a drop-down per value node of a collection node of the model.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    public class MVCViewOptionPrimitiveValueNodeCollectionCreator<TNode, T> : IMVCViewOptionsCreator where TNode : ValueNodeBase<T, INode>
+    {
+        private readonly PrimitiveValueNodeCollectionBase<TNode, T> collection;
+        private readonly Func<TNode, MVCViewOption> creator;
+
+        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> collection, Func<TNode, MVCViewOption> creator)
+        {
+            this.collection = collection;
+            this.creator = creator;
+        }
+
+        public IEnumerable<MVCViewOption> CreateOptions()
+        {
+            if (collection == null || collection.Value == null)
+                yield break;
+            foreach (TNode node in collection.Value)
+                yield return creator(node);
+        }
+    }
+}

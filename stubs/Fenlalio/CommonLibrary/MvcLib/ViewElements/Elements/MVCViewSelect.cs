@@ -1,0 +1,48 @@
+// Stand-in for the maker's framework: a drop-down showing its options (given, or made from the model when it renders)
+// under its name; the option posted goes back into its model node.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+
+    public class MVCViewSelect : MVCViewElement
+    {
+        public MVCViewSelect()
+        {
+        }
+
+        public MVCViewSelect(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public MVCViewElementCollection<MVCViewOption> Options { get; set; }
+
+        // Makes the options from the model when the drop-down renders, after those of Options.
+        public IMVCViewOptionsCreator ItemCreator { get; set; }
+
+        public MVCViewLabel AssociatedLabel { get; set; }
+
+        // Whether the page loads the script of the styled drop-down.
+        public bool LoadMSDropdownScript { get; set; }
+
+        public MVCViewEnumDropDownOrientation DropDownOrientation { get; set; }
+
+        protected override string TagName => "select";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            base.AddAttributesToRender(writer);
+        }
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            if (Options != null)
+                foreach (MVCViewOption option in Options)
+                    option?.Render(writer);
+            if (ItemCreator != null)
+                foreach (MVCViewOption option in ItemCreator.CreateOptions())
+                    option?.Render(writer);
+        }
+    }
+}
