@@ -39,6 +39,24 @@ namespace AlneDex.Tests.EvaluationManagementMvc
         }
 
         [Test]
+        public void EvaluationSystemManagementQuickSearchAnswersTheResultGridKeepingTheWordsSearched()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Evaluation/EvaluationSystemManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Search for Evaluation Systems", page);
+            StringAssert.Contains(">Last Modified</a>", page);
+
+            string grid = WebApplication.Get("Evaluation/EvaluationSystemManagement/QuickSearchAjax?perspective=LastModified&allWords2Search=supplier", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("<th id=\"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thNameCol\"", grid);
+            StringAssert.Contains("AllWords2Search=&#39;+&#39;supplier", grid);
+            StringAssert.DoesNotContain("grdResultListtd_thNameCol", grid);
+            StringAssert.DoesNotContain("<html", grid);
+        }
+
+        [Test]
         public void TeamSelectionScreenShowsItsSearchAndAGridWithNoTeam()
         {
             HttpStatusCode status;

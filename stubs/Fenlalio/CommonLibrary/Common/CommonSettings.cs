@@ -12,6 +12,16 @@ namespace Fenlalio.CommonLibrary.Common
 
         public static string SystemCompanyCode => ConfigurationManager.AppSettings["SystemCompanyCode"];
 
+        // Fewest characters a quick search takes: the setting "SimpleSearchMinCharacters", else 0 (no minimum).
+        public static int SimpleSearchMinCharacters
+        {
+            get
+            {
+                int count;
+                return int.TryParse(ConfigurationManager.AppSettings["SimpleSearchMinCharacters"], out count) ? count : 0;
+            }
+        }
+
         // Rows of a grid page: the setting "DefaultGridPageSize", else 10.
         public static int DefaultGridPageSize
         {

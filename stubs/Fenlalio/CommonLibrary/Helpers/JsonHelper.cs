@@ -10,5 +10,10 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             return new JavaScriptSerializer().Serialize(value);
         }
+
+        public static string SerializeToHtmlAttribute<T>(T value)
+        {
+            return new JavaScriptSerializer().Serialize(value);
+        }
     }
 }

@@ -4,6 +4,11 @@ namespace Fenlalio.CommonLibrary.Messages
     public enum MessageType
     {
         Error,
-        Warning
+        Warning,
+        Success,
+        Alert,
+        Information,
+        INFO = Information,
+        ERROR = Error
     }
 }

@@ -131,7 +131,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 			string hyperLink = null;
 			// Only the Index init action has a link; any other init action, or no model, yields
 			// null.
-			if (Model != null && Model.InitAction == InitActionEnum.Index)
+			if (Model != null && Model.InitAction == EvaluationSystemManagementInitActionEnum.Index)
 			{
 				hyperLink = GetIndexHyperLink();
 			} // Index

@@ -615,7 +615,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 {
                     // Called once for each result item, with its zero-based index, to build that
                     // item's row.
-                    rowCreator = delegate (Int32 rowIdxResultList, EvaluationSystemSearchQueryResultSetModelValueNode item)
+                    rowCreator = new MVCViewGridRowCreator<EvaluationSystemSearchQueryResultSetModelValueNode>(delegate (Int32 rowIdxResultList, EvaluationSystemSearchQueryResultSetModelValueNode item)
                     {
                         // Each row is tied to the cached grid through the field, and positioned by
                         // its index.
@@ -706,13 +706,11 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                         MVCViewLink viewColViewColLinkElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListViewColViewColLinkElement(viewColGridColumn, item, rowIdxResultList);
                         viewColGridColumn.Elements.Add(viewColViewColLinkElement);
                         return gridRow;
-                    };
+                    });
                 }
                 // The delegate is copied to a local before it is handed to the rows creator.
                 MVCViewGridRowCreator<EvaluationSystemSearchQueryResultSetModelValueNode> rowCreatorLocal = rowCreator;
-                // If MatchingResult is not an EvaluationSystemSearchQueryResultSetModel, the
-                // as-cast passes null to the rows creator.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EvaluationSystemSearchQueryResultSetModelValueNode, EvaluationSystemSearchQueryResultSetModel>((Model.MatchingResult as EvaluationSystemSearchQueryResultSetModel), rowCreatorLocal);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EvaluationSystemSearchQueryResultSetModelValueNode, EvaluationSystemSearchQueryResultSetModel>(Model.MatchingResult, rowCreatorLocal);
                 // A node identifier is only attached when the result node exists and is enabled.
                 // The identifier's name is the grid's element Id.
                 if (!(Model.MatchingResult is null) && Model.MatchingResult.IsEnabled)

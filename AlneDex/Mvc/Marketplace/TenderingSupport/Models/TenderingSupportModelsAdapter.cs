@@ -66,6 +66,25 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return model;
         }
 
+        // The criteria of an evaluation system search as the service answered them (a new model when none is given).
+        public static EvaluationSystemSearchQueryParametersModel Transform(EvaluationSystemSearchQueryParametersModel model, EvaluationSystemSearchQueryParametersDataContract dc)
+        {
+            if (model == null)
+                model = new EvaluationSystemSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.TemplateName.Value = dc.TemplateName;
+            model.Description.Value = dc.Description;
+            model.AssociatedMarketCode.Value = dc.AssociatedMarketCode;
+            model.TemplateSharingType.Value = dc.TemplateSharingType;
+            model.State.Value = dc.State;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
         // Adds a model per evaluation system found to the list (a new list when none is given); the
         // list's "more" flag says whether the search has further pages.
         public static NodeBase<EvaluationSystemSearchQueryResultSetModelValueNode> Transform(NodeBase<EvaluationSystemSearchQueryResultSetModelValueNode> list, CustomListDataContract<EvaluationSystemSearchQueryResultSetDataContract> dcs)

@@ -11,5 +11,8 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/References")]
     public interface IReferencesService : IService
     {
+        // Every market.
+        [OperationContract]
+        MarketRefGetAllResponseMessage MarketRefGetAll(MarketRefGetAllRequestMessage request);
     }
 }

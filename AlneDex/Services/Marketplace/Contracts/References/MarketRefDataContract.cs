@@ -8,5 +8,10 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.References")]
     public class MarketRefDataContract
     {
+        [DataMember]
+        public string MarketCode { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

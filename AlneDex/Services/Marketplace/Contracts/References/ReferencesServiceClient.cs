@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         public ReferencesServiceClient()
         {
         }
+
+        public virtual MarketRefGetAllResponseMessage MarketRefGetAll(MarketRefGetAllRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.References.MarketRefGetAll", request);
+                return Channel.Service.MarketRefGetAll(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Marketplace.References.MarketRefGetAll", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.References.MarketRefGetAll", request);
+            }
+        }
     }
 }

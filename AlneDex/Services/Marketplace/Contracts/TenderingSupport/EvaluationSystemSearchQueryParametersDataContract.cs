@@ -48,9 +48,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         // The first and last row of the page asked for (from 1).
         [DataMember]
-        public int? StartIdx { get; set; }
+        public long? StartIdx { get; set; }
 
         [DataMember]
-        public int? EndIdx { get; set; }
+        public long? EndIdx { get; set; }
     }
 }

@@ -62,7 +62,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public IDictionary<string, MVCViewElement> ViewElementInstances => viewElementInstances;
 
         // Screen codes whose sentences the page uses besides its own.
-        public List<string> IncludedScreenCodes { get; } = new List<string>();
+        public ScreenCodeCollection IncludedScreenCodes { get; } = new ScreenCodeCollection();
 
         protected bool IsRequestBeingRedirected { get; set; }
 
@@ -71,7 +71,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected bool AvoidCallingInitTransaction { get; set; }
 
         // The URL of the screen's current state, as the generated GetHyperLink builds it.
-        public string CurrentContextUrl { get; private set; }
+        public UrlValueWrapper CurrentContextUrl { get; private set; }
+
+        // Prefix of the sentence codes of the screen's elements: "<release>.<area>.<controller>".
+        public string ControllerKey => ReleaseName + "." + AreaName + "." + ControllerName;
+
+        // The controller of the screen that shows this one inside it (none for a screen of its own).
+        public MVCControllerBase ParentController { get; set; }
 
         // True for a screen opened from another one to work on its model.
         public virtual bool IsSupportController => false;
@@ -127,9 +133,41 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The translated label of the screen; with no translation, the default text.
         public string GetScreenLabelSentenceValue(string screenCode, string defaultValue) => defaultValue;
 
+        // Rows of a grid page (the setting "DefaultGridPageSize").
+        protected int DEFAULT_GRID_PAGE_SIZE => Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
+
+        // A sentence every screen shares ("Global.Messages..."); with no translation, the default text.
+        public string GetGlobalSentenceValue(string sentenceCode, string defaultValue) => defaultValue;
+
+        // Lets a screen add to or change a tool bar once its items are built.
+        protected virtual void OnPageToolBarInitialize(MVCViewElement toolBar)
+        {
+        }
+
+        // The direction a grid's header asks for next: "DESC" when the search is ordered ascending ("...ASC"), else "ASC".
+        protected string SwapSortOrder<T>(T? order) where T : struct
+        {
+            return order.HasValue && order.Value.ToString().EndsWith("ASC", System.StringComparison.OrdinalIgnoreCase) ? "DESC" : "ASC";
+        }
+
+        // The order a grid's header posts ("ReferenceDesc" ...) as the search's order value; none for an unknown one.
+        protected T? GetSortOrder<T>(string sort) where T : struct
+        {
+            T order;
+            return System.Enum.TryParse(sort, true, out order) ? order : (T?)null;
+        }
+
+        // Whether the date field's value is checked against the working hours: the setting
+        // "ValidateWorkingHours.<field path>" (e.g. "Model_SearchCriteria_CreatedFrom") set to true.
+        protected bool ValidateWorkingHours(MVCViewElement element, string fieldPath)
+        {
+            bool validate;
+            return bool.TryParse(System.Configuration.ConfigurationManager.AppSettings["ValidateWorkingHours." + fieldPath], out validate) && validate;
+        }
+
         protected virtual void UpdateCurrentContextUrl()
         {
-            CurrentContextUrl = GetHyperLink();
+            CurrentContextUrl = new UrlValueWrapper(GetHyperLink());
         }
 
         // True when the action is under no credits rule, or the company holds the credits it costs.
@@ -188,6 +226,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // Lets the configuration of the services' actions adjust an element (hide, disable ...);
         // with no configuration service, the element stays as built.
+        // The code of a service action named by an enumeration value: "<enumeration>.<value>" ("Generated.toggleadvancedsearch").
+        protected string TF(System.Enum action)
+        {
+            return action.GetType().Name + "." + action;
+        }
+
         protected void GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
         {
         }

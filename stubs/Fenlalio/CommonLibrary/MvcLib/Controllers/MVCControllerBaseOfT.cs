@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return HttpContext.Cache[CacheKey(typeof(TModel), modelKey)] as TModel;
         }
 
-        protected virtual bool ModelStorageEnabled => true;
+        public virtual bool ModelStorageEnabled => true;
 
         // The model of a screen opened without an entry action (none for a screen that works on
         // its opener's model).
@@ -65,6 +65,38 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 InitModel();
         }
 
+        // Creates the screen's model, puts the action's arguments into it (processBoundArguments,
+        // then processArguments with its argument), sets its defaults and, when asked, loads it
+        // from the services.
+        protected void InitializeModel(bool callInitModel, Action processBoundArguments, Action<string> processArguments, string argument)
+        {
+            BeforeModelInstanciation();
+            Model = CreateModel();
+            AfterModelInstanciation();
+            InitializeModelAttributes();
+            processBoundArguments?.Invoke();
+            processArguments?.Invoke(argument);
+            SetModelDefaultValues();
+            if (callInitModel)
+                InitModel();
+        }
+
+        // An empty model (emptyModelYn) is loaded from the services; the action's arguments are put into it.
+        protected void InitializeModel(bool emptyModelYn, Action setModelPropertiesAction)
+        {
+            InitializeModel(emptyModelYn, setModelPropertiesAction, null, null);
+        }
+
+        protected void InitializeModel(Action processBoundArguments)
+        {
+            InitializeModel(true, processBoundArguments, null, null);
+        }
+
+        protected void InitializeModel(Action customModelInjector, bool callInitModel = true)
+        {
+            InitializeModel(callInitModel, customModelInjector, null, null);
+        }
+
         private bool modelInitialized;
 
         // Loads the model from the screen's services (InitModelInternal).
@@ -96,7 +128,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             string key = Request.Form[ModelKeyField] ?? Request.QueryString[ModelKeyField];
             if (!string.IsNullOrEmpty(key))
                 Model = HttpContext.Cache[CacheKey(typeof(T), key)] as T;
-            if (Model == null)
+            // A screen that keeps no model between requests builds it in its actions, from their arguments.
+            if (Model == null && ModelStorageEnabled)
             {
                 Model = CreateModel();
                 if (Model != null)

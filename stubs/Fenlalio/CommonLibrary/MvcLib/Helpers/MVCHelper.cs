@@ -20,6 +20,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // Writes the action's URL with the given arguments as a quoted script text. The values are
         // written as they are (not URL-encoded), so a placeholder such as "[0]" can be replaced in
         // the browser.
+        // The action's URL with the arguments in its query string.
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
+        {
+            string url = CreateUrl(modelKey, areaName, controllerName, actionName);
+            if (arguments != null)
+                foreach (var argument in arguments)
+                    url += (url.Contains("?") ? "&" : "?") + HttpUtility.UrlEncode(argument.Name) + "=" + HttpUtility.UrlEncode(Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger.ValueOf(argument.Value));
+            return url;
+        }
+
+        // The arguments of a URL's query string (see UrlArgumentsExtensions).
+        public static List<Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument> GetUrlArguments(string url)
+        {
+            return url.GetUrlArguments();
+        }
+
         public static void WriteUrl(TextWriter writer, string modelKey, string areaName, string controllerName, string actionName, IDictionary<string, object> arguments)
         {
             string url = CreateUrl(modelKey, areaName, controllerName, actionName);

@@ -58,6 +58,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         private string LanguageCode { get; set; }
 
+        // The language of the signed-in user (its code).
+        public string CurrentLanguage => LanguageCode;
+
+        // Whether the user signed in in an administrator mode: the setting "SignedInAdministratorMode" set to true.
+        public bool InAnAdministratorMode
+        {
+            get
+            {
+                bool administrator;
+                return bool.TryParse(ConfigurationManager.AppSettings["SignedInAdministratorMode"], out administrator) && administrator;
+            }
+        }
+
+        // The resources (features) active in the user's session.
+        public SessionResourceProvider SessionResourceProvider { get; } = new SessionResourceProvider();
+
         public string GetUserCode()
         {
             return this.UserCode;

@@ -6,5 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         string Name { get; set; }
 
         INode Owner { get; set; }
+
+        // The text of the field the node is shown in (its messages name it).
+        Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
     }
 }

@@ -9,5 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public string Name { get; set; }
 
         public INode Owner { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
     }
 }

@@ -1,13 +1,45 @@
-// Stand-in for the maker's framework: turns the common pair data contracts of a service response
-// into the pair models of a screen's model.
+// Stand-in for the maker's framework: turns the common pair and folder data contracts of a service
+// response into the models of a screen's model (and a folder back into its data contract).
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
     public static class CommonModelsAdapter
     {
+        // A folder's arguments as sent to be saved (see FolderArgumentModelExtensions).
+        public static FolderArgumentCUDListDataContract TransformToCUDList(FolderArgumentModelValueNodeCollectionValueNode arguments)
+        {
+            return arguments.TransformToCUDList();
+        }
+
+        // The values of a list of the data contract's enumeration become a list of value nodes (a new list when it is null).
+        public static NodeBase<TemplateSharingTypeValueNode> Transform(NodeBase<TemplateSharingTypeValueNode> list, CustomListDataContract<TemplateSharingTypeDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new TemplateSharingTypeValueNode(value));
+        }
+
+        public static NodeBase<BaseStateValueNode> Transform(NodeBase<BaseStateValueNode> list, CustomListDataContract<BaseStateDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new BaseStateValueNode(value));
+        }
+
+        private static NodeBase<TNode> TransformEnums<TNode, TEnum>(NodeBase<TNode> list, CustomListDataContract<TEnum> dcs, System.Func<TEnum, TNode> node) where TNode : INode
+        {
+            if (list == null)
+                list = new NodeBase<TNode>();
+            if (dcs != null && dcs.Count > 0)
+            {
+                list = new NodeBase<TNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (TEnum value in dcs.Items)
+                    list.AddChildNode(node(value));
+            }
+            return list;
+        }
         // A non-empty list replaces the node with a new one holding a pair per item; a null or
         // empty list leaves the node as it is (a new node when it is null).
         public static NodeBase<KeyValuePairModelValueNode> Transform(NodeBase<KeyValuePairModelValueNode> list, CustomListDataContract<KeyValuePairDataContract> dcs)
@@ -46,6 +78,69 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 }
             }
             return list;
+        }
+            // A folder of the response; none leaves the model's folder as it is.
+        public static FolderModel Transform(FolderModel model, FolderDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = new FolderModel();
+            model.FolderCode.Value = dc.FolderCode;
+            model.Name.Value = dc.Name;
+            model.Label.Value = dc.Label;
+            model.ScreenCode.Value = dc.ScreenCode;
+            model.FolderType.Value = dc.FolderType;
+            if (dc.Owner != null)
+            {
+                model.Owner.Value.OwnerType.Value = dc.Owner.OwnerType;
+                model.Owner.Value.OwnerCode.Value = dc.Owner.OwnerCode;
+                model.Owner.Value.CreatedByUserCode.Value = dc.Owner.CreatedByUserCode;
+            }
+            if (dc.Arguments != null)
+                foreach (FolderArgumentDataContract argument in dc.Arguments.Items)
+                {
+                    var argumentModel = new FolderArgumentModel();
+                    argumentModel.Name.Value = argument.Name;
+                    argumentModel.Value.Value = argument.Value;
+                    model.Arguments.AddValueItem(new FolderArgumentModelValueNode(argumentModel));
+                }
+            if (dc.Query != null)
+            {
+                var query = new QueryModel();
+                query.QuerySQL.Value = dc.Query.QuerySQL;
+                if (dc.Query.ResultColumns != null)
+                    foreach (QueryResultColumnDataContract column in dc.Query.ResultColumns)
+                        query.ResultColumns.AddValueItem(new QueryResultColumnModelValueNode(QuerybuilderModelsAdapter.Transform(column)));
+                model.Query.Value = query;
+            }
+            return model;
+        }
+
+        // The folders of the response are added to the node (a new one when it is null).
+        public static NodeBase<FolderModelValueNode> Transform(NodeBase<FolderModelValueNode> list, CustomListDataContract<FolderDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<FolderModelValueNode>();
+            if (dcs != null)
+                foreach (FolderDataContract dc in dcs.Items)
+                    list.AddChildNode(new FolderModelValueNode(Transform(null, dc)));
+            return list;
+        }
+
+        // The folder as the common service stores it.
+        public static FolderDataContract Transform(FolderModel model)
+        {
+            return new FolderDataContract
+            {
+                FolderCode = model.FolderCode.Value,
+                Name = model.Name.Value,
+                Label = model.Label.Value,
+                ScreenCode = model.ScreenCode.Value,
+                FolderType = model.FolderType.Value,
+                Owner = model.Owner.HasValue ? new OwnerDataContract { OwnerType = model.Owner.Value.OwnerType.Value.GetValueOrDefault(), OwnerCode = model.Owner.Value.OwnerCode.Value, CreatedByUserCode = model.Owner.Value.CreatedByUserCode.Value } : null,
+                Arguments = model.Arguments.TransformToCUDList(),
+                Query = model.Query.HasValue ? new QueryDataContract { QuerySQL = model.Query.Value.QuerySQL.Value, ResultColumns = QuerybuilderModelsAdapter.Transform(model.Query.Value.ResultColumns.Value) } : null
+            };
         }
     }
 }

@@ -2,10 +2,20 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
+    using System.Linq;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
     public class FolderModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<FolderModelValueNode, FolderModel>
     {
+        // Removes the node that holds the folder.
+        public void Remove(FolderModel folder)
+        {
+            if (Value == null)
+                return;
+            foreach (FolderModelValueNode node in Value.ChildNodes.ToArray())
+                if (ReferenceEquals(node.Value, folder))
+                    RemoveValueItem(node);
+        }
     }
 }

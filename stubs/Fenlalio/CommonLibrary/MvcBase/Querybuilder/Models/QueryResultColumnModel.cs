@@ -10,6 +10,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
     {
         public QueryResultColumnModel()
         {
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            Label = new StringValueNode();
+            AddChildNode(Label);
         }
+
+        public StringValueNode Name { get; set; }
+
+        public StringValueNode Label { get; set; }
     }
 }

@@ -10,6 +10,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
     {
         public QueryResultRowModel()
         {
+            Values = new StringValueNodeCollection();
+            AddChildNode(Values);
         }
+
+        // The row's values, in the order of the query's columns.
+        public StringValueNodeCollection Values { get; set; }
     }
 }

@@ -7,5 +7,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             : base(rowCount, hasMoreRows, grid)
         {
         }
+
+        // The grid given as an element (the generated code casts it so).
+        public MVCViewGradualBindPaginatorGrid(int rowCount, bool hasMoreRows, MVCViewElement grid)
+            : this(rowCount, hasMoreRows, (MVCViewGrid)grid)
+        {
+        }
     }
 }

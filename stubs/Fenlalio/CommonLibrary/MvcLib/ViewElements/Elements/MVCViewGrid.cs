@@ -31,6 +31,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IMVCViewGridRowsCreator RowCreator { get; set; }
 
+        // The link that switches the paginator's style, rendered after the paginator.
+        public MVCViewElement ChangePagingStyleButton { get; set; }
+
         public void SetCurrentPagingStyle(PaginatorStyleType style)
         {
             foreach (MVCViewPaginatorGrid paginator in Paginators)
@@ -59,6 +62,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                     row?.Render(writer);
             writer.RenderEndTag();
             ActivePaginator?.Render(writer);
+            ChangePagingStyleButton?.Render(writer);
         }
     }
 }

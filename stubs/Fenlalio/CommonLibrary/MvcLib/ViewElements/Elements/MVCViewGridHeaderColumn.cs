@@ -20,11 +20,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Whether the header offers ordering by its column.
         public bool DisplayOrderBy { get; set; }
 
+        // The button that orders the grid by the column, shown after the text when the column orders.
+        public MVCViewButton OrderByButton { get; set; }
+
         protected override string TagName => "th";
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             writer.WriteEncodedText(TextOf(Text) ?? string.Empty);
+            if (DisplayOrderBy && OrderByButton != null)
+                OrderByButton.Render(writer);
         }
     }
 }

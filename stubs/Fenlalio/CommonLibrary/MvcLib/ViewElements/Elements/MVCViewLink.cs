@@ -19,6 +19,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> NavigateUrl { get; set; }
 
+        // The address the link goes to (the name other versions of the generated code give NavigateUrl).
+        public IValueWrapper<string> Href
+        {
+            get { return NavigateUrl; }
+            set { NavigateUrl = value; }
+        }
+
         public IValueWrapper<bool> OpenInNewWindow { get; set; }
 
         protected override string TagName => "a";

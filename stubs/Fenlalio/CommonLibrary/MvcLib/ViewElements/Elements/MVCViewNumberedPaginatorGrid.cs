@@ -8,6 +8,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The grid given as an element (the generated code casts it so).
+        public MVCViewNumberedPaginatorGrid(int rowCount, bool hasMoreRows, MVCViewElement grid)
+            : this(rowCount, hasMoreRows, (MVCViewGrid)grid)
+        {
+        }
+
         // Rows of a page.
         public int PageSize { get; set; }
 

@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public PaginatorStyleType Style { get; set; }
 
+        // Rows of a page.
+        public int PageSize { get; set; }
+
         public MVCViewElementPostBackTrigger PostBackTrigger { get; set; }
 
         public virtual void Render(HtmlTextWriter writer)

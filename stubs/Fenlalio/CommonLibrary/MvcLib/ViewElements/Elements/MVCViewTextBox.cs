@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        // Most characters the field takes (none when null).
+        public int? MaxLength { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -36,6 +39,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text);
             if (!string.IsNullOrEmpty(value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
+            if (MaxLength.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.Value.ToString());
             base.AddAttributesToRender(writer);
         }
     }

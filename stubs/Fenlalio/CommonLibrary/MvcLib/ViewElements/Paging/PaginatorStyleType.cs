@@ -5,6 +5,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
     {
         Normal,
         Pagination,
-        OnlyGoToNextPageActive
+        OnlyGoToNextPageActive,
+        // "< 1 2 3 >" with the rows-per-page choice.
+        Prev_Num_Next_RPP,
+        // "< >" with the rows-per-page choice.
+        Prev_Next_RPP,
+        Compact,
+        // The styles the management screens switch between: the whole grid on one page or a page number per page, and
+        // the full paginator (the first style) or only the state of the paging (the second).
+        SinglePage,
+        SeveralPagesNumber,
+        Full = Normal,
+        StateOnly = Pagination
     }
 }

@@ -6,5 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         public string Name { get; set; }
 
         public object Value { get; set; }
+
+        // The value goes into the URL as it is, not URL-encoded.
+        public bool AvoidEncode { get; set; }
     }
 }

@@ -13,5 +13,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             : base(arguments)
         {
         }
+
+        public MVCViewArgumentCollection(params MVCViewArgument[] arguments)
+            : base(arguments)
+        {
+        }
     }
 }

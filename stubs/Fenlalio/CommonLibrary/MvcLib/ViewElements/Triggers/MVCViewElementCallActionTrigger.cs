@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     using System.Web;
     using System.Web.Mvc;
 
-    public class MVCViewElementCallActionTrigger : MVCViewElementTrigger
+    public class MVCViewElementCallActionTrigger : MVCViewActionBaseTrigger
     {
         public string AreaName { get; set; }
 
@@ -21,8 +21,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         public bool BlockForm { get; set; }
 
         public HttpVerbs Method { get; set; } = HttpVerbs.Post;
-
-        public MVCViewArgumentCollection Arguments { get; set; }
 
         // Id of the page the action opens (for reporting).
         public string PageId { get; set; }

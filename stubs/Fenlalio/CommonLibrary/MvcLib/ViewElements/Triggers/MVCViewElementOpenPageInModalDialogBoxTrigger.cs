@@ -18,9 +18,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public string CallBackUrl { get; set; }
 
+        public int DialogHeight { get; set; }
+
+        public bool ScrollBar { get; set; }
+
+        // The dialog closes on the Escape key.
+        public bool EscClose { get; set; }
+
+        // Arguments the callback action gets when the dialog closes.
+        public MVCViewArgumentCollection CallBackArguments { get; set; }
+
         public override string GetScript(MVCViewElement element)
         {
-            string features = DialogWidth > 0 ? "width=" + DialogWidth + (IframeScrollBar ? ",scrollbars=yes" : string.Empty) : string.Empty;
+            string features = DialogWidth > 0 ? "width=" + DialogWidth + (IframeScrollBar || ScrollBar ? ",scrollbars=yes" : string.Empty) : string.Empty;
+            if (DialogHeight > 0)
+                features += (features.Length > 0 ? "," : string.Empty) + "height=" + DialogHeight;
             return "window.open(" + UrlScript() + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "'); return false;";
         }
     }

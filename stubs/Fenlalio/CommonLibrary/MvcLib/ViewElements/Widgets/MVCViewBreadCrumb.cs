@@ -10,6 +10,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         // The elements of the trail, in order.
         public List<MVCViewElement> _list;
 
+        public MVCViewBreadCrumb()
+        {
+        }
+
+        public MVCViewBreadCrumb(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        // The codes of the screens the trail names, whose sentences the page loads.
+        public List<string> ScreenCodes { get; } = new List<string>();
+
         protected override string TagName => "nav";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

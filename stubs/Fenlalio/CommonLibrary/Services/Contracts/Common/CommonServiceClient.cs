@@ -9,5 +9,41 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         public CommonServiceClient()
         {
         }
+
+        public virtual SaveFolderResponseMessage SaveFolder(SaveFolderRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Common.SaveFolder", request);
+                return Channel.Service.SaveFolder(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Common.SaveFolder", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Common.SaveFolder", request);
+            }
+        }
+
+        public virtual DeleteFolderResponseMessage DeleteFolder(DeleteFolderRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Common.DeleteFolder", request);
+                return Channel.Service.DeleteFolder(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Common.DeleteFolder", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Common.DeleteFolder", request);
+            }
+        }
     }
 }

@@ -19,5 +19,21 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         [DataMember]
         public string SentenceCode { get; set; }
+
+        [DataMember]
+        public string ScreenCode { get; set; }
+
+        [DataMember]
+        public FolderTypeDataContract? FolderType { get; set; }
+
+        [DataMember]
+        public OwnerDataContract Owner { get; set; }
+
+        [DataMember]
+        public FolderArgumentCUDListDataContract Arguments { get; set; }
+
+        // The query of a query builder (Custom) folder.
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryDataContract Query { get; set; }
     }
 }

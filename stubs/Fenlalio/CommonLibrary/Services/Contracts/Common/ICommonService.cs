@@ -6,10 +6,15 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
     /// <summary>
     /// The framework's common service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>).
+    /// every service answers (<see cref="IService"/>); the management screens store and delete their saved folders.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/framework/Common")]
     public interface ICommonService : IService
     {
+        [OperationContract]
+        SaveFolderResponseMessage SaveFolder(SaveFolderRequestMessage request);
+
+        [OperationContract]
+        DeleteFolderResponseMessage DeleteFolder(DeleteFolderRequestMessage request);
     }
 }

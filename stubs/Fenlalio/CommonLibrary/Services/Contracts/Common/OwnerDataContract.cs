@@ -9,5 +9,14 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract]
     public class OwnerDataContract
     {
+        [DataMember]
+        public OwnerTypeDataContract OwnerType { get; set; }
+
+        // The user's code (Me) or the company's code (Company).
+        [DataMember]
+        public string OwnerCode { get; set; }
+
+        [DataMember]
+        public string CreatedByUserCode { get; set; }
     }
 }

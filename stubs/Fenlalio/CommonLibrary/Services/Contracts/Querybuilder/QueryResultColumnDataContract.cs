@@ -8,5 +8,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Querybuilder
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Querybuilder")]
     public class QueryResultColumnDataContract
     {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Label { get; set; }
     }
 }

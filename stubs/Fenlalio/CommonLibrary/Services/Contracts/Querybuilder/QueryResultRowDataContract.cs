@@ -8,5 +8,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Querybuilder
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Querybuilder")]
     public class QueryResultRowDataContract
     {
+        // The row's values, in the order of the query's columns.
+        [DataMember]
+        public System.Collections.Generic.List<string> Values { get; set; }
     }
 }

@@ -22,6 +22,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Title,
         ValidationMessageSentenceType,
         Web,
-        _GetModel
+        _GetModel,
+        // The scopes of the sentences of a site, of validation messages, of the tags (help texts) of the fields and of dialogs.
+        Site,
+        Validation,
+        UITags,
+        PopUp
     }
 }

@@ -1,0 +1,23 @@
+// Stand-in for the maker's framework: an argument (name and value) of the URL a saved folder reopens.
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class FolderArgumentModel : MVCInstanceModelBase
+    {
+        public FolderArgumentModel()
+        {
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            Value = new StringValueNode();
+            AddChildNode(Value);
+        }
+
+        public StringValueNode Name { get; set; }
+
+        public StringValueNode Value { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the maker's framework: the framework's own sentences (CommonLibrarySentences.CommonMessages ...),
+// translated by their screen codes; with no translation, the default text.
+namespace Fenlalio.CommonLibrary.MvcBase.Helpers
+{
+    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.Translator.Services.Contracts.Core;
+
+    public static class CommonLibrarySentences
+    {
+        public static class CommonMessages
+        {
+            // {0}: the fewest characters a quick search takes (CommonSettings.SimpleSearchMinCharacters).
+            public static TranslatorValueWrapper SimpleSearchMinCharacters => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SimpleSearchMinCharacters", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please enter at least {0} characters to search.") };
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the maker's framework: a text made of several texts, joined when it is read.
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    using System;
+    using System.Linq;
+    using Fenlalio.CommonLibrary.Collections;
+
+    [Serializable]
+    public class StringBuilderValueWrapper : IValueWrapper<string>
+    {
+        public CustomList<IValueWrapper<string>> Values { get; set; } = new CustomList<IValueWrapper<string>>();
+
+        public string Value => string.Concat(Values.Where(v => v != null && v.HasValue).Select(v => v.Value));
+
+        public bool HasValue => Values.Any(v => v != null && v.HasValue);
+
+        public override string ToString() => Value;
+    }
+}

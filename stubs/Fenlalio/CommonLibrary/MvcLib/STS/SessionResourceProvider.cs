@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: the resources (features) active in a user's session; each is active when the setting
+// "Resource.<name>" is true.
+namespace Fenlalio.CommonLibrary.MvcLib.STS
+{
+    using System.Configuration;
+
+    public class SessionResourceProvider
+    {
+        // Evaluation systems can be associated with markets.
+        public bool AssociateMarketsToEvaluationSystemsIsActive => IsActive("AssociateMarketsToEvaluationSystems");
+
+        private static bool IsActive(string resource)
+        {
+            bool active;
+            return bool.TryParse(ConfigurationManager.AppSettings["Resource." + resource], out active) && active;
+        }
+    }
+}

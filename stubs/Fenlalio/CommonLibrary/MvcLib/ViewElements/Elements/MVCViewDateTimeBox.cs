@@ -1,0 +1,46 @@
+// Stand-in for the maker's framework: a date field showing its model node's date (yyyy-MM-dd);
+// the value posted under its name goes back into the node.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System;
+    using System.Globalization;
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    public class MVCViewDateTimeBox : MVCViewElement
+    {
+        public const string DateFormat = "yyyy-MM-dd";
+
+        public MVCViewDateTimeBox()
+        {
+        }
+
+        public MVCViewDateTimeBox(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        // The date shown (the node the generated code gives instead of ValueNode).
+        public DateTimeValueNode Value { get; set; }
+
+        public MVCViewLabel AssociatedLabel { get; set; }
+
+        // The date is checked against the working hours in the browser.
+        public IValueWrapper<bool?> ValidateWorkingHours { get; set; }
+
+        protected override string TagName => "input";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            var node = Value ?? ValueNode?.Invoke() as DateTimeValueNode;
+            if (node != null && node.Value.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(DateFormat, CultureInfo.InvariantCulture));
+            if (ValidateWorkingHours != null && ValidateWorkingHours.Value == true)
+                writer.AddAttribute("data-validateworkinghours", "true");
+            base.AddAttributesToRender(writer);
+        }
+    }
+}

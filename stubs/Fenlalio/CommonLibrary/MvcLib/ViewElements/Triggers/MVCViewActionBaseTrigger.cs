@@ -1,0 +1,9 @@
+// Stand-in for the maker's framework: the triggers that call an action with arguments (the base the generated code casts
+// the call-action and post-back triggers to, to set their arguments).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    public abstract class MVCViewActionBaseTrigger : MVCViewElementTrigger
+    {
+        public MVCViewArgumentCollection Arguments { get; set; }
+    }
+}

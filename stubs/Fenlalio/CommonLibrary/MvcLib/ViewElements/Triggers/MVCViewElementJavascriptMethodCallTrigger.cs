@@ -1,0 +1,23 @@
+// Stand-in for the maker's framework: calls a script function of the page with its arguments.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    using System.Linq;
+    using System.Web;
+
+    public class MVCViewElementJavascriptMethodCallTrigger : MVCViewElementTrigger
+    {
+        public string MethodName { get; set; }
+
+        public MVCViewArgumentCollection Arguments { get; set; }
+
+        public override string GetScript(MVCViewElement element)
+        {
+            var arguments = Arguments == null ? Enumerable.Empty<string>() : Arguments.Select(a =>
+            {
+                var scripted = a.Value as IMVCViewArgumentValue;
+                return scripted != null ? scripted.GetArgumentScript() : "'" + HttpUtility.JavaScriptStringEncode(MVCViewElementCallActionTrigger.ValueOf(a.Value)) + "'";
+            });
+            return MethodName + "(" + string.Join(",", arguments) + "); return false;";
+        }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for the maker's framework: goes to an action of a controller (a GET of its URL with the arguments).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+
+    public class MVCViewElementRedirectToActionTrigger : MVCViewElementCallActionTrigger
+    {
+        public MVCViewElementRedirectToActionTrigger()
+        {
+            Method = HttpVerbs.Get;
+        }
+
+        // The controller of the screen that holds the element.
+        public MVCControllerBase Controller { get; set; }
+
+        // The release (application) whose screen the action is in; the web application serves one, so the URL leaves it out.
+        public string ReleaseName { get; set; }
+    }
+}

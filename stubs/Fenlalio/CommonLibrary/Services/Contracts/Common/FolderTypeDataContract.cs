@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: the kind of a folder of a management screen: a search saved by
+// the user (UserCustom) or a query built with the query builder (Custom).
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
+    public enum FolderTypeDataContract
+    {
+        [EnumMember]
+        UserCustom,
+        [EnumMember]
+        Custom,
+        // A saved search: its folder's arguments are the search's criteria.
+        [EnumMember]
+        Search
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the maker's framework: who owns a saved folder: the user alone or the whole company.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
+    public enum OwnerTypeDataContract
+    {
+        [EnumMember]
+        Me,
+        [EnumMember]
+        Company,
+        // The folders of one user (the one that saved them).
+        [EnumMember]
+        User
+    }
+}
