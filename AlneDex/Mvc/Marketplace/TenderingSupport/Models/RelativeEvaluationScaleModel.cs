@@ -3,21 +3,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using System;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class RelativeEvaluationScaleModel : MVCEntityModelBase
+    public class RelativeEvaluationScaleModel : RelativeEvaluationScaleModelGenerated
     {
-        public RelativeEvaluationScaleModel()
-        {
-            Name = new StringValueNode();
-            AddChildNode(Name);
-        }
-
-        public StringValueNode Name { get; set; }
-
         // The scale the tendering support service holds under the id (null when it holds none).
         public static RelativeEvaluationScaleModel GetById(long id)
         {

@@ -22,5 +22,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [OperationContract]
         RelativeEvaluationScaleGetByIdResponseMessage RelativeEvaluationScaleGetById(RelativeEvaluationScaleGetByIdRequestMessage request);
+
+        // The names among those given that another evaluation system of the company already has.
+        [OperationContract]
+        EvaluationSystemInvalidTemplateNamesResponseMessage EvaluationSystemInvalidTemplateNames(EvaluationSystemInvalidTemplateNamesRequestMessage request);
     }
 }

@@ -81,5 +81,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("Marketplace.TenderingSupport.RelativeEvaluationScaleGetById", request);
             }
         }
+
+        public virtual EvaluationSystemInvalidTemplateNamesResponseMessage EvaluationSystemInvalidTemplateNames(EvaluationSystemInvalidTemplateNamesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.EvaluationSystemInvalidTemplateNames", request);
+                return Channel.Service.EvaluationSystemInvalidTemplateNames(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.EvaluationSystemInvalidTemplateNames", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.EvaluationSystemInvalidTemplateNames", request);
+            }
+        }
     }
 }

@@ -60,5 +60,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         }
 
         public virtual object Clone() => MemberwiseClone();
+
+        // Marks the fields of the model that must be filled (IsRequiredAttribute); the base model has none.
+        public virtual void FillRequiredModelAttributes()
+        {
+        }
     }
 }

@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public bool IsEnabled { get; set; }
 
+        // Whether the node's field must be filled (a model marks its required fields in FillRequiredModelAttributes).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool> IsRequiredAttribute { get; set; }
+
         public List<T> ChildNodes => childNodes;
 
         public int ChildNodesCount => childNodes.Count;
@@ -58,6 +61,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             if (childNodes.Remove(node) && node != null)
                 node.ParentNode = null;
+        }
+
+        // A message of the node's own validation (a validator's rule that failed on it).
+        public void AddValidationMessage(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage message)
+        {
+            ValidationMessages.Add(new ValidationMessage
+            {
+                Type = Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.Error,
+                Message = message?.Text,
+                NodeName = NodeId?.Name
+            });
         }
 
         public void AddChildNodes(IEnumerable<T> nodes)

@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: a print template of the documents a screen prints (part 001's evaluation system edit model holds it).
+namespace AlneDex.Mvc.Marketplace.Office.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class PDocPrintTemplateModel : MVCEntityModelBase
+    {
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: a node of the model tree holding a PDocPrintTemplateModel (part 001's evaluation system edit model holds it).
+namespace AlneDex.Mvc.Marketplace.Office.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class PDocPrintTemplateModelValueNode : MVCModelValueNodeBase<PDocPrintTemplateModel>
+    {
+        public PDocPrintTemplateModelValueNode()
+        {
+        }
+
+        public PDocPrintTemplateModelValueNode(PDocPrintTemplateModel value)
+            : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: a criterion of an evaluation system (part 001's evaluation system edit model holds it).
+namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class EvaluationCriteriaModel : MVCEntityModelBase
+    {
+    }
+}

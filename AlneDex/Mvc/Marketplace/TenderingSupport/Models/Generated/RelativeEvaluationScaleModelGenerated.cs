@@ -1,0 +1,34 @@
+// Stand-in for the product's own code: the generated base of RelativeEvaluationScaleModel, an evaluation scale as the screens'
+// model holds it (part 001).
+namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public abstract class RelativeEvaluationScaleModelGenerated : MVCEntityModelBase
+    {
+        protected RelativeEvaluationScaleModelGenerated()
+        {
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            AddChildNode(Label = new MultiLanguageStringValueNode());
+            AddChildNode(DefinitionType = new ScaleDefinitionTypeValueNode());
+            AddChildNode(InputType = new ScaleInputTypeValueNode());
+            AddChildNode(AssignLabelsToScores = new BooleanValueNode());
+        }
+
+        public StringValueNode Name { get; set; }
+
+        // The scale's label in each language.
+        public MultiLanguageStringValueNode Label { get; set; }
+
+        // How the scale is defined (its values or a formula) and what its input is.
+        public ScaleDefinitionTypeValueNode DefinitionType { get; set; }
+
+        public ScaleInputTypeValueNode InputType { get; set; }
+
+        public BooleanValueNode AssignLabelsToScores { get; set; }
+    }
+}
