@@ -37,7 +37,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Models
             AddChildNode(ExtraFolders = new FolderModelValueNodeCollectionValueNode());
             AddChildNode(CustomQueryResult = new QueryResultRowModelValueNodeCollectionValueNode());
             AddChildNode(CustomQueryColumns = new QueryResultColumnModelValueNodeCollectionValueNode());
-            AddChildNode(DisplayViewAsPopup = new BooleanValueNode(false));
         }
 
         public EvaluationSystemManagementInitActionEnum InitAction
@@ -81,9 +80,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Models
         public QueryResultRowModelValueNodeCollectionValueNode CustomQueryResult { get; protected set; }
 
         public QueryResultColumnModelValueNodeCollectionValueNode CustomQueryColumns { get; protected set; }
-
-        // True when the screen is shown as a dialog over another (it is not, unless its opener says so).
-        public BooleanValueNode DisplayViewAsPopup { get; protected set; }
 
         // The address of this screen and of the one that opened it (its back link).
         public StringValueNode CurrentUrl { get; set; } = new StringValueNode();

@@ -37,7 +37,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
                     // Enum names without a translated label are left as they are in the formula
                     // text.
                     if(!string.IsNullOrEmpty(friendlyFT))
-                        _txaFormulaDescription.Value.Value = _txaFormulaDescription.Value.Value.Replace(ft, friendlyFT);
+                        _txaFormulaDescription.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_txaFormulaDescription.Value.Value.Replace(ft, friendlyFT));
 
                 }
             }

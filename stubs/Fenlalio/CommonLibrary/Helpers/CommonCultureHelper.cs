@@ -9,5 +9,17 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             get { return CultureInfo.InvariantCulture; }
         }
+
+        // The languages the texts of the application are kept in: the setting "AllowedLanguageCodes" (comma separated), or
+        // the signed-in user's language alone.
+        public static System.Collections.Generic.IEnumerable<string> AllowedLanguageCodes
+        {
+            get
+            {
+                string codes = System.Configuration.ConfigurationManager.AppSettings["AllowedLanguageCodes"]
+                    ?? System.Configuration.ConfigurationManager.AppSettings["SignedInLanguageCode"];
+                return string.IsNullOrWhiteSpace(codes) ? new string[0] : codes.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+            }
+        }
     }
 }

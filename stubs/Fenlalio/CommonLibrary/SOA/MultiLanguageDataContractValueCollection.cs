@@ -9,5 +9,12 @@ namespace Fenlalio.CommonLibrary.SOA
     [CollectionDataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
     public class MultiLanguageDataContractValueCollection<T> : List<MultiLanguageDataContractValue<T>>
     {
+        // A single value: the value in the language of the request.
+        public static implicit operator MultiLanguageDataContractValueCollection<T>(T value)
+        {
+            var values = new MultiLanguageDataContractValueCollection<T>();
+            values.Add(new MultiLanguageDataContractValue<T> { Language = System.Globalization.CultureInfo.CurrentUICulture.Name, Value = value });
+            return values;
+        }
     }
 }

@@ -28,29 +28,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// </summary>
     public abstract partial class MathFunctionEditControllerGenerated : EvaluationManagementControllerBase<MathFunctionEditModel>
     {
-        /// <summary>
-        /// Each field below is created lazily by its Initialize method, which does nothing once the
-        /// field is non-null, so an element is built once per controller instance and later calls
-        /// return early.
-        /// </summary>
-        protected MVCViewTable _tblContainer;
-        protected MVCViewToolBarWidget<MathFunctionEditControllerGenerated.ToolbarEnum> _tbToolbar;
-        protected MVCViewButton _tbToolbarBtnBack;
-        protected MVCViewTableRow _tblContainerTrRowContent;
-        protected MVCViewTableCell _tblContainerTrRowContentTdCell1;
-        protected MVCViewTable _tblRenderElement;
-        protected MVCViewTableRow _tblRenderElementTrRow1;
-        protected MVCViewTableCell _tblRenderElementTrRow1TdCell1;
-        protected MVCViewLabel _lblSelectFunctionLabel;
-        protected MVCViewTableCell _tblRenderElementTrRow1TdCell2;
-        protected MVCViewLookup _lkpFunctionSelect;
-        protected MVCViewTableCell _tblRenderElementTrRow1TdCell3;
-        protected MVCViewTableRow _tblRenderElementTrRow2;
-        protected MVCViewTableRow _tblRenderElementTrRow3;
-        protected MVCViewTableRow _tblRenderElementTrRow4;
-        protected MVCViewTableRow _tblRenderElementTrSeparator;
-        protected MVCViewTableRow _tblRenderElementTrRow5;
-        protected MVCViewTableRow _tblRenderElementTrRow6;
         
         /// <summary>
         /// Creates the dynamic string resource initialization section for the 'Back' string resource.

@@ -7,48 +7,12 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 	/// Controller for area: Evaluation
 	/// and controller: MathFunctionEdit
 	/// </summary>
-	public abstract partial class MathFunctionEditControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.MathFunctionEditModel>
+	public abstract partial class MathFunctionEditControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.MathFunctionEditModel>
 	{
-		/// <summary>
-		/// Used by the triggers below; AreaName returns the same literal, so both must change
-		/// together.
-		/// </summary>
-		private const string AREA_NAME = "Evaluation";
 		#region Properties
 		#region Element properties
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblRenderElementTrRow1TdCell2;
-    /// <summary>
-    /// Element: lkpFunctionSelect
-    /// </summary>
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpFunctionSelect;
-    /// <summary>
-    /// Sub-element of <see cref="lkpFunctionSelect"/> element: hdnFunctionSelectHidden; <see cref="_lkpFunctionSelect"/>.<see cref="LookupField.HiddenField"/>
-    /// </summary>
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnFunctionSelectHidden;
-    /// <summary>
-    /// Sub-element of <see cref="lkpFunctionSelect"/> element: txtFunctionSelectText; <see cref="_lkpFunctionSelect"/>.<see cref="LookupField.TextField"/>
-    /// </summary>
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtFunctionSelectText;
-    /// <summary>
-    /// Sub-element of <see cref="lkpFunctionSelect"/> element: btnFunctionSelectButton; <see cref="_lkpFunctionSelect"/>.<see cref="LookupField.OpenViewButton"/>
-    /// </summary>
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnFunctionSelectButton;
 		#endregion
 		#region Abstract properties area, controller and view names from generated controller
-		/// <summary>
-		/// gets Area name
-		/// </summary>
-		public override string AreaName
-		{
-			get { return "Evaluation"; }
-		}
-		/// <summary>
-		/// gets Controller name
-		/// </summary>
-		public override string ControllerName
-		{
-			get { return "MathFunctionEdit"; }
-		}
 		#endregion
 		#endregion
 		#region Initializers
@@ -133,7 +97,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				// Builds one single-column autocomplete row per found function. The "HiddenValue"
 				// and "TextValue" data keys carry the id and label that a chosen row supplies to
 				// the hidden field and the text box.
-				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode> rowCreator = delegate(int rowIdxAutocompleteFunctionSelect, AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode item)
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode> rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode>(delegate(int rowIdxAutocompleteFunctionSelect, AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode item)
 				{
 					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteRow row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteRow(_lkpFunctionSelect.AutoComplete, rowIdxAutocompleteFunctionSelect, null);
 					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteColumn column = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteColumn(row, null);
@@ -143,7 +107,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan itemElement = InitializeFunctionSelectAutocompleteFunctionSelectitemElement(row, item, rowIdxAutocompleteFunctionSelect);
 					column.Elements.Add(itemElement);
 					return row;
-				};
+				});
 				// Rows come from Model.FoundFunctions when the element is built, so results that
 				// GetFunctions loads show up only after the controller renders them again.
 				_lkpFunctionSelect.AutoComplete.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteValueNodeRowsCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode, AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModel>(Model.FoundFunctions, rowCreator);

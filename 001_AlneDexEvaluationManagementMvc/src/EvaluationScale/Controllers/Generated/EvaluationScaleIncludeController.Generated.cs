@@ -27,18 +27,18 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Workflows;
-	using Vortal.ReferenceData.Mvc.Attributes.Workflows;
-	using Vortal.ReferenceData.Mvc.Behaviours;
-	using Vortal.ReferenceData.Mvc.Behaviours.Forms;
-	using Vortal.ReferenceData.Mvc.Behaviours.Forms.Content;
-	using Vortal.ReferenceData.Mvc.Behaviours.Forms.Tables;
-	using Vortal.ReferenceData.Mvc.Services;
+	using Fenlalio.ReferenceData.Mvc.Attributes.Workflows;
+	using Fenlalio.ReferenceData.Mvc.Behaviours;
+	using Fenlalio.ReferenceData.Mvc.Behaviours.Forms;
+	using Fenlalio.ReferenceData.Mvc.Behaviours.Forms.Content;
+	using Fenlalio.ReferenceData.Mvc.Behaviours.Forms.Tables;
+	using Fenlalio.ReferenceData.Mvc.Services;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.Services.Versioning;
 	using Fenlalio.CommonLibrary.MvcLib.Bundling;
-	using Vortal.Translator.Mvc.Extensions;
+	using Fenlalio.Translator.Mvc.Extensions;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Contracts.Attributes;
 	using AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models;
@@ -59,89 +59,22 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 	/// Builds the input type row of the scale details table and wires its change to the
 	/// InputTypeChanged action.
 	/// </summary>
-	public abstract class EvaluationScaleIncludeControllerGenerated : EvaluationManagementControllerBase<EvaluationScaleIncludeModel>
+	public abstract partial class EvaluationScaleIncludeControllerGenerated : EvaluationManagementControllerBase<EvaluationScaleIncludeModel>
 	{
-		/// <summary>
-		/// Used as the area of the change trigger, and must equal AreaName so the call reaches this
-		/// controller.
-		/// </summary>
-		private const String AREA_NAME =  "EvaluationScale";
 
-		/// <summary>
-		/// Gets the name of the area.
-		/// </summary>
-		/// <value>
-		/// The name of the area.
-		/// </value>
-		public override string AreaName { get { return "EvaluationScale"; } }
 
-		/// <summary>
-		/// Gets the name of the controller.
-		/// </summary>
-		/// <value>
-		/// The name of the controller.
-		/// </value>
-		public override string ControllerName { get { return "EvaluationScaleInclude"; } }
 
-		/// <summary>
-		/// The  tbl scale details.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblScaleDetails;
 
-		/// <summary>
-		/// The txt row definition type scale name gen.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtRowDefinitionTypeScaleNameGen;
 
-		/// <summary>
-		/// The txt row definition type scale label.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtRowDefinitionTypeScaleLabel;
 
-		/// <summary>
-		/// The tbl scale details tr row description.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblScaleDetailsTrRowDescription;
 
-		/// <summary>
-		/// The txa row definition type description gen.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaRowDefinitionTypeDescriptionGen;
 
-		/// <summary>
-		/// The tbl scale details tr row description td cell3.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblScaleDetailsTrRowDescriptionTdCell3;
 
-		/// <summary>
-		/// The tbl scale details tr row input type.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblScaleDetailsTrRowInputType;
 
-		/// <summary>
-		/// The tbl scale details tr row input type td cell1.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblScaleDetailsTrRowInputTypeTdCell1;
 
-		/// <summary>
-		/// The lbl scale input type gen.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblScaleInputTypeGen;
 
-		/// <summary>
-		/// The tbl scale details tr row input type td cell2.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblScaleDetailsTrRowInputTypeTdCell2;
 
-		/// <summary>
-		/// The sel input type.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selInputType;
 
-		/// <summary>
-		/// The tbl scale details tr row input type td cell3.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblScaleDetailsTrRowInputTypeTdCell3;
 
 		/// <summary>
 		/// Initializes the scale details row description cell3 element.

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 {
-    public abstract partial class EvaluationScaleIncludeControllerGenerated : EvaluationManagement.Mvc.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models.EvaluationScaleIncludeModel>
+    public abstract partial class EvaluationScaleIncludeControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models.EvaluationScaleIncludeModel>
     {
 
         #region Sections 

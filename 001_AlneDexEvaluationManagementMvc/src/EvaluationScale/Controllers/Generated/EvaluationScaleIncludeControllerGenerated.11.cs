@@ -17,14 +17,6 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
     /// </summary>
     public abstract partial class EvaluationScaleIncludeControllerGenerated : EvaluationManagementControllerBase<EvaluationScaleIncludeModel>
     {
-        protected MVCViewTableRow _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottom;
-        protected MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdLeftBoundary;
-        protected MVCViewSpan _spnInputLeftBoundaryinclusiveGen;
-        protected MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdRightBoundary;
-        protected MVCViewSpan _spnInputRightBoundaryexclusiveGen;
-        protected MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdMatchingScore;
-        protected MVCViewSpan _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdMatchingScoreSpnMatchingScore;
-        protected MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdAssignLabels;
 
         /// <summary>
         /// Initialize '_spnInputLeftBoundaryinclusiveGen' element.

@@ -82,7 +82,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                     // The lambda is read only when the group asks for its value, so it always sees
                     // the current model. The casts assume item.Value and LeftBoundary are set by
                     // then.
-                    return ((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary)).Value.DefinitionType;
+                    return ((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary.Value)).DefinitionType;
                 }
                 ),
                 ParentElement = parent,
@@ -116,7 +116,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                         // value. Whatever reads the post must parse a number, not the name.
                         Text = new StringValueWrapper((itemLeftBoundary.Value.ToString())),
                         Value = new StringValueWrapper(((int)itemLeftBoundary.Value).ToString()),
-                        Checked = (((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary)).Value.DefinitionType.HasValue && ((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary)).Value.DefinitionType.Value.Equals(itemLeftBoundary.Value)),
+                        Checked = (((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary.Value)).DefinitionType.HasValue && ((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary.Value)).DefinitionType.Value.Equals(itemLeftBoundary.Value)),
                     };
                 }
                 )
@@ -126,14 +126,14 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 			// NodeId is assigned only when the whole chain exists: the interval has a value, its
 			// left boundary has a value, the DefinitionType node is not null, and that node is
 			// enabled. If any link is missing, the node is left without an identifier.
-			if (item.HasValue && ((EvaluationScaleIntervalModelGenerated)(item.Value)).LeftBoundary.HasValue && !(object.ReferenceEquals(((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)(item.Value)).LeftBoundary)).Value.DefinitionType, null)) && ((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)(item.Value)).LeftBoundary)).Value.DefinitionType.IsEnabled)
+			if (item.HasValue && ((EvaluationScaleIntervalModelGenerated)(item.Value)).LeftBoundary.HasValue && !(object.ReferenceEquals(((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)(item.Value)).LeftBoundary.Value)).DefinitionType, null)) && ((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)(item.Value)).LeftBoundary.Value)).DefinitionType.IsEnabled)
 			{
-				var nodeId = new MVCViewElementNodeIdentifier(((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)(item.Value)).LeftBoundary)).Value.DefinitionType);
+				var nodeId = new MVCViewElementNodeIdentifier(((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)(item.Value)).LeftBoundary.Value)).DefinitionType);
 								// This name must stay character-for-character equal to the radio
 								// group's Name. Otherwise the node and the posted field of this
 								// interval's group no longer share one name.
 								nodeId.Name = string.Format("tblIntervals_trRow1_tdCell1_tblIntervals_rptIntervals_rpteIntervals_trRow1_{0}_tdLeftBoundary_tblBoundaryLeft_trRow1_tdCell2_rdbgLeftBoundary", rowIdxIntervals);
-				((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)(item.Value)).LeftBoundary)).Value.DefinitionType.NodeId = nodeId;
+				((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)(item.Value)).LeftBoundary.Value)).DefinitionType.NodeId = nodeId;
 			}
 	// The key used here names the same action as the click trigger above. If the action is
 	// renamed, both places have to be changed together.
@@ -166,7 +166,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                     // definition type and that type is Closed or Open. Any other type, or no type
                     // at all, hides it. HasValue is checked first so that .Value is never read on
                     // an empty nullable.
-                    return ((((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary)).Value.DefinitionType).HasValue && (((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary)).Value.DefinitionType.Value.Equals(BoundaryDefinitionTypeDataContract.Closed) || ((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary)).Value.DefinitionType.Value.Equals(BoundaryDefinitionTypeDataContract.Open)));
+                    return ((((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary.Value)).DefinitionType).HasValue && (((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary.Value)).DefinitionType.Value.Equals(BoundaryDefinitionTypeDataContract.Closed) || ((EvaluationScaleIntervalBoundaryModelGenerated)(((EvaluationScaleIntervalModelGenerated)item.Value).LeftBoundary.Value)).DefinitionType.Value.Equals(BoundaryDefinitionTypeDataContract.Open)));
                 }
                 ),
                 ParentElement = parent,

@@ -20,7 +20,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 	using AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models;
  
 	
-	public abstract partial class EvaluationScaleIncludeControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.EvaluationManagementControllerBase<EvaluationScaleIncludeModel>
+	public abstract partial class EvaluationScaleIncludeControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementControllerBase<EvaluationScaleIncludeModel>
 	{
 		#region View Composers
 			/// <summary>
@@ -188,7 +188,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 					MVCViewDiv divButtons = new MVCViewDiv();
 					divButtons.Controller = this;
 					divButtons.Id = "tblIntervals_trRow2_tdCell1_divButtons";
-					divButtons.CssClass = "VortalButtonLine";
+					divButtons.CssClass = "FenlalioButtonLine";
 					divButtons.ParentElement = _tblIntervalsTrRow2TdCell1;
 					this._tblIntervalsTrRow2TdCell1DivButtons = divButtons;
 					

@@ -23,46 +23,12 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
     /// <summary>
     /// The <c>EvaluationScaleIncludeControllerGenerated</c> class is a base class for the controller of the <c>EvaluationScaleInclude</c> screen.
     /// </summary>
-    public abstract class EvaluationScaleIncludeControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementControllerBase<EvaluationScaleIncludeModel>
+    public abstract partial class EvaluationScaleIncludeControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementControllerBase<EvaluationScaleIncludeModel>
     {
         #region Backing Fields for Pluggable Action Arguments
-        /// <summary>
-        /// The perspective stays null unless a derived class sets it; Index falls back to Default
-        /// when it is null.
-        /// </summary>
-        private EvaluationScaleIncludePerspectiveEnum? _currentPerspective;
-        /// <summary>
-        /// These two elements are the only ones MultiLanguageChange renders, and they must be
-        /// initialized before they are rendered.
-        /// </summary>
-        protected MVCViewTextBox _txtRowDefinitionTypeScaleLabel;
-        protected MVCViewTextArea _txaRowDefinitionTypeDescriptionGen;
-        /// <summary>
-        /// The fields below hold the arguments of each action for its Process hook; they are set on
-        /// every call before the hook runs.
-        /// </summary>
-        private bool? _assignLabelsToScoresChangedAssignLabelsToScores;
-        private ScaleInputTypeDataContract? _inputTypeChangedInputType;
-        private string _inputTypeChangedScaleDescription;
-        private string _inputTypeChangedScaleLabel;
-        private string _inputTypeChangedScaleName;
-        private ScaleDefinitionTypeDataContract? _scaleDefinitionTypeChangedScaleDefinitionType;
-        private string _scaleDefinitionTypeChangedScaleDescription;
-        private string _scaleDefinitionTypeChangedScaleLabel;
-        private string _scaleDefinitionTypeChangedScaleName;
-        private string _onEvaluationSystemSelectedPopupModelKey;
-        private string _getEvaluationSystemsInputText;
         #endregion Backing Fields for Pluggable Action Arguments
 
-        /// <summary>
-        /// The <c>ViewName</c> property.
-        /// </summary>
-        public override string ViewName { get { return "EvaluationScaleInclude"; } }
 
-        /// <summary>
-        /// The <c>ScreenCode</c> property.
-        /// </summary>
-        public override string ScreenCode { get { return "25000012"; } }
 
         #region Action 'AddInterval'
 

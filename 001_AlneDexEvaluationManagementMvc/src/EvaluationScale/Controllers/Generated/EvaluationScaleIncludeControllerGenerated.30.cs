@@ -13,19 +13,12 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 {
     public abstract partial class EvaluationScaleIncludeControllerGenerated : EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models.EvaluationScaleIncludeModel>
     {
-        protected MVCViewTextBox _txtRowDefinitionTypeScaleNameGen;
         
-        protected MVCViewTextBox _txtRowDefinitionTypeScaleLabel;
         
-        protected MVCViewTextArea _txaRowDefinitionTypeDescriptionGen;
         
-        protected MVCViewSelect _selInputType;
         
-        protected MVCViewSelect _selScaleDefinitionType;
         
-        protected MVCViewRadioButtonGroup _rdbgAssignLabelsToScores;
         
-        protected MVCViewInclude<AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.MathFunctionEditController, AlneDex.EvaluationManagement.Mvc.Evaluation.Models.MathFunctionEditModel, AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models.EvaluationScaleIncludeModel> _fdsFormulaRegionIncFormulaEdition;
         
         protected virtual void FillInitModelRequestMessage(InitEvaluationScaleIncludeModelRequestMessage req)
         {

@@ -3,9 +3,20 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class MathFunctionModel : MVCEntityModelBase
     {
+        public MathFunctionModel()
+        {
+            AddChildNode(Label = new MultiLanguageStringValueNode());
+            AddChildNode(FriendlyFormula = new StringValueNode());
+        }
+
+        // The function's name and its formula as the user reads it.
+        public MultiLanguageStringValueNode Label { get; set; }
+
+        public StringValueNode FriendlyFormula { get; set; }
     }
 }

@@ -108,5 +108,77 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             }
             return list;
         }
+
+        // The models of the service's evaluation system, math function and variable (a new model when none is given); their data
+        // contracts carry no member the models read, so the model comes back as it was.
+        public static EvaluationSystemModel Transform(EvaluationSystemModel model, EvaluationSystemDataContract dc)
+        {
+            return model ?? new EvaluationSystemModel();
+        }
+
+        public static MathFunctionModel Transform(MathFunctionModel model, MathFunctionDataContract dc)
+        {
+            return model ?? new MathFunctionModel();
+        }
+
+        public static MathFunctionVariableModel Transform(MathFunctionVariableModel model, MathFunctionVariableDataContract dc)
+        {
+            return model ?? new MathFunctionVariableModel();
+        }
+
+        // A model per variable or function found (a new list when none is given).
+        public static NodeBase<MathFunctionVariableModelValueNode> Transform(NodeBase<MathFunctionVariableModelValueNode> list, CustomListDataContract<MathFunctionVariableDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new MathFunctionVariableModelValueNode(Transform((MathFunctionVariableModel)null, dc)));
+        }
+
+        public static NodeBase<MathFunctionSearchQueryResultSetModelValueNode> Transform(NodeBase<MathFunctionSearchQueryResultSetModelValueNode> list, CustomListDataContract<MathFunctionSearchQueryResultSetDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new MathFunctionSearchQueryResultSetModelValueNode(new MathFunctionSearchQueryResultSetModel()));
+        }
+
+        // The choices of the scale's lists (a value node per value of the enumeration the service gives).
+        public static NodeBase<ScaleInputTypeValueNode> Transform(NodeBase<ScaleInputTypeValueNode> list, CustomListDataContract<ScaleInputTypeDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new ScaleInputTypeValueNode(dc));
+        }
+
+        public static NodeBase<ScaleDefinitionTypeValueNode> Transform(NodeBase<ScaleDefinitionTypeValueNode> list, CustomListDataContract<ScaleDefinitionTypeDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new ScaleDefinitionTypeValueNode(dc));
+        }
+
+        public static NodeBase<BoundaryDefinitionTypeValueNode> Transform(NodeBase<BoundaryDefinitionTypeValueNode> list, CustomListDataContract<BoundaryDefinitionTypeDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new BoundaryDefinitionTypeValueNode(dc));
+        }
+
+        public static NodeBase<ScoreDefinitionTypeValueNode> Transform(NodeBase<ScoreDefinitionTypeValueNode> list, CustomListDataContract<ScoreDefinitionTypeDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new ScoreDefinitionTypeValueNode(dc));
+        }
+
+        public static NodeBase<VariableDataTypeValueNode> Transform(NodeBase<VariableDataTypeValueNode> list, CustomListDataContract<VariableDataTypeDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new VariableDataTypeValueNode(dc));
+        }
+
+        public static NodeBase<ValueAssignmentTypeValueNode> Transform(NodeBase<ValueAssignmentTypeValueNode> list, CustomListDataContract<ValueAssignmentTypeDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new ValueAssignmentTypeValueNode(dc));
+        }
+
+        // A node per item of the list (a new list when none is given); the list's "more" flag says whether the service has more.
+        private static NodeBase<TNode> TransformModels<TNode, TDc>(NodeBase<TNode> list, CustomListDataContract<TDc> dcs, System.Func<TDc, TNode> node) where TNode : INode
+        {
+            if (list == null)
+                list = new NodeBase<TNode>();
+            if (dcs == null)
+                return list;
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (TDc dc in dcs)
+                list.AddChildNode(node(dc));
+            return list;
+        }
     }
 }

@@ -23,6 +23,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [OperationContract]
         RelativeEvaluationScaleGetByIdResponseMessage RelativeEvaluationScaleGetById(RelativeEvaluationScaleGetByIdRequestMessage request);
 
+        // The math functions whose name holds the words given.
+        [OperationContract]
+        MathFunctionSearchResponseMessage MathFunctionSearch(MathFunctionSearchRequestMessage request);
+
         // The names among those given that another evaluation system of the company already has.
         [OperationContract]
         EvaluationSystemInvalidTemplateNamesResponseMessage EvaluationSystemInvalidTemplateNames(EvaluationSystemInvalidTemplateNamesRequestMessage request);

@@ -8,5 +8,22 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.TenderingSupport")]
     public class MathFunctionSearchQueryParametersDataContract
     {
+        // The words the function's name holds.
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        // Only the functions that read an input (or only those that do not).
+        [DataMember]
+        public bool? RequiresInput { get; set; }
+
+        [DataMember]
+        public bool? IsTemplate { get; set; }
+
+        // The first and last row of the page asked for (from 1).
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
     }
 }

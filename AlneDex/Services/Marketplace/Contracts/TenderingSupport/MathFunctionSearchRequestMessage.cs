@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class MathFunctionSearchRequestMessage : RequestMessageDataContract
     {
+        protected MathFunctionSearchRequestMessage()
+        {
+        }
+
+        public MathFunctionSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public MathFunctionSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class MathFunctionSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<MathFunctionSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

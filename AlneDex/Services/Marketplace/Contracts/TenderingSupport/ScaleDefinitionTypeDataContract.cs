@@ -6,5 +6,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.TenderingSupport")]
     public enum ScaleDefinitionTypeDataContract
     {
+        [EnumMember] Formula,
+        [EnumMember] Qualitative,
+        [EnumMember] Variable,
     }
 }

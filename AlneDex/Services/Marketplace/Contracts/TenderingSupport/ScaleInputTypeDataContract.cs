@@ -6,5 +6,18 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.TenderingSupport")]
     public enum ScaleInputTypeDataContract
     {
+        [EnumMember] CURRENCY,
+        [EnumMember] DateTime,
+        [EnumMember] Discrete,
+        [EnumMember] Free,
+        [EnumMember] Numeric,
+        [EnumMember] NumericConstant,
+        [EnumMember] Percent,
+        [EnumMember] Percent100,
+        [EnumMember] Price,
+        [EnumMember] RelativeComplex,
+        [EnumMember] Table,
+        [EnumMember] Text,
+        [EnumMember] VariableOption,
     }
 }

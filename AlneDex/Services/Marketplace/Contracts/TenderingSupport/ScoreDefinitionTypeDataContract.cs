@@ -40,6 +40,6 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember]
         ValueInList,
         [EnumMember]
-        ValueInterval
+        ValueInterval,
     }
 }

@@ -99,5 +99,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("Marketplace.TenderingSupport.EvaluationSystemInvalidTemplateNames", request);
             }
         }
+
+        public virtual MathFunctionSearchResponseMessage MathFunctionSearch(MathFunctionSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.MathFunctionSearch", request);
+                return Channel.Service.MathFunctionSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.MathFunctionSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.MathFunctionSearch", request);
+            }
+        }
     }
 }

@@ -54,7 +54,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The key under which the screen's model is kept between requests.
         public virtual string CurrentModelKey => null;
 
-        public IValueWrapper<string> ModelKey => new StringValueWrapper(CurrentModelKey);
+        // The key of the screen's model; setting it takes the model kept under that key (an include's model restored).
+        public IValueWrapper<string> ModelKey
+        {
+            get { return new StringValueWrapper(CurrentModelKey); }
+            set { LoadModel(value != null && value.HasValue ? value.Value : null); }
+        }
+
+        protected virtual void LoadModel(string modelKey)
+        {
+        }
+
+        // True for the controller of an include (its screen is shown inside another's page).
+        public bool IsIncludedController { get; set; }
 
         // The model kept under the given key for this screen.
         public virtual TModel GetModelInstance<TModel>(string modelKey) where TModel : class => null;
@@ -66,9 +78,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected bool IsRequestBeingRedirected { get; set; }
 
-        protected bool AvoidInitializingElements { get; set; }
+        public bool AvoidInitializingElements { get; set; }
 
-        protected bool AvoidCallingInitTransaction { get; set; }
+        public bool AvoidCallingInitTransaction { get; set; }
 
         // The URL of the screen's current state, as the generated GetHyperLink builds it.
         public UrlValueWrapper CurrentContextUrl { get; private set; }
@@ -114,7 +126,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
-        protected virtual void OnAfterInitializeElements()
+        // After the posted values went into the model.
+        public virtual void OnAfterModelBinds()
+        {
+        }
+
+        public virtual void OnAfterInitializeElements()
         {
         }
 
@@ -278,6 +295,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected ActionResult CloseModalAndCallOpenerCallBackAction()
         {
             return Content("<script>if(window.opener&&window.opener.location){window.opener.location.reload();}window.close();</script>", "text/html");
+        }
+
+        // A support dialog closes and its opener (working on the same model) calls the given action.
+        protected ActionResult CloseAndCallOpenerAction(string areaName, string controllerName, string actionName)
+        {
+            return CloseModalAndCallOpenerAction(areaName, controllerName, actionName);
+        }
+
+        // Goes on to the action of the screen that opened this one, with that screen's model (its key).
+        protected ActionResult CallAction(string areaName, string controllerName, string actionName, string parentModelKey)
+        {
+            return Redirect(Helpers.MVCHelper.CreateUrl(parentModelKey, areaName, controllerName, actionName));
         }
 
         // A modal screen closes and its opener calls the given action of its own screen.

@@ -121,6 +121,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected void UpdateValueNodes(FormCollection formData)
         {
             ValueNodeBinder.Bind(Model, formData);
+            OnAfterModelBinds();
         }
 
         protected override void OnActionExecuting(ActionExecutingContext filterContext)
@@ -146,6 +147,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             base.OnActionExecuted(filterContext);
             if (Model != null && ModelStorageEnabled)
                 HttpContext.Cache.Insert(CacheKey(typeof(T), Model.ModelKey.Value), Model, null, Cache.NoAbsoluteExpiration, ModelLifetime);
+        }
+
+        protected override void LoadModel(string modelKey)
+        {
+            Model = string.IsNullOrEmpty(modelKey) ? null : HttpContext.Cache[CacheKey(typeof(T), modelKey)] as T;
+        }
+
+        // Forgets the model kept under the key (of any screen: an include's model its parent no longer shows).
+        protected void RemoveModel(string modelKey)
+        {
+            string suffix = ":" + modelKey;
+            var keys = new System.Collections.Generic.List<string>();
+            foreach (System.Collections.DictionaryEntry entry in HttpContext.Cache)
+                if (((string)entry.Key).StartsWith("model:", StringComparison.Ordinal) && ((string)entry.Key).EndsWith(suffix, StringComparison.Ordinal))
+                    keys.Add((string)entry.Key);
+            foreach (string key in keys)
+                HttpContext.Cache.Remove(key);
         }
 
         // Models are kept by their type and key: a support screen (a dialog working on its opener's

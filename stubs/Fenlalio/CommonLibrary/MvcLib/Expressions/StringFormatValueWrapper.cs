@@ -9,6 +9,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class StringFormatValueWrapper : IValueWrapper<string>
     {
+        public StringFormatValueWrapper()
+        {
+        }
+
+        public StringFormatValueWrapper(string formatString)
+        {
+            FormatString = new StringValueWrapper(formatString);
+        }
+
         public IValueWrapper<string> FormatString { get; set; }
 
         public CustomList<IValueWrapper<string>> Values { get; set; }

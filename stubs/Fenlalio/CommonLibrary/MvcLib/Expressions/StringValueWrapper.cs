@@ -20,5 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public bool HasValue => Value != null;
 
         public override string ToString() => Value;
+
+        public static implicit operator StringValueWrapper(string value) => new StringValueWrapper(value);
     }
 }

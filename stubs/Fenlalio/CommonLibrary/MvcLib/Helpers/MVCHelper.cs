@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
     {
         // "/Area/Controller/Action?__ModelKey=key" (the action finds the screen's model by its key);
         // as a quoted script text when asScriptText.
-        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool asScriptText = false)
+        public static string CreateUrl(this string modelKey, string areaName, string controllerName, string actionName, bool asScriptText = false)
         {
             string url = "/" + areaName + "/" + controllerName + "/" + actionName;
             if (!string.IsNullOrEmpty(modelKey))

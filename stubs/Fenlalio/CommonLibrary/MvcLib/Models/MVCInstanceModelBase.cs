@@ -59,9 +59,49 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             return IsValid;
         }
 
+        public override bool Validate(string stepName)
+        {
+            modelValidationMessages.Clear();
+            IsValid = base.Validate(stepName);
+            return IsValid;
+        }
+
         public virtual object Clone() => MemberwiseClone();
 
         // Marks the fields of the model that must be filled (IsRequiredAttribute); the base model has none.
+        // True when the screen is shown as a dialog over another (it is not, unless its opener says so).
+        public BooleanValueNode DisplayViewAsPopup { get; set; } = new BooleanValueNode(false);
+
+        // The models of the includes the screen shows, kept with it.
+        public List<MVCInstanceModelBase> ChildModels { get; } = new List<MVCInstanceModelBase>();
+
+        public void AddChildModel(MVCInstanceModelBase model)
+        {
+            if (model != null && !ChildModels.Contains(model))
+                ChildModels.Add(model);
+        }
+
+        // The fields in several languages (of this model and of the models of its includes) show and edit the language given.
+        public void UpdateMultiLanguageDesiredCulture(string languageCode)
+        {
+            var seen = new HashSet<INode>();
+            var pending = new Stack<INode>();
+            pending.Push(this);
+            foreach (MVCInstanceModelBase child in ChildModels)
+                pending.Push(child);
+            while (pending.Count > 0)
+            {
+                INode node = pending.Pop();
+                if (node == null || !seen.Add(node))
+                    continue;
+                var text = node as MultiLanguageStringValueNode;
+                if (text != null)
+                    text.DesiredLanguage = languageCode;
+                foreach (INode child in node.Children)
+                    pending.Push(child);
+            }
+        }
+
         public virtual void FillRequiredModelAttributes()
         {
         }

@@ -20,6 +20,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // Runs the validators of this node and of the nodes below it.
         bool Validate();
 
+        // Validates the nodes of one step of a screen in steps (every node when stepName is null).
+        bool Validate(string stepName);
+
         // Messages the validators attached to this node.
         List<ValidationMessage> ValidationMessages { get; }
     }

@@ -11,5 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             Owner = node;
         }
+
+        // The code of the sentence of the field's label.
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> SentenceCode { get; set; }
     }
 }

@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public bool IsEnabled { get; set; }
 
+        // Whether the node is offered (an option of a list the screen shows, ...).
+        public bool IsVisible { get; set; } = true;
+
         // Whether the node's field must be filled (a model marks its required fields in FillRequiredModelAttributes).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool> IsRequiredAttribute { get; set; }
 
@@ -99,6 +102,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         }
 
         // Runs the validators of this node and of every node below it; true when all pass.
+        public virtual bool Validate(string stepName)
+        {
+            return NodeValidation.Validate(this, stepName);
+        }
+
         public virtual bool Validate()
         {
             return NodeValidation.Validate(this);

@@ -7,19 +7,28 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     {
         public static bool Validate(INode root)
         {
-            return Validate(root, new HashSet<INode>());
+            return Validate(root, null, new HashSet<INode>());
+        }
+
+        // Only the validators of the nodes of the step given run (a node of no step belongs to every step); all of them
+        // when stepName is null.
+        public static bool Validate(INode root, string stepName)
+        {
+            return Validate(root, stepName, new HashSet<INode>());
         }
 
         // Clears the messages of the tree and validates it again, children first.
-        private static bool Validate(INode node, HashSet<INode> seen)
+        private static bool Validate(INode node, string stepName, HashSet<INode> seen)
         {
             if (node == null || !seen.Add(node))
                 return true;
             node.ValidationMessages.Clear();
             bool valid = true;
             foreach (INode child in node.Children)
-                valid &= Validate(child, seen);
-            if (node.Validator != null && node.IsEnabled)
+                valid &= Validate(child, stepName, seen);
+            string nodeStep = node.GetType().GetProperty("StepName")?.GetValue(node) as string;
+            bool inStep = stepName == null || string.IsNullOrEmpty(nodeStep) || nodeStep == stepName;
+            if (node.Validator != null && node.IsEnabled && inStep)
                 valid &= node.Validator.Validate(node);
             return valid;
         }

@@ -59,6 +59,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             }
         }
 
+        // Sets the value a model above gives the node (an include's model takes its parent's values so); the value becomes the
+        // one the node was loaded with unless markDirty, so the copy alone does not make the model dirty.
+        public void SetAttributeValue(T value, bool fromParentModel = true, bool markDirty = false)
+        {
+            Value = value;
+            if (!markDirty)
+                OriginalValue = value;
+        }
+
         protected virtual void OnValueChanged()
         {
         }

@@ -5,6 +5,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
     public class MVCViewLiteralElement : MVCViewElement
     {
+        public MVCViewLiteralElement()
+        {
+        }
+
+        public MVCViewLiteralElement(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
         public string Content { get; set; }
 
         protected override string TagName => null;

@@ -15,6 +15,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(TemplateName = new MultiLanguageStringValueNode());
             AddChildNode(TemplateSharingType = new TemplateSharingTypeValueNode());
             AddChildNode(ActivationState = new BaseStateValueNode());
+            AddChildNode(IsValidationOk = new BooleanValueNode());
+            AddChildNode(IsTemplate = new BooleanValueNode());
+            AddChildNode(DefineTieBreakingRules = new BooleanValueNode());
         }
 
         // The system's name in each language.
@@ -23,5 +26,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public TemplateSharingTypeValueNode TemplateSharingType { get; set; }
 
         public BaseStateValueNode ActivationState { get; set; }
+
+        // Whether the system passed its validation, whether it is a template and whether it defines tie-breaking rules.
+        public BooleanValueNode IsValidationOk { get; set; }
+
+        public BooleanValueNode IsTemplate { get; set; }
+
+        public BooleanValueNode DefineTieBreakingRules { get; set; }
     }
 }

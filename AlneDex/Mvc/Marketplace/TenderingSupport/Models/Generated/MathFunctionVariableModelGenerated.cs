@@ -14,6 +14,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(ValueAssignment = new ValueAssignmentTypeValueNode());
             AddChildNode(MultiLanguageCode = new MultiLanguageStringValueNode());
             AddChildNode(MultiLanguageLabel = new MultiLanguageStringValueNode());
+            AddChildNode(Label = new StringValueNode());
+            AddChildNode(ValueMappingID = new StringValueNode());
         }
 
         public VariableDataTypeValueNode DataType { get; set; }
@@ -24,5 +26,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public MultiLanguageStringValueNode MultiLanguageCode { get; set; }
 
         public MultiLanguageStringValueNode MultiLanguageLabel { get; set; }
+
+        // The variable's name, and the id it is mapped to in the values it reads.
+        public StringValueNode Label { get; set; }
+
+        public StringValueNode ValueMappingID { get; set; }
     }
 }

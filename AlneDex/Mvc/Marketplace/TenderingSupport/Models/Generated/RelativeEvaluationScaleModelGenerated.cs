@@ -17,6 +17,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(DefinitionType = new ScaleDefinitionTypeValueNode());
             AddChildNode(InputType = new ScaleInputTypeValueNode());
             AddChildNode(AssignLabelsToScores = new BooleanValueNode());
+            AddChildNode(Description = new MultiLanguageStringValueNode());
+            AddChildNode(EvaluationSystemScalesId = new Int64ValueNode());
+            AddChildNode(Intervals = new EvaluationScaleIntervalModelValueNodeCollectionValueNode());
+            AddChildNode(Formula = new MathFunctionModelValueNode());
         }
 
         public StringValueNode Name { get; set; }
@@ -30,5 +34,15 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public ScaleInputTypeValueNode InputType { get; set; }
 
         public BooleanValueNode AssignLabelsToScores { get; set; }
+
+        public MultiLanguageStringValueNode Description { get; set; }
+
+        // The evaluation system the scale belongs to.
+        public Int64ValueNode EvaluationSystemScalesId { get; set; }
+
+        // The intervals of a scale defined by its values, or the formula of one defined by a formula.
+        public EvaluationScaleIntervalModelValueNodeCollectionValueNode Intervals { get; set; }
+
+        public MathFunctionModelValueNode Formula { get; set; }
     }
 }

@@ -14,5 +14,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             : base(value)
         {
         }
+
+        // The bounds the value must keep within (none when not set).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> MinValue { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> MaxValue { get; set; }
     }
 }

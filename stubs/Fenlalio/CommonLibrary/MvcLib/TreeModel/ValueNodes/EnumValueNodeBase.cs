@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using System;
 
     [Serializable]
-    public abstract class EnumValueNodeBase<TEnum> : ValueNodeBase<TEnum?, INode> where TEnum : struct
+    public abstract class EnumValueNodeBase<TEnum> : ValueNodeBase<TEnum?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> where TEnum : struct
     {
         protected EnumValueNodeBase()
         {
@@ -14,5 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             : base(value)
         {
         }
+
+        // As a text: the name of the value (none when it has no value).
+        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value => Value?.ToString();
     }
 }

@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using System;
 
     [Serializable]
-    public class Int64ValueNode : ValueNodeBase<long?, INode>
+    public class Int64ValueNode : ValueNodeBase<long?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>
     {
         public Int64ValueNode()
         {
@@ -14,5 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             : base(value)
         {
         }
+
+        // As a text: the number (none when it has no value).
+        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value => Value?.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 }

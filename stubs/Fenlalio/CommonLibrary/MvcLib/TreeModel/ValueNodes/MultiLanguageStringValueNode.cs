@@ -6,9 +6,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
-    public class MultiLanguageStringValueNode : ValueNodeBase<MultiLanguageDataContractValueCollection<string>, INode>
+    public class MultiLanguageStringValueNode : ValueNodeBase<MultiLanguageDataContractValueCollection<string>, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>
     {
+        // The language the node's field shows and edits (the screen's language selector sets it).
+        public string DesiredLanguage { get; set; }
+
+        // As a text: the value in the desired language (the first one when it has none in that language).
+        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value => GetValueFromCulture(DesiredLanguage, true);
+
         // The text in the given language; with none, the first text there is when useFirstAsDefault.
+        // The value in the desired language (the first one, when useFirstAsDefault, if it has none in that language).
+        public string GetValueFromCulture(bool useFirstAsDefault)
+        {
+            return GetValueFromCulture(DesiredLanguage, useFirstAsDefault);
+        }
+
         public string GetValueFromCulture(string languageCode, bool useFirstAsDefault = false)
         {
             if (Value == null)

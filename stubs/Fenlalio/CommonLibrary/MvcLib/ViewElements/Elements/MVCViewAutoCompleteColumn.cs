@@ -13,6 +13,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ParentElement = row;
         }
 
+        public MVCViewAutoCompleteColumn(MVCViewAutoCompleteRow row, string sentenceCode)
+            : this(row)
+        {
+            SentenceCode = sentenceCode;
+        }
+
         public Dictionary<string, IValueWrapper<string>> DataKeyValues { get; } = new Dictionary<string, IValueWrapper<string>>();
 
         public MVCViewElementCollection<MVCViewElement> Elements { get; } = new MVCViewElementCollection<MVCViewElement>();

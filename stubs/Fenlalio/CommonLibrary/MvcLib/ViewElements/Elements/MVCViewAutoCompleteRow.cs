@@ -12,6 +12,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             RowIndex = rowIndex;
         }
 
+        public MVCViewAutoCompleteRow(MVCViewAutoComplete autoComplete, int rowIndex, string sentenceCode)
+            : this(autoComplete, rowIndex)
+        {
+            SentenceCode = sentenceCode;
+        }
+
         public int RowIndex { get; }
 
         public List<MVCViewAutoCompleteColumn> Columns { get; } = new List<MVCViewAutoCompleteColumn>();

@@ -12,6 +12,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         private readonly MVCModelValueNodeCollectionBase<TNode, T> collection;
         private readonly MVCViewAutoCompleteRowCreator<TNode> creator;
 
+        // The row of an item given as a function (of the row's index and the item).
+        public MVCViewAutoCompleteValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, System.Func<int, TNode, MVCViewAutoCompleteRow> creator)
+            : this(collection, new MVCViewAutoCompleteRowCreator<TNode>(creator))
+        {
+        }
+
         public MVCViewAutoCompleteValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewAutoCompleteRowCreator<TNode> creator)
         {
             this.collection = collection;

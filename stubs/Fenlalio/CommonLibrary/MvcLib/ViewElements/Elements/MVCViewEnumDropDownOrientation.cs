@@ -4,5 +4,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public enum MVCViewEnumDropDownOrientation
     {
         Default,
+        Down,
+        DropUp,
+        SpaceFree,
+        bottom,
     }
 }

@@ -12,6 +12,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         private readonly MVCModelValueNodeCollectionBase<TNode, T> collection;
         private readonly MVCViewGridRowCreator<TNode> rowCreator;
 
+        // The row of an item given as a function (of the row's index and the item).
+        public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, System.Func<int, TNode, MVCViewGridRow> rowCreator)
+            : this(collection, new MVCViewGridRowCreator<TNode>(rowCreator))
+        {
+        }
+
         public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewGridRowCreator<TNode> rowCreator)
         {
             this.collection = collection;

@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The text shown and the code kept.
         public IValueWrapper<string> Value { get; set; }
 
-        public IValueWrapper<string> HiddenValue { get; set; }
+        public IValueWrapper HiddenValue { get; set; }
 
         public bool IsEnabled { get; set; } = true;
 
@@ -37,19 +37,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Fetches the suggestions for the typed text.
         public MVCViewElementCallActionTrigger BindTrigger { get; set; }
 
+        // What runs when an item is chosen (in the text's suggestions or in the dialog).
+        public System.Collections.Generic.List<MVCViewElementTrigger> OnSelectTriggers { get; } = new System.Collections.Generic.List<MVCViewElementTrigger>();
+
+        // The lookup shows no text field, only the chosen item and its button.
+        public bool RemoveInputText { get; set; }
+
         protected override string TagName => "span";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             if (BindTrigger != null)
                 writer.AddAttribute("data-bindurl", BindTrigger.UrlScript());
+            if (OnSelectTriggers.Count > 0)
+                writer.AddAttribute("data-onselect", MVCViewElementTrigger.Script(OnSelectTriggers, this));
             base.AddAttributesToRender(writer);
         }
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             HiddenField?.Render(writer);
-            if (IsEnabled && TextField != null)
+            if (IsEnabled && TextField != null && !RemoveInputText)
                 TextField.Render(writer);
             else
                 writer.WriteEncodedText(TextOf(Value) ?? string.Empty);

@@ -17,7 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
-        public IValueWrapper<string> Value { get; set; }
+        // The value posted: a text or a wrapper (a model node holding an id ...).
+        public IValueWrapper Value { get; set; }
 
         public bool Selected { get; set; }
 
@@ -25,7 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Value, TextOf(Value) ?? string.Empty);
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, Triggers.MVCViewElementCallActionTrigger.ValueOf(Value));
             if (Selected)
                 writer.AddAttribute(HtmlTextWriterAttribute.Selected, "selected");
             base.AddAttributesToRender(writer);

@@ -11,10 +11,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         private readonly PrimitiveValueNodeCollectionBase<TNode, T> collection;
         private readonly Func<TNode, MVCViewOption> creator;
 
-        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> collection, Func<TNode, MVCViewOption> creator)
+        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> data, Func<TNode, MVCViewOption> itemCreator)
         {
-            this.collection = collection;
-            this.creator = creator;
+            this.collection = data;
+            this.creator = itemCreator;
+        }
+
+        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> collection, MVCViewOptionCreator<TNode> creator)
+            : this(collection, creator.Create)
+        {
         }
 
         public IEnumerable<MVCViewOption> CreateOptions()
@@ -22,7 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (collection == null || collection.Value == null)
                 yield break;
             foreach (TNode node in collection.Value)
-                yield return creator(node);
+                if (node.IsVisible)
+                    yield return creator(node);
         }
     }
 }

@@ -27,16 +27,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewEnumDropDownOrientation DropDownOrientation { get; set; }
 
+        // Whether an empty option (no choice) comes first.
+        public bool AddDefaultOption { get; set; }
+
+        // What runs when another option is chosen.
+        public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
+
         protected override string TagName => "select";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            if (OnChange.Count > 0)
+                writer.AddAttribute("onchange", Triggers.MVCViewElementTrigger.Script(OnChange, this));
             base.AddAttributesToRender(writer);
         }
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
+            if (AddDefaultOption)
+                new MVCViewOption { Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty) }.Render(writer);
             if (Options != null)
                 foreach (MVCViewOption option in Options)
                     option?.Render(writer);

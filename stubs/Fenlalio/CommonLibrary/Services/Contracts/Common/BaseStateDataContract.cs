@@ -8,5 +8,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     {
         [EnumMember] Inactive = 0,
         [EnumMember] Active = 1,
+        [EnumMember] TemporarilyUnavailable,
     }
 }

@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: a node of the model tree holding a EvaluationScaleIntervalModel (part 001's evaluation system edit model holds it).
+namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class EvaluationScaleIntervalModelValueNode : MVCModelValueNodeBase<EvaluationScaleIntervalModel>
+    {
+        public EvaluationScaleIntervalModelValueNode()
+        {
+        }
+
+        public EvaluationScaleIntervalModelValueNode(EvaluationScaleIntervalModel value)
+            : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the score of an interval of an evaluation scale (part 001's evaluation system edit model holds it).
+namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
+{
+    using System;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
+
+    [Serializable]
+    public class EvaluationScaleIntervalScoreModel : EvaluationScaleIntervalScoreModelGenerated
+    {
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: a node of the model tree holding a MathFunctionSearchQueryResultSetModel (part 001's evaluation system edit model holds it).
+namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class MathFunctionSearchQueryResultSetModelValueNode : MVCModelValueNodeBase<MathFunctionSearchQueryResultSetModel>
+    {
+        public MathFunctionSearchQueryResultSetModelValueNode()
+        {
+        }
+
+        public MathFunctionSearchQueryResultSetModelValueNode(MathFunctionSearchQueryResultSetModel value)
+            : base(value)
+        {
+        }
+    }
+}

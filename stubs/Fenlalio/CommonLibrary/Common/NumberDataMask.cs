@@ -1,0 +1,13 @@
+// Stand-in for the maker's framework: the input mask of a numeric field.
+namespace Fenlalio.CommonLibrary.Common
+{
+    public enum NumberDataMask
+    {
+        /// <summary>The number as typed, without grouping or a fixed number of decimals.</summary>
+        NoMask,
+        BoundaryMoneyDataMask,
+        Int,
+        None,
+        Numeric,
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the maker's framework: makes an option of a drop-down per model value node of a collection node of the model.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    public class MVCViewOptionValueNodeCollectionCreator<TNode, T> : IMVCViewOptionsCreator where TNode : MVCModelValueNodeBase<T> where T : IMVCModel
+    {
+        private readonly MVCModelValueNodeCollectionBase<TNode, T> collection;
+        private readonly MVCViewOptionValueNodeCreator<TNode, T> creator;
+
+        public MVCViewOptionValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewOptionValueNodeCreator<TNode, T> creator)
+        {
+            this.collection = collection;
+            this.creator = creator;
+        }
+
+        public IEnumerable<MVCViewOption> CreateOptions()
+        {
+            if (collection == null || collection.Value == null)
+                yield break;
+            foreach (TNode node in collection.Value)
+                yield return creator.Create(node);
+        }
+    }
+}

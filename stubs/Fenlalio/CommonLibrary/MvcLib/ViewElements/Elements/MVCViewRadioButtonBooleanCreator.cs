@@ -1,0 +1,44 @@
+// Stand-in for the maker's framework: the two radio buttons (true and false) of a group showing a boolean node of the model.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    public class MVCViewRadioButtonBooleanCreator : IMVCViewRadioButtonsCreator
+    {
+        private readonly MVCViewRadioButtonGroup group;
+        private readonly BooleanValueNode node;
+        private readonly IValueWrapper<string> trueText;
+        private readonly IValueWrapper<string> falseText;
+        private readonly string trueSentenceCode;
+        private readonly string falseSentenceCode;
+
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, IValueWrapper<string> trueText, IValueWrapper<string> falseText, string trueSentenceCode, string falseSentenceCode)
+        {
+            this.group = group;
+            this.node = node;
+            this.trueText = trueText;
+            this.falseText = falseText;
+            this.trueSentenceCode = trueSentenceCode;
+            this.falseSentenceCode = falseSentenceCode;
+        }
+
+        public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
+        {
+            yield return Button(true, trueText, trueSentenceCode);
+            yield return Button(false, falseText, falseSentenceCode);
+        }
+
+        private MVCViewRadioButton Button(bool value, IValueWrapper<string> text, string sentenceCode)
+        {
+            return new MVCViewRadioButton(sentenceCode)
+            {
+                Controller = group?.Controller,
+                Text = text,
+                Value = new StringValueWrapper(value ? "true" : "false"),
+                Checked = node != null && node.Value == value
+            };
+        }
+    }
+}

@@ -1,0 +1,43 @@
+// Stand-in for the maker's framework: a group of radio buttons of which one is chosen (its model node's value); the buttons are
+// made from the model when it renders.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+
+    public class MVCViewRadioButtonGroup : MVCViewContainerElement
+    {
+        public MVCViewRadioButtonGroup()
+        {
+        }
+
+        public MVCViewRadioButtonGroup(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IMVCViewRadioButtonsCreator ItemCreator { get; set; }
+
+        // One button a line, or all on one line.
+        public bool DisplayVertical { get; set; }
+
+        public MVCViewLabel AssociatedLabel { get; set; }
+
+        protected override string TagName => "div";
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            if (ItemCreator != null)
+                foreach (MVCViewRadioButton button in ItemCreator.CreateRadioButtons())
+                {
+                    if (button == null)
+                        continue;
+                    button.ParentElement = this;
+                    button.Name = button.Name ?? Name ?? Id;
+                    button.Render(writer);
+                    if (DisplayVertical)
+                        writer.WriteBreak();
+                }
+            base.WriteChildren(writer);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+// Stand-in for the maker's framework: a numeric field showing its model node's value; the value
+// posted under its name goes back into the node.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MvcViewNumericBox : MVCViewElement
+    {
+        public MvcViewNumericBox()
+        {
+        }
+
+        public MvcViewNumericBox(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        // The value shown when the field has no model node.
+        public IValueWrapper Value { get; set; }
+
+        // The bounds the client-side check keeps the number within.
+        public IValueWrapper MinValue { get; set; }
+
+        public IValueWrapper MaxValue { get; set; }
+
+        public NumberDataMask MaskType { get; set; }
+
+        public MVCViewLabel AssociatedLabel { get; set; }
+
+        protected override string TagName => "input";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            string value = ValueNode != null ? ValueNode()?.ToString() : Value?.ToString();
+            if (!string.IsNullOrEmpty(value))
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
+            base.AddAttributesToRender(writer);
+        }
+    }
+}
