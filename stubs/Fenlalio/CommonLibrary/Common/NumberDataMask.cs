@@ -5,5 +5,9 @@ namespace Fenlalio.CommonLibrary.Common
     {
         /// <summary>The number as typed, without grouping or a fixed number of decimals.</summary>
         NoMask,
+        BoundaryMoneyDataMask,
+        Int,
+        None,
+        Numeric,
     }
 }

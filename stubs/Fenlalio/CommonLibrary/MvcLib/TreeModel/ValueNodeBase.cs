@@ -45,9 +45,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public virtual bool HasValue => value != null;
 
-        // Whether the screen requires the node's field (set by its model's FillRequiredModelAttributes).
-        public IValueWrapper<bool> IsRequiredAttribute { get; set; }
-
         public override bool IsDirty
         {
             get
@@ -70,6 +67,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 if (node != null && !ReferenceEquals(node, this))
                     yield return node;
             }
+        }
+
+        // Sets the value a model above gives the node (an include's model takes its parent's values so); the value becomes the
+        // one the node was loaded with unless markDirty, so the copy alone does not make the model dirty.
+        public void SetAttributeValue(T value, bool fromParentModel = true, bool markDirty = false)
+        {
+            Value = value;
+            if (!markDirty)
+                OriginalValue = value;
         }
 
         protected virtual void OnValueChanged()

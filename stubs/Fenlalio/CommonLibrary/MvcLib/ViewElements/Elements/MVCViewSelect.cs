@@ -22,13 +22,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
-        // What happens when another option is chosen.
-        public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
-
         // Whether the page loads the script of the styled drop-down.
         public bool LoadMSDropdownScript { get; set; }
 
         public MVCViewEnumDropDownOrientation DropDownOrientation { get; set; }
+
+        // Whether an empty option (no choice) comes first.
+        public bool AddDefaultOption { get; set; }
+
+        // What runs when another option is chosen.
+        public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
 
         protected override string TagName => "select";
 
@@ -36,12 +39,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             if (OnChange.Count > 0)
-                writer.AddAttribute(HtmlTextWriterAttribute.Onchange, Triggers.MVCViewElementTrigger.Script(OnChange, this));
+                writer.AddAttribute("onchange", Triggers.MVCViewElementTrigger.Script(OnChange, this));
             base.AddAttributesToRender(writer);
         }
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
+            if (AddDefaultOption)
+                new MVCViewOption { Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty) }.Render(writer);
             if (Options != null)
                 foreach (MVCViewOption option in Options)
                     option?.Render(writer);

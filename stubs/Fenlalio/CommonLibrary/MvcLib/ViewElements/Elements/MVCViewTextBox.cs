@@ -41,6 +41,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text);
             if (!string.IsNullOrEmpty(value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
+            if (MaxLength.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.Value.ToString());
             base.AddAttributesToRender(writer);
         }
     }

@@ -13,5 +13,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         // The controller of the screen that holds the element.
         public MVCControllerBase Controller { get; set; }
+
+        // The release (application) whose screen the action is in; the web application serves one, so the URL leaves it out.
+        public string ReleaseName { get; set; }
     }
 }

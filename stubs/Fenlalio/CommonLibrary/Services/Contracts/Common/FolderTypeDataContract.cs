@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember]
         UserCustom,
         [EnumMember]
-        Custom
+        Custom,
+        // A saved search: its folder's arguments are the search's criteria.
+        [EnumMember]
+        Search
     }
 }

@@ -9,6 +9,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember]
         Me,
         [EnumMember]
-        Company
+        Company,
+        // The folders of one user (the one that saved them).
+        [EnumMember]
+        User
     }
 }

@@ -10,5 +10,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         {
             return null;
         }
+
+        // The text of a sentence the translator does not hold: its code.
+        public static string GetSentenceValue(string sentenceCode, SentenceTypeDataContract scope)
+        {
+            return sentenceCode;
+        }
     }
 }
