@@ -39,7 +39,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
                 LookUpOptions = dateTypes,
                 FilteredLookUpOptions = dateTypes,
                 // A stored configuration shows its type of date chosen.
-                SelectedDateType = Input.Id.HasValue && Input.Id.Value > 0 ? dateTypes.FirstOrDefault(t => t.LovIdentifier == (int)configuration.EventDateType) : null,
+                SelectedDateType = Input.Id.HasValue && Input.Id.Value > 0 ? dateTypes.FirstOrDefault(t => t.LovIdentifier == (int)configuration.EventDateType) : new DateEventConfigurationDateType(),
                 ParentModelKey = Input.ParentModelKey,
                 DateEventConfigurationId = Input.Id,
             };
