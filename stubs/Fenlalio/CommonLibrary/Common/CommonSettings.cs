@@ -12,6 +12,18 @@ namespace Fenlalio.CommonLibrary.Common
 
         public static string SystemCompanyCode => ConfigurationManager.AppSettings["SystemCompanyCode"];
 
+        // The name of the database the common entities (counters ...) are kept in.
+        public static string CommonDataBaseName => ConfigurationManager.AppSettings["CommonDataBaseName"];
+        // Fewest characters a quick search takes: the setting "SimpleSearchMinCharacters", else 0 (no minimum).
+        public static int SimpleSearchMinCharacters
+        {
+            get
+            {
+                int count;
+                return int.TryParse(ConfigurationManager.AppSettings["SimpleSearchMinCharacters"], out count) ? count : 0;
+            }
+        }
+
         // The release the application runs (the setting "CurrentReleaseName"); none when the setting is not given.
         public static ApplicationNamesEnum? CurrentReleaseName
         {

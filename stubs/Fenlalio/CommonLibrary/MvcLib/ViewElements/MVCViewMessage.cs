@@ -10,5 +10,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public MessageType MessageType { get; set; }
 
         public string Text { get; set; }
+
+        // The screen's message list holds the texts.
+        public static implicit operator string(MVCViewMessage message) => message?.Text;
     }
 }

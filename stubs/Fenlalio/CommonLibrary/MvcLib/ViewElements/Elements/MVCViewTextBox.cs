@@ -27,8 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
-        // The most characters the field takes (none: no limit).
-        public int MaxLength { get; set; }
+        // Most characters the field takes (none when null).
+        public int? MaxLength { get; set; }
 
         protected override string TagName => "input";
 
