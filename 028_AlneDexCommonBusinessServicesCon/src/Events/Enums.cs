@@ -499,6 +499,7 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		[EnumMember] Redirect,
 		[EnumMember] SendAsMessage,
 		[EnumMember] FireTask,
+		SendHomeAlert = HomeAlert,
 	}
 
 	/// <summary>

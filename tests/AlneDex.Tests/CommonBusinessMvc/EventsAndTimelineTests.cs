@@ -1,7 +1,11 @@
 namespace AlneDex.Tests.CommonBusinessMvc
 {
     using System.Configuration;
+    using System.Linq;
     using System.Net;
+    using AlneDex.CommonBusiness.Services.Contracts.Events;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
     using Npgsql;
     using NUnit.Framework;
 
@@ -57,6 +61,27 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("Auction start date", body);
             StringAssert.Contains("name=\"selWhenToTriggerSelect\"", body);
             StringAssert.Contains("PLATFORM", body);
+        }
+
+        // A subscription written through part 028's client: its detail screen shows what part 007's events service holds.
+        [Test]
+        public void TheSubscriptionDetailShowsTheSubscriptionTheServiceHolds()
+        {
+            long id;
+            using (var client = new EventsServiceClient())
+            {
+                var create = new CUDEventSubscriptionRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
+                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = "Deadline reminder", Description = "Reminds the buyer of the deadline", EventCatalog = "ProposalDeadline", JobType = EventSubscriptionJobTypeDataContract.Type2, MessageSubject = "The deadline is near", ActivationState = BaseStateDataContract.Active });
+                id = client.CUDEventSubscription(create).CreatedEntities.Single().Id;
+            }
+
+            HttpStatusCode status;
+            string body = WebApplication.Get("Events/EventSubscriptionDetail/Index?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Event Subscription Detail", body);
+            StringAssert.Contains("name=\"txtName1Gen\" maxlength=\"200\" value=\"Deadline reminder\"", body);
+            StringAssert.Contains("value=\"Reminds the buyer of the deadline\"", body);
         }
 
         // The Events area's date type dialog works on its opener's model (the date event configuration edit); opened

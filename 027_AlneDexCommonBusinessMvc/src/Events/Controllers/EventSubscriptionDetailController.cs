@@ -87,14 +87,14 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
         protected override void FillModel(InitEventSubscriptionDetailModelResponseMessage resp)
         {
             base.FillModel(resp);
-            GetAllEmailContentResponseMessage responseAllContent;
+            EmailContentGetAllResponseMessage responseAllContent;
 
             // The client is disposed as soon as the single request returns, before the response is
             // read.
             using (var client = new EventsServiceClient())
             {
-                GetAllEmailContentRequestMessage contentReq = new GetAllEmailContentRequestMessage(CurrentUserContext);
-                responseAllContent = client.GetAllEmailContent(contentReq);
+                EmailContentGetAllRequestMessage contentReq = new EmailContentGetAllRequestMessage(CurrentUserContext);
+                responseAllContent = client.EmailContentGetAll(contentReq);
             }
             // A missing response or query result leaves CurrentEmailContentName unchanged.
             if (responseAllContent != null && responseAllContent.QueryResult != null)

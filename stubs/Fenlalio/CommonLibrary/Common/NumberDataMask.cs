@@ -5,5 +5,8 @@ namespace Fenlalio.CommonLibrary.Common
     {
         /// <summary>The number as typed, without grouping or a fixed number of decimals.</summary>
         NoMask,
+
+        /// <summary>No mask (as NoMask).</summary>
+        None = NoMask,
     }
 }

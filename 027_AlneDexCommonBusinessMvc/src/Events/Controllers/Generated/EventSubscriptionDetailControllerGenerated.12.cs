@@ -18,7 +18,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 	/// This class serves as a convenient base class for the event subscription detail controller that contains 
 	/// the generated view element initializers.
 	/// </summary>
-	public abstract partial class EventSubscriptionDetailControllerGenerated : CommonBusiness.Mvc.Framework.Base.CommonBusinessControllerBase <EventSubscriptionDetailModel >
+	public abstract partial class EventSubscriptionDetailControllerGenerated : AlneDex.CommonBusiness.Mvc.CommonBusinessControllerBase<EventSubscriptionDetailModel>
 	{
 		/// <summary>
 		/// Initializes the divTypeCreateTaskDIV element.

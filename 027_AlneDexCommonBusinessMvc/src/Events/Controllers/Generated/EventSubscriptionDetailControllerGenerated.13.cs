@@ -1,26 +1,7 @@
 namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 {
-    public abstract partial class EventSubscriptionDetailControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.Generics.CommonBusinessControllerBase<Models.EventSubscriptionDetailModel>
+    public abstract partial class EventSubscriptionDetailControllerGenerated : AlneDex.CommonBusiness.Mvc.CommonBusinessControllerBase<Models.EventSubscriptionDetailModel>
     {
-        /// <summary>
-        /// Element fields start null and are filled on demand by the Initialize methods; each
-        /// method builds its element only once, so repeated calls return without rebuilding or
-        /// re-adding children.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsMessageCreateTaskP2GenTblSendMessageTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsMessageCreateTaskP2GenTblSendMessageTableTrDueDateRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDueDateRowTdDueDateLabelCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnDaysUntilDueDateGen;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDueDateRowTdDueDateCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxLimitDateGen;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDueDateRowTdValidation;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsMessageCreateTaskP2GenTblSendMessageTableTrDescriptionRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDescriptionRowTdDescriptionLabelCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnDescription2Gen;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDescriptionRowTdDescriptionCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaDescription1P3Gen;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDescriptionRowTdValidation;
-
         /// <summary>
         /// Builds the label span for the due-date row; its parent is the due-date label cell field,
         /// which is read at this point, so that cell must already exist or ParentElement stays

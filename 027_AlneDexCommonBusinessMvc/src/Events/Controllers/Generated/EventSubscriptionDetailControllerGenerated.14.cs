@@ -196,7 +196,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated {
                 // The option screen codes use the "CommonBusiness.Events.TaskRelatedTo." prefix,
                 // so that screen code is registered here. AddIfNew keeps repeated initialization
                 // from adding a duplicate entry.
-                System.Collections.Generic.CollectionExtensions.AddIfNew(this.IncludedScreenCodes, "CommonBusiness.Events.TaskRelatedTo");
+                this.IncludedScreenCodes.AddIfNew("CommonBusiness.Events.TaskRelatedTo");
                 if ((this.Model.CurrentEventSub.HasValue 
                             && (this.Model.CurrentEventSub.Value.TaskTemplate.HasValue 
                             && ((this.Model.CurrentEventSub.Value.TaskTemplate.Value.TaskRelatedTo != null) 

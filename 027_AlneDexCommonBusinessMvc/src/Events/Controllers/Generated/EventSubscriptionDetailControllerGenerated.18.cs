@@ -29,31 +29,6 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 {
   public abstract partial class EventSubscriptionDetailControllerGenerated : CommonBusinessControllerBase<EventSubscriptionDetailModel>
   {
-    protected enum TableHeaderToolbarEnum
-    {
-      Back,
-      ClosePopUp
-    }
-
-    private EventSubscriptionDetailPerspectiveEnum? _currentPerspective;
-    private long? _indexId;
-
-    public override string ViewName
-    {
-      get
-      {
-        return "Events/EventSubscriptionDetail";
-      }
-    }
-
-    public override string ScreenCode
-    {
-      get
-      {
-        return "66000884";
-      }
-    }
-
     /// <summary>
     /// Displays Index view, invokes IndexInternal() method and populates model instance.
     /// </summary>

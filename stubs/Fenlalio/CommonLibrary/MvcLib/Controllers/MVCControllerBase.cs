@@ -114,7 +114,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
-        protected virtual void OnAfterInitializeElements()
+        public virtual void OnAfterInitializeElements()
         {
         }
 

@@ -9,5 +9,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     {
         // Identifies the model (and the data contract it is read from or written to) in a list.
         public Guid InternalUID { get; set; } = Guid.NewGuid();
+
+        // A model read where a value node is expected holds itself.
+        public bool HasValue => true;
     }
 }

@@ -54,6 +54,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // Hidden when this answers false; shown when it is not set or has no value.
         public IValueWrapper<bool?> IsVisible { get; set; }
 
+        // Whether the user can change the element's value (a field not enabled is shown disabled).
+        public bool IsEnabled { get; set; } = true;
+
         public Unit Width { get; set; }
 
         // The model node the element shows (and, for an input, binds the posted value to).
@@ -111,6 +114,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 writer.AddAttribute(HtmlTextWriterAttribute.Id, Id);
             if (!string.IsNullOrEmpty(CssClass))
                 writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            if (!IsEnabled)
+                writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
             if (Title != null && Title.HasValue && !string.IsNullOrEmpty(Title.Value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Title, Title.Value);
             if (!Width.IsEmpty)

@@ -8,5 +8,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     [Serializable]
     public class MailPriorityValueNode : EnumValueNodeBase<MailPriorityDataContract>
     {
+        public MailPriorityValueNode()
+        {
+        }
+
+        public MailPriorityValueNode(MailPriorityDataContract? value)
+            : base(value)
+        {
+        }
     }
 }

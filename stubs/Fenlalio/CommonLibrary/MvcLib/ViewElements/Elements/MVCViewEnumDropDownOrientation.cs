@@ -5,5 +5,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     {
         Default,
         DOWN,
+        LeftRight,
+        Auto,
+        Left,
+        Top,
     }
 }

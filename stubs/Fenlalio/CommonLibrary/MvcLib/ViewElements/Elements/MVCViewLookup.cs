@@ -28,7 +28,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
-        public bool IsEnabled { get; set; } = true;
 
         public MVCViewHidden HiddenField { get; set; }
 

@@ -17,6 +17,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.creator = creator;
         }
 
+        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> collection, MVCViewOptionCreator<TNode> creator)
+            : this(collection, creator.Create)
+        {
+        }
+
         public IEnumerable<MVCViewOption> CreateOptions()
         {
             if (collection == null || collection.Value == null)

@@ -18,11 +18,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
-        // The value shown (the name other versions of the generated code give Text).
-        public IValueWrapper<string> Value
+        private IValueWrapper otherValue;
+
+        // The value shown (the name other versions of the generated code give Text); a value node of another
+        // type shows its value.
+        public IValueWrapper Value
         {
-            get { return Text; }
-            set { Text = value; }
+            get { return (IValueWrapper)Text ?? otherValue; }
+            set
+            {
+                Text = value as IValueWrapper<string>;
+                otherValue = Text == null ? value : null;
+            }
         }
 
         public MVCViewLabel AssociatedLabel { get; set; }
@@ -38,7 +45,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             if (MaxLength > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
-            string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text);
+            string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text) ?? TextOf(otherValue);
             if (!string.IsNullOrEmpty(value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
             base.AddAttributesToRender(writer);

@@ -13,5 +13,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         // The controller of the screen that holds the element.
         public MVCControllerBase Controller { get; set; }
+
+        // The release (the application) the target screen belongs to; this application serves its own.
+        public string ReleaseName { get; set; }
     }
 }

@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         // The elements of the trail, in order.
         public List<MVCViewElement> _list;
 
+        // The screen codes of the screens the trail links to (the parents the screen may be reached from).
+        public List<string> ScreenCodes { get; } = new List<string>();
+
         protected override string TagName => "nav";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -1,0 +1,49 @@
+// Stand-in for the maker's framework: a text field of several lines showing its model node's value (or Value); the value posted
+// under its name goes back into the node.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    public class MVCViewTextArea : MVCViewElement
+    {
+        public MVCViewTextArea()
+        {
+        }
+
+        public MVCViewTextArea(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> Value { get; set; }
+
+        public IValueWrapper<short?> Rows { get; set; }
+
+        public int MaxLength { get; set; }
+
+        public bool IsReadOnly { get; set; }
+
+        public MVCViewLabel AssociatedLabel { get; set; }
+
+        protected override string TagName => "textarea";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            if (Rows != null && Rows.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Rows, Rows.Value.ToString());
+            if (MaxLength > 0)
+                writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
+            if (IsReadOnly)
+                writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
+            base.AddAttributesToRender(writer);
+        }
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            string value = ValueNode != null ? (ValueNode() as IValueWrapper<string>)?.Value ?? ValueNode()?.ToString() : TextOf(Value);
+            writer.WriteEncodedText(value ?? string.Empty);
+        }
+    }
+}
