@@ -1,9 +1,16 @@
 namespace AlneDex.Tests.CommonBusinessMvc
 {
+    using System.Configuration;
+    using System.Linq;
     using System.Net;
+    using AlneDex.CommonBusiness.Services.Contracts.Events;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Npgsql;
     using NUnit.Framework;
 
-    // Part 027's Events and Timeline areas in the web application: their test pages (the pings of their services) and the Events date type dialog.
+    // Part 027's Events and Timeline areas in the web application: the Events date event configuration edit and date type
+    // dialog, and the areas' test pages (the pings of their services).
     [TestFixture]
     public class EventsAndTimelineTests
     {
@@ -22,6 +29,59 @@ namespace AlneDex.Tests.CommonBusinessMvc
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
+        }
+
+        // A date type the events service offers (part 007 reads them from its table).
+        private static void AddDateType(int identifier, string text)
+        {
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand("INSERT INTO date_event_configuration_date_type (lov_identifier, lov_text) VALUES (@identifier, @text) ON CONFLICT (lov_identifier) DO NOTHING", connection))
+                {
+                    command.Parameters.AddWithValue("identifier", identifier);
+                    command.Parameters.AddWithValue("text", text);
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+
+        // A new date event configuration: the edit screen shows the options part 007's events service answers.
+        [Test]
+        public void TheDateEventConfigurationEditShowsTheOptionsOfTheService()
+        {
+            AddDateType(7, "Auction start date");
+
+            HttpStatusCode status;
+            string body = WebApplication.Get("Events/DateEventConfigurationEdit/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<legend>", body);
+            StringAssert.Contains("New Date Configuration", body);
+            StringAssert.Contains("Auction start date", body);
+            StringAssert.Contains("name=\"selWhenToTriggerSelect\"", body);
+            StringAssert.Contains("PLATFORM", body);
+        }
+
+        // A subscription written through part 028's client: its detail screen shows what part 007's events service holds.
+        [Test]
+        public void TheSubscriptionDetailShowsTheSubscriptionTheServiceHolds()
+        {
+            long id;
+            using (var client = new EventsServiceClient())
+            {
+                var create = new CUDEventSubscriptionRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
+                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = "Deadline reminder", Description = "Reminds the buyer of the deadline", EventCatalog = "ProposalDeadline", JobType = EventSubscriptionJobTypeDataContract.Type2, MessageSubject = "The deadline is near", ActivationState = BaseStateDataContract.Active });
+                id = client.CUDEventSubscription(create).CreatedEntities.Single().Id;
+            }
+
+            HttpStatusCode status;
+            string body = WebApplication.Get("Events/EventSubscriptionDetail/Index?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Event Subscription Detail", body);
+            StringAssert.Contains("name=\"txtName1Gen\" maxlength=\"200\" value=\"Deadline reminder\"", body);
+            StringAssert.Contains("value=\"Reminds the buyer of the deadline\"", body);
         }
 
         // The Events area's date type dialog works on its opener's model (the date event configuration edit); opened

@@ -7,7 +7,9 @@ namespace Fenlalio.CommonLibrary.Common
         NoMask,
         BoundaryMoneyDataMask,
         Int,
-        None,
         Numeric,
+
+        /// <summary>No mask (as NoMask).</summary>
+        None = NoMask,
     }
 }

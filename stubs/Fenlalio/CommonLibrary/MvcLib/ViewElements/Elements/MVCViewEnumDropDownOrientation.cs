@@ -9,5 +9,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DropUp,
         SpaceFree,
         bottom,
+        LeftRight,
+        Auto,
+        Left,
+        Top,
     }
 }
