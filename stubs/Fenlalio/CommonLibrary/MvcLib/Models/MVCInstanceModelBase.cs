@@ -54,6 +54,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public override bool Validate()
         {
+            FillRequiredModelAttributes();
             modelValidationMessages.Clear();
             IsValid = base.Validate();
             return IsValid;
@@ -61,6 +62,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public override bool Validate(string stepName)
         {
+            FillRequiredModelAttributes();
             modelValidationMessages.Clear();
             IsValid = base.Validate(stepName);
             return IsValid;
