@@ -1,13 +1,23 @@
 namespace AlneDex.Tests.GuarantingEntitiesContracts
 {
     using System;
+    using System.Collections.Generic;
     using System.Configuration;
     using System.IO;
     using System.Linq;
     using System.ServiceModel;
     using AlneDex.Entities.Marketplace.Guaranting;
+    using AlneDex.Entities.Marketplace.References;
+    using AlneDex.Entities.Marketplace.Tendering;
+    using AlneDex.Guaranting.Entities.Contracts.BusinessTransactions;
     using AlneDex.Guaranting.Services.Contracts.Contracts;
+    using AlneDex.Services.Archive;
+    using AlneDex.Tests.ServicesArchive;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Signature = Fenlalio.CommonLibrary.Entities.Documents.Signature;
+    using StoredDocument = Fenlalio.CommonLibrary.Entities.Documents.Document;
     using Npgsql;
     using NUnit.Framework;
 
@@ -25,7 +35,7 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
             {
                 connection.Open();
-                using (var command = new NpgsqlCommand(File.ReadAllText(Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
+                using (var command = new NpgsqlCommand(System.IO.File.ReadAllText(Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
                     command.ExecuteNonQuery();
             }
         }
@@ -145,6 +155,308 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             using (var client = new ContractsServiceClient())
                 client.BuyerGuarantingContractClose(new BuyerGuarantingContractCloseRequestMessage(Info) { BuyerGuarantingContractIds = new EntityIdListDataRecord(new[] { contract.Id }) });
             Assert.That(BuyerGuarantingContract.Repository.GetById(contract.Id).State, Is.EqualTo(GuarantingContractStateEnum.Closed));
+        }
+
+        // A folder that the test's user keeps on a screen of its own; returns the screen's code.
+        private static string ScreenWithFolder(string name, string label)
+        {
+            string screen = name + (++contractIds);
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand("INSERT INTO dbo.userfolder (usercode, companycode, screencode, foldercode, name, label) VALUES (@u, @c, @s, @l, @l, @l)", connection))
+                {
+                    command.Parameters.AddWithValue("u", Info.UserCode);
+                    command.Parameters.AddWithValue("c", Info.CompanyCode);
+                    command.Parameters.AddWithValue("s", screen);
+                    command.Parameters.AddWithValue("l", label);
+                    command.ExecuteNonQuery();
+                }
+            }
+            return screen;
+        }
+
+        [Test]
+        public void PaymentMapBankManagementModelSelectsThePerspectiveAndListsTheUsersFolders()
+        {
+            string screen = ScreenWithFolder("PaymentMapBank", "My maps");
+            InitPaymentMapBankManagementModelResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.InitPaymentMapBankManagementModel(new InitPaymentMapBankManagementModelRequestMessage(Info) { PerpectiveName = "All", LoggedUserCode = Info.UserCode, ControllerScreenCode = screen });
+
+            Assert.That(response.SelectedFolder.FolderCode, Is.EqualTo("All"));
+            Assert.That(response.ExtraFolders.Select(f => f.Label), Is.EqualTo(new[] { "My maps" }));
+            Assert.That(response.MatchingResult, Is.Null);
+        }
+
+        [Test]
+        public void GuarantingContractManagementModelSelectsTheActivePerspective()
+        {
+            string screen = ScreenWithFolder("GuarantingContracts", "My contracts");
+            InitGuarantingContractManagementModelResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.InitGuarantingContractManagementModel(new InitGuarantingContractManagementModelRequestMessage(Info) { PerpectiveName = "Active", LoggedUserCode = Info.UserCode, ControllerScreenCode = screen });
+
+            Assert.That(response.SelectedFolder.FolderCode, Is.EqualTo("Active"));
+            Assert.That(response.ExtraFolders.Select(f => f.Label), Is.EqualTo(new[] { "My contracts" }));
+        }
+
+        [Test]
+        public void FinancialDocumentManagementModelWithoutPerspectiveSelectsNoFolder()
+        {
+            InitFinancialDocumentManagementModelResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.InitFinancialDocumentManagementModel(new InitFinancialDocumentManagementModelRequestMessage(Info) { LoggedUserCode = Info.UserCode, ControllerScreenCode = "FinancialDocuments" + (++contractIds) });
+
+            Assert.That(response.SelectedFolder, Is.Null);
+            Assert.That(response.ExtraFolders, Is.Empty);
+            Assert.That(response.MatchingResult, Is.Null);
+        }
+
+        [Test]
+        public void CompanySearchWithoutGuarantingListsNoCompanyWhileTheCompaniesServiceFindsNone()
+        {
+            var company = new CompanyRef { Code = "BUYER" + (++contractIds), Name = "Buyer with a contract" };
+            CompanyRef.Repository.Insert(company);
+            BuyerGuarantingContract.Repository.Insert(new BuyerGuarantingContract { State = GuarantingContractStateEnum.Active, OwnerId = company.Id });
+
+            CompanySearchWithoutGuarantingResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.CompanySearchWithoutGuaranting(new CompanySearchWithoutGuarantingRequestMessage(Info) { CompanyName = "Buyer", StartIdx = 1, EndIdx = 20 });
+
+            Assert.That(response.Companies, Is.Empty);
+        }
+
+        [Test]
+        public void PaymentMapSignatureDataStoresTheMapsXmlInTheArchiveAsADocumentOfTheCallersCompany()
+        {
+            var buyer = new CompanyRef { Code = "B" + (++contractIds), Name = "Buyer" };
+            CompanyRef.Repository.Insert(buyer);
+            PaymentMap map = Map(Document(FinancialDocumentTypeEnum.Invoice, 120m, contractIds));
+            map.UniqueIdentifier = contractIds;
+            map.OwnerId = buyer.Id;
+            PaymentMap.Repository.Save(map);
+
+            CreatePaymentMapSignatureDataResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.CreatePaymentMapSignatureData(new CreatePaymentMapSignatureDataRequestMessage(Info) { PaymentMapId = map.Id });
+
+            Assert.That(response.PaymentMapDocument.Name, Is.EqualTo("PaymentMap_" + map.UniqueIdentifier + "_" + buyer.Code + ".xml"));
+            Assert.That(System.IO.File.ReadAllText("/tmp/alnedex-archive/File/" + response.PaymentMapDocument.File.FileId), Does.Contain("Amount=\"120"));
+            using (new RepositoryContext())
+            {
+                StoredDocument stored = StoredDocument.Repository.GetById(response.PaymentMapDocument.Id);
+                Assert.That(stored.Owners.Single().Code, Is.EqualTo(Info.CompanyCode));
+                Assert.That(stored.File.Hash, Is.Not.Empty);
+            }
+        }
+
+        [Test]
+        public void IsPaymentMapSignedByUserAnswersWhetherTheUserSignedTheMapsDocument()
+        {
+            var document = new StoredDocument { Name = "map.xml", UploadedDateTime = DateTime.UtcNow, Signatures = new EntityList<Signature> { new Signature { SignedBy = "signer1" } } };
+            using (new RepositoryContext())
+                document.Persist();
+            PaymentMap map = Map();
+            map.FileToSignId = document.Id;
+            PaymentMap.Repository.Save(map);
+
+            using (var client = new ContractsServiceClient())
+            {
+                Assert.That(client.IsPaymentMapSignedByUser(new IsPaymentMapSignedByUserRequestMessage(Info) { PaymentMapId = map.Id, UserCode = "signer1" }).PaymentMapIsSignedByUser, Is.True);
+                Assert.That(client.IsPaymentMapSignedByUser(new IsPaymentMapSignedByUserRequestMessage(Info) { PaymentMapId = map.Id, UserCode = "other" }).PaymentMapIsSignedByUser, Is.False);
+            }
+        }
+
+        // A map of a buyer (with a contract in euros) listing a claimed invoice of each given supplier; the map is in the state.
+        private static PaymentMap ExportableMap(PaymentMapStateEnum state, params CompanyRef[] suppliers)
+        {
+            var buyer = new CompanyRef { Code = "B" + (++contractIds), Name = "Buyer" };
+            CompanyRef.Repository.Insert(buyer);
+            BuyerGuarantingContract.Repository.Insert(new BuyerGuarantingContract { State = GuarantingContractStateEnum.Active, OwnerId = buyer.Id, PlafondCurrencyCode = "EUR" });
+            PaymentMap map = Map(suppliers.Select(supplier => new FinancialDocument
+            {
+                Type = FinancialDocumentTypeEnum.Invoice, State = FinancialDocumentStateEnum.CLAIMED_BY_COMPANY, Amount = 250m, SupplierCompanyId = supplier.Id,
+                Name = "FT " + supplier.Code, IssueDate = new DateTime(2026, 3, 1), PaymentDeadline = new DateTime(2026, 4, 30),
+            }).ToArray());
+            map.UniqueIdentifier = contractIds;
+            map.OwnerId = buyer.Id;
+            map.State = state;
+            PaymentMap.Repository.Save(map);
+            return map;
+        }
+
+        private static CompanyRef Supplier()
+        {
+            var supplier = new CompanyRef { Code = "S" + (++contractIds), Name = "Supplier" };
+            CompanyRef.Repository.Insert(supplier);
+            return supplier;
+        }
+
+        [Test]
+        public void ExportPaymentMapToDORNEFENKeepsTheMapsXmlAsATemporaryDocumentOfTheUser()
+        {
+            PaymentMap map = ExportableMap(PaymentMapStateEnum.Pending, Supplier());
+
+            ExportPaymentMapToDORNEFENResponseMessage response;
+            using (var ftp = new FtpOnTheWorkingFolder())
+            using (var client = new ContractsServiceClient())
+                response = client.ExportPaymentMapToDORNEFEN(new ExportPaymentMapToDORNEFENRequestMessage(Info) { PaymentMapId = map.Id });
+
+            using (new RepositoryContext())
+            {
+                StoredDocument document = StoredDocument.Repository.GetById(response.DocId);
+                Assert.That(document.Name, Does.StartWith("AlneDexGuaranting_" + map.UniqueIdentifier + "_AllSuppliers_").And.EndWith(".xml"));
+                Assert.That(document.Owners.Single().Code, Is.EqualTo(Info.UserCode));
+                Assert.That(Archive(a => a.TempFileExists(document.Name, Info.UserCode, Info.CompanyCode)), Is.True);
+            }
+        }
+
+        [Test]
+        public void ExportPaymentMapToBESsplitSuppliersZipsAFileForEachSupplier()
+        {
+            CompanyRef first = Supplier(), second = Supplier();
+            PaymentMap map = ExportableMap(PaymentMapStateEnum.Pending, first, second);
+
+            ExportPaymentMapToBESsplitSuppliersResponseMessage response;
+            using (var ftp = new FtpOnTheWorkingFolder())
+            using (var client = new ContractsServiceClient())
+                response = client.ExportPaymentMapToBESsplitSuppliers(new ExportPaymentMapToBESsplitSuppliersRequestMessage(Info) { PaymentMapId = map.Id });
+
+            Assert.That(response.FileURIParameters, Does.EndWith("&tempFile=true"));
+            foreach (CompanyRef supplier in new[] { first, second })
+                Assert.That(System.IO.Directory.GetFiles(FtpOnTheWorkingFolder.Folder, "AlneDexGuaranting_" + map.UniqueIdentifier + "_" + supplier.Code + "_*.xml"), Has.Length.EqualTo(1));
+        }
+
+        [Test]
+        public void ExportAllToDORNEFENWritesTheFilesOfTheAvailableMaps()
+        {
+            CompanyRef supplier = Supplier();
+            PaymentMap available = ExportableMap(PaymentMapStateEnum.Available, supplier);
+            PaymentMap pending = ExportableMap(PaymentMapStateEnum.Pending, supplier);
+
+            ExportAllToDORNEFENResponseMessage response;
+            using (var client = new ContractsServiceClient())
+                response = client.ExportAllToDORNEFEN(new ExportAllToDORNEFENRequestMessage(Info));
+
+            Assert.That(response.NumberOfFiles, Is.GreaterThanOrEqualTo(1));
+            Assert.That(System.IO.Directory.GetFiles(FtpOnTheWorkingFolder.Folder, "AlneDexGuaranting_" + available.UniqueIdentifier + "_*.xml"), Has.Length.EqualTo(1));
+            Assert.That(System.IO.Directory.GetFiles(FtpOnTheWorkingFolder.Folder, "AlneDexGuaranting_" + pending.UniqueIdentifier + "_*.xml"), Is.Empty);
+        }
+
+        [Test]
+        public void SupplierGuarantingContractEditModelInViewModeOpensTheCompanysContractWithItsBuyers()
+        {
+            CompanyRef supplier = Supplier(), bank = Supplier(), buyer = Supplier();
+            var contract = new SupplierGuarantingContract { OwnerId = supplier.Id, FinancialEntityId = bank.Id };
+            SupplierGuarantingContract.Repository.Insert(contract);
+            GuarantingCondition.Repository.Insert(new GuarantingCondition { SupplierGuarantingContractId = contract.Id, TargetBuyerId = buyer.Id });
+
+            var session = new SessionInfo { ResponsibleUser = Info.UserCode, LoggedCompanyCode = supplier.Code };
+            using (var model = new InitSupplierGuarantingContractEditModelBusinessTransaction(new ApplicationInfo(), session, new ProcessInfo()))
+            {
+                model.Input = new InitSupplierGuarantingContractEditModelBusinessTransactionInput { ViewMode = true };
+                model.Execute();
+                Assert.That(model.Output.SupplierGuarantingContract.Id, Is.EqualTo(contract.Id));
+                Assert.That(model.Output.FinancialEntity.Code, Is.EqualTo(bank.Code));
+                Assert.That(model.Output.BuyerCompanies.Select(c => c.Code), Is.EqualTo(new[] { buyer.Code }));
+            }
+        }
+
+        [Test]
+        public void BuyerGuarantingContractVersionDisplayModelReadsTheVersion()
+        {
+            var version = new BuyerGuarantingContractVersion { BuyerGuarantingContractId = ++contractIds };
+            BuyerGuarantingContractVersion.Repository.Insert(version);
+            using (var model = new InitBuyerGuarantingContractVersionDisplayModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo()))
+            {
+                model.Input = new InitBuyerGuarantingContractVersionDisplayModelBusinessTransactionInput { Id = version.Id };
+                model.Execute();
+                Assert.That(model.Output.BuyerGuarantingContractVersion.BuyerGuarantingContractId, Is.EqualTo(contractIds));
+            }
+        }
+
+        [Test]
+        public void FinancialDocumentDisplayModelOpensTheDocumentWithItsCompaniesAndTheCompanysDossiers()
+        {
+            CompanyRef buyer = Supplier(), supplier = Supplier();
+            var dossier = new FinancialDossier { Name = "Dossier " + contractIds, CompanyCode = buyer.Code };
+            FinancialDossier.Repository.Insert(dossier);
+            FinancialDocument document = Document(FinancialDocumentTypeEnum.Invoice, 80m, contractIds);
+            document.SupplierCompanyId = supplier.Id;
+            document.BuyerCompanyId = buyer.Id;
+            document.FinancialDossierFinancialDocumentsId = dossier.Id;
+            FinancialDocument.Repository.Insert(document);
+
+            var session = new SessionInfo { ResponsibleUser = Info.UserCode, LoggedCompanyCode = buyer.Code };
+            using (var model = new InitFinancialDocumentDisplayModelBusinessTransaction(new ApplicationInfo(), session, new ProcessInfo()))
+            {
+                model.Input = new InitFinancialDocumentDisplayModelBusinessTransactionInput { Id = document.Id };
+                model.Execute();
+                Assert.That(new[] { model.Output.Buyer.Code, model.Output.Supplier.Code }, Is.EqualTo(new[] { buyer.Code, supplier.Code }));
+                Assert.That(model.Output.CurrentFinancialDossier.Name, Is.EqualTo(dossier.Name));
+                Assert.That(model.Output.FinancialDossiers.Select(d => d.Name), Is.EqualTo(new[] { dossier.Name }));
+            }
+        }
+
+        [Test]
+        public void PaymentMapEditModelStartsANewNumberedMapOfTheCompanyWithItsContractsDocuments()
+        {
+            CompanyRef buyer = Supplier();
+            var contract = new BuyerGuarantingContract { State = GuarantingContractStateEnum.Active, OwnerId = buyer.Id };
+            BuyerGuarantingContract.Repository.Insert(contract);
+            FinancialDocument invoice = Document(FinancialDocumentTypeEnum.Invoice, 60m, contract.Id);
+            invoice.Name = "FT 1/" + contractIds;
+            FinancialDocument.Repository.Insert(invoice);
+            var user = new UserRef { Code = "editor" + contractIds, DisplayName = "Eda Editor" };
+            UserRef.Repository.Insert(user);
+
+            var numbers = new List<long>();
+            for (int i = 0; i < 2; i++)
+            {
+                using (var model = new InitPaymentMapEditModelBusinessTransaction(new ApplicationInfo(), new SessionInfo { ResponsibleUser = user.Code, LoggedCompanyCode = buyer.Code }, new ProcessInfo()))
+                {
+                    model.Input = new InitPaymentMapEditModelBusinessTransactionInput();
+                    model.Execute();
+                    Assert.That(model.Output.CreatedBy, Is.EqualTo("Eda Editor"));
+                    Assert.That(model.Output.PaymentMap.OwnerId, Is.EqualTo(buyer.Id));
+                    Assert.That(model.Output.IsBuyerGuarantingContractActive, Is.True);
+                    Assert.That(model.Output.FinancialDocuments.Select(d => d.Name), Is.EqualTo(new[] { invoice.Name }));
+                    numbers.Add(model.Output.PaymentMap.UniqueIdentifier.Value);
+                }
+            }
+            Assert.That(numbers[1], Is.EqualTo(numbers[0] + 1));
+        }
+
+        private static T Archive<T>(Func<IArchiveService, T> call)
+        {
+            var factory = new ChannelFactory<IArchiveService>("Archive");
+            try
+            {
+                return call(factory.CreateChannel());
+            }
+            finally
+            {
+                factory.Abort();
+            }
+        }
+
+        // The FTP server that serves the service host's working folder (MagicBucket) to the archive, as its ArchiveFtpUrl says.
+        private sealed class FtpOnTheWorkingFolder : IDisposable
+        {
+            public const string Folder = "/tmp/alnedex-archive/MagicBucket";
+
+            private readonly FtpServer server = new FtpServer(Folder);
+
+            public FtpOnTheWorkingFolder()
+            {
+                server.Start();
+            }
+
+            public void Dispose()
+            {
+                server.Stop();
+            }
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the product's own namespace AlneDex.Mvc.Marketplace.Models, which the parts import; its types are added as the parts use them.
+// Stand-in for the product's own code: the namespace AlneDex.Mvc.Marketplace.Models, which the first commit imports; none of its types is called yet.
 namespace AlneDex.Mvc.Marketplace.Models
 {
     /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>

@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
     using System;
     using System.Diagnostics;
 
-    public class BusinessTransaction : IDisposable
+    public class BusinessTransaction : IDisposable, SOA.IRequestCaller
     {
         [ThreadStatic]
         private static BusinessTransaction currentContext;
@@ -55,6 +55,28 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         /// <summary>What the credit event records; blank means the transaction's UniqueId.</summary>
         public string CreditInfoDetail { get; set; }
 
+        /// <summary>The company the session is signed in for.</summary>
+        public string LoginCompanyCode
+        {
+            get { return GetCompanyCode(); }
+        }
+
+        /// <summary>The user the session runs for.</summary>
+        public string ResponsibleUser
+        {
+            get { return GetUserCode(); }
+        }
+
+        /// <summary>The context of the calls this transaction makes to other services: its application, user and company.</summary>
+        public SOA.RequestMessageInfo GetRequestMessageInfo()
+        {
+            var info = new SOA.RequestMessageInfo { UserCode = GetUserCode(), CompanyCode = GetCompanyCode() };
+            Common.ApplicationNamesEnum application;
+            if (ApplicationInfo != null && Enum.TryParse(ApplicationInfo.ClientApplicationName, out application))
+                info.ApplicationName = application;
+            return info;
+        }
+
         public string GetUserCode()
         {
             return SessionInfo != null ? SessionInfo.ResponsibleUser : null;
@@ -63,6 +85,11 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         public string GetCompanyCode()
         {
             return SessionInfo != null ? SessionInfo.LoggedCompanyCode : null;
+        }
+
+        public string GetLanguageCode()
+        {
+            return SessionInfo != null ? SessionInfo.LanguageCode : null;
         }
 
         /// <summary>The credit rules the credits service holds.</summary>

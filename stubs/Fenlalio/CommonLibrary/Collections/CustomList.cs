@@ -16,7 +16,17 @@ namespace Fenlalio.CommonLibrary.Collections
         {
         }
 
+        public CustomList(params T[] items) : base(items)
+        {
+        }
+
         /// <summary>True when the source holds more entities than this page.</summary>
         public bool HasMoreEntities { get; set; }
+
+        /// <summary>The items that match, as a list of the same kind.</summary>
+        public new CustomList<T> FindAll(Predicate<T> match)
+        {
+            return new CustomList<T>(base.FindAll(match));
+        }
     }
 }

@@ -9,5 +9,41 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public CompaniesServiceClient()
         {
         }
+
+        public GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompanyNamesByCodes", request);
+                return Channel.Service.GetCompanyNamesByCodes(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompanyNamesByCodes", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompanyNamesByCodes", request);
+            }
+        }
+
+        public CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanySearchQuery", request);
+                return Channel.Service.CompanySearchQuery(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanySearchQuery", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanySearchQuery", request);
+            }
+        }
     }
 }

@@ -7,6 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
     using System.Linq;
     using System.Reflection;
     using System.Web.Mvc;
+    using System.Reflection;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -74,7 +74,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public IDictionary<string, MVCViewElement> ViewElementInstances => viewElementInstances;
 
         // Screen codes whose sentences the page uses besides its own.
-        public ScreenCodeCollection IncludedScreenCodes { get; } = new ScreenCodeCollection();
+        public ScreenCodeList IncludedScreenCodes { get; } = new ScreenCodeList();
 
         protected bool IsRequestBeingRedirected { get; set; }
 
@@ -253,9 +253,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
-        protected void GetServiceActionConfiguration(List<string> actionCodes, MVCViewElement element)
+        // Answers the action codes the element was configured by.
+        protected List<string> GetServiceActionConfiguration(List<string> actionCodes, MVCViewElement element)
         {
             GetServiceActionConfiguration(actionCodes.ToArray(), element);
+            return actionCodes;
         }
 
         // A writer of HTML straight into the response (for the answers of ajax actions).
@@ -310,10 +312,40 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // A modal screen closes and its opener calls the given action of its own screen.
+        // The opener's action in this controller's area.
+        protected ActionResult CloseModalAndCallOpenerAction(string controllerName, string actionName)
+        {
+            return CloseModalAndCallOpenerAction(AreaName, controllerName, actionName);
+        }
+
         protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName)
         {
             string url = HttpUtility.JavaScriptStringEncode("/" + areaName + "/" + controllerName + "/" + actionName);
             return Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
+        }
+
+        // An ajax action that writes its part of the page itself (an empty result) also writes the
+        // messages it left, as the page's message panel shows them.
+        protected override void OnActionExecuted(ActionExecutedContext filterContext)
+        {
+            base.OnActionExecuted(filterContext);
+            if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && Messages.Count > 0)
+            {
+                var panel = new System.IO.StringWriter();
+                using (var writer = new HtmlTextWriter(panel))
+                {
+                    writer.AddAttribute(HtmlTextWriterAttribute.Class, "ValidationMessages");
+                    writer.RenderBeginTag(HtmlTextWriterTag.Ul);
+                    foreach (string message in Messages)
+                    {
+                        writer.RenderBeginTag(HtmlTextWriterTag.Li);
+                        writer.WriteEncodedText(message);
+                        writer.RenderEndTag();
+                    }
+                    writer.RenderEndTag();
+                }
+                Response.Write(panel.ToString());
+            }
         }
 
         protected virtual void IntegrationTestInternal(HtmlTextWriter writer)

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public abstract class MVCInstanceModelBase : NodeBase<INode>, IMVCModel, ICloneable
+    public abstract class MVCInstanceModelBase : MVCModelBase, ICloneable
     {
         private readonly List<ValidationMessage> modelValidationMessages = new List<ValidationMessage>();
 
@@ -23,6 +23,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         public StringValueNode ModelKey { get; set; }
 
         public IValueWrapper<string> CurrentPageName { get; set; }
+
+        // The URL of the screen's current state, which the screens it opens come back to.
+        public UrlValueWrapper CurrentUrl { get; set; } = new UrlValueWrapper();
+
+        // The URL of the screen that opened this one (its "back" goes there).
+        public UrlValueWrapper PreviousContextUrl { get; set; } = new UrlValueWrapper();
+
+        // The screen is shown in a dialog (popup) of its opener.
+        public BooleanValueNode DisplayViewAsPopup { get; set; } = new BooleanValueNode(false);
 
         // The URL of the opener's action that a screen opened as a dialog calls when it closes with a result.
         public StringValueNode CallBackUrl { get; set; } = new StringValueNode();
@@ -60,19 +69,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             return IsValid;
         }
 
-        public override bool Validate(string stepName)
+        // Marks the nodes that the screen requires (IsRequiredAttribute) for the client-side check; a screen's model names its own.
+        public virtual void FillRequiredModelAttributes()
         {
-            FillRequiredModelAttributes();
-            modelValidationMessages.Clear();
-            IsValid = base.Validate(stepName);
-            return IsValid;
         }
-
-        public virtual object Clone() => MemberwiseClone();
-
-        // Marks the fields of the model that must be filled (IsRequiredAttribute); the base model has none.
-        // True when the screen is shown as a dialog over another (it is not, unless its opener says so).
-        public BooleanValueNode DisplayViewAsPopup { get; set; } = new BooleanValueNode(false);
 
         // The models of the includes the screen shows, kept with it.
         public List<MVCInstanceModelBase> ChildModels { get; } = new List<MVCInstanceModelBase>();
@@ -104,8 +104,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             }
         }
 
-        public virtual void FillRequiredModelAttributes()
-        {
-        }
+        public virtual object Clone() => MemberwiseClone();
     }
 }

@@ -20,8 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // Runs the validators of this node and of the nodes below it.
         bool Validate();
 
-        // Validates the nodes of one step of a screen in steps (every node when stepName is null).
-        bool Validate(string stepName);
+        // Validates the node for a step of a screen in steps (null: the whole node).
+        bool Validate(string stepId);
 
         // Messages the validators attached to this node.
         List<ValidationMessage> ValidationMessages { get; }

@@ -44,6 +44,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public MVCViewElement ParentElement { get; set; }
 
+        // The elements inside this one (a container renders them inside its tag).
+        public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
+
         public IValueWrapper<string> HelpText { get; set; }
 
         public IValueWrapper<string> Title { get; set; }
@@ -132,6 +135,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         protected static string TextOf(IValueWrapper<string> text)
         {
             return text != null && text.HasValue ? text.Value : null;
+        }
+
+        // The text of a value of another type (a value node writes its value).
+        protected static string TextOf(IValueWrapper value)
+        {
+            var text = value as IValueWrapper<string>;
+            if (text != null)
+                return TextOf(text);
+            return value != null && value.HasValue ? value.ToString() : null;
         }
     }
 }

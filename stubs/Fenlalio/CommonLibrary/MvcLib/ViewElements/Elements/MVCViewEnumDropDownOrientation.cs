@@ -8,5 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DropUp,
         SpaceFree,
         bottom,
+        DOWN,
     }
 }

@@ -20,7 +20,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The text shown and the code kept.
         public IValueWrapper<string> Value { get; set; }
 
+        // The value of the lookup's hidden field (a text, or a value node of another type).
         public IValueWrapper HiddenValue { get; set; }
+
+        // Whether the typed text is cleared when no item of the list is chosen.
+        public bool RemoveInputText { get; set; }
+
+        public MVCViewLabel AssociatedLabel { get; set; }
 
         public bool IsEnabled { get; set; } = true;
 
@@ -40,9 +46,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // What runs when an item is chosen (in the text's suggestions or in the dialog).
         public System.Collections.Generic.List<MVCViewElementTrigger> OnSelectTriggers { get; } = new System.Collections.Generic.List<MVCViewElementTrigger>();
 
-        // The lookup shows no text field, only the chosen item and its button.
-        public bool RemoveInputText { get; set; }
-
         protected override string TagName => "span";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -57,7 +60,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             HiddenField?.Render(writer);
-            if (IsEnabled && TextField != null && !RemoveInputText)
+            if (IsEnabled && TextField != null)
                 TextField.Render(writer);
             else
                 writer.WriteEncodedText(TextOf(Value) ?? string.Empty);

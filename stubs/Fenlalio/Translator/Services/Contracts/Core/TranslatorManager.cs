@@ -1,12 +1,20 @@
-// Stand-in for the maker's framework: the translated text of a sentence. The translator's sentences are not part of this
-// program, so a sentence shows its code, as the translator shows a sentence it does not hold.
+// Stand-in for the maker's framework: the web application's access to the translator's sentences. The translator
+// service is not rebuilt (PLAN.md: backends the first commit does not hold), so no sentence is found: callers fall
+// back to their default texts.
 namespace Fenlalio.Translator.Services.Contracts.Core
 {
     public static class TranslatorManager
     {
-        public static string GetSentenceValue(string sentenceCode, SentenceTypeDataContract scope)
+        /// <summary>The sentence's text in the language, within the scope; null when the translator holds none.</summary>
+        public static string GetSpecificSentenceValue(string sentenceCode, string languageCode, SentenceTypeDataContract sentenceType, string scope)
         {
-            return sentenceCode;
+            return null;
+        }
+
+        /// <summary>The sentence's text in the request's language; null when the translator holds none.</summary>
+        public static string GetSentenceValue(string sentenceCode, SentenceTypeDataContract sentenceType)
+        {
+            return null;
         }
     }
 }
