@@ -97,7 +97,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				// Builds one single-column autocomplete row per found function. The "HiddenValue"
 				// and "TextValue" data keys carry the id and label that a chosen row supplies to
 				// the hidden field and the text box.
-				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode> rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode>(delegate(int rowIdxAutocompleteFunctionSelect, AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode item)
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode> rowCreator = delegate(int rowIdxAutocompleteFunctionSelect, AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode item)
 				{
 					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteRow row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteRow(_lkpFunctionSelect.AutoComplete, rowIdxAutocompleteFunctionSelect, null);
 					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteColumn column = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteColumn(row, null);
@@ -107,7 +107,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan itemElement = InitializeFunctionSelectAutocompleteFunctionSelectitemElement(row, item, rowIdxAutocompleteFunctionSelect);
 					column.Elements.Add(itemElement);
 					return row;
-				});
+				};
 				// Rows come from Model.FoundFunctions when the element is built, so results that
 				// GetFunctions loads show up only after the controller renders them again.
 				_lkpFunctionSelect.AutoComplete.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoCompleteValueNodeRowsCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModelValueNode, AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionSearchQueryResultSetModel>(Model.FoundFunctions, rowCreator);

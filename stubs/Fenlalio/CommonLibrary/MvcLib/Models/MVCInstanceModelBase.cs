@@ -63,6 +63,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public override bool Validate()
         {
+            FillRequiredModelAttributes();
             modelValidationMessages.Clear();
             IsValid = base.Validate();
             return IsValid;

@@ -23,6 +23,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The value of the lookup's hidden field (a text, or a value node of another type).
         public IValueWrapper HiddenValue { get; set; }
 
+        // The lookup shows no text field, only the chosen item and its button.
+        public bool RemoveInputText { get; set; }
+
         public MVCViewLabel AssociatedLabel { get; set; }
 
 
@@ -41,9 +44,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // What runs when an item is chosen (in the text's suggestions or in the dialog).
         public System.Collections.Generic.List<MVCViewElementTrigger> OnSelectTriggers { get; } = new System.Collections.Generic.List<MVCViewElementTrigger>();
-
-        // The lookup shows no text field, only the chosen item and its button.
-        public bool RemoveInputText { get; set; }
 
         protected override string TagName => "span";
 

@@ -11,10 +11,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
             return null;
         }
 
-        // The text of a sentence the translator does not hold: its code.
-        public static string GetSentenceValue(string sentenceCode, SentenceTypeDataContract scope)
+        /// <summary>The sentence's text in the request's language; null when the translator holds none.</summary>
+        public static string GetSentenceValue(string sentenceCode, SentenceTypeDataContract sentenceType)
         {
-            return sentenceCode;
+            return null;
         }
     }
 }
