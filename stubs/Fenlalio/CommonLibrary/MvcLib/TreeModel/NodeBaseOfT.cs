@@ -29,9 +29,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // Whether the node is offered (an option of a list the screen shows, ...).
         public bool IsVisible { get; set; } = true;
 
-        // Whether the screen requires the node's field (set by its model's FillRequiredModelAttributes).
-        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool> IsRequiredAttribute { get; set; }
-
         public List<T> ChildNodes => childNodes;
 
         public int ChildNodesCount => childNodes.Count;
@@ -101,10 +98,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 RemoveChildNode(node);
         }
 
-        // Runs the validators of the nodes of one step of a screen in steps (every node when stepName is null).
-        public virtual bool Validate(string stepName)
+        // Runs the validators of this node and of every node below it; true when all pass.
+        // Validation by step (the screens in steps) is not written yet: null validates the whole node.
+        public virtual bool Validate(string stepId)
         {
-            return NodeValidation.Validate(this, stepName);
+            if (stepId != null)
+                throw new NotSupportedException("Validation of the step " + stepId + " is not written yet.");
+            return Validate();
         }
 
         // Whether a child node matches.

@@ -45,6 +45,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public virtual bool HasValue => value != null;
 
+        // Whether the screen requires the node's field (set by its model's FillRequiredModelAttributes).
+        public IValueWrapper<bool> IsRequiredAttribute { get; set; }
+
         public override bool IsDirty
         {
             get
