@@ -9,6 +9,7 @@ namespace Fenlalio.CommonLibrary.Messages
         Alert,
         Information,
         INFO = Information,
+        Info = Information,
         ERROR = Error
     }
 }

@@ -797,12 +797,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         // other order value, including other columns' orders, falls to the neutral class.
         switch(Model.SearchCriteria.Value.OrderParam.Value)
         {
-          case EventSubscriptionIndexedSearchOrderParamDataContract.NameAsc:
+          case EventSubscriptionIndexedSearchOrderParamDataContract.NameASC:
           {
             tdNameColCell.OrderByButton.CssClass = "OrderByButtonASC";
             break;
           }
-          case EventSubscriptionIndexedSearchOrderParamDataContract.NameDesc:
+          case EventSubscriptionIndexedSearchOrderParamDataContract.NameDESC:
           {
             tdNameColCell.OrderByButton.CssClass = "OrderByButtonDESC";
             break;
@@ -824,12 +824,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         });
         switch(Model.SearchCriteria.Value.OrderParam.Value)
         {
-          case EventSubscriptionIndexedSearchOrderParamDataContract.JobTypeAsc:
+          case EventSubscriptionIndexedSearchOrderParamDataContract.JobTypeASC:
           {
             tdJobTypeColCell.OrderByButton.CssClass = "OrderByButtonASC";
             break;
           }
-          case EventSubscriptionIndexedSearchOrderParamDataContract.JobTypeDesc:
+          case EventSubscriptionIndexedSearchOrderParamDataContract.JobTypeDESC:
           {
             tdJobTypeColCell.OrderByButton.CssClass = "OrderByButtonDESC";
             break;
@@ -854,12 +854,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         // Only StartDate order values mark this column with a direction.
         switch(Model.SearchCriteria.Value.OrderParam.Value)
         {
-          case EventSubscriptionIndexedSearchOrderParamDataContract.StartDateAsc:
+          case EventSubscriptionIndexedSearchOrderParamDataContract.StartDateAscending:
           {
             tdBeginDateColCell.OrderByButton.CssClass = "OrderByButtonASC";
             break;
           }
-          case EventSubscriptionIndexedSearchOrderParamDataContract.StartDateDesc:
+          case EventSubscriptionIndexedSearchOrderParamDataContract.StartDateDescending:
           {
             tdBeginDateColCell.OrderByButton.CssClass = "OrderByButtonDESC";
             break;
@@ -881,12 +881,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         });
         switch(Model.SearchCriteria.Value.OrderParam.Value)
         {
-          case EventSubscriptionIndexedSearchOrderParamDataContract.EndDateAsc:
+          case EventSubscriptionIndexedSearchOrderParamDataContract.EndDateASC:
           {
             tdEndDateColCell.OrderByButton.CssClass = "OrderByButtonASC";
             break;
           }
-          case EventSubscriptionIndexedSearchOrderParamDataContract.EndDateDesc:
+          case EventSubscriptionIndexedSearchOrderParamDataContract.EndDateDESC:
           {
             tdEndDateColCell.OrderByButton.CssClass = "OrderByButtonDESC";
             break;
@@ -910,12 +910,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         });
         switch(Model.SearchCriteria.Value.OrderParam.Value)
         {
-          case EventSubscriptionIndexedSearchOrderParamDataContract.ActivationStateAsc:
+          case EventSubscriptionIndexedSearchOrderParamDataContract.ActivationStateASC:
           {
             tdStateColCell.OrderByButton.CssClass = "OrderByButtonASC";
             break;
           }
-          case EventSubscriptionIndexedSearchOrderParamDataContract.ActivationStateDesc:
+          case EventSubscriptionIndexedSearchOrderParamDataContract.ActivationStateDESC:
           {
             tdStateColCell.OrderByButton.CssClass = "OrderByButtonDESC";
             break;

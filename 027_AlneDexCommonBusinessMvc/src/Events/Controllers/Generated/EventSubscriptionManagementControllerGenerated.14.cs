@@ -16,9 +16,8 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Common.Query;
     using AlneDex.CommonBusiness.Mvc.Events.Models;
 
-    public abstract class EventSubscriptionManagementControllerGenerated : AlneDexMVCManagementControllerBase<EventSubscriptionManagementModel>
+    public abstract partial class EventSubscriptionManagementControllerGenerated : AlneDexMVCManagementControllerBase<EventSubscriptionManagementModel>
     {
-		private const string AREA_NAME = "Events";
         public virtual MVCViewDateTimeBox InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListBeginDateColMatchingResultBeginDateElement(MVCViewElement beginDateColColumn, EventSubscriptionIndexedSearchQueryResultSetModelValueNode item, int rowIdxResultList)
         {
         StringValueWrapper emptyText = new StringValueWrapper("");

@@ -30,67 +30,8 @@ using AlneDex.CommonBusiness.Services.Contracts.Events.DataContracts;
 
 namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 {
-	public abstract class EventSubscriptionManagementControllerGenerated : AlneDexMVCManagementControllerBase <EventSubscriptionManagementModel>
+	public abstract partial class EventSubscriptionManagementControllerGenerated : AlneDexMVCManagementControllerBase <EventSubscriptionManagementModel>
 	{
-		#region Fixed Fields
-
-		/// <summary>
-		/// Same area the click trigger posts to, so routing breaks if the two drift apart.
-		/// </summary>
-		private const string AREA_NAME = "Events"; 
-
-		#endregion
-
-		#region Context Fields
-
-		
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-	    
-		protected MVCViewTextBox _txtName;
-	    
-		protected MVCViewTextBox _txtEventName;
-	    
-		protected MVCViewTextBox _txtDescription;
-	    
-		protected MVCViewSelect _selJobType;
-	    
-		protected MVCViewDateTimeBox _dtmbBeginDate;
-	    
-		protected MVCViewDateTimeBox _dtmbEndDate;
-	    
-		protected MVCViewSelect _selState;
-	    
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-	    
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-	    
-
-		#endregion
-
-		#region Override Fields
-
-		public override String AreaName
-		{
-			get 
-			{  
-				// Falls back to the constant only when the base gives no area; a base value, even
-				// an empty one, wins.
-				if (base.AreaName == null) 
-					return AREA_NAME;
-				else
-					return base.AreaName;
-			}
-		}
-
-		public override String ControllerName
-		{
-			get 
-			{ 
-				return "EventSubscriptionManagement"; 
-			}
-		}
-
-		#endregion
 
 		#region Initializers
 

@@ -240,7 +240,7 @@ protected virtual string GetIndexHyperLink()
 protected override string GetHyperLink()
 		{
 			string retVal = default(string);
-			if (Model != null && Model.InitAction == MVCBaseActions.Index)
+			if (Model != null && Model.InitAction == EventSubscriptionManagementInitActionEnum.Index)
 			{
 				retVal = GetIndexHyperLink();
 			}

@@ -233,15 +233,15 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated {
         private EventSubscriptionIndexedSearchOrderParamDataContract GetDefaultSearchOrderByFolder(string folderName) {
             switch (folderName) {
                 case "LastModified":
-                    return EventSubscriptionIndexedSearchOrderParamDataContract.LastModified;
+                    return EventSubscriptionIndexedSearchOrderParamDataContract.VersionDateDESC;
                 case "All":
-                    return EventSubscriptionIndexedSearchOrderParamDataContract.Default;
+                    return EventSubscriptionIndexedSearchOrderParamDataContract.NameASC;
                 case "Active":
-                    return EventSubscriptionIndexedSearchOrderParamDataContract.Default;
+                    return EventSubscriptionIndexedSearchOrderParamDataContract.NameASC;
                 case "Inactive":
-                    return EventSubscriptionIndexedSearchOrderParamDataContract.Default;
+                    return EventSubscriptionIndexedSearchOrderParamDataContract.NameASC;
                 default:
-                    return EventSubscriptionIndexedSearchOrderParamDataContract.LastModified;
+                    return EventSubscriptionIndexedSearchOrderParamDataContract.VersionDateDESC;
             }
         }
         

@@ -99,32 +99,8 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 	/// by overriding it in the parent (non generated) class.
 	/// </para>
 	/// </remarks>
-	public abstract class EventSubscriptionManagementControllerGenerated : AlneDexMVCManagementControllerBase<EventSubscriptionManagementModel>
+	public abstract partial class EventSubscriptionManagementControllerGenerated : AlneDexMVCManagementControllerBase<EventSubscriptionManagementModel>
 	{
-		#region Properties
-		/// <summary>
-		/// The box widget that lists the folders. It is rendered again after a folder is deleted.
-		/// </summary>
-		protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders = null;
-		/// <summary>Gets or sets the current FolderFolderName.</summary>
-		/// <value>The current FolderFolderName.</value>
-		public string FolderFolderName { get; set; }
-		/// <summary>Gets or sets the current FolderFolderCode.</summary>
-		/// <value>The current FolderFolderCode.</value>
-		public string FolderFolderCode { get; set; }
-		/// <summary>Gets or sets the current DeleteFolderFolderName.</summary>
-		/// <value>The current DeleteFolderFolderName.</value>
-		public string DeleteFolderFolderName { get; set; }
-		/// <summary>Gets or sets the current DeleteFolderFolderCode.</summary>
-		/// <value>The current DeleteFolderFolderCode.</value>
-		public string DeleteFolderFolderCode { get; set; }
-		/// <summary>Gets or sets the current ImportPostProcessingPopupModelKey.</summary>
-		/// <value>The current ImportPostProcessingPopupModelKey.</value>
-		public string ImportPostProcessingPopupModelKey { get; set; }
-		/// <summary>Gets or sets the current ExportPostProcessingPopupModelKey.</summary>
-		/// <value>The current ExportPostProcessingPopupModelKey.</value>
-		public string ExportPostProcessingPopupModelKey { get; set; }
-		#endregion Properties
 		#region Methods
 		#region Action_Handlers
 		#region ImportPostProcessing

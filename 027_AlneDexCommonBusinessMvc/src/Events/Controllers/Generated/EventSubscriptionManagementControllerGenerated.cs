@@ -178,12 +178,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         /// The sort order, job type and state use the service contract types directly, so the same
         /// values can be passed on to the service without conversion.
         /// </summary>
-        private Services.Events.EventSubscriptionIndexedSearchOrderParamDataContract? _indexOrderParam;
+        private Services.Contracts.Events.EventSubscriptionIndexedSearchOrderParamDataContract? _indexOrderParam;
         private bool? _indexSearchExecuted;
         private string _indexName;
         private string _indexEventName;
         private string _indexDescription;
-        private Services.Events.EventSubscriptionJobTypeDataContract? _indexJobType;
+        private Services.Contracts.Events.EventSubscriptionJobTypeDataContract? _indexJobType;
         private DateTime? _indexBeginDate;
         private DateTime? _indexEndDate;
         private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _indexState;
@@ -193,12 +193,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         private long? _changePagingStyleEndIdx;
         private int? _changePagingStyleCurrentPagingStyle;
         private bool? _changePagingStyleDisplayAdvancedParams;
-        private Services.Events.EventSubscriptionIndexedSearchOrderParamDataContract? _changePagingStyleOrderParam;
+        private Services.Contracts.Events.EventSubscriptionIndexedSearchOrderParamDataContract? _changePagingStyleOrderParam;
         private bool? _changePagingStyleSearchExecuted;
         private string _changePagingStyleName;
         private string _changePagingStyleEventName;
         private string _changePagingStyleDescription;
-        private Services.Events.EventSubscriptionJobTypeDataContract? _changePagingStyleJobType;
+        private Services.Contracts.Events.EventSubscriptionJobTypeDataContract? _changePagingStyleJobType;
         private DateTime? _changePagingStyleBeginDate;
         private DateTime? _changePagingStyleEndDate;
         private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _changePagingStyleState;
@@ -208,12 +208,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         private long? _resultListGoToPageEndIdx;
         private int? _resultListGoToPageCurrentPagingStyle;
         private bool? _resultListGoToPageDisplayAdvancedParams;
-        private Services.Events.EventSubscriptionIndexedSearchOrderParamDataContract? _resultListGoToPageOrderParam;
+        private Services.Contracts.Events.EventSubscriptionIndexedSearchOrderParamDataContract? _resultListGoToPageOrderParam;
         private bool? _resultListGoToPageSearchExecuted;
         private string _resultListGoToPageName;
         private string _resultListGoToPageEventName;
         private string _resultListGoToPageDescription;
-        private Services.Events.EventSubscriptionJobTypeDataContract? _resultListGoToPageJobType;
+        private Services.Contracts.Events.EventSubscriptionJobTypeDataContract? _resultListGoToPageJobType;
         private DateTime? _resultListGoToPageBeginDate;
         private DateTime? _resultListGoToPageEndDate;
         private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _resultListGoToPageState;
@@ -227,12 +227,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         private long? _saveSearchAjaxEndIdx;
         private int? _saveSearchAjaxCurrentPagingStyle;
         private bool? _saveSearchAjaxDisplayAdvancedParams;
-        private Services.Events.EventSubscriptionIndexedSearchOrderParamDataContract? _saveSearchAjaxOrderParam;
+        private Services.Contracts.Events.EventSubscriptionIndexedSearchOrderParamDataContract? _saveSearchAjaxOrderParam;
         private bool? _saveSearchAjaxSearchExecuted;
         private string _saveSearchAjaxName;
         private string _saveSearchAjaxEventName;
         private string _saveSearchAjaxDescription;
-        private Services.Events.EventSubscriptionJobTypeDataContract? _saveSearchAjaxJobType;
+        private Services.Contracts.Events.EventSubscriptionJobTypeDataContract? _saveSearchAjaxJobType;
         private DateTime? _saveSearchAjaxBeginDate;
         private DateTime? _saveSearchAjaxEndDate;
         private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _saveSearchAjaxState;
@@ -248,12 +248,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         private long? _advancedSearchAjaxEndIdx;
         private int? _advancedSearchAjaxCurrentPagingStyle;
         private bool? _advancedSearchAjaxDisplayAdvancedParams;
-        private Services.Events.EventSubscriptionIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
+        private Services.Contracts.Events.EventSubscriptionIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
         private bool? _advancedSearchAjaxSearchExecuted;
         private string _advancedSearchAjaxName;
         private string _advancedSearchAjaxEventName;
         private string _advancedSearchAjaxDescription;
-        private Services.Events.EventSubscriptionJobTypeDataContract? _advancedSearchAjaxJobType;
+        private Services.Contracts.Events.EventSubscriptionJobTypeDataContract? _advancedSearchAjaxJobType;
         private DateTime? _advancedSearchAjaxBeginDate;
         private DateTime? _advancedSearchAjaxEndDate;
         private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _advancedSearchAjaxState;

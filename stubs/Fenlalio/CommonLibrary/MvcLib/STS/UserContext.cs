@@ -74,6 +74,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
             }
         }
 
+        // The administrative mode of the signed-in user: the setting "SignedInAdministrativeMode" when the user signed in in an
+        // administrator mode, else none.
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract AdministratorMode
+        {
+            get
+            {
+                Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract mode;
+                return InAnAdministratorMode && Enum.TryParse(ConfigurationManager.AppSettings["SignedInAdministrativeMode"], out mode)
+                    ? mode
+                    : Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.None;
+            }
+        }
+
         // The resources (features) active in the user's session.
         public SessionResourceProvider SessionResourceProvider { get; } = new SessionResourceProvider();
 

@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
     using System.Web.UI;
 
-    public abstract class MVCViewContainerElement : MVCViewElement
+    public abstract class MVCViewContainerElement : MVCViewCompositeElement<MVCViewElement>
     {
         protected MVCViewContainerElement()
         {

@@ -14,8 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     public abstract class MVCViewElement
     {
         private Dictionary<string, string> attributes;
-        private List<MVCViewElementTrigger> onClick;
-        private List<MVCViewElementTrigger> onKeyPress;
+        private MVCViewElementTriggerCollection onClick;
+        private MVCViewElementTriggerCollection onKeyPress;
 
         protected MVCViewElement()
         {
@@ -67,15 +67,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public Dictionary<string, string> Attributes => attributes ?? (attributes = new Dictionary<string, string>());
 
-        public List<MVCViewElementTrigger> OnClick => onClick ?? (onClick = new List<MVCViewElementTrigger>());
+        public MVCViewElementTriggerCollection OnClick => onClick ?? (onClick = new MVCViewElementTriggerCollection());
 
-        public List<MVCViewElementTrigger> OnKeyPress => onKeyPress ?? (onKeyPress = new List<MVCViewElementTrigger>());
+        public MVCViewElementTriggerCollection OnKeyPress => onKeyPress ?? (onKeyPress = new MVCViewElementTriggerCollection());
 
         // The tag the element renders.
         protected abstract string TagName { get; }
 
         // The id the element has in the page.
-        public string ClientId => Id;
+        public string ClientId
+        {
+            get { return clientId ?? Id; }
+            set { clientId = value; }
+        }
+
+        private string clientId;
 
         // Elements (scripts, markers ...) rendered before the element.
         public List<MVCViewElement> Instructions { get; } = new List<MVCViewElement>();

@@ -61,6 +61,25 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return list;
         }
 
+        public static NodeBase<StringValuePairModelValueNode> Transform(NodeBase<StringValuePairModelValueNode> list, CustomListDataContract<StringValuePairDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<StringValuePairModelValueNode>();
+            if (dcs != null && dcs.Count > 0)
+            {
+                list = new NodeBase<StringValuePairModelValueNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (StringValuePairDataContract dc in dcs.Items)
+                {
+                    var model = new StringValuePairModel();
+                    model.Key.Value = dc.Key;
+                    model.Value.Value = dc.Value;
+                    list.AddChildNode(new StringValuePairModelValueNode(model));
+                }
+            }
+            return list;
+        }
+
         public static NodeBase<LongValuePairModelValueNode> Transform(NodeBase<LongValuePairModelValueNode> list, CustomListDataContract<LongValuePairDataContract> dcs)
         {
             if (list == null)

@@ -3,9 +3,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class StringValuePairModel : MVCInstanceModelBase
     {
+        public StringValueNode Key { get; set; } = new StringValueNode();
+
+        public StringValueNode Value { get; set; } = new StringValueNode();
     }
 }

@@ -13,6 +13,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Custom,
         // A saved search: its folder's arguments are the search's criteria.
         [EnumMember]
-        Search
+        Search,
+        // The names other management screens read these kinds under: a saved search (its reset is the standard one) ...
+        SYSTEM = Search,
+        CustomFolder = Search,
+        // ... and a query builder folder.
+        CUSTOM = Custom
     }
 }

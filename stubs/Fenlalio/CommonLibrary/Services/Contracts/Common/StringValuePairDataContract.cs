@@ -8,5 +8,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
     public class StringValuePairDataContract
     {
+        [DataMember]
+        public string Key { get; set; }
+
+        [DataMember]
+        public string Value { get; set; }
     }
 }

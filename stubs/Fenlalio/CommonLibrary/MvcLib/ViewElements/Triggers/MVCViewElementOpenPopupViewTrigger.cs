@@ -1,0 +1,29 @@
+// Stand-in for the maker's framework: opens a screen (Area/Controller/Action with its arguments) in a popup window of the
+// given size; the screen calls CallBackUrl when it closes with a result.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    using System.Web;
+
+    public class MVCViewElementOpenPopupViewTrigger : MVCViewElementCallActionTrigger
+    {
+        public int PopupWidth { get; set; }
+
+        public int PopupHeight { get; set; }
+
+        public bool ShowScrollBars { get; set; }
+
+        public bool PopupResizable { get; set; }
+
+        public string CallBackUrl { get; set; }
+
+        public override string GetScript(MVCViewElement element)
+        {
+            string features = "scrollbars=" + (ShowScrollBars ? "yes" : "no") + ",resizable=" + (PopupResizable ? "yes" : "no");
+            if (PopupWidth > 0)
+                features += ",width=" + PopupWidth;
+            if (PopupHeight > 0)
+                features += ",height=" + PopupHeight;
+            return "window.open(" + UrlScript() + ", '_blank', '" + features + "'); return false;";
+        }
+    }
+}

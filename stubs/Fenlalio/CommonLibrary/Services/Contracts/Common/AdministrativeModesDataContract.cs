@@ -1,0 +1,16 @@
+// Stand-in for the maker's framework: the administrative mode the signed-in user works in (none, acting for a company it chooses, or for a user it chooses).
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
+    public enum AdministrativeModesDataContract
+    {
+        [EnumMember]
+        None,
+        [EnumMember]
+        InAdminMode,
+        [EnumMember]
+        User
+    }
+}
