@@ -84,6 +84,28 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("value=\"Reminds the buyer of the deadline\"", body);
         }
 
+        // Subscriptions written through part 028's client: the management screen's search lists what part 007's events service holds.
+        [Test]
+        public void TheSubscriptionManagementListsTheSubscriptionsTheServiceHolds()
+        {
+            using (var client = new EventsServiceClient())
+            {
+                var create = new CUDEventSubscriptionRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
+                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = "Opening reminder", Description = "Reminds the buyer of the opening", EventCatalog = "ProposalDeadline", JobType = EventSubscriptionJobTypeDataContract.Type2, MessageSubject = "The opening is near", ActivationState = BaseStateDataContract.Active });
+                client.CUDEventSubscription(create);
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/EventSubscriptionManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = System.Text.RegularExpressions.Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string body = WebApplication.Get("Events/EventSubscriptionManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=Opening&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Opening reminder", body);
+            StringAssert.Contains("ProposalDeadline", body);
+        }
+
         // The Events area's date type dialog works on its opener's model (the date event configuration edit); opened
         // without one, it closes itself.
         [Test]

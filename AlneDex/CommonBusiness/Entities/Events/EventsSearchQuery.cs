@@ -64,11 +64,13 @@ namespace AlneDex.CommonBusiness.Entities.Events
             return Words(text, columns, " AND ", "NOT ");
         }
 
-        /// <summary>Runs the search in that order and reads one page of rows.</summary>
+        /// <summary>Runs the search in that order and reads one page of rows: rows startIdx to endIdx, counted from 1 as the
+        /// management screens send them (the first page of 20 is 1 to 20); a start of 0 reads from the first row too.</summary>
         public CustomList<T> Run<T>(string orderBy, long? startIdx, long? endIdx, Func<IDataRecord, T> read)
         {
-            long start = Math.Max(startIdx ?? 0, 0);
-            long? size = endIdx.HasValue ? Math.Max(endIdx.Value - start + 1, 0) : (long?)null;
+            long first = Math.Max(startIdx ?? 0, 0);
+            long start = Math.Max(first - 1, 0);
+            long? size = endIdx.HasValue ? Math.Max(endIdx.Value - first + 1, 0) : (long?)null;
             string sql = from + (conditions.Count == 0 ? string.Empty : " WHERE " + string.Join(" AND ", conditions)) + " ORDER BY " + orderBy +
                 (size.HasValue ? " LIMIT " + (size.Value + 1) : string.Empty) + " OFFSET " + start;
             var list = new CustomList<T>();

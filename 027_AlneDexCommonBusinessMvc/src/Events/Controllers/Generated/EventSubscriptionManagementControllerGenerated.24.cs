@@ -233,15 +233,15 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated {
         private EventSubscriptionIndexedSearchOrderParamDataContract GetDefaultSearchOrderByFolder(string folderName) {
             switch (folderName) {
                 case "LastModified":
-                    return EventSubscriptionIndexedSearchOrderParamDataContract.VersionDateDESC;
+                    return EventSubscriptionIndexedSearchOrderParamDataContract.LastUpdated;
                 case "All":
-                    return EventSubscriptionIndexedSearchOrderParamDataContract.NameASC;
+                    return EventSubscriptionIndexedSearchOrderParamDataContract.CreationDate;
                 case "Active":
-                    return EventSubscriptionIndexedSearchOrderParamDataContract.NameASC;
+                    return EventSubscriptionIndexedSearchOrderParamDataContract.CreationDate;
                 case "Inactive":
-                    return EventSubscriptionIndexedSearchOrderParamDataContract.NameASC;
+                    return EventSubscriptionIndexedSearchOrderParamDataContract.CreationDate;
                 default:
-                    return EventSubscriptionIndexedSearchOrderParamDataContract.VersionDateDESC;
+                    return EventSubscriptionIndexedSearchOrderParamDataContract.LastUpdated;
             }
         }
         
