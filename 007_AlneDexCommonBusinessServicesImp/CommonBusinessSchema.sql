@@ -226,3 +226,57 @@ CREATE TABLE IF NOT EXISTS business_event (
 );
 
 CREATE INDEX IF NOT EXISTS business_event_source_identifier ON business_event (source_identifier);
+
+-- The meta object contexts (a rule on a field of an object type: the pages it applies on, the field's value and option,
+-- enum values by name) with their pages and the user attributes a company adds to the type. The framework's common
+-- service writes them (not in this build); the Common service's detail and edit models read them.
+CREATE TABLE IF NOT EXISTS meta_object_context (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    name text,
+    object_class_name text,
+    field_name text,
+    value text,
+    meta_object_context_option text,
+    company_code text
+);
+
+CREATE TABLE IF NOT EXISTS meta_object_context_page (
+    id bigserial PRIMARY KEY,
+    meta_object_context_id bigint NOT NULL REFERENCES meta_object_context (id) ON DELETE CASCADE,
+    page_id text NOT NULL,
+    name text,
+    description text
+);
+
+CREATE TABLE IF NOT EXISTS meta_user_attribute (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    meta_object_context_id bigint NOT NULL REFERENCES meta_object_context (id) ON DELETE CASCADE,
+    key text,
+    name text,
+    text text,
+    type text,
+    limited_values text,
+    is_required boolean,
+    is_multi_selection boolean,
+    company_code text,
+    object_class_name text
+);
+
+-- The named data sources (charts and filters): a data source's query answers rows of (serie, value[, second value[,
+-- alternate label]]), a filter's query rows of (value[, name]); a query names its parameters as @Name (and
+-- @CompanyCode) and runs on the database of the named connection string of the service's configuration.
+CREATE TABLE IF NOT EXISTS data_source (
+    id bigserial PRIMARY KEY,
+    name text NOT NULL UNIQUE,
+    query text NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS data_source_filter (
+    id bigserial PRIMARY KEY,
+    data_source_name text NOT NULL,
+    filter_name text NOT NULL,
+    query text NOT NULL,
+    UNIQUE (data_source_name, filter_name)
+);

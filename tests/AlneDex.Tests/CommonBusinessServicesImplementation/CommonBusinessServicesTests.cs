@@ -253,7 +253,66 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
             }
         }
 
-        private static void Sql(string sql, params string[] values)
+        [Test]
+        public void AStoredObjectContextIsShownWithItsPagesAndItsUserAttributesAsFields()
+        {
+            string name = "Context-" + System.Guid.NewGuid().ToString("N");
+            long id = (long)Sql("INSERT INTO meta_object_context (name, object_class_name, field_name, value, meta_object_context_option, company_code) " +
+                "VALUES (@p0, 'Tender', 'Market', 'Public', 'Hide', 'company1') RETURNING id", name);
+            Sql("INSERT INTO meta_object_context_page (meta_object_context_id, page_id, name) SELECT id, '66000103', 'Tender detail' FROM meta_object_context WHERE name = @p0", name);
+            Sql("INSERT INTO meta_user_attribute (meta_object_context_id, key, name, type, is_required) SELECT id, 'budget', 'Budget', 'Decimal', TRUE FROM meta_object_context WHERE name = @p0", name);
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                InitObjectContextDetailModelResponseMessage model = client.InitObjectContextDetailModel(new InitObjectContextDetailModelRequestMessage(Info) { MetaObjectContextId = id, ControllerInitActionName = "Detail" });
+                Assert.That(model.MetaObjectContext.ObjectClassName, Is.EqualTo("Tender"));
+                Assert.That(model.MetaObjectContext.MetaObjectContextOption, Is.EqualTo(MetaObjectContextOptionDataContract.Hide));
+                Assert.That(model.MetaObjectContext.PageIdentification.Single().PageId, Is.EqualTo("66000103"));
+                MetaUserAttributeDataContract field = model.FieldsList.Single();
+                Assert.That(field.Key, Is.EqualTo("budget"));
+                Assert.That(field.IsRequired, Is.True);
+            }
+        }
+
+        [Test]
+        public void TheObjectContextEditModelRefusesAnUnknownContext()
+        {
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                var e = Assert.Throws<FaultException<ExceptionDetail>>(() => client.InitObjectContextEditModel(new InitObjectContextEditModelRequestMessage(Info) { MetaObjectContextId = -42 }));
+                StringAssert.Contains("Meta object context -42 does not exist", e.Message);
+            }
+        }
+
+        [Test]
+        public void ADataSourceAnswersItsSeriesForTheParametersGiven()
+        {
+            string name = "Bids-" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO data_source (name, query) VALUES (@p0, 'SELECT s, m, n FROM (VALUES (''Bids'', ''Jan'', 3), (''Bids'', ''Feb'', 5), (''Offers'', ''Jan'', 1)) v(s, m, n) WHERE s <> @Excluded')", name);
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                var request = new GetDataSourceSeriesRequestMessage(Info) { DataSourceName = name, ConnectionStringName = "Repository", CompanyCode = "company1" };
+                request.Parameters = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.ParameterDataContract>(new[] { new Fenlalio.CommonLibrary.Services.Contracts.Batchinput.ParameterDataContract { Name = "Excluded", Value = "Offers" } });
+                SerieDataContract serie = client.GetDataSourceSeries(request).Series.Single();
+                Assert.That(serie.Name, Is.EqualTo("Bids"));
+                Assert.That(serie.Value.Items, Is.EqualTo(new[] { "Jan", "Feb" }));
+                Assert.That(serie.SecondValue.Items, Is.EqualTo(new[] { "3", "5" }));
+            }
+        }
+
+        [Test]
+        public void AFilterOfADataSourceAnswersItsValuesWithTheirNames()
+        {
+            string name = "Markets-" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO data_source_filter (data_source_name, filter_name, query) VALUES (@p0, 'Country', 'SELECT code, label FROM (VALUES (''RO'', ''Romania''), (''PT'', ''Portugal'')) v(code, label) ORDER BY code')", name);
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                var request = new GetDataSourceFilterDataRequestMessage(Info) { DataSourceName = name, FilterName = "Country", ConnectionStringName = "Repository" };
+                var values = client.GetDataSourceFilterData(request).FilterData;
+                Assert.That(values.Select(v => v.Value + "=" + v.Name), Is.EqualTo(new[] { "PT=Portugal", "RO=Romania" }));
+            }
+        }
+
+        private static object Sql(string sql, params string[] values)
         {
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
             {
@@ -262,7 +321,7 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
                 {
                     for (int i = 0; i < values.Length; i++)
                         command.Parameters.AddWithValue("p" + i, values[i]);
-                    command.ExecuteNonQuery();
+                    return command.ExecuteScalar();
                 }
             }
         }

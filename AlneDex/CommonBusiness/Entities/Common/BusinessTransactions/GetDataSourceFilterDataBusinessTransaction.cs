@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the GetDataSourceFilterData business transaction: not carried out in this build (its call fails with NotImplementedException): it reads a named data source's filter values through a named connection string, data sources that nothing in this build defines.
+// Stand-in for the product's own code: the GetDataSourceFilterData business transaction: the values of the named filter of the named data source, its query run on the named connection string (DataSourceRepository); an unknown filter or connection string is refused.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;
@@ -19,7 +19,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new GetDataSourceFilterDataBusinessTransactionOuput { FilterData = new DataSourceRepository().GetFilterData(Input.DataSourceName, Input.FilterName, Input.ConnectionStringName) };
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the GetDataSourceSeries business transaction: not carried out in this build (its call fails with NotImplementedException): it reads a named data source's series through a named connection string, data sources that nothing in this build defines.
+// Stand-in for the product's own code: the GetDataSourceSeries business transaction: the series of the named data source, its query run with the request's parameters and company on the named connection string (DataSourceRepository); an unknown data source or connection string is refused.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;
@@ -19,7 +19,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            Output = new GetDataSourceSeriesBusinessTransactionOuput { Series = new DataSourceRepository().GetSeries(Input.DataSourceName, Input.Parameters, Input.ConnectionStringName, Input.CompanyCode) };
         }
     }
 }

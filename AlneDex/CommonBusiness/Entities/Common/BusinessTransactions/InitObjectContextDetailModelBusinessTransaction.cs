@@ -1,7 +1,8 @@
-// Stand-in for the product's own code: the InitObjectContextDetailModel business transaction: not carried out in this build (its call fails with NotImplementedException): it reads a stored meta object context (by id) and its fields, which nothing in this build keeps (no operation writes one).
+// Stand-in for the product's own code: the InitObjectContextDetailModel business transaction: the stored meta object context with that id (its pages and user attributes), its user attributes as the fields list; an unknown id is refused.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;
+    using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -19,7 +20,10 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            MetaObjectContext found = MetaObjectContext.Repository.GetById(Input.MetaObjectContextId);
+            if (found == null)
+                throw new KeyNotFoundException("Meta object context " + Input.MetaObjectContextId + " does not exist.");
+            Output = new InitObjectContextDetailModelBusinessTransactionOuput { MetaObjectContext = found, FieldsList = found.MetaUserAttribute };
         }
     }
 }

@@ -1,7 +1,8 @@
-// Stand-in for the product's own code: the InitObjectContextEditModel business transaction: not carried out in this build (its call fails with NotImplementedException): it reads a stored meta object context (by id) and its fields, which nothing in this build keeps (no operation writes one).
+// Stand-in for the product's own code: the InitObjectContextEditModel business transaction: the stored meta object context with that id (its pages and user attributes), its user attributes as the fields list, and a new empty context when no id is given (the create screen); an unknown id is refused.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;
+    using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -19,7 +20,16 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            // The create screen sends no id (0): it starts from a new, empty context.
+            if (Input.MetaObjectContextId == 0)
+            {
+                Output = new InitObjectContextEditModelBusinessTransactionOuput { MetaObjectContext = new MetaObjectContext() };
+                return;
+            }
+            MetaObjectContext found = MetaObjectContext.Repository.GetById(Input.MetaObjectContextId);
+            if (found == null)
+                throw new KeyNotFoundException("Meta object context " + Input.MetaObjectContextId + " does not exist.");
+            Output = new InitObjectContextEditModelBusinessTransactionOuput { MetaObjectContext = found, FieldsList = found.MetaUserAttribute };
         }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the maker's framework: a batch input parameter (name and value of a data source parameter); its contract twin carries no members yet, so neither does it.
+// Stand-in for the maker's framework: a batch input parameter (name and value of a data source parameter, a filter's
+// value, a report parameter's permitted value), with the members its callers read.
 namespace Fenlalio.CommonLibrary.Entities.Batchinput
 {
     using System;
@@ -6,5 +7,8 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
     [Serializable]
     public class Parameter : BaseEntity
     {
+        public string Name { get; set; }
+
+        public string Value { get; set; }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the maker's framework: the identification of a screen page; its contract twin carries no members yet, so neither does it.
+// Stand-in for the maker's framework: the identification of a screen page (on which a meta object context applies),
+// with the members the object context screens read.
 namespace Fenlalio.CommonLibrary.Entities.Common
 {
     using System;
@@ -6,5 +7,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     [Serializable]
     public class PageIdentification : BaseEntity
     {
+        public string PageId { get; set; }
+
+        public string Name { get; set; }
+
+        public string Description { get; set; }
+
+        public bool? IsSelected { get; set; }
     }
 }

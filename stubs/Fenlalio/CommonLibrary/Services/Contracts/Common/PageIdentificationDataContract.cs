@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: a page on which a meta object context applies.
+// Stand-in for the maker's framework: a page on which a meta object context applies, with the members the object context screens read.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
     using System;
@@ -8,5 +8,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
     public class PageIdentificationDataContract
     {
+        [DataMember]
+        public string PageId { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public bool? IsSelected { get; set; }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the maker's framework: the service adapter of the batch input parameters; their contract
-// carries no members yet in this build, so each parameter becomes an empty twin.
+// Stand-in for the maker's framework: the service adapter of the batch input parameters (name and value); a list of
+// permitted values crosses as a CUD list, every parameter as an existing one.
 namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 {
     using Fenlalio.CommonLibrary.Collections;
@@ -10,24 +10,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 
     public class BatchinputServiceAdapter : ServiceAdapterBase
     {
+        public static ParameterDataContract Transform(Parameter ent)
+        {
+            return ent == null ? null : new ParameterDataContract { Name = ent.Name, Value = ent.Value };
+        }
+
+        public static Parameter Transform(ParameterDataContract dc)
+        {
+            return dc == null ? null : new Parameter { Name = dc.Name, Value = dc.Value };
+        }
+
         public static CustomListDataContract<ParameterDataContract> Transform(CustomList<Parameter> ents)
         {
-            return TransformEntityListToDataContractList<ParameterDataContract, Parameter>(ents, e => e == null ? null : new ParameterDataContract());
+            return TransformEntityListToDataContractList<ParameterDataContract, Parameter>(ents, Transform);
         }
 
         public static EntityList<Parameter> Transform(CustomListDataContract<ParameterDataContract> dcs)
         {
-            return TransformDataContractListToEntityList<Parameter, ParameterDataContract>(dcs, dc => dc == null ? null : new Parameter());
+            return TransformDataContractListToEntityList<Parameter, ParameterDataContract>(dcs, Transform);
         }
 
         public static ParameterCUDListDataContract Transform(EntityList<Parameter> ents)
         {
-            return ents == null ? null : new ParameterCUDListDataContract();
+            return TransformEntityListToCUDDataContractList<ParameterCUDListDataContract, ParameterDataContract, ParameterDataContract, Parameter>(ents, Transform);
         }
 
         public static EntityList<Parameter> Transform(ParameterCUDListDataContract dc)
         {
-            return dc == null ? null : new EntityList<Parameter>();
+            return TransformCUDDataContractListToEntityList<ParameterDataContract, ParameterDataContract, Parameter>(dc, Transform, Transform);
         }
     }
 }

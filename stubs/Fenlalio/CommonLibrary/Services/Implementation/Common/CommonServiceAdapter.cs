@@ -1,6 +1,6 @@
 // Stand-in for the maker's framework: the service adapter of the framework's common types (pairs, states,
 // date types, folders, meta object contexts and user attributes). Enum twins share their members' numbers;
-// the meta model contracts of this build carry no members yet, so those transforms make an empty twin.
+// the meta object contexts, their pages and user attributes carry the members the object context screens read.
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
     using System.Collections.Generic;
@@ -100,17 +100,42 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
         public static MetaObjectContextDataContract Transform(MetaObjectContext ent)
         {
-            return ent == null ? null : new MetaObjectContextDataContract();
+            return ent == null ? null : new MetaObjectContextDataContract
+            {
+                Id = ent.Id,
+                VersionNumber = ent.VersionNumber,
+                Name = ent.Name,
+                ObjectClassName = ent.ObjectClassName,
+                FieldName = ent.FieldName,
+                Value = ent.Value,
+                MetaObjectContextOption = (MetaObjectContextOptionDataContract?)(int?)ent.MetaObjectContextOption,
+                CompanyCode = ent.CompanyCode,
+                PageIdentification = Transform(ent.PageIdentification),
+                MetaUserAttribute = Transform(ent.MetaUserAttribute),
+            };
         }
 
         public static CustomListDataContract<PageIdentificationDataContract> Transform(CustomList<PageIdentification> ents)
         {
-            return TransformEntityListToDataContractList<PageIdentificationDataContract, PageIdentification>(ents, e => e == null ? null : new PageIdentificationDataContract());
+            return TransformEntityListToDataContractList<PageIdentificationDataContract, PageIdentification>(ents, e => e == null ? null : new PageIdentificationDataContract { PageId = e.PageId, Name = e.Name, Description = e.Description, IsSelected = e.IsSelected });
         }
 
         public static MetaUserAttributeDataContract Transform(MetaUserAttribute ent)
         {
-            return ent == null ? null : new MetaUserAttributeDataContract();
+            return ent == null ? null : new MetaUserAttributeDataContract
+            {
+                Id = ent.Id,
+                VersionNumber = ent.VersionNumber,
+                Key = ent.Key,
+                Name = ent.Name,
+                Text = ent.Text,
+                Type = ent.Type,
+                LimitedValues = ent.LimitedValues,
+                IsRequired = ent.IsRequired,
+                IsMultiSelection = ent.IsMultiSelection,
+                CompanyCode = ent.CompanyCode,
+                ObjectClassName = ent.ObjectClassName,
+            };
         }
 
         public static CustomListDataContract<MetaUserAttributeDataContract> Transform(CustomList<MetaUserAttribute> ents)
