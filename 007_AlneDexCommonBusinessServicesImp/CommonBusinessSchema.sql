@@ -280,3 +280,33 @@ CREATE TABLE IF NOT EXISTS data_source_filter (
     query text NOT NULL,
     UNIQUE (data_source_name, filter_name)
 );
+
+-- The report server's catalog (stubs/Fenlalio/CommonLibrary/Reporting/ReportServer.cs stands in for the report server):
+-- a report by its path, with its label, description and the query of its data (parameters named @Name), its parameters
+-- in order and the values each may take.
+CREATE TABLE IF NOT EXISTS report (
+    id bigserial PRIMARY KEY,
+    path text NOT NULL UNIQUE,
+    label text,
+    description text,
+    query text
+);
+
+CREATE TABLE IF NOT EXISTS report_parameter (
+    id bigserial PRIMARY KEY,
+    report_path text NOT NULL,
+    position integer NOT NULL DEFAULT 0,
+    name text NOT NULL,
+    prompt text,
+    type text NOT NULL DEFAULT 'String',
+    is_required boolean NOT NULL DEFAULT FALSE,
+    is_multi_selection boolean NOT NULL DEFAULT FALSE,
+    value text
+);
+
+CREATE TABLE IF NOT EXISTS report_parameter_value (
+    id bigserial PRIMARY KEY,
+    report_parameter_id bigint NOT NULL REFERENCES report_parameter (id) ON DELETE CASCADE,
+    name text,
+    value text
+);

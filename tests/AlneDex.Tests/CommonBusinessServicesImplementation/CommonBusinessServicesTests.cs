@@ -312,6 +312,43 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
             }
         }
 
+        [Test]
+        public void TheReportingParametersModelOffersTheReportsParametersWithTheValuesTheyMayTake()
+        {
+            string path = "/Procedures/" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO report (path, label, description) VALUES (@p0, 'Procedures', 'Procedures by state')", path);
+            Sql("INSERT INTO report_parameter (report_path, name, prompt, type, is_required) VALUES (@p0, 'State', 'State of the procedure', 'String', TRUE)", path);
+            Sql("INSERT INTO report_parameter_value (report_parameter_id, name, value) SELECT id, 'Open', 'OPEN' FROM report_parameter WHERE report_path = @p0", path);
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                var model = client.InitReportingParametersEditModel(new InitReportingParametersEditModelRequestMessage(Info) { ReportPath = path, ReportLabel = "Procedures" });
+                Assert.That(model.ReportDescription, Is.EqualTo("Procedures by state"));
+                Assert.That(model.ListExportType.Items, Is.EqualTo(new[] { ExportTypesDataContract.PDF_Documents_PDF_ }));
+                ReportParameterDataContract parameter = model.ReportingParameters.Single();
+                Assert.That(parameter.Prompt, Is.EqualTo("State of the procedure"));
+                Assert.That(parameter.IsRequired, Is.True);
+                Assert.That(parameter.PermittedValues.ExistingEntities.Single().Value, Is.EqualTo("OPEN"));
+            }
+        }
+
+        [Test]
+        public void AnExportedReportIsAPdfOfItsDataKeptAsATemporaryDocument()
+        {
+            Sql(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")));
+            string path = "/Lots/" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO report (path, label, query) VALUES (@p0, 'Lots', 'SELECT ''Lot '' || @Lot AS lot')", path);
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                var request = new ExportReportRequestMessage(Info) { ReportPath = path, ReportLabel = "Lots", ExportFormat = ExportTypesDataContract.PDF_Documents_PDF_.ToString() };
+                request.ReportParameters = new CustomListDataContract<ReportParameterDataContract>(new[] { new ReportParameterDataContract { Name = "Lot", Type = "String", Value = "7" } });
+                long docId = client.ExportReport(request).ReportDocId;
+
+                string fileId = (string)Sql("SELECT fileid FROM dbo.document WHERE id = CAST(@p0 AS bigint) AND name = 'Lots.pdf' AND keylocation = 'Temp'", docId.ToString());
+                byte[] pdf = System.IO.File.ReadAllBytes("/tmp/alnedex-archive/Temp/" + fileId);
+                Assert.That(System.Text.Encoding.ASCII.GetString(pdf, 0, 4), Is.EqualTo("%PDF"));
+            }
+        }
+
         private static object Sql(string sql, params string[] values)
         {
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))

@@ -1,7 +1,15 @@
-// Stand-in for the product's own code: the ExportReport business transaction: not carried out in this build (its call fails with NotImplementedException): it renders a report (ReportPath) on the report server, an outside service that this build holds no client for.
+// Stand-in for the product's own code: the ExportReport business transaction: the report server (ReportServer, its stand-in) renders the report with the parameters' values in the format asked for; the file is kept in the archive's temporary storage (its folders named by the ArchiveResourcesConfiguration setting) and recorded as a temporary document, whose id is the answer.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;
+    using System.Collections.Generic;
+    using System.Configuration;
+    using System.IO;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Reporting;
+    using IAdapter;
+    using IAdapter.Configurations;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -19,7 +27,27 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            var values = new Dictionary<string, string>();
+            if (Input.ReportParameters != null)
+                foreach (ReportParameter parameter in Input.ReportParameters)
+                    values[parameter.Name] = parameter.Value;
+            byte[] report = new ReportServer().Render(Input.ReportPath, values, Input.ExportFormat, out string extension);
+
+            StorageResourcesManagement storage;
+            using (var reader = new StreamReader(ConfigurationManager.AppSettings["ArchiveResourcesConfiguration"]))
+                storage = (StorageResourcesManagement)new XmlSerializer(typeof(StorageResourcesManagement)).Deserialize(reader);
+            IAdapterInterface temp = AdapterFactory.GetAdapter("Temp", ConfigurationManager.AppSettings["AdapterResources"]);
+            temp.ResourcesManagementConf = storage;
+            string fileId = Guid.NewGuid().ToString();
+            if (!temp.Store(fileId, string.Empty, report))
+                throw new IOException("The report " + Input.ReportPath + " could not be stored.");
+
+            using (var document = new CreateTempDocumentBusinessTransaction(this))
+            {
+                document.Input = new CreateTempDocumentBusinessTransactionInput { FileId = fileId, FileName = (Input.ReportLabel ?? "Report") + extension, FileSize = report.Length };
+                document.Execute();
+                Output = new ExportReportBusinessTransactionOuput { ReportDocId = document.Output.DocumentID };
+            }
         }
     }
 }

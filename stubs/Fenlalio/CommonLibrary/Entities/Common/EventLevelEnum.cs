@@ -3,5 +3,6 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 {
     public enum EventLevelEnum
     {
+        None = 0,
     }
 }
