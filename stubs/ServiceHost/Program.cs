@@ -58,6 +58,7 @@ namespace ServiceHost
                     Console.WriteLine("not hosted: " + contract.FullName + ": " + e.Message);
                 }
             }
+            TimeStampAuthorityStandIn.StartFromConfiguration();
             Console.WriteLine("ServiceHost ready: {0} services on {1} ({2} stand-ins)", hosts.Count, baseAddress, standIns);
 
             var stop = new ManualResetEvent(false);

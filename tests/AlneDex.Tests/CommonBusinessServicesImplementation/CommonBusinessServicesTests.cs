@@ -349,6 +349,22 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
             }
         }
 
+        [Test]
+        public void ATimestampEventGetsATokenOverTheHashFromTheProvidersTimeStampingAuthority()
+        {
+            byte[] hash = System.Security.Cryptography.SHA256.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes("tender notice"));
+            string hex = string.Concat(hash.Select(b => b.ToString("x2")));
+            using (var client = new EventsServiceClient())
+            {
+                var request = new ProcessTimestampEventRequestMessage(Info) { ProviderName = "Local", Hash = hex, CompanyCode = "company1", ProcedureUniqueIdentifier = "PPI-1" };
+                ProcessTimestampEventResponseMessage response = client.ProcessTimestampEvent(request);
+                var token = new Org.BouncyCastle.Tsp.TimeStampToken(new Org.BouncyCastle.Cms.CmsSignedData(System.Convert.FromBase64String(response.TimestampToken)));
+                Assert.That(token.TimeStampInfo.GetMessageImprintDigest(), Is.EqualTo(hash));
+                Assert.That(response.GeneratedTime, Is.EqualTo(System.DateTime.UtcNow).Within(System.TimeSpan.FromMinutes(1)));
+                Assert.That(response.ProviderName, Is.EqualTo("Local"));
+            }
+        }
+
         private static object Sql(string sql, params string[] values)
         {
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
