@@ -219,7 +219,6 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
         [Test]
         public void TheCommonServiceRendersAReportThatAsksForNoParameters()
         {
-            // A report parameter does not cross WCF yet: the framework's EventAction/EventLevel contract enums it carries have no members.
             using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
             {
                 var request = new ValidateReportParametersRequestMessage(Info) { ReportPath = "/Procedures/Summary", ReportParameters = new CustomListDataContract<ReportParameterDataContract>() };
@@ -362,6 +361,27 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
                 Assert.That(token.TimeStampInfo.GetMessageImprintDigest(), Is.EqualTo(hash));
                 Assert.That(response.GeneratedTime, Is.EqualTo(System.DateTime.UtcNow).Within(System.TimeSpan.FromMinutes(1)));
                 Assert.That(response.ProviderName, Is.EqualTo("Local"));
+            }
+        }
+
+        [Test]
+        public void APdfReceiptEventGivesTheReceiptOfThePdfTheArchiveHolds()
+        {
+            string fileId = "receipt-" + System.Guid.NewGuid().ToString("N");
+            byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 proposal");
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-archive/File");
+            System.IO.File.WriteAllBytes("/tmp/alnedex-archive/File/" + fileId, pdf);
+            using (var client = new EventsServiceClient())
+            {
+                var request = new ProcessPDFReceiptEventRequestMessage(Info)
+                {
+                    TSAEvent = "TSAEV.12", CompanyCode = "company1", DocumentReference = "PROP-1", PDFFileId = fileId,
+                    DocumentType = Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract.Proposal,
+                };
+                var receipt = client.ProcessPDFReceiptEvent(request).Receipt;
+                Assert.That(receipt.EventCode, Is.EqualTo("TSAEV.12"));
+                Assert.That(receipt.DocumentReference, Is.EqualTo("PROP-1"));
+                Assert.That(receipt.ContentHash, Is.EqualTo(System.Convert.ToBase64String(System.Security.Cryptography.SHA1.Create().ComputeHash(pdf))));
             }
         }
 

@@ -1,15 +1,12 @@
-// Stand-in for the product's own code: the ExportReport business transaction: the report server (ReportServer, its stand-in) renders the report with the parameters' values in the format asked for; the file is kept in the archive's temporary storage (its folders named by the ArchiveResourcesConfiguration setting) and recorded as a temporary document, whose id is the answer.
+// Stand-in for the product's own code: the ExportReport business transaction: the report server (ReportServer, its stand-in) renders the report with the parameters' values in the format asked for; the file is kept in the archive's temporary storage (ArchiveStorage) and recorded as a temporary document, whose id is the answer.
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;
     using System.Collections.Generic;
-    using System.Configuration;
     using System.IO;
-    using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
     using Fenlalio.CommonLibrary.Reporting;
     using IAdapter;
-    using IAdapter.Configurations;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -33,11 +30,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
                     values[parameter.Name] = parameter.Value;
             byte[] report = new ReportServer().Render(Input.ReportPath, values, Input.ExportFormat, out string extension);
 
-            StorageResourcesManagement storage;
-            using (var reader = new StreamReader(ConfigurationManager.AppSettings["ArchiveResourcesConfiguration"]))
-                storage = (StorageResourcesManagement)new XmlSerializer(typeof(StorageResourcesManagement)).Deserialize(reader);
-            IAdapterInterface temp = AdapterFactory.GetAdapter("Temp", ConfigurationManager.AppSettings["AdapterResources"]);
-            temp.ResourcesManagementConf = storage;
+            IAdapterInterface temp = ArchiveStorage.Location("Temp");
             string fileId = Guid.NewGuid().ToString();
             if (!temp.Store(fileId, string.Empty, report))
                 throw new IOException("The report " + Input.ReportPath + " could not be stored.");

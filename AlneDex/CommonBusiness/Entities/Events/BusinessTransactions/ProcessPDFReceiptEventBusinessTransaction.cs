@@ -1,7 +1,10 @@
-// Stand-in for the product's own code: the ProcessPDFReceiptEvent business transaction: not carried out in this build (its call fails with NotImplementedException): the receipt holds the time-stamped hash of a PDF kept elsewhere (PDFFileId) from the time-stamping authority, an outside service that this build holds no client for.
+// Stand-in for the product's own code: the ProcessPDFReceiptEvent business transaction: the receipt of the event (TSAEvent) over the PDF kept in the archive's File storage (PDFFileId): its SHA-1 hash as the archive computes it, the document's reference and type, the company, time-stamped by the framework's receipt helper (EventHelper); a PDF the archive does not hold is refused.
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using System;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using IAdapter;
     using AlneDex.CommonBusiness.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 
@@ -18,7 +21,14 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            throw new NotImplementedException();
+            IAdapterInterface files = ArchiveStorage.Location("File");
+            if (!files.Exists(Input.PDFFileId, string.Empty))
+                throw new KeyNotFoundException("PDF file " + Input.PDFFileId + " does not exist.");
+            Output = new ProcessPDFReceiptEventBusinessTransactionOuput
+            {
+                Receipt = EventHelper.GetTimeStampReferenceNoPersistReceipt(Input.TSAEvent, ApplicationInfo, SessionInfo, ProcessInfo,
+                    Input.DocumentType.ToString(), Input.DocumentReference, files.GetSHA1Hash(Input.PDFFileId), Input.CompanyCode),
+            };
         }
     }
 }
