@@ -5,5 +5,11 @@ namespace Fenlalio.CommonLibrary.Common
     {
         /// <summary>The number as typed, without grouping or a fixed number of decimals.</summary>
         NoMask,
+        BoundaryMoneyDataMask,
+        Int,
+        Numeric,
+
+        /// <summary>No mask (as NoMask).</summary>
+        None = NoMask,
     }
 }

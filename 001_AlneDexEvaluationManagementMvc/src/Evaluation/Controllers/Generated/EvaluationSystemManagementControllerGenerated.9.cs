@@ -18,10 +18,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.ComponentModel;
 using Fenlalio.CommonLibrary.Services.Contracts.ApplicationContexts;
 using Fenlalio.CommonLibrary.MvcLib.SessionManagement;
-using Vortal.Services.DataStore.Contracts.NamedFiles;
+using Fenlalio.Services.DataStore.Contracts.NamedFiles;
 using Fenlalio.CommonLibrary.MvcLib.ApplicationContexts;
-using Vortal.Services.Automation.Contracts.Scheduling;
-using Vortal.Services.Automation.Contracts.AsyncOperation;
+using Fenlalio.Services.Automation.Contracts.Scheduling;
+using Fenlalio.Services.Automation.Contracts.AsyncOperation;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
@@ -54,26 +54,26 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
 using AlneDex.Services.Community.Contracts.Members;
-using Vortal.Translator.Services.Contracts;
-using Vortal.BI.Services.Contracts;
-using Vortal.BI.Infrastructure;
-using Vortal.BI.Services.Contracts.BIReader;
-using Vortal.BI.MvcLib.BIFilter;
-using Vortal.BI.MvcLib;
-using Vortal.BI.MvcLib.BIView;
-using Vortal.BI.MvcLib.TableInfra;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.BI.Services.Contracts;
+using Fenlalio.BI.Infrastructure;
+using Fenlalio.BI.Services.Contracts.BIReader;
+using Fenlalio.BI.MvcLib.BIFilter;
+using Fenlalio.BI.MvcLib;
+using Fenlalio.BI.MvcLib.BIView;
+using Fenlalio.BI.MvcLib.TableInfra;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.ReferenceData.Mvc.Client.Controls.CORAdmin.Localization;
-using Vortal.ReferenceData.Mvc.Client.Controls.Preferences;
+using Fenlalio.ReferenceData.Mvc.Client.Controls.Preferences;
 using AlneDex.ReferenceData.Mvc.Client.Controls.Directory.Markets;
-using Vortal.ReferenceData.Mvc.Client.Controls.Users;
-using Vortal.BI.Common;
-using Vortal.BI.Infrastructure.Structures;
-using Vortal.BI.MvcLib.BIView.Html;
-using Vortal.BI.MvcLib.BIView.Html.Renderer;
-using Vortal.BI.MvcLib.BIView.Html.Renderer.Chart;
-using Vortal.BI.MvcLib.BIView.Html.Renderer.HtmlFilterRenderers;
-using Vortal.BI.MvcLib.BIView.MapProvider;
+using Fenlalio.ReferenceData.Mvc.Client.Controls.Users;
+using Fenlalio.BI.Common;
+using Fenlalio.BI.Infrastructure.Structures;
+using Fenlalio.BI.MvcLib.BIView.Html;
+using Fenlalio.BI.MvcLib.BIView.Html.Renderer;
+using Fenlalio.BI.MvcLib.BIView.Html.Renderer.Chart;
+using Fenlalio.BI.MvcLib.BIView.Html.Renderer.HtmlFilterRenderers;
+using Fenlalio.BI.MvcLib.BIView.MapProvider;
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
 using AlneDex.EvaluationManagement.Services.Contracts;
 using AlneDex.EvaluationManagement.Services.Contracts.Evaluation;
@@ -152,7 +152,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 (resultListGridComponent as MVCViewElement).Title = helpTextTitleWrapper;
                 // The grid's styling depends on this CSS class name, so renaming it breaks the
                 // look unless the stylesheets change too.
-                resultListGridComponent.TableCssClass = @"VortalGrid";
+                resultListGridComponent.TableCssClass = @"FenlalioGrid";
                 // The grid has no row selection, so no per-row selection state is rendered or
                 // posted back.
                 resultListGridComponent.IsSelectable = false;
@@ -615,7 +615,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 {
                     // Called once for each result item, with its zero-based index, to build that
                     // item's row.
-                    rowCreator = delegate (Int32 rowIdxResultList, EvaluationSystemSearchQueryResultSetModelValueNode item)
+                    rowCreator = new MVCViewGridRowCreator<EvaluationSystemSearchQueryResultSetModelValueNode>(delegate (Int32 rowIdxResultList, EvaluationSystemSearchQueryResultSetModelValueNode item)
                     {
                         // Each row is tied to the cached grid through the field, and positioned by
                         // its index.
@@ -706,13 +706,11 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                         MVCViewLink viewColViewColLinkElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListViewColViewColLinkElement(viewColGridColumn, item, rowIdxResultList);
                         viewColGridColumn.Elements.Add(viewColViewColLinkElement);
                         return gridRow;
-                    };
+                    });
                 }
                 // The delegate is copied to a local before it is handed to the rows creator.
                 MVCViewGridRowCreator<EvaluationSystemSearchQueryResultSetModelValueNode> rowCreatorLocal = rowCreator;
-                // If MatchingResult is not an EvaluationSystemSearchQueryResultSetModel, the
-                // as-cast passes null to the rows creator.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EvaluationSystemSearchQueryResultSetModelValueNode, EvaluationSystemSearchQueryResultSetModel>((Model.MatchingResult as EvaluationSystemSearchQueryResultSetModel), rowCreatorLocal);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EvaluationSystemSearchQueryResultSetModelValueNode, EvaluationSystemSearchQueryResultSetModel>(Model.MatchingResult, rowCreatorLocal);
                 // A node identifier is only attached when the result node exists and is enabled.
                 // The identifier's name is the grid's element Id.
                 if (!(Model.MatchingResult is null) && Model.MatchingResult.IsEnabled)

@@ -7,48 +7,12 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 	/// Controller for area: Evaluation
 	/// and controller: MathFunctionEdit
 	/// </summary>
-	public abstract partial class MathFunctionEditControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.MathFunctionEditModel>
+	public abstract partial class MathFunctionEditControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.MathFunctionEditModel>
 	{
-		/// <summary>
-		/// Used by the triggers below; AreaName returns the same literal, so both must change
-		/// together.
-		/// </summary>
-		private const string AREA_NAME = "Evaluation";
 		#region Properties
 		#region Element properties
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblRenderElementTrRow1TdCell2;
-    /// <summary>
-    /// Element: lkpFunctionSelect
-    /// </summary>
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpFunctionSelect;
-    /// <summary>
-    /// Sub-element of <see cref="lkpFunctionSelect"/> element: hdnFunctionSelectHidden; <see cref="_lkpFunctionSelect"/>.<see cref="LookupField.HiddenField"/>
-    /// </summary>
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnFunctionSelectHidden;
-    /// <summary>
-    /// Sub-element of <see cref="lkpFunctionSelect"/> element: txtFunctionSelectText; <see cref="_lkpFunctionSelect"/>.<see cref="LookupField.TextField"/>
-    /// </summary>
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtFunctionSelectText;
-    /// <summary>
-    /// Sub-element of <see cref="lkpFunctionSelect"/> element: btnFunctionSelectButton; <see cref="_lkpFunctionSelect"/>.<see cref="LookupField.OpenViewButton"/>
-    /// </summary>
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnFunctionSelectButton;
 		#endregion
 		#region Abstract properties area, controller and view names from generated controller
-		/// <summary>
-		/// gets Area name
-		/// </summary>
-		public override string AreaName
-		{
-			get { return "Evaluation"; }
-		}
-		/// <summary>
-		/// gets Controller name
-		/// </summary>
-		public override string ControllerName
-		{
-			get { return "MathFunctionEdit"; }
-		}
 		#endregion
 		#endregion
 		#region Initializers

@@ -3,7 +3,10 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Controllers
 {
     using System;
+    using System.Collections;
+    using System.Linq;
     using System.Reflection;
+    using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -42,6 +45,38 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                 }
             }
             return valid;
+        }
+
+        // Orders the rows of the custom query the model holds (its CustomQueryResult) by the value of the column named columnId
+        // (among its CustomQueryColumns), descending when the sort asked for ends with "DESC", and shows the grid again from its
+        // first page (the screen's RefreshCustomSearchGrid).
+        protected virtual ActionResult CustomQueryResultGridOrderByInternal(string columnId, string sort)
+        {
+            InitModelIfNecessary();
+            dynamic rows = Model.GetType().GetProperty("CustomQueryResult")?.GetValue(Model);
+            dynamic columns = Model.GetType().GetProperty("CustomQueryColumns")?.GetValue(Model);
+            if (rows != null && rows.Value != null && columns != null && columns.Value != null)
+            {
+                int index = -1, i = 0;
+                foreach (dynamic column in (IEnumerable)columns.Value)
+                {
+                    if (column.Value != null && (string)column.Value.Name.Value == columnId)
+                        index = i;
+                    i++;
+                }
+                if (index >= 0)
+                {
+                    var list = ((IEnumerable)rows.Value).Cast<dynamic>().ToList();
+                    Func<dynamic, string> key = row => row.Value == null || row.Value.Values.Value == null || row.Value.Values.Value.ChildNodesCount <= index ? null : (string)row.Value.Values.Value[index].Value;
+                    bool descending = sort != null && sort.EndsWith("DESC", StringComparison.OrdinalIgnoreCase);
+                    var ordered = (descending ? list.OrderByDescending(key, StringComparer.CurrentCulture) : list.OrderBy(key, StringComparer.CurrentCulture)).ToList();
+                    rows.Value.ClearChildNodes();
+                    foreach (dynamic row in ordered)
+                        rows.Value.AddChildNode(row);
+                }
+            }
+            GetType().GetMethod("RefreshCustomSearchGrid", new[] { typeof(int) })?.Invoke(this, new object[] { 0 });
+            return new EmptyResult();
         }
     }
 }

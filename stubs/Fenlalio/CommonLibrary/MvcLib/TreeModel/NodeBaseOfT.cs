@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public bool IsEnabled { get; set; }
 
+        // Whether the node is offered (an option of a list the screen shows, ...).
+        public bool IsVisible { get; set; } = true;
+
         public List<T> ChildNodes => childNodes;
 
         public int ChildNodesCount => childNodes.Count;

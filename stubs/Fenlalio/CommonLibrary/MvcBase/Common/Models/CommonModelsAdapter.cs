@@ -10,6 +10,36 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 
     public static class CommonModelsAdapter
     {
+        // A folder's arguments as sent to be saved (see FolderArgumentModelExtensions).
+        public static FolderArgumentCUDListDataContract TransformToCUDList(FolderArgumentModelValueNodeCollectionValueNode arguments)
+        {
+            return arguments.TransformToCUDList();
+        }
+
+        // The values of a list of the data contract's enumeration become a list of value nodes (a new list when it is null).
+        public static NodeBase<TemplateSharingTypeValueNode> Transform(NodeBase<TemplateSharingTypeValueNode> list, CustomListDataContract<TemplateSharingTypeDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new TemplateSharingTypeValueNode(value));
+        }
+
+        public static NodeBase<BaseStateValueNode> Transform(NodeBase<BaseStateValueNode> list, CustomListDataContract<BaseStateDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new BaseStateValueNode(value));
+        }
+
+        private static NodeBase<TNode> TransformEnums<TNode, TEnum>(NodeBase<TNode> list, CustomListDataContract<TEnum> dcs, System.Func<TEnum, TNode> node) where TNode : INode
+        {
+            if (list == null)
+                list = new NodeBase<TNode>();
+            if (dcs != null && dcs.Count > 0)
+            {
+                list = new NodeBase<TNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (TEnum value in dcs.Items)
+                    list.AddChildNode(node(value));
+            }
+            return list;
+        }
         // A non-empty list replaces the node with a new one holding a pair per item; a null or
         // empty list leaves the node as it is (a new node when it is null).
         public static NodeBase<KeyValuePairModelValueNode> Transform(NodeBase<KeyValuePairModelValueNode> list, CustomListDataContract<KeyValuePairDataContract> dcs)

@@ -5,5 +5,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     {
         Default,
         DOWN,
+        Down,
+        DropUp,
+        SpaceFree,
+        bottom,
+        LeftRight,
+        Auto,
+        Left,
+        Top,
     }
 }

@@ -23,12 +23,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The value of the lookup's hidden field (a text, or a value node of another type).
         public IValueWrapper HiddenValue { get; set; }
 
-        // Whether the typed text is cleared when no item of the list is chosen.
+        // The lookup shows no text field, only the chosen item and its button.
         public bool RemoveInputText { get; set; }
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
-        public bool IsEnabled { get; set; } = true;
 
         public MVCViewHidden HiddenField { get; set; }
 
@@ -43,19 +42,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Fetches the suggestions for the typed text.
         public MVCViewElementCallActionTrigger BindTrigger { get; set; }
 
+        // What runs when an item is chosen (in the text's suggestions or in the dialog).
+        public System.Collections.Generic.List<MVCViewElementTrigger> OnSelectTriggers { get; } = new System.Collections.Generic.List<MVCViewElementTrigger>();
+
         protected override string TagName => "span";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             if (BindTrigger != null)
                 writer.AddAttribute("data-bindurl", BindTrigger.UrlScript());
+            if (OnSelectTriggers.Count > 0)
+                writer.AddAttribute("data-onselect", MVCViewElementTrigger.Script(OnSelectTriggers, this));
             base.AddAttributesToRender(writer);
         }
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             HiddenField?.Render(writer);
-            if (IsEnabled && TextField != null)
+            if (IsEnabled && TextField != null && !RemoveInputText)
                 TextField.Render(writer);
             else
                 writer.WriteEncodedText(TextOf(Value) ?? string.Empty);

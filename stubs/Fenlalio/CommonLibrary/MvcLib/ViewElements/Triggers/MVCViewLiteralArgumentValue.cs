@@ -6,19 +6,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
     public class MVCViewLiteralArgumentValue : IMVCViewArgumentValue
     {
+        public MVCViewLiteralArgumentValue()
+        {
+        }
+
         public MVCViewLiteralArgumentValue(string value)
         {
             Value = value;
         }
 
-        public string Value { get; }
+        // A text, or a wrapper (a model node ...) whose value is read when the script is written.
+        public object Value { get; set; }
 
         // The value is a script expression, not a text: written without quotes.
         public bool AvoidCommas { get; set; }
 
         public string GetArgumentScript()
         {
-            return AvoidCommas ? Value : "'" + HttpUtility.JavaScriptStringEncode(Value ?? string.Empty) + "'";
+            string value = MVCViewElementCallActionTrigger.ValueOf(Value);
+            return AvoidCommas ? value : "'" + HttpUtility.JavaScriptStringEncode(value) + "'";
         }
     }
 }

@@ -10,5 +10,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         {
             return null;
         }
+
+        /// <summary>The sentence's text in the request's language; null when the translator holds none.</summary>
+        public static string GetSentenceValue(string sentenceCode, SentenceTypeDataContract sentenceType)
+        {
+            return null;
+        }
     }
 }
