@@ -61,7 +61,7 @@ namespace ServiceHost
                 new Thread(authority.Serve) { IsBackground = true }.Start();
                 Console.WriteLine("time-stamping authority on " + address);
             }
-            catch (HttpListenerException e)
+            catch (Exception e) when (e is HttpListenerException || e is System.Net.Sockets.SocketException)
             {
                 Console.WriteLine("time-stamping authority not started on " + address + ": " + e.Message);
             }
