@@ -8,7 +8,7 @@ namespace AlneDex.Tests
     using NUnit.Framework;
 
     // Runs a copy of stubs/ServiceHost on another port (its config's 127.0.0.1:18090 moved there), less
-    // the client endpoints of the contracts named: beside the host of ServiceHosting, in parallel test runs.
+    // the client endpoints of the contracts named and the time-stamp server: beside the host of ServiceHosting, in parallel test runs.
     public sealed class ServiceHostCopy : IDisposable
     {
         private readonly string folder;
@@ -29,6 +29,8 @@ namespace AlneDex.Tests
             string config = File.ReadAllText(configFile).Replace("127.0.0.1:18090", "127.0.0.1:" + port);
             config = contractsLeftOut.Aggregate(config, (text, contract) =>
                 Regex.Replace(text, "\\s*<endpoint [^>]*contract=\"" + Regex.Escape(contract) + "\"[^>]*/>", ""));
+            // The time-stamp server stays the first host's alone (a copy that took its port and stopped would leave none).
+            config = Regex.Replace(config, "\\s*<add key=\"TimeStampAuthorityAddress\"[^>]*/>", "");
             File.WriteAllText(configFile, config);
 
             this.host = Process.Start(new ProcessStartInfo("mono", "ServiceHost.exe")
