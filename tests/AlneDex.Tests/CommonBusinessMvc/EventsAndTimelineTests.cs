@@ -118,6 +118,18 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("window.close()", body);
         }
 
+        // The event catalogue dialog works on its opener's model (the subscription edit screen, not in the build); opened
+        // without one, it closes itself.
+        [Test]
+        public void TheEventCatalogueDialogClosesWithoutItsOpener()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Events/SelectEventCatalogSupport/Select", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         [Test]
         public void TheTimelinePingReachesTheService()
         {

@@ -849,7 +849,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 
             // For an insert the current subscription is replaced again with a fresh model,
             // dropping the task template and the recipient and market lists set just above.
-            if (Model.InitAction == AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionEditInitActionEnum.InsertEventSub)
+            if (Model.InitAction == AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionEditInitActionEnum.Create)
             {
                 Model.CurrentEventSub.Value = new AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionModel();
             }
