@@ -107,7 +107,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
             
             // When the code is empty for the current language, the variable's label is shown in
             // its place, so the field is not left blank.
-            if (!_txtMultiLanguageCode.Value.HasValue || string.IsNullOrEmpty(_txtMultiLanguageCode.Value.Value))
+            if (!_txtMultiLanguageCode.Text.HasValue || string.IsNullOrEmpty(_txtMultiLanguageCode.Text.Value))
                 _txtMultiLanguageCode.Value = new StringValueWrapper(Model.VariableInEdition.Value.Label.Value);
         }
 

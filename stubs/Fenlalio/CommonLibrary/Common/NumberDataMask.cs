@@ -9,6 +9,9 @@ namespace Fenlalio.CommonLibrary.Common
         Int,
         Numeric,
 
+        /// <summary>A number with two decimals.</summary>
+        Numeric_Decimal_2,
+
         /// <summary>No mask (as NoMask).</summary>
         None = NoMask,
     }

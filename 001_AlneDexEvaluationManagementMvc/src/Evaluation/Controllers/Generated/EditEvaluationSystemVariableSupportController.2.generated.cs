@@ -53,30 +53,6 @@ using Fenlalio.CommonLibrary.Globalization;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
     public abstract partial class EditEvaluationSystemVariableSupportControllerGenerated : AlneDex.Mvc.Marketplace.MarketplaceSupportControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemEditModel> {
-        protected MVCViewTable _fdsMainRegionP2GenTblContent;
-
-        protected MVCViewTableRow _fdsMainRegionP2GenTblContentTrRow2;
-
-        protected MVCViewLabel _lblTextualDefinitionLabel;
-
-        protected MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow2TdCell2;
-
-        protected MVCViewTextArea _txaTextualDefinition;
-
-        protected MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow2TdCell3;
-
-        protected MVCViewTableRow _fdsMainRegionP2GenTblContentTrRow3;
-
-        protected MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow3TdCell1;
-
-        protected MVCViewLabel _lblDataTypeLabel;
-
-        protected MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow3TdCell2;
-
-        protected MVCViewSelect _selDataType;
-
-        protected MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow3TdCell3;
-
         public virtual void InitializeTextualDefinitionElement() {
             if (_txaTextualDefinition == null) {
                 var controlHelpText = new StringValueWrapper("");

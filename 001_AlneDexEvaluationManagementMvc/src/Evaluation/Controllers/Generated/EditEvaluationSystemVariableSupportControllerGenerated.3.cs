@@ -11,38 +11,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 	{
 		
 		/// <summary>
-		/// These fields stay null until their Initialize method runs. Each method both creates an
-		/// element and links it to its parent field, which must already be set for ParentElement to
-		/// point anywhere.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsMainRegionP2GenTblContent;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsMainRegionP2GenTblContentTrRow11;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow11TdCell1;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblMultiLanguageLabelLabel;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow11TdCell2;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtMultiLanguageLabel;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow11TdCell3;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsMainRegionP2GenTblContentTrRow2;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow2TdCell1;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblTextualDefinitionLabel;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow2TdCell2;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaTextualDefinition;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsMainRegionP2GenTblContentTrRow2TdCell3;
-		
-		
-		/// <summary>
 		/// Gera o elemento Div _fdsMainRegionP2GenTblContentTrRow11TdCell1 (fdsMainRegionP2Gen_tblContent_trRow11_tdCell1)
 		/// </summary>
 		public virtual void InitializeMainRegionP2GenContentRow11Cell1Element()

@@ -12,11 +12,15 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             AddChildNode(Label = new MultiLanguageStringValueNode());
             AddChildNode(FriendlyFormula = new StringValueNode());
+            AddChildNode(DefaultLanguage = new StringValueNode());
         }
 
         // The function's name and its formula as the user reads it.
         public MultiLanguageStringValueNode Label { get; set; }
 
         public StringValueNode FriendlyFormula { get; set; }
+
+        // The language the function was written in.
+        public StringValueNode DefaultLanguage { get; set; }
     }
 }

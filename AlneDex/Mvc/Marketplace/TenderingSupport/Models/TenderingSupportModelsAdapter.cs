@@ -109,8 +109,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return list;
         }
 
-        // The models of the service's evaluation system, math function and variable (a new model when none is given); their data
-        // contracts carry no member the models read, so the model comes back as it was.
+        // The models of the service's evaluation system and math function (a new model when none is given); their data contracts
+        // carry no member the models read, so the model comes back as it was. A variable takes the members its contract carries.
         public static EvaluationSystemModel Transform(EvaluationSystemModel model, EvaluationSystemDataContract dc)
         {
             return model ?? new EvaluationSystemModel();
@@ -123,7 +123,40 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 
         public static MathFunctionVariableModel Transform(MathFunctionVariableModel model, MathFunctionVariableDataContract dc)
         {
-            return model ?? new MathFunctionVariableModel();
+            model = model ?? new MathFunctionVariableModel();
+            if (dc == null)
+                return model;
+            model.Id.Value = dc.Id;
+            model.Label.Value = dc.Label;
+            model.DataType.Value = dc.DataType;
+            model.ValueAssignment.Value = dc.ValueAssignment;
+            model.ValueMappingID.Value = dc.ValueMappingID;
+            model.DefaultLanguage.Value = dc.DefaultLanguage;
+            model.DefineDefaultValue.Value = dc.DefineDefaultValue;
+            model.DefaultValue.Value = dc.DefaultValue;
+            model.DefaultValueText.Value = dc.DefaultValueText;
+            model.DefaultValueDate.Value = dc.DefaultValueDate;
+            return model;
+        }
+
+        // The variable as the service takes it.
+        public static MathFunctionVariableDataContract Transform(MathFunctionVariableModel model)
+        {
+            if (model == null)
+                return null;
+            return new MathFunctionVariableDataContract
+            {
+                Id = model.Id.Value,
+                Label = model.Label.Value,
+                DataType = model.DataType.Value,
+                ValueAssignment = model.ValueAssignment.Value,
+                ValueMappingID = model.ValueMappingID.Value,
+                DefaultLanguage = model.DefaultLanguage.Value,
+                DefineDefaultValue = model.DefineDefaultValue.Value,
+                DefaultValue = model.DefaultValue.Value,
+                DefaultValueText = model.DefaultValueText.Value,
+                DefaultValueDate = model.DefaultValueDate.Value,
+            };
         }
 
         // A model per variable or function found (a new list when none is given).

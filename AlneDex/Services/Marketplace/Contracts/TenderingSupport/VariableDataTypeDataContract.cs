@@ -6,5 +6,17 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.TenderingSupport")]
     public enum VariableDataTypeDataContract
     {
+        [EnumMember]
+        Decimal,
+        [EnumMember]
+        Number,
+        [EnumMember]
+        Integer,
+        [EnumMember]
+        Text,
+        [EnumMember]
+        Date,
+        [EnumMember]
+        Currency,
     }
 }

@@ -266,6 +266,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return new HtmlTextWriter(new ResponseTextWriter(Response.Output));
         }
 
+        // Writes a table row that an ajax action rebuilt (none when the row was not built).
+        protected void WriteRow(HtmlTextWriter writer, MVCViewTableRow row)
+        {
+            if (row != null)
+                row.Render(writer);
+        }
+
         // The values a grid's selection field posts: comma separated.
         protected List<string> ParseGridSelection(string selection)
         {

@@ -18,6 +18,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(IsValidationOk = new BooleanValueNode());
             AddChildNode(IsTemplate = new BooleanValueNode());
             AddChildNode(DefineTieBreakingRules = new BooleanValueNode());
+            AddChildNode(DefaultLanguage = new StringValueNode());
         }
 
         // The system's name in each language.
@@ -33,5 +34,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public BooleanValueNode IsTemplate { get; set; }
 
         public BooleanValueNode DefineTieBreakingRules { get; set; }
+
+        // The system's default language (its variables and functions start in it).
+        public StringValueNode DefaultLanguage { get; set; }
     }
 }

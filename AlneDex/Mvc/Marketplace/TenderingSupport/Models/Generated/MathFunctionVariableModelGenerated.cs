@@ -4,6 +4,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models.ValueNodes;
 
     [Serializable]
     public abstract class MathFunctionVariableModelGenerated : MVCEntityModelBase
@@ -12,10 +13,17 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         {
             AddChildNode(DataType = new VariableDataTypeValueNode());
             AddChildNode(ValueAssignment = new ValueAssignmentTypeValueNode());
-            AddChildNode(MultiLanguageCode = new MultiLanguageStringValueNode());
+            AddChildNode(MultiLanguageCode = new MultiLanguageTextValueNode());
             AddChildNode(MultiLanguageLabel = new MultiLanguageStringValueNode());
             AddChildNode(Label = new StringValueNode());
             AddChildNode(ValueMappingID = new StringValueNode());
+            AddChildNode(Definition = new MultiLanguageStringValueNode());
+            AddChildNode(DefaultLanguage = new StringValueNode());
+            AddChildNode(DefineDefaultValue = new BooleanValueNode());
+            AddChildNode(DefaultValue = new DecimalValueNode());
+            AddChildNode(DefaultValueText = new StringValueNode());
+            AddChildNode(DefaultValueDate = new DateTimeValueNode());
+            AddChildNode(AssociatedFunction = new MathFunctionModelValueNode());
         }
 
         public VariableDataTypeValueNode DataType { get; set; }
@@ -23,7 +31,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public ValueAssignmentTypeValueNode ValueAssignment { get; set; }
 
         // The variable's code and label in each language.
-        public MultiLanguageStringValueNode MultiLanguageCode { get; set; }
+        // The code is read and written as the text in the desired language (the edit dialog stores it as the label too).
+        public MultiLanguageTextValueNode MultiLanguageCode { get; set; }
 
         public MultiLanguageStringValueNode MultiLanguageLabel { get; set; }
 
@@ -31,5 +40,22 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public StringValueNode Label { get; set; }
 
         public StringValueNode ValueMappingID { get; set; }
+
+        // The variable's textual definition in each language, and the language it was written in.
+        public MultiLanguageStringValueNode Definition { get; set; }
+
+        public StringValueNode DefaultLanguage { get; set; }
+
+        // Whether the variable has a default value, and that value: a number, a text or a date by the variable's data type.
+        public BooleanValueNode DefineDefaultValue { get; set; }
+
+        public DecimalValueNode DefaultValue { get; set; }
+
+        public StringValueNode DefaultValueText { get; set; }
+
+        public DateTimeValueNode DefaultValueDate { get; set; }
+
+        // The function a variable assigned "in function" is computed by.
+        public MathFunctionModelValueNode AssociatedFunction { get; set; }
     }
 }

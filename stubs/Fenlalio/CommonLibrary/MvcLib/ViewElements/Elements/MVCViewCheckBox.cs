@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool IsChecked { get; set; }
 
+        public MVCViewLabel AssociatedLabel { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

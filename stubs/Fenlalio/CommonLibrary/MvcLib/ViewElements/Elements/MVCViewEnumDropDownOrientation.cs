@@ -13,5 +13,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Auto,
         Left,
         Top,
+        DropDownOnly,
     }
 }

@@ -9,5 +9,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] Inactive = 0,
         [EnumMember] Active = 1,
         [EnumMember] TemporarilyUnavailable,
+        [EnumMember] FINALIZED,
     }
 }
