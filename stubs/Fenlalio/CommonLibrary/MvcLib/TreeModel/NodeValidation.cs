@@ -58,7 +58,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // A value node holds a value (a text that is not blank, a text in some language).
         private static bool HasValue(INode node)
         {
-            object value = node.GetType().GetProperty("Value")?.GetValue(node);
+            object value = NodeValueProperty.Of(node)?.GetValue(node);
             if (value == null)
                 return false;
             var text = value as string;

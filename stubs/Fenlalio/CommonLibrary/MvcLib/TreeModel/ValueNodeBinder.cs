@@ -29,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         private static void SetValue(INode node, string text)
         {
-            PropertyInfo value = node.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance);
+            PropertyInfo value = NodeValueProperty.Of(node);
             if (value == null || !value.CanWrite)
                 return;
             Type type = value.PropertyType;
