@@ -226,3 +226,87 @@ CREATE TABLE IF NOT EXISTS business_event (
 );
 
 CREATE INDEX IF NOT EXISTS business_event_source_identifier ON business_event (source_identifier);
+
+-- The meta object contexts (a rule on a field of an object type: the pages it applies on, the field's value and option,
+-- enum values by name) with their pages and the user attributes a company adds to the type. The framework's common
+-- service writes them (not in this build); the Common service's detail and edit models read them.
+CREATE TABLE IF NOT EXISTS meta_object_context (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    name text,
+    object_class_name text,
+    field_name text,
+    value text,
+    meta_object_context_option text,
+    company_code text
+);
+
+CREATE TABLE IF NOT EXISTS meta_object_context_page (
+    id bigserial PRIMARY KEY,
+    meta_object_context_id bigint NOT NULL REFERENCES meta_object_context (id) ON DELETE CASCADE,
+    page_id text NOT NULL,
+    name text,
+    description text
+);
+
+CREATE TABLE IF NOT EXISTS meta_user_attribute (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    meta_object_context_id bigint NOT NULL REFERENCES meta_object_context (id) ON DELETE CASCADE,
+    key text,
+    name text,
+    text text,
+    type text,
+    limited_values text,
+    is_required boolean,
+    is_multi_selection boolean,
+    company_code text,
+    object_class_name text
+);
+
+-- The named data sources (charts and filters): a data source's query answers rows of (serie, value[, second value[,
+-- alternate label]]), a filter's query rows of (value[, name]); a query names its parameters as @Name (and
+-- @CompanyCode) and runs on the database of the named connection string of the service's configuration.
+CREATE TABLE IF NOT EXISTS data_source (
+    id bigserial PRIMARY KEY,
+    name text NOT NULL UNIQUE,
+    query text NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS data_source_filter (
+    id bigserial PRIMARY KEY,
+    data_source_name text NOT NULL,
+    filter_name text NOT NULL,
+    query text NOT NULL,
+    UNIQUE (data_source_name, filter_name)
+);
+
+-- The report server's catalog (stubs/Fenlalio/CommonLibrary/Reporting/ReportServer.cs stands in for the report server):
+-- a report by its path, with its label, description and the query of its data (parameters named @Name), its parameters
+-- in order and the values each may take.
+CREATE TABLE IF NOT EXISTS report (
+    id bigserial PRIMARY KEY,
+    path text NOT NULL UNIQUE,
+    label text,
+    description text,
+    query text
+);
+
+CREATE TABLE IF NOT EXISTS report_parameter (
+    id bigserial PRIMARY KEY,
+    report_path text NOT NULL,
+    position integer NOT NULL DEFAULT 0,
+    name text NOT NULL,
+    prompt text,
+    type text NOT NULL DEFAULT 'String',
+    is_required boolean NOT NULL DEFAULT FALSE,
+    is_multi_selection boolean NOT NULL DEFAULT FALSE,
+    value text
+);
+
+CREATE TABLE IF NOT EXISTS report_parameter_value (
+    id bigserial PRIMARY KEY,
+    report_parameter_id bigint NOT NULL REFERENCES report_parameter (id) ON DELETE CASCADE,
+    name text,
+    value text
+);

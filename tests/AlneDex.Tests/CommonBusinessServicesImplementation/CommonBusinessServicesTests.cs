@@ -219,7 +219,6 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
         [Test]
         public void TheCommonServiceRendersAReportThatAsksForNoParameters()
         {
-            // A report parameter does not cross WCF yet: the framework's EventAction/EventLevel contract enums it carries have no members.
             using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
             {
                 var request = new ValidateReportParametersRequestMessage(Info) { ReportPath = "/Procedures/Summary", ReportParameters = new CustomListDataContract<ReportParameterDataContract>() };
@@ -253,7 +252,140 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
             }
         }
 
-        private static void Sql(string sql, params string[] values)
+        [Test]
+        public void AStoredObjectContextIsShownWithItsPagesAndItsUserAttributesAsFields()
+        {
+            string name = "Context-" + System.Guid.NewGuid().ToString("N");
+            long id = (long)Sql("INSERT INTO meta_object_context (name, object_class_name, field_name, value, meta_object_context_option, company_code) " +
+                "VALUES (@p0, 'Tender', 'Market', 'Public', 'Hide', 'company1') RETURNING id", name);
+            Sql("INSERT INTO meta_object_context_page (meta_object_context_id, page_id, name) SELECT id, '66000103', 'Tender detail' FROM meta_object_context WHERE name = @p0", name);
+            Sql("INSERT INTO meta_user_attribute (meta_object_context_id, key, name, type, is_required) SELECT id, 'budget', 'Budget', 'Decimal', TRUE FROM meta_object_context WHERE name = @p0", name);
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                InitObjectContextDetailModelResponseMessage model = client.InitObjectContextDetailModel(new InitObjectContextDetailModelRequestMessage(Info) { MetaObjectContextId = id, ControllerInitActionName = "Detail" });
+                Assert.That(model.MetaObjectContext.ObjectClassName, Is.EqualTo("Tender"));
+                Assert.That(model.MetaObjectContext.MetaObjectContextOption, Is.EqualTo(MetaObjectContextOptionDataContract.Hide));
+                Assert.That(model.MetaObjectContext.PageIdentification.Single().PageId, Is.EqualTo("66000103"));
+                MetaUserAttributeDataContract field = model.FieldsList.Single();
+                Assert.That(field.Key, Is.EqualTo("budget"));
+                Assert.That(field.IsRequired, Is.True);
+            }
+        }
+
+        [Test]
+        public void TheObjectContextEditModelRefusesAnUnknownContext()
+        {
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                var e = Assert.Throws<FaultException<ExceptionDetail>>(() => client.InitObjectContextEditModel(new InitObjectContextEditModelRequestMessage(Info) { MetaObjectContextId = -42 }));
+                StringAssert.Contains("Meta object context -42 does not exist", e.Message);
+            }
+        }
+
+        [Test]
+        public void ADataSourceAnswersItsSeriesForTheParametersGiven()
+        {
+            string name = "Bids-" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO data_source (name, query) VALUES (@p0, 'SELECT s, m, n FROM (VALUES (''Bids'', ''Jan'', 3), (''Bids'', ''Feb'', 5), (''Offers'', ''Jan'', 1)) v(s, m, n) WHERE s <> @Excluded')", name);
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                var request = new GetDataSourceSeriesRequestMessage(Info) { DataSourceName = name, ConnectionStringName = "Repository", CompanyCode = "company1" };
+                request.Parameters = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.ParameterDataContract>(new[] { new Fenlalio.CommonLibrary.Services.Contracts.Batchinput.ParameterDataContract { Name = "Excluded", Value = "Offers" } });
+                SerieDataContract serie = client.GetDataSourceSeries(request).Series.Single();
+                Assert.That(serie.Name, Is.EqualTo("Bids"));
+                Assert.That(serie.Value.Items, Is.EqualTo(new[] { "Jan", "Feb" }));
+                Assert.That(serie.SecondValue.Items, Is.EqualTo(new[] { "3", "5" }));
+            }
+        }
+
+        [Test]
+        public void AFilterOfADataSourceAnswersItsValuesWithTheirNames()
+        {
+            string name = "Markets-" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO data_source_filter (data_source_name, filter_name, query) VALUES (@p0, 'Country', 'SELECT code, label FROM (VALUES (''RO'', ''Romania''), (''PT'', ''Portugal'')) v(code, label) ORDER BY code')", name);
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                var request = new GetDataSourceFilterDataRequestMessage(Info) { DataSourceName = name, FilterName = "Country", ConnectionStringName = "Repository" };
+                var values = client.GetDataSourceFilterData(request).FilterData;
+                Assert.That(values.Select(v => v.Value + "=" + v.Name), Is.EqualTo(new[] { "PT=Portugal", "RO=Romania" }));
+            }
+        }
+
+        [Test]
+        public void TheReportingParametersModelOffersTheReportsParametersWithTheValuesTheyMayTake()
+        {
+            string path = "/Procedures/" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO report (path, label, description) VALUES (@p0, 'Procedures', 'Procedures by state')", path);
+            Sql("INSERT INTO report_parameter (report_path, name, prompt, type, is_required) VALUES (@p0, 'State', 'State of the procedure', 'String', TRUE)", path);
+            Sql("INSERT INTO report_parameter_value (report_parameter_id, name, value) SELECT id, 'Open', 'OPEN' FROM report_parameter WHERE report_path = @p0", path);
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                var model = client.InitReportingParametersEditModel(new InitReportingParametersEditModelRequestMessage(Info) { ReportPath = path, ReportLabel = "Procedures" });
+                Assert.That(model.ReportDescription, Is.EqualTo("Procedures by state"));
+                Assert.That(model.ListExportType.Items, Is.EqualTo(new[] { ExportTypesDataContract.PDF_Documents_PDF_ }));
+                ReportParameterDataContract parameter = model.ReportingParameters.Single();
+                Assert.That(parameter.Prompt, Is.EqualTo("State of the procedure"));
+                Assert.That(parameter.IsRequired, Is.True);
+                Assert.That(parameter.PermittedValues.ExistingEntities.Single().Value, Is.EqualTo("OPEN"));
+            }
+        }
+
+        [Test]
+        public void AnExportedReportIsAPdfOfItsDataKeptAsATemporaryDocument()
+        {
+            Sql(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")));
+            string path = "/Lots/" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO report (path, label, query) VALUES (@p0, 'Lots', 'SELECT ''Lot '' || @Lot AS lot')", path);
+            using (var client = new AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
+            {
+                var request = new ExportReportRequestMessage(Info) { ReportPath = path, ReportLabel = "Lots", ExportFormat = ExportTypesDataContract.PDF_Documents_PDF_.ToString() };
+                request.ReportParameters = new CustomListDataContract<ReportParameterDataContract>(new[] { new ReportParameterDataContract { Name = "Lot", Type = "String", Value = "7" } });
+                long docId = client.ExportReport(request).ReportDocId;
+
+                string fileId = (string)Sql("SELECT fileid FROM dbo.document WHERE id = CAST(@p0 AS bigint) AND name = 'Lots.pdf' AND keylocation = 'Temp'", docId.ToString());
+                byte[] pdf = System.IO.File.ReadAllBytes("/tmp/alnedex-archive/Temp/" + fileId);
+                Assert.That(System.Text.Encoding.ASCII.GetString(pdf, 0, 4), Is.EqualTo("%PDF"));
+            }
+        }
+
+        [Test]
+        public void ATimestampEventGetsATokenOverTheHashFromTheProvidersTimeStampingAuthority()
+        {
+            byte[] hash = System.Security.Cryptography.SHA256.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes("tender notice"));
+            string hex = string.Concat(hash.Select(b => b.ToString("x2")));
+            using (var client = new EventsServiceClient())
+            {
+                var request = new ProcessTimestampEventRequestMessage(Info) { ProviderName = "Local", Hash = hex, CompanyCode = "company1", ProcedureUniqueIdentifier = "PPI-1" };
+                ProcessTimestampEventResponseMessage response = client.ProcessTimestampEvent(request);
+                var token = new Org.BouncyCastle.Tsp.TimeStampToken(new Org.BouncyCastle.Cms.CmsSignedData(System.Convert.FromBase64String(response.TimestampToken)));
+                Assert.That(token.TimeStampInfo.GetMessageImprintDigest(), Is.EqualTo(hash));
+                Assert.That(response.GeneratedTime, Is.EqualTo(System.DateTime.UtcNow).Within(System.TimeSpan.FromMinutes(1)));
+                Assert.That(response.ProviderName, Is.EqualTo("Local"));
+            }
+        }
+
+        [Test]
+        public void APdfReceiptEventGivesTheReceiptOfThePdfTheArchiveHolds()
+        {
+            string fileId = "receipt-" + System.Guid.NewGuid().ToString("N");
+            byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 proposal");
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-archive/File");
+            System.IO.File.WriteAllBytes("/tmp/alnedex-archive/File/" + fileId, pdf);
+            using (var client = new EventsServiceClient())
+            {
+                var request = new ProcessPDFReceiptEventRequestMessage(Info)
+                {
+                    TSAEvent = "TSAEV.12", CompanyCode = "company1", DocumentReference = "PROP-1", PDFFileId = fileId,
+                    DocumentType = Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract.Proposal,
+                };
+                var receipt = client.ProcessPDFReceiptEvent(request).Receipt;
+                Assert.That(receipt.EventCode, Is.EqualTo("TSAEV.12"));
+                Assert.That(receipt.DocumentReference, Is.EqualTo("PROP-1"));
+                Assert.That(receipt.ContentHash, Is.EqualTo(System.Convert.ToBase64String(System.Security.Cryptography.SHA1.Create().ComputeHash(pdf))));
+            }
+        }
+
+        private static object Sql(string sql, params string[] values)
         {
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
             {
@@ -262,7 +394,7 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
                 {
                     for (int i = 0; i < values.Length; i++)
                         command.Parameters.AddWithValue("p" + i, values[i]);
-                    command.ExecuteNonQuery();
+                    return command.ExecuteScalar();
                 }
             }
         }
