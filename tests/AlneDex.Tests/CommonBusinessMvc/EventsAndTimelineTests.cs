@@ -70,8 +70,12 @@ namespace AlneDex.Tests.CommonBusinessMvc
             long id;
             using (var client = new EventsServiceClient())
             {
+                // The screen looks its e-mail content up among those the service holds: the subscription sends one.
+                var content = new CUDEmailContentRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EmailContentCreateDataContract>() };
+                content.EntitiesToCreate.Add(new EmailContentCreateDataContract { Name = "Deadline mail", TemplateId = 1, DefaultLanguage = "en" });
+                long contentId = client.CUDEmailContent(content).CreatedEntities.Single().Id;
                 var create = new CUDEventSubscriptionRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
-                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = "Deadline reminder", Description = "Reminds the buyer of the deadline", EventCatalog = "ProposalDeadline", JobType = EventSubscriptionJobTypeDataContract.Type2, MessageSubject = "The deadline is near", ActivationState = BaseStateDataContract.Active });
+                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = "Deadline reminder", Description = "Reminds the buyer of the deadline", EventCatalog = "ProposalDeadline", JobType = EventSubscriptionJobTypeDataContract.Type2, MessageSubject = "The deadline is near", ActivationState = BaseStateDataContract.Active, EmailContentId = contentId });
                 id = client.CUDEventSubscription(create).CreatedEntities.Single().Id;
             }
 
