@@ -32,29 +32,13 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
     {          
         #region Fields
 
-        private const string AREA_NAME = "Teams";
 
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-        protected Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid _grdCustomQueryResultGrid;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 
         #endregion Fields
 
         #region Properties
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "EvaluationTeamManagement"; }
-        }
 
         #endregion Properties
 

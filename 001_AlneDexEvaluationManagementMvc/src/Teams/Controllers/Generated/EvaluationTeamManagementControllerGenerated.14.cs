@@ -119,7 +119,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
 
 			// A link is produced only for the Index init action; in every other case, including a
 			// null model, null is returned.
-			if (Model != null && Model.InitAction == InitAction.Index)
+			if (Model != null && Model.InitAction == EvaluationTeamManagementInitActionEnum.Index)
 			{
 				uri = GetIndexHyperLink();
 			}

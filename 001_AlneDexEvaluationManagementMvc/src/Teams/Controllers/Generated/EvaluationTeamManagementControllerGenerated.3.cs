@@ -19,33 +19,7 @@ using Fenlalio.CommonLibrary.Paging.Classes;
 using Fenlalio.CommonLibrary.Commons.Contracts;
 namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated {
     public abstract partial class EvaluationTeamManagementControllerGenerated : EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Teams.Models.EvaluationTeamManagementModel> {
-        /// <summary>
-        /// Each element field stays null until its Initialize method builds it; every Initialize
-        /// method checks for null first, so repeated calls reuse the existing element and never
-        /// rebuild or re-add it.
-        /// </summary>
-        protected MVCViewTable _tblMainTable;
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
         // Search Textbox Variables
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewButton _btnGoButton;
-        protected MVCViewButton _btnSearchButton;
-        protected MVCViewLink _lnkCollapseFields;
-        protected MVCViewLink _lnkAdvancedSearch;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 
 
 

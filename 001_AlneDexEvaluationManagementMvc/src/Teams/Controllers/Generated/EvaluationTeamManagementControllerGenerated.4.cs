@@ -58,29 +58,10 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Helpers;
 
 namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
 {
-    public abstract class EvaluationTeamManagementControllerGenerated : EvaluationManagementManagementControllerBase<EvaluationTeamManagementModel>
+    public abstract partial class EvaluationTeamManagementControllerGenerated : EvaluationManagementManagementControllerBase<EvaluationTeamManagementModel>
     {
-        private const string AREA_NAME = "Teams";        
         
-        protected MVCViewTextBox _txtAllWords2Search;   
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;   
-        protected MVCViewTextBox _txtName;   
-        protected MVCViewButton _btnGoButton;   
       
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        public override string ControllerName
-        {
-            get
-            {
-                return "EvaluationTeamManagement";
-            }
-        }
 
         public virtual void InitializeAllWords2SearchElement()
         {

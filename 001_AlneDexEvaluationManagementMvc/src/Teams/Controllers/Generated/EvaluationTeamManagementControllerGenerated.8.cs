@@ -30,74 +30,15 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
     /// This class holds the designer-configured view elements of the team management page. Each
     /// element is built lazily by its Initialize method, and each method can be overridden.
     /// </summary>
-    public abstract class EvaluationTeamManagementControllerGenerated : EvaluationManagementManagementControllerBase<EvaluationTeamManagementModel>
+    public abstract partial class EvaluationTeamManagementControllerGenerated : EvaluationManagementManagementControllerBase<EvaluationTeamManagementModel>
     {
         #region Area /Controller
 
-		/// <summary>The area name</summary>
-		private const string AREA_NAME = "Teams";
-		/// <summary>Gets the name of the area.</summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-		/// <summary>Gets the name of the controller.</summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // This evaluates to "Teams.EvaluationTeamManagement". If AREA_NAME changes, the
-                // controller name changes with it.
-                return AreaName + ".EvaluationTeamManagement";
-            }
-        }
 
         #endregion
 
         #region Elements
 
-        /// <summary>
-        /// tblMainTable_trRowMiddle_tdCell1_tblForm
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        /// <summary>
-        /// txtAllWords2SearchAdvanced
-        /// </summary>
-        /// <remarks>
-        /// AllWords
-        /// </remarks>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        /// <summary>
-        /// txtName
-        /// </summary>
-        protected MVCViewTextBox _txtName;
-        /// <summary>
-        /// tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1_tdButtons
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-        /// <summary>
-        /// tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1_tdButtons_lnkSaveSearch
-        /// </summary>
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-        /// <summary>
-        /// tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        /// <summary>
-        /// tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        /// <summary>
-        /// tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        /// <summary>
-        /// grdCustomQueryResultGrid
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid _grdCustomQueryResultGrid;
 
         #endregion
 		

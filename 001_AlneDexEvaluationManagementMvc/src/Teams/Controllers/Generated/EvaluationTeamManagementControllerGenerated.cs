@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
 {
-    public abstract partial class EvaluationTeamManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.Common.Controllers.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Teams.Models.EvaluationTeamManagementModel>
+    public abstract partial class EvaluationTeamManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Teams.Models.EvaluationTeamManagementModel>
     {
          private const string AREA_NAME = "Teams";
 

@@ -66,6 +66,21 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return model;
         }
 
+        // The criteria of an evaluation team search as the service answered them (a new model when none is given).
+        public static EvaluationTeamSearchQueryParametersModel Transform(EvaluationTeamSearchQueryParametersModel model, EvaluationTeamSearchQueryParametersDataContract dc)
+        {
+            if (model == null)
+                model = new EvaluationTeamSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Name.Value = dc.Name;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
         // The criteria of an evaluation system search as the service answered them (a new model when none is given).
         public static EvaluationSystemSearchQueryParametersModel Transform(EvaluationSystemSearchQueryParametersModel model, EvaluationSystemSearchQueryParametersDataContract dc)
         {

@@ -12,15 +12,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [DataMember]
         public string AllWords2Search { get; set; }
 
+        // The team's name (a LIKE pattern).
+        [DataMember]
+        public string Name { get; set; }
+
+        // The order of the results.
+        [DataMember]
+        public EvaluationTeamSearchOrderParamDataContract? OrderParam { get; set; }
+
         // The company that owns the teams.
         [DataMember]
         public string CompanyOwnerCode { get; set; }
 
         // The first and last row of the page asked for (from 1).
         [DataMember]
-        public int? StartIdx { get; set; }
+        public long? StartIdx { get; set; }
 
         [DataMember]
-        public int? EndIdx { get; set; }
+        public long? EndIdx { get; set; }
     }
 }

@@ -16,6 +16,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         SinglePage,
         SeveralPagesNumber,
         Full = Normal,
-        StateOnly = Pagination
+        StateOnly = Pagination,
+        // The names the team management screen reads them under: a paging style of 0 (links) and of 1 (the paging label).
+        DefaultLink = Normal,
+        PagingLabel = Pagination
     }
 }

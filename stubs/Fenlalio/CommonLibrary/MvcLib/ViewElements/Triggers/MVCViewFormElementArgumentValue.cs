@@ -17,6 +17,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             ElementId = elementId;
         }
 
+        // The field the given function returns (read when the script is written: the field may be built later).
+        public MVCViewFormElementArgumentValue(Func<MVCViewElement> element)
+        {
+            Element = element;
+        }
+
         public Func<MVCViewElement> Element { get; set; }
 
         public string ElementId { get; }

@@ -15,6 +15,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             Value = value;
         }
 
+        // A text or a wrapper given as an object.
+        public MVCViewLiteralArgumentValue(object value)
+        {
+            Value = value;
+        }
+
         // A text, or a wrapper (a model node ...) whose value is read when the script is written.
         public object Value { get; set; }
 

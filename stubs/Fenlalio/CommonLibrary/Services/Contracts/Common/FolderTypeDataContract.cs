@@ -18,6 +18,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         SYSTEM = Search,
         CustomFolder = Search,
         // ... and a query builder folder.
-        CUSTOM = Custom
+        CUSTOM = Custom,
+        // The names the team management screen reads them under: a search saved in a perspective, and the standard folder
+        // (its reset is the standard one).
+        PerspectiveFolder = Search,
+        Standard = Search
     }
 }

@@ -12,6 +12,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Company,
         // The folders of one user (the one that saved them).
         [EnumMember]
-        User
+        User,
+        // The names the team management screen reads them under: the company's folders (its community's, seen by all its
+        // users: public) and the user's own (private).
+        Community = Company,
+        Public = Company,
+        Private = User
     }
 }
