@@ -89,5 +89,19 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             StringAssert.Contains("Search for Evaluation Scales", body);
             StringAssert.Contains("id=\"grdFoundScales\"", body);
         }
+
+        [Test]
+        public void TeamManagementScreenOpensOnItsLastModifiedFolderWithNoTeam()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Teams/EvaluationTeamManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Evaluation Teams", body);
+            StringAssert.Contains("<a href=\"/Teams/EvaluationTeamManagement/Folder?folderName=LastModified&amp;folderCode=Folder\">Last Modified</a>", body);
+            StringAssert.Contains("grdResultList_thNameCol\" style=\"width:30%;\">Name</th>", body);
+            StringAssert.Contains("/Teams/EvaluationTeamEdit/Create", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+        }
     }
 }
