@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Information,
         INFO = Information,
         Info = Information,
-        ERROR = Error
+        ERROR = Error,
+        SuccessMessage = Success,
+        ErrorMessage = Error
     }
 }

@@ -32,7 +32,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
     /// Abstract base for the relative evaluation scale management controller; the grid and its
     /// parts are kept in fields and filled in on first use.
     /// </summary>
-    public abstract class RelativeEvaluationScaleManagementControllerGenerated 
+    public abstract partial class RelativeEvaluationScaleManagementControllerGenerated 
         : EvaluationManagementManagementControllerBase<RelativeEvaluationScaleManagementModel>
 	{
 		/// <summary>

@@ -153,7 +153,7 @@ protected override string GetHyperLink()
     {
         switch (Model.InitAction)
         {
-            case TransactionInitActionEnum.Index:
+            case RelativeEvaluationScaleManagementInitActionEnum.Index:
                 lUrl = GetIndexHyperLink();
                 break;
         }

@@ -185,7 +185,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 
                 // The callback runs as part of initialisation, so the bound values are in place
                 // before the page name is set and before the credit and hook checks run.
-                InitializeModel(executeAdditionalCode: ProcessSaveSearchAjaxBoundArguments);
+                InitializeModel(ProcessSaveSearchAjaxBoundArguments);
 
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Evaluation Scale Management"));
             }
@@ -283,7 +283,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                     _currentPerspective = perspective;
                 }
 
-                InitializeModel(executeAdditionalCode: ProcessQuickSearchAjaxBoundArguments);
+                InitializeModel(ProcessQuickSearchAjaxBoundArguments);
 
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Evaluation Scale Management"));
             }
@@ -377,7 +377,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 
                 // The bound values are applied during initialisation, so the first search already
                 // runs with the requested criteria.
-                InitializeModel(executeAdditionalCode: ProcessAdvancedSearchAjaxBoundArguments);
+                InitializeModel(ProcessAdvancedSearchAjaxBoundArguments);
 
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Evaluation Scale Management"));
             }

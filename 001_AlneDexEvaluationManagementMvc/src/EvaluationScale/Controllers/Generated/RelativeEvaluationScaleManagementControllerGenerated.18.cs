@@ -8,39 +8,12 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
     /// </summary>
     public abstract partial class RelativeEvaluationScaleManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models.RelativeEvaluationScaleManagementModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
 
 
-        /// <summary>
-        /// The [Vortal.CommonLibrary.MvcLib.Attributes.MVCScreenAttribute.Code] of the MVC controller.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return @"RelativeEvaluationScaleManagement";
-            }
-        }
         
         
-        public string SaveSearchAjaxPopupModelKey
-        {
-            get;
-            set;
-        }
 
-        public string FolderFolderName
-        {
-            get;
-            set;
-        }
 
-        public string FolderFolderCode
-        {
-            get;
-            set;
-        }
 
                 
         protected virtual System.Web.Mvc.ActionResult SaveSearchAjaxInternal()

@@ -7,84 +7,23 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 	/// <summary>
 	/// Controller RelativeEvaluationScaleManagementControllerGenerated
 	/// </summary>
-	public abstract partial class RelativeEvaluationScaleManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationScale.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models.RelativeEvaluationScaleManagementModel>
+	public abstract partial class RelativeEvaluationScaleManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models.RelativeEvaluationScaleManagementModel>
     {
-        /// <summary>
-        /// Same value as AreaName. The create redirect uses this constant, so both must change
-        /// together.
-        /// </summary>
-        private const string AREA_NAME = "EvaluationScale";
 		
-        public override string ReleaseName
-        {
-            get
-            {
-                return "EvaluationManagement";
-            }
-        }
         
-        public override string AreaName
-        {
-            get
-            {
-                return "EvaluationScale";
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-                return "RelativeEvaluationScaleManagement";
-            }
-        }
 		
 		
-		/// <summary>
-		/// Root element for the view pages, that wraps all the other elements in the page
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
 		
-		/// <summary>
-		/// Element responsible to display the information
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTable;
 		
-		/// <summary>
-		/// Element responsible to display the information
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowTop;
 		
-		/// <summary>
-		/// Element responsible to display the information
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowTopTdCell1;
 		
-		/// <summary>
-		/// Perspective folders
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
 		
-		/// <summary>
-		/// Create button of the toolbar
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
 		
-		/// <summary>
-		/// Element responsible to display the information
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddle;
 		
-		/// <summary>
-		/// Element responsible to display the information
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowBottom;
 		
-		private System.Collections.Generic.List<string> availableScreenCodes;
 		
 		public override void InitializeBreadCrumbElement()
 		{
@@ -332,7 +271,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 				// Hides the back link when the browser history holds only this page, e.g. when it
 				// was opened in a new tab or window. The selector is the literal Id given to the
 				// back link, so renaming that Id silently stops the hiding.
-				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement()
+				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement()
 				{
 					Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>"
 				});

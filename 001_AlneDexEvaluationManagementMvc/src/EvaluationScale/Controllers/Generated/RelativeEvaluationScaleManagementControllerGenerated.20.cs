@@ -99,7 +99,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                     _currentPerspective = perspective;
                 }
                 InitializeModel();
-                Model.CurrentPageName = this.GetScreenLabelSentenceValue(ScreenCode, "Evaluation Scale Management");
+                Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.GetScreenLabelSentenceValue(ScreenCode, "Evaluation Scale Management"));
             }
             ProcessAdvancedSearchAjaxBoundArguments();
             
@@ -166,7 +166,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                 FillModel(finalResponse);
                 // The page name is set after FillModel so that the loaded model carries the screen
                 // label.
-                Model.CurrentPageName = this.GetScreenLabelSentenceValue(ScreenCode, "Evaluation Scale Management");
+                Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.GetScreenLabelSentenceValue(ScreenCode, "Evaluation Scale Management"));
             }
         }
         

@@ -7,7 +7,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 	/// <summary>
 	/// Management
 	/// </summary>
-	public abstract partial class RelativeEvaluationScaleManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models.RelativeEvaluationScaleManagementModel>
+	public abstract partial class RelativeEvaluationScaleManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.EvaluationScale.Models.RelativeEvaluationScaleManagementModel>
 	{
 		
         #region Methods

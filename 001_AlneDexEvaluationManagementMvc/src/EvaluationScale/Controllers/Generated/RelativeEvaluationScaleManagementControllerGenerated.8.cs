@@ -3,7 +3,7 @@ using System;
 using System.Web.Profile;
 using System.Web.Mvc;
 using System.Web.Security;
-using Vortal.BI.MvcLib.Navigation;
+using Fenlalio.BI.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.Common.Context;
 using Fenlalio.CommonLibrary.Common.Context.Interfaces;
 using Fenlalio.CommonLibrary.Common.Extensions;
@@ -30,31 +30,9 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
 {
     public abstract partial class RelativeEvaluationScaleManagementControllerGenerated : EvaluationManagementManagementControllerBase<RelativeEvaluationScaleManagementModel>
     {
-      /// <summary>
-      /// The reset trigger uses this constant, while the AreaName property returns its own literal.
-      /// The two must stay equal, or the reset call will target a different area from the rest of
-      /// the controller.
-      /// </summary>
-      private const string AREA_NAME = "EvaluationScale";
 
-      public override string AreaName
-      {
-        get { return "EvaluationScale"; }
-      }
   
-      public override string ControllerName
-      {
-        get { return "RelativeEvaluationScaleManagement"; }
-      }
 
-      protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
-      protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
-      protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
-      protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
-      protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
-      protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-      protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-      protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
       /// <summary>
       /// This builds the friendly-search table (summary text plus reset and save links) and
       /// attaches it under its parent cell. The parent cell field is read as it stands, so it

@@ -51,6 +51,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 var model = new RelativeEvaluationScaleSearchQueryResultSetModel();
                 model.Id.Value = dc.Id;
                 model.Name.Value = dc.Name;
+                model.InputType.Value = dc.InputType;
                 list.AddChildNode(new RelativeEvaluationScaleSearchQueryResultSetModelValueNode(model));
             }
             return list;
@@ -75,6 +76,23 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 return model;
             model.AllWords2Search.Value = dc.AllWords2Search;
             model.Name.Value = dc.Name;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
+        // The criteria of a relative evaluation scale search as the service answered them (a new model when none is given).
+        public static RelativeEvaluationScaleSearchQueryParametersModel Transform(RelativeEvaluationScaleSearchQueryParametersModel model, RelativeEvaluationScaleSearchQueryParametersDataContract dc)
+        {
+            if (model == null)
+                model = new RelativeEvaluationScaleSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Name.Value = dc.Name;
+            model.Description.Value = dc.Description;
+            model.InputType.Value = dc.InputType;
             model.OrderParam.Value = dc.OrderParam;
             model.StartIdx.Value = dc.StartIdx;
             model.EndIdx.Value = dc.EndIdx;

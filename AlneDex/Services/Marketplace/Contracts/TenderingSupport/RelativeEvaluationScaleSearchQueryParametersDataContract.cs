@@ -12,15 +12,30 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [DataMember]
         public string AllWords2Search { get; set; }
 
+        // The scale's name and description (LIKE patterns).
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        // How the scale's values are entered.
+        [DataMember]
+        public ScaleInputTypeDataContract? InputType { get; set; }
+
+        // The order of the results.
+        [DataMember]
+        public RelativeEvaluationScaleSearchOrderParamDataContract? OrderParam { get; set; }
+
         // True to find the scales kept as templates.
         [DataMember]
         public bool? IsTemplate { get; set; }
 
         // The first and last row of the page asked for (from 1).
         [DataMember]
-        public int? StartIdx { get; set; }
+        public long? StartIdx { get; set; }
 
         [DataMember]
-        public int? EndIdx { get; set; }
+        public long? EndIdx { get; set; }
     }
 }

@@ -13,6 +13,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
     public abstract class MVCViewElement
     {
+        // The attribute that carries the sentences (translated texts) an element's script shows, as JSON.
+        public const string SentenceValuesAttributeName = "data-sentence-values";
+
         private Dictionary<string, string> attributes;
         private MVCViewElementTriggerCollection onClick;
         private MVCViewElementTriggerCollection onKeyPress;

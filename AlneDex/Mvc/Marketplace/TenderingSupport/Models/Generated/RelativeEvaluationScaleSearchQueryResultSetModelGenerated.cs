@@ -12,8 +12,13 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         {
             Name = new StringValueNode();
             AddChildNode(Name);
+            InputType = new ScaleInputTypeValueNode();
+            AddChildNode(InputType);
         }
 
         public StringValueNode Name { get; set; }
+
+        // How the scale's values are entered (the scale management grid shows it).
+        public ScaleInputTypeValueNode InputType { get; set; }
     }
 }

@@ -19,6 +19,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         StateOnly = Pagination,
         // The names the team management screen reads them under: a paging style of 0 (links) and of 1 (the paging label).
         DefaultLink = Normal,
-        PagingLabel = Pagination
+        PagingLabel = Pagination,
+        // The name the scale management screen reads the paging state style under (its 0; its 1 is Full).
+        Compressed = Pagination
     }
 }

@@ -22,6 +22,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the team management screen reads them under: a search saved in a perspective, and the standard folder
         // (its reset is the standard one).
         PerspectiveFolder = Search,
-        Standard = Search
+        Standard = Search,
+        // ... and the names the scale management screen reads them under: the saved search (standard reset) and the query
+        // builder folder (the custom path).
+        StatusType = Search,
+        CUD = Custom
     }
 }
