@@ -103,5 +103,18 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             StringAssert.Contains("/Teams/EvaluationTeamEdit/Create", body);
             StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
         }
+
+        [Test]
+        public void ScaleManagementScreenShowsTheInputTypeColumnAndNoScale()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("EvaluationScale/RelativeEvaluationScaleManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Evaluation Scales", body);
+            StringAssert.Contains("grdResultList_thInputTypeCol\" style=\"width:30%;\">Input Type</th>", body);
+            StringAssert.Contains("/EvaluationScale/EvaluationScaleEdit/Create", body);
+            StringAssert.DoesNotContain("grdResultList_tdInputTypeCol", body);
+        }
     }
 }
