@@ -2,6 +2,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Models
 {
     public enum ReportingParametersEditPerspectiveEnum
     {
-        Default
+        Default,
+        Search
     }
 }

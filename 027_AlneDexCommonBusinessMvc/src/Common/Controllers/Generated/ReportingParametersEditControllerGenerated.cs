@@ -1380,15 +1380,15 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             if (!AvoidCallingInitTransaction)
             {
                     
-			    Services.Contracts.Common.InitReportingParametersEditModelResponseMessage resp = null;
+			    global::AlneDex.CommonBusiness.Services.Contracts.Common.InitReportingParametersEditModelResponseMessage resp = null;
                 
                 // The using block closes the WCF client before the response is processed, so
                 // FillModel works only on the response data.
-                using (Services.Contracts.Common.CommonServiceClient serviceClient = new Services.Contracts.Common.CommonServiceClient())
+                using (global::AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient serviceClient = new global::AlneDex.CommonBusiness.Services.Contracts.Common.CommonServiceClient())
                 {
 					
-						Services.Contracts.Common.InitReportingParametersEditModelRequestMessage reqServ =
-							new Services.Contracts.Common.InitReportingParametersEditModelRequestMessage(CurrentUserContext);
+						global::AlneDex.CommonBusiness.Services.Contracts.Common.InitReportingParametersEditModelRequestMessage reqServ =
+							new global::AlneDex.CommonBusiness.Services.Contracts.Common.InitReportingParametersEditModelRequestMessage(CurrentUserContext);
 					// The request is sent with the current user context plus the init action name.
 					FillInitModelRequestMessage(reqServ);
 					resp = serviceClient.InitReportingParametersEditModel(reqServ);
@@ -1404,7 +1404,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
         /// <summary>
         /// This method populates the Model based upon the service Response Message.
         /// </summary>
-        protected virtual void FillModel(Services.Contracts.Common.InitReportingParametersEditModelResponseMessage resp)
+        protected virtual void FillModel(global::AlneDex.CommonBusiness.Services.Contracts.Common.InitReportingParametersEditModelResponseMessage resp)
         {
             // A field is overwritten only when the response carries it, so missing fields keep the
             // model's current values. OriginalValue is set to the same value, so loaded data
@@ -1449,7 +1449,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             OnAfterFillModel();
         }
         
-        protected virtual void FillInitModelRequestMessage(Services.Contracts.Common.InitReportingParametersEditModelRequestMessage req)
+        protected virtual void FillInitModelRequestMessage(global::AlneDex.CommonBusiness.Services.Contracts.Common.InitReportingParametersEditModelRequestMessage req)
         {
             // The init action name is sent only for the Index action. Any other action leaves the
             // field unset.

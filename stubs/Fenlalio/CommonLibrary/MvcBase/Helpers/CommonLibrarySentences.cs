@@ -12,6 +12,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         {
             // {0}: the fewest characters a quick search takes (CommonSettings.SimpleSearchMinCharacters).
             public static TranslatorValueWrapper SimpleSearchMinCharacters => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SimpleSearchMinCharacters", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please enter at least {0} characters to search.") };
+
+            // {0}: the name of the date parameter of a report left blank.
+            public static TranslatorValueWrapper ReportingParametersEditPrintDateValidation => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ReportingParametersEditPrintDateValidation", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please fill in the date {0}.") };
+
+            public static TranslatorValueWrapper ReportingParametersEditPrintTypeSelection => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ReportingParametersEditPrintTypeSelection", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please choose the format to export the report to.") };
         }
     }
 }

@@ -284,6 +284,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return values;
         }
 
+        // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
+        public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false)
+        {
+            string target = System.Web.HttpUtility.JavaScriptStringEncode(url);
+            writer.Write("<script type=\"text/javascript\">" + (noBackHistory ? "window.location.replace('" + target + "');" : "window.location.href = '" + target + "';") + "</script>");
+        }
+
+        // Answers the event a field of a dynamic part of the screen raises. The dynamic fields (ViewElementBase) raise none: nothing to answer.
+        protected ActionResult EventRaiser()
+        {
+            return new EmptyResult();
+        }
+
         // A screen opened in its own window closes it.
         protected ActionResult Close()
         {

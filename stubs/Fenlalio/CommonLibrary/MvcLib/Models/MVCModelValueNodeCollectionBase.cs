@@ -16,6 +16,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             OriginalValue = Value;
         }
 
+        // The number of items of the list.
+        public new int ChildNodesCount => Value == null ? 0 : Value.ChildNodesCount;
+
         public event Action<TNode> AddedValueItem;
 
         public event Action<TNode> RemovedValueItem;

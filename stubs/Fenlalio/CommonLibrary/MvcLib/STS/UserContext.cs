@@ -47,6 +47,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string UserTimeZoneCode { get; private set; }
 
+        /// <summary>The skin (look) the user signed in with; the signed-in user of the stand-in has none.</summary>
+        public string OriginalSkinCode { get; private set; }
+
         /// <summary>The scope of the translations the user sees; the signed-in user has none of their own (the common scope).</summary>
         public string CurrentScope { get; private set; }
 

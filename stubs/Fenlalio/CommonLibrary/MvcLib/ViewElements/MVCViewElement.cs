@@ -74,6 +74,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // The tag the element renders.
         protected abstract string TagName { get; }
 
+        // The key of the context the element's dynamic children are made in (its id in the page).
+        public string ContextKey => ClientId;
+
         // The id the element has in the page.
         public string ClientId
         {

@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    public class MVCViewOptionValueNodeCollectionCreator<TNode, T> : IMVCViewOptionsCreator where TNode : MVCModelValueNodeBase<T> where T : IMVCModel
+    public class MVCViewOptionValueNodeCollectionCreator<TNode, T> : IMVCViewOptionsCreator, IMVCViewElementCreator<MVCViewOption> where TNode : MVCModelValueNodeBase<T> where T : IMVCModel
     {
         private readonly MVCModelValueNodeCollectionBase<TNode, T> collection;
         private readonly MVCViewOptionValueNodeCreator<TNode, T> creator;
@@ -22,5 +22,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             foreach (TNode node in collection.Value)
                 yield return creator.Create(node);
         }
+
+        public IEnumerable<MVCViewOption> CreateElements() => CreateOptions();
     }
 }

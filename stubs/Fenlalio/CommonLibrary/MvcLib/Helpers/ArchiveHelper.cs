@@ -1,0 +1,16 @@
+// Stand-in for the maker's framework: the address of a document of the archive in the web application (its Archive route;
+// the archive's screens, Fenlalio.CommonLibrary.MvcBase.Archive.Controllers, are not rebuilt, so the address answers 404).
+namespace Fenlalio.CommonLibrary.MvcLib.Helpers
+{
+    using System.Web;
+
+    public static class ArchiveHelper
+    {
+        // The document's address: fromCommunity when it is kept by the community, inline when the browser shows it
+        // rather than saving it.
+        public static string GetRetrieveFileURL(long documentId, bool fromCommunity, bool inline)
+        {
+            return VirtualPathUtility.ToAbsolute("~/Archive/Home/RetrieveFile/" + documentId) + "?fromCommunity=" + fromCommunity + "&inline=" + inline;
+        }
+    }
+}
