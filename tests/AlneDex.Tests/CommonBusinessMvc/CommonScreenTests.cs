@@ -2,6 +2,7 @@ namespace AlneDex.Tests.CommonBusinessMvc
 {
     using System.Configuration;
     using System.Net;
+    using System.Text.RegularExpressions;
     using Npgsql;
     using NUnit.Framework;
 
@@ -30,24 +31,47 @@ namespace AlneDex.Tests.CommonBusinessMvc
             }
         }
 
+        // A report of the report server's catalog, with a parameter and the values it may take; its path.
+        private static string StoreReport()
+        {
+            string path = "/Tendering/Bids-" + System.Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO report (path, label, description, query) VALUES (@p0, 'Bids per market', 'The bids of each market', 'SELECT @Market AS market')", path);
+            long parameterId = (long)Sql("INSERT INTO report_parameter (report_path, position, name, prompt, type, is_required) VALUES (@p0, 0, 'Market', 'Market of the bids', 'String', TRUE) RETURNING id", path);
+            Sql("INSERT INTO report_parameter_value (report_parameter_id, name, value) VALUES (@p0, 'Public works', 'PW'), (@p0, 'Supplies', 'SUP')", parameterId);
+            return path;
+        }
+
         // A stored report with a parameter and the values it may take: the screen shows the parameter's prompt, a drop-down of
         // its values, the export types and the Download button.
         [Test]
         public void TheReportingParametersEditShowsTheParametersOfTheStoredReport()
         {
             string path = "/Tendering/Bids-" + System.Guid.NewGuid().ToString("N");
-            Sql("INSERT INTO report (path, label, description, query) VALUES (@p0, 'Bids per market', 'The bids of each market', 'SELECT 1')", path);
-            long parameterId = (long)Sql("INSERT INTO report_parameter (report_path, position, name, prompt, type, is_required) VALUES (@p0, 0, 'Market', 'Market of the bids', 'String', TRUE) RETURNING id", path);
-            Sql("INSERT INTO report_parameter_value (report_parameter_id, name, value) VALUES (@p0, 'Public works', 'PW'), (@p0, 'Supplies', 'SUP')", parameterId);
-
             HttpStatusCode status;
-            string body = WebApplication.Get("Common/ReportingParametersEdit/Index?reportPath=" + WebUtility.UrlEncode(path) + "&reportLabel=Bids", out status);
+            string body = WebApplication.Get("Common/ReportingParametersEdit/Index?reportPath=" + WebUtility.UrlEncode(StoreReport()) + "&reportLabel=Bids", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Market of the bids", body);
             StringAssert.Contains("<select", body);
             StringAssert.Contains("Public works", body);
             StringAssert.Contains("value=\"SUP\"", body);
+        }
+
+        // Download with a value chosen and PDF: part 007 renders the report into a temporary document, and the page is sent
+        // to the document's archive address.
+        [Test]
+        public void DownloadExportsTheReportAndSendsThePageToItsDocument()
+        {
+            // The archive's document table (written with part 006's schema), where the temporary document is recorded.
+            Sql(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")));
+            HttpStatusCode status;
+            string page = WebApplication.Get("Common/ReportingParametersEdit/Index?reportPath=" + WebUtility.UrlEncode(StoreReport()) + "&reportLabel=Bids", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Common/ReportingParametersEdit/Print", "__ModelKey=" + key + "&FolderNameLabel0=PW&selSelectP2Gen=PDF_Documents_PDF_", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("window.location.replace\\('/Archive/Home/RetrieveFile/[0-9]+", body);
         }
     }
 }
