@@ -10,7 +10,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
     /// <summary>
     /// The base (generated) EvaluationTeamEditController MVC Controller.
     /// </summary>
-	public abstract class EvaluationTeamEditControllerGenerated : AlneDex.EvaluationManagement.Mvc.Core.Controllers.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Teams.Models.EvaluationTeamEditModel>
+	public abstract class EvaluationTeamEditControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Teams.Models.EvaluationTeamEditModel>
 	{
         
         /// <summary>

@@ -13,5 +13,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [DataMember]
         public string Name { get; set; }
+
+        [DataMember]
+        public System.Collections.Generic.List<EvaluationTeamRoleDataContract> Roles { get; set; }
     }
 }

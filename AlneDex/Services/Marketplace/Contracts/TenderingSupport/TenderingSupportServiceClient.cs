@@ -28,6 +28,24 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
             }
         }
 
+        public virtual EvaluationTeamSaveResponseMessage EvaluationTeamSave(EvaluationTeamSaveRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.EvaluationTeamSave", request);
+                return Channel.Service.EvaluationTeamSave(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.EvaluationTeamSave", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.EvaluationTeamSave", request);
+            }
+        }
+
         public virtual EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request)
         {
             try

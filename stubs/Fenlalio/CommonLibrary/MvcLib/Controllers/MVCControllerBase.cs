@@ -71,6 +71,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The model kept under the given key for this screen.
         public virtual TModel GetModelInstance<TModel>(string modelKey) where TModel : class => null;
 
+        // The data an element of the screen keeps in the model (a flat tree's rows ...), by its key.
+        public virtual object GetElementData(string key) => null;
+
         public IDictionary<string, MVCViewElement> ViewElementInstances => viewElementInstances;
 
         // Screen codes whose sentences the page uses besides its own.

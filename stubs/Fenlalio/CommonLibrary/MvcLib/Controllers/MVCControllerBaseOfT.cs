@@ -17,6 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public T Model { get; set; }
 
+        public override object GetElementData(string key) => Model?.GetElementData(key);
+
         public override string CurrentModelKey => Model?.ModelKey?.Value;
 
         public override TModel GetModelInstance<TModel>(string modelKey)

@@ -41,6 +41,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public bool IsValid { get; set; }
 
+        // Data the screen's elements keep between requests (a flat tree's rows ...), by key.
+        private readonly Dictionary<string, object> elementData = new Dictionary<string, object>();
+
+        public bool HasElementData(string key) => key != null && elementData.ContainsKey(key);
+
+        public void AddElementData(string key, object data)
+        {
+            elementData[key] = data;
+        }
+
+        public object GetElementData(string key)
+        {
+            object data;
+            return key != null && elementData.TryGetValue(key, out data) ? data : null;
+        }
+
         // Messages of the last validation, of the model and of the nodes below it.
         public IEnumerable<ValidationMessage> AllValidationMessages
         {

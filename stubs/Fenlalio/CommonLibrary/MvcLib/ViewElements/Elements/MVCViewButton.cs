@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // The code of the credits rule the button's action falls under, shown with the button (none when it answers null).
+        public System.Func<string> ShowCreditMeasurementRules { get; set; }
+
         protected override string TagName => "button";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -24,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "button");
             if (!string.IsNullOrEmpty(Name))
                 writer.AddAttribute(HtmlTextWriterAttribute.Name, Name);
+            string creditRule = ShowCreditMeasurementRules?.Invoke();
+            if (!string.IsNullOrEmpty(creditRule))
+                writer.AddAttribute("data-credit-rule", creditRule);
             base.AddAttributesToRender(writer);
         }
 

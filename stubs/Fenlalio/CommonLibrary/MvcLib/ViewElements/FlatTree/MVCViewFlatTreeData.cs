@@ -1,0 +1,65 @@
+// Stand-in for the maker's framework: the rows of a flat tree and its context cell creators, kept in the model's element
+// data between the requests of the screen; reads back the rows whose check boxes were posted checked.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Web;
+
+    [Serializable]
+    public class MVCViewFlatTreeData
+    {
+        private readonly List<MVCViewFlatTreeRowData> rows = new List<MVCViewFlatTreeRowData>();
+        private readonly List<IMVCViewFlatTreeContextCellCreator> contextCells = new List<IMVCViewFlatTreeContextCellCreator>();
+        private int lastKey;
+
+        // The name the rows' check boxes post under (the flat tree's id, set when it renders).
+        public string CheckBoxName { get; set; } = "flatTreeCheckedRows";
+
+        public IEnumerable<MVCViewFlatTreeRowData> Rows => rows;
+
+        public IEnumerable<IMVCViewFlatTreeContextCellCreator> ContextCells => contextCells;
+
+        public MVCViewFlatTreeRowData AddItem(IMVCViewFlatTreeRowCreator rowCreator)
+        {
+            return AddRow(rowCreator, rows.Count, null, false);
+        }
+
+        public void AddContextCell(IMVCViewFlatTreeContextCellCreator contextCell)
+        {
+            contextCells.Add(contextCell);
+        }
+
+        // Puts the row at the index (the end when the index is past it); the controller hears the row checked when asked.
+        public MVCViewFlatTreeRowData AddRow(IMVCViewFlatTreeRowCreator rowCreator, int index, IMVCViewFlatTreeController controller, bool check)
+        {
+            var rowData = new MVCViewFlatTreeRowData(rowCreator, (++lastKey).ToString());
+            rows.Insert(Math.Max(0, Math.Min(index, rows.Count)), rowData);
+            if (check)
+            {
+                rowData.IsChecked = true;
+                controller?.OnCheckChanged(rowData, CheckBoxName);
+            }
+            return rowData;
+        }
+
+        public void RemoveRow(MVCViewFlatTreeRowData rowData, IMVCViewFlatTreeController controller)
+        {
+            rows.Remove(rowData);
+        }
+
+        // The rows whose check boxes the request posted (each posts its row's key), or, outside a request, those marked checked.
+        public List<MVCViewFlatTreeRowData> GetCheckedRowDatas()
+        {
+            HttpContext context = HttpContext.Current;
+            if (context != null)
+            {
+                string[] keys = context.Request.Form.GetValues(CheckBoxName) ?? new string[0];
+                foreach (MVCViewFlatTreeRowData row in rows)
+                    row.IsChecked = keys.Contains(row.Key);
+            }
+            return rows.Where(r => r.IsChecked).ToList();
+        }
+    }
+}

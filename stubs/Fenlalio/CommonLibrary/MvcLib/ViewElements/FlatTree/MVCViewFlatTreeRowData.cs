@@ -1,0 +1,27 @@
+// Stand-in for the maker's framework: the state of one row of a flat tree (its creator, its key, expanded, check box, checked).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    [Serializable]
+    public class MVCViewFlatTreeRowData
+    {
+        public MVCViewFlatTreeRowData(IMVCViewFlatTreeRowCreator rowCreator, string key)
+        {
+            RowCreator = rowCreator;
+            Key = key;
+        }
+
+        public IMVCViewFlatTreeRowCreator RowCreator { get; }
+
+        // Names the row in the page (the value its check box posts).
+        public string Key { get; }
+
+        public BooleanValueWrapper IsExpanded { get; set; } = BooleanValueWrapper.FALSE;
+
+        public BooleanValueWrapper ShowCheckBox { get; set; } = BooleanValueWrapper.FALSE;
+
+        public bool IsChecked { get; set; }
+    }
+}
