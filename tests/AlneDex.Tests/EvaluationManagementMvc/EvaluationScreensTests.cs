@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.EvaluationManagementMvc
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 001's screens in the web application; the evaluation backend is not in the first commit, so the
@@ -115,6 +116,40 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             StringAssert.Contains("grdResultList_thInputTypeCol\" style=\"width:30%;\">Input Type</th>", body);
             StringAssert.Contains("/EvaluationScale/EvaluationScaleEdit/Create", body);
             StringAssert.DoesNotContain("grdResultList_tdInputTypeCol", body);
+        }
+
+        [Test]
+        public void TeamEditScreenCreatesATeamWithItsRolesFlatTree()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Teams/EvaluationTeamEdit/Create", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Create New Evaluation Team", body);
+            StringAssert.Contains("<div id=\"fltTeamRoles\">", body);
+            StringAssert.Contains("<th class=\"NoBreakLine LeftSeparator\">", body);
+            StringAssert.DoesNotContain("txtRoleName_", body);
+        }
+
+        [Test]
+        public void TeamEditRemovesTheRolesWhoseRowsArePostedChecked()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Teams/EvaluationTeamEdit/Create", out status);
+            string modelKey = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            WebApplication.Post("Teams/EvaluationTeamEdit/AddRole", modelKey, out status);
+            WebApplication.Post("Teams/EvaluationTeamEdit/AddRole", modelKey, out status);
+            string twoRoles = WebApplication.Get("Teams/EvaluationTeamEdit/RefreshFlatTree?" + modelKey, out status);
+            Assert.That(Regex.Matches(twoRoles, "id=\"txtRoleName_").Count, Is.EqualTo(2), twoRoles);
+            string firstRow = Regex.Match(twoRoles, "name=\"fltTeamRoles_chk\" value=\"(\\w+)\"").Groups[1].Value;
+
+            WebApplication.Post("Teams/EvaluationTeamEdit/RemoveSelectedRoles", modelKey + "&fltTeamRoles_chk=" + firstRow, out status);
+            string oneRole = WebApplication.Get("Teams/EvaluationTeamEdit/RefreshFlatTree?" + modelKey, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), oneRole);
+            Assert.That(Regex.Matches(oneRole, "id=\"txtRoleName_").Count, Is.EqualTo(1), oneRole);
+            Assert.That(Regex.Matches(oneRole, "id=\"btnAddItem_").Count, Is.EqualTo(1), oneRole);
+            StringAssert.DoesNotContain("name=\"fltTeamRoles_chk\" value=\"" + firstRow + "\"", oneRole);
         }
     }
 }
