@@ -290,7 +290,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
                 _grdGridPageIdsP2Gen.HeaderColumns.Add(headerColumn3);
                 // For each row, a column is added before its span is built, so that column order
                 // matches the order in which the headers were added.
-                MVCViewGridRowCreator<PageIdentificationModelValueNode> rowCreatorDelegate = (int rowIdxGridPageIds, PageIdentificationModelValueNode item) =>
+                Func<int, PageIdentificationModelValueNode, MVCViewGridRow> rowCreatorDelegate = (int rowIdxGridPageIds, PageIdentificationModelValueNode item) =>
                 {
                     // Each row copies the grid's visibility at the time the row is built, so a
                     // hidden grid gives hidden rows.

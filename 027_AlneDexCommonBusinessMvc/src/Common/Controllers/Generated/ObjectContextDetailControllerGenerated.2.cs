@@ -49,7 +49,7 @@ using AlneDex.CommonBusiness.Mvc.Common.User.Item.Models;
 using Fenlalio.CommonLibrary.MvcBase.Mvc.Common.Controllers.Generated;
 namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 {
-    public abstract partial class ObjectContextDetailControllerGenerated : AlneDex.CommonBusiness.Mvc.Common.Models.CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextDetailModel>{
+    public abstract partial class ObjectContextDetailControllerGenerated : CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextDetailModel>{
 public virtual void InitializeTopButtonRowCell1ToolBarBackElement()
 {
     // Each Initialize method builds its element only once; a second call keeps the existing
@@ -69,7 +69,7 @@ public virtual void InitializeTopButtonRowCell1ToolBarBackElement()
                         Title = MVCViewLink1StringValueWrapper,
                         Text = new StringBuilderValueWrapper
                             {
-                                Values = new CustomList<IValueWrapper<string>>
+                                Values = new Fenlalio.CommonLibrary.Collections.CustomList<IValueWrapper<string>>
                                 {
                                     new StringValueWrapper("Back")
                                 } 

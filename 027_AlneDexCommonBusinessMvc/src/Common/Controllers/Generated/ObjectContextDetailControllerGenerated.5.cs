@@ -36,30 +36,6 @@ using AlneDex.CommonBusiness.Mvc.Common.Models;
 namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated {
     /// Controller: 'ObjectContextDetailControllerGenerated' 
     public abstract partial class ObjectContextDetailControllerGenerated : CommonBusinessControllerBase<ObjectContextDetailModel> {
-        /// <summary>
-        /// Each element field stays null until its Initialize method runs, and every Initialize
-        /// method builds its element only once, so calling it again keeps the existing instance.
-        /// </summary>
-        protected MVCViewTable _frmMainFormTblMainTable;
-
-        protected MVCViewTableCell _fdsFieldSetP2GenTblTab2TrRow4TdCell2;
-
-        protected MVCViewTextBox _txtOptions1Gen;
-
-        protected MVCViewTableRow _frmMainFormTblMainTableTrContextFieldsRow;
-
-        protected MVCViewTableCell _frmMainFormTblMainTableTrContextFieldsRowTdCell1;
-
-        protected MVCViewFieldSet _fdsFieldSet1P2Gen;
-
-        protected MVCViewTable _fdsFieldSet1P2GenTblTab4;
-
-        protected MVCViewTableRow _fdsFieldSet1P2GenTblTab4TrRow2;
-
-        protected MVCViewTableCell _fdsFieldSet1P2GenTblTab4TrRow2TdCell1;
-
-        protected MVCViewGrid _grdGridFields;
-
         #region Default implementation for element 'txtOptions1Gen'
       
         /// <summary>

@@ -15,7 +15,7 @@ using AlneDex.CommonBusiness.Mvc.Common.Models;
 
 namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated {
 	/// <summary>This class represents a basic controller for the screen ObjectContextDetail.</summary>
-	public abstract partial class ObjectContextDetailControllerGenerated : global::AlneDex.CommonBusiness.Mvc.Common.Controllers.CommonBusinessControllerBase<global::AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextDetailModel> {
+	public abstract partial class ObjectContextDetailControllerGenerated : CommonBusinessControllerBase<global::AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextDetailModel> {
 		protected enum ToolBarEnum {
 			Back,
 			ClosePopUp,

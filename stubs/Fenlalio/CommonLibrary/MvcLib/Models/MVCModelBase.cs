@@ -12,5 +12,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         // A model read where a value node is expected holds itself.
         public bool HasValue => true;
+
+        // Whether the model itself (not one of its nodes) is marked modified since it was read; the generated
+        // models add it to their nodes' dirty state. No stand-in marks a model itself.
+        [NonSerialized]
+        protected bool isThisDirty;
     }
 }

@@ -10,6 +10,77 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 
     public static class CommonModelsAdapter
     {
+        // An object context as the object context screens show it.
+        public static MetaObjectContextModel Transform(MetaObjectContextModel model, MetaObjectContextDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = new MetaObjectContextModel();
+            model.Name.Value = dc.Name;
+            model.ObjectClassName.Value = dc.ObjectClassName;
+            model.FieldName.Value = dc.FieldName;
+            model.Value.Value = dc.Value;
+            model.MetaObjectContextOption.Value = dc.MetaObjectContextOption;
+            if (dc.PageIdentification != null)
+                foreach (PageIdentificationDataContract page in dc.PageIdentification.Items)
+                    model.PageIdentification.Value.AddChildNode(Transform(page));
+            return model;
+        }
+
+        public static NodeBase<PageIdentificationModelValueNode> Transform(NodeBase<PageIdentificationModelValueNode> list, CustomListDataContract<PageIdentificationDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<PageIdentificationModelValueNode>();
+            if (dcs != null && dcs.Count > 0)
+            {
+                list = new NodeBase<PageIdentificationModelValueNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (PageIdentificationDataContract dc in dcs.Items)
+                    list.AddChildNode(new PageIdentificationModelValueNode(Transform(dc)));
+            }
+            return list;
+        }
+
+        private static PageIdentificationModel Transform(PageIdentificationDataContract dc)
+        {
+            var model = new PageIdentificationModel();
+            model.PageId.Value = dc.PageId;
+            model.Name.Value = dc.Name;
+            model.Description.Value = dc.Description;
+            model.IsSelected.Value = dc.IsSelected;
+            return model;
+        }
+
+        public static NodeBase<MetaUserAttributeModelValueNode> Transform(NodeBase<MetaUserAttributeModelValueNode> list, CustomListDataContract<MetaUserAttributeDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<MetaUserAttributeModelValueNode>();
+            if (dcs != null && dcs.Count > 0)
+            {
+                list = new NodeBase<MetaUserAttributeModelValueNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (MetaUserAttributeDataContract dc in dcs.Items)
+                    list.AddChildNode(new MetaUserAttributeModelValueNode(Transform(null, dc)));
+            }
+            return list;
+        }
+
+        public static MetaUserAttributeModel Transform(MetaUserAttributeModel model, MetaUserAttributeDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = new MetaUserAttributeModel();
+            model.Name.Value = dc.Name;
+            model.Type.Value = dc.Type;
+            model.IsRequired.Value = dc.IsRequired;
+            return model;
+        }
+
+        public static NodeBase<MetaObjectContextOptionValueNode> Transform(NodeBase<MetaObjectContextOptionValueNode> list, CustomListDataContract<MetaObjectContextOptionDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new MetaObjectContextOptionValueNode(value));
+        }
+
         // A folder's arguments as sent to be saved (see FolderArgumentModelExtensions).
         public static FolderArgumentCUDListDataContract TransformToCUDList(FolderArgumentModelValueNodeCollectionValueNode arguments)
         {

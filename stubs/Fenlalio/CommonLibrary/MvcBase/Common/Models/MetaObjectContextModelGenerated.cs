@@ -1,0 +1,51 @@
+// Stand-in for the maker's framework: the generated base of MetaObjectContextModel (the context in which a meta object is shown).
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public abstract class MetaObjectContextModelGenerated : MVCInstanceModelBase
+    {
+        protected MetaObjectContextModelGenerated()
+        {
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            ObjectClassName = new StringValueNode();
+            AddChildNode(ObjectClassName);
+            FieldName = new StringValueNode();
+            AddChildNode(FieldName);
+            Value = new StringValueNode();
+            AddChildNode(Value);
+            MetaObjectContextOption = new MetaObjectContextOptionValueNode();
+            AddChildNode(MetaObjectContextOption);
+            PageIdentification = new PageIdentificationModelCollection();
+            AddChildNode(PageIdentification);
+        }
+
+        public StringValueNode Name { get; set; }
+
+        public StringValueNode ObjectClassName { get; set; }
+
+        public StringValueNode FieldName { get; set; }
+
+        public StringValueNode Value { get; set; }
+
+        public MetaObjectContextOptionValueNode MetaObjectContextOption { get; set; }
+
+        // The pages the context applies to (the screens look one up by its PageId).
+        public PageIdentificationModelCollection PageIdentification { get; set; }
+
+        [Serializable]
+        public class PageIdentificationModelCollection : ValueNodeBase<NodeBase<PageIdentificationModel>, NodeBase<PageIdentificationModel>>
+        {
+            public PageIdentificationModelCollection()
+            {
+                Value = new NodeBase<PageIdentificationModel>();
+                OriginalValue = Value;
+            }
+        }
+    }
+}

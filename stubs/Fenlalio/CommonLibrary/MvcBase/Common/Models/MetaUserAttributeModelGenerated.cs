@@ -1,0 +1,27 @@
+// Stand-in for the maker's framework: the generated base of MetaUserAttributeModel (a user-defined attribute of a meta object).
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public abstract class MetaUserAttributeModelGenerated : MVCInstanceModelBase
+    {
+        protected MetaUserAttributeModelGenerated()
+        {
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            Type = new StringValueNode();
+            AddChildNode(Type);
+            IsRequired = new BooleanValueNode();
+            AddChildNode(IsRequired);
+        }
+
+        public StringValueNode Name { get; set; }
+
+        public StringValueNode Type { get; set; }
+
+        public BooleanValueNode IsRequired { get; set; }
+    }
+}
