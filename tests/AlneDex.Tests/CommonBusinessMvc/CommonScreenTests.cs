@@ -73,5 +73,27 @@ namespace AlneDex.Tests.CommonBusinessMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.IsMatch("window.location.replace\\('/Archive/Home/RetrieveFile/[0-9]+", body);
         }
+
+        // A meta object context stored in part 007's tables (with a page and a user attribute): the detail screen shows its
+        // name, class and option and the attribute in its fields grid (the pages grid reads the reply's own page list, which
+        // part 007 leaves empty: it gives the pages inside the context).
+        [Test]
+        public void TheObjectContextDetailShowsTheStoredContext()
+        {
+            string name = "Context-" + System.Guid.NewGuid().ToString("N");
+            long id = (long)Sql("INSERT INTO meta_object_context (name, object_class_name, field_name, value, meta_object_context_option, company_code) " +
+                "VALUES (@p0, 'Tender', 'Market', 'Public', 'Hide', 'company1') RETURNING id", name);
+            Sql("INSERT INTO meta_object_context_page (meta_object_context_id, page_id, name) VALUES (@p0, '66000103', 'Tender detail')", id);
+            Sql("INSERT INTO meta_user_attribute (meta_object_context_id, key, name, type, is_required) VALUES (@p0, 'budget', 'Budget', 'Decimal', TRUE)", id);
+            HttpStatusCode status;
+            string body = WebApplication.Get("Common/ObjectContextDetail/Detail?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains(name, body);
+            StringAssert.Contains("value=\"Tender\"", body);
+            StringAssert.Contains("value=\"Hide\"", body);
+            StringAssert.Contains(">Budget</span>", body);
+            StringAssert.Contains(">Decimal</span>", body);
+        }
     }
 }
