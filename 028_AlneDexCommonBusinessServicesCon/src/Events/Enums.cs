@@ -941,6 +941,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		[EnumMember] Other,
 		[EnumMember] Registration,
 		[EnumMember] Task,
+		[EnumMember] INTERESTSUBSCRIPTION,
+		[EnumMember] TENDERNEED,
 	}
 
 	/// <summary>

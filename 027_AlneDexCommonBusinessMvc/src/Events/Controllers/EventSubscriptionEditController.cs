@@ -33,7 +33,7 @@ using Fenlalio.ReferenceData.Services.Contracts.Contacts;
 using AlneDex.CategorizationSystem.MetaModel.CompanyConfigurations;
 using System.Configuration;
 using System.Net;
-using CommunityEvents = AlneDex.Services.Community.Contracts.Events;
+using CommunityEvents = AlneDex.CommonBusiness.Services.Contracts.Events;
 using Fenlalio.CommonLibrary.Collections.Search.DynamicSearch;
 using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
 
@@ -128,12 +128,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
             this.Model.CurrentCompanyCode.Value = (this.Model.AdministrativeModeSelectedCompanyCode.HasValue && this.CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.COMMUNITY ? this.Model.AdministrativeModeSelectedCompanyCode.Value : this.CurrentUserContext.CurrentCompanyCode);
             this.Model.CurrentUserCode.Value = (this.Model.AdministrativeModeSelectedUserCode.HasValue && this.CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.COMMUNITY ? this.Model.AdministrativeModeSelectedUserCode.Value : this.CurrentUserContext.UserCode);
 
-            CommunityEvents.GetAllEmailContentResponseMessage resp1;
+            CommunityEvents.EmailContentGetAllResponseMessage resp1;
 
             using (CommunityEvents.EventsServiceClient eventsService = new CommunityEvents.EventsServiceClient())
             {
-                CommunityEvents.GetAllEmailContentRequestMessage req1 = new CommunityEvents.GetAllEmailContentRequestMessage(CurrentUserContext);
-                resp1 = eventsService.GetAllEmailContent(req1);
+                CommunityEvents.EmailContentGetAllRequestMessage req1 = new CommunityEvents.EmailContentGetAllRequestMessage(CurrentUserContext);
+                resp1 = eventsService.EmailContentGetAll(req1);
             }
 
             this.Model.EmailContentList.Value = new NodeBase<EmailContentModelValueNode>();
@@ -289,7 +289,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
 
                 // Changing the event resets the message body of a home alert, and its send-message
                 // table is re-rendered empty.
-                if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDHOMEALERT)
+                if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.HomeAlert)
                 {
                     this.Model.CurrentEventSub.Value.MessageBody.Value = null;
 
@@ -298,7 +298,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
                 }
 
                 // For email, changing the event clears priority, subject and body.
-                if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDEMAIL)
+                if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SendEmail)
                 {
                     this.Model.CurrentEventSub.Value.MailPriority.Value = null;
                     this.Model.CurrentEventSub.Value.MessageSubject.Value = null;
@@ -380,23 +380,23 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
                 _divRecipientsDIV.IsVisible = BooleanValueWrapper.TRUE;
                 switch (p_jobType.Value)
                 {
-                    case EventSubscriptionJobTypeDataContract.SENDEMAIL:
+                    case EventSubscriptionJobTypeDataContract.SendEmail:
                         _divTypeSendEmailDIV.IsVisible = BooleanValueWrapper.TRUE;
                         // Email has no manual recipients panel. Its recipients are filled in on
                         // save, or when a date configuration is added.
                         _divRecipientsDIV.IsVisible = BooleanValueWrapper.FALSE;
                         break;
-                    case EventSubscriptionJobTypeDataContract.SENDSMS:
+                    case EventSubscriptionJobTypeDataContract.SendSMS:
                         _divTypeSendSMSDIV.IsVisible = BooleanValueWrapper.TRUE;
                         _btnAddSmsRecipient.IsVisible = BooleanValueWrapper.TRUE;
                         _divConfigurationsDIV.IsVisible = BooleanValueWrapper.FALSE;
                         break;
-                    case EventSubscriptionJobTypeDataContract.SENDHOMEALERT:
+                    case EventSubscriptionJobTypeDataContract.HomeAlert:
                         _divTypeSendHomeAlertDIV.IsVisible = BooleanValueWrapper.TRUE;
                         _btnAddInternalRecipient.IsVisible = BooleanValueWrapper.TRUE;
                         _divConfigurationsDIV.IsVisible = BooleanValueWrapper.FALSE;
                         break;
-                    case EventSubscriptionJobTypeDataContract.CREATETASK:
+                    case EventSubscriptionJobTypeDataContract.CreateTask:
                         _divTypeCreateTaskDIV.IsVisible = BooleanValueWrapper.TRUE;
                         _btnAddInternalRecipient.IsVisible = BooleanValueWrapper.TRUE;
                         _divConfigurationsDIV.IsVisible = BooleanValueWrapper.FALSE;
@@ -507,22 +507,22 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
         /// </summary>
         private void AddValidationNodesForSaveInternal()
         {
-            if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDEMAIL)
+            if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SendEmail)
             {
                 NodeValidationContext.Current.AddNode(this.Model.CurrentEventSub.Value.MessageSubject);
             }
 
-            if ((this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDHOMEALERT) || (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDSMS))
+            if ((this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.HomeAlert) || (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SendSMS))
             {
                 NodeValidationContext.Current.AddNode(this.Model.CurrentEventSub.Value.MessageBody);
             }
 
-            if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDEMAIL)
+            if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SendEmail)
             {
                 NodeValidationContext.Current.AddNode(this.Model.CurrentEventSub.Value.EmailContentId);
             }
 
-            if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.CREATETASK)
+            if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.CreateTask)
             {
                 NodeValidationContext.Current.AddNode(this.Model.CurrentEventSub.Value.TaskTemplate.Value.Subject);
                 NodeValidationContext.Current.AddNode(this.Model.CurrentEventSub.Value.TaskTemplate.Value.Description);
@@ -563,7 +563,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
                 // New subscriptions always start active.
                 this.Model.CurrentEventSub.Value.ActivationState.Value = BaseStateDataContract.ACTIVE;
 
-                if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDEMAIL || this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDHOMEALERT)
+                if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SendEmail || this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.HomeAlert)
                 {
                     // Email and home alert subscriptions created with no recipients get one
                     // placeholder recipient for the logged company, with a random id.
@@ -584,7 +584,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
             }
 
             // SMS updates with no recipients get the same logged-company placeholder.
-            if (this.Model.CurrentPerspective == EventSubscriptionEditPerspectiveEnum.Update && this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDSMS)
+            if (this.Model.CurrentPerspective == EventSubscriptionEditPerspectiveEnum.Update && this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SendSMS)
             {
                 if (this.Model.CurrentEventSub.Value.Recipients.Value == null || this.Model.CurrentEventSub.Value.Recipients.Value.ChildNodesCount == 0)
                 {
@@ -603,7 +603,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
 
             // SMS recipients are rebuilt with new random ids, copying code and owner type from the
             // loaded recipients.
-            if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDSMS)
+            if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SendSMS)
             {
                 foreach (var item in this.Model.CurrentEventSub.Value.Recipients.Value)
                 {
@@ -620,7 +620,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
                 }
             }
 
-            if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDHOMEALERT)
+            if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.HomeAlert)
             {
                 // The home alert body arrives HTML-encoded from the editor and is decoded before
                 // it is stored.
@@ -629,7 +629,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
 
             // Only task subscriptions keep a task template. For every other type it is cleared so
             // it is not saved.
-            if (this.Model.CurrentEventSub.Value.JobType.Value != EventSubscriptionJobTypeDataContract.CREATETASK)
+            if (this.Model.CurrentEventSub.Value.JobType.Value != EventSubscriptionJobTypeDataContract.CreateTask)
             {
                 this.Model.CurrentEventSub.Value.TaskTemplate.Value = null;
             }
@@ -649,9 +649,9 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
                 // Only the Create perspective creates. Update and UpdateForInterest both send an
                 // update.
                 if(this.Model.CurrentPerspective == EventSubscriptionEditPerspectiveEnum.Create)
-                    req1.EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() { Items = new CustomList<EventSubscriptionCreateDataContract>() { this.Model.CurrentEventSub.Value.TransformToCreate() } };
+                    req1.EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() { Items = new CustomList<EventSubscriptionCreateDataContract>() { EventsModelsAdapter.TransformToCreate(this.Model.CurrentEventSub.Value) } };
                 else
-                    req1.EntitiesToUpdate = new CustomListDataContract<EventSubscriptionUpdateDataContract>() { Items = new CustomList<EventSubscriptionUpdateDataContract>() { this.Model.CurrentEventSub.Value.TransformToUpdate() } };
+                    req1.EntitiesToUpdate = new CustomListDataContract<EventSubscriptionUpdateDataContract>() { Items = new CustomList<EventSubscriptionUpdateDataContract>() { EventsModelsAdapter.TransformToUpdate(this.Model.CurrentEventSub.Value) } };
                 req1.Info.CompanyCode = this.Model.CurrentCompanyCode.Value;
 
                 CUDEventSubscriptionResponseMessage resp1 = eventsService.CUDEventSubscription(req1);
@@ -921,7 +921,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
                 this.Model.CurrentEventSub.Value.EventCatalog.Value == "BusinessLine.Tendering.VerifyInvoiceIsPending.VerifyInvoiceIsPending" ||
                 this.Model.CurrentEventSub.Value.EventCatalog.Value == "BusinessLine.Tendering.ProcessContractDateEvents.ProcessContractDateEvents" ||
                 this.Model.CurrentEventSub.Value.EventCatalog.Value == "BusinessLine.Tendering.NotifyOfPaymentDeadlineExpiration.NotifyOfPaymentDeadlineExpiration")
-                if (this.Model.CurrentEventSub.Value.JobType.Value != null && this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDEMAIL)
+                if (this.Model.CurrentEventSub.Value.JobType.Value != null && this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SendEmail)
                 {
                     _divConfigurationsDIV.IsVisible = BooleanValueWrapper.TRUE;
                 }
@@ -931,7 +931,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
         {
             // Adding a date configuration to an email subscription replaces all of its recipients
             // with one entry. That entry takes the company from a field of the event.
-            if (this.Model.CurrentEventSub.Value.JobType.Value != null && this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SENDEMAIL)
+            if (this.Model.CurrentEventSub.Value.JobType.Value != null && this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SendEmail)
             {
                 if (!this.Model.CurrentEventSub.Value.Recipients.HasValue)
                 {

@@ -6,6 +6,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
         Create,
         Update,
         CreateForInterest,
-        UpdateForInterest
+        UpdateForInterest,
+        CurrentEventSubscription
     }
 }

@@ -45,5 +45,6 @@ namespace Fenlalio.CommonLibrary.Common
         [EnumMember] AnyTester = 36,
         [EnumMember] KERNEL = 37,
         [EnumMember] Nextcompany = 38,
+        [EnumMember] CommunityAdmin = 39,
     }
 }

@@ -34,6 +34,28 @@ namespace Fenlalio.CommonLibrary.Common
             }
         }
 
+        // The e-mail event type (its number) of each event's short name: the setting "EmailEventTypeMapping", entries
+        // "ShortName=Number" separated by ';'; empty when the setting is not given.
+        public static System.Collections.Generic.Dictionary<string, int> EmailEventTypeMapping
+        {
+            get
+            {
+                var mapping = new System.Collections.Generic.Dictionary<string, int>();
+                string setting = ConfigurationManager.AppSettings["EmailEventTypeMapping"];
+                if (!string.IsNullOrEmpty(setting))
+                {
+                    foreach (string entry in setting.Split(';'))
+                    {
+                        string[] pair = entry.Split('=');
+                        int number;
+                        if (pair.Length == 2 && int.TryParse(pair[1].Trim(), out number))
+                            mapping[pair[0].Trim()] = number;
+                    }
+                }
+                return mapping;
+            }
+        }
+
         // Rows of a grid page: the setting "DefaultGridPageSize", else 10.
         public static int DefaultGridPageSize
         {

@@ -14,5 +14,7 @@ namespace Fenlalio.CommonLibrary.Common
 
         /// <summary>No mask (as NoMask).</summary>
         None = NoMask,
+        /// <summary>Any valid number (no grouping or fixed decimals asked).</summary>
+        ValidValue = Numeric_Decimal_2 + 1,
     }
 }

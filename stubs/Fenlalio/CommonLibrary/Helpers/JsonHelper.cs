@@ -15,5 +15,19 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             return new JavaScriptSerializer().Serialize(value);
         }
+
+        // Two values serialized as one JSON object (First, Second).
+        public class Pair<TFirst, TSecond>
+        {
+            public Pair(TFirst first, TSecond second)
+            {
+                First = first;
+                Second = second;
+            }
+
+            public TFirst First { get; set; }
+
+            public TSecond Second { get; set; }
+        }
     }
 }

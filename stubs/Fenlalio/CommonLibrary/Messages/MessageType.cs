@@ -12,6 +12,7 @@ namespace Fenlalio.CommonLibrary.Messages
         Info = Information,
         ERROR = Error,
         SuccessMessage = Success,
-        ErrorMessage = Error
+        ErrorMessage = Error,
+        SUCCESS = Success
     }
 }

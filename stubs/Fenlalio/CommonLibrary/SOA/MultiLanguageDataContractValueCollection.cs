@@ -16,5 +16,15 @@ namespace Fenlalio.CommonLibrary.SOA
             values.Add(new MultiLanguageDataContractValue<T> { Language = System.Globalization.CultureInfo.CurrentUICulture.Name, Value = value });
             return values;
         }
+
+        // Read as text: the value in the signed-in user's language (the first value there is when it has none in that language).
+        public static implicit operator string(MultiLanguageDataContractValueCollection<T> values)
+        {
+            if (values == null || values.Count == 0)
+                return null;
+            string language = Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext?.CurrentLanguage;
+            MultiLanguageDataContractValue<T> match = values.Find(v => string.Equals(v.Language, language, StringComparison.OrdinalIgnoreCase)) ?? values[0];
+            return match.Value?.ToString();
+        }
     }
 }

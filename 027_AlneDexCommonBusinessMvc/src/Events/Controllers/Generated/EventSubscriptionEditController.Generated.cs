@@ -31,14 +31,6 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
     public abstract partial class EventSubscriptionEditControllerGenerated : CommonBusinessControllerBase<EventSubscriptionEditModel>
     {
         /// <summary>
-        /// This is a part of the <see cref="MVCViewElement"/> hierarchy ('Top &gt; _tblEventConfigurationTableTrRow1TdCell2TblEventConfigurationTableTrEventConfigurationListTdCell1'). See also: <see cref="MVCViewElement.Name"/>
-        /// </summary>
-        protected MVCViewTableCell _tblEventConfigurationTableTrRow1TdCell2TblEventConfigurationTableTrEventConfigurationListTdCell1;
-        /// <summary>
-        /// MVCViewGrid instance variable. Do not bind instances of this class directly to your controller class properties. Use helper method <see cref="InitializeEventConfigurationListElement"/> for that purpose instead.
-        /// </summary>
-        protected MVCViewGrid _grdEventConfigurationList;
-        /// <summary>
         /// This method initializes MVCViewGrid typed instance for the <see cref="_grdEventConfigurationList"/> field from the controller scope.
         /// </summary>
         public virtual void InitializeEventConfigurationListElement()
@@ -98,7 +90,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                     DisplayOrderBy = false
                 };
                 this._grdEventConfigurationList.HeaderColumns.Add(column5);
-                MVCViewGridRowCreator<DateEventConfigurationModelValueNode> rowCreator = null;
+                System.Func<int, DateEventConfigurationModelValueNode, MVCViewGridRow> rowCreator = null;
                 // The creator is always null here, so the delegate is always created.
                 if (rowCreator == null)
                 {
@@ -163,7 +155,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                         return row;
                     };
                 }
-                MVCViewGridRowCreator<DateEventConfigurationModelValueNode> creator = rowCreator;
+                System.Func<int, DateEventConfigurationModelValueNode, MVCViewGridRow> creator = rowCreator;
                 // The rows creator is built from the rule collection before the HasValue check
                 // below, so this line dereferences CurrentEventSub.Value even when the
                 // subscription may have no value.

@@ -51,18 +51,18 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Paging;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ViewGrids;
 	using Fenlalio.CommonLibrary.MvcLib.ViewIO;
-	using Vortal.Community.Mvc;
-	using Vortal.ReferenceData.MetaModel.Mvc.Client;
-	using Vortal.ReferenceData.Mvc.Client;
-	using Vortal.ReferenceData.Services.Common.Exceptions;
-	using Vortal.ReferenceData.Services.Contracts.DataContracts;
-	using Vortal.Services.Marketplace.Components.Client.Exceptions;
-	using Vortal.Services.Marketplace.Components.Contracts.DataContracts;
-	using Vortal.Services.Marketplace.Mvc.Client.Contracts.BusinessController;
-	using Vortal.Services.Marketplace.Mvc.Client.Contracts.BuyerController;
-	using Vortal.Services.Marketplace.Mvc.Client.Exceptions;
-	using Vortal.Translator.Mvc.Client;
-	using Vortal.Translator.Services.Common.Exceptions;
+	using Fenlalio.Community.Mvc;
+	using Fenlalio.ReferenceData.MetaModel.Mvc.Client;
+	using Fenlalio.ReferenceData.Mvc.Client;
+	using Fenlalio.ReferenceData.Services.Common.Exceptions;
+	using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
+	using Fenlalio.Services.Marketplace.Components.Client.Exceptions;
+	using Fenlalio.Services.Marketplace.Components.Contracts.DataContracts;
+	using Fenlalio.Services.Marketplace.Mvc.Client.Contracts.BusinessController;
+	using Fenlalio.Services.Marketplace.Mvc.Client.Contracts.BuyerController;
+	using Fenlalio.Services.Marketplace.Mvc.Client.Exceptions;
+	using Fenlalio.Translator.Mvc.Client;
+	using Fenlalio.Translator.Services.Common.Exceptions;
 	using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Generated;
 	
@@ -86,7 +86,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 					ParentElement = _fdsMarketsFieldsetTblMarketsTableTrRow1TdCell2TblMarketsTableTrMarketsListTdCell1,
 					HelpText = __5_3316,
 					Title = __5_3316,
-					TableCssClass = "VortalGrid",
+					TableCssClass = "FenlalioGrid",
 					IsSelectable=true,
 					IsMultiSelection=true,
 				};
@@ -112,7 +112,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 				};
 				_grdMarketsList.HeaderColumns.Add(headerColumnsDescription__5_3316);
 							
-				var gridRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<EventSubscriptionMarketItemModelValueNode>((rowIdxMarketsList, item) =>
+				var gridRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<EventSubscriptionMarketItemModelValueNode>((rowIdxMarketsList, item) =>
 				{
 					// Each row takes the grid's visibility, so hiding the grid hides every row
 					// with it.

@@ -25,7 +25,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
     /// <summary>
     ///Controller generated for EventSubscriptionEdit.aspx
     ///</summary>
-    public abstract partial class EventSubscriptionEditControllerGenerated : AlneDex.CommonBusiness.Mvc.Events.Controllers.CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionEditModel>
+    public abstract partial class EventSubscriptionEditControllerGenerated : AlneDex.CommonBusiness.Mvc.CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionEditModel>
     {
 
         /// <summary>

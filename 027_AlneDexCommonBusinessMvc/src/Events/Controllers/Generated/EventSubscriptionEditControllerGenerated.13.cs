@@ -25,16 +25,16 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
     using AlneDex.CommonBusiness.Mvc.MenuButtons;
     using AlneDex.CommonBusiness.Mvc.MenuButtons.Generic;
     using AlneDex.CommonBusiness.Mvc.UserSession.Models.Extensions;
-    using AlneDex.CommonBusiness.Mvc.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.CommonBusiness.Mvc.Attributes;
     using AlneDex.CategorizationSystem.Mvc.Contracts.Helpers;
     using AlneDex.CategorizationSystem.MetaModel.Flags;
-    using AlneDex.Vortal.Helpers;
-    using AlneDex.Vortal.ServiceHelpers;
+    using Fenlalio.Helpers;
+    using Fenlalio.ServiceHelpers;
     using AlneDex.Mvc.Contracts.Models.Categorization;
     using AlneDex.Mvc.Contracts.Helpers;
     using AlneDex.Mvc.Models.Helpers;
-    using AlneDex.Vortal.ServiceHelpers.Translation;
+    using Fenlalio.ServiceHelpers.Translation;
     using AlneDex.Mvc.Models.BusinessModel.Generic;
     using AlneDex.Mvc.Contracts.Categorization;
     using Fenlalio.CommonLibrary.MvcLib.ResourceControl;
@@ -174,7 +174,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                 {
                     Controller = this,
                     Id = "fdsConditionsP2Gen_tblConditionsTable_trRowButtons_tdCell1_divButtons",
-                    CssClass = "VortalButtonLine",
+                    CssClass = "FenlalioButtonLine",
                     ParentElement = _fdsConditionsP2GenTblConditionsTableTrRowButtonsTdCell1
                 };
                 _fdsConditionsP2GenTblConditionsTableTrRowButtonsTdCell1DivButtons.ChildElements = new MVCViewElementCollection<MVCViewElement>();

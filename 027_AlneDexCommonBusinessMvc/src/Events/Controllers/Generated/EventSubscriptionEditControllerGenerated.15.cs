@@ -25,6 +25,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.CommonBusiness.Mvc.Events.Models;
 
     public abstract partial class EventSubscriptionEditControllerGenerated : AlneDex.CommonBusiness.Mvc.CommonBusinessControllerBase< AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionEditModel>
@@ -265,7 +266,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                 {
                     Controller = this,
                     Id="tblEventConfigurationTable_trRowButtons_tdCell1_divButtons",
-                    CssClass = "VortalButtonLine",
+                    CssClass = "FenlalioButtonLine",
                     ParentElement = _tblEventConfigurationTableTrRowButtonsTdCell1
                 }
 ;

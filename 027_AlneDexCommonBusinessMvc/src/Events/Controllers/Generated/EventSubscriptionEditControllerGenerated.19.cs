@@ -22,24 +22,6 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 	
 	public abstract partial class EventSubscriptionEditControllerGenerated : CommonBusinessControllerBase<EventSubscriptionEditModel>
 	{
-		protected MVCViewFieldSet _fdsMessageSMSP2Gen;
-		protected MVCViewTable _fdsMessageSMSP2GenTblSendMessageTable;
-		protected MVCViewTableRow _fdsMessageSMSP2GenTblSendMessageTableTrRow1;
-		protected MVCViewTableCell _fdsMessageSMSP2GenTblSendMessageTableTrRow1TdCell1;
-		protected MVCViewLabel _lblMessageGen;
-		protected MVCViewTableCell _fdsMessageSMSP2GenTblSendMessageTableTrRow1TdCell2;
-		protected MVCViewTextArea _txaMessageBody1Gen;
-		protected MVCViewTableCell _fdsMessageSMSP2GenTblSendMessageTableTrRow1TdCell3;
-		protected MVCViewTableRow _fdsMessageSMSP2GenTblSendMessageTableTrRow2;
-		protected MVCViewTableCell _fdsMessageSMSP2GenTblSendMessageTableTrRow2TdCell1;
-		protected MVCViewTableCell _fdsMessageSMSP2GenTblSendMessageTableTrRow2TdCell2;
-		protected MVCViewTable _fdsMessageSMSP2GenTblSendMessageTableTrRow2TdCell2TblTable;
-		protected MVCViewTableRow _fdsMessageSMSP2GenTblSendMessageTableTrRow2TdCell2TblTableTrRow;
-		protected MVCViewTableCell _fdsMessageSMSP2GenTblSendMessageTableTrRow2TdCell2TblTableTrRowTdCell1;
-		protected MVCViewGrid _grdListVarNamesGridP2Gen;
-		protected MVCViewTableCell _fdsMessageSMSP2GenTblSendMessageTableTrRow2TdCell2TblTableTrRowTdCell2;
-		protected MVCViewTableCell _fdsMessageSMSP2GenTblSendMessageTableTrRow2TdCell2TblTableTrRowTdCell3;
-		protected MVCViewTableCell _fdsMessageSMSP2GenTblSendMessageTableTrRow2TdCell3;
 
 #region Element Initialization ('MessageSMSP2GenSendMessageTable') 
 

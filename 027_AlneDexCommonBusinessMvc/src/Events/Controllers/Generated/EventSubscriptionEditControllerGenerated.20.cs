@@ -108,7 +108,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                     ParentElement = _fdsMessageSMSP2GenTblSendMessageTableTrRow2TdCell2TblTableTrRowTdCell1,
                     HelpText = emptyText,
                     Title = emptyText,
-                    TableCssClass = "VortalGrid",
+                    TableCssClass = "FenlalioGrid",
                     IsSelectable = false,
                     
                    
@@ -280,7 +280,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                     ParentElement = _fdsMessageSMSP2GenTblSendMessageTableTrRow2TdCell2TblTableTrRowTdCell3,
                     HelpText = emptyText,
                     Title = emptyText,
-                    TableCssClass = "VortalGrid",
+                    TableCssClass = "FenlalioGrid",
                     IsSelectable = false,
                     
                    

@@ -8,7 +8,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated {
     using AlneDex.CommonBusiness.Mvc.Shared.Helpers;
     using AlneDex.CommonBusiness.Services.Contracts.Dto;
     using AlneDex.CommonBusiness.Services.Contracts.Helpers;
-    using AlneDex.Marketplace.Services.Contracts.Dto.MarketPlaces;
+    using AlneDex.Services.Marketplace.Contracts.Dto.MarketPlaces;
     using AlneDex.ReferenceData.Mvc.Client.Codes;
     using AlneDex.Services.Community.Contracts.Dto.Contacts;
     using AlneDex.Services.Community.Contracts.Dto.TaskSenders;

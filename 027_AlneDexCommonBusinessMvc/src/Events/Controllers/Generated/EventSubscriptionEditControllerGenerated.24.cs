@@ -26,62 +26,14 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
     {
         #region ViewElements
 
-        /// <summary>
-        /// The actual table element
-        /// </summary>
-        protected MVCViewTable _fdsMessageCreateTaskP2GenTblSendMessageTable;
 
-        /// <summary>
-        /// The 'Due Date' row element
-        /// </summary>
-        protected MVCViewTableRow _fdsMessageCreateTaskP2GenTblSendMessageTableTrDueDateRow;
 
-        /// <summary>
-        /// The actual label element
-        /// </summary>
-        protected MVCViewLabel _lblDaysUntilDueDateGen;
 
-        /// <summary>
-        /// The 'Due Date' cell element
-        /// </summary>
-        protected MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDueDateRowTdDueDateCell;
-        /// <summary>
-        /// The actual numeric box element
-        /// </summary>
-        protected MvcViewNumericBox _nbxLimitDateGen;
 
-        /// <summary>
-        /// The 'Validation' cell element
-        /// </summary>
-        protected MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDueDateRowTdValidation;
 
-        /// <summary>
-        /// The 'Description' row element
-        /// </summary>
-        protected MVCViewTableRow _fdsMessageCreateTaskP2GenTblSendMessageTableTrDescriptionRow;
 
-        /// <summary>
-        /// The 'Description' cell element
-        /// </summary>
-        protected MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDescriptionRowTdDescriptionLabelCell;
-        /// <summary>
-        /// The actual label element
-        /// </summary>
-        protected MVCViewLabel _lblDescription2Gen;
 
-        /// <summary>
-        /// The 'Description' cell element
-        /// </summary>
-        protected MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDescriptionRowTdDescriptionCell;
-        /// <summary>
-        /// The actual text area element
-        /// </summary>
-        protected MVCViewTextArea _txaDescription3Gen;
 
-        /// <summary>
-        /// The 'Validation' cell element
-        /// </summary>
-        protected MVCViewTableCell _fdsMessageCreateTaskP2GenTblSendMessageTableTrDescriptionRowTdValidation;
 
         #endregion
         #region Initialize elements

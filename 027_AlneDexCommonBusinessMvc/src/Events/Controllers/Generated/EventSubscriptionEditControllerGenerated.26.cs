@@ -34,7 +34,7 @@ using AlneDex.CommonBusiness.Services.Contracts.Events.Processors.Templates.Crea
 using AlneDex.CommonBusiness.Services.Contracts.Events.Processors.Templates.CreateTask;
 using AlneDex.CommonBusiness.Mvc.Events.Areas;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using AlneDex.CommonBusiness.Mvc.Events.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.CommonBusiness.Services.Contracts.Events.Utils;
 using CommunityService = AlneDex.CommonBusiness.Services.Contracts.Community.Community;
 using EventSetupService = AlneDex.CommonBusiness.Services.Contracts.Events.Policies.EventSetup;

@@ -22,29 +22,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 {
-    public abstract partial class EventSubscriptionEditControllerGenerated : AlneDex.CommonBusiness.Mvc.CommonBusiness.Controllers.CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionEditModel>
+    public abstract partial class EventSubscriptionEditControllerGenerated : AlneDex.CommonBusiness.Mvc.CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionEditModel>
     {
-        #region Properties
-        public override string ViewName
-        {
-            get
-            {
-                return "~/Events/Views/EventSubscriptionEditView.cshtml";
-            }
-        }
-        /// <summary>
-        /// Screen code used to look up screen labels and to prefix the credit key charged for each
-        /// action.
-        /// </summary>
-        public override string ScreenCode 
-        { 
-            get
-            {
-                return "CB_NEWSLETT_140";
-            }
-        }
-        #endregion
-
         #region ActionRemoveSelectedRecipient
 
         /// <summary>

@@ -13,10 +13,8 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 {
 	using Models;
 
-	public abstract class EventSubscriptionEditControllerGenerated : CommonBusinessControllerBase<EventSubscriptionEditModel>
+	public abstract partial class EventSubscriptionEditControllerGenerated : CommonBusinessControllerBase<EventSubscriptionEditModel>
 	{
-		protected MVCViewSelect _selJobType
-		;
 
 		/// <summary>
 		/// Only the four listed InitAction values set ControllerInitActionName; any other value

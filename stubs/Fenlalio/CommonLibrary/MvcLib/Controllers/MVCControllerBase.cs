@@ -288,6 +288,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
+        // Sends the browser back to the page it came from (after a save and return).
+        protected void WriteGoBack(HtmlTextWriter writer)
+        {
+            writer.Write("<script type=\"text/javascript\">window.history.back();</script>");
+        }
+
+        // The URL of an action of a controller, on the given model.
+        protected string CreateUrl(string modelKey, string areaName, string controllerName, string actionName)
+        {
+            return Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName);
+        }
+
+        // The message shown when the action (its number chooses the wording in the translator; without one, the one text)
+        // on the entities succeeded.
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, int action = 0)
+        {
+            return entityName + ": the operation was successful.";
+        }
+
         public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false)
         {
             string target = System.Web.HttpUtility.JavaScriptStringEncode(url);

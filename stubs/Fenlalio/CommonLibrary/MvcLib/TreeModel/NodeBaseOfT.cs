@@ -85,6 +85,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             RemoveChildNode(childNodes[index]);
         }
 
+        public void RemoveRange(int index, int count)
+        {
+            foreach (T node in childNodes.GetRange(index, count))
+                RemoveChildNode(node);
+        }
+
         // Starts the list of children again, empty.
         public void InitializeChildNodes()
         {

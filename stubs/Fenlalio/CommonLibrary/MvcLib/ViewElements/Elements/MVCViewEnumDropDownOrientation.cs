@@ -14,5 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Left,
         Top,
         DropDownOnly,
+        BottomRight,
+        ExpandDown,
+        None,
     }
 }

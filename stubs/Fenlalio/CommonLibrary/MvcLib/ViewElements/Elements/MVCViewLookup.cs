@@ -28,6 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        // Shows its text only: no text box, no button.
+        public bool IsReadOnly { get; set; }
+
 
         public MVCViewHidden HiddenField { get; set; }
 
@@ -59,11 +62,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             HiddenField?.Render(writer);
-            if (IsEnabled && TextField != null && !RemoveInputText)
+            if (IsEnabled && !IsReadOnly && TextField != null && !RemoveInputText)
                 TextField.Render(writer);
             else
                 writer.WriteEncodedText(TextOf(Value) ?? string.Empty);
-            if (IsEnabled && DisplayButton)
+            if (IsEnabled && !IsReadOnly && DisplayButton)
                 OpenViewButton?.Render(writer);
             AutoComplete.Render(writer);
         }

@@ -16,5 +16,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         // The release (application) whose screen the action is in; the web application serves one, so the URL leaves it out.
         public string ReleaseName { get; set; }
+
+        // The screen is shown as a modal window: the window that opened it goes to the action, and the modal closes.
+        public bool? IsModal { get; set; }
+
+        public override string GetScript(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element)
+        {
+            if (IsModal != true)
+                return base.GetScript(element);
+            return "var w=window.opener||window.parent; w.location.href=" + UrlScript() + "; if (w!==window) window.close(); return false;";
+        }
     }
 }

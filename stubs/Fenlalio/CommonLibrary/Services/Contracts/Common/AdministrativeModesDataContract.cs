@@ -11,6 +11,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember]
         InAdminMode,
         [EnumMember]
-        User
+        User,
+        // The community administrator's mode: acting for the company it chooses.
+        COMMUNITY = InAdminMode
     }
 }

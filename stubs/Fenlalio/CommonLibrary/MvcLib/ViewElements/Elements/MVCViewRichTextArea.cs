@@ -1,0 +1,28 @@
+// Stand-in for the maker's framework: a text area whose text the browser edits as rich text (its editor chosen by Mode); it renders
+// as the text area it is, with the mode and the name of the variables list the editor offers, and binds its posted value as one.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    public class MVCViewRichTextArea : MVCViewTextArea
+    {
+        public MVCViewRichTextArea(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public MVCViewRichTextAreaModeEnum Mode { get; set; }
+
+        // The variables the editor offers for insertion into the text.
+        public StringValueNodeCollection VarListName { get; set; }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute("data-richtext", Mode.ToString());
+            if (VarListName != null)
+                writer.AddAttribute("data-varlist", string.Join(",", VarListName.ToValueList()));
+            base.AddAttributesToRender(writer);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the maker's framework: the editors a rich text area can be shown with.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public enum MVCViewRichTextAreaModeEnum
+    {
+        Basic
+    }
+}
