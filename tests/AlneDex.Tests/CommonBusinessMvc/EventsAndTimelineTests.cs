@@ -110,6 +110,41 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("ProposalDeadline", body);
         }
 
+        // A subscription stored through part 028's client, opened in the subscription edit screen and saved with another
+        // name: part 007's events service holds the new name, and the detail screen shows it.
+        [Test]
+        public void TheSubscriptionEditSavesAChangedName()
+        {
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand("INSERT INTO event_catalog (unique_identifier, level, type) VALUES (@identifier, 'PLATFORM', 'USER_CONFIGURABLE') ON CONFLICT (unique_identifier) DO NOTHING", connection))
+                {
+                    command.Parameters.AddWithValue("identifier", "BusinessLine.Tendering.AwardDecision");
+                    command.ExecuteNonQuery();
+                }
+            }
+            long id;
+            using (var client = new EventsServiceClient())
+            {
+                var create = new CUDEventSubscriptionRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
+                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = "Award reminder", Description = "Reminds of the award", EventCatalog = "BusinessLine.Tendering.AwardDecision", JobType = EventSubscriptionJobTypeDataContract.Type2, ActivationState = BaseStateDataContract.Active });
+                id = client.CUDEventSubscription(create).CreatedEntities.Single().Id;
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/EventSubscriptionEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"Award reminder\"", page);
+            string key = System.Text.RegularExpressions.Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string saved = WebApplication.Post("Events/EventSubscriptionEdit/Save", "__ModelKey=" + key + "&txtName1Gen=Award+reminder+for+buyers&txtDescription1Gen=Reminds+of+the+award&selJobType=6", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+
+            string detail = WebApplication.Get("Events/EventSubscriptionDetail/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), detail);
+            StringAssert.Contains("value=\"Award reminder for buyers\"", detail);
+        }
+
         // The Events area's date type dialog works on its opener's model (the date event configuration edit); opened
         // without one, it closes itself.
         [Test]
@@ -122,7 +157,7 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("window.close()", body);
         }
 
-        // The event catalogue dialog works on its opener's model (the subscription edit screen, not in the build); opened
+        // The event catalogue dialog works on its opener's model (the subscription edit screen); opened
         // without one, it closes itself.
         [Test]
         public void TheEventCatalogueDialogClosesWithoutItsOpener()

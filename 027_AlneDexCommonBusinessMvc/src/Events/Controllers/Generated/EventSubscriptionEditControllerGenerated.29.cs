@@ -653,7 +653,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 			{
 				BeforeModelInstanciation();
 				// Construct the model for the view
-				Model = new EventSubscriptionEditModel(EventSubscriptionEditInitActionEnum.Create, this._currentPerspective.HasValue ? this._currentPerspective : EventSubscriptionEditPerspectiveEnum.CurrentEventSubscription);
+				Model = new EventSubscriptionEditModel(EventSubscriptionEditInitActionEnum.Create, this._currentPerspective.HasValue ? this._currentPerspective : EventSubscriptionEditPerspectiveEnum.Create);
 				AfterModelInstanciation();
 
 
