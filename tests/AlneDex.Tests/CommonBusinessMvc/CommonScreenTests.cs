@@ -94,6 +94,7 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("value=\"Hide\"", body);
             StringAssert.Contains(">Budget</span>", body);
             StringAssert.Contains(">Decimal</span>", body);
+            StringAssert.Contains("Tender detail", body);
         }
     }
 }

@@ -265,7 +265,7 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
                 InitObjectContextDetailModelResponseMessage model = client.InitObjectContextDetailModel(new InitObjectContextDetailModelRequestMessage(Info) { MetaObjectContextId = id, ControllerInitActionName = "Detail" });
                 Assert.That(model.MetaObjectContext.ObjectClassName, Is.EqualTo("Tender"));
                 Assert.That(model.MetaObjectContext.MetaObjectContextOption, Is.EqualTo(MetaObjectContextOptionDataContract.Hide));
-                Assert.That(model.MetaObjectContext.PageIdentification.Single().PageId, Is.EqualTo("66000103"));
+                Assert.That(model.PageIdentificationList.Single().PageId, Is.EqualTo("66000103"));
                 MetaUserAttributeDataContract field = model.FieldsList.Single();
                 Assert.That(field.Key, Is.EqualTo("budget"));
                 Assert.That(field.IsRequired, Is.True);

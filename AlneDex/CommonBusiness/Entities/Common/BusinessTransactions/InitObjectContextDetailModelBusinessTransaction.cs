@@ -23,7 +23,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
             MetaObjectContext found = MetaObjectContext.Repository.GetById(Input.MetaObjectContextId);
             if (found == null)
                 throw new KeyNotFoundException("Meta object context " + Input.MetaObjectContextId + " does not exist.");
-            Output = new InitObjectContextDetailModelBusinessTransactionOuput { MetaObjectContext = found, FieldsList = found.MetaUserAttribute };
+            Output = new InitObjectContextDetailModelBusinessTransactionOuput { MetaObjectContext = found, PageIdentificationList = found.PageIdentification, FieldsList = found.MetaUserAttribute };
         }
     }
 }
