@@ -96,5 +96,24 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains(">Decimal</span>", body);
             StringAssert.Contains("Tender detail", body);
         }
-    }
+
+        // A new object context: the edit screen shows its form; created with no user attribute, it answers with its
+        // validation message (the object types whose attributes could be added come from the release's metadata store,
+        // which is not rebuilt).
+        [Test]
+        public void TheObjectContextEditAsksForAFieldBeforeCreating()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Common/ObjectContextEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("General Information", page);
+            StringAssert.Contains("name=\"txtContextNameTetxGen\"", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Common/ObjectContextEdit/CreateContext", "__ModelKey=" + key + "&txtContextNameTetxGen=Tender+market", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>At least one Field item</li>", body);
+        }
+}
 }

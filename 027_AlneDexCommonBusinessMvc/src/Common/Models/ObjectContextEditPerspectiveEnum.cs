@@ -4,6 +4,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Models
     {
         Default,
         Create,
-        Edit
+        Edit,
+        ObjectContextManagementPerspective
     }
 }

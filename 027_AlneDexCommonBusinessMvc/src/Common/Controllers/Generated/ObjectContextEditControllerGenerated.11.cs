@@ -17,7 +17,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 	/// <summary>
 	///Class that represents the Generated Controller for the view ObjectContextEdit.
 	/// </summary>
-	public abstract partial class ObjectContextEditControllerGenerated : AlneDex.CommonBusiness.Mvc.Common.Controllers.CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextEditModel>
+	public abstract partial class ObjectContextEditControllerGenerated : AlneDex.CommonBusiness.Mvc.CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextEditModel>
 	{
 	
 		/// <summary>

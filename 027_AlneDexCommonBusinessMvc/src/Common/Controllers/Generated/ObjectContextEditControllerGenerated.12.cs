@@ -15,7 +15,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 	/// <summary>
 	/// DefaultController with default ObjectContextEdit implementation	/// </summary>
 	public abstract partial class ObjectContextEditControllerGenerated
-		: AlneDex.CommonBusiness.Mvc.Common.Controllers.CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextEditModel>
+		: AlneDex.CommonBusiness.Mvc.CommonBusinessControllerBase<AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextEditModel>
 	{
 		/// <summary>
 		/// Metoda pro B=>FE preneseni dat z respons message do FE modelu

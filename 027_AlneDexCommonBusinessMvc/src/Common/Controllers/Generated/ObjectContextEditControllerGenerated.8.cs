@@ -201,7 +201,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 			MVCViewGridHeaderColumn 													headerColumns22 = null;
 			MVCViewGridHeaderColumn 													headerColumns23 = null;
 			MVCViewGridHeaderColumn 													headerColumns24 = null;
-			MVCViewGridRowCreator<PageIdentificationModelValueNode> 					rowsCreator25 = null;
+			System.Func<int, PageIdentificationModelValueNode, MVCViewGridRow> rowsCreator25 = null;
 			#endregion
 			_grdGridPageIdsP2Gen = new MVCViewGrid("CommonBusiness.Common.ObjectContextEdit.grdGridPageIdsP2Gen")
 			{

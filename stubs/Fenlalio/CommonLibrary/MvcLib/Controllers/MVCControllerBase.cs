@@ -288,6 +288,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
+        // Sends the browser to an action (its index page, without model).
+        protected void WriteRedirectToAction(HtmlTextWriter writer, string areaName, string controllerName, string actionName)
+        {
+            WriteRedirectToUrl(writer, CreateUrl(null, areaName, controllerName, actionName));
+        }
+
         // Sends the browser back to the page it came from (after a save and return).
         protected void WriteGoBack(HtmlTextWriter writer)
         {

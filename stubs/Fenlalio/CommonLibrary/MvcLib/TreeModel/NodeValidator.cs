@@ -7,7 +7,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     [Serializable]
     public abstract class NodeValidator<T> : INodeValidator where T : INode
     {
-        public bool Validate(INode node) => OnValidate((T)node);
+        public bool Validate(INode node) => Validate((T)node);
+
+        // A validator may add its own checks to the generated rules here.
+        public virtual bool Validate(T node) => OnValidate(node);
 
         protected abstract bool OnValidate(T node);
     }

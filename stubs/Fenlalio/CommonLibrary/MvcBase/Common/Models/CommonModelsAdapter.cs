@@ -21,9 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             model.FieldName.Value = dc.FieldName;
             model.Value.Value = dc.Value;
             model.MetaObjectContextOption.Value = dc.MetaObjectContextOption;
-            if (dc.PageIdentification != null)
-                foreach (PageIdentificationDataContract page in dc.PageIdentification.Items)
-                    model.PageIdentification.Value.AddChildNode(Transform(page));
+            model.CompanyCode.Value = dc.CompanyCode;
+            model.PageIdentification.Value = Transform(model.PageIdentification.Value, dc.PageIdentification);
+            model.MetaUserAttribute.Value = Transform(model.MetaUserAttribute.Value, dc.MetaUserAttribute);
             return model;
         }
 
@@ -70,9 +70,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             if (dc == null)
                 return model;
             model = new MetaUserAttributeModel();
+            model.Id.Value = dc.Id;
             model.Name.Value = dc.Name;
             model.Type.Value = dc.Type;
             model.IsRequired.Value = dc.IsRequired;
+            model.ObjectClassName.Value = dc.ObjectClassName;
             return model;
         }
 

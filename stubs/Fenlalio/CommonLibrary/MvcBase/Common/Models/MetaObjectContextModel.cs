@@ -6,5 +6,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     [Serializable]
     public class MetaObjectContextModel : MetaObjectContextModelGenerated
     {
+        // Saves the context in the release's metadata store, which is not rebuilt (its resolvers answer empty too): the save is refused.
+        public void Persist()
+        {
+            throw new System.NotSupportedException("The object contexts are kept in the release's metadata store, which is not rebuilt: the context " + Name.Value + " is not saved.");
+        }
     }
 }

@@ -21,8 +21,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             AddChildNode(Value);
             MetaObjectContextOption = new MetaObjectContextOptionValueNode();
             AddChildNode(MetaObjectContextOption);
-            PageIdentification = new PageIdentificationModelCollection();
+            CompanyCode = new StringValueNode();
+            AddChildNode(CompanyCode);
+            PageIdentification = new PageIdentificationModelValueNodeCollectionValueNode();
             AddChildNode(PageIdentification);
+            MetaUserAttribute = new MetaUserAttributeModelValueNodeCollectionValueNode();
+            AddChildNode(MetaUserAttribute);
         }
 
         public StringValueNode Name { get; set; }
@@ -35,17 +39,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 
         public MetaObjectContextOptionValueNode MetaObjectContextOption { get; set; }
 
-        // The pages the context applies to (the screens look one up by its PageId).
-        public PageIdentificationModelCollection PageIdentification { get; set; }
+        // The company whose context it is.
+        public StringValueNode CompanyCode { get; set; }
 
-        [Serializable]
-        public class PageIdentificationModelCollection : ValueNodeBase<NodeBase<PageIdentificationModel>, NodeBase<PageIdentificationModel>>
-        {
-            public PageIdentificationModelCollection()
-            {
-                Value = new NodeBase<PageIdentificationModel>();
-                OriginalValue = Value;
-            }
-        }
+        // The pages the context applies to (the screens look one up by its PageId).
+        public PageIdentificationModelValueNodeCollectionValueNode PageIdentification { get; set; }
+
+        // The user attributes of the context's objects.
+        public MetaUserAttributeModelValueNodeCollectionValueNode MetaUserAttribute { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public abstract class MetaUserAttributeModelGenerated : MVCInstanceModelBase
+    public abstract class MetaUserAttributeModelGenerated : MVCEntityModelBase
     {
         protected MetaUserAttributeModelGenerated()
         {
@@ -16,6 +16,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             AddChildNode(Type);
             IsRequired = new BooleanValueNode();
             AddChildNode(IsRequired);
+            Deleted = new BooleanValueNode();
+            AddChildNode(Deleted);
+            ObjectClassName = new StringValueNode();
+            AddChildNode(ObjectClassName);
         }
 
         public StringValueNode Name { get; set; }
@@ -23,5 +27,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         public StringValueNode Type { get; set; }
 
         public BooleanValueNode IsRequired { get; set; }
+
+        // Marked when the attribute is removed from its context (the save passes on the deletion).
+        public BooleanValueNode Deleted { get; set; }
+
+        // The class of the objects the attribute belongs to.
+        public StringValueNode ObjectClassName { get; set; }
     }
 }

@@ -15,5 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             : base(value)
         {
         }
+
+        // The page id of the page it holds.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode PageId => Value?.PageId;
     }
 }

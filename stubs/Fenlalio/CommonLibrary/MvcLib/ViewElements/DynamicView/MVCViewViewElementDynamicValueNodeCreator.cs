@@ -10,6 +10,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
         private readonly MVCModelValueNodeCollectionBase<TNode, T> collection;
         private readonly MVCViewElementDynamicCreator<TNode> creator;
 
+        // The element of an item given as a function (of the item and its position).
+        public MVCViewViewElementDynamicValueNodeCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, System.Func<TNode, int, MVCViewElement> creator)
+            : this(collection, new MVCViewElementDynamicCreator<TNode>(creator))
+        {
+        }
+
         public MVCViewViewElementDynamicValueNodeCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewElementDynamicCreator<TNode> creator)
         {
             this.collection = collection;

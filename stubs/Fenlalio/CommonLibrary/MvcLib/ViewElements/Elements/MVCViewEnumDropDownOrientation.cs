@@ -16,6 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DropDownOnly,
         BottomRight,
         ExpandDown,
+        Automatic,
         None,
     }
 }
