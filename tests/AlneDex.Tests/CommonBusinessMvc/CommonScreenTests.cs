@@ -115,5 +115,19 @@ namespace AlneDex.Tests.CommonBusinessMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("<li>At least one Field item</li>", body);
         }
+
+        // The object context management screen opens on its Last Modified folder with its search and result grid (the
+        // search of contexts is an operation of the framework's common service, which is not rebuilt: it finds none).
+        [Test]
+        public void TheObjectContextManagementOpensOnItsLastModifiedFolder()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Common/ObjectContextManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Search for Object Context", page);
+            StringAssert.Contains("LAST MODIFIED OBJECT CONTEXTS", page);
+            StringAssert.Contains("Activation State", page);
+        }
 }
 }

@@ -111,7 +111,7 @@ namespace AlneDex.Tests.CommonBusinessMvc
         }
 
         // A subscription stored through part 028's client, opened in the subscription edit screen and saved with another
-        // name: part 007's events service holds the new name, and the detail screen shows it.
+        // name: part 007's events service holds the new name, and the management screen's search finds it.
         [Test]
         public void TheSubscriptionEditSavesAChangedName()
         {
@@ -140,9 +140,11 @@ namespace AlneDex.Tests.CommonBusinessMvc
             string saved = WebApplication.Post("Events/EventSubscriptionEdit/Save", "__ModelKey=" + key + "&txtName1Gen=Award+reminder+for+buyers&txtDescription1Gen=Reminds+of+the+award&selJobType=6", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
 
-            string detail = WebApplication.Get("Events/EventSubscriptionDetail/Index?id=" + id, out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), detail);
-            StringAssert.Contains("value=\"Award reminder for buyers\"", detail);
+            string management = WebApplication.Get("Events/EventSubscriptionManagement/Index", out status);
+            string managementKey = System.Text.RegularExpressions.Regex.Match(management, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string found = WebApplication.Get("Events/EventSubscriptionManagement/QuickSearchAjax?__ModelKey=" + managementKey + "&perspective=LastModified&initAction=Index&allWords2Search=buyers&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Award reminder for buyers", found);
         }
 
         // The Events area's date type dialog works on its opener's model (the date event configuration edit); opened

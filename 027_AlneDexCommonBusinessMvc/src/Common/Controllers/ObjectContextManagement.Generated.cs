@@ -96,7 +96,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers
 						// Both paging styles are built from the same total count and "has more"
 						// flag and post to the same page action, so the page switch behaves the
 						// same whichever style is active.
-						paginatorElement = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+						paginatorElement = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
 						paginatorElement.PostBackTrigger = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
 						paginatorElement.PostBackTrigger.AreaName = AREA_NAME;
 						paginatorElement.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -106,7 +106,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers
 						paginatorElement.PostBackTrigger.Arguments = GetAllMvcViewArguments();
 						_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(paginatorElement);
 						MVCViewGradualBindPaginatorGrid paginatorElement1;
-						paginatorElement1 = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+						paginatorElement1 = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
 						paginatorElement1.PostBackTrigger = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
 						paginatorElement1.PostBackTrigger.AreaName = AREA_NAME;
 						paginatorElement1.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -237,7 +237,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers
 					// Called once per result item with its index. Each call builds a new row, and
 					// the index is passed down so per-row element helpers can give each row
 					// distinct elements.
-					MVCViewGridRowCreator<MetaObjectContextSearchQueryResultSetModelValueNode> rowCreatorResultList=(int rowIdxResultList, MetaObjectContextSearchQueryResultSetModelValueNode item)=>{
+					System.Func<int, MetaObjectContextSearchQueryResultSetModelValueNode, MVCViewGridRow> rowCreatorResultList=(int rowIdxResultList, MetaObjectContextSearchQueryResultSetModelValueNode item)=>{
 						MVCViewGridRow rowResultList;
 						rowResultList = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList,rowIdxResultList);
 						rowResultList.Controller = this;

@@ -364,7 +364,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 		/// <returns>View with result.</returns>
 		public ActionResult AdvancedSearchAjax()
 		{
-			return AdvancedSearchAjax(ObjectContextManagementPerspectiveEnum.Default, null, null, null,null, null, null, null, null, null, null, null, null);
+			return AdvancedSearchAjax(ObjectContextManagementPerspectiveEnum.Default, null, null, null,null, null, null, null, null, null, null, null);
 		}
 	}
 }

@@ -117,7 +117,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
                 {
                     // TransformToCUDList is only called when arguments exist; a folder without
                     // arguments passes null.
-                    var arguments = extraFolderNode.Value.Arguments.HasValue ? CommonModelsAdapter.TransformToCUDList(extraFolderNode.Value.Arguments) : null;
+                    var arguments = extraFolderNode.Value.Arguments.HasValue ? Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.TransformToCUDList(extraFolderNode.Value.Arguments) : null;
                     if(extraFolderNode.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.USER)
                     {
                         anonymousFolder = true;

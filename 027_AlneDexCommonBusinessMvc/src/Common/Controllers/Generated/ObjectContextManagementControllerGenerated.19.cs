@@ -144,7 +144,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
       // grid shows rows 1 to 20 of page 0.
       Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-      PerformSearch(performCount:false);
+      PerformSearch(false);
       Model.SearchExecuted.Value = false;
       if( updatePerspective ){
         RefreshFolderWidget(FolderFolderName);

@@ -169,7 +169,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
                 // link, since there is nothing to go back to. The id in the script must match the
                 // back link's generated id exactly, or the link stays visible.
                 _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(
-                    new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement()
+                    new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement()
                     {
                         Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>"
                     }

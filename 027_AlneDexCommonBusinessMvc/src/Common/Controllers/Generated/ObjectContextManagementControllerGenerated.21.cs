@@ -41,7 +41,6 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
     using System.Web.UI;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Common.HttpUtilities;
-    using Microsoft.Practices.ObjectBuilder2;
     using AlneDex.CommonBusiness.Mvc.Common.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Core.Common;
 using Fenlalio.CommonLibrary.Common.KeyManagement;
 using Fenlalio.CommonLibrary.Common.EntityCompositionManagement;
 using Fenlalio.CommonLibrary.Configuration.ConfigurableSource;
@@ -68,33 +67,13 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
     /// to ViewData under its element name. Each Initialize method does nothing if its field is
     /// already set, so calling it twice within one request is harmless.
     /// </summary>
-    public abstract class ObjectContextManagementControllerGenerated : AlneDexMVCManagementControllerBase<ObjectContextManagementModel>
+    public abstract partial class ObjectContextManagementControllerGenerated : AlneDexMVCManagementControllerBase<ObjectContextManagementModel>
     {
-        #region Constant(s)
-
-        private const string AREA_NAME = "Common";
-
-        #endregion Constant(s)
-
-        #region Field(s)
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewTextBox _txtFieldName;
-        protected MVCViewTextBox _txtObjectClassName;
-        protected MVCViewButton _btnGoButton;
-        #endregion Field(s)
 
         #region Constructor(s)
         #endregion Constructor(s)
 
         #region Method(s)
-        /// <summary>
-        /// Both the area name and the controller name are used again in the Search button's
-        /// trigger, so they must match the routing for QuickSearchAjax.
-        /// </summary>
-        public override string AreaName { get => AREA_NAME; }
-        public override string ControllerName { get => "ObjectContextManagement"; }
         public virtual void InitializeAllWords2SearchAdvancedElement()
         {
             // The empty help text wrapper is shared by HelpText and Title, so both show the same

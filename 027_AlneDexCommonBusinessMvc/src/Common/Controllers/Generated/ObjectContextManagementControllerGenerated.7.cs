@@ -20,49 +20,6 @@ using System.Web.UI.WebControls;
 
 namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated {
     public abstract partial class ObjectContextManagementControllerGenerated : AlneDexMVCManagementControllerBase<ObjectContextManagementModel> {
-        /// <summary>
-        /// Both AreaName and the reset trigger use this value, so a change here moves the AJAX
-        /// route as well.
-        /// </summary>
-        private const string AREA_NAME = "Common";
-
-        #region Elements
-
-        /// <summary>
-        /// All elements start null and are only built by their Initialize methods, which each build
-        /// a subtree once.
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable  = null;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1  = null;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText  = null;
-        protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText  = null;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons  = null;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch  = null;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch  = null;
-        #endregion
-
-
-        #region Properties
-
-        public override string AreaName {
-            get {
-                return AREA_NAME;
-            }
-        }
-
-        /// <summary>
-        /// The reset trigger and its action key also contain this name as a literal, so change them
-        /// with it.
-        /// </summary>
-        public override string ControllerName {
-            get {
-                return "ObjectContextManagement";
-            }
-        }
-
-        #endregion
-
-
         #region Methods
         #region MainTable
 

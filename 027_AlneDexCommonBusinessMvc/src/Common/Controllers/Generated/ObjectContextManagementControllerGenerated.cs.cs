@@ -116,7 +116,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 		protected override string GetHyperLink()
 		{
 			string pageLink = null;
-			if (this.Model != null && this.Model.InitAction == ModelInitActionEnum.Index)
+			if (this.Model != null && this.Model.InitAction == ObjectContextManagementInitActionEnum.Index)
 			{
 				pageLink = this.GetIndexHyperLink();
 			}

@@ -11,5 +11,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             if (!Contains(screenCode))
                 Add(screenCode);
         }
+
+        // The same for a code given as another object (its text).
+        public void AddIfNew<T>(T screenCode)
+        {
+            AddIfNew(screenCode?.ToString());
+        }
     }
 }

@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     using System;
 
     [Serializable]
-    public class StringValueWrapper : IValueWrapper<string>
+    public class StringValueWrapper : IValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
     {
         public StringValueWrapper()
         {
@@ -20,6 +20,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public bool HasValue => Value != null;
 
         public override string ToString() => Value;
+
+        // As the argument of a trigger: the text, quoted and URL-encoded.
+        public string GetArgumentScript() => "'" + System.Web.HttpUtility.JavaScriptStringEncode(System.Web.HttpUtility.UrlEncode(Value ?? string.Empty)) + "'";
 
         public static implicit operator StringValueWrapper(string value) => new StringValueWrapper(value);
     }

@@ -51,6 +51,43 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return model;
         }
 
+        // The contexts a search of meta object contexts found, as the management screen lists them.
+        public static NodeBase<MetaObjectContextSearchQueryResultSetModelValueNode> Transform(NodeBase<MetaObjectContextSearchQueryResultSetModelValueNode> list, CustomListDataContract<MetaObjectContextSearchQueryResultSetDataContract> dcs)
+        {
+            list = new NodeBase<MetaObjectContextSearchQueryResultSetModelValueNode>();
+            if (dcs != null)
+            {
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (MetaObjectContextSearchQueryResultSetDataContract dc in dcs.Items)
+                {
+                    var model = new MetaObjectContextSearchQueryResultSetModel();
+                    model.Id.Value = dc.Id;
+                    model.Name.Value = dc.Name;
+                    model.ObjectClassName.Value = dc.ObjectClassName;
+                    model.FieldName.Value = dc.FieldName;
+                    model.ActivationState.Value = dc.ActivationState;
+                    list.AddChildNode(new MetaObjectContextSearchQueryResultSetModelValueNode(model));
+                }
+            }
+            return list;
+        }
+
+        // The criteria of a search of meta object contexts.
+        public static MetaObjectContextSearchQueryParametersModel Transform(MetaObjectContextSearchQueryParametersModel model, MetaObjectContextSearchQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = new MetaObjectContextSearchQueryParametersModel();
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Name.Value = dc.Name;
+            model.FieldName.Value = dc.FieldName;
+            model.ObjectClassName.Value = dc.ObjectClassName;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
         public static NodeBase<MetaUserAttributeModelValueNode> Transform(NodeBase<MetaUserAttributeModelValueNode> list, CustomListDataContract<MetaUserAttributeDataContract> dcs)
         {
             if (list == null)

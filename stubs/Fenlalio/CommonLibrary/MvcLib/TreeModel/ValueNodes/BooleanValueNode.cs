@@ -14,5 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             : base(value)
         {
         }
+
+        // The flag the node holds (false when it holds none).
+        public static explicit operator bool(BooleanValueNode node) => node.Value.GetValueOrDefault();
     }
 }

@@ -17,5 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 
         // As a text: the name of the value (none when it has no value).
         string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value => Value?.ToString();
+
+        // The number of the value (0 when it has none).
+        public static explicit operator int(EnumValueNodeBase<TEnum> node) => System.Convert.ToInt32(node.Value.GetValueOrDefault());
     }
 }

@@ -20,5 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public IValueWrapper MinValue { get; set; }
 
         public IValueWrapper MaxValue { get; set; }
+
+        // The number the node holds (0 when it holds none).
+        public static explicit operator int(Int32ValueNode node) => node.Value.GetValueOrDefault();
     }
 }

@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         DefaultLink = Normal,
         PagingLabel = Pagination,
         // The name the scale management screen reads the paging state style under (its 0; its 1 is Full).
-        Compressed = Pagination
+        Compressed = Pagination,
+        // The names the object context management screen reads them under: the paging links (its 0) and only the current page (its 1).
+        Next = Normal,
+        CurrentPageOnly = Pagination
     }
 }

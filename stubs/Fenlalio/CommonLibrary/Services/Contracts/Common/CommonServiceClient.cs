@@ -28,6 +28,24 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
             }
         }
 
+        public virtual MetaObjectContextSearchResponseMessage MetaObjectContextSearch(MetaObjectContextSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Common.MetaObjectContextSearch", request);
+                return Channel.Service.MetaObjectContextSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Common.MetaObjectContextSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Common.MetaObjectContextSearch", request);
+            }
+        }
+
         public virtual DeleteFolderResponseMessage DeleteFolder(DeleteFolderRequestMessage request)
         {
             try

@@ -26,6 +26,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the names the scale management screen reads them under: the saved search (standard reset) and the query
         // builder folder (the custom path).
         StatusType = Search,
-        CUD = Custom
+        CUD = Custom,
+        // ... and the object context management screen's name of the query builder folder (the custom path).
+        PRIVATE = Custom
     }
 }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
     /// <summary>
     /// The framework's common service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>); the management screens store and delete their saved folders.
+    /// every service answers (<see cref="IService"/>); the management screens store and delete their saved folders; the object context management screen searches the contexts.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/framework/Common")]
     public interface ICommonService : IService
@@ -16,5 +16,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         [OperationContract]
         DeleteFolderResponseMessage DeleteFolder(DeleteFolderRequestMessage request);
+
+        [OperationContract]
+        MetaObjectContextSearchResponseMessage MetaObjectContextSearch(MetaObjectContextSearchRequestMessage request);
     }
 }

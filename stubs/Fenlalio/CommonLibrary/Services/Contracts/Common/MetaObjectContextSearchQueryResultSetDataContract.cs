@@ -8,5 +8,19 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
     public class MetaObjectContextSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string ObjectClassName { get; set; }
+
+        [DataMember]
+        public string FieldName { get; set; }
+
+        [DataMember]
+        public BaseStateDataContract? ActivationState { get; set; }
     }
 }

@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // users: public) and the user's own (private).
         Community = Company,
         Public = Company,
-        Private = User
+        Private = User,
+        // ... and the names the object context management screen reads them under.
+        USER = User,
+        COMPANY = Company
     }
 }

@@ -1,0 +1,7 @@
+// Stand-in for the maker's framework: a message a screen passes on to the page it links to.
+namespace Fenlalio.CommonLibrary.Messages
+{
+    public interface IMessage
+    {
+    }
+}
