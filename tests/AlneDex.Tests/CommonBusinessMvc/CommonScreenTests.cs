@@ -129,5 +129,28 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("LAST MODIFIED OBJECT CONTEXTS", page);
             StringAssert.Contains("Activation State", page);
         }
+
+        // The attribute dialog of the object context edit screen adds a user attribute to its opener's context: the edit
+        // screen's fields grid shows it, and creating the context now asks for the object type (the types come from the
+        // release's metadata store, which is not rebuilt).
+        [Test]
+        public void TheAttributeDialogAddsAFieldToTheContextBeingEdited()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Common/ObjectContextEdit/Create", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string dialog = WebApplication.Get("Common/AttributeEditSupport/Add?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("name=\"txtTextlKeyGen\"", dialog);
+
+            string added = WebApplication.Post("Common/AttributeEditSupport/CreateUserAttribute", "__ModelKey=" + key + "&txtTextlNameGen=Budget&txtTextlKeyGen=budget", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            StringAssert.Contains("/Common/ObjectContextEdit/RefreshAttributesGrid", added);
+
+            string body = WebApplication.Post("Common/ObjectContextEdit/CreateContext", "__ModelKey=" + key + "&txtContextNameTetxGen=Tender+market", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains(">Budget<", body);
+            StringAssert.Contains("The field selObjectTypesP2Gen is required.", body);
+        }
 }
 }

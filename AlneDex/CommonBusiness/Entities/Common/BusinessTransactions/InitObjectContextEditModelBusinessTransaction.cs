@@ -18,18 +18,19 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 
         public InitObjectContextEditModelBusinessTransactionOuput Output { get; private set; }
 
+        // No attribute is being edited yet: the attribute dialog's company field shows once its field type is the company type.
         protected override void ExecuteInternal()
         {
             // The create screen sends no id (0): it starts from a new, empty context.
             if (Input.MetaObjectContextId == 0)
             {
-                Output = new InitObjectContextEditModelBusinessTransactionOuput { MetaObjectContext = new MetaObjectContext() };
+                Output = new InitObjectContextEditModelBusinessTransactionOuput { MetaObjectContext = new MetaObjectContext(), IsTypeCompany = false };
                 return;
             }
             MetaObjectContext found = MetaObjectContext.Repository.GetById(Input.MetaObjectContextId);
             if (found == null)
                 throw new KeyNotFoundException("Meta object context " + Input.MetaObjectContextId + " does not exist.");
-            Output = new InitObjectContextEditModelBusinessTransactionOuput { MetaObjectContext = found, PageIdentificationList = found.PageIdentification, FieldsList = found.MetaUserAttribute };
+            Output = new InitObjectContextEditModelBusinessTransactionOuput { MetaObjectContext = found, PageIdentificationList = found.PageIdentification, FieldsList = found.MetaUserAttribute, IsTypeCompany = false };
         }
     }
 }

@@ -112,6 +112,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             model.Type.Value = dc.Type;
             model.IsRequired.Value = dc.IsRequired;
             model.ObjectClassName.Value = dc.ObjectClassName;
+            model.Key.Value = dc.Key;
+            model.Text.Value = dc.Text;
+            model.LimitedValues.Value = dc.LimitedValues;
+            model.IsMultiSelection.Value = dc.IsMultiSelection;
+            model.CompanyCode.Value = dc.CompanyCode;
             return model;
         }
 

@@ -18,6 +18,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             AddChildNode(IsRequired);
             Deleted = new BooleanValueNode();
             AddChildNode(Deleted);
+            Key = new StringValueNode();
+            AddChildNode(Key);
+            Text = new StringValueNode();
+            AddChildNode(Text);
+            LimitedValues = new StringValueNode();
+            AddChildNode(LimitedValues);
+            IsMultiSelection = new BooleanValueNode();
+            AddChildNode(IsMultiSelection);
+            CompanyCode = new StringValueNode();
+            AddChildNode(CompanyCode);
             ObjectClassName = new StringValueNode();
             AddChildNode(ObjectClassName);
         }
@@ -30,6 +40,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 
         // Marked when the attribute is removed from its context (the save passes on the deletion).
         public BooleanValueNode Deleted { get; set; }
+
+        // The attribute's key and label.
+        public StringValueNode Key { get; set; }
+
+        public StringValueNode Text { get; set; }
+
+        // The values it may take (a list of one type), and whether several may be chosen.
+        public StringValueNode LimitedValues { get; set; }
+
+        public BooleanValueNode IsMultiSelection { get; set; }
+
+        public StringValueNode CompanyCode { get; set; }
 
         // The class of the objects the attribute belongs to.
         public StringValueNode ObjectClassName { get; set; }
