@@ -19,7 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
-using Vortal.Translator.Core;
+using Fenlalio.Translator.Core;
 using Fenlalio.CommonLibrary.Interpreter.Executor.Services;
 using Fenlalio.CommonLibrary.MvcLib.Filter;
 using Fenlalio.CommonLibrary.MvcLib.WebConfigAttributes;
@@ -56,18 +56,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     {
     
         #region "Variables"
-        protected MVCViewTable _fdsRulesP2GenTblContent;
-		protected MVCViewTableCell _fdsRulesP2GenTblContentTrRow1TdCell1;
-		protected MVCViewSpan _spnInCaseOfATieBetweenTwoOrMoreReGen;
-		protected MVCViewTableRow _fdsRulesP2GenTblContentTrRow2;
-		protected MVCViewTableCell _fdsRulesP2GenTblContentTrRow2TdCell1;
-		protected MVCViewLabel _lblDefineTieBreakingRulesGen;
-		protected MVCViewTableCell _fdsRulesP2GenTblContentTrRow2TdCell2;
-		protected MVCViewRadioButtonGroup _rdbgDefineTieBreakingRulesP2Gen;
-		protected MVCViewTableRow _fdsRulesP2GenTblContentTrRow3;
-		protected MVCViewTableCell _fdsRulesP2GenTblContentTrRow3TdCell1;
-		protected MVCViewGrid _grdGridRules;
-		protected MVCViewDiv _fdsRulesP2GenTblContentTrRow3TdCell1DivButtonLine;
         #endregion"
 		#region "Initialization"
 

@@ -43,7 +43,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// <remarks>
     /// Changes to this class may cause incorrect behavior and will be lost if the code is regenerated.
     /// </remarks>
-    public abstract class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<EvaluationSystemEditModel>
+    public abstract partial class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<EvaluationSystemEditModel>
     {
         #region Nested Definitions
         // ephemeral area of code which generator should *not* override on the next generation,
@@ -54,11 +54,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         // but should keep them as is (group: Construction)
         #endregion // Construction
         #region Methods
-        /// <summary>
-        /// Method for adding specific graph element to display in the specified content zone.
-        /// </summary>
-        /// <param name="element">Graph content zone element.</param>
-        protected abstract void AddGraphToGrid( MVCViewContentZone element );
         /// <summary>
         /// Initializes the 'Input Type 2' (<see cref="TenderingSupport.ScaleInputTypeDataContract">TenderingSupport.ScaleInputTypeDataContract</see>) element of this view's element group 'Label Column: Prepare 2: General'.
         /// </summary>

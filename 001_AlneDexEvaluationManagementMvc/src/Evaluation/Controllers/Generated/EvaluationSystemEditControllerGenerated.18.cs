@@ -20,14 +20,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 	/// This class builds the weighting models table: a separator row, then a row whose only cell
 	/// holds the selectable grid.
 	/// </summary>
-	public abstract class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<EvaluationSystemEditModel>
+	public abstract partial class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<EvaluationSystemEditModel>
 	{
-		protected MVCViewTable _tblWeightingModelsTable;
-		protected MVCViewTableRow _tblWeightingModelsTableTrSeparator1;
-		protected MVCViewTableCell _tblWeightingModelsTableTrSeparator1TdCell1;
-		protected MVCViewTableRow _tblWeightingModelsTableTrRow2;
-		protected MVCViewTableCell _tblWeightingModelsTableTrRow2TdCell1;
-		protected MVCViewGrid _grdWeightingModelsGrid;
 		
 		
 		/// <summary>

@@ -19,32 +19,32 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
-using Vortal.BI.Model;
-using Vortal.BI.Services.Contracts;
-using Vortal.BI.Mvc;
-using Vortal.BI.MvcLib.BIModels;
-using Vortal.BI.MvcLib.DataGridSupport.Traits;
-using Vortal.ReferenceData;
-using Vortal.ReferenceData.Model.WebComponent;
-using Vortal.ReferenceData.MvcLib;
-using Vortal.ReferenceData.Services.Contracts;
-using VortalEnum = Vortal.ReferenceData.Model.WebComponent.Enum;
-using Vortal.Translator.MvcLib.Traits;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Translator.MvcLib.Translator;
-using Vortal.Translator.MvcLib.Attributes;
-using Vortal.Translator.MvcLib.Session.Model;
-using Vortal.Translator.MvcLib.BusinessLogic;
-using Vortal.Translator.MvcLib.BusinessLogic.Request;
-using SVCWSFViewWithTranslator = Vortal.Translator.Services.Contracts.WSF.WSFViewWithTranslator.IWSFViewWithTranslatorServiceClient;
-using SVCWorkSpace = Vortal.Translator.Services.Contracts.WSF.WorkSpace.IWorkSpaceServiceClient;
-using SVCWSFViewTransProvider = Vortal.Translator.Services.Contracts.WSF.WSFViewTransProvider.IWSFViewTransProviderServiceClient;
-using ADTWebControlsGrid = Vortal.Translator.MvcLib.WSF.AD.WebControlsGrid;
-using ADTFunctionality = Vortal.Translator.MvcLib.WSF.AD.Functionality;
-using ADTFunctionalInterface = Vortal.Translator.MvcLib.WSF.AD.FunctionalInterface;
-using ADTChangedAppearance = Vortal.Translator.MvcLib.WSF.AD.ChangedAppearance;
-using ADTWorkflow = Vortal.Translator.MvcLib.WSF.AD.Workflow;
-using ADTSession = Vortal.Translator.MvcLib.WSF.AD.Session;
+using Fenlalio.BI.Model;
+using Fenlalio.BI.Services.Contracts;
+using Fenlalio.BI.Mvc;
+using Fenlalio.BI.MvcLib.BIModels;
+using Fenlalio.BI.MvcLib.DataGridSupport.Traits;
+using Fenlalio.ReferenceData;
+using Fenlalio.ReferenceData.Model.WebComponent;
+using Fenlalio.ReferenceData.MvcLib;
+using Fenlalio.ReferenceData.Services.Contracts;
+using VortalEnum = Fenlalio.ReferenceData.Model.WebComponent.Enum;
+using Fenlalio.Translator.MvcLib.Traits;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.Translator.MvcLib.Translator;
+using Fenlalio.Translator.MvcLib.Attributes;
+using Fenlalio.Translator.MvcLib.Session.Model;
+using Fenlalio.Translator.MvcLib.BusinessLogic;
+using Fenlalio.Translator.MvcLib.BusinessLogic.Request;
+using SVCWSFViewWithTranslator = Fenlalio.Translator.Services.Contracts.WSF.WSFViewWithTranslator.IWSFViewWithTranslatorServiceClient;
+using SVCWorkSpace = Fenlalio.Translator.Services.Contracts.WSF.WorkSpace.IWorkSpaceServiceClient;
+using SVCWSFViewTransProvider = Fenlalio.Translator.Services.Contracts.WSF.WSFViewTransProvider.IWSFViewTransProviderServiceClient;
+using ADTWebControlsGrid = Fenlalio.Translator.MvcLib.WSF.AD.WebControlsGrid;
+using ADTFunctionality = Fenlalio.Translator.MvcLib.WSF.AD.Functionality;
+using ADTFunctionalInterface = Fenlalio.Translator.MvcLib.WSF.AD.FunctionalInterface;
+using ADTChangedAppearance = Fenlalio.Translator.MvcLib.WSF.AD.ChangedAppearance;
+using ADTWorkflow = Fenlalio.Translator.MvcLib.WSF.AD.Workflow;
+using ADTSession = Fenlalio.Translator.MvcLib.WSF.AD.Session;
 using DASViewInformation = Fenlalio.CommonLibrary.DAS.Contracts.ViewInformation;
 using DASErrorInformation = Fenlalio.CommonLibrary.DAS.Contracts.ErrorInformation;
 using DASStateInformation = Fenlalio.CommonLibrary.DAS.Contracts.StateInformation;
@@ -57,7 +57,7 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {
-    public abstract partial class EvaluationSystemEditControllerGenerated : Mvc.Evaluation.Controllers.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemEditModel>
+    public abstract partial class EvaluationSystemEditControllerGenerated : Mvc.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemEditModel>
     {
 		/// <summary>
 		/// Builds the read-only span that shows one weighting model's name in the grid row

@@ -34,8 +34,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {
     public abstract partial class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<Models.EvaluationSystemEditModel>
     {
-        protected MVCViewTableCell _fdsRulesP2GenTblContentTrRow3TdCell1;
-        protected MVCViewGrid _grdGridRules;
         /// <summary>
         /// Builds the tie-breaking rules grid once; later calls return at once while the field is
         /// set, so it is never rebuilt or re-parented.

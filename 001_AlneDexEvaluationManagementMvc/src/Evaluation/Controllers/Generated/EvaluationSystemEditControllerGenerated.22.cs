@@ -20,10 +20,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     public abstract partial class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<EvaluationSystemEditModel>
     {
 
-        protected MVCViewTableCell _fdsRulesP2GenTblContentTrRow3TdCell1;
-        protected MVCViewDiv _fdsRulesP2GenTblContentTrRow3TdCell1DivButtonLine;
-        protected MVCViewButton _btnAddRuleGen;
-        protected MVCViewButton _btnRemoveSelected4Gen;
         
         /// <summary>
         /// Builds the span for one row's rule type in the rules grid; rowIdxRules keeps element ids

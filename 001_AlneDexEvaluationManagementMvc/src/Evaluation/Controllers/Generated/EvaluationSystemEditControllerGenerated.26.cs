@@ -48,9 +48,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     ///   MVC Controller GeneratedClass for handling the EvaluationSystemEdit Screen of AlneDex.EvaluationManagement.MVC Domain  </summary>
     public abstract partial class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<EvaluationSystemEditModel>
     {
-        protected MVCViewTableCell _fdsPrintTemplatesP2GenTblTablePrintTemplatesTrRow3TdCell1;
-        protected MVCViewFieldSet _fdsFDFSP2Gen;
-        protected MVCViewGrid _grdReportDocument;
 
         public virtual void InitializeFDFSP2GenElement()
         {

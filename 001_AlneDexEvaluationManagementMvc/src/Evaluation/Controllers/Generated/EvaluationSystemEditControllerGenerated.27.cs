@@ -23,7 +23,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// Base for the supplier-evaluation edit page. Each piece of the document signature area is
     /// built by a virtual Initialize method, so a derived controller can replace any one element.
     /// </summary>
-    public abstract class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<EvaluationSystemEditModel>
+    public abstract partial class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<EvaluationSystemEditModel>
     {
         public virtual MVCViewLabel InitializeDSSignedColP2GenFDSignedElement(MVCViewElement dSSignedColColumn, DocumentModelValueNode item, int rowIdxReportDocument)
         {

@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.Results.JSONEntities.Exceptions;
 using Exception = System.Exception;
 using System.Web.UI.WebControls;
 using System.Web;
-using AlneDex.EvaluationManagement.Mvc.EvaluationManagement.Controllers;
+using AlneDex.EvaluationManagement.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.Common.GlobalizationInfo;

@@ -19,10 +19,10 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Progress;
-    using Vortal.Translator.Services.Contracts.Entities;
+    using Fenlalio.Translator.Services.Contracts.Entities;
     using AlneDex.EvaluationManagement.Mvc.Evaluation.Views.EvaluationSystemEdit;
     using AlneDex.EvaluationManagement.Services.Contracts;
-    using Vortal.Translator.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts;
     using System.Web.SessionState;
     #endregion
 

@@ -20,7 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
-using CommonLibrary.MvcLib.Enums.ValueLists;
+using Fenlalio.CommonLibrary.MvcLib.Enums.ValueLists;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {

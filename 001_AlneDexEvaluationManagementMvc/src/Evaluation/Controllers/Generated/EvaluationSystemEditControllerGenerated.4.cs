@@ -23,12 +23,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Vortal.ReferenceData.Mvc.Generated.Components.Models;
-using Vortal.ReferenceData.Mvc.Models;
-using Vortal.ReferenceData.Mvc.Referencia.Models;
-using Vortal.ReferenceData.Mvc.Referencia.ViewModel.Referencia;
-using Vortal.ReferenceData.Services.Contracts.Referencia.DataTransferObjects;
-using Vortal.Translator.Services.Contracts.DataTransferObjects;
+using Fenlalio.ReferenceData.Mvc.Generated.Components.Models;
+using Fenlalio.ReferenceData.Mvc.Models;
+using Fenlalio.ReferenceData.Mvc.Referencia.Models;
+using Fenlalio.ReferenceData.Mvc.Referencia.ViewModel.Referencia;
+using Fenlalio.ReferenceData.Services.Contracts.Referencia.DataTransferObjects;
+using Fenlalio.Translator.Services.Contracts.DataTransferObjects;
 using Fenlalio.CommonLibrary.MvcLib.References.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.References.Models;
 using Fenlalio.CommonLibrary.MvcLib.References.TreeViewModel;
@@ -43,18 +43,18 @@ using AlneDex.Services.Marketplace.Contracts.Organization.DataTransferObjects;
 using AlneDex.Services.Marketplace.Contracts.Master.DataTransferObjects;
 using AlneDex.Mvc.Marketplace.Affiliations;
 using AlneDex.Mvc.Marketplace.Categories.References.TreeViewModel;
-using Vortal.ReferenceData.Mvc.Referencia.References.TreeViewModel;
+using Fenlalio.ReferenceData.Mvc.Referencia.References.TreeViewModel;
 using AlneDex.Services.Marketplace.Contracts.Master.Parameters;
 using AlneDex.Mvc.Marketplace.References.FieldProps;
 using AlneDex.Mvc.Marketplace.References;
 using AlneDex.Services.Marketplace.Contracts.Organization.Parameters;
-using Vortal.ReferenceData.Mvc.Manual.References.TreeViewModel;
+using Fenlalio.ReferenceData.Mvc.Manual.References.TreeViewModel;
 using AlneDex.Services.Marketplace.Contracts.References.Models;
 using Fenlalio.CommonLibrary.Mvc.Objects.Configuration;
 using AlneDex.Mvc.Marketplace.Objects.Configuration;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Vortal.BI.Mvc.ViewElements.Elements;
-using Vortal.BI.MvcLib.ViewElements.Elements;
+using Fenlalio.BI.Mvc.ViewElements.Elements;
+using Fenlalio.BI.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using AlneDex.Mvc.Common.Association;
 using AlneDex.Mvc.Marketplace.Workflow;
@@ -63,7 +63,7 @@ using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Objects.Configuration;
 using AlneDex.Services.Marketplace.Contracts.Common.DataTransferObjects;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Vortal.Bi.Common;
+using Fenlalio.Bi.Common;
 using Fenlalio.CommonLibrary.Bi.Common;
 using Fenlalio.CommonLibrary.MvcLib.AlneDex.ViewElements;
 using AlneDex.Mvc.Marketplace.Common.Extensions;
@@ -71,14 +71,14 @@ using AlneDex.Mvc.Common.Constants;
 using AlneDex.Mvc.Marketplace.Constants;
 using AlneDex.Mvc.Marketplace.Common.MVC.Constants;
 using AlneDex.Mvc.Common.Excel;
-using Vortal.BI.Mvc.Objects.Configuration;
+using Fenlalio.BI.Mvc.Objects.Configuration;
 
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {
 	#pragma warning disable 1591
 
-	public abstract partial class EvaluationSystemEditControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemEditModel>
+	public abstract partial class EvaluationSystemEditControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemEditModel>
 	{
 		#region Generated MVC Controller implementation
 

@@ -12,16 +12,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     public abstract partial class EvaluationSystemEditControllerGenerated :  EvaluationManagementControllerBase<EvaluationSystemEditModel> 
 	{ 
 		#region Controller action methods
-        /// <summary>
-        /// Gets the system Evaluation Edit screen code
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "3029";
-            }
-        }
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult ReportDocumentOrderBy(String columnId, String sort)
         {

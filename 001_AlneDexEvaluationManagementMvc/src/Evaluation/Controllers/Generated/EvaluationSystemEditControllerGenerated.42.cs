@@ -18,7 +18,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// toolbar and step-button visibility checks, and the select options for sharing type and
     /// language.
     /// </summary>
-    public abstract class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<EvaluationSystemEditModel>
+    public abstract partial class EvaluationSystemEditControllerGenerated : EvaluationManagementControllerBase<EvaluationSystemEditModel>
     {
         #region Suported Controller Methods IDs & Attributes
 
@@ -38,12 +38,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
         #region Fields
 
-        protected MVCViewStepManager _stpmStepManager;
-        protected MVCViewSelect _selTemplateSharingType;
 
-        private string _createEvaluationSystem;
-        private string _updateEvaluationSystem;
-        private string _viewEvaluationSystem;
 
         #endregion
 

@@ -17,7 +17,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
     
     
-    public abstract partial class EvaluationSystemEditControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementControllerBase<EvaluationSystemEditModel>
+    public abstract partial class EvaluationSystemEditControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementControllerBase<EvaluationSystemEditModel>
     {
         
         #region View Element Initialization

@@ -26,7 +26,7 @@ using AlneDex.EvaluationManagement.Services.Contracts.DataContracts.EvaluationSc
 using AlneDex.EvaluationManagement.Services.Contracts.DataContracts.EvaluationScale.Values;
 using AlneDex.EvaluationManagement.Services.Contracts.DataContracts.Generated.EvaluationScale;
 using AlneDex.EvaluationManagement.Services.Contracts.DataContracts.Generated.EvaluationScale.Values;
-using AlneDex.EvaluationManagement.Mvc.EvaluationManagement.Models;
+using AlneDex.EvaluationManagement.Mvc.Models;
 using AlneDex.EvaluationManagement.Mvc.EvaluationScale.Forms;
 using AlneDex.EvaluationManagement.Mvc.AllProjects.Forms;
 using AlneDex.EvaluationManagement.Mvc.SystemEvaluationScales.Forms;
