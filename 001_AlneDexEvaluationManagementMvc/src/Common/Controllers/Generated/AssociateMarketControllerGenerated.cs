@@ -57,6 +57,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Data;
     using AlneDex.EvaluationManagement.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Security.ViewElements.Element;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.EvaluationManagement.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using AlneDex.Services.Marketplace.Contracts.ValueObjects;

@@ -22,6 +22,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        // Whether the box stands in a grid's header cell (above the rows' boxes) rather than in a row.
+        public bool InsideColumnHeader { get; set; }
+
+        // Whether the grid's rows can be selected all at once: the header's box then checks or clears
+        // every row box of its grid (named after the header box's name plus "_chkCheck").
+        public bool HasSelectAll { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -31,6 +38,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Value, "true");
             if (IsChecked || (ValueNode != null && string.Equals(ValueNode()?.ToString(), "True", System.StringComparison.OrdinalIgnoreCase)))
                 writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
+            if (InsideColumnHeader && HasSelectAll)
+                writer.AddAttribute(HtmlTextWriterAttribute.Onclick,
+                    "var b=document.getElementsByName('" + (Name ?? Id) + "_chkCheck');for(var i=0;i<b.length;i++){b[i].checked=this.checked;}");
             base.AddAttributesToRender(writer);
         }
     }

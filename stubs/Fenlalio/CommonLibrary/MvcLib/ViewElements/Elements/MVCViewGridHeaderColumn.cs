@@ -23,10 +23,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The button that orders the grid by the column, shown after the text when the column orders.
         public MVCViewButton OrderByButton { get; set; }
 
+        // The check box shown in the header cell (a grid whose rows are selected by check boxes), before the text.
+        public MVCViewCheckBox CheckBox { get; set; }
+
         protected override string TagName => "th";
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
+            if (CheckBox != null)
+                CheckBox.Render(writer);
             writer.WriteEncodedText(TextOf(Text) ?? string.Empty);
             if (DisplayOrderBy && OrderByButton != null)
                 OrderByButton.Render(writer);

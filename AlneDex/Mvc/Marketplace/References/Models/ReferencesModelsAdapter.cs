@@ -1,0 +1,28 @@
+// Stand-in for the product's own code: turns the reference data contracts of a service response into the models of a
+// screen's model (part 001's market association dialog).
+namespace AlneDex.Mvc.Marketplace.References.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.References;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public static class ReferencesModelsAdapter
+    {
+        // Adds a model per market to the list (a new list when none is given).
+        public static NodeBase<MarketRefModelValueNode> Transform(NodeBase<MarketRefModelValueNode> list, CustomListDataContract<MarketRefDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<MarketRefModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (MarketRefDataContract dc in dcs)
+            {
+                var model = new MarketRefModel();
+                model.Name.Value = dc.Name;
+                model.MarketCode.Value = dc.MarketCode;
+                list.AddChildNode(new MarketRefModelValueNode(model));
+            }
+            return list;
+        }
+    }
+}
