@@ -172,6 +172,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return model;
         }
 
+        // The scale as the service takes it (the members its contract carries).
+        public static RelativeEvaluationScaleDataContract Transform(RelativeEvaluationScaleModel model)
+        {
+            if (model == null)
+                return null;
+            return new RelativeEvaluationScaleDataContract
+            {
+                Id = model.Id.Value,
+                Name = model.Name.Value,
+            };
+        }
+
         // The variable as the service takes it.
         public static MathFunctionVariableDataContract Transform(MathFunctionVariableModel model)
         {

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    public abstract class MVCControllerBase<T> : MVCControllerBase where T : MVCInstanceModelBase, INode
+    public abstract class MVCControllerBase<T> : MVCInstanceControllerBase where T : MVCInstanceModelBase, INode
     {
         public const string ModelKeyField = "__ModelKey";
 

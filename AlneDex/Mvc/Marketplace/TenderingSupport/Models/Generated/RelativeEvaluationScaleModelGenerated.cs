@@ -21,6 +21,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(EvaluationSystemScalesId = new Int64ValueNode());
             AddChildNode(Intervals = new EvaluationScaleIntervalModelValueNodeCollectionValueNode());
             AddChildNode(Formula = new MathFunctionModelValueNode());
+            AddChildNode(DefaultLanguage = new StringValueNode());
         }
 
         public StringValueNode Name { get; set; }
@@ -44,5 +45,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public EvaluationScaleIntervalModelValueNodeCollectionValueNode Intervals { get; set; }
 
         public MathFunctionModelValueNode Formula { get; set; }
+
+        // The language the scale's texts were written in (its formula takes it when the scale is saved).
+        public StringValueNode DefaultLanguage { get; set; }
     }
 }

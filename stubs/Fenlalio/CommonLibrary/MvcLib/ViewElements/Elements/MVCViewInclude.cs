@@ -1,6 +1,6 @@
 // Stand-in for the maker's framework: shows the screen of another controller (an include) inside a page. When it renders, its
 // model creator gives it the included controller with its model and elements, and it renders the included controller's
-// element named RenderElementId.
+// element named RenderElementId (an element instance it registered, or one it put in its view data).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
@@ -34,7 +34,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (IncludedController == null && ModelCreator != null)
                 ModelCreator.LoadModel(this);
-            var element = IncludedController?.ViewData[RenderElementId] as MVCViewElement;
+            if (IncludedController == null || RenderElementId == null)
+                return;
+            MVCViewElement element;
+            if (!IncludedController.ViewElementInstances.TryGetValue(RenderElementId, out element))
+                element = IncludedController.ViewData[RenderElementId] as MVCViewElement;
             element?.Render(writer);
         }
     }

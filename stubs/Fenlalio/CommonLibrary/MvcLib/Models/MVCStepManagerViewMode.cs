@@ -1,0 +1,9 @@
+// Stand-in for the maker's framework: how a step manager shows its steps: one at a time (a wizard) or all of them at once (a summary).
+namespace Fenlalio.CommonLibrary.MvcLib.Models
+{
+    public enum MVCStepManagerViewMode
+    {
+        Wizard,
+        Summary
+    }
+}
