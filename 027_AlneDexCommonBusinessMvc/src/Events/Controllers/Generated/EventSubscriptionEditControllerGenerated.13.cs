@@ -31,15 +31,8 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
     using AlneDex.CategorizationSystem.MetaModel.Flags;
     using Fenlalio.Helpers;
     using Fenlalio.ServiceHelpers;
-    using AlneDex.Mvc.Contracts.Models.Categorization;
-    using AlneDex.Mvc.Contracts.Helpers;
-    using AlneDex.Mvc.Models.Helpers;
     using Fenlalio.ServiceHelpers.Translation;
-    using AlneDex.Mvc.Models.BusinessModel.Generic;
-    using AlneDex.Mvc.Contracts.Categorization;
     using Fenlalio.CommonLibrary.MvcLib.ResourceControl;
-    using AlneDex.Mvc.Models;
-    using AlneDex.Mvc.Models.BusinessModel;
     using System.Web.Hosting;
     using Fenlalio.CommonLibrary.Helpers.Diagnostics;
     using AlneDex.CommonBusiness.Mvc.Events.Models;
