@@ -124,6 +124,7 @@ namespace AlneDex.Tests.CommonBusinessMvc
                     command.ExecuteNonQuery();
                 }
             }
+            string word = "buyers" + System.Guid.NewGuid().ToString("N");
             long id;
             using (var client = new EventsServiceClient())
             {
@@ -137,14 +138,14 @@ namespace AlneDex.Tests.CommonBusinessMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("value=\"Award reminder\"", page);
             string key = System.Text.RegularExpressions.Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
-            string saved = WebApplication.Post("Events/EventSubscriptionEdit/Save", "__ModelKey=" + key + "&txtName1Gen=Award+reminder+for+buyers&txtDescription1Gen=Reminds+of+the+award&selJobType=6", out status);
+            string saved = WebApplication.Post("Events/EventSubscriptionEdit/Save", "__ModelKey=" + key + "&txtName1Gen=Award+reminder+for+" + word + "&txtDescription1Gen=Reminds+of+the+award&selJobType=6", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
 
             string management = WebApplication.Get("Events/EventSubscriptionManagement/Index", out status);
             string managementKey = System.Text.RegularExpressions.Regex.Match(management, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
-            string found = WebApplication.Get("Events/EventSubscriptionManagement/QuickSearchAjax?__ModelKey=" + managementKey + "&perspective=LastModified&initAction=Index&allWords2Search=buyers&displayAdvancedParams=false", out status);
+            string found = WebApplication.Get("Events/EventSubscriptionManagement/QuickSearchAjax?__ModelKey=" + managementKey + "&perspective=LastModified&initAction=Index&allWords2Search=" + word + "&displayAdvancedParams=false", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
-            StringAssert.Contains("Award reminder for buyers", found);
+            StringAssert.Contains("Award reminder for " + word, found);
         }
 
         // The Events area's date type dialog works on its opener's model (the date event configuration edit); opened
