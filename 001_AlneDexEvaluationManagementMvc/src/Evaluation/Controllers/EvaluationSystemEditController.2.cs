@@ -182,10 +182,10 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
                 var fVariableType = (EvaluationFormulaTypesDataContract)Enum.Parse(typeof(EvaluationFormulaTypesDataContract), item.Value.Label.Value);
                 switch (fVariableType)
                 {
-                    case EvaluationFormulaTypesDataContract.TenderValue:
+                    case EvaluationFormulaTypesDataContract.TENDER_VALUE:
                         item.Value.MultiLanguageCode.Value = MarketplaceSentences.CommonMessages.EvaluationSystemTENDER_VALUE.Value;
                         break;
-                    case EvaluationFormulaTypesDataContract.AnswerValue:
+                    case EvaluationFormulaTypesDataContract.ANSWER_VALUE:
                         item.Value.MultiLanguageCode.Value = MarketplaceSentences.CommonMessages.EvaluationSystemANSWER_VALUE.Value;
                         break;
                     case EvaluationFormulaTypesDataContract.MaxValue:

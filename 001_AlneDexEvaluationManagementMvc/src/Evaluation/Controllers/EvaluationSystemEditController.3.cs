@@ -125,7 +125,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers {
             if (this.Model.ScaleInEdition.Value.Formula.HasValue) {
                 // A formula is kept only for function-defined scales. Any other definition type
                 // discards it before saving, so a stale formula is never sent.
-                if(this.Model.ScaleInEdition.Value.DefinitionType.Value.Value != ScaleDefinitionTypeDataContract.Function) {
+                if(this.Model.ScaleInEdition.Value.DefinitionType.Value.Value != ScaleDefinitionTypeDataContract.Formula) {
                     this.Model.ScaleInEdition.Value.Formula.Value = null;
                 }
             }

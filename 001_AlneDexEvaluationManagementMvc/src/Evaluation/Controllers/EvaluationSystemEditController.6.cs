@@ -91,15 +91,15 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
                         // The service result is matched to an existing grid row by Id; no match
                         // means the model was new and gets appended as a row instead of replacing
                         // one.
-                        WeightingModelModelValueNode originalWm = Model.WeightingModels.Value.ChildNodes.FirstOrDefault(o => o.Id.Value == res.WeightingModel.Id);
+                        WeightingModelModelValueNode originalWm = Model.WeightingModels.Value.ChildNodes.FirstOrDefault(o => o.Value.Id.Value == res.WeightingModel.Id);
                         if (originalWm != null)
                         {
                             originalWm.Value = TenderingSupportModelsAdapter.Transform(originalWm.Value, res.WeightingModel);
-                            if (originalWm.Items != null && originalWm.Items.RemovedIds != null && originalWm.Items.RemovedIds.Count > 0)
+                            if (originalWm.Value.Items != null && originalWm.Value.Items.RemovedIds != null && originalWm.Value.Items.RemovedIds.Count > 0)
                             {
                                 // After a successful save the pending removed item ids are cleared
                                 // so the same removals are not sent again on the next save.
-                                originalWm.Items.RemovedIds.RemoveAll(obj => true);
+                                originalWm.Value.Items.RemovedIds.RemoveAll(obj => true);
                             }
                         }
                         else

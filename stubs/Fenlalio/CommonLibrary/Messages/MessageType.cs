@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Success,
         Alert,
         Information,
+        // A message that calls for the user's attention (a report not printed ...).
+        Exclamation,
         INFO = Information,
         Info = Information,
         ERROR = Error,

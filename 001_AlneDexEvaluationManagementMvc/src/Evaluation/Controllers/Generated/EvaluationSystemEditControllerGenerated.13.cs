@@ -133,7 +133,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				// Called once per scale, with that scale's zero-based index. The index makes the
 				// element ids unique per row, while the shared Name values let the posted checkbox
 				// and hidden fields be read back as parallel lists.
-				MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.RelativeEvaluationScaleModelValueNode> rowCreator = (int rowIdxScalesGrid, AlneDex.Mvc.Marketplace.TenderingSupport.Models.RelativeEvaluationScaleModelValueNode item) =>
+				MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.RelativeEvaluationScaleModelValueNode> rowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.RelativeEvaluationScaleModelValueNode>((int rowIdxScalesGrid, AlneDex.Mvc.Marketplace.TenderingSupport.Models.RelativeEvaluationScaleModelValueNode item) =>
 				{
 					// Each row copies the grid's visibility wrapper, so hiding the grid also hides
 					// every row.
@@ -275,7 +275,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 						}
 					}
 					return mvcViewGridRow;
-				};
+				});
 				// The rows are produced from Model.Scales as the model reads at this call, and
 				// rowCreator is invoked once for each item.
 				_grdScalesGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.RelativeEvaluationScaleModelValueNode, AlneDex.Mvc.Marketplace.TenderingSupport.Models.RelativeEvaluationScaleModel>(Model.Scales, rowCreator);

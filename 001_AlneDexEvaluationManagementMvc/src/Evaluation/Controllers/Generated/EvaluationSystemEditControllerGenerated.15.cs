@@ -29,6 +29,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts;
+    using TenderingSupport = AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.Mvc.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -122,7 +123,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 Controller = this,
                 Id = "tdGraphColP2Gen_ctzGraph_" + rowIdxScalesGrid.ToString(),
                 ValueNode = () => item,
-                IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>( () => item.Value.DefinitionType.HasValue && ( !object.Equals( item.Value.DefinitionType.Value, TenderingSupport.ScaleDefinitionTypeDataContract.Function ) || object.Equals( item.Value.DefinitionType.Value, TenderingSupport.ScaleDefinitionTypeDataContract.Function ) && item.Value.XValues.HasValue ) ),
+                IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>( () => item.Value.DefinitionType.HasValue && ( !object.Equals( item.Value.DefinitionType.Value, TenderingSupport.ScaleDefinitionTypeDataContract.Formula ) || object.Equals( item.Value.DefinitionType.Value, TenderingSupport.ScaleDefinitionTypeDataContract.Formula ) && item.Value.XValues.HasValue ) ),
                 ParentElement = graphColColumn,
                 Mode = ContentZoneModeEnum.Combined,
             };
@@ -155,7 +156,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             MVCViewDiv element = new MVCViewDiv( null ) {
                 Controller = this,
                 Id = "divFormulaInfo_" + rowIdxScalesGrid.ToString(),
-                IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>( () => item.Value.DefinitionType.HasValue && object.Equals( item.Value.DefinitionType.Value, TenderingSupport.ScaleDefinitionTypeDataContract.Function ) ),
+                IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>( () => item.Value.DefinitionType.HasValue && object.Equals( item.Value.DefinitionType.Value, TenderingSupport.ScaleDefinitionTypeDataContract.Formula ) ),
                 ParentElement = graphColColumn,
             };
             // The child collection is created fresh on each call, so calling this again for the

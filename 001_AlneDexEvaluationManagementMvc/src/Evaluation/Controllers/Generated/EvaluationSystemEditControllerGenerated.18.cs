@@ -140,7 +140,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				this._grdWeightingModelsGrid.HeaderColumns.Add(_thWeightingModelsGridViewColHeaderColumn);
 				// One row is built per item, with columns in header order: check, label, edit,
 				// view; each HeaderId must match a header Id declared above.
-				this._grdWeightingModelsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.WeightingModelModelValueNode, AlneDex.Mvc.Marketplace.TenderingSupport.Models.WeightingModelModel>(this.Model.WeightingModels, new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.WeightingModelModelValueNode>(delegate (int rowIdxWeightingModelsGrid, AlneDex.Mvc.Marketplace.TenderingSupport.Models.WeightingModelModelValueNode item)  {
+				this._grdWeightingModelsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.WeightingModelModelValueNode, AlneDex.Mvc.Marketplace.TenderingSupport.Models.WeightingModelModel>(this.Model.WeightingModels, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.WeightingModelModelValueNode>(delegate (int rowIdxWeightingModelsGrid, AlneDex.Mvc.Marketplace.TenderingSupport.Models.WeightingModelModelValueNode item)  {
 					MVCViewGridRow tblWeightingModelsGridTrItemTemplate = new MVCViewGridRow(this._grdWeightingModelsGrid, rowIdxWeightingModelsGrid, null);
 					tblWeightingModelsGridTrItemTemplate.Controller = this;
 					// Rows copy the grid's visibility object when they are created, so a grid

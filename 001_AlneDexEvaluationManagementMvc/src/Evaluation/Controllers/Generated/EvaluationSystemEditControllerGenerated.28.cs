@@ -272,7 +272,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				_frmMainFormTblMainTableTrRow1TdCell1TbToolBar.LeftElements = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
 				this.InitializeMainFormMainTableRow1Cell1ToolBarBackElement();
 				_frmMainFormTblMainTableTrRow1TdCell1TbToolBar.LeftElements.Add(_frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnBack);
-				_frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement()
+				_frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement()
 				{
 					// The toolbar's Back button is hidden on the client when the browser history
 					// has only one entry, so a page opened fresh (for example in a new window or

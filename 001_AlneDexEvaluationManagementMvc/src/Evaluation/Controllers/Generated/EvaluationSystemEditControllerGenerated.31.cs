@@ -26,6 +26,8 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase.PresentationOverrides.MetaData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Common.CommonItems;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonItems;
 using AlneDex.EvaluationManagement.Services.Contracts.Filters;

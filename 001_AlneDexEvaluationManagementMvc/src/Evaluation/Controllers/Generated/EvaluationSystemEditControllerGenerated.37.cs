@@ -602,7 +602,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 			{
 				BeforeModelInstanciation();
 				// If no perspective is already set, it falls back to Create.
-				Model = new EvaluationSystemEditModel(EvaluationSystemEditInitActionEnum.Create, _currentPerspective ?? EvaluationSystemEditPerspectiveEnum.Create);
+				Model = new EvaluationSystemEditModel(EvaluationSystemEditInitActionEnum.Create, _currentPerspective ?? EvaluationSystemEditPerspectiveEnum.CreateEvalSystem);
 				AfterModelInstanciation();
 				InitializeStepManager();
 				InitializeModelAttributes();

@@ -91,7 +91,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
                 spanGridHeaderColumnViewCol.DisplayOrderBy = false;
                 spanGridHeaderColumnViewCol.Width = new System.Web.UI.WebControls.Unit("10%");
                 this._grdMathFunctionVariables.HeaderColumns.Add(spanGridHeaderColumnViewCol);
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionVariableModelValueNode> rowHandlerMathFunctionVariables = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionVariableModelValueNode>(((int rowIdxMathFunctionVariables, AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionVariableModelValueNode item)=> {
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionVariableModelValueNode> rowHandlerMathFunctionVariables = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionVariableModelValueNode>(((int rowIdxMathFunctionVariables, AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionVariableModelValueNode item)=> {
                             // The index passed in becomes the row's position and the suffix for
                             // per-row Ids, so rows stay distinguishable only through it.
                             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow rowMathFunctionVariables = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdMathFunctionVariables, rowIdxMathFunctionVariables, null);

@@ -3,9 +3,16 @@ namespace AlneDex.Mvc.Marketplace.Office.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class PDocPrintTemplateModel : MVCEntityModelBase
     {
+        public PDocPrintTemplateModel()
+        {
+            AddChildNode(Name = new StringValueNode());
+        }
+
+        public StringValueNode Name { get; set; }
     }
 }

@@ -24,5 +24,16 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             }
             return list;
         }
+
+        // The markets as the service takes them (none for no list).
+        public static CustomListDataContract<MarketRefDataContract> Transform(NodeBase<MarketRefModelValueNode> list)
+        {
+            if (list == null)
+                return null;
+            var dcs = new CustomListDataContract<MarketRefDataContract>();
+            foreach (MarketRefModelValueNode node in list.ChildNodes)
+                dcs.Add(new MarketRefDataContract { Name = node.Value.Name.Value, MarketCode = node.Value.MarketCode.Value });
+            return dcs;
+        }
     }
 }

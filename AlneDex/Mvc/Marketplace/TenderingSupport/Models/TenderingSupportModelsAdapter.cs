@@ -142,11 +142,17 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return list;
         }
 
-        // The models of the service's evaluation system and math function (a new model when none is given); their data contracts
-        // carry no member the models read, so the model comes back as it was. A variable takes the members its contract carries.
+        // The models of the service's evaluation system and math function (a new model when none is given): the evaluation system takes
+        // the members its contract carries, the math function's contract carries no member the model reads. A variable takes the
+        // members its contract carries.
         public static EvaluationSystemModel Transform(EvaluationSystemModel model, EvaluationSystemDataContract dc)
         {
-            return model ?? new EvaluationSystemModel();
+            model = model ?? new EvaluationSystemModel();
+            if (dc == null)
+                return model;
+            model.Id.Value = dc.Id;
+            model.TemplateIdentifier.Value = dc.TemplateIdentifier;
+            return model;
         }
 
         public static MathFunctionModel Transform(MathFunctionModel model, MathFunctionDataContract dc)
@@ -154,7 +160,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return model ?? new MathFunctionModel();
         }
 
-        public static MathFunctionVariableModel Transform(MathFunctionVariableModel model, MathFunctionVariableDataContract dc)
+        public static MathFunctionVariableModel Transform(this MathFunctionVariableModel model, MathFunctionVariableDataContract dc)
         {
             model = model ?? new MathFunctionVariableModel();
             if (dc == null)
@@ -173,7 +179,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         }
 
         // The scale as the service takes it (the members its contract carries).
-        public static RelativeEvaluationScaleDataContract Transform(RelativeEvaluationScaleModel model)
+        public static RelativeEvaluationScaleDataContract Transform(this RelativeEvaluationScaleModel model)
         {
             if (model == null)
                 return null;
@@ -185,7 +191,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         }
 
         // The variable as the service takes it.
-        public static MathFunctionVariableDataContract Transform(MathFunctionVariableModel model)
+        public static MathFunctionVariableDataContract Transform(this MathFunctionVariableModel model)
         {
             if (model == null)
                 return null;
@@ -244,6 +250,142 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         public static NodeBase<ValueAssignmentTypeValueNode> Transform(NodeBase<ValueAssignmentTypeValueNode> list, CustomListDataContract<ValueAssignmentTypeDataContract> dcs)
         {
             return TransformModels(list, dcs, dc => new ValueAssignmentTypeValueNode(dc));
+        }
+
+        // The evaluation system as the service takes it (the members its contract carries).
+        public static EvaluationSystemDataContract Transform(this EvaluationSystemModel model)
+        {
+            if (model == null)
+                return null;
+            return new EvaluationSystemDataContract { Id = model.Id.Value, TemplateIdentifier = model.TemplateIdentifier.Value };
+        }
+
+        // The scales, criteria, matrices, weighting models and tie-breaking rules of an evaluation system, one by one and as lists, from
+        // the service's contracts (a new model or list when none is given) and back; their contracts carry their ids.
+        public static WeightingModelModel Transform(WeightingModelModel model, WeightingModelDataContract dc)
+        {
+            model = model ?? new WeightingModelModel();
+            if (dc != null)
+                model.Id.Value = dc.Id;
+            return model;
+        }
+
+        public static TieBreakingRuleModel Transform(TieBreakingRuleModel model, TieBreakingRuleDataContract dc)
+        {
+            model = model ?? new TieBreakingRuleModel();
+            if (dc != null)
+                model.Id.Value = dc.Id;
+            return model;
+        }
+
+        public static EvaluationMatrixModel Transform(EvaluationMatrixModel model, EvaluationMatrixDataContract dc)
+        {
+            model = model ?? new EvaluationMatrixModel();
+            if (dc != null)
+                model.Id.Value = dc.Id;
+            return model;
+        }
+
+        public static EvaluationCriteriaModel Transform(EvaluationCriteriaModel model, EvaluationCriteriaDataContract dc)
+        {
+            model = model ?? new EvaluationCriteriaModel();
+            if (dc != null)
+                model.Id.Value = dc.Id;
+            return model;
+        }
+
+        public static NodeBase<RelativeEvaluationScaleModelValueNode> Transform(NodeBase<RelativeEvaluationScaleModelValueNode> list, CustomListDataContract<RelativeEvaluationScaleDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new RelativeEvaluationScaleModelValueNode(Transform((RelativeEvaluationScaleModel)null, dc)));
+        }
+
+        public static NodeBase<EvaluationCriteriaModelValueNode> Transform(NodeBase<EvaluationCriteriaModelValueNode> list, CustomListDataContract<EvaluationCriteriaDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new EvaluationCriteriaModelValueNode(Transform((EvaluationCriteriaModel)null, dc)));
+        }
+
+        public static NodeBase<EvaluationMatrixModelValueNode> Transform(NodeBase<EvaluationMatrixModelValueNode> list, CustomListDataContract<EvaluationMatrixDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new EvaluationMatrixModelValueNode(Transform((EvaluationMatrixModel)null, dc)));
+        }
+
+        public static NodeBase<WeightingModelModelValueNode> Transform(NodeBase<WeightingModelModelValueNode> list, CustomListDataContract<WeightingModelDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new WeightingModelModelValueNode(Transform((WeightingModelModel)null, dc)));
+        }
+
+        public static NodeBase<TieBreakingRuleModelValueNode> Transform(NodeBase<TieBreakingRuleModelValueNode> list, CustomListDataContract<TieBreakingRuleDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new TieBreakingRuleModelValueNode(Transform((TieBreakingRuleModel)null, dc)));
+        }
+
+        public static NodeBase<TieBreakRuleTypeValueNode> Transform(NodeBase<TieBreakRuleTypeValueNode> list, CustomListDataContract<TieBreakRuleTypeDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new TieBreakRuleTypeValueNode(dc));
+        }
+
+        public static NodeBase<CriteriaInputTypeValueNode> Transform(NodeBase<CriteriaInputTypeValueNode> list, CustomListDataContract<CriteriaInputTypeDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new CriteriaInputTypeValueNode(dc));
+        }
+
+        public static WeightingModelDataContract Transform(this WeightingModelModel model)
+        {
+            return model == null ? null : new WeightingModelDataContract { Id = model.Id.Value };
+        }
+
+        public static TieBreakingRuleDataContract Transform(this TieBreakingRuleModel model)
+        {
+            return model == null ? null : new TieBreakingRuleDataContract { Id = model.Id.Value };
+        }
+
+        public static EvaluationMatrixDataContract Transform(this EvaluationMatrixModel model)
+        {
+            return model == null ? null : new EvaluationMatrixDataContract { Id = model.Id.Value };
+        }
+
+        public static EvaluationCriteriaDataContract Transform(this EvaluationCriteriaModel model)
+        {
+            return model == null ? null : new EvaluationCriteriaDataContract { Id = model.Id.Value };
+        }
+
+        // The lists as the service takes them (the changed items a save sends).
+        public static CustomListDataContract<MathFunctionVariableDataContract> Transform(this NodeBase<MathFunctionVariableModelValueNode> list)
+        {
+            return TransformList(list, node => Transform(node.Value));
+        }
+
+        public static CustomListDataContract<RelativeEvaluationScaleDataContract> Transform(this NodeBase<RelativeEvaluationScaleModelValueNode> list)
+        {
+            return TransformList(list, node => Transform(node.Value));
+        }
+
+        public static CustomListDataContract<EvaluationCriteriaDataContract> Transform(this NodeBase<EvaluationCriteriaModelValueNode> list)
+        {
+            return TransformList(list, node => Transform(node.Value));
+        }
+
+        public static CustomListDataContract<EvaluationMatrixDataContract> Transform(this NodeBase<EvaluationMatrixModelValueNode> list)
+        {
+            return TransformList(list, node => Transform(node.Value));
+        }
+
+        public static CustomListDataContract<WeightingModelDataContract> Transform(this NodeBase<WeightingModelModelValueNode> list)
+        {
+            return TransformList(list, node => Transform(node.Value));
+        }
+
+        public static CustomListDataContract<TieBreakingRuleDataContract> Transform(this NodeBase<TieBreakingRuleModelValueNode> list)
+        {
+            return TransformList(list, node => Transform(node.Value));
+        }
+
+        // A contract per node of the list (none for no list).
+        private static CustomListDataContract<TDc> TransformList<TNode, TDc>(NodeBase<TNode> list, System.Func<TNode, TDc> dc) where TNode : INode
+        {
+            if (list == null)
+                return null;
+            return new CustomListDataContract<TDc>(System.Linq.Enumerable.Select(list.ChildNodes, dc));
         }
 
         // A node per item of the list (a new list when none is given); the list's "more" flag says whether the service has more.

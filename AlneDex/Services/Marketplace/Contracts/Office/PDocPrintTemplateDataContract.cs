@@ -8,5 +8,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Office
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.Office")]
     public class PDocPrintTemplateDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

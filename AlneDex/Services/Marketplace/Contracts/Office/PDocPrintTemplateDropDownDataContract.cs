@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Office
     [DataContract]
     public class PDocPrintTemplateDropDownDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

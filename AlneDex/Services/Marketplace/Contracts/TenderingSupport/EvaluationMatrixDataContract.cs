@@ -9,5 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class EvaluationMatrixDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
     }
 }

@@ -8,5 +8,11 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.TenderingSupport")]
     public class EvaluationSystemDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        // The identifier the template is known by (the edit screen opens a saved template by it).
+        [DataMember]
+        public string TemplateIdentifier { get; set; }
     }
 }

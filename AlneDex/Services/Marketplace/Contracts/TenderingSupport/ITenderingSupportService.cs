@@ -18,6 +18,14 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [OperationContract]
         EvaluationTeamSaveResponseMessage EvaluationTeamSave(EvaluationTeamSaveRequestMessage request);
 
+        // Stores an evaluation system (a new one when it has no id) and answers it as stored.
+        [OperationContract]
+        EvaluationSystemSaveResponseMessage EvaluationSystemSave(EvaluationSystemSaveRequestMessage request);
+
+        // Prints the report of an evaluation system with a print template.
+        [OperationContract]
+        EvaluationSystemPrintReportResponseMessage EvaluationSystemPrintReport(EvaluationSystemPrintReportRequestMessage request);
+
         [OperationContract]
         EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request);
 

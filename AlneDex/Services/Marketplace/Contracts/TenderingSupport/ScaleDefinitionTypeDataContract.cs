@@ -9,5 +9,6 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] Formula,
         [EnumMember] Qualitative,
         [EnumMember] Variable,
+        [EnumMember] VMURATEABLE,
     }
 }

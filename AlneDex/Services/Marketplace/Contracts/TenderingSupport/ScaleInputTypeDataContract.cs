@@ -17,6 +17,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] Price,
         [EnumMember] RelativeComplex,
         [EnumMember] Table,
+        [EnumMember] RANKING,
+        [EnumMember] PAIRWISE,
         [EnumMember] Text,
         [EnumMember] VariableOption,
     }

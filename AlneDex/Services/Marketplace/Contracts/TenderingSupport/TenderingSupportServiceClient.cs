@@ -46,6 +46,42 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
             }
         }
 
+        public virtual EvaluationSystemSaveResponseMessage EvaluationSystemSave(EvaluationSystemSaveRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.EvaluationSystemSave", request);
+                return Channel.Service.EvaluationSystemSave(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.EvaluationSystemSave", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.EvaluationSystemSave", request);
+            }
+        }
+
+        public virtual EvaluationSystemPrintReportResponseMessage EvaluationSystemPrintReport(EvaluationSystemPrintReportRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.EvaluationSystemPrintReport", request);
+                return Channel.Service.EvaluationSystemPrintReport(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.EvaluationSystemPrintReport", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.EvaluationSystemPrintReport", request);
+            }
+        }
+
         public virtual EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request)
         {
             try

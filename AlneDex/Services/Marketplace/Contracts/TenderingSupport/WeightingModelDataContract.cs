@@ -8,5 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.TenderingSupport")]
     public class WeightingModelDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
     }
 }

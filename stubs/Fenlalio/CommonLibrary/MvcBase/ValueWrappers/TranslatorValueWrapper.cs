@@ -14,6 +14,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.ValueWrappers
 
         public SentenceTypeDataContract ScopeCode { get; set; }
 
+        // The code of the sentence and the kind of sentence it is (a step's name ...).
+        public string SentenceCode { get; set; }
+
+        public ReferenceSentenceType SentenceTypeCode { get; set; }
+
         public IValueWrapper<string> DefaultValue { get; set; }
 
         public string Value => DefaultValue != null && DefaultValue.HasValue ? DefaultValue.Value : ScreenCode;

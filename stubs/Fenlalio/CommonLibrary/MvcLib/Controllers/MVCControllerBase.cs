@@ -3,7 +3,9 @@
 // generated actions call around their work.
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
+    using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Web;
     using System.Web.Mvc;
     using System.Web.UI;
@@ -28,9 +30,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public abstract string ReleaseName { get; }
 
-        public abstract string AreaName { get; }
+        // The area and the controller of the request (a screen's generated controller names its own).
+        public virtual string AreaName => RouteData == null ? null : RouteData.DataTokens["area"] as string;
 
-        public abstract string ControllerName { get; }
+        public virtual string ControllerName => RouteData == null ? null : RouteData.Values["controller"] as string;
 
         public abstract string ViewName { get; }
 
@@ -38,6 +41,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public abstract string ScreenCode { get; }
 
         public UserContext CurrentUserContext => currentUserContext ?? (currentUserContext = UserContext.CurrentUserContext);
+
+        // The context of the person signed in (no one acts for another here: the signed-in user's context).
+        public UserContext CurrentHumanUserContext => UserContext.CurrentUserContext;
+
+        // The value the post-back trigger that called the action sent with it (its CommandArguments).
+        public string PostBackArguments => Request == null ? null : Request[Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger.CommandArgumentsField];
+
+        // Set by an ajax action whose answer shows no message panel (moving between the steps of a screen).
+        protected bool AvoidValidationSummary { get; set; }
 
         // Messages shown above the screen (errors of the action, refused credits ...).
         public List<string> Messages
@@ -202,6 +214,37 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             Messages.Add(message);
         }
 
+        // The message that an entity (named by its screen code, or by its default name) was saved; count: how many.
+        protected string BuildEntitiesSuccessMessages(string entityScreenCode, string entityDefaultName, int count = 1)
+        {
+            return count == 1 ? entityDefaultName + " saved successfully." : count + " " + entityDefaultName + " saved successfully.";
+        }
+
+        // Writes a script that sets the CSS class of an element of the page (an ajax answer's change to the page).
+        protected void WriteSetCssClass(string elementId, string cssClass, HtmlTextWriter writer)
+        {
+            writer.Write("<script>var e=document.getElementById('" + HttpUtility.JavaScriptStringEncode(elementId) + "');if(e){e.className='" + HttpUtility.JavaScriptStringEncode(cssClass) + "';}</script>");
+        }
+
+        // Writes a script that sends the page (or a new window) to an action with its route values (an ajax answer that opens
+        // another screen).
+        protected void WriteRedirectToAction(HtmlTextWriter writer, string areaName, string controllerName, string actionName, IDictionary<string, object> parameters, bool newWindow)
+        {
+            string url = "/" + areaName + "/" + controllerName + "/" + actionName;
+            if (parameters != null && parameters.Count > 0)
+                url += "?" + string.Join("&", parameters.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(Convert.ToString(p.Value))));
+            string script = HttpUtility.JavaScriptStringEncode(url);
+            writer.Write(newWindow ? "<script>window.open('" + script + "');</script>" : "<script>window.location.href='" + script + "';</script>");
+        }
+
+        // Goes to an action of another area with its route values.
+        protected RedirectToRouteResult RedirectToAction(string areaName, string controllerName, string actionName, IDictionary<string, object> parameters)
+        {
+            var values = new System.Web.Routing.RouteValueDictionary(parameters ?? new Dictionary<string, object>());
+            values["area"] = areaName;
+            return RedirectToAction(actionName, controllerName, values);
+        }
+
         // Writes a cell of a table (an ajax action's answer that replaces the cell in the page).
         protected void WriteCell(HtmlTextWriter writer, MVCViewTableCell cell)
         {
@@ -254,6 +297,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected void GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
         {
+        }
+
+        // The trigger of a service action, as the configuration of the services' actions leaves it for the element.
+        protected T GetServiceActionConfiguration<T>(string actionCode, T trigger, MVCViewElement element) where T : Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger
+        {
+            GetServiceActionConfiguration(new[] { actionCode }, element);
+            return trigger;
         }
 
         // Answers the action codes the element was configured by.
@@ -352,7 +402,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected override void OnActionExecuted(ActionExecutedContext filterContext)
         {
             base.OnActionExecuted(filterContext);
-            if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && Messages.Count > 0)
+            if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && !AvoidValidationSummary && Messages.Count > 0)
             {
                 var panel = new System.IO.StringWriter();
                 using (var writer = new HtmlTextWriter(panel))

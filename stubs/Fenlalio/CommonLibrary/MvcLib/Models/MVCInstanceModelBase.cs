@@ -30,6 +30,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // The URL of the screen that opened this one (its "back" goes there).
         public UrlValueWrapper PreviousContextUrl { get; set; } = new UrlValueWrapper();
 
+        // The label of the screen that opened this one (its "back" link shows it).
+        public StringValueWrapper PreviousContextLabel { get; set; } = new StringValueWrapper();
+
         // The screen is shown in a dialog (popup) of its opener.
         public BooleanValueNode DisplayViewAsPopup { get; set; } = new BooleanValueNode(false);
 

@@ -1,9 +1,12 @@
-// Stand-in for the maker's framework: how a step manager shows its steps: one at a time (a wizard) or all of them at once (a summary).
+// Stand-in for the maker's framework: how a step manager shows its steps: one at a time (a wizard) or all of them at once (a summary,
+// a partial view of the steps, the steps one after another).
 namespace Fenlalio.CommonLibrary.MvcLib.Models
 {
     public enum MVCStepManagerViewMode
     {
         Wizard,
-        Summary
+        Summary,
+        PARTIAL,
+        Contiguous
     }
 }

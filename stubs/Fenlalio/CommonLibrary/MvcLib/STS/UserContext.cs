@@ -67,6 +67,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The language of the signed-in user (its code).
         public string CurrentLanguage => LanguageCode;
 
+        // The culture the user's texts are shown in (the code of the user's language).
+        public string CultureCode => LanguageCode;
+
         // Whether the user signed in in an administrator mode: the setting "SignedInAdministratorMode" set to true.
         public bool InAnAdministratorMode
         {

@@ -19,6 +19,11 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(IsTemplate = new BooleanValueNode());
             AddChildNode(DefineTieBreakingRules = new BooleanValueNode());
             AddChildNode(DefaultLanguage = new StringValueNode());
+            AddChildNode(Description = new MultiLanguageStringValueNode());
+            AddChildNode(TemplateIdentifier = new StringValueNode());
+            AddChildNode(TemplateUserCode = new StringValueNode());
+            AddChildNode(TemplateCompanyCode = new StringValueNode());
+            AddChildNode(ReportDocumentId = new Int64ValueNode());
         }
 
         // The system's name in each language.
@@ -37,5 +42,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         // The system's default language (its variables and functions start in it).
         public StringValueNode DefaultLanguage { get; set; }
+
+        public MultiLanguageStringValueNode Description { get; set; }
+
+        // The identifier the template is known by (the screens open a template by it).
+        public StringValueNode TemplateIdentifier { get; set; }
+
+        // The user and the company that own the template.
+        public StringValueNode TemplateUserCode { get; set; }
+
+        public StringValueNode TemplateCompanyCode { get; set; }
+
+        // The document of the template's last printed report (in the archive).
+        public Int64ValueNode ReportDocumentId { get; set; }
     }
 }

@@ -19,6 +19,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(ValueMappingID = new StringValueNode());
             AddChildNode(Definition = new MultiLanguageStringValueNode());
             AddChildNode(DefaultLanguage = new StringValueNode());
+            AddChildNode(EvaluationSystemVariablesId = new Int64ValueNode());
             AddChildNode(DefineDefaultValue = new BooleanValueNode());
             AddChildNode(DefaultValue = new DecimalValueNode());
             AddChildNode(DefaultValueText = new StringValueNode());
@@ -45,6 +46,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public MultiLanguageStringValueNode Definition { get; set; }
 
         public StringValueNode DefaultLanguage { get; set; }
+
+        // The evaluation system the variable belongs to.
+        public Int64ValueNode EvaluationSystemVariablesId { get; set; }
 
         // Whether the variable has a default value, and that value: a number, a text or a date by the variable's data type.
         public BooleanValueNode DefineDefaultValue { get; set; }

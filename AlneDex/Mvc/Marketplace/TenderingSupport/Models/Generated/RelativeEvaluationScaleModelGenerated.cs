@@ -22,6 +22,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(Intervals = new EvaluationScaleIntervalModelValueNodeCollectionValueNode());
             AddChildNode(Formula = new MathFunctionModelValueNode());
             AddChildNode(DefaultLanguage = new StringValueNode());
+            AddChildNode(XValues = new StringValueNodeCollection());
         }
 
         public StringValueNode Name { get; set; }
@@ -48,5 +49,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         // The language the scale's texts were written in (its formula takes it when the scale is saved).
         public StringValueNode DefaultLanguage { get; set; }
+
+        // The values of the variable a scale defined by a formula is drawn at (its graph's x axis).
+        public StringValueNodeCollection XValues { get; set; }
     }
 }

@@ -12,10 +12,21 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         {
             AddChildNode(RuleType = new TieBreakRuleTypeValueNode());
             AddChildNode(Description = new MultiLanguageStringValueNode());
+            AddChildNode(RuleLevel = new StringValueNode());
+            AddChildNode(CriteriaDescription = new StringValueNode());
+            AddChildNode(EvaluationSystemTieBreakingRulesId = new Int64ValueNode());
         }
 
         public TieBreakRuleTypeValueNode RuleType { get; set; }
 
         public MultiLanguageStringValueNode Description { get; set; }
+
+        // The order in which the rule applies, and the criteria it compares.
+        public StringValueNode RuleLevel { get; set; }
+
+        public StringValueNode CriteriaDescription { get; set; }
+
+        // The evaluation system the rule belongs to.
+        public Int64ValueNode EvaluationSystemTieBreakingRulesId { get; set; }
     }
 }

@@ -10,11 +10,19 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     {
         protected WeightingModelModelGenerated()
         {
-            AddChildNode(Name = new StringValueNode());
+            AddChildNode(Name = new MultiLanguageStringValueNode());
             AddChildNode(Items = new EvaluationCriteriaModelValueNodeCollectionValueNode());
+            AddChildNode(DefaultLanguage = new StringValueNode());
+            AddChildNode(EvaluationSystemWeightingModelsId = new Int64ValueNode());
         }
 
-        public StringValueNode Name { get; set; }
+        // The model's name in each language.
+        public MultiLanguageStringValueNode Name { get; set; }
+
+        // The language the name was written in, and the evaluation system the model belongs to.
+        public StringValueNode DefaultLanguage { get; set; }
+
+        public Int64ValueNode EvaluationSystemWeightingModelsId { get; set; }
 
         // The criteria the model weights.
         public EvaluationCriteriaModelValueNodeCollectionValueNode Items { get; set; }

@@ -14,5 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Left,
         Top,
         DropDownOnly,
+        TopDown,
     }
 }

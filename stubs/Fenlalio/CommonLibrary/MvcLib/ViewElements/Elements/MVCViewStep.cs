@@ -6,13 +6,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewStep : MVCViewContainerElement
     {
+        // A step holds its fields from the start (its initialization adds them).
         public MVCViewStep()
         {
+            ChildElements = new MVCViewElementCollection<MVCViewElement>();
         }
 
         public MVCViewStep(string sentenceCode)
             : base(sentenceCode)
         {
+            ChildElements = new MVCViewElementCollection<MVCViewElement>();
         }
 
         // A locked step shows no fields.

@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public MVCViewArgumentCollection Arguments { get; set; }
 
+        // The element clicked (the script's "this") goes to the function before the arguments.
+        public bool InsertThisLiteralAsFirstArgument { get; set; }
+
         public override string GetScript(MVCViewElement element)
         {
             var arguments = Arguments == null ? Enumerable.Empty<string>() : Arguments.Select(a =>
@@ -17,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                 var scripted = a.Value as IMVCViewArgumentValue;
                 return scripted != null ? scripted.GetArgumentScript() : "'" + HttpUtility.JavaScriptStringEncode(MVCViewElementCallActionTrigger.ValueOf(a.Value)) + "'";
             });
+            if (InsertThisLiteralAsFirstArgument)
+                arguments = new[] { "this" }.Concat(arguments);
             return MethodName + "(" + string.Join(",", arguments) + ");";
         }
     }

@@ -12,6 +12,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public bool ShowTitle { get; set; }
 
+        // The title the dialog shows (with ShowTitle) once its screen has loaded.
+        public string Title { get; set; }
+
         public bool ModalClose { get; set; }
 
         public int DialogWidth { get; set; }
@@ -33,7 +36,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             string features = DialogWidth > 0 ? "width=" + DialogWidth + (IframeScrollBar || ScrollBar ? ",scrollbars=yes" : string.Empty) : string.Empty;
             if (DialogHeight > 0)
                 features += (features.Length > 0 ? "," : string.Empty) + "height=" + DialogHeight;
-            return "window.open(" + UrlScript() + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "'); return false;";
+            string open = "window.open(" + UrlScript() + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "')";
+            if (ShowTitle && !string.IsNullOrEmpty(Title))
+                return "var w=" + open + "; w.addEventListener('load', function(){ w.document.title='" + HttpUtility.JavaScriptStringEncode(Title) + "'; }); return false;";
+            return open + "; return false;";
         }
     }
 }

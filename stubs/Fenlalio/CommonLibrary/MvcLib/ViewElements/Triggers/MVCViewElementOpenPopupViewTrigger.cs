@@ -16,6 +16,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public string CallBackUrl { get; set; }
 
+        // The name of the popup window (a second trigger of the same name opens its screen in the same window).
+        public string PopupWindowName { get; set; }
+
         public override string GetScript(MVCViewElement element)
         {
             string features = "scrollbars=" + (ShowScrollBars ? "yes" : "no") + ",resizable=" + (PopupResizable ? "yes" : "no");
@@ -23,7 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                 features += ",width=" + PopupWidth;
             if (PopupHeight > 0)
                 features += ",height=" + PopupHeight;
-            return "window.open(" + UrlScript() + ", '_blank', '" + features + "'); return false;";
+            return "window.open(" + UrlScript() + ", '" + HttpUtility.JavaScriptStringEncode(PopupWindowName ?? "_blank") + "', '" + features + "'); return false;";
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the maker's framework: posts the screen's form back to an action.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
+    using System.Web;
     using System.Web.Mvc;
 
     public class MVCViewElementPostBackTrigger : MVCViewElementCallActionTrigger
@@ -13,11 +14,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // Posts to the action without the fields of the screen's form.
         public bool BypassFormSubmit { get; set; }
 
+        // A value the action reads as the controller's PostBackArguments (the step a step link goes to ...).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> CommandArguments { get; set; }
+
+        public const string CommandArgumentsField = "__PostBackArguments";
+
         public override string GetScript(MVCViewElement element)
         {
-            if (!BypassFormSubmit)
+            bool withArguments = CommandArguments != null && CommandArguments.HasValue;
+            if (!BypassFormSubmit && !withArguments)
                 return base.GetScript(element);
-            return "var f=document.createElement('form'); f.method='post'; f.action=" + UrlScript() + "; document.body.appendChild(f); f.submit(); return false;";
+            string url = UrlScript();
+            if (withArguments)
+                url += "+'" + (Arguments == null || Arguments.Count == 0 ? "?" : "&") + CommandArgumentsField + "=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(CommandArguments.Value)) + "'";
+            if (!BypassFormSubmit)
+                return "var f=this.form||document.forms[0]; f.action=" + url + "; f.submit(); return false;";
+            return "var f=document.createElement('form'); f.method='post'; f.action=" + url + "; document.body.appendChild(f); f.submit(); return false;";
         }
     }
 }

@@ -10,5 +10,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] Active = 1,
         [EnumMember] TemporarilyUnavailable,
         [EnumMember] FINALIZED,
+        [EnumMember] Suspended,
     }
 }

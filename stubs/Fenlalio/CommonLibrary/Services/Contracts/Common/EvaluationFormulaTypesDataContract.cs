@@ -7,5 +7,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
     public enum EvaluationFormulaTypesDataContract
     {
+        [EnumMember] TENDER_VALUE,
+        [EnumMember] ANSWER_VALUE,
+        [EnumMember] MinValue,
+        [EnumMember] MaxValue,
     }
 }

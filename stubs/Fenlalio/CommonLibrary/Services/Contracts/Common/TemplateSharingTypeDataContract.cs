@@ -7,5 +7,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum TemplateSharingTypeDataContract
     {
         [EnumMember] Shared = 0,
+        // Kept by its owner only, or shared with the companies of the template's markets.
+        [EnumMember] Self,
+        [EnumMember] TemplateSharingMarket,
     }
 }

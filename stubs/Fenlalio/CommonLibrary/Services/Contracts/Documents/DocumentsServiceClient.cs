@@ -56,6 +56,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
             return this.Call("GetDocumentById", request, () => Channel.Service.GetDocumentById(request));
         }
 
+        public GetDocumentsByIdResponseMessage GetDocumentsById(GetDocumentsByIdRequestMessage request)
+        {
+            return this.Call("GetDocumentsById", request, () => Channel.Service.GetDocumentsById(request));
+        }
+
         public CUDSignatureResponseMessage CUDSignature(CUDSignatureRequestMessage request)
         {
             return this.Call("CUDSignature", request, () => Channel.Service.CUDSignature(request));

@@ -29,6 +29,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         GetDocumentByIdResponseMessage GetDocumentById(GetDocumentByIdRequestMessage request);
 
         [OperationContract]
+        GetDocumentsByIdResponseMessage GetDocumentsById(GetDocumentsByIdRequestMessage request);
+
+        [OperationContract]
         CUDSignatureResponseMessage CUDSignature(CUDSignatureRequestMessage request);
     }
 }

@@ -27,6 +27,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Site,
         Validation,
         UITags,
+        // The scopes of the names of a screen's elements (its steps ...) and of a screen's own sentences.
+        ScreenElementName,
+        ScreenSentence,
         PopUp
     }
 }

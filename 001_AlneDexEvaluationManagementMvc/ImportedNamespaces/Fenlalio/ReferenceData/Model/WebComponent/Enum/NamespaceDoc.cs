@@ -1,0 +1,10 @@
+// Stand-in for the maker's framework: the namespace Fenlalio.ReferenceData.Model.WebComponent.Enum, which a piece of part 001's files
+// names in an alias it does not use; it stands here and not in stubs/Fenlalio because there a new namespace of that name would hide
+// names other projects write from within its parent namespace.
+namespace Fenlalio.ReferenceData.Model.WebComponent.Enum
+{
+    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
+    internal static class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,32 @@
+// Stand-in for the product's own code: the translatable sentences the marketplace screens share (the names of the values an
+// evaluation formula reads ...): each a screen code with its English default, translated by the translator when one answers.
+namespace AlneDex.Mvc.Marketplace.Helpers
+{
+    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.Translator.Services.Contracts.Core;
+
+    public static class MarketplaceSentences
+    {
+        public static class CommonMessages
+        {
+            public static TranslatorValueWrapper EvaluationSystemTENDER_VALUE => Sentence("EvaluationSystemTENDER_VALUE", "Tender Value");
+
+            public static TranslatorValueWrapper EvaluationSystemANSWER_VALUE => Sentence("EvaluationSystemANSWER_VALUE", "Answer Value");
+
+            public static TranslatorValueWrapper EvaluationSystemMAX_VALUE => Sentence("EvaluationSystemMAX_VALUE", "Maximum Value");
+
+            public static TranslatorValueWrapper EvaluationSystemMIN_VALUE => Sentence("EvaluationSystemMIN_VALUE", "Minimum Value");
+
+            private static TranslatorValueWrapper Sentence(string code, string defaultValue)
+            {
+                return new TranslatorValueWrapper
+                {
+                    ScreenCode = "Marketplace.Common.CommonMessages." + code,
+                    ScopeCode = SentenceTypeDataContract.Global,
+                    DefaultValue = new StringValueWrapper(defaultValue)
+                };
+            }
+        }
+    }
+}

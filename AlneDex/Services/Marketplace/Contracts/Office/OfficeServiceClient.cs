@@ -1,0 +1,32 @@
+// Stand-in for the product's own code: the client of the Marketplace office service.
+namespace AlneDex.Services.Marketplace.Contracts.Office
+{
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The client of <see cref="IOfficeService"/>; the endpoint comes from the configuration.</summary>
+    public class OfficeServiceClient : ServiceClientBase<IOfficeService>, IOfficeService
+    {
+        public OfficeServiceClient()
+        {
+        }
+
+        public virtual PDocPrintTemplateSearchResponseMessage PDocPrintTemplateSearch(PDocPrintTemplateSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Office.PDocPrintTemplateSearch", request);
+                return Channel.Service.PDocPrintTemplateSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.Office.PDocPrintTemplateSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Office.PDocPrintTemplateSearch", request);
+            }
+        }
+
+    }
+}
