@@ -214,12 +214,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             Messages.Add(message);
         }
 
-        // The message that an entity (named by its screen code, or by its default name) was saved; count: how many.
-        protected string BuildEntitiesSuccessMessages(string entityScreenCode, string entityDefaultName, int count = 1)
-        {
-            return count == 1 ? entityDefaultName + " saved successfully." : count + " " + entityDefaultName + " saved successfully.";
-        }
-
         // Writes a script that sets the CSS class of an element of the page (an ajax answer's change to the page).
         protected void WriteSetCssClass(string elementId, string cssClass, HtmlTextWriter writer)
         {
@@ -230,11 +224,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // another screen).
         protected void WriteRedirectToAction(HtmlTextWriter writer, string areaName, string controllerName, string actionName, IDictionary<string, object> parameters, bool newWindow)
         {
-            string url = "/" + areaName + "/" + controllerName + "/" + actionName;
+            string url = CreateUrl(null, areaName, controllerName, actionName);
             if (parameters != null && parameters.Count > 0)
-                url += "?" + string.Join("&", parameters.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(Convert.ToString(p.Value))));
-            string script = HttpUtility.JavaScriptStringEncode(url);
-            writer.Write(newWindow ? "<script>window.open('" + script + "');</script>" : "<script>window.location.href='" + script + "';</script>");
+                url += (url.Contains("?") ? "&" : "?") + string.Join("&", parameters.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(Convert.ToString(p.Value))));
+            if (newWindow)
+                writer.Write("<script type=\"text/javascript\">window.open('" + HttpUtility.JavaScriptStringEncode(url) + "');</script>");
+            else
+                WriteRedirectToUrl(writer, url);
         }
 
         // Goes to an action of another area with its route values.
@@ -338,6 +334,31 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
+        // Sends the browser to an action (its index page, without model).
+        protected void WriteRedirectToAction(HtmlTextWriter writer, string areaName, string controllerName, string actionName)
+        {
+            WriteRedirectToUrl(writer, CreateUrl(null, areaName, controllerName, actionName));
+        }
+
+        // Sends the browser back to the page it came from (after a save and return).
+        protected void WriteGoBack(HtmlTextWriter writer)
+        {
+            writer.Write("<script type=\"text/javascript\">window.history.back();</script>");
+        }
+
+        // The URL of an action of a controller, on the given model.
+        protected string CreateUrl(string modelKey, string areaName, string controllerName, string actionName)
+        {
+            return Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName);
+        }
+
+        // The message shown when the action (its number chooses the wording in the translator; without one, the one text)
+        // on the entities succeeded.
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, int action = 0)
+        {
+            return entityName + ": the operation was successful.";
+        }
+
         public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false)
         {
             string target = System.Web.HttpUtility.JavaScriptStringEncode(url);

@@ -15,5 +15,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Top,
         DropDownOnly,
         TopDown,
+        BottomRight,
+        ExpandDown,
+        Automatic,
+        None,
     }
 }

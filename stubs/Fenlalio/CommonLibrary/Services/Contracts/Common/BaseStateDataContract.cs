@@ -11,5 +11,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] TemporarilyUnavailable,
         [EnumMember] FINALIZED,
         [EnumMember] Suspended,
+        ACTIVE = Active,
     }
 }
