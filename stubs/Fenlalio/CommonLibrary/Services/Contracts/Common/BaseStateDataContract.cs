@@ -10,6 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] Active = 1,
         [EnumMember] TemporarilyUnavailable,
         [EnumMember] FINALIZED,
+        [EnumMember] Suspended,
         ACTIVE = Active,
     }
 }
