@@ -143,7 +143,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         }
 
         // The models of the service's evaluation system and math function (a new model when none is given): the evaluation system takes
-        // the members its contract carries, the math function's contract carries no member the model reads. A variable takes the
+        // the members its contract carries (new while it has no id), the math function's contract carries no member the model reads. A variable takes the
         // members its contract carries.
         public static EvaluationSystemModel Transform(EvaluationSystemModel model, EvaluationSystemDataContract dc)
         {
@@ -152,6 +152,11 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 return model;
             model.Id.Value = dc.Id;
             model.TemplateIdentifier.Value = dc.TemplateIdentifier;
+            // A system the service answers without an id is not stored yet.
+            if (dc.Id == null)
+                model.MarkNew();
+            else
+                model.MarkOld();
             return model;
         }
 
@@ -167,6 +172,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 return model;
             model.Id.Value = dc.Id;
             model.Label.Value = dc.Label;
+            model.EvaluationSystemVariablesId.Value = dc.EvaluationSystemVariablesId;
             model.DataType.Value = dc.DataType;
             model.ValueAssignment.Value = dc.ValueAssignment;
             model.ValueMappingID.Value = dc.ValueMappingID;
@@ -199,6 +205,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             {
                 Id = model.Id.Value,
                 Label = model.Label.Value,
+                EvaluationSystemVariablesId = model.EvaluationSystemVariablesId.Value,
                 DataType = model.DataType.Value,
                 ValueAssignment = model.ValueAssignment.Value,
                 ValueMappingID = model.ValueMappingID.Value,

@@ -15,6 +15,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [DataMember]
         public string Label { get; set; }
 
+        // The evaluation system the variable belongs to (the edit screen sets it before it saves the variable).
+        [DataMember]
+        public long? EvaluationSystemVariablesId { get; set; }
+
         [DataMember]
         public VariableDataTypeDataContract? DataType { get; set; }
 

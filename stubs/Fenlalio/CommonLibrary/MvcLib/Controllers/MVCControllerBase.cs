@@ -412,10 +412,28 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CloseModalAndCallOpenerAction(AreaName, controllerName, actionName);
         }
 
+        // An opener action that takes a post gets the opener's form; one that takes only a get is called by the opener in the background
+        // with its model key, and the elements of its answer replace the opener's elements of the same ids (the grid it writes again).
         protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName)
         {
             string url = HttpUtility.JavaScriptStringEncode("/" + areaName + "/" + controllerName + "/" + actionName);
+            if (OnlyGet(areaName, controllerName, actionName))
+                return Content("<script>var o=window.opener;if(o&&o.document){new o.Function('u',\"var k=document.querySelector('input[name=__ModelKey]'),r=new XMLHttpRequest();"
+                    + "r.open('GET',k?u+'?__ModelKey='+encodeURIComponent(k.value):u);r.setRequestHeader('X-Requested-With','XMLHttpRequest');"
+                    + "r.onload=function(){var d=document.createElement('div');d.innerHTML=r.responseText;Array.prototype.slice.call(d.children).forEach(function(e){"
+                    + "var t=e.id&&document.getElementById(e.id);if(t)t.parentNode.replaceChild(e,t);});};r.send();\")('" + url + "');}window.close();</script>", "text/html");
             return Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
+        }
+
+        // Whether the named action of the area's controller is declared for gets alone.
+        private static bool OnlyGet(string areaName, string controllerName, string actionName)
+        {
+            var actions = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+                .SelectMany(a => { try { return a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                .Where(t => t.Name == controllerName + "Controller" && t.Namespace != null && t.Namespace.Contains("." + areaName + ".") && !t.IsAbstract && typeof(Controller).IsAssignableFrom(t))
+                .SelectMany(t => t.GetMethods().Where(m => m.Name == actionName)).ToList();
+            return actions.Count > 0 && actions.All(m => m.IsDefined(typeof(HttpGetAttribute), true)
+                || m.GetCustomAttributes(typeof(AcceptVerbsAttribute), true).Cast<AcceptVerbsAttribute>().Any(v => !v.Verbs.Contains("POST")));
         }
 
         // An ajax action that writes its part of the page itself (an empty result) also writes the

@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework: puts posted form values into the value nodes of a model
-// tree that are linked to a field (MVCViewElementNodeIdentifier); an empty field clears the value.
+// tree that are linked to a field (MVCViewElementNodeIdentifier); an empty field clears the value. A text in several languages
+// takes the posted text in the language its field shows (DesiredLanguage).
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 {
     using System;
@@ -29,6 +30,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         private static void SetValue(INode node, string text)
         {
+            var multiLanguage = node as ValueNodes.MultiLanguageStringValueNode;
+            if (multiLanguage != null)
+            {
+                SetText(multiLanguage, text);
+                return;
+            }
             PropertyInfo value = NodeValueProperty.Of(node);
             if (value == null || !value.CanWrite)
                 return;
@@ -48,6 +55,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 converted = target.IsEnum ? Enum.Parse(target, text) : TypeDescriptor.GetConverter(target).ConvertFromString(null, CultureInfo.InvariantCulture, text);
             }
             value.SetValue(node, converted);
+        }
+
+        // The text in the field's language; an empty field takes that language's text away (no value when none is left).
+        private static void SetText(ValueNodes.MultiLanguageStringValueNode node, string text)
+        {
+            if (!string.IsNullOrEmpty(text))
+            {
+                node.SetValueFromCulture(node.DesiredLanguage, text);
+                return;
+            }
+            if (node.Value == null)
+                return;
+            node.Value.RemoveAll(v => string.Equals(v.Language, node.DesiredLanguage, StringComparison.OrdinalIgnoreCase));
+            if (node.Value.Count == 0)
+                node.Value = null;
         }
     }
 }

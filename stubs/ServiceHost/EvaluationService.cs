@@ -1,0 +1,124 @@
+// Stand-in for the EvaluationManagement evaluation backend (IEvaluationService), which the first commit does not hold: the
+// operations of the evaluation system edit screen's variables. It keeps in memory the evaluation systems stored through the
+// tendering support service (TenderingSupportService, ids given here) and their variables (ids given here): the init of the edit
+// model answers a new system for Create and the stored system with its variables for Update and View; a variable is saved to, or
+// removed from, a stored system. An evaluation system or variable it does not hold is refused with a fault. The init also answers
+// the choices of a variable's data type and value assignment (every value of their contracts: the variable dialog offers them),
+// and an empty print template and currency as plain data contracts (the screen's print template step and currency field need a
+// value to render, and this backend keeps neither). The backend's other operations answer empty.
+namespace ServiceHost
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Globalization;
+    using System.Linq;
+    using AlneDex.EvaluationManagement.Services.Contracts.Evaluation;
+    using AlneDex.Services.Marketplace.Contracts.Office;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.ReferenceData.Services.Contracts.Core;
+
+    public class EvaluationService
+    {
+        private class StoredSystem
+        {
+            public EvaluationSystemDataContract System;
+            public readonly List<MathFunctionVariableDataContract> Variables = new List<MathFunctionVariableDataContract>();
+        }
+
+        private static readonly Dictionary<long, StoredSystem> systems = new Dictionary<long, StoredSystem>();
+        private static long lastId;
+
+        /// <summary>
+        /// Stores an evaluation system: a new one (no id) gets an id, and its id in text as its template identifier when it has none;
+        /// one with an id replaces the system stored under it. Answers the system as stored.
+        /// </summary>
+        public static EvaluationSystemDataContract Save(EvaluationSystemDataContract system)
+        {
+            lock (systems)
+            {
+                if (system.Id == null)
+                {
+                    system.Id = ++lastId;
+                    system.TemplateIdentifier = system.TemplateIdentifier ?? system.Id.Value.ToString(CultureInfo.InvariantCulture);
+                    systems.Add(system.Id.Value, new StoredSystem());
+                }
+                Stored(system.Id.Value).System = system;
+                return system;
+            }
+        }
+
+        public InitEvaluationSystemEditModelResponseMessage InitEvaluationSystemEditModel(InitEvaluationSystemEditModelRequestMessage request)
+        {
+            var response = new InitEvaluationSystemEditModelResponseMessage
+            {
+                VariableDataTypes = new CustomListDataContract<VariableDataTypeDataContract>((VariableDataTypeDataContract[])Enum.GetValues(typeof(VariableDataTypeDataContract))),
+                ValueAssignmentTypes = new CustomListDataContract<ValueAssignmentTypeDataContract>((ValueAssignmentTypeDataContract[])Enum.GetValues(typeof(ValueAssignmentTypeDataContract))),
+                ReportTemplate = new PDocPrintTemplateDropDownDataContract(),
+                CurrentCurrency = new CurrencyRefDataDataContract(),
+            };
+            if (request.ControllerInitActionName == "Create")
+            {
+                response.CurrentEvalSystem = new EvaluationSystemDataContract();
+                return response;
+            }
+            lock (systems)
+            {
+                StoredSystem stored = systems.Values.FirstOrDefault(s => s.System.TemplateIdentifier == request.EvaluationSystem);
+                if (stored == null)
+                    throw new KeyNotFoundException("Evaluation system " + request.EvaluationSystem + " does not exist.");
+                response.CurrentEvalSystem = stored.System;
+                response.Variables = new CustomListDataContract<MathFunctionVariableDataContract>(stored.Variables);
+            }
+            return response;
+        }
+
+        /// <summary>Adds a new variable (no id: it gets one) to its evaluation system, or replaces the one stored under its id.</summary>
+        public SaveVariableToEvaluationSystemResponseMessage SaveVariableToEvaluationSystem(SaveVariableToEvaluationSystemRequestMessage request)
+        {
+            MathFunctionVariableDataContract variable = request.Variable;
+            lock (systems)
+            {
+                StoredSystem stored = Stored(variable.EvaluationSystemVariablesId);
+                if (variable.Id == null)
+                {
+                    variable.Id = ++lastId;
+                    stored.Variables.Add(variable);
+                }
+                else
+                {
+                    stored.Variables[stored.Variables.IndexOf(Variable(stored, variable.Id.Value))] = variable;
+                }
+            }
+            return new SaveVariableToEvaluationSystemResponseMessage { Success = true, Variable = variable };
+        }
+
+        /// <summary>Removes the variables of the ids given from the evaluation system (none when one of them is not in it).</summary>
+        public RemoveVariableFromEvaluationSystemResponseMessage RemoveVariableFromEvaluationSystem(RemoveVariableFromEvaluationSystemRequestMessage request)
+        {
+            lock (systems)
+            {
+                StoredSystem stored = Stored(request.EvalSystemId);
+                List<MathFunctionVariableDataContract> removed = (request.VariableIdsToRemove ?? new CustomListDataContract<long>()).Select(id => Variable(stored, id)).ToList();
+                stored.Variables.RemoveAll(removed.Contains);
+            }
+            return new RemoveVariableFromEvaluationSystemResponseMessage { Success = true };
+        }
+
+        private static StoredSystem Stored(long? id)
+        {
+            StoredSystem stored;
+            if (id == null || !systems.TryGetValue(id.Value, out stored))
+                throw new KeyNotFoundException("Evaluation system " + id + " does not exist.");
+            return stored;
+        }
+
+        private static MathFunctionVariableDataContract Variable(StoredSystem stored, long id)
+        {
+            MathFunctionVariableDataContract variable = stored.Variables.FirstOrDefault(v => v.Id == id);
+            if (variable == null)
+                throw new KeyNotFoundException("Variable " + id + " of evaluation system " + stored.System.Id + " does not exist.");
+            return variable;
+        }
+    }
+}
