@@ -1,133 +1,61 @@
 namespace AlneDex.Tests.EvaluationManagementMvc
 {
-    using System;
-    using System.Collections.Specialized;
-    using System.IO;
-    using System.Linq;
-    using System.Web;
-    using System.Web.Mvc;
-    using System.Web.Routing;
-    using AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers;
-    using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
-    using AlneDex.Mvc.Marketplace.Office.Models;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-    using Fenlalio.ReferenceData.Mvc.Core.Models;
-    using Moq;
+    using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
-    // The evaluation system edit screen with a variable added through its variable dialog and one removed. Its model is the one the
-    // evaluation backend's init would give (a stored system, its variables, the print template step's template): the backend is not
-    // in the first commit, so opening the screen by URL answers 500 (no print template), and the test gives the screen that model.
-    // The screen saves and removes variables through the backend and changes its list only when the backend says it did: the service
-    // host's plain stand-in answers no success, so the list stays as it was and the variables grid is written again.
+    // The evaluation system edit screen in the web application, on the service host's stand-in of the evaluation backend (it keeps the
+    // systems and variables it is sent): a new system gets two variables through the variable dialog and loses one.
     [TestFixture]
     public class EvaluationSystemEditTests
     {
-        private class Page
-        {
-            public readonly StringWriter Output = new StringWriter();
-            public readonly ControllerContext Context;
-
-            public Page()
-            {
-                var request = new Mock<HttpRequestBase>();
-                request.Setup(r => r.Headers).Returns(new NameValueCollection());
-                request.Setup(r => r["X-Requested-With"]).Returns((string)null);
-                var response = new Mock<HttpResponseBase>();
-                response.Setup(r => r.Output).Returns(Output);
-                var context = new Mock<HttpContextBase>();
-                context.Setup(c => c.Request).Returns(request.Object);
-                context.Setup(c => c.Response).Returns(response.Object);
-                Context = new ControllerContext(context.Object, new RouteData(), new Mock<ControllerBase>().Object);
-            }
-        }
-
-        private class EvaluationSystemEdit : EvaluationSystemEditController
-        {
-            public EvaluationSystemEdit(Page page)
-            {
-                ControllerContext = new ControllerContext(page.Context.HttpContext, new RouteData(), this);
-                Model = new EvaluationSystemEditModel(EvaluationSystemEditInitActionEnum.Update, EvaluationSystemEditPerspectiveEnum.UpdateEvalSystem);
-                InitializeStepManager();
-                InitializeModelAttributes();
-                SetModelDefaultValues();
-                Model.CurrentEvalSystem.Value.Id.Value = 7;
-                Model.CurrentEvalSystem.Value.DefaultLanguage.Value = "en";
-                Model.CurrentCurrency.Value = new CurrencyRefDataModel();
-                Model.ReportTemplate.Value = new PDocPrintTemplateModel();
-            }
-
-            public ActionResult VariableAdded() => OnVariableAddedInternal();
-
-            public ActionResult RemoveVariables(string selection)
-            {
-                ProcessRemoveSelectedVariablesSelectionArguments(selection);
-                return RemoveSelectedVariablesInternal();
-            }
-        }
-
-        private class VariableDialog : EditEvaluationSystemVariableSupportController
-        {
-            public VariableDialog(Page page, EvaluationSystemEditModel model)
-            {
-                ControllerContext = new ControllerContext(page.Context.HttpContext, new RouteData(), this);
-                Model = model;
-            }
-        }
-
         [OneTimeSetUp]
         public void StartServiceHost()
         {
             ServiceHosting.EnsureStarted();
         }
 
-        private static MathFunctionVariableModelValueNode StoredVariable(long id, string code)
+        // Confirms a variable in the dialog; the closing dialog has its opener call OnVariableAdded (a get) with the opener's model key.
+        private static string AddVariable(string modelKey, string code, string label)
         {
-            var variable = new MathFunctionVariableModel();
-            variable.Id.Value = id;
-            variable.Label.Value = code;
-            return new MathFunctionVariableModelValueNode(variable);
+            HttpStatusCode status;
+            WebApplication.Get("Evaluation/EditEvaluationSystemVariableSupport/Create?" + modelKey, out status);
+            string closing = WebApplication.Post("Evaluation/EditEvaluationSystemVariableSupport/Confirm",
+                modelKey + "&txtMultiLanguageCode=" + code + "&txtMultiLanguageLabel=" + label + "&selDataType=0&selValueAssignment=6", out status);
+            StringAssert.Contains("/Evaluation/EvaluationSystemEdit/OnVariableAdded", closing);
+            return WebApplication.Get("Evaluation/EvaluationSystemEdit/OnVariableAdded?" + modelKey, out status);
         }
 
-        // The screen writes its grid with System.Web's encoder, which on Mono takes over the process's configuration (the service
-        // endpoints the tests that follow read): the job runs in an application domain of its own.
         [Test]
-        public void VariableAddedAndOneRemovedKeepTheListTheBackendAnswersAndWriteTheGridAgain()
+        public void NewSystemWithTwoVariablesAddedAndOneRemovedShowsTheOneLeft()
         {
-            AppDomain domain = AppDomain.CreateDomain("EvaluationSystemEdit", null, AppDomain.CurrentDomain.SetupInformation);
-            try
-            {
-                domain.DoCallBack(AddOneVariableAndRemoveAnother);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Evaluation/EvaluationSystemEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("<div id=\"grdMathFunctionVariables\">", page);
+            string modelKey = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            AddVariable(modelKey, "QUALITY", "Quality");
+            string twoVariables = AddVariable(modelKey, "PRICE", "Price");
+            StringAssert.Contains("<span id=\"spnLabelMultiLanguageCode_0\">QUALITY</span>", twoVariables);
+            StringAssert.Contains("<span id=\"spnLabelMultiLanguageCode_1\">PRICE</span>", twoVariables);
+            string quality = Regex.Match(twoVariables, "value=\"(\\d+)\" id=\"grdMathFunctionVariables_tdCheck_0_chkCheck_hdfRowValue\"").Groups[1].Value;
+
+            string grid = WebApplication.Post("Evaluation/EvaluationSystemEdit/RemoveSelectedVariables?grdMathFunctionVariablesSelection=" + quality, modelKey, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("<span id=\"spnLabelMultiLanguageCode_0\">PRICE</span>", grid);
+            StringAssert.DoesNotContain("QUALITY", grid);
         }
 
-        private static void AddOneVariableAndRemoveAnother()
+        [Test]
+        public void SystemTheBackendDoesNotHoldIsRefused()
         {
-            var page = new Page();
-            var edit = new EvaluationSystemEdit(page);
-            edit.Model.Variables.Value.AddChildNode(StoredVariable(11, "PRICE"));
-            edit.Model.Variables.Value.AddChildNode(StoredVariable(12, "DELIVERY"));
+            HttpStatusCode status;
+            string page = WebApplication.Get("Evaluation/EvaluationSystemEdit/Update?evaluationSystem=-42", out status);
 
-            var dialog = new VariableDialog(page, edit.Model);
-            dialog.Create();
-            var added = dialog.Model.VariableInEdition.Value;
-            added.MultiLanguageCode.Value = "QUALITY";
-            added.MultiLanguageLabel.SetValueFromCulture("en", "Quality");
-            added.ValueAssignment.Value = ValueAssignmentTypeDataContract.Question;
-            var confirmed = dialog.Confirm(new FormCollection()) as ContentResult;
-            Assert.That(confirmed, Is.Not.Null);
-            StringAssert.Contains("/Evaluation/EvaluationSystemEdit/OnVariableAdded", confirmed.Content);
-
-            Assert.That(edit.RemoveVariables("11"), Is.InstanceOf<EmptyResult>());
-            Assert.That(edit.VariableAdded(), Is.InstanceOf<EmptyResult>());
-
-            Assert.That(edit.Model.Variables.Value.ChildNodes.Select(v => v.Value.Id.Value), Is.EqualTo(new long?[] { 11, 12 }));
-            StringAssert.Contains("id=\"grdMathFunctionVariables\"", page.Output.ToString());
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+            StringAssert.Contains("Evaluation system -42 does not exist.", page);
         }
     }
 }
