@@ -110,10 +110,8 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("ProposalDeadline", body);
         }
 
-        // A subscription stored through part 028's client, opened in the subscription edit screen and saved with another
-        // name: part 007's events service holds the new name, and the management screen's search finds it.
-        [Test]
-        public void TheSubscriptionEditSavesAChangedName()
+        // The event the subscriptions below follow, in part 007's event catalogue.
+        private static void AddAwardDecisionEvent()
         {
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
             {
@@ -124,6 +122,25 @@ namespace AlneDex.Tests.CommonBusinessMvc
                     command.ExecuteNonQuery();
                 }
             }
+        }
+
+        // The management screen's quick search for the words.
+        private static string SearchInManagement(string words)
+        {
+            HttpStatusCode status;
+            string management = WebApplication.Get("Events/EventSubscriptionManagement/Index", out status);
+            string managementKey = System.Text.RegularExpressions.Regex.Match(management, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string found = WebApplication.Get("Events/EventSubscriptionManagement/QuickSearchAjax?__ModelKey=" + managementKey + "&perspective=LastModified&initAction=Index&allWords2Search=" + words + "&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            return found;
+        }
+
+        // A subscription stored through part 028's client, opened in the subscription edit screen and saved with another
+        // name: part 007's events service holds the new name, and the management screen's search finds it.
+        [Test]
+        public void TheSubscriptionEditSavesAChangedName()
+        {
+            AddAwardDecisionEvent();
             string word = "buyers" + System.Guid.NewGuid().ToString("N");
             long id;
             using (var client = new EventsServiceClient())
@@ -141,11 +158,29 @@ namespace AlneDex.Tests.CommonBusinessMvc
             string saved = WebApplication.Post("Events/EventSubscriptionEdit/Save", "__ModelKey=" + key + "&txtName1Gen=Award+reminder+for+" + word + "&txtDescription1Gen=Reminds+of+the+award&selJobType=6", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
 
-            string management = WebApplication.Get("Events/EventSubscriptionManagement/Index", out status);
-            string managementKey = System.Text.RegularExpressions.Regex.Match(management, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
-            string found = WebApplication.Get("Events/EventSubscriptionManagement/QuickSearchAjax?__ModelKey=" + managementKey + "&perspective=LastModified&initAction=Index&allWords2Search=" + word + "&displayAdvancedParams=false", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
-            StringAssert.Contains("Award reminder for " + word, found);
+            StringAssert.Contains("Award reminder for " + word, SearchInManagement(word));
+        }
+
+        // A new subscription made in the subscription edit screen (event chosen through the catalogue dialog's choice):
+        // part 007's events service stores it, the screen shows it again for update, and the management screen finds it.
+        [Test]
+        public void TheSubscriptionEditCreatesASubscription()
+        {
+            AddAwardDecisionEvent();
+            string word = "sellers" + System.Guid.NewGuid().ToString("N");
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/EventSubscriptionEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = System.Text.RegularExpressions.Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string chosen = WebApplication.Get("Events/EventSubscriptionEdit/ChangeSelectedEvent?__ModelKey=" + key + "&selectedEvent=BusinessLine.Tendering.AwardDecision", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), chosen);
+            string saved = WebApplication.Post("Events/EventSubscriptionEdit/Save", "__ModelKey=" + key + "&txtName1Gen=Award+reminder+for+" + word + "&txtDescription1Gen=Reminds+of+the+award&selJobType=6", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("value=\"Award reminder for " + word + "\"", saved);
+            StringAssert.Contains(">Update</button>", saved);
+
+            StringAssert.Contains("Award reminder for " + word, SearchInManagement(word));
         }
 
         // The Events area's date type dialog works on its opener's model (the date event configuration edit); opened
