@@ -14,6 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Left,
         Top,
         DropDownOnly,
+        TopDown,
         BottomRight,
         ExpandDown,
         Automatic,
