@@ -135,30 +135,52 @@ namespace AlneDex.Tests.CommonBusinessMvc
             return found;
         }
 
-        // A subscription stored through part 028's client, opened in the subscription edit screen and saved with another
-        // name: part 007's events service holds the new name, and the management screen's search finds it.
-        [Test]
-        public void TheSubscriptionEditSavesAChangedName()
+        // A subscription stored through part 028's client, opened in the subscription edit screen: its model key.
+        private static string OpenStoredSubscription(string name)
         {
             AddAwardDecisionEvent();
-            string word = "buyers" + System.Guid.NewGuid().ToString("N");
             long id;
             using (var client = new EventsServiceClient())
             {
                 var create = new CUDEventSubscriptionRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
-                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = "Award reminder", Description = "Reminds of the award", EventCatalog = "BusinessLine.Tendering.AwardDecision", JobType = EventSubscriptionJobTypeDataContract.Type2, ActivationState = BaseStateDataContract.Active });
+                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = name, Description = "Reminds of the award", EventCatalog = "BusinessLine.Tendering.AwardDecision", JobType = EventSubscriptionJobTypeDataContract.Type2, ActivationState = BaseStateDataContract.Active });
                 id = client.CUDEventSubscription(create).CreatedEntities.Single().Id;
             }
 
             HttpStatusCode status;
             string page = WebApplication.Get("Events/EventSubscriptionEdit/Update?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
-            StringAssert.Contains("value=\"Award reminder\"", page);
-            string key = System.Text.RegularExpressions.Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            StringAssert.Contains("value=\"" + name + "\"", page);
+            return System.Text.RegularExpressions.Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+        }
+
+        // A stored subscription saved in the edit screen with another name: part 007's events service holds the new
+        // name, and the management screen's search finds it.
+        [Test]
+        public void TheSubscriptionEditSavesAChangedName()
+        {
+            string word = "buyers" + System.Guid.NewGuid().ToString("N");
+            string key = OpenStoredSubscription("Award reminder");
+            HttpStatusCode status;
             string saved = WebApplication.Post("Events/EventSubscriptionEdit/Save", "__ModelKey=" + key + "&txtName1Gen=Award+reminder+for+" + word + "&txtDescription1Gen=Reminds+of+the+award&selJobType=6", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
 
             StringAssert.Contains("Award reminder for " + word, SearchInManagement(word));
+        }
+
+        // The same edit with the required name left empty: the screen answers its validation message and the stored
+        // name stays.
+        [Test]
+        public void TheSubscriptionEditRefusesANameLeftEmpty()
+        {
+            string word = "kept" + System.Guid.NewGuid().ToString("N");
+            string key = OpenStoredSubscription("Award reminder " + word);
+            HttpStatusCode status;
+            string refused = WebApplication.Post("Events/EventSubscriptionEdit/Save", "__ModelKey=" + key + "&txtName1Gen=&txtDescription1Gen=Reminds+of+the+award&selJobType=6", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Name", refused);
+
+            StringAssert.Contains("Award reminder " + word, SearchInManagement(word));
         }
 
         // A new subscription made in the subscription edit screen (event chosen through the catalogue dialog's choice):
