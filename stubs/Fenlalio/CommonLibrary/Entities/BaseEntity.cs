@@ -32,6 +32,7 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             // A new entity carries a temporary negative id until the database gives it one.
             Id = GenerateRandomId();
+            InternalUID = Guid.NewGuid();
             IsNew = true;
         }
 
