@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers
 {
-    public class TestController : VortalControllerBase
+    public class TestController : FenlalioControllerBase
     {
         /// <summary>
         /// Each nullable argument is passed on unchanged, so an omitted query value reaches the
