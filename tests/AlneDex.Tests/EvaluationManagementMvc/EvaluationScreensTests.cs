@@ -58,6 +58,19 @@ namespace AlneDex.Tests.EvaluationManagementMvc
         }
 
         [Test]
+        public void MathFunctionManagementScreenShowsItsSearchAndNoFunction()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/MathFunctionManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Math Functions", body);
+            StringAssert.Contains("<a href=\"/Evaluation/MathFunctionManagement/Folder?folderName=LastModified&amp;folderCode=Folder\">Last Modified</a>", body);
+            StringAssert.Contains("grdResultList_thTypeCol\" style=\"width:20%;\">Sharing Type</th>", body);
+            StringAssert.DoesNotContain("grdResultList_tdLabelCol", body);
+        }
+
+        [Test]
         public void TeamSelectionScreenShowsItsSearchAndAGridWithNoTeam()
         {
             HttpStatusCode status;

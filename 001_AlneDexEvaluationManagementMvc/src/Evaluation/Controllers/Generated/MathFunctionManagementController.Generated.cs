@@ -62,10 +62,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 		/// _txtAllWords2SearchAdvanced is the one whose value is posted as allWords2Search.
 		/// </summary>
 		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtLabel;
-		protected MVCViewSelect _selTemplateSharingType;
 		protected MVCViewButton _btnGoButton;
 		protected MVCViewButton _btnSearchButton;
 		protected MVCViewLink _lnkCollapseFields;

@@ -34,7 +34,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         {
             // The parameterless Index opens the LastModified view with no search, paging or
             // ordering values.
-            return Index(currentPerspective: MathFunctionManagementPerspectiveEnum.LastModified, allWords2Search: null, pageNumber: null, startIdx: null, endIdx: null, currentPagingStyle: null, displayAdvancedParams: null, orderParam: null, searchExecuted: null, label: null, templateSharingType: null);
+            return Index(perspective: MathFunctionManagementPerspectiveEnum.LastModified, allWords2Search: null, pageNumber: null, startIdx: null, endIdx: null, currentPagingStyle: null, displayAdvancedParams: null, orderParam: null, searchExecuted: null, label: null, templateSharingType: null);
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // Binding is passed as the access-check callback, so the arguments land in the new
                 // model while it is being initialized. The page name can only be set afterwards,
                 // because Model exists only from this point on.
-                InitializeModel(redirect: false, checkAccessParameters: ProcessChangePagingStyleBoundArguments);
+                InitializeModel(false, ProcessChangePagingStyleBoundArguments);
                 Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(ScreenCode, "Math Function Management"));
             }
             // This is the default result. When a check fails on an AJAX request, the response
@@ -287,7 +287,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
                     if(IsActionSuccesful())
                     {
-                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".MathFunctionManagement.ChangePagingStyle", viewName: "MathFunctionManagement", controllerName: "EvaluationManagement");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".MathFunctionManagement.ChangePagingStyle", "MathFunctionManagement", "EvaluationManagement");
                     }
                 }
                 else

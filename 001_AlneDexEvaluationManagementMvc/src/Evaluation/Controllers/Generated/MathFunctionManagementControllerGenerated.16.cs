@@ -10,7 +10,7 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Helpers;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.ReferenceData.Services.Contracts.TenderingSupport;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 using Fenlalio.CommonLibrary.MvcLib.Common.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -91,7 +91,7 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models.ViewData;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers.JSON;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Configuration.CommonLibrarySentences;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated

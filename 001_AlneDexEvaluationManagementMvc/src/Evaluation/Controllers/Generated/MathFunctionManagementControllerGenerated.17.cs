@@ -60,7 +60,7 @@ using AlneDex.EvaluationManagement.Mvc.Evaluation.Models.Generated;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
 	/// <summary>Base class for MVC Controllers</summary>
-	public abstract partial class MathFunctionManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<MathFunctionManagementModel>
+	public abstract partial class MathFunctionManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<MathFunctionManagementModel>
 	{
 			/// <summary>Saves the current search as a custom folder and renders the refreshed folder widgets.</summary>
       protected virtual ActionResult SaveSearchAjaxInternal()

@@ -9,6 +9,7 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {

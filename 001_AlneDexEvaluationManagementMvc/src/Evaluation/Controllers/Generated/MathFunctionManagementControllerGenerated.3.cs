@@ -18,7 +18,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 	/// initializer binds its element to SearchCriteria, attaches a label and stores the element in
 	/// ViewData under its Id.
 	/// </summary>
-	public abstract class MathFunctionManagementControllerGenerated : EvaluationManagementManagementControllerBase<MathFunctionManagementModel>
+	public abstract partial class MathFunctionManagementControllerGenerated : EvaluationManagementManagementControllerBase<MathFunctionManagementModel>
 	{
 		/// <summary>
 		/// Holds the instance of the the MVC Element

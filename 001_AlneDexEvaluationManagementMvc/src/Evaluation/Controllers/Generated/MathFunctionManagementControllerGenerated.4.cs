@@ -18,7 +18,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// <summary>
     /// Generated class that represents the controller MathFunctionManagementController
     /// </summary>
-    public abstract partial class MathFunctionManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<MathFunctionManagementModel>
+    public abstract partial class MathFunctionManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<MathFunctionManagementModel>
     {
         #region Element initialization methods
         /// <summary>

@@ -271,7 +271,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                         // The grid calls this creator once for each result item it binds, passing
                         // the row index and the item. Every call builds a fresh row with its own
                         // four cells, so nothing from one row is shared with the next.
-                        MVCViewGridRowCreator<MathFunctionSearchQueryResultSetModelValueNode> rowCreator = (rowIdxResultList, item) =>
+                        MVCViewGridRowCreator<MathFunctionSearchQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<MathFunctionSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                                                                                   {
                                                                                       // The row is tied to this grid instance and to the
                                                                                       // row index. The same index is handed to each cell's
@@ -370,7 +370,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                                                                                       // The finished row carries its four cells in header
                                                                                       // order. The grid takes it from here.
                                                                                       return mvcViewGrdRow;
-                                                                                  };
+                                                                                  });
 
                         // The rows are drawn from the MatchingResult collection node through the
                         // creator above. Each child of type

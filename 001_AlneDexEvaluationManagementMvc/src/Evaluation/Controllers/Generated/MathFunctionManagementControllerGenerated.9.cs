@@ -49,7 +49,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// <summary>
     /// Math functions search page
     /// </summary>
-    public abstract partial class MathFunctionManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.MathFunctionManagementModel>
+    public abstract partial class MathFunctionManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.MathFunctionManagementModel>
     {
         
         

@@ -42,7 +42,6 @@ using Fenlalio.Translator.Services.Contracts.Languages;
 using AlneDex.EvaluationManagement.Services.Contracts.Evaluation;
 using AlneDex.EvaluationManagement.Services.Contracts.Evaluation.Requests;
 using AlneDex.EvaluationManagement.Services.Contracts.Evaluation.Results;
-using AlneDex.EvaluationManagement.Mvc.Evaluation.Helpers;
 using AlneDex.EvaluationManagement.Mvc.Evaluation;
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers;
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated;
@@ -67,7 +66,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 MVCViewLabel btnEvaluation = new MVCViewLabel("EvaluationManagement.Evaluation.MathFunctionManagement.BreadCrumb")
                 {
                     Controller = this,
-                    Text = "Evaluation Management",
+                    Text = new StringValueWrapper("Evaluation Management"),
                     CssClass = "BreadCrumbLabel"
                 };
                 _breadcrumb._list.Add(btnEvaluation);
@@ -75,7 +74,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 MVCViewLink btnConfigurationmanager = new MVCViewLink("EvaluationManagement.Common.Home.BreadCrumb")
                 {
                     Controller = this,
-                    Text = "Configuration Manager",
+                    Text = new StringValueWrapper("Configuration Manager"),
                     CssClass = "BreadCrumbLink"
                 };
 

@@ -2,6 +2,7 @@
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
@@ -11,9 +12,13 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         public MathFunctionSearchQueryResultSetModel()
         {
             AddChildNode(Label = new StringValueNode());
+            AddChildNode(TemplateSharingType = new TemplateSharingTypeValueNode());
         }
 
         // The name of the function found.
         public StringValueNode Label { get; set; }
+
+        // Who the function is shared with (the management screen's type column).
+        public TemplateSharingTypeValueNode TemplateSharingType { get; set; }
     }
 }

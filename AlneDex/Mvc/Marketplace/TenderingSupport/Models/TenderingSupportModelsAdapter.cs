@@ -82,6 +82,22 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return model;
         }
 
+        // The criteria of a math function search as the service answered them (a new model when none is given).
+        public static MathFunctionSearchQueryParametersModel Transform(MathFunctionSearchQueryParametersModel model, MathFunctionSearchQueryParametersDataContract dc)
+        {
+            if (model == null)
+                model = new MathFunctionSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Label.Value = dc.Label;
+            model.TemplateSharingType.Value = dc.TemplateSharingType;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
         // The criteria of a relative evaluation scale search as the service answered them (a new model when none is given).
         public static RelativeEvaluationScaleSearchQueryParametersModel Transform(RelativeEvaluationScaleSearchQueryParametersModel model, RelativeEvaluationScaleSearchQueryParametersDataContract dc)
         {

@@ -3,6 +3,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.TenderingSupport")]
@@ -18,6 +19,19 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [DataMember]
         public bool? IsTemplate { get; set; }
+
+        // The management screen's criteria: a LIKE pattern of the function's label, its sharing type, the order and the company searched.
+        [DataMember]
+        public string Label { get; set; }
+
+        [DataMember]
+        public TemplateSharingTypeDataContract? TemplateSharingType { get; set; }
+
+        [DataMember]
+        public MathFunctionSearchOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
 
         // The first and last row of the page asked for (from 1).
         [DataMember]

@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     using System;
 
     [Serializable]
-    public class StringValueWrapper : IValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
+    public class StringValueWrapper : ValueWrapperBase<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
     {
         public StringValueWrapper()
         {
@@ -14,10 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
             Value = value;
         }
-
-        public string Value { get; set; }
-
-        public bool HasValue => Value != null;
 
         public override string ToString() => Value;
 

@@ -7,6 +7,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 
     public static class MVCHelper
     {
+        // The text of a view under a key; the translator backend that keeps the views' texts is not rebuilt, so the default.
+        public static string GetText(string viewName, string key, string defaultText) => defaultText;
+
+        // The resource code of a link built for a file: the link takes it as its sentence code (its address is its Href).
+        public static string CreateDownloadUrl(string resourceCode) => resourceCode;
+
         // "/Area/Controller/Action?__ModelKey=key" (the action finds the screen's model by its key);
         // as a quoted script text when asScriptText.
         public static string CreateUrl(this string modelKey, string areaName, string controllerName, string actionName, bool asScriptText = false)

@@ -2,19 +2,10 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 
     [Serializable]
-    public class FolderEditModel : MVCInstanceModelBase
+    public class FolderEditModel : FolderEditModelGenerated
     {
-        public FolderEditModel()
-        {
-            NewFolder = new FolderModelValueNode(new FolderModel());
-            AddChildNode(NewFolder);
-        }
-
-        // The folder the dialog fills (name, label, owner).
-        public FolderModelValueNode NewFolder { get; set; }
     }
 }

@@ -19,5 +19,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         ExpandDown,
         Automatic,
         None,
+        POSITION_RIGHT,
     }
 }

@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Compressed = Pagination,
         // The names the object context management screen reads them under: the paging links (its 0) and only the current page (its 1).
         Next = Normal,
-        CurrentPageOnly = Pagination
+        CurrentPageOnly = Pagination,
+        // The names the math function management screen reads them under: the page links (its 0) and first/middle/last (its 1).
+        PageList = Normal,
+        FirstMiddleLastNumbered = Pagination
     }
 }

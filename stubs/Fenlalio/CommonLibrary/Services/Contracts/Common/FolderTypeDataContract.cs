@@ -28,6 +28,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         StatusType = Search,
         CUD = Custom,
         // ... and the object context management screen's name of the query builder folder (the custom path).
-        PRIVATE = Custom
+        PRIVATE = Custom,
+        // ... and the math function management screen's name of the query builder folder (the custom path).
+        Report = Custom
     }
 }
