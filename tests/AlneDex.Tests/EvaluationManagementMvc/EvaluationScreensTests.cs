@@ -71,6 +71,19 @@ namespace AlneDex.Tests.EvaluationManagementMvc
         }
 
         [Test]
+        public void WeightingModelManagementScreenShowsItsSearchAndNoModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/WeightingModelManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Weighting Models", body);
+            StringAssert.Contains("<a href=\"/Evaluation/WeightingModelManagement/Folder?folderName=LastModified&amp;folderCode=Folder\">Last Modified</a>", body);
+            StringAssert.Contains("grdResultList_thIsMainModelCol\" style=\"width:30%;\">IsMainModel</th>", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+        }
+
+        [Test]
         public void TeamSelectionScreenShowsItsSearchAndAGridWithNoTeam()
         {
             HttpStatusCode status;

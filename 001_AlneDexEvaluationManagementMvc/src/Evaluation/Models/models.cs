@@ -101,7 +101,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Models
 
     public enum WeightingModelManagementInitActionEnum
     {
-        Index
+        Index,
+        OpenManagement
     }
 
     public enum WeightingModelManagementPerspectiveEnum

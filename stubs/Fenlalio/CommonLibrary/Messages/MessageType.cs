@@ -15,6 +15,7 @@ namespace Fenlalio.CommonLibrary.Messages
         ERROR = Error,
         SuccessMessage = Success,
         ErrorMessage = Error,
-        SUCCESS = Success
+        SUCCESS = Success,
+        Warn = Warning
     }
 }

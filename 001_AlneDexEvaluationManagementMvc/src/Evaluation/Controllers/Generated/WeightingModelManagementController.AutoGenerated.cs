@@ -255,7 +255,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 	
 				// This is called once per result item. The row index is passed through to every
 				// cell element initializer, so per-row elements can be told apart.
-				MVCViewGridRowCreator<WeightingModelSearchQueryResultSetModelValueNode> rowCreator = (rowIdxResultList, item) => 
+				MVCViewGridRowCreator<WeightingModelSearchQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<WeightingModelSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
 				{
 					// Each row shares the grid's own visibility wrapper. Rows therefore hide
 					// together with the grid whenever custom search mode is on.
@@ -311,7 +311,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 					rsCol2.Elements.Add(rsCol2Link0);
 					
 					return resultRow;
-				};
+				});
 				
 				// Rows are produced from the child nodes of MatchingResult using the creator
 				// above.

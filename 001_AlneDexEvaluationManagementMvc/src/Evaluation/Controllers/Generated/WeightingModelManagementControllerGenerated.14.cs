@@ -18,23 +18,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 	public abstract partial class WeightingModelManagementControllerGenerated : EvaluationManagementManagementControllerBase<WeightingModelManagementModel>
 	{	
 		
-		/// <summary>
-		/// Copies the values captured for the go-to-page action into the model, overwriting
-		/// whatever the model held, nulls included.
-		/// </summary>
-		protected virtual void ProcessResultListGoToPageBoundArguments()
-		{
-			this.Model.SearchCriteria.Value.AllWords2Search.Value = _resultListGoToPageAllWords2Search;
-			this.Model.PageNumber.Value = _resultListGoToPagePageNumber;
-			this.Model.SearchCriteria.Value.StartIdx.Value = _resultListGoToPageStartIdx;
-			this.Model.SearchCriteria.Value.EndIdx.Value = _resultListGoToPageEndIdx;
-			this.Model.CurrentPagingStyle.Value = _resultListGoToPageCurrentPagingStyle;
-			this.Model.DisplayAdvancedParams.Value = _resultListGoToPageDisplayAdvancedParams;
-			this.Model.SearchCriteria.Value.OrderParam.Value = _resultListGoToPageOrderParam;
-			this.Model.SearchExecuted.Value = _resultListGoToPageSearchExecuted;
-			this.Model.SearchCriteria.Value.Name.Value = _resultListGoToPageName;
-			this.Model.SearchCriteria.Value.IsMainModel.Value = _resultListGoToPageIsMainModel;
-		}
 		[AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
 		public ActionResult ResetSearchAjax(
 			WeightingModelManagementPerspectiveEnum? perspective
@@ -54,7 +37,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				}
 				// Reset passes no bound-arguments callback, so the new model keeps its initial
 				// search values.
-				InitializeModel(createTransientState: false, boundArgumentsProcess: null, remoteTransientState: null, entityDecriptor: null);
+				InitializeModel(false, null, null, null);
 				Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(ScreenCode, "Weighting Models Management"));
 			}
 			
@@ -156,7 +139,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				}
 				// Without storage, the same copy runs as a callback during initialisation, so the
 				// new model starts from the request's values.
-				InitializeModel(createTransientState: false, boundArgumentsProcess: ProcessSaveSearchAjaxBoundArguments, remoteTransientState: null, entityDecriptor: null);
+				InitializeModel(false, ProcessSaveSearchAjaxBoundArguments, null, null);
 				Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(ScreenCode, "Weighting Models Management"));
 			}
 			
@@ -248,7 +231,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				{
 				this._currentPerspective = perspective;
 				}
-				InitializeModel(createTransientState: false, boundArgumentsProcess: ProcessQuickSearchAjaxBoundArguments, remoteTransientState: null, entityDecriptor: null);
+				InitializeModel(false, ProcessQuickSearchAjaxBoundArguments, null, null);
 				Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(ScreenCode, "Weighting Models Management"));
 			}
 			
@@ -348,7 +331,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				{
 				this._currentPerspective = perspective;
 				}
-				InitializeModel(createTransientState: false, boundArgumentsProcess: ProcessAdvancedSearchAjaxBoundArguments, remoteTransientState: null, entityDecriptor: null);
+				InitializeModel(false, ProcessAdvancedSearchAjaxBoundArguments, null, null);
 				Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(ScreenCode, "Weighting Models Management"));
 			}
 			

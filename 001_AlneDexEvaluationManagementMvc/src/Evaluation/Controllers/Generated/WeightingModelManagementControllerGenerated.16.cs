@@ -6,7 +6,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
     /// <summary>
     /// Controller Controller_Partner_EvaluationManagement_WeightingModel_Management
     /// </summary>
-    public abstract partial class WeightingModelManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.WeightingModelManagementModel> {
+    public abstract partial class WeightingModelManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.WeightingModelManagementModel> {
         
         /// <summary>
         /// Saves the current search as a new perspective folder, then writes both folder widgets

@@ -28,8 +28,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModelIntf;
 using Fenlalio.CommonLibrary.Services.Contracts.ScreenImagingManagement;
 using Fenlalio.CommonLibrary.SOA;
-using Vortal.ReferenceData.Services.Contracts.Generated;
-using Vortal.ReferenceData.Services.Contracts.ReferenceData;
+using Fenlalio.ReferenceData.Services.Contracts.Generated;
+using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {

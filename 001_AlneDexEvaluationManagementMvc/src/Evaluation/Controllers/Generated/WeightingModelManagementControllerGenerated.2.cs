@@ -95,7 +95,7 @@ using AlneDex.ReferenceData.Mvc;
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {
     /// <summary>Description for the <see cref="WeightingModelManagementControllerGenerated"/>controller</summary>
-    public abstract partial class WeightingModelManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<WeightingModelManagementModel>
+    public abstract partial class WeightingModelManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<WeightingModelManagementModel>
     {                    
 
         public virtual void InitializeMainFormElement()

@@ -59,33 +59,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     {
         #region Controller descendant control declarations
         
-        /// <summary>
-        /// Each of these fields stays null until its Initialize method runs. Those methods build an
-        /// element only while its field is null, so the page tree is built once per controller
-        /// instance.
-        /// </summary>
-        protected MVCViewTable _tblMainTable;
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewRadioButtonGroup _rdbgIsMainModel;
-        protected MVCViewButton _btnGoButton;
-        protected MVCViewButton _btnSearchButton;
-        protected MVCViewLink _lnkCollapseFields;
-        protected MVCViewLink _lnkAdvancedSearch;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 
 
         #region Initialize UI Element Structure Methods

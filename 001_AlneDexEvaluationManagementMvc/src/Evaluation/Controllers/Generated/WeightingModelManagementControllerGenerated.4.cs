@@ -264,12 +264,12 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				// value. Each button text has its own translation key, ending in TrueText or
 				// FalseText, so the two texts can be translated separately.
 				_rdbgIsMainModel.ItemCreator  = new MVCViewRadioButtonBooleanCreator(
-					aSelectionIdentifier: _rdbgIsMainModel,
-					aValue: Model.SearchCriteria.Value.IsMainModel,
-					aTrueText: new StringValueWrapper("Yes"),
-					aFalseText: new StringValueWrapper("No"),
-					aTrueTextId: "EvaluationManagement.Evaluation.WeightingModelManagement.rdbgIsMainModelTrueText",
-					aFalseTextId: "EvaluationManagement.Evaluation.WeightingModelManagement.rdbgIsMainModelFalseText");
+					_rdbgIsMainModel,
+					Model.SearchCriteria.Value.IsMainModel,
+					new StringValueWrapper("Yes"),
+					new StringValueWrapper("No"),
+					"EvaluationManagement.Evaluation.WeightingModelManagement.rdbgIsMainModelTrueText",
+					"EvaluationManagement.Evaluation.WeightingModelManagement.rdbgIsMainModelFalseText");
 
                 // There is no caption specificed for the element - this is default caption object creation
                 MVCViewElementNodeIdentifier rdbgIsMainModel_nodeIdentifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.IsMainModel)

@@ -6,8 +6,8 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Vortal.BI;
-using Vortal.BI.Base;
+using Fenlalio.BI;
+using Fenlalio.BI.Base;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common.Exceptions;
@@ -23,10 +23,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.ReferenceData.Common;
-using Vortal.ReferenceData.Mvc;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Common;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using AlneDex.EvaluationManagement.Common;
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers;
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
@@ -57,7 +57,7 @@ using AlneDex.EvaluationManagement.Services.Contracts;
 					CssClass = "AdvancedSearchText", 
 					HelpText = lnkAdvancedSearchText, 
 					Title = lnkAdvancedSearchText, 
-					NavigateUrl = "#", 
+					NavigateUrl = new StringValueWrapper("#"), 
 					Text = lnkAdvancedSearchText, 
 					OpenInNewWindow = new DelegateValueWrapper<bool>(() => false)
 				};

@@ -98,6 +98,35 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return model;
         }
 
+        // The criteria of a weighting model search as the service answered them (a new model when none is given).
+        public static WeightingModelSearchQueryParametersModel Transform(WeightingModelSearchQueryParametersModel model, WeightingModelSearchQueryParametersDataContract dc)
+        {
+            if (model == null)
+                model = new WeightingModelSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Name.Value = dc.Name;
+            model.IsMainModel.Value = dc.IsMainModel;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
+        // Adds a model per weighting model found to the list (a new list when none is given).
+        public static NodeBase<WeightingModelSearchQueryResultSetModelValueNode> Transform(NodeBase<WeightingModelSearchQueryResultSetModelValueNode> list, CustomListDataContract<WeightingModelSearchQueryResultSetDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc =>
+            {
+                var model = new WeightingModelSearchQueryResultSetModel();
+                model.Id.Value = dc.Id;
+                model.Name.Value = dc.Name;
+                model.IsMainModel.Value = dc.IsMainModel;
+                return new WeightingModelSearchQueryResultSetModelValueNode(model);
+            });
+        }
+
         // The criteria of a relative evaluation scale search as the service answered them (a new model when none is given).
         public static RelativeEvaluationScaleSearchQueryParametersModel Transform(RelativeEvaluationScaleSearchQueryParametersModel model, RelativeEvaluationScaleSearchQueryParametersDataContract dc)
         {

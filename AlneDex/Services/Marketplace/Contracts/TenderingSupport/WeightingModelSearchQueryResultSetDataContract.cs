@@ -4,10 +4,18 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The weighting model search query result set on the wire.</summary>
+    /// <summary>The weighting model search query result set on the wire: a weighting model found.</summary>
     [Serializable]
     [DataContract]
     public class WeightingModelSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public bool? IsMainModel { get; set; }
     }
 }

@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class WeightingModelSearchRequestMessage : RequestMessageDataContract
     {
+        protected WeightingModelSearchRequestMessage()
+        {
+        }
+
+        public WeightingModelSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public WeightingModelSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

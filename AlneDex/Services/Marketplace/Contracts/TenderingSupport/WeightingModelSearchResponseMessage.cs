@@ -7,5 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class WeightingModelSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<WeightingModelSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -17,6 +17,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         // True for the screens that manage records (search, folders, bulk actions).
         protected virtual bool IsMvcManagement() => true;
 
+        // The folder of the screen's model (among the saved searches it holds) with that name and code; null when none.
+        protected Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModel GetSelectedFolder(string folderName, string folderCode)
+        {
+            return Model?.Children.OfType<Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNodeCollectionValueNode>()
+                .Where(folders => folders.Value != null).SelectMany(folders => folders.Value)
+                .Select(folder => folder.Value)
+                .SingleOrDefault(folder => folder != null && folder.Name.Value == folderName && folder.FolderCode.Value == folderCode);
+        }
+
         // Message of a date range whose start is after its end ({0}: the range, e.g. "Created").
         public const string DateRangeOrderMessage = "The start date of {0} is after its end date.";
 

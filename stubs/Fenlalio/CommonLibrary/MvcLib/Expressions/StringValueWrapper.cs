@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     using System;
 
     [Serializable]
-    public class StringValueWrapper : ValueWrapperBase<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
+    public class StringValueWrapper : ValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
     {
         public StringValueWrapper()
         {

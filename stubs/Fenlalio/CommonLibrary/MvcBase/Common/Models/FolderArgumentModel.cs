@@ -2,22 +2,10 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 
     [Serializable]
-    public class FolderArgumentModel : MVCInstanceModelBase
+    public class FolderArgumentModel : FolderArgumentModelGenerated
     {
-        public FolderArgumentModel()
-        {
-            Name = new StringValueNode();
-            AddChildNode(Name);
-            Value = new StringValueNode();
-            AddChildNode(Value);
-        }
-
-        public StringValueNode Name { get; set; }
-
-        public StringValueNode Value { get; set; }
     }
 }

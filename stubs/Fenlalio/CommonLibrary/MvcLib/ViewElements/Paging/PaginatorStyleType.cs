@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         CurrentPageOnly = Pagination,
         // The names the math function management screen reads them under: the page links (its 0) and first/middle/last (its 1).
         PageList = Normal,
-        FirstMiddleLastNumbered = Pagination
+        FirstMiddleLastNumbered = Pagination,
+        // ... and the weighting model management screen's: the page links (its 0) and only the paging state (its 1).
+        PreLoaded = Normal,
+        None = Pagination
     }
 }

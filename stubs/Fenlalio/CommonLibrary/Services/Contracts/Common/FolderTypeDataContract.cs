@@ -30,6 +30,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the object context management screen's name of the query builder folder (the custom path).
         PRIVATE = Custom,
         // ... and the math function management screen's name of the query builder folder (the custom path).
-        Report = Custom
+        Report = Custom,
+        // ... and the weighting model management screen's name of the saved search (the standard reset).
+        Perspective = Search
     }
 }

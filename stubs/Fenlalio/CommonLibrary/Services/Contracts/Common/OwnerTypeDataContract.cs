@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Private = User,
         // ... and the names the object context management screen reads them under.
         USER = User,
-        COMPANY = Company
+        COMPANY = Company,
+        // ... and the weighting model management screen's name of the company's folders.
+        Organization = Company
     }
 }

@@ -30,6 +30,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of the names of a screen's elements (its steps ...) and of a screen's own sentences.
         ScreenElementName,
         ScreenSentence,
-        PopUp
+        PopUp,
+        // The scope of the texts of a screen's controls (the weighting model management screen's grid).
+        ControlText
     }
 }

@@ -1,0 +1,29 @@
+// Stand-in for the maker's framework: the generated base of OwnerModel, the owner of a saved folder (the management screens read
+// the owner through it).
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public abstract class FolderOwnerModelGenerated : MVCInstanceModelBase
+    {
+        protected FolderOwnerModelGenerated()
+        {
+            OwnerType = new OwnerTypeDataContractValueNode();
+            AddChildNode(OwnerType);
+            OwnerCode = new StringValueNode();
+            AddChildNode(OwnerCode);
+            CreatedByUserCode = new StringValueNode();
+            AddChildNode(CreatedByUserCode);
+        }
+
+        public OwnerTypeDataContractValueNode OwnerType { get; set; }
+
+        // The user's code (Me) or the company's code (Company).
+        public StringValueNode OwnerCode { get; set; }
+
+        public StringValueNode CreatedByUserCode { get; set; }
+    }
+}
