@@ -710,7 +710,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
                 // The delegate builds one row per catalog item: a name column and a 10% select
                 // column. Column ids are shared across rows, and only the inner span and link ids
                 // carry the row index.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<PDocPrintTemplateModelValueNode> grdTemplatestd_rowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<PDocPrintTemplateModelValueNode>(
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<PDocPrintTemplateModelValueNode> grdTemplatestd_rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<PDocPrintTemplateModelValueNode>(
                                                         ((int rowIdxTemplates, PDocPrintTemplateModelValueNode item) => {
                                                                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow grdTemplatestd_TRModelValueNodeRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdTemplates, rowIdxTemplates, null);
                                                                 grdTemplatestd_TRModelValueNodeRow.Controller = this;

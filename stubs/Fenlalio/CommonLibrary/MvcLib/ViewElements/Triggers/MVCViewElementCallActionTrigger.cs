@@ -10,6 +10,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
     public class MVCViewElementCallActionTrigger : MVCViewActionBaseTrigger
     {
+        public MVCViewElementCallActionTrigger()
+        {
+        }
+
+        // The action of the area's controller, called through ajax or not, blocking the form or not, with the verb given (and arguments).
+        public MVCViewElementCallActionTrigger(string areaName, string controllerName, string actionName, bool useAjax, bool blockForm, HttpVerbs method, MVCViewArgumentCollection arguments = null)
+        {
+            AreaName = areaName;
+            ControllerName = controllerName;
+            ActionName = actionName;
+            UseAjax = useAjax;
+            BlockForm = blockForm;
+            Method = method;
+            Arguments = arguments;
+        }
+
         public string AreaName { get; set; }
 
         public string ControllerName { get; set; }

@@ -23,6 +23,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             Element = element;
         }
 
+        // The same, its value encoded as a URI component when addEncodeUri.
+        public MVCViewFormElementArgumentValue(Func<MVCViewElement> element, bool addEncodeUri)
+        {
+            Element = element;
+            AddEncodeUri = addEncodeUri;
+        }
+
         public Func<MVCViewElement> Element { get; set; }
 
         public string ElementId { get; }

@@ -12,5 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] FINALIZED,
         [EnumMember] Suspended,
         ACTIVE = Active,
+        // The name the print template lookup dialog reads the active state under.
+        Activated = Active,
     }
 }

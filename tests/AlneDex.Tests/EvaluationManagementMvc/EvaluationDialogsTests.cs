@@ -1,0 +1,38 @@
+namespace AlneDex.Tests.EvaluationManagementMvc
+{
+    using System.Net;
+    using System.Text.RegularExpressions;
+    using NUnit.Framework;
+
+    // The evaluation system edit screen's dialogs, opened as the edit screen opens them: with the edit screen's model key.
+    [TestFixture]
+    public class EvaluationDialogsTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        // A new evaluation system's edit screen; its model key, as its dialogs are opened with it.
+        private static string NewSystemModelKey()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Evaluation/EvaluationSystemEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            return "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+        }
+
+        [Test]
+        public void PrintTemplateLookupOpensOnTheEditScreensModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/SelectEvaluationPRTLookupSupport/Index?" + NewSystemModelKey(), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search Template", body);
+            StringAssert.Contains("<th id=\"grdTemplates_thTemplateNameCol\">Name</th>", body);
+            StringAssert.DoesNotContain("grdTemplates_tdTemplateNameCol", body);
+        }
+    }
+}
