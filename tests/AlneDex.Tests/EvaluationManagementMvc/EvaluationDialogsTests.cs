@@ -34,5 +34,17 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             StringAssert.Contains("<th id=\"grdTemplates_thTemplateNameCol\">Name</th>", body);
             StringAssert.DoesNotContain("grdTemplates_tdTemplateNameCol", body);
         }
+
+        [Test]
+        public void TieBreakingRuleDialogOpensOnTheEditScreensModelWithItsRuleTypeChoice()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/EditTieBreakingRuleSupport/Create?" + NewSystemModelKey(), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Rule Type:", body);
+            StringAssert.Contains("<select name=\"selRuleType1P2Gen\"", body);
+            StringAssert.Contains("/Evaluation/EditTieBreakingRuleSupport/OnRuleTypeChanged", body);
+        }
     }
 }

@@ -3,9 +3,17 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class EvaluationCriteriaModel : MVCEntityModelBase
     {
+        public EvaluationCriteriaModel()
+        {
+            AddChildNode(Descriptor = new StringValueNode());
+        }
+
+        // The text that names the criterion (a tie-breaking rule's criteria choice shows it).
+        public StringValueNode Descriptor { get; set; }
     }
 }

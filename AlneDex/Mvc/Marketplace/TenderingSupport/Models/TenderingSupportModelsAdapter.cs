@@ -342,7 +342,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             model = model ?? new EvaluationCriteriaModel();
             if (dc != null)
+            {
                 model.Id.Value = dc.Id;
+                model.Descriptor.Value = dc.Descriptor;
+            }
             return model;
         }
 
@@ -398,7 +401,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 
         public static EvaluationCriteriaDataContract Transform(this EvaluationCriteriaModel model)
         {
-            return model == null ? null : new EvaluationCriteriaDataContract { Id = model.Id.Value };
+            return model == null ? null : new EvaluationCriteriaDataContract { Id = model.Id.Value, Descriptor = model.Descriptor.Value };
         }
 
         // The lists as the service takes them (the changed items a save sends).

@@ -10,5 +10,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     {
         [DataMember]
         public long? Id { get; set; }
+
+        [DataMember]
+        public string Descriptor { get; set; }
     }
 }

@@ -12,7 +12,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         {
             AddChildNode(RuleType = new TieBreakRuleTypeValueNode());
             AddChildNode(Description = new MultiLanguageStringValueNode());
-            AddChildNode(RuleLevel = new StringValueNode());
+            AddChildNode(RuleLevel = new Int16ValueNode());
+            AddChildNode(CriteriaId = new Int64ValueNode());
             AddChildNode(CriteriaDescription = new StringValueNode());
             AddChildNode(EvaluationSystemTieBreakingRulesId = new Int64ValueNode());
         }
@@ -21,8 +22,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public MultiLanguageStringValueNode Description { get; set; }
 
-        // The order in which the rule applies, and the criteria it compares.
-        public StringValueNode RuleLevel { get; set; }
+        // The order in which the rule applies (1 first; the edit screen's grid shows it as a text), and the criteria it compares.
+        public Int16ValueNode RuleLevel { get; set; }
+
+        public Int64ValueNode CriteriaId { get; set; }
 
         public StringValueNode CriteriaDescription { get; set; }
 

@@ -20,5 +20,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Automatic,
         None,
         POSITION_RIGHT,
+        Up,
     }
 }

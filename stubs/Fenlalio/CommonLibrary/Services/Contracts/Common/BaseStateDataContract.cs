@@ -11,6 +11,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] TemporarilyUnavailable,
         [EnumMember] FINALIZED,
         [EnumMember] Suspended,
+        // A configuration being edited, not yet activated (the state an evaluation system's dialogs give a system without one).
+        [EnumMember] Editing,
         ACTIVE = Active,
         // The name the print template lookup dialog reads the active state under.
         Activated = Active,
