@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: a table; its child elements are its rows.
+// Stand-in for the maker's framework: a table; its rows are its child elements, then its Rows.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
@@ -14,6 +14,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public MVCViewTableRowCollection Rows { get; set; }
+
         protected override string TagName => "table";
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            base.WriteChildren(writer);
+            if (Rows == null)
+                return;
+            foreach (MVCViewTableRow row in Rows)
+                row?.Render(writer);
+        }
     }
 }

@@ -1,6 +1,10 @@
 // Stand-in for the maker's framework: a numeric field for an amount of money.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
+    using System.Globalization;
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
     public class MvcViewCurrencyBox : MvcViewNumericBox
     {
         public MvcViewCurrencyBox()
@@ -12,5 +16,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The number of decimals the amount shows.
+        public IValueWrapper<short?> DecimalDigits { get; set; }
+
+        // The currency of the amount (written beside the field's value for the page's script).
+        public IValueWrapper<string> CurrencyCode { get; set; }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            string currency = TextOf(CurrencyCode);
+            if (!string.IsNullOrEmpty(currency))
+                writer.AddAttribute("data-currency", currency);
+            base.AddAttributesToRender(writer);
+        }
+
+        // A decimal amount shows with the box's decimals, in the signed-in user's culture.
+        protected override string ValueText()
+        {
+            var amount = Value as IValueWrapper<decimal>;
+            if (ValueNode != null || amount == null || !amount.HasValue || DecimalDigits == null || !DecimalDigits.HasValue)
+                return base.ValueText();
+            return amount.Value.ToString("N" + DecimalDigits.Value.Value, CultureInfo.CurrentCulture);
+        }
     }
 }

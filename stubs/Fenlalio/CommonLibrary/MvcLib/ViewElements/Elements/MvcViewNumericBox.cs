@@ -35,10 +35,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
-            string value = ValueNode != null ? ValueNode()?.ToString() : Value?.ToString();
+            string value = ValueText();
             if (!string.IsNullOrEmpty(value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
             base.AddAttributesToRender(writer);
+        }
+
+        // The value the field shows: its model node's, else its own.
+        protected virtual string ValueText()
+        {
+            return ValueNode != null ? ValueNode()?.ToString() : Value?.ToString();
         }
     }
 }

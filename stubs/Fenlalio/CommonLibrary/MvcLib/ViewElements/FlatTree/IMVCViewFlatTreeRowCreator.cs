@@ -1,6 +1,7 @@
-// Stand-in for the maker's framework: what builds one row of a flat tree (its content cell and its settings).
+// Stand-in for the maker's framework: what builds one row of a flat tree (its content cell, its settings, its model and its child rows).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 {
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
     public interface IMVCViewFlatTreeRowCreator
@@ -10,5 +11,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         bool HasChildNodes();
 
         void ConfigureRow(MVCViewFlatTreeRow row);
+
+        // The row creators of the rows shown under this one when it is expanded.
+        CustomList<IMVCViewFlatTreeRowCreator> GetChildNodes(MVCViewFlatTreeRowData rowData);
+
+        // The model the row shows.
+        IMVCViewFlatTreeNode GetTag();
+
+        void SetTag(IMVCViewFlatTreeNode tag);
     }
 }

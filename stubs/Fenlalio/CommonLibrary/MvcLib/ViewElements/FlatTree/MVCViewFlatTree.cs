@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: a flat tree: a table whose rows (a check box, the content its row creator builds and
-// one cell per context cell creator) come from the data the controller keeps under its DataKey.
+// one cell per context cell creator; the child rows of an expanded row under it) come from the data the controller keeps under its DataKey.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 {
     using System.Web;
@@ -31,7 +31,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             writer.RenderBeginTag(HtmlTextWriterTag.Table);
             var header = new MVCViewTableRow { Cells = new MVCViewTableCellCollection() };
             header.Cells.Add(new MVCViewTableHeaderCell());
-            header.Cells.Add(new MVCViewTableHeaderCell());
+            var headerContentCell = new MVCViewTableHeaderCell { Controller = Controller, ChildElements = new MVCViewElementCollection<MVCViewElement>() };
+            data.FlatTreeHeaderRowCreator?.AddContent(headerContentCell);
+            header.Cells.Add(headerContentCell);
             foreach (IMVCViewFlatTreeContextCellCreator contextCell in data.ContextCells)
             {
                 var cell = new MVCViewTableHeaderCell { Controller = Controller, ChildElements = new MVCViewElementCollection<MVCViewElement>() };
@@ -40,29 +42,43 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             }
             header.Render(writer);
             foreach (MVCViewFlatTreeRowData rowData in data.Rows)
-            {
-                var row = new MVCViewFlatTreeRow(rowData) { Controller = Controller, Cells = new MVCViewTableCellCollection() };
-                rowData.RowCreator.ConfigureRow(row);
-                var checkCell = new MVCViewTableCell { Controller = Controller, ChildElements = new MVCViewElementCollection<MVCViewElement>() };
-                if (rowData.ShowCheckBox.Value == true)
-                    checkCell.ChildElements.Add(new MVCViewLiteralElement
-                    {
-                        Content = string.Format("<input type=\"checkbox\" name=\"{0}\" value=\"{1}\"{2} />", HttpUtility.HtmlAttributeEncode(data.CheckBoxName),
-                            HttpUtility.HtmlAttributeEncode(rowData.Key), rowData.IsChecked ? " checked=\"checked\"" : string.Empty)
-                    });
-                row.Cells.Add(checkCell);
-                var contentCell = new MVCViewTableCell { Controller = Controller, ChildElements = new MVCViewElementCollection<MVCViewElement>() };
-                rowData.RowCreator.AddContent(contentCell);
-                row.Cells.Add(contentCell);
-                foreach (IMVCViewFlatTreeContextCellCreator contextCell in data.ContextCells)
-                {
-                    var cell = new MVCViewTableCell { Controller = Controller, ChildElements = new MVCViewElementCollection<MVCViewElement>() };
-                    contextCell.AddRowContent(cell, rowData);
-                    row.Cells.Add(cell);
-                }
-                row.Render(writer);
-            }
+                RenderRow(writer, data, rowData, null);
             writer.RenderEndTag();
+        }
+
+        private void RenderRow(HtmlTextWriter writer, MVCViewFlatTreeData data, MVCViewFlatTreeRowData rowData, MVCViewFlatTreeRowData parent)
+        {
+            var row = new MVCViewFlatTreeRow(rowData) { Controller = Controller, Cells = new MVCViewTableCellCollection() };
+            rowData.RowCreator.ConfigureRow(row);
+            if (parent != null && rowData.RenderAsChild)
+                row.Attributes["data-parent"] = parent.Key;
+            bool expandable = rowData.RowCreator.HasChildNodes();
+            var checkCell = new MVCViewTableCell { Controller = Controller, ChildElements = new MVCViewElementCollection<MVCViewElement>() };
+            if (rowData.ShowCheckBox.Value == true)
+                checkCell.ChildElements.Add(new MVCViewLiteralElement
+                {
+                    Content = string.Format("<input type=\"checkbox\" name=\"{0}\" value=\"{1}\"{2} />", HttpUtility.HtmlAttributeEncode(data.CheckBoxName),
+                        HttpUtility.HtmlAttributeEncode(rowData.Key), rowData.IsChecked ? " checked=\"checked\"" : string.Empty)
+                });
+            if (rowData.ShowExpandCollapseBox.Value == true && expandable)
+                checkCell.ChildElements.Add(new MVCViewLiteralElement { Content = rowData.IsExpanded.Value == true ? "<span class=\"FltCollapse\">-</span>" : "<span class=\"FltExpand\">+</span>" });
+            row.Cells.Add(checkCell);
+            var contentCell = new MVCViewTableCell { Controller = Controller, ChildElements = new MVCViewElementCollection<MVCViewElement>() };
+            rowData.RowCreator.AddContent(contentCell);
+            row.Cells.Add(contentCell);
+            foreach (IMVCViewFlatTreeContextCellCreator contextCell in data.ContextCells)
+            {
+                var cell = new MVCViewTableCell { Controller = Controller, ChildElements = new MVCViewElementCollection<MVCViewElement>() };
+                contextCell.AddRowContent(cell, rowData);
+                row.Cells.Add(cell);
+            }
+            row.Render(writer);
+            // An expanded row shows the rows its row creator gives under it (keyed after it).
+            if (rowData.IsExpanded.Value != true || !expandable)
+                return;
+            int index = 0;
+            foreach (IMVCViewFlatTreeRowCreator child in rowData.RowCreator.GetChildNodes(rowData))
+                RenderRow(writer, data, new MVCViewFlatTreeRowData(child, rowData.Key + "_" + (++index)), rowData);
         }
     }
 }

@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         public IEnumerable<MVCViewFlatTreeRowData> Rows => rows;
 
+        // Fills the header cell above the rows' content cells.
+        public MVCViewFlatTreeHeaderRowCreator FlatTreeHeaderRowCreator { get; set; }
+
         public IEnumerable<IMVCViewFlatTreeContextCellCreator> ContextCells => contextCells;
 
         public MVCViewFlatTreeRowData AddItem(IMVCViewFlatTreeRowCreator rowCreator)

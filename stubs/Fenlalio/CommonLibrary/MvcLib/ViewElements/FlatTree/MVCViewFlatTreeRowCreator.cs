@@ -2,6 +2,7 @@
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 {
     using System;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
     [Serializable]
@@ -9,7 +10,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     {
         public T Tag { get; set; }
 
-        public abstract void AddContent(MVCViewTableCell contentCell);
+        // The content cell as the flat tree makes it (empty); the row creators fill it.
+        public virtual void AddContent(MVCViewTableCell contentCell)
+        {
+        }
+
+        // The tag as the flat tree node it is (a row creator's tag is one).
+        public IMVCViewFlatTreeNode GetTag()
+        {
+            return (IMVCViewFlatTreeNode)Tag;
+        }
+
+        public void SetTag(IMVCViewFlatTreeNode tag)
+        {
+            Tag = (T)tag;
+        }
+
+        // No child rows unless the row creator gives some.
+        public virtual CustomList<IMVCViewFlatTreeRowCreator> GetChildNodes(MVCViewFlatTreeRowData rowData)
+        {
+            return new CustomList<IMVCViewFlatTreeRowCreator>();
+        }
 
         public virtual bool HasChildNodes()
         {

@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: the state of one row of a flat tree (its creator, its key, expanded, check box, checked).
+// Stand-in for the maker's framework: the state of one row of a flat tree (its creator, its key, expanded, check box, checked, expand box, child).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 {
     using System;
@@ -23,5 +23,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         public BooleanValueWrapper ShowCheckBox { get; set; } = BooleanValueWrapper.FALSE;
 
         public bool IsChecked { get; set; }
+
+        // Whether the row shows the box that expands and collapses its child rows.
+        public BooleanValueWrapper ShowExpandCollapseBox { get; set; } = BooleanValueWrapper.FALSE;
+
+        // A row shown under its parent row (marked with its parent's key in the page).
+        public bool RenderAsChild { get; set; }
+
+        // Whether the row counts in the tree's hierarchy (its check state follows its parent's).
+        public BooleanValueWrapper IncludeInHierarchy { get; set; } = BooleanValueWrapper.TRUE;
     }
 }

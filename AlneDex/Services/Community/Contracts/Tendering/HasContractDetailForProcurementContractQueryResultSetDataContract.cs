@@ -1,0 +1,14 @@
+// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the award detail (part 027) whether a procurement contract has a detail; the service host answers it empty (no detail).
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Tendering")]
+    public class HasContractDetailForProcurementContractQueryResultSetDataContract
+    {
+        [DataMember]
+        public bool HasContractDetail { get; set; }
+    }
+}

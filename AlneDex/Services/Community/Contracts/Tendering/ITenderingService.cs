@@ -1,0 +1,14 @@
+// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the award detail (part 027) whether a procurement contract has a detail; the service host answers it empty (no detail).
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>WCF service of the community tendering backend; each operation takes one request message and returns one response message.</summary>
+    [ServiceContract(Namespace = "http://www.alnedex.example/community/Tendering")]
+    public interface ITenderingService : IService
+    {
+        [OperationContract()]
+        HasContractDetailForProcurementContractResponseMessage HasContractDetailForProcurementContract(HasContractDetailForProcurementContractRequestMessage request);
+    }
+}

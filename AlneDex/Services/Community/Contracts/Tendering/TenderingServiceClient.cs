@@ -1,0 +1,28 @@
+// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the award detail (part 027) whether a procurement contract has a detail; the service host answers it empty (no detail).
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using System;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>Client of the community tendering service; the endpoint comes from the configuration.</summary>
+    public class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
+    {
+        public virtual HasContractDetailForProcurementContractResponseMessage HasContractDetailForProcurementContract(HasContractDetailForProcurementContractRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.HasContractDetailForProcurementContract", request);
+                return this.Channel.Service.HasContractDetailForProcurementContract(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.HasContractDetailForProcurementContract", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.HasContractDetailForProcurementContract", request);
+            }
+        }
+    }
+}

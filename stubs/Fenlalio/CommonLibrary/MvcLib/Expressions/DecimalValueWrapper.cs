@@ -1,0 +1,24 @@
+// Stand-in for the maker's framework: a fixed decimal number (an amount shown in a currency box).
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    using System;
+    using System.Globalization;
+
+    [Serializable]
+    public class DecimalValueWrapper : IValueWrapper<decimal>
+    {
+        public DecimalValueWrapper(decimal value)
+        {
+            Value = value;
+        }
+
+        public decimal Value { get; }
+
+        public bool HasValue => true;
+
+        public override string ToString()
+        {
+            return Value.ToString(CultureInfo.InvariantCulture);
+        }
+    }
+}

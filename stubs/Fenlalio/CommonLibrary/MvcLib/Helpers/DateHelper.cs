@@ -1,0 +1,22 @@
+// Stand-in for the maker's framework: the date helper of the screens: a UTC date shown in the signed-in user's time zone.
+namespace Fenlalio.CommonLibrary.MvcLib.Helpers
+{
+    using System;
+    using System.Globalization;
+    using Fenlalio.CommonLibrary.MvcLib.STS;
+
+    public static class DateHelper
+    {
+        // The UTC date in the time zone of the signed-in user (UTC when none is named), as the current culture writes a date
+        // and time; no date gives no text.
+        public static string ConvertToTimeZoneToString(DateTime? date)
+        {
+            if (!date.HasValue)
+                return null;
+            string zone = UserContext.CurrentUserContext?.UserTimeZoneCode;
+            DateTime utc = DateTime.SpecifyKind(date.Value, DateTimeKind.Utc);
+            DateTime local = string.IsNullOrEmpty(zone) ? utc : TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.FindSystemTimeZoneById(zone));
+            return local.ToString("g", CultureInfo.CurrentCulture);
+        }
+    }
+}
