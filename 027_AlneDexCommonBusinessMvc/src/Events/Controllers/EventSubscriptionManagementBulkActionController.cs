@@ -41,7 +41,6 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
   /// <summary>
   /// Controller that manages the given STS Page
   /// </summary>
-  [AcceptVerbs(HttpVerbs.Get|HttpVerbs.Post)]
   public class EventSubscriptionManagementBulkActionController : EventSubscriptionManagementBulkActionControllerGenerated
   {
     #region Constructors

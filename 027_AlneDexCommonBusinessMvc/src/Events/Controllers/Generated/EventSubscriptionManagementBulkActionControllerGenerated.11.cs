@@ -20,40 +20,6 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 {
     public abstract partial class EventSubscriptionManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<EventSubscriptionManagementBulkActionModel>
     {
-        #region Constants
-
-        /// <summary>
-        /// Shared by AreaName and the click trigger, so both point to the same area.
-        /// </summary>
-        private const string AREA_NAME = "Events";
-
-        #endregion
-
-        #region Elements
-
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-
-        #endregion
-
-        #region Properties
-
-        public override String AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        public override String ControllerName
-        {
-            // This name is repeated in the trigger and the action configuration key, and all of
-            // them must change together.
-            get { return "EventSubscriptionManagementBulkAction"; }
-        }
-
-        #endregion
-
         #region Methods
 
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1Element()

@@ -393,11 +393,11 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                 });
                 // Only this column's own ascending or descending value marks its button. Any other
                 // current order leaves it plain, so at most one column shows a direction.
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.NameAsc))
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.NameASC))
                 {
                     nameColGridHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.NameDsc))
+                else if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.NameDESC))
                 {
                     nameColGridHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -420,11 +420,11 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                     };
                     c_MVCViewArgumentCollection.Add(c_MVCViewArgument);
                 }
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.JobTypeAsc))
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.JobTypeASC))
                 {
                     jobTypeColGridHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.JobTypeDsc))
+                else if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.JobTypeDESC))
                 {
                     jobTypeColGridHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -446,11 +446,11 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                     };
                     c_MVCViewArgumentCollection.Add(c_MVCViewArgument);
                 }
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.BeginDateAsc))
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.BeginDateASC))
                 {
                     beginDateColGridHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.BeginDateDsc))
+                else if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.BeginDateDESC))
                 {
                     beginDateColGridHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -472,11 +472,11 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                     };
                     c_MVCViewArgumentCollection.Add(c_MVCViewArgument);
                 }
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.EndDateAsc))
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.EndDateASC))
                 {
                     endDateColGridHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.EndDateDsc))
+                else if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.EndDateDESC))
                 {
                     endDateColGridHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -499,11 +499,11 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                     };
                     c_MVCViewArgumentCollection.Add(c_MVCViewArgument);
                 }
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.ActivationStateAsc))
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.ActivationStateASC))
                 {
                     stateColGridHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.ActivationStateDsc))
+                else if ((this.Model.SearchCriteria.Value.OrderParam.Value == EventSubscriptionIndexedSearchOrderParamDataContract.ActivationStateDESC))
                 {
                     stateColGridHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                 }

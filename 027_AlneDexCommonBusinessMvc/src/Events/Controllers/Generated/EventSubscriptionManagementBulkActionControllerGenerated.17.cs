@@ -514,7 +514,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             // inside it is defaulted. Results then default to the most recently updated first.
             if (!Model.SearchCriteria.Value.OrderParam.HasValue)
             {
-                Model.SearchCriteria.Value.OrderParam.Value = AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchOrderParamDataContract.LastUpdateDateDesc;
+                Model.SearchCriteria.Value.OrderParam.Value = AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchOrderParamDataContract.LastUpdated;
             }
         }
     }

@@ -183,7 +183,7 @@ Model.EventSubscriptionsSelected.Value.InitializeChildNodes();
                 // The model is rebuilt here only when model storage is enabled; without storage
                 // the bound values captured above are not copied into a model by this method. A
                 // missing perspective falls back to the enum member with value 1.
-                Model = new EventSubscriptionManagementBulkActionModel(currentInitAction: EventSubscriptionManagementBulkActionInitActionEnum.Activate, perspective: (EventSubscriptionManagementBulkActionPerspectiveEnum?) (_currentPerspective.HasValue ? (int)_currentPerspective.Value : 1));
+                Model = new EventSubscriptionManagementBulkActionModel(initAction: EventSubscriptionManagementBulkActionInitActionEnum.Activate, initPerspective: (EventSubscriptionManagementBulkActionPerspectiveEnum?) (_currentPerspective.HasValue ? (int)_currentPerspective.Value : 1));
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 // Must run after InitializeModelAttributes, because it writes into SearchCriteria, which that call

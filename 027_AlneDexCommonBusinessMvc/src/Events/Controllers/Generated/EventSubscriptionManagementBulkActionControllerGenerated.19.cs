@@ -232,9 +232,9 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             if(ModelStorageEnabled)
             {                
                 BeforeModelInstanciation();
-                // With no perspective in the request, the Event2RoleAssociation perspective is
+                // With no perspective in the request, the Deactivate perspective is
                 // used.
-                Model = new EventSubscriptionManagementBulkActionModel(EventSubscriptionManagementBulkActionInitActionEnum.Deactivate, _currentPerspective.HasValue ?  _currentPerspective.Value : EventSubscriptionManagementBulkActionPerspectiveEnum.Event2RoleAssociation);
+                Model = new EventSubscriptionManagementBulkActionModel(EventSubscriptionManagementBulkActionInitActionEnum.Deactivate, _currentPerspective.HasValue ?  _currentPerspective.Value : EventSubscriptionManagementBulkActionPerspectiveEnum.Deactivate);
                 AfterModelInstanciation();                
                 InitializeModelAttributes();
                 // This must run after the model is created and its attributes are initialised,
@@ -252,12 +252,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             {                
                 // A false return from the before-hook skips the action and the after-hook, and no
                 // credit is recorded.
-                if (ExecuteBeforeActionMetaAction(EventSubscriptionManagementBulkActionController.DeactivateActionName))
+                if (ExecuteBeforeActionMetaAction("Deactivate"))
                 {
                     result = DeactivateInternal();
                     // The after-hook runs whether or not the action succeeded. Only the success
                     // check below controls whether credit use is recorded.
-                    ExecuteAfterActionMetaAction(EventSubscriptionManagementBulkActionController.DeactivateActionName);
+                    ExecuteAfterActionMetaAction("Deactivate");
                     // Credit is consumed only for a successful deactivation, and it is recorded
                     // after both hooks have run.
                     if(IsActionSuccesful())
@@ -268,7 +268,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                 }
                 else
                 {
-                    AddExecuteBeforeActionFailedMessage(EventSubscriptionManagementBulkActionController.DeactivateActionName);
+                    AddExecuteBeforeActionFailedMessage("Deactivate");
 
                     // Ajax callers get an EmptyResult with only the message added. Full-page
                     // requests re-render the current view so the message can be shown.

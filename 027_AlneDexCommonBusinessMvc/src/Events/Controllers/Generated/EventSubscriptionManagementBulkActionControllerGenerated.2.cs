@@ -118,7 +118,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 					Controller = this,
 					CssClass = "BreadCrumbLabel"
 				};
-				((MVCViewSpan)bc1).Text = new StringValueWrapper("Events Subscription Management");
+				bc1.Text = new StringValueWrapper("Events Subscription Management");
 				_breadcrumb._list.Add(bc1);
                 
 				{
@@ -154,7 +154,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                         _breadcrumb._list.Add(bc3);
                         
 						{
-							var onclickTrigger = new MVCViewElementRedirectToActionTrigger
+							var onclickTrigger3 = new MVCViewElementRedirectToActionTrigger
 							{
 								Controller = this,
 								ActionName = "Index",
@@ -162,7 +162,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 								ControllerName = "WorkArea",
 								ReleaseName = "Marketplace"
 							};
-							bc3.OnClick.Add(onclickTrigger);
+							bc3.OnClick.Add(onclickTrigger3);
 							_breadcrumb.ScreenCodes.Add ("Marketplace.Common.WorkArea");
 						// ViewData is only assigned on the call that builds the breadcrumb, which
 						// is the only call that reaches this block.

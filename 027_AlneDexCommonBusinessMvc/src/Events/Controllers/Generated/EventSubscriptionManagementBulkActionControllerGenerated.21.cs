@@ -150,14 +150,14 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         }
         /// <summary>
         /// Maps the current perspective to a page id. A null model falls back to the same id as the
-        /// Perspective case. A model whose perspective matches no case returns null.
+        /// Default case. A model whose perspective matches no case returns null.
         /// </summary>
         protected override string GetPageId()
         {
             string pageId = null;
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == Mvc.Events.Models.EventSubscriptionManagementBulkActionPerspectiveEnum.Perspective)
+                if (this.Model.CurrentPerspective == Mvc.Events.Models.EventSubscriptionManagementBulkActionPerspectiveEnum.Default)
                 {
                     pageId = "66000848";
                     
@@ -196,7 +196,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             // Unlike GetPageId, a null model has no fallback here and yields null.
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == Mvc.Events.Models.EventSubscriptionManagementBulkActionPerspectiveEnum.Perspective)
+                if (this.Model.CurrentPerspective == Mvc.Events.Models.EventSubscriptionManagementBulkActionPerspectiveEnum.Default)
                 {
                     resourceName = "events.66000848";
                     

@@ -57,7 +57,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             {
                 case EventSubscriptionManagementBulkActionPerspectiveEnum.Activate:
                     Model.SearchCriteria.Value.State.IsEnabled = false;
-                    Model.SearchCriteria.Value.State.Value = BaseStateDataContract.Pending;
+                    Model.SearchCriteria.Value.State.Value = BaseStateDataContract.Inactive;
                     break;
                 case EventSubscriptionManagementBulkActionPerspectiveEnum.Deactivate:
                     Model.SearchCriteria.Value.State.IsEnabled = false;
@@ -65,7 +65,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                     break;
                 case EventSubscriptionManagementBulkActionPerspectiveEnum.Delete:
                     Model.SearchCriteria.Value.State.IsEnabled = false;
-                    Model.SearchCriteria.Value.State.Value = BaseStateDataContract.Pending;
+                    Model.SearchCriteria.Value.State.Value = BaseStateDataContract.Inactive;
                     break;
             }
             WriteSearchWidget();
@@ -92,7 +92,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             {
                 Model.SearchCriteria.Value = new EventSubscriptionIndexedSearchQueryParametersModel();
             }
-            Model.SearchCriteria.Value.OrderParam.Value = EventSubscriptionIndexedSearchOrderParamDataContract.DEFAULT;
+            Model.SearchCriteria.Value.OrderParam.Value = EventSubscriptionIndexedSearchOrderParamDataContract.CreationDate;
             Model.PageNumber.Value = 0;
             Model.StartIndex.Value = 1;
             Model.EndIndex.Value = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]); 

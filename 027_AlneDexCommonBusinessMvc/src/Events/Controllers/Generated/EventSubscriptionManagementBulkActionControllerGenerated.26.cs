@@ -74,15 +74,15 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 
             if (Model.CurrentPerspective == EventSubscriptionManagementBulkActionPerspectiveEnum.Activate)
             {
-                req.InitialSearchParameters.State = BaseStateDataContract.Discarded;
+                req.InitialSearchParameters.State = BaseStateDataContract.Inactive;
             }
             else if (Model.CurrentPerspective == EventSubscriptionManagementBulkActionPerspectiveEnum.Deactivate)
             {
-                req.InitialSearchParameters.State = BaseStateDataContract.Approved;
+                req.InitialSearchParameters.State = BaseStateDataContract.Active;
             }
             else if (Model.CurrentPerspective == EventSubscriptionManagementBulkActionPerspectiveEnum.Delete)
             {
-                req.InitialSearchParameters.State = BaseStateDataContract.Discarded;
+                req.InitialSearchParameters.State = BaseStateDataContract.Inactive;
             }
 
             FillQueryParameters(req.InitialSearchParameters);
@@ -106,11 +106,11 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             // or null, leaves the grid's current style unchanged.
             if (Model.CurrentPagingStyle.Value == 0 && Model.CurrentPagingStyle.Value != null)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Paging);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Normal);
             }
             else if (Model.CurrentPagingStyle.Value == 1 && Model.CurrentPagingStyle.Value != null)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.EndlessPage);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Pagination);
             }
 
             // The page number and page size are applied only when the grid has an active
@@ -292,19 +292,19 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             }
 
             // The state is set after the advanced criteria, so the perspective always overrides
-            // any state the user picked. Activate and Delete list only Discarded subscriptions,
-            // and Deactivate lists only Approved ones.
+            // any state the user picked. Activate and Delete list only inactive subscriptions,
+            // and Deactivate lists only active ones.
             if (Model.CurrentPerspective == EventSubscriptionManagementBulkActionPerspectiveEnum.Activate)
             {
-                queryPrms.State = BaseStateDataContract.Discarded;
+                queryPrms.State = BaseStateDataContract.Inactive;
             }
             else if (Model.CurrentPerspective == EventSubscriptionManagementBulkActionPerspectiveEnum.Deactivate)
             {
-                queryPrms.State = BaseStateDataContract.Approved;
+                queryPrms.State = BaseStateDataContract.Active;
             }
             else if (Model.CurrentPerspective == EventSubscriptionManagementBulkActionPerspectiveEnum.Delete)
             {
-                queryPrms.State = BaseStateDataContract.Discarded;
+                queryPrms.State = BaseStateDataContract.Inactive;
             }
 
             queryPrms.OrderParam = Model.SearchCriteria.Value.OrderParam.Value;

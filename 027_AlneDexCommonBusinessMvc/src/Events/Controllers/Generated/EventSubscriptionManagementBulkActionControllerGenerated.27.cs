@@ -48,22 +48,6 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
   [Serializable()]
   public abstract partial class EventSubscriptionManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<EventSubscriptionManagementBulkActionModel>
   {
-    #region Sub Controls
-
-    protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-    protected MVCViewTextBox _txtAllWords2Search;
-    protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-    protected MVCViewTextBox _txtName;
-    protected MVCViewTextBox _txtEventName;
-    protected MVCViewTextBox _txtDescription;
-    protected MVCViewSelect _selJobType;
-    protected MVCViewDateTimeBox _dtmbBeginDate;
-    protected MVCViewDateTimeBox _dtmbEndDate;
-    protected MVCViewSelect _selState;
-    
-    #endregion
-
-    
     #region Event Handlers
     /// <summary>
     /// Actions the page can trigger; the numeric values are fixed, so keep them when adding

@@ -32,7 +32,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                         // EventSubscriptionIndexedSearchQueryParametersModel on every call, so it
                         // throws InvalidCastException if the model carries any other criteria
                         // type.
-                        tmpCtrl2.ValueNode = () => { return ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.JobType; };
+                        tmpCtrl2.ValueNode = () => { return Model.SearchCriteria.Value.JobType; };
                         tmpCtrl2.HelpText = tmpstr3;
                         tmpCtrl2.Title = tmpstr3;
                         tmpCtrl2.LoadMSDropdownScript = false;
@@ -47,7 +47,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                         {
                             Text = new StringValueWrapper(Convert.ToString(itemJobType.Value)),
                             Value = new StringValueWrapper(Convert.ToString((int)itemJobType.Value)),
-                            Selected = ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.JobType.HasValue && ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.JobType.Value.Equals(itemJobType.Value)
+                            Selected = Model.SearchCriteria.Value.JobType.HasValue && Model.SearchCriteria.Value.JobType.Value.Equals(itemJobType.Value)
                         }));
                     }
                     tmpCtrl8 = tmpCtrl;
@@ -60,9 +60,9 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                     // The node identifier is attached back onto the JobType node through NodeId,
                     // so the node and the control share the name "selJobType". That name has to
                     // stay equal to the control's Id and Name.
-                    MVCViewElementNodeIdentifier tmpnidcol = new MVCViewElementNodeIdentifier(((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.JobType);
+                    MVCViewElementNodeIdentifier tmpnidcol = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.JobType);
                     tmpnidcol.Name = "selJobType";
-                    ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.JobType.NodeId = tmpnidcol;
+                    Model.SearchCriteria.Value.JobType.NodeId = tmpnidcol;
                     tmpnidcol.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Subscription Type");
                     // The label uses the EventSubscriptionManagement screen code, not the
                     // BulkAction one used by the control, and its text is the same wrapper as the
@@ -96,13 +96,13 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                         tmpCtrl2.Controller = this;
                         tmpCtrl2.Id = "dtmbBeginDate";
                         tmpCtrl2.Name = "dtmbBeginDate";
-                        tmpCtrl2.ValueNode = () => { return ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.BeginDate; };
+                        tmpCtrl2.ValueNode = () => { return Model.SearchCriteria.Value.BeginDate; };
                         tmpCtrl2.HelpText = tmpstr3;
                         tmpCtrl2.Title = tmpstr3;
                         // The box gets both a ValueNode getter and a direct Value taken from the
                         // same BeginDate node, so the node it shows and the node it binds to are
                         // the same one.
-                        tmpCtrl2.Value = ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.BeginDate;
+                        tmpCtrl2.Value = Model.SearchCriteria.Value.BeginDate;
                     }
                     tmpCtrl8 = tmpCtrl;
                     _dtmbBeginDate = tmpCtrl8;
@@ -113,9 +113,9 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                 // property path for the check to apply to this field.
                 _dtmbBeginDate.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(_dtmbBeginDate, "Model_SearchCriteria_BeginDate"));
                 {
-                    MVCViewElementNodeIdentifier tmpnidcol = new MVCViewElementNodeIdentifier(((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.BeginDate);
+                    MVCViewElementNodeIdentifier tmpnidcol = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.BeginDate);
                     tmpnidcol.Name = "dtmbBeginDate";
-                    ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.BeginDate.NodeId = tmpnidcol;
+                    Model.SearchCriteria.Value.BeginDate.NodeId = tmpnidcol;
                     tmpnidcol.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Start Date");
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tmpcolCtrl0 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("CommonBusiness.Events.EventSubscriptionManagement.dtmbBeginDate");
                     tmpcolCtrl0.Id = "BeginDateLabel";
@@ -143,10 +143,10 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                         tmpCtrl2.Controller = this;
                         tmpCtrl2.Id = "dtmbEndDate";
                         tmpCtrl2.Name = "dtmbEndDate";
-                        tmpCtrl2.ValueNode = () => { return ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.EndDate; };
+                        tmpCtrl2.ValueNode = () => { return Model.SearchCriteria.Value.EndDate; };
                         tmpCtrl2.HelpText = tmpstr3;
                         tmpCtrl2.Title = tmpstr3;
-                        tmpCtrl2.Value = ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.EndDate;
+                        tmpCtrl2.Value = Model.SearchCriteria.Value.EndDate;
                     }
                     tmpCtrl8 = tmpCtrl;
                     _dtmbEndDate = tmpCtrl8;
@@ -155,9 +155,9 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                 // to stay below the assignment to _dtmbEndDate.
                 _dtmbEndDate.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(_dtmbEndDate, "Model_SearchCriteria_EndDate"));
                 {
-                    MVCViewElementNodeIdentifier tmpnidcol = new MVCViewElementNodeIdentifier(((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.EndDate);
+                    MVCViewElementNodeIdentifier tmpnidcol = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.EndDate);
                     tmpnidcol.Name = "dtmbEndDate";
-                    ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.EndDate.NodeId = tmpnidcol;
+                    Model.SearchCriteria.Value.EndDate.NodeId = tmpnidcol;
                     tmpnidcol.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("End Date");
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tmpcolCtrl0 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("CommonBusiness.Events.EventSubscriptionManagement.dtmbEndDate");
                     tmpcolCtrl0.Id = "EndDateLabel";
@@ -184,7 +184,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                         tmpCtrl2.Controller = this;
                         tmpCtrl2.Id = "selState";
                         tmpCtrl2.Name = "selState";
-                        tmpCtrl2.ValueNode = () => { return ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.State; };
+                        tmpCtrl2.ValueNode = () => { return Model.SearchCriteria.Value.State; };
                         tmpCtrl2.HelpText = tmpstr3;
                         tmpCtrl2.Title = tmpstr3;
                         tmpCtrl2.LoadMSDropdownScript = false;
@@ -198,7 +198,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                         {
                             Text = new StringValueWrapper(Convert.ToString(itemState.Value)),
                             Value = new StringValueWrapper(Convert.ToString((int)itemState.Value)),
-                            Selected = ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.State.HasValue && ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.State.Value.Equals(itemState.Value)
+                            Selected = Model.SearchCriteria.Value.State.HasValue && Model.SearchCriteria.Value.State.Value.Equals(itemState.Value)
                         }));
                     }
                     tmpCtrl8 = tmpCtrl;
@@ -208,9 +208,9 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                 // start with "CommonLibrary.Common.BaseState.".
                 IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
                 {
-                    MVCViewElementNodeIdentifier tmpnidcol = new MVCViewElementNodeIdentifier(((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.State);
+                    MVCViewElementNodeIdentifier tmpnidcol = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.State);
                     tmpnidcol.Name = "selState";
-                    ((EventSubscriptionIndexedSearchQueryParametersModel)Model.SearchCriteria).Value.State.NodeId = tmpnidcol;
+                    Model.SearchCriteria.Value.State.NodeId = tmpnidcol;
                     tmpnidcol.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Status");
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tmpcolCtrl0 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("CommonBusiness.Events.EventSubscriptionManagement.selState");
                     tmpcolCtrl0.Id = "StateLabel";

@@ -359,6 +359,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return entityName + ": the operation was successful.";
         }
 
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, ActionsTypesEnum action)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
+        }
+
+        // The warning shown when a bulk action is asked with no entity selected.
+        protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, ActionsTypesEnum action)
+        {
+            return entityName + ": select at least one to " + action.ToString().ToLowerInvariant() + ".";
+        }
+
         public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false)
         {
             string target = System.Web.HttpUtility.JavaScriptStringEncode(url);

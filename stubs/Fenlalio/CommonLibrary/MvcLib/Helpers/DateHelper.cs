@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 {
     using System;
     using System.Globalization;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
 
     public static class DateHelper
@@ -17,6 +18,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             DateTime utc = DateTime.SpecifyKind(date.Value, DateTimeKind.Utc);
             DateTime local = string.IsNullOrEmpty(zone) ? utc : TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.FindSystemTimeZoneById(zone));
             return local.ToString("g", CultureInfo.CurrentCulture);
+        }
+
+        public static StringValueWrapper ConvertToTimeZoneToStringValueWrapper(DateTime? date)
+        {
+            return new StringValueWrapper(ConvertToTimeZoneToString(date));
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 
         // The same, as a quoted script text when asScriptText; the messages to pass on to the target page go with the framework's
         // message store, which is not rebuilt: none is given (the callers pass none).
-        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText, Fenlalio.CommonLibrary.Messages.IMessage[] messages)
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText, params Fenlalio.CommonLibrary.Messages.IMessage[] messages)
         {
             if (messages != null && messages.Length > 0)
                 throw new System.NotSupportedException("The framework's message store is not rebuilt: a link cannot pass messages on.");

@@ -9,6 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DropUp,
         SpaceFree,
         bottom,
+        Bottom,
         LeftRight,
         Auto,
         Left,
