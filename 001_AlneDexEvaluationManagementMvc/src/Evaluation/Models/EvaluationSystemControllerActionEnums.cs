@@ -37,7 +37,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Models
   /// </summary>
   public enum EvaluationSystemManagementBulkActionPerspectiveEnum
   {
-    Default, Activate, Deactivate, Delete
+    Default, Activate, Deactivate, Delete, Search
   };
 
   public enum EvaluationSystemManagementInitActionEnum

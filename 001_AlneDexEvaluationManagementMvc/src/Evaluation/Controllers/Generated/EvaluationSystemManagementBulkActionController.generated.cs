@@ -57,7 +57,7 @@ using Fenlalio.CommonLibrary.Common.Serialization;
 using Fenlalio.CommonLibrary.Common.Util;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -73,7 +73,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     #region Using directives
     using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
     using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-    using Vortal.Translator.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts;
 
     using EvaluationElements = AlneDex.EvaluationManagement.Mvc.Evaluation.Elements;
     #endregion

@@ -9,8 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Persistence;
 using Fenlalio.CommonLibrary.Services;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Mvc.Mapper;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
@@ -28,44 +28,14 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {
 	public abstract partial class EvaluationSystemManagementBulkActionControllerGenerated : EvaluationManagementManagementControllerBase<EvaluationSystemManagementBulkActionModel>
 	{
-		/// <summary>
-		/// Used both as this controller's AreaName and in the save-search callback URL, so the two
-		/// always name the same area.
-		/// </summary>
-		private const string AREA_NAME = "Evaluation";
 		
 		#region Elements
 		
-		/// <summary>
-		/// Every element field stays null until its Initialize method runs. Those methods treat
-		/// null as "not built yet".
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtTemplateName;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtDescription;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selTemplateSharingType;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAssociatedMarketCode;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selState;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 		#endregion
 		 
 		#region Public Virtual Methods
 		
-		/// <summary>
-		/// Unique area name
-		/// </summary>
-		public override string AreaName { get { return AREA_NAME; } }
 		
-		/// <summary>
-		/// Unique controller name
-		/// </summary>
-		public override string ControllerName { get { return "EvaluationSystemManagementBulkAction"; } }
 		
 		/// <summary>
 		/// Builds the save-search link only once, while the field is still null. Its ParentElement

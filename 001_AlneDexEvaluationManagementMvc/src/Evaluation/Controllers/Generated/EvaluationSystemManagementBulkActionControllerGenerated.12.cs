@@ -44,7 +44,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 if (Model.MatchingResult.Value != null)
                 {
                     //Initialize numbered paging
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid numberedPaging = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid numberedPaging = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     numberedPaging.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     numberedPaging.PostBackTrigger.AreaName = AREA_NAME;
                     numberedPaging.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -57,7 +57,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
 
                     //Initialize Gradual paging
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid __gradualPaginationLoadBind = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid __gradualPaginationLoadBind = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     __gradualPaginationLoadBind.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     __gradualPaginationLoadBind.PostBackTrigger.AreaName = AREA_NAME;
                     __gradualPaginationLoadBind.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -732,9 +732,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // The "!= null" test stops that default from being taken as a real ascending or
                 // descending choice. With no order set, every header keeps the plain OrderByButton
                 // class.
-                if (onNameView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.NameColOrderByAsc && onNameView != null)
+                if (onNameView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.TemplateNameASC && onNameView != null)
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThNameCol.OrderByButton.CssClass = "OrderByButtonASC";
-                else if (onNameView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.NameColOrderByDesc && onNameView != null)
+                else if (onNameView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.TemplateNameDESC && onNameView != null)
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThNameCol.OrderByButton.CssClass = "OrderByButtonDESC";
                 else
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThNameCol.OrderByButton.CssClass = "OrderByButton";
@@ -753,9 +753,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract? onDescriptionView = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.Value;
                 // Same null guard as for the name column. Only one column can show an ASC or DESC
                 // arrow, because all four columns read the same single OrderParam.
-                if (onDescriptionView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.DescriptionColOrderByAsc && onDescriptionView != null)
+                if (onDescriptionView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.DescriptionASC && onDescriptionView != null)
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThDescriptionCol.OrderByButton.CssClass = "OrderByButtonASC";
-                else if (onDescriptionView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.DescriptionColOrderByDesc && onDescriptionView != null)
+                else if (onDescriptionView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.DescriptionDESC && onDescriptionView != null)
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThDescriptionCol.OrderByButton.CssClass = "OrderByButtonDESC";
                 else
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThDescriptionCol.OrderByButton.CssClass = "OrderByButton";
@@ -773,9 +773,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
                 AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract? onTypeView = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.Value;
                 // Same rule here: a null order means the neutral class.
-                if (onTypeView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.TypeColOrderByAsc && onTypeView != null)
+                if (onTypeView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.TemplateSharingTypeASC && onTypeView != null)
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThTypeCol.OrderByButton.CssClass = "OrderByButtonASC";
-                else if (onTypeView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.TypeColOrderByDesc && onTypeView != null)
+                else if (onTypeView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.TemplateSharingTypeDESC && onTypeView != null)
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThTypeCol.OrderByButton.CssClass = "OrderByButtonDESC";
                 else
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThTypeCol.OrderByButton.CssClass = "OrderByButton";
@@ -793,15 +793,15 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
                 AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract? onActivationStateView = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.Value;
                 // Same rule here: a null order means the neutral class.
-                if (onActivationStateView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.ActivationStateColOrderByAsc && onActivationStateView != null)
+                if (onActivationStateView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.ActivationStateASC && onActivationStateView != null)
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThActivationStateCol.OrderByButton.CssClass = "OrderByButtonASC";
-                else if (onActivationStateView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.ActivationStateColOrderByDesc && onActivationStateView != null)
+                else if (onActivationStateView.GetValueOrDefault() == AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract.ActivationStateDESC && onActivationStateView != null)
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThActivationStateCol.OrderByButton.CssClass = "OrderByButtonDESC";
                 else
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListThActivationStateCol.OrderByButton.CssClass = "OrderByButton";
 
                 //Initialize the row creator of the result list
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModelValueNode> resultListRowCreator = (rowIdxResultList, item) =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModelValueNode> resultListRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                 {
                     // Called once per item in MatchingResult. rowIdxResultList makes the element
                     // Ids unique per row.
@@ -829,7 +829,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                     // The tick is restored by matching this row's Id against
                     // EvaluationSystemsSelected. This is what keeps a selection across pages and
                     // re-sorts. When nothing is selected, every box starts unticked.
-                    checkBox.IsChecked = Model.EvaluationSystemsSelected.HasValue && Model.EvaluationSystemsSelected.Value.Any(obj => obj.Value.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).Id.Value));
+                    checkBox.IsChecked = Model.EvaluationSystemsSelected.HasValue && Model.EvaluationSystemsSelected.Value.Any(obj => obj.Value.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).Id.Value));
                     checkBox.Controller = this;
                     checkColumn.Elements.Add(checkBox);
 
@@ -838,7 +838,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                     // All hidden fields share one Name and hold the row's Id, so the post carries
                     // the Ids of the rows shown, next to the ticked boxes.
                     rowValueHidden.Name = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_hdfRowValue";
-                    rowValueHidden.Value = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).Id;
+                    rowValueHidden.Value = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).Id;
                     rowValueHidden.Controller = this;
                     checkColumn.Elements.Add(rowValueHidden);
 
@@ -899,7 +899,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                     viewColumn.Elements.Add(viewLink);
 
                     return resultListRow;
-                };
+                });
 
                 // Rows come from the items in Model.MatchingResult, built through the creator
                 // above. An empty result gives a grid with headers and no rows.

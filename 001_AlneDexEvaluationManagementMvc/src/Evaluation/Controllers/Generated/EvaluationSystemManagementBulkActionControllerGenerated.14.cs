@@ -21,9 +21,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// <summary>
     /// The actionbased controller Controller class for the view EvaluationSystemManagementBulkAction.
     /// </summary>
-    public  abstract class EvaluationSystemManagementBulkActionControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementBulkActionModel>
+    public  abstract partial class EvaluationSystemManagementBulkActionControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementBulkActionModel>
     {
-        private const string AREA_NAME = "Evaluation";
         /// <summary>
         /// Initializes the Element spnMatchingResultActivationState
         /// </summary>
@@ -36,18 +35,18 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             // The span's resource key is "CommonLibrary.Common.BaseState." plus the row's
             // activation state, so each state value picks its own label text; line 39 registers
             // that screen code for the page.
-            MVCViewSpan element = new MVCViewSpan("CommonLibrary.Common.BaseState." + ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).ActivationState)
+            MVCViewSpan element = new MVCViewSpan("CommonLibrary.Common.BaseState." + ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).ActivationState)
             {
                 // The Id ends with the row index, so with rowIdxResultList 3 it ends in "_3" and
                 // stays unique across result rows.
                 Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnMatchingResultActivationState_{0}", rowIdxResultList),
-                ValueNode = () => ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).ActivationState,
+                ValueNode = () => ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).ActivationState,
                 ParentElement = activationStateColColumn,
             };
             // Text stays null when the row has no value or the activation state is empty, so the
             // cast and the state's value are only read for a populated state.
-            element.Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(item.HasValue && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).ActivationState.HasValue ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).ActivationState : null);
+            element.Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(item.HasValue && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).ActivationState.HasValue ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).ActivationState : null);
             
             // A format-based text sends its placeholder values to the client as JSON in
             // data-sentencevalues; each missing value becomes an empty string, so the placeholder
@@ -66,13 +65,13 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             // Only an enabled activation state on a present row gets a node identifier, and its
             // name equals the span Id, which ties the value node to the element rendered for this
             // row.
-            if (item.HasValue && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).ActivationState != null && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).ActivationState.IsEnabled)
+            if (item.HasValue && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).ActivationState != null && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).ActivationState.IsEnabled)
             {
-                var nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).ActivationState)
+                var nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).ActivationState)
                 {
                     Name = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnMatchingResultActivationState_{0}", rowIdxResultList)
                 };
-                ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).ActivationState.NodeId = nodeId;
+                ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).ActivationState.NodeId = nodeId;
             }
             return element;
         }
@@ -117,7 +116,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 {
                     new MVCViewArgument { Name = "prevCtxLbl", Value = base.Model.CurrentPageName },
                     new MVCViewArgument { Name = "prevCtxUrl", Value = base.Model.CurrentUrl },
-                    new MVCViewArgument { Name = "evaluationSystem", Value = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryResultSetModelGenerated)item.Value).TemplateIdentifier },
+                    new MVCViewArgument { Name = "evaluationSystem", Value = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchQueryResultSetModel)item.Value).TemplateIdentifier },
                 });
             // The target is the View action of EvaluationSystemEdit in the Evaluation area, with
             // the arguments above added to the URL.

@@ -52,7 +52,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                     HelpText = text,
 				    Title = text,
 					Text = text,
-					OpenInNewWindow = false,
+					OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
 
 				};
                 

@@ -46,28 +46,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 	/// </summary>
 	public abstract partial class EvaluationSystemManagementBulkActionControllerGenerated : EvaluationManagementManagementControllerBase<EvaluationSystemManagementBulkActionModel>
 	{
-		private EvaluationSystemManagementBulkActionPerspectiveEnum? _currentPerspective;
-		private EvaluationSystemManagementBulkActionInitActionEnum? _currentInitAction;
-		private string _activateAllWords2Search;
-		private int? _activatePageNumber;
-		private long? _activateStartIdx;
-		private long? _activateEndIdx;
-		private int? _activateCurrentPagingStyle;
-		private bool? _activateDisplayAdvancedParams;
-		private AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemSearchOrderParamDataContract? _activateOrderParam;
-		private bool? _activateSearchExecuted;
-		private string _activateTemplateName;
-		private string _activateDescription;
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.TemplateSharingTypeDataContract? _activateTemplateSharingType;
-		private string _activateAssociatedMarketCode;
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _activateState;
 		
-		/// <summary>
-		/// Both actions render this view name on their fallback and default paths.
-		/// </summary>
-		public override string ViewName { get { return "Bulk"; } }
 
-		public override string ScreenCode { get { return "EVAL-Eval01"; } }
 		
 		protected override void SetModelDefaultValues()
 		{
@@ -244,8 +224,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				BeforeModelInstanciation();
 				// Runs only when model storage is on; otherwise the model comes from the base and
 				// none of the stored Activate arguments are copied in. A null perspective falls
-				// back to PendingResultCosts.
-				Model = new EvaluationSystemManagementBulkActionModel(EvaluationSystemManagementBulkActionInitActionEnum.Activate, _currentPerspective.HasValue ?  _currentPerspective.Value : EvaluationSystemManagementBulkActionPerspectiveEnum.PendingResultCosts);
+				// back to Activate.
+				Model = new EvaluationSystemManagementBulkActionModel(EvaluationSystemManagementBulkActionInitActionEnum.Activate, _currentPerspective.HasValue ?  _currentPerspective.Value : EvaluationSystemManagementBulkActionPerspectiveEnum.Activate);
 				AfterModelInstanciation();
 				// Must run before ProcessActivateBoundArguments, which writes into
 				// Model.SearchCriteria.Value and would hit a null criteria object otherwise.

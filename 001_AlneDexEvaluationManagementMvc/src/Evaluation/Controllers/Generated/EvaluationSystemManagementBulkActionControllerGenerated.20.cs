@@ -34,7 +34,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     
     using AlneDex.EvaluationManagement.Mvc.Evaluation.DataContracts;
     using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
-    using AlneDex.EvaluationManagement.Mvc.Evaluation.Helpers.EvaluationSystemManagementBulkAction;
     using AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementBulkAction.DependentModels;
     using Mapping = AlneDex.EvaluationManagement.Mvc.Evaluation.Models.Mappings.EvaluationSystemManagementBulkActionMapping;
 

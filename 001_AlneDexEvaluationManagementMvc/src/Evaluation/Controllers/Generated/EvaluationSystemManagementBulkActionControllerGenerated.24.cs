@@ -38,7 +38,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Upload;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Wizards;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Upload.Excel;
 
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.MvcBase.Menus;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels.CommonLibrary;

@@ -30,31 +30,21 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 	/// Controller : EvaluationSystemManagementBulkAction
 	/// System     : EvaluationManagement
 	/// </summary>
-    public abstract class EvaluationSystemManagementBulkActionControllerGenerated : EvaluationManagementManagementControllerBase<EvaluationSystemManagementBulkActionModel>
+    public abstract partial class EvaluationSystemManagementBulkActionControllerGenerated : EvaluationManagementManagementControllerBase<EvaluationSystemManagementBulkActionModel>
     {
 
 
         #region Class Elements
 
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
-        protected MVCViewTextBox _txtAllWords2Search;
 
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-        protected MVCViewTextBox _txtTemplateName;
 
-        protected MVCViewTextBox _txtDescription;
 
-        protected MVCViewSelect _selTemplateSharingType;
 
-        protected MVCViewTextBox _txtAssociatedMarketCode;
 
-        protected MVCViewSelect _selState;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
         #endregion 
 
@@ -255,7 +245,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 int defaultPageSize = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
                 int positionInCurrentPage = i;
                 selectedIds.Add(Model.EvaluationSystemsSelected.Value[i].Value.Value);
-                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(result => result.Description == Model.EvaluationSystemsSelected.Value[i].SelectedEvaluationSystemDescription.Value));
+                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(result => result.Value.TemplateIdentifier.Value == Model.EvaluationSystemsSelected.Value[i].Value.ToString()));
             }
         }
 

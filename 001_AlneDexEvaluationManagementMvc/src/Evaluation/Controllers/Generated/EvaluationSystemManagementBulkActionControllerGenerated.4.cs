@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

@@ -82,7 +82,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     using global::Fenlalio.CommonLibrary.Services.Contracts.DataContracts.CustomerObjectTypeManagementDataContracts;
     using global::Fenlalio.CommonLibrary.Services.Contracts.ServiceInterface.CustomerObjectTypeManagement;
     
-    public abstract partial class EvaluationSystemManagementBulkActionControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementBulkActionModel>
+    public abstract partial class EvaluationSystemManagementBulkActionControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationSystemManagementBulkActionModel>
     {
         /// <summary>
         /// Area, controller and view names are fixed here. They must stay in step with the routing

@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class CUDEvaluationSystemRequestMessage : RequestMessageDataContract
     {
+        public CUDEvaluationSystemRequestMessage()
+        {
+        }
+
+        public CUDEvaluationSystemRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
     }
 }

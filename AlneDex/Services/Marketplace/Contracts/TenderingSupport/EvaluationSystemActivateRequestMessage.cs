@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class EvaluationSystemActivateRequestMessage : RequestMessageDataContract
     {
+        public EvaluationSystemActivateRequestMessage()
+        {
+        }
+
+        public EvaluationSystemActivateRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord EvaluationSystemsToActivate { get; set; }
     }
 }

@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class EvaluationSystemDeactivateRequestMessage : RequestMessageDataContract
     {
+        public EvaluationSystemDeactivateRequestMessage()
+        {
+        }
+
+        public EvaluationSystemDeactivateRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord EvaluationSystemsToDeactivate { get; set; }
     }
 }

@@ -15,5 +15,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] TemplateSharingTypeDESC,
         [EnumMember] ActivationStateASC,
         [EnumMember] ActivationStateDESC,
+        // The order a search is reset to (the bulk action screen): by the template's name, its code.
+        Code = TemplateNameASC,
     }
 }

@@ -47,6 +47,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         public bool? InAdminMode { get; set; }
 
         // The first and last row of the page asked for (from 1).
+        // The bulk action screen's filters: the systems a non-administrator may deactivate, whose validation passed, used in procedures.
+        [DataMember]
+        public bool? DeactivateAction { get; set; }
+
+        [DataMember]
+        public bool? IsValidationOk { get; set; }
+
+        [DataMember]
+        public bool? HasBeenUsedInProcedures { get; set; }
+
         [DataMember]
         public long? StartIdx { get; set; }
 

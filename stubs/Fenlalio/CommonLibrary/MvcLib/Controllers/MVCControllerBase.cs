@@ -370,6 +370,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return entityName + ": select at least one to " + action.ToString().ToLowerInvariant() + ".";
         }
 
+        protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, int action)
+        {
+            return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)action);
+        }
+
         public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false)
         {
             string target = System.Web.HttpUtility.JavaScriptStringEncode(url);

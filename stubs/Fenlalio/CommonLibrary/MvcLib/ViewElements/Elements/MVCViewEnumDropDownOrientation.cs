@@ -22,5 +22,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         None,
         POSITION_RIGHT,
         Up,
+        Below,
+        DOWN_RIGHT,
     }
 }

@@ -30,6 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         FirstMiddleLastNumbered = Pagination,
         // ... and the weighting model management screen's: the page links (its 0) and only the paging state (its 1).
         PreLoaded = Normal,
-        None = Pagination
+        None = Pagination,
+        Ajax = Normal
     }
 }

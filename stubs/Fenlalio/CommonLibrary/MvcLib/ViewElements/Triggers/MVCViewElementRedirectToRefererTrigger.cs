@@ -9,6 +9,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
     public class MVCViewElementRedirectToRefererTrigger : MVCViewElementTrigger
     {
+        public MVCViewElementRedirectToRefererTrigger()
+        {
+        }
+
+        public MVCViewElementRedirectToRefererTrigger(MVCViewElementCallActionTrigger fallBackAction)
+        {
+            FallBackAction = fallBackAction;
+        }
+
         public MVCControllerBase Controller { get; set; }
 
         // The URL of the opener, read when the script is written.

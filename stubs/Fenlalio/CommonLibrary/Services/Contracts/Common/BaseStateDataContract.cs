@@ -16,5 +16,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         ACTIVE = Active,
         // The name the print template lookup dialog reads the active state under.
         Activated = Active,
+        Deactivated = Inactive,
     }
 }

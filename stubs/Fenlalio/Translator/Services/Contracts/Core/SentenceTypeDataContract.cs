@@ -32,6 +32,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ScreenSentence,
         PopUp,
         // The scope of the texts of a screen's controls (the weighting model management screen's grid).
-        ControlText
+        ControlText,
+        // The scope of the user interface's own sentences (a drop-down's default option).
+        UiSentence
     }
 }
