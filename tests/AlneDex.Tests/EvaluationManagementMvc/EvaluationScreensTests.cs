@@ -84,6 +84,19 @@ namespace AlneDex.Tests.EvaluationManagementMvc
         }
 
         [Test]
+        public void EvaluationSystemBulkActivationShowsItsSearchAndAGridWithNoSystem()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/EvaluationSystemManagementBulkAction/Activate", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("EVALUATIONSYSTEMS AVAILABLE FOR ACTIVATION", body);
+            StringAssert.Contains("grdResultList_thActivationStateCol\" style=\"width:20%;\">Activation State<button", body);
+            StringAssert.Contains("/Evaluation/EvaluationSystemManagementBulkAction/ActivateEvaluationSystems", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+        }
+
+        [Test]
         public void TeamSelectionScreenShowsItsSearchAndAGridWithNoTeam()
         {
             HttpStatusCode status;

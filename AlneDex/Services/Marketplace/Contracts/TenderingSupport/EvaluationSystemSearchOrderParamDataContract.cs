@@ -15,7 +15,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] TemplateSharingTypeDESC,
         [EnumMember] ActivationStateASC,
         [EnumMember] ActivationStateDESC,
-        // The order a search is reset to (the bulk action screen): by the template's name, its code.
-        Code = TemplateNameASC,
+        // The bulk action screen's default order, which its search reset also sets: by code (the number it gives, 15).
+        [EnumMember] Code = 15,
     }
 }
