@@ -146,7 +146,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             return hyperlink;
         }
         /// <summary>
-        /// Maps the perspective to a page id. A null Model falls back to the same id as Unknown,
+        /// Maps the perspective to a page id. A null Model falls back to the same id as Default,
         /// while an unmatched perspective returns null.
         /// </summary>
         protected override string GetPageId()
@@ -154,7 +154,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             string pageId = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionPerspectiveEnum.Unknown)
+                if (Model.CurrentPerspective == AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionPerspectiveEnum.Default)
                 {
                     pageId = @"66000130";
                 }
@@ -173,14 +173,14 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             }
             else
             {
-                // A null Model uses the Unknown perspective's id, so a page id is still available
+                // A null Model uses the Default perspective's id, so a page id is still available
                 // before the model exists.
                 pageId = @"66000130";
             }
             return pageId;
         }
         /// <summary>
-        /// Unlike GetPageId, a null Model returns null here instead of the Unknown package id. Each
+        /// Unlike GetPageId, a null Model returns null here instead of the Default package id. Each
         /// package id is the page id with a "common." prefix.
         /// </summary>
         protected override string GetPackageId()
@@ -188,7 +188,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             string packageId = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionPerspectiveEnum.Unknown)
+                if (Model.CurrentPerspective == AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionPerspectiveEnum.Default)
                 {
                     packageId = @"common.66000130";
                 }

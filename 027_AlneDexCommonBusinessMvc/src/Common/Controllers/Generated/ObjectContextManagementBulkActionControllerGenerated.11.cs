@@ -32,50 +32,6 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 {
     public abstract partial class ObjectContextManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<ObjectContextManagementBulkActionModel>
     {
-        private const string AREA_NAME = "Common";
-
-        protected MVCViewTable _tblMainTable;
-        
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        
-        protected MVCViewTextBox _txtName;
-        
-        protected MVCViewTextBox _txtFieldName;
-        
-        protected MVCViewTextBox _txtObjectClassName;
-        
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-        
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
-        
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
-        
-        protected MVCViewTableRow _tblMainTableTrRowBottom;
-        
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
-
-        public override string AreaName
-        {
-            get
-            {
-                return "Common";
-            }
-        }
-
-        public override string ControllerName
-        {
-            get
-            {
-                return "ObjectContextManagementBulkAction";
-            }
-        }
-
         /// <summary>
         /// Builds a fresh detail link for one result row. Unlike the cached elements, nothing is
         /// stored, so it runs once per row on every render.

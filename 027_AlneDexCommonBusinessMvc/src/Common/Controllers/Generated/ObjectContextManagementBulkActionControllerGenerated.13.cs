@@ -427,7 +427,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             // The enum is stored as its Int32 value, so the model holds a number and not the enum
             // type.
             if (!this.Model.CurrentPagingStyle.HasValue)
-                this.Model.CurrentPagingStyle.Value = (Int32)Fenlalio.CommonLibrary.MvcLib.Enums.PagingStyleEnum.PagesWithButtons;
+                this.Model.CurrentPagingStyle.Value = (Int32)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.Normal;
 
             if (!this.Model.SearchExecuted.HasValue)
                 this.Model.SearchExecuted.Value = false;
@@ -452,10 +452,10 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
                 this.Model.PageNumber.Value = 0;
             
             // The order is set on the SearchCriteria value itself, which must already be non-null
-            // here, or this line throws. Without a chosen order, results are sorted by search
-            // date, newest first.
+            // here, or this line throws. Without a chosen order, results are sorted by last
+            // modified date, newest first.
             if (!this.Model.SearchCriteria.Value.OrderParam.HasValue)
-                this.Model.SearchCriteria.Value.OrderParam.Value = Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.SearchDate_Desc;
+                this.Model.SearchCriteria.Value.OrderParam.Value = Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.LAST_MODIFIED_DATE_DESC;
             
         }
     }

@@ -25,20 +25,20 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated {
             this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = ((bool)(this.Model.DisplayAdvancedParams.Value));
             // Each bulk-action perspective pins the State criterion to the opposite of what the
             // action produces and locks the field, so the search only lists contexts the action
-            // can change: Activate lists Disabled entries, Deactivate lists Enabled ones, Delete
-            // lists Disabled ones.
+            // can change: Activate lists inactive entries, Deactivate lists active ones, Delete
+            // lists inactive ones.
             switch (this.Model.CurrentPerspective) {
                 case AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionPerspectiveEnum.Activate:
                     this.Model.SearchCriteria.Value.State.IsEnabled = false;
-                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria.Value.State)).Value = (new Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Disabled));
+                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria.Value.State)).Value = (new Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive));
                     break;
                 case AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionPerspectiveEnum.Deactivate:
                     this.Model.SearchCriteria.Value.State.IsEnabled = false;
-                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria.Value.State)).Value = (new Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Enabled));
+                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria.Value.State)).Value = (new Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active));
                     break;
                 case AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionPerspectiveEnum.Delete:
                     this.Model.SearchCriteria.Value.State.IsEnabled = false;
-                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria.Value.State)).Value = (new Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Disabled));
+                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria.Value.State)).Value = (new Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive));
                     break;
             }
             WriteSearchWidget();
@@ -78,7 +78,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated {
             if (this.Model.SearchCriteria.Value == null || this.ModelStorageEnabled) {
             this.Model.SearchCriteria.Value = (new Fenlalio.CommonLibrary.MvcBase.Common.Models.MetaObjectContextSearchQueryParametersModel());
             }
-            ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria.Value.OrderParam)).Value = (new Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract>(Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.LastUpdateTime));
+            ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria.Value.OrderParam)).Value = (new Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract>(Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.LAST_MODIFIED_DATE_DESC));
             #endregion Search Criteria Initialization Logic Block
             ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Nullable<Int32>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.PageNumber)).Value = (0);
             ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Nullable<Int32>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.StartIndex)).Value = (1);
@@ -229,7 +229,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated {
                 #endregion Page Name Logic Block
             }
             this.ProcessAdvancedSearchAjaxBoundArguments();
-            ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode, Nullable<Int64>>)(this.Model.MetaObjectContextsSelected)).SetValueFromSelectionList(base.ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
+            ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNodeCollection)(this.Model.MetaObjectContextsSelected)).SetValueFromSelectionList(base.ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
             // A sort request clears the start and end indexes so the new order is fetched from the
             // first row.
             if ((string.IsNullOrWhiteSpace(sort) == false)) {

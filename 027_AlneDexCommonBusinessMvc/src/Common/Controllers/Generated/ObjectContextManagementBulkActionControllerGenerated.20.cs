@@ -161,7 +161,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             // sends no state filter.
             if (this.Model.CurrentPerspective == AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionPerspectiveEnum.Activate)
             {
-                queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.InActive;
+                queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive;
             }
             else if (this.Model.CurrentPerspective == AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionPerspectiveEnum.Deactivate)
             {
@@ -169,7 +169,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             }
             else if (this.Model.CurrentPerspective == AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionPerspectiveEnum.Delete)
             {
-                queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.InActive;
+                queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive;
             }
             queryPrms.OrderParam = this.Model.SearchCriteria.Value.OrderParam.Value;
             if (this.Model.StartIndex.HasValue)

@@ -60,19 +60,6 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated{
 	/// time the generator runs! 
 	/// </summary>
 	public abstract partial class ObjectContextManagementBulkActionControllerGenerated:AlneDexMVCManagementControllerBase<AlneDex.CommonBusiness.Mvc.Common.Models.ObjectContextManagementBulkActionModel>{
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtFieldName;
-		protected MVCViewTextBox _txtObjectClassName;
-		protected MVCViewButton _btnGoButton;
-		protected MVCViewButton _btnSearchButton;
-		protected MVCViewLink _lnkCollapseFields;
-		protected MVCViewLink _lnkAdvancedSearch;
 		public virtual void InitializeMainTableRowMiddleCell1FormWidgetRowElement(){
 			// This null guard makes the initializer idempotent, so the row and its subtree are
 			// built only once per controller instance however often this is called.

@@ -28,8 +28,8 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
     using System.Web.Routing;
     using System.Web.Mvc;
     using System.Web;
-    using Vortal.Translator.Services.Client.Proxies;
-    using Vortal.Translator.Services.Client.Contracts;
+    using Fenlalio.Translator.Services.Client.Proxies;
+    using Fenlalio.Translator.Services.Client.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.CommonBusiness.Mvc.Common.Models;

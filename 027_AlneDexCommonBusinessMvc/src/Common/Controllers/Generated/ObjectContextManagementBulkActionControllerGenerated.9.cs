@@ -252,10 +252,10 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
                 // with SwapSortOrder of the current order parameter, so the next click depends on
                 // the order now in effect.
                 switch (Model.SearchCriteria.Value.OrderParam.Value) {
-                	case Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.NameAsc:
+                	case Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.NameASC:
                 		headerColumnNameCol.OrderByButton.CssClass = "OrderByButtonASC";
                 		break;
-                	case Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.NameDesc:
+                	case Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.NameDESC:
                 		headerColumnNameCol.OrderByButton.CssClass = "OrderByButtonDESC";
                 		break;
                 	default:
@@ -266,10 +266,10 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
                 // most one of the two buttons shows a direction at a time.
                 onClickTriggerResultListOrderByObjectClassNameCol.Arguments.Add(new MVCViewArgument {Name = "sort", Value = new MVCViewLiteralArgumentValue {Value = "ObjectClassName" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value)}});
                 switch (Model.SearchCriteria.Value.OrderParam.Value) {
-                	case Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.ObjectClassNameAsc:
+                	case Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.ObjectClassNameASC:
                 		headerColumnObjectClassNameCol.OrderByButton.CssClass = "OrderByButtonASC";
                 		break;
-                	case Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.ObjectClassNameDesc:
+                	case Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextSearchOrderParamDataContract.ObjectClassNameDESC:
                 		headerColumnObjectClassNameCol.OrderByButton.CssClass = "OrderByButtonDESC";
                 		break;
                 	default:
@@ -281,7 +281,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
                 
                 // The row creator is called for each result item with its zero-based index; every
                 // cell and element for that row is built here.
-                MVCViewGridRowCreator<MetaObjectContextSearchQueryResultSetModelValueNode> resultListRowCreator = (int rowIdxResultList, MetaObjectContextSearchQueryResultSetModelValueNode item) => {
+                MVCViewGridRowCreator<MetaObjectContextSearchQueryResultSetModelValueNode> resultListRowCreator = new MVCViewGridRowCreator<MetaObjectContextSearchQueryResultSetModelValueNode>((int rowIdxResultList, MetaObjectContextSearchQueryResultSetModelValueNode item) => {
                     MVCViewGridRow gridRow = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList);
                     
                     gridRow.Controller = this;
@@ -386,7 +386,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
                     // Cells must be added in the same order as HeaderColumns: check, name, class
                     // name, field name, activation state, detail.
                     return gridRow;
-                };
+                });
                 // Rows are produced from the MatchingResult collection node using the creator
                 // above, one call per item.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<MetaObjectContextSearchQueryResultSetModelValueNode, Fenlalio.CommonLibrary.MvcBase.Common.Models.MetaObjectContextSearchQueryResultSetModel>(Model.MatchingResult, resultListRowCreator);

@@ -370,6 +370,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return entityName + ": select at least one to " + action.ToString().ToLowerInvariant() + ".";
         }
 
+        // The same, with the action given by its number (ActionsTypesEnum).
+        protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, int action)
+        {
+            return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)action);
+        }
+
         public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false)
         {
             string target = System.Web.HttpUtility.JavaScriptStringEncode(url);

@@ -34,6 +34,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             }
         }
 
+        // The label of the field the node is shown in, as its identifier names it (the screens show it in the field's label).
+        public IValueWrapper<string> Label => NodeId?.Label;
+
         // Raised when a value is set, with the value it replaces.
         [field: NonSerialized]
         public event Action<ValueNodeValueChangedEventArguments<T, TChild>> TypedValueChanged;

@@ -63,5 +63,77 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
                 this.Channel.AfterRequest("Common.DeleteFolder", request);
             }
         }
+
+        public virtual MetaObjectContextActivateResponseMessage MetaObjectContextActivate(MetaObjectContextActivateRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Common.MetaObjectContextActivate", request);
+                return Channel.Service.MetaObjectContextActivate(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Common.MetaObjectContextActivate", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Common.MetaObjectContextActivate", request);
+            }
+        }
+
+        public virtual MetaObjectContextDeactivateResponseMessage MetaObjectContextDeactivate(MetaObjectContextDeactivateRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Common.MetaObjectContextDeactivate", request);
+                return Channel.Service.MetaObjectContextDeactivate(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Common.MetaObjectContextDeactivate", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Common.MetaObjectContextDeactivate", request);
+            }
+        }
+
+        public virtual MetaObjectContextDeleteResponseMessage MetaObjectContextDelete(MetaObjectContextDeleteRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Common.MetaObjectContextDelete", request);
+                return Channel.Service.MetaObjectContextDelete(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Common.MetaObjectContextDelete", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Common.MetaObjectContextDelete", request);
+            }
+        }
+
+        public virtual CUDMetaObjectContextResponseMessage CUDMetaObjectContext(CUDMetaObjectContextRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Common.CUDMetaObjectContext", request);
+                return Channel.Service.CUDMetaObjectContext(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Common.CUDMetaObjectContext", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Common.CUDMetaObjectContext", request);
+            }
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
     /// <summary>
     /// The framework's common service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>); the management screens store and delete their saved folders; the object context management screen searches the contexts.
+    /// every service answers (<see cref="IService"/>); the management screens store and delete their saved folders; the object context management screen searches the contexts; its bulk action activates, deactivates and deletes them.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/framework/Common")]
     public interface ICommonService : IService
@@ -19,5 +19,17 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         [OperationContract]
         MetaObjectContextSearchResponseMessage MetaObjectContextSearch(MetaObjectContextSearchRequestMessage request);
+
+        [OperationContract]
+        MetaObjectContextActivateResponseMessage MetaObjectContextActivate(MetaObjectContextActivateRequestMessage request);
+
+        [OperationContract]
+        MetaObjectContextDeactivateResponseMessage MetaObjectContextDeactivate(MetaObjectContextDeactivateRequestMessage request);
+
+        [OperationContract]
+        MetaObjectContextDeleteResponseMessage MetaObjectContextDelete(MetaObjectContextDeleteRequestMessage request);
+
+        [OperationContract]
+        CUDMetaObjectContextResponseMessage CUDMetaObjectContext(CUDMetaObjectContextRequestMessage request);
     }
 }

@@ -14,6 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
             AddChildNode(Name);
             AddChildNode(FieldName);
             AddChildNode(ObjectClassName);
+            AddChildNode(State);
             AddChildNode(OrderParam);
             AddChildNode(StartIdx);
             AddChildNode(EndIdx);
@@ -24,6 +25,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
         public StringValueNode FieldName { get; } = new StringValueNode();
 
         public StringValueNode ObjectClassName { get; } = new StringValueNode();
+
+        // The activation state searched for (the bulk action fixes it to the contexts its action can change).
+        public BaseStateValueNode State { get; } = new BaseStateValueNode();
 
         public MetaObjectContextSearchOrderParamValueNode OrderParam { get; } = new MetaObjectContextSearchOrderParamValueNode();
 

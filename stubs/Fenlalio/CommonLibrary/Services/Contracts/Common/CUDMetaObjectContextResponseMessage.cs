@@ -1,0 +1,11 @@
+// Stand-in for the maker's framework: the answer of the request that creates, updates and deletes meta object contexts (the bulk action fills only the ids to delete) (common service).
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class CUDMetaObjectContextResponseMessage : ResponseMessageDataContract
+    {
+    }
+}
