@@ -241,6 +241,11 @@ CREATE TABLE IF NOT EXISTS meta_object_context (
     company_code text
 );
 
+-- Whether a context is in force (its activation state, by name) and when it last changed: the framework's common service
+-- (the service host's stand-in) searches them and the object context bulk action activates and deactivates them.
+ALTER TABLE meta_object_context ADD COLUMN IF NOT EXISTS activation_state text NOT NULL DEFAULT 'Active';
+ALTER TABLE meta_object_context ADD COLUMN IF NOT EXISTS last_update_date timestamp NOT NULL DEFAULT now();
+
 CREATE TABLE IF NOT EXISTS meta_object_context_page (
     id bigserial PRIMARY KEY,
     meta_object_context_id bigint NOT NULL REFERENCES meta_object_context (id) ON DELETE CASCADE,

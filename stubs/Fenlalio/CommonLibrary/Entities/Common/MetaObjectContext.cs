@@ -28,6 +28,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
         public string CompanyCode { get; set; }
 
+        // Whether the context is in force (the bulk action activates and deactivates it).
+        public BaseStateEnum ActivationState { get; set; }
+
         public CustomList<PageIdentification> PageIdentification { get; set; }
 
         public CustomList<MetaUserAttribute> MetaUserAttribute { get; set; }

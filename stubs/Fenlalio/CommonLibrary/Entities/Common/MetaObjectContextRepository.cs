@@ -1,10 +1,12 @@
 // Stand-in for the maker's framework: the repository of the meta object contexts (tables meta_object_context,
 // meta_object_context_page and meta_user_attribute of 007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql;
-// the option is stored by name). The framework's common service writes them (CUDMetaObjectContext), which this build
-// does not hold: they are read here.
+// the option and the activation state are stored by name). The framework's common service writes them
+// (CUDMetaObjectContext), which this build does not hold: they are read, searched, activated, deactivated and deleted here.
 namespace Fenlalio.CommonLibrary.Entities.Common
 {
     using System;
+    using System.Collections.Generic;
+    using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
 
     public class MetaObjectContextRepository
@@ -79,6 +81,119 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 }
             }
             return ent;
+        }
+
+        /// <summary>
+        /// The contexts that match the parameters (each given filter; none given: all), in the order asked, the rows from
+        /// StartIdx to EndIdx (counted from 1).
+        /// </summary>
+        public CustomList<MetaObjectContext> Search(MetaObjectContextSearchQueryParameters prms)
+        {
+            var where = new List<string>();
+            var values = new List<KeyValuePair<string, object>>();
+            if (!string.IsNullOrWhiteSpace(prms.AllWords2Search))
+            {
+                string[] words = prms.AllWords2Search.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                for (int i = 0; i < words.Length; i++)
+                {
+                    where.Add(string.Format("(name ILIKE @w{0} OR field_name ILIKE @w{0} OR object_class_name ILIKE @w{0})", i));
+                    values.Add(new KeyValuePair<string, object>("w" + i, "%" + words[i] + "%"));
+                }
+            }
+            AddFilter(where, values, "name ILIKE @name", "name", prms.Name);
+            AddFilter(where, values, "field_name ILIKE @fieldName", "fieldName", prms.FieldName);
+            AddFilter(where, values, "object_class_name ILIKE @objectClassName", "objectClassName", prms.ObjectClassName);
+            AddFilter(where, values, "activation_state = @state", "state", prms.State == null ? null : prms.State.Value.ToString());
+            AddFilter(where, values, "company_code = @companyCode", "companyCode", prms.CompanyCode);
+
+            string sql = "SELECT id, version_number, name, object_class_name, field_name, value, meta_object_context_option, company_code, activation_state FROM meta_object_context"
+                + (where.Count > 0 ? " WHERE " + string.Join(" AND ", where) : "")
+                + " ORDER BY " + OrderBy(prms.OrderParam);
+            long start = Math.Max(prms.StartIdx ?? 1, 1);
+            sql += " OFFSET @offset";
+            values.Add(new KeyValuePair<string, object>("offset", start - 1));
+            if (prms.EndIdx != null)
+            {
+                sql += " LIMIT @limit";
+                values.Add(new KeyValuePair<string, object>("limit", Math.Max(prms.EndIdx.Value - start + 1, 0)));
+            }
+
+            var found = new CustomList<MetaObjectContext>();
+            using (var command = RepositoryContext.Current.CreateCommand(sql))
+            {
+                foreach (var value in values)
+                    command.Parameters.AddWithValue(value.Key, value.Value);
+                using (var reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        var ent = new MetaObjectContext
+                        {
+                            Id = reader.GetInt64(0),
+                            VersionNumber = reader.GetInt32(1),
+                            Name = Text(reader, 2),
+                            ObjectClassName = Text(reader, 3),
+                            FieldName = Text(reader, 4),
+                            Value = Text(reader, 5),
+                            MetaObjectContextOption = reader.IsDBNull(6) ? (MetaObjectContextOptionEnum?)null : (MetaObjectContextOptionEnum)Enum.Parse(typeof(MetaObjectContextOptionEnum), reader.GetString(6)),
+                            CompanyCode = Text(reader, 7),
+                            ActivationState = (BaseStateEnum)Enum.Parse(typeof(BaseStateEnum), reader.GetString(8)),
+                        };
+                        ent.MarkOld();
+                        found.Add(ent);
+                    }
+                }
+            }
+            return found;
+        }
+
+        /// <summary>Puts the contexts of the ids in the state (a new version, changed now); answers how many it changed.</summary>
+        public int SetActivationState(IEnumerable<long> ids, BaseStateEnum state)
+        {
+            using (var command = RepositoryContext.Current.CreateCommand(
+                "UPDATE meta_object_context SET activation_state = @state, version_number = version_number + 1, last_update_date = now() WHERE id = ANY(@ids)"))
+            {
+                command.Parameters.AddWithValue("state", state.ToString());
+                command.Parameters.AddWithValue("ids", ids.ToArray());
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Deletes the contexts of the ids, with their pages and user attributes; answers how many it deleted.</summary>
+        public int Delete(IEnumerable<long> ids)
+        {
+            using (var command = RepositoryContext.Current.CreateCommand("DELETE FROM meta_object_context WHERE id = ANY(@ids)"))
+            {
+                command.Parameters.AddWithValue("ids", ids.ToArray());
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        private static void AddFilter(List<string> where, List<KeyValuePair<string, object>> values, string condition, string name, string value)
+        {
+            if (string.IsNullOrEmpty(value))
+                return;
+            where.Add(condition);
+            values.Add(new KeyValuePair<string, object>(name, value));
+        }
+
+        // The columns of an order of MetaObjectContextSearchOrderParamDataContract (by its name); the last modified first by default.
+        private static string OrderBy(string order)
+        {
+            switch (order)
+            {
+                case "CODE_A_Z":
+                case "NameASC":
+                    return "name ASC, id";
+                case "NameDESC":
+                    return "name DESC, id";
+                case "ObjectClassNameASC":
+                    return "object_class_name ASC, id";
+                case "ObjectClassNameDESC":
+                    return "object_class_name DESC, id";
+                default:
+                    return "last_update_date DESC, id DESC";
+            }
         }
 
         private static string Text(System.Data.IDataRecord record, int i)

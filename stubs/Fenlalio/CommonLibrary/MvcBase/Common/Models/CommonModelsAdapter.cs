@@ -58,7 +58,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             if (dcs != null)
             {
                 list.HasMoreChildNodes = dcs.HasMoreEntities;
-                foreach (MetaObjectContextSearchQueryResultSetDataContract dc in dcs.Items)
+                foreach (MetaObjectContextSearchQueryResultSetDataContract dc in dcs)
                 {
                     var model = new MetaObjectContextSearchQueryResultSetModel();
                     model.Id.Value = dc.Id;
