@@ -20,5 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         ExpandDown,
         Automatic,
         None,
+        POSITION_RIGHT,
+        Up,
     }
 }
