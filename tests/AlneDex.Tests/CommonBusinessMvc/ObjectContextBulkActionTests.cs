@@ -44,6 +44,26 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.DoesNotContain(word + " market", done);
         }
 
+        // The delete perspective's own delete (the screen's override: one MetaObjectContextDelete with every chosen id): the
+        // stored inactive context is gone from meta_object_context, and the screen says so.
+        [Test]
+        public void TheDeletePerspectiveDeletesTheChosenContext()
+        {
+            string word = "Bulk" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            long id = (long)Sql("INSERT INTO meta_object_context (name, object_class_name, field_name, value, meta_object_context_option, company_code, activation_state) " +
+                "VALUES (@p0, 'Tender', 'Market', 'Public', 'Hide', 'company1', 'Inactive') RETURNING id", word + " market");
+            HttpStatusCode status;
+            string page = WebApplication.Get("Common/ObjectContextManagementBulkAction/Delete?perspective=Delete", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            WebApplication.Get("Common/ObjectContextManagementBulkAction/QuickSearchAjax?__ModelKey=" + key + "&perspective=Delete&currentInitAction=Delete&allWords2Search=" + word + "&displayAdvancedParams=false", out status);
+
+            string done = WebApplication.Get("Common/ObjectContextManagementBulkAction/DeleteMetaObjectContexts?__ModelKey=" + key + "&perspective=Delete&currentInitAction=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("MetaObjectContexts deleted successfully", done);
+            Assert.That(Sql("SELECT count(*) FROM meta_object_context WHERE id = @p0", id), Is.EqualTo(0L));
+        }
+
         private static object Sql(string sql, params object[] values)
         {
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
