@@ -12,7 +12,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Helpers
     /// area. The dotted screen codes repeat the same grouping, so a sentence moved between nested
     /// classes should keep its code unless its translations are meant to be dropped.
     /// </summary>
-    public static class EvaluationManagementSentences
+    public static partial class EvaluationManagementSentences
     {
         /// <summary>
         /// Every entry here follows one pattern: a private code field, a public property, and a
@@ -21,7 +21,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Helpers
         /// new entry should follow the same pattern, and its code should be unique within the
         /// scope.
         /// </summary>
-        public static class EvaluationMessages
+        public static partial class EvaluationMessages
         {
             /// <summary>
             /// This screen code is the lookup key that ties this sentence to its stored

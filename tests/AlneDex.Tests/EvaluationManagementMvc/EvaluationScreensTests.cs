@@ -97,6 +97,19 @@ namespace AlneDex.Tests.EvaluationManagementMvc
         }
 
         [Test]
+        public void WeightingModelCreationShowsItsFormAndAnEmptyWeightingTree()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/WeightingModelEdit/Create", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"lblModelNameGen\" title=\"Model Name\">Model Name", body);
+            StringAssert.Contains("<span>Weight (%)**</span>", body);
+            StringAssert.Contains("/Evaluation/WeightingModelEdit/AddTopWeightingItem", body);
+            StringAssert.DoesNotContain("txtWeight_", body);
+        }
+
+        [Test]
         public void TeamSelectionScreenShowsItsSearchAndAGridWithNoTeam()
         {
             HttpStatusCode status;

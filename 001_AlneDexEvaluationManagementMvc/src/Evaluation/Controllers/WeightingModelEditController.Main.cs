@@ -19,6 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.ReferenceData.Services.Contracts.EvaluationSystems;
+using WeightingModelEdit = AlneDex.EvaluationManagement.Mvc.Evaluation.FlatTreeRowCreators.WeightingModelEdit;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
 {

@@ -96,7 +96,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Models
     {
         Default,
         CreateWeightingModel,
-        UpdateWeightingModel
+        UpdateWeightingModel,
+        SubmitRequesterProposalsCalculation
     }
 
     public enum WeightingModelManagementInitActionEnum

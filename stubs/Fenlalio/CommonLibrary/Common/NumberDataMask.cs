@@ -12,6 +12,9 @@ namespace Fenlalio.CommonLibrary.Common
         /// <summary>A number with two decimals.</summary>
         Numeric_Decimal_2,
 
+        /// <summary>A decimal number with the number of decimal digits its box is given.</summary>
+        NumberAsDecimalWithDecimalDigits,
+
         /// <summary>No mask (as NoMask).</summary>
         None = NoMask,
         /// <summary>Any valid number (no grouping or fixed decimals asked).</summary>

@@ -73,7 +73,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // end of this method.
                 includeElement.IncludedController.AvoidCallingInitTransaction = true;
                 includeElement.IncludedController.AvoidInitializingElements = true;
-                includeElement.IncludedController.Update();
+                includeElement.IncludedController.Update(ParentModel.WeightingModelInEdition.Value.Id.Value);
 
                 InitIncludeModel(includeElement);
 

@@ -30,38 +30,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     public abstract partial class WeightingModelEditControllerGenerated : EvaluationManagementControllerBase<WeightingModelEditModel>
     {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblRenderElement;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblRenderElementTrSeparatorRow;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblRenderElementTrSeparatorRowTdSeparatorCell;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _tblRenderElementTrSeparatorRowTdSeparatorCellBrkBreakline;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblRenderElementTrRow1;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblRenderElementTrRow1TdCell1;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsGeneralDataP2Gen;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsGeneralDataP2GenTblGeneralDataTable;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsGeneralDataP2GenTblGeneralDataTableTrRowEvalSystem;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsGeneralDataP2GenTblGeneralDataTableTrRowEvalSystemTdCell1;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblEvaluationSystemGen;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsGeneralDataP2GenTblGeneralDataTableTrRowEvalSystemTdCell2;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpEvalSystem;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsGeneralDataP2GenTblGeneralDataTableTrRowEvalSystemTdCell3;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsGeneralDataP2GenTblGeneralDataTableTrRow1;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsGeneralDataP2GenTblGeneralDataTableTrRow2;
-        
         ///<summary>
         /// Initializes the right element for the current model
         /// </summary>

@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.Messaging.Extensions;
 using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Web.UI;
 using System.Web.Mvc;
@@ -111,8 +112,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                     {
                         DataKeyValues =
                         {
-                            { "HiddenValue", ((item.Value as EvaluationSystemSearchQueryResultSetModelGenerated)).Id },
-                            { "TextValue", ((item.Value as EvaluationSystemSearchQueryResultSetModelGenerated)).TemplateName }
+                            { "HiddenValue", ((item.Value as EvaluationSystemSearchQueryResultSetModel)).Id },
+                            { "TextValue", ((item.Value as EvaluationSystemSearchQueryResultSetModel)).TemplateName }
                         }
                     };
                     rowAutoComplete1.Columns.Add(colAutoComplete1Id);
@@ -234,9 +235,7 @@ _btnEvalSystemButton.OnClick.Add(new MVCViewElementOpenPageInModalDialogBoxTrigg
 });
  // This is applied after the click trigger is added, so the service action configuration for
  // SelectEvaluationSystem.Select can adjust the finished button.
- GetServiceActionConfiguration(new List<String> {  "SelectEvaluationSystem.Select" })
-                        .FillMVCViewElement(_btnEvalSystemButton)
-                    ;
+ GetServiceActionConfiguration(new List<String> {  "SelectEvaluationSystem.Select" }, _btnEvalSystemButton);
             }
         }
         #endregion Element Creation - END

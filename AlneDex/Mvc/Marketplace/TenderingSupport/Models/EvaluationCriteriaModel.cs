@@ -10,10 +10,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     {
         public EvaluationCriteriaModel()
         {
-            AddChildNode(Descriptor = new StringValueNode());
+            AddChildNode(Descriptor = new MultiLanguageStringValueNode());
         }
 
-        // The text that names the criterion (a tie-breaking rule's criteria choice shows it).
-        public StringValueNode Descriptor { get; set; }
+        // The text that names the criterion in each language (a tie-breaking rule's criteria choice and a weighting item show it).
+        public MultiLanguageStringValueNode Descriptor { get; set; }
     }
 }

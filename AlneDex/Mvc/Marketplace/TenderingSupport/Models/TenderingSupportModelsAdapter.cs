@@ -344,7 +344,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             if (dc != null)
             {
                 model.Id.Value = dc.Id;
-                model.Descriptor.Value = dc.Descriptor;
+                model.Descriptor.SetValueFromCulture(model.Descriptor.DesiredLanguage, dc.Descriptor);
             }
             return model;
         }
@@ -401,7 +401,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 
         public static EvaluationCriteriaDataContract Transform(this EvaluationCriteriaModel model)
         {
-            return model == null ? null : new EvaluationCriteriaDataContract { Id = model.Id.Value, Descriptor = model.Descriptor.Value };
+            return model == null ? null : new EvaluationCriteriaDataContract { Id = model.Id.Value, Descriptor = model.Descriptor.GetValueFromCulture(true) };
         }
 
         // The lists as the service takes them (the changed items a save sends).

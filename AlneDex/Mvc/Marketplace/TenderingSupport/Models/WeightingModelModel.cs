@@ -7,5 +7,25 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     [Serializable]
     public class WeightingModelModel : WeightingModelModelGenerated
     {
+        // The item of the given id, at any depth of the tree; null when none has it.
+        public WeightingItemModelValueNode GetSubItemById(long id)
+        {
+            return Items.HasValue ? Find(Items.Value, id) : null;
+        }
+
+        private static WeightingItemModelValueNode Find(System.Collections.Generic.IEnumerable<WeightingItemModelValueNode> nodes, long id)
+        {
+            foreach (WeightingItemModelValueNode node in nodes)
+            {
+                if (!node.HasValue)
+                    continue;
+                if (node.Value.Id.Value == id)
+                    return node;
+                WeightingItemModelValueNode found = node.Value.SubItems.HasValue ? Find(node.Value.SubItems.Value, id) : null;
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
     }
 }

@@ -54,6 +54,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             elementData[key] = data;
         }
 
+        public void RemoveElementData(string key)
+        {
+            if (key != null)
+                elementData.Remove(key);
+        }
+
         public object GetElementData(string key)
         {
             object data;

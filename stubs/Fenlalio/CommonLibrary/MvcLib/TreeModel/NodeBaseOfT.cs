@@ -116,6 +116,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // Whether a child node matches.
         public bool Exists(Predicate<T> match) => childNodes.Exists(match);
 
+        // Puts the child nodes in the order of the given key.
+        public void OrderChildNodesBy<TKey>(Func<T, TKey> key)
+        {
+            List<T> ordered = childNodes.OrderBy(key).ToList();
+            childNodes.Clear();
+            childNodes.AddRange(ordered);
+        }
+
         public virtual bool Validate()
         {
             return NodeValidation.Validate(this);

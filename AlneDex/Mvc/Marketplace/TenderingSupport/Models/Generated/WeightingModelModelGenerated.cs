@@ -11,9 +11,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         protected WeightingModelModelGenerated()
         {
             AddChildNode(Name = new MultiLanguageStringValueNode());
-            AddChildNode(Items = new EvaluationCriteriaModelValueNodeCollectionValueNode());
+            AddChildNode(Items = new WeightingItemModelValueNodeCollectionValueNode());
             AddChildNode(DefaultLanguage = new StringValueNode());
             AddChildNode(EvaluationSystemWeightingModelsId = new Int64ValueNode());
+            AddChildNode(IsMainModel = new BooleanValueNode());
         }
 
         // The model's name in each language.
@@ -24,7 +25,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         public Int64ValueNode EvaluationSystemWeightingModelsId { get; set; }
 
-        // The criteria the model weights.
-        public EvaluationCriteriaModelValueNodeCollectionValueNode Items { get; set; }
+        // Whether it is the evaluation system's main weighting model.
+        public BooleanValueNode IsMainModel { get; set; }
+
+        // The items the model weights (criteria, and groups of them).
+        public WeightingItemModelValueNodeCollectionValueNode Items { get; set; }
     }
 }

@@ -24,5 +24,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Up,
         Below,
         DOWN_RIGHT,
+        Right,
     }
 }

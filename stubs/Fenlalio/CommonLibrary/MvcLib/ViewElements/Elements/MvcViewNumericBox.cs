@@ -29,6 +29,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        public int? MaxLength { get; set; }
+
+        // The colour of the typed text (a CSS colour).
+        public string FontColor { get; set; }
+
+        // The decimal digits the number keeps (NumberAsDecimalWithDecimalDigits).
+        public ShortValueWrapper DecimalDigits { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -38,6 +46,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             string value = ValueText();
             if (!string.IsNullOrEmpty(value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
+            if (MaxLength > 0)
+                writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
+            if (!string.IsNullOrEmpty(FontColor))
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Color, FontColor);
+            if (DecimalDigits != null && DecimalDigits.HasValue)
+                writer.AddAttribute("data-decimaldigits", DecimalDigits.Value.ToString());
             base.AddAttributesToRender(writer);
         }
 

@@ -42,11 +42,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             }
             header.Render(writer);
             foreach (MVCViewFlatTreeRowData rowData in data.Rows)
-                RenderRow(writer, data, rowData, null);
+                RenderRow(writer, Controller, data, rowData, null, true);
             writer.RenderEndTag();
         }
 
-        private void RenderRow(HtmlTextWriter writer, MVCViewFlatTreeData data, MVCViewFlatTreeRowData rowData, MVCViewFlatTreeRowData parent)
+        internal static void RenderRow(HtmlTextWriter writer, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase Controller, MVCViewFlatTreeData data, MVCViewFlatTreeRowData rowData,
+            MVCViewFlatTreeRowData parent, bool withChildRows)
         {
             var row = new MVCViewFlatTreeRow(rowData) { Controller = Controller, Cells = new MVCViewTableCellCollection() };
             rowData.RowCreator.ConfigureRow(row);
@@ -74,11 +75,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             }
             row.Render(writer);
             // An expanded row shows the rows its row creator gives under it (keyed after it).
-            if (rowData.IsExpanded.Value != true || !expandable)
+            if (!withChildRows || rowData.IsExpanded.Value != true || !expandable)
                 return;
             int index = 0;
             foreach (IMVCViewFlatTreeRowCreator child in rowData.RowCreator.GetChildNodes(rowData))
-                RenderRow(writer, data, new MVCViewFlatTreeRowData(child, rowData.Key + "_" + (++index)), rowData);
+                RenderRow(writer, Controller, data, new MVCViewFlatTreeRowData(child, rowData.Key + "_" + (++index)), rowData, true);
         }
     }
 }

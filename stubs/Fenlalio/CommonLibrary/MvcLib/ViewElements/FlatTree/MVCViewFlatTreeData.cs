@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     using System.Collections.Generic;
     using System.Linq;
     using System.Web;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     [Serializable]
     public class MVCViewFlatTreeData
@@ -24,6 +25,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         public IEnumerable<IMVCViewFlatTreeContextCellCreator> ContextCells => contextCells;
 
+        // Whether rows may be dropped under other rows (drag and drop); the rows keep their places otherwise.
+        public BooleanValueWrapper DroppableChildrens { get; set; } = BooleanValueWrapper.FALSE;
+
+        // The rows as one tree (this data keeps them as one list).
+        public MVCViewFlatTreeData TreeData => this;
+
+        // The row whose row creator holds the node (by the node's code in the tree); null when none does.
+        public MVCViewFlatTreeRowData GetRowData(IMVCViewFlatTreeNode node)
+        {
+            string code = node?.GetFlatTreeUniqueCode();
+            return rows.FirstOrDefault(r => r.RowCreator.GetTag() != null && r.RowCreator.GetTag().GetFlatTreeUniqueCode() == code);
+        }
+
         public MVCViewFlatTreeRowData AddItem(IMVCViewFlatTreeRowCreator rowCreator)
         {
             return AddRow(rowCreator, rows.Count, null, false);
@@ -37,7 +51,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // Puts the row at the index (the end when the index is past it); the controller hears the row checked when asked.
         public MVCViewFlatTreeRowData AddRow(IMVCViewFlatTreeRowCreator rowCreator, int index, IMVCViewFlatTreeController controller, bool check)
         {
-            var rowData = new MVCViewFlatTreeRowData(rowCreator, (++lastKey).ToString());
+            var rowData = new MVCViewFlatTreeRowData(rowCreator, (++lastKey).ToString()) { Data = this };
             rows.Insert(Math.Max(0, Math.Min(index, rows.Count)), rowData);
             if (check)
             {

@@ -32,5 +32,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         // Whether the row counts in the tree's hierarchy (its check state follows its parent's).
         public BooleanValueWrapper IncludeInHierarchy { get; set; } = BooleanValueWrapper.TRUE;
+
+        // The flat tree data the row stands in.
+        internal MVCViewFlatTreeData Data { get; set; }
+
+        // Answers the row again (an ajax action's answer, for the page to put in place of the row), with the rows under it when
+        // withChildRows, as a child row of its parent when asChildRow.
+        public void RenderRow(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, bool withChildRows, bool asChildRow)
+        {
+            RenderAsChild = asChildRow;
+            using (System.Web.UI.HtmlTextWriter writer = controller.CreateHtmlTextWriter())
+                MVCViewFlatTree.RenderRow(writer, controller, Data ?? new MVCViewFlatTreeData(), this, null, withChildRows);
+        }
     }
 }

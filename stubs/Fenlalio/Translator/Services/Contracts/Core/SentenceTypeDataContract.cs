@@ -34,6 +34,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the texts of a screen's controls (the weighting model management screen's grid).
         ControlText,
         // The scope of the user interface's own sentences (a drop-down's default option).
-        UiSentence
+        UiSentence,
+        // The scope of other sentences (a weighting item's actions).
+        Other
     }
 }

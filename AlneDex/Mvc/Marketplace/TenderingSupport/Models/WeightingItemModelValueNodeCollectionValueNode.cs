@@ -1,0 +1,14 @@
+// Stand-in for the product's own code: a node of the model tree holding a list of WeightingItemModel nodes (a weighting model's items
+// and an item's sub-items; part 001's weighting model edit screen holds it).
+namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class WeightingItemModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<WeightingItemModelValueNode, WeightingItemModel>
+    {
+        // The ids of the items removed from the list that the next save still has to remove.
+        public System.Collections.Generic.List<long> RemovedIds { get; } = new System.Collections.Generic.List<long>();
+    }
+}
