@@ -84,6 +84,18 @@ namespace AlneDex.Tests.EvaluationManagementMvc
         }
 
         [Test]
+        public void EvaluationMatrixManagementScreenShowsItsSearchAndNoMatrix()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/EvaluationMatrixManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Evaluation Matrix", body);
+            StringAssert.Contains("grdResultList_thNameCol\" style=\"width:30%;\">Name</th>", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+        }
+
+        [Test]
         public void EvaluationSystemBulkActivationShowsItsSearchAndAGridWithNoSystem()
         {
             HttpStatusCode status;

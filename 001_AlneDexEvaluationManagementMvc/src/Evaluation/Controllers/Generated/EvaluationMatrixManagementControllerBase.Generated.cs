@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated 
 {
@@ -53,10 +53,10 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // data-sentencevalues attribute in order. A value with no content is sent as an
                 // empty string, so the positions stay aligned. With two values where the second is
                 // unset, the result is [{key:"",value:"x"},{key:"",value:""}].
-                if (((MVCViewElement)_btnSearchButton).Text is StringFormatValueWrapper)
+                if (_btnSearchButton.Text is StringFormatValueWrapper)
                 {
                     List<object> sentenceValues = new List<object>();
-                    StringFormatValueWrapper formatWrapper = ((MVCViewElement)_btnSearchButton).Text as StringFormatValueWrapper;
+                    StringFormatValueWrapper formatWrapper = _btnSearchButton.Text as StringFormatValueWrapper;
                     foreach (IValueWrapper<string> value in formatWrapper.Values)
                     {
                         // The key is always empty here, so the client matches entries by position
@@ -65,12 +65,12 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                     }
                     ((MVCViewElement)_btnSearchButton).Attributes[@"data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
-                ((CustomList<MVCViewElementTrigger>)((MVCViewElement)_btnSearchButton).OnClick).Add(new MVCViewElementCallActionTrigger() { AreaName = AREA_NAME, ControllerName = "EvaluationMatrixManagement", ActionName = "AdvancedSearchAjax", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "perspective", Value = new StringValueWrapper(((int)(((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).Model.CurrentPerspective)).ToString()) }, new MVCViewArgument() { Name = "initAction", Value = new StringValueWrapper(((object)(((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).Model.InitAction)).ToString()) }, new MVCViewArgument() { Name = "allWords2Search", Value = new MVCViewFormElementArgumentValue() {Element = () => _txtAllWords2SearchAdvanced, AddEncodeUri = true} }, new MVCViewArgument() { Name = "pageNumber", Value = new StringValueWrapper(((object)(((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).Model.PageNumber)).ToString()) }, new MVCViewArgument() { Name = "startIndex", Value = new StringValueWrapper(((object)(((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).Model.StartIndex)).ToString()) }, new MVCViewArgument() { Name = "endIndex", Value = new StringValueWrapper(((object)(((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).Model.EndIndex)).ToString()) }, new MVCViewArgument() { Name = "currentPagingStyle", Value = new StringValueWrapper(((int)(((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).Model.CurrentPagingStyle)).ToString()) }, new MVCViewArgument() { Name = "displayAdvancedParams", Value = new MVCViewLiteralArgumentValue(@"$('#trAdvancedSearchParams').is(':visible')") {AvoidCommas = true}, AvoidEncode = true}, new MVCViewArgument() { Name = "orderParam", Value = new StringValueWrapper(((int)(((EvaluationMatrixSearchQueryParametersModel)(((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).Model.SearchCriteria.Value)).OrderParam)).ToString()) }, new MVCViewArgument() { Name = "searchExecuted", Value = new StringValueWrapper(((bool)(((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).Model.SearchExecuted)).ToString()) }, new MVCViewArgument() { Name = "name", Value = new MVCViewFormElementArgumentValue() {Element = () => _txtName, AddEncodeUri = true} } }) });
+                ((CustomList<MVCViewElementTrigger>)((MVCViewElement)_btnSearchButton).OnClick).Add(new MVCViewElementCallActionTrigger() { AreaName = AREA_NAME, ControllerName = "EvaluationMatrixManagement", ActionName = "AdvancedSearchAjax", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "perspective", Value = new StringValueWrapper(((int)(controller.Model.CurrentPerspective)).ToString()) }, new MVCViewArgument() { Name = "initAction", Value = new StringValueWrapper(((object)(controller.Model.InitAction)).ToString()) }, new MVCViewArgument() { Name = "allWords2Search", Value = new MVCViewFormElementArgumentValue() {Element = () => _txtAllWords2SearchAdvanced, AddEncodeUri = true} }, new MVCViewArgument() { Name = "pageNumber", Value = new StringValueWrapper(((object)(controller.Model.PageNumber)).ToString()) }, new MVCViewArgument() { Name = "startIndex", Value = new StringValueWrapper(((object)(controller.Model.StartIndex)).ToString()) }, new MVCViewArgument() { Name = "endIndex", Value = new StringValueWrapper(((object)(controller.Model.EndIndex)).ToString()) }, new MVCViewArgument() { Name = "currentPagingStyle", Value = new StringValueWrapper(((int)(controller.Model.CurrentPagingStyle)).ToString()) }, new MVCViewArgument() { Name = "displayAdvancedParams", Value = new MVCViewLiteralArgumentValue(@"$('#trAdvancedSearchParams').is(':visible')") {AvoidCommas = true}, AvoidEncode = true}, new MVCViewArgument() { Name = "orderParam", Value = new StringValueWrapper(((int)(((EvaluationMatrixSearchQueryParametersModel)(controller.Model.SearchCriteria.Value)).OrderParam)).ToString()) }, new MVCViewArgument() { Name = "searchExecuted", Value = new StringValueWrapper(((bool)(controller.Model.SearchExecuted)).ToString()) }, new MVCViewArgument() { Name = "name", Value = new MVCViewFormElementArgumentValue() {Element = () => _txtName, AddEncodeUri = true} } }) });
                 // ViewData is stored before the service action configuration is applied. The
                 // configuration call then works on the same element that ViewData already refers
                 // to.
                 ViewData[@"btnSearchButton"] = _btnSearchButton;
-                ((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).GetServiceActionConfiguration(new string[] {@"EvaluationMatrixManagement.AdvancedSearchAjax"}, _btnSearchButton);
+                controller.GetServiceActionConfiguration(new string[] {@"EvaluationMatrixManagement.AdvancedSearchAjax"}, _btnSearchButton);
             }
         }
         #endregion Initialization
@@ -109,10 +109,10 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // opens a new window.
                 link.OpenInNewWindow = (IValueWrapper<bool>)new DelegateValueWrapper<bool>(() =>  { return false; } );
                 controller._lnkCollapseFields = link;
-                if (((MVCViewElement)_lnkCollapseFields).Text is StringFormatValueWrapper)
+                if (_lnkCollapseFields.Text is StringFormatValueWrapper)
                 {
                     List<object> sentenceValues = new List<object>();
-                    StringFormatValueWrapper formatWrapper = ((MVCViewElement)_lnkCollapseFields).Text as StringFormatValueWrapper;
+                    StringFormatValueWrapper formatWrapper = _lnkCollapseFields.Text as StringFormatValueWrapper;
                     foreach (IValueWrapper<string> value in formatWrapper.Values)
                     {
                         sentenceValues.Add(new { key = string.Empty, value = value.HasValue ? value.Value : string.Empty });
@@ -121,7 +121,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 }
                 ((CustomList<MVCViewElementTrigger>)((MVCViewElement)_lnkCollapseFields).OnClick).Add(new MVCViewElementJavascriptMethodCallTrigger() { MethodName = "toggleVisibility", Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Value = new MVCViewLiteralArgumentValue(@"#trQuickSearchParams") } }) });
                 ((CustomList<MVCViewElementTrigger>)((MVCViewElement)_lnkCollapseFields).OnClick).Add(new MVCViewElementJavascriptMethodCallTrigger() { MethodName = "toggleVisibility", Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Value = new MVCViewLiteralArgumentValue(@"#trAdvancedSearchParams") } }) });
-                ((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).GetServiceActionConfiguration(new string[] {@"toggleadvancedsearch"}, _lnkCollapseFields);
+                controller.GetServiceActionConfiguration(new string[] {@"toggleadvancedsearch"}, _lnkCollapseFields);
                 // Unlike the search button, ViewData is assigned here after the service action
                 // configuration is applied to the link.
                 ViewData[@"lnkCollapseFields"] = _lnkCollapseFields;
@@ -162,10 +162,10 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // Always false, the same as lnkCollapseFields.
                 link.OpenInNewWindow = (IValueWrapper<bool>)new DelegateValueWrapper<bool>(() =>  { return false; } );
                 controller._lnkAdvancedSearch = link;
-                if (((MVCViewElement)_lnkAdvancedSearch).Text is StringFormatValueWrapper)
+                if (_lnkAdvancedSearch.Text is StringFormatValueWrapper)
                 {
                     List<object> sentenceValues = new List<object>();
-                    StringFormatValueWrapper formatWrapper = ((MVCViewElement)_lnkAdvancedSearch).Text as StringFormatValueWrapper;
+                    StringFormatValueWrapper formatWrapper = _lnkAdvancedSearch.Text as StringFormatValueWrapper;
                     foreach (IValueWrapper<string> value in formatWrapper.Values)
                     {
                         sentenceValues.Add(new { key = string.Empty, value = value.HasValue ? value.Value : string.Empty });
@@ -174,7 +174,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 }
                 ((CustomList<MVCViewElementTrigger>)((MVCViewElement)_lnkAdvancedSearch).OnClick).Add(new MVCViewElementJavascriptMethodCallTrigger() { MethodName = "toggleVisibility", Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Value = new MVCViewLiteralArgumentValue(@"#trQuickSearchParams") } }) });
                 ((CustomList<MVCViewElementTrigger>)((MVCViewElement)_lnkAdvancedSearch).OnClick).Add(new MVCViewElementJavascriptMethodCallTrigger() { MethodName = "toggleVisibility", Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Value = new MVCViewLiteralArgumentValue(@"#trAdvancedSearchParams") } }) });
-                ((EvaluationManagementControllerBaseGenerated<EvaluationMatrixManagementModel>)(controller)).GetServiceActionConfiguration(new string[] {@"toggleadvancedsearch"}, _lnkAdvancedSearch);
+                controller.GetServiceActionConfiguration(new string[] {@"toggleadvancedsearch"}, _lnkAdvancedSearch);
                 // ViewData is set after the toggle triggers and the service configuration, so the
                 // stored element already carries them.
                 ViewData[@"lnkAdvancedSearch"] = _lnkAdvancedSearch;

@@ -56,7 +56,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 _tblMainTableTrRowBottom = new MVCViewTableRow
                 (
                     // Onclick triggers
-                    onClickTriggers: null
+                    null
                 )
                 {
                     Controller = this,
@@ -91,7 +91,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 _tblMainTableTrRowBottomTdCell1 = new MVCViewTableCell
                 (
                     // Onclick triggers
-                    onClickTriggers: null
+                    null
                 )
                 {
                     Controller = this,
@@ -122,7 +122,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 _tblMainTableTrRowBottomTdCell1TblForm = new MVCViewTable
                 (
                     // Onclick triggers
-                    onClickTriggers: null
+                    null
                 )
                 {
                     Controller = this,
@@ -159,7 +159,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxes = new MVCViewTableRow
                 (
                     // Onclick triggers
-                    onClickTriggers: null
+                    null
                 )
                 {
                     Controller = this,
@@ -209,7 +209,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCell = new MVCViewTableCell
                 (
                     // Onclick triggers
-                    onClickTriggers: null
+                    null
                 )
                 {
                     Controller = this,
@@ -378,7 +378,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1 = new MVCViewTableCell
                 (
                     // Onclick triggers
-                    onClickTriggers: null
+                    null
                 )
                 {
                     Controller = this,
@@ -408,7 +408,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell = new MVCViewTableCell
                 (
                     // Onclick triggers
-                    onClickTriggers: null
+                    null
                 )
                 {
                     Controller = this,

@@ -55,7 +55,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
     #region Controller class
 
-    public abstract partial class EvaluationMatrixManagementControllerGenerated : global::AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<global::AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
+    public abstract partial class EvaluationMatrixManagementControllerGenerated : global::AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<global::AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
 	{
 		#region "Buttons"
 		/// <summary>

@@ -5,7 +5,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 	/// <summary>
 	/// Controller EvaluationMatrixManagement
 	/// </summary>
-	public abstract partial class EvaluationMatrixManagementControllerGenerated: AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
+	public abstract partial class EvaluationMatrixManagementControllerGenerated: AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
 	{
 		/// <summary>
 		/// Fills Model from Marketplace responsemessage - generic for all controllers. This code is generated but placed in separate method to be optionally rewritten!

@@ -34,7 +34,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     using Fenlalio.Translator.Services.Contracts.Generated;
     
     /// <summary />
-    public abstract partial class EvaluationMatrixManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
+    public abstract partial class EvaluationMatrixManagementControllerGenerated : AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
     {
         #region Executed Action Methods
 

@@ -127,7 +127,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         {
             if (_tblMainTableTrRowTopTdCell1TbPerpectiveFolders == null)
             {
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders = new MVCViewToolBarWidget<PerpectiveFoldersEnum>(name: "")
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders = new MVCViewToolBarWidget<PerpectiveFoldersEnum>("")
                 {
                     Controller = this,
                     Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders",
@@ -178,7 +178,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             {
                 StringValueWrapper _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButtonLocalizationValue = new StringValueWrapper("Create");
 
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton = new MVCViewButton(id: "EvaluationManagement.Evaluation.EvaluationMatrixManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnCreateTopButton")
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton = new MVCViewButton("EvaluationManagement.Evaluation.EvaluationMatrixManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnCreateTopButton")
                 {
                     Controller = this,
                     Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnCreateTopButton",
@@ -238,7 +238,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             {
                 StringValueWrapper _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUpLocalizationValue = new StringValueWrapper("Close");
 
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp = new MVCViewButton(id: "EvaluationManagement.Evaluation.EvaluationMatrixManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp")
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp = new MVCViewButton("EvaluationManagement.Evaluation.EvaluationMatrixManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp")
                 {
                     Controller = this,
                     Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp",

@@ -36,10 +36,10 @@ using Fenlalio.CommonLibrary.MvcLib.WebApps.MVVM;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Results;
 using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using Vortal.BI.MvcLib;
+using Fenlalio.BI.MvcLib;
 using Fenlalio.CommonLibrary.Common;
-using Vortal.BI.MvcLib.PM;
-using Vortal.BI.MvcLib.MatrixTable;
+using Fenlalio.BI.MvcLib.PM;
+using Fenlalio.BI.MvcLib.MatrixTable;
 using Fenlalio.CommonLibrary.Common.Collections;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
@@ -49,30 +49,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// EvaluationMatrixManagementControllerGenerated generated class.
     /// </summary>
     public abstract partial class EvaluationMatrixManagementControllerGenerated : 
-        global::AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<global::AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
+        global::AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<global::AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
     {
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-        
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
-        
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
-        
         #region MainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1 initialization method.
         /// <summary>
         /// Initialize <see cref="MainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1">MainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1</see> element.

@@ -4,7 +4,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
     /// <summary>
     ///  Base class for controller 'EvaluationMatrixManagementControllerGenerated' 
     /// </summary>
-    public abstract partial class EvaluationMatrixManagementControllerGenerated : global::AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.EvaluationManagementManagementControllerBase<global::AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
+    public abstract partial class EvaluationMatrixManagementControllerGenerated : global::AlneDex.EvaluationManagement.Mvc.EvaluationManagementManagementControllerBase<global::AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
     {
         
         /// <summary>

@@ -22,30 +22,8 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {
-	public abstract class EvaluationMatrixManagementControllerGenerated : EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
+	public abstract partial class EvaluationMatrixManagementControllerGenerated : EvaluationManagementManagementControllerBase<AlneDex.EvaluationManagement.Mvc.Evaluation.Models.EvaluationMatrixManagementModel>
 	{
-		private const string AREA_NAME = "Evaluation";
-
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-
-		public override string ControllerName
-		{
-			get
-			{
-				return "EvaluationMatrixManagement";
-			}
-		}
-
 		public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
 		{
 			MVCViewGridRowCreator<EvaluationMatrixSearchQueryResultSetModelValueNode> rowCreator=null;
@@ -212,7 +190,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 				// build.
 				if(rowCreator == null)
 				{
-					rowCreator=delegate(int rowIdxResultList, EvaluationMatrixSearchQueryResultSetModelValueNode item)
+					rowCreator=new MVCViewGridRowCreator<EvaluationMatrixSearchQueryResultSetModelValueNode>(delegate(int rowIdxResultList, EvaluationMatrixSearchQueryResultSetModelValueNode item)
 					{
 						// Each row builds a 30% name cell and a 1% edit-link cell, in the same
 						// order as the header columns added above.
@@ -239,7 +217,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 						MVCViewLink element2=InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListEditColEditColLinkElement(mVCViewGridColumn2, item, rowIdxResultList);
 						mVCViewGridColumn2.Elements.Add(element2);
 						return mVCViewGridRow2;
-					};
+					});
 				}
 				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator=new MVCViewGridCollectionValueNodeRowsCreator<EvaluationMatrixSearchQueryResultSetModelValueNode, EvaluationMatrixSearchQueryResultSetModel>(Model.MatchingResult, rowCreator);
 				// The node identifier ties the result node to the grid's Id so later postbacks can

@@ -28,32 +28,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
    public abstract partial class EvaluationMatrixManagementControllerGenerated : EvaluationManagementManagementControllerBase<EvaluationMatrixManagementModel
    >
    {
-      #region Constants
-
-      /// <summary>
-      /// This matches the AreaName property. It is used for every trigger this controller builds.
-      /// </summary>
-      private const string AREA_NAME = "Evaluation";
-
-      #endregion
-
       #region MVCViewElementCreators
 
-
-      protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-      protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-      protected MVCViewTextBox _txtName;
-      protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-      protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-      protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-      protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
-      protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
-
-      public override string AreaName
-        { get { return "Evaluation"; } } 
-
-      public override string ControllerName
-        { get { return "EvaluationMatrixManagement"; } }
 
       /// <summary>
       /// Initializes the CustomQueryResultGrid.

@@ -574,7 +574,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // The label for the current screen is added before the home link, so the list
                 // holds that label first and the link second.
                 var currentScreenLabel = new MVCViewLabel("EvaluationManagement.Evaluation.EvaluationMatrixManagement.BreadCrumb") { Controller = this, CssClass = "BreadCrumbLabel" };
-                ((MVCViewSpan)currentScreenLabel).Text = new StringValueWrapper("Evaluation Management");
+                currentScreenLabel.Text = new StringValueWrapper("Evaluation Management");
                 _breadcrumb._list.Add(currentScreenLabel);
                 var homeLink = new MVCViewLink("EvaluationManagement.Common.Home.BreadCrumb") { Controller = this, Text = new StringValueWrapper("Configuration Manager"), CssClass = "BreadCrumbLink" };
                 _breadcrumb._list.Add(homeLink);

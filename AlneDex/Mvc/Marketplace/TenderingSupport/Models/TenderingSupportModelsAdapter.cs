@@ -127,6 +127,33 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             });
         }
 
+        // The criteria of an evaluation matrix search as the service answered them (a new model when none is given).
+        public static EvaluationMatrixSearchQueryParametersModel Transform(EvaluationMatrixSearchQueryParametersModel model, EvaluationMatrixSearchQueryParametersDataContract dc)
+        {
+            if (model == null)
+                model = new EvaluationMatrixSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Name.Value = dc.Name;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
+        // Adds a model per evaluation matrix found to the list (a new list when none is given).
+        public static NodeBase<EvaluationMatrixSearchQueryResultSetModelValueNode> Transform(NodeBase<EvaluationMatrixSearchQueryResultSetModelValueNode> list, CustomListDataContract<EvaluationMatrixSearchQueryResultSetDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc =>
+            {
+                var model = new EvaluationMatrixSearchQueryResultSetModel();
+                model.Id.Value = dc.Id;
+                model.Name.Value = dc.Name;
+                return new EvaluationMatrixSearchQueryResultSetModelValueNode(model);
+            });
+        }
+
         // The criteria of a relative evaluation scale search as the service answered them (a new model when none is given).
         public static RelativeEvaluationScaleSearchQueryParametersModel Transform(RelativeEvaluationScaleSearchQueryParametersModel model, RelativeEvaluationScaleSearchQueryParametersDataContract dc)
         {

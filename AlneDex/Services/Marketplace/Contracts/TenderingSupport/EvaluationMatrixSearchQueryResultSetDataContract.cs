@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: an evaluation matrix found by a search.
+// Stand-in for the product's own code: an evaluation matrix a search found.
 namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 {
     using System;
@@ -8,5 +8,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.TenderingSupport")]
     public class EvaluationMatrixSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

@@ -7,5 +7,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class EvaluationMatrixSearchRequestMessage : RequestMessageDataContract
     {
+        protected EvaluationMatrixSearchRequestMessage()
+        {
+        }
+
+        public EvaluationMatrixSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public EvaluationMatrixSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [MessageContract]
     public class EvaluationMatrixSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<EvaluationMatrixSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

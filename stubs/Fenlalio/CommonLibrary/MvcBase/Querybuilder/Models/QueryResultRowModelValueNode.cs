@@ -15,5 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
             : base(value)
         {
         }
+
+        // The model the node holds, where a model is read from a node.
+        public static implicit operator QueryResultRowModel(QueryResultRowModelValueNode node) => node?.Value;
     }
 }

@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Collections.Generic;
 
-    public class MVCViewTableCellCollection : List<MVCViewTableCell>
+    public class MVCViewTableCellCollection : Fenlalio.CommonLibrary.Collections.CustomList<MVCViewTableCell>
     {
     }
 }

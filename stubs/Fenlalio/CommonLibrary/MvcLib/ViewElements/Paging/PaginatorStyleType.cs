@@ -31,6 +31,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the weighting model management screen's: the page links (its 0) and only the paging state (its 1).
         PreLoaded = Normal,
         None = Pagination,
-        Ajax = Normal
+        Ajax = Normal,
+        // ... and the evaluation matrix management screen's: its 0 and its 1.
+        Active = Normal,
+        Custom = Pagination
     }
 }

@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     using System.Collections.Generic;
 
-    public class MVCViewElementTriggerCollection : List<MVCViewElementTrigger>
+    public class MVCViewElementTriggerCollection : Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElementTrigger>
     {
     }
 }
