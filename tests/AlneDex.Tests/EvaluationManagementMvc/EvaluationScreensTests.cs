@@ -215,5 +215,18 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             Assert.That(Regex.Matches(oneRole, "id=\"btnAddItem_").Count, Is.EqualTo(1), oneRole);
             StringAssert.DoesNotContain("name=\"fltTeamRoles_chk\" value=\"" + firstRow + "\"", oneRole);
         }
+
+        [Test]
+        public void EvaluationMatrixEditCreateShowsTheMatrixForm()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/EvaluationMatrixEdit/Create", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Evaluation Matrix Edition", body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtNameGen\" maxlength=\"200\" id=\"txtNameGen\" />", body);
+            StringAssert.Contains("<div id=\"fltEvaluationCriteria\">", body);
+            StringAssert.Contains("f.action=&#39;/Evaluation/EvaluationMatrixEdit/Save&#39;; f.submit(); return false;\">Create</button>", body);
+        }
     }
 }

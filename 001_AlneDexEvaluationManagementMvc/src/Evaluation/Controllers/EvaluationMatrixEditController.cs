@@ -16,7 +16,6 @@ using Fenlalio.ReferenceData.Mvc.Client;
 
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.EvaluationManagement.Services.Contracts.TenderingSupport;
-using AlneDex.EvaluationManagement.Mvc.TenderingSupport.Models;
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated;
 
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 
-using AlneDex.EvaluationManagement.Mvc.TenderingSupport.Models;
 using AlneDex.EvaluationManagement.Services.Contracts.TenderingSupport;
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
 using AlneDex.EvaluationManagement.Services.Contracts.Evaluation;

@@ -361,7 +361,11 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             model = model ?? new EvaluationMatrixModel();
             if (dc != null)
+            {
                 model.Id.Value = dc.Id;
+                model.Name.Value = dc.Name;
+                model.EvaluationSystemEvaluationMatrixId.Value = dc.EvaluationSystemId;
+            }
             return model;
         }
 
@@ -423,7 +427,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 
         public static EvaluationMatrixDataContract Transform(this EvaluationMatrixModel model)
         {
-            return model == null ? null : new EvaluationMatrixDataContract { Id = model.Id.Value };
+            return model == null ? null : new EvaluationMatrixDataContract { Id = model.Id.Value, Name = model.Name.Value, EvaluationSystemId = model.EvaluationSystemEvaluationMatrixId.Value };
         }
 
         public static EvaluationCriteriaDataContract Transform(this EvaluationCriteriaModel model)

@@ -11,5 +11,12 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     {
         [DataMember]
         public long? Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        // The evaluation system the matrix belongs to.
+        [DataMember]
+        public long? EvaluationSystemId { get; set; }
     }
 }

@@ -18,6 +18,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [OperationContract]
         EvaluationTeamSaveResponseMessage EvaluationTeamSave(EvaluationTeamSaveRequestMessage request);
 
+        // Stores an evaluation matrix (a new one when it has no id) and answers its id.
+        [OperationContract]
+        EvaluationMatrixSaveResponseMessage EvaluationMatrixSave(EvaluationMatrixSaveRequestMessage request);
+
         // Stores an evaluation system (a new one when it has no id) and answers it as stored.
         [OperationContract]
         EvaluationSystemSaveResponseMessage EvaluationSystemSave(EvaluationSystemSaveRequestMessage request);

@@ -46,6 +46,24 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
             }
         }
 
+        public virtual EvaluationMatrixSaveResponseMessage EvaluationMatrixSave(EvaluationMatrixSaveRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.EvaluationMatrixSave", request);
+                return Channel.Service.EvaluationMatrixSave(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.EvaluationMatrixSave", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.EvaluationMatrixSave", request);
+            }
+        }
+
         public virtual EvaluationSystemSaveResponseMessage EvaluationSystemSave(EvaluationSystemSaveRequestMessage request)
         {
             try

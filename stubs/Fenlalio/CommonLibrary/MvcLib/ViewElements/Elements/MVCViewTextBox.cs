@@ -48,8 +48,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text) ?? TextOf(otherValue);
             if (!string.IsNullOrEmpty(value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
-            if (MaxLength.HasValue)
-                writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.Value.ToString());
             base.AddAttributesToRender(writer);
         }
     }
