@@ -4,8 +4,8 @@
 // model answers a new system for Create and the stored system with its variables for Update and View; a variable is saved to, or
 // removed from, a stored system. An evaluation system or variable it does not hold is refused with a fault. The init also answers
 // the choices of a variable's data type and value assignment (every value of their contracts: the variable dialog offers them),
-// and an empty print template and currency as plain data contracts (the screen's print template step and currency field need a
-// value to render, and this backend keeps neither). The backend's other operations answer empty.
+// and an empty print template, currency and matrix in edition as plain data contracts (the screen's print template step, currency
+// field and matrix definition dialog need a value to render, and this backend keeps none). The backend's other operations answer empty.
 namespace ServiceHost
 {
     using System;
@@ -56,6 +56,7 @@ namespace ServiceHost
                 ValueAssignmentTypes = new CustomListDataContract<ValueAssignmentTypeDataContract>((ValueAssignmentTypeDataContract[])Enum.GetValues(typeof(ValueAssignmentTypeDataContract))),
                 ReportTemplate = new PDocPrintTemplateDropDownDataContract(),
                 CurrentCurrency = new CurrencyRefDataDataContract(),
+                EvaluationMatrixInEdition = new EvaluationMatrixDataContract(),
             };
             if (request.ControllerInitActionName == "Create")
             {

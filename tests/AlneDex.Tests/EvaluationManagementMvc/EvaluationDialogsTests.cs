@@ -46,5 +46,18 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             StringAssert.Contains("<select name=\"selRuleType1P2Gen\"", body);
             StringAssert.Contains("/Evaluation/EditTieBreakingRuleSupport/OnRuleTypeChanged", body);
         }
+
+        [Test]
+        public void MatrixDefinitionDialogOpensOnTheEditScreensModelWithTheMatrixForm()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/DefineEvaluationMatrixSupport/Create?" + NewSystemModelKey(), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<div id=\"frmMainForm_incEvaluationMatrixEdit\">", body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtNameGen\"", body);
+            StringAssert.Contains("f.action=&#39;/Evaluation/DefineEvaluationMatrixSupport/Confirm&#39;", body);
+            StringAssert.DoesNotContain("lblEvaluationSystemGen", body);
+        }
     }
 }

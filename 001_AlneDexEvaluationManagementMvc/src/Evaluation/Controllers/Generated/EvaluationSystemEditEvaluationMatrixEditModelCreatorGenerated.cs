@@ -38,7 +38,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // With the init transaction and element initialization suppressed, Update only has
                 // to produce a model. Elements are initialized further down, after the parent's
                 // values are copied in.
-                includeElement.IncludedController.Update();
+                includeElement.IncludedController.Update(ParentModel.EvaluationMatrixInEdition.Value.Id.Value);
                 
                 // InitIncludeModel runs after Update, so an override sees the freshly created
                 // model.

@@ -13,6 +13,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] Suspended,
         // A configuration being edited, not yet activated (the state an evaluation system's dialogs give a system without one).
         [EnumMember] Editing,
+        // Configured but not active (the state the matrix definition dialog gives a new evaluation system).
+        [EnumMember] ConfiguredInactive,
         ACTIVE = Active,
         // The name the print template lookup dialog reads the active state under.
         Activated = Active,
