@@ -1,8 +1,0 @@
-// Stand-in for the product's own code: the actions the evaluation matrix management screen opens with (no file declares them).
-namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Models
-{
-    public enum EvaluationMatrixManagementInitActionEnum
-    {
-        Index
-    }
-}
