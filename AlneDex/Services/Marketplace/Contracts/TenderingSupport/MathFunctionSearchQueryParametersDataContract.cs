@@ -33,6 +33,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [DataMember]
         public string CompanyCode { get; set; }
 
+        // The language of the labels shown (the selection screen's).
+        [DataMember]
+        public string Language { get; set; }
+
         // The first and last row of the page asked for (from 1).
         [DataMember]
         public long? StartIdx { get; set; }

@@ -11,8 +11,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         {
         }
 
-        public MathFunctionSearchRequestMessage(IRequestCaller reqCaller)
-            : base(reqCaller)
+        // The selection screen names its caller STSCurrentUserContext.
+        public MathFunctionSearchRequestMessage(IRequestCaller STSCurrentUserContext)
+            : base(STSCurrentUserContext)
         {
         }
 
