@@ -1,0 +1,8 @@
+// Stand-in for the part's own code: the application configuration class that the simulation's model selection dialog's generated
+// controller names by an alias (and reads nothing of).
+namespace AlneDex.EvaluationManagement.Mvc.AppConfiguration
+{
+    internal static class EvaluationManagementConfiguration
+    {
+    }
+}
