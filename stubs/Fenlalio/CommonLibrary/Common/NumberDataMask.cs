@@ -15,6 +15,9 @@ namespace Fenlalio.CommonLibrary.Common
         /// <summary>A decimal number with the number of decimal digits its box is given.</summary>
         NumberAsDecimalWithDecimalDigits,
 
+        /// <summary>A decimal number not below zero.</summary>
+        DecimalPositive,
+
         /// <summary>No mask (as NoMask).</summary>
         None = NoMask,
         /// <summary>Any valid number (no grouping or fixed decimals asked).</summary>

@@ -9,7 +9,7 @@ using AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
 using nwhms = AlneDex.EvaluationManagement.Mvc.Helpers.EvaluationManagementSentences;

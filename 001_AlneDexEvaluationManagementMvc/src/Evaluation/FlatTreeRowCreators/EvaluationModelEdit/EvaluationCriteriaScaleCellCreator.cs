@@ -118,7 +118,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.FlatTreeRowCreators.Evalua
                     MVCViewGraphElement graph = ScaleGraphHelper.CreateGraph(chosenScale.Value, variables, new Unit("400px"), new Unit("200px"));
                     graph.Id = String.Format("graph_{0}", idHtml);
                     graph.Controller = cell.Controller;
-                    graph.DisplayHeader = false;
+                    graph.DisplayHeader = BooleanValueWrapper.FALSE;
                     // The graph sits inside a cell that may be refreshed alone, so it is told to
                     // initialize even when the page is not loading from scratch.
                     graph.ForceInitialize = true;

@@ -2,11 +2,12 @@
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 
     [Serializable]
-    public class EvaluationCriteriaModel : MVCEntityModelBase
+    public class EvaluationCriteriaModel : EvaluationCriteriaModelGenerated
     {
         public EvaluationCriteriaModel()
         {
@@ -15,5 +16,11 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 
         // The text that names the criterion in each language (a tie-breaking rule's criteria choice and a weighting item show it).
         public MultiLanguageStringValueNode Descriptor { get; set; }
+
+        // Marks the fields that the criterion's row requires (its descriptor) for the screen's check.
+        public void SetRequiredAttributes()
+        {
+            Descriptor.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
+        }
     }
 }

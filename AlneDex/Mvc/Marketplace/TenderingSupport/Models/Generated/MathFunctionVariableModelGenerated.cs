@@ -25,6 +25,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(DefaultValueText = new StringValueNode());
             AddChildNode(DefaultValueDate = new DateTimeValueNode());
             AddChildNode(AssociatedFunction = new MathFunctionModelValueNode());
+            AddChildNode(GivenValue = new DecimalValueNode());
+            AddChildNode(GivenValueText = new StringValueNode());
         }
 
         public VariableDataTypeValueNode DataType { get; set; }
@@ -61,5 +63,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         // The function a variable assigned "in function" is computed by.
         public MathFunctionModelValueNode AssociatedFunction { get; set; }
+
+        // The value given to the variable in an evaluation simulation: a number, or a text.
+        public DecimalValueNode GivenValue { get; set; }
+
+        public StringValueNode GivenValueText { get; set; }
     }
 }

@@ -15,6 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         {
         }
 
+        public static implicit operator long?(Int64ValueNode node) => node?.Value;
+
         // As a text: the number (none when it has no value).
         string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value => Value?.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }

@@ -17,12 +17,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<int> ColumnSpan { get; set; }
 
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
         protected override string TagName => "td";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             if (ColumnSpan != null && ColumnSpan.HasValue)
                 writer.AddAttribute(HtmlTextWriterAttribute.Colspan, ColumnSpan.Value.ToString());
+            if (!Height.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
             base.AddAttributesToRender(writer);
         }
     }

@@ -36,6 +36,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the user interface's own sentences (a drop-down's default option).
         UiSentence,
         // The scope of other sentences (a weighting item's actions).
-        Other
+        Other,
+        // The scope of the labels of part 001's criteria rows.
+        LABEL
     }
 }
