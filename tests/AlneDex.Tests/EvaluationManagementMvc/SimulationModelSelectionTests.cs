@@ -1,69 +1,44 @@
 namespace AlneDex.Tests.EvaluationManagementMvc
 {
-    using System.Collections.Specialized;
-    using System.IO;
     using System.Net;
-    using System.Web;
-    using System.Web.Mvc;
-    using System.Web.Routing;
-    using System.Web.UI;
-    using AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers;
-    using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Moq;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
-    // The model selection dialog of the evaluation simulation works on the simulation screen's model (the simulation screen is not in
-    // this build, so the test gives the dialog the model its opener would); opened in the web application without it, it closes.
+    // The model selection dialog of the evaluation simulation works on the simulation screen's model: opened with that screen's model
+    // key it shows its search (its texts are the resource names of the part's generated resources, which the first commit lacks), and
+    // its search answers it again; opened without it, it closes.
     [TestFixture]
     public class SimulationModelSelectionTests
     {
-        private class ModelSelection : SelectEvaluationModelForSimulationSupportController
+        [OneTimeSetUp]
+        public void StartServiceHost()
         {
-            public ModelSelection()
-            {
-                var request = new Mock<HttpRequestBase>();
-                request.Setup(r => r.Headers).Returns(new NameValueCollection());
-                request.Setup(r => r["X-Requested-With"]).Returns((string)null);
-                var context = new Mock<HttpContextBase>();
-                context.Setup(c => c.Request).Returns(request.Object);
-                ControllerContext = new ControllerContext(context.Object, new RouteData(), this);
-                Model = new SimulateEvaluationModel(null, null);
-                InitializeModelAttributes();
-            }
-        }
-
-        private static string Rendered(ActionResult result)
-        {
-            var view = (ViewResult)result;
-            using (var text = new StringWriter())
-            {
-                using (var writer = new HtmlTextWriter(text))
-                    ((MVCViewForm)view.ViewData["frmMainForm"]).Render(writer);
-                return text.ToString();
-            }
+            ServiceHosting.EnsureStarted();
         }
 
         [Test]
         public void DialogOpensOnTheSimulationsModelAndItsSearchAnswersIt()
         {
-            var dialog = new ModelSelection();
+            HttpStatusCode status;
+            string simulation = WebApplication.Get("Evaluation/SimulateEvaluation/Index", out status);
+            string modelKey = "__ModelKey=" + Regex.Match(simulation, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
 
-            string opened = Rendered(dialog.Select());
-            string searched = Rendered(dialog.Search("quality"));
-
-            StringAssert.Contains("<input type=\"text\" name=\"txtInputText\"", opened);
-            StringAssert.Contains("title=\"txtInputText_ScreenElementTitle\"", opened);
+            string opened = WebApplication.Get("Evaluation/SelectEvaluationModelForSimulationSupport/Select?" + modelKey, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), opened);
+            StringAssert.Contains("Search for Evaluation Models", opened);
+            StringAssert.Contains("<input type=\"text\" name=\"txtInputText\" id=\"txtInputText\" title=\"txtInputText_ScreenElementTitle\" />", opened);
             StringAssert.Contains(">btnSearchGen_ScreenElementText</button>", opened);
-            StringAssert.Contains("/Evaluation/SelectEvaluationModelForSimulationSupport/Search", opened);
-            Assert.That(dialog.SearchInputText, Is.EqualTo("quality"));
-            StringAssert.Contains("id=\"spnResultsGen\"", searched);
+
+            string searched = WebApplication.Get("Evaluation/SelectEvaluationModelForSimulationSupport/Search?inputText=quality&" + modelKey, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), searched);
+            StringAssert.Contains("/Evaluation/SelectEvaluationModelForSimulationSupport/Search&#39;+&#39;?inputText=&#39;", searched);
+            StringAssert.Contains("<span id=\"spnResultsGen\" title=\"Results\">Results</span>", searched);
         }
 
         [Test]
         public void DialogOpenedWithoutTheSimulationsModelCloses()
         {
-            ServiceHosting.EnsureStarted();
             HttpStatusCode status;
             string body = WebApplication.Get("Evaluation/SelectEvaluationModelForSimulationSupport/Select", out status);
 

@@ -1,4 +1,4 @@
-// Stand-in for the product's own namespace AlneDex.Services.Marketplace.OfflineEntities, which part 001's files import; it stands here and not in AlneDex/
+// Stand-in for the product: the namespace AlneDex.Services.Marketplace.OfflineEntities, which part 001's files import; it stands here and not in AlneDex/
 // because there a new namespace of that name would hide names other projects write from within its parent namespace.
 namespace AlneDex.Services.Marketplace.OfflineEntities
 {
