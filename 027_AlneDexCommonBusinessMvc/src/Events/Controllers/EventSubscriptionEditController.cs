@@ -668,9 +668,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
                     // The base versions are called on purpose, not this class's overrides. This
                     // skips the catalog-name translation and the parameter filtering in this
                     // class's OnAfterFillModel, and the lookup locking in its
-                    // OnAfterInitializeElements. The form reads the task template, which the reply
-                    // of a subscription of another job type does not carry: it gets the empty one
-                    // this class's OnAfterFillModel gives.
+                    // OnAfterInitializeElements.
                     base.OnAfterFillModel();
                     if (this.Model.CurrentEventSub.Value.TaskTemplate.Value == null)
                         this.Model.CurrentEventSub.Value.TaskTemplate.Value = new UserTaskEventTemplateModel();

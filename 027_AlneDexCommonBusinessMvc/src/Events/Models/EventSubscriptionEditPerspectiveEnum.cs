@@ -6,7 +6,6 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
         Create,
         Update,
         CreateForInterest,
-        UpdateForInterest,
-        CurrentEventSubscription
+        UpdateForInterest
     }
 }
