@@ -46,7 +46,6 @@ namespace AlneDex.Tests.CommonBusinessMvc
         [Test]
         public void TheReportingParametersEditShowsTheParametersOfTheStoredReport()
         {
-            string path = "/Tendering/Bids-" + System.Guid.NewGuid().ToString("N");
             HttpStatusCode status;
             string body = WebApplication.Get("Common/ReportingParametersEdit/Index?reportPath=" + WebUtility.UrlEncode(StoreReport()) + "&reportLabel=Bids", out status);
 
@@ -75,8 +74,7 @@ namespace AlneDex.Tests.CommonBusinessMvc
         }
 
         // A meta object context stored in part 007's tables (with a page and a user attribute): the detail screen shows its
-        // name, class and option and the attribute in its fields grid (the pages grid reads the reply's own page list, which
-        // part 007 leaves empty: it gives the pages inside the context).
+        // name, class and option, its page in the pages grid and the attribute in its fields grid.
         [Test]
         public void TheObjectContextDetailShowsTheStoredContext()
         {
@@ -117,7 +115,8 @@ namespace AlneDex.Tests.CommonBusinessMvc
         }
 
         // The object context management screen opens on its Last Modified folder with its search and result grid (the
-        // search of contexts is an operation of the framework's common service, which is not rebuilt: it finds none).
+        // search of contexts is an operation of the framework's common service: the service host's stand-in searches
+        // part 007's meta_object_context).
         [Test]
         public void TheObjectContextManagementOpensOnItsLastModifiedFolder()
         {
