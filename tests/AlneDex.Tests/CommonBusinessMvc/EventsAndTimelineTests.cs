@@ -10,7 +10,8 @@ namespace AlneDex.Tests.CommonBusinessMvc
     using NUnit.Framework;
 
     // Part 027's Events and Timeline areas in the web application: the Events date event configuration edit and date type
-    // dialog, and the areas' test pages (the pings of their services).
+    // dialog, the subscription detail, management and edit screens, the event catalogue dialog, and the areas' test pages
+    // (the pings of their services).
     [TestFixture]
     public class EventsAndTimelineTests
     {
