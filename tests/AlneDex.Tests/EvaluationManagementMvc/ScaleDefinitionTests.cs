@@ -12,8 +12,8 @@ namespace AlneDex.Tests.EvaluationManagementMvc
     using Moq;
     using NUnit.Framework;
 
-    // The scale definition dialog of the evaluation system edit screen works on the edit screen's model (the edit screen itself is not
-    // in the build, so the test gives the dialog the model its opener would): confirming a scale closes the dialog and calls the
+    // The scale definition dialog of the evaluation system edit screen works on the edit screen's model (the test gives the dialog
+    // the model its opener would): confirming a scale closes the dialog and calls the
     // opener's OnScaleAdded; a required field left empty keeps the dialog open with its message.
     [TestFixture]
     public class ScaleDefinitionTests

@@ -13,8 +13,8 @@ namespace AlneDex.Tests.EvaluationManagementMvc
     using Moq;
     using NUnit.Framework;
 
-    // The variable edit dialog of the evaluation system edit screen works on the edit screen's model (the edit screen itself is
-    // not in the build, so the test gives the dialog the model its opener would): a new variable is created in the system's
+    // The variable edit dialog of the evaluation system edit screen works on the edit screen's model (the test gives the dialog
+    // the model its opener would): a new variable is created in the system's
     // language as a decimal, and confirming it closes the dialog and calls the opener's OnVariableAdded, which saves it.
     [TestFixture]
     public class VariableDefinitionTests
