@@ -230,8 +230,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
         /// <summary>
         /// Returns the ids of the checked templates and the result tree with the matching rows
-        /// removed. Rows are matched on Description, so two results with the same description can
-        /// make the wrong row be removed. remainingResults refers to the same tree as
+        /// removed. Rows are matched on Id. remainingResults refers to the same tree as
         /// Model.MatchingResult, so that tree is changed too.
         /// </summary>
         protected virtual void GetSelectedEvaluationSystems(out CustomList<long> selectedIds, out NodeBase<EvaluationSystemSearchQueryResultSetModelValueNode> remainingResults)
@@ -245,7 +244,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 int defaultPageSize = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
                 int positionInCurrentPage = i;
                 selectedIds.Add(Model.EvaluationSystemsSelected.Value[i].Value.Value);
-                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(result => result.Value.TemplateIdentifier.Value == Model.EvaluationSystemsSelected.Value[i].Value.ToString()));
+                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(result => result.Value.Id.Value == Model.EvaluationSystemsSelected.Value[i].Value));
             }
         }
 
