@@ -601,7 +601,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 			if (ModelStorageEnabled)
 			{
 				BeforeModelInstanciation();
-				// If no perspective is already set, it falls back to Create.
+				// If no perspective is already set, it falls back to CreateEvalSystem.
 				Model = new EvaluationSystemEditModel(EvaluationSystemEditInitActionEnum.Create, _currentPerspective ?? EvaluationSystemEditPerspectiveEnum.CreateEvalSystem);
 				AfterModelInstanciation();
 				InitializeStepManager();
