@@ -16,18 +16,13 @@ namespace Fenlalio.CommonLibrary.Helpers
             return new JavaScriptSerializer().Serialize(value);
         }
 
-        // Two values serialized as one JSON object (First, Second).
-        public class Pair<TFirst, TSecond>
+        // Two values serialized as one JSON object (First, Second): the framework's pair under the name the screens use here.
+        public class Pair<TFirst, TSecond> : Fenlalio.CommonLibrary.CommonObjects.Pair<TFirst, TSecond>
         {
             public Pair(TFirst first, TSecond second)
+                : base(first, second)
             {
-                First = first;
-                Second = second;
             }
-
-            public TFirst First { get; set; }
-
-            public TSecond Second { get; set; }
         }
     }
 }
