@@ -23,17 +23,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 {
                     if (reader.Read())
                     {
-                        ent = new MetaObjectContext
-                        {
-                            Id = reader.GetInt64(0),
-                            VersionNumber = reader.GetInt32(1),
-                            Name = Text(reader, 2),
-                            ObjectClassName = Text(reader, 3),
-                            FieldName = Text(reader, 4),
-                            Value = Text(reader, 5),
-                            MetaObjectContextOption = reader.IsDBNull(6) ? (MetaObjectContextOptionEnum?)null : (MetaObjectContextOptionEnum)Enum.Parse(typeof(MetaObjectContextOptionEnum), reader.GetString(6)),
-                            CompanyCode = Text(reader, 7),
-                        };
+                        ent = ReadContext(reader);
                         ent.MarkOld();
                     }
                 }
@@ -127,18 +117,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 {
                     while (reader.Read())
                     {
-                        var ent = new MetaObjectContext
-                        {
-                            Id = reader.GetInt64(0),
-                            VersionNumber = reader.GetInt32(1),
-                            Name = Text(reader, 2),
-                            ObjectClassName = Text(reader, 3),
-                            FieldName = Text(reader, 4),
-                            Value = Text(reader, 5),
-                            MetaObjectContextOption = reader.IsDBNull(6) ? (MetaObjectContextOptionEnum?)null : (MetaObjectContextOptionEnum)Enum.Parse(typeof(MetaObjectContextOptionEnum), reader.GetString(6)),
-                            CompanyCode = Text(reader, 7),
-                            ActivationState = (BaseStateEnum)Enum.Parse(typeof(BaseStateEnum), reader.GetString(8)),
-                        };
+                        var ent = ReadContext(reader);
+                        ent.ActivationState = (BaseStateEnum)Enum.Parse(typeof(BaseStateEnum), reader.GetString(8));
                         ent.MarkOld();
                         found.Add(ent);
                     }
@@ -194,6 +174,22 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 default:
                     return "last_update_date DESC, id DESC";
             }
+        }
+
+        // The context of the row's first eight columns (id, version_number, name, object_class_name, field_name, value, option, company_code).
+        private static MetaObjectContext ReadContext(System.Data.IDataRecord reader)
+        {
+            return new MetaObjectContext
+            {
+                Id = reader.GetInt64(0),
+                VersionNumber = reader.GetInt32(1),
+                Name = Text(reader, 2),
+                ObjectClassName = Text(reader, 3),
+                FieldName = Text(reader, 4),
+                Value = Text(reader, 5),
+                MetaObjectContextOption = reader.IsDBNull(6) ? (MetaObjectContextOptionEnum?)null : (MetaObjectContextOptionEnum)Enum.Parse(typeof(MetaObjectContextOptionEnum), reader.GetString(6)),
+                CompanyCode = Text(reader, 7),
+            };
         }
 
         private static string Text(System.Data.IDataRecord record, int i)
