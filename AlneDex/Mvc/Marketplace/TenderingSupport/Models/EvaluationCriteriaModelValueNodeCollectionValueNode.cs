@@ -7,7 +7,5 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     [Serializable]
     public class EvaluationCriteriaModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<EvaluationCriteriaModelValueNode, EvaluationCriteriaModel>
     {
-        // The ids of the criteria removed from the list that the next save still has to remove.
-        public System.Collections.Generic.List<long> RemovedIds { get; } = new System.Collections.Generic.List<long>();
     }
 }

@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class WeightingItemModelValueNode : MVCModelValueNodeBase<WeightingItemModel>
+    public class WeightingItemModelValueNode : MVCEntityModelValueNodeBase<WeightingItemModel>
     {
         public WeightingItemModelValueNode()
         {

@@ -6,9 +6,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class WeightingItemModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<WeightingItemModelValueNode, WeightingItemModel>
+    public class WeightingItemModelValueNodeCollectionValueNode : MVCEntityModelValueNodeCollectionBase<WeightingItemModelValueNode, WeightingItemModel>
     {
-        // The ids of the items removed from the list that the next save still has to remove.
-        public System.Collections.Generic.List<long> RemovedIds { get; } = new System.Collections.Generic.List<long>();
     }
 }
