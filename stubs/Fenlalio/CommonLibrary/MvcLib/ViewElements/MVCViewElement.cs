@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     public abstract class MVCViewElement
     {
         // The attribute that carries the sentences (translated texts) an element's script shows, as JSON.
-        public const string SentenceValuesAttributeName = "data-sentence-values";
+        public const string SentenceValuesAttributeName = Fenlalio.CommonLibrary.MvcLib.Constants.HtmlAttributes.DATA_SENTENCEVALUES;
 
         private Dictionary<string, string> attributes;
         private MVCViewElementTriggerCollection onClick;
