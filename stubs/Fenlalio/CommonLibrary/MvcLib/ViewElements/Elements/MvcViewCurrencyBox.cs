@@ -16,9 +16,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        // The number of decimals the amount shows.
-        public IValueWrapper<short?> DecimalDigits { get; set; }
-
         // The currency of the amount (written beside the field's value for the page's script).
         public IValueWrapper<string> CurrencyCode { get; set; }
 

@@ -35,7 +35,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public string FontColor { get; set; }
 
         // The decimal digits the number keeps (NumberAsDecimalWithDecimalDigits).
-        public ShortValueWrapper DecimalDigits { get; set; }
+        public IValueWrapper<short?> DecimalDigits { get; set; }
 
         protected override string TagName => "input";
 
