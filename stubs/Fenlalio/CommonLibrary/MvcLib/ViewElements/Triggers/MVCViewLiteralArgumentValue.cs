@@ -10,11 +10,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
-        public MVCViewLiteralArgumentValue(string value)
-        {
-            Value = value;
-        }
-
         // A text or a wrapper given as an object.
         public MVCViewLiteralArgumentValue(object value)
         {
