@@ -283,14 +283,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return "/" + path.Replace('\\', '/').TrimStart('/');
         }
 
-        // Lets the configuration of the services' actions adjust an element (hide, disable ...);
-        // with no configuration service, the element stays as built.
         // The code of a service action named by an enumeration value: "<enumeration>.<value>" ("Generated.toggleadvancedsearch").
         protected string TF(System.Enum action)
         {
             return action.GetType().Name + "." + action;
         }
 
+        // Lets the configuration of the services' actions adjust an element (hide, disable ...);
+        // with no configuration service, the element stays as built.
         protected void GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
         {
         }
@@ -333,7 +333,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return values;
         }
 
-        // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
         // Sends the browser to an action (its index page, without model).
         protected void WriteRedirectToAction(HtmlTextWriter writer, string areaName, string controllerName, string actionName)
         {
@@ -376,6 +375,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)action);
         }
 
+        // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
         public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false)
         {
             string target = System.Web.HttpUtility.JavaScriptStringEncode(url);

@@ -23,9 +23,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
-        // Writes the action's URL with the given arguments as a quoted script text. The values are
-        // written as they are (not URL-encoded), so a placeholder such as "[0]" can be replaced in
-        // the browser.
         // The action's URL with the arguments in its query string.
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
         {
@@ -52,6 +49,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return url.GetUrlArguments();
         }
 
+        // Writes the action's URL with the given arguments as a quoted script text. The values are
+        // written as they are (not URL-encoded), so a placeholder such as "[0]" can be replaced in
+        // the browser.
         public static void WriteUrl(TextWriter writer, string modelKey, string areaName, string controllerName, string actionName, IDictionary<string, object> arguments)
         {
             string url = CreateUrl(modelKey, areaName, controllerName, actionName);

@@ -15,13 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         // As a text: the value in the desired language (the first one when it has none in that language).
         string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value => GetValueFromCulture(DesiredLanguage, true);
 
-        // The text in the given language; with none, the first text there is when useFirstAsDefault.
         // The value in the desired language (the first one, when useFirstAsDefault, if it has none in that language).
         public string GetValueFromCulture(bool useFirstAsDefault)
         {
             return GetValueFromCulture(DesiredLanguage, useFirstAsDefault);
         }
 
+        // The text in the given language; with none, the first text there is when useFirstAsDefault.
         public string GetValueFromCulture(string languageCode, bool useFirstAsDefault = false)
         {
             if (Value == null)

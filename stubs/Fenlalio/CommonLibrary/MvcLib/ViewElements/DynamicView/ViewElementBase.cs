@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: a dynamic field (e.g. a report parameter): its id, value node, label and type, and the
-// input that shows it (a drop-down of its permitted values, a check box for a Boolean, else a text box).
+// input that shows it (a drop-down of its permitted values, else a text box).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 {
     using System;

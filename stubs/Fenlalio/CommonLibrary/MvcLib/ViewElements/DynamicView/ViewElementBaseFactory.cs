@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: chooses the input of a dynamic field (a report parameter) by its type.
+// Stand-in for the maker's framework: makes the dynamic field (a report parameter) of a type; its input is chosen by its permitted values (ViewElementBase).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
