@@ -352,7 +352,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // The message shown when the action (its number chooses the wording in the translator; without one, the one text)
-        // on the entities succeeded.
+        // on the entities succeeded. No translator is rebuilt, so the sentence code is not looked up: one plain text.
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, int action = 0)
         {
             return entityName + ": the operation was successful.";
@@ -363,7 +363,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
         }
 
-        // The warning shown when a bulk action is asked with no entity selected.
+        // The warning shown when a bulk action is asked with no entity selected (a plain text: the sentence code is not
+        // looked up, as no translator is rebuilt).
         protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, ActionsTypesEnum action)
         {
             return entityName + ": select at least one to " + action.ToString().ToLowerInvariant() + ".";
