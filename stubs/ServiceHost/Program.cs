@@ -29,6 +29,9 @@ namespace ServiceHost
             // Each open host keeps pool threads waiting for its requests: with few ready, the first calls wait
             // for the pool to grow, one thread at a time, past WCF's timeout.
             ThreadPool.SetMinThreads(256, 200);
+            // The host's working folder (MagicBucket), where the hosted services leave files for the archive, is the host's to make.
+            if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["MagicBucket"]))
+                Directory.CreateDirectory(ConfigurationManager.AppSettings["MagicBucket"]);
             List<Type> types = LoadTypes(AppDomain.CurrentDomain.BaseDirectory);
             var hosts = new List<System.ServiceModel.ServiceHost>();
             var addresses = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
