@@ -22,7 +22,7 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tests;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Vortalreceiver;
+using AlneDex.Services.Community.Contracts.Fenlalioreceiver;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
@@ -618,14 +618,14 @@ namespace AlneDex.Mvc.Community
 
             try
             {
-                writer.WriteLine("<td id=Community.IVortalreceiverService>Community.IVortalreceiverService</td>");
-                using (var c = new VortalreceiverServiceClient())
+                writer.WriteLine("<td id=Community.IFenlalioreceiverService>Community.IFenlalioreceiverService</td>");
+                using (var c = new FenlalioreceiverServiceClient())
                     c.Ping();
-                writer.WriteLine("<td id=Community.IVortalreceiverService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Community.IFenlalioreceiverService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Community.IVortalreceiverService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.IFenlalioreceiverService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 

@@ -1,5 +1,5 @@
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Mvc.Community.Helpers
 {

@@ -1,6 +1,7 @@
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using static Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract;
 using Fenlalio.Translator.Services.Contracts.Core;
+using SentenceSourceType = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract;
 using System.Runtime.Remoting.Contexts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

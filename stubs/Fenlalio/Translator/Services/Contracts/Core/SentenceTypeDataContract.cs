@@ -38,6 +38,19 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of other sentences (a weighting item's actions).
         Other,
         // The scope of the labels of part 001's criteria rows.
-        LABEL
+        LABEL,
+        // The scopes of part 004's sentences (messages, alerts, notifications, screen and static texts, expressions ...).
+        Message,
+        ApplicationSentence,
+        Alert,
+        Static,
+        Screen,
+        MessageText,
+        Notification,
+        GUISentence,
+        General,
+        TextSimple,
+        Expression,
+        StaticText
     }
 }

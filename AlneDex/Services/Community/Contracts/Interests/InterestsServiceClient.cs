@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the client of the Community Interests service.
+namespace AlneDex.Services.Community.Contracts.Interests
+{
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The client of <see cref="IInterestsService"/>; the endpoint comes from the configuration.</summary>
+    public class InterestsServiceClient : ServiceClientBase<IInterestsService>, IInterestsService
+    {
+        public InterestsServiceClient()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: the contract of the Events service.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Events
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>Its callers (part 004's integration checks) use only the operations that every service answers (<see cref="IService"/>).</summary>
+    [ServiceContract(Namespace = "http://www.alnedex.example/framework/Events")]
+    public interface IEventsService : IService
+    {
+    }
+}
