@@ -4,8 +4,9 @@ namespace AlneDex.Tests.AlriToMvcFinancial
     using System.Text.RegularExpressions;
     using NUnit.Framework;
 
-    // Part 022's screens in the web application (stubs/WebHost), their financial service in stubs/ServiceHost: the financial
-    // backend is not in the first commit, so the host's plain stand-in finds no contract and reports none integrated.
+    // Part 022's screens and the Financial area's test page in the web application (stubs/WebHost), their financial service
+    // in stubs/ServiceHost: the financial backend is not in the first commit, so the host's plain stand-in finds no contract
+    // and reports none integrated.
     [TestFixture]
     public class SalesContractIntegrationScreensTests
     {
@@ -69,6 +70,17 @@ namespace AlneDex.Tests.AlriToMvcFinancial
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(FieldValue(body, "dtmbCreatedFrom"), Is.Null);
             Assert.That(FieldValue(body, "dtmbCreatedTo"), Is.EqualTo("2020-03-15"));
+        }
+
+        // The Financial area's test page pings the financial service through part 022's FinancialServiceClient.
+        [Test]
+        public void TheFinancialPingReachesTheService()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Financial/Test/Ping?goToBE=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.Empty);
         }
 
         // Opens the bulk action screen; answers the key under which it keeps its model.

@@ -16,7 +16,7 @@ namespace AlneDex.AlriTo.Mvc.Tests.Controllers
 	/// <summary>
 	/// This is an utility controller which is used on tests' scripts
 	/// </summary>
-	public class TestController : Fenlalio.CommonLibrary.MvcLib.Controllers.VortalControllerBase
+	public class TestController : Fenlalio.CommonLibrary.MvcLib.Controllers.FenlalioControllerBase
 	{
 		/// <summary>
 		/// Every argument is optional; the base Ping decides how a null sleep or a null go-to flag
