@@ -465,18 +465,18 @@ namespace AlneDex.BLTemplate.Mvc
 
             try
             {
-                writer.WriteLine("<td id=CommonLibrary.IVortalreceiverService>CommonLibrary.IVortalreceiverService</td>");
-                // A Vortalreceiver client also exists under Marketplace. The two rows are told
+                writer.WriteLine("<td id=CommonLibrary.IFenlalioreceiverService>CommonLibrary.IFenlalioreceiverService</td>");
+                // A Fenlalioreceiver client also exists under Marketplace. The two rows are told
                 // apart only by their id prefix.
-                using (var serviceClient = new Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.VortalreceiverServiceClient())
+                using (var serviceClient = new Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.FenlalioreceiverServiceClient())
                 {
                     serviceClient.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.IVortalreceiverService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.IFenlalioreceiverService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=CommonLibrary.IVortalreceiverService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.IFenlalioreceiverService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
 
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
@@ -865,17 +865,17 @@ namespace AlneDex.BLTemplate.Mvc
 
             try
             {
-                writer.WriteLine("<td id=Marketplace.IVortalreceiverService>Marketplace.IVortalreceiverService</td>");
-                // A Marketplace variant, separate from CommonLibrary.IVortalreceiverService above.
-                using (var serviceClient = new AlneDex.Services.Marketplace.Contracts.Vortalreceiver.VortalreceiverServiceClient())
+                writer.WriteLine("<td id=Marketplace.IFenlalioreceiverService>Marketplace.IFenlalioreceiverService</td>");
+                // A Marketplace variant, separate from CommonLibrary.IFenlalioreceiverService above.
+                using (var serviceClient = new AlneDex.Services.Marketplace.Contracts.Fenlalioreceiver.FenlalioreceiverServiceClient())
                 {
                     serviceClient.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.IVortalreceiverService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Marketplace.IFenlalioreceiverService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.IVortalreceiverService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.IFenlalioreceiverService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
 
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }

@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the client of the Marketplace operations service.
+namespace AlneDex.Services.Marketplace.Contracts.Operations
+{
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The client of <see cref="IOperationsService"/>; the endpoint comes from the configuration.</summary>
+    public class OperationsServiceClient : ServiceClientBase<IOperationsService>, IOperationsService
+    {
+        public OperationsServiceClient()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the maker's framework: the client of the framework messages service.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
+{
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The client of <see cref="IMessagesService"/>; the endpoint comes from the configuration.</summary>
+    public class MessagesServiceClient : ServiceClientBase<IMessagesService>, IMessagesService
+    {
+        public MessagesServiceClient()
+        {
+        }
+    }
+}
