@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the client of the Community app service.
+// Stand-in for the product's own code: the client of the Community App service.
 namespace AlneDex.Services.Community.Contracts.App
 {
     using Fenlalio.CommonLibrary.SOA;
