@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Community.Globalsearch.Controllers
     /// <summary>
     /// Class TestController.
     /// </summary>
-    public class TestController : VortalControllerBase
+    public class TestController : FenlalioControllerBase
     {
         /// <summary>
         /// Pings the specified f e sleep.

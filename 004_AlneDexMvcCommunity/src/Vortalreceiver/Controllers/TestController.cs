@@ -4,7 +4,7 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Community.Contracts.Vortalreceiver;
+using AlneDex.Services.Community.Contracts.Fenlalioreceiver;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -16,11 +16,11 @@ using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 
-namespace AlneDex.Mvc.Community.Vortalreceiver.Controllers
+namespace AlneDex.Mvc.Community.Fenlalioreceiver.Controllers
 {
     /// <summary>
     /// Type: Controller
-    /// Service name: Vortalreceiver
+    /// Service name: Fenlalioreceiver
     /// </summary>
     public class TestController : FenlalioControllerBase
     {
@@ -32,7 +32,7 @@ namespace AlneDex.Mvc.Community.Vortalreceiver.Controllers
         {
             // The using block disposes the service client even when Ping throws, so the connection
             // is not left open.
-            using (VortalreceiverServiceClient serviceClient = new VortalreceiverServiceClient())
+            using (FenlalioreceiverServiceClient serviceClient = new FenlalioreceiverServiceClient())
             {
                 Ping(ServiceLocator.GetService<IThreadManager>(), serviceClient, feSleep, beSleep, goToBE, dbSleep, goToDB);
             }

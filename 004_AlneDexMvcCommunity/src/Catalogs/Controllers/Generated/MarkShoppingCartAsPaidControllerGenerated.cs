@@ -257,7 +257,7 @@ namespace AlneDex.Mvc.Community.Catalogs.Controllers.Generated
             {
                 switch (Model.CurrentPerspective)
                 {
-                    case AlneDex.Mvc.Community.Catalogs.Models.MarkShoppingCartAsPaidPerspectiveEnum.MarkAsPaid:
+                    case AlneDex.Mvc.Community.Catalogs.Models.MarkShoppingCartAsPaidPerspectiveEnum.Default:
                         pageId = "12001358";
                         break;
                 }
@@ -276,7 +276,7 @@ namespace AlneDex.Mvc.Community.Catalogs.Controllers.Generated
             {
                 switch (Model.CurrentPerspective)
                 {
-                    case AlneDex.Mvc.Community.Catalogs.Models.MarkShoppingCartAsPaidPerspectiveEnum.MarkAsPaid:
+                    case AlneDex.Mvc.Community.Catalogs.Models.MarkShoppingCartAsPaidPerspectiveEnum.Default:
                         packageId = "catalogs.12001358";
                         break;
                 }

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Catalogs
         public CatalogsServiceClient()
         {
         }
+
+        public InitMarkShoppingCartAsPaidModelResponseMessage InitMarkShoppingCartAsPaidModel(InitMarkShoppingCartAsPaidModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Catalogs.InitMarkShoppingCartAsPaidModel", request);
+                return Channel.Service.InitMarkShoppingCartAsPaidModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Catalogs.InitMarkShoppingCartAsPaidModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Catalogs.InitMarkShoppingCartAsPaidModel", request);
+            }
+        }
     }
 }
