@@ -8,10 +8,10 @@ using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Threading;
 using System.Web.Mvc;
 using System.Web;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Exceptions.Contracts;
 using Fenlalio.CommonLibrary.SOA.ChannelFactory.SoapConfiguration;
-using Vortal.Translator.Mvc.Translator;
+using Fenlalio.Translator.Mvc.Translator;
 
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire; 
 
@@ -31,7 +31,7 @@ using AlneDex.Mvc.Community.SimpleQuestionnaire.Helpers;
 	/// <para />Generated at 20.2.2019
 	/// </summary>
 	/// 
-	public class TestController : VortalControllerBase {
+	public class TestController : FenlalioControllerBase {
 		
 		/// <summary>
 		/// Pings the questionnaire service chain with optional delays.
