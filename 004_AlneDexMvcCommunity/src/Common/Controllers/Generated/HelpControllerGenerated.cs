@@ -407,7 +407,7 @@ protected override void SetModelDefaultValues()
         {
             return new HelpModel(
                 initAction: HelpInitActionEnum.Index,
-                currentPerspective: this._currentPerspective);
+                initPerspective: this._currentPerspective);
         }
 
         private string _indexPageId;
@@ -431,7 +431,7 @@ protected override void SetModelDefaultValues()
               // CreateModel, which passes the nullable field through as it is.
               this.Model = new HelpModel(
               initAction: HelpInitActionEnum.Index,
-                currentPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : HelpPerspectiveEnum.Default);
+                initPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : HelpPerspectiveEnum.Default);
               this.AfterModelInstanciation();
 
               this.InitializeModelAttributes();

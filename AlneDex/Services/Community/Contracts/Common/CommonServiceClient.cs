@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Common
         public CommonServiceClient()
         {
         }
+
+        public InitHelpModelResponseMessage InitHelpModel(InitHelpModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitHelpModel", request);
+                return Channel.Service.InitHelpModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitHelpModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitHelpModel", request);
+            }
+        }
     }
 }

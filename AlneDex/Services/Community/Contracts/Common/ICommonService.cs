@@ -11,5 +11,7 @@ namespace AlneDex.Services.Community.Contracts.Common
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Common")]
     public interface ICommonService : IService
     {
+        [OperationContract]
+        InitHelpModelResponseMessage InitHelpModel(InitHelpModelRequestMessage request);
     }
 }
