@@ -86,6 +86,17 @@ CREATE TABLE IF NOT EXISTS event_subscription_recipient (
     description text
 );
 
+-- The conditions on the raised event's parameters under which a subscription applies (ProcessEvents matches them).
+CREATE TABLE IF NOT EXISTS event_subscription_parameter (
+    id bigserial PRIMARY KEY,
+    version_number integer NOT NULL DEFAULT 1,
+    event_subscription_parameters_id bigint NOT NULL REFERENCES event_subscription (id) ON DELETE CASCADE,
+    parameter_name text NOT NULL,
+    parameter_value text,
+    negated boolean NOT NULL DEFAULT FALSE,
+    is_empty boolean
+);
+
 CREATE TABLE IF NOT EXISTS date_event_configuration (
     id bigserial PRIMARY KEY,
     version_number integer NOT NULL DEFAULT 1,

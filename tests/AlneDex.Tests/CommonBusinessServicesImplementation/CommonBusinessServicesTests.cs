@@ -1,5 +1,6 @@
 namespace AlneDex.Tests.CommonBusinessServicesImplementation
 {
+    using System.Collections.Generic;
     using System.Configuration;
     using System.Linq;
     using System.ServiceModel;
@@ -11,6 +12,7 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Events;
     using Npgsql;
     using NUnit.Framework;
 
@@ -178,6 +180,53 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
                 Assert.That(parameter.Name, Is.EqualTo("Market"));
                 Assert.That(parameter.Type, Is.EqualTo(EventCatalogParameterTypeDataContract.ComboBox));
             }
+        }
+
+        [Test]
+        public void ProcessingRaisedEventsAnswersTheActiveSubscriptionsThatListenToThem()
+        {
+            string listened = "Event-" + System.Guid.NewGuid().ToString("N"), unheard = "Event-" + System.Guid.NewGuid().ToString("N");
+            using (var client = new EventsServiceClient())
+            {
+                long active = CreateSubscription(client, listened, BaseStateDataContract.Active, null);
+                CreateSubscription(client, listened, BaseStateDataContract.Inactive, null);
+
+                var request = new ProcessEventsRequestMessage(Info) { Events = new CustomListDataContract<EventRaisedDataContract>() };
+                request.Events.Add(new EventRaisedDataContract { EventName = listened });
+                request.Events.Add(new EventRaisedDataContract { EventName = unheard });
+                Assert.That(client.ProcessEvents(request).SubscriptionToProcess.Select(s => s.Id), Is.EqualTo(new[] { active }));
+            }
+        }
+
+        [Test]
+        public void ASubscriptionWithConditionsFallsUnderAnEventOnlyWhenTheEventsParametersMeetThemInItsMode()
+        {
+            string uid = "Event-" + System.Guid.NewGuid().ToString("N");
+            using (var client = new EventsServiceClient())
+            {
+                var market = new EventSubscriptionParameterCreateDataContract { ParameterName = "Market", ParameterValue = "PT" };
+                var notEmptyLanguage = new EventSubscriptionParameterCreateDataContract { ParameterName = "Language", IsEmpty = true, Not = true };
+                long all = CreateSubscription(client, uid, BaseStateDataContract.Active, ParametersEvaluationModeDataContract.AND, market, notEmptyLanguage);
+                long any = CreateSubscription(client, uid, BaseStateDataContract.Active, ParametersEvaluationModeDataContract.OR, market, notEmptyLanguage);
+
+                var request = new ProcessEventsRequestMessage(Info) { Events = new CustomListDataContract<EventRaisedDataContract>() };
+                request.Events.Add(new EventRaisedDataContract { EventName = uid, Parameters = new Dictionary<string, string> { { "Market", "pt" }, { "Language", "" } } });
+                Assert.That(client.ProcessEvents(request).SubscriptionToProcess.Select(s => s.Id), Is.EqualTo(new[] { any }));
+
+                request.Events.Single().Parameters["Language"] = "en";
+                Assert.That(client.ProcessEvents(request).SubscriptionToProcess.Select(s => s.Id), Is.EqualTo(new[] { all, any }));
+            }
+        }
+
+        private static long CreateSubscription(EventsServiceClient client, string eventCatalog, BaseStateDataContract state, ParametersEvaluationModeDataContract? mode, params EventSubscriptionParameterCreateDataContract[] conditions)
+        {
+            var create = new CUDEventSubscriptionRequestMessage(Info) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
+            create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract
+            {
+                Name = "On " + eventCatalog, EventCatalog = eventCatalog, JobType = EventSubscriptionJobTypeDataContract.Type2, ActivationState = state, ParametersEvaluationMode = mode,
+                Parameters = new EventSubscriptionParameterCUDListDataContract { NewEntities = new CustomListDataContract<EventSubscriptionParameterCreateDataContract>(conditions) },
+            });
+            return client.CUDEventSubscription(create).CreatedEntities.Single().Id;
         }
 
         [Test]

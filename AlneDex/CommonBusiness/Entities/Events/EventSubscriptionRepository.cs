@@ -1,7 +1,8 @@
 // Stand-in for the product's own code: the event subscriptions' repository (tables event_subscription,
 // event_subscription_owner and event_subscription_recipient of
 // 007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql) through the thread's RepositoryContext.
-// A subscription is stored with its owners, recipients and date event configurations; enum values are stored by name.
+// A subscription is stored with its owners, recipients, parameters (event_subscription_parameter) and date event
+// configurations; enum values are stored by name.
 // The searches read the subscriptions with their event's name from the event catalog (EventsSearchQuery).
 namespace AlneDex.CommonBusiness.Entities.Events
 {
@@ -30,6 +31,12 @@ namespace AlneDex.CommonBusiness.Entities.Events
         public CustomList<EventSubscription> GetByObjectKey(string relatedToObjectKey)
         {
             return Query("WHERE related_to_object_key = @value", relatedToObjectKey);
+        }
+
+        /// <summary>The active subscriptions that listen to the event of the catalogue with that unique identifier, oldest first.</summary>
+        public CustomList<EventSubscription> GetActiveByEventCatalog(string eventCatalog)
+        {
+            return Query("WHERE event_catalog = @value AND activation_state = 'Active'", eventCatalog);
         }
 
         /// <summary>The subscriptions that send an e-mail content, oldest first.</summary>
@@ -81,6 +88,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 SaveOwners(ent.Id, ent.Owners);
             if (ent.Recipients != null)
                 SaveRecipients(ent.Id, ent.Recipients);
+            if (ent.Parameters != null)
+                SaveParameters(ent.Id, ent.Parameters);
             if (ent.DateEventConfigurations != null)
                 DateEventConfiguration.Repository.SaveChildren(ent.DateEventConfigurations, ent.Id);
         }
@@ -279,6 +288,50 @@ namespace AlneDex.CommonBusiness.Entities.Events
             }
         }
 
+        private static void SaveParameters(long subscriptionId, EntityList<EventSubscriptionParameter> parameters)
+        {
+            foreach (long id in parameters.RemovedIds)
+                Execute("DELETE FROM event_subscription_parameter WHERE id = @id", id);
+            foreach (EventSubscriptionParameter parameter in parameters)
+            {
+                string sql = parameter.IsNew
+                    ? "INSERT INTO event_subscription_parameter (event_subscription_parameters_id, parameter_name, parameter_value, negated, is_empty) VALUES (@subscription, @name, @value, @not, @empty) RETURNING id, version_number"
+                    : "UPDATE event_subscription_parameter SET event_subscription_parameters_id = @subscription, parameter_name = @name, parameter_value = @value, negated = @not, is_empty = @empty, version_number = version_number + 1 WHERE id = @id RETURNING id, version_number";
+                using (var command = RepositoryContext.Current.CreateCommand(sql))
+                {
+                    command.Parameters.AddWithValue("id", parameter.Id);
+                    command.Parameters.AddWithValue("subscription", subscriptionId);
+                    command.Parameters.AddWithValue("name", Value(parameter.ParameterName));
+                    command.Parameters.AddWithValue("value", Value(parameter.ParameterValue));
+                    command.Parameters.AddWithValue("not", parameter.Not);
+                    command.Parameters.AddWithValue("empty", Value(parameter.IsEmpty));
+                    Stored(command, parameter, "Event subscription parameter");
+                }
+                parameter.EventSubscriptionParametersId = subscriptionId;
+            }
+        }
+
+        private static EntityList<EventSubscriptionParameter> ReadParameters(long subscriptionId)
+        {
+            var parameters = new EntityList<EventSubscriptionParameter>();
+            using (var command = RepositoryContext.Current.CreateCommand("SELECT id, version_number, parameter_name, parameter_value, negated, is_empty FROM event_subscription_parameter WHERE event_subscription_parameters_id = @subscription ORDER BY id"))
+            {
+                command.Parameters.AddWithValue("subscription", subscriptionId);
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                    {
+                        var parameter = new EventSubscriptionParameter
+                        {
+                            Id = reader.GetInt64(0), VersionNumber = reader.GetInt32(1), ParameterName = Text(reader, 2), ParameterValue = Text(reader, 3),
+                            Not = reader.GetBoolean(4), IsEmpty = reader.IsDBNull(5) ? (bool?)null : reader.GetBoolean(5), EventSubscriptionParametersId = subscriptionId,
+                        };
+                        parameter.MarkPersisted();
+                        parameters.Add(parameter);
+                    }
+            }
+            return parameters;
+        }
+
         // Runs an INSERT/UPDATE ... RETURNING id, version_number and takes both into the entity; no row means an unknown id.
         private static void Stored(NpgsqlCommand command, BaseEntity ent, string what)
         {
@@ -345,6 +398,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
             {
                 ent.Owners = ReadOwners(ent.Id);
                 ent.Recipients = ReadRecipients(ent.Id);
+                ent.Parameters = ReadParameters(ent.Id);
                 ent.DateEventConfigurations = DateEventConfiguration.Repository.GetByEventSubscriptionId(ent.Id);
             }
             return list;

@@ -1,7 +1,8 @@
-// Stand-in for the maker's framework: the service adapter of the events the platform raises; their
-// contract carries no members yet in this build, so each event becomes an empty twin.
+// Stand-in for the maker's framework: the service adapter of the events the platform raises (each data contract
+// becomes its EventRaised twin).
 namespace Fenlalio.CommonLibrary.Services.Implementation.Events
 {
+    using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Events;
     using Fenlalio.CommonLibrary.SOA;
@@ -11,7 +12,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Events
     {
         public static CustomList<EventRaised> Transform(CustomListDataContract<EventRaisedDataContract> dcs)
         {
-            return TransformDataContractListToCustomList<EventRaised, EventRaisedDataContract>(dcs, dc => dc == null ? null : new EventRaised());
+            return TransformDataContractListToCustomList<EventRaised, EventRaisedDataContract>(dcs, dc => dc == null ? null : new EventRaised
+            {
+                EventName = dc.EventName,
+                Parameters = dc.Parameters == null ? null : new Dictionary<string, string>(dc.Parameters),
+            });
         }
     }
 }
