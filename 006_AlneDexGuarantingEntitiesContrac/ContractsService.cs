@@ -7,8 +7,10 @@
 // ImportPaymentMapFromDORNEFEN, whose transaction is left out of the build) stay unanswered (empty).
 namespace AlneDex.Guaranting.Services.Implementation.Contracts
 {
+    using AlneDex.Entities.Marketplace.Guaranting;
     using AlneDex.Guaranting.Entities.Contracts.BusinessTransactions;
     using AlneDex.Guaranting.Services.Contracts.Contracts;
+    using AlneDex.Services.Marketplace.Contracts.Guaranting;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
@@ -142,6 +144,32 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
                 transaction.Input = new BuyerGuarantingContractDeactivateBusinessTransactionInput { BuyerGuarantingContractIds = request.BuyerGuarantingContractIds };
                 transaction.Execute();
                 response = new BuyerGuarantingContractDeactivateResponseMessage();
+            }
+            return response;
+        }
+
+        public virtual InitBuyerGuarantingContractEditModelResponseMessage InitBuyerGuarantingContractEditModel(InitBuyerGuarantingContractEditModelRequestMessage request)
+        {
+            return Execute(request, InitBuyerGuarantingContractEditModelImplementation);
+        }
+
+        protected virtual InitBuyerGuarantingContractEditModelResponseMessage InitBuyerGuarantingContractEditModelImplementation(InitBuyerGuarantingContractEditModelRequestMessage request)
+        {
+            InitBuyerGuarantingContractEditModelResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new InitBuyerGuarantingContractEditModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new InitBuyerGuarantingContractEditModelBusinessTransactionInput { Id = request.Id, ViewMode = request.ViewMode, ControllerInitActionName = request.ControllerInitActionName };
+                transaction.Execute();
+                BuyerGuarantingContract contract = transaction.Output.BuyerGuarantingContract;
+                response = new InitBuyerGuarantingContractEditModelResponseMessage
+                {
+                    BuyerGuarantingContract = contract == null ? null : new BuyerGuarantingContractDataContract { Id = contract.Id, State = (GuarantingContractStateDataContract)contract.State, Plafond = contract.Plafond },
+                    CompanyName = transaction.Output.CompanyName,
+                    IBAN = transaction.Output.IBAN,
+                    AvailablePlafond = transaction.Output.AvailablePlafond,
+                    PendingPaymentAmount = transaction.Output.PendingPaymentAmount,
+                };
             }
             return response;
         }

@@ -51,6 +51,9 @@ CREATE TABLE IF NOT EXISTS dbo.buyerguarantingcontract (
 -- The buyer's company reference that holds the contract, and the currency of its plafond.
 ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS ownerid bigint;
 ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS plafondcurrencycode text;
+-- The financial entity's company reference that guarantees the contract, and its plafond.
+ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS financialentityid bigint;
+ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS plafond numeric(18, 2) NOT NULL DEFAULT 0;
 
 -- The companies' references, by code.
 CREATE TABLE IF NOT EXISTS dbo.companyref (
@@ -181,15 +184,20 @@ $$;
 DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractinsert(integer);
 DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractupdate(bigint, integer);
 
-CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractinsert(state integer, ownerid bigint, plafondcurrencycode text)
+-- (A second version took no financial entity nor plafond: its functions go.)
+DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractinsert(integer, bigint, text);
+DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractupdate(bigint, integer, bigint, text);
+
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractinsert(state integer, ownerid bigint, plafondcurrencycode text, financialentityid bigint, plafond numeric)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
-    INSERT INTO dbo.buyerguarantingcontract (state, ownerid, plafondcurrencycode) VALUES ($1, $2, $3)
+    INSERT INTO dbo.buyerguarantingcontract (state, ownerid, plafondcurrencycode, financialentityid, plafond) VALUES ($1, $2, $3, $4, $5)
     RETURNING buyerguarantingcontract.id, buyerguarantingcontract.versionnumber;
 $$;
 
-CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractupdate(id bigint, state integer, ownerid bigint, plafondcurrencycode text)
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractupdate(id bigint, state integer, ownerid bigint, plafondcurrencycode text, financialentityid bigint, plafond numeric)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
-    UPDATE dbo.buyerguarantingcontract c SET state = $2, ownerid = $3, plafondcurrencycode = $4, versionnumber = c.versionnumber + 1
+    UPDATE dbo.buyerguarantingcontract c SET state = $2, ownerid = $3, plafondcurrencycode = $4, financialentityid = $5, plafond = $6,
+        versionnumber = c.versionnumber + 1
     WHERE c.id = $1 RETURNING c.versionnumber;
 $$;
 

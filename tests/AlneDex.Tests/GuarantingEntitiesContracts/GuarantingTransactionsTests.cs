@@ -364,6 +364,35 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
         }
 
         [Test]
+        public void BuyerGuarantingContractEditModelAnswersTheCompanysContractWithItsAvailablePlafondAndPendingPayments()
+        {
+            CompanyRef buyer = Supplier(), bank = Supplier();
+            var contract = new BuyerGuarantingContract { State = GuarantingContractStateEnum.Active, OwnerId = buyer.Id, FinancialEntityId = bank.Id, Plafond = 1000m };
+            BuyerGuarantingContract.Repository.Insert(contract);
+            GuarantingBalance.Repository.Insert(new GuarantingBalance { BuyerGuarantingContractId = contract.Id, ReservedPlafondAmount = 300m, UsedReserveAmout = 100m, ExtraConsumedAmount = 50m });
+            foreach (FinancialDocument document in new[] { Document(FinancialDocumentTypeEnum.Invoice, 120m, contract.Id), Document(FinancialDocumentTypeEnum.Invoice, 80m, contract.Id), Document(FinancialDocumentTypeEnum.Invoice, 500m, contract.Id) })
+            {
+                document.State = document.Amount == 500m ? FinancialDocumentStateEnum.Financed : FinancialDocumentStateEnum.Accepted;
+                FinancialDocument.Repository.Insert(document);
+            }
+
+            using (var client = new ContractsServiceClient())
+            {
+                var request = new InitBuyerGuarantingContractEditModelRequestMessage(new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = Info.UserCode, CompanyCode = buyer.Code, LanguageCode = "en" }) { ViewMode = true };
+                InitBuyerGuarantingContractEditModelResponseMessage response = client.InitBuyerGuarantingContractEditModel(request);
+                Assert.That(response.BuyerGuarantingContract.Id, Is.EqualTo(contract.Id));
+                Assert.That(response.AvailablePlafond, Is.EqualTo(650m));
+                Assert.That(response.PendingPaymentAmount, Is.EqualTo(200m));
+
+                CompanyRef newcomer = Supplier();
+                request = new InitBuyerGuarantingContractEditModelRequestMessage(new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = Info.UserCode, CompanyCode = newcomer.Code, LanguageCode = "en" }) { ViewMode = true };
+                response = client.InitBuyerGuarantingContractEditModel(request);
+                Assert.That(response.BuyerGuarantingContract.State, Is.EqualTo(AlneDex.Services.Marketplace.Contracts.Guaranting.GuarantingContractStateDataContract.Elaboration));
+                Assert.That(new[] { response.AvailablePlafond, response.PendingPaymentAmount }, Is.EqualTo(new decimal?[] { 0m, 0m }));
+            }
+        }
+
+        [Test]
         public void BuyerGuarantingContractVersionDisplayModelReadsTheVersion()
         {
             var version = new BuyerGuarantingContractVersion { BuyerGuarantingContractId = ++contractIds };

@@ -18,6 +18,8 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             Database.AddInParameter(command, "State", DbType.Int32, GetDbValue(entity.State));
             Database.AddInParameter(command, "OwnerId", DbType.Int64, GetDbValue(entity.OwnerId));
             Database.AddInParameter(command, "PlafondCurrencyCode", DbType.String, GetDbValue(entity.PlafondCurrencyCode));
+            Database.AddInParameter(command, "FinancialEntityId", DbType.Int64, GetDbValue(entity.FinancialEntityId));
+            Database.AddInParameter(command, "Plafond", DbType.Decimal, GetDbValue(entity.Plafond));
         }
 
         /// <summary>The active contract of the buyer company with the code, or null when it has none.</summary>
@@ -51,6 +53,14 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("OwnerId", DbType.Int64, GetDbValue(ownerId));
             return GetCustomList(parameters, "[dbo].[BuyerGuarantingContractGetByOwner]", false, false);
+        }
+
+        /// <summary>The contracts of the buyer's company reference, oldest first (getAuditFields only chose the procedure in the product: no audit fields are kept).</summary>
+        public EntityList<BuyerGuarantingContract> GetByOwner(long ownerId, bool getAuditFields)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("OwnerId", DbType.Int64, GetDbValue(ownerId));
+            return GetCustomList(parameters, "[dbo].[BuyerGuarantingContractGetByOwner]", false, getAuditFields);
         }
 
         /// <summary>Puts every listed contract in the given state at once; returns the contracts it changed (an id no contract has changes nothing).</summary>

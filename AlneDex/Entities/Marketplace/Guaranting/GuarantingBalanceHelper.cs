@@ -1,6 +1,6 @@
 // Stand-in for the product's marketplace entities: the rules of the guaranting balance that the guaranting
 // transactions call: credit notes set against the invoices of the same supplier, and the buyer's balance
-// given back what the invoices no longer cost.
+// given back what the invoices no longer cost; what is left of a buyer's plafond and what its documents still wait to be paid.
 namespace AlneDex.Entities.Marketplace.Guaranting
 {
     using System.Linq;
@@ -13,6 +13,50 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         public static bool IsBuyerGuarantingContractActive(BuyerGuarantingContract buyerGuarantingContract)
         {
             return buyerGuarantingContract != null && buyerGuarantingContract.State == GuarantingContractStateEnum.Active;
+        }
+
+        /// <summary>
+        /// What is left of the contract's plafond: the plafond less what its balance holds reserved for the documents
+        /// sent for payment (the reserve used, UsedReserveAmout, is part of it) and what was consumed beyond it.
+        /// Null when there is no contract or it has no balance (not computed, not nothing left).
+        /// </summary>
+        public static decimal? CalculateAvailablePlafond(BuyerGuarantingContract buyerGuarantingContract)
+        {
+            GuarantingBalance balance = buyerGuarantingContract == null ? null : buyerGuarantingContract.Balance;
+            if (balance == null)
+            {
+                return null;
+            }
+            return buyerGuarantingContract.Plafond - balance.ReservedPlafondAmount - balance.ExtraConsumedAmount;
+        }
+
+        /// <summary>
+        /// What the contract's financial documents still wait to be paid: its invoices neither financed nor rejected,
+        /// less its credit notes not yet consumed nor rejected. Null when there is no contract; a new one has none.
+        /// </summary>
+        public static decimal? CalculatePendingPayments(BuyerGuarantingContract buyerGuarantingContract)
+        {
+            if (buyerGuarantingContract == null)
+            {
+                return null;
+            }
+            if (buyerGuarantingContract.IsNew)
+            {
+                return 0;
+            }
+            decimal pending = 0;
+            foreach (FinancialDocument document in FinancialDocument.Repository.GetByBuyerGuarantingContract(buyerGuarantingContract.Id))
+            {
+                if (document.Type == FinancialDocumentTypeEnum.Invoice && document.State != FinancialDocumentStateEnum.Financed && document.State != FinancialDocumentStateEnum.Rejected)
+                {
+                    pending += document.Amount;
+                }
+                else if (document.Type == FinancialDocumentTypeEnum.CreditNote && document.State != FinancialDocumentStateEnum.Consumed && document.State != FinancialDocumentStateEnum.Rejected)
+                {
+                    pending -= document.Amount;
+                }
+            }
+            return pending;
         }
 
         /// <summary>

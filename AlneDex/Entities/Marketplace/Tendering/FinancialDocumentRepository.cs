@@ -37,5 +37,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("PaymentMapId", DbType.Int64, GetDbValue(paymentMapId));
             return GetCustomList(parameters, "[dbo].[FinancialDocumentGetByPaymentMap]", false, false);
         }
+
+        /// <summary>The documents under a buyer's guaranting contract, in the order they were stored.</summary>
+        public EntityList<FinancialDocument> GetByBuyerGuarantingContract(long buyerGuarantingContractId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerGuarantingContractId", DbType.Int64, GetDbValue(buyerGuarantingContractId));
+            return GetCustomList(parameters, "[dbo].[GetFinancialDocumentsByBuyerGuarantingContract]", false, false);
+        }
     }
 }
