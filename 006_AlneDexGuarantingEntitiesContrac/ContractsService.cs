@@ -3,8 +3,8 @@
 // service implementations of part 007 (EventsServiceGenerated): each builds the transaction from the
 // caller's request.Info, gives it the request as its input, runs it and answers its output. The service
 // host serves this class by its name for IContractsService; the contract's other operations (the searches
-// PaymentMapSearch, GuarantingContractSearch and FinancialDocumentSearch, which no part's transaction serves, and
-// ImportPaymentMapFromDORNEFEN, whose transaction is left out of the build) stay unanswered (empty).
+// PaymentMapSearch, GuarantingContractSearch and FinancialDocumentSearch, which no part's transaction serves) stay
+// unanswered (empty).
 namespace AlneDex.Guaranting.Services.Implementation.Contracts
 {
     using AlneDex.Entities.Marketplace.Guaranting;
@@ -170,6 +170,24 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
                     AvailablePlafond = transaction.Output.AvailablePlafond,
                     PendingPaymentAmount = transaction.Output.PendingPaymentAmount,
                 };
+            }
+            return response;
+        }
+
+        public virtual ImportPaymentMapFromDORNEFENResponseMessage ImportPaymentMapFromDORNEFEN(ImportPaymentMapFromDORNEFENRequestMessage request)
+        {
+            return Execute(request, ImportPaymentMapFromDORNEFENImplementation);
+        }
+
+        protected virtual ImportPaymentMapFromDORNEFENResponseMessage ImportPaymentMapFromDORNEFENImplementation(ImportPaymentMapFromDORNEFENRequestMessage request)
+        {
+            ImportPaymentMapFromDORNEFENResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new ImportPaymentMapFromDORNEFENBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new ImportPaymentMapFromDORNEFENBusinessTransactionInput { FileHash = request.FileHash };
+                transaction.Execute();
+                response = new ImportPaymentMapFromDORNEFENResponseMessage { ErrorMessage = transaction.Output.ErrorMessage };
             }
             return response;
         }

@@ -97,6 +97,26 @@ CREATE TABLE IF NOT EXISTS event_subscription_parameter (
     is_empty boolean
 );
 
+-- The events raised on the platform, queued for processing (the framework's EventEngine writes them): the event of the
+-- catalogue (unique identifier), who raised it, the reference of its time stamp, and its parameters.
+CREATE TABLE IF NOT EXISTS event_raised (
+    id bigserial PRIMARY KEY,
+    event_name text NOT NULL,
+    application_name text,
+    source_class_name text,
+    user_code text,
+    company_code text,
+    time_stamp_reference text,
+    raised_at timestamp NOT NULL DEFAULT now()
+);
+
+CREATE TABLE IF NOT EXISTS event_raised_parameter (
+    event_raised_id bigint NOT NULL REFERENCES event_raised (id) ON DELETE CASCADE,
+    name text NOT NULL,
+    value text,
+    PRIMARY KEY (event_raised_id, name)
+);
+
 CREATE TABLE IF NOT EXISTS date_event_configuration (
     id bigserial PRIMARY KEY,
     version_number integer NOT NULL DEFAULT 1,

@@ -41,6 +41,8 @@ ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS statebyfinancialentit
 ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS financialdossierfinancialdocumentsid bigint;
 -- The buyer's company reference.
 ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS buyercompanyid bigint;
+-- What the financial entity observed of the document.
+ALTER TABLE dbo.financialdocument ADD COLUMN IF NOT EXISTS observation text;
 
 CREATE TABLE IF NOT EXISTS dbo.buyerguarantingcontract (
     id bigserial PRIMARY KEY,
@@ -54,6 +56,7 @@ ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS plafondcurrency
 -- The financial entity's company reference that guarantees the contract, and its plafond.
 ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS financialentityid bigint;
 ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS plafond numeric(18, 2) NOT NULL DEFAULT 0;
+ALTER TABLE dbo.buyerguarantingcontract ADD COLUMN IF NOT EXISTS externalreference text;
 
 -- The companies' references, by code.
 CREATE TABLE IF NOT EXISTS dbo.companyref (
@@ -116,23 +119,26 @@ DROP FUNCTION IF EXISTS dbo.financialdocumentupdate(bigint, bigint, bigint, bigi
 DROP FUNCTION IF EXISTS dbo.financialdocumentinsert(bigint, bigint, bigint, integer, integer, numeric, text, timestamp, timestamp, boolean, integer, bigint);
 DROP FUNCTION IF EXISTS dbo.financialdocumentupdate(bigint, bigint, bigint, bigint, integer, integer, numeric, text, timestamp, timestamp, boolean, integer, bigint);
 
+DROP FUNCTION IF EXISTS dbo.financialdocumentinsert(bigint, bigint, bigint, bigint, integer, integer, numeric, text, timestamp, timestamp, boolean, integer, bigint);
+DROP FUNCTION IF EXISTS dbo.financialdocumentupdate(bigint, bigint, bigint, bigint, bigint, integer, integer, numeric, text, timestamp, timestamp, boolean, integer, bigint);
+
 CREATE OR REPLACE FUNCTION dbo.financialdocumentinsert(paymentmapid bigint, buyerguarantingcontractid bigint, suppliercompanyid bigint,
     buyercompanyid bigint, type integer, state integer, amount numeric, name text, issuedate timestamp, paymentdeadline timestamp,
-    advancepayment boolean, statebyfinancialentity integer, financialdossierfinancialdocumentsid bigint)
+    advancepayment boolean, statebyfinancialentity integer, financialdossierfinancialdocumentsid bigint, observation text)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
     INSERT INTO dbo.financialdocument (paymentmapid, buyerguarantingcontractid, suppliercompanyid, buyercompanyid, type, state, amount, name,
-        issuedate, paymentdeadline, advancepayment, statebyfinancialentity, financialdossierfinancialdocumentsid)
-    VALUES ($1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13)
+        issuedate, paymentdeadline, advancepayment, statebyfinancialentity, financialdossierfinancialdocumentsid, observation)
+    VALUES ($1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14)
     RETURNING financialdocument.id, financialdocument.versionnumber;
 $$;
 
 CREATE OR REPLACE FUNCTION dbo.financialdocumentupdate(id bigint, paymentmapid bigint, buyerguarantingcontractid bigint, suppliercompanyid bigint,
     buyercompanyid bigint, type integer, state integer, amount numeric, name text, issuedate timestamp, paymentdeadline timestamp,
-    advancepayment boolean, statebyfinancialentity integer, financialdossierfinancialdocumentsid bigint)
+    advancepayment boolean, statebyfinancialentity integer, financialdossierfinancialdocumentsid bigint, observation text)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
     UPDATE dbo.financialdocument d SET paymentmapid = $2, buyerguarantingcontractid = $3, suppliercompanyid = $4, buyercompanyid = $5,
         type = $6, state = $7, amount = $8, name = $9, issuedate = $10, paymentdeadline = $11, advancepayment = $12,
-        statebyfinancialentity = $13, financialdossierfinancialdocumentsid = $14, versionnumber = d.versionnumber + 1
+        statebyfinancialentity = $13, financialdossierfinancialdocumentsid = $14, observation = $15, versionnumber = d.versionnumber + 1
     WHERE d.id = $1
     RETURNING d.versionnumber;
 $$;
@@ -184,20 +190,22 @@ $$;
 DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractinsert(integer);
 DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractupdate(bigint, integer);
 
--- (A second version took no financial entity nor plafond: its functions go.)
+-- (A second version took no financial entity, plafond nor external reference: its functions go.)
 DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractinsert(integer, bigint, text);
 DROP FUNCTION IF EXISTS dbo.buyerguarantingcontractupdate(bigint, integer, bigint, text);
 
-CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractinsert(state integer, ownerid bigint, plafondcurrencycode text, financialentityid bigint, plafond numeric)
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractinsert(state integer, ownerid bigint, plafondcurrencycode text, financialentityid bigint, plafond numeric,
+    externalreference text)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
-    INSERT INTO dbo.buyerguarantingcontract (state, ownerid, plafondcurrencycode, financialentityid, plafond) VALUES ($1, $2, $3, $4, $5)
+    INSERT INTO dbo.buyerguarantingcontract (state, ownerid, plafondcurrencycode, financialentityid, plafond, externalreference) VALUES ($1, $2, $3, $4, $5, $6)
     RETURNING buyerguarantingcontract.id, buyerguarantingcontract.versionnumber;
 $$;
 
-CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractupdate(id bigint, state integer, ownerid bigint, plafondcurrencycode text, financialentityid bigint, plafond numeric)
+CREATE OR REPLACE FUNCTION dbo.buyerguarantingcontractupdate(id bigint, state integer, ownerid bigint, plafondcurrencycode text, financialentityid bigint, plafond numeric,
+    externalreference text)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
     UPDATE dbo.buyerguarantingcontract c SET state = $2, ownerid = $3, plafondcurrencycode = $4, financialentityid = $5, plafond = $6,
-        versionnumber = c.versionnumber + 1
+        externalreference = $7, versionnumber = c.versionnumber + 1
     WHERE c.id = $1 RETURNING c.versionnumber;
 $$;
 
@@ -414,14 +422,21 @@ CREATE TABLE IF NOT EXISTS dbo.financialdossier (
     companycode text NOT NULL
 );
 
-CREATE OR REPLACE FUNCTION dbo.financialdossierinsert(name text, companycode text)
+-- The procurement contract a dossier is of (by unique identifier); the functions that took none go.
+ALTER TABLE dbo.financialdossier ADD COLUMN IF NOT EXISTS procurementcontractuniqueidentifier text;
+DROP FUNCTION IF EXISTS dbo.financialdossierinsert(text, text);
+DROP FUNCTION IF EXISTS dbo.financialdossierupdate(bigint, text, text);
+
+CREATE OR REPLACE FUNCTION dbo.financialdossierinsert(name text, companycode text, procurementcontractuniqueidentifier text)
 RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
-    INSERT INTO dbo.financialdossier (name, companycode) VALUES ($1, $2) RETURNING financialdossier.id, financialdossier.versionnumber;
+    INSERT INTO dbo.financialdossier (name, companycode, procurementcontractuniqueidentifier) VALUES ($1, $2, $3)
+    RETURNING financialdossier.id, financialdossier.versionnumber;
 $$;
 
-CREATE OR REPLACE FUNCTION dbo.financialdossierupdate(id bigint, name text, companycode text)
+CREATE OR REPLACE FUNCTION dbo.financialdossierupdate(id bigint, name text, companycode text, procurementcontractuniqueidentifier text)
 RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
-    UPDATE dbo.financialdossier f SET name = $2, companycode = $3, versionnumber = f.versionnumber + 1 WHERE f.id = $1 RETURNING f.versionnumber;
+    UPDATE dbo.financialdossier f SET name = $2, companycode = $3, procurementcontractuniqueidentifier = $4, versionnumber = f.versionnumber + 1
+    WHERE f.id = $1 RETURNING f.versionnumber;
 $$;
 
 CREATE OR REPLACE FUNCTION dbo.financialdossierdelete(id bigint) RETURNS TABLE (deleted bigint) LANGUAGE sql AS $$
@@ -483,4 +498,52 @@ $$;
 
 CREATE OR REPLACE FUNCTION dbo.userrefgetbycode(code text) RETURNS SETOF dbo.userref LANGUAGE sql AS $$
     SELECT * FROM dbo.userref u WHERE u.code = $1;
+$$;
+
+-- Procurement contracts (what financial dossiers are of), by unique identifier.
+CREATE TABLE IF NOT EXISTS dbo.procurementcontract (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    uniqueidentifier text NOT NULL UNIQUE,
+    reference text,
+    description text,
+    requestuniqueidentifier text
+);
+
+CREATE OR REPLACE FUNCTION dbo.procurementcontractinsert(uniqueidentifier text, reference text, description text, requestuniqueidentifier text)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.procurementcontract (uniqueidentifier, reference, description, requestuniqueidentifier) VALUES ($1, $2, $3, $4)
+    RETURNING procurementcontract.id, procurementcontract.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.procurementcontractgetbyuniqueidentifier(uniqueidentifier text) RETURNS SETOF dbo.procurementcontract LANGUAGE sql AS $$
+    SELECT * FROM dbo.procurementcontract c WHERE c.uniqueidentifier = $1;
+$$;
+
+-- The lines of the payment maps: the document each lists and its state in the map.
+CREATE TABLE IF NOT EXISTS dbo.paymentmapline (
+    id bigserial PRIMARY KEY,
+    versionnumber integer NOT NULL DEFAULT 1,
+    paymentmapid bigint NOT NULL REFERENCES dbo.paymentmap (id) ON DELETE CASCADE,
+    financialdocumentid bigint NOT NULL REFERENCES dbo.financialdocument (id) ON DELETE CASCADE,
+    state integer NOT NULL
+);
+
+CREATE OR REPLACE FUNCTION dbo.paymentmaplineinsert(paymentmapid bigint, financialdocumentid bigint, state integer)
+RETURNS TABLE (id bigint, versionnumber integer) LANGUAGE sql AS $$
+    INSERT INTO dbo.paymentmapline (paymentmapid, financialdocumentid, state) VALUES ($1, $2, $3) RETURNING paymentmapline.id, paymentmapline.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.paymentmaplineupdate(id bigint, paymentmapid bigint, financialdocumentid bigint, state integer)
+RETURNS TABLE (versionnumber integer) LANGUAGE sql AS $$
+    UPDATE dbo.paymentmapline l SET paymentmapid = $2, financialdocumentid = $3, state = $4, versionnumber = l.versionnumber + 1
+    WHERE l.id = $1 RETURNING l.versionnumber;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.paymentmaplinegetbyid(id bigint) RETURNS SETOF dbo.paymentmapline LANGUAGE sql AS $$
+    SELECT * FROM dbo.paymentmapline l WHERE l.id = $1;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.paymentmaplinegetbyfinancialdocument(financialdocumentid bigint) RETURNS SETOF dbo.paymentmapline LANGUAGE sql AS $$
+    SELECT * FROM dbo.paymentmapline l WHERE l.financialdocumentid = $1 ORDER BY l.id;
 $$;

@@ -188,7 +188,7 @@ namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions
 
                 FinancialDocument financialDocument = new FinancialDocument();
                 financialDocument.Id = idDocumento;
-                financialDocument.Type = FinancialDocumentTypeEnum.INV;
+                financialDocument.Type = FinancialDocumentTypeEnum.Invoice;
 
                 financialDocument.SupplierCompany = new CompanyRef();
                 financialDocument.SupplierCompany.Code = supplierCode;

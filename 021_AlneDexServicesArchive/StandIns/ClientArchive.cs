@@ -54,6 +54,12 @@ namespace AlneDex.Archive.Client
             return Call(archive => archive.RetrieveTempFileURIParameters(fileHashName, fileName, userCode, companyCode));
         }
 
+        /// <summary>The contents of a temporary file of the user and company.</summary>
+        public byte[] RetrieveTempFileData(string fileHashName, string userCode, string companyCode)
+        {
+            return Call(archive => archive.RetrieveTempFileData(fileHashName, userCode, companyCode));
+        }
+
         /// <summary>The hash of a file of the archive's "File" location, as the archive computes it.</summary>
         public string GetFileHash(string fileId, SignatureHelperHashType hashType)
         {

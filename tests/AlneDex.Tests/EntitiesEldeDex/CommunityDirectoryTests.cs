@@ -78,6 +78,11 @@ namespace AlneDex.Tests.EntitiesEldeDex
                 throw new NotSupportedException();
             }
 
+            public GetCompanyEventDataByCodeResponseMessage GetCompanyEventDataByCode(GetCompanyEventDataByCodeRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
             public void Ping(PingRequestMessage request)
             {
             }

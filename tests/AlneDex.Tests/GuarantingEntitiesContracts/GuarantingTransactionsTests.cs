@@ -393,6 +393,84 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
         }
 
         [Test]
+        public void ImportPaymentMapFromDORNEFENMarksThePaidDocumentsOfTheMapsAndRaisesThePaymentComplete()
+        {
+            CompanyRef buyer = Supplier(), supplier = Supplier();
+            BuyerGuarantingContract.Repository.Insert(new BuyerGuarantingContract { State = GuarantingContractStateEnum.Active, OwnerId = buyer.Id, ExternalReference = "BANK-" + buyer.Code });
+            FinancialDocument[] documents = { Document(FinancialDocumentTypeEnum.Invoice, 100m, 0), Document(FinancialDocumentTypeEnum.Invoice, 50m, 0) };
+            foreach (FinancialDocument document in documents)
+            {
+                document.State = FinancialDocumentStateEnum.Signed;
+                document.SupplierCompanyId = supplier.Id;
+                document.BuyerCompanyId = buyer.Id;
+                document.Name = "FT " + contractIds + "/" + document.Amount;
+                document.IssueDate = document.PaymentDeadline = new DateTime(2026, 1, 31);
+            }
+            PaymentMap map = Map(documents);
+            var lines = new EntityList<PaymentMapLine>();
+            foreach (FinancialDocument document in documents)
+                lines.Add(new PaymentMapLine { PaymentMapId = map.Id, FinancialDocumentId = document.Id, State = FinancialDocumentStateEnum.Signed });
+            PaymentMapLine.Repository.Save(lines);
+
+            ImportPaymentMapFromDORNEFENResponseMessage paid, unknown;
+            using (var ftp = new FtpOnTheWorkingFolder())
+            using (var client = new ContractsServiceClient())
+            {
+                paid = client.ImportPaymentMapFromDORNEFEN(new ImportPaymentMapFromDORNEFENRequestMessage(Info) { FileHash = TempDornefenFile(buyer, supplier, documents) });
+                var stranger = new FinancialDocument { Id = -7, Name = "FT 0/0", Amount = 1m, IssueDate = new DateTime(2026, 1, 31), PaymentDeadline = new DateTime(2026, 1, 31) };
+                unknown = client.ImportPaymentMapFromDORNEFEN(new ImportPaymentMapFromDORNEFENRequestMessage(Info) { FileHash = TempDornefenFile(buyer, supplier, stranger) });
+            }
+
+            Assert.That(paid.ErrorMessage, Is.Null);
+            foreach (FinancialDocument document in documents)
+            {
+                FinancialDocument stored = FinancialDocument.Repository.GetById(document.Id);
+                Assert.That(new object[] { stored.State, stored.StateByFinancialEntity }, Is.EqualTo(new object[] { FinancialDocumentStateEnum.Financed, FinancialDocumentStateByFinancialEntityEnum.Payed }));
+                Assert.That(PaymentMapLine.Repository.GetByFinancialDocument(document.Id).Single().State, Is.EqualTo(FinancialDocumentStateEnum.Financed));
+            }
+            Assert.That(unknown.ErrorMessage, Is.EqualTo("Financial Document with ID='-7' was not found in the repository."));
+
+            // One payment-complete event for the buyer and supplier, queued with the parameters its subscriptions match on.
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
+            {
+                connection.Open();
+                var command = new NpgsqlCommand("SELECT p.name, p.value FROM event_raised e JOIN event_raised_parameter p ON p.event_raised_id = e.id " +
+                    "WHERE e.event_name = 'Guaranting.Contracts.ImportPaymentMapFromDORNEFEN.GuarantingPaymentComplete' AND e.id IN " +
+                    "(SELECT event_raised_id FROM event_raised_parameter WHERE name = 'BuyerCode' AND value = @buyer) ORDER BY p.name", connection);
+                command.Parameters.AddWithValue("buyer", buyer.Code);
+                var parameters = new List<string>();
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                        parameters.Add(reader.GetString(0) + "=" + (reader.IsDBNull(1) ? "" : reader.GetString(1)));
+                Assert.That(parameters, Is.EqualTo(new[] { "BuyerCode=" + buyer.Code, "Language=EN", "Market=", "Marketplace=", "Supplier.Name=Supplier", "UniqueIdentifier=" }));
+            }
+        }
+
+        // A DORNEFEN file of payments (operation 3) of the documents, in the form ExportToDORNEFENHelper writes, kept in the archive as a
+        // temporary file of the caller (the FTP server of the working folder must run); answers its name.
+        private static string TempDornefenFile(CompanyRef buyer, CompanyRef supplier, params FinancialDocument[] documents)
+        {
+            var xml = new System.Text.StringBuilder();
+            xml.AppendLine("<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
+            xml.AppendLine("<Operation type=\"3\" version=\"Versão 1.0\" idficheiro=\"BANK_" + contractIds + "\" dataficheiro=\"01-02-2026\" autor=\"bank\">");
+            xml.AppendLine("\t<Header/>\n\t<Body>");
+            xml.AppendLine("\t\t<Contrato idcompra=\"0\" refcompra=\"0\" idcontrato=\"0\" refcontrato=\"0\" entcompradora=\"" + buyer.Code + "\" ndoc=\"" + documents.Length +
+                "\" somavalortotal=\"" + documents.Sum(d => d.Amount).ToString(System.Globalization.CultureInfo.InvariantCulture) + "\" UnMonetaria=\"EUR\">");
+            foreach (FinancialDocument document in documents)
+                xml.AppendLine("\t\t\t<Documento><IDDocumento>" + document.Id + "</IDDocumento><TipoDocumento>FT</TipoDocumento><EntVendedora>" + supplier.Code +
+                    "</EntVendedora><RefDocumento>" + document.Name + "</RefDocumento><DataFactura>31-01-2026</DataFactura><DataVencimento>31-01-2026</DataVencimento><ValorTotal>" +
+                    document.Amount.ToString(System.Globalization.CultureInfo.InvariantCulture) + "</ValorTotal><Antecipacao>2</Antecipacao><DataAntecipacao></DataAntecipacao>" +
+                    "<DataPagamento>01-02-2026</DataPagamento><ValorLiqPago>" + document.Amount.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                    "</ValorLiqPago><CustosComGarantia></CustosComGarantia><CustosComPagamento></CustosComPagamento><CustosJuros></CustosJuros><OutrosCustos></OutrosCustos>" +
+                    "<Estado></Estado><Observacoes></Observacoes></Documento>");
+            xml.AppendLine("\t\t</Contrato>\n\t</Body>\n</Operation>");
+            string name = "dornefen-" + Guid.NewGuid().ToString("N") + ".xml";
+            System.IO.File.WriteAllText(Path.Combine(FtpOnTheWorkingFolder.Folder, name), xml.ToString());
+            Assert.That(Archive(a => a.StoreTempFile(name, "ftp://127.0.0.1:" + FtpServer.Port, Info.UserCode, Info.CompanyCode, null, false)), Is.True);
+            return name;
+        }
+
+        [Test]
         public void BuyerGuarantingContractVersionDisplayModelReadsTheVersion()
         {
             var version = new BuyerGuarantingContractVersion { BuyerGuarantingContractId = ++contractIds };

@@ -1,9 +1,12 @@
 // Stand-in for the product's marketplace entities: a buyer's guaranting contract, with its state, the buyer's company
-// reference that owns it, the financial entity that guarantees it and its plafond (the balance of the contract is a
+// reference that owns it, the financial entity that guarantees it, its plafond and its reference there (the balance of the contract is a
 // GuarantingBalance that names it).
 namespace AlneDex.Entities.Marketplace.Guaranting
 {
     using System.Data;
+    using System.Globalization;
+    using System.IO;
+    using System.Xml;
     using Fenlalio.CommonLibrary.Entities;
 
     public class BuyerGuarantingContract : BuyerGuarantingContractGenerated
@@ -14,6 +17,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         private GuarantingBalance balance;
         private long financialEntityId;
         private decimal plafond;
+        private string externalReference;
 
         public GuarantingContractStateEnum State
         {
@@ -49,6 +53,30 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             set { Set("Plafond", ref plafond, value); }
         }
 
+        /// <summary>The contract's reference at its financial entity.</summary>
+        public string ExternalReference
+        {
+            get { return externalReference; }
+            set { Set("ExternalReference", ref externalReference, value); }
+        }
+
+        /// <summary>Writes the contract as an XML element with its fields as attributes (the content its events time-stamp).</summary>
+        public void SerializeToXml(Stream stream)
+        {
+            using (XmlWriter writer = XmlWriter.Create(stream))
+            {
+                writer.WriteStartElement("BuyerGuarantingContract");
+                writer.WriteAttributeString("Id", Id.ToString(CultureInfo.InvariantCulture));
+                writer.WriteAttributeString("State", State.ToString());
+                writer.WriteAttributeString("OwnerId", OwnerId.ToString(CultureInfo.InvariantCulture));
+                writer.WriteAttributeString("FinancialEntityId", FinancialEntityId.ToString(CultureInfo.InvariantCulture));
+                writer.WriteAttributeString("Plafond", Plafond.ToString(CultureInfo.InvariantCulture));
+                writer.WriteAttributeString("PlafondCurrencyCode", PlafondCurrencyCode ?? string.Empty);
+                writer.WriteAttributeString("ExternalReference", ExternalReference ?? string.Empty);
+                writer.WriteEndElement();
+            }
+        }
+
         /// <summary>The amount of the buyer's invoices that belong to no financial dossier (not kept).</summary>
         public decimal AmountInvoicesWithoutDossier { get; set; }
 
@@ -75,6 +103,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             ownerId = GetNullableInt64(dr, "OwnerId") ?? 0;
             financialEntityId = GetNullableInt64(dr, "FinancialEntityId") ?? 0;
             plafond = GetDecimal(dr, "Plafond");
+            externalReference = dr.IsDBNull(dr.GetOrdinal("ExternalReference")) ? null : System.Convert.ToString(dr.GetValue(dr.GetOrdinal("ExternalReference")));
             plafondCurrencyCode = dr.IsDBNull(dr.GetOrdinal("PlafondCurrencyCode")) ? null : System.Convert.ToString(dr.GetValue(dr.GetOrdinal("PlafondCurrencyCode")));
         }
     }

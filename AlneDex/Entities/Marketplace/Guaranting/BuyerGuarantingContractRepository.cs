@@ -20,6 +20,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             Database.AddInParameter(command, "PlafondCurrencyCode", DbType.String, GetDbValue(entity.PlafondCurrencyCode));
             Database.AddInParameter(command, "FinancialEntityId", DbType.Int64, GetDbValue(entity.FinancialEntityId));
             Database.AddInParameter(command, "Plafond", DbType.Decimal, GetDbValue(entity.Plafond));
+            Database.AddInParameter(command, "ExternalReference", DbType.String, GetDbValue(entity.ExternalReference));
         }
 
         /// <summary>The active contract of the buyer company with the code, or null when it has none.</summary>

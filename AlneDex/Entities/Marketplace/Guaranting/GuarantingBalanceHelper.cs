@@ -98,6 +98,12 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             }
         }
 
+        /// <summary>Gives back to the balance of the document's guaranting contract the document's whole amount (the financial entity restored it).</summary>
+        public static void UpdateAndPersistGuarantingBalance(FinancialDocument financialDocument)
+        {
+            UpdateAndPersistGuarantingBalance(financialDocument, financialDocument.Amount);
+        }
+
         /// <summary>
         /// Gives back to the balance of the document's guaranting contract the amount that the document no
         /// longer costs (its plafond reserved goes down by it) and saves the balance.

@@ -7,10 +7,6 @@ namespace AlneDex.Entities.Marketplace.References
 
     public class CompanyRef : CompanyRefGenerated
     {
-        public virtual string Code { get; set; }
-
-        public virtual string Name { get; set; }
-
         protected override void FillInternal(IDataReader dr)
         {
             base.FillInternal(dr);

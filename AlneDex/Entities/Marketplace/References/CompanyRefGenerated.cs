@@ -1,4 +1,5 @@
-// Stand-in for the product's marketplace entities: the generated base of CompanyRef, which holds the company references' repository.
+// Stand-in for the product's marketplace entities: the generated base of CompanyRef, which holds the company references' repository
+// and their code and legal name.
 namespace AlneDex.Entities.Marketplace.References
 {
     using Fenlalio.CommonLibrary.Entities;
@@ -22,5 +23,9 @@ namespace AlneDex.Entities.Marketplace.References
                 }
             }
         }
+
+        public virtual string Code { get; set; }
+
+        public virtual string Name { get; set; }
     }
 }

@@ -14,13 +14,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private long? supplierCompanyId;
         private long? buyerCompanyId;
         private FinancialDocumentTypeEnum type;
-        private FinancialDocumentStateEnum state;
         private decimal amount;
         private string name;
         private DateTime? issueDate;
         private DateTime? paymentDeadline;
         private bool advancePayment;
-        private FinancialDocumentStateByFinancialEntityEnum? stateByFinancialEntity;
         private long? financialDossierFinancialDocumentsId;
         private CompanyRef supplierCompany;
         private CompanyRef buyerCompany;
@@ -69,12 +67,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
             set { Set("Type", ref type, value); }
         }
 
-        public FinancialDocumentStateEnum State
-        {
-            get { return state; }
-            set { Set("State", ref state, value); }
-        }
-
         public decimal Amount
         {
             get { return amount; }
@@ -107,13 +99,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
             set { Set("AdvancePayment", ref advancePayment, value); }
         }
 
-        /// <summary>The state the financial entity gave the document, if any yet.</summary>
-        public FinancialDocumentStateByFinancialEntityEnum? StateByFinancialEntity
-        {
-            get { return stateByFinancialEntity; }
-            set { Set("StateByFinancialEntity", ref stateByFinancialEntity, value); }
-        }
-
         /// <summary>The id of the financial dossier (the contract) the document belongs to, if any.</summary>
         public long? FinancialDossierFinancialDocumentsId
         {
@@ -121,7 +106,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
             set { Set("FinancialDossierFinancialDocumentsId", ref financialDossierFinancialDocumentsId, value); }
         }
 
-        /// <summary>The supplier's company reference, read when first asked for (null when the document names none).</summary>
+        /// <summary>The supplier's company reference, read when first asked for (null when the document names none), or the one given.</summary>
         public CompanyRef SupplierCompany
         {
             get
@@ -132,6 +117,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
                 }
                 return supplierCompany;
             }
+            set { supplierCompany = value; }
         }
 
         protected override void FillInternal(IDataReader dr)
@@ -142,14 +128,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
             supplierCompanyId = GetNullableInt64(dr, "SupplierCompanyId");
             buyerCompanyId = GetNullableInt64(dr, "BuyerCompanyId");
             type = (FinancialDocumentTypeEnum)GetInt32(dr, "Type");
-            state = (FinancialDocumentStateEnum)GetInt32(dr, "State");
             amount = GetDecimal(dr, "Amount");
             name = dr.IsDBNull(dr.GetOrdinal("Name")) ? null : Convert.ToString(dr.GetValue(dr.GetOrdinal("Name")));
             issueDate = dr.IsDBNull(dr.GetOrdinal("IssueDate")) ? (DateTime?)null : Convert.ToDateTime(dr.GetValue(dr.GetOrdinal("IssueDate")));
             paymentDeadline = dr.IsDBNull(dr.GetOrdinal("PaymentDeadline")) ? (DateTime?)null : Convert.ToDateTime(dr.GetValue(dr.GetOrdinal("PaymentDeadline")));
             advancePayment = Convert.ToBoolean(dr.GetValue(dr.GetOrdinal("AdvancePayment")));
-            long? byFinancialEntity = GetNullableInt64(dr, "StateByFinancialEntity");
-            stateByFinancialEntity = byFinancialEntity.HasValue ? (FinancialDocumentStateByFinancialEntityEnum?)byFinancialEntity.Value : null;
             financialDossierFinancialDocumentsId = GetNullableInt64(dr, "FinancialDossierFinancialDocumentsId");
         }
     }

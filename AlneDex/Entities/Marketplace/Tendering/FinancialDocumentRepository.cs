@@ -28,6 +28,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
             Database.AddInParameter(command, "AdvancePayment", DbType.Boolean, GetDbValue(entity.AdvancePayment));
             Database.AddInParameter(command, "StateByFinancialEntity", DbType.Int32, GetDbValue(entity.StateByFinancialEntity));
             Database.AddInParameter(command, "FinancialDossierFinancialDocumentsId", DbType.Int64, GetDbValue(entity.FinancialDossierFinancialDocumentsId));
+            Database.AddInParameter(command, "Observation", DbType.String, GetDbValue(entity.Observation));
         }
 
         /// <summary>The documents listed in a payment map, in the order they were stored.</summary>

@@ -18,6 +18,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             Database.AddInParameter(command, "Name", DbType.String, GetDbValue(entity.Name));
             Database.AddInParameter(command, "CompanyCode", DbType.String, GetDbValue(entity.CompanyCode));
+            Database.AddInParameter(command, "ProcurementContractUniqueIdentifier", DbType.String, GetDbValue(entity.ProcurementContractUniqueIdentifier));
         }
 
         /// <summary>The financial dossiers of the company, oldest first.</summary>

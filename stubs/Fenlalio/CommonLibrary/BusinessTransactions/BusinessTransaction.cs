@@ -61,6 +61,12 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             get { return GetCompanyCode(); }
         }
 
+        /// <summary>The application the transaction runs for.</summary>
+        public string ClientApplicationName
+        {
+            get { return ApplicationInfo != null ? ApplicationInfo.ClientApplicationName : null; }
+        }
+
         /// <summary>The user the session runs for.</summary>
         public string ResponsibleUser
         {
@@ -122,6 +128,11 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         }
 
         protected virtual void ExecuteInternal()
+        {
+        }
+
+        /// <summary>The transaction's own notifications (a transaction that raises events overrides it); none by default.</summary>
+        protected virtual void RaiseEvent()
         {
         }
 

@@ -137,6 +137,19 @@ namespace Fenlalio.CommonLibrary.Entities
             }
         }
 
+        /// <summary>Saves the entities, in their order, in one transaction.</summary>
+        public virtual void Save(Collections.CustomList<T> entities)
+        {
+            using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
+            {
+                foreach (T entity in entities)
+                {
+                    Save(entity);
+                }
+                scope.Complete();
+            }
+        }
+
         protected EntityList<T> GetCustomList(string procedureName, bool ignoreCaches, bool getAuditFields)
         {
             return GetCustomList(new RepositoryParameterCollection(), procedureName, ignoreCaches, getAuditFields);

@@ -32,6 +32,20 @@ namespace Fenlalio.CommonLibrary.Helpers
             ERROR = 6
         }
 
+        /// <summary>The hash algorithms of GenerateHashBase64.</summary>
+        public enum HashType
+        {
+            SHA1,
+            SHA256
+        }
+
+        /// <summary>The hash of the data in base64.</summary>
+        public static string GenerateHashBase64(byte[] data, HashType hashType)
+        {
+            using (HashAlgorithm algorithm = hashType == HashType.SHA256 ? (HashAlgorithm)SHA256.Create() : SHA1.Create())
+                return Convert.ToBase64String(algorithm.ComputeHash(data));
+        }
+
         /// <summary>How a signature is kept.</summary>
         public enum SignatureType
         {

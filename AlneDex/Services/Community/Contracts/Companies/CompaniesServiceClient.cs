@@ -45,5 +45,23 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.CompanySearchQuery", request);
             }
         }
+
+        public virtual GetCompanyEventDataByCodeResponseMessage GetCompanyEventDataByCode(GetCompanyEventDataByCodeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Companies.GetCompanyEventDataByCode", request);
+                return this.Channel.Service.GetCompanyEventDataByCode(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Companies.GetCompanyEventDataByCode", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Companies.GetCompanyEventDataByCode", request);
+            }
+        }
     }
 }

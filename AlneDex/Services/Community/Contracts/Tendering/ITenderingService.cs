@@ -1,4 +1,4 @@
-// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the opportunity detail (part 004) whether a procurement contract has a detail; the service host answers it empty (no detail).
+// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the opportunity detail (part 004) whether a procurement contract has a detail, and by part 006's event notifications for a procedure's contract notice; the service host answers them empty (no detail, no notice).
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
     using System.ServiceModel;
@@ -10,5 +10,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     {
         [OperationContract()]
         HasContractDetailForProcurementContractResponseMessage HasContractDetailForProcurementContract(HasContractDetailForProcurementContractRequestMessage request);
+
+        [OperationContract()]
+        GetContractNoticeInfoResponseMessage GetContractNoticeInfo(GetContractNoticeInfoRequestMessage request);
     }
 }

@@ -24,5 +24,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.HasContractDetailForProcurementContract", request);
             }
         }
+
+        public virtual GetContractNoticeInfoResponseMessage GetContractNoticeInfo(GetContractNoticeInfoRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetContractNoticeInfo", request);
+                return this.Channel.Service.GetContractNoticeInfo(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetContractNoticeInfo", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetContractNoticeInfo", request);
+            }
+        }
     }
 }

@@ -16,5 +16,7 @@ namespace Fenlalio.CommonLibrary.Entities.Fenlalioreceiver
         BiddersList = 10,
         BidsList = 11,
         AttestationDocuments = 12,
+        ApplicationEvent = 13,
+        ADIANTAMENTOPAGAMENTONECESSTEINERFUNCIONARIO = 14,
     }
 }

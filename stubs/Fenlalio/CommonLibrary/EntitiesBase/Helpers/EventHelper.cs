@@ -34,5 +34,19 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
                 TimeStamp = DateTime.UtcNow
             };
         }
+
+        /// <summary>
+        /// The reference of the time stamp of an event's document over its content hash: the receipt is made as
+        /// GetTimeStampReferenceNoPersistReceipt makes it (event code: the receipt event) and named by its event, document
+        /// reference and UTC time (ISO 8601). The arguments the callers pass as null, true or false are not used here.
+        /// </summary>
+        public static string GetTimeStampReference(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, object relatedObject, object relatedDocument,
+            string documentDescription, string documentReference, DocumentTypeEnum documentType, string contentHash, object signature, bool persist, object file, object fileName,
+            string providerName, ReceiptEventEnum receiptEvent, object companyCode, bool synchronous, object options)
+        {
+            FenlalioReceipt receipt = GetTimeStampReferenceNoPersistReceipt(receiptEvent.ToString(), applicationInfo, sessionInfo, processInfo, documentDescription, documentReference,
+                contentHash, sessionInfo != null ? sessionInfo.LoggedCompanyCode : null);
+            return string.Format("{0}:{1}:{2}:{3:o}", providerName, receipt.EventCode, receipt.DocumentReference, receipt.TimeStamp);
+        }
     }
 }
