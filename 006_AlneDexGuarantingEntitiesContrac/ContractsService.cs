@@ -3,12 +3,14 @@
 // service implementations of part 007 (EventsServiceGenerated): each builds the transaction from the
 // caller's request.Info, gives it the request as its input, runs it and answers its output. The service
 // host serves this class by its name for IContractsService; the contract's other operations (the searches
-// PaymentMapSearch, GuarantingContractSearch and FinancialDocumentSearch, which no part's transaction serves, and
-// ImportPaymentMapFromDORNEFEN, whose transaction is left out of the build) stay unanswered (empty).
+// PaymentMapSearch, GuarantingContractSearch and FinancialDocumentSearch, which no part's transaction serves) stay
+// unanswered (empty).
 namespace AlneDex.Guaranting.Services.Implementation.Contracts
 {
+    using AlneDex.Entities.Marketplace.Guaranting;
     using AlneDex.Guaranting.Entities.Contracts.BusinessTransactions;
     using AlneDex.Guaranting.Services.Contracts.Contracts;
+    using AlneDex.Services.Marketplace.Contracts.Guaranting;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
@@ -142,6 +144,50 @@ namespace AlneDex.Guaranting.Services.Implementation.Contracts
                 transaction.Input = new BuyerGuarantingContractDeactivateBusinessTransactionInput { BuyerGuarantingContractIds = request.BuyerGuarantingContractIds };
                 transaction.Execute();
                 response = new BuyerGuarantingContractDeactivateResponseMessage();
+            }
+            return response;
+        }
+
+        public virtual InitBuyerGuarantingContractEditModelResponseMessage InitBuyerGuarantingContractEditModel(InitBuyerGuarantingContractEditModelRequestMessage request)
+        {
+            return Execute(request, InitBuyerGuarantingContractEditModelImplementation);
+        }
+
+        protected virtual InitBuyerGuarantingContractEditModelResponseMessage InitBuyerGuarantingContractEditModelImplementation(InitBuyerGuarantingContractEditModelRequestMessage request)
+        {
+            InitBuyerGuarantingContractEditModelResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new InitBuyerGuarantingContractEditModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new InitBuyerGuarantingContractEditModelBusinessTransactionInput { Id = request.Id, ViewMode = request.ViewMode, ControllerInitActionName = request.ControllerInitActionName };
+                transaction.Execute();
+                BuyerGuarantingContract contract = transaction.Output.BuyerGuarantingContract;
+                response = new InitBuyerGuarantingContractEditModelResponseMessage
+                {
+                    BuyerGuarantingContract = contract == null ? null : new BuyerGuarantingContractDataContract { Id = contract.Id, State = (GuarantingContractStateDataContract)contract.State, Plafond = contract.Plafond },
+                    CompanyName = transaction.Output.CompanyName,
+                    IBAN = transaction.Output.IBAN,
+                    AvailablePlafond = transaction.Output.AvailablePlafond,
+                    PendingPaymentAmount = transaction.Output.PendingPaymentAmount,
+                };
+            }
+            return response;
+        }
+
+        public virtual ImportPaymentMapFromDORNEFENResponseMessage ImportPaymentMapFromDORNEFEN(ImportPaymentMapFromDORNEFENRequestMessage request)
+        {
+            return Execute(request, ImportPaymentMapFromDORNEFENImplementation);
+        }
+
+        protected virtual ImportPaymentMapFromDORNEFENResponseMessage ImportPaymentMapFromDORNEFENImplementation(ImportPaymentMapFromDORNEFENRequestMessage request)
+        {
+            ImportPaymentMapFromDORNEFENResponseMessage response = null;
+            using (var context = new RepositoryContext())
+            using (var transaction = new ImportPaymentMapFromDORNEFENBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = new ImportPaymentMapFromDORNEFENBusinessTransactionInput { FileHash = request.FileHash };
+                transaction.Execute();
+                response = new ImportPaymentMapFromDORNEFENResponseMessage { ErrorMessage = transaction.Output.ErrorMessage };
             }
             return response;
         }

@@ -28,6 +28,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
             Database.AddInParameter(command, "AdvancePayment", DbType.Boolean, GetDbValue(entity.AdvancePayment));
             Database.AddInParameter(command, "StateByFinancialEntity", DbType.Int32, GetDbValue(entity.StateByFinancialEntity));
             Database.AddInParameter(command, "FinancialDossierFinancialDocumentsId", DbType.Int64, GetDbValue(entity.FinancialDossierFinancialDocumentsId));
+            Database.AddInParameter(command, "Observation", DbType.String, GetDbValue(entity.Observation));
         }
 
         /// <summary>The documents listed in a payment map, in the order they were stored.</summary>
@@ -36,6 +37,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("PaymentMapId", DbType.Int64, GetDbValue(paymentMapId));
             return GetCustomList(parameters, "[dbo].[FinancialDocumentGetByPaymentMap]", false, false);
+        }
+
+        /// <summary>The documents under a buyer's guaranting contract, in the order they were stored.</summary>
+        public EntityList<FinancialDocument> GetByBuyerGuarantingContract(long buyerGuarantingContractId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerGuarantingContractId", DbType.Int64, GetDbValue(buyerGuarantingContractId));
+            return GetCustomList(parameters, "[dbo].[GetFinancialDocumentsByBuyerGuarantingContract]", false, false);
         }
     }
 }
