@@ -5,7 +5,8 @@
 // removed from, a stored system. An evaluation system or variable it does not hold is refused with a fault. The init also answers
 // the choices of a variable's data type and value assignment (every value of their contracts: the variable dialog offers them),
 // and an empty print template, currency and matrix in edition as plain data contracts (the screen's print template step, currency
-// field and matrix definition dialog need a value to render, and this backend keeps none). The backend's other operations answer empty.
+// field and matrix definition dialog need a value to render, and this backend keeps none). The init of the math function edit model
+// answers a new function for Create. The backend's other operations answer empty.
 namespace ServiceHost
 {
     using System;
@@ -72,6 +73,17 @@ namespace ServiceHost
                 response.Variables = new CustomListDataContract<MathFunctionVariableDataContract>(stored.Variables);
             }
             return response;
+        }
+
+        /// <summary>
+        /// The init of the math function edit model: a new function for Create (the screen names no init action for it). This backend
+        /// keeps no math function (no operation of the first commit stores one), so a function asked for by its id is refused.
+        /// </summary>
+        public InitMathFunctionEditModelResponseMessage InitMathFunctionEditModel(InitMathFunctionEditModelRequestMessage request)
+        {
+            if (request.ControllerInitActionName != null)
+                throw new KeyNotFoundException("Math function " + request.FunctionId + " does not exist.");
+            return new InitMathFunctionEditModelResponseMessage { CurrentFunction = new MathFunctionDataContract(), SelectedFunction = new MathFunctionDataContract() };
         }
 
         /// <summary>Adds a new variable (no id: it gets one) to its evaluation system, or replaces the one stored under its id.</summary>

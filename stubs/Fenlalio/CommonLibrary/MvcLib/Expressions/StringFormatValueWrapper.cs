@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         public IValueWrapper<string> FormatString { get; set; }
 
-        public CustomList<IValueWrapper<string>> Values { get; set; }
+        public CustomList<IValueWrapper<string>> Values { get; set; } = new CustomList<IValueWrapper<string>>();
 
         public string Value
         {
