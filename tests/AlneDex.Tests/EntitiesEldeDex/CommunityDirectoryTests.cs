@@ -23,7 +23,7 @@ namespace AlneDex.Tests.EntitiesEldeDex
         {
             host = new ServiceHost(new Directory(), new Uri("http://127.0.0.1:18093/"));
             host.AddServiceEndpoint(typeof(ICompaniesService), new BasicHttpBinding(), "Companies");
-            host.AddServiceEndpoint(typeof(IUsersService), new BasicHttpBinding(), "Users");
+            host.AddServiceEndpoint(typeof(IUserNames), new BasicHttpBinding(), "Users");
             // Mono's WCF leaves an ambient transaction on the thread that opens a host: open it on another.
             System.Threading.Tasks.Task.Run(() => host.Open()).Wait();
         }
@@ -48,9 +48,17 @@ namespace AlneDex.Tests.EntitiesEldeDex
             Assert.That(names.Single().Value, Is.EqualTo("Una User"));
         }
 
+        // The one operation of the Community users service (IUsersService's name and namespace) that the directory answers.
+        [ServiceContract(Name = "IUsersService", Namespace = "http://www.alnedex.example/community/Users")]
+        public interface IUserNames
+        {
+            [OperationContract]
+            GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request);
+        }
+
         // The tests' Community directory: two companies and a user.
         [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-        private class Directory : ICompaniesService, IUsersService
+        private class Directory : ICompaniesService, IUserNames
         {
             private static readonly Dictionary<string, string> Companies = new Dictionary<string, string> { { "C1", "First Company" }, { "C2", "Second Company" } };
             private static readonly Dictionary<string, string> Users = new Dictionary<string, string> { { "u1", "Una User" } };

@@ -13,5 +13,8 @@ namespace AlneDex.Services.Community.Contracts.Users
     {
         [OperationContract]
         GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request);
+
+        [OperationContract]
+        InitWhatIsItModelResponseMessage InitWhatIsItModel(InitWhatIsItModelRequestMessage request);
     }
 }

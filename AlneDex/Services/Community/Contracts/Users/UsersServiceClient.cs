@@ -27,5 +27,23 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.GetUserNamesByCodes", request);
             }
         }
+
+        public InitWhatIsItModelResponseMessage InitWhatIsItModel(InitWhatIsItModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitWhatIsItModel", request);
+                return Channel.Service.InitWhatIsItModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitWhatIsItModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitWhatIsItModel", request);
+            }
+        }
     }
 }
