@@ -46,5 +46,6 @@ namespace Fenlalio.CommonLibrary.Common
         [EnumMember] KERNEL = 37,
         [EnumMember] Nextcompany = 38,
         [EnumMember] CommunityAdmin = 39,
+        [EnumMember] MarketplaceUser = 40,
     }
 }

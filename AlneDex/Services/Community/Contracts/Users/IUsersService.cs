@@ -16,5 +16,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         InitWhatIsItModelResponseMessage InitWhatIsItModel(InitWhatIsItModelRequestMessage request);
+
+        [OperationContract]
+        InitConfirmAccountModelResponseMessage InitConfirmAccountModel(InitConfirmAccountModelRequestMessage request);
+
+        [OperationContract]
+        GetUserAccessByUserAccessGuidResponseMessage GetUserAccessByUserAccessGuid(GetUserAccessByUserAccessGuidRequestMessage request);
+
+        [OperationContract]
+        ConfirmAccountResponseMessage ConfirmAccount(ConfirmAccountRequestMessage request);
+
+        [OperationContract]
+        ConfirmAlreadyActivatedAccountResponseMessage ConfirmAlreadyActivatedAccount(ConfirmAlreadyActivatedAccountRequestMessage request);
     }
 }

@@ -45,5 +45,77 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.InitWhatIsItModel", request);
             }
         }
+
+        public InitConfirmAccountModelResponseMessage InitConfirmAccountModel(InitConfirmAccountModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitConfirmAccountModel", request);
+                return Channel.Service.InitConfirmAccountModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitConfirmAccountModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitConfirmAccountModel", request);
+            }
+        }
+
+        public GetUserAccessByUserAccessGuidResponseMessage GetUserAccessByUserAccessGuid(GetUserAccessByUserAccessGuidRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUserAccessByUserAccessGuid", request);
+                return Channel.Service.GetUserAccessByUserAccessGuid(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUserAccessByUserAccessGuid", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUserAccessByUserAccessGuid", request);
+            }
+        }
+
+        public ConfirmAccountResponseMessage ConfirmAccount(ConfirmAccountRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.ConfirmAccount", request);
+                return Channel.Service.ConfirmAccount(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.ConfirmAccount", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.ConfirmAccount", request);
+            }
+        }
+
+        public ConfirmAlreadyActivatedAccountResponseMessage ConfirmAlreadyActivatedAccount(ConfirmAlreadyActivatedAccountRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.ConfirmAlreadyActivatedAccount", request);
+                return Channel.Service.ConfirmAlreadyActivatedAccount(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.ConfirmAlreadyActivatedAccount", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.ConfirmAlreadyActivatedAccount", request);
+            }
+        }
     }
 }

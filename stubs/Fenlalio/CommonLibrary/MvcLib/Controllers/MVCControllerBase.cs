@@ -165,6 +165,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The translated label of the screen; with no translation, the default text.
         public string GetScreenLabelSentenceValue(string screenCode, string defaultValue) => defaultValue;
 
+        // The URL of a screen's action; the code is "Release.Area.Controller". This web application answers the screens of every application.
+        public string GetScreenLink(string screenCode, string action, Fenlalio.CommonLibrary.Common.ApplicationNamesEnum? application = null)
+        {
+            string[] names = screenCode.Split('.');
+            return VirtualPathUtility.ToAbsolute("~/" + names[names.Length - 2] + "/" + names[names.Length - 1] + "/" + action);
+        }
+
         // Rows of a grid page (the setting "DefaultGridPageSize").
         protected int DEFAULT_GRID_PAGE_SIZE => Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
 

@@ -1,0 +1,9 @@
+// The ConnectUsersEdit screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum ConnectUsersEditPerspectiveEnum
+    {
+        Save,
+        Default
+    }
+}
