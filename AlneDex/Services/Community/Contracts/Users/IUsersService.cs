@@ -13,5 +13,20 @@ namespace AlneDex.Services.Community.Contracts.Users
     {
         [OperationContract]
         GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request);
+
+        [OperationContract]
+        InitWhatIsItModelResponseMessage InitWhatIsItModel(InitWhatIsItModelRequestMessage request);
+
+        [OperationContract]
+        InitConfirmAccountModelResponseMessage InitConfirmAccountModel(InitConfirmAccountModelRequestMessage request);
+
+        [OperationContract]
+        GetUserAccessByUserAccessGuidResponseMessage GetUserAccessByUserAccessGuid(GetUserAccessByUserAccessGuidRequestMessage request);
+
+        [OperationContract]
+        ConfirmAccountResponseMessage ConfirmAccount(ConfirmAccountRequestMessage request);
+
+        [OperationContract]
+        ConfirmAlreadyActivatedAccountResponseMessage ConfirmAlreadyActivatedAccount(ConfirmAlreadyActivatedAccountRequestMessage request);
     }
 }
