@@ -12,7 +12,7 @@ namespace AlneDex.Tests.CommonBusinessServicesImplementation
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Events;
+    using EventRaisedDataContract = Fenlalio.CommonLibrary.Services.Contracts.Events.EventRaisedDataContract;
     using Npgsql;
     using NUnit.Framework;
 
