@@ -1,7 +1,7 @@
 using Fenlalio.CommonLibrary.MvcBase.Settings;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 namespace AlneDex.BLTemplate.Mvc.Helpers
 {
     public static partial class BusinessLineSentences

@@ -1,6 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Logger;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

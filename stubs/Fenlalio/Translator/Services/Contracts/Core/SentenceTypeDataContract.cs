@@ -51,6 +51,31 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         General,
         TextSimple,
         Expression,
-        StaticText
+        StaticText,
+        // The scopes of part 024's sentences (business-line messages, screens, labels, options ...).
+        App,
+        BL,
+        BL_General,
+        BUSINESS_MESSAGE_INFO,
+        BusinessLine,
+        ClientOnly,
+        CommonGlobal,
+        CssClass,
+        DynamicFormClient,
+        EauctionScreens,
+        KeyValueSentence,
+        LibraryNotificationMessageGroup,
+        MessageType,
+        MvcScreens,
+        None,
+        Public,
+        ScreenMessage,
+        SentenceTypeTranslation,
+        Text,
+        Translator,
+        UiMessage,
+        UserInterface_Screen,
+        XVergaben,
+        tendering
     }
 }
