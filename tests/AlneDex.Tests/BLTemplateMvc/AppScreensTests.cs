@@ -1,0 +1,38 @@
+namespace AlneDex.Tests.BLTemplateMvc
+{
+    using System.Net;
+    using NUnit.Framework;
+
+    // Part 024's App area in the web application (stubs/WebHost), its business-line services in stubs/ServiceHost.
+    [TestFixture]
+    public class AppScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        [Test]
+        public void ThePingReachesTheAppServiceAndAnswersEmpty()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("App/Test/Ping?goToBE=true&beSleep=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.Empty);
+        }
+
+        [Test]
+        public void TheAccessDeniedPageSaysSoAndClosesThroughItsOwnAction()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("App/AccessDeniedView/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains(">Access Denied!</span>", body);
+            StringAssert.Contains("/App/AccessDeniedView/Close", body);
+            StringAssert.Contains("window.close()", WebApplication.Get("App/AccessDeniedView/Close", out status));
+        }
+    }
+}
