@@ -3,7 +3,8 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Net;
     using NUnit.Framework;
 
-    // Part 004's App area in the web application: its test page (the ping of the Community App service).
+    // Part 004's App area in the web application: its test page (the ping of the Community App service) and the acquisition's
+    // related notices screen (the Community App and Tendering backends are the service host's plain stand-ins).
     [TestFixture]
     public class AppScreensTests
     {
@@ -21,6 +22,33 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
+        }
+
+        // The stand-in App backend answers no related notices: the screen shows none, with its no-access dialog hidden.
+        [Test]
+        public void TheRelatedNoticesScreenOpensWithNoNotice()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("App/AcquisitionRelatedNoticesPublic/View?Perspective=View", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<div id=\"divRenderElement\">", body);
+            StringAssert.DoesNotContain("lnkLinkRelatedNotice", body);
+            StringAssert.Contains("id=\"mdboxNoAccessToContractNoticeDialog\"", body);
+            StringAssert.DoesNotContain("<script", body);
+        }
+
+        // A notice the Tendering backend does not know counts as one the visitor may not open: the screen opens its dialog.
+        [Test]
+        public void ANoticeTheBackendDoesNotKnowOpensTheNoAccessDialog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("App/AcquisitionRelatedNoticesPublic/RedirectToNotice?noticeUniqueIdentifier=N-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("The selected procedure is restricted!", body);
+            StringAssert.Contains("getElementById('mdboxNoAccessToContractNoticeDialog'); if(d){d.style.display='block';}", body);
+            StringAssert.DoesNotContain("OpportunityDetail", body);
         }
     }
 }

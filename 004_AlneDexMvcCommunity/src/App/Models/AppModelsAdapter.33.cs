@@ -152,7 +152,7 @@ namespace AlneDex.Mvc.Community.App.Models
             // The shared helper builds the node list from the create and update contracts. It
             // takes the list to fill and a fresh empty NodeBase, and the two Transform overloads
             // picked by type inference do the per-item mapping.
-            return Helpers.ModelsAdapterHelper.TransformLists
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformLists
                     <AcquisitionRelatedNoticesCUDListDataContract,
                     AcquisitionRelatedNoticesCreateDataContract, AcquisitionRelatedNoticesUpdateDataContract,
                     AcquisitionRelatedNoticesModelValueNode, AcquisitionRelatedNoticesModel>
@@ -232,7 +232,7 @@ namespace AlneDex.Mvc.Community.App.Models
         {
             // The item mapping comes from the Transform overloads for this notice type, which are
             // resolved by the generic arguments.
-            return Helpers.ModelsAdapterHelper.TransformLists
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformLists
                     <AnnualPurchasingPlanNAContractNoticeCUDListDataContract,
                     AnnualPurchasingPlanNAContractNoticeCreateDataContract, AnnualPurchasingPlanNAContractNoticeUpdateDataContract,
                     AnnualPurchasingPlanNAContractNoticeModelValueNode, AnnualPurchasingPlanNAContractNoticeModel>
@@ -313,7 +313,7 @@ namespace AlneDex.Mvc.Community.App.Models
         {
             // The fresh NodeBase is passed alongside the existing list so the shared helper has an
             // empty list to fill.
-            return Helpers.ModelsAdapterHelper.TransformLists
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformLists
                     <NoticeRelatedToAcquisitionCUDListDataContract,
                     NoticeRelatedToAcquisitionCreateDataContract, NoticeRelatedToAcquisitionUpdateDataContract,
                     NoticeRelatedToAcquisitionModelValueNode, NoticeRelatedToAcquisitionModel>

@@ -19,7 +19,7 @@ namespace AlneDex.Mvc.Community.App.Models
     /// option type. Node-to-contract methods keep only children whose value is set and pass
     /// HasMoreChildNodes across as HasMoreEntities; contract-to-node methods do the reverse.
     /// </summary>
-    public static class AppModelsAdapter
+    public static partial class AppModelsAdapter
     {
 
         public static CustomListDataContract<App.APPSemesterEnumDataContract> Transform(NodeBase< APPSemesterEnumValueNode> node)

@@ -9,5 +9,203 @@ namespace AlneDex.Services.Community.Contracts.App
         public AppServiceClient()
         {
         }
+
+        public InitAcquisitionRelatedNoticesPublicModelResponseMessage InitAcquisitionRelatedNoticesPublicModel(InitAcquisitionRelatedNoticesPublicModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.InitAcquisitionRelatedNoticesPublicModel", request);
+                return Channel.Service.InitAcquisitionRelatedNoticesPublicModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.InitAcquisitionRelatedNoticesPublicModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.InitAcquisitionRelatedNoticesPublicModel", request);
+            }
+        }
+
+        public CUDNoticeRelatedToAcquisitionResponseMessage CUDNoticeRelatedToAcquisition(CUDNoticeRelatedToAcquisitionRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.CUDNoticeRelatedToAcquisition", request);
+                return Channel.Service.CUDNoticeRelatedToAcquisition(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.CUDNoticeRelatedToAcquisition", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.CUDNoticeRelatedToAcquisition", request);
+            }
+        }
+
+        public NoticeRelatedToAcquisitionGetByIdResponseMessage NoticeRelatedToAcquisitionGetById(NoticeRelatedToAcquisitionGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.NoticeRelatedToAcquisitionGetById", request);
+                return Channel.Service.NoticeRelatedToAcquisitionGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.NoticeRelatedToAcquisitionGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.NoticeRelatedToAcquisitionGetById", request);
+            }
+        }
+
+        public CUDAcquisitionRelatedNoticesResponseMessage CUDAcquisitionRelatedNotices(CUDAcquisitionRelatedNoticesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.CUDAcquisitionRelatedNotices", request);
+                return Channel.Service.CUDAcquisitionRelatedNotices(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.CUDAcquisitionRelatedNotices", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.CUDAcquisitionRelatedNotices", request);
+            }
+        }
+
+        public AcquisitionRelatedNoticesGetByIdResponseMessage AcquisitionRelatedNoticesGetById(AcquisitionRelatedNoticesGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.AcquisitionRelatedNoticesGetById", request);
+                return Channel.Service.AcquisitionRelatedNoticesGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.AcquisitionRelatedNoticesGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.AcquisitionRelatedNoticesGetById", request);
+            }
+        }
+
+        public CUDAnnualPurchasingPlanSupplierResponseMessage CUDAnnualPurchasingPlanSupplier(CUDAnnualPurchasingPlanSupplierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.CUDAnnualPurchasingPlanSupplier", request);
+                return Channel.Service.CUDAnnualPurchasingPlanSupplier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.CUDAnnualPurchasingPlanSupplier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.CUDAnnualPurchasingPlanSupplier", request);
+            }
+        }
+
+        public AnnualPurchasingPlanSupplierGetByIdResponseMessage AnnualPurchasingPlanSupplierGetById(AnnualPurchasingPlanSupplierGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.AnnualPurchasingPlanSupplierGetById", request);
+                return Channel.Service.AnnualPurchasingPlanSupplierGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.AnnualPurchasingPlanSupplierGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.AnnualPurchasingPlanSupplierGetById", request);
+            }
+        }
+
+        public CUDAnnualPurchasingPlanRelationSupplierResponseMessage CUDAnnualPurchasingPlanRelationSupplier(CUDAnnualPurchasingPlanRelationSupplierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.CUDAnnualPurchasingPlanRelationSupplier", request);
+                return Channel.Service.CUDAnnualPurchasingPlanRelationSupplier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.CUDAnnualPurchasingPlanRelationSupplier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.CUDAnnualPurchasingPlanRelationSupplier", request);
+            }
+        }
+
+        public AnnualPurchasingPlanRelationSupplierGetByIdResponseMessage AnnualPurchasingPlanRelationSupplierGetById(AnnualPurchasingPlanRelationSupplierGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.AnnualPurchasingPlanRelationSupplierGetById", request);
+                return Channel.Service.AnnualPurchasingPlanRelationSupplierGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.AnnualPurchasingPlanRelationSupplierGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.AnnualPurchasingPlanRelationSupplierGetById", request);
+            }
+        }
+
+        public CUDAnnualPurchasingPlanNAContractNoticeResponseMessage CUDAnnualPurchasingPlanNAContractNotice(CUDAnnualPurchasingPlanNAContractNoticeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.CUDAnnualPurchasingPlanNAContractNotice", request);
+                return Channel.Service.CUDAnnualPurchasingPlanNAContractNotice(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.CUDAnnualPurchasingPlanNAContractNotice", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.CUDAnnualPurchasingPlanNAContractNotice", request);
+            }
+        }
+
+        public AnnualPurchasingPlanNAContractNoticeGetByIdResponseMessage AnnualPurchasingPlanNAContractNoticeGetById(AnnualPurchasingPlanNAContractNoticeGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.AnnualPurchasingPlanNAContractNoticeGetById", request);
+                return Channel.Service.AnnualPurchasingPlanNAContractNoticeGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.AnnualPurchasingPlanNAContractNoticeGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.AnnualPurchasingPlanNAContractNoticeGetById", request);
+            }
+        }
     }
 }

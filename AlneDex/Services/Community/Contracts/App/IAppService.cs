@@ -5,11 +5,43 @@ namespace AlneDex.Services.Community.Contracts.App
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community App service. Its callers (part 004's App area's Ping page) use only the operations that every
-    /// service answers (<see cref="IService"/>).
+    /// The Community App service: the operations that every service answers (<see cref="IService"/>, the App area's Ping
+    /// page calls them) and those of part 004's App screens.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/App")]
     public interface IAppService : IService
     {
+        [OperationContract]
+        InitAcquisitionRelatedNoticesPublicModelResponseMessage InitAcquisitionRelatedNoticesPublicModel(InitAcquisitionRelatedNoticesPublicModelRequestMessage request);
+
+        [OperationContract]
+        CUDNoticeRelatedToAcquisitionResponseMessage CUDNoticeRelatedToAcquisition(CUDNoticeRelatedToAcquisitionRequestMessage request);
+
+        [OperationContract]
+        NoticeRelatedToAcquisitionGetByIdResponseMessage NoticeRelatedToAcquisitionGetById(NoticeRelatedToAcquisitionGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDAcquisitionRelatedNoticesResponseMessage CUDAcquisitionRelatedNotices(CUDAcquisitionRelatedNoticesRequestMessage request);
+
+        [OperationContract]
+        AcquisitionRelatedNoticesGetByIdResponseMessage AcquisitionRelatedNoticesGetById(AcquisitionRelatedNoticesGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDAnnualPurchasingPlanSupplierResponseMessage CUDAnnualPurchasingPlanSupplier(CUDAnnualPurchasingPlanSupplierRequestMessage request);
+
+        [OperationContract]
+        AnnualPurchasingPlanSupplierGetByIdResponseMessage AnnualPurchasingPlanSupplierGetById(AnnualPurchasingPlanSupplierGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDAnnualPurchasingPlanRelationSupplierResponseMessage CUDAnnualPurchasingPlanRelationSupplier(CUDAnnualPurchasingPlanRelationSupplierRequestMessage request);
+
+        [OperationContract]
+        AnnualPurchasingPlanRelationSupplierGetByIdResponseMessage AnnualPurchasingPlanRelationSupplierGetById(AnnualPurchasingPlanRelationSupplierGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDAnnualPurchasingPlanNAContractNoticeResponseMessage CUDAnnualPurchasingPlanNAContractNotice(CUDAnnualPurchasingPlanNAContractNoticeRequestMessage request);
+
+        [OperationContract]
+        AnnualPurchasingPlanNAContractNoticeGetByIdResponseMessage AnnualPurchasingPlanNAContractNoticeGetById(AnnualPurchasingPlanNAContractNoticeGetByIdRequestMessage request);
     }
 }

@@ -3,11 +3,29 @@ namespace AlneDex.Services.Community.Contracts.App
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The notice related to acquisition on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class NoticeRelatedToAcquisitionDataContract
+    public class NoticeRelatedToAcquisitionDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string NoticeUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string NoticeReference { get; set; }
+
+        [DataMember]
+        public string NoticePPI { get; set; }
+
+        [DataMember]
+        public long? NoticeId { get; set; }
+
+        [DataMember]
+        public bool? NoticeCanceled { get; set; }
     }
 }

@@ -9,5 +9,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [DataContract]
     public class ContractNoticeDataContract
     {
+        [DataMember]
+        public bool IsPublic { get; set; }
+
+        [DataMember]
+        public InvitationScopeTypeDataContract? InvitationScope { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract ContractNoticeState { get; set; }
     }
 }

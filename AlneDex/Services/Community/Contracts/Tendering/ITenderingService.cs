@@ -10,5 +10,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     {
         [OperationContract()]
         HasContractDetailForProcurementContractResponseMessage HasContractDetailForProcurementContract(HasContractDetailForProcurementContractRequestMessage request);
+
+        [OperationContract()]
+        GetContractNoticeByUniqueIdentifierResponseMessage GetContractNoticeByUniqueIdentifier(GetContractNoticeByUniqueIdentifierRequestMessage request);
     }
 }

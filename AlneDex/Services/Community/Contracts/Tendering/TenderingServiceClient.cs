@@ -24,5 +24,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.HasContractDetailForProcurementContract", request);
             }
         }
+
+        public virtual GetContractNoticeByUniqueIdentifierResponseMessage GetContractNoticeByUniqueIdentifier(GetContractNoticeByUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetContractNoticeByUniqueIdentifier", request);
+                return this.Channel.Service.GetContractNoticeByUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetContractNoticeByUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetContractNoticeByUniqueIdentifier", request);
+            }
+        }
     }
 }

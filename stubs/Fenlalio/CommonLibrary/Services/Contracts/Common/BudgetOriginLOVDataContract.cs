@@ -1,13 +1,11 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The budget origin lov on the wire.</summary>
-    [Serializable]
+    /// <summary>The budget origin lov data contract values (its callers hold it as a nullable value).</summary>
     [DataContract]
-    public class BudgetOriginLOVDataContract
+    public enum BudgetOriginLOVDataContract
     {
     }
 }

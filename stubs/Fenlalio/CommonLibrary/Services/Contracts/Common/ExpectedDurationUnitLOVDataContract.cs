@@ -1,13 +1,11 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract.
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The expected duration unit lov on the wire.</summary>
-    [Serializable]
+    /// <summary>The expected duration unit lov data contract values (its callers hold it as a nullable value).</summary>
     [DataContract]
-    public class ExpectedDurationUnitLOVDataContract
+    public enum ExpectedDurationUnitLOVDataContract
     {
     }
 }

@@ -1,13 +1,11 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract.
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The future budget state lov on the wire.</summary>
-    [Serializable]
+    /// <summary>The future budget state lov data contract values (its callers hold it as a nullable value).</summary>
     [DataContract]
-    public class FutureBudgetStateLOVDataContract
+    public enum FutureBudgetStateLOVDataContract
     {
     }
 }

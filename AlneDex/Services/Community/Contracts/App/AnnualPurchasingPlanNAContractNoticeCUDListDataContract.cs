@@ -1,0 +1,14 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanNAContractNoticeCUDListDataContract.
+namespace AlneDex.Services.Community.Contracts.App
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The annual purchasing plan na contract notice cud list on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class AnnualPurchasingPlanNAContractNoticeCUDListDataContract : CUDListDataContract<AnnualPurchasingPlanNAContractNoticeCreateDataContract, AnnualPurchasingPlanNAContractNoticeUpdateDataContract>
+    {
+    }
+}

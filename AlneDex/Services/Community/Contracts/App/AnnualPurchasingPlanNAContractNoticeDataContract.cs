@@ -1,0 +1,25 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanNAContractNoticeDataContract.
+namespace AlneDex.Services.Community.Contracts.App
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The annual purchasing plan na contract notice on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class AnnualPurchasingPlanNAContractNoticeDataContract : EntityDataContract
+    {
+        [DataMember]
+        public string AcquisitionUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public long APPId { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Community.Contracts.Tendering.InvitationScopeTypeDataContract.
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>Who a contract notice invites (part 004's related notices screen opens an OPEN one to every visitor).</summary>
+    [DataContract]
+    public enum InvitationScopeTypeDataContract
+    {
+        [EnumMember]
+        OPEN
+    }
+}
