@@ -13,5 +13,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         GetContractNoticeInfoResponseMessage GetContractNoticeInfo(GetContractNoticeInfoRequestMessage request);
+
+        [OperationContract()]
+        GetContractNoticeByUniqueIdentifierResponseMessage GetContractNoticeByUniqueIdentifier(GetContractNoticeByUniqueIdentifierRequestMessage request);
     }
 }

@@ -42,5 +42,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.GetContractNoticeInfo", request);
             }
         }
+
+        public virtual GetContractNoticeByUniqueIdentifierResponseMessage GetContractNoticeByUniqueIdentifier(GetContractNoticeByUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetContractNoticeByUniqueIdentifier", request);
+                return this.Channel.Service.GetContractNoticeByUniqueIdentifier(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetContractNoticeByUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetContractNoticeByUniqueIdentifier", request);
+            }
+        }
     }
 }
