@@ -40,7 +40,6 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 
     using AlneDex.Services.Community.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Common.MessageModels;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.ReferenceData.Services.Contracts.Common;
 
     /// <summary>

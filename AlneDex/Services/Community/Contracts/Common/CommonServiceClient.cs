@@ -27,5 +27,23 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.InitHelpModel", request);
             }
         }
+
+        public InitHomeModelResponseMessage InitHomeModel(InitHomeModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitHomeModel", request);
+                return Channel.Service.InitHomeModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitHomeModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitHomeModel", request);
+            }
+        }
     }
 }

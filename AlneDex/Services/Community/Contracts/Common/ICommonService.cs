@@ -13,5 +13,8 @@ namespace AlneDex.Services.Community.Contracts.Common
     {
         [OperationContract]
         InitHelpModelResponseMessage InitHelpModel(InitHelpModelRequestMessage request);
+
+        [OperationContract]
+        InitHomeModelResponseMessage InitHomeModel(InitHomeModelRequestMessage request);
     }
 }

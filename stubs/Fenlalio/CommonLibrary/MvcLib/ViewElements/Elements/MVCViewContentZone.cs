@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewArgumentCollection Arguments { get; set; }
 
+        // The text of the content item a SimpleText zone shows.
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ItemCode { get; set; }
+
         protected override string TagName => "div";
 
         // The address of the action whose answer the zone shows (none when the zone names no action).
@@ -47,6 +50,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (Mode == ContentZoneModeEnum.Combined)
                 base.WriteChildren(writer);
+            if (Mode == ContentZoneModeEnum.SimpleText && ItemCode != null && ItemCode.HasValue)
+                writer.WriteEncodedText(ItemCode.Value);
             string url = ContentUrl;
             if (url == null)
                 return;

@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the response message InitHomeModelResponseMessage, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Common
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitHomeModelResponseMessage : ResponseMessageDataContract
+    {
+    }
+}
