@@ -45,5 +45,23 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.InitHomeModel", request);
             }
         }
+
+        public InitCreditManagementModelResponseMessage InitCreditManagementModel(InitCreditManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitCreditManagementModel", request);
+                return Channel.Service.InitCreditManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitCreditManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitCreditManagementModel", request);
+            }
+        }
     }
 }

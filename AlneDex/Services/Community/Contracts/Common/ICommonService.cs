@@ -16,5 +16,8 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         InitHomeModelResponseMessage InitHomeModel(InitHomeModelRequestMessage request);
+
+        [OperationContract]
+        InitCreditManagementModelResponseMessage InitCreditManagementModel(InitCreditManagementModelRequestMessage request);
     }
 }
