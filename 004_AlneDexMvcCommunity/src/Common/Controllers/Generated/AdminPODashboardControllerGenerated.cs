@@ -800,11 +800,11 @@ new MVCViewArgument() { Name = "prevCtxLbl", Value = Model.CurrentPageName }
         protected override string GetPageId()
         {
             String id = null;
-            // With a model, only the PODashboard perspective maps to a page id and any other
+            // With a model, only the Default perspective maps to a page id and any other
             // perspective returns null; without a model the same id is returned as a fallback.
             if (Model != null)
             {
-                if (Model.CurrentPerspective == AdminPODashboardPerspectiveEnum.PODashboard)
+                if (Model.CurrentPerspective == AdminPODashboardPerspectiveEnum.Default)
                     id = "12001765";
             }
             else
@@ -821,7 +821,7 @@ new MVCViewArgument() { Name = "prevCtxLbl", Value = Model.CurrentPageName }
             {
                 // Unlike GetPageId there is no fallback here: a null model returns null for the
                 // package id.
-                if (Model.CurrentPerspective == AdminPODashboardPerspectiveEnum.PODashboard)
+                if (Model.CurrentPerspective == AdminPODashboardPerspectiveEnum.Default)
                     id = "common.12001765";
             }
             return id;

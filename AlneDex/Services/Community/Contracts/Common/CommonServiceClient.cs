@@ -63,5 +63,23 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.InitCreditManagementModel", request);
             }
         }
+
+        public InitAdminPODashboardModelResponseMessage InitAdminPODashboardModel(InitAdminPODashboardModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitAdminPODashboardModel", request);
+                return Channel.Service.InitAdminPODashboardModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitAdminPODashboardModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitAdminPODashboardModel", request);
+            }
+        }
     }
 }

@@ -19,5 +19,8 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         InitCreditManagementModelResponseMessage InitCreditManagementModel(InitCreditManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitAdminPODashboardModelResponseMessage InitAdminPODashboardModel(InitAdminPODashboardModelRequestMessage request);
     }
 }
