@@ -8,7 +8,7 @@ using AlneDex.Services.Community.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.Common.Models
 {
-	public static class CommonModelsAdapter
+	public static partial class CommonModelsAdapter
 		{
 				///<summary>
 		///                                Transform LocationDataContract into LocationModel

@@ -29,14 +29,7 @@ using System.ServiceModel;
 
 namespace AlneDex.Mvc.Community.Common.Models
 {
-    #region
-    /// <summary>
-    /// The only perspective is Default with value 1. An uninitialised enum value of 0 matches no
-    /// member, which is why the model keeps the perspective nullable.
-    /// </summary>
-    public enum LocationSelectViewPerspectiveEnum
-    { Default = 1 };
-    #endregion
+    // LocationSelectViewPerspectiveEnum (Default = 1 here) is in LocationSelectViewModel.2.cs, with Search too.
 
     [Serializable]
     public partial class LocationSelectViewModel : Generated.LocationSelectViewModelGenerated

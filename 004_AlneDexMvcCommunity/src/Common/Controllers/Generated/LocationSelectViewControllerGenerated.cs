@@ -1160,7 +1160,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 locationCountryHeaderColumn.DisplayOrderBy = false;
                 _grdLocations.HeaderColumns.Add(locationCountryHeaderColumn);
 
-                MVCViewGridRowCreator<LocationModelValueNode> RowCreatorLocations = (int rowIdxLocations, LocationModelValueNode item) =>
+                MVCViewGridRowCreator<LocationModelValueNode> RowCreatorLocations = new MVCViewGridRowCreator<LocationModelValueNode>((int rowIdxLocations, LocationModelValueNode item) =>
                 {
                     var trDataRow = new MVCViewGridRow(_grdLocations, rowIdxLocations, null)
                     {
@@ -1224,7 +1224,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                     locationCountryDataColumn.Elements.Add(locationCountryLocationCountryElement);
 
                     return trDataRow;
-                };
+                });
                 // Rows are built lazily from the result node through RowCreatorLocations, one call
                 // per item with its zero-based or source-given index.
                 _grdLocations.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<LocationModelValueNode, LocationModel>(Model.LocationsSearchResults, RowCreatorLocations);

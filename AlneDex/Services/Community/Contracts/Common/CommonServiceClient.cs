@@ -81,5 +81,77 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.InitAdminPODashboardModel", request);
             }
         }
+
+        public InitLocationSelectViewModelResponseMessage InitLocationSelectViewModel(InitLocationSelectViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitLocationSelectViewModel", request);
+                return Channel.Service.InitLocationSelectViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitLocationSelectViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitLocationSelectViewModel", request);
+            }
+        }
+
+        public SearchLocationsResponseMessage SearchLocations(SearchLocationsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.SearchLocations", request);
+                return Channel.Service.SearchLocations(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.SearchLocations", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.SearchLocations", request);
+            }
+        }
+
+        public CUDLocationResponseMessage CUDLocation(CUDLocationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CUDLocation", request);
+                return Channel.Service.CUDLocation(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CUDLocation", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CUDLocation", request);
+            }
+        }
+
+        public LocationGetByIdResponseMessage LocationGetById(LocationGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.LocationGetById", request);
+                return Channel.Service.LocationGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.LocationGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.LocationGetById", request);
+            }
+        }
     }
 }

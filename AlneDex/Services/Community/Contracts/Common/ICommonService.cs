@@ -22,5 +22,17 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         InitAdminPODashboardModelResponseMessage InitAdminPODashboardModel(InitAdminPODashboardModelRequestMessage request);
+
+        [OperationContract]
+        InitLocationSelectViewModelResponseMessage InitLocationSelectViewModel(InitLocationSelectViewModelRequestMessage request);
+
+        [OperationContract]
+        SearchLocationsResponseMessage SearchLocations(SearchLocationsRequestMessage request);
+
+        [OperationContract]
+        CUDLocationResponseMessage CUDLocation(CUDLocationRequestMessage request);
+
+        [OperationContract]
+        LocationGetByIdResponseMessage LocationGetById(LocationGetByIdRequestMessage request);
     }
 }

@@ -85,6 +85,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             RemoveChildNode(childNodes[index]);
         }
 
+        // Appends the children of another node (the next rows of a search) after these.
+        public void AddRange(IEnumerable<T> nodes)
+        {
+            foreach (T node in nodes.ToList())
+                AddChildNode(node);
+        }
+
         public void RemoveRange(int index, int count)
         {
             foreach (T node in childNodes.GetRange(index, count))

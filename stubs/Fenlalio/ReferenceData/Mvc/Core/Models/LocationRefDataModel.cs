@@ -1,11 +1,14 @@
-// Stand-in for the maker's framework: an entry of the location reference data as the screens show it.
+// Stand-in for the maker's framework: an entry of the location reference data as the screens show it (a model of the tree, so
+// that a screen's auto-complete lists it).
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class LocationRefDataModel
+    public class LocationRefDataModel : NodeBase<INode>, IMVCModel
     {
         public StringValueNode Code { get; set; } = new StringValueNode();
 
@@ -16,5 +19,11 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
         public MultiLanguageStringValueNode Description { get; set; } = new MultiLanguageStringValueNode();
 
         public BooleanValueNode NotSelectable { get; set; } = new BooleanValueNode();
+
+        // The depth of the entry in the tree (1 for a country, 2 for a city below it ...).
+        public Int32ValueNode Level { get; set; } = new Int32ValueNode();
+
+        // The entry above this one (none at the top of the tree).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<LocationRefDataModel> ParentLocation { get; set; } = new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<LocationRefDataModel>();
     }
 }
