@@ -27,5 +27,131 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.InitHelpModel", request);
             }
         }
+
+        public InitHomeModelResponseMessage InitHomeModel(InitHomeModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitHomeModel", request);
+                return Channel.Service.InitHomeModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitHomeModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitHomeModel", request);
+            }
+        }
+
+        public InitCreditManagementModelResponseMessage InitCreditManagementModel(InitCreditManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitCreditManagementModel", request);
+                return Channel.Service.InitCreditManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitCreditManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitCreditManagementModel", request);
+            }
+        }
+
+        public InitAdminPODashboardModelResponseMessage InitAdminPODashboardModel(InitAdminPODashboardModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitAdminPODashboardModel", request);
+                return Channel.Service.InitAdminPODashboardModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitAdminPODashboardModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitAdminPODashboardModel", request);
+            }
+        }
+
+        public InitLocationSelectViewModelResponseMessage InitLocationSelectViewModel(InitLocationSelectViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitLocationSelectViewModel", request);
+                return Channel.Service.InitLocationSelectViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitLocationSelectViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitLocationSelectViewModel", request);
+            }
+        }
+
+        public SearchLocationsResponseMessage SearchLocations(SearchLocationsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.SearchLocations", request);
+                return Channel.Service.SearchLocations(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.SearchLocations", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.SearchLocations", request);
+            }
+        }
+
+        public CUDLocationResponseMessage CUDLocation(CUDLocationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CUDLocation", request);
+                return Channel.Service.CUDLocation(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CUDLocation", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CUDLocation", request);
+            }
+        }
+
+        public LocationGetByIdResponseMessage LocationGetById(LocationGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.LocationGetById", request);
+                return Channel.Service.LocationGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.LocationGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.LocationGetById", request);
+            }
+        }
     }
 }

@@ -13,5 +13,26 @@ namespace AlneDex.Services.Community.Contracts.Common
     {
         [OperationContract]
         InitHelpModelResponseMessage InitHelpModel(InitHelpModelRequestMessage request);
+
+        [OperationContract]
+        InitHomeModelResponseMessage InitHomeModel(InitHomeModelRequestMessage request);
+
+        [OperationContract]
+        InitCreditManagementModelResponseMessage InitCreditManagementModel(InitCreditManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitAdminPODashboardModelResponseMessage InitAdminPODashboardModel(InitAdminPODashboardModelRequestMessage request);
+
+        [OperationContract]
+        InitLocationSelectViewModelResponseMessage InitLocationSelectViewModel(InitLocationSelectViewModelRequestMessage request);
+
+        [OperationContract]
+        SearchLocationsResponseMessage SearchLocations(SearchLocationsRequestMessage request);
+
+        [OperationContract]
+        CUDLocationResponseMessage CUDLocation(CUDLocationRequestMessage request);
+
+        [OperationContract]
+        LocationGetByIdResponseMessage LocationGetById(LocationGetByIdRequestMessage request);
     }
 }
