@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.Mvc.Community.ReferenceData.Controllers
 {
-    public class TestController : VortalControllerBase
+    public class TestController : FenlalioControllerBase
     {
         /// <summary>
         /// Sleep and hop flags are passed through so each tier (front end, back end, database) can
