@@ -10,8 +10,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.SOA;
-using Vortal.ReferenceData.Mvc.Core.Models;
-using Vortal.ReferenceData.Services.Contracts.Core;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
 
 namespace AlneDex.Mvc.Community.ReferenceData.Controllers
 {

@@ -72,15 +72,6 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
         }
 
         /// <summary>
-        /// folderName is not used; the label text is wrapped as it is, so a null or empty
-        /// folderLabel is passed through unchanged.
-        /// </summary>
-        private static global::Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> GetFolderLabel(string folderName, string folderLabel)
-        {
-            return new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(folderLabel);
-        }
-
-        /// <summary>
         /// These values are fixed integers, so renumbering them would change any stored or mapped
         /// toolbar reference that relies on the number rather than the name.
         /// </summary>

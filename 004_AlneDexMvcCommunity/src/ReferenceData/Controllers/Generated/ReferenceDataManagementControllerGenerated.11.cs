@@ -132,7 +132,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 			// when the init action is anything other than Index.
 			string hyperLink = null;
 
-			if (Model != null && Model.InitAction == InitActionValues.Index)
+			if (Model != null && Model.InitAction == ReferenceDataManagementInitActionEnum.Index)
 			{
 				hyperLink = GetIndexHyperLink();
 			} 

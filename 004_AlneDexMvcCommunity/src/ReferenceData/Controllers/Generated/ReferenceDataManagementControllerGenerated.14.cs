@@ -12,7 +12,7 @@ using Fenlalio.ReferenceData.Services.Contracts.Core;
 namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 {
     public abstract partial class ReferenceDataManagementControllerGenerated : 
-        AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.ReferenceData.Models.ReferenceDataManagementModel>
+        AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.ReferenceData.Models.ReferenceDataManagementModel>
     {
         #region Actions
         protected virtual System.Web.Mvc.ActionResult FolderInternal()

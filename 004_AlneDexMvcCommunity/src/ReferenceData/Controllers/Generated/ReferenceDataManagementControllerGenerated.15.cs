@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Configuration;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Vortal.Receiver.Services.Contracts.Core;
+using Fenlalio.Receiver.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.SOA.HighLevel;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common.Helpers;
@@ -15,19 +15,19 @@ using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Common.ExceptionUtil;
 using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.MvcLib.HelperObjects;
-using Vortal.ReferenceData.Mvc.Core.Models;
-using Vortal.Translator.Mvc.Core.Models;
-using Vortal.ReferenceData.Services.Contracts.Core;
-using Vortal.Translator.Services.Contracts.Core;
-using Vortal.Translator.Services.Contracts.Presentation.ClientURI_TranslatorService.Abstract.Messages;
-using Vortal.ReferenceData.Mvc.Core.Models.Generated;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.Translator.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Presentation.ClientURI_TranslatorService.Abstract.Messages;
+using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using AlneDex.Mvc.Community.ReferenceData.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.ReferenceData;
 using AlneDex.Services.Community.Contracts.ReferenceData.DataContracts;
 using AlneDex.Services.Community.Contracts.ReferenceData.Messages;
-using Vortal.ReferenceData.Services.Contracts.Core.Messages;
-using Vortal.ReferenceData.Services.Contracts.Core.HighLevel;
+using Fenlalio.ReferenceData.Services.Contracts.Core.Messages;
+using Fenlalio.ReferenceData.Services.Contracts.Core.HighLevel;
 
 namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 {
@@ -92,7 +92,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
                     _currentPerspective = perspective;
                 }
                 // Must run before anything below reads Model.
-                InitializeModel(FromSession: false);
+                InitializeModel(false);
                 //Set the page title
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Reference Data Management"));
             }
@@ -108,7 +108,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
                 Model.SearchCriteria.Value.OrderParam.Value = GetSortOrder<ReferenceDataSearchOrderParamDataContract>(sort);
             }
             // Always searches again, even without a new sort, and does not store the model.
-            PerformSearch(ModelStorageEnabled: false);
+            PerformSearch(false);
             InitializeFieldsPartial();
             // A missing page number falls back to page 0, unlike the go-to-page actions, which
             // require a value.

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
-using Vortal.ReferenceData.Mvc.Core.Controllers;
-using Vortal.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Controllers;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Vortal.ReferenceData.Services.Contracts.Core;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Common;
-using Vortal.ReferenceData.Mvc.Core.Models.Generated;
+using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.LocalizedMessages;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using System.Web;
@@ -19,7 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.MessageBodySources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ClientSideLogic;
-using Vortal.ReferenceData.Mvc.Core;
+using Fenlalio.ReferenceData.Mvc.Core;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Config;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -35,7 +35,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.UrlState;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.MasterData.Models;
-using Vortal.ReferenceData.Mvc.Core.Controllers.Widgets;
+using Fenlalio.ReferenceData.Mvc.Core.Controllers.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.MvcLib.Editors;
 using AlneDex.Services.Community.Contracts.ReferenceData;
@@ -49,7 +49,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
     {
     /// <summary>
     ///The 'Controller' named ReferenceDataManagementController class</summary>
-    public abstract partial class ReferenceDataManagementControllerGenerated : AlneDex.Mvc.Community.ReferenceData.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.ReferenceData.Models.ReferenceDataManagementModel>
+    public abstract partial class ReferenceDataManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.ReferenceData.Models.ReferenceDataManagementModel>
     {
     #region Constructor
 
@@ -58,18 +58,6 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
         }
     #endregion Constructor
 
-    #region Declarations
-
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewSelect _selType;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid _grdCustomQueryResultGrid;
-
-#endregion Declarations
 
 
     #region Methods

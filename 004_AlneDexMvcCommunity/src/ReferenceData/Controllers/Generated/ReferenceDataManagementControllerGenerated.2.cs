@@ -18,7 +18,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.ReferenceData.Models;
 using Fenlalio.CommonLibrary.ServiceOperations.Requests;
 using System.ServiceModel;
-using Vortal.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 {
     /// <summary>Encapsulation of the functions associated with the ReferenceDataManagement 
@@ -28,16 +28,6 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 
     public abstract partial class ReferenceDataManagementControllerGenerated : CommunityManagementControllerBase <ReferenceDataManagementModel>
     {
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow = null;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1 = null;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget = null;
-        protected MVCViewTextBox _txtAllWords2Search = null;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced = null;
-        protected MVCViewSelect _selType = null;
-        protected MVCViewButton _btnGoButton = null;
-        protected MVCViewButton _btnSearchButton = null;
-        protected MVCViewLink _lnkCollapseFields = null;
-        protected MVCViewLink _lnkAdvancedSearch = null;
         public virtual void InitializeMainTableRowMiddleCell1FormWidgetRowCell1Element()
         {
             // The cell is built only once. Later calls keep the existing cell and its children.

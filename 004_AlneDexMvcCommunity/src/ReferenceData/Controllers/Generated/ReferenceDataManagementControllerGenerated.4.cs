@@ -22,7 +22,7 @@ using Fenlalio.CommonLibrary.WorkFlow.Objects.Assignments;
 using Fenlalio.CommonLibrary.WorkFlow.Objects.Loggers;
 using AlneDex.Archive.Client.Helpers;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using Vortal.ReferenceData.Mvc.ViewElements.Buttons;
+using Fenlalio.ReferenceData.Mvc.ViewElements.Buttons;
 
 using AlneDex.Mvc.Community.ReferenceData.Models;
 

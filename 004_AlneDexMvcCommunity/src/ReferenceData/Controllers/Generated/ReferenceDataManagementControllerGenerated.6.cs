@@ -19,6 +19,8 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Extensions.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Factories;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.MessageHelper;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -29,9 +29,9 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-    using Vortal.ReferenceData.Mvc.Core.Models;
-    using Vortal.ReferenceData.Mvc.Core.Models.Generated;
-    using Vortal.ReferenceData.Services.Contracts.Core;
+    using Fenlalio.ReferenceData.Mvc.Core.Models;
+    using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
+    using Fenlalio.ReferenceData.Services.Contracts.Core;
     
 
     /// <summary>
@@ -48,7 +48,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
             
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = new MVCViewGrid("Community.ReferenceData.ReferenceDataManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList") { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList", ValueNode = () => Model.MatchingResult, IsVisible = new DelegateValueWrapper<bool?>(() => !Model.CustomSearchMode.Value.Value), ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1, HelpText = TITLE, Title = TITLE };
                 
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.TableCssClass = "VortalGrid";
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.TableCssClass = "FenlalioGrid";
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.IsSelectable = false;
             
                 if (Model.MatchingResult.Value != null)

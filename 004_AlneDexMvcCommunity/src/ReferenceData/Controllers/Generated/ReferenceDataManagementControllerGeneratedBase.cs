@@ -457,7 +457,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated {
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel titleLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("Community.ReferenceData.ReferenceDataManagement.BreadCrumb") {
                         Controller = this, 
                         CssClass = "BreadCrumbLabel"};
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)titleLabel).Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Reference Data Management");
+                titleLabel.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Reference Data Management");
                 _breadcrumb._list.Add(titleLabel);
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink prevUseCaseScreenLink = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink("Community.Common.AdminDashboard.BreadCrumb") {
                         Controller = this, 

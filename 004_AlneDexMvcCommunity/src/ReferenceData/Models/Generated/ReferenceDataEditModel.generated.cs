@@ -4,8 +4,8 @@ using System.Resources;
 using System.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.ReferenceData.Mvc.Core.Models;
-using Vortal.ReferenceData.Mvc.Core.Models.Generated;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.UI;
 
 namespace AlneDex.Mvc.Community.ReferenceData.Models.Generated {

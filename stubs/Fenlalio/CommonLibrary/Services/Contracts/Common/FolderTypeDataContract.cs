@@ -32,6 +32,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the math function management screen's name of the query builder folder (the custom path).
         Report = Custom,
         // ... and the weighting model management screen's name of the saved search (the standard reset).
-        Perspective = Search
+        Perspective = Search,
+        // ... and the community reference data management screen's: the saved search, the standard folder and the query builder folder.
+        USER = Search,
+        HtmlFolder = Search,
+        CustomHtmlFolder = Custom
     }
 }

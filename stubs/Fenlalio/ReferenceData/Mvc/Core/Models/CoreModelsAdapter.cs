@@ -2,6 +2,8 @@
 // model.
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Services.Contracts.Core;
 
     public static class CoreModelsAdapter
@@ -10,6 +12,53 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
         public static CurrencyRefDataModel Transform(CurrencyRefDataModel model, CurrencyRefDataDataContract dc)
         {
             return model ?? new CurrencyRefDataModel();
+        }
+
+        // The entries a reference data search found, added to the list given (a new list when none is given).
+        public static NodeBase<ReferenceDataSearchQueryResultSetModelValueNode> Transform(NodeBase<ReferenceDataSearchQueryResultSetModelValueNode> list, CustomListDataContract<ReferenceDataSearchQueryResultSetDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<ReferenceDataSearchQueryResultSetModelValueNode>();
+            if (dcs != null)
+            {
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (ReferenceDataSearchQueryResultSetDataContract dc in dcs)
+                {
+                    var model = new ReferenceDataSearchQueryResultSetModel();
+                    model.Type.Value = dc.Type;
+                    model.Code.Value = dc.Code;
+                    model.Version.Value = dc.Version;
+                    model.Norm.Value = dc.Norm;
+                    model.Description.Value = dc.Description;
+                    model.IsActive.Value = dc.IsActive;
+                    list.AddChildNode(new ReferenceDataSearchQueryResultSetModelValueNode(model));
+                }
+            }
+            return list;
+        }
+
+        // The criteria of a reference data search (the model given when the service sent none).
+        public static ReferenceDataSearchQueryParametersModel Transform(ReferenceDataSearchQueryParametersModel model, ReferenceDataSearchQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = new ReferenceDataSearchQueryParametersModel();
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Type.Value = dc.Type;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
+        // The kinds of reference data list a drop-down offers.
+        public static NodeBase<ReferenceDataTypeValueNode> Transform(NodeBase<ReferenceDataTypeValueNode> list, CustomListDataContract<ReferenceDataTypeDataContract> dcs)
+        {
+            list = new NodeBase<ReferenceDataTypeValueNode>();
+            if (dcs != null)
+                foreach (ReferenceDataTypeDataContract dc in dcs)
+                    list.AddChildNode(new ReferenceDataTypeValueNode(dc));
+            return list;
         }
     }
 }

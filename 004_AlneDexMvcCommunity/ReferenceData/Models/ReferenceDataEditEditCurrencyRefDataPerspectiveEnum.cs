@@ -1,0 +1,8 @@
+// The product's own code, which no part ships: the perspectives of the currency edit dialog (numbered as its culture and commercial term siblings).
+namespace AlneDex.Mvc.Community.ReferenceData.Models
+{
+    public enum ReferenceDataEditEditCurrencyRefDataPerspectiveEnum
+    {
+        Default, Add, Edit
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the maker's framework: a node of the model tree holding one entry of a reference data list, whatever its kind.
+namespace Fenlalio.ReferenceData.Mvc.Core.Models
+{
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    public interface IReferenceDataModelValueNode : INode
+    {
+    }
+}

@@ -1,0 +1,29 @@
+namespace AlneDex.Tests.MvcCommunity
+{
+    using System.Net;
+    using NUnit.Framework;
+
+    // Part 004's ReferenceData screens in the web application; the Community ReferenceData service behind them is the service
+    // host's stand-in, which finds nothing.
+    [TestFixture]
+    public class ReferenceDataScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        [Test]
+        public void TheManagementScreenSearchesTheWordsTyped()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ReferenceData/ReferenceDataManagement/QuickSearchAjax?perspective=Default&initAction=Index&allWords2Search=euro&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Reference Data Lists", body);
+            StringAssert.Contains("name=\"txtAllWords2Search\" maxlength=\"80\" value=\"euro\"", body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;euro&#39;", body);
+        }
+    }
+}
