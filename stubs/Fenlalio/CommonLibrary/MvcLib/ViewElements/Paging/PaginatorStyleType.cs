@@ -36,6 +36,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Active = Normal,
         Custom = Pagination,
         // ... and the location selection's: the pages fetched as they are reached.
-        Online = Normal
+        Online = Normal,
+        // ... and the community reference data management screen's: its 0 and its 1.
+        MVCPageNumbersPaginatorLinks = Normal,
+        MVCSimplePagingLinks = Pagination
     }
 }
