@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Directory
         public DirectoryServiceClient()
         {
         }
+
+        public GetGeneralConfigurationValueByDescriptionResponseMessage GetGeneralConfigurationValueByDescription(GetGeneralConfigurationValueByDescriptionRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.GetGeneralConfigurationValueByDescription", request);
+                return Channel.Service.GetGeneralConfigurationValueByDescription(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.GetGeneralConfigurationValueByDescription", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.GetGeneralConfigurationValueByDescription", request);
+            }
+        }
     }
 }

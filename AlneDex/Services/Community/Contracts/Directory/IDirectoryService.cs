@@ -11,5 +11,8 @@ namespace AlneDex.Services.Community.Contracts.Directory
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Directory")]
     public interface IDirectoryService : IService
     {
+
+        [OperationContract]
+        GetGeneralConfigurationValueByDescriptionResponseMessage GetGeneralConfigurationValueByDescription(GetGeneralConfigurationValueByDescriptionRequestMessage request);
     }
 }

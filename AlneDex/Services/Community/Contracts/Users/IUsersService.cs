@@ -28,5 +28,14 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         ConfirmAlreadyActivatedAccountResponseMessage ConfirmAlreadyActivatedAccount(ConfirmAlreadyActivatedAccountRequestMessage request);
+
+        [OperationContract]
+        SaveAdminIpsResponseMessage SaveAdminIps(SaveAdminIpsRequestMessage request);
+
+        [OperationContract]
+        InitAdminIpsEditModelResponseMessage InitAdminIpsEditModel(InitAdminIpsEditModelRequestMessage request);
+
+        [OperationContract]
+        CUDAdminIpResponseMessage CUDAdminIp(CUDAdminIpRequestMessage request);
     }
 }

@@ -117,5 +117,59 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.ConfirmAlreadyActivatedAccount", request);
             }
         }
+
+        public SaveAdminIpsResponseMessage SaveAdminIps(SaveAdminIpsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.SaveAdminIps", request);
+                return Channel.Service.SaveAdminIps(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.SaveAdminIps", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.SaveAdminIps", request);
+            }
+        }
+
+        public InitAdminIpsEditModelResponseMessage InitAdminIpsEditModel(InitAdminIpsEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitAdminIpsEditModel", request);
+                return Channel.Service.InitAdminIpsEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitAdminIpsEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitAdminIpsEditModel", request);
+            }
+        }
+
+        public CUDAdminIpResponseMessage CUDAdminIp(CUDAdminIpRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDAdminIp", request);
+                return Channel.Service.CUDAdminIp(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDAdminIp", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDAdminIp", request);
+            }
+        }
     }
 }

@@ -1,0 +1,28 @@
+// Stand-in for the product's own code: the request message of the Community users service's SaveAdminIps, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class SaveAdminIpsRequestMessage : RequestMessageDataContract
+    {
+        public SaveAdminIpsRequestMessage()
+        {
+        }
+
+        public SaveAdminIpsRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public AdminIpDataContract AdminIp { get; set; }
+
+        [MessageBodyMember]
+        public string AdminEmail { get; set; }
+
+        [MessageBodyMember]
+        public string UserCode { get; set; }
+    }
+}
