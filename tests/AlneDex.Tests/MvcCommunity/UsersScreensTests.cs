@@ -1,0 +1,113 @@
+namespace AlneDex.Tests.MvcCommunity
+{
+    using System.Collections.Specialized;
+    using System.Net;
+    using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.Mvc.Community.Users.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
+    using NUnit.Framework;
+
+    // The Users area's screens in the web application (part 009 under stubs/WebHost). The Community users service is not in the
+    // first commit: the service host's stand-in answers its operations empty, so the screens show their own empty state.
+    [TestFixture]
+    public class UsersScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        private static string ModelKey(string page)
+        {
+            return "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+        }
+
+        [Test]
+        public void PingAnswersEmpty()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Users/Test/Ping", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.Empty);
+        }
+
+        [Test]
+        public void WhatIsItShowsItsTitle()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Users/WhatIsIt/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<h1 class=\"PageTitle\">", body);
+            StringAssert.Contains("What Is It?", body);
+        }
+
+        // The stand-in knows no confirmation link: the account is confirmed by ConfirmAccount, which answers no user, so the
+        // screen sends the user on to the marketplace work area (the request follows the redirect there).
+        [Test]
+        public void ConfirmingAnUnknownLinkGoesToTheWorkArea()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Users/ConfirmAccount/ConfirmAccount?confirmationGuid=0b7c4f4e-8d1a-4b8e-9a44-2f1f0d6f2a11&companyCode=C1", out status);
+
+            StringAssert.Contains("/Common/WorkArea/Index", body);
+        }
+
+        [Test]
+        public void AdminIpCreatedThenSavedEmptyIsRefusedAndSavedFilledGoesToTheManagement()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/AdminIpsEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create Admin IP", page);
+            string key = ModelKey(page);
+
+            string refused = WebApplication.Post("Users/AdminIpsEdit/SaveAdminIps", key + "&txtNametxt=&txtIptxt=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("<li>IP is required.</li><li>Name is required.</li>", refused);
+
+            string saved = WebApplication.Post("Users/AdminIpsEdit/SaveAdminIps", key + "&txtNametxt=Office&txtIptxt=127.0.0.2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("window.location.href = '/Users/AdminIpsManagement/Index'", saved);
+            StringAssert.Contains("IP saved successfully!", saved);
+        }
+
+        // Each required field of the admin IP is checked on its own: a name without an IP is refused for the IP alone.
+        [Test]
+        public void AdminIpWithANameButNoIpIsRefusedForTheIpOnly()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Users/AdminIpsEdit/Create", out status));
+
+            string refused = WebApplication.Post("Users/AdminIpsEdit/SaveAdminIps", key + "&txtNametxt=Office&txtIptxt=", out status);
+
+            StringAssert.Contains("<li>IP is required.</li>", refused);
+            StringAssert.DoesNotContain("Name is required.", refused);
+        }
+
+        [Test]
+        public void AdminIpCreateUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new AdminIpsEditController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            string company = controller.CurrentUserContext.CurrentCompanyCode;
+            CreditManagementHelper.SetCreditsRule("Community.Users.AdminIpsEdit.AdminIpsEdit.Create", CreditManagementHelper.CompanyCredits(company) + 1);
+
+            var result = controller.Create() as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+    }
+}
