@@ -22,7 +22,7 @@ namespace AlneDex.Tests.EntitiesEldeDex
         public void Start()
         {
             host = new ServiceHost(new Directory(), new Uri("http://127.0.0.1:18093/"));
-            host.AddServiceEndpoint(typeof(ICompaniesService), new BasicHttpBinding(), "Companies");
+            host.AddServiceEndpoint(typeof(ICompanyNames), new BasicHttpBinding(), "Companies");
             host.AddServiceEndpoint(typeof(IUserNames), new BasicHttpBinding(), "Users");
             // Mono's WCF leaves an ambient transaction on the thread that opens a host: open it on another.
             System.Threading.Tasks.Task.Run(() => host.Open()).Wait();
@@ -48,6 +48,14 @@ namespace AlneDex.Tests.EntitiesEldeDex
             Assert.That(names.Single().Value, Is.EqualTo("Una User"));
         }
 
+        // The one operation of the Community companies service (ICompaniesService's name and namespace) that the directory answers.
+        [ServiceContract(Name = "ICompaniesService", Namespace = "http://www.alnedex.example/community/Companies")]
+        public interface ICompanyNames
+        {
+            [OperationContract]
+            GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request);
+        }
+
         // The one operation of the Community users service (IUsersService's name and namespace) that the directory answers.
         [ServiceContract(Name = "IUsersService", Namespace = "http://www.alnedex.example/community/Users")]
         public interface IUserNames
@@ -58,7 +66,7 @@ namespace AlneDex.Tests.EntitiesEldeDex
 
         // The tests' Community directory: two companies and a user.
         [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-        private class Directory : ICompaniesService, IUserNames
+        private class Directory : ICompanyNames, IUserNames
         {
             private static readonly Dictionary<string, string> Companies = new Dictionary<string, string> { { "C1", "First Company" }, { "C2", "Second Company" } };
             private static readonly Dictionary<string, string> Users = new Dictionary<string, string> { { "u1", "Una User" } };
@@ -79,25 +87,6 @@ namespace AlneDex.Tests.EntitiesEldeDex
                     QueryResult = new CustomListDataContract<GetUserNamesByCodesQueryResultSetDataContract>(request.QueryParameters.Codes.Where(Users.ContainsKey)
                         .Select(c => new GetUserNamesByCodesQueryResultSetDataContract { UserCode = c, DisplayName = Users[c] })),
                 };
-            }
-
-            public CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request)
-            {
-                throw new NotSupportedException();
-            }
-
-            public GetCompanyEventDataByCodeResponseMessage GetCompanyEventDataByCode(GetCompanyEventDataByCodeRequestMessage request)
-            {
-                throw new NotSupportedException();
-            }
-
-            public void Ping(PingRequestMessage request)
-            {
-            }
-
-            public IntegrationTestResultDataContractCollection IntegrationTest()
-            {
-                throw new NotSupportedException();
             }
         }
     }

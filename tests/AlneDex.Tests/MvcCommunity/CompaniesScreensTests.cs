@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 004's Companies area in the web application, screen by screen (the Community companies service is the service host's stand-in).
@@ -21,6 +22,25 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
+        }
+
+        [Test]
+        public void TheVatSearchDialogSearchesAndShowsNoCompanyFromTheEmptyBackend()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyVATSearchView/Index", out status);
+            Assert.That(page, Does.Contain("Select companies"));
+
+            string grid = WebApplication.Get("Companies/CompanyVATSearchView/Search?__ModelKey=" + ModelKeyOf(page) + "&inputText=PT500", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            Assert.That(grid, Does.Contain("grdSelectResults_thVATNumberCol"));
+            Assert.That(grid, Does.Not.Contain("<td"));
+        }
+
+        private static string ModelKeyOf(string page)
+        {
+            return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
         }
     }
 }

@@ -7,9 +7,9 @@ namespace AlneDex.Mvc.Community.Companies.Models
     public enum CompanyVATSearchViewInitActionEnum
     {
         /// <summary>
-        /// Index is the only member and the zero value of this VAT search init action type.
+        /// Index is the zero value of this VAT search init action type, used whenever no action was given.
         /// </summary>
-        Index
+        Index, ExecuteNamedQueriesForMultipleValue_CompanyVATSearchQuery, SelectItemAndReload, SelectedItemAndReload
     }
 
     /// <summary>

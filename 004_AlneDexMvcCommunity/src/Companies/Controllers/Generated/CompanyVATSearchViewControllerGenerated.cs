@@ -479,7 +479,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				_grdSelectResults.HeaderColumns.Add(grdSelectResults_thNameColHeaderColumn);
 				#endregion
 				#region Row Creator
-				MVCViewGridRowCreator<CompanyVATSearchQueryQueryResultSetModelValueNode> grdSelectResultsRowCreator=(int rowIdxSelectResults,AlneDex.Mvc.Community.Companies.Models.CompanyVATSearchQueryQueryResultSetModelValueNode item) =>{
+				MVCViewGridRowCreator<CompanyVATSearchQueryQueryResultSetModelValueNode> grdSelectResultsRowCreator=new MVCViewGridRowCreator<CompanyVATSearchQueryQueryResultSetModelValueNode>((int rowIdxSelectResults,AlneDex.Mvc.Community.Companies.Models.CompanyVATSearchQueryQueryResultSetModelValueNode item) =>{
 				var grdSelectResultsRow=new MVCViewGridRow(_grdSelectResults,rowIdxSelectResults,null){Controller=this,IsVisible=_grdSelectResults.IsVisible};
 				#region Check Column
 				MVCViewGridColumn grdSelectResults_tdCheckColumn=new MVCViewGridColumn(grdSelectResultsRow,null){Id="grdSelectResults_tdCheck",HeaderId="grdSelectResults_thCheck",CssClass="GridSelectionCell"};
@@ -501,7 +501,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				MVCViewSpan spnNameElement=InitializeNameColP2GenNameElement(grdSelectResults_tdNameColColumn,item,rowIdxSelectResults);
 				grdSelectResults_tdNameColColumn.Elements.Add(spnNameElement);
 				#endregion
-				return grdSelectResultsRow;};
+				return grdSelectResultsRow;});
 				_grdSelectResults.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<CompanyVATSearchQueryQueryResultSetModelValueNode,CompanyVATSearchQueryQueryResultSetModel>(Model.Companies,grdSelectResultsRowCreator);
 				if(Model.Companies != null && Model.Companies.IsEnabled)
 				{
@@ -1046,6 +1046,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				InitializeModel();
 			}
 			return SelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
+		}
+		protected virtual ActionResult SelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+		{
+			return new EmptyResult();
 		}
 		///<summary>
 		/// Handles the order by event from the SelectResults grid element.

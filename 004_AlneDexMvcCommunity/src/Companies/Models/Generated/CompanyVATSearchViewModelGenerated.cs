@@ -15,15 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Documents.Services;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {
-    /// <summary>
-    /// Init actions the screen can be created for; Index is used whenever no action was given.
-    /// </summary>
-    public enum CompanyVATSearchViewInitActionEnum
-    {
-        Index, ExecuteNamedQueriesForMultipleValue_CompanyVATSearchQuery, SelectItemAndReload, SelectedItemAndReload
-    }
-
-    
     [System.SerializableAttribute()]
     public abstract class CompanyVATSearchViewModelGenerated : MVCInstanceModelBase
     {

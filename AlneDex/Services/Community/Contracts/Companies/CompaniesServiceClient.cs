@@ -63,5 +63,77 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 this.Channel.AfterRequest("Community.Companies.GetCompanyEventDataByCode", request);
             }
         }
+
+        public InitCompanyVATSearchViewModelResponseMessage InitCompanyVATSearchViewModel(InitCompanyVATSearchViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyVATSearchViewModel", request);
+                return Channel.Service.InitCompanyVATSearchViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyVATSearchViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyVATSearchViewModel", request);
+            }
+        }
+
+        public CompanyVATSearchQueryResponseMessage CompanyVATSearchQuery(CompanyVATSearchQueryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyVATSearchQuery", request);
+                return Channel.Service.CompanyVATSearchQuery(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyVATSearchQuery", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyVATSearchQuery", request);
+            }
+        }
+
+        public CUDCompanyIndustrialClassificationResponseMessage CUDCompanyIndustrialClassification(CUDCompanyIndustrialClassificationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyIndustrialClassification", request);
+                return Channel.Service.CUDCompanyIndustrialClassification(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyIndustrialClassification", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyIndustrialClassification", request);
+            }
+        }
+
+        public CompanyIndustrialClassificationGetByIdResponseMessage CompanyIndustrialClassificationGetById(CompanyIndustrialClassificationGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyIndustrialClassificationGetById", request);
+                return Channel.Service.CompanyIndustrialClassificationGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyIndustrialClassificationGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyIndustrialClassificationGetById", request);
+            }
+        }
     }
 }

@@ -20,5 +20,17 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         GetCompanyEventDataByCodeResponseMessage GetCompanyEventDataByCode(GetCompanyEventDataByCodeRequestMessage request);
+
+        [OperationContract]
+        InitCompanyVATSearchViewModelResponseMessage InitCompanyVATSearchViewModel(InitCompanyVATSearchViewModelRequestMessage request);
+
+        [OperationContract]
+        CompanyVATSearchQueryResponseMessage CompanyVATSearchQuery(CompanyVATSearchQueryRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyIndustrialClassificationResponseMessage CUDCompanyIndustrialClassification(CUDCompanyIndustrialClassificationRequestMessage request);
+
+        [OperationContract]
+        CompanyIndustrialClassificationGetByIdResponseMessage CompanyIndustrialClassificationGetById(CompanyIndustrialClassificationGetByIdRequestMessage request);
     }
 }

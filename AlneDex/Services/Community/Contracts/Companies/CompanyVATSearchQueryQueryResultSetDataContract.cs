@@ -1,0 +1,26 @@
+// Stand-in for the product's own code: the data contract CompanyVATSearchQueryQueryResultSetDataContract of the Community companies service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public class CompanyVATSearchQueryQueryResultSetDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public long CompanyId { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string VAT { get; set; }
+    }
+}
