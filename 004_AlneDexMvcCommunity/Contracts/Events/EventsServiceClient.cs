@@ -9,5 +9,60 @@ namespace AlneDex.Services.Community.Contracts.Events
         public EventsServiceClient()
         {
         }
+
+
+        public InitEmailContentDetailModelResponseMessage InitEmailContentDetailModel(InitEmailContentDetailModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitEmailContentDetailModel", request);
+                return Channel.Service.InitEmailContentDetailModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitEmailContentDetailModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitEmailContentDetailModel", request);
+            }
+        }
+
+        public InitEmailTemplateEditModelResponseMessage InitEmailTemplateEditModel(InitEmailTemplateEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitEmailTemplateEditModel", request);
+                return Channel.Service.InitEmailTemplateEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitEmailTemplateEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitEmailTemplateEditModel", request);
+            }
+        }
+
+        public InitEmailContentEditModelResponseMessage InitEmailContentEditModel(InitEmailContentEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitEmailContentEditModel", request);
+                return Channel.Service.InitEmailContentEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitEmailContentEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitEmailContentEditModel", request);
+            }
+        }
     }
 }

@@ -6,11 +6,19 @@ namespace AlneDex.Services.Community.Contracts.Events
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community Events service. Its callers (part 004's Ping page) use only the operations that every service answers
-    /// (<see cref="IService"/>).
+    /// The Community Events service: the operations that every service answers (<see cref="IService"/>, part 004's Ping
+    /// page), and the models of the email content detail and the email template and content edit screens.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Events")]
     public interface IEventsService : IService
     {
+        [OperationContract]
+        InitEmailContentDetailModelResponseMessage InitEmailContentDetailModel(InitEmailContentDetailModelRequestMessage request);
+
+        [OperationContract]
+        InitEmailTemplateEditModelResponseMessage InitEmailTemplateEditModel(InitEmailTemplateEditModelRequestMessage request);
+
+        [OperationContract]
+        InitEmailContentEditModelResponseMessage InitEmailContentEditModel(InitEmailContentEditModelRequestMessage request);
     }
 }

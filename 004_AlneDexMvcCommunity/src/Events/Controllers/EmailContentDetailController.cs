@@ -80,10 +80,10 @@ namespace AlneDex.Mvc.Community.Events.Controllers
 
             // Missing files are skipped rather than failing, so the list may hold zero, one or two
             // paths; the generic sheet always comes before the skin sheet.
-            if (File.Exists(fileGeneric))
+            if (System.IO.File.Exists(fileGeneric))
                 cssFiles.Add(fileGeneric);
 
-            if (File.Exists(fileSpecific))
+            if (System.IO.File.Exists(fileSpecific))
                 cssFiles.Add(fileSpecific);
 
             return cssFiles;

@@ -16,8 +16,8 @@ namespace AlneDex.Mvc.Community.Events.Models
     public enum EmailContentDetailPerspectiveEnum
     {
         /// <summary>
-        /// Default is the sole member, so e-mail content detail has one fixed perspective.
+        /// Default is the zero value; Main is the perspective the generated controller falls back to.
         /// </summary>
-        Default
+        Default, Main
     }
 }

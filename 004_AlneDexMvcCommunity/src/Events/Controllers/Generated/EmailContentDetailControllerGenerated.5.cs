@@ -233,7 +233,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // The delegate runs once per list item and receives the item's zero-based row
                 // index. That index is passed on to the per-cell initializers so each row can
                 // build its own span and link.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionModelValueNode> gridRowCreatorGridEventSubscription = delegate(int rowIdxGridEventSubscription, AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionModelValueNode item) 
+                System.Func<int, AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionModelValueNode, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> gridRowCreatorGridEventSubscription = delegate(int rowIdxGridEventSubscription, AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionModelValueNode item) 
                 { 
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow newRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdGridEventSubscription, rowIdxGridEventSubscription, null)
                     {
@@ -268,7 +268,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 
                 // This second variable refers to the same delegate instance as
                 // gridRowCreatorGridEventSubscription.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionModelValueNode> __EmailContentDetailControllerGenerated_gridRowCreatorGridEventSubscriptionAddition = gridRowCreatorGridEventSubscription;
+                System.Func<int, AlneDex.CommonBusiness.Mvc.Events.Models.EventSubscriptionModelValueNode, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> __EmailContentDetailControllerGenerated_gridRowCreatorGridEventSubscriptionAddition = gridRowCreatorGridEventSubscription;
                 // The rows creator gets the list reference held by the model at this moment. If
                 // the model later swaps EventSuscriptionList for a new instance, the grid keeps
                 // the old one until _grdGridEventSubscription is reset to null and rebuilt.

@@ -24,6 +24,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Jqgrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Jqgrid.Fluent;
 using Fenlalio.CommonLibrary.Security;
+using AlneDex.CommonBusiness.Mvc.Events.Models;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

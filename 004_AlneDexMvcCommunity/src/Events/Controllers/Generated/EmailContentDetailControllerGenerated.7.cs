@@ -450,12 +450,12 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 				// Each part that arrives is written to both Value and OriginalValue, so a freshly
 				// loaded model starts with no pending changes. Parts missing from the response
 				// keep their earlier values.
-				this.Model.CurrentEmailContent.Value = EventsModelsAdapter.Transform(this.Model.CurrentEmailContent.Value, resp.CurrentEmailContent);
+				this.Model.CurrentEmailContent.Value = AlneDex.CommonBusiness.Mvc.Events.Models.EventsModelsAdapter.Transform(this.Model.CurrentEmailContent.Value, resp.CurrentEmailContent);
 				this.Model.CurrentEmailContent.OriginalValue = this.Model.CurrentEmailContent.Value;
 			}
 			if(resp.RelatedTemplate != null)
 			{
-				this.Model.RelatedTemplate.Value = EventsModelsAdapter.Transform(this.Model.RelatedTemplate.Value, resp.RelatedTemplate);
+				this.Model.RelatedTemplate.Value = AlneDex.CommonBusiness.Mvc.Events.Models.EventsModelsAdapter.Transform(this.Model.RelatedTemplate.Value, resp.RelatedTemplate);
 				this.Model.RelatedTemplate.OriginalValue = this.Model.RelatedTemplate.Value;
 			}
 			if(resp.SendEmailType.HasValue)
@@ -467,7 +467,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			// model's list untouched.
 			if(resp.EventSuscriptionList != null && resp.EventSuscriptionList.Count > 0)
 			{
-				this.Model.EventSuscriptionList.Value = EventsModelsAdapter.Transform(this.Model.EventSuscriptionList.Value, resp.EventSuscriptionList);
+				this.Model.EventSuscriptionList.Value = AlneDex.CommonBusiness.Mvc.Events.Models.EventsModelsAdapter.Transform(this.Model.EventSuscriptionList.Value, resp.EventSuscriptionList);
 				this.Model.EventSuscriptionList.OriginalValue = this.Model.EventSuscriptionList.Value;
 			}
 			this.OnAfterFillModel();

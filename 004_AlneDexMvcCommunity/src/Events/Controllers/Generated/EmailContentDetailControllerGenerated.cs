@@ -485,9 +485,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
           // This branch runs only when the button text is a StringFormatValueWrapper; with the
           // plain StringValueWrapper set above it is skipped and no data-sentencevalues attribute
           // is written.
-          if (TopToolBarDivTbToolBarBtnSendSampleButton.Text is StringFormatValueWrapper) {
+          if (_divTopToolBarDivTbToolBarBtnSendSampleButton.Text is StringFormatValueWrapper) {
             List<object> sentenceValues = new List<object>();
-            StringFormatValueWrapper stringFormatValue = TopToolBarDivTbToolBarBtnSendSampleButton.Text as StringFormatValueWrapper;
+            StringFormatValueWrapper stringFormatValue = _divTopToolBarDivTbToolBarBtnSendSampleButton.Text as StringFormatValueWrapper;
             // Each format value becomes one entry with an empty field name, and a wrapper without
             // a value contributes an empty string, so the entry count always matches the number of
             // format values.
@@ -497,14 +497,14 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 WrapperFieldValue = sentenceField.HasValue ? sentenceField.Value : string.Empty
               });
             }
-            TopToolBarDivTbToolBarBtnSendSampleButton.Attributes[ "data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+            _divTopToolBarDivTbToolBarBtnSendSampleButton.Attributes[ "data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
           }
           // Passes the button along with the "SendSampleEmail.Index" key so the base class can
           // apply whatever service configuration applies to that action; it runs only on the first
           // build, together with the rest of this block.
           GetServiceActionConfiguration(new string[]{
               "SendSampleEmail.Index"
-          }, TopToolBarDivTbToolBarBtnSendSampleButton);
+          }, _divTopToolBarDivTbToolBarBtnSendSampleButton);
         }
       }
       #endregion

@@ -18,7 +18,7 @@ using Fenlalio.CommonLibrary.MvcLib.UIElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
-    public abstract partial class EmailContentEditControllerGenerated : AlneDex.Mvc.Community.Events.Controllers.CommunityControllerBase<EmailContentEditModel> {
+    public abstract partial class EmailContentEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<EmailContentEditModel> {
 
         protected virtual ActionResult UpdateInternal() {
             InitModel();

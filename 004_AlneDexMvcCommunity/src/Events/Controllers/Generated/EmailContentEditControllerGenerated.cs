@@ -17,7 +17,7 @@ using AlneDex.Mvc.Community.Events.Controllers;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
-	public abstract partial class EmailContentEditControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<EmailContentEditModel>
+	public abstract partial class EmailContentEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<EmailContentEditModel>
 	{
 		private const string AREA_NAME = "Events";
 		private const string CONTROLLER_NAME = "EmailContentEdit";

@@ -17,6 +17,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             public static TranslatorValueWrapper ReportingParametersEditPrintDateValidation => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ReportingParametersEditPrintDateValidation", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please fill in the date {0}.") };
 
             public static TranslatorValueWrapper ReportingParametersEditPrintTypeSelection => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ReportingParametersEditPrintTypeSelection", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please choose the format to export the report to.") };
+
+            // {0}: the language whose template body is empty (the email template edit).
+            public static TranslatorValueWrapper EmailTemplateContentEmpty => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailTemplateContentEmpty", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please fill in the body of the template for the language {0}.") };
+
+            public static TranslatorValueWrapper EmailTemplateAlreadyExists => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailTemplateAlreadyExists", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("An email template with this name already exists.") };
         }
     }
 }

@@ -5,8 +5,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Threading;
 
-    public abstract class FenlalioControllerBase : Controller
+    // Not abstract: a screen makes one to resolve content URLs (part 004's email template edit).
+    public class FenlalioControllerBase : Controller
     {
+        // URL of a file of the web application ("Scripts\\x.css" -> "/Scripts/x.css").
+        public string GenerateContentUrl(string path)
+        {
+            return "/" + path.Replace('\\', '/').TrimStart('/');
+        }
+
         /// <summary>
         /// The health check of the test pages: the web application waits feSleep ms, and with goToBE the
         /// service is pinged (it waits beSleep ms, and goes to the database when goToDB, which waits dbSleep ms).

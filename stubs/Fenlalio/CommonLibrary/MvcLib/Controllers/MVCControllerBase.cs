@@ -165,6 +165,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The translated label of the screen; with no translation, the default text.
         public string GetScreenLabelSentenceValue(string screenCode, string defaultValue) => defaultValue;
 
+        // ... and with no default text given, none.
+        public string GetScreenLabelSentenceValue(string screenCode) => null;
+
         // Rows of a grid page (the setting "DefaultGridPageSize").
         protected int DEFAULT_GRID_PAGE_SIZE => Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
 
@@ -214,6 +217,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             Messages.Add(message);
         }
 
+        // The result of an action shown above the screen (the title names what it is about; the panel shows the message).
+        protected void ShowResultMessage(MessageType type, string message, string title = null)
+        {
+            AddMessageToPanel(type, message);
+        }
+
         // Writes a script that sets the CSS class of an element of the page (an ajax answer's change to the page).
         protected void WriteSetCssClass(string elementId, string cssClass, HtmlTextWriter writer)
         {
@@ -222,7 +231,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // Writes a script that sends the page (or a new window) to an action with its route values (an ajax answer that opens
         // another screen).
-        protected void WriteRedirectToAction(HtmlTextWriter writer, string areaName, string controllerName, string actionName, IDictionary<string, object> parameters, bool newWindow)
+        protected void WriteRedirectToAction(HtmlTextWriter writer, string areaName, string controllerName, string actionName, IDictionary<string, object> parameters, bool newWindow = false)
         {
             string url = CreateUrl(null, areaName, controllerName, actionName);
             if (parameters != null && parameters.Count > 0)
@@ -276,12 +285,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // False for the answers of ajax actions that carry no page around them.
         protected bool RenderCommonAjaxElements { get; set; } = true;
-
-        // URL of a file of the web application ("Scripts\\x.css" -> "/Scripts/x.css").
-        public string GenerateContentUrl(string path)
-        {
-            return "/" + path.Replace('\\', '/').TrimStart('/');
-        }
 
         // The code of a service action named by an enumeration value: "<enumeration>.<value>" ("Generated.toggleadvancedsearch").
         protected string TF(System.Enum action)

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     [Serializable]
     public class NodeBase<T> : NodeBase, INode, IEnumerable<T> where T : INode
     {
-        private readonly List<T> childNodes = new List<T>();
+        private readonly List<T> childNodes = new NodeCollection<T, INode>();
         private List<ValidationMessage> validationMessages;
 
         public NodeBase()

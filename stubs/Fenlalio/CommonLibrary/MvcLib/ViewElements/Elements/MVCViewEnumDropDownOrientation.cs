@@ -25,5 +25,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Below,
         DOWN_RIGHT,
         Right,
+        AfterControl,
     }
 }

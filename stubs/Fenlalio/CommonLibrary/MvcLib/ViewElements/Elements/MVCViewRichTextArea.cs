@@ -17,11 +17,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The variables the editor offers for insertion into the text.
         public StringValueNodeCollection VarListName { get; set; }
 
+        // The editor's height (CSS), and whether it rewrites the URLs of the links in the text (false: kept as written).
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
+        public bool ConvertUrls { get; set; } = true;
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute("data-richtext", Mode.ToString());
             if (VarListName != null)
                 writer.AddAttribute("data-varlist", string.Join(",", VarListName.ToValueList()));
+            if (!Height.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
+            writer.AddAttribute("data-converturls", ConvertUrls ? "true" : "false");
             base.AddAttributesToRender(writer);
         }
     }

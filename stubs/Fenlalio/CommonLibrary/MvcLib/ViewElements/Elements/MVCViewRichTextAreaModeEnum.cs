@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     public enum MVCViewRichTextAreaModeEnum
     {
-        Basic
+        Basic,
+        Email
     }
 }

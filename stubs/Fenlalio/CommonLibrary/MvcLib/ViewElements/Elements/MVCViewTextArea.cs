@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        // Text: the area shows its Value (e.g. one culture's text of a multi-language node) rather than its node.
+        public Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode ValueMode { get; set; }
+
         protected override string TagName => "textarea";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -42,7 +45,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
-            string value = ValueNode != null ? (ValueNode() as IValueWrapper<string>)?.Value ?? ValueNode()?.ToString() : TextOf(Value);
+            string value = ValueNode != null && !(ValueMode == Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode.Text && Value != null) ? (ValueNode() as IValueWrapper<string>)?.Value ?? ValueNode()?.ToString() : TextOf(Value);
             writer.WriteEncodedText(value ?? string.Empty);
         }
     }

@@ -9,6 +9,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     {
         public abstract string GetScript(MVCViewElement element);
 
+        // Render writes the script in a script element (an ajax answer that runs it), else as it is.
+        public bool WrapWithScriptTags { get; set; }
+
+        // Writes the script of the trigger for the element straight into the answer.
+        public void Render(MVCViewElement element, System.Web.UI.HtmlTextWriter writer)
+        {
+            string script = GetScript(element);
+            writer.Write(WrapWithScriptTags ? "<script type=\"text/javascript\">" + script + "</script>" : script);
+        }
+
         public static string Script(IEnumerable<MVCViewElementTrigger> triggers, MVCViewElement element)
         {
             return string.Join(" ", triggers.Where(t => t != null).Select(t => t.GetScript(element)));

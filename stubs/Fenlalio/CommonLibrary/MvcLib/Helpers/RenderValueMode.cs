@@ -1,0 +1,10 @@
+// Stand-in for the maker's framework: how an element renders its value; Text shows the element's Value as plain text
+// (encoded) instead of its model node's.
+namespace Fenlalio.CommonLibrary.MvcLib.Helpers
+{
+    public enum RenderValueMode
+    {
+        Default,
+        Text
+    }
+}
