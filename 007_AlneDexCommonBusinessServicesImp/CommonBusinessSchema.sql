@@ -300,6 +300,37 @@ CREATE TABLE IF NOT EXISTS meta_user_attribute (
     object_class_name text
 );
 
+-- The release's metadata store, which the framework's metadata resolvers and the object context edit model read: the
+-- objects users may put in context (by release: the name shown -> its class), each object's pages and fields (a field's
+-- type and the values it may take, ';'-separated), and the types a user attribute may take, in their order.
+CREATE TABLE IF NOT EXISTS meta_user_object (
+    release_name text NOT NULL,
+    name text NOT NULL,
+    object_class_name text NOT NULL,
+    PRIMARY KEY (release_name, name)
+);
+
+CREATE TABLE IF NOT EXISTS meta_user_object_page (
+    object_class_name text NOT NULL,
+    page_id text NOT NULL,
+    name text,
+    description text,
+    PRIMARY KEY (object_class_name, page_id)
+);
+
+CREATE TABLE IF NOT EXISTS meta_user_object_field (
+    object_class_name text NOT NULL,
+    field_name text NOT NULL,
+    type_name text NOT NULL,
+    permitted_values text,
+    PRIMARY KEY (object_class_name, field_name)
+);
+
+CREATE TABLE IF NOT EXISTS meta_attribute_type (
+    position integer PRIMARY KEY,
+    name text NOT NULL UNIQUE
+);
+
 -- The named data sources (charts and filters): a data source's query answers rows of (serie, value[, second value[,
 -- alternate label]]), a filter's query rows of (value[, name]); a query names its parameters as @Name (and
 -- @CompanyCode) and runs on the database of the named connection string of the service's configuration.

@@ -1,7 +1,8 @@
 // Stand-in for the framework's common service (Fenlalio.CommonLibrary.Services.Contracts.Common.ICommonService), which no
 // part implements: the operations of the object context management screens over the meta object contexts of part 007's
-// tables (MetaObjectContext.Repository): the search, and the bulk action's activate, deactivate and delete. Its other
-// operations (the saved folders, the create/update/delete message) answer empty.
+// tables (MetaObjectContext.Repository): the search, the bulk action's activate, deactivate and delete, and the
+// create/update/delete message (the edit screen's save, in one database transaction). Its other operations (the saved
+// folders) answer empty.
 namespace ServiceHost
 {
     using System.Linq;
@@ -65,6 +66,41 @@ namespace ServiceHost
             using (new RepositoryContext())
                 MetaObjectContext.Repository.Delete(request.IdsToDelete ?? Enumerable.Empty<long>());
             return new MetaObjectContextDeleteResponseMessage();
+        }
+
+        /// <summary>Creates, updates and deletes the contexts of the request (an update's attributes marked deleted are deleted).</summary>
+        public CUDMetaObjectContextResponseMessage CUDMetaObjectContext(CUDMetaObjectContextRequestMessage request)
+        {
+            using (new RepositoryContext())
+            using (var scope = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
+            {
+                foreach (MetaObjectContextDataContract dc in (request.EntitiesToCreate ?? Enumerable.Empty<MetaObjectContextDataContract>()).Concat(request.EntitiesToUpdate ?? Enumerable.Empty<MetaObjectContextDataContract>()))
+                {
+                    var attributes = (dc.MetaUserAttribute ?? Enumerable.Empty<MetaUserAttributeDataContract>()).ToList();
+                    MetaObjectContext.Repository.DeleteAttributes(attributes.Where(a => a.Deleted && a.Id != 0).Select(a => a.Id));
+                    MetaObjectContext.Repository.Save(new MetaObjectContext
+                    {
+                        Id = dc.Id,
+                        Name = dc.Name,
+                        ObjectClassName = dc.ObjectClassName,
+                        FieldName = dc.FieldName,
+                        Value = dc.Value,
+                        MetaObjectContextOption = dc.MetaObjectContextOption == null ? (MetaObjectContextOptionEnum?)null : (MetaObjectContextOptionEnum)(int)dc.MetaObjectContextOption.Value,
+                        CompanyCode = dc.CompanyCode,
+                        PageIdentification = dc.PageIdentification == null ? null : new Fenlalio.CommonLibrary.Collections.CustomList<PageIdentification>(
+                            dc.PageIdentification.Select(p => new PageIdentification { PageId = p.PageId, Name = p.Name, Description = p.Description, IsSelected = true })),
+                        MetaUserAttribute = new Fenlalio.CommonLibrary.Collections.CustomList<MetaUserAttribute>(attributes.Where(a => !a.Deleted).Select(a => new MetaUserAttribute
+                        {
+                            Id = a.Id, Key = a.Key, Name = a.Name, Text = a.Text, Type = a.Type, LimitedValues = a.LimitedValues, IsRequired = a.IsRequired,
+                            IsMultiSelection = a.IsMultiSelection, CompanyCode = a.CompanyCode, ObjectClassName = a.ObjectClassName,
+                        })),
+                    });
+                }
+                if (request.EntitiesToDelete != null)
+                    MetaObjectContext.Repository.Delete(request.EntitiesToDelete);
+                scope.Complete();
+            }
+            return new CUDMetaObjectContextResponseMessage();
         }
     }
 }

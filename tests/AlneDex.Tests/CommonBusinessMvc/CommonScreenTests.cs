@@ -96,8 +96,7 @@ namespace AlneDex.Tests.CommonBusinessMvc
         }
 
         // A new object context: the edit screen shows its form; created with no user attribute, it answers with its
-        // validation message (the object types whose attributes could be added come from the release's metadata store,
-        // which is not rebuilt).
+        // validation message.
         [Test]
         public void TheObjectContextEditAsksForAFieldBeforeCreating()
         {
@@ -130,8 +129,7 @@ namespace AlneDex.Tests.CommonBusinessMvc
         }
 
         // The attribute dialog of the object context edit screen adds a user attribute to its opener's context: the edit
-        // screen's fields grid shows it, and creating the context now asks for the object type (the types come from the
-        // release's metadata store, which is not rebuilt).
+        // screen's fields grid shows it, and creating the context now asks for the object type (none was chosen).
         [Test]
         public void TheAttributeDialogAddsAFieldToTheContextBeingEdited()
         {
@@ -150,6 +148,49 @@ namespace AlneDex.Tests.CommonBusinessMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains(">Budget<", body);
             StringAssert.Contains("The field selObjectTypesP2Gen is required.", body);
+        }
+
+        // An object context made on the edit screen from what it offers (the object types, fields, pages and attribute types of
+        // the release's metadata store, in part 007's meta_* tables): refused while it has no user attribute, created with one,
+        // found by the management screen's search, opened again by its id, and its option changed and read back.
+        [Test]
+        public void AnObjectContextMadeFromWhatTheEditScreenOffersIsFoundOpenedAndChanged()
+        {
+            string word = "Ctx" + System.Guid.NewGuid().ToString("N").Substring(0, 8), type = "Object" + word, cls = "AlneDex.Entities." + type;
+            Sql("INSERT INTO meta_user_object VALUES ('AlneDex', @p0, @p1)", type, cls);
+            Sql("INSERT INTO meta_user_object_page VALUES (@p0, 'P1', 'Tender edit', 'The tender edit page')", cls);
+            Sql("INSERT INTO meta_user_object_field VALUES (@p0, 'Market', 'String', 'Public;Private')", cls);
+            Sql("INSERT INTO meta_attribute_type SELECT coalesce(max(position), 0) + 1, @p0 FROM meta_attribute_type", "Text" + word);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Common/ObjectContextEdit/Create", out status);
+            StringAssert.Contains("<option value=\"" + type + "\">", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string form = "__ModelKey=" + key + "&txtContextNameTetxGen=" + word + "&selObjectTypesP2Gen=" + type;
+            StringAssert.Contains("<option value=\"Market\">", WebApplication.Post("Common/ObjectContextEdit/RefreshObjectTypes", form, out status));
+            form += "&selObjectFieldNameP2Gen=Market";
+            StringAssert.Contains("<option value=\"Private\">", WebApplication.Post("Common/ObjectContextEdit/RefreshFieldDynamic", form, out status));
+            form += "&selOptionsP2Gen=1&ValueDynamic0=Private&chkChkSelectedP3Gen_0=true";
+
+            StringAssert.Contains("<li>At least one Field item</li>", WebApplication.Post("Common/ObjectContextEdit/CreateContext", form, out status));
+            StringAssert.Contains("<option value=\"Text" + word + "\">", WebApplication.Get("Common/AttributeEditSupport/Add?__ModelKey=" + key, out status));
+            WebApplication.Post("Common/AttributeEditSupport/CreateUserAttribute", "__ModelKey=" + key + "&txtTextlNameGen=Region&txtTextlKeyGen=region&selFieldTypes=Text" + word, out status);
+            WebApplication.Post("Common/ObjectContextEdit/CreateContext", form, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+
+            string management = WebApplication.Get("Common/ObjectContextManagement/Index", out status);
+            string managementKey = Regex.Match(management, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            StringAssert.Contains(word, WebApplication.Get("Common/ObjectContextManagement/QuickSearchAjax?__ModelKey=" + managementKey + "&allWords2Search=" + word + "&displayAdvancedParams=false", out status));
+            long id = (long)Sql("SELECT id FROM meta_object_context WHERE name = @p0 AND object_class_name = @p1 AND field_name = 'Market' AND value = 'Private' AND meta_object_context_option = 'NotEmtyValue'", word, cls);
+            Assert.That(Sql("SELECT page_id || ' ' || (SELECT key || ' ' || type FROM meta_user_attribute WHERE meta_object_context_id = @p0) FROM meta_object_context_page WHERE meta_object_context_id = @p0", id), Is.EqualTo("P1 region Text" + word));
+
+            string edit = WebApplication.Get("Common/ObjectContextEdit/Edit?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), edit);
+            StringAssert.Contains("<option value=\"" + type + "\" selected=\"selected\">", edit);
+            string editKey = Regex.Match(edit, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            WebApplication.Post("Common/ObjectContextEdit/UpdateContext", "__ModelKey=" + editKey + "&txtContextNameTetxGen=" + word + "&selObjectTypesP2Gen=" + type +
+                "&selObjectFieldNameP2Gen=Market&selOptionsP2Gen=0&ValueDynamic0=Private&chkChkSelectedP3Gen_0=true", out status);
+            Assert.That(Sql("SELECT meta_object_context_option FROM meta_object_context WHERE id = @p0", id), Is.EqualTo("OneInList"));
+            StringAssert.Contains("<option value=\"0\" selected=\"selected\">", WebApplication.Get("Common/ObjectContextEdit/Edit?id=" + id, out status));
         }
 }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: validates signatures (detached PKCS#7/CMS signatures in base64,
-// and signatures embedded in PDF files), their time stamps and their certificates (dates, OCSP).
+// and signatures embedded in PDF files), their time stamps and their certificates (dates, OCSP); hashes data in base64.
 namespace Fenlalio.CommonLibrary.Helpers
 {
     using System;

@@ -1,7 +1,8 @@
 // Stand-in for the maker's framework: the repository of the meta object contexts (tables meta_object_context,
 // meta_object_context_page and meta_user_attribute of 007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql;
-// the option and the activation state are stored by name). The framework's common service writes them
-// (CUDMetaObjectContext), which this build does not hold: they are read, searched, activated, deactivated and deleted here.
+// the option and the activation state are stored by name): they are read, searched, saved (the framework's common service's
+// CUDMetaObjectContext), activated, deactivated and deleted here; and the types a user attribute may take (meta_attribute_type
+// of the release's metadata store).
 namespace Fenlalio.CommonLibrary.Entities.Common
 {
     using System;
@@ -127,6 +128,97 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             return found;
         }
 
+        /// <summary>
+        /// Inserts a new context (no id) or updates a stored one (a new version, changed now; an unknown id is an error), with
+        /// its pages (those given replace the stored ones) and its user attributes (a new one is inserted, a stored one updated).
+        /// </summary>
+        public void Save(MetaObjectContext ent)
+        {
+            string sql = ent.Id == 0
+                ? "INSERT INTO meta_object_context (name, object_class_name, field_name, value, meta_object_context_option, company_code) " +
+                  "VALUES (@name, @class, @field, @value, @option, @company) RETURNING id, version_number"
+                : "UPDATE meta_object_context SET name = @name, object_class_name = @class, field_name = @field, value = @value, meta_object_context_option = @option, " +
+                  "company_code = @company, version_number = version_number + 1, last_update_date = now() WHERE id = @id RETURNING id, version_number";
+            using (var command = RepositoryContext.Current.CreateCommand(sql))
+            {
+                command.Parameters.AddWithValue("id", ent.Id);
+                command.Parameters.AddWithValue("name", (object)ent.Name ?? DBNull.Value);
+                command.Parameters.AddWithValue("class", (object)ent.ObjectClassName ?? DBNull.Value);
+                command.Parameters.AddWithValue("field", (object)ent.FieldName ?? DBNull.Value);
+                command.Parameters.AddWithValue("value", (object)ent.Value ?? DBNull.Value);
+                command.Parameters.AddWithValue("option", ent.MetaObjectContextOption == null ? (object)DBNull.Value : ent.MetaObjectContextOption.Value.ToString());
+                command.Parameters.AddWithValue("company", (object)ent.CompanyCode ?? DBNull.Value);
+                using (var reader = command.ExecuteReader())
+                {
+                    if (!reader.Read())
+                        throw new System.Data.DBConcurrencyException("Meta object context " + ent.Id + " does not exist.");
+                    ent.Id = reader.GetInt64(0);
+                    ent.VersionNumber = reader.GetInt32(1);
+                }
+            }
+            if (ent.PageIdentification != null)
+            {
+                Execute("DELETE FROM meta_object_context_page WHERE meta_object_context_id = @id", ent.Id);
+                foreach (PageIdentification page in ent.PageIdentification)
+                    using (var command = RepositoryContext.Current.CreateCommand("INSERT INTO meta_object_context_page (meta_object_context_id, page_id, name, description) VALUES (@id, @page, @name, @description)"))
+                    {
+                        command.Parameters.AddWithValue("id", ent.Id);
+                        command.Parameters.AddWithValue("page", page.PageId);
+                        command.Parameters.AddWithValue("name", (object)page.Name ?? DBNull.Value);
+                        command.Parameters.AddWithValue("description", (object)page.Description ?? DBNull.Value);
+                        command.ExecuteNonQuery();
+                    }
+            }
+            if (ent.MetaUserAttribute != null)
+                foreach (MetaUserAttribute attribute in ent.MetaUserAttribute)
+                {
+                    string attributeSql = attribute.Id == 0
+                        ? "INSERT INTO meta_user_attribute (meta_object_context_id, key, name, text, type, limited_values, is_required, is_multi_selection, company_code, object_class_name) " +
+                          "VALUES (@context, @key, @name, @text, @type, @values, @required, @multi, @company, @class) RETURNING id"
+                        : "UPDATE meta_user_attribute SET key = @key, name = @name, text = @text, type = @type, limited_values = @values, is_required = @required, " +
+                          "is_multi_selection = @multi, company_code = @company, object_class_name = @class, version_number = version_number + 1 WHERE id = @id AND meta_object_context_id = @context RETURNING id";
+                    using (var command = RepositoryContext.Current.CreateCommand(attributeSql))
+                    {
+                        command.Parameters.AddWithValue("id", attribute.Id);
+                        command.Parameters.AddWithValue("context", ent.Id);
+                        command.Parameters.AddWithValue("key", (object)attribute.Key ?? DBNull.Value);
+                        command.Parameters.AddWithValue("name", (object)attribute.Name ?? DBNull.Value);
+                        command.Parameters.AddWithValue("text", (object)attribute.Text ?? DBNull.Value);
+                        command.Parameters.AddWithValue("type", (object)attribute.Type ?? DBNull.Value);
+                        command.Parameters.AddWithValue("values", (object)attribute.LimitedValues ?? DBNull.Value);
+                        command.Parameters.AddWithValue("required", (object)attribute.IsRequired ?? DBNull.Value);
+                        command.Parameters.AddWithValue("multi", (object)attribute.IsMultiSelection ?? DBNull.Value);
+                        command.Parameters.AddWithValue("company", (object)attribute.CompanyCode ?? DBNull.Value);
+                        command.Parameters.AddWithValue("class", (object)attribute.ObjectClassName ?? DBNull.Value);
+                        object id = command.ExecuteScalar();
+                        if (id == null)
+                            throw new System.Data.DBConcurrencyException("Meta user attribute " + attribute.Id + " does not exist.");
+                        attribute.Id = (long)id;
+                    }
+                }
+        }
+
+        /// <summary>Deletes the user attributes of the ids.</summary>
+        public void DeleteAttributes(IEnumerable<long> ids)
+        {
+            using (var command = RepositoryContext.Current.CreateCommand("DELETE FROM meta_user_attribute WHERE id = ANY(@ids)"))
+            {
+                command.Parameters.AddWithValue("ids", ids.ToArray());
+                command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The types a user attribute may take, in their order (the release's metadata store).</summary>
+        public CustomList<string> GetAttributeTypes()
+        {
+            var types = new CustomList<string>();
+            using (var command = RepositoryContext.Current.CreateCommand("SELECT name FROM meta_attribute_type ORDER BY position"))
+            using (var reader = command.ExecuteReader())
+                while (reader.Read())
+                    types.Add(reader.GetString(0));
+            return types;
+        }
+
         /// <summary>Puts the contexts of the ids in the state (a new version, changed now); answers how many it changed.</summary>
         public int SetActivationState(IEnumerable<long> ids, BaseStateEnum state)
         {
@@ -146,6 +238,15 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             {
                 command.Parameters.AddWithValue("ids", ids.ToArray());
                 return command.ExecuteNonQuery();
+            }
+        }
+
+        private static void Execute(string sql, long id)
+        {
+            using (var command = RepositoryContext.Current.CreateCommand(sql))
+            {
+                command.Parameters.AddWithValue("id", id);
+                command.ExecuteNonQuery();
             }
         }
 

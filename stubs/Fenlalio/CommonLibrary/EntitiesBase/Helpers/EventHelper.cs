@@ -1,4 +1,5 @@
-// Stand-in for the maker's framework: records on a business transaction the process and document it works on.
+// Stand-in for the maker's framework: records on a business transaction the process and document it works on, and makes the
+// time-stamp receipts (and their references) of events.
 namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
 {
     using System;

@@ -119,9 +119,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
-        // Puts the posted values into the nodes of the model that the view's fields show.
+        // Puts the posted values into the nodes of the model that the view's fields show; the values posted are not yet
+        // validated, so the model is valid again until the action validates it (a failed save does not block the next one).
         protected void UpdateValueNodes(FormCollection formData)
         {
+            Model.IsValid = true;
             ValueNodeBinder.Bind(Model, formData);
             OnAfterModelBinds();
         }

@@ -16,6 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             if (dc == null)
                 return model;
             model = new MetaObjectContextModel();
+            model.Id.Value = dc.Id > 0 ? dc.Id : (long?)null;
             model.Name.Value = dc.Name;
             model.ObjectClassName.Value = dc.ObjectClassName;
             model.FieldName.Value = dc.FieldName;

@@ -11,6 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     {
         protected MetaObjectContextModelGenerated()
         {
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
             Name = new StringValueNode();
             AddChildNode(Name);
             ObjectClassName = new StringValueNode();
@@ -28,6 +30,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             MetaUserAttribute = new MetaUserAttributeModelValueNodeCollectionValueNode();
             AddChildNode(MetaUserAttribute);
         }
+
+        // The stored context's id (none for a new one).
+        public Int64ValueNode Id { get; set; }
 
         public StringValueNode Name { get; set; }
 

@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: a dynamic field (e.g. a report parameter): its id, value node, label and type, and the
-// input that shows it (a drop-down of its permitted values, else a text box).
+// input that shows it (a drop-down of its permitted values, else a text box), which posts into the value node.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 {
     using System;
@@ -39,6 +39,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
             {
                 input = new MVCViewTextBox { Controller = controller, Id = Id, Name = Id, Text = new DelegateValueWrapper<string>(() => valueNode().Value) };
             }
+            // The input posts into its value node: a node not yet linked to a field is linked to this input (by its name).
+            if (valueNode().NodeId == null)
+                valueNode().NodeId = new MVCViewElementNodeIdentifier(valueNode()) { Name = Id };
             input.NodeId = valueNode().NodeId;
             input.ValueNode = () => valueNode();
             var label = new MVCViewLabel { Controller = controller, Id = Id + "_lbl", Text = Label };

@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: the request that creates, updates and deletes meta object contexts (the bulk action fills only the ids to delete) (common service).
+// Stand-in for the maker's framework: the request that creates, updates and deletes meta object contexts (the bulk action fills only the ids to delete, the edit screen the context it creates or updates) (common service).
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
     using System.ServiceModel;
@@ -18,5 +18,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         [MessageBodyMember]
         public CustomListDataContract<long> EntitiesToDelete { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<MetaObjectContextDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<MetaObjectContextDataContract> EntitiesToUpdate { get; set; }
     }
 }

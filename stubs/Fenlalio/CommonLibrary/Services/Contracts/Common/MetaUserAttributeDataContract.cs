@@ -40,5 +40,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         [DataMember]
         public string ObjectClassName { get; set; }
+
+        // Removed from its context: the save deletes it.
+        [DataMember]
+        public bool Deleted { get; set; }
     }
 }
