@@ -30,7 +30,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	using AlneDex.Services.Messages.Contracts;
 	using AlneDex.CommonBusiness.Mvc.Security;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Mvc.Community.Community;
 	using AlneDex.CommonBusiness.Mvc;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.Receiver.Mvc.PdfGeneration;

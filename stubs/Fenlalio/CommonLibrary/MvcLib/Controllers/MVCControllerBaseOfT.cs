@@ -121,8 +121,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // Puts the posted values into the nodes of the model that the view's fields show; the values are not validated yet, so an
         // action that saves validates them again (a save refused for an empty field is not refused again once the field is filled).
-        // Puts the posted values into the nodes of the model that the view's fields show; the values posted are not yet
-        // validated, so the model is valid again until the action validates it (a failed save does not block the next one).
         protected void UpdateValueNodes(FormCollection formData)
         {
             Model.IsValid = true;
