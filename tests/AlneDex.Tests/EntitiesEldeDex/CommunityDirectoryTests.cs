@@ -78,6 +78,16 @@ namespace AlneDex.Tests.EntitiesEldeDex
                 throw new NotSupportedException();
             }
 
+            public CompanyDataElasticSearchResponseMessage CompanyDataElasticSearch(CompanyDataElasticSearchRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
+            public GetCompaniesInSearchViewByCodesResponseMessage GetCompaniesInSearchViewByCodes(GetCompaniesInSearchViewByCodesRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
             public void Ping(PingRequestMessage request)
             {
             }

@@ -522,7 +522,7 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 				_grdSelectResults.HeaderColumns.Add(_grdSelectResults_nameColHeaderColumn);
 				// Rows are created one at a time through ConfigureGridRowsCreation, which receives
 				// the row index and the company node.
-				MVCViewGridRowCreator<GetCompaniesInSearchViewByCodesQueryResultSetModelValueNode> _grdSelectResultsRowCreator = this.ConfigureGridRowsCreation;
+				MVCViewGridRowCreator<GetCompaniesInSearchViewByCodesQueryResultSetModelValueNode> _grdSelectResultsRowCreator = new MVCViewGridRowCreator<GetCompaniesInSearchViewByCodesQueryResultSetModelValueNode>(this.ConfigureGridRowsCreation);
 				_grdSelectResults.RowCreator = (MVCViewGridCollectionValueNodeRowsCreator<GetCompaniesInSearchViewByCodesQueryResultSetModelValueNode, GetCompaniesInSearchViewByCodesQueryResultSetModel>)new MVCViewGridCollectionValueNodeRowsCreator<GetCompaniesInSearchViewByCodesQueryResultSetModelValueNode,
 				GetCompaniesInSearchViewByCodesQueryResultSetModel>(Model.Companies, _grdSelectResultsRowCreator);
 				// The node gets a named identifier only when the collection exists and is enabled.
@@ -812,7 +812,7 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 			// The default model always starts with the Index init action. The perspective comes
 			// from _currentPerspective, which is set only by SelectResultsGoToPage when no model
 			// is available.
-			return new CompanyDataSearchBLViewModel(initAction: CompanyDataSearchBLViewInitActionEnum.Index, currentPerspective: _currentPerspective);
+			return new CompanyDataSearchBLViewModel(initAction: CompanyDataSearchBLViewInitActionEnum.Index, initPerspective: _currentPerspective);
 		}
 
 		#endregion
@@ -1196,6 +1196,11 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 			}
 
 			return this.SelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
+		}
+
+		protected virtual ActionResult SelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+		{
+			throw new NotImplementedException();
 		}
 
 		#endregion

@@ -45,5 +45,41 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.CompanySearchQuery", request);
             }
         }
+
+        public CompanyDataElasticSearchResponseMessage CompanyDataElasticSearch(CompanyDataElasticSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyDataElasticSearch", request);
+                return Channel.Service.CompanyDataElasticSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyDataElasticSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyDataElasticSearch", request);
+            }
+        }
+
+        public GetCompaniesInSearchViewByCodesResponseMessage GetCompaniesInSearchViewByCodes(GetCompaniesInSearchViewByCodesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompaniesInSearchViewByCodes", request);
+                return Channel.Service.GetCompaniesInSearchViewByCodes(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompaniesInSearchViewByCodes", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompaniesInSearchViewByCodes", request);
+            }
+        }
     }
 }

@@ -9,5 +9,19 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract]
     public class GetCompaniesInSearchViewByCodesQueryResultSetDataContract
     {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public long? CompanyId { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string VAT { get; set; }
     }
 }

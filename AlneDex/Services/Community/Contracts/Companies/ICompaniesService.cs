@@ -6,8 +6,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     /// <summary>
     /// The Community companies service: the operations that every service answers (<see cref="IService"/>, the screens'
-    /// integration checks call them), the company search (part 006's company search calls it) and the company names by
-    /// code (part 015's CompanyService calls it).
+    /// integration checks call them), the company search (part 006's company search calls it), the company names by
+    /// code (part 015's CompanyService calls it), and the search of the companies' data and the companies by code that part
+    /// 024's company data search dialog calls.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Companies")]
     public interface ICompaniesService : IService
@@ -17,5 +18,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request);
+
+        [OperationContract]
+        CompanyDataElasticSearchResponseMessage CompanyDataElasticSearch(CompanyDataElasticSearchRequestMessage request);
+
+        [OperationContract]
+        GetCompaniesInSearchViewByCodesResponseMessage GetCompaniesInSearchViewByCodes(GetCompaniesInSearchViewByCodesRequestMessage request);
     }
 }
