@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the namespace AlneDex.Mvc.Marketplace.CompanyTextTemplates.Controllers.State, which part 024's TenderingSupport screens imports; it hides no name the part reads.
+// Stand-in for the product's own code: the namespace AlneDex.Mvc.Marketplace.CompanyTextTemplates.Controllers.State, which part 024's files import; it hides no name the part reads.
 namespace AlneDex.Mvc.Marketplace.CompanyTextTemplates.Controllers.State
 {
     /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
