@@ -1,5 +1,5 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
-// the operations and members that part 027's category screens and part 006's financial document screen model call, written from those callers (beside part 028: they carry its categorization contract).
+// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures screen call, written from those callers (beside part 028: they carry its categorization contract).
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -71,6 +71,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Marketplace.Tendering.PlanedAcquisitionsTotalRows", request);
+            }
+        }
+
+        public virtual GetProcedureRequestByBuyerDossierUniqueIdentifierResponseMessage GetProcedureRequestByBuyerDossierUniqueIdentifier(GetProcedureRequestByBuyerDossierUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetProcedureRequestByBuyerDossierUniqueIdentifier", request);
+                return this.Channel.Service.GetProcedureRequestByBuyerDossierUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetProcedureRequestByBuyerDossierUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetProcedureRequestByBuyerDossierUniqueIdentifier", request);
             }
         }
     }

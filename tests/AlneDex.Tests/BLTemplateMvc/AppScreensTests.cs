@@ -34,5 +34,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/App/AccessDeniedView/Close", body);
             StringAssert.Contains("window.close()", WebApplication.Get("App/AccessDeniedView/Close", out status));
         }
+
+        // The related procedures of an acquisition come from the business-line App service (the service host's stand-in: none), and
+        // a procedure's edit page from the marketplace tendering service (none: the screen stays where it is).
+        [Test]
+        public void TheRelatedProceduresListIsEmptyAndAnUnknownDossierOpensNoProcedure()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("App/AcquisitionRelatedProcedures/View", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<div id=\"divRenderElement\">", body);
+            StringAssert.DoesNotContain("imgRemoveRelatedProcedure", body);
+
+            body = WebApplication.Get("App/AcquisitionRelatedProcedures/RedirectToProcedureEdit?buyerDossierUniqueIdentifier=BD-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("window.location", body);
+        }
     }
 }

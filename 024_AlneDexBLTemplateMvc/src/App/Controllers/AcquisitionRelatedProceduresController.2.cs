@@ -31,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
     /// Lists the procedures linked to one planned acquisition and handles unlinking and opening a
     /// procedure.
     /// </summary>
-    public class AcquisitionRelatedProceduresController : AcquisitionRelatedProceduresControllerGenerated
+    public partial class AcquisitionRelatedProceduresController : AcquisitionRelatedProceduresControllerGenerated
     {
         protected override ActionResult RefreshGridInternal()
         {

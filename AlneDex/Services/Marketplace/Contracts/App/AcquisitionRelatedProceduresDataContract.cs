@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.App
     [DataContract]
     public class AcquisitionRelatedProceduresDataContract
     {
+        [DataMember]
+        public string AcquisitionUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<ProcedureRelatedToAcquisitionDataContract> RelatedProcedures { get; set; }
     }
 }

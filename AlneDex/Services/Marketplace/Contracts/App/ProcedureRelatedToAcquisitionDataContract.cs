@@ -9,5 +9,19 @@ namespace AlneDex.Services.Marketplace.Contracts.App
     [DataContract]
     public class ProcedureRelatedToAcquisitionDataContract
     {
+        [DataMember]
+        public long? BuyerDossierId { get; set; }
+
+        [DataMember]
+        public string BuyerDossierReference { get; set; }
+
+        [DataMember]
+        public string BuyerDossierUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public bool? BuyerDossierCanceled { get; set; }
+
+        [DataMember]
+        public bool? CreatedInPAA { get; set; }
     }
 }

@@ -383,6 +383,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             writer.Write("<script type=\"text/javascript\">" + (noBackHistory ? "window.location.replace('" + target + "');" : "window.location.href = '" + target + "';") + "</script>");
         }
 
+        // The same, with two further options of the framework's redirect that the callers pass and that the stand-in's one-window
+        // pages do not use: the browser goes to the url as above.
+        public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory, bool option2, bool option3)
+        {
+            WriteRedirectToUrl(writer, url, noBackHistory);
+        }
+
         // Answers the event a field of a dynamic part of the screen raises. The dynamic fields (ViewElementBase) raise none: nothing to answer.
         protected ActionResult EventRaiser()
         {
@@ -421,6 +428,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected ActionResult CallAction(string areaName, string controllerName, string actionName, string parentModelKey)
         {
             return Redirect(Helpers.MVCHelper.CreateUrl(parentModelKey, areaName, controllerName, actionName));
+        }
+
+        // The same, with the action's arguments in its query string.
+        protected ActionResult CallAction(string areaName, string controllerName, string actionName, string parentModelKey, System.Collections.Generic.IDictionary<string, object> arguments)
+        {
+            string url = Helpers.MVCHelper.CreateUrl(parentModelKey, areaName, controllerName, actionName);
+            foreach (var argument in arguments)
+                url += (url.Contains("?") ? "&" : "?") + HttpUtility.UrlEncode(argument.Key) + "=" + HttpUtility.UrlEncode(System.Convert.ToString(argument.Value, System.Globalization.CultureInfo.InvariantCulture));
+            return Redirect(url);
         }
 
         // A modal screen closes and its opener calls the given action of its own screen.

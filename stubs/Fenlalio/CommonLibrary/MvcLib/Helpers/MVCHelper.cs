@@ -33,6 +33,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return url;
         }
 
+        // The action's URL (no screen's model) with the arguments in its query string, as a quoted script text when asScriptText.
+        public static string CreateUrl(string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText)
+        {
+            return CreateUrl(null, areaName, controllerName, actionName, arguments, asScriptText);
+        }
+
         // The same, as a quoted script text when asScriptText; the messages to pass on to the target page go with the framework's
         // message store, which is not rebuilt: none is given (the callers pass none).
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText, params Fenlalio.CommonLibrary.Messages.IMessage[] messages)

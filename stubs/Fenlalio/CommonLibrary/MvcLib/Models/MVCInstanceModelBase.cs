@@ -111,10 +111,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // The models of the includes the screen shows, kept with it.
         public List<MVCInstanceModelBase> ChildModels { get; } = new List<MVCInstanceModelBase>();
 
+        // The model of the screen that includes this one (set when it is added to that screen's models).
+        public MVCInstanceModelBase ParentModel { get; set; }
+
         public void AddChildModel(MVCInstanceModelBase model)
         {
             if (model != null && !ChildModels.Contains(model))
                 ChildModels.Add(model);
+            if (model != null)
+                model.ParentModel = this;
         }
 
         // The fields in several languages (of this model and of the models of its includes) show and edit the language given.

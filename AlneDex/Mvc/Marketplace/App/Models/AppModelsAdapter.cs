@@ -1,0 +1,58 @@
+// Stand-in for the product's own code: turns the annual purchasing plan service's data contracts into the screens' models
+// (the transforms part 024's related procedures screen calls).
+namespace AlneDex.Mvc.Marketplace.App.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.App;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public static class AppModelsAdapter
+    {
+        // The related procedures: added to the given list (a new one when none is given).
+        public static NodeBase<ProcedureRelatedToAcquisitionModelValueNode> Transform(
+            NodeBase<ProcedureRelatedToAcquisitionModelValueNode> models,
+            CustomListDataContract<ProcedureRelatedToAcquisitionDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<ProcedureRelatedToAcquisitionModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (ProcedureRelatedToAcquisitionDataContract dataContract in dataContracts)
+                models.AddChildNode(new ProcedureRelatedToAcquisitionModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static ProcedureRelatedToAcquisitionModel Transform(ProcedureRelatedToAcquisitionModel model, ProcedureRelatedToAcquisitionDataContract dataContract)
+        {
+            if (model == null)
+                model = new ProcedureRelatedToAcquisitionModel();
+            model.BuyerDossierId.Value = dataContract.BuyerDossierId;
+            model.BuyerDossierReference.Value = dataContract.BuyerDossierReference;
+            model.BuyerDossierUniqueIdentifier.Value = dataContract.BuyerDossierUniqueIdentifier;
+            model.BuyerDossierCanceled.Value = dataContract.BuyerDossierCanceled;
+            model.CreatedInPAA.Value = dataContract.CreatedInPAA;
+            return model;
+        }
+
+        // The acquisitions with their related procedures: added to the given list (a new one when none is given).
+        public static NodeBase<AcquisitionRelatedProceduresModelValueNode> Transform(
+            NodeBase<AcquisitionRelatedProceduresModelValueNode> models,
+            CustomListDataContract<AcquisitionRelatedProceduresDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<AcquisitionRelatedProceduresModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (AcquisitionRelatedProceduresDataContract dataContract in dataContracts)
+            {
+                var model = new AcquisitionRelatedProceduresModel();
+                model.AcquisitionUniqueIdentifier.Value = dataContract.AcquisitionUniqueIdentifier;
+                model.RelatedProcedures.Value = Transform(null, dataContract.RelatedProcedures);
+                models.AddChildNode(new AcquisitionRelatedProceduresModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+    }
+}
