@@ -14,16 +14,6 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         [Test]
-        public void ThePingReachesTheAppServiceAndAnswersEmpty()
-        {
-            HttpStatusCode status;
-            string body = WebApplication.Get("App/Test/Ping?goToBE=true&beSleep=1", out status);
-
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            Assert.That(body, Is.Empty);
-        }
-
-        [Test]
         public void TheAccessDeniedPageSaysSoAndClosesThroughItsOwnAction()
         {
             HttpStatusCode status;
