@@ -88,6 +88,30 @@ namespace AlneDex.Tests.EntitiesEldeDex
                         .Select(c => new GetUserNamesByCodesQueryResultSetDataContract { UserCode = c, DisplayName = Users[c] })),
                 };
             }
+
+            public CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
+            public CompanyDataElasticSearchResponseMessage CompanyDataElasticSearch(CompanyDataElasticSearchRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
+            public GetCompaniesInSearchViewByCodesResponseMessage GetCompaniesInSearchViewByCodes(GetCompaniesInSearchViewByCodesRequestMessage request)
+            {
+                throw new NotSupportedException();
+            }
+
+            public void Ping(PingRequestMessage request)
+            {
+            }
+
+            public IntegrationTestResultDataContractCollection IntegrationTest()
+            {
+                throw new NotSupportedException();
+            }
         }
     }
 }
