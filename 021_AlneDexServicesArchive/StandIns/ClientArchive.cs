@@ -54,6 +54,12 @@ namespace AlneDex.Archive.Client
             return Call(archive => archive.RetrieveTempFileURIParameters(fileHashName, fileName, userCode, companyCode));
         }
 
+        /// <summary>The public address under which the archive serves the file (of its "Public" location) with the given name.</summary>
+        public string RetrievePublicFileURI(string fileHashName, string fileName)
+        {
+            return Call(archive => archive.RetrievePublicFileURI(fileHashName, fileName));
+        }
+
         /// <summary>The hash of a file of the archive's "File" location, as the archive computes it.</summary>
         public string GetFileHash(string fileId, SignatureHelperHashType hashType)
         {

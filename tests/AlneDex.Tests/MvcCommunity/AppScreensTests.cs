@@ -1,10 +1,12 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 004's App area in the web application: its test page (the ping of the Community App service) and the acquisition's
-    // related notices screen (the Community App and Tendering backends are the service host's plain stand-ins).
+    // related notices screen and the plan management screen (the Community App and Tendering backends are the service host's plain
+    // stand-ins).
     [TestFixture]
     public class AppScreensTests
     {
@@ -49,6 +51,28 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("The selected procedure is restricted!", body);
             StringAssert.Contains("getElementById('mdboxNoAccessToContractNoticeDialog'); if(d){d.style.display='block';}", body);
             StringAssert.DoesNotContain("OpportunityDetail", body);
+        }
+
+        // The plan management screen opens with its search form; a search for all entries of an entity (words typed) answers the
+        // acquisitions and needs grid, empty since the stand-in App backend finds none.
+        [Test]
+        public void ThePlanSearchAnswersTheEmptyAcquisitionsAndNeedsGrid()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("App/AnnualPurchasingPlanManagementPublic/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Search for Annual Purchasing Plan", page);
+            StringAssert.Contains("name=\"txtEntityBox\"", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            string grid = WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/Search",
+                "__ModelKey=" + key + "&selYearSelect=2026&selSearchForSelect=All&txtEntityBox=Hospital", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("<div id=\"grdGridAcquisitionsNeeds\">", grid);
+            StringAssert.Contains("Estimated begin date", grid);
+            Assert.That(Regex.Matches(grid, "<tr").Count, Is.EqualTo(1), grid);
         }
     }
 }

@@ -12,6 +12,9 @@ namespace Fenlalio.CommonLibrary.Common
 
         public static string SystemCompanyCode => ConfigurationManager.AppSettings["SystemCompanyCode"];
 
+        // The code of the portal the application serves (the setting "PortalCode").
+        public static string PortalCode => ConfigurationManager.AppSettings["PortalCode"];
+
         // The name of the database the common entities (counters ...) are kept in.
         public static string CommonDataBaseName => ConfigurationManager.AppSettings["CommonDataBaseName"];
         // Fewest characters a quick search takes: the setting "SimpleSearchMinCharacters", else 0 (no minimum).

@@ -16,13 +16,13 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-	using Vortal.Translator.Services.Contracts.Core;
+	using Fenlalio.Translator.Services.Contracts.Core;
 	using Fenlalio.CommonLibrary.Services.Contracts.Core;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models.Search;
 
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Vortal.Translator.Services.Contracts.Proxies;
+	using Fenlalio.Translator.Services.Contracts.Proxies;
 
 	using AlneDex.Services.Community.Contracts.Proxies;
 

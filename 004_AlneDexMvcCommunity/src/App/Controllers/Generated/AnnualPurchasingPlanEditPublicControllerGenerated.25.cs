@@ -20,8 +20,8 @@ using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.Helpers;
-using Vortal.ReferenceData.Mvc.Core.Models;
-using Vortal.ReferenceData.Mvc.Core.Models.CommonTypes;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models.CommonTypes;
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {
     

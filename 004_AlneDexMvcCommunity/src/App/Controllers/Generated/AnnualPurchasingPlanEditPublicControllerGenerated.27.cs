@@ -16,7 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.Filters.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Loc;
 using Fenlalio.CommonLibrary.MvcLib.Loc.Expressions;
-using Vortal.Translator.MvcLib;
+using Fenlalio.Translator.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Mvc.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Http;

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Web;
@@ -72,13 +72,13 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                 ParentElement = parent,
                 //</EL> 
                 //<EL>
-                HelpText = "-",
+                HelpText = new StringValueWrapper("-"),
                 //</EL> 
                 //<EL>
-                Title = "-",
+                Title = new StringValueWrapper("-"),
                 //</EL> 
                 //<EL>
-                Text = "-",
+                Text = new StringValueWrapper("-"),
                 //</EL> 
             };
 
@@ -195,13 +195,13 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                 ParentElement = gridAppColumnVersionColumn,
                 //</EL> 
                 //<EL>
-                HelpText = "-",
+                HelpText = new StringValueWrapper("-"),
                 //</EL> 
                 //<EL>
-                Title = "-",
+                Title = new StringValueWrapper("-"),
                 //</EL> 
                 //<EL>
-                Text = "-",
+                Text = new StringValueWrapper("-"),
                 //</EL> 
             };
 
@@ -258,10 +258,10 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                 ParentElement = gridAppColumnModifiedColumn,
                 //</EL> 
                 //<EL>
-                HelpText = "",
+                HelpText = new StringValueWrapper(""),
                 //</EL> 
                 //<EL>
-                Title = "",
+                Title = new StringValueWrapper(""),
                 //</EL> 
                 //<EL>
                 Value = item.Value.Modified,
@@ -318,13 +318,13 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                 ParentElement = gridAppColumnModifiedColumn,
                 //</EL> 
                 //<EL>
-                HelpText = "-",
+                HelpText = new StringValueWrapper("-"),
                 //</EL> 
                 //<EL>
-                Title = "-",
+                Title = new StringValueWrapper("-"),
                 //</EL> 
                 //<EL>
-                Text = "-",
+                Text = new StringValueWrapper("-"),
                 //</EL> 
             };
 

@@ -53,47 +53,9 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated {
     using Fenlalio.ReferenceData.Mvc.Core.Models;
     using AlneDex.Mvc.Community.Resources.Resources.Areas.App;
 
-    public abstract class AnnualPurchasingPlanManagementPublicControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanManagementPublicModel> {
-
-        private const string AREA_NAME = "App";
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblSearchFieldsTable;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowCategory;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divCategoryDiv;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTag _tagCategoryTag;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkCategoryLinkAdd;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnspanRedCategories;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdRowCategoryCell3;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowEntity;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdRowEntityCell1;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblEntityLabel;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdRowEntityCell2;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtEntityBox;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdRowEntityCell3;
-
-        public override string AreaName {
-            get {
-                return "App";
-            }
-        }
-
-        public override string ControllerName {
-            get {
-                return "AnnualPurchasingPlanManagementPublic";
-            }
-        }
+    // The rest of the generated controller (AnnualPurchasingPlanManagementPublicControllerGenerated.cs declares its element fields,
+    // AreaName and ControllerName): this piece adds the category and entity rows' builders.
+    public abstract partial class AnnualPurchasingPlanManagementPublicControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanManagementPublicModel> {
 
         /// <summary>
         /// Builds the tag list of chosen categories inside the category div. It is lazy, so

@@ -21,8 +21,8 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MVCModels.Help;
-	using Vortal.Receiver.Services.Contracts;
-	using FundingProgram = Vortal.Receiver.Services.Contracts.FundingProgram;
+	using Fenlalio.Receiver.Services.Contracts;
+	using FundingProgram = Fenlalio.Receiver.Services.Contracts.FundingProgram;
 	using AlneDex.CommonBusiness.Services.Contracts.Models;
 	using AlneDex.Mvc.Community.App.Menus;
 	using AlneDex.Mvc.Community.App.Models;

@@ -91,10 +91,10 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
           // follow. With no result value there is no paginator, and the grid renders without page
           // navigation.
           MVCViewNumberedPaginatorGrid tmpGridAcquisitionsNeedsPaginatorGrid = new MVCViewNumberedPaginatorGrid(Model.ResultsAcquisitionsNeeds.Value.ChildNodesCount, Model.ResultsAcquisitionsNeeds.Value.HasMoreChildNodes, this._grdGridAcquisitionsNeeds);
-          ((MvcViewPaginatorGrid)tmpGridAcquisitionsNeedsPaginatorGrid).PostBackTrigger = new MVCViewElementPostBackTrigger();
-          ((MvcViewPaginatorGrid)tmpGridAcquisitionsNeedsPaginatorGrid).PostBackTrigger.AreaName = AREA_NAME;
-          ((MvcViewPaginatorGrid)tmpGridAcquisitionsNeedsPaginatorGrid).PostBackTrigger.ActionName = "GridAcquisitionsNeedsGoToPage";
-          ((MvcViewPaginatorGrid)tmpGridAcquisitionsNeedsPaginatorGrid).PostBackTrigger.ControllerName = "AnnualPurchasingPlanManagementPublic";
+          ((MVCViewPaginatorGrid)tmpGridAcquisitionsNeedsPaginatorGrid).PostBackTrigger = new MVCViewElementPostBackTrigger();
+          ((MVCViewPaginatorGrid)tmpGridAcquisitionsNeedsPaginatorGrid).PostBackTrigger.AreaName = AREA_NAME;
+          ((MVCViewPaginatorGrid)tmpGridAcquisitionsNeedsPaginatorGrid).PostBackTrigger.ActionName = "GridAcquisitionsNeedsGoToPage";
+          ((MVCViewPaginatorGrid)tmpGridAcquisitionsNeedsPaginatorGrid).PostBackTrigger.ControllerName = "AnnualPurchasingPlanManagementPublic";
           this._grdGridAcquisitionsNeeds.Paginators.Add(tmpGridAcquisitionsNeedsPaginatorGrid);
           // The paginator just added becomes the one the grid renders, so there is exactly one
           // active paginator for this grid.
@@ -257,7 +257,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
           // The row creator is called once per result item with its index. Element ids come from
           // the column definitions, and the per-element initializers receive the item and the
           // index, so they can bind to that item.
-          tmpGridAcquisitionsNeedsModelRowCreator = (int rowIdxGridAcquisitionsNeeds, SupplierAnnualPurchasingPlanNASearchQueryResultSetModelValueNode item) =>
+          tmpGridAcquisitionsNeedsModelRowCreator = new MVCViewGridRowCreator<SupplierAnnualPurchasingPlanNASearchQueryResultSetModelValueNode>((int rowIdxGridAcquisitionsNeeds, SupplierAnnualPurchasingPlanNASearchQueryResultSetModelValueNode item) =>
                 {
 
                       // The row is attached to the cached grid field, not to the local variable,
@@ -399,7 +399,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                   MVCViewLink linkgrdGridAcquisitionsNeedsGridAcquisitionsNeedsColumnDetailDetailLink = InitializeGridAcquisitionsNeedsDetailLinkElement(gridcolumngrdGridAcquisitionsNeedstdColumnDetail, item, rowIdxGridAcquisitionsNeeds);
                   gridcolumngrdGridAcquisitionsNeedstdColumnDetail.Elements.Add(linkgrdGridAcquisitionsNeedsGridAcquisitionsNeedsColumnDetailDetailLink);
                   return gridrowgrdGridAcquisitionsNeeds;
-                };
+                });
         }
           
       

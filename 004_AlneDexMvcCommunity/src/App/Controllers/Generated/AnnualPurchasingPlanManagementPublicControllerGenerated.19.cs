@@ -21,7 +21,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Session;
     using Fenlalio.CommonLibrary.Helpers;
 
-    public abstract partial class AnnualPurchasingPlanManagementPublicControllerGenerated : AlneDex.CommonBusiness.Mvc.CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanManagementPublicModel>
+    public abstract partial class AnnualPurchasingPlanManagementPublicControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanManagementPublicModel>
     {
         /// <summary>
         /// Initializes the Element (MVCViewSpan) spnGridAcquisitionsNeedsContactNameSpan.

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated {
     /// <summary>
     /// Controller <c>AnnualPurchasingPlanManagementPublic</c> implementation for Community application.
     /// </summary>
-    public abstract partial class AnnualPurchasingPlanManagementPublicControllerGenerated : AlneDex.Mvc.Community.App.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanManagementPublicModel> {
+    public abstract partial class AnnualPurchasingPlanManagementPublicControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanManagementPublicModel> {
 
         /// <summary>
         /// Method to initialize element and child elements

@@ -25,7 +25,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     /// Generated controller partial class for AnnualPurchasingPlanManagementPublic view
     /// </summary>
 	
-	public abstract partial class AnnualPurchasingPlanManagementPublicControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanManagementPublicModel>
+	public abstract partial class AnnualPurchasingPlanManagementPublicControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanManagementPublicModel>
 	{
 		/// <summary>
 		/// Fills the model from the initialization response

@@ -11,7 +11,7 @@ using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {
-	public abstract class AnnualPurchasingPlanManagementPublicControllerGenerated : CommunityControllerBase<AnnualPurchasingPlanManagementPublicModel>
+	public abstract partial class AnnualPurchasingPlanManagementPublicControllerGenerated : CommunityControllerBase<AnnualPurchasingPlanManagementPublicModel>
 	{
 		/// <summary>
 		/// Empty by default; derived controllers override it to add fields to the init request.

@@ -71,7 +71,7 @@ using Fenlalio.CommonLibrary.TreeModel.DataContractBase;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.ValueEnhancers;
 using Fenlalio.CommonLibrary.Workflow;
-using Vortal.Builder;
+using Fenlalio.Builder;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.App.Models.Navigation;
 using AlneDex.Mvc.Community.App.Models;

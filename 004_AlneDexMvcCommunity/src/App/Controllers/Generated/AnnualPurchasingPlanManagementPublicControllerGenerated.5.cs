@@ -1,6 +1,6 @@
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {
-	public abstract partial class AnnualPurchasingPlanManagementPublicControllerGenerated : AlneDex.Mvc.Community.App.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanManagementPublicModel>
+	public abstract partial class AnnualPurchasingPlanManagementPublicControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanManagementPublicModel>
 	{
 		/// <summary>
 		/// Builds the label for the lower total value only once, because later calls see the field

@@ -328,7 +328,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                     Controller = (MVCControllerBase)this,
                     CssClass = "BreadCrumbLabel"
                 };
-                ((MVCViewSpan)breadCrumbLabel).Text = (IValueWrapper<string>)new StringValueWrapper("Annual Purchasing Plan");
+                breadCrumbLabel.Text = (IValueWrapper<string>)new StringValueWrapper("Annual Purchasing Plan");
                 this._breadcrumb._list.Add((MVCViewElement)breadCrumbLabel);
                 // The view reads the breadcrumb from ViewData under this key, so the key must
                 // match the one the view uses.

@@ -9,8 +9,8 @@ using AlneDex.Mvc.Community.App.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using MetadataProcessor;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Receiver.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.Receiver.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.App.Models.Generated
 {

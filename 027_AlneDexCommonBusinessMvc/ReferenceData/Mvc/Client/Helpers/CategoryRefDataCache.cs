@@ -20,6 +20,12 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return entries.FirstOrDefault(e => e.Code.Value == code && e.Version.Value == version && e.CategoryTypeCode.Value == categoryTypeCode);
         }
 
+        // The entry of the code in the latest catalogue version of the category type.
+        public CategoryRefDataModel GetCurrentCatalogVersion(string code, string categoryTypeCode)
+        {
+            return entries.Where(e => e.Code.Value == code && e.CategoryTypeCode.Value == categoryTypeCode).OrderByDescending(e => e.Version.Value).FirstOrDefault();
+        }
+
         // The entries of the category type and version that have no parent (the top of its tree).
         public IEnumerable<CategoryRefDataModel> GetRootsByCategoryTypeOwner(string categoryTypeCode, string version)
         {

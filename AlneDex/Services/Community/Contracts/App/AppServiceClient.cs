@@ -207,5 +207,131 @@ namespace AlneDex.Services.Community.Contracts.App
                 Channel.AfterRequest("Community.App.AnnualPurchasingPlanNAContractNoticeGetById", request);
             }
         }
+
+        public InitAnnualPurchasingPlanManagementPublicModelResponseMessage InitAnnualPurchasingPlanManagementPublicModel(InitAnnualPurchasingPlanManagementPublicModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.InitAnnualPurchasingPlanManagementPublicModel", request);
+                return Channel.Service.InitAnnualPurchasingPlanManagementPublicModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.InitAnnualPurchasingPlanManagementPublicModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.InitAnnualPurchasingPlanManagementPublicModel", request);
+            }
+        }
+
+        public SupplierAnnualPurchasingPlanSearchByAPPResponseMessage SupplierAnnualPurchasingPlanSearchByAPP(SupplierAnnualPurchasingPlanSearchByAPPRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.SupplierAnnualPurchasingPlanSearchByAPP", request);
+                return Channel.Service.SupplierAnnualPurchasingPlanSearchByAPP(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.SupplierAnnualPurchasingPlanSearchByAPP", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.SupplierAnnualPurchasingPlanSearchByAPP", request);
+            }
+        }
+
+        public SupplierAnnualPurchasingPlanNASearchResponseMessage SupplierAnnualPurchasingPlanNASearch(SupplierAnnualPurchasingPlanNASearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.SupplierAnnualPurchasingPlanNASearch", request);
+                return Channel.Service.SupplierAnnualPurchasingPlanNASearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.SupplierAnnualPurchasingPlanNASearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.SupplierAnnualPurchasingPlanNASearch", request);
+            }
+        }
+
+        public SupplierAnnualPurchasingPlanExportAppSearchToExcelResponseMessage SupplierAnnualPurchasingPlanExportAppSearchToExcel(SupplierAnnualPurchasingPlanExportAppSearchToExcelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.SupplierAnnualPurchasingPlanExportAppSearchToExcel", request);
+                return Channel.Service.SupplierAnnualPurchasingPlanExportAppSearchToExcel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.SupplierAnnualPurchasingPlanExportAppSearchToExcel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.SupplierAnnualPurchasingPlanExportAppSearchToExcel", request);
+            }
+        }
+
+        public SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelResponseMessage SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcel(SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcel", request);
+                return Channel.Service.SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcel", request);
+            }
+        }
+
+        public CreateImportExportAppJobSupplierResponseMessage CreateImportExportAppJobSupplier(CreateImportExportAppJobSupplierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.CreateImportExportAppJobSupplier", request);
+                return Channel.Service.CreateImportExportAppJobSupplier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.CreateImportExportAppJobSupplier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.CreateImportExportAppJobSupplier", request);
+            }
+        }
+
+        public CheckIfImportExportAPPHasFinishedSupplierResponseMessage CheckIfImportExportAPPHasFinishedSupplier(CheckIfImportExportAPPHasFinishedSupplierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.CheckIfImportExportAPPHasFinishedSupplier", request);
+                return Channel.Service.CheckIfImportExportAPPHasFinishedSupplier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.CheckIfImportExportAPPHasFinishedSupplier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.CheckIfImportExportAPPHasFinishedSupplier", request);
+            }
+        }
     }
 }

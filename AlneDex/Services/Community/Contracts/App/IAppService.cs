@@ -43,5 +43,24 @@ namespace AlneDex.Services.Community.Contracts.App
 
         [OperationContract]
         AnnualPurchasingPlanNAContractNoticeGetByIdResponseMessage AnnualPurchasingPlanNAContractNoticeGetById(AnnualPurchasingPlanNAContractNoticeGetByIdRequestMessage request);
+        [OperationContract]
+        InitAnnualPurchasingPlanManagementPublicModelResponseMessage InitAnnualPurchasingPlanManagementPublicModel(InitAnnualPurchasingPlanManagementPublicModelRequestMessage request);
+
+        [OperationContract]
+        SupplierAnnualPurchasingPlanSearchByAPPResponseMessage SupplierAnnualPurchasingPlanSearchByAPP(SupplierAnnualPurchasingPlanSearchByAPPRequestMessage request);
+
+        [OperationContract]
+        SupplierAnnualPurchasingPlanNASearchResponseMessage SupplierAnnualPurchasingPlanNASearch(SupplierAnnualPurchasingPlanNASearchRequestMessage request);
+
+        [OperationContract]
+        SupplierAnnualPurchasingPlanExportAppSearchToExcelResponseMessage SupplierAnnualPurchasingPlanExportAppSearchToExcel(SupplierAnnualPurchasingPlanExportAppSearchToExcelRequestMessage request);
+
+        [OperationContract]
+        SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelResponseMessage SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcel(SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelRequestMessage request);
+        [OperationContract]
+        CreateImportExportAppJobSupplierResponseMessage CreateImportExportAppJobSupplier(CreateImportExportAppJobSupplierRequestMessage request);
+
+        [OperationContract]
+        CheckIfImportExportAPPHasFinishedSupplierResponseMessage CheckIfImportExportAPPHasFinishedSupplier(CheckIfImportExportAPPHasFinishedSupplierRequestMessage request);
     }
 }

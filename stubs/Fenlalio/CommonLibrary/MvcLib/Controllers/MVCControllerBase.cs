@@ -122,6 +122,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The layout (master page) the screen is shown in; null for the default one.
         protected virtual string MasterPageName => null;
 
+        // Whether MasterPageName names a layout shared by the portals (not one of the screen's own part).
+        protected virtual bool IsSharedMaster => false;
+
         // The screen's breadcrumb, built by InitializeBreadCrumbElement (null for a screen without one).
         protected MVCViewBreadCrumb _breadcrumb;
 
@@ -212,6 +215,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected void AddMessageToPanel(MessageType type, string message)
         {
             Messages.Add(message);
+        }
+
+        // The panel of the screen's messages, which an ajax answer writes (InitializeMessagesPanel builds it).
+        protected MVCViewMessagesPanel _messagesPanel;
+
+        protected void InitializeMessagesPanel()
+        {
+            _messagesPanel = new MVCViewMessagesPanel(Messages) { Id = "messagesPanel" };
+        }
+
+        // The text of the sentence in the request's language, else the default text given.
+        protected string Translate(string sentenceCode, string defaultText)
+        {
+            return Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(sentenceCode, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default, defaultText);
+        }
+
+        // An ajax answer that rendered an element changes it in the page: the page puts the element written in the answer in
+        // place of the one of the same id, so nothing more is written for it.
+        protected void WriteElementChangeInstructions(HtmlTextWriter writer, MVCViewElement element, bool replace, bool evaluateScripts, bool focus, bool scroll)
+        {
         }
 
         // Writes a script that sets the CSS class of an element of the page (an ajax answer's change to the page).

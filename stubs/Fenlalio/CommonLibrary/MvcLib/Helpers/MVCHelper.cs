@@ -23,6 +23,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
+        // The action's URL with the parameters in its query string (as a quoted script text when asScriptText).
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool absolute, bool asScriptText, System.Collections.Generic.IDictionary<string, object> parameters)
+        {
+            string url = CreateUrl(modelKey, areaName, controllerName, actionName);
+            if (parameters != null)
+                foreach (var parameter in parameters)
+                    url += (url.Contains("?") ? "&" : "?") + HttpUtility.UrlEncode(parameter.Key) + "=" + HttpUtility.UrlEncode(System.Convert.ToString(parameter.Value, System.Globalization.CultureInfo.InvariantCulture));
+            return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
+        }
+
         // The action's URL with the arguments in its query string.
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
         {

@@ -142,6 +142,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return TransformEnums(list, dcs, value => new BaseStateValueNode(value));
         }
 
+        public static NodeBase<MonthLOVValueNode> Transform(NodeBase<MonthLOVValueNode> list, CustomListDataContract<MonthLOVDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new MonthLOVValueNode(value));
+        }
+
         private static NodeBase<TNode> TransformEnums<TNode, TEnum>(NodeBase<TNode> list, CustomListDataContract<TEnum> dcs, System.Func<TEnum, TNode> node) where TNode : INode
         {
             if (list == null)

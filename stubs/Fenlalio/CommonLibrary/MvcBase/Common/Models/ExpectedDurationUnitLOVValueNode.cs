@@ -8,5 +8,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     [Serializable]
     public class ExpectedDurationUnitLOVValueNode : EnumValueNodeBase<ExpectedDurationUnitLOVDataContract>
     {
+        // A node without a unit equals only an empty text; else the unit's name.
+        public static bool operator ==(ExpectedDurationUnitLOVValueNode node, string text)
+        {
+            ExpectedDurationUnitLOVDataContract? value = (object)node == null ? null : node.Value;
+            return value.HasValue ? value.Value.ToString() == text : string.IsNullOrWhiteSpace(text);
+        }
+
+        public static bool operator !=(ExpectedDurationUnitLOVValueNode node, string text) => !(node == text);
+
+        public override bool Equals(object obj) => base.Equals(obj);
+
+        public override int GetHashCode() => base.GetHashCode();
     }
 }

@@ -8,5 +8,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     [Serializable]
     public class MonthLOVValueNode : EnumValueNodeBase<MonthLOVDataContract>
     {
+        public MonthLOVValueNode()
+        {
+        }
+
+        public MonthLOVValueNode(MonthLOVDataContract? value)
+            : base(value)
+        {
+        }
     }
 }

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     [Serializable]
-    public class Int32ValueNode : ValueNodeBase<int?, INode>
+    public class Int32ValueNode : ValueNodeBase<int?, INode>, IValueWrapper<string>
     {
         public Int32ValueNode()
         {
@@ -23,5 +23,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 
         // The number the node holds (0 when it holds none).
         public static explicit operator int(Int32ValueNode node) => node.Value.GetValueOrDefault();
+
+        // As a text: the number (none when it has no value).
+        string IValueWrapper<string>.Value => Value?.ToString(System.Globalization.CultureInfo.InvariantCulture);
+
+        // A node without a number equals only an empty text; else its number written as a text.
+        public static bool operator ==(Int32ValueNode node, string text)
+        {
+            int? value = (object)node == null ? null : node.Value;
+            return value.HasValue ? value.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) == text : string.IsNullOrWhiteSpace(text);
+        }
+
+        public static bool operator !=(Int32ValueNode node, string text) => !(node == text);
+
+        public override bool Equals(object obj) => base.Equals(obj);
+
+        public override int GetHashCode() => base.GetHashCode();
     }
 }

@@ -25,5 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Below,
         DOWN_RIGHT,
         Right,
+        // The list opens below the field (the plan management screen's drop-downs).
+        South = Down,
     }
 }

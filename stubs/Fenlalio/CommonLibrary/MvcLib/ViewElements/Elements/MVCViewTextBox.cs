@@ -7,6 +7,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewTextBox : MVCViewElement
     {
+        // How the value is written (the box writes it encoded in every mode).
+        public Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode ValueMode { get; set; }
+
         public MVCViewTextBox()
         {
         }

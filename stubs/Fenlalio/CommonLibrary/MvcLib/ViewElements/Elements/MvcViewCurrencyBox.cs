@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The currency of the amount (written beside the field's value for the page's script).
         public IValueWrapper<string> CurrencyCode { get; set; }
 
+        // The amount always shows DecimalDigits decimals (trailing zeros kept).
+        public IValueWrapper<bool?> FixedDecimalDigits { get; set; }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             string currency = TextOf(CurrencyCode);

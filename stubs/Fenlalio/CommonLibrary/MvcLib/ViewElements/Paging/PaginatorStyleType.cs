@@ -34,6 +34,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Ajax = Normal,
         // ... and the evaluation matrix management screen's: its 0 and its 1.
         Active = Normal,
-        Custom = Pagination
+        Custom = Pagination,
+        // ... and the plan management screen's full paginator.
+        Advanced = Normal
     }
 }

@@ -20,6 +20,9 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
         public MultiLanguageStringValueNode Description { get; set; } = new MultiLanguageStringValueNode();
 
+        // The language the entry's description is shown in when the user's has none.
+        public StringValueNode DefaultLanguage { get; set; } = new StringValueNode();
+
         public BooleanValueNode HasChilds { get; set; } = new BooleanValueNode(false);
 
         // The entry may not be chosen where the categorization rule is interests (or main category).

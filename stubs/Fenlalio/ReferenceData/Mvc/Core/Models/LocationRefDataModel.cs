@@ -16,5 +16,10 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
         public MultiLanguageStringValueNode Description { get; set; } = new MultiLanguageStringValueNode();
 
         public BooleanValueNode NotSelectable { get; set; } = new BooleanValueNode();
+
+        // The depth of the location in its tree (1 for a district, 2 for a county, 3 for a parish ...) and the location above it.
+        public Int32ValueNode Level { get; set; } = new Int32ValueNode();
+
+        public LocationRefDataModelValueNode ParentLocation { get; set; } = new LocationRefDataModelValueNode();
     }
 }

@@ -51,6 +51,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         General,
         TextSimple,
         Expression,
-        StaticText
+        StaticText,
+        // The names of the procedure profiles.
+        ProcedureProfileModelName
     }
 }

@@ -16,5 +16,17 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         {
             return null;
         }
+
+        /// <summary>The (default scope) sentence's text in the request's language; null when the translator holds none.</summary>
+        public static string GetSentenceValue(string sentenceCode)
+        {
+            return GetSentenceValue(sentenceCode, SentenceTypeDataContract.Default);
+        }
+
+        /// <summary>The sentence's text in the request's language, else the default text given.</summary>
+        public static string GetSentenceValue(string sentenceCode, SentenceTypeDataContract sentenceType, string defaultValue)
+        {
+            return GetSentenceValue(sentenceCode, sentenceType) ?? defaultValue;
+        }
     }
 }

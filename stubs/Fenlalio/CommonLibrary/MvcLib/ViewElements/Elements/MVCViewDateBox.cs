@@ -1,0 +1,43 @@
+// Stand-in for the maker's framework: a date field showing its node's date in the pattern asked (a day, or a day and a time);
+// the value posted under its name goes back into the node.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Globalization;
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    public class MVCViewDateBox : MVCViewElement
+    {
+        public enum DatePattern
+        {
+            YearMonthDay,
+            DateTime
+        }
+
+        public MVCViewDateBox()
+        {
+        }
+
+        public MVCViewDateBox(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        // The date shown (the node the generated code gives beside ValueNode).
+        public DateTimeValueNode Value { get; set; }
+
+        public DatePattern Pattern { get; set; }
+
+        protected override string TagName => "input";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            var node = Value ?? ValueNode?.Invoke() as DateTimeValueNode;
+            if (node != null && node.Value.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern == DatePattern.DateTime ? "yyyy-MM-dd HH:mm" : "yyyy-MM-dd", CultureInfo.InvariantCulture));
+            base.AddAttributesToRender(writer);
+        }
+    }
+}

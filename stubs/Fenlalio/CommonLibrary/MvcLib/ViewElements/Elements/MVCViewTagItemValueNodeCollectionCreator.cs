@@ -1,0 +1,27 @@
+// Stand-in for the maker's framework: makes a tag item per value node of a collection node of the model.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    public class MVCViewTagItemValueNodeCollectionCreator<TNode, T> : IMVCViewTagItemsCreator where TNode : ValueNodeBase<T, INode>
+    {
+        private readonly PrimitiveValueNodeCollectionBase<TNode, T> collection;
+        private readonly MVCViewTagItemValueNodeCreator<TNode, T> creator;
+
+        public MVCViewTagItemValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> collection, MVCViewTagItemValueNodeCreator<TNode, T> creator)
+        {
+            this.collection = collection;
+            this.creator = creator;
+        }
+
+        public IEnumerable<MVCViewTagItem> CreateItems()
+        {
+            if (collection == null || collection.Value == null)
+                yield break;
+            foreach (TNode node in collection.Value)
+                yield return creator.Create(node);
+        }
+    }
+}
