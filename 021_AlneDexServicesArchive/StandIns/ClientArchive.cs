@@ -58,6 +58,10 @@ namespace AlneDex.Archive.Client
         public byte[] RetrieveTempFileData(string fileHashName, string userCode, string companyCode)
         {
             return Call(archive => archive.RetrieveTempFileData(fileHashName, userCode, companyCode));
+        /// <summary>The public address under which the archive serves the file (of its "Public" location) with the given name.</summary>
+        public string RetrievePublicFileURI(string fileHashName, string fileName)
+        {
+            return Call(archive => archive.RetrievePublicFileURI(fileHashName, fileName));
         }
 
         /// <summary>The hash of a file of the archive's "File" location, as the archive computes it.</summary>

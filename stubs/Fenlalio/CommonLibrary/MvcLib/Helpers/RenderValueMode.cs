@@ -1,10 +1,13 @@
 // Stand-in for the maker's framework: how an element renders its value; Text shows the element's Value as plain text
 // (encoded) instead of its model node's.
+// Stand-in for the maker's framework: how a field writes its value (the field writes it encoded in every mode).
 namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 {
     public enum RenderValueMode
     {
         Default,
-        Text
+        Text,
+        DynamicEscape,
+        NodeValueOnly
     }
 }

@@ -26,5 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DOWN_RIGHT,
         Right,
         AfterControl,
+        // The list opens below the field (the plan management screen's drop-downs).
+        South = Down,
     }
 }

@@ -39,6 +39,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Online = Normal,
         // ... and the community reference data management screen's: its 0 and its 1.
         MVCPageNumbersPaginatorLinks = Normal,
-        MVCSimplePagingLinks = Pagination
+        MVCSimplePagingLinks = Pagination,
+        // ... and the plan management screen's full paginator.
+        Advanced = Normal
     }
 }

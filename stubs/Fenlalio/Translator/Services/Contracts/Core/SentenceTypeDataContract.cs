@@ -76,6 +76,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UiMessage,
         UserInterface_Screen,
         XVergaben,
-        tendering
+        tendering,
+        // The names of the procedure profiles.
+        ProcedureProfileModelName
     }
 }
