@@ -22,8 +22,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.Items;
 using Fenlalio.CommonLibrary.MvcLib.CalendarControls;
 using Fenlalio.CommonLibrary.MvcLib.UploaderService;
 
-using Vortal.Translator.Mvc.Services.Client;
-using Vortal.Translator.Mvc;
+using Fenlalio.Translator.Mvc.Services.Client;
+using Fenlalio.Translator.Mvc;
 
 using AlneDex.Mvc.Community.Common.Controllers.Generated;
 using AlneDex.Mvc.Community.Common.Models;
@@ -38,19 +38,19 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.UploaderService.UploadHandler;
 
-using Vortal.Receiver.Services.Contracts.Translate.Documents;
-using Vortal.Receiver.Services.Client.Translate.Documents;
+using Fenlalio.Receiver.Services.Contracts.Translate.Documents;
+using Fenlalio.Receiver.Services.Client.Translate.Documents;
 using Fenlalio.CommonLibrary.DocumentsManager.Domain;
-using Vortal.Receiver.Services.Contracts.Translate.Processes;
-using Vortal.Receiver.Services.Client.Translate.Processes;
-using Vortal.ReferenceData.Mvc.Services.Client;
-using Vortal.ReferenceData.Mvc.Core.Models;
+using Fenlalio.Receiver.Services.Contracts.Translate.Processes;
+using Fenlalio.Receiver.Services.Client.Translate.Processes;
+using Fenlalio.ReferenceData.Mvc.Services.Client;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.CommonBusiness.Common.Constants.Enums;
 
 using AlneDex.Archive.Client;
 
 using AlneDex.ReferenceData.Mvc.Client.Controllers.Base;
-using Vortal.ReferenceData.Mvc.Models;
+using Fenlalio.ReferenceData.Mvc.Models;
 
 
 namespace AlneDex.Mvc.Community.Common.Controllers.Generated

@@ -4,7 +4,7 @@ using System.Web;
 
 namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 {
-    public abstract partial class LocationEditControllerGenerated : Community.Common.Controllers.CommunityControllerBase<Community.Common.Models.LocationEditModel>
+    public abstract partial class LocationEditControllerGenerated : Community.CommunityControllerBase<Community.Common.Models.LocationEditModel>
     {
         /// <summary>
         /// Initializes Element txtAddress
@@ -15,7 +15,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             // at creation, so the box is read-only whenever the perspective is ViewLocation. Value
             // reads CurrentLocation.Value without a HasValue check, so an empty CurrentLocation
             // throws here even though the check below guards it.
-            if(_txtAddress == null) {	_txtAddress = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("Community.Common.LocationEdit.txtAddress") {Controller = this, Id = "txtAddress", Name = "txtAddress", ValueNode = () => Model.CurrentLocation.Value.StreetAddress, IsEnabled = !Model.CurrentPerspective.Equals(AlneDex.Mvc.Community.Common.Models.LocationEditPerspectiveEnum.ViewLocation), ParentElement = _tblContentTableTrRowAddressTdCell2, HelpText = ""  , Title = ""  , Value = Model.CurrentLocation.Value.StreetAddress };
+            if(_txtAddress == null) {	_txtAddress = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("Community.Common.LocationEdit.txtAddress") {Controller = this, Id = "txtAddress", Name = "txtAddress", ValueNode = () => Model.CurrentLocation.Value.StreetAddress, IsEnabled = !Model.CurrentPerspective.Equals(AlneDex.Mvc.Community.Common.Models.LocationEditPerspectiveEnum.ViewLocation), ParentElement = _tblContentTableTrRowAddressTdCell2, HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("")  , Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("")  , Value = Model.CurrentLocation.Value.StreetAddress };
 			// The address label must already be created, or AssociatedLabel is set to null and the
 			// box is left with no label.
 			_txtAddress.AssociatedLabel = _lblAddressGen;
@@ -26,10 +26,10 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 				// txtAddress element share one name and sentence code.
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier sentenceIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.CurrentLocation.Value.StreetAddress);
 				sentenceIdentifier.Name = "txtAddress";
-				sentenceIdentifier.Label = "Address";
+				sentenceIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Address");
 				// The sentence code is the label's resource key, not the text box's, so the node
 				// is described by its label.
-				sentenceIdentifier.SentenceCode = "Community.Common.LocationEdit.lblAddressGen";
+				sentenceIdentifier.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Community.Common.LocationEdit.lblAddressGen");
 				Model.CurrentLocation.Value.StreetAddress.NodeId = sentenceIdentifier;
 			}
 		}
@@ -89,7 +89,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
         {
             // The Text is a plain literal, so the StringFormatValueWrapper branch below runs only
             // if the Text setter or a subclass turns it into a wrapper.
-            if(_lblZIPCodeGen == null) {	_lblZIPCodeGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("Community.Common.LocationEdit.lblZIPCodeGen") {Controller = this, Id = "lblZIPCodeGen", ParentElement = _tblContentTableTrRowZipCodeTdCell1, HelpText = "ZIP Code" , Title = "ZIP Code" , Text = "ZIP Code", AssociatedElementId = "txtZipCode" };
+            if(_lblZIPCodeGen == null) {	_lblZIPCodeGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("Community.Common.LocationEdit.lblZIPCodeGen") {Controller = this, Id = "lblZIPCodeGen", ParentElement = _tblContentTableTrRowZipCodeTdCell1, HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ZIP Code") , Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ZIP Code") , Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ZIP Code"), AssociatedElementId = "txtZipCode" };
 			// For formatted text, the filled-in values are sent to the client so the sentence can
 			// be rebuilt there.
 			if (_lblZIPCodeGen.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
@@ -129,7 +129,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             // MaxLength 50 limits the input on the page only; the shown code puts no length check
             // on the model. As with the address, Value is read without a HasValue check and
             // IsEnabled is fixed at creation.
-            if(_txtZipCode == null) {	_txtZipCode = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("Community.Common.LocationEdit.txtZipCode") {Controller = this, Id = "txtZipCode", Name = "txtZipCode", ValueNode = () => Model.CurrentLocation.Value.ZipCode, IsEnabled = !Model.CurrentPerspective.Equals(AlneDex.Mvc.Community.Common.Models.LocationEditPerspectiveEnum.ViewLocation), ParentElement = _tblContentTableTrRowZipCodeTdCell2, HelpText = ""  , Title = ""  , Value = Model.CurrentLocation.Value.ZipCode , MaxLength = 50};
+            if(_txtZipCode == null) {	_txtZipCode = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("Community.Common.LocationEdit.txtZipCode") {Controller = this, Id = "txtZipCode", Name = "txtZipCode", ValueNode = () => Model.CurrentLocation.Value.ZipCode, IsEnabled = !Model.CurrentPerspective.Equals(AlneDex.Mvc.Community.Common.Models.LocationEditPerspectiveEnum.ViewLocation), ParentElement = _tblContentTableTrRowZipCodeTdCell2, HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("")  , Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("")  , Value = Model.CurrentLocation.Value.ZipCode , MaxLength = 50};
 			// This relies on InitializeZIPCodeGenElement having run first, as row cell 1 does
 			// before cell 2.
 			_txtZipCode.AssociatedLabel = _lblZIPCodeGen;
@@ -138,8 +138,8 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 			if (Model.CurrentLocation.HasValue && Model.CurrentLocation.Value.ZipCode != null && Model.CurrentLocation.Value.ZipCode.IsEnabled) {
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier sentenceIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.CurrentLocation.Value.ZipCode);
 				sentenceIdentifier.Name = "txtZipCode";
-				sentenceIdentifier.Label = "ZIP Code";
-				sentenceIdentifier.SentenceCode = "Community.Common.LocationEdit.lblZIPCodeGen";
+				sentenceIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ZIP Code");
+				sentenceIdentifier.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Community.Common.LocationEdit.lblZIPCodeGen");
 				Model.CurrentLocation.Value.ZipCode.NodeId = sentenceIdentifier;
 			}
 		}

@@ -257,7 +257,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 this._frmMainTblContainerTableTrTitleRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 // The title span is created here, before it is added to the cell's children.
                 this.InitializePageTitleElement();
-                ((CustomList<MVCViewElement>)(this._frmMainTblContainerTableTrTitleRowTdCell1.ChildElements)).Add(this._spnPageTitle);
+                this._frmMainTblContainerTableTrTitleRowTdCell1.ChildElements.Add(this._spnPageTitle);
             }
         }
         
@@ -306,7 +306,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 // Building the fieldset here also builds the whole content table beneath it,
                 // because each initializer builds its own children.
                 this.InitializeLocationEditElement();
-                ((CustomList<MVCViewElement>)(this._frmMainTblContainerTableTrRowFormTdCell1.ChildElements)).Add(this._fdsLocationEdit);
+                this._frmMainTblContainerTableTrRowFormTdCell1.ChildElements.Add(this._fdsLocationEdit);
             }
         }
         
@@ -329,7 +329,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 this._fdsLocationEdit.SentenceCode = "Community.Common.LocationEdit.fdsLocationEdit.ScreenElementHelpText";
                 this._fdsLocationEdit.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeContentTableElement();
-                ((CustomList<MVCViewElement>)(this._fdsLocationEdit.ChildElements)).Add(this._tblContentTable);
+                this._fdsLocationEdit.ChildElements.Add(this._tblContentTable);
             }
         }
         
@@ -350,19 +350,19 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 // geo-location headers. Each row's initializer runs before its Add so the field is
                 // non-null when it is added.
                 this.InitializeContentTableRowLocationElement();
-                ((CustomList<MVCViewElement>)(this._tblContentTable.ChildElements)).Add(this._tblContentTableTrRowLocation);
+                this._tblContentTable.ChildElements.Add(this._tblContentTableTrRowLocation);
                 this.InitializeContentTableRowCountryElement();
-                ((CustomList<MVCViewElement>)(this._tblContentTable.ChildElements)).Add(this._tblContentTableTrRowCountry);
+                this._tblContentTable.ChildElements.Add(this._tblContentTableTrRowCountry);
                 this.InitializeContentTableRowStateCityElement();
-                ((CustomList<MVCViewElement>)(this._tblContentTable.ChildElements)).Add(this._tblContentTableTrRowStateCity);
+                this._tblContentTable.ChildElements.Add(this._tblContentTableTrRowStateCity);
                 this.InitializeContentTableRowProvinceElement();
-                ((CustomList<MVCViewElement>)(this._tblContentTable.ChildElements)).Add(this._tblContentTableTrRowProvince);
+                this._tblContentTable.ChildElements.Add(this._tblContentTableTrRowProvince);
                 this.InitializeContentTableRowAddressElement();
-                ((CustomList<MVCViewElement>)(this._tblContentTable.ChildElements)).Add(this._tblContentTableTrRowAddress);
+                this._tblContentTable.ChildElements.Add(this._tblContentTableTrRowAddress);
                 this.InitializeContentTableRowZipCodeElement();
-                ((CustomList<MVCViewElement>)(this._tblContentTable.ChildElements)).Add(this._tblContentTableTrRowZipCode);
+                this._tblContentTable.ChildElements.Add(this._tblContentTableTrRowZipCode);
                 this.InitializeContentTableGeoLocationHeadersElement();
-                ((CustomList<MVCViewElement>)(this._tblContentTable.ChildElements)).Add(this._tblContentTableTrGeoLocationHeaders);
+                this._tblContentTable.ChildElements.Add(this._tblContentTableTrGeoLocationHeaders);
                 // The table is registered under the name "ContentTable". Code that looks elements
                 // up by that name depends on this string.
                 this.AddViewElementInstance("ContentTable", this._tblContentTable);
@@ -401,7 +401,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 this._tblContentTableTrRowLocationTdCell1.ParentElement = this._tblContentTableTrRowLocation;
                 this._tblContentTableTrRowLocationTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeLocationLabelElement();
-                ((CustomList<MVCViewElement>)(this._tblContentTableTrRowLocationTdCell1.ChildElements)).Add(this._lblLocationLabel);
+                this._tblContentTableTrRowLocationTdCell1.ChildElements.Add(this._lblLocationLabel);
             }
         }
         
@@ -423,10 +423,10 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 this._lblLocationLabel.AssociatedElementId = "txtLocationText";
                 // The label is read through its MVCViewSpan view, so Text here is the span's text
                 // property.
-                if ((((MVCViewSpan)(this._lblLocationLabel)).Text is StringFormatValueWrapper))
+                if ((this._lblLocationLabel.Text is StringFormatValueWrapper))
                 {
                     List<object> _data_297 = new List<object>();
-                    StringFormatValueWrapper _wrapper_305_40 = (((MVCViewSpan)(this._lblLocationLabel)).Text as StringFormatValueWrapper);
+                    StringFormatValueWrapper _wrapper_305_40 = (this._lblLocationLabel.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> _item_297 in _wrapper_305_40.Values)
                     {
                         _data_297.Add(new
@@ -456,7 +456,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 // The lookup is built before it is added, so the cell's child list holds the
                 // instance that the field keeps.
                 this.InitializeLocationElement();
-                ((CustomList<MVCViewElement>)(this._tblContentTableTrRowLocationTdCell2.ChildElements)).Add(this._lkpLocation);
+                this._tblContentTableTrRowLocationTdCell2.ChildElements.Add(this._lkpLocation);
             }
         }
     }

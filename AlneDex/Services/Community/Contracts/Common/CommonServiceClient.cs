@@ -153,5 +153,23 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.LocationGetById", request);
             }
         }
+
+        public InitLocationEditModelResponseMessage InitLocationEditModel(InitLocationEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitLocationEditModel", request);
+                return Channel.Service.InitLocationEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitLocationEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitLocationEditModel", request);
+            }
+        }
     }
 }

@@ -34,5 +34,8 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         LocationGetByIdResponseMessage LocationGetById(LocationGetByIdRequestMessage request);
+
+        [OperationContract]
+        InitLocationEditModelResponseMessage InitLocationEditModel(InitLocationEditModelRequestMessage request);
     }
 }

@@ -1,0 +1,82 @@
+// Stand-in for the Community Common backend (AlneDex.Services.Community.Contracts.Common.ICommonService), which no part ships: the
+// company locations of the location screens of part 004's Common area, kept in memory. The init of the location edit model answers
+// a new location (with the signed-in company) for Create and the stored location of the unique identifier for Update and View; the
+// location CUD stores, replaces and removes locations (a new one gets an id and, when it has none, a unique identifier); the
+// location search answers a company's locations whose street address and zip code match the given patterns (% for any text), in
+// the rows asked for. A location it does not hold is refused with a fault. The backend's other operations answer empty.
+namespace ServiceHost.Community
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.ServiceModel;
+    using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public class CommonService
+    {
+        private static readonly List<LocationDataContract> locations = new List<LocationDataContract>();
+        private static long lastId;
+
+        public InitLocationEditModelResponseMessage InitLocationEditModel(InitLocationEditModelRequestMessage request)
+        {
+            if (string.IsNullOrEmpty(request.LocationUniqueIdentifier))
+                return new InitLocationEditModelResponseMessage { CurrentLocation = new LocationDataContract { InternalUID = Guid.NewGuid(), CompanyCode = request.Info?.CompanyCode } };
+            lock (locations)
+                return new InitLocationEditModelResponseMessage { CurrentLocation = Find(l => l.UniqueIdentifier == request.LocationUniqueIdentifier, request.LocationUniqueIdentifier) };
+        }
+
+        public CUDLocationResponseMessage CUDLocation(CUDLocationRequestMessage request)
+        {
+            var response = new CUDLocationResponseMessage { CreatedEntities = new CustomListDataContract<LocationDataContract>(), UpdatedEntities = new CustomListDataContract<LocationDataContract>() };
+            lock (locations)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    locations.Remove(Find(l => l.Id == id, id));
+                foreach (LocationUpdateDataContract location in request.EntitiesToUpdate ?? Enumerable.Empty<LocationUpdateDataContract>())
+                {
+                    locations[locations.IndexOf(Find(l => l.Id == location.Id, location.Id))] = location;
+                    response.UpdatedEntities.Add(location);
+                }
+                foreach (LocationCreateDataContract location in request.EntitiesToCreate ?? Enumerable.Empty<LocationCreateDataContract>())
+                {
+                    location.Id = ++lastId;
+                    location.UniqueIdentifier = location.UniqueIdentifier ?? Guid.NewGuid().ToString();
+                    locations.Add(location);
+                    response.CreatedEntities.Add(location);
+                }
+            }
+            return response;
+        }
+
+        public SearchLocationsResponseMessage SearchLocations(SearchLocationsRequestMessage request)
+        {
+            SearchLocationsQueryParametersDataContract criteria = request.QueryParameters;
+            List<LocationDataContract> found;
+            lock (locations)
+                found = locations.Where(l => l.CompanyCode == criteria.CompanyCode && Like(l.StreetAddress, criteria.Address) && Like(l.ZipCode, criteria.ZipCode)).ToList();
+            int count = Math.Max(0, criteria.EndIdx - criteria.StartIdx + 1);
+            return new SearchLocationsResponseMessage
+            {
+                QueryResult = new CustomListDataContract<LocationDataContract>(found.Skip(criteria.StartIdx).Take(count)) { HasMoreEntities = found.Count > criteria.StartIdx + count }
+            };
+        }
+
+        private static LocationDataContract Find(Func<LocationDataContract, bool> match, object key)
+        {
+            LocationDataContract location = locations.FirstOrDefault(match);
+            if (location == null)
+                throw new FaultException("Location " + key + " does not exist.");
+            return location;
+        }
+
+        // A text matches a pattern in which % stands for any text; no pattern matches every text.
+        private static bool Like(string text, string pattern)
+        {
+            if (pattern == null)
+                return true;
+            return text != null && Regex.IsMatch(text, "^" + string.Join(".*", pattern.Split('%').Select(Regex.Escape)) + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        }
+    }
+}
