@@ -91,6 +91,21 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             if (dcs != null && dcs.Items != null)
                 foreach (LocationRefDataDataContract dc in dcs.Items)
                     list.AddChildNode(new LocationRefDataModelValueNode(Transform(null, dc)));
+        // The locations of the list, each added to the node (a new node when none is given); an empty list leaves it as it is.
+        public static NodeBase<LocationRefDataModelValueNode> Transform(NodeBase<LocationRefDataModelValueNode> list, CustomListDataContract<LocationRefDataDataContract> dcs)
+        {
+            if (dcs == null || dcs.Count == 0)
+                return list;
+            list = list ?? new NodeBase<LocationRefDataModelValueNode>();
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (LocationRefDataDataContract dc in dcs.Items)
+            {
+                var model = new LocationRefDataModel();
+                model.Code.Value = dc.Code;
+                model.ParentCode.Value = dc.ParentCode;
+                model.Level.Value = dc.Level;
+                list.AddChildNode(new LocationRefDataModelValueNode(model));
+            }
             return list;
         }
     }
