@@ -355,9 +355,8 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 	
 	            // Init model
 	            AvoidCallingInitTransaction = true;
-	            // Smart refresh is off so the model is built from scratch rather than merged with
-	            // earlier state.
-	            InitializeModel(useSmartRefresh: false);
+	            // The model is built from scratch rather than merged with earlier state.
+	            InitializeModel();
         	}
             
             // Paging bypasses the credit check and the meta-actions used by the other actions, so

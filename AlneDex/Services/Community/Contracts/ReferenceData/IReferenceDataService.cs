@@ -7,13 +7,16 @@ namespace AlneDex.Services.Community.Contracts.ReferenceData
 
     /// <summary>
     /// The Community ReferenceData service: the operations that every service answers (<see cref="IService"/>, part 004's
-    /// integration checks and Ping page call them), the load of the reference data management screen and its search.
+    /// integration checks and Ping page call them), the load of the reference data management and edit screens and the search.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/ReferenceData")]
     public interface IReferenceDataService : IService
     {
         [OperationContract]
         InitReferenceDataManagementModelResponseMessage InitReferenceDataManagementModel(InitReferenceDataManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitReferenceDataEditModelResponseMessage InitReferenceDataEditModel(InitReferenceDataEditModelRequestMessage request);
 
         [OperationContract]
         ReferenceDataSearchResponseMessage ReferenceDataSearch(ReferenceDataSearchRequestMessage request);

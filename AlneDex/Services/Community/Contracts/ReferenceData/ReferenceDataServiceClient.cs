@@ -29,6 +29,24 @@ namespace AlneDex.Services.Community.Contracts.ReferenceData
             }
         }
 
+        public InitReferenceDataEditModelResponseMessage InitReferenceDataEditModel(InitReferenceDataEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.ReferenceData.InitReferenceDataEditModel", request);
+                return Channel.Service.InitReferenceDataEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.ReferenceData.InitReferenceDataEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.ReferenceData.InitReferenceDataEditModel", request);
+            }
+        }
+
         public ReferenceDataSearchResponseMessage ReferenceDataSearch(ReferenceDataSearchRequestMessage request)
         {
             try

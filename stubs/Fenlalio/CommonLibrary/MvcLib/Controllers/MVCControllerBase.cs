@@ -233,6 +233,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 WriteRedirectToUrl(writer, url);
         }
 
+        protected void WriteRedirectToAction(HtmlTextWriter writer, string areaName, string controllerName, string actionName, IDictionary<string, object> parameters)
+        {
+            WriteRedirectToAction(writer, areaName, controllerName, actionName, parameters, false);
+        }
+
+        // Whether an action answered nothing of its own (no result, or an empty one).
+        protected bool IHttpResponseIsEmptyResult(ActionResult result)
+        {
+            return result == null || result is EmptyResult;
+        }
+
+        // The answer of an action whose own answer was empty: the redirect the response already carries, else nothing.
+        protected ActionResult RedirectResult()
+        {
+            if (Response.IsRequestBeingRedirected && !string.IsNullOrEmpty(Response.RedirectLocation))
+                return new RedirectResult(Response.RedirectLocation);
+            return new EmptyResult();
+        }
+
         // Goes to an action of another area with its route values.
         protected RedirectToRouteResult RedirectToAction(string areaName, string controllerName, string actionName, IDictionary<string, object> parameters)
         {

@@ -1,10 +1,10 @@
-// Stand-in for the maker's framework: a node holding a list of code, version and norm texts (a reference data entry's identity).
+// Stand-in for the maker's framework: a node holding a list of CodeVersionNormValueNode (the entries ticked in a list).
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
 
     [Serializable]
-    public class CodeVersionNormValueNodeCollection : PrimitiveValueNodeCollectionBase<StringValueNode, string>
+    public class CodeVersionNormValueNodeCollection : PrimitiveValueNodeCollectionBase<CodeVersionNormValueNode, CodeVersionNorm>
     {
     }
 }

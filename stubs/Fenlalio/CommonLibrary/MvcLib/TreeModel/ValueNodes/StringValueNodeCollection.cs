@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
 
     [Serializable]
@@ -16,6 +17,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
                 foreach (string value in selection)
                     list.AddChildNode(new StringValueNode(value));
             Value = list;
+        }
+
+        // Whether the list holds the text.
+        public bool Contains(string value)
+        {
+            return Value != null && Value.Any(node => node.Value == value);
+        }
+
+        // Takes the text (each node holding it) out of the list.
+        public void Remove(string value)
+        {
+            if (Value != null)
+                foreach (StringValueNode node in Value.Where(node => node.Value == value).ToList())
+                    Value.RemoveChildNode(node);
         }
 
         // The texts held, in their order.

@@ -1,12 +1,10 @@
-// Stand-in for the maker's framework: a CommercialTerm entry of the reference data, as a screen's model holds it.
+// Stand-in for the maker's framework: a commercial term of the reference data, as a screen's model holds it.
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class CommercialTermRefDataModel : MVCEntityModelBase
+    public class CommercialTermRefDataModel : IReferenceDataModel
     {
     }
 }

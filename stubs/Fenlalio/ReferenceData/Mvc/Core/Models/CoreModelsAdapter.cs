@@ -14,6 +14,41 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             return model ?? new CurrencyRefDataModel();
         }
 
+        // The time zone, culture and commercial term the same way.
+        public static TimeZoneRefDataModel Transform(TimeZoneRefDataModel model, TimeZoneRefDataDataContract dc)
+        {
+            return model ?? new TimeZoneRefDataModel();
+        }
+
+        public static CultureRefDataModel Transform(CultureRefDataModel model, CultureRefDataDataContract dc)
+        {
+            return model ?? new CultureRefDataModel();
+        }
+
+        public static CommercialTermRefDataModel Transform(CommercialTermRefDataModel model, CommercialTermRefDataDataContract dc)
+        {
+            return model ?? new CommercialTermRefDataModel();
+        }
+
+        // The entries of a reference data list, added to the list given (a new list when none is given).
+        public static NodeBase<IReferenceDataModelValueNode> Transform(NodeBase<IReferenceDataModelValueNode> list, CustomListDataContract<ReferenceDataItemDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<IReferenceDataModelValueNode>();
+            if (dcs != null)
+                foreach (ReferenceDataItemDataContract dc in dcs)
+                {
+                    var model = new IReferenceDataModel();
+                    model.Code.Value = dc.Code;
+                    model.Version.Value = dc.Version;
+                    model.Norm.Value = dc.Norm;
+                    model.Description.Value = dc.Description;
+                    model.IsActive.Value = dc.IsActive;
+                    list.AddChildNode(new IReferenceDataModelValueNode(model));
+                }
+            return list;
+        }
+
         // The entries a reference data search found, added to the list given (a new list when none is given).
         public static NodeBase<ReferenceDataSearchQueryResultSetModelValueNode> Transform(NodeBase<ReferenceDataSearchQueryResultSetModelValueNode> list, CustomListDataContract<ReferenceDataSearchQueryResultSetDataContract> dcs)
         {

@@ -1,12 +1,10 @@
-// Stand-in for the maker's framework: a Culture entry of the reference data, as a screen's model holds it.
+// Stand-in for the maker's framework: a culture of the reference data, as a screen's model holds it.
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class CultureRefDataModel : MVCEntityModelBase
+    public class CultureRefDataModel : IReferenceDataModel
     {
     }
 }

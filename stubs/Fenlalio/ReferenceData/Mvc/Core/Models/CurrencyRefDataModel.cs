@@ -2,15 +2,23 @@
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class CurrencyRefDataModel : MVCEntityModelBase
+    public class CurrencyRefDataModel : IReferenceDataModel
     {
-        // The currency's code (its id in the reference data) and the text shown for it.
-        public StringValueNode Code { get; set; } = new StringValueNode();
+        public CurrencyRefDataModel()
+        {
+            AddChildNode(NumericCode);
+            AddChildNode(NumberOfDecimalDigits);
+            AddChildNode(HtmlCode);
+        }
 
-        public StringValueNode Description { get; set; } = new StringValueNode();
+        // The ISO number of the currency, its decimals and its sign as HTML.
+        public StringValueNode NumericCode { get; } = new StringValueNode();
+
+        public Int32ValueNode NumberOfDecimalDigits { get; } = new Int32ValueNode();
+
+        public StringValueNode HtmlCode { get; } = new StringValueNode();
     }
 }

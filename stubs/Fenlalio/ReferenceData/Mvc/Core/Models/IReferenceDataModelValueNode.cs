@@ -1,9 +1,19 @@
-// Stand-in for the maker's framework: a node of the model tree holding one entry of a reference data list, whatever its kind.
+// Stand-in for the maker's framework: a node of the model tree holding a IReferenceDataModel.
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    public interface IReferenceDataModelValueNode : INode
+    [Serializable]
+    public class IReferenceDataModelValueNode : MVCModelValueNodeBase<IReferenceDataModel>
     {
+        public IReferenceDataModelValueNode()
+        {
+        }
+
+        public IReferenceDataModelValueNode(IReferenceDataModel value)
+            : base(value)
+        {
+        }
     }
 }

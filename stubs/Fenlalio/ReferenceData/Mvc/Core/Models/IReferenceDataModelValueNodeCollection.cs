@@ -1,9 +1,11 @@
 // Stand-in for the maker's framework: a node of the model tree holding a reference data list, whatever its kind.
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    public interface IReferenceDataModelValueNodeCollection : INode
+    [Serializable]
+    public class IReferenceDataModelValueNodeCollection : MVCModelValueNodeCollectionBase<IReferenceDataModelValueNode, IReferenceDataModel>
     {
     }
 }

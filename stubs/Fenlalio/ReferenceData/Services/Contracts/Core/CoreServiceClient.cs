@@ -9,5 +9,95 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
         public CoreServiceClient()
         {
         }
+
+        public GetReferenceDataItemsResponseMessage GetReferenceDataItems(GetReferenceDataItemsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.GetReferenceDataItems", request);
+                return Channel.Service.GetReferenceDataItems(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.GetReferenceDataItems", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.GetReferenceDataItems", request);
+            }
+        }
+
+        public ActiveReferenceDataTimesZoneByIdListResponseMessage ActiveReferenceDataTimesZoneByIdList(ActiveReferenceDataTimesZoneByIdListRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.ActiveReferenceDataTimesZoneByIdList", request);
+                return Channel.Service.ActiveReferenceDataTimesZoneByIdList(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.ActiveReferenceDataTimesZoneByIdList", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.ActiveReferenceDataTimesZoneByIdList", request);
+            }
+        }
+
+        public ActiveReferenceDataCurrencyByIdListResponseMessage ActiveReferenceDataCurrencyByIdList(ActiveReferenceDataCurrencyByIdListRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.ActiveReferenceDataCurrencyByIdList", request);
+                return Channel.Service.ActiveReferenceDataCurrencyByIdList(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.ActiveReferenceDataCurrencyByIdList", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.ActiveReferenceDataCurrencyByIdList", request);
+            }
+        }
+
+        public ActiveReferenceDataCommercialTermByIdListResponseMessage ActiveReferenceDataCommercialTermByIdList(ActiveReferenceDataCommercialTermByIdListRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.ActiveReferenceDataCommercialTermByIdList", request);
+                return Channel.Service.ActiveReferenceDataCommercialTermByIdList(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.ActiveReferenceDataCommercialTermByIdList", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.ActiveReferenceDataCommercialTermByIdList", request);
+            }
+        }
+
+        public ActiveReferenceDataCultureByIdListResponseMessage ActiveReferenceDataCultureByIdList(ActiveReferenceDataCultureByIdListRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.ActiveReferenceDataCultureByIdList", request);
+                return Channel.Service.ActiveReferenceDataCultureByIdList(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.ActiveReferenceDataCultureByIdList", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.ActiveReferenceDataCultureByIdList", request);
+            }
+        }
     }
 }

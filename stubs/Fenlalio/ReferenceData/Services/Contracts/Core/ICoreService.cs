@@ -5,11 +5,26 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The reference data core service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>).
+    /// The reference data core service: the operations that every service answers (<see cref="IService"/>, the screens'
+    /// integration checks call them), and the entries of a reference data list and their activation (part 004's reference
+    /// data edit screen).
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/referencedata/Core")]
     public interface ICoreService : IService
     {
+        [OperationContract]
+        GetReferenceDataItemsResponseMessage GetReferenceDataItems(GetReferenceDataItemsRequestMessage request);
+
+        [OperationContract]
+        ActiveReferenceDataTimesZoneByIdListResponseMessage ActiveReferenceDataTimesZoneByIdList(ActiveReferenceDataTimesZoneByIdListRequestMessage request);
+
+        [OperationContract]
+        ActiveReferenceDataCurrencyByIdListResponseMessage ActiveReferenceDataCurrencyByIdList(ActiveReferenceDataCurrencyByIdListRequestMessage request);
+
+        [OperationContract]
+        ActiveReferenceDataCommercialTermByIdListResponseMessage ActiveReferenceDataCommercialTermByIdList(ActiveReferenceDataCommercialTermByIdListRequestMessage request);
+
+        [OperationContract]
+        ActiveReferenceDataCultureByIdListResponseMessage ActiveReferenceDataCultureByIdList(ActiveReferenceDataCultureByIdListRequestMessage request);
     }
 }
