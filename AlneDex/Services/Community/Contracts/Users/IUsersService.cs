@@ -37,5 +37,11 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         CUDAdminIpResponseMessage CUDAdminIp(CUDAdminIpRequestMessage request);
+
+        [OperationContract]
+        InitLoginOrRegisterModelResponseMessage InitLoginOrRegisterModel(InitLoginOrRegisterModelRequestMessage request);
+
+        [OperationContract]
+        InitUserRegisterConfirmationModelResponseMessage InitUserRegisterConfirmationModel(InitUserRegisterConfirmationModelRequestMessage request);
     }
 }

@@ -171,5 +171,41 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.CUDAdminIp", request);
             }
         }
+
+        public InitLoginOrRegisterModelResponseMessage InitLoginOrRegisterModel(InitLoginOrRegisterModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitLoginOrRegisterModel", request);
+                return Channel.Service.InitLoginOrRegisterModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitLoginOrRegisterModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitLoginOrRegisterModel", request);
+            }
+        }
+
+        public InitUserRegisterConfirmationModelResponseMessage InitUserRegisterConfirmationModel(InitUserRegisterConfirmationModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserRegisterConfirmationModel", request);
+                return Channel.Service.InitUserRegisterConfirmationModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserRegisterConfirmationModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserRegisterConfirmationModel", request);
+            }
+        }
     }
 }

@@ -165,6 +165,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The translated label of the screen; with no translation, the default text.
         public string GetScreenLabelSentenceValue(string screenCode, string defaultValue) => defaultValue;
 
+        // Whether the screen is shown in the master page that the applications share (a page reached before signing in); the views
+        // here render every screen in the one page frame, so nothing reads it yet.
+        protected virtual bool IsSharedMaster => false;
+
         // The URL of a screen's action; the code is "Release.Area.Controller". This web application answers the screens of every application.
         public string GetScreenLink(string screenCode, string action, Fenlalio.CommonLibrary.Common.ApplicationNamesEnum? application = null)
         {
@@ -411,6 +415,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected ActionResult CloseModal()
         {
             return Content("<script>window.close();</script>", "text/html");
+        }
+
+        // A modal screen closes and the page that opened it goes to an action with its route values (alone, the screen goes there itself).
+        protected ActionResult CloseModalAndRedirectToAction(string areaName, string controllerName, string actionName, IDictionary<string, object> parameters)
+        {
+            string url = CreateUrl(null, areaName, controllerName, actionName);
+            if (parameters != null && parameters.Count > 0)
+                url += (url.Contains("?") ? "&" : "?") + string.Join("&", parameters.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(Convert.ToString(p.Value))));
+            return Content("<script>var w=window.opener&&!window.opener.closed?window.opener:window;w.location.href='" + HttpUtility.JavaScriptStringEncode(url)
+                + "';if(w!==window){window.close();}</script>", "text/html");
         }
 
         protected ActionResult CloseModalAndCallOpenerCallBackAction()
