@@ -43,5 +43,11 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         InitUserRegisterConfirmationModelResponseMessage InitUserRegisterConfirmationModel(InitUserRegisterConfirmationModelRequestMessage request);
+
+        [OperationContract]
+        SaveConnectUsersPermissionsResponseMessage SaveConnectUsersPermissions(SaveConnectUsersPermissionsRequestMessage request);
+
+        [OperationContract]
+        InitConnectUsersEditModelResponseMessage InitConnectUsersEditModel(InitConnectUsersEditModelRequestMessage request);
     }
 }

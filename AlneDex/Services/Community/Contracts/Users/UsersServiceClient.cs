@@ -207,5 +207,41 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.InitUserRegisterConfirmationModel", request);
             }
         }
+
+        public SaveConnectUsersPermissionsResponseMessage SaveConnectUsersPermissions(SaveConnectUsersPermissionsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.SaveConnectUsersPermissions", request);
+                return Channel.Service.SaveConnectUsersPermissions(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.SaveConnectUsersPermissions", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.SaveConnectUsersPermissions", request);
+            }
+        }
+
+        public InitConnectUsersEditModelResponseMessage InitConnectUsersEditModel(InitConnectUsersEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitConnectUsersEditModel", request);
+                return Channel.Service.InitConnectUsersEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitConnectUsersEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitConnectUsersEditModel", request);
+            }
+        }
     }
 }

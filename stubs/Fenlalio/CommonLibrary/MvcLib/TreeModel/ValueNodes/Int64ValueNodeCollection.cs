@@ -18,5 +18,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
                     list.AddChildNode(new Int64ValueNode(long.Parse(value, CultureInfo.InvariantCulture)));
             Value = list.ChildNodesCount > 0 ? list : null;
         }
+
+        // Whether the list holds the value (a ticked row's id among the selection).
+        public bool Contains(long? value)
+        {
+            if (Value != null)
+                foreach (Int64ValueNode node in Value)
+                    if (node.Value == value)
+                        return true;
+            return false;
+        }
     }
 }
