@@ -37,5 +37,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         CUDAdminIpResponseMessage CUDAdminIp(CUDAdminIpRequestMessage request);
+
+        [OperationContract]
+        InitLoginOrRegisterModelResponseMessage InitLoginOrRegisterModel(InitLoginOrRegisterModelRequestMessage request);
+
+        [OperationContract]
+        InitUserRegisterConfirmationModelResponseMessage InitUserRegisterConfirmationModel(InitUserRegisterConfirmationModelRequestMessage request);
+
+        [OperationContract]
+        SaveConnectUsersPermissionsResponseMessage SaveConnectUsersPermissions(SaveConnectUsersPermissionsRequestMessage request);
+
+        [OperationContract]
+        InitConnectUsersEditModelResponseMessage InitConnectUsersEditModel(InitConnectUsersEditModelRequestMessage request);
     }
 }
