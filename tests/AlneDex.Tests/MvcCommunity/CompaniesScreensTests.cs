@@ -38,6 +38,19 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(grid, Does.Not.Contain("<td"));
         }
 
+        [Test]
+        public void TheCompanyTypeProfileEditRefusesAProfileWithoutReferenceAndName()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyTypeProfileEdit/Create", out status);
+            Assert.That(page, Does.Contain("txtTxtReference"));
+
+            string body = WebApplication.Post("Companies/CompanyTypeProfileEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtDescription1Gen=Suppliers", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("Fix this node.Reference").And.Contain("Fix this node.Name"));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;

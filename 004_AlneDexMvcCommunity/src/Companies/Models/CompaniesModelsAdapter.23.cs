@@ -11,7 +11,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {
-	public static class CompaniesModelsAdapter
+	public static partial class CompaniesModelsAdapter
 	{
 		/// <summary>
 		/// Maps one web model to a create contract. Returns null for a null model.

@@ -249,14 +249,14 @@ using ComService=AlneDex.Services.Community.Contracts.Companies;
                             };
                             _breadcrumb._list.Add(breadcrumbLink2);
                             {
-                                var OnClickTriggerRedirCtoActionTrigger = new MVCViewElementRedirectToActionTrigger {
+                                var OnClickTriggerRedirCtoActionTrigger2 = new MVCViewElementRedirectToActionTrigger {
                                     Controller=this,
                                     ActionName="Index",
                                     AreaName="Common",
                                     ControllerName="AdminDashboard",
                                     ReleaseName="Community",
                                 };
-                                breadcrumbLink2.OnClick.Add(OnClickTriggerRedirCtoActionTrigger);
+                                breadcrumbLink2.OnClick.Add(OnClickTriggerRedirCtoActionTrigger2);
                                 _breadcrumb.ScreenCodes.Add("Community.Common.AdminDashboard");
                                 // Set inside the innermost block, so it runs only when the whole
                                 // chain above has been built.

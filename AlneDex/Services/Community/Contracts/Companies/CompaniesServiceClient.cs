@@ -135,5 +135,131 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.CompanyIndustrialClassificationGetById", request);
             }
         }
+
+        public InitCompanySearchViewModelResponseMessage InitCompanySearchViewModel(InitCompanySearchViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanySearchViewModel", request);
+                return Channel.Service.InitCompanySearchViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanySearchViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanySearchViewModel", request);
+            }
+        }
+
+        public InitCompanyTypeProfileEditModelResponseMessage InitCompanyTypeProfileEditModel(InitCompanyTypeProfileEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyTypeProfileEditModel", request);
+                return Channel.Service.InitCompanyTypeProfileEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyTypeProfileEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyTypeProfileEditModel", request);
+            }
+        }
+
+        public CreateCompanyTypeProfileResponseMessage CreateCompanyTypeProfile(CreateCompanyTypeProfileRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CreateCompanyTypeProfile", request);
+                return Channel.Service.CreateCompanyTypeProfile(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CreateCompanyTypeProfile", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CreateCompanyTypeProfile", request);
+            }
+        }
+
+        public CUDCompanyTypeProfileResponseMessage CUDCompanyTypeProfile(CUDCompanyTypeProfileRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyTypeProfile", request);
+                return Channel.Service.CUDCompanyTypeProfile(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyTypeProfile", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyTypeProfile", request);
+            }
+        }
+
+        public CompanyTypeProfileGetByIdResponseMessage CompanyTypeProfileGetById(CompanyTypeProfileGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeProfileGetById", request);
+                return Channel.Service.CompanyTypeProfileGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeProfileGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeProfileGetById", request);
+            }
+        }
+
+        public CUDCompanyTypeWantToDOResponseMessage CUDCompanyTypeWantToDO(CUDCompanyTypeWantToDORequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyTypeWantToDO", request);
+                return Channel.Service.CUDCompanyTypeWantToDO(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyTypeWantToDO", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyTypeWantToDO", request);
+            }
+        }
+
+        public CompanyTypeWantToDOGetByIdResponseMessage CompanyTypeWantToDOGetById(CompanyTypeWantToDOGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeWantToDOGetById", request);
+                return Channel.Service.CompanyTypeWantToDOGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeWantToDOGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeWantToDOGetById", request);
+            }
+        }
     }
 }

@@ -1,0 +1,26 @@
+// Stand-in for the product's own code: the request message InitCompanyTypeProfileEditModelRequestMessage of the Community companies service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>Opens the CompanyTypeProfileEdit screen with the caller's context and the action that opens it.</summary>
+    [MessageContract]
+    public class InitCompanyTypeProfileEditModelRequestMessage : RequestMessageDataContract
+    {
+        public InitCompanyTypeProfileEditModelRequestMessage()
+        {
+        }
+
+        public InitCompanyTypeProfileEditModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public long? CompanyTypeProfileId { get; set; }
+    }
+}
