@@ -32,20 +32,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             }
         }
 
-        // True for an entity not stored yet.
-        public bool IsNew { get; private set; }
+        private bool isNew;
+
+        // True for an entity not stored yet: marked new, or without the id (positive) that a stored one has.
+        public bool IsNew => isNew || (Id != null && (!Id.HasValue || Id.Value <= 0));
 
         public void MarkNew()
         {
-            IsNew = true;
+            isNew = true;
         }
 
         public void MarkOld()
         {
-            IsNew = false;
+            isNew = false;
         }
 
-        public override bool IsDirty => IsNew || base.IsDirty;
+        public override bool IsDirty => isNew || base.IsDirty;
 
         // A temporary id for a new entity: negative, so it never meets a stored id.
         public static Int64ValueNode GenerateRandomId()
