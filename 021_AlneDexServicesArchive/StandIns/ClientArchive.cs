@@ -58,6 +58,8 @@ namespace AlneDex.Archive.Client
         public byte[] RetrieveTempFileData(string fileHashName, string userCode, string companyCode)
         {
             return Call(archive => archive.RetrieveTempFileData(fileHashName, userCode, companyCode));
+        }
+
         /// <summary>The public address under which the archive serves the file (of its "Public" location) with the given name.</summary>
         public string RetrievePublicFileURI(string fileHashName, string fileName)
         {

@@ -50,7 +50,7 @@ using System.Web.Mvc.Html;
 using Fenlalio.CommonLibrary.ReportManager;
 using System.ServiceModel.Description;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.ReferenceData.Services.Contracts.Dto;
+using Fenlalio.ReferenceData.Services.Contracts.DTO;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Web;
 using AlneDex.Services.Community.Contracts.Requests.Base.CommunityRequest;

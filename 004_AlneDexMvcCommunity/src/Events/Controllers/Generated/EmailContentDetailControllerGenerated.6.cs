@@ -1,7 +1,6 @@
 using AlneDex.CommonBusiness.Mvc.Events.Models.Proxy;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Wrappers;
 using AlneDex.CommonBusiness.Services.Contracts.Enum.Events;
-using AlneDex.Mvc.Community.Services.Proxies;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;

@@ -56,16 +56,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
             catch (System.Exception e)
             {
                 this.Channel.OnError("Community.Companies.GetCompanyEventDataByCode", request, e);
-        public CompanyDataElasticSearchResponseMessage CompanyDataElasticSearch(CompanyDataElasticSearchRequestMessage request)
-        {
-            try
-            {
-                Channel.BeforeRequest("Community.Companies.CompanyDataElasticSearch", request);
-                return Channel.Service.CompanyDataElasticSearch(request);
-            }
-            catch (System.Exception e)
-            {
-                Channel.OnError("Community.Companies.CompanyDataElasticSearch", request, e);
                 throw;
             }
             finally
@@ -84,20 +74,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
             catch (System.Exception e)
             {
                 Channel.OnError("Community.Companies.InitCompanyVATSearchViewModel", request, e);
-                Channel.AfterRequest("Community.Companies.CompanyDataElasticSearch", request);
-            }
-        }
-
-        public GetCompaniesInSearchViewByCodesResponseMessage GetCompaniesInSearchViewByCodes(GetCompaniesInSearchViewByCodesRequestMessage request)
-        {
-            try
-            {
-                Channel.BeforeRequest("Community.Companies.GetCompaniesInSearchViewByCodes", request);
-                return Channel.Service.GetCompaniesInSearchViewByCodes(request);
-            }
-            catch (System.Exception e)
-            {
-                Channel.OnError("Community.Companies.GetCompaniesInSearchViewByCodes", request, e);
                 throw;
             }
             finally
@@ -157,7 +133,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
             finally
             {
                 Channel.AfterRequest("Community.Companies.CompanyIndustrialClassificationGetById", request);
-                Channel.AfterRequest("Community.Companies.GetCompaniesInSearchViewByCodes", request);
             }
         }
 
@@ -284,6 +259,42 @@ namespace AlneDex.Services.Community.Contracts.Companies
             finally
             {
                 Channel.AfterRequest("Community.Companies.CompanyTypeWantToDOGetById", request);
+            }
+        }
+
+        public CompanyDataElasticSearchResponseMessage CompanyDataElasticSearch(CompanyDataElasticSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyDataElasticSearch", request);
+                return Channel.Service.CompanyDataElasticSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyDataElasticSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyDataElasticSearch", request);
+            }
+        }
+
+        public GetCompaniesInSearchViewByCodesResponseMessage GetCompaniesInSearchViewByCodes(GetCompaniesInSearchViewByCodesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompaniesInSearchViewByCodes", request);
+                return Channel.Service.GetCompaniesInSearchViewByCodes(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompaniesInSearchViewByCodes", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompaniesInSearchViewByCodes", request);
             }
         }
     }

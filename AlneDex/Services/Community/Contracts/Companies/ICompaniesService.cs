@@ -8,9 +8,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
     /// The Community companies service: the operations that every service answers (<see cref="IService"/>, the screens'
     /// integration checks call them), the company search (part 006's company search calls it) the company names by
     /// code (part 015's CompanyService calls it) and a company's data for the events (part 006's notifications call it).
-    /// integration checks call them), the company search (part 006's company search calls it), the company names by
-    /// code (part 015's CompanyService calls it), and the search of the companies' data and the companies by code that part
-    /// 024's company data search dialog calls.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Companies")]
     public interface ICompaniesService : IService
@@ -35,10 +32,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CompanyIndustrialClassificationGetByIdResponseMessage CompanyIndustrialClassificationGetById(CompanyIndustrialClassificationGetByIdRequestMessage request);
-        CompanyDataElasticSearchResponseMessage CompanyDataElasticSearch(CompanyDataElasticSearchRequestMessage request);
-
-        [OperationContract]
-        GetCompaniesInSearchViewByCodesResponseMessage GetCompaniesInSearchViewByCodes(GetCompaniesInSearchViewByCodesRequestMessage request);
 
         [OperationContract]
         InitCompanySearchViewModelResponseMessage InitCompanySearchViewModel(InitCompanySearchViewModelRequestMessage request);
@@ -60,5 +53,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CompanyTypeWantToDOGetByIdResponseMessage CompanyTypeWantToDOGetById(CompanyTypeWantToDOGetByIdRequestMessage request);
+
+        [OperationContract]
+        CompanyDataElasticSearchResponseMessage CompanyDataElasticSearch(CompanyDataElasticSearchRequestMessage request);
+
+        [OperationContract]
+        GetCompaniesInSearchViewByCodesResponseMessage GetCompaniesInSearchViewByCodes(GetCompaniesInSearchViewByCodesRequestMessage request);
     }
 }

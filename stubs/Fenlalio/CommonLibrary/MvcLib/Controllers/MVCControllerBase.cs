@@ -168,10 +168,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The translated label of the screen; with no translation, the default text.
         public string GetScreenLabelSentenceValue(string screenCode, string defaultValue) => defaultValue;
 
-        // Whether the screen is shown in the master page that the applications share (a page reached before signing in); the views
-        // here render every screen in the one page frame, so nothing reads it yet.
-        protected virtual bool IsSharedMaster => false;
-
         // The URL of a screen's action; the code is "Release.Area.Controller". This web application answers the screens of every application.
         public string GetScreenLink(string screenCode, string action, Fenlalio.CommonLibrary.Common.ApplicationNamesEnum? application = null)
         {
@@ -234,6 +230,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected void ShowResultMessage(MessageType type, string message, string title = null)
         {
             AddMessageToPanel(type, message);
+        }
+
         // The panel of the screen's messages, which an ajax answer writes (InitializeMessagesPanel builds it).
         protected MVCViewMessagesPanel _messagesPanel;
 

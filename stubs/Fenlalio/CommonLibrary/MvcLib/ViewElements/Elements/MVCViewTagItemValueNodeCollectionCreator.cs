@@ -7,10 +7,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewTagItemValueNodeCollectionCreator<TNode, T> : IMVCViewTagItemsCreator where TNode : ValueNodeBase<T, INode>
     {
-        private readonly PrimitiveValueNodeCollectionBase<TNode, T> collection;
+        private readonly ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> collection;
         private readonly MVCViewTagItemValueNodeCreator<TNode, T> creator;
 
-        public MVCViewTagItemValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> collection, MVCViewTagItemValueNodeCreator<TNode, T> creator)
+        public MVCViewTagItemValueNodeCollectionCreator(ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> collection, MVCViewTagItemValueNodeCreator<TNode, T> creator)
         {
             this.collection = collection;
             this.creator = creator;

@@ -93,6 +93,27 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             if (dcs != null)
                 foreach (ReferenceDataTypeDataContract dc in dcs)
                     list.AddChildNode(new ReferenceDataTypeValueNode(dc));
+            return list;
+        }
+
+        // The locations of the list, each added to the node (a new node when none is given); an empty list leaves it as it is.
+        public static NodeBase<LocationRefDataModelValueNode> Transform(NodeBase<LocationRefDataModelValueNode> list, CustomListDataContract<LocationRefDataDataContract> dcs)
+        {
+            if (dcs == null || dcs.Count == 0)
+                return list;
+            list = list ?? new NodeBase<LocationRefDataModelValueNode>();
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (LocationRefDataDataContract dc in dcs.Items)
+            {
+                var model = new LocationRefDataModel();
+                model.Code.Value = dc.Code;
+                model.ParentCode.Value = dc.ParentCode;
+                model.Level.Value = dc.Level;
+                list.AddChildNode(new LocationRefDataModelValueNode(model));
+            }
+            return list;
+        }
+
         // The category (a new model when none is given) with the code and norm of its data contract.
         public static CategoryRefDataModel Transform(CategoryRefDataModel model, CategoryRefDataDataContract dc)
         {
@@ -118,30 +139,6 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
         public static LocationRefDataModel Transform(LocationRefDataModel model, LocationRefDataDataContract dc)
         {
             return model ?? new LocationRefDataModel();
-        }
-
-        public static NodeBase<LocationRefDataModelValueNode> Transform(NodeBase<LocationRefDataModelValueNode> list, CustomListDataContract<LocationRefDataDataContract> dcs)
-        {
-            list = list ?? new NodeBase<LocationRefDataModelValueNode>();
-            if (dcs != null && dcs.Items != null)
-                foreach (LocationRefDataDataContract dc in dcs.Items)
-                    list.AddChildNode(new LocationRefDataModelValueNode(Transform(null, dc)));
-        // The locations of the list, each added to the node (a new node when none is given); an empty list leaves it as it is.
-        public static NodeBase<LocationRefDataModelValueNode> Transform(NodeBase<LocationRefDataModelValueNode> list, CustomListDataContract<LocationRefDataDataContract> dcs)
-        {
-            if (dcs == null || dcs.Count == 0)
-                return list;
-            list = list ?? new NodeBase<LocationRefDataModelValueNode>();
-            list.HasMoreChildNodes = dcs.HasMoreEntities;
-            foreach (LocationRefDataDataContract dc in dcs.Items)
-            {
-                var model = new LocationRefDataModel();
-                model.Code.Value = dc.Code;
-                model.ParentCode.Value = dc.ParentCode;
-                model.Level.Value = dc.Level;
-                list.AddChildNode(new LocationRefDataModelValueNode(model));
-            }
-            return list;
         }
     }
 }

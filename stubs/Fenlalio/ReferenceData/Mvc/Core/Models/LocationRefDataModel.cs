@@ -25,9 +25,5 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
         // The entry above this one (none at the top of the tree).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<LocationRefDataModel> ParentLocation { get; set; } = new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<LocationRefDataModel>();
-        // The depth of the location in its tree (1 for a district, 2 for a county, 3 for a parish ...) and the location above it.
-        public Int32ValueNode Level { get; set; } = new Int32ValueNode();
-
-        public LocationRefDataModelValueNode ParentLocation { get; set; } = new LocationRefDataModelValueNode();
     }
 }
