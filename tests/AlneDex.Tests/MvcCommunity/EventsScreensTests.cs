@@ -7,8 +7,8 @@ namespace AlneDex.Tests.MvcCommunity
     using Npgsql;
     using NUnit.Framework;
 
-    // Part 004's Events area in the web application: the email template edit (its model from the Community Events
-    // service, the host's stand-in; the template saved through part 007's events service, into PostgreSQL).
+    // Part 004's Events area in the web application: the email template and content edits (their models from the Community
+    // Events service, the host's stand-in; what they save goes through part 007's events service, into PostgreSQL).
     [TestFixture]
     public class EventsScreensTests
     {
@@ -34,6 +34,56 @@ namespace AlneDex.Tests.MvcCommunity
                 + "&txtTempalteDescriptionTxt=Sent+on+sign-up&selMultiLanguageSelect=en&rtxaHTMLCode=" + Uri.EscapeDataString(html), out status);
         }
 
+        private static object Scalar(string sql, string name)
+        {
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(sql, connection))
+                {
+                    command.Parameters.AddWithValue("name", name);
+                    return command.ExecuteScalar();
+                }
+            }
+        }
+
+        // The content edit's Create then Save, on the template given (the template list comes from the stand-in: empty).
+        private static string CreateAndSaveContent(string name, string templateId, out HttpStatusCode status)
+        {
+            string page = WebApplication.Get("Events/EmailContentEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create New Content", page);
+            return WebApplication.Post("Events/EmailContentEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtName1Gen=" + Uri.EscapeDataString(name)
+                + "&txtDescription1Gen=Sent+weekly&selSelectTemplateId=" + templateId + "&selMultiLanguageSelect=en&txtSubjectTxtBox=Your+reminder"
+                + "&rtxaTitleCodeGen=" + Uri.EscapeDataString("<html><body>Reminder</body></html>") + "&rtxaBodyCodeGen=" + Uri.EscapeDataString("<html><body>Hello</body></html>"), out status);
+        }
+
+        [Test]
+        public void TheEmailContentEditCreatesAContentOnATemplate()
+        {
+            string template = "Layout " + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(template, "<html><body>#CONTENT#</body></html>", out status);
+            object templateId = Scalar("SELECT id FROM email_template WHERE name = @name", template);
+            string name = "Reminder " + Guid.NewGuid().ToString("N");
+
+            string body = CreateAndSaveContent(name, templateId.ToString(), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("EmailContent: the operation was successful.", body);
+            Assert.That(Scalar("SELECT t.value FROM email_content c JOIN email_content_text t ON t.email_content_id = c.id WHERE c.name = @name AND t.attribute = 'Subject'", name), Is.EqualTo("Your reminder"));
+        }
+
+        [Test]
+        public void TheEmailContentEditRefusesAContentWithoutATemplate()
+        {
+            HttpStatusCode status;
+            string body = CreateAndSaveContent("Orphan " + Guid.NewGuid().ToString("N"), string.Empty, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Template is mandatory!", body);
+        }
+
         [Test]
         public void TheEmailTemplateEditCreatesATemplate()
         {
@@ -43,15 +93,8 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("/Events/EmailTemplateEdit/Update?id=", body);
-            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
-            {
-                connection.Open();
-                using (var command = new NpgsqlCommand("SELECT c.value FROM email_template t JOIN email_template_html_code c ON c.email_template_id = t.id WHERE t.name = @name AND c.language = 'en'", connection))
-                {
-                    command.Parameters.AddWithValue("name", name);
-                    Assert.That(command.ExecuteScalar(), Is.EqualTo("<html><body>Hello</body></html>"));
-                }
-            }
+            Assert.That(Scalar("SELECT c.value FROM email_template t JOIN email_template_html_code c ON c.email_template_id = t.id WHERE t.name = @name AND c.language = 'en'", name),
+                Is.EqualTo("<html><body>Hello</body></html>"));
         }
 
         [Test]

@@ -303,7 +303,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers
                     var isContentInserted = false;
                     bool isContentFound;
                     
-                    using (var serviceClient = new EventsServiceClient())
+                    using (var serviceClient = new AlneDex.CommonBusiness.Services.Contracts.Events.EventsServiceClient())
                     {
                         var response = serviceClient.GetEmailContentByName(new GetEmailContentByNameRequestMessage(CurrentUserContext)
                         {

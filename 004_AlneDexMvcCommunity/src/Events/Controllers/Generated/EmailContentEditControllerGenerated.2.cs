@@ -7,6 +7,7 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.CommonObjects;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -76,7 +77,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 				this._tbTableHeaderToolbar.LeftElements.Add(this._tbTableHeaderToolbarLnkBack);
 				_tbTableHeaderToolbar.Instructions.Add(new MVCViewLiteralElement
 				(
-					controller: null
+					null
 				)
 				{
 					// The script runs in the browser on render: with only one history entry there

@@ -21,6 +21,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             // {0}: the language whose template body is empty (the email template edit).
             public static TranslatorValueWrapper EmailTemplateContentEmpty => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailTemplateContentEmpty", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please fill in the body of the template for the language {0}.") };
 
+            // {0}: the language whose title or body of the email content is empty (the email content edit).
+            public static TranslatorValueWrapper EmailContentTitleEmpty => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailContentTitleEmpty", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please fill in the title of the content for the language {0}.") };
+
+            public static TranslatorValueWrapper EmailContentBodyEmpty => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailContentBodyEmpty", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please fill in the body of the content for the language {0}.") };
+
+            public static TranslatorValueWrapper EmailContentAlreadyExists => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailContentAlreadyExists", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("An email content with this name already exists.") };
+
             public static TranslatorValueWrapper EmailTemplateAlreadyExists => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailTemplateAlreadyExists", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("An email template with this name already exists.") };
         }
     }

@@ -26,5 +26,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.ValueWrappers
         public bool HasValue => Value != null;
 
         public override string ToString() => Value;
+
+        // The sentence where a text is taken (a message, a format).
+        public static implicit operator string(TranslatorValueWrapper sentence) => sentence?.Value;
     }
 }

@@ -89,6 +89,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         private string clientId;
 
+        // The id the element's tag is rendered with (a script of the page finds it by it).
+        public string AbsoluteId => Id;
+
         // Elements (scripts, markers ...) rendered before the element.
         public List<MVCViewElement> Instructions { get; } = new List<MVCViewElement>();
 

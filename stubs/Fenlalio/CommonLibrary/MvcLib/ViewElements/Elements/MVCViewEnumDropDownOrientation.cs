@@ -26,5 +26,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DOWN_RIGHT,
         Right,
         AfterControl,
+        BelowRight,
     }
 }

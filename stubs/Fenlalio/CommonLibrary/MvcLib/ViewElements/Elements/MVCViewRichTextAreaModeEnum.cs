@@ -4,6 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public enum MVCViewRichTextAreaModeEnum
     {
         Basic,
-        Email
+        Email,
+        Rich
     }
 }
