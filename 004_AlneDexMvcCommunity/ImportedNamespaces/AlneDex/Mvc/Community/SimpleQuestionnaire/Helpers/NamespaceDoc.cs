@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Helpers, which part 004's SimpleQuestionnaire Ping page imports; it hides no name the part reads.
+// Stand-in for the product's own code: the namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Helpers, which part 004's screens import; it hides no name the part reads.
 namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Helpers
 {
     /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
