@@ -1,18 +1,13 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Events.Generated.TemplateGeneralVariablesUpdateDataContractGenerated; the members of TemplateGeneralVariablesUpdateDataContract that its callers read.
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Events.Generated.TemplateGeneralVariablesUpdateDataContractGenerated;
+// the members its callers read are those of the variable itself (TemplateGeneralVariablesDataContractGenerated).
 namespace AlneDex.Services.Community.Contracts.Events.Generated
 {
     using System;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
     [DataContract]
-    public class TemplateGeneralVariablesUpdateDataContractGenerated : EntityDataContract
+    public class TemplateGeneralVariablesUpdateDataContractGenerated : TemplateGeneralVariablesDataContractGenerated
     {
-        [DataMember]
-        public string Tag { get; set; }
-
-        [DataMember]
-        public long Id { get; set; }
     }
 }
