@@ -107,6 +107,34 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Name must be defined.", body);
         }
 
+        // Send Sample opens the sample mail dialog on the screen's model, in the language chosen.
+        [Test]
+        public void TheEmailTemplateEditSendSampleOpensTheSampleDialog()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/EmailTemplateEdit/Create", out status);
+            string key = ModelKeyOf(page);
+
+            string body = WebApplication.Post("Events/EmailTemplateEdit/RefreshModelOpenModal", "__ModelKey=" + key + "&txtTemplateNameTxt=Welcome&selMultiLanguageSelect=en&rtxaHTMLCode="
+                + Uri.EscapeDataString("<html><body>Hi</body></html>"), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<script type=\"text/javascript\">window.open('/Common/SendSampleEmail/Index'+'?ParentModelKey='+'" + key + "'", body);
+            StringAssert.Contains("'&languageCode='+'en'", body);
+        }
+
+        [Test]
+        public void TheEmailTemplateEditSendSampleRefusesATemplateWithoutBody()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/EmailTemplateEdit/Create", out status);
+
+            string body = WebApplication.Post("Events/EmailTemplateEdit/RefreshModelOpenModal", "__ModelKey=" + ModelKeyOf(page) + "&txtTemplateNameTxt=Welcome&selMultiLanguageSelect=en", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("The template must be definied.", body);
+        }
+
         // A body without content between its body tags is refused for its language.
         [Test]
         public void TheEmailTemplateEditRefusesAnEmptyBody()

@@ -16,6 +16,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         public void Render(MVCViewElement element, System.Web.UI.HtmlTextWriter writer)
         {
             string script = GetScript(element);
+            // An event attribute's script ends by cancelling the click; a script element runs it as a statement list.
+            if (WrapWithScriptTags && script.EndsWith("return false;"))
+                script = script.Substring(0, script.Length - "return false;".Length).TrimEnd();
             writer.Write(WrapWithScriptTags ? "<script type=\"text/javascript\">" + script + "</script>" : script);
         }
 
