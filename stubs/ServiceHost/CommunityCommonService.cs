@@ -3,7 +3,8 @@
 // a new location (with the signed-in company) for Create and the stored location of the unique identifier for Update and View; the
 // location CUD stores, replaces and removes locations (a new one gets an id and, when it has none, a unique identifier); the
 // location search answers a company's locations whose street address and zip code match the given patterns (% for any text), in
-// the rows asked for. A location it does not hold is refused with a fault. The backend's other operations answer empty.
+// the rows asked for (counted from 1, as the location selection asks for them; 0 reads from the first row too). A location it
+// does not hold is refused with a fault. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -56,10 +57,11 @@ namespace ServiceHost.Community
             List<LocationDataContract> found;
             lock (locations)
                 found = locations.Where(l => l.CompanyCode == criteria.CompanyCode && Like(l.StreetAddress, criteria.Address) && Like(l.ZipCode, criteria.ZipCode)).ToList();
-            int count = Math.Max(0, criteria.EndIdx - criteria.StartIdx + 1);
+            int first = Math.Max(criteria.StartIdx, 1);
+            int count = Math.Max(0, criteria.EndIdx - first + 1);
             return new SearchLocationsResponseMessage
             {
-                QueryResult = new CustomListDataContract<LocationDataContract>(found.Skip(criteria.StartIdx).Take(count)) { HasMoreEntities = found.Count > criteria.StartIdx + count }
+                QueryResult = new CustomListDataContract<LocationDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count }
             };
         }
 

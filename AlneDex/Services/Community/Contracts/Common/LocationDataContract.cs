@@ -8,6 +8,8 @@ namespace AlneDex.Services.Community.Contracts.Common
     /// <summary>The location on the wire: a company's address, its coordinates and the reference data location it lies in.</summary>
     [Serializable]
     [DataContract]
+    [KnownType(typeof(LocationCreateDataContract))]
+    [KnownType(typeof(LocationUpdateDataContract))]
     public class LocationDataContract : EntityDataContract
     {
         [DataMember]

@@ -1,0 +1,126 @@
+namespace AlneDex.Tests.MvcCommunity
+{
+    using System;
+    using System.Net;
+    using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using NUnit.Framework;
+
+    // Part 004's Common area in the web application: Help, credit management, the product operations dashboard, the location
+    // selection and the location edit; the Community Common backend is the service host's stand-in (in memory).
+    [TestFixture]
+    public class CommonScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        private static string ModelKeyOf(string page)
+        {
+            return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+        }
+
+        // The page id asked for is shown under the page's title and Help link.
+        [Test]
+        public void TheHelpPageShowsThePageIdAskedFor()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Common/Help/Index?pageId=12001826", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Page Help", body);
+            StringAssert.Contains("<span id=\"spnPageId\">12001826</span>", body);
+        }
+
+        [Test]
+        public void TheCreditManagementLinksToTheCreditScreens()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Common/CreditManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Credits/CreditsTransactionsRuleManagement/Index", body);
+            StringAssert.Contains("Credit Packs Management", body);
+        }
+
+        // The operations support link carries the dashboard's page name back as the previous context.
+        [Test]
+        public void TheProductOperationsDashboardLinksToOperationsSupport()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Common/AdminPODashboard/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("PRODUCT OPERATIONS DASHBOARD", body);
+            StringAssert.Contains("/AdvancedAdmin/OperationsSupport/Index", body);
+            StringAssert.Contains("prevCtxLbl=&#39;+&#39;PODashboard", body);
+        }
+
+        // A location of the signed-in company, stored in the backend.
+        private static void StoreLocation(string companyCode, string streetAddress, string zipCode)
+        {
+            using (var client = new CommonServiceClient())
+            {
+                var request = new CUDLocationRequestMessage { Info = new RequestMessageInfo { UserCode = "user1", CompanyCode = companyCode }, EntitiesToCreate = new CustomListDataContract<LocationCreateDataContract>() };
+                request.EntitiesToCreate.Add(new LocationCreateDataContract { InternalUID = Guid.NewGuid(), CompanyCode = companyCode, StreetAddress = streetAddress, ZipCode = zipCode });
+                client.CUDLocation(request);
+            }
+        }
+
+        // The search answers the grid with the company's locations whose address holds the words typed; another company's,
+        // and a zip code that does not match, are left out.
+        [Test]
+        public void TheLocationSearchListsTheCompanysLocationsMatchingTheWords()
+        {
+            StoreLocation("company1", "Rua Augusta 10", "1100-053");
+            StoreLocation("company2", "Rua Augusta 99", "1100-053");
+            HttpStatusCode status;
+            string key = ModelKeyOf(WebApplication.Get("Common/LocationSelectView/Search", out status));
+
+            string grid = WebApplication.Get("Common/LocationSelectView/SearchLocations?__ModelKey=" + key + "&addressInputText=augusta&zipInputText=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("Rua Augusta 10", grid);
+            StringAssert.DoesNotContain("Rua Augusta 99", grid);
+
+            grid = WebApplication.Get("Common/LocationSelectView/SearchLocations?__ModelKey=" + key + "&addressInputText=augusta&zipInputText=4000", out status);
+            StringAssert.DoesNotContain("Rua Augusta 10", grid);
+        }
+
+        // Confirming a selected location closes the dialog and calls its opener back.
+        [Test]
+        public void ConfirmingASelectedLocationClosesTheDialog()
+        {
+            HttpStatusCode status;
+            string key = ModelKeyOf(WebApplication.Get("Common/LocationSelectView/Search", out status));
+
+            string body = WebApplication.Post("Common/LocationSelectView/SetSelectedLocation?grdLocationsSelection=LOC-1", "__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // Saved with the address and the location left empty, the location is refused with the screen's own messages; filled in,
+        // it is accepted.
+        [Test]
+        public void TheLocationEditRefusesALocationWithoutAddressAndLocation()
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("Common/LocationEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), form);
+            StringAssert.Contains("name=\"txtAddress\"", form);
+
+            string body = WebApplication.Post("Common/LocationEdit/Save", "__ModelKey=" + ModelKeyOf(form) + "&txtAddress=&txtLocationText=", out status);
+            StringAssert.Contains("Fix this node.StreetAddress", body);
+            StringAssert.Contains("Location is required!", body);
+
+            form = WebApplication.Get("Common/LocationEdit/Create", out status);
+            body = WebApplication.Post("Common/LocationEdit/Save", "__ModelKey=" + ModelKeyOf(form) + "&txtAddress=Rua+Augusta+10&txtLocationText=PT", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("ValidationMessages", body);
+            StringAssert.Contains("value=\"Rua Augusta 10\"", body);
+        }
+    }
+}
