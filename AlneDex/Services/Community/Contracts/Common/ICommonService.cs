@@ -5,8 +5,8 @@ namespace AlneDex.Services.Community.Contracts.Common
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community Common service. Its callers (part 004's integration checks and Ping page) use only the operations
-    /// that every service answers (<see cref="IService"/>).
+    /// The Community Common service: the operations that every service answers (<see cref="IService"/>, part 004's integration
+    /// checks and Ping page call them) and those of part 004's Common screens (their models' inits, the location search and CUD).
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Common")]
     public interface ICommonService : IService
