@@ -3,41 +3,11 @@ namespace AlneDex.Services.Community.Contracts.Common
 {
     using System;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The location as a contract notice shows it: its address, coordinates and reference data location.</summary>
+    /// <summary>The location as a contract notice shows it: the location's fields (its address, coordinates and reference data location).</summary>
     [Serializable]
     [DataContract]
-    public class LocationContractNoticeViewDataContract : EntityDataContract
+    public class LocationContractNoticeViewDataContract : LocationDataContract
     {
-        [DataMember]
-        public string StreetAddress { get; set; }
-
-        [DataMember]
-        public string ZipCode { get; set; }
-
-        [DataMember]
-        public string LatitudeDegrees { get; set; }
-
-        [DataMember]
-        public string LatitudeMinutes { get; set; }
-
-        [DataMember]
-        public string LatitudeSeconds { get; set; }
-
-        [DataMember]
-        public string LongitudeDegrees { get; set; }
-
-        [DataMember]
-        public string LongitudeMinutes { get; set; }
-
-        [DataMember]
-        public string LongitudeSeconds { get; set; }
-
-        [DataMember]
-        public string SelectedLocationCode { get; set; }
-
-        [DataMember]
-        public string UniqueIdentifier { get; set; }
     }
 }
