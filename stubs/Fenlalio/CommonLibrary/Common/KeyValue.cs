@@ -1,19 +1,12 @@
-// Stand-in for the maker's framework: a key and its value (the screens serialize lists of them into their links' attributes).
+// Stand-in for the maker's framework: a key and its value, under the name some screens give the framework's KeyValueContainer
+// (they serialize lists of them into their links' attributes).
 namespace Fenlalio.CommonLibrary.Common
 {
-    using System;
-
-    [Serializable]
-    public class KeyValue<TKey, TValue>
+    public class KeyValue<TKey, TValue> : KeyValueContainer<TKey, TValue>
     {
         public KeyValue(TKey key, TValue value)
+            : base(key, value)
         {
-            Key = key;
-            Value = value;
         }
-
-        public TKey Key { get; set; }
-
-        public TValue Value { get; set; }
     }
 }

@@ -8,9 +8,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     [Serializable]
     public class ExpectedDurationUnitLOVValueNode : EnumValueNodeBase<ExpectedDurationUnitLOVDataContract>
     {
-        // A node without a unit equals only an empty text; else the unit's name.
+        // A node without a unit equals only an empty text (compared with null, a node is only null itself); else the unit's name.
         public static bool operator ==(ExpectedDurationUnitLOVValueNode node, string text)
         {
+            if (text == null)
+                return (object)node == null;
             ExpectedDurationUnitLOVDataContract? value = (object)node == null ? null : node.Value;
             return value.HasValue ? value.Value.ToString() == text : string.IsNullOrWhiteSpace(text);
         }

@@ -27,9 +27,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         // As a text: the number (none when it has no value).
         string IValueWrapper<string>.Value => Value?.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
-        // A node without a number equals only an empty text; else its number written as a text.
+        // A node without a number equals only an empty text (compared with null, a node is only null itself); else its number written as a text.
         public static bool operator ==(Int32ValueNode node, string text)
         {
+            if (text == null)
+                return (object)node == null;
             int? value = (object)node == null ? null : node.Value;
             return value.HasValue ? value.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) == text : string.IsNullOrWhiteSpace(text);
         }
