@@ -9,5 +9,41 @@ namespace AlneDex.Services.Community.Contracts.Categories
         public CategoriesServiceClient()
         {
         }
+
+        public InitCategoriesGroupsManagementModelResponseMessage InitCategoriesGroupsManagementModel(InitCategoriesGroupsManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Categories.InitCategoriesGroupsManagementModel", request);
+                return Channel.Service.InitCategoriesGroupsManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Categories.InitCategoriesGroupsManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Categories.InitCategoriesGroupsManagementModel", request);
+            }
+        }
+
+        public CategoriesGroupsSearchResponseMessage CategoriesGroupsSearch(CategoriesGroupsSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Categories.CategoriesGroupsSearch", request);
+                return Channel.Service.CategoriesGroupsSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Categories.CategoriesGroupsSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Categories.CategoriesGroupsSearch", request);
+            }
+        }
     }
 }

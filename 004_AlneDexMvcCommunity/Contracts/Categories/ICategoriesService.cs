@@ -6,11 +6,16 @@ namespace AlneDex.Services.Community.Contracts.Categories
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community Categories service. Its callers (part 004's integration checks and Ping page) use only the operations
-    /// that every service answers (<see cref="IService"/>).
+    /// The Community Categories service: the operations that every service answers (<see cref="IService"/>, part 004's
+    /// integration checks and Ping page call them), the load of the categories groups management screen and its search.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Categories")]
     public interface ICategoriesService : IService
     {
+        [OperationContract]
+        InitCategoriesGroupsManagementModelResponseMessage InitCategoriesGroupsManagementModel(InitCategoriesGroupsManagementModelRequestMessage request);
+
+        [OperationContract]
+        CategoriesGroupsSearchResponseMessage CategoriesGroupsSearch(CategoriesGroupsSearchRequestMessage request);
     }
 }

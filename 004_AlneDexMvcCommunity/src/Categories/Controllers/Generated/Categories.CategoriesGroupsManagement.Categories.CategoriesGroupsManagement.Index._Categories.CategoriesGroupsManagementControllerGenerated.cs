@@ -281,7 +281,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 					Controller = this,
 					CssClass = "BreadCrumbLabel"
 				};
-				((MVCViewSpan)_breadcrumbLabel).Text = new StringValueWrapper("UNSPSC Categories Groups Management");
+				_breadcrumbLabel.Text = new StringValueWrapper("UNSPSC Categories Groups Management");
 				_breadcrumb._list.Add(_breadcrumbLabel);
 				{
 					MVCViewLink _breadcrumbScreenLink = new MVCViewLink("Community.Common.AdminDashboard.BreadCrumb")

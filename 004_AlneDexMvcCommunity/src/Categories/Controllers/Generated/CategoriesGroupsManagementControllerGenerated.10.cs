@@ -28,8 +28,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts.Entities;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts.Entities;
 using XmlRendering = Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering.Xml;
 using Fenlalio.CommonLibrary.MvcLib;
 

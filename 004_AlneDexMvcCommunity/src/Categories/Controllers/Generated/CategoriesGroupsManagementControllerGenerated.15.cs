@@ -78,7 +78,6 @@ using AlneDex.Services.Community.Contracts.Generated;
 using AlneDex.Services.Community.Contracts.Organizations;
 using AlneDex.Services.Community.Contracts.Predicates;
 using AlneDex.Services.Community.Contracts.Thesaurus;
-using AlneDex.CertificateValidator.Client;
 
 namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 {
@@ -88,32 +87,10 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 	public abstract partial class CategoriesGroupsManagementControllerGenerated : CommunityManagementControllerBase<CategoriesGroupsManagementModel>
 	{	
 		/// <summary> Used for internal support. </summary>
-		protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders = null;
 	
 		/// <summary> Used for internal support. </summary>
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget = null;
 	
 		/// <summary> Used for internal support. </summary>
-		protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders = null;
-		/// <summary> The code of the screen. </summary>
-		public override string ScreenCode
-		{
-			get
-			{
-				return "CategoriesGroupsManagementScreen";
-			}
-		}
-
-		/// <summary> The name of the request that will be sent with the purpose to save a search. </summary>	
-		[AllowHtml]
-		public string SaveSearchAjaxPopupModelKey{ get; set; }
-		
-		/// <summary> The name attribute of the folder the server received. </summary>
-		public string FolderFolderName{ get; set; }
-		
-		/// <summary> The identifier attribute of the folder the server received. </summary>
-		public string FolderFolderCode{ get; set; }
-		
 		/// <summary> Toggle advanced search internal. </summary>
 		/// <returns> The script that is going to be executed on the client. </returns>	
 		protected virtual ActionResult ToggleAdvancedSearchInternal()

@@ -84,7 +84,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated {
     using AlneDex.Mvc.Community.Categories.Models;
     
     
-    public abstract partial class CategoriesGroupsManagementControllerGenerated : AlneDex.Services.Community.Common.Mvc.CommunityManagementControllerBase<CategoriesGroupsManagementModel> {
+    public abstract partial class CategoriesGroupsManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<CategoriesGroupsManagementModel> {
     
         /// <summary>
         /// Builds the label for a perspective folder. Only the label is wrapped; the folder name is

@@ -91,46 +91,25 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 		#region Protected Fields
 		#region View Elements
 		
-		protected MVCViewTable _tblMainTable;
 		
-		protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-		protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
 		
-		protected MVCViewTableRow _tblMainTableTrRowMiddle;
 		
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 		
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 		
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 		
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
 		
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 		
-		protected MVCViewTextBox _txtAllWords2Search;
 		
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 		
-		protected MVCViewTextBox _txtName;
 		
-		protected MVCViewButton _btnGoButton;
 		
-		protected MVCViewButton _btnSearchButton;
 		
-		protected MVCViewLink _lnkCollapseFields;
 		
-		protected MVCViewLink _lnkAdvancedSearch;
 		
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
 		
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
 		
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 		
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
 		
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 
 
 		#endregion

@@ -17,7 +17,7 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 {
-    public abstract partial class CategoriesGroupsManagementControllerGenerated : Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementModel>
+    public abstract partial class CategoriesGroupsManagementControllerGenerated : Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementModel>
     {
         /// <summary>
         /// Initializes the FormGridRowCell1ResultList
@@ -48,7 +48,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.HelpText = emptyString;
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Title = emptyString;
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.TableCssClass = "VortalGrid";
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.TableCssClass = "FenlalioGrid";
                 // Rows cannot be selected, so no selection state is posted back from this grid.
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.IsSelectable = false;
 

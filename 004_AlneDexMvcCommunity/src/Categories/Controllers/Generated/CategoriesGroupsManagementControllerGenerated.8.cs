@@ -36,11 +36,11 @@ using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 #if !DISABLE_REFERENCE_DATA
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 #endif
 
 #if !DISABLE_TRANSLATOR
-using Vortal.Translator.Mvc.Translator.TranslatorManagementScreen.TypeConverters;
+using Fenlalio.Translator.Mvc.Translator.TranslatorManagementScreen.TypeConverters;
 #endif
 
 using AlneDex.Mvc.Community.Categories;
@@ -182,7 +182,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                     AREA_NAME,
                     "CategoriesGroupEdit",
                     "Edit",
-                    args: editColItemMVCArguments
+                    arguments: editColItemMVCArguments
                 ));
             GetServiceActionConfiguration(new string[] { "CategoriesGroupEdit.Edit" }, editColItem);
 
@@ -241,7 +241,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                     AREA_NAME,
                     "CategoriesGroupEdit",
                     "View",
-                    args: detailColItemMVCArguments
+                    arguments: detailColItemMVCArguments
                 ));
             GetServiceActionConfiguration(new string[] { "CategoriesGroupEdit.View" }, detailColItem);
 

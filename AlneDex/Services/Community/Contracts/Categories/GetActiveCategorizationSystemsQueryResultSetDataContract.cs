@@ -9,5 +9,11 @@ namespace AlneDex.Services.Community.Contracts.Categories
     [DataContract]
     public class GetActiveCategorizationSystemsQueryResultSetDataContract
     {
+        /// <summary>Identifies the row within one response.</summary>
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string UniqueName { get; set; }
     }
 }

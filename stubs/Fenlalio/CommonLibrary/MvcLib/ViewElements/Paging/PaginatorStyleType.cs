@@ -37,6 +37,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Custom = Pagination,
         // ... and the community reference data management screen's: its 0 and its 1.
         MVCPageNumbersPaginatorLinks = Normal,
-        MVCSimplePagingLinks = Pagination
+        MVCSimplePagingLinks = Pagination,
+        // ... and the community categories groups management screen's: its 0 and its 1.
+        Google = Normal,
+        Basic = Pagination
     }
 }

@@ -16,6 +16,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // Configured but not active (the state the matrix definition dialog gives a new evaluation system).
         [EnumMember] ConfiguredInactive,
         ACTIVE = Active,
+        // The name the community categories groups management screen reads the inactive state under.
+        INACTIVE = Inactive,
         // The name the print template lookup dialog reads the active state under.
         Activated = Active,
         Deactivated = Inactive,

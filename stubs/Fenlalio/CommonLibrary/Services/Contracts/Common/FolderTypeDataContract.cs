@@ -36,6 +36,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the community reference data management screen's: the saved search, the standard folder and the query builder folder.
         USER = Search,
         HtmlFolder = Search,
-        CustomHtmlFolder = Custom
+        CustomHtmlFolder = Custom,
+        // ... and the community categories groups management screen's name of the saved search (the standard reset).
+        NORMAL = Search
     }
 }
