@@ -2,8 +2,6 @@
 namespace AlneDex.Services.Community.Contracts.Categories
 {
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
     using Fenlalio.CommonLibrary.SOA;
 
     [MessageContract]

@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Categories
 {
     using System;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
