@@ -25,5 +25,15 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"office\" id=\"txtAllWords2Search\"", body);
             StringAssert.Contains("SEARCH RESULTS FOR &#39;office&#39;", body);
         }
+
+        [Test]
+        public void TheGroupsManagementScreenOpensTheFolderChosen()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Categories/CategoriesGroupsManagement/Folder?folderName=Active&folderCode=Folder", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("ACTIVE CATEGORIES GROUPS", body);
+        }
     }
 }

@@ -25,5 +25,15 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("name=\"txtAllWords2Search\" maxlength=\"80\" value=\"euro\"", body);
             StringAssert.Contains("SEARCH RESULTS FOR &#39;euro&#39;", body);
         }
+
+        [Test]
+        public void TheManagementScreenOpensTheFolderChosen()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ReferenceData/ReferenceDataManagement/Folder?folderName=All&folderCode=Folder", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("ALL REFERENCE DATA", body);
+        }
     }
 }
