@@ -41,6 +41,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         MVCPageNumbersPaginatorLinks = Normal,
         MVCSimplePagingLinks = Pagination,
         // ... and the plan management screen's full paginator.
-        Advanced = Normal
+        Advanced = Normal,
+        // ... and the community categories groups management screen's: its 0 and its 1.
+        Google = Normal,
+        Basic = Pagination
     }
 }
