@@ -4,7 +4,9 @@
 // location CUD stores, replaces and removes locations (a new one gets an id and, when it has none, a unique identifier); the
 // location search answers a company's locations whose street address and zip code match the given patterns (% for any text), in
 // the rows asked for (counted from 1, as the location selection asks for them; 0 reads from the first row too). A location it
-// does not hold is refused with a fault. The backend's other operations answer empty.
+// does not hold is refused with a fault. It also keeps the platform's file configuration (one): the init of its edit model answers
+// it (before any save, one without a size, id 0) and its CUD stores the configuration created or updated as the platform's (id 1
+// when it has none). The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -19,6 +21,7 @@ namespace ServiceHost.Community
     {
         private static readonly List<LocationDataContract> locations = new List<LocationDataContract>();
         private static long lastId;
+        private static FileBaseConfigurationsDataContract fileConfiguration;
 
         public InitLocationEditModelResponseMessage InitLocationEditModel(InitLocationEditModelRequestMessage request)
         {
@@ -63,6 +66,34 @@ namespace ServiceHost.Community
             {
                 QueryResult = new CustomListDataContract<LocationDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count }
             };
+        }
+
+        public InitFileBaseConfigurationsEditModelResponseMessage InitFileBaseConfigurationsEditModel(InitFileBaseConfigurationsEditModelRequestMessage request)
+        {
+            lock (locations)
+                return new InitFileBaseConfigurationsEditModelResponseMessage { Config = fileConfiguration ?? new FileBaseConfigurationsDataContract { InternalUID = Guid.NewGuid() } };
+        }
+
+        public CUDFileBaseConfigurationsResponseMessage CUDFileBaseConfigurations(CUDFileBaseConfigurationsRequestMessage request)
+        {
+            var response = new CUDFileBaseConfigurationsResponseMessage { CreatedEntities = new CustomListDataContract<FileBaseConfigurationsCreateDataContract>(), UpdatedEntities = new CustomListDataContract<FileBaseConfigurationsUpdateDataContract>() };
+            lock (locations)
+            {
+                if (request.EntitiesToDelete != null && request.EntitiesToDelete.Count > 0)
+                    fileConfiguration = null;
+                foreach (FileBaseConfigurationsCreateDataContract configuration in request.EntitiesToCreate ?? Enumerable.Empty<FileBaseConfigurationsCreateDataContract>())
+                    response.CreatedEntities.Add(Store(configuration));
+                foreach (FileBaseConfigurationsUpdateDataContract configuration in request.EntitiesToUpdate ?? Enumerable.Empty<FileBaseConfigurationsUpdateDataContract>())
+                    response.UpdatedEntities.Add(Store(configuration));
+            }
+            return response;
+        }
+
+        private static T Store<T>(T configuration) where T : FileBaseConfigurationsDataContract
+        {
+            configuration.Id = configuration.Id == 0 ? 1 : configuration.Id;
+            fileConfiguration = configuration;
+            return configuration;
         }
 
         private static LocationDataContract Find(Func<LocationDataContract, bool> match, object key)

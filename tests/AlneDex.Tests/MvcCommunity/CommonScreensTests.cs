@@ -8,7 +8,8 @@ namespace AlneDex.Tests.MvcCommunity
     using NUnit.Framework;
 
     // Part 004's Common area in the web application: Help, credit management, the product operations dashboard, the location
-    // selection and the location edit; the Community Common backend is the service host's stand-in (in memory).
+    // selection, the location edit and the file configuration edit; the Community Common backend is the service host's stand-in
+    // (in memory).
     [TestFixture]
     public class CommonScreensTests
     {
@@ -121,6 +122,23 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.DoesNotContain("ValidationMessages", body);
             StringAssert.Contains("value=\"Rua Augusta 10\"", body);
+        }
+
+        // A maximum file size of 0 is refused with the screen's message; one within the bounds is saved and shown again.
+        [Test]
+        public void TheFileConfigurationEditSavesAMaximumFileSizeWithinItsBounds()
+        {
+            HttpStatusCode status;
+            string key = ModelKeyOf(WebApplication.Get("Common/FileBaseConfigurationsEdit/Update", out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+
+            string body = WebApplication.Post("Common/FileBaseConfigurationsEdit/Save", "__ModelKey=" + key + "&nbxMaxAllowedFileSizeInMegaBytes=0", out status);
+            StringAssert.Contains("File size cannot be equal to 0.", body);
+
+            body = WebApplication.Post("Common/FileBaseConfigurationsEdit/Save", "__ModelKey=" + key + "&nbxMaxAllowedFileSizeInMegaBytes=25", out status);
+            StringAssert.Contains("File configurations for max size were saved with success!", body);
+            body = WebApplication.Get("Common/FileBaseConfigurationsEdit/Display", out status);
+            StringAssert.Contains("name=\"nbxMaxAllowedFileSizeInMegaBytes\" value=\"25\"", body);
         }
     }
 }

@@ -36,7 +36,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers
 	/// <summary>
 	/// Controller to handle all actions related to FileBaseConfigurations Edit.
 	/// </summary>
-	public class FileBaseConfigurationsEditController : FileBaseConfigurationsEditControllerGenerated
+	public partial class FileBaseConfigurationsEditController : FileBaseConfigurationsEditControllerGenerated
 	{
         /// <summary>
         /// Saves current model and returns to the calling parent form action.
@@ -178,7 +178,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers
 
             // Save is preselected only when editing, because in display mode the configuration
             // block is disabled.
-            if (this.Model.InitAction == FileBaseConfigurationsEditInitActionEnum.Edit)
+            if (this.Model.InitAction == FileBaseConfigurationsEditInitActionEnum.Update)
             {
                 // Either toolbar may be absent, so each is null-checked on its own.
                 if (this._tbToolBarPlaceholder != null)

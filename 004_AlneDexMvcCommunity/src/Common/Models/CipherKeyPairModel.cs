@@ -1,7 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 
 namespace AlneDex.Mvc.Community.Common.Models 
 {

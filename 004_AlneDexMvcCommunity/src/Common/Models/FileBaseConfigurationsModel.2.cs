@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -20,7 +19,7 @@ namespace AlneDex.Mvc.Community.Common.Models
     /// C#
     /// </summary>
     [Serializable]
-    public class FileBaseConfigurationsModel : AlneDex.Mvc.Community.Common.Models.Generated.FileBaseConfigurationsModelGenerated
+    public partial class FileBaseConfigurationsModel : AlneDex.Mvc.Community.Common.Models.Generated.FileBaseConfigurationsModelGenerated
     {
         /// <summary>
         /// Persists this instance

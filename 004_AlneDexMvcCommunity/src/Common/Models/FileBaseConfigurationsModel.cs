@@ -8,8 +8,7 @@ namespace AlneDex.Mvc.Community.Common.Models
     /// Concrete file settings entity. The cast below holds because the base Clone always builds
     /// this type.
     /// </summary>
-    [Serializable()]
-	public class FileBaseConfigurationsModel : Generated.FileBaseConfigurationsModelGenerated
+	public partial class FileBaseConfigurationsModel : Generated.FileBaseConfigurationsModelGenerated
     {
         /// <summary>
         /// Clones the specified mark as new.

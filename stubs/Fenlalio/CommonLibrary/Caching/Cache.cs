@@ -8,6 +8,12 @@ namespace Fenlalio.CommonLibrary.Caching
         private readonly Dictionary<TKey, TValue> items = new Dictionary<TKey, TValue>();
         private readonly object sync = new object();
 
+        // Each cache is known to the invalidation of its kind (CacheInvalidationManager).
+        protected Cache()
+        {
+            CacheInvalidationManager.Register(this);
+        }
+
         /// <summary>The value cached under the key; a missing one is built by AddInternal and kept.</summary>
         public virtual TValue Get(TKey key)
         {

@@ -22,5 +22,7 @@ namespace Fenlalio.CommonLibrary.Common
         None = NoMask,
         /// <summary>Any valid number (no grouping or fixed decimals asked).</summary>
         ValidValue = Numeric_Decimal_2 + 1,
+        /// <summary>A decimal number (the file size box of the file configuration edit screen).</summary>
+        NumberDataType3 = Numeric,
     }
 }

@@ -1,7 +1,7 @@
 using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;  
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 
 namespace AlneDex.Mvc.Community.Common.Models.Generated
 {

@@ -171,5 +171,77 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.InitLocationEditModel", request);
             }
         }
+
+        public InitFileBaseConfigurationsEditModelResponseMessage InitFileBaseConfigurationsEditModel(InitFileBaseConfigurationsEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitFileBaseConfigurationsEditModel", request);
+                return Channel.Service.InitFileBaseConfigurationsEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitFileBaseConfigurationsEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitFileBaseConfigurationsEditModel", request);
+            }
+        }
+
+        public CUDFileBaseConfigurationsResponseMessage CUDFileBaseConfigurations(CUDFileBaseConfigurationsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CUDFileBaseConfigurations", request);
+                return Channel.Service.CUDFileBaseConfigurations(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CUDFileBaseConfigurations", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CUDFileBaseConfigurations", request);
+            }
+        }
+
+        public CUDExternalIntegrationMessageResponseMessage CUDExternalIntegrationMessage(CUDExternalIntegrationMessageRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CUDExternalIntegrationMessage", request);
+                return Channel.Service.CUDExternalIntegrationMessage(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CUDExternalIntegrationMessage", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CUDExternalIntegrationMessage", request);
+            }
+        }
+
+        public ExternalIntegrationMessageGetByIdResponseMessage ExternalIntegrationMessageGetById(ExternalIntegrationMessageGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.ExternalIntegrationMessageGetById", request);
+                return Channel.Service.ExternalIntegrationMessageGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.ExternalIntegrationMessageGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.ExternalIntegrationMessageGetById", request);
+            }
+        }
     }
 }

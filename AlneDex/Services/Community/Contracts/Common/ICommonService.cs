@@ -37,5 +37,17 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         InitLocationEditModelResponseMessage InitLocationEditModel(InitLocationEditModelRequestMessage request);
+
+        [OperationContract]
+        InitFileBaseConfigurationsEditModelResponseMessage InitFileBaseConfigurationsEditModel(InitFileBaseConfigurationsEditModelRequestMessage request);
+
+        [OperationContract]
+        CUDFileBaseConfigurationsResponseMessage CUDFileBaseConfigurations(CUDFileBaseConfigurationsRequestMessage request);
+
+        [OperationContract]
+        CUDExternalIntegrationMessageResponseMessage CUDExternalIntegrationMessage(CUDExternalIntegrationMessageRequestMessage request);
+
+        [OperationContract]
+        ExternalIntegrationMessageGetByIdResponseMessage ExternalIntegrationMessageGetById(ExternalIntegrationMessageGetByIdRequestMessage request);
     }
 }

@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Functional,
         General,
         Validation,
-        ValidationError
+        ValidationError,
+        // A required value is missing.
+        IsMandatory
     }
 }

@@ -172,7 +172,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public string GetGlobalSentenceValue(string sentenceCode, string defaultValue) => defaultValue;
 
         // Lets a screen add to or change a tool bar once its items are built.
-        protected virtual void OnPageToolBarInitialize(MVCViewElement toolBar)
+        protected virtual void OnPageToolBarInitialize(Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewFolderWidget toolBar)
         {
         }
 

@@ -37,6 +37,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The decimal digits the number keeps (NumberAsDecimalWithDecimalDigits).
         public IValueWrapper<short?> DecimalDigits { get; set; }
 
+        // Whether the number is shown with its thousands grouped (the page's script formats it).
+        public IValueWrapper<bool?> UseThousandSeparator { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -52,6 +55,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Color, FontColor);
             if (DecimalDigits != null && DecimalDigits.HasValue)
                 writer.AddAttribute("data-decimaldigits", DecimalDigits.Value.ToString());
+            if (UseThousandSeparator != null && UseThousandSeparator.HasValue)
+                writer.AddAttribute("data-thousandseparator", UseThousandSeparator.Value == true ? "true" : "false");
             base.AddAttributesToRender(writer);
         }
 

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-    public class MVCViewToolBarWidget<TEnum> : MVCViewContainerElement where TEnum : struct
+    public class MVCViewToolBarWidget<TEnum> : MVCViewFolderWidget where TEnum : struct
     {
         private readonly Dictionary<string, FolderArgumentCUDListDataContract> folderArguments = new Dictionary<string, FolderArgumentCUDListDataContract>();
 

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Common.CipherKeyPairUpdateDataContract.
+namespace AlneDex.Services.Community.Contracts.Common
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>A cipher key pair to update: its fields.</summary>
+    [Serializable]
+    [DataContract]
+    public class CipherKeyPairUpdateDataContract : CipherKeyPairDataContract
+    {
+    }
+}
