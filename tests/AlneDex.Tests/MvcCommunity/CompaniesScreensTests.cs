@@ -51,6 +51,23 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(body, Does.Contain("Fix this node.Reference").And.Contain("Fix this node.Name"));
         }
 
+        [Test]
+        public void TheCompanyTypeProfileManagementSearchesAndOpensItsFoldersOnTheEmptyBackend()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyTypeProfileManagement/Index", out status);
+            Assert.That(page, Does.Contain("Last modified Company Type Profiles"));
+            string key = ModelKeyOf(page);
+
+            string search = WebApplication.Get("Companies/CompanyTypeProfileManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=supplier&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
+            Assert.That(search, Does.Contain("SEARCH RESULTS FOR"));
+
+            string folder = WebApplication.Get("Companies/CompanyTypeProfileManagement/Folder?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&folderName=Active", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            Assert.That(folder, Does.Contain("Active Company Type Profiles"));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;

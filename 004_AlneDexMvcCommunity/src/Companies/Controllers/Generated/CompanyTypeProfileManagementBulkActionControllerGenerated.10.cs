@@ -442,7 +442,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             
             // rows
             MVCViewGridRowCreator<CompanyTypeProfileSearchQueryResultSetModelValueNode> rowCreator = 
-                (rowIdxResultList, item) => 
+                new MVCViewGridRowCreator<CompanyTypeProfileSearchQueryResultSetModelValueNode>((rowIdxResultList, item) => 
                 {
                     // Each row takes its visibility from the grid, so hiding the grid also hides
                     // every row it creates.
@@ -562,7 +562,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                         }
                     }
                     return grdResultList_RowTmpl;
-                };
+                });
             // Rows are produced lazily from Model.MatchingResult through rowCreator, one call per
             // item with its row index.
             _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<CompanyTypeProfileSearchQueryResultSetModelValueNode, CompanyTypeProfileSearchQueryResultSetModel>(Model.MatchingResult,

@@ -29,7 +29,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated{
     /// <b>Controller:</b> CompanyTypeProfileManagementControllerGenerated
     /// </summary>
     public abstract partial class CompanyTypeProfileManagementControllerGenerated
-        : Fenlalio.AppContext.Mvc.Controllers.CommunityManagementControllerBase<CompanyTypeProfileManagementModel>
+        : CommunityManagementControllerBase<CompanyTypeProfileManagementModel>
     {
         #region "Elements initialization"
         #region lnkCreateBoxLink

@@ -243,7 +243,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 } });
 
             // A null base URL gives an address built from the area, controller and action alone.
-            editColLink.Href = new StringValueWrapper(MVCHelper.CreateUrl(baseUrl: null, areaName: AREA_NAME, 
+            editColLink.Href = new StringValueWrapper(MVCHelper.CreateUrl(modelKey: null, areaName: AREA_NAME, 
                 controllerName: "CompanyTypeProfileEdit", 
                 actionName: "Update", 
                 arguments: editColLinkArgs));
@@ -308,7 +308,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     Value = Model.CurrentUrl
                 } });
 
-            detailColLink.Href = new StringValueWrapper(MVCHelper.CreateUrl(baseUrl: null, areaName: AREA_NAME, 
+            detailColLink.Href = new StringValueWrapper(MVCHelper.CreateUrl(modelKey: null, areaName: AREA_NAME, 
                 controllerName: "CompanyTypeProfileEdit", 
                 actionName: "Detail", 
                 arguments: detailColLinkArgs));

@@ -38,36 +38,8 @@ using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-  public abstract class CompanyTypeProfileManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeProfileManagementModel>
+  public abstract partial class CompanyTypeProfileManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeProfileManagementModel>
   {
-    private const string AREA_NAME = "Companies";
-    protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-    protected MVCViewTextBox _txtReference;
-    protected MVCViewTextBox _txtName;
-    protected MVCViewSelect _selState;
-    protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-    protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-    protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-    protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-    protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-    public override string AreaName
-    {
-      get
-      {
-        return AREA_NAME;
-      }
-    }
-    /// <summary>
-    /// The same literal is repeated in the trigger definitions below, so renaming the controller
-    /// means changing those strings as well.
-    /// </summary>
-    public override string ControllerName
-    {
-      get
-      {
-        return "CompanyTypeProfileManagement";
-      }
-    }
     public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListLinkChangePagingStyleElement()
     {
       // Built only once per controller instance. Later calls change nothing, so model values

@@ -150,7 +150,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
               {
                   string auxHyperLink = null;
 
-                  if( Model != null && Model.InitAction == CompanyTypeProfileManagementModel.CompanyTypeProfileManagementActionEnum.INDEX )
+                  if( Model != null && Model.InitAction == CompanyTypeProfileManagementInitActionEnum.Index )
                   {
                     auxHyperLink = GetIndexHyperLink();
                   }

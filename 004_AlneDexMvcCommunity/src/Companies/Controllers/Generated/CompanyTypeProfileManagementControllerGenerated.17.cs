@@ -8,40 +8,15 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	/// <summary>
 	/// CompanyTypeProfileManagementControllerGenerated
 	/// </summary>
-	public abstract class CompanyTypeProfileManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeProfileManagementModel>
+	public abstract partial class CompanyTypeProfileManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeProfileManagementModel>
 	{
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
 		
-		public override bool ModelStorageEnabled
-		{
-			get
-			{
-				return true;
-			}
-		}
 		
-		public string FolderFolderName
-		{
-			get;
-			set;
-		}
 		
-		public string DeleteFolderFolderName
-		{
-			get;
-			set;
-		}
 		
-		public string DeleteFolderFolderCode
-		{
-			get;
-			set;
-		}
 		
 		protected virtual System.Web.Mvc.ActionResult DeleteFolderInternal()
 		{

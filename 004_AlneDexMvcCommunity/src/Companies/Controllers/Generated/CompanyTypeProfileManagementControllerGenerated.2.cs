@@ -261,10 +261,6 @@ new MVCViewArgument()
                 this.GetServiceActionConfiguration(new string[] { "CompanyTypeProfileEdit.Create" }, _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton);
 			}
 		}
-		public enum PerpectiveFoldersEnum
-			{
-				CreateTopButton
-			}
     	public virtual void InitializeMainTableRowTopCell1PerpectiveFoldersClosePopUpElement()
     	{
 			if(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp == null)

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	/// Binds the base management controller to CompanyTypeProfileManagementModel; subclasses
 	/// inherit its management behaviour for that model type.
 	/// </summary>
-	public abstract class CompanyTypeProfileManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeProfileManagementModel>
+	public abstract partial class CompanyTypeProfileManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeProfileManagementModel>
     {
         protected enum PerpectiveFoldersEnum
         {

@@ -21,7 +21,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Vortal.Translator.Mvc;
+    using Fenlalio.Translator.Mvc;
     #endregion
 
     [ClassVisibilityAttribute(ClassVisibility.Internal)]
@@ -293,7 +293,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 };
                 // NodeId must be set before the label is created, since the label takes its text
                 // from NodeId.Label.
-                Model.SearchCriteria.Value.AllWords2Search.NodeId = new MVCViewElementNodeIdentifier(controllerFieldBinding: Model.SearchCriteria.Value.AllWords2Search)
+                Model.SearchCriteria.Value.AllWords2Search.NodeId = new MVCViewElementNodeIdentifier(node: Model.SearchCriteria.Value.AllWords2Search)
                 {
                     Name = "txtAllWords2Search",
                     Label = new StringValueWrapper("...all these words")
@@ -310,7 +310,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 // Pressing Enter in this box clicks the Go button. The target is found by id
                 // through GetId, so the button does not need to be initialized yet; it is built
                 // later in the widget setup.
-                _txtAllWords2Search.OnKeyPress.Add(new MVCViewElementFormEnterKeyPressedTrigger(elementToPerformClickOn: GetId("btnGoButton")));
+                _txtAllWords2Search.OnKeyPress.Add(new MVCViewElementFormEnterKeyPressedTrigger(elementId: GetId("btnGoButton")));
             }
         }
         #endregion

@@ -171,24 +171,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     {
         #region Constants
 
-        /// <summary>
-        /// The area name
-        /// </summary>
-        private const string AREA_NAME = "Companies";
         #endregion
 
         #region Elements
         
-        /// <summary>
-        /// These stay null until the matching Initialize method runs. Each initializer checks for
-        /// null, so a field set beforehand is kept rather than rebuilt.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewSelect _selState;
-        protected MVCViewButton _btnGoButton;
         #endregion
         
         /// <summary>

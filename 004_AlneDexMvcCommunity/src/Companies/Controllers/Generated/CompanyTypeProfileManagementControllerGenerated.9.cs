@@ -446,7 +446,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
                 // Row factory called once per result item with its row index; every cell built
                 // here gets the same column widths as its header so the columns line up.
-                MVCViewGridRowCreator<CompanyTypeProfileSearchQueryResultSetModelValueNode> tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_RowCreator = (int rowIdxResultList, CompanyTypeProfileSearchQueryResultSetModelValueNode item) =>
+                MVCViewGridRowCreator<CompanyTypeProfileSearchQueryResultSetModelValueNode> tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_RowCreator = new MVCViewGridRowCreator<CompanyTypeProfileSearchQueryResultSetModelValueNode>((int rowIdxResultList, CompanyTypeProfileSearchQueryResultSetModelValueNode item) =>
                     {
                         // Rows are parented to the cached grid field, so this factory relies on
                         // the field being assigned earlier in this method.
@@ -509,7 +509,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                         // Columns are added in header order; adding, removing or reordering a cell
                         // here without the matching header change shifts the table.
                         return newRow;
-                    };
+                    });
                 // The rows creator walks the MatchingResult collection and calls the row factory
                 // for each item, so rows are created from the model when the grid renders, not
                 // here.

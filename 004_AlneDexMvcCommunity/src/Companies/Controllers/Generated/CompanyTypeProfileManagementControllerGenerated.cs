@@ -221,21 +221,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             }
         }
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return CONTROLLER_NAME;
-            }
-        }
 
         public override string ViewName
         {
@@ -245,18 +231,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// The screen code is the dotted release, area and controller path. The bulk-action code
-        /// registered in OnBeforeInitializeElements reuses this same prefix with a suffix, so the
-        /// two must change together.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return @"Community.Companies.CompanyTypeProfileManagement";
-            }
-        }
 
         /// <summary>
         /// With this set to false, the model is not kept in the base class's model storage for this

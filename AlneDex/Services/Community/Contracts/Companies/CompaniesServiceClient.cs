@@ -261,5 +261,41 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.CompanyTypeWantToDOGetById", request);
             }
         }
+
+        public InitCompanyTypeProfileManagementModelResponseMessage InitCompanyTypeProfileManagementModel(InitCompanyTypeProfileManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyTypeProfileManagementModel", request);
+                return Channel.Service.InitCompanyTypeProfileManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyTypeProfileManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyTypeProfileManagementModel", request);
+            }
+        }
+
+        public CompanyTypeProfileSearchResponseMessage CompanyTypeProfileSearch(CompanyTypeProfileSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeProfileSearch", request);
+                return Channel.Service.CompanyTypeProfileSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeProfileSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeProfileSearch", request);
+            }
+        }
     }
 }

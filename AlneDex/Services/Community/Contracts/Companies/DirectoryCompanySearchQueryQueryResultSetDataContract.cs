@@ -8,5 +8,19 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
     public class DirectoryCompanySearchQueryQueryResultSetDataContract
     {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public long CompanyId { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string CommercialName { get; set; }
+
+        [DataMember]
+        public bool IsActive { get; set; }
     }
 }

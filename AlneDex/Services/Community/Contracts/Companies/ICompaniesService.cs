@@ -53,5 +53,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CompanyTypeWantToDOGetByIdResponseMessage CompanyTypeWantToDOGetById(CompanyTypeWantToDOGetByIdRequestMessage request);
+
+        [OperationContract]
+        InitCompanyTypeProfileManagementModelResponseMessage InitCompanyTypeProfileManagementModel(InitCompanyTypeProfileManagementModelRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeProfileSearchResponseMessage CompanyTypeProfileSearch(CompanyTypeProfileSearchRequestMessage request);
     }
 }

@@ -37,8 +37,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public abstract string ViewName { get; }
 
-        // Prefix of the codes under which the screen's actions are checked and charged for credits.
-        public abstract string ScreenCode { get; }
+        // Prefix of the codes under which the screen's actions are checked and charged for credits: by default the controller's
+        // key (release, area and controller), the code the generated controllers name.
+        public virtual string ScreenCode => ControllerKey;
 
         public UserContext CurrentUserContext => currentUserContext ?? (currentUserContext = UserContext.CurrentUserContext);
 

@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
     using System.Collections.Generic;
 
-    public class MVCViewElementCollection<T> : List<T> where T : MVCViewElement
+    public class MVCViewElementCollection<T> : Fenlalio.CommonLibrary.Collections.CustomList<T> where T : MVCViewElement
     {
         public MVCViewElementCollection()
         {

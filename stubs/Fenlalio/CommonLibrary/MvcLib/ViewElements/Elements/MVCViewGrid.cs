@@ -23,7 +23,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool IsMultiSelection { get; set; }
 
-        public List<MVCViewGridHeaderColumn> HeaderColumns { get; } = new List<MVCViewGridHeaderColumn>();
+        public List<MVCViewGridHeaderColumn> HeaderColumns { get; } = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewGridHeaderColumn>();
 
         public List<MVCViewPaginatorGrid> Paginators { get; } = new List<MVCViewPaginatorGrid>();
 

@@ -34,6 +34,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Ajax = Normal,
         // ... and the evaluation matrix management screen's: its 0 and its 1.
         Active = Normal,
-        Custom = Pagination
+        Custom = Pagination,
+        // ... and the company type profile management screen's: its 0 and its 1.
+        PaginatorStyleType1 = Normal,
+        PaginatorStyleType2 = Pagination
     }
 }

@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     using System.Collections.Generic;
 
-    public class MVCViewArgumentCollection : List<MVCViewArgument>
+    public class MVCViewArgumentCollection : Fenlalio.CommonLibrary.Collections.CustomList<MVCViewArgument>
     {
         public MVCViewArgumentCollection()
         {

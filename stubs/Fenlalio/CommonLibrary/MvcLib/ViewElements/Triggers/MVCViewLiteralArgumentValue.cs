@@ -19,6 +19,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // A text, or a wrapper (a model node ...) whose value is read when the script is written.
         public object Value { get; set; }
 
+        // The value given as a text (the name some screens set it under).
+        public string Literal
+        {
+            get { return Value as string; }
+            set { Value = value; }
+        }
+
         // The value is a script expression, not a text: written without quotes.
         public bool AvoidCommas { get; set; }
 

@@ -32,6 +32,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the math function management screen's name of the query builder folder (the custom path).
         Report = Custom,
         // ... and the weighting model management screen's name of the saved search (the standard reset).
-        Perspective = Search
+        Perspective = Search,
+        // ... and the company type profile management screen's name of the saved search (the standard reset).
+        Mandatory = Search
     }
 }

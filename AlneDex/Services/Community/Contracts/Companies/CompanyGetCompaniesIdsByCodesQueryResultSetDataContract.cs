@@ -1,0 +1,18 @@
+// Stand-in for the product's own code: the data contract CompanyGetCompaniesIdsByCodesQueryResultSetDataContract of the Community companies service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public class CompanyGetCompaniesIdsByCodesQueryResultSetDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+    }
+}

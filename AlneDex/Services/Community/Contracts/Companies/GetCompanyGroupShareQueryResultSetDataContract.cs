@@ -1,0 +1,21 @@
+// Stand-in for the product's own code: the data contract GetCompanyGroupShareQueryResultSetDataContract of the Community companies service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public class GetCompanyGroupShareQueryResultSetDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public bool Leader { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the data contract GetCompanyLocalizationSettingsQueryResultSetDataContract of the Community companies service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public class GetCompanyLocalizationSettingsQueryResultSetDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string CultureCode { get; set; }
+
+        [DataMember]
+        public string DefaultLanguageCode { get; set; }
+
+        [DataMember]
+        public string TimeZoneRefDataCode { get; set; }
+    }
+}
