@@ -1,7 +1,16 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Collections.Specialized;
     using System.Net;
     using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.Mvc.Community.Companies.Controllers;
+    using AlneDex.Mvc.Community.Companies.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
     using NUnit.Framework;
 
     // Part 004's Companies area in the web application, screen by screen (the Community companies service is the service host's stand-in).
@@ -66,6 +75,37 @@ namespace AlneDex.Tests.MvcCommunity
             string folder = WebApplication.Get("Companies/CompanyTypeProfileManagement/Folder?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&folderName=Active", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
             Assert.That(folder, Does.Contain("Active Company Type Profiles"));
+        }
+
+        [Test]
+        public void TheCompanyTypeProfileBulkActionActivatesTwoSelectedProfiles()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Post("Companies/CompanyTypeProfileManagementBulkAction/Activate", "perspective=Activate&initAction=Index", out status);
+            Assert.That(page, Does.Contain("AVAILABLE FOR ACTIVATION"));
+
+            string body = WebApplication.Post("Companies/CompanyTypeProfileManagementBulkAction/ActivateCompanyTypeProfiles?tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12&perspective=Activate&initAction=Activate", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("CompanyTypeProfile: the operation was successful."));
+        }
+
+        [Test]
+        public void TheCompanyTypeProfileBulkActivationUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new CompanyTypeProfileManagementBulkActionController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            string company = controller.CurrentUserContext.CurrentCompanyCode;
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".CompanyTypeProfileManagementBulkAction.ActivateCompanyTypeProfiles", CreditManagementHelper.CompanyCredits(company) + 1);
+
+            var result = controller.ActivateCompanyTypeProfiles(CompanyTypeProfileManagementBulkActionPerspectiveEnum.Activate, CompanyTypeProfileManagementBulkActionInitActionEnum.Activate, "11,12") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
         private static string ModelKeyOf(string page)

@@ -19,6 +19,6 @@ namespace AlneDex.Mvc.Community.Companies.Models
         /// Default is the zero value, so an unset perspective selects none of the three profile
         /// bulk actions.
         /// </summary>
-        Default, Activate, Deactivate, Delete
+        Default, Activate, Deactivate, Delete, Search
     }
 }

@@ -16,12 +16,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// Builds the cells of each result-grid row on the bulk-action screen: reference, name,
     /// translated state and a Detail link.
     /// </summary>
-    public abstract class CompanyTypeProfileManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyTypeProfileManagementBulkActionModel>
+    public abstract partial class CompanyTypeProfileManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyTypeProfileManagementBulkActionModel>
     {
-        /// <summary>
-        /// Area name for this controller
-        /// </summary>
-        private const string AREA_NAME = "Companies";
 
         /// <summary>
         /// Builds the reference span for one result row. rowIdxResultList must be unique per row

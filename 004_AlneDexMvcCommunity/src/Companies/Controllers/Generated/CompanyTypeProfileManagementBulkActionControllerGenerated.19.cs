@@ -57,7 +57,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 UpdateCurrentContextUrl();
             }
 
-            if (!ModelStorageEnabled && _model == null)
+            if (!ModelStorageEnabled && Model == null)
             {
                 if (_currentPerspective == null)
                 {
@@ -67,10 +67,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 _currentInitAction = currentInitAction;
 
                 // The selection processor is passed as a callback so it runs only after
-                // InitializeModel has created _model. Calling it before would dereference a null
+                // InitializeModel has created Model. Calling it before would dereference a null
                 // model.
                 InitializeModel(false, null, ProcessActivateCompanyTypeProfilesSelectionArguments, tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection);
-				_model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "CompanyTypeProfile Bulk Action"));
+				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "CompanyTypeProfile Bulk Action"));
             }
 
 			// This stays an EmptyResult for Ajax requests that fail the credit or pre-action
@@ -101,7 +101,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     {
                         InitializeElements();
 
-                        result = View(ViewName, _model);
+                        result = View(ViewName, Model);
                     }
                 }
             }
@@ -112,7 +112,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 {
                     InitializeElements();
 
-                    result = View(ViewName, _model);
+                    result = View(ViewName, Model);
                 }
             }
 
@@ -123,7 +123,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         {
 			// The posted grid selection string is parsed and replaces the whole selected set, so
 			// profiles left unticked are dropped from it.
-			_model.CompanyTypeProfilesSelected.SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
+			Model.CompanyTypeProfilesSelected.SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
 		}
 
 		[AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
@@ -141,7 +141,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 UpdateCurrentContextUrl();
             }
 
-            if (!ModelStorageEnabled && _model == null)
+            if (!ModelStorageEnabled && Model == null)
             {
                 if (_currentPerspective == null)
                 {
@@ -151,7 +151,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 _currentInitAction = currentInitAction;
 
                 InitializeModel(false, null, ProcessDeactivateCompanyTypeProfilesSelectionArguments, tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection);
-				_model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "CompanyTypeProfile Bulk Action"));
+				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "CompanyTypeProfile Bulk Action"));
             }
 
 			ActionResult result = new EmptyResult();
@@ -176,7 +176,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     {
                         InitializeElements();
 
-                        result = View(ViewName, _model);
+                        result = View(ViewName, Model);
                     }
                 }
             }
@@ -187,7 +187,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 {
                     InitializeElements();
 
-                    result = View(ViewName, _model);
+                    result = View(ViewName, Model);
                 }
             }
 
@@ -196,7 +196,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
         protected virtual void ProcessDeactivateCompanyTypeProfilesSelectionArguments(string tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection)
         {
-			_model.CompanyTypeProfilesSelected.SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
+			Model.CompanyTypeProfilesSelected.SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
 		}
 
 		[AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
@@ -214,7 +214,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 UpdateCurrentContextUrl();
             }
 
-            if (!ModelStorageEnabled && _model == null)
+            if (!ModelStorageEnabled && Model == null)
             {
                 if (_currentPerspective == null)
                 {
@@ -224,7 +224,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 _currentInitAction = currentInitAction;
 
                 InitializeModel(false, null, ProcessDeleteCompanyTypeProfilesSelectionArguments, tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection);
-				_model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "CompanyTypeProfile Bulk Action"));
+				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "CompanyTypeProfile Bulk Action"));
             }
 
 			ActionResult result = new EmptyResult();
@@ -249,7 +249,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     {
                         InitializeElements();
 
-                        result = View(ViewName, _model);
+                        result = View(ViewName, Model);
                     }
                 }
             }
@@ -260,7 +260,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 {
                     InitializeElements();
 
-                    result = View(ViewName, _model);
+                    result = View(ViewName, Model);
                 }
             }
 
@@ -269,7 +269,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
         protected virtual void ProcessDeleteCompanyTypeProfilesSelectionArguments(string tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection)
         {
-			_model.CompanyTypeProfilesSelected.SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
+			Model.CompanyTypeProfilesSelected.SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
 		}
 
 		#region ActionProcessor Method
@@ -294,9 +294,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			SetUpGridTitle();
 			// The perspective is set after InitializeElements, so element setup sees the
 			// perspective the model held before this call.
-			_model.CurrentPerspective = CompanyTypeProfileManagementBulkActionPerspectiveEnum.Activate;
+			Model.CurrentPerspective = CompanyTypeProfileManagementBulkActionPerspectiveEnum.Activate;
 
-            return View(ViewName, _model);
+            return View(ViewName, Model);
         }
 
         protected virtual ActionResult DeactivateInternal()
@@ -315,9 +315,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
             
 			SetUpGridTitle();
-			_model.CurrentPerspective = CompanyTypeProfileManagementBulkActionPerspectiveEnum.Deactivate;
+			Model.CurrentPerspective = CompanyTypeProfileManagementBulkActionPerspectiveEnum.Deactivate;
 
-            return View(ViewName, _model);
+            return View(ViewName, Model);
         }
 
         protected virtual ActionResult DeleteInternal()
@@ -336,22 +336,22 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
             
 			SetUpGridTitle();
-			_model.CurrentPerspective = CompanyTypeProfileManagementBulkActionPerspectiveEnum.Delete;
+			Model.CurrentPerspective = CompanyTypeProfileManagementBulkActionPerspectiveEnum.Delete;
 
-            return View(ViewName, _model);
+            return View(ViewName, Model);
         }
 
         protected virtual ActionResult QuickSearchAjaxInternal()
         {
-            _model.DisplayAdvancedParams.Value = false;
+            Model.DisplayAdvancedParams.Value = false;
 
             // Every new search restarts at the first page. With a DefaultGridPageSize of 20, rows
             // 1 to 20 are requested.
-            _model.PageNumber.Value = 0;
-            _model.StartIndex.Value = 1;
+            Model.PageNumber.Value = 0;
+            Model.StartIndex.Value = 1;
             // int.Parse throws if the DefaultGridPageSize app setting is missing or not a whole
             // number.
-            _model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+            Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
             // A rejected search only warns with the minimum character count and leaves the grid
             // and titles untouched.
@@ -372,7 +372,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			// The quick search title becomes its existing text plus the search words in quotes and
 			// an opening parenthesis, e.g. "Results 'acme' (". The advanced title is cleared so
 			// only one title shows.
-			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text.Value + " '" + (string)_model.SearchCriteria.Value.AllWords2Search + "' (");
+			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text.Value + " '" + (string)Model.SearchCriteria.Value.AllWords2Search + "' (");
             UpdateSearchWidget();
 			WriteFieldsPartial();
 
@@ -381,11 +381,11 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
         protected virtual ActionResult AdvancedSearchAjaxInternal()
         {
-            _model.DisplayAdvancedParams.Value = true;
+            Model.DisplayAdvancedParams.Value = true;
 
-            _model.PageNumber.Value = 0;
-            _model.StartIndex.Value = 1;
-            _model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+            Model.PageNumber.Value = 0;
+            Model.StartIndex.Value = 1;
+            Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
             if (!ValidateSearchModel())
             {
@@ -411,29 +411,29 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         {
             // Toggling inverts the stored flag, and the widget is rebuilt before its advanced
             // panel visibility is set from that flag.
-            _model.DisplayAdvancedParams.Value = !_model.DisplayAdvancedParams.Value;
+            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
 
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
-			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = _model.DisplayAdvancedParams.Value.Value;
+			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
 
 			// Each perspective pins the state filter and locks it. Activate lists only inactive
 			// profiles, deactivate lists only active ones, and delete lists only inactive ones.
 			// This keeps the listed profiles valid targets for the bulk action.
-			switch (_model.CurrentPerspective)
+			switch (Model.CurrentPerspective)
 			{	
 				case CompanyTypeProfileManagementBulkActionPerspectiveEnum.Activate:
-					_model.SearchCriteria.Value.State.IsEnabled = false;
-					_model.SearchCriteria.Value.State.Value = BaseStateDataContract.Inactive; 
+					Model.SearchCriteria.Value.State.IsEnabled = false;
+					Model.SearchCriteria.Value.State.Value = BaseStateDataContract.Inactive; 
 
 					break;
 				case CompanyTypeProfileManagementBulkActionPerspectiveEnum.Deactivate:
-					_model.SearchCriteria.Value.State.IsEnabled = false;
-					_model.SearchCriteria.Value.State.Value = BaseStateDataContract.Active; 
+					Model.SearchCriteria.Value.State.IsEnabled = false;
+					Model.SearchCriteria.Value.State.Value = BaseStateDataContract.Active; 
 
 					break;
 				case CompanyTypeProfileManagementBulkActionPerspectiveEnum.Delete:
-					_model.SearchCriteria.Value.State.IsEnabled = false;
-					_model.SearchCriteria.Value.State.Value = BaseStateDataContract.Inactive; 
+					Model.SearchCriteria.Value.State.IsEnabled = false;
+					Model.SearchCriteria.Value.State.Value = BaseStateDataContract.Inactive; 
 
 					break;
 			}
@@ -446,42 +446,42 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         {
             // The page is reset first so the grid refreshes at the first page in the new paging
             // style.
-            _model.PageNumber.Value = 0;
+            Model.PageNumber.Value = 0;
 
             // Style 0 switches to AllResultsOneGrid, and every other value, null included,
             // switches to AllResultsTabbed.
-            if (_model.CurrentPagingStyle.Value == 0 && 
-                _model.CurrentPagingStyle.Value != null)
+            if (Model.CurrentPagingStyle.Value == 0 && 
+                Model.CurrentPagingStyle.Value != null)
             {
-                _model.CurrentPagingStyle.Value = (int)PagingStyle.AllResultsOneGrid;
+                Model.CurrentPagingStyle.Value = (int)PagingStyle.AllResultsOneGrid;
             }
             else
             {
-                _model.CurrentPagingStyle.Value = (int)PagingStyle.AllResultsTabbed;
+                Model.CurrentPagingStyle.Value = (int)PagingStyle.AllResultsTabbed;
             }
 
-            RefreshMatchingResultsGrid(_model.PageNumber.Value.Value);
+            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
 
             return new EmptyResult();
         }
 
         protected virtual ActionResult ResetSearchAjaxInternal()
         {
-            _model.SearchExecuted.Value = false;
+            Model.SearchExecuted.Value = false;
             
             // Criteria are rebuilt when absent or whenever model storage is on. Otherwise the
             // existing criteria object is kept.
-            if(_model.SearchCriteria.Value == null || 
+            if(Model.SearchCriteria.Value == null || 
                ModelStorageEnabled)
             {
-                _model.SearchCriteria.Value = new CompanyTypeProfileSearchQueryParametersModel();
+                Model.SearchCriteria.Value = new CompanyTypeProfileSearchQueryParametersModel();
             }
 
 			// The sort order returns to priority on every reset.
-			_model.SearchCriteria.Value.OrderParam.Value = AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.ParamPriority; 
-			_model.PageNumber.Value = 0;
-            _model.StartIndex.Value = 1;
-            _model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+			Model.SearchCriteria.Value.OrderParam.Value = AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.ParamPriority; 
+			Model.PageNumber.Value = 0;
+            Model.StartIndex.Value = 1;
+            Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
             if (!ValidateSearchModel())
             {
@@ -496,7 +496,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
 			// The flag is cleared again after the search, so a reset always ends with
 			// SearchExecuted false whatever PerformSearch set.
-			_model.SearchExecuted.Value = false;
+			Model.SearchExecuted.Value = false;
 			InitializeFieldsPartial();
             // The search widget is reset before the grid refresh and title setup, so both reflect
             // the cleared criteria.

@@ -46,16 +46,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// <summary>
     /// The base controller for the controller to manage the action to visualize the filling of CompanyTypeProfile bulk action 
     /// </summary>
-    public abstract class  CompanyTypeProfileManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyTypeProfileManagementBulkActionModel>
+    public abstract partial class CompanyTypeProfileManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyTypeProfileManagementBulkActionModel>
     {
-        /// <summary>
-        /// These spans hold parts of the grid title: advanced search, quick search, filtering and
-        /// the closing part. SetUpGridTitle resets their text.
-        /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
         /// <summary>
         /// Method that allows setting the model with the response which contains the main data and search criteria.

@@ -42,7 +42,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// <summary>
     /// Partial class to be used as a base class for the CompanyTypeProfileManagementBulkAction controller.
     /// </summary>
-    public abstract partial class CompanyTypeProfileManagementBulkActionControllerGenerated : Community.Companies.Controllers.CommunityManagementControllerBase<CompanyTypeProfileManagementBulkActionModel>
+    public abstract partial class CompanyTypeProfileManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyTypeProfileManagementBulkActionModel>
     {
         
         //15=>"Initialize MainTable Row Middle Cell1 Form SearchFriendlyText Cell1 FriendlySearchTable Row1  ButtonsSaveSearch Element"

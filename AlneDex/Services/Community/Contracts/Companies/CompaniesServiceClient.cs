@@ -297,5 +297,59 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.CompanyTypeProfileSearch", request);
             }
         }
+
+        public InitCompanyTypeProfileManagementBulkActionModelResponseMessage InitCompanyTypeProfileManagementBulkActionModel(InitCompanyTypeProfileManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyTypeProfileManagementBulkActionModel", request);
+                return Channel.Service.InitCompanyTypeProfileManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyTypeProfileManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyTypeProfileManagementBulkActionModel", request);
+            }
+        }
+
+        public CompanyTypeProfileActivateResponseMessage CompanyTypeProfileActivate(CompanyTypeProfileActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeProfileActivate", request);
+                return Channel.Service.CompanyTypeProfileActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeProfileActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeProfileActivate", request);
+            }
+        }
+
+        public CompanyTypeProfileDeactivateResponseMessage CompanyTypeProfileDeactivate(CompanyTypeProfileDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeProfileDeactivate", request);
+                return Channel.Service.CompanyTypeProfileDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeProfileDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeProfileDeactivate", request);
+            }
+        }
     }
 }

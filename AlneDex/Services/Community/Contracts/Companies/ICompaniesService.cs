@@ -59,5 +59,14 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CompanyTypeProfileSearchResponseMessage CompanyTypeProfileSearch(CompanyTypeProfileSearchRequestMessage request);
+
+        [OperationContract]
+        InitCompanyTypeProfileManagementBulkActionModelResponseMessage InitCompanyTypeProfileManagementBulkActionModel(InitCompanyTypeProfileManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeProfileActivateResponseMessage CompanyTypeProfileActivate(CompanyTypeProfileActivateRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeProfileDeactivateResponseMessage CompanyTypeProfileDeactivate(CompanyTypeProfileDeactivateRequestMessage request);
     }
 }

@@ -37,6 +37,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Custom = Pagination,
         // ... and the company type profile management screen's: its 0 and its 1.
         PaginatorStyleType1 = Normal,
-        PaginatorStyleType2 = Pagination
+        PaginatorStyleType2 = Pagination,
+        // ... and its bulk action screen's (the paging style it keeps as a number, ToInt).
+        Back = Normal,
+        MorePages = Pagination
     }
 }

@@ -5,5 +5,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
     public class MVCViewElementTriggerCollection : Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElementTrigger>
     {
+        // The trigger at the index.
+        public MVCViewElementTrigger GetElement(int index)
+        {
+            return this[index];
+        }
     }
 }

@@ -19,5 +19,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The name the print template lookup dialog reads the active state under.
         Activated = Active,
         Deactivated = Inactive,
+        // The name the company type profile bulk action screen reads the inactive state under.
+        Deactive = Inactive,
     }
 }

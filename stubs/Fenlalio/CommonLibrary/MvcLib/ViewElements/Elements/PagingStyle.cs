@@ -1,0 +1,10 @@
+// Stand-in for the maker's framework: how a management screen lays out its result: in tabs of pages (0) or all in one grid (1), the
+// number it keeps as its current paging style.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public enum PagingStyle
+    {
+        AllResultsTabbed,
+        AllResultsOneGrid
+    }
+}
