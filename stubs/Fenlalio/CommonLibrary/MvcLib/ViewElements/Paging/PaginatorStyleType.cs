@@ -44,6 +44,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Advanced = Normal,
         // ... and the community categories groups management screen's: its 0 and its 1.
         Google = Normal,
-        Basic = Pagination
+        Basic = Pagination,
+        // ... and the company type profile management screen's: its 0 and its 1.
+        PaginatorStyleType1 = Normal,
+        PaginatorStyleType2 = Pagination,
+        // ... and its bulk action screen's (the paging style it keeps as a number, ToInt).
+        Back = Normal,
+        MorePages = Pagination
     }
 }
