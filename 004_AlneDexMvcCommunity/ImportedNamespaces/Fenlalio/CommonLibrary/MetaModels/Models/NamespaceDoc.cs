@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.MetaModels.Models, which part 004's screens import; it hides no name the part reads.
+// Stand-in for the product's own code: the namespace Fenlalio.CommonLibrary.MetaModels.Models, which the parts import; its types are added as the parts use them.
 namespace Fenlalio.CommonLibrary.MetaModels.Models
 {
     /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
