@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.Util.Screens.Panel;
 using Fenlalio.CommonLibrary.Services.Contracts.Message.Request.Business;
 using Fenlalio.CommonLibrary.Services.Contracts.Message.Response;
-using static Fenlalio.CommonLibrary.MvcLib.Util.Screens.Table.HtmlTableScreen;
 using AlneDex.Services.Contracts.DataSheetManager.Ui;
 using Fenlalio.CommonLibrary.Common.Util;
 using Fenlalio.CommonLibrary.Common.Ext;

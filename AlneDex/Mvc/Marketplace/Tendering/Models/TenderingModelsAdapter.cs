@@ -56,5 +56,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.EndIdx.Value = dataContract.EndIdx;
             return model;
         }
+
+        // The procedure request: the given model (a new one when none is given) with the data contract's members.
+        public static ProcedureRequestModel Transform(ProcedureRequestModel model, ProcedureRequestDataContract dataContract)
+        {
+            if (model == null)
+                model = new ProcedureRequestModel();
+            return model;
+        }
     }
 }

@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: a node of the model tree holding a StepMetaDataModel.
+namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class StepMetaDataModelValueNode : MVCModelValueNodeBase<StepMetaDataModel>
+    {
+        public StepMetaDataModelValueNode()
+        {
+        }
+
+        public StepMetaDataModelValueNode(StepMetaDataModel value)
+            : base(value)
+        {
+        }
+    }
+}
