@@ -28,8 +28,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models
 	/// Page model for selecting a procedure type. It declares no child nodes of its own, so its
 	/// state is only what MVCModelBase carries.
 	/// </summary>
-	[Serializable]
-	public class ProcedureTypeSelectionEditModel : ProcedureTypeSelectionEditModelGenerated
+	public partial class ProcedureTypeSelectionEditModel : ProcedureTypeSelectionEditModelGenerated
 	{
          #region Custom Code
          #endregion
@@ -40,8 +39,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models
 	/// Wraps a ProcedureTypeSelectionEditModel so it can sit as a value inside another model's node
 	/// tree.
 	/// </summary>
-	[Serializable]
-	public class ProcedureTypeSelectionEditModelValueNode : ProcedureTypeSelectionEditModelValueNodeGenerated
+	public partial class ProcedureTypeSelectionEditModelValueNode : ProcedureTypeSelectionEditModelValueNodeGenerated
 	{
 	}
 	#endregion
@@ -76,104 +74,5 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models
 	public class ProcedureTypeSelectionEditModelValidator: ProcedureTypeSelectionEditModelValidatorGenerated
 	{
 	}
-	#endregion
-}
-namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated
-{
-	#region MODELS
-
-	#region Model declaration
-	[Serializable]
-	public abstract class ProcedureTypeSelectionEditModelGenerated : MVCModelBase
-	{	
-		#region Nodes
-
-		#endregion
-		#region Custom initialization
-
-		/// <summary>
-		/// Create a new instance of ProcedureTypeSelectionEditModel
-		/// </summary>		
-		public ProcedureTypeSelectionEditModelGenerated()
-		{
-			// The node name must stay as written, because the identifier is how this model is
-			// recognised in the node tree.
-			NodeIdentifier nodeId = new NodeIdentifier();
-			nodeId.Name = "ProcedureTypeSelectionEditModel";
-			nodeId.Owner = this;
-			NodeId = nodeId;
-			// The validator is set last, once the identifier is in place.
-			Validator = new ProcedureTypeSelectionEditModelValidator();
-
-		}
-		#endregion
-	}	
-	#endregion
-
-	#region Value node type declaration
-	[Serializable]
-	public abstract class ProcedureTypeSelectionEditModelValueNodeGenerated : MVCModelValueNodeBase<ProcedureTypeSelectionEditModel>
-	{
-		#region Initialization
-		/// <summary>
-		/// Create a new instance of ProcedureTypeSelectionEditModelValueNode
-		/// </summary>
-		public ProcedureTypeSelectionEditModelValueNodeGenerated()
-		{
-		}
-		/// <summary>
-		/// Create a new instance of ProcedureTypeSelectionEditModelValueNode pointing to an ProcedureTypeSelectionEditModel
-		/// </summary>
-		/// <param name="value">The value to wrap into the node</param>
-		public ProcedureTypeSelectionEditModelValueNodeGenerated(ProcedureTypeSelectionEditModel value) : base(value)
-		{}
-		#endregion
-	}
-	#endregion
-
-	#region Collection declaration
-	[Serializable]
-	public abstract class ProcedureTypeSelectionEditModelCollectionGenerated : NodeBase<ProcedureTypeSelectionEditModel>
-	{
-		#region Initialization
-
-		/// <summary>
-		/// Protected so that only the concrete collection subclass can be instantiated.
-		/// </summary>
-		protected ProcedureTypeSelectionEditModelCollectionGenerated() { }
-		#endregion
-	}
-	#endregion
-
-	#region Collection value node type declaration
-	[Serializable]
-	public abstract class ProcedureTypeSelectionEditModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<ProcedureTypeSelectionEditModelValueNode, ProcedureTypeSelectionEditModel>
-	{
-		#region Initialization
-
-		protected ProcedureTypeSelectionEditModelValueNodeCollectionValueNodeGenerated() { }
-		#endregion
-	}
-	#endregion
-
-	#region Validator declaration
-	[Serializable]
-	public abstract class ProcedureTypeSelectionEditModelValidatorGenerated: NodeValidator<ProcedureTypeSelectionEditModel>
-	{
-		#region Custom Code
-
-		/// <summary>
-		/// There are no rules to check yet, so any node passes validation.
-		/// </summary>
-		protected override bool OnValidate(ProcedureTypeSelectionEditModel node)
-		{
-			bool isValid = true;
-			return isValid;
-		}
-
-		#endregion
-	}
-	#endregion
-
 	#endregion
 }

@@ -330,7 +330,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             grdAvailableProceduresThSelectProcedureHeader.Text = new StringValueWrapper("");
             grdAvailableProceduresThSelectProcedureHeader.DisplayOrderBy = false;
             this._grdAvailableProcedures.HeaderColumns.Add(grdAvailableProceduresThSelectProcedureHeader);
-            MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureToSelectModelValueNode> availableProceduresRowCreator = (int rowIdxAvailableProcedures, AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureToSelectModelValueNode item) =>
+            MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureToSelectModelValueNode> availableProceduresRowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureToSelectModelValueNode>((int rowIdxAvailableProcedures, AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureToSelectModelValueNode item) =>
             {
                 MVCViewGridRow row = new MVCViewGridRow(this._grdAvailableProcedures, rowIdxAvailableProcedures);
                 row.Controller = this;
@@ -349,7 +349,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 MVCViewButton selectProcedureBtn = this.InitializeSelectProcedureBtnElement(selectProcedureGridColumn, item, rowIdxAvailableProcedures);
                 selectProcedureGridColumn.Elements.Add(selectProcedureBtn);
                 return row;
-            };
+            });
             MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureToSelectModelValueNode> procedureToSelectRowCreator = availableProceduresRowCreator;
             // The rows creator takes the list instance present at this point. Elements must
             // therefore be initialized after FillModel has replaced its value.

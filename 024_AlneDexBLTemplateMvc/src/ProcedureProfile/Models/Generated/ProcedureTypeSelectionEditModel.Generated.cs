@@ -242,7 +242,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models
     /// <see cref="INode" />.
     /// </summary>
     [Serializable]
-    public class ProcedureTypeSelectionEditModel : Generated.ProcedureTypeSelectionEditModelGenerated
+    public partial class ProcedureTypeSelectionEditModel : Generated.ProcedureTypeSelectionEditModelGenerated
     {
         #region Constructors
 
@@ -263,7 +263,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models
     /// <see cref="ProcedureTypeSelectionEditModel" /> as a value node.
     /// </summary>
     [Serializable]
-    public class ProcedureTypeSelectionEditModelValueNode : Generated.ProcedureTypeSelectionEditModelValueNodeGenerated
+    public partial class ProcedureTypeSelectionEditModelValueNode : Generated.ProcedureTypeSelectionEditModelValueNodeGenerated
     {
         #region Constructors
 

@@ -64,5 +64,27 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model = new ProcedureRequestModel();
             return model;
         }
+
+        // The procedures that can be selected: added to the given list (a new one when none is given).
+        public static NodeBase<ProcedureToSelectModelValueNode> Transform(
+            NodeBase<ProcedureToSelectModelValueNode> models, CustomListDataContract<ProcedureToSelectDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<ProcedureToSelectModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (ProcedureToSelectDataContract dataContract in dataContracts)
+                models.AddChildNode(new ProcedureToSelectModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static ProcedureToSelectModel Transform(ProcedureToSelectModel model, ProcedureToSelectDataContract dataContract)
+        {
+            if (model == null)
+                model = new ProcedureToSelectModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            return model;
+        }
     }
 }
