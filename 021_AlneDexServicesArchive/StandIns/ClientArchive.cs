@@ -54,6 +54,13 @@ namespace AlneDex.Archive.Client
             return Call(archive => archive.RetrieveTempFileURIParameters(fileHashName, fileName, userCode, companyCode));
         }
 
+        /// <summary>The parameters of the address under which the archive shows the file to its owners (the owners' codes and types, in pairs).</summary>
+        public string ShowFileURIParameters(string fileHashName, string fileName, string[] owners, string[] ownerTypes)
+        {
+            string documents = ConfigurationManager.AppSettings["DocumentsEndpointAddress"];
+            return Call(archive => archive.ShowFileURIParameters(fileHashName, fileName, documents, new System.Collections.Generic.List<string>(owners), new System.Collections.Generic.List<string>(ownerTypes)));
+        }
+
         /// <summary>The contents of a temporary file of the user and company.</summary>
         public byte[] RetrieveTempFileData(string fileHashName, string userCode, string companyCode)
         {

@@ -1,5 +1,5 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Services.Contracts.Common;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Common;
@@ -153,7 +153,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                         AwardPrintReportRequestMessage req = new AwardPrintReportRequestMessage(CurrentUserContext);
                         req.AwardId = this.Model.AwardId.Value.Value;
-                        req.PrintTemplateIdentifier = this.Model.PreliminaryReportTemplate.Id.Value.Value;
+                        req.PrintTemplateIdentifier = this.Model.PreliminaryReportTemplate.Value.Id.Value.Value;
                         // The preliminary report is printed in its native format rather than as
                         // PDF.
                         req.PrintToPDF = false;
@@ -248,20 +248,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // Only the first uploaded document is used; any further entries in the list are
                 // ignored. A null SaveToCompanyDocs is treated the same as false, so the uploaded
                 // model is tagged in place rather than cloned.
-                if (documentUploaderModel.DocumentList.FirstOrDefault().Value.SaveToCompanyDocs.Value != null)
+                if (documentUploaderModel.DocumentList.Value.FirstOrDefault().Value.SaveToCompanyDocs.Value != null)
                 {
-                    if (documentUploaderModel.DocumentList.FirstOrDefault().Value.SaveToCompanyDocs.Value.Value)
+                    if (documentUploaderModel.DocumentList.Value.FirstOrDefault().Value.SaveToCompanyDocs.Value.Value)
                     {
-                        upDocument = GetDocument(documentUploaderModel.DocumentList.FirstOrDefault().Value, true);
+                        upDocument = GetDocument(documentUploaderModel.DocumentList.Value.FirstOrDefault().Value, true);
                     }
                     else
                     {
-                        upDocument = GetDocument(documentUploaderModel.DocumentList.FirstOrDefault().Value, false);
+                        upDocument = GetDocument(documentUploaderModel.DocumentList.Value.FirstOrDefault().Value, false);
                     }
                 }
                 else
                 {
-                    upDocument = GetDocument(documentUploaderModel.DocumentList.FirstOrDefault().Value, false);
+                    upDocument = GetDocument(documentUploaderModel.DocumentList.Value.FirstOrDefault().Value, false);
                 }
             }
             else
@@ -270,20 +270,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // or a DocumentAlternateUploadModel. Any other type makes this cast throw an
                 // InvalidCastException.
                 DocumentAlternateUploadModel alternateModel = (DocumentAlternateUploadModel)model;
-                if (alternateModel.Documents.FirstOrDefault().Value.SaveToCompanyDocs.Value != null)
+                if (alternateModel.Documents.Value.FirstOrDefault().Value.SaveToCompanyDocs.Value != null)
                 {
-                    if (alternateModel.Documents.FirstOrDefault().Value.SaveToCompanyDocs.Value.Value)
+                    if (alternateModel.Documents.Value.FirstOrDefault().Value.SaveToCompanyDocs.Value.Value)
                     {
-                        upDocument = GetDocument(alternateModel.Documents.FirstOrDefault().Value, true);
+                        upDocument = GetDocument(alternateModel.Documents.Value.FirstOrDefault().Value, true);
                     }
                     else
                     {
-                        upDocument = GetDocument(alternateModel.Documents.FirstOrDefault().Value, false);
+                        upDocument = GetDocument(alternateModel.Documents.Value.FirstOrDefault().Value, false);
                     }
                 }
                 else
                 {
-                    upDocument = GetDocument(alternateModel.Documents.FirstOrDefault().Value, false);
+                    upDocument = GetDocument(alternateModel.Documents.Value.FirstOrDefault().Value, false);
                 }
             }
 
@@ -313,7 +313,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             OwnerModel owner = new OwnerModel();
             owner.Code.Value = this.Model.CustomOwnerCodes.Value;
-            owner.OwnerType.Value = this.Model.CustomOwnerTypes.Value;
+            owner.OwnerType.Value = (Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract)Enum.Parse(typeof(Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract), this.Model.CustomOwnerTypes.Value);
 
             // Without a clone, the owner is appended to the existing owners of the uploader's
             // document. Calling this twice on the same model adds the same owner twice.

@@ -485,6 +485,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CloseModalAndCallOpenerAction(areaName, controllerName, actionName);
         }
 
+        // Goes on to an action of another screen, which makes its own model.
+        protected ActionResult CallAction(string areaName, string controllerName, string actionName)
+        {
+            return CallAction(areaName, controllerName, actionName, null);
+        }
+
         // Goes on to the action of the screen that opened this one, with that screen's model (its key).
         protected ActionResult CallAction(string areaName, string controllerName, string actionName, string parentModelKey)
         {

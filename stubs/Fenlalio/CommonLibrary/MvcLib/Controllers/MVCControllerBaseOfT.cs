@@ -28,6 +28,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return HttpContext.Cache[CacheKey(typeof(TModel), modelKey)] as TModel;
         }
 
+        // A model kept under its key, whatever its type (a dialog's model that its opener reads).
+        public MVCInstanceModelBase GetModelInstance(string modelKey)
+        {
+            if (Model != null && Model.ModelKey?.Value == modelKey)
+                return Model;
+            foreach (System.Collections.DictionaryEntry entry in HttpContext.Cache)
+                if (((string)entry.Key).StartsWith("model:", StringComparison.Ordinal) && ((string)entry.Key).EndsWith(":" + modelKey, StringComparison.Ordinal))
+                    return entry.Value as MVCInstanceModelBase;
+            return null;
+        }
+
         public virtual bool ModelStorageEnabled => true;
 
         // The model of a screen opened without an entry action (none for a screen that works on

@@ -12,5 +12,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         {
             return VirtualPathUtility.ToAbsolute("~/Archive/Home/RetrieveFile/" + documentId) + "?fromCommunity=" + fromCommunity + "&inline=" + inline;
         }
+
+        public static string GetRetrieveFileURL(long documentId)
+        {
+            return GetRetrieveFileURL(documentId, false, false);
+        }
+
+        // The address that shows a file of the archive, from the parameters the archive gave for it (ShowFileURIParameters).
+        public static string GetShowFileURL(string parameters)
+        {
+            return VirtualPathUtility.ToAbsolute("~/Archive/Home/ShowFile") + "?" + parameters;
+        }
     }
 }

@@ -108,6 +108,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public virtual object Clone() => MemberwiseClone();
 
+        // Whether a node of the model (a field of its generated piece) changed since it was loaded.
+        protected bool IsPropertyDirty(INode node) => node != null && node.IsDirty;
+
         // The models of the includes the screen shows, kept with it.
         public List<MVCInstanceModelBase> ChildModels { get; } = new List<MVCInstanceModelBase>();
 

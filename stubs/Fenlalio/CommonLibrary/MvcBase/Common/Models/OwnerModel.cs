@@ -7,5 +7,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     [Serializable]
     public class OwnerModel : FolderOwnerModelGenerated
     {
+        public OwnerModel()
+        {
+            AddChildNode(Code = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+        }
+
+        // The owner's code, as a document's owner (an award's, a request's unique identifier, a company's code).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Code { get; set; }
     }
 }

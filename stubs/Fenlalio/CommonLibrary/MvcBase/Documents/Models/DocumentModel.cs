@@ -13,6 +13,33 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(Name = new StringValueNode());
             AddChildNode(IsSigned = new BooleanValueNode());
             AddChildNode(Signatures = new SignatureModelValueNodeCollectionValueNode());
+            AddChildNode(FileId = new StringValueNode());
+            AddChildNode(SaveToCompanyDocs = new BooleanValueNode());
+            AddChildNode(Owners = new Common.Models.OwnerModelValueNodeCollectionValueNode());
+        }
+
+        // The archive's id of the file (its hash name).
+        public StringValueNode FileId { get; set; }
+
+        // The uploader's choice to keep the document among the company's documents too.
+        public BooleanValueNode SaveToCompanyDocs { get; set; }
+
+        // Who the document belongs to (an award, a request, a company ...).
+        public Common.Models.OwnerModelValueNodeCollectionValueNode Owners { get; set; }
+
+        // A copy with its own list of the same owners; markAsNew gives it no id (it is stored as a new document).
+        public virtual DocumentModel Clone(bool markAsNew)
+        {
+            DocumentModel clone = new DocumentModel();
+            if (!markAsNew)
+                clone.Id.Value = Id.Value;
+            clone.Name.Value = Name.Value;
+            clone.IsSigned.Value = IsSigned.Value;
+            clone.FileId.Value = FileId.Value;
+            clone.SaveToCompanyDocs.Value = SaveToCompanyDocs.Value;
+            foreach (Common.Models.OwnerModelValueNode owner in Owners.Value)
+                clone.Owners.Value.AddChildNode(new Common.Models.OwnerModelValueNode(owner.Value));
+            return clone;
         }
 
         public StringValueNode Name { get; set; }

@@ -1,0 +1,13 @@
+// Stand-in for the maker's framework: the model of the other document upload screen (the upload with signature) that screens open
+// in a popup; its opener reads the documents uploaded (or signed) from it.
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class DocumentAlternateUploadModel : MVCInstanceModelBase
+    {
+        public DocumentModelValueNodeCollectionValueNode Documents { get; set; } = new DocumentModelValueNodeCollectionValueNode();
+    }
+}

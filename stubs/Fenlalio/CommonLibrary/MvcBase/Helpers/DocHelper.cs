@@ -1,0 +1,33 @@
+// Stand-in for the maker's framework: whether a document a screen offers for download is there, asked of the documents service
+// (the endpoint of the web application's configuration), with the message the screen shows when it is not.
+namespace Fenlalio.CommonLibrary.MvcBase.Helpers
+{
+    using Fenlalio.CommonLibrary.Messages;
+    using Fenlalio.CommonLibrary.MvcLib.STS;
+    using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+
+    public static class DocHelper
+    {
+        // The document (or the receipt's attachment) is available when the documents service returns it with its file.
+        public static bool DocumentAvailableWithMessage(long? documentId, long? receiptAttachmentId, out MessageType messageType, out string message)
+        {
+            messageType = MessageType.Information;
+            message = string.Empty;
+            if (documentId.HasValue || receiptAttachmentId.HasValue)
+            {
+                using (DocumentsServiceClient client = new DocumentsServiceClient())
+                {
+                    GetDocumentByIdRequestMessage request = new GetDocumentByIdRequestMessage(UserContext.CurrentUserContext.GetRequestMessageInfo());
+                    request.DocumentId = documentId;
+                    request.FenlalioReceiptAttachmentId = receiptAttachmentId;
+                    GetDocumentByIdResponseMessage response = client.GetDocumentById(request);
+                    if (response != null && response.Doc != null)
+                        return true;
+                }
+            }
+            messageType = MessageType.Error;
+            message = "The document is not available.";
+            return false;
+        }
+    }
+}
