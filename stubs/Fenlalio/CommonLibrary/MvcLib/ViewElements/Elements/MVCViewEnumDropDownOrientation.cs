@@ -28,5 +28,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AfterControl,
         // The list opens below the field (the plan management screen's drop-downs).
         South = Down,
+        BelowRight,
     }
 }
