@@ -1,0 +1,30 @@
+namespace AlneDex.Tests.BLTemplateMvc
+{
+    using System.Net;
+    using NUnit.Framework;
+
+    // Part 024's Tendering screens P in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
+    [TestFixture]
+    public class TenderingPScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        // The preliminary report dialog of an award: closing it, or resetting its document, closes the dialog and has its opener
+        // (the award) reload.
+        [TestCase("ClosePRE")]
+        [TestCase("ResetDocument")]
+        public void ThePreliminaryReportDialogClosesAndReloadsItsOpener(string action)
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/PreliminaryReportEdit/" + action, "AwardId=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+            StringAssert.Contains("window.close()", body);
+        }
+    }
+}
