@@ -13,6 +13,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             ServiceHosting.EnsureStarted();
         }
 
+        // The procedures helper page: its init operation (the business-line Tendering service's plain stand-in) gives nothing, and
+        // the page shows its form with its one (empty) field.
+        [Test]
+        public void TheProceduresHelperPageOpensWithItsForm()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProceduresHelper/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"frmMainForm\"", body);
+            StringAssert.Contains("id=\"frmMainForm_spnDummy\"", body);
+        }
+
         // The preliminary report dialog of an award: closing it, or resetting its document, closes the dialog and has its opener
         // (the award) reload.
         [TestCase("ClosePRE")]
