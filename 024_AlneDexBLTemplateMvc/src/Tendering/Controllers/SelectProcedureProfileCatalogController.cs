@@ -1,6 +1,5 @@
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Base;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

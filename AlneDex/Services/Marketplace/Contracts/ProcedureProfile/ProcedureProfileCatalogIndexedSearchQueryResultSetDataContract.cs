@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class ProcedureProfileCatalogIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string UniqueName { get; set; }
     }
 }

@@ -9,5 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class RelatedPPIDataContract
     {
+        [DataMember]
+        public string LastAttachedMessage { get; set; }
     }
 }

@@ -1,0 +1,49 @@
+namespace AlneDex.Tests.BLTemplateMvc
+{
+    using System.Net;
+    using NUnit.Framework;
+
+    // Part 024's Tendering screens Q to Z in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
+    [TestFixture]
+    public class TenderingQZScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        // The procedure profile catalog selection: its init operation (the business-line Tendering service's plain stand-in) gives no
+        // catalog, so the dialog opens with an empty list; Confirm closes it and has its opener reload, Cancel only closes it.
+        [Test]
+        public void TheProcedureProfileCatalogSelectionOpensEmptyAndConfirmsOrCancels()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectProcedureProfileCatalog/Select", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("<select name=\"selSelectedCatalog\" id=\"selSelectedCatalog\">\\s*</select>", body);
+            StringAssert.Contains("id=\"btnConfirmGen\"", body);
+
+            body = WebApplication.Get("Tendering/SelectProcedureProfileCatalog/Confirm?selectedProfile=PP1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+
+            body = WebApplication.Get("Tendering/SelectProcedureProfileCatalog/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("reload()", body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The supplier feedback quick preview of a request's procedure profile instance: the stand-in gives no related instance, so the
+        // preview opens with an empty message.
+        [Test]
+        public void TheSupplierFeedbackQuickPreviewOpensWithAnEmptyMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SupplierFeedbackQuickPreview/Index?requestId=1&pPI=PPI1&companyCode=C1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<span id=\"frmMainForm_tblMain_trFeedbackMessageRow_tdMessageTypeCell_spnMessageTypeField\"></span>", body);
+        }
+    }
+}
