@@ -45,5 +45,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("<span id=\"frmMainForm_tblMain_trFeedbackMessageRow_tdMessageTypeCell_spnMessageTypeField\"></span>", body);
         }
+        // The evaluation system selection: it opens on a search of the released systems (the marketplace tendering support service's
+        // plain stand-in finds none: an empty grid); a search by words redraws the grid, still empty; choosing a system closes the dialog
+        // and has its opener reload.
+        [Test]
+        public void TheEvaluationSystemSelectionSearchesAndChoosesASystem()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectEvaluationSystem/Select?allowMaxMin=true&pPIMarketCode=M1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtInputText\"", body);
+            StringAssert.IsMatch("<th id=\"grdFoundEvaluationSystems_thSelect\"[^>]*></th>\\s*</tr>\\s*</table>", body);
+
+            body = WebApplication.Get("Tendering/SelectEvaluationSystem/Search?inputText=abc", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdFoundEvaluationSystems\">", body);
+            StringAssert.DoesNotContain("<td", body);
+
+            body = WebApplication.Get("Tendering/SelectEvaluationSystem/SelectEvaluationSystem?evaluationSystemIdentifier=ES1&evaluationSystemName=Sys", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+        }
     }
 }

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -7,7 +8,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Controller SelectEvaluationSystemController
 	/// </summary>
-	public abstract partial class SelectEvaluationSystemControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectEvaluationSystemModel>
+	public abstract partial class SelectEvaluationSystemControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectEvaluationSystemModel>
 	{
 		
 		private const string AREA_NAME = "Tendering";
@@ -963,7 +964,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// more-rows flag come from that node when the grid is built.
 				if ((this.Model.FoundEvaluationSystems.Value != null))
 				{
-					Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid pagGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.FoundEvaluationSystems.Value.ChildNodesCount, this.Model.FoundEvaluationSystems.Value.HasMoreChildNodes, this._grdFoundEvaluationSystems);
+					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid pagGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.FoundEvaluationSystems.Value.ChildNodesCount, this.Model.FoundEvaluationSystems.Value.HasMoreChildNodes, this._grdFoundEvaluationSystems);
 					// Paging posts back to FoundEvaluationSystemsGoToPage, so that action name
 					// must match the POST action below.
 					pagGrid.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
@@ -986,7 +987,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// values must be changed together.
 				selectHeader.Width = new System.Web.UI.WebControls.Unit("10%");
 				this._grdFoundEvaluationSystems.HeaderColumns.Add(selectHeader);
-				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchAlternativeQueryResultSetModelValueNode> foundEvaluationSystemsCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchAlternativeQueryResultSetModelValueNode>(
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchAlternativeQueryResultSetModelValueNode> foundEvaluationSystemsCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationSystemSearchAlternativeQueryResultSetModelValueNode>(
 					(rowIdxFoundEvaluationSystems, item) =>
 					{
 						Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow newRow2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdFoundEvaluationSystems,rowIdxFoundEvaluationSystems);

@@ -191,7 +191,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
                 // created in the constructor, and a derived class that sets one to null makes this
                 // throw.
                 if( base.IsDirty ||
-                                        ((NodeBase<EvaluationSystemSearchAlternativeQueryResultSetModelValueNode>)_foundEvaluationSystems).IsDirty ||
+                                        _foundEvaluationSystems.IsDirty ||
                     ((NodeBase<INode>)_selectedEvaluationIdentifier).IsDirty ||
                     ((NodeBase<INode>)_selectedEvaluationName).IsDirty ||
                     ((NodeBase<INode>)_startIndex).IsDirty ||

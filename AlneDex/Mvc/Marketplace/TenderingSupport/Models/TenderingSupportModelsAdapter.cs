@@ -27,6 +27,25 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return list;
         }
 
+        // Adds a model per evaluation system found by words to the list (a new list when none is given); the list's "more" flag says
+        // whether the search has further pages.
+        public static NodeBase<EvaluationSystemSearchAlternativeQueryResultSetModelValueNode> Transform(NodeBase<EvaluationSystemSearchAlternativeQueryResultSetModelValueNode> list, CustomListDataContract<EvaluationSystemSearchAlternativeQueryResultSetDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<EvaluationSystemSearchAlternativeQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (EvaluationSystemSearchAlternativeQueryResultSetDataContract dc in dcs)
+            {
+                var model = new EvaluationSystemSearchAlternativeQueryResultSetModel();
+                model.TemplateName.Value = dc.TemplateName;
+                model.TemplateIdentifier.Value = dc.TemplateIdentifier;
+                list.AddChildNode(new EvaluationSystemSearchAlternativeQueryResultSetModelValueNode(model));
+            }
+            return list;
+        }
+
         // The team's values put into the model (a new model when none is given).
         public static EvaluationTeamModel Transform(EvaluationTeamModel model, EvaluationTeamDataContract dc)
         {

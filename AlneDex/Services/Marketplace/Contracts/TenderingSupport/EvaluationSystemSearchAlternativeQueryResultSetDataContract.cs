@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class EvaluationSystemSearchAlternativeQueryResultSetDataContract
     {
+        // The system's name and the code it is chosen by.
+        [DataMember]
+        public string TemplateName { get; set; }
+
+        [DataMember]
+        public string TemplateIdentifier { get; set; }
     }
 }

@@ -33,6 +33,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [OperationContract]
         EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request);
 
+        // Searches the evaluation systems whose name holds the words given.
+        [OperationContract]
+        EvaluationSystemSearchAlternativeResponseMessage EvaluationSystemSearchAlternative(EvaluationSystemSearchAlternativeRequestMessage request);
+
         [OperationContract]
         RelativeEvaluationScaleSearchResponseMessage RelativeEvaluationScaleSearch(RelativeEvaluationScaleSearchRequestMessage request);
 

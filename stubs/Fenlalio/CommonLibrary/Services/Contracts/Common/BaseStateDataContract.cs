@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         INACTIVE = Inactive,
         // The name the print template lookup dialog reads the active state under.
         Activated = Active,
+        // The name the evaluation system selection dialog searches the active (released) systems under.
+        Released = Active,
         Deactivated = Inactive,
         // The name the company type profile bulk action screen reads the inactive state under.
         Deactive = Inactive,
