@@ -9,7 +9,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
 	/// <summary>
 	/// Class designed for manually defined custom functionality.
 	/// </summary>
-	public static partial class CompaniesModelsAdapter
+	public static class CompaniesModelsAdapter
 	{
 		#region GetWantToDOsInCompanyTypesQueryResultSet
 

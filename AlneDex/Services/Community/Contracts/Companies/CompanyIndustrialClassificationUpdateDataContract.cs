@@ -1,30 +1,13 @@
-// Stand-in for the product's own code: the data contract CompanyIndustrialClassificationUpdateDataContract of the Community companies service, which no part ships (the members the screens' models adapter names).
+// Stand-in for the product's own code: the data contract CompanyIndustrialClassificationUpdateDataContract of the Community companies service, which no part ships: an
+// update carries the members of the CompanyIndustrialClassificationDataContract (its id and version with them).
 namespace AlneDex.Services.Community.Contracts.Companies
 {
     using System;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
-    public class CompanyIndustrialClassificationUpdateDataContract : EntityDataContract
+    public class CompanyIndustrialClassificationUpdateDataContract : CompanyIndustrialClassificationDataContract
     {
-        [DataMember]
-        public long Id { get; set; }
-
-        [DataMember]
-        public string IndClassificationCode { get; set; }
-
-        [DataMember]
-        public string IndClassificationVersion { get; set; }
-
-        [DataMember]
-        public string IndClassificationNorm { get; set; }
-
-        [DataMember]
-        public string Code { get; set; }
-
-        [DataMember]
-        public long? CompanyId { get; set; }
     }
 }

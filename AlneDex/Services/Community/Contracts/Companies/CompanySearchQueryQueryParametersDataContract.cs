@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
 {
     using System;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.Collections;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
@@ -11,18 +10,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
     {
         [DataMember]
         public string Name { get; set; }
-
-        [DataMember]
-        public bool? Active { get; set; }
-
-        [DataMember]
-        public EntityIdListDataRecord MarketplaceIds { get; set; }
-
-        [DataMember]
-        public StringListDataRecord Offers { get; set; }
-
-        [DataMember]
-        public string QuickSearch { get; set; }
 
         [DataMember]
         public long? StartIdx { get; set; }

@@ -34,9 +34,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CompanyIndustrialClassificationGetByIdResponseMessage CompanyIndustrialClassificationGetById(CompanyIndustrialClassificationGetByIdRequestMessage request);
 
         [OperationContract]
-        InitCompanySearchViewModelResponseMessage InitCompanySearchViewModel(InitCompanySearchViewModelRequestMessage request);
-
-        [OperationContract]
         InitCompanyTypeProfileEditModelResponseMessage InitCompanyTypeProfileEditModel(InitCompanyTypeProfileEditModelRequestMessage request);
 
         [OperationContract]

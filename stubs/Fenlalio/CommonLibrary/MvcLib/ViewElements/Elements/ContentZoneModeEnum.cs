@@ -1,11 +1,10 @@
 // Stand-in for the maker's framework: what a content zone shows: its own elements with the content it loads (Combined), or the
-// list another screen's action answers (MVCViewList), or only what another application's action answers (Remote).
+// list another screen's action answers (MVCViewList).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     public enum ContentZoneModeEnum
     {
         Combined,
-        MVCViewList,
-        Remote
+        MVCViewList
     }
 }
