@@ -1,0 +1,43 @@
+namespace AlneDex.Tests.BLTemplateMvc
+{
+    using System.Net;
+    using NUnit.Framework;
+
+    // Part 024's Tendering screens P in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
+    [TestFixture]
+    public class TenderingPScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        // The procedures helper page: its init operation (the business-line Tendering service's plain stand-in) gives nothing, and
+        // the page shows its form with its one (empty) field.
+        [Test]
+        public void TheProceduresHelperPageOpensWithItsForm()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProceduresHelper/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"frmMainForm\"", body);
+            StringAssert.Contains("id=\"frmMainForm_spnDummy\"", body);
+        }
+
+        // The preliminary report dialog of an award: closing it, or resetting its document, closes the dialog and has its opener
+        // (the award) reload.
+        [TestCase("ClosePRE")]
+        [TestCase("ResetDocument")]
+        public void ThePreliminaryReportDialogClosesAndReloadsItsOpener(string action)
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/PreliminaryReportEdit/" + action, "AwardId=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+            StringAssert.Contains("window.close()", body);
+        }
+    }
+}
