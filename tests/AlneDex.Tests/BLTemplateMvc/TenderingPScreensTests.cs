@@ -26,6 +26,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"frmMainForm_spnDummy\"", body);
         }
 
+        // The reply submission dialog: confirming without accepting the disclaimer is refused with the screen's own message (the
+        // sentence's code: its text is a resource of the product); cancelling closes the dialog.
+        [Test]
+        public void TheReplySubmissionIsRefusedWithoutTheDisclaimerAgreementAndCancelCloses()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/ProcedureReplySubmission/Confirm", "chkCheckBoxAgreeP3Gen=", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("ProcedureReplySubmissionConfirmTermsValidation", body);
+            StringAssert.DoesNotContain("window.close()", body);
+
+            body = WebApplication.Get("Tendering/ProcedureReplySubmission/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // The preliminary report dialog of an award: closing it, or resetting its document, closes the dialog and has its opener
         // (the award) reload.
         [TestCase("ClosePRE")]
