@@ -41,6 +41,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         MVCPageNumbersPaginatorLinks = Normal,
         MVCSimplePagingLinks = Pagination,
         // ... and the plan management screen's full paginator.
-        Advanced = Normal
+        Advanced = Normal,
+        // ... and the community categories groups management screen's: its 0 and its 1.
+        Google = Normal,
+        Basic = Pagination,
+        // ... and the company type profile management screen's: its 0 and its 1.
+        PaginatorStyleType1 = Normal,
+        PaginatorStyleType2 = Pagination,
+        // ... and its bulk action screen's (the paging style it keeps as a number, ToInt).
+        Back = Normal,
+        MorePages = Pagination
     }
 }
