@@ -392,6 +392,28 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             }
         }
 
+        // The pending payments set the credit notes not yet consumed against the invoices and leave the rejected ones out; a contract
+        // without a balance has no available plafond computed (null, not zero).
+        [Test]
+        public void PendingPaymentsSetTheOpenCreditNotesAgainstTheInvoicesAndAContractWithoutBalanceHasNoAvailablePlafond()
+        {
+            var contract = new BuyerGuarantingContract { State = GuarantingContractStateEnum.Active, OwnerId = Supplier().Id, Plafond = 500m };
+            BuyerGuarantingContract.Repository.Insert(contract);
+            var documents = new[]
+            {
+                Document(FinancialDocumentTypeEnum.Invoice, 100m, contract.Id), Document(FinancialDocumentTypeEnum.Invoice, 40m, contract.Id),
+                Document(FinancialDocumentTypeEnum.CreditNote, 30m, contract.Id), Document(FinancialDocumentTypeEnum.CreditNote, 20m, contract.Id),
+            };
+            documents[1].State = FinancialDocumentStateEnum.Rejected;
+            documents[3].State = FinancialDocumentStateEnum.Consumed;
+            foreach (FinancialDocument document in documents)
+                FinancialDocument.Repository.Insert(document);
+
+            BuyerGuarantingContract stored = BuyerGuarantingContract.Repository.GetById(contract.Id);
+            Assert.That(GuarantingBalanceHelper.CalculatePendingPayments(stored), Is.EqualTo(70m));
+            Assert.That(GuarantingBalanceHelper.CalculateAvailablePlafond(stored), Is.Null);
+        }
+
         [Test]
         public void ImportPaymentMapFromDORNEFENMarksThePaidDocumentsOfTheMapsAndRaisesThePaymentComplete()
         {
