@@ -61,6 +61,59 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void RegistrationConfirmationGreetsTheUserAndNamesTheMailAddress()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Users/UserRegisterConfirmation/Index?displayName=Ana%20Lee&emailAddress=ana@example.org", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Hi Ana Lee,", body);
+            StringAssert.Contains("(ana@example.org)", body);
+        }
+
+        // Confirming the registration opens the login dialog for the company the link names.
+        [Test]
+        public void ConfirmedRegistrationOpensTheLoginForTheCompany()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Users/UserRegisterConfirmation/Confirm?displayName=Ana%20Lee&emailAddress=ana@example.org&companyCode=C1&companyName=First", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("'&isConfirmRegistration=true' + '&CompanyCode=C1'", body);
+        }
+
+        [Test]
+        public void LoginOrRegisterSendsItsOpenerToTheRegistration()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Post("Users/LoginOrRegister/Index", "noticeUID=N1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("join our community!", page);
+
+            string body = WebApplication.Post("Users/LoginOrRegister/RedirectUserRegister", ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("w.location.href='/Tendering/OpportunityDetail/RedirectUserRegister'", body);
+        }
+
+        // The stand-in lists no users of the company: the grid shows its columns alone, and saving goes back to the management.
+        [Test]
+        public void ConnectUsersShowsAnEmptyListAndSavesBackToTheManagement()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/ConnectUsersEdit/Index?id=7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("<th id=\"grdGrid1_thCompleteNameColumn\"", page);
+            StringAssert.DoesNotContain("<td", Regex.Match(page, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+
+            string saved = WebApplication.Post("Users/ConnectUsersEdit/SavePermissions", ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("window.location.href = '/Companies/ConnectUsersManagement/Index'", saved);
+            StringAssert.Contains("Changes saved successfully!", saved);
+        }
+
+        [Test]
         public void AdminIpCreatedThenSavedEmptyIsRefusedAndSavedFilledGoesToTheManagement()
         {
             HttpStatusCode status;
