@@ -299,12 +299,10 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
             /// eAuction messages, the key string is the lookup identity for translations and must
             /// stay stable.
             /// </summary>
-            private static string _ApplyComercialDiscountError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.ApplyComercialDiscountError";
             /// <summary>
             /// The 100% limit in this text describes a check made elsewhere. If that limit changes,
             /// this default text and its translations have to change with it.
             /// </summary>
-            private static string _ApplyComercialDiscountError_DefaultValue = "It's not possible to apply a comercial discount higher than 100%";
             public static TranslatorValueWrapper ApplyComercialDiscountError => new TranslatorValueWrapper()
             {
                 ScreenCode = _ApplyComercialDiscountError,
@@ -312,11 +310,9 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_ApplyComercialDiscountError_DefaultValue)
             };
 
-            private static string _ApplyGlobalDiscountError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.ApplyGlobalDiscountError";
             /// <summary>
             /// The 100% figure must match the global discount limit that the check enforces.
             /// </summary>
-            private static string _ApplyGlobalDiscountError_DefaultValue = "It's not possible to apply a global discount higher than 100%";
             public static TranslatorValueWrapper ApplyGlobalDiscountError => new TranslatorValueWrapper()
             {
                 ScreenCode = _ApplyGlobalDiscountError,
@@ -324,11 +320,9 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_ApplyGlobalDiscountError_DefaultValue)
             };
 
-            private static string _ApplyProfitMarginError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.ApplyProfitMarginError";
             /// <summary>
             /// The 100% figure must match the profit margin limit that the check enforces.
             /// </summary>
-            private static string _ApplyProfitMarginError_DefaultValue = "It's not possible to apply a Profit Margin higher than 100%";
             public static TranslatorValueWrapper ApplyProfitMarginError => new TranslatorValueWrapper()
             {
                 ScreenCode = _ApplyProfitMarginError,
@@ -336,8 +330,6 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_ApplyProfitMarginError_DefaultValue)
             };
 
-            private static string _CreateReplySuccess = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateReplySuccess";
-            private static string _CreateReplySuccess_DefaultValue = "Opportunity budget successfully created!";
             public static TranslatorValueWrapper CreateReplySuccess => new TranslatorValueWrapper()
             {
                 ScreenCode = _CreateReplySuccess,
@@ -345,8 +337,6 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_CreateReplySuccess_DefaultValue)
             };
 
-            private static string _CreateReplyError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateReplyError";
-            private static string _CreateReplyError_DefaultValue = "An error occurred while creating opportunity budget.";
             public static TranslatorValueWrapper CreateReplyError => new TranslatorValueWrapper()
             {
                 ScreenCode = _CreateReplyError,
@@ -354,12 +344,10 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_CreateReplyError_DefaultValue)
             };
 
-            private static string _CreateReplyContextDuplicateValidation = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateReplyContextDuplicateValidation";
             /// <summary>
             /// This is shown when a budget already exists for the same context. It is kept apart
             /// from CreateReplyError so the user can tell a duplicate apart from a failure.
             /// </summary>
-            private static string _CreateReplyContextDuplicateValidation_DefaultValue = "An opportunity budget already exists for the selected context.";
             public static TranslatorValueWrapper CreateReplyContextDuplicateValidation => new TranslatorValueWrapper()
             {
                 ScreenCode = _CreateReplyContextDuplicateValidation,
@@ -367,13 +355,11 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_CreateReplyContextDuplicateValidation_DefaultValue)
             };
 
-            private static string _CreateReplyErrorRideUpdating = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateReplyErrorRideUpdating";
             /// <summary>
             /// This text reports a partial failure. The budget was created and only the later PLBS
             /// update to RIDE failed, so it must not be used when the creation itself fails. Use
             /// CreateReplyError for that case.
             /// </summary>
-            private static string _CreateReplyErrorRideUpdating_DefaultValue = "An error occurred while updating PLBS to RIDE. The Opportunity Budget was created successfully.";
             public static TranslatorValueWrapper CreateReplyErrorRideUpdating => new TranslatorValueWrapper()
             {
                 ScreenCode = _CreateReplyErrorRideUpdating,
@@ -381,12 +367,10 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_CreateReplyErrorRideUpdating_DefaultValue)
             };
 
-            private static string _CreateRequestsSelectionValidation = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateRequestsSelectionValidation";
             /// <summary>
             /// This covers the empty case, where no request is selected before creation. The next
             /// message covers a selection with mixed group types.
             /// </summary>
-            private static string _CreateRequestsSelectionValidation_DefaultValue = "Please select at least one request to create an opportunity budget.";
             public static TranslatorValueWrapper CreateRequestsSelectionValidation => new TranslatorValueWrapper()
             {
                 ScreenCode = _CreateRequestsSelectionValidation,
@@ -394,11 +378,9 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_CreateRequestsSelectionValidation_DefaultValue)
             };
 
-            private static string _CreateRequestsGroupTypeValidation = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateRequestsGroupTypeValidation";
             /// <summary>
             /// This applies when more than one request is selected and their group types differ.
             /// </summary>
-            private static string _CreateRequestsGroupTypeValidation_DefaultValue = "All the selected requests should be of the same group type.";
             public static TranslatorValueWrapper CreateRequestsGroupTypeValidation => new TranslatorValueWrapper()
             {
                 ScreenCode = _CreateRequestsGroupTypeValidation,
@@ -406,12 +388,10 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_CreateRequestsGroupTypeValidation_DefaultValue)
             };
 
-            private static string _RequestRideAuthorizationValidation = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.RequestRideAuthorizationValidation";
             /// <summary>
             /// This precondition is checked before RIDE permission is requested: the reply has to
             /// be assigned to the current user.
             /// </summary>
-            private static string _RequestRideAuthorizationValidation_DefaultValue = "The reply must be assigned to you in order to request permission.";
             public static TranslatorValueWrapper RequestRideAuthorizationValidation => new TranslatorValueWrapper()
             {
                 ScreenCode = _RequestRideAuthorizationValidation,
@@ -419,13 +399,11 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_RequestRideAuthorizationValidation_DefaultValue)
             };
 
-            private static string _RequestRideErrorCreatingReply = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.RequestRideErrorCreatingReply";
             /// <summary>
             /// Requesting RIDE permission first creates a reply. This message is for a failure at
             /// that step. RequestRideRequestingAuthorizationError is for a failure of the
             /// permission call itself.
             /// </summary>
-            private static string _RequestRideErrorCreatingReply_DefaultValue = "Error creating the reply to request RIDE permission";
             public static TranslatorValueWrapper RequestRideErrorCreatingReply => new TranslatorValueWrapper()
             {
                 ScreenCode = _RequestRideErrorCreatingReply,
@@ -433,8 +411,6 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_RequestRideErrorCreatingReply_DefaultValue)
             };
 
-            private static string _RequestRideGeneralError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.RequestRideGeneralError";
-            private static string _RequestRideGeneralError_DefaultValue = "Error on the request from screen";
             public static TranslatorValueWrapper RequestRideGeneralError => new TranslatorValueWrapper()
             {
                 ScreenCode = _RequestRideGeneralError,
@@ -442,8 +418,6 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_RequestRideGeneralError_DefaultValue)
             };
 
-            private static string _RequestRideRequestingAuthorizationError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.RequestRideRequestingAuthorizationError";
-            private static string _RequestRideRequestingAuthorizationError_DefaultValue = "Error when requesting proposal budget service permission";
             public static TranslatorValueWrapper RequestRideRequestingAuthorizationError => new TranslatorValueWrapper()
             {
                 ScreenCode = _RequestRideRequestingAuthorizationError,
@@ -451,8 +425,6 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_RequestRideRequestingAuthorizationError_DefaultValue)
             };
 
-            private static string _CreateOpportunityBudgetNoPriceListError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateOpportunityBudgetNoPriceListError";
-            private static string _CreateOpportunityBudgetNoPriceListError_DefaultValue = "A valid Price List is required to create an opportunity budget.";
             public static TranslatorValueWrapper CreateOpportunityBudgetNoPriceListError => new TranslatorValueWrapper()
             {
                 ScreenCode = _CreateOpportunityBudgetNoPriceListError,
@@ -460,20 +432,16 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_CreateOpportunityBudgetNoPriceListError_DefaultValue)
             };
 
-            private static string _CreateOpportunityBudgetContractNoticeError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateOpportunityBudgetContractNoticeError";
-            private static string _CreateOpportunityBudgetContractNoticeError_DefaultValue = "A valid contract notice is required to create an opportunity budget.";
             public static TranslatorValueWrapper CreateOpportunityBudgetContractNoticeError => new TranslatorValueWrapper()
             {
                 ScreenCode = _CreateOpportunityBudgetContractNoticeError,
                 ScopeCode = SentenceTypeDataContract.EauctionScreens,
                 DefaultValue = new StringValueWrapper(_CreateOpportunityBudgetContractNoticeError_DefaultValue)
             };
-            private static string _MandatoryErrorProfitMargin = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.MandatoryErrorProfitMargin";
             /// <summary>
             /// The Mandatory* messages are for a missing value. The Apply*Error messages above are
             /// for values over the limit.
             /// </summary>
-            private static string _MandatoryErrorProfitMargin_DefaultValue = "The Profit Margin is mandatory";
             public static TranslatorValueWrapper MandatoryErrorProfitMargin => new TranslatorValueWrapper()
             {
                 ScreenCode = _MandatoryErrorProfitMargin,
@@ -481,8 +449,6 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_MandatoryErrorProfitMargin_DefaultValue)
             };
 
-            private static string _MandatoryErrorGlobalDiscount = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.MandatoryErrorGlobalDiscount";
-            private static string _MandatoryErrorGlobalDiscount_DefaultValue = "The Global Discount is mandatory";
             public static TranslatorValueWrapper MandatoryErrorGlobalDiscount => new TranslatorValueWrapper()
             {
                 ScreenCode = _MandatoryErrorGlobalDiscount,
@@ -490,8 +456,6 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                 DefaultValue = new StringValueWrapper(_MandatoryErrorGlobalDiscount_DefaultValue)
             };
 
-            private static string _MandatoryErrorComercialDiscount = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.MandatoryErrorComercialDiscount";
-            private static string _MandatoryErrorComercialDiscount_DefaultValue = "The Comercial Discount is mandatory";
             public static TranslatorValueWrapper MandatoryErrorComercialDiscount => new TranslatorValueWrapper()
             {
                 ScreenCode = _MandatoryErrorComercialDiscount,

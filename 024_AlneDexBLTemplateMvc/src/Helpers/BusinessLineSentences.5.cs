@@ -10,6 +10,102 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
 {
 	public static partial class BusinessLineSentences
 	{
+		public static partial class OpportunityBudgetMessages
+		{
+			/// <summary>
+			/// Each message is a pair of fields: a lookup key for the translator and a default text
+			/// shown when no translation exists for that key. The key is a dotted path made of
+			/// business line, module, message group and message name. Renaming a key separates it
+			/// from any translations already stored under the old key.
+			/// </summary>
+			private static string _ApplyComercialDiscountError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.ApplyComercialDiscountError";
+			/// <summary>
+			/// This default text is the same for the commercial discount, global discount and
+			/// profit margin errors. Each error still has its own key, so a translation can tell
+			/// the three apart while the fallback text stays the same.
+			/// </summary>
+			private static string _ApplyComercialDiscountError_DefaultValue = "Error updating all line values!!";
+
+			/// <summary>
+			/// The key differs from the commercial discount key only in its last segment. Keys must
+			/// stay unique, or two messages would share one translation.
+			/// </summary>
+			private static string _ApplyGlobalDiscountError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.ApplyGlobalDiscountError";
+			private static string _ApplyGlobalDiscountError_DefaultValue = "Error updating all line values!!";
+
+			private static string _ApplyProfitMarginError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.ApplyProfitMarginError";
+			private static string _ApplyProfitMarginError_DefaultValue = "Error updating all line values!!";
+
+			private static string _CreateReplySuccess = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateReplySuccess";
+			/// <summary>
+			/// The {0} placeholder receives the identifier of the new reply. A translation of this
+			/// key must keep exactly one {0} placeholder, or formatting the message will fail or
+			/// drop the identifier. For example, with the identifier 42 the default text reads
+			/// "Reply successfully created with unique identifier: 42!".
+			/// </summary>
+			private static string _CreateReplySuccess_DefaultValue = "Reply successfully created with unique identifier: {0}!";
+				
+			private static string _CreateReplyError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateReplyError";
+			private static string _CreateReplyError_DefaultValue = "Error creating a new reply!";
+				
+			/// <summary>
+			/// This validation message has its own key, separate from the general CreateReplyError.
+			/// The screen can therefore tell a duplicate apart from a failed creation.
+			/// </summary>
+			private static string _CreateReplyContextDuplicateValidation = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateReplyContextDuplicateValidation";
+			private static string _CreateReplyContextDuplicateValidation_DefaultValue = "This Ride already exists under this Opportnity Dossier context.";
+				
+			private static string _CreateReplyErrorRideUpdating = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateReplyErrorRideUpdating";
+			private static string _CreateReplyErrorRideUpdating_DefaultValue = "Error updating Ride instance";
+				
+			private static string _CreateRequestsSelectionValidation = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateRequestsSelectionValidation";
+			private static string _CreateRequestsSelectionValidation_DefaultValue = "A Budget Group must be selected to complete the action!";
+				
+			private static string _CreateRequestsGroupTypeValidation = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateRequestsGroupTypeValidation";
+			private static string _CreateRequestsGroupTypeValidation_DefaultValue = "Only Request Group Type can be used to Create a New Request!";
+				
+			private static string _RequestRideAuthorizationValidation = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.RequestRideAuthorizationValidation";
+			private static string _RequestRideAuthorizationValidation_DefaultValue = "The Ride owner did not authorized your access to this Ride.";
+				
+			private static string _RequestRideErrorCreatingReply = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.RequestRideErrorCreatingReply";
+			private static string _RequestRideErrorCreatingReply_DefaultValue = "Error creating the ReplyAnalysis.";
+				
+			private static string _RequestRideGeneralError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.RequestRideGeneralError";
+			private static string _RequestRideGeneralError_DefaultValue = "Error Requesting the selected Ride!";
+				
+			/// <summary>
+			/// This has the same default text as RequestRideGeneralError but its own key, so the
+			/// failure while requesting authorization can be translated separately.
+			/// </summary>
+			private static string _RequestRideRequestingAuthorizationError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.RequestRideRequestingAuthorizationError";
+			private static string _RequestRideRequestingAuthorizationError_DefaultValue = "Error Requesting the selected Ride!";
+				
+			/// <summary>
+			/// The default text states the rule being enforced: a budget needs at least one Price
+			/// List question on the request.
+			/// </summary>
+			private static string _CreateOpportunityBudgetNoPriceListError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateOpportunityBudgetNoPriceListError";
+			private static string _CreateOpportunityBudgetNoPriceListError_DefaultValue = "Its not possible to create a Budget to this request. Its mandatory to have at least one Price List question.";
+				
+			private static string _CreateOpportunityBudgetContractNoticeError = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.CreateOpportunityBudgetContractNoticeError";
+			private static string _CreateOpportunityBudgetContractNoticeError_DefaultValue = "Error retrieving the Contract Notice.";
+				
+			/// <summary>
+			/// These three "mandatory" messages match the three apply operations above, which are
+			/// profit margin, global discount and commercial discount. They are kept as separate
+			/// keys so each missing input gets its own text.
+			/// </summary>
+			private static string _MandatoryErrorProfitMargin = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.MandatoryErrorProfitMargin";
+			private static string _MandatoryErrorProfitMargin_DefaultValue = "Profit margin is mandatory for this operation.";
+
+			private static string _MandatoryErrorGlobalDiscount = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.MandatoryErrorGlobalDiscount";
+			private static string _MandatoryErrorGlobalDiscount_DefaultValue = "Global discount is mandatory for this operation.";
+
+			private static string _MandatoryErrorComercialDiscount = "BusinessLine.OpportunityBudget.OpportunityBudgetMessages.MandatoryErrorComercialDiscount";
+			private static string _MandatoryErrorComercialDiscount_DefaultValue = "Comercial discount is mandatory for this operation.";
+
+
+		}
 		public static partial class ProcedureProfileMessages
 		{
 			/// <summary>
