@@ -1,7 +1,6 @@
 namespace AlneDex.Mvc.Community.Credits.Controllers {
     using AlneDex.Mvc.Community.Credits.Controllers.Generated;
     using AlneDex.Mvc.Community.Credits.Models;
-    using AlneDex.Mvc.Community.CreditsResources;
     using AlneDex.Services.Community.Contracts.Credits;
     using System.Web.Mvc;
     using System.Web.UI;

@@ -12,13 +12,11 @@ namespace AlneDex.Mvc.Community.Credits.Controllers
     using AlneDex.CertificateValidator.Client;
     using AlneDex.CommonBusiness.Mvc.Messages;
     using AlneDex.CommonBusiness.Mvc.Security;
-    using AlneDex.Logging;
     using AlneDex.Mvc.Community.Credits.Models;
     using AlneDex.Mvc.Community.Helpers;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Services.Community.Contracts.Credits;
     using AlneDex.Services.Community.Contracts.Credits.Generated;
-    using AlneDex.Validation.Contracts;
     using Newtonsoft.Json;
     using TA.SSO.SSOUtil;
     using Fenlalio.CommonLibrary.Collections;

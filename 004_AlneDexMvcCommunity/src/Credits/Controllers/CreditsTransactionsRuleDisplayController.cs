@@ -1,5 +1,4 @@
 using AlneDex.Mvc.Community.Credits.Controllers.Generated;
-using AlneDex.Mvc.Community.Credits.ViewModel;
 using AlneDex.Mvc.Community.Properties;
 using AlneDex.Services.Community.Contracts.Credits;
 using System;

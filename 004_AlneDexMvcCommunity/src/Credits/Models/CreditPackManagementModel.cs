@@ -1,6 +1,5 @@
 using System;
 using AlneDex.Mvc.Community.Credits.Models.Generated;
-using AlneDex.Mvc.Community.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Community.Credits.Models

@@ -81,7 +81,7 @@ namespace AlneDex.Mvc.Community.Credits.Models
         {
             // Returns the rule nodes built from the service's create/update/delete result. The
             // merging itself is done by ModelsAdapterHelper.TransformLists.
-            return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<CreditsTransactionsRuleModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<CreditsTransactionsRuleCUDListDataContract, CreditsTransactionsRuleCreateDataContract, CreditsTransactionsRuleUpdateDataContract, CreditsTransactionsRuleModelValueNode, CreditsTransactionsRuleModel>(dc, list, new NodeBase<CreditsTransactionsRuleModelValueNode>(), Transform, Transform);
         }
         #endregion
         #region Transform CreditsPackSearchOrderParam

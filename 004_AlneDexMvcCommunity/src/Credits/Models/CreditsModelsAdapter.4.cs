@@ -51,7 +51,7 @@ namespace AlneDex.Mvc.Community.Credits.Models
 				model.CurrencyCode.Value = dc.CurrencyCode; model.CurrencyCode.OriginalValue = model.CurrencyCode.Value;
 				// Only the full record carries audit details; the create variant below fills no
 				// audit fields.
-				model.FillModelAudit(dc);
+				Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper.FillModelAudit(model, dc);
 			}
             return model;
         }

@@ -24,5 +24,7 @@ namespace Fenlalio.CommonLibrary.Common
         ValidValue = Numeric_Decimal_2 + 1,
         /// <summary>A decimal number (the file size box of the file configuration edit screen).</summary>
         NumberDataType3 = Numeric,
+        // Whole numbers only (the credit pack screens' credits and days).
+        IntegerOnly,
     }
 }

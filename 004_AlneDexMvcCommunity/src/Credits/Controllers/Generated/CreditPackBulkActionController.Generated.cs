@@ -38,7 +38,6 @@ using Fenlalio.Receiver.Admin.Models;
 
 using Fenlalio.Receiver.Admin.Generated.Controllers;
 
-using AlneDex.Mvc.Community.Credits.Definitions;
 using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.Mvc.Community.Credits.Models.Generated;
 

@@ -11,9 +11,9 @@ using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Archive.Client;
-using Vortal.Receiver.Services.Contracts;
+using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.CertificateValidator.Client;
-using Vortal.ReferenceData.Mvc.Client;
+using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Cookies;
@@ -21,10 +21,9 @@ using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels.Constants;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Constants;
 using AlneDex.CommonBusiness.Mvc.ToolBar;
-using AlneDex.Mvc.Community.Credits.Constants;
 using AlneDex.Mvc.Community.Credits.Models;
 
 #endregion

@@ -41,7 +41,6 @@ using Fenlalio.CommonLibrary.MvcBase.i18n;
 using Fenlalio.Translator.Services.Contracts.Common.AuxTypes;
 using Fenlalio.Translator.Mvc.ValueResolvers.Components;
 using Fenlalio.Translator.Mvc.Helpers;
-using AlneDex.Mvc.Community.Menu.Controllers;
 using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.Mvc.Community.Credits.Controllers;
 

@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 	using System.Web.Security;
-	using System.Web.Http;
 	using Fenlalio.Translator.Mvc.Controllers;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.Translator.Services.Contracts.HelpText;

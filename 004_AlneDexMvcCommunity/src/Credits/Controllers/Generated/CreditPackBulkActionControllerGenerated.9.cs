@@ -71,7 +71,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.Services.Contracts.Factories;
     using Fenlalio.Services.Contracts.Portal;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using AlneDex.Mvc.Community.Credits.ViewModel.Controllers.Generated;
     using AlneDex.Mvc.Community.Credits.Models;
     
     

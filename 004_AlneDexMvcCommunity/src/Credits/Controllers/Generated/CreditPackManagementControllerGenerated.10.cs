@@ -41,7 +41,6 @@ using System.Web.Mvc.Html;
 using System.Web.Security;
 using System.Web;
 using Newtonsoft.Json;
-using AlneDex.Mvc.Community.Credits.Triggers;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
     /// <summary>

@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using XmlMemoryDataContractSerializable = Fenlalio.CommonLibrary.Common.XmlMemoryDataContractSerializable<AlneDex.Mvc.Community.Credits.Models.CreditPackManagementModel>;
-using AlneDex.Mvc.Community.Core.Controllers;
-using AlneDex.Mvc.Community.Core.Helpers;
 using AlneDex.Mvc.Community.Credits.Models;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated

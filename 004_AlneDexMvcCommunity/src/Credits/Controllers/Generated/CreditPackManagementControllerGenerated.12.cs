@@ -19,12 +19,10 @@ using Fenlalio.Translator.Common;
 using Fenlalio.Translator.Common.LanguageSettings;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.Security.Mvc;
 using AlneDex.Services.Community.Contracts.Implementation.Dto;
 using AlneDex.Services.Community.Contracts.Implementation.SearchQueryParameters;
 using AlneDex.Services.Community.Contracts.Implementation.SortParameters;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using AlneDex.Mvc.Community.Community.Controllers;
 using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.Services.Community.Contracts.Implementation.Dto.Credits;
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Common.DataHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
-using AlneDex.Mvc.Community.Base.Controllers;
 using AlneDex.Mvc.Community.Credits;
 using AlneDex.Mvc.Community.Credits.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;

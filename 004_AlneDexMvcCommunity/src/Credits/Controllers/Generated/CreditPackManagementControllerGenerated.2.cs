@@ -17,20 +17,19 @@ using Fenlalio.CommonLibrary.MvcLib.Security.Authorization.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Vortal.ReferenceData.Mvc;
-using Vortal.ReferenceData.Mvc.Types.DataProviders;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc.Types.DataProviders;
 using Fenlalio.CommonLibrary.MvcLib.Compilation;
-using Vortal.Receiver.Services.Proxy.Core;
-using Vortal.Receiver.Services.Proxy.Core.ReceiverService;
-using Vortal.ReferenceData.Services.Proxy.Core;
-using Vortal.ReferenceData.Services.Proxy.Core.ReferenceDataService;
+using Fenlalio.Receiver.Services.Proxy.Core;
+using Fenlalio.Receiver.Services.Proxy.Core.ReceiverService;
+using Fenlalio.ReferenceData.Services.Proxy.Core;
+using Fenlalio.ReferenceData.Services.Proxy.Core.ReferenceDataService;
 using Fenlalio.CommonLibrary.Services.Proxy.Core;
 using Fenlalio.CommonLibrary.Services.Proxy.Core.PermissionsEditorService;
 using Fenlalio.CommonLibrary.Log.Contracts;
 using AlneDex.Services.Community.Proxy.Core;
 using AlneDex.Services.Community.Proxy.Core.CommunityService;
 using AlneDex.Mvc.Community.Credits.Models;
-using AlneDex.Mvc.Community.Credits.Reports;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {
@@ -168,7 +167,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                             {
                                 Value = new MVCViewLiteralArgumentValue()
                                 {
-                                    Value = "spanLinkTopVortalPacks",
+                                    Value = "spanLinkTopFenlalioPacks",
                                 }
                             },new MVCViewArgument()
                             {

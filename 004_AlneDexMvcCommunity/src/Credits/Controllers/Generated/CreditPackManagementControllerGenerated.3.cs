@@ -2,8 +2,6 @@ using Archive.Client;
 
 using CertificateValidatorClientClasses;
 
-using AlneDex.Community.Services.Contracts.Entities;
-using AlneDex.Mvc.Community.Entities;
 
 using System.Collections.Generic;
 using System.Web;
@@ -16,8 +14,6 @@ using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.MediaLib;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MVCBase.Extensions;
-using Fenlalio.CommonLibrary.MVCBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;

@@ -39,7 +39,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 _grdMatchingResults.HelpText = emptyText;
                 _grdMatchingResults.Title = emptyText;
             
-                _grdMatchingResults.TableCssClass = "VortalGrid";
+                _grdMatchingResults.TableCssClass = "FenlalioGrid";
                // Rows cannot be selected, so the only row actions are the edit and detail links.
                _grdMatchingResults.IsSelectable = false;
 

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.Mvc.Community.Credits.Models;
-using AlneDex.Mvc.Community.Credits.ModelsProxies;
 using AlneDex.Services.Community.Datacontracts.Types;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated

@@ -22,7 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Mvc.Community.Credits.Models;
-using AlneDex.Mvc.Community.Credits.ViewData;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 

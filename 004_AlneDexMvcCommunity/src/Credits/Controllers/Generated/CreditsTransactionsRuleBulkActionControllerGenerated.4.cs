@@ -21,7 +21,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Tools;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using AlneDex.Mvc.Community.Credits.Controllers.Components;
     using AlneDex.Mvc.Community.Credits.Controllers;
 
     

@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using System.Web.Security;
     using System.Web.UI;
     using System.Xml.Serialization;
-    using CommonLibrary.Pagination.View;
+    using Fenlalio.CommonLibrary.Pagination.View;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -17,11 +17,11 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.DataElements;
     using Fenlalio.CommonLibrary.DataElements;
-    using CommonLibrary.DataStructures;
-    using CommonLibrary.TypesExtensions;
-    using CommonLibrary.DataElements.Resolvers;
-    using CommonLibrary.MvcLib.DataElements;
-    using CommonLibrary.DataElements.Contracts;
+    using Fenlalio.CommonLibrary.DataStructures;
+    using Fenlalio.CommonLibrary.TypesExtensions;
+    using Fenlalio.CommonLibrary.DataElements.Resolvers;
+    using Fenlalio.CommonLibrary.MvcLib.DataElements;
+    using Fenlalio.CommonLibrary.DataElements.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Translator;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -55,8 +55,8 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Translator;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
-    using CommonLibrary.DataStructures;
-    using CommonLibrary.TypesExtensions;
+    using Fenlalio.CommonLibrary.DataStructures;
+    using Fenlalio.CommonLibrary.TypesExtensions;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
@@ -64,10 +64,10 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib;
 
-    using CommonLibrary.DataElements;
-    using CommonLibrary.BusinessLogic.Managers;
+    using Fenlalio.CommonLibrary.DataElements;
+    using Fenlalio.CommonLibrary.BusinessLogic.Managers;
 
-    using CommonLibrary.DataElements.Contracts;
+    using Fenlalio.CommonLibrary.DataElements.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Entity.Services.Contracts;
     using Fenlalio.CommonLibrary.MetaModels;
@@ -80,9 +80,9 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SharedLibrary.Errors;
     
-    using CommonLibrary.BusinessLogic.Managers;
-    using CommonLibrary.DataStructures;
-    using CommonLibrary.TypesExtensions;
+    using Fenlalio.CommonLibrary.BusinessLogic.Managers;
+    using Fenlalio.CommonLibrary.DataStructures;
+    using Fenlalio.CommonLibrary.TypesExtensions;
     using Fenlalio.CommonLibrary.DataElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -104,10 +104,10 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.Receiver.Services.Contracts.Common;
     using System.ServiceModel;
-    using CommonLibrary.DataElements.Resolvers;
-    using CommonLibrary.MvcLib.DataElements;
-    using CommonLibrary.MvcLib.Resources;
-    using CommonLibrary.Pagination.Model;
+    using Fenlalio.CommonLibrary.DataElements.Resolvers;
+    using Fenlalio.CommonLibrary.MvcLib.DataElements;
+    using Fenlalio.CommonLibrary.MvcLib.Resources;
+    using Fenlalio.CommonLibrary.Pagination.Model;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
@@ -115,7 +115,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using System.Collections.Generic;
     using System.Security;
     using Fenlalio.CommonLibrary.Entity.Services.Contracts.EntityResolution;
-    using CommonLibrary.BusinessLogic.Managers;
+    using Fenlalio.CommonLibrary.BusinessLogic.Managers;
     using AlneDex.Mvc.Community.Credits.Models;
     using Fenlalio.CommonLibrary.MvcLib.Translator;
     using System.Dynamic;

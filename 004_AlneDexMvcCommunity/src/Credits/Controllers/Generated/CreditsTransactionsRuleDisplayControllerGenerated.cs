@@ -30,9 +30,7 @@ using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.Community.Models;
 using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Mvc.Community.Customer.Models;
 using AlneDex.Services.Community.Contracts.Customer;
 
 

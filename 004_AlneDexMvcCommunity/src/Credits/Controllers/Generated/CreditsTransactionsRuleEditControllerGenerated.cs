@@ -36,9 +36,9 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements.Watermark;
 using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Messages;
-using Vortal.Exceptions.Core;
-using Vortal.Receiver.Services.Contracts.Core;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Exceptions.Core;
+using Fenlalio.Receiver.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 { 
    /// <summary>
@@ -800,7 +800,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                {
                    Controller = this, 
                    Id = "btnCancel", 
-                   CssClass = "VortalButton", 
+                   CssClass = "FenlalioButton", 
                    HelpText = btnCancelHelpText, 
                    Title = btnCancelTitle, 
                    Text = btnCancelValue, 
@@ -876,7 +876,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                {
                    Controller = this, 
                    Id = "lnkBack", 
-                   CssClass = "VortalButton", 
+                   CssClass = "FenlalioButton", 
                    HelpText = lnkBackHelpText, 
                    Title = lnkBackTitle, 
                    Text = lnkBackValue, 

@@ -20,7 +20,6 @@ using AlneDex.CommonBusiness.Mvc;
 
 using AlneDex.Mvc.Community.Credits.Models;
 
-using AlneDex.Models;
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
     public abstract partial class CreditsTransactionsRuleManagementControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleManagementModel> {
 

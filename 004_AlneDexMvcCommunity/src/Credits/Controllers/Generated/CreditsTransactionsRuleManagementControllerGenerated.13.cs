@@ -26,7 +26,6 @@ using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Mvc.Models.Icons;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Entities;
 using IReceiverService = Fenlalio.Receiver.Services.Contracts.IService;

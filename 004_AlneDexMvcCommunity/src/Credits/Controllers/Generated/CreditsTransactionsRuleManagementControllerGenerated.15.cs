@@ -29,7 +29,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using AlneDex.Mvc.Community.Credits.Models.Generated;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Helpers.Extensions;
-    using AlneDex.Mvc.Community.Mvc;
 
     /// <summary>
     /// Controls the flow of data on the <see cref="CreditsTransactionsRuleManagementModel"/>

@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Resources;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Metamodels;
 using Fenlalio.CommonLibrary.MvcBase.ProcessViewMetamodels;
 using Fenlalio.CommonLibrary.Helpers;
 

@@ -26,7 +26,6 @@ using AlneDex.Mvc.Community.Common.Helpers;
 using AlneDex.Mvc.Community.Credits;
 using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.Mvc.Community.Credits.Controllers;
-using AlneDex.Mvc.Community.Credits.Helpers;
 using AlneDex.Services.Community.Contracts.Credits;
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
 	/// <summary> Base Generated Controller for Fenlalio Application - Manage Credit Transaction Rules </summary>

@@ -67,7 +67,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 				grdMatchingResults.ValueNode = () => Model.MatchingResults;
 				grdMatchingResults.HelpText = NotDefinedStringWrapper;
 				grdMatchingResults.Title = NotDefinedStringWrapper;
-				grdMatchingResults.TableCssClass = "VortalGrid";
+				grdMatchingResults.TableCssClass = "FenlalioGrid";
 				grdMatchingResults.IsSelectable = false;
 // Assigned to the field before the paginators are created, because each paginator is handed
 // _grdMatchingResults and every later step works through the field.

@@ -18,9 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
 using AlneDex.Mvc.Community.Credits.Models;
-using AlneDex.Mvc.Community.Credits.Scenarios;
-using AlneDex.Mvc.Community.Credits.Scenarios.Commands;
-using AlneDex.Mvc.Community.Credits.Configuration;
 using AlneDex.Mvc.Community.Credits.Controllers;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated

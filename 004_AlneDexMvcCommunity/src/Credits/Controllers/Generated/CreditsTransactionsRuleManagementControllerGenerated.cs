@@ -13,7 +13,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
 
-    using AlneDex.Mvc.Community.Credits.Resources;
     using AlneDex.Mvc.Community.Credits.Models;
 
     using Newtonsoft.Json;

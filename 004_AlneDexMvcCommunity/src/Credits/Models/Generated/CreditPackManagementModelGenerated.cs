@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using AlneDex.Mvc.Community.Credits.Models;
-using AlneDex.Mvc.Community.Utils;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extender.AccessExtender;

@@ -1,7 +1,6 @@
 using AlneDex.Mvc.Community.Credits.Models;
 // AUTO GENERATED - DO NOT MODIFY.
 using AlneDex.Mvc.Community.Credits.Models.Generated;
-using AlneDex.Mvc.Community.Credits.Resources;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;

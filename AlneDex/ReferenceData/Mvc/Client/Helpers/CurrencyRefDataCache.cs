@@ -4,6 +4,7 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 {
     using System.Collections.Generic;
     using System.Linq;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
 
     public class CurrencyRefDataCache
@@ -15,6 +16,17 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         public CurrencyRefDataModel Get(string code)
         {
             return entries.FirstOrDefault(e => e.Code.Value == code);
+        }
+
+        /// <summary>The active currencies as the choices of a drop-down.</summary>
+        public NodeBase<CurrencyRefDataModelValueNode> GetAllActiveAsNodeList()
+        {
+            var list = new NodeBase<CurrencyRefDataModelValueNode>();
+            foreach (var entry in entries.Where(e => e.IsActive.Value == true))
+            {
+                list.AddChildNode(new CurrencyRefDataModelValueNode(entry));
+            }
+            return list;
         }
     }
 }

@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Validation,
         ValidationError,
         // A required value is missing.
-        IsMandatory
+        IsMandatory,
+        // The message of a required field left empty (the credits transactions rule model's rules).
+        RequiredError
     }
 }

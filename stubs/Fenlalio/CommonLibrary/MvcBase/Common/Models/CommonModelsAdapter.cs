@@ -143,6 +143,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return TransformEnums(list, dcs, value => new BaseStateValueNode(value));
         }
 
+        public static NodeBase<CreditPackTypeValueNode> Transform(NodeBase<CreditPackTypeValueNode> list, CustomListDataContract<CreditPackTypeDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new CreditPackTypeValueNode(value));
+        }
+
+        public static NodeBase<CreditPackExpirationPeriodValueNode> Transform(NodeBase<CreditPackExpirationPeriodValueNode> list, CustomListDataContract<CreditPackExpirationPeriodDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new CreditPackExpirationPeriodValueNode(value));
+        }
+
+        public static NodeBase<CreditsTransactionsRuleTransactionTypeValueNode> Transform(NodeBase<CreditsTransactionsRuleTransactionTypeValueNode> list, CustomListDataContract<CreditsTransactionsRuleTransactionTypeDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new CreditsTransactionsRuleTransactionTypeValueNode(value));
+        }
+
         public static NodeBase<MonthLOVValueNode> Transform(NodeBase<MonthLOVValueNode> list, CustomListDataContract<MonthLOVDataContract> dcs)
         {
             return TransformEnums(list, dcs, value => new MonthLOVValueNode(value));

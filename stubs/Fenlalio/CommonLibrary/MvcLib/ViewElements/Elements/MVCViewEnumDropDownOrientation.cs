@@ -29,5 +29,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The list opens below the field (the plan management screen's drop-downs).
         South = Down,
         BelowRight,
+        downward = Down,
     }
 }

@@ -38,6 +38,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public HttpVerbs Method { get; set; } = HttpVerbs.Post;
 
+        // The question the browser asks before the action is called; the action is not called when it is declined.
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
+
         // Id of the page the action opens (for reporting).
         public string PageId { get; set; }
 
@@ -63,9 +66,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         public override string GetScript(MVCViewElement element)
         {
             string url = UrlScript();
+            string message = ValueOf(ConfirmationMessage);
+            string ask = message.Length > 0 ? "if(!confirm('" + HttpUtility.JavaScriptStringEncode(message) + "')) return false; " : string.Empty;
             if (Method == HttpVerbs.Get)
-                return "window.location.href=" + url + "; return false;";
-            return "var f=this.form||document.forms[0]; f.action=" + url + "; f.submit(); return false;";
+                return ask + "window.location.href=" + url + "; return false;";
+            return ask + "var f=this.form||document.forms[0]; f.action=" + url + "; f.submit(); return false;";
         }
 
         // An argument holds a text or a wrapper (a model node, a sentence) read when the script is written.

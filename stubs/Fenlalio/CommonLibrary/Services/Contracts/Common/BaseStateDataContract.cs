@@ -15,6 +15,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] Editing,
         // Configured but not active (the state the matrix definition dialog gives a new evaluation system).
         [EnumMember] ConfiguredInactive,
+        // A credit pack validated for sale (the credit pack display screen hides its delete button in this state).
+        [EnumMember] vld,
         ACTIVE = Active,
         // The name the community categories groups management screen reads the inactive state under.
         INACTIVE = Inactive,

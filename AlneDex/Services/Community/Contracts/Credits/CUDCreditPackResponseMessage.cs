@@ -1,0 +1,17 @@
+// Stand-in for the product's own code: the response message CUDCreditPackResponseMessage of the Community Credits service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Credits
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class CUDCreditPackResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<CreditPackDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CreditPackDataContract> UpdatedEntities { get; set; }
+    }
+}

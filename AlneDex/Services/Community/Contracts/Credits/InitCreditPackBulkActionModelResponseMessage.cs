@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the response message InitCreditPackBulkActionModelResponseMessage of the Community Credits service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Credits
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [MessageContract]
+    public class InitCreditPackBulkActionModelResponseMessage : ResponseMessageDataContract
+    {
+    }
+}

@@ -1,0 +1,25 @@
+// Stand-in for the product's own code: the request message InitCreditPackEditModelRequestMessage of the Community Credits service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Credits
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitCreditPackEditModelRequestMessage : RequestMessageDataContract
+    {
+        public InitCreditPackEditModelRequestMessage()
+        {
+        }
+
+        public InitCreditPackEditModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public long? CreditPackId { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: the request message InitCreditPackManagementModelRequestMessage of the Community Credits service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Credits
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitCreditPackManagementModelRequestMessage : RequestMessageDataContract
+    {
+        public InitCreditPackManagementModelRequestMessage()
+        {
+        }
+
+        public InitCreditPackManagementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the product's own code: the response message InitCreditsTransactionsRuleBulkActionModelResponseMessage of the Community Credits service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Credits
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitCreditsTransactionsRuleBulkActionModelResponseMessage : ResponseMessageDataContract
+    {
+    }
+}

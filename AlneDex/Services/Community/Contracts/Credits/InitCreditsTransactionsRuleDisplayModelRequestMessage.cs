@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: the request message InitCreditsTransactionsRuleDisplayModelRequestMessage of the Community Credits service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Credits
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitCreditsTransactionsRuleDisplayModelRequestMessage : RequestMessageDataContract
+    {
+        public InitCreditsTransactionsRuleDisplayModelRequestMessage()
+        {
+        }
+
+        public InitCreditsTransactionsRuleDisplayModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: the request message InitCreditsTransactionsRuleManagementModelRequestMessage of the Community Credits service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Credits
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitCreditsTransactionsRuleManagementModelRequestMessage : RequestMessageDataContract
+    {
+        public InitCreditsTransactionsRuleManagementModelRequestMessage()
+        {
+        }
+
+        public InitCreditsTransactionsRuleManagementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+    }
+}

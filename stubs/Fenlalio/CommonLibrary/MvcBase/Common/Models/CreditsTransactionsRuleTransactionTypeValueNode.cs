@@ -1,0 +1,20 @@
+// Stand-in for the maker's framework: a value node holding a CreditsTransactionsRuleTransactionTypeDataContract.
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    public class CreditsTransactionsRuleTransactionTypeValueNode : EnumValueNodeBase<CreditsTransactionsRuleTransactionTypeDataContract>
+    {
+        public CreditsTransactionsRuleTransactionTypeValueNode()
+        {
+        }
+
+        public CreditsTransactionsRuleTransactionTypeValueNode(CreditsTransactionsRuleTransactionTypeDataContract? value)
+            : base(value)
+        {
+        }
+    }
+}
