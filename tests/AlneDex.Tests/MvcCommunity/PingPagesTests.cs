@@ -17,6 +17,9 @@ namespace AlneDex.Tests.MvcCommunity
         [TestCase("Globalsearch")]
         [TestCase("MarketplaceSupport")]
         [TestCase("Fenlalioreceiver")]
+        [TestCase("Administration")]
+        [TestCase("Administrativedocuments")]
+        [TestCase("Help")]
         public void ThePingOfEachAreaReachesItsServiceAndAnswersEmpty(string area)
         {
             HttpStatusCode status;
