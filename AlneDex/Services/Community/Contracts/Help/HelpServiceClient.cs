@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Help
         public HelpServiceClient()
         {
         }
+
+        public InitHelpManagerQuickPreviewModelResponseMessage InitHelpManagerQuickPreviewModel(InitHelpManagerQuickPreviewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Help.InitHelpManagerQuickPreviewModel", request);
+                return Channel.Service.InitHelpManagerQuickPreviewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Help.InitHelpManagerQuickPreviewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Help.InitHelpManagerQuickPreviewModel", request);
+            }
+        }
     }
 }

@@ -5,11 +5,13 @@ namespace AlneDex.Services.Community.Contracts.Help
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community help service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>).
+    /// The Community help service: the operations that every service answers (<see cref="IService"/>, the screens'
+    /// integration checks call them) and those that part 004's Help screens call.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Help")]
     public interface IHelpService : IService
     {
+        [OperationContract]
+        InitHelpManagerQuickPreviewModelResponseMessage InitHelpManagerQuickPreviewModel(InitHelpManagerQuickPreviewModelRequestMessage request);
     }
 }
