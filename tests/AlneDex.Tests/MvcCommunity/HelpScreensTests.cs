@@ -1,6 +1,8 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System;
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 004's Help area in the web application (its service is the service host's stand-in).
@@ -11,6 +13,40 @@ namespace AlneDex.Tests.MvcCommunity
         public void StartServiceHost()
         {
             ServiceHosting.EnsureStarted();
+        }
+
+        // The edit's Create opens the empty form; Save posts it with the fields given.
+        private static string CreateAndSave(string fields, out HttpStatusCode status)
+        {
+            string page = WebApplication.Get("Help/HelpManagerEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtPageId1Gen\"", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            return WebApplication.Post("Help/HelpManagerEdit/Save", "__ModelKey=" + key + "&" + fields, out status);
+        }
+
+        // A help entry without its page id is refused with the screen's message (the service is not called).
+        [Test]
+        public void TheEditRefusesAnEntryWithoutItsPageId()
+        {
+            HttpStatusCode status;
+            string body = CreateAndSave("txtPageId1Gen=&txtPageTitle1Gen=Page+one&txtCustomerWikiUrlGen=" + Uri.EscapeDataString("http://wiki/c"), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Page Id is required", body);
+            StringAssert.DoesNotContain("At least one of the URL fields must be filled", body);
+        }
+
+        // The entry's rule: at least one of its three wiki addresses is given.
+        [Test]
+        public void TheEditRefusesAnEntryWithoutAnyWikiAddress()
+        {
+            HttpStatusCode status;
+            string body = CreateAndSave("txtPageId1Gen=P1&txtPageTitle1Gen=Page+one", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("PublicWikiUrl: At least one of the URL fields must be filled.", body);
+            StringAssert.DoesNotContain("Page Id is required", body);
         }
 
         // The quick preview shows the three wiki addresses it is opened on (customers', suppliers' and the public one).

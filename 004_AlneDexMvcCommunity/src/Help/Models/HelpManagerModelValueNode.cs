@@ -1,7 +1,5 @@
 using System;
 
-using HelpManagementResources = AlneDex.Mvc.Community.HelpManagementResources;
-using StaticResources = AlneDex.Mvc.Community.MvcResources;
 
 namespace AlneDex.Mvc.Community.Help.Models
 {

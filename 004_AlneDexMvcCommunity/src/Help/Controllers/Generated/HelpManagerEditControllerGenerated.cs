@@ -347,7 +347,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 				// This client script hides the top Cancel link when the browser history holds only
 				// this page, since there is nothing to go back to. The selector must match the
 				// link Id set in InitializeTopButtonRowCell1ToolBarBackElement.
-				_trTopButtonRowTdCell1TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement(null) { Content = "<script> if(history.length == 1) $('#trTopButtonRow_tdCell1_tbToolBar_lnkBack').hide(); </script>" });
+				_trTopButtonRowTdCell1TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement(null) { Content = "<script> if(history.length == 1) $('#trTopButtonRow_tdCell1_tbToolBar_lnkBack').hide(); </script>" });
 				_trTopButtonRowTdCell1TbToolBar.RightElements = new MVCViewElementCollection();
 				InitializeCreateButtonElement();
 				_trTopButtonRowTdCell1TbToolBar.RightElements.Add(_btnCreateButton);

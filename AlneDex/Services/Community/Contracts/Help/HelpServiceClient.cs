@@ -27,5 +27,59 @@ namespace AlneDex.Services.Community.Contracts.Help
                 Channel.AfterRequest("Community.Help.InitHelpManagerQuickPreviewModel", request);
             }
         }
+
+        public InitHelpManagerEditModelResponseMessage InitHelpManagerEditModel(InitHelpManagerEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Help.InitHelpManagerEditModel", request);
+                return Channel.Service.InitHelpManagerEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Help.InitHelpManagerEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Help.InitHelpManagerEditModel", request);
+            }
+        }
+
+        public HelpManagerSearchResponseMessage HelpManagerSearch(HelpManagerSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Help.HelpManagerSearch", request);
+                return Channel.Service.HelpManagerSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Help.HelpManagerSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Help.HelpManagerSearch", request);
+            }
+        }
+
+        public CUDHelpManagerResponseMessage CUDHelpManager(CUDHelpManagerRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Help.CUDHelpManager", request);
+                return Channel.Service.CUDHelpManager(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Help.CUDHelpManager", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Help.CUDHelpManager", request);
+            }
+        }
     }
 }

@@ -13,5 +13,14 @@ namespace AlneDex.Services.Community.Contracts.Help
     {
         [OperationContract]
         InitHelpManagerQuickPreviewModelResponseMessage InitHelpManagerQuickPreviewModel(InitHelpManagerQuickPreviewModelRequestMessage request);
+
+        [OperationContract]
+        InitHelpManagerEditModelResponseMessage InitHelpManagerEditModel(InitHelpManagerEditModelRequestMessage request);
+
+        [OperationContract]
+        HelpManagerSearchResponseMessage HelpManagerSearch(HelpManagerSearchRequestMessage request);
+
+        [OperationContract]
+        CUDHelpManagerResponseMessage CUDHelpManager(CUDHelpManagerRequestMessage request);
     }
 }

@@ -18,5 +18,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 NodeName = node.NodeId?.Name
             });
         }
+
+        // The form the generated validators write: the sentence's key and the values it is formatted with.
+        public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message, string defaultMessage,
+            object parameters, object valueToTranslate, string key, List<object> values)
+        {
+            AddValidationErrorMessage(node, type, message, defaultMessage, sentenceCode: key, values: values);
+        }
     }
 }

@@ -1,0 +1,19 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.
+namespace AlneDex.Services.Community.Contracts.Help
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The orders of the help entries search.</summary>
+    [DataContract]
+    public enum HelpManagerSearchOrderParamDataContract
+    {
+        [EnumMember]
+        PageIdASC,
+        [EnumMember]
+        PageIdDESC,
+        [EnumMember]
+        PageTitleASC,
+        [EnumMember]
+        PageTitleDESC
+    }
+}
