@@ -37,8 +37,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public abstract string ViewName { get; }
 
-        // Prefix of the codes under which the screen's actions are checked and charged for credits.
-        public abstract string ScreenCode { get; }
+        // Prefix of the codes under which the screen's actions are checked and charged for credits: by default the controller's
+        // key (release, area and controller), the code the generated controllers name.
+        public virtual string ScreenCode => ControllerKey;
 
         public UserContext CurrentUserContext => currentUserContext ?? (currentUserContext = UserContext.CurrentUserContext);
 
@@ -184,7 +185,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public string GetGlobalSentenceValue(string sentenceCode, string defaultValue) => defaultValue;
 
         // Lets a screen add to or change a tool bar once its items are built.
-        protected virtual void OnPageToolBarInitialize(MVCViewElement toolBar)
+        protected virtual void OnPageToolBarInitialize(Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewFolderWidget toolBar)
         {
         }
 
@@ -483,6 +484,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected ActionResult CloseAndCallOpenerAction(string areaName, string controllerName, string actionName)
         {
             return CloseModalAndCallOpenerAction(areaName, controllerName, actionName);
+        }
+
+        // Goes on to an action of another screen, which makes its own model.
+        protected ActionResult CallAction(string areaName, string controllerName, string actionName)
+        {
+            return CallAction(areaName, controllerName, actionName, null);
         }
 
         // Goes on to the action of the screen that opened this one, with that screen's model (its key).
