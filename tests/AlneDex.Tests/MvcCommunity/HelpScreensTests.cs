@@ -49,6 +49,19 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Page Id is required", body);
         }
 
+        // View on an id asks the service for the entry (the stand-in has none: the form stays empty) and offers no save.
+        [Test]
+        public void TheEditViewsAnEntryOnItsIdWithoutSaving()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Help/HelpManagerEdit/View?id=7", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("View Help Manager", page);
+            StringAssert.Contains("<input type=\"text\" name=\"txtPageId1Gen\" maxlength=\"16\" id=\"txtPageId1Gen\" />", page);
+            StringAssert.DoesNotContain("Help/HelpManagerEdit/Save", page);
+        }
+
         // The quick preview shows the three wiki addresses it is opened on (customers', suppliers' and the public one).
         [Test]
         public void TheQuickPreviewShowsTheWikiAddressesItIsOpenedOn()
