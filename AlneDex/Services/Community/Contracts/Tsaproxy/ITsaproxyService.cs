@@ -11,5 +11,7 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Tsaproxy")]
     public interface ITsaproxyService : IService
     {
+        [OperationContract]
+        InitTSAManagementModelResponseMessage InitTSAManagementModel(InitTSAManagementModelRequestMessage request);
     }
 }

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
         public TsaproxyServiceClient()
         {
         }
+
+        public InitTSAManagementModelResponseMessage InitTSAManagementModel(InitTSAManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.InitTSAManagementModel", request);
+                return Channel.Service.InitTSAManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.InitTSAManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.InitTSAManagementModel", request);
+            }
+        }
     }
 }
