@@ -1,4 +1,4 @@
-// The namespace Fenlalio.CommonLibrary.MvcLib.Threading, which the Advertising area's Ping page imports and no project declares; it hides no name the part reads.
+// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.MvcLib.Threading, which part 004 imports; it hides no name the part reads. Its types are added as the parts use them.
 namespace Fenlalio.CommonLibrary.MvcLib.Threading
 {
     /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
