@@ -1,5 +1,5 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.DocumentsManager, which part 004's Users screens import; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.DocumentsManager
+// The namespace Fenlalio.CommonLibrary.MvcLib.Event, which the Common area's file configuration model validator imports and no project declares; it hides no name the part reads.
+namespace Fenlalio.CommonLibrary.MvcLib.Event
 {
     /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
     internal static class NamespaceDoc
