@@ -1,6 +1,6 @@
 // Stand-in for the maker's framework: what a content zone shows: its own elements with the content it loads (Combined), or the
-// list another screen's action answers (MVCViewList), or the text of a content item (SimpleText).
-// list another screen's action answers (MVCViewList), or only what another application's action answers (Remote).
+// list another screen's action answers (MVCViewList), or the text of a content item (SimpleText), or only what another
+// application's action answers (Remote).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     public enum ContentZoneModeEnum
