@@ -66,5 +66,31 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.opener.location.reload()", body);
         }
+        // The request interest dialog of a supplier: it opens on a contract notice (its header says which answer it sends); sending
+        // without writing a feedback is refused with the screen's message; with a feedback the answer goes to the business-line Tendering
+        // service, whose plain stand-in does not report success, so the dialog stays open with a warning (no close, no reload).
+        [Test]
+        public void TheRequestInterestDialogRefusesAnEmptyFeedbackAndSendsAWrittenOne()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ShowRequestInterest/ShowNotInterested?contractNoticeUniqueIdentifier=CN1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Not interested in the current procedure:", body);
+
+            body = WebApplication.Get("Tendering/ShowRequestInterest/ShowInterest?contractNoticeUniqueIdentifier=CN1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Show interested in the current procedure:", body);
+            string key = System.Text.RegularExpressions.Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ShowRequestInterest/SendFeedback", "__ModelKey=" + key + "&withoutFeedback=false&txaSupplierFeedbackMessageGen=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please, write a message!", body);
+
+            body = WebApplication.Post("Tendering/ShowRequestInterest/SendFeedback", "__ModelKey=" + key + "&withoutFeedback=false&txaSupplierFeedbackMessageGen=We+are+interested", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("ValidationMessages", body);
+            StringAssert.DoesNotContain("Please, write a message!", body);
+            StringAssert.DoesNotContain("window.close()", body);
+        }
     }
 }

@@ -6,13 +6,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.ServiceModel;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.Interfaces;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Templates;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.ReportHelpers;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase;
@@ -26,7 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcHelpers;
     using Fenlalio.CommonLibrary.Validator;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;

@@ -78,6 +78,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         XVergaben,
         tendering,
         // The names of the procedure profiles.
-        ProcedureProfileModelName
+        ProcedureProfileModelName,
+        // The scope of the domain's own messages (part 024's request interest dialog).
+        DomainSpecificMessage
     }
 }
