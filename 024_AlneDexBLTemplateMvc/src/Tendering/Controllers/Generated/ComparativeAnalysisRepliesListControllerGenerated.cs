@@ -272,7 +272,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 };
                 this._grdOptionsP2Gen.HeaderColumns.Add(colGlobalValue);
                 // Grid Rows
-                MVCViewGridRowCreator<GetOptions4ComparativeAnalysisQueryResultSetModelValueNode> gridRowCreatorOptions = (int rowIdxOptions, GetOptions4ComparativeAnalysisQueryResultSetModelValueNode item) => {
+                MVCViewGridRowCreator<GetOptions4ComparativeAnalysisQueryResultSetModelValueNode> gridRowCreatorOptions = new MVCViewGridRowCreator<GetOptions4ComparativeAnalysisQueryResultSetModelValueNode>((int rowIdxOptions, GetOptions4ComparativeAnalysisQueryResultSetModelValueNode item) => {
                     var grdOptionsRow = new MVCViewGridRow(this._grdOptionsP2Gen, rowIdxOptions){
                       Controller = this,
                       IsVisible = _grdOptionsP2Gen.IsVisible,
@@ -351,7 +351,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     MvcViewCurrencyBox tdColGlobalValueColumnNumberBox = InitializeGlobalValueLabelElement(thColGlobalValuetd, item, rowIdxOptions);
                     thColGlobalValuetd.Elements.Add(tdColGlobalValueColumnNumberBox);
                     return grdOptionsRow;
-                };
+                });
                 this._grdOptionsP2Gen.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<GetOptions4ComparativeAnalysisQueryResultSetModelValueNode, GetOptions4ComparativeAnalysisQueryResultSetModel>(Model.OptionsToShow, gridRowCreatorOptions);
                 if(!ReferenceEquals(Model.OptionsToShow, null) && Model.OptionsToShow.IsEnabled){
                    Model.OptionsToShow.NodeId =  new MVCViewElementNodeIdentifier(Model.OptionsToShow) { Name = "grdOptionsP2Gen" };
@@ -896,6 +896,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult OptionsOrderBy(string columnId, string sort) {
             return OptionsOrderByInternal(columnId, sort);
+        }
+
+        // No column of the grid is ordered (each says DisplayOrderBy = false).
+        protected virtual ActionResult OptionsOrderByInternal(string columnId, string sort) {
+            return new EmptyResult();
         }
         #endregion OPTIONSORDERBY
 

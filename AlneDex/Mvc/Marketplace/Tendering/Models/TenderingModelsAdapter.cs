@@ -86,5 +86,39 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
             return model;
         }
+
+        // The reply options of a comparative analysis: added to the given list (a new one when none is given).
+        public static NodeBase<GetOptions4ComparativeAnalysisQueryResultSetModelValueNode> Transform(
+            NodeBase<GetOptions4ComparativeAnalysisQueryResultSetModelValueNode> models,
+            CustomListDataContract<GetOptions4ComparativeAnalysisQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<GetOptions4ComparativeAnalysisQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (GetOptions4ComparativeAnalysisQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new GetOptions4ComparativeAnalysisQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static GetOptions4ComparativeAnalysisQueryResultSetModel Transform(
+            GetOptions4ComparativeAnalysisQueryResultSetModel model, GetOptions4ComparativeAnalysisQueryResultSetDataContract dataContract)
+        {
+            if (model == null)
+                model = new GetOptions4ComparativeAnalysisQueryResultSetModel();
+            model.IsIncluded.Value = dataContract.IsIncluded;
+            model.CompanyCode.Value = dataContract.CompanyCode;
+            model.SupplierEvaluation.Value = dataContract.SupplierEvaluation;
+            model.IsReplyAnalysis.Value = dataContract.IsReplyAnalysis;
+            model.IsComparativeAnalysis.Value = dataContract.IsComparativeAnalysis;
+            model.IsCounterProposal.Value = dataContract.IsCounterProposal;
+            model.IsExternalProposal.Value = dataContract.IsExternalProposal;
+            model.ReplyAnalysisReference.Value = dataContract.ReplyAnalysisReference;
+            model.ReplySubmissionDate.Value = dataContract.ReplySubmissionDate;
+            model.DirectInvitation.Value = dataContract.DirectInvitation;
+            model.GlobalValue.Value = dataContract.GlobalValue;
+            return model;
+        }
     }
 }

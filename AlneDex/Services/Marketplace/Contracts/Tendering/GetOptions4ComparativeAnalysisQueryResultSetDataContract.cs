@@ -9,5 +9,37 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetOptions4ComparativeAnalysisQueryResultSetDataContract
     {
+        [DataMember]
+        public bool? IsIncluded { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string SupplierEvaluation { get; set; }
+
+        [DataMember]
+        public bool? IsReplyAnalysis { get; set; }
+
+        [DataMember]
+        public bool? IsComparativeAnalysis { get; set; }
+
+        [DataMember]
+        public bool? IsCounterProposal { get; set; }
+
+        [DataMember]
+        public bool? IsExternalProposal { get; set; }
+
+        [DataMember]
+        public string ReplyAnalysisReference { get; set; }
+
+        [DataMember]
+        public DateTime? ReplySubmissionDate { get; set; }
+
+        [DataMember]
+        public bool? DirectInvitation { get; set; }
+
+        [DataMember]
+        public decimal? GlobalValue { get; set; }
     }
 }

@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Combined,
         MVCViewList,
         SimpleText,
-        Remote
+        Remote,
+        // Only what another screen's action of this application answers.
+        MVC
     }
 }

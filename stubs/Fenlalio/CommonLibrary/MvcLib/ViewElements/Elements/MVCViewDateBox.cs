@@ -11,7 +11,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public enum DatePattern
         {
             YearMonthDay,
-            DateTime
+            DateTime,
+            // A day and a time, shown as text.
+            DateTimeText
         }
 
         public MVCViewDateBox()
@@ -36,7 +38,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             var node = Value ?? ValueNode?.Invoke() as DateTimeValueNode;
             if (node != null && node.Value.HasValue)
-                writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern == DatePattern.DateTime ? "yyyy-MM-dd HH:mm" : "yyyy-MM-dd", CultureInfo.InvariantCulture));
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern != DatePattern.YearMonthDay ? "yyyy-MM-dd HH:mm" : "yyyy-MM-dd", CultureInfo.InvariantCulture));
             base.AddAttributesToRender(writer);
         }
     }

@@ -29,6 +29,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The date is checked against the working hours in the browser.
         public IValueWrapper<bool?> ValidateWorkingHours { get; set; }
 
+        // The pattern of the date shown (a day by default, or a day and a time).
+        public MVCViewDateBox.DatePattern Pattern { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -37,7 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             var node = Value ?? ValueNode?.Invoke() as DateTimeValueNode;
             if (node != null && node.Value.HasValue)
-                writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(DateFormat, CultureInfo.InvariantCulture));
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern == MVCViewDateBox.DatePattern.YearMonthDay ? DateFormat : "yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture));
             if (ValidateWorkingHours != null && ValidateWorkingHours.Value == true)
                 writer.AddAttribute("data-validateworkinghours", "true");
             base.AddAttributesToRender(writer);

@@ -17,7 +17,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // The colour of the text (a CSS colour).
+        public string FontColor { get; set; }
+
         protected override string TagName => "span";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (!string.IsNullOrEmpty(FontColor))
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Color, FontColor);
+            base.AddAttributesToRender(writer);
+        }
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
