@@ -1,0 +1,78 @@
+namespace AlneDex.Tests.MvcCommunity
+{
+    using System;
+    using System.Net;
+    using System.Text.RegularExpressions;
+    using NUnit.Framework;
+
+    // Part 004's Help area in the web application (its service is the service host's stand-in).
+    [TestFixture]
+    public class HelpScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        // The edit's Create opens the empty form; Save posts it with the fields given.
+        private static string CreateAndSave(string fields, out HttpStatusCode status)
+        {
+            string page = WebApplication.Get("Help/HelpManagerEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtPageId1Gen\"", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            return WebApplication.Post("Help/HelpManagerEdit/Save", "__ModelKey=" + key + "&" + fields, out status);
+        }
+
+        // A help entry without its page id is refused with the screen's message (the service is not called).
+        [Test]
+        public void TheEditRefusesAnEntryWithoutItsPageId()
+        {
+            HttpStatusCode status;
+            string body = CreateAndSave("txtPageId1Gen=&txtPageTitle1Gen=Page+one&txtCustomerWikiUrlGen=" + Uri.EscapeDataString("http://wiki/c"), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Page Id is required", body);
+            StringAssert.DoesNotContain("At least one of the URL fields must be filled", body);
+        }
+
+        // The entry's rule: at least one of its three wiki addresses is given.
+        [Test]
+        public void TheEditRefusesAnEntryWithoutAnyWikiAddress()
+        {
+            HttpStatusCode status;
+            string body = CreateAndSave("txtPageId1Gen=P1&txtPageTitle1Gen=Page+one", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("PublicWikiUrl: At least one of the URL fields must be filled.", body);
+            StringAssert.DoesNotContain("Page Id is required", body);
+        }
+
+        // View on an id asks the service for the entry (the stand-in has none: the form stays empty) and offers no save.
+        [Test]
+        public void TheEditViewsAnEntryOnItsIdWithoutSaving()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Help/HelpManagerEdit/View?id=7", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("View Help Manager", page);
+            StringAssert.Contains("<input type=\"text\" name=\"txtPageId1Gen\" maxlength=\"16\" id=\"txtPageId1Gen\" />", page);
+            StringAssert.DoesNotContain("Help/HelpManagerEdit/Save", page);
+        }
+
+        // The quick preview shows the three wiki addresses it is opened on (customers', suppliers' and the public one).
+        [Test]
+        public void TheQuickPreviewShowsTheWikiAddressesItIsOpenedOn()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Help/HelpManagerQuickPreview/Index?customerUrl=http%3A%2F%2Fwiki%2Fc&suppleirUrl=http%3A%2F%2Fwiki%2Fs&publicUrl=http%3A%2F%2Fwiki%2Fp", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtCustomerUrl\" value=\"http://wiki/c\"", page);
+            StringAssert.Contains("name=\"txtSuppleirUrl\" value=\"http://wiki/s\"", page);
+            StringAssert.Contains("name=\"txtPublicUrl\" value=\"http://wiki/p\"", page);
+        }
+    }
+}
