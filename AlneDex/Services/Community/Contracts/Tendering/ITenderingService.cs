@@ -16,5 +16,14 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         GetContractNoticeByUniqueIdentifierResponseMessage GetContractNoticeByUniqueIdentifier(GetContractNoticeByUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
+        CUDPublicityAmendmentResponseMessage CUDPublicityAmendment(CUDPublicityAmendmentRequestMessage request);
+
+        [OperationContract()]
+        PublicityAmendmentGetByIdResponseMessage PublicityAmendmentGetById(PublicityAmendmentGetByIdRequestMessage request);
+
+        [OperationContract()]
+        InitPublicityAmendmentEditModelResponseMessage InitPublicityAmendmentEditModel(InitPublicityAmendmentEditModelRequestMessage request);
     }
 }

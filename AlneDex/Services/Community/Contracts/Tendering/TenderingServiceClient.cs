@@ -60,5 +60,59 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.GetContractNoticeByUniqueIdentifier", request);
             }
         }
+
+        public virtual CUDPublicityAmendmentResponseMessage CUDPublicityAmendment(CUDPublicityAmendmentRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDPublicityAmendment", request);
+                return this.Channel.Service.CUDPublicityAmendment(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDPublicityAmendment", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDPublicityAmendment", request);
+            }
+        }
+
+        public virtual PublicityAmendmentGetByIdResponseMessage PublicityAmendmentGetById(PublicityAmendmentGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.PublicityAmendmentGetById", request);
+                return this.Channel.Service.PublicityAmendmentGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.PublicityAmendmentGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.PublicityAmendmentGetById", request);
+            }
+        }
+
+        public virtual InitPublicityAmendmentEditModelResponseMessage InitPublicityAmendmentEditModel(InitPublicityAmendmentEditModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPublicityAmendmentEditModel", request);
+                return this.Channel.Service.InitPublicityAmendmentEditModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPublicityAmendmentEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPublicityAmendmentEditModel", request);
+            }
+        }
     }
 }

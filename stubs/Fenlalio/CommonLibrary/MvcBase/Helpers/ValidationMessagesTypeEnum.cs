@@ -7,6 +7,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Error,
         Functional,
         General,
+        GreaterThan,
+        Required,
         Validation,
         ValidationError
     }

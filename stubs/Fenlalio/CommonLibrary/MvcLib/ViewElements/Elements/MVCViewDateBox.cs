@@ -11,7 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public enum DatePattern
         {
             YearMonthDay,
-            DateTime
+            DateTime,
+            DifferentDates
         }
 
         public MVCViewDateBox()
