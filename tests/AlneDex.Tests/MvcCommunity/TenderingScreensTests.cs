@@ -1,0 +1,75 @@
+namespace AlneDex.Tests.MvcCommunity
+{
+    using System.Net;
+    using System.Text.RegularExpressions;
+    using NUnit.Framework;
+
+    // Part 004's Tendering area in the web application: its Ping page and the publicity amendment edit (the Community tendering
+    // service is the service host's plain stand-in).
+    [TestFixture]
+    public class TenderingScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        [Test]
+        public void ThePingReachesTheService()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/Test/Ping?goToBE=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.Empty);
+        }
+
+        // Create opens an empty amendment (the empty backend knows none); Save with no company and no dates is refused with the
+        // model's own messages, before any call to the backend.
+        [Test]
+        public void ThePublicityAmendmentEditRefusesAnAmendmentWithoutCompanyAndDates()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PublicityAmendmentEdit/Create?Perspective=Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Publicity Amendment Company Identification and Dates").And.Contain("name=\"dtmbActiveFrom\""));
+
+            string body = WebApplication.Post("Tendering/PublicityAmendmentEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&dtmbActiveFrom=&dtmbActiveUntil=", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("The Company is mandatory").And.Contain("The activation date is mandatory").And.Contain("The expiration date is mandatory"));
+        }
+
+        // An amendment that ends before it starts is refused with the model's rule on the two dates.
+        [Test]
+        public void ThePublicityAmendmentEditRefusesAnExpirationBeforeTheActivation()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PublicityAmendmentEdit/Create?Perspective=Create", out status);
+
+            string body = WebApplication.Post("Tendering/PublicityAmendmentEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtCompanyText=7&dtmbActiveFrom_txt=2099-05-10&dtmbActiveUntil_txt=2099-05-01", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("&#39;Active Until&#39; date must be greater than &#39;Active From&#39;"));
+            Assert.That(body, Does.Not.Contain("The Company is mandatory").And.Not.Contain("The activation date is mandatory"));
+        }
+
+        // Update on an id the empty backend does not know opens the edit on a new, active amendment.
+        [Test]
+        public void ThePublicityAmendmentUpdateOfAnUnknownIdOpensAnEmptyAmendment()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PublicityAmendmentEdit/Update?id=5", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Update &amp; Back"));
+            Assert.That(page, Does.Not.Contain("name=\"dtmbActiveFrom\" value="));
+        }
+
+        private static string ModelKeyOf(string page)
+        {
+            return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+        }
+    }
+}
