@@ -13,7 +13,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             YearMonthDay,
             DateTime,
             // A day and a time, shown as text.
-            DateTimeText
+            DateTimeText,
+            DifferentDates
         }
 
         public MVCViewDateBox()
