@@ -1,52 +1,13 @@
-// Stand-in for the product's own code: the data contract CreditPackCreateDataContract of the Community Credits service, which no part ships (the members the screens' models adapter names).
+// Stand-in for the product's own code: the data contract CreditPackCreateDataContract of the Community Credits service, which no part ships
+// (the CreditPack members the screens' models adapter sends to the create, the same as CreditPackDataContract's).
 namespace AlneDex.Services.Community.Contracts.Credits
 {
     using System;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Credits")]
-    public class CreditPackCreateDataContract : EntityDataContract
+    public class CreditPackCreateDataContract : CreditPackDataContract
     {
-        [DataMember]
-        public long Id { get; set; }
-
-        [DataMember]
-        public string Code { get; set; }
-
-        [DataMember]
-        public string Name { get; set; }
-
-        [DataMember]
-        public string Description { get; set; }
-
-        [DataMember]
-        public int? Credits { get; set; }
-
-        [DataMember]
-        public CreditPackTypeDataContract? Type { get; set; }
-
-        [DataMember]
-        public CreditPackExpirationPeriodDataContract? ExpirationPeriod { get; set; }
-
-        [DataMember]
-        public DateTime? StartDate { get; set; }
-
-        [DataMember]
-        public DateTime? EndDate { get; set; }
-
-        [DataMember]
-        public int? Days { get; set; }
-
-        [DataMember]
-        public BaseStateDataContract? State { get; set; }
-
-        [DataMember]
-        public int? CurrencyValue { get; set; }
-
-        [DataMember]
-        public string CurrencyCode { get; set; }
     }
 }
