@@ -6,7 +6,7 @@ using Cfg = Fenlalio.CommonLibrary.Mvc.Configuration;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers.Internal;
 using Fenlalio.CommonLibrary.MvcLib.ControllerUtils.Grids;

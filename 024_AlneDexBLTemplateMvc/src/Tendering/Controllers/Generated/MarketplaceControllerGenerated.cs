@@ -6,6 +6,7 @@ using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Properties;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 using Fenlalio.CommonLibrary.MvcLib.ShopComponents;
 using Fenlalio.CommonLibrary.MvcLib.Menus;

@@ -7,6 +7,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
 
     public class MVCViewMoreOptionsWidget : MVCViewElement
     {
+        public MVCViewMoreOptionsWidget()
+        {
+        }
+
+        public MVCViewMoreOptionsWidget(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
         public MVCViewMoreOptionsWidgetViewModes ViewMode { get; set; }
 
         protected override string TagName => "div";
