@@ -23,6 +23,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("id=\"optMoreOptionsId\"", body);
+            StringAssert.Contains("/Common/WorkArea/Index", body);
         }
     }
 }
