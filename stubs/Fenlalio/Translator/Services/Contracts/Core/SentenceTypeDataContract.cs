@@ -80,6 +80,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The names of the procedure profiles.
         ProcedureProfileModelName,
         // The scope of the domain's own messages (part 024's request interest dialog).
-        DomainSpecificMessage
+        DomainSpecificMessage,
+        // The scope of single words (yes, no).
+        Word
     }
 }
