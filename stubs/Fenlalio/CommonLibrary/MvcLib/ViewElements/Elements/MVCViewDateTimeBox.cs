@@ -26,8 +26,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
-        public MVCViewDateBox.DatePattern Pattern { get; set; }
-
         // The date is checked against the working hours in the browser.
         public IValueWrapper<bool?> ValidateWorkingHours { get; set; }
 
