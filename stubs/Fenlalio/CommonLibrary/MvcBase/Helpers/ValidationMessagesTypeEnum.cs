@@ -10,6 +10,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         GreaterThan,
         Required,
         Validation,
-        ValidationError
+        ValidationError,
+        // A required value is missing.
+        IsMandatory,
+        // The message of a required field left empty (the credits transactions rule model's rules).
+        RequiredError
     }
 }

@@ -38,6 +38,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         HtmlFolder = Search,
         CustomHtmlFolder = Custom,
         // ... and the community categories groups management screen's name of the saved search (the standard reset).
-        NORMAL = Search
+        NORMAL = Search,
+        // ... and the company type profile management screen's name of the saved search (the standard reset).
+        Mandatory = Search
     }
 }

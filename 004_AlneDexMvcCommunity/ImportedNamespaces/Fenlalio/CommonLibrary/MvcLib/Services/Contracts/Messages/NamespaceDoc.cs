@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the namespace Fenlalio.CommonLibrary.MvcLib.Services.Contracts.Messages, which the parts import; its types are added as the parts use them.
+// The namespace Fenlalio.CommonLibrary.MvcLib.Services.Contracts.Messages, which the Companies area's search models (read by the Tendering area's publicity amendment edit) imports and no project declares; it hides no name the part reads.
 namespace Fenlalio.CommonLibrary.MvcLib.Services.Contracts.Messages
 {
     /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
