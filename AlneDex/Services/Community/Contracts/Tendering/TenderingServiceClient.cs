@@ -1,4 +1,4 @@
-// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the opportunity detail (part 004) whether a procurement contract has a detail; the service host answers it empty (no detail).
+// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the opportunity detail (part 004) whether a procurement contract has a detail, and by the publicity amendment edit for its amendment; the service host answers them empty (no detail, no amendment).
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
     using System;
