@@ -1,10 +1,20 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Collections.Specialized;
     using System.Linq;
     using System.Net;
+    using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.Mvc.Community.Credits.Controllers;
     using AlneDex.Mvc.Community.Credits.Models;
     using AlneDex.Services.Community.Contracts.Credits;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Moq;
     using NUnit.Framework;
 
     // Part 004's Credits area in the web application (the Community Credits service is the service host's stand-in, which holds no
@@ -27,6 +37,49 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
+        }
+
+        [Test]
+        public void TheCreditPackEditCreatesAndRefusesAPackWithoutName()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditPackEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("txtName"));
+
+            string body = WebApplication.Post("Credits/CreditPackEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txaDescription=Credits for ten tenders&nbxNumberCredits=10", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("Fix this node.Name"));
+        }
+
+        // The save of a whole pack under a credits rule, by a company with fewer credits than the rule asks, does not run: the
+        // screen shows the insufficient credits message and no success.
+        [Test]
+        public void TheCreditPackSaveUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new CreditPackEditController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Create(null);
+            CreditPackModel pack = controller.Model.CreditPackToEdit.Value;
+            pack.Name.Value = "Gold";
+            pack.Description.Value = "Credits for ten tenders";
+            pack.Credits.Value = 10;
+            pack.Type.Value = CreditPackTypeDataContract.GenericCreditPack;
+            pack.ExpirationPeriod.Value = CreditPackExpirationPeriodDataContract.Permanent;
+            pack.CurrencyValue.Value = 100;
+            pack.CurrencyCode.Value = "EUR";
+            string company = controller.CurrentUserContext.CurrentCompanyCode;
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".CreditPackEdit.Save", CreditManagementHelper.CompanyCredits(company) + 1);
+
+            ActionResult result = controller.Save(new FormCollection());
+
+            Assert.That(result, Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
         }
 
         // The models adapter sorts the edited credit packs into one save call: a pack with a stored id is updated, one without is
@@ -53,6 +106,11 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(cud.ExistingEntities.Items.Select(p => p.Name), Is.EqualTo(new[] { "Gold" }));
             Assert.That(cud.NewEntities.Items.Select(p => p.Name), Is.EqualTo(new[] { "Silver" }));
             Assert.That(cud.DeletedEntities.Items, Is.EqualTo(new[] { 9L }));
+        }
+
+        private static string ModelKeyOf(string page)
+        {
+            return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
         }
     }
 }

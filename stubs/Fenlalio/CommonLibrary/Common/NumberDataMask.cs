@@ -26,5 +26,7 @@ namespace Fenlalio.CommonLibrary.Common
         NumberDataType3 = Numeric,
         // Whole numbers only (the credit pack screens' credits and days).
         IntegerOnly,
+        // Any number (the credit pack edit screen's price).
+        Number = Numeric,
     }
 }

@@ -403,6 +403,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName);
         }
 
+        // Whether the request came from the page's script (a full-page post renders the view again instead).
+        protected bool IsAjaxRequest(HttpRequestBase request)
+        {
+            return request != null && request.IsAjaxRequest();
+        }
+
         // The message shown when the action (its number chooses the wording in the translator; without one, the one text)
         // on the entities succeeded. No translator is rebuilt, so the sentence code is not looked up: one plain text.
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, int action = 0)

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-    public class MVCViewDateTimeBox : MVCViewElement
+    public class MVCViewDateTimeBox : MVCViewElement, MVCViewInputBase
     {
         public const string DateFormat = "yyyy-MM-dd";
 

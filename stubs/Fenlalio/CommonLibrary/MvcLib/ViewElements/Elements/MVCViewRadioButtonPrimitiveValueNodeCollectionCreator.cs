@@ -16,6 +16,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.creator = creator;
         }
 
+        public MVCViewRadioButtonPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> collection, System.Func<TNode, MVCViewRadioButton> create)
+            : this(collection, new MVCViewRadioButtonCreator<TNode>(create))
+        {
+        }
+
         public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
         {
             if (collection == null || collection.Value == null)

@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
 
-    public class MVCViewSelect : MVCViewElement
+    public class MVCViewSelect : MVCViewElement, MVCViewInputBase
     {
         public MVCViewSelect()
         {

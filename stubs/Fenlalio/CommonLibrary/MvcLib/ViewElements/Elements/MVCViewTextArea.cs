@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MVCViewTextArea : MVCViewElement
+    public class MVCViewTextArea : MVCViewElement, MVCViewInputBase
     {
         public MVCViewTextArea()
         {

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MVCViewTextBox : MVCViewElement
+    public class MVCViewTextBox : MVCViewElement, MVCViewInputBase
     {
         // How the value is written (the box writes it encoded in every mode).
         public Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode ValueMode { get; set; }

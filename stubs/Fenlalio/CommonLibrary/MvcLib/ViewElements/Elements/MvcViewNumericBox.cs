@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MvcViewNumericBox : MVCViewElement
+    public class MvcViewNumericBox : MVCViewElement, MVCViewInputBase
     {
         public MvcViewNumericBox()
         {

@@ -78,6 +78,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         XVergaben,
         tendering,
         // The names of the procedure profiles.
-        ProcedureProfileModelName
+        ProcedureProfileModelName,
+        // The question a trigger asks before its action.
+        TriggerMessage,
     }
 }

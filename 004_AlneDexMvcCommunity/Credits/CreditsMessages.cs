@@ -1,0 +1,17 @@
+// The part's own code that no file holds: the Credits area's message resources that the credit pack edit screen's save names
+// (the sentence code of its success message, the entity it names and the action: an update, which has no number of its own among
+// the framework's actions, so the default wording).
+namespace AlneDex.Mvc.Community.Credits
+{
+    public static class CreditsMessages
+    {
+        public static class Res
+        {
+            public const string Entity_CreditPack = "Community.Credits.CreditsMessages.Entity_CreditPack";
+
+            public const string Entity_CreditPackGender = "Credit pack";
+
+            public const int Entity_UpdateSuccessAction = 0;
+        }
+    }
+}
