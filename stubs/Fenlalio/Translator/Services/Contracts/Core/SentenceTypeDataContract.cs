@@ -79,6 +79,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         tendering,
         // The names of the procedure profiles.
         ProcedureProfileModelName,
+        // The scope of single words (yes, no).
+        Word,
         // The question a trigger asks before its action.
         TriggerMessage,
     }
