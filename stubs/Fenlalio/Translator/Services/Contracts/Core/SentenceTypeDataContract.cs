@@ -82,6 +82,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the domain's own messages (part 024's request interest dialog).
         DomainSpecificMessage,
         // The scope of single words (yes, no).
-        Word
+        Word,
+        // The question a trigger asks before its action.
+        TriggerMessage,
     }
 }
