@@ -1,10 +1,12 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 004's Advertising area in the web application: its test page (the ping of the Community Advertising service, whose backend is the
-    // service host's plain stand-in).
+    // service host's plain stand-in), the ad type edit and the
+    // ad type detail screens.
     [TestFixture]
     public class AdvertisingScreensTests
     {
@@ -22,6 +24,56 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
+        }
+
+        private static string ModelKey(string page)
+        {
+            return "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+        }
+
+        // The detail screen opens on an id with its fields and no save; the stand-in backend knows no ad type, so they are empty.
+        [Test]
+        public void TheAdTypeDetailOpensOnAnId()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Advertising/AdTypeDetail/Detail?id=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("AdType Detail", body);
+            StringAssert.Contains("Type Details", body);
+            StringAssert.DoesNotContain("/Advertising/AdTypeEdit/Save", body);
+        }
+
+        // Create opens the empty form; Save with every required field left empty is refused with the validator's messages.
+        [Test]
+        public void SavingAnEmptyAdTypeIsRefused()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdTypeEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtNameGen\"", page);
+
+            string refused = WebApplication.Post("Advertising/AdTypeEdit/Save", ModelKey(page) + "&txtNameGen=&selFormatP2Gen=", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Name", refused);
+            StringAssert.Contains("Fix this node.Format", refused);
+            StringAssert.Contains("Fix this node.DisplayTextOnly", refused);
+        }
+
+        // A named ad type is still refused: the stand-in backend offers no format to choose, and the format is required.
+        [Test]
+        public void ANamedAdTypeWithoutFormatIsRefused()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdTypeEdit/Create", out status);
+
+            string refused = WebApplication.Post("Advertising/AdTypeEdit/Save",
+                ModelKey(page) + "&txtNameGen=Banner&selFormatP2Gen=&chkDisplayTextOnly=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Format", refused);
+            StringAssert.DoesNotContain("Fix this node.Name", refused);
         }
     }
 }

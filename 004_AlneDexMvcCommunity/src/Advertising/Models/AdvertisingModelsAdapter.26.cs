@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Advertising.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.Translator.Mvc.Models;
     using Fenlalio.ReferenceData.Mvc.Models;
-    using DomainObjectValueNodeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeModel<DomainObjectModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>;
     using AlneDex.Mvc.Community.Models;
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.Services.Community.Contracts.Advertising;

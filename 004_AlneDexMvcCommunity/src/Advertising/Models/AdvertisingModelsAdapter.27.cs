@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlneDex.Mvc.Community.Advertising.Models
 {
-    public static class AdvertisingModelsAdapter
+    public static partial class AdvertisingModelsAdapter
     {
 		#region AdInstanceModel
 

@@ -82,7 +82,7 @@ namespace AlneDex.Mvc.Community.Advertising.Models
                 }
                 // The collection is rebuilt from the contract on every call and then marked as
                 // saved so its contents are not reported as pending changes.
-                model.TargetCompaniesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.TargetCompaniesIds);
+                model.TargetCompaniesIds.Value = SOAAdapter.TransformToNodeCollectionBase(dc.TargetCompaniesIds);
                 model.TargetCompaniesIds.OriginalValue = model.TargetCompaniesIds.Value;
                 model.TargetCompaniesIds.MarkAsSaved();
                 model.ActivationState.Value = dc.ActivationState;

@@ -1,7 +1,10 @@
 // Stand-in for the maker's framework: what every service adapter copies from an entity to its data contract.
 namespace Fenlalio.CommonLibrary.SOA
 {
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     public static class SOAAdapter
     {
@@ -12,6 +15,28 @@ namespace Fenlalio.CommonLibrary.SOA
         /// </summary>
         public static void SetAuditFieldsInDataContract(BaseEntity ent, EntityDataContract dc)
         {
+        }
+
+        /// <summary>The ids of an aggregation list as a contract list; null when the node holds no list.</summary>
+        public static CustomListDataContract<long> Transform(AggregationListValueNode node)
+        {
+            if (node == null || node.Value == null)
+                return null;
+            var list = new CustomListDataContract<long> { Items = new CustomList<long>() };
+            foreach (Int64ValueNode id in node.Value)
+                if (id != null && id.Value.HasValue)
+                    list.Items.Add(id.Value.Value);
+            return list;
+        }
+
+        /// <summary>The ids of a contract list as value nodes; an empty list when the contract holds none.</summary>
+        public static NodeBase<Int64ValueNode> TransformToNodeCollectionBase(CustomListDataContract<long> list)
+        {
+            var nodes = new NodeBase<Int64ValueNode>();
+            if (list != null && list.Items != null)
+                foreach (long id in list.Items)
+                    nodes.AddChildNode(new Int64ValueNode(id));
+            return nodes;
         }
     }
 }

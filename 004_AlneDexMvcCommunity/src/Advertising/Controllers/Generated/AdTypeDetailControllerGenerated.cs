@@ -4,6 +4,8 @@
 		using System.Text;
 		using System.Collections.Generic;
 		using System.Linq;
+		using System.Web.Mvc;
+		using Fenlalio.CommonLibrary.Collections;
 		
 		using Fenlalio.CommonLibrary.MvcLib;
 		using Fenlalio.CommonLibrary.MvcLib.Controllers;

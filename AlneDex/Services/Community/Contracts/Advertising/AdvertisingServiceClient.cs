@@ -9,5 +9,167 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         public AdvertisingServiceClient()
         {
         }
+
+        public InitAdTypeEditModelResponseMessage InitAdTypeEditModel(InitAdTypeEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdTypeEditModel", request);
+                return Channel.Service.InitAdTypeEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdTypeEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdTypeEditModel", request);
+            }
+        }
+
+        public InitAdTypeDetailModelResponseMessage InitAdTypeDetailModel(InitAdTypeDetailModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdTypeDetailModel", request);
+                return Channel.Service.InitAdTypeDetailModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdTypeDetailModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdTypeDetailModel", request);
+            }
+        }
+
+        public CUDAdTypeResponseMessage CUDAdType(CUDAdTypeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.CUDAdType", request);
+                return Channel.Service.CUDAdType(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.CUDAdType", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.CUDAdType", request);
+            }
+        }
+
+        public CUDAdInstanceResponseMessage CUDAdInstance(CUDAdInstanceRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.CUDAdInstance", request);
+                return Channel.Service.CUDAdInstance(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.CUDAdInstance", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.CUDAdInstance", request);
+            }
+        }
+
+        public CUDSmartyTipResponseMessage CUDSmartyTip(CUDSmartyTipRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.CUDSmartyTip", request);
+                return Channel.Service.CUDSmartyTip(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.CUDSmartyTip", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.CUDSmartyTip", request);
+            }
+        }
+
+        public SmartyTipGetByIdResponseMessage SmartyTipGetById(SmartyTipGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.SmartyTipGetById", request);
+                return Channel.Service.SmartyTipGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.SmartyTipGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.SmartyTipGetById", request);
+            }
+        }
+
+        public AdCampaignGetByIdResponseMessage AdCampaignGetById(AdCampaignGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdCampaignGetById", request);
+                return Channel.Service.AdCampaignGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdCampaignGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdCampaignGetById", request);
+            }
+        }
+
+        public CUDAdZoneResponseMessage CUDAdZone(CUDAdZoneRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.CUDAdZone", request);
+                return Channel.Service.CUDAdZone(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.CUDAdZone", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.CUDAdZone", request);
+            }
+        }
+
+        public CUDAdCampaignResponseMessage CUDAdCampaign(CUDAdCampaignRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.CUDAdCampaign", request);
+                return Channel.Service.CUDAdCampaign(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.CUDAdCampaign", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.CUDAdCampaign", request);
+            }
+        }
     }
 }

@@ -11,5 +11,31 @@ namespace AlneDex.Services.Community.Contracts.Advertising
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Advertising")]
     public interface IAdvertisingService : IService
     {
+        [OperationContract]
+        InitAdTypeEditModelResponseMessage InitAdTypeEditModel(InitAdTypeEditModelRequestMessage request);
+
+        [OperationContract]
+        InitAdTypeDetailModelResponseMessage InitAdTypeDetailModel(InitAdTypeDetailModelRequestMessage request);
+
+        [OperationContract]
+        CUDAdTypeResponseMessage CUDAdType(CUDAdTypeRequestMessage request);
+
+        [OperationContract]
+        CUDAdInstanceResponseMessage CUDAdInstance(CUDAdInstanceRequestMessage request);
+
+        [OperationContract]
+        CUDSmartyTipResponseMessage CUDSmartyTip(CUDSmartyTipRequestMessage request);
+
+        [OperationContract]
+        SmartyTipGetByIdResponseMessage SmartyTipGetById(SmartyTipGetByIdRequestMessage request);
+
+        [OperationContract]
+        AdCampaignGetByIdResponseMessage AdCampaignGetById(AdCampaignGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDAdZoneResponseMessage CUDAdZone(CUDAdZoneRequestMessage request);
+
+        [OperationContract]
+        CUDAdCampaignResponseMessage CUDAdCampaign(CUDAdCampaignRequestMessage request);
     }
 }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
     public static class ModelHelper
     {
-        public static void FillAuditData(EntityDataContract dc, MVCEntityModelBase model)
+        public static void FillAuditData(this EntityDataContract dc, MVCEntityModelBase model)
         {
             if (model == null || dc == null)
                 return;

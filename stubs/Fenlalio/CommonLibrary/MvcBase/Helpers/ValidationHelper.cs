@@ -18,5 +18,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 NodeName = node.NodeId?.Name
             });
         }
+
+        // The form that names the message's resource key and the values it shows.
+        public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message, string defaultMessage,
+            string messageKey, List<object> tempValues)
+        {
+            AddValidationErrorMessage(node, type, message, defaultMessage, sentenceCode: messageKey, values: tempValues);
+        }
     }
 }

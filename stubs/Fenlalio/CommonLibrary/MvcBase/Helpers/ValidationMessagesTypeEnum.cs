@@ -10,6 +10,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Validation,
         ValidationError,
         // A required value is missing.
-        IsMandatory
+        IsMandatory,
+        GenericRequiredField,
+        ValueNodeMandatory,
+        Required,
+        Range,
+        MinValue,
+        MaxValue,
+        GreaterThenZero
     }
 }

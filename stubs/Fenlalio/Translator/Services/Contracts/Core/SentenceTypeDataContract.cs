@@ -78,6 +78,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         XVergaben,
         tendering,
         // The names of the procedure profiles.
-        ProcedureProfileModelName
+        ProcedureProfileModelName,
+        ADVERTISING
     }
 }

@@ -1,0 +1,43 @@
+// Stand-in for the product's own code: the data contract AdCampaignUpdateDataContract of the Community Advertising service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Advertising
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Advertising")]
+    public class AdCampaignUpdateDataContract : EntityDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public BaseStateDataContract? ActivationState { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public DateTime? EndDate { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public long? OwnerId { get; set; }
+
+        [DataMember]
+        public string PlafondCurrencyCode { get; set; }
+
+        [DataMember]
+        public decimal? PlafondValue { get; set; }
+
+        [DataMember]
+        public DateTime? StartDate { get; set; }
+
+        [DataMember]
+        public AdCampaignTargetTypeDataContract? Target { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+// Stand-in for the product's own code: the data contract AdZoneDataContract of the Community Advertising service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Advertising
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Advertising")]
+    public class AdZoneDataContract : EntityDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public BaseStateDataContract? ActivationState { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<long> AllowedTypesIds { get; set; }
+
+        [DataMember]
+        public int? Height { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public int? Width { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the maker's framework: a node holding the ids of the entities a model aggregates (a list of 64-bit integer value nodes).
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    using System;
+
+    [Serializable]
+    public class AggregationListValueNode : PrimitiveValueNodeCollectionBase<Int64ValueNode, long?>
+    {
+        // The list as loaded counts as saved: it no longer reads as a change.
+        public void MarkAsSaved()
+        {
+            OriginalValue = Value;
+        }
+    }
+}
