@@ -14,6 +14,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         // A required value is missing.
         IsMandatory,
         // The message of a required field left empty (the credits transactions rule model's rules).
-        RequiredError
+        RequiredError,
+        GenericRequiredField,
+        ValueNodeMandatory,
+        Required,
+        Range,
+        MinValue,
+        MaxValue,
+        GreaterThenZero
     }
 }

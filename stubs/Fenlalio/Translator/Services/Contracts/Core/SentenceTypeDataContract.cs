@@ -85,5 +85,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Word,
         // The question a trigger asks before its action.
         TriggerMessage,
+        ADVERTISING
     }
 }
