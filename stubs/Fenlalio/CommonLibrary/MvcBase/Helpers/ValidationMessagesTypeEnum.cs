@@ -17,7 +17,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         RequiredError,
         GenericRequiredField,
         ValueNodeMandatory,
-        Required,
         Range,
         MinValue,
         MaxValue,
