@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Functional,
         General,
         GreaterThan,
-        Required,
         Validation,
         ValidationError,
         // A required value is missing.
