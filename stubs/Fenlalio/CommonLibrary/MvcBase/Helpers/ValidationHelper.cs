@@ -19,6 +19,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             });
         }
 
+        // The form the generated validators write: the sentence's key and the values it is formatted with.
+        public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message, string defaultMessage,
+            object parameters, object valueToTranslate, string key, List<object> values)
+        {
+            AddValidationErrorMessage(node, type, message, defaultMessage, sentenceCode: key, values: values);
+        }
+
         // The form that names the message's resource key and the values it shows.
         public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message, string defaultMessage,
             string messageKey, List<object> tempValues)

@@ -7,13 +7,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Error,
         Functional,
         General,
+        GreaterThan,
+        Required,
         Validation,
         ValidationError,
         // A required value is missing.
         IsMandatory,
+        // The message of a required field left empty (the credits transactions rule model's rules).
+        RequiredError,
         GenericRequiredField,
         ValueNodeMandatory,
-        Required,
         Range,
         MinValue,
         MaxValue,
