@@ -79,8 +79,12 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         tendering,
         // The names of the procedure profiles.
         ProcedureProfileModelName,
+        // The scope of the domain's own messages (part 024's request interest dialog).
+        DomainSpecificMessage,
         // The scope of single words (yes, no).
         Word,
+        // The question a trigger asks before its action.
+        TriggerMessage,
         ADVERTISING
     }
 }
