@@ -1,4 +1,4 @@
-// The namespace Fenlalio.CommonLibrary.MvcQueryHandler, which a piece of the Advertising area's screens imports and no project declares; it hides no name the part reads.
+// Stand-in for the product's own code: the namespace Fenlalio.CommonLibrary.MvcQueryHandler, which the parts import; its types are added as the parts use them.
 namespace Fenlalio.CommonLibrary.MvcQueryHandler
 {
     /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
