@@ -8,6 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Functional,
         General,
         GreaterThan,
+        Required,
         Validation,
         ValidationError,
         // A required value is missing.
