@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework: whether a document a screen offers for download is there, asked of the documents service
-// (the endpoint of the web application's configuration), with the message the screen shows when it is not.
+// (the endpoint of the web application's configuration), with the message the screen shows when it is not: its sentence code
+// (the framework's sentences are not in the first commit; no text is made up).
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 {
     using Fenlalio.CommonLibrary.Messages;
@@ -26,7 +27,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 }
             }
             messageType = MessageType.Error;
-            message = "The document is not available.";
+            message = "CommonLibrary.DocHelper.DocumentNotAvailable";
             return false;
         }
     }
