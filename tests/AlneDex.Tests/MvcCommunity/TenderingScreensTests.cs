@@ -1,11 +1,11 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using NUnit.Framework;
 
-    // Part 004's Tendering area in the web application: its Ping page and the publicity amendment edit (the Community tendering
-    // service is the service host's plain stand-in).
+    // Part 004's Tendering area in the web application (the Community tendering service is the service host's in-memory stand-in).
     [TestFixture]
     public class TenderingScreensTests
     {
@@ -60,11 +60,29 @@ namespace AlneDex.Tests.MvcCommunity
         public void ThePublicityAmendmentUpdateOfAnUnknownIdOpensAnEmptyAmendment()
         {
             HttpStatusCode status;
-            string page = WebApplication.Get("Tendering/PublicityAmendmentEdit/Update?id=5", out status);
+            string page = WebApplication.Get("Tendering/PublicityAmendmentEdit/Update?id=987654", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             Assert.That(page, Does.Contain("Update &amp; Back"));
             Assert.That(page, Does.Not.Contain("name=\"dtmbActiveFrom\" value="));
+        }
+
+        // A valid amendment is stored; the display of its id shows its dates, and the edit's Update opens it.
+        [Test]
+        public void ThePublicityAmendmentSavedIsShownByTheDisplay()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PublicityAmendmentEdit/Create?Perspective=Create", out status);
+
+            string body = WebApplication.Post("Tendering/PublicityAmendmentEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtCompanyText=7&dtmbActiveFrom_txt=2098-03-01&dtmbActiveUntil_txt=2098-03-21", out status);
+            Assert.That(body, Does.Contain("Publicity Amendment: the operation was successful.").And.Contain("/Tendering/PublicityAmendmentManagement/Index"));
+
+            int id = Enumerable.Range(1, 50).First(i => WebApplication.Get("Tendering/PublicityAmendmentDisplay/Index?id=" + i, out status).Contains("value=\"2098-03-21"));
+            string display = WebApplication.Get("Tendering/PublicityAmendmentDisplay/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), display);
+            Assert.That(display, Does.Contain("Publicity Amendment Display").And.Contain("value=\"2098-03-01"));
+            string update = WebApplication.Get("Tendering/PublicityAmendmentEdit/Update?id=" + id, out status);
+            Assert.That(update, Does.Contain("name=\"hdnCompanyHidden\" value=\"7\"").And.Contain("name=\"dtmbActiveFrom\" value=\"2098-03-01\""));
         }
 
         private static string ModelKeyOf(string page)

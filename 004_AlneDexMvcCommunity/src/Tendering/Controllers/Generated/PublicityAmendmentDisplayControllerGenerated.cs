@@ -19,8 +19,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.SOA.ServiceContracts.OperationMetaAction.Generated;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.Mvc.Community.CommonBusiness.Common.Services.Generated;
-    using AlneDex.Mvc.Community.CommonBusiness.Common.Services.ServiceReferences;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Services.Community.Contracts.Common.BaseService;
     using AlneDex.Services.Community.Contracts.Common.FileManagementService;
@@ -260,7 +258,7 @@ public abstract class PublicityAmendmentDisplayControllerGenerated : AlneDex.Mvc
             // This client-side script hides the header Back link when the browser history holds
             // only this page, since going back would have nowhere to return to. It targets the
             // link by its full id, so renaming that id breaks the script.
-            _frmMainFormTblTableTrTableHeaderToolbarRowTdTableHeaderToolbarCell1TbTableHeaderToolbar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement()
+            _frmMainFormTblTableTrTableHeaderToolbarRowTdTableHeaderToolbarCell1TbTableHeaderToolbar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement()
             {
                 Content = "<script> if(history.length == 1) $('#frmMainForm_tblTable_trTableHeaderToolbarRow_tdTableHeaderToolbarCell1_tbTableHeaderToolbar_lnkBack').hide(); </script>",
             }

@@ -25,5 +25,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitPublicityAmendmentEditModelResponseMessage InitPublicityAmendmentEditModel(InitPublicityAmendmentEditModelRequestMessage request);
+
+        [OperationContract()]
+        InitPublicityAmendmentDisplayModelResponseMessage InitPublicityAmendmentDisplayModel(InitPublicityAmendmentDisplayModelRequestMessage request);
     }
 }

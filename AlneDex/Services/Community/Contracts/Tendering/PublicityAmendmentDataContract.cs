@@ -9,6 +9,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     /// <summary>A publicity amendment (a buyer's advertising period) on the wire.</summary>
     [Serializable]
     [DataContract]
+    [KnownType(typeof(PublicityAmendmentCreateDataContract))]
+    [KnownType(typeof(PublicityAmendmentUpdateDataContract))]
     public class PublicityAmendmentDataContract : EntityDataContract
     {
         [DataMember]

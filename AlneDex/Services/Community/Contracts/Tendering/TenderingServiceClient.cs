@@ -114,5 +114,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitPublicityAmendmentEditModel", request);
             }
         }
+
+        public virtual InitPublicityAmendmentDisplayModelResponseMessage InitPublicityAmendmentDisplayModel(InitPublicityAmendmentDisplayModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPublicityAmendmentDisplayModel", request);
+                return this.Channel.Service.InitPublicityAmendmentDisplayModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPublicityAmendmentDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPublicityAmendmentDisplayModel", request);
+            }
+        }
     }
 }

@@ -14,7 +14,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateTime,
             // A day and a time, shown as text.
             DateTimeText,
-            DifferentDates
+            DifferentDates,
+            // The day alone, as the user's default date pattern.
+            Default
         }
 
         public MVCViewDateBox()
@@ -39,7 +41,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             var node = Value ?? ValueNode?.Invoke() as DateTimeValueNode;
             if (node != null && node.Value.HasValue)
-                writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern != DatePattern.YearMonthDay ? "yyyy-MM-dd HH:mm" : "yyyy-MM-dd", CultureInfo.InvariantCulture));
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern != DatePattern.YearMonthDay && Pattern != DatePattern.Default ? "yyyy-MM-dd HH:mm" : "yyyy-MM-dd", CultureInfo.InvariantCulture));
             base.AddAttributesToRender(writer);
         }
     }
