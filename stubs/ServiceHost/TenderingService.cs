@@ -2,11 +2,17 @@
 // ships: the publicity amendments of part 004's Tendering screens, kept in memory. Their CUD stores, replaces and removes
 // amendments (a new one gets the next id); the inits of the amendment edit and display and the get by id answer the stored
 // amendment of the id asked for, or none (the edit's Create, an id it does not hold). The owner company's name is not kept (the
-// backend reads it from the company of the amendment): the inits answer none. The backend's other operations answer empty.
+// backend reads it from the company of the amendment): the inits answer none. It also keeps the public holidays: their CUD and
+// the holiday edit's update store them (a holiday whose id it does not hold is stored as a new one); the edit's init answers the holiday
+// of the id (a new one for Create; an id it does not hold is refused with a fault); the quick preview of a holiday's id answers, in "Date" view mode, the holidays of its day and country with the page
+// of that holiday among them, and, for an id it does not hold, the "None" view mode with an empty holiday. The backend's other
+// operations answer empty.
 namespace ServiceHost.Community
 {
+    using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Tendering;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -14,6 +20,8 @@ namespace ServiceHost.Community
     {
         private static readonly List<PublicityAmendmentDataContract> amendments = new List<PublicityAmendmentDataContract>();
         private static long lastAmendmentId;
+        private static readonly List<HolidayDataContract> holidays = new List<HolidayDataContract>();
+        private static long lastHolidayId;
 
         public CUDPublicityAmendmentResponseMessage CUDPublicityAmendment(CUDPublicityAmendmentRequestMessage request)
         {
@@ -26,7 +34,7 @@ namespace ServiceHost.Community
                 {
                     int index = amendments.FindIndex(a => a.Id == amendment.Id);
                     if (index < 0)
-                        throw new System.ServiceModel.FaultException("No publicity amendment " + amendment.Id);
+                        throw new FaultException("No publicity amendment " + amendment.Id);
                     amendments[index] = amendment;
                     response.UpdatedEntities.Add(amendment);
                 }
@@ -53,6 +61,73 @@ namespace ServiceHost.Community
         public InitPublicityAmendmentDisplayModelResponseMessage InitPublicityAmendmentDisplayModel(InitPublicityAmendmentDisplayModelRequestMessage request)
         {
             return new InitPublicityAmendmentDisplayModelResponseMessage { CurrentPublicityAmendment = Amendment(request.Id) };
+        }
+
+        public CUDHolidayResponseMessage CUDHoliday(CUDHolidayRequestMessage request)
+        {
+            var response = new CUDHolidayResponseMessage { CreatedEntities = new CustomListDataContract<HolidayDataContract>(), UpdatedEntities = new CustomListDataContract<HolidayDataContract>() };
+            lock (holidays)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    holidays.RemoveAll(h => h.Id == id);
+                foreach (HolidayUpdateDataContract holiday in request.EntitiesToUpdate ?? Enumerable.Empty<HolidayUpdateDataContract>())
+                    response.UpdatedEntities.Add(Store(holiday));
+                foreach (HolidayCreateDataContract holiday in request.EntitiesToCreate ?? Enumerable.Empty<HolidayCreateDataContract>())
+                {
+                    holiday.Id = 0;
+                    response.CreatedEntities.Add(Store(holiday));
+                }
+            }
+            return response;
+        }
+
+        public UpdateHolidayResponseMessage UpdateHoliday(UpdateHolidayRequestMessage request)
+        {
+            lock (holidays)
+                return new UpdateHolidayResponseMessage { Success = true, HolidayUpdated = Store(request.Holiday) };
+        }
+
+        public InitHolidayEditModelResponseMessage InitHolidayEditModel(InitHolidayEditModelRequestMessage request)
+        {
+            if (request.Id == null)
+                return new InitHolidayEditModelResponseMessage { HolidayToEdit = new HolidayDataContract { InternalUID = Guid.NewGuid() } };
+            lock (holidays)
+                return new InitHolidayEditModelResponseMessage { HolidayToEdit = holidays.FirstOrDefault(h => h.Id == request.Id) ?? throw new FaultException("No holiday " + request.Id) };
+        }
+
+        public InitHolidayQuickPreviewModelResponseMessage InitHolidayQuickPreviewModel(InitHolidayQuickPreviewModelRequestMessage request)
+        {
+            var response = new InitHolidayQuickPreviewModelResponseMessage { prevCtxUrl = request.prevCtxUrl };
+            lock (holidays)
+            {
+                HolidayDataContract holiday = holidays.FirstOrDefault(h => h.Id.ToString() == request.HolidayId);
+                if (holiday == null)
+                {
+                    response.ViewMode = "None";
+                    response.CurrentHoliday = new HolidayDataContract();
+                    return response;
+                }
+                List<HolidayDataContract> ofTheDay = holidays.Where(h => h.Date?.Date == holiday.Date?.Date && h.CountryCode == holiday.CountryCode).ToList();
+                response.ViewMode = "Date";
+                response.CurrentHoliday = holiday;
+                response.CurrentHolidayList = new CustomListDataContract<HolidayDataContract>(ofTheDay);
+                response.CurrentPage = ofTheDay.IndexOf(holiday) + 1;
+            }
+            return response;
+        }
+
+        // Stores the holiday under its id, or as a new one (the next id) when it has none.
+        private static HolidayDataContract Store(HolidayDataContract holiday)
+        {
+            int index = holidays.FindIndex(h => h.Id == holiday.Id);
+            if (holiday.Id == 0 || index < 0)
+            {
+                holiday.Id = ++lastHolidayId;
+                holidays.Add(holiday);
+            }
+            else
+                holidays[index] = holiday;
+            return holiday;
         }
 
         private static PublicityAmendmentDataContract Amendment(long? id)

@@ -1,8 +1,10 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System;
     using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.Tendering;
     using NUnit.Framework;
 
     // Part 004's Tendering area in the web application (the Community tendering service is the service host's in-memory stand-in).
@@ -83,6 +85,60 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(display, Does.Contain("Publicity Amendment Display").And.Contain("value=\"2098-03-01"));
             string update = WebApplication.Get("Tendering/PublicityAmendmentEdit/Update?id=" + id, out status);
             Assert.That(update, Does.Contain("name=\"hdnCompanyHidden\" value=\"7\"").And.Contain("name=\"dtmbActiveFrom\" value=\"2098-03-01\""));
+        }
+
+        // The holiday edit opens a new holiday; a save without its reference, name, date and country is refused with the model's
+        // own messages.
+        [Test]
+        public void TheHolidayEditRefusesAHolidayWithoutItsRequiredFields()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/HolidayEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Holiday information").And.Contain("name=\"selCountry\""));
+
+            string body = WebApplication.Post("Tendering/HolidayEdit/Save", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("Public Holiday ID is required.").And.Contain("Name of Holiday is required.")
+                .And.Contain("Date of Holiday is required.").And.Contain("Country is required."));
+        }
+
+        // Two holidays of one day, stored through the backend's holiday update (with no country: the location cache holds none to
+        // name it): the edit's View shows the first, and its quick preview shows the day, the first holiday and its page among the
+        // day's two.
+        [Test]
+        public void TheHolidaysOfADayAreShownByTheEditAndTheQuickPreview()
+        {
+            long first = StoreHoliday("Feast of the Kings", new DateTime(2097, 1, 6));
+            StoreHoliday("Second Feast", new DateTime(2097, 1, 6));
+
+            HttpStatusCode status;
+            string view = WebApplication.Get("Tendering/HolidayEdit/View?id=" + first, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), view);
+            Assert.That(view, Does.Contain("value=\"Feast of the Kings\""));
+
+            string preview = WebApplication.Get("Tendering/HolidayQuickPreview/Index?id=" + first, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), preview);
+            Assert.That(preview, Does.Contain("Feast of the Kings").And.Contain("06 - January").And.Contain("1/2"));
+            Assert.That(preview, Does.Not.Contain("No holiday appointments."));
+        }
+
+        // The quick preview of a holiday the backend does not hold says there is none.
+        [Test]
+        public void TheHolidayQuickPreviewOfAnUnknownHolidaySaysThereIsNone()
+        {
+            HttpStatusCode status;
+            string preview = WebApplication.Get("Tendering/HolidayQuickPreview/Index?id=987654", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), preview);
+            Assert.That(preview, Does.Contain("No holiday appointments."));
+        }
+
+        private static long StoreHoliday(string name, DateTime date)
+        {
+            using (var client = new TenderingServiceClient())
+                return client.UpdateHoliday(new UpdateHolidayRequestMessage { Holiday = new HolidayDataContract { InternalUID = Guid.NewGuid(), PublicHolidayId = name, Name = name, Date = date } }).HolidayUpdated.Id;
         }
 
         private static string ModelKeyOf(string page)

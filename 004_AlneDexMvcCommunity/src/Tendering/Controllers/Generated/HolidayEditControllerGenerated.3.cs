@@ -34,7 +34,7 @@ using AlneDex.CommonBusiness.Services.Contracts.ServiceManagers;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class HolidayEditControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.HolidayEditModel>
+    public abstract partial class HolidayEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.HolidayEditModel>
     {
 
 public virtual void InitializeNameElement()

@@ -3,11 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Business.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager.ViewModels;
-using Fenlalio.CommonLibrary.DocumentsManager.Web.Models;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -46,21 +44,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class HolidayEditControllerGenerated : CommunityControllerBase<HolidayEditModel>
     {
         #region Elements
-		protected MVCViewTable _tblMainTable;
-		protected MVCViewTable _tdCTC1FdsHolidayIdentificationFieldSetTblHolidayIdentificationTable;
-		protected MVCViewTableRow _tdCTC1FdsHolidayIdentificationFieldSetTblHolidayIdentificationTableTrRow3;
-		protected MVCViewLabel _lblCountryLabel;
-		protected MVCViewTableCell _tdCTC1FdsHolidayIdentificationFieldSetTblHolidayIdentificationTableTrRow3TdCell2;
-		protected MVCViewSelect _selCountry;
-		protected MVCViewTableCell _tdCTC1FdsHolidayIdentificationFieldSetTblHolidayIdentificationTableTrRow3TdCell3;
-		protected MVCViewTableRow _tdCTC1FdsHolidayIdentificationFieldSetTblHolidayIdentificationTableTrRow4;
-		protected MVCViewTableCell _tdCTC1FdsHolidayIdentificationFieldSetTblHolidayIdentificationTableTrRow4TdCell1;
-		protected MVCViewLabel _lblDateLabel;
-		protected MVCViewTableCell _tdCTC1FdsHolidayIdentificationFieldSetTblHolidayIdentificationTableTrRow4TdCell2;
-		protected MVCViewDateTimeBox _dtmbDate;
-		protected MVCViewTableCell _tdCTC1FdsHolidayIdentificationFieldSetTblHolidayIdentificationTableTrRow4TdCell3;
-		protected MVCViewTableRow _tblMainTableTrRow3;
-		protected MVCViewTableCell _tblMainTableTrRow3TdCell1;
 		
 		/// <summary>
 		/// Builds the value cell of row 3 once and puts the country select in it. The row field

@@ -363,7 +363,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					ParentElement = this._frmMainFormTblMainTrHolidayInformationRowTdHolidayInformationCellTblHolidayInformationTrTypeDateRowTdDueDateCell
 				};
 				// Same rule as the name: no holiday or no date leaves the span text null.
-				this._spnDateOfHoliday.Text = this.Model.CurrentHoliday.HasValue && this.Model.CurrentHoliday.Value.Date.HasValue ? this.Model.CurrentHoliday.Value.Date : null;
+				this._spnDateOfHoliday.Text = this.Model.CurrentHoliday.HasValue && this.Model.CurrentHoliday.Value.Date.HasValue ? Fenlalio.CommonLibrary.MvcLib.Helpers.DateHelper.ConvertToTimeZoneToStringValueWrapper(this.Model.CurrentHoliday.Value.Date.Value) : null;
 				if (this._spnDateOfHoliday.Text is StringFormatValueWrapper) {
 					List<object> __sentenceValues = new List<object>();
 					var f = this._spnDateOfHoliday.Text as StringFormatValueWrapper;

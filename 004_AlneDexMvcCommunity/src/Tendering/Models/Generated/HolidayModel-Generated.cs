@@ -26,7 +26,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
     using AlneDex.Services.Community.Contracts;
 
 
-    [Serializable]
     public abstract partial class HolidayModelGenerated : MVCEntityModelBase
     {
     }

@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 	/// Contains all value nodes and behaviors.
 	/// </summary>
 	[Serializable]
-	public abstract class HolidayModelGenerated : MVCEntityModelBase
+	public abstract partial class HolidayModelGenerated : MVCEntityModelBase
 	{
 		private StringValueNode _publicHolidayId;
 

@@ -6,6 +6,7 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
 
     public class LocationRefDataCache
@@ -23,6 +24,15 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         public IEnumerable<LocationRefDataModel> GetLocationRoots(string[] codes)
         {
             return entries.Where(e => codes.Contains(e.Code.Value));
+        }
+
+        // The countries (the entries at the top of the tree), as the list of a country select.
+        public NodeBase<LocationRefDataModelValueNode> GetAllCountries()
+        {
+            var countries = new NodeBase<LocationRefDataModelValueNode>();
+            foreach (LocationRefDataModel entry in entries.Where(e => e.Level.Value == 1))
+                countries.AddChildNode(new LocationRefDataModelValueNode(entry));
+            return countries;
         }
 
         public IEnumerable<LocationRefDataModel> GetChildrenByParentLocation(string parentCode)

@@ -28,5 +28,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitPublicityAmendmentDisplayModelResponseMessage InitPublicityAmendmentDisplayModel(InitPublicityAmendmentDisplayModelRequestMessage request);
+
+        [OperationContract()]
+        CUDHolidayResponseMessage CUDHoliday(CUDHolidayRequestMessage request);
+
+        [OperationContract()]
+        InitHolidayQuickPreviewModelResponseMessage InitHolidayQuickPreviewModel(InitHolidayQuickPreviewModelRequestMessage request);
+
+        [OperationContract()]
+        InitHolidayEditModelResponseMessage InitHolidayEditModel(InitHolidayEditModelRequestMessage request);
+
+        [OperationContract()]
+        UpdateHolidayResponseMessage UpdateHoliday(UpdateHolidayRequestMessage request);
     }
 }

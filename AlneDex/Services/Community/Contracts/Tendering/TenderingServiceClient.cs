@@ -132,5 +132,77 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitPublicityAmendmentDisplayModel", request);
             }
         }
+
+        public virtual CUDHolidayResponseMessage CUDHoliday(CUDHolidayRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDHoliday", request);
+                return this.Channel.Service.CUDHoliday(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDHoliday", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDHoliday", request);
+            }
+        }
+
+        public virtual InitHolidayQuickPreviewModelResponseMessage InitHolidayQuickPreviewModel(InitHolidayQuickPreviewModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitHolidayQuickPreviewModel", request);
+                return this.Channel.Service.InitHolidayQuickPreviewModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitHolidayQuickPreviewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitHolidayQuickPreviewModel", request);
+            }
+        }
+
+        public virtual InitHolidayEditModelResponseMessage InitHolidayEditModel(InitHolidayEditModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitHolidayEditModel", request);
+                return this.Channel.Service.InitHolidayEditModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitHolidayEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitHolidayEditModel", request);
+            }
+        }
+
+        public virtual UpdateHolidayResponseMessage UpdateHoliday(UpdateHolidayRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.UpdateHoliday", request);
+                return this.Channel.Service.UpdateHoliday(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.UpdateHoliday", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.UpdateHoliday", request);
+            }
+        }
     }
 }

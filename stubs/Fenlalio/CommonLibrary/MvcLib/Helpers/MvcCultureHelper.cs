@@ -14,5 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                 return string.IsNullOrEmpty(code) ? CultureInfo.CurrentUICulture : CultureInfo.GetCultureInfo(code);
             }
         }
+
+        // The culture of the request under the name other screens read.
+        public static CultureInfo Current => CurrentLanguage;
     }
 }

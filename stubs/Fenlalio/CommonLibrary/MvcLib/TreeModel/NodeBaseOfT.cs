@@ -35,6 +35,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public T this[int index] => childNodes[index];
 
+        public T GetChildNodeAt(int index) => childNodes[index];
+
         public bool HasChildNodes => childNodes.Count > 0;
 
         // True when the source holds more items than this page of them.

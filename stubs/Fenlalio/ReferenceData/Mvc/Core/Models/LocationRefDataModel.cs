@@ -16,6 +16,11 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
         public StringValueNode HtmlCode { get; set; } = new StringValueNode();
 
+        // The version and norm of the location list the entry belongs to.
+        public StringValueNode Version { get; set; } = new StringValueNode();
+
+        public StringValueNode Norm { get; set; } = new StringValueNode();
+
         public MultiLanguageStringValueNode Description { get; set; } = new MultiLanguageStringValueNode();
 
         public BooleanValueNode NotSelectable { get; set; } = new BooleanValueNode();

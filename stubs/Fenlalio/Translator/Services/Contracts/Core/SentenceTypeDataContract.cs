@@ -14,6 +14,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Global,
         HelpText,
         INTERFACE,
+        Instance,
         Label,
         LabelDesignation,
         MODULE_SCOPED,

@@ -1,0 +1,11 @@
+// The HolidayEdit screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    public enum HolidayEditPerspectiveEnum
+    {
+        Default,
+        Create,
+        Update,
+        View
+    }
+}
