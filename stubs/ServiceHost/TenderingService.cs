@@ -5,8 +5,11 @@
 // backend reads it from the company of the amendment): the inits answer none. It also keeps the public holidays: their CUD and
 // the holiday edit's update store them (a holiday whose id it does not hold is stored as a new one); the edit's init answers the holiday
 // of the id (a new one for Create; an id it does not hold is refused with a fault); the quick preview of a holiday's id answers, in "Date" view mode, the holidays of its day and country with the page
-// of that holiday among them, and, for an id it does not hold, the "None" view mode with an empty holiday. The backend's other
-// operations answer empty.
+// of that holiday among them, and, for an id it does not hold, the "None" view mode with an empty holiday. And it keeps the page
+// redirections: their CUD stores them (as the amendments'); the active one of a day is the first not canceled whose period holds
+// it, the scheduled ones those not canceled that start after it; the inits of the redirection edit and detail answer the
+// redirection of the id (a new one without id; an id it does not hold is refused with a fault) with every recurrence and scope
+// to offer, and the edit's the period of that redirection as the last active one. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -22,6 +25,8 @@ namespace ServiceHost.Community
         private static long lastAmendmentId;
         private static readonly List<HolidayDataContract> holidays = new List<HolidayDataContract>();
         private static long lastHolidayId;
+        private static readonly List<PageRedirectionDataContract> redirections = new List<PageRedirectionDataContract>();
+        private static long lastRedirectionId;
 
         public CUDPublicityAmendmentResponseMessage CUDPublicityAmendment(CUDPublicityAmendmentRequestMessage request)
         {
@@ -114,6 +119,101 @@ namespace ServiceHost.Community
                 response.CurrentPage = ofTheDay.IndexOf(holiday) + 1;
             }
             return response;
+        }
+
+        public CUDPageRedirectionResponseMessage CUDPageRedirection(CUDPageRedirectionRequestMessage request)
+        {
+            var response = new CUDPageRedirectionResponseMessage { CreatedEntities = new CustomListDataContract<PageRedirectionDataContract>(), UpdatedEntities = new CustomListDataContract<PageRedirectionDataContract>() };
+            lock (redirections)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    redirections.RemoveAll(r => r.Id == id);
+                foreach (PageRedirectionUpdateDataContract redirection in request.EntitiesToUpdate ?? Enumerable.Empty<PageRedirectionUpdateDataContract>())
+                {
+                    redirections[redirections.IndexOf(Redirection(redirection.Id))] = redirection;
+                    response.UpdatedEntities.Add(redirection);
+                }
+                foreach (PageRedirectionCreateDataContract redirection in request.EntitiesToCreate ?? Enumerable.Empty<PageRedirectionCreateDataContract>())
+                {
+                    redirection.Id = ++lastRedirectionId;
+                    redirections.Add(redirection);
+                    response.CreatedEntities.Add(redirection);
+                }
+            }
+            return response;
+        }
+
+        public PageRedirectionGetByIdResponseMessage PageRedirectionGetById(PageRedirectionGetByIdRequestMessage request)
+        {
+            lock (redirections)
+                return new PageRedirectionGetByIdResponseMessage { QueryResult = redirections.FirstOrDefault(r => r.Id == request.Id) };
+        }
+
+        public GetActivePageRedirectionResponseMessage GetActivePageRedirection(GetActivePageRedirectionRequestMessage request)
+        {
+            DateTime? day = request.QueryParameters?.SystemDate;
+            PageRedirectionDataContract active;
+            lock (redirections)
+                active = redirections.FirstOrDefault(r => r.Canceled != true && r.ActiveFrom <= day && day <= r.ActiveUntil);
+            return new GetActivePageRedirectionResponseMessage { QueryResult = active == null ? null : ActiveRow(active) };
+        }
+
+        public GetScheduledPageRedirectionsResponseMessage GetScheduledPageRedirections(GetScheduledPageRedirectionsRequestMessage request)
+        {
+            DateTime? day = request.QueryParameters?.SystemDate;
+            lock (redirections)
+                return new GetScheduledPageRedirectionsResponseMessage { QueryResult = new CustomListDataContract<GetScheduledPageRedirectionsQueryResultSetDataContract>(redirections.Where(r => r.Canceled != true && r.ActiveFrom > day).Select(ScheduledRow)) };
+        }
+
+        public InitPageRedirectionEditModelResponseMessage InitPageRedirectionEditModel(InitPageRedirectionEditModelRequestMessage request)
+        {
+            PageRedirectionDataContract redirection = RedirectionToShow(request.Id);
+            return new InitPageRedirectionEditModelResponseMessage
+            {
+                CurrentPageRedirection = redirection,
+                RecurrenceTypeEnumList = Values<RecurrenceTypeDataContract>(),
+                RedirectionScopeTypeEnumList = Values<RedirectionScopeTypeDataContract>(),
+                LastActiveFrom = redirection.ActiveFrom,
+                LastActiveUntil = redirection.ActiveUntil,
+            };
+        }
+
+        public InitPageRedirectionDetailModelResponseMessage InitPageRedirectionDetailModel(InitPageRedirectionDetailModelRequestMessage request)
+        {
+            return new InitPageRedirectionDetailModelResponseMessage
+            {
+                CurrentRedirection = RedirectionToShow(request.Id),
+                RecurrenceTypeEnumList = Values<RecurrenceTypeDataContract>(),
+                RedirectionScopeTypeEnumList = Values<RedirectionScopeTypeDataContract>(),
+            };
+        }
+
+        private static PageRedirectionDataContract RedirectionToShow(long? id)
+        {
+            if (id == null)
+                return new PageRedirectionDataContract { InternalUID = Guid.NewGuid() };
+            lock (redirections)
+                return Redirection(id.Value);
+        }
+
+        private static PageRedirectionDataContract Redirection(long id)
+        {
+            return redirections.FirstOrDefault(r => r.Id == id) ?? throw new FaultException("No page redirection " + id);
+        }
+
+        private static GetActivePageRedirectionQueryResultSetDataContract ActiveRow(PageRedirectionDataContract r)
+        {
+            return new GetActivePageRedirectionQueryResultSetDataContract { InternalUID = r.InternalUID, Id = r.Id, Title = r.Title, ActiveFrom = r.ActiveFrom, ActiveUntil = r.ActiveUntil, Recurrence = r.Recurrence, RedirectionScope = r.RedirectionScope };
+        }
+
+        private static GetScheduledPageRedirectionsQueryResultSetDataContract ScheduledRow(PageRedirectionDataContract r)
+        {
+            return new GetScheduledPageRedirectionsQueryResultSetDataContract { InternalUID = r.InternalUID, Id = r.Id, Title = r.Title, ActiveFrom = r.ActiveFrom, ActiveUntil = r.ActiveUntil, Recurrence = r.Recurrence, RedirectionScope = r.RedirectionScope };
+        }
+
+        private static CustomListDataContract<T?> Values<T>() where T : struct
+        {
+            return new CustomListDataContract<T?>(Enum.GetValues(typeof(T)).Cast<T>().Select(v => (T?)v));
         }
 
         // Stores the holiday under its id, or as a new one (the next id) when it has none.

@@ -135,6 +135,47 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(preview, Does.Contain("No holiday appointments."));
         }
 
+        // The page redirection edit refuses a redirection without title and period with the model's messages.
+        [Test]
+        public void ThePageRedirectionEditRefusesARedirectionWithoutTitleAndPeriod()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PageRedirectionEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Redirection General Information").And.Contain("name=\"txtTitle\""));
+
+            string body = WebApplication.Post("Tendering/PageRedirectionEdit/Save", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("Fix this node.Title").And.Contain("Fix this node.ActiveFrom").And.Contain("Fix this node.ActiveUntil"));
+            Assert.That(body, Does.Not.Contain("the operation was successful"));
+        }
+
+        // A redirection is stored and shown by the detail; another whose period meets the first one's is refused (only one
+        // redirection may be scheduled or active at a time), one after it is stored.
+        [Test]
+        public void ThePageRedirectionSavedIsShownAndAnOverlappingOneIsRefused()
+        {
+            HttpStatusCode status;
+            Assert.That(SaveRedirection("Maintenance", "2096-06-01", "2096-06-10"), Does.Contain("Redirection: the operation was successful."));
+
+            int id = Enumerable.Range(1, 50).First(i => WebApplication.Get("Tendering/PageRedirectionDetail/Index?id=" + i, out status).Contains("value=\"2096-06-10"));
+            string detail = WebApplication.Get("Tendering/PageRedirectionDetail/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), detail);
+            Assert.That(detail, Does.Contain("value=\"Maintenance\"").And.Contain("value=\"2096-06-01"));
+
+            string overlapping = SaveRedirection("Second", "2096-06-05", "2096-06-20");
+            Assert.That(overlapping, Does.Contain("There is already a redirection with status &#39;Scheduled&#39; or &#39;Active&#39; for the selected period."));
+            Assert.That(SaveRedirection("Third", "2096-06-11", "2096-06-12"), Does.Contain("Redirection: the operation was successful."));
+        }
+
+        private static string SaveRedirection(string title, string from, string until)
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PageRedirectionEdit/Create", out status);
+            return WebApplication.Post("Tendering/PageRedirectionEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtTitle=" + title + "&dtmbActiveFrom_txt=" + from + "&dtmbActiveUntil_txt=" + until + "&rdbgRecurrence=0&rdbgRedirectionScope=0", out status);
+        }
+
         private static long StoreHoliday(string name, DateTime date)
         {
             using (var client = new TenderingServiceClient())

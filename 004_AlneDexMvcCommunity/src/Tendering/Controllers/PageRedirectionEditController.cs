@@ -1,6 +1,5 @@
 using System;
 using System.Web.Mvc;
-using AlneDex.Controller.Mvc.Service.Community.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -21,12 +21,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Themes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters;	
-	using Fenlalio.CommonLibrary.Exceptions.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
 	using Fenlalio.CommonLibrary.Services.Contracts.Core.Response;
 	using Fenlalio.CommonLibrary.Services.Contracts.Core.Request.Data.Base;
 
-	public abstract partial class PageRedirectionDetailControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.PageRedirectionDetailModel>
+	public abstract partial class PageRedirectionDetailControllerGenerated : CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.PageRedirectionDetailModel>
 	{
 		#region Methods
 

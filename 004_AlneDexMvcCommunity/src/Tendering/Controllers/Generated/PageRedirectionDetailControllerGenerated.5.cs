@@ -32,7 +32,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// These fields stay null until their initializers run, and each initializer fills only its
         /// own field and its children.
         /// </summary>
-        protected MVCViewTable _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsNotificationGeneralInformationSectionFieldSetTblNotificationGeneralInformationSectionTable;
         protected MVCViewTableRow _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsNotificationGeneralInformationSectionFieldSetTblNotificationGeneralInformationSectionTableTrRow3;
         protected MVCViewTableCell _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsNotificationGeneralInformationSectionFieldSetTblNotificationGeneralInformationSectionTableTrRow3TdCell1;
         protected MVCViewDiv _divDivRecurrenceMarginTop;

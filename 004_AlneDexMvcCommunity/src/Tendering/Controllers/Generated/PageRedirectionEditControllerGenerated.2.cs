@@ -24,12 +24,10 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.States;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MetaModels.Data;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.SharedModel;
 using Fenlalio.CommonLibrary.Validators;
 
-using AlneDex.Mvc.Community.Tendering.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Validators;
 using AlneDex.Mvc.Community.Tendering.Controllers;
@@ -58,11 +56,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		/// Release, area and controller names feed the postback trigger routing and the service
 		/// action key, so they must match the routes and configuration entries.
 		/// </summary>
-		public override string ReleaseName { get { return "Community"; } }
-
-		public override string AreaName { get { return "Tendering"; } }
-
-		public override string ControllerName { get { return "PageRedirectionEdit"; } }
 
 		/// <summary>
 		/// Builds the header toolbar once: Cancel on the left, Save and Close on the right.

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Security;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

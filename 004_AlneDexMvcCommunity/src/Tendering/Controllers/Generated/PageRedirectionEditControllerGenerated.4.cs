@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class PageRedirectionEditControllerGenerated : AlneDex.Mvc.Community.Tendering.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.PageRedirectionEditModel>
+    public abstract partial class PageRedirectionEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.PageRedirectionEditModel>
     {
         
         /// <summary>

@@ -24,7 +24,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// <summary>
         /// Field that holds the value for the MVCControl MVCViewTable with Id 'frmMainForm_tblTable_trTableContentRow_tdTableContentCell_fdsRedirectionGeneralInformationSectionFieldSet_tblRedirectionGeneralInformationSectionTable' on design time
         /// </summary>
-        protected MVCViewTable _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTable;
         
         /// <summary>
         /// Field that holds the value for the MVCControl MVCViewTableRow with Id 'frmMainForm_tblTable_trTableContentRow_tdTableContentCell_fdsRedirectionGeneralInformationSectionFieldSet_tblRedirectionGeneralInformationSectionTable_trRow2' on design time

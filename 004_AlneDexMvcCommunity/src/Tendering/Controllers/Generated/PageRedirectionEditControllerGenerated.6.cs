@@ -60,7 +60,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         }
     }
     
-    public abstract partial class PageRedirectionEditControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.PageRedirectionEditModel>
+    public abstract partial class PageRedirectionEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.PageRedirectionEditModel>
     {   
         public virtual void InitializeRecurrenceElement() {
             // One empty wrapper instance is shared by HelpText and Title, so both resolve to the

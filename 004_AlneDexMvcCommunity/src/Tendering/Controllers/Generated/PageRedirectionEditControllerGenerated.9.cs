@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.MvcBase.MetaDataAttributes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.MessageLog;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using ICommit = Fenlalio.CommonLibrary.TransactionManagement.Interfaces.ICommit;
-using IRollback = Fenlalio.CommonLibrary.TransactionManagement.Interfaces.IRollback;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Radius;
 using Fenlalio.CommonLibrary.MvcLib.Validation;

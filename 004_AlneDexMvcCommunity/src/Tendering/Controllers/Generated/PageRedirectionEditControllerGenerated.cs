@@ -26,14 +26,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.DocumentsManager.Model;
     using Fenlalio.CommonLibrary.DocumentsManager.Trigger;
     using Fenlalio.CommonLibrary.DocumentsManager.Service;
-    using ShareDocDataContract = Fenlalio.CommonLibrary.Common.ShareDocDataContract;
     using Fenlalio.Receiver.Services.Contracts.Mail;
     using System.Net.Mail;
     using AlneDex.CommonBusiness.Services.Contracts;
     using Enums = AlneDex.Services.Community.Contracts.Tendering;
     using DataContracts = AlneDex.Services.Community.Contracts.Tendering;
     using ServiceContracts = AlneDex.Services.Community.Contracts.Tendering;
-    using AlneDex.Mvc.CommonBusiness;
     using AlneDex.Mvc.Community.Tendering.Models;
     
     /// <summary>
@@ -67,7 +65,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable
         /// Parent Element: frmMainForm
         /// </summary>
-        protected MVCViewTable _frmMainFormTblTable;
         /// <summary>
         /// 
         /// Header toolbar row.
@@ -83,7 +80,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableHeaderToolbarRow.tdTableHeaderToolbarCell1
         /// Parent Element: tblTable.trTableHeaderToolbarRow
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblTableTrTableHeaderToolbarRowTdTableHeaderToolbarCell1;
         /// <summary>
         /// 
         /// This is the table header toolbar label.
@@ -91,28 +87,24 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableHeaderToolbarRow.tdTableHeaderToolbarCell1.tbTableHeaderToolbar
         /// Parent Element: tblTable.trTableHeaderToolbarRow.tdTableHeaderToolbarCell1
         /// </summary>
-        protected MVCViewToolBarWidget<TableHeaderToolbarEnum> _frmMainFormTblTableTrTableHeaderToolbarRowTdTableHeaderToolbarCell1TbTableHeaderToolbar;
         /// <summary>
         /// 
         /// 
         /// Id: .tblTable.trTableHeaderToolbarRow.tdTableHeaderToolbarCell1.tbTableHeaderToolbar.btnSavePageRedirectionHeader
         /// Parent Element: tblTable.trTableHeaderToolbarRow.tdTableHeaderToolbarCell1.tbTableHeaderToolbar
         /// </summary>
-        protected MVCViewButton _btnSavePageRedirectionHeader;
         /// <summary>
         /// 
         /// 
         /// Id: .tblTable.trTableHeaderToolbarRow.tdTableHeaderToolbarCell1.tbTableHeaderToolbar.btnClosePopUp
         /// Parent Element: tblTable.trTableHeaderToolbarRow.tdTableHeaderToolbarCell1.tbTableHeaderToolbar
         /// </summary>
-        protected MVCViewButton _frmMainFormTblTableTrTableHeaderToolbarRowTdTableHeaderToolbarCell1TbTableHeaderToolbarBtnClosePopUp;
         /// <summary>
         /// 
         /// 
         /// Id: .tblTable.trTableHeaderToolbarRow.tdTableHeaderToolbarCell1.tbTableHeaderToolbar.lnkBack
         /// Parent Element: tblTable.trTableHeaderToolbarRow.tdTableHeaderToolbarCell1.tbTableHeaderToolbar
         /// </summary>
-        protected MVCViewLink _frmMainFormTblTableTrTableHeaderToolbarRowTdTableHeaderToolbarCell1TbTableHeaderToolbarLnkBack;
         /// <summary>
         /// 
         /// The table content cell row.
@@ -120,7 +112,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow
         /// Parent Element: tblTable
         /// </summary>
-        protected MVCViewTableRow _frmMainFormTblTableTrTableContentRow;
         /// <summary>
         /// 
         /// The table content cell.
@@ -128,7 +119,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow.tdTableContentCell
         /// Parent Element: tblTable.trTableContentRow
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblTableTrTableContentRowTdTableContentCell;
         /// <summary>
         /// 
         /// Redirection Information Panel.
@@ -136,7 +126,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell
         /// </summary>
-        protected MVCViewFieldSet _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSet;
         /// <summary>
         /// 
         /// Main panel table element.
@@ -144,7 +133,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet
         /// </summary>
-        protected MVCViewTable _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTable;
         /// <summary>
         /// 
         /// 
@@ -239,7 +227,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow2
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable
         /// </summary>
-        protected MVCViewTableRow _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTableTrRow2;
         /// <summary>
         /// 
         /// 
@@ -254,28 +241,24 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow2.tdCell1.lblActiveUntilLabel
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow2.tdCell1
         /// </summary>
-        protected MVCViewLabel _lblActiveUntilLabel;
         /// <summary>
         /// 
         /// 
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow2.tdCell2
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow2
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTableTrRow2TdCell2;
         /// <summary>
         /// 
         /// 
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow2.tdCell2.dtmbActiveUntil
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow2.tdCell2
         /// </summary>
-        protected MVCViewDateTimeBox _dtmbActiveUntil;
         /// <summary>
         /// 
         /// 
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow2.tdCell3
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow2
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTableTrRow2TdCell3;
         /// <summary>
         /// 
         /// row.
@@ -283,14 +266,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow3
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable
         /// </summary>
-        protected MVCViewTableRow _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTableTrRow3;
         /// <summary>
         /// 
         /// 
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow3.tdCell1
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow3
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTableTrRow3TdCell1;
         /// <summary>
         /// 
         /// empty div.
@@ -298,7 +279,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow3.tdCell1.divDivRecurrenceMarginTop
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow3.tdCell1
         /// </summary>
-        protected MVCViewDiv _divDivRecurrenceMarginTop;
         /// <summary>
         /// 
         /// row.
@@ -306,14 +286,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable
         /// </summary>
-        protected MVCViewTableRow _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTableTrRow4;
         /// <summary>
         /// 
         /// 
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4.tdCell1
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTableTrRow4TdCell1;
         /// <summary>
         /// 
         /// Description label.
@@ -321,21 +299,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4.tdCell1.lblRecurrenceLabel
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4.tdCell1
         /// </summary>
-        protected MVCViewLabel _lblRecurrenceLabel;
         /// <summary>
         /// 
         /// 
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4.tdCell2
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTableTrRow4TdCell2;
         /// <summary>
         /// 
         /// 
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4.tdCell2.rdbgRecurrence
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4.tdCell2
         /// </summary>
-        protected MVCViewRadioButtonGroup _rdbgRecurrence;
         /// <summary>
         /// 
         /// empty cell.
@@ -343,7 +318,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Id: .tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4.tdCell3
         /// Parent Element: tblTable.trTableContentRow.tdTableContentCell.fdsRedirectionGeneralInformationSectionFieldSet.tblRedirectionGeneralInformationSectionTable.trRow4
         /// </summary>
-        protected MVCViewTableCell _frmMainFormTblTableTrTableContentRowTdTableContentCellFdsRedirectionGeneralInformationSectionFieldSetTblRedirectionGeneralInformationSectionTableTrRow4TdCell3;
         /// <summary>
         /// 
         /// row.

@@ -40,5 +40,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         UpdateHolidayResponseMessage UpdateHoliday(UpdateHolidayRequestMessage request);
+
+        [OperationContract()]
+        CUDPageRedirectionResponseMessage CUDPageRedirection(CUDPageRedirectionRequestMessage request);
+
+        [OperationContract()]
+        PageRedirectionGetByIdResponseMessage PageRedirectionGetById(PageRedirectionGetByIdRequestMessage request);
+
+        [OperationContract()]
+        GetActivePageRedirectionResponseMessage GetActivePageRedirection(GetActivePageRedirectionRequestMessage request);
+
+        [OperationContract()]
+        GetScheduledPageRedirectionsResponseMessage GetScheduledPageRedirections(GetScheduledPageRedirectionsRequestMessage request);
+
+        [OperationContract()]
+        InitPageRedirectionEditModelResponseMessage InitPageRedirectionEditModel(InitPageRedirectionEditModelRequestMessage request);
+
+        [OperationContract()]
+        InitPageRedirectionDetailModelResponseMessage InitPageRedirectionDetailModel(InitPageRedirectionDetailModelRequestMessage request);
     }
 }

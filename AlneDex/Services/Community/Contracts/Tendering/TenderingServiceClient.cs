@@ -204,5 +204,113 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.UpdateHoliday", request);
             }
         }
+
+        public virtual CUDPageRedirectionResponseMessage CUDPageRedirection(CUDPageRedirectionRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDPageRedirection", request);
+                return this.Channel.Service.CUDPageRedirection(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDPageRedirection", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDPageRedirection", request);
+            }
+        }
+
+        public virtual PageRedirectionGetByIdResponseMessage PageRedirectionGetById(PageRedirectionGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.PageRedirectionGetById", request);
+                return this.Channel.Service.PageRedirectionGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.PageRedirectionGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.PageRedirectionGetById", request);
+            }
+        }
+
+        public virtual GetActivePageRedirectionResponseMessage GetActivePageRedirection(GetActivePageRedirectionRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetActivePageRedirection", request);
+                return this.Channel.Service.GetActivePageRedirection(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetActivePageRedirection", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetActivePageRedirection", request);
+            }
+        }
+
+        public virtual GetScheduledPageRedirectionsResponseMessage GetScheduledPageRedirections(GetScheduledPageRedirectionsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetScheduledPageRedirections", request);
+                return this.Channel.Service.GetScheduledPageRedirections(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetScheduledPageRedirections", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetScheduledPageRedirections", request);
+            }
+        }
+
+        public virtual InitPageRedirectionEditModelResponseMessage InitPageRedirectionEditModel(InitPageRedirectionEditModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionEditModel", request);
+                return this.Channel.Service.InitPageRedirectionEditModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPageRedirectionEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPageRedirectionEditModel", request);
+            }
+        }
+
+        public virtual InitPageRedirectionDetailModelResponseMessage InitPageRedirectionDetailModel(InitPageRedirectionDetailModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionDetailModel", request);
+                return this.Channel.Service.InitPageRedirectionDetailModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPageRedirectionDetailModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPageRedirectionDetailModel", request);
+            }
+        }
     }
 }

@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Range,
         MinValue,
         MaxValue,
-        GreaterThenZero
+        GreaterThenZero,
+        Custom,
+        Success
     }
 }

@@ -421,6 +421,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
         }
 
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Common.FormOperation operation)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
+        }
+
         // The warning shown when a bulk action is asked with no entity selected (a plain text: the sentence code is not
         // looked up, as no translator is rebuilt).
         protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, ActionsTypesEnum action)

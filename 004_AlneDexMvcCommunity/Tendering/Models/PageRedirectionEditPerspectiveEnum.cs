@@ -1,0 +1,11 @@
+// The PageRedirectionEdit screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    public enum PageRedirectionEditPerspectiveEnum
+    {
+        Default,
+        Create,
+        Edit,
+        Empty
+    }
+}

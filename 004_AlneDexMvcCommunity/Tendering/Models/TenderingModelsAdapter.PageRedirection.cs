@@ -1,0 +1,74 @@
+// Beside src/: the transforms between a page redirection's model and its data contracts, and of the recurrence and scope lists
+// that the page redirection edit and detail offer, which the model's persistence and the screens call and no
+// TenderingModelsAdapter piece holds.
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    using AlneDex.Services.Community.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public static partial class TenderingModelsAdapter
+    {
+        public static PageRedirectionCreateDataContract TransformToCreate(PageRedirectionModel model)
+        {
+            return model == null ? null : Fill(new PageRedirectionCreateDataContract(), model);
+        }
+
+        public static PageRedirectionUpdateDataContract TransformToUpdate(PageRedirectionModel model)
+        {
+            return model == null ? null : Fill(new PageRedirectionUpdateDataContract(), model);
+        }
+
+        private static T Fill<T>(T result, PageRedirectionModel model) where T : PageRedirectionDataContract
+        {
+            result.InternalUID = model.InternalUID;
+            if (model.Id != null && model.Id.HasValue)
+                result.Id = model.Id.Value.Value;
+            result.Title = model.Title.Value;
+            result.ActiveFrom = model.ActiveFrom.Value;
+            result.ActiveUntil = model.ActiveUntil.Value;
+            result.Recurrence = model.Recurrence.Value;
+            result.RedirectionScope = model.RedirectionScope.Value;
+            result.Canceled = model.Canceled.Value;
+            return result;
+        }
+
+        /// <summary>Fills the model (a new one when none is given) with the page redirection of the data contract.</summary>
+        public static PageRedirectionModel Transform(PageRedirectionModel model, PageRedirectionDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            if (model == null)
+                model = new PageRedirectionModel();
+            model.InternalUID = dc.InternalUID;
+            model.Id.Value = dc.Id;
+            model.Title.Value = dc.Title;
+            model.ActiveFrom.Value = dc.ActiveFrom;
+            model.ActiveUntil.Value = dc.ActiveUntil;
+            model.Recurrence.Value = dc.Recurrence;
+            model.RedirectionScope.Value = dc.RedirectionScope;
+            model.Canceled.Value = dc.Canceled;
+            return model;
+        }
+
+        /// <summary>The list of the recurrences offered (a new one when none is given), in the data contract's order.</summary>
+        public static NodeBase<RecurrenceTypeValueNode> Transform(NodeBase<RecurrenceTypeValueNode> list, CustomListDataContract<RecurrenceTypeDataContract?> dcs)
+        {
+            list = list ?? new NodeBase<RecurrenceTypeValueNode>();
+            foreach (RecurrenceTypeDataContract? dc in dcs)
+                if (dc.HasValue)
+                    list.AddChildNode(new RecurrenceTypeValueNode(dc.Value));
+            return list;
+        }
+
+        /// <summary>The list of the scopes offered (a new one when none is given), in the data contract's order.</summary>
+        public static NodeBase<RedirectionScopeTypeValueNode> Transform(NodeBase<RedirectionScopeTypeValueNode> list, CustomListDataContract<RedirectionScopeTypeDataContract?> dcs)
+        {
+            list = list ?? new NodeBase<RedirectionScopeTypeValueNode>();
+            foreach (RedirectionScopeTypeDataContract? dc in dcs)
+                if (dc.HasValue)
+                    list.AddChildNode(new RedirectionScopeTypeValueNode(dc.Value));
+            return list;
+        }
+    }
+}
