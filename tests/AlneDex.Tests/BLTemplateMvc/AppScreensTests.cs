@@ -41,5 +41,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.DoesNotContain("window.location", body);
         }
+
+        // The notices of an acquisition come from the business-line App service (the stand-in: none); a notice the Community tendering
+        // service does not know is not opened: the no-access dialog shows instead.
+        [Test]
+        public void TheRelatedNoticesListIsEmptyAndAnUnknownNoticeOpensTheNoAccessDialog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("App/AcquisitionRelatedNotices/View", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<div id=\"divRenderElement\">", body);
+
+            body = WebApplication.Get("App/AcquisitionRelatedNotices/RedirectToNotice?noticeUniqueIdentifier=CN-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("getElementById('mdboxNoAccessToContractNoticeDialog'); if(d){d.style.display='block';}", body);
+            StringAssert.DoesNotContain("ContractNoticeView", body);
+        }
     }
 }

@@ -12,7 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {
-    public class AcquisitionRelatedNoticesController : AcquisitionRelatedNoticesControllerGenerated
+    public partial class AcquisitionRelatedNoticesController : AcquisitionRelatedNoticesControllerGenerated
     {
         protected override ActionResult RedirectToNoticeInternal()
         {

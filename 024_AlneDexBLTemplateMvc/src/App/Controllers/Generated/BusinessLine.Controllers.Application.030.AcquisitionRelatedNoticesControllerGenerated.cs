@@ -7,6 +7,7 @@ using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.BLTemplate.Services.Contracts.App;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Collections.Generic;
@@ -721,7 +722,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         {
             return new AcquisitionRelatedNoticesModel(
                 initAction: AcquisitionRelatedNoticesInitActionEnum.View,
-                currentPerspective: _currentPerspective
+                initPerspective: _currentPerspective
             );
         }
 
@@ -751,7 +752,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 // here.
                 Model = new AcquisitionRelatedNoticesModel(
                     initAction: AcquisitionRelatedNoticesInitActionEnum.View,
-                    currentPerspective: (AcquisitionRelatedNoticesPerspectiveEnum)(_currentPerspective.HasValue ? (int)_currentPerspective.Value : 1)
+                    initPerspective: (AcquisitionRelatedNoticesPerspectiveEnum)(_currentPerspective.HasValue ? (int)_currentPerspective.Value : 1)
                 );
                 this.AfterModelInstanciation();
                 InitializeModelAttributes();

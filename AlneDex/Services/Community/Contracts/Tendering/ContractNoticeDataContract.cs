@@ -17,5 +17,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [DataMember]
         public Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract ContractNoticeState { get; set; }
+
+        // The portal (market) the notice is published on, and its code there.
+        [DataMember]
+        public string Market { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
     }
 }

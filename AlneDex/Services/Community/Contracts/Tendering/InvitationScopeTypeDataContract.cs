@@ -3,11 +3,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 {
     using System.Runtime.Serialization;
 
-    /// <summary>Who a contract notice invites (part 004's related notices screen opens an OPEN one to every visitor).</summary>
+    /// <summary>Who a contract notice invites (part 004's related notices screen opens an OPEN one to every visitor, part 024's a PublicNotice one).</summary>
     [DataContract]
     public enum InvitationScopeTypeDataContract
     {
         [EnumMember]
-        OPEN
+        OPEN,
+        [EnumMember]
+        PublicNotice
     }
 }

@@ -43,6 +43,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return url;
         }
 
+        // The action's URL (no screen's model) with the arguments in its query string.
+        public static string CreateUrl(string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
+        {
+            return CreateUrl(null, areaName, controllerName, actionName, arguments);
+        }
+
         // The action's URL (no screen's model) with the arguments in its query string, as a quoted script text when asScriptText.
         public static string CreateUrl(string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText)
         {
