@@ -37,11 +37,23 @@ namespace AlneDex.Tests
             return Send(path, form ?? string.Empty, out status);
         }
 
-        private static string Send(string path, string form, out HttpStatusCode status)
+        // The same, keeping the cookies the application sets (a form's anti-forgery cookie) in the container given.
+        public static string Get(string path, CookieContainer cookies, out HttpStatusCode status)
+        {
+            return Send(path, null, out status, cookies);
+        }
+
+        public static string Post(string path, string form, CookieContainer cookies, out HttpStatusCode status)
+        {
+            return Send(path, form ?? string.Empty, out status, cookies);
+        }
+
+        private static string Send(string path, string form, out HttpStatusCode status, CookieContainer cookies = null)
         {
             if (host == null)
                 Start();
             var request = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Port + "/" + path);
+            request.CookieContainer = cookies;
             if (form != null)
             {
                 request.Method = "POST";

@@ -30,5 +30,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains(">VAT Number</th>", body);
             StringAssert.DoesNotContain("<td", body);
         }
+
+        // A buyer's comparative analysis configuration is stored through the marketplace tendering support service (the service host's
+        // in-memory stand-in) and the dialog opens it again with the answers saved.
+        [Test]
+        public void TheComparativeAnalysisConfigurationSavedIsShownAgain()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("TenderingSupport/ComparativeAnalysisConfigEdit/Update?buyerCode=CA-BUYER", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("checked=\"checked\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("TenderingSupport/ComparativeAnalysisConfigEdit/Save", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token)
+                + "&rdbgComparativeAnalysisConfigValidP2Gen=true&rdbgComparativeAnalysisConfigShowSP2Gen=false", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Configuration: the operation was successful.", body);
+
+            body = WebApplication.Get("TenderingSupport/ComparativeAnalysisConfigEdit/Update?buyerCode=CA-BUYER", out status);
+
+            StringAssert.Contains("name=\"rdbgComparativeAnalysisConfigValidP2Gen\" value=\"true\" checked=\"checked\"", body);
+            StringAssert.Contains("name=\"rdbgComparativeAnalysisConfigShowSP2Gen\" value=\"false\" checked=\"checked\"", body);
+            StringAssert.DoesNotContain("name=\"rdbgComparativeAnalysisConfigBlockP2Gen\" value=\"true\" checked", body);
+        }
     }
 }

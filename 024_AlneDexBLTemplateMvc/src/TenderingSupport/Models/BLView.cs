@@ -48,6 +48,9 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Models {
     public enum ComparativeAnalysisConfigEditPerspectiveEnum {
         
         Default = 0,
+        
+        // The perspective named after the screen, which the generated controller's page id reads.
+        ComparativeAnalysisConfigEdit = 1,
     }
     
     

@@ -11,7 +11,7 @@ using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 {
-	public abstract partial class ComparativeAnalysisConfigEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.TenderingSupport.Models.ComparativeAnalysisConfigEditModel>
+	public abstract partial class ComparativeAnalysisConfigEditControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.TenderingSupport.Models.ComparativeAnalysisConfigEditModel>
 	{
 
 		/// <summary>

@@ -29,17 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
         /// checks its own field for null, so calling it again does nothing and keeps the instance
         /// that is already wired into the tree.
         /// </summary>
-        protected MVCViewTable _fdsComparativeAnalysisConfigInfoP2GenTblComparativeAnalysisConfigInfoTable;
-        protected MVCViewTableCell _fdsComparativeAnalysisConfigInfoP2GenTblComparativeAnalysisConfigInfoTableTrRow5TdCell2;
-        protected MVCViewRadioButtonGroup _rdbgComparativeAnalysisConfigBlockP2Gen;
-        protected MVCViewTableRow _fdsComparativeAnalysisConfigInfoP2GenTblComparativeAnalysisConfigInfoTableTrRow6;
-        protected MVCViewTableCell _fdsComparativeAnalysisConfigInfoP2GenTblComparativeAnalysisConfigInfoTableTrRow6TdCell1;
-        protected MVCViewLabel _lblShowSuppliersGlobalEvaluationGen;
-        protected MVCViewTableCell _fdsComparativeAnalysisConfigInfoP2GenTblComparativeAnalysisConfigInfoTableTrRow6TdCell2;
-        protected MVCViewRadioButtonGroup _rdbgComparativeAnalysisConfigShowSP2Gen;
-        protected MVCViewTableRow _fdsComparativeAnalysisConfigInfoP2GenTblComparativeAnalysisConfigInfoTableTrRow7;
-        protected MVCViewTableCell _fdsComparativeAnalysisConfigInfoP2GenTblComparativeAnalysisConfigInfoTableTrRow7TdCell1;
-        protected MVCViewTableCell _fdsComparativeAnalysisConfigInfoP2GenTblComparativeAnalysisConfigInfoTableTrRow7TdCell2;
         /// <summary>
         /// This method initializes element Rdb_g_ComparativeAnalysisConfigBlock_P2_Gen
         /// </summary>

@@ -27,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 	using AlneDex.ReferenceData.Mvc.Client.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Managers;
 
-	public abstract partial class ComparativeAnalysisConfigEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.TenderingSupport.Models.ComparativeAnalysisConfigEditModel>
+	public abstract partial class ComparativeAnalysisConfigEditControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.TenderingSupport.Models.ComparativeAnalysisConfigEditModel>
 	{
 		/// <summary>
 		/// Builds the Save &amp; Close button once. Later calls keep the existing instance until

@@ -505,5 +505,39 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 list.AddChildNode(node(dc));
             return list;
         }
+
+        // A buyer's comparative analysis configuration: the data contract's values set on the given model (a new one when none is given).
+        public static ComparativeAnalysisConfigModel Transform(ComparativeAnalysisConfigModel model, ComparativeAnalysisConfigDataContract dc)
+        {
+            if (model == null)
+                model = new ComparativeAnalysisConfigModel();
+            model.Id.Value = dc.Id;
+            model.BuyerCode.Value = dc.BuyerCode;
+            model.ValidateInternalCode.Value = dc.ValidateInternalCode;
+            model.ValidateMeasurementUnit.Value = dc.ValidateMeasurementUnit;
+            model.ValidateMatchInternalCodeAndUnit.Value = dc.ValidateMatchInternalCodeAndUnit;
+            model.ValidateAwardedQuantity.Value = dc.ValidateAwardedQuantity;
+            model.DisableEditableQuantity.Value = dc.DisableEditableQuantity;
+            model.BlockActionsAfterValidationErrors.Value = dc.BlockActionsAfterValidationErrors;
+            model.ShowSupplierGlobalEvaluation.Value = dc.ShowSupplierGlobalEvaluation;
+            return model;
+        }
+
+        // The configuration on the wire (its id only once stored).
+        public static ComparativeAnalysisConfigDataContract Transform(ComparativeAnalysisConfigModel model)
+        {
+            return new ComparativeAnalysisConfigDataContract
+            {
+                Id = model.IsNew ? null : model.Id.Value,
+                BuyerCode = model.BuyerCode.Value,
+                ValidateInternalCode = model.ValidateInternalCode.Value,
+                ValidateMeasurementUnit = model.ValidateMeasurementUnit.Value,
+                ValidateMatchInternalCodeAndUnit = model.ValidateMatchInternalCodeAndUnit.Value,
+                ValidateAwardedQuantity = model.ValidateAwardedQuantity.Value,
+                DisableEditableQuantity = model.DisableEditableQuantity.Value,
+                BlockActionsAfterValidationErrors = model.BlockActionsAfterValidationErrors.Value,
+                ShowSupplierGlobalEvaluation = model.ShowSupplierGlobalEvaluation.Value,
+            };
+        }
     }
 }

@@ -9,5 +9,31 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class ComparativeAnalysisConfigDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string BuyerCode { get; set; }
+
+        [DataMember]
+        public bool? ValidateInternalCode { get; set; }
+
+        [DataMember]
+        public bool? ValidateMeasurementUnit { get; set; }
+
+        [DataMember]
+        public bool? ValidateMatchInternalCodeAndUnit { get; set; }
+
+        [DataMember]
+        public bool? ValidateAwardedQuantity { get; set; }
+
+        [DataMember]
+        public bool? DisableEditableQuantity { get; set; }
+
+        [DataMember]
+        public bool? BlockActionsAfterValidationErrors { get; set; }
+
+        [DataMember]
+        public bool? ShowSupplierGlobalEvaluation { get; set; }
     }
 }

@@ -50,5 +50,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         // The names among those given that another evaluation system of the company already has.
         [OperationContract]
         EvaluationSystemInvalidTemplateNamesResponseMessage EvaluationSystemInvalidTemplateNames(EvaluationSystemInvalidTemplateNamesRequestMessage request);
+
+        // Stores a buyer's comparative analysis configuration (a new one when it has no id) and answers it as stored.
+        [OperationContract]
+        ComparativeAnalysisConfigSaveResponseMessage ComparativeAnalysisConfigSave(ComparativeAnalysisConfigSaveRequestMessage request);
     }
 }

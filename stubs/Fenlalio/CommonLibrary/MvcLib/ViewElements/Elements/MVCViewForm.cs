@@ -18,9 +18,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName => "form";
 
-        // The form carries the key of the screen's model, so the posted actions find it again.
+        // The form carries the key of the screen's model, so the posted actions find it again, and the anti-forgery token that the
+        // actions marked [ValidateAntiForgeryToken] check (with its cookie).
         protected override void WriteChildren(HtmlTextWriter writer)
         {
+            if (System.Web.HttpContext.Current != null)
+                writer.Write(System.Web.Helpers.AntiForgery.GetHtml().ToHtmlString());
             var controller = Controller as MVCControllerBase;
             if (controller != null && controller.CurrentModelKey != null)
             {
