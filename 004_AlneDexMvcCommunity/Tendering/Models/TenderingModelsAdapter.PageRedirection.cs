@@ -5,6 +5,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 {
     using AlneDex.Services.Community.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.SOA;
 
     public static partial class TenderingModelsAdapter
@@ -51,23 +52,14 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             return model;
         }
 
-        /// <summary>The list of the recurrences offered (a new one when none is given), in the data contract's order.</summary>
-        public static NodeBase<RecurrenceTypeValueNode> Transform(NodeBase<RecurrenceTypeValueNode> list, CustomListDataContract<RecurrenceTypeDataContract?> dcs)
+        /// <summary>The list of an enumeration's values offered (a new one when none is given), in the data contract's order: the
+        /// recurrences and the scopes of the page redirection screens.</summary>
+        public static NodeBase<TNode> Transform<TNode, TEnum>(NodeBase<TNode> list, CustomListDataContract<TEnum?> dcs) where TNode : EnumValueNodeBase<TEnum>, new() where TEnum : struct
         {
-            list = list ?? new NodeBase<RecurrenceTypeValueNode>();
-            foreach (RecurrenceTypeDataContract? dc in dcs)
+            list = list ?? new NodeBase<TNode>();
+            foreach (TEnum? dc in dcs)
                 if (dc.HasValue)
-                    list.AddChildNode(new RecurrenceTypeValueNode(dc.Value));
-            return list;
-        }
-
-        /// <summary>The list of the scopes offered (a new one when none is given), in the data contract's order.</summary>
-        public static NodeBase<RedirectionScopeTypeValueNode> Transform(NodeBase<RedirectionScopeTypeValueNode> list, CustomListDataContract<RedirectionScopeTypeDataContract?> dcs)
-        {
-            list = list ?? new NodeBase<RedirectionScopeTypeValueNode>();
-            foreach (RedirectionScopeTypeDataContract? dc in dcs)
-                if (dc.HasValue)
-                    list.AddChildNode(new RedirectionScopeTypeValueNode(dc.Value));
+                    list.AddChildNode(new TNode { Value = dc });
             return list;
         }
     }
