@@ -106,7 +106,7 @@ namespace AlneDex.Tests.MvcCommunity
 
         // Two holidays of one day, stored through the backend's holiday update (with no country: the location cache holds none to
         // name it): the edit's View shows the first, and its quick preview shows the day, the first holiday and its page among the
-        // day's two.
+        // day's two; its next page shows the second.
         [Test]
         public void TheHolidaysOfADayAreShownByTheEditAndTheQuickPreview()
         {
@@ -122,6 +122,10 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), preview);
             Assert.That(preview, Does.Contain("Feast of the Kings").And.Contain("06 - January").And.Contain("1/2"));
             Assert.That(preview, Does.Not.Contain("No holiday appointments."));
+
+            string next = WebApplication.Get("Tendering/HolidayQuickPreview/ChangePage?direction=Next&__ModelKey=" + ModelKeyOf(preview), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), next);
+            Assert.That(next, Does.Contain("Second Feast").And.Contain("2/2").And.Not.Contain("Feast of the Kings"));
         }
 
         // The quick preview of a holiday the backend does not hold says there is none.
@@ -151,7 +155,7 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(body, Does.Not.Contain("the operation was successful"));
         }
 
-        // A redirection is stored and shown by the detail; another whose period meets the first one's is refused (only one
+        // A redirection is stored and shown by the detail and the edit; another whose period meets the first one's is refused (only one
         // redirection may be scheduled or active at a time), one after it is stored.
         [Test]
         public void ThePageRedirectionSavedIsShownAndAnOverlappingOneIsRefused()
@@ -163,6 +167,7 @@ namespace AlneDex.Tests.MvcCommunity
             string detail = WebApplication.Get("Tendering/PageRedirectionDetail/Index?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), detail);
             Assert.That(detail, Does.Contain("value=\"Maintenance\"").And.Contain("value=\"2096-06-01"));
+            Assert.That(WebApplication.Get("Tendering/PageRedirectionEdit/Edit?id=" + id, out status), Does.Contain("value=\"Maintenance\""));
 
             string overlapping = SaveRedirection("Second", "2096-06-05", "2096-06-20");
             Assert.That(overlapping, Does.Contain("There is already a redirection with status &#39;Scheduled&#39; or &#39;Active&#39; for the selected period."));
