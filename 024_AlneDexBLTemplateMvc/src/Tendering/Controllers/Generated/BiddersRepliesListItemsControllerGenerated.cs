@@ -11,30 +11,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Collections;
-    using Fenlalio.CommonLibrary.Common.Collections.Expressions;
-    using Fenlalio.CommonLibrary.Common.Collections.Specialized;
     using Fenlalio.CommonLibrary.Common.Linq;
-    using Fenlalio.CommonLibrary.Common.Linq.Expressions;
     using Fenlalio.CommonLibrary.Common.Reflection;
-    using Fenlalio.CommonLibrary.Common.Transactions;
-    using Fenlalio.CommonLibrary.Common.ServiceOrientedArchitecture;
-    using Fenlalio.CommonLibrary.Common.ServiceOrientedArchitecture.Serializable;
-    using Fenlalio.CommonLibrary.Common.ServiceOrientedArchitecture.ReferenceData;
-    using Fenlalio.CommonLibrary.Common.ServiceOrientedArchitecture.ExtensibilityObjects;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MetaModels.Common;
-    using Fenlalio.CommonLibrary.MetaModels.Common.DocumentsManager;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels.MetaActions;
     using Fenlalio.CommonLibrary.MvcLib.Translations;
     using Fenlalio.CommonLibrary.Model;
-    using Fenlalio.CommonLibrary.Model.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Annotations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.References;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Pickers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Metadata;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -226,7 +214,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _frmMainFormTblContainerTableTrTopButtonRowTdCell1TbToolBar.LeftElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
                 InitializeMainFormContainerTableTopButtonRowCell1ToolBarBackElement();
                 _frmMainFormTblContainerTableTrTopButtonRowTdCell1TbToolBar.LeftElements.Add(_frmMainFormTblContainerTableTrTopButtonRowTdCell1TbToolBarLnkBack);
-                _frmMainFormTblContainerTableTrTopButtonRowTdCell1TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement()
+                _frmMainFormTblContainerTableTrTopButtonRowTdCell1TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement()
                 {
                     Content = "<script> if(history.length == 1) $('#frmMainForm_tblContainerTable_trTopButtonRow_tdCell1_tbToolBar_lnkBack').hide(); </script>"
                 });
@@ -563,7 +551,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 tempValue13.DisplayOrderBy = false;
                 tempValue13.Width = new Unit("10%");
                 _grdBiddersRepliesList.HeaderColumns.Add(tempValue13);
-                _grdBiddersRepliesList.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Tendering.Models.GetProcedureBiddersRepliesListItemByListIdQueryResultSetModelValueNode, AlneDex.Mvc.Community.Tendering.Models.GetProcedureBiddersRepliesListItemByListIdQueryResultSetModel>(Model.BiddersRepliesList, new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.GetProcedureBiddersRepliesListItemByListIdQueryResultSetModelValueNode>((rowIdxBiddersRepliesList, item) =>
+                _grdBiddersRepliesList.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Tendering.Models.GetProcedureBiddersRepliesListItemByListIdQueryResultSetModelValueNode, AlneDex.Mvc.Community.Tendering.Models.GetProcedureBiddersRepliesListItemByListIdQueryResultSetModel>(Model.BiddersRepliesList, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.GetProcedureBiddersRepliesListItemByListIdQueryResultSetModelValueNode>((rowIdxBiddersRepliesList, item) =>
                 {
                     var tempValue14 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdBiddersRepliesList, rowIdxBiddersRepliesList, null);
                     tempValue14.Controller = this;
