@@ -2,6 +2,10 @@ namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Net;
     using System.Text.RegularExpressions;
+    using AlneDex.BLTemplate.Mvc.Helpers;
+    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using AlneDex.Mvc.Community.Tendering.Models;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using NUnit.Framework;
 
     // Part 024's Tendering screens B in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -34,6 +38,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/BiddersRepliesListItems/BiddersRepliesListOrderBy?__ModelKey=" + key + "&columnId=grdBiddersRepliesList_thCompanyName&sort=desc", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.StartsWith("<div id=\"grdBiddersRepliesList\">", body);
+        }
+    
+        // A reply's lots are shown by their numbers (the part after the '/' of each "lot/number" entry), or as all or no lots for the
+        // backend's markers.
+        [Test]
+        public void AReplysLotsShowTheirNumbersOrAllOrNoLots()
+        {
+            Assert.That(LotsRepliedTo("L1/1;L1/3"), Is.EqualTo("1, 3"));
+            Assert.That(LotsRepliedTo(".AllLots"), Is.EqualTo(BusinessLineSentences.TenderingMessages.ReceiptAllLots.Value));
+            Assert.That(LotsRepliedTo(".NoLots"), Is.EqualTo(BusinessLineSentences.TenderingMessages.ReceiptNoLots.Value));
+        }
+
+        private static string LotsRepliedTo(string lots)
+        {
+            var reply = new GetProcedureBiddersRepliesListItemByListIdQueryResultSetModel();
+            reply.LotsRepliedTo.Value = lots;
+            var span = new BiddersRepliesListItemsController().InitializeLotsRepliedToElement(new MVCViewGridColumn(null, null), new GetProcedureBiddersRepliesListItemByListIdQueryResultSetModelValueNode(reply), 0);
+            return span.Text.Value;
         }
     }
 }
