@@ -2,7 +2,7 @@
 // ships: the init of the bidders replies list items screen. The replies lists are kept by the Community tendering backend, which no
 // part ships either, so no list holds replies here: the list asked for answers none, so none replied to a lot and the user is not in it.
 // The backend's other operations answer empty.
-namespace ServiceHost
+namespace ServiceHost.BLTemplate
 {
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
