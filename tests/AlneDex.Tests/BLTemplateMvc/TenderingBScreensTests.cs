@@ -1,11 +1,18 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
+    using System.Collections.Specialized;
     using System.Net;
     using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
     using AlneDex.BLTemplate.Mvc.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.Mvc.Community.Tendering.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Moq;
     using NUnit.Framework;
 
     // Part 024's Tendering screens B in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -40,6 +47,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.StartsWith("<div id=\"grdBiddersRepliesList\">", body);
         }
     
+        // Under a credits rule the replies list opens with the insufficient-credits message while the company holds fewer credits than it costs.
+        [Test]
+        public void TheBiddersRepliesListItemsUnderACreditsRuleAreRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new BiddersRepliesListItemsController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.BiddersRepliesListItems.BiddersRepliesListItems.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.Index(1, "P1") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         // A reply's lots are shown by their numbers (the part after the '/' of each "lot/number" entry), or as all or no lots for the
         // backend's markers.
         [Test]
