@@ -16,18 +16,6 @@ namespace AlneDex.Tests.EvaluationManagementMvc
         }
 
         [Test]
-        public void HomeScreenShowsTheEvaluationManagementTitleUnderItsBreadcrumb()
-        {
-            HttpStatusCode status;
-            string body = WebApplication.Get("Common/Home/Index", out status);
-
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            StringAssert.Contains("<label class=\"BreadCrumbLabel\">Configuration Manager</label>", body);
-            StringAssert.Contains("id=\"spnPageTitle\"", body);
-            StringAssert.Contains("Evaluation Management", body);
-        }
-
-        [Test]
         public void EvaluationSystemSelectionScreenSearchesOnOpeningAndShowsNoSystem()
         {
             HttpStatusCode status;

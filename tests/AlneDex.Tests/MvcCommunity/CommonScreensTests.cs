@@ -25,6 +25,19 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The page id asked for is shown under the page's title and Help link.
+        // Parts 001 and 004 both declare Common/Home: the web application's routes name the marketplace's namespaces
+        // (AlneDex.Mvc.*), nearest to part 004's, so its community home answers, not the evaluation home.
+        [Test]
+        public void TheCommonHomeIsTheCommunityHome()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Common/Home/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"frmMainForm_ctzhomeAdminDefault\"", body);
+            StringAssert.DoesNotContain("Evaluation Management", body);
+        }
+
         [Test]
         public void TheHelpPageShowsThePageIdAskedFor()
         {

@@ -35,5 +35,17 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("ALL REFERENCE DATA", body);
         }
+
+        // The stand-in backend answers the kind of list asked for: the edit screen shows that kind's grid (a currency's decimal digits).
+        [Test]
+        public void TheEditScreenShowsTheKindOfListAsked()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ReferenceData/ReferenceDataEdit/View?referenceDataType=Currency", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Reference Data Edition", body);
+            StringAssert.Contains("<th id=\"grdElementsGrid_thDecimalDigits\" style=\"width:15%;\">Dec. Digits</th>", body);
+        }
     }
 }

@@ -1,5 +1,7 @@
 // Stand-in for the maker's framework: routes "Area/Controller/Action[/objectid]" to the controller
 // declared in a namespace "*.Area.Controllers", and lets other URLs fall through to later routes.
+// Where several parts declare the controller, the one whose namespace is nearest to a namespace that the
+// application's routes name answers (most leading segments in common; on a tie, the first found).
 namespace Fenlalio.CommonLibrary.MvcBase
 {
     using System;
@@ -43,6 +45,7 @@ namespace Fenlalio.CommonLibrary.MvcBase
             if (controllers != null)
                 return controllers;
             var found = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
+            string[] named = RouteTable.Routes.OfType<Route>().SelectMany(r => r.DataTokens?["Namespaces"] as string[] ?? new string[0]).ToArray();
             foreach (Assembly assembly in BuildManager.GetReferencedAssemblies())
             {
                 Type[] types;
@@ -53,11 +56,14 @@ namespace Fenlalio.CommonLibrary.MvcBase
                 {
                     string[] segments = type.Namespace.Split('.');
                     string key = segments[segments.Length - 2] + "/" + type.Name.Substring(0, type.Name.Length - "Controller".Length);
-                    if (!found.ContainsKey(key))
-                        found.Add(key, type);
+                    if (!found.ContainsKey(key) || Nearness(type, named) > Nearness(found[key], named))
+                        found[key] = type;
                 }
             }
             return controllers = found;
         }
+
+        private static int Nearness(Type type, string[] named) =>
+            named.Select(n => n.Split('.').Zip(type.Namespace.Split('.'), (a, b) => a == b).TakeWhile(same => same).Count()).DefaultIfEmpty().Max();
     }
 }
