@@ -153,5 +153,28 @@ namespace AlneDex.Tests.MvcCommunity
             body = WebApplication.Get("Common/FileBaseConfigurationsEdit/Display", out status);
             StringAssert.Contains("name=\"nbxMaxAllowedFileSizeInMegaBytes\" value=\"25\"", body);
         }
+
+        // The sample e-mail dialog sends to the address typed (the stand-in backend reports no error); an address left empty or not
+        // an address is refused with the dialog's own messages.
+        [Test]
+        public void TheSampleEmailDialogSendsToTheAddressTypedAndRefusesAWrongOne()
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("Common/SendSampleEmail/Index?itemId=5&sendSampleType=1&languageCode=en&templateId=3", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), form);
+            StringAssert.Contains("<input type=\"text\" name=\"txtEmailTxt\"", form);
+
+            string body = WebApplication.Post("Common/SendSampleEmail/SendSample", "__ModelKey=" + ModelKeyOf(form) + "&txtEmailTxt=not-an-address", out status);
+            StringAssert.Contains("EmailAddress is not a valid email.", body);
+
+            form = WebApplication.Get("Common/SendSampleEmail/Index?itemId=5&sendSampleType=1&languageCode=en&templateId=3", out status);
+            body = WebApplication.Post("Common/SendSampleEmail/SendSample", "__ModelKey=" + ModelKeyOf(form) + "&txtEmailTxt=", out status);
+            StringAssert.Contains("An email is required.", body);
+
+            form = WebApplication.Get("Common/SendSampleEmail/Index?itemId=5&sendSampleType=1&languageCode=en&templateId=3", out status);
+            body = WebApplication.Post("Common/SendSampleEmail/SendSample", "__ModelKey=" + ModelKeyOf(form) + "&txtEmailTxt=someone%40example.com", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("CommonLibrary.CommonMessages.SampleEmailSuccess", body);
+        }
     }
 }

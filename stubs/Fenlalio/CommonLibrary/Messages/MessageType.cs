@@ -16,6 +16,7 @@ namespace Fenlalio.CommonLibrary.Messages
         SuccessMessage = Success,
         ErrorMessage = Error,
         SUCCESS = Success,
-        Warn = Warning
+        Warn = Warning,
+        Notification = Information
     }
 }

@@ -389,12 +389,12 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 {
                     Controller = this,
                     Id = "divTopToolBarDiv_tbToolBar",
-					CssClasses = "",
+					CssClass = "",
                     ParentElement = _divTopToolBarDiv,
                     DefaultSelected = ToolBarEnum.SendSample
                     ,Selected = () => this.GetToolBarSelectedItem()
-                    ,IsVisible = true,
-                    Title = "",
+                    ,IsVisible = BooleanValueWrapper.TRUE,
+                    Title = new StringValueWrapper(""),
                     ReleaseName = "Community",
                     TranslatedTextFunction = (folderName, folderLabel) => {return new StringValueWrapper(folderLabel);},
 				};
@@ -423,12 +423,10 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                     CssClass = "btn btn-secondary btn-sm",
 
                     ParentElement = _divTopToolBarDivTbToolBar,
-                    ToolTip = null,
                     HelpText = placeholder_6ba15d44,
                     Title = placeholder_6ba15d44,
 
-                    IsTranslationNode = false,   
-                    IsVisible = true,
+                    IsVisible = BooleanValueWrapper.TRUE,
                 };
 
                 _btnSendSample.Text = new StringValueWrapper("Send Sample");

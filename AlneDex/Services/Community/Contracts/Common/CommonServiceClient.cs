@@ -243,5 +243,41 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.ExternalIntegrationMessageGetById", request);
             }
         }
+
+        public InitSendSampleEmailModelResponseMessage InitSendSampleEmailModel(InitSendSampleEmailModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitSendSampleEmailModel", request);
+                return Channel.Service.InitSendSampleEmailModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitSendSampleEmailModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitSendSampleEmailModel", request);
+            }
+        }
+
+        public SendSampleEmailToResponseMessage SendSampleEmailTo(SendSampleEmailToRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.SendSampleEmailTo", request);
+                return Channel.Service.SendSampleEmailTo(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.SendSampleEmailTo", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.SendSampleEmailTo", request);
+            }
+        }
     }
 }

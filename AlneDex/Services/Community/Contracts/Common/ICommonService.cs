@@ -49,5 +49,11 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         ExternalIntegrationMessageGetByIdResponseMessage ExternalIntegrationMessageGetById(ExternalIntegrationMessageGetByIdRequestMessage request);
+
+        [OperationContract]
+        InitSendSampleEmailModelResponseMessage InitSendSampleEmailModel(InitSendSampleEmailModelRequestMessage request);
+
+        [OperationContract]
+        SendSampleEmailToResponseMessage SendSampleEmailTo(SendSampleEmailToRequestMessage request);
     }
 }

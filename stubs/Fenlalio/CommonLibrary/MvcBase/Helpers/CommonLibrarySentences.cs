@@ -29,6 +29,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             public static TranslatorValueWrapper EmailContentAlreadyExists => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailContentAlreadyExists", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("An email content with this name already exists.") };
 
             public static TranslatorValueWrapper EmailTemplateAlreadyExists => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailTemplateAlreadyExists", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("An email template with this name already exists.") };
+
+            // The sample e-mail dialog's notice once the sample is sent (its text answers the sentence's code).
+            public static TranslatorValueWrapper SampleEmailSuccess => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SampleEmailSuccess", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.SampleEmailSuccess") };
         }
     }
 }

@@ -20,6 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Range,
         MinValue,
         MaxValue,
-        GreaterThenZero
+        GreaterThenZero,
+        Regex
     }
 }

@@ -85,6 +85,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Word,
         // The question a trigger asks before its action.
         TriggerMessage,
-        ADVERTISING
+        ADVERTISING,
+        OverFlowLabel
     }
 }
