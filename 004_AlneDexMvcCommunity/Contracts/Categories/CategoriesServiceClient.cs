@@ -45,5 +45,77 @@ namespace AlneDex.Services.Community.Contracts.Categories
                 Channel.AfterRequest("Community.Categories.CategoriesGroupsSearch", request);
             }
         }
+
+        public InitCategoriesGroupEditModelResponseMessage InitCategoriesGroupEditModel(InitCategoriesGroupEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Categories.InitCategoriesGroupEditModel", request);
+                return Channel.Service.InitCategoriesGroupEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Categories.InitCategoriesGroupEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Categories.InitCategoriesGroupEditModel", request);
+            }
+        }
+
+        public SaveCategoriesGroupResponseMessage SaveCategoriesGroup(SaveCategoriesGroupRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Categories.SaveCategoriesGroup", request);
+                return Channel.Service.SaveCategoriesGroup(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Categories.SaveCategoriesGroup", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Categories.SaveCategoriesGroup", request);
+            }
+        }
+
+        public CUDCategoriesGroupResponseMessage CUDCategoriesGroup(CUDCategoriesGroupRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Categories.CUDCategoriesGroup", request);
+                return Channel.Service.CUDCategoriesGroup(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Categories.CUDCategoriesGroup", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Categories.CUDCategoriesGroup", request);
+            }
+        }
+
+        public CategoriesGroupGetByIdResponseMessage CategoriesGroupGetById(CategoriesGroupGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Categories.CategoriesGroupGetById", request);
+                return Channel.Service.CategoriesGroupGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Categories.CategoriesGroupGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Categories.CategoriesGroupGetById", request);
+            }
+        }
     }
 }

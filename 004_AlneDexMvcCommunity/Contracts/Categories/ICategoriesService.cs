@@ -17,5 +17,17 @@ namespace AlneDex.Services.Community.Contracts.Categories
 
         [OperationContract]
         CategoriesGroupsSearchResponseMessage CategoriesGroupsSearch(CategoriesGroupsSearchRequestMessage request);
+
+        [OperationContract]
+        InitCategoriesGroupEditModelResponseMessage InitCategoriesGroupEditModel(InitCategoriesGroupEditModelRequestMessage request);
+
+        [OperationContract]
+        SaveCategoriesGroupResponseMessage SaveCategoriesGroup(SaveCategoriesGroupRequestMessage request);
+
+        [OperationContract]
+        CUDCategoriesGroupResponseMessage CUDCategoriesGroup(CUDCategoriesGroupRequestMessage request);
+
+        [OperationContract]
+        CategoriesGroupGetByIdResponseMessage CategoriesGroupGetById(CategoriesGroupGetByIdRequestMessage request);
     }
 }

@@ -1,17 +1,61 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.IO;
+    using System.Linq;
     using System.Net;
+    using System.Text.RegularExpressions;
+    using AlneDex.CommonBusiness.Services.Contracts.Categories;
+    using AlneDex.Services.Community.Contracts.Categories;
+    using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
+    using CategoriesServiceClient = AlneDex.Services.Community.Contracts.Categories.CategoriesServiceClient;
 
     // Part 004's Categories screens in the web application; the Community Categories service behind them is the service host's
-    // stand-in, which finds no categories group.
+    // stand-in (its groups in memory). The categorization system that groups follow (the host's setting) is a configuration file
+    // of the web application's App_Data/CategorizationSystems, written by the fixture.
     [TestFixture]
     public class CategoriesScreensTests
     {
+        private string configFile;
+
         [OneTimeSetUp]
-        public void StartServiceHost()
+        public void StartServiceHostAndWriteTheSystem()
         {
             ServiceHosting.EnsureStarted();
+            string folder = Path.Combine(WebApplication.Root, "009_AlneDexWebPTExternalIntegration", "App_Data", "CategorizationSystems");
+            Directory.CreateDirectory(folder);
+            configFile = Path.Combine(folder, "tests-categories-groups.xml");
+            File.WriteAllText(configFile,
+                "<CategorizationSystemConfig xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><UniqueName>CATEGORIESGROUPS</UniqueName>"
+                + "<Label><TranslatorKey>Groups.Categorization</TranslatorKey><Default>Groups categorization</Default></Label><Items>"
+                + "<CategorizationItem xsi:type=\"CategorizationSimpleItem\"><UniqueIdentifier>main</UniqueIdentifier>"
+                + "<Label><TranslatorKey>Groups.Main</TranslatorKey><Default>Main category</Default></Label>"
+                + "<MinOccurs>Occurs1</MinOccurs><MaxOccurs>Occurs1</MaxOccurs><CategoryTypeRefDataCode>CPV</CategoryTypeRefDataCode>"
+                + "</CategorizationItem></Items></CategorizationSystemConfig>");
+        }
+
+        [OneTimeTearDown]
+        public void RemoveTheSystem()
+        {
+            File.Delete(configFile);
+        }
+
+        private static string ModelKeyOf(string page)
+        {
+            return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+        }
+
+        // A group stored through the service, with its main category; its id.
+        private static long StoreGroup(string name)
+        {
+            using (var client = new CategoriesServiceClient())
+            {
+                var main = new CategorizationItemUpdateDataContract { Identifier = "main", CategoryTypeRefDataCode = "CPV", CategoryRefDataCode = "30192000", CategoryRefDataDescription = "Office supplies", ItemLabel = "30192000 - Office supplies", Type = CategorizationItemTypeDataContract.Simple, IsMain = true };
+                var category = new CategorizationDataContract { MetaModelUniqueName = "CATEGORIESGROUPS", Items = new CategorizationItemCUDListDataContract { ExistingEntities = new CustomListDataContract<CategorizationItemUpdateDataContract>(new[] { main }) } };
+                client.SaveCategoriesGroup(new SaveCategoriesGroupRequestMessage { CategoriesGroupName = name, CategoriesGroupVirtualCategory = category });
+                var found = client.CategoriesGroupsSearch(new CategoriesGroupsSearchRequestMessage { QueryParameters = new CategoriesGroupsSearchQueryParametersDataContract { Name = name } });
+                return found.QueryResult.Items.Single().Id;
+            }
         }
 
         [Test]
@@ -34,6 +78,48 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("ACTIVE CATEGORIES GROUPS", body);
+        }
+
+        [Test]
+        public void TheGroupEditOpensOnCreateWithTheGroupsCategorization()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Categories/CategoriesGroupEdit/Create", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtCategoryName_Field\"", body);
+            StringAssert.Contains("<fieldset id=\"fdsRenderElement\" title=\"Groups categorization\">", body);
+            StringAssert.Contains("<label for=\"main_0_Lookup_LookupText\" id=\"main_0_LabelText\">Main category</label>", body);
+        }
+
+        [Test]
+        public void TheGroupEditRefusesAGroupWithoutCategory()
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("Categories/CategoriesGroupEdit/Create", out status);
+            string body = WebApplication.Post("Categories/CategoriesGroupEdit/CreateAndBack", "__ModelKey=" + ModelKeyOf(form) + "&txtCategoryName_Field=Stationery", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("The group should have at least one category.", body);
+        }
+
+        // A stored group opens on Edit with its name; a new name saved goes back to the management screen, whose search finds it.
+        [Test]
+        public void TheGroupEditSavesTheNewNameOfAStoredGroup()
+        {
+            long id = StoreGroup("Office furniture");
+
+            HttpStatusCode status;
+            string form = WebApplication.Get("Categories/CategoriesGroupEdit/Edit?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), form);
+            StringAssert.Contains("value=\"Office furniture\"", form);
+
+            string body = WebApplication.Post("Categories/CategoriesGroupEdit/CreateAndBack", "__ModelKey=" + ModelKeyOf(form) + "&txtCategoryName_Field=Office+chairs", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Categories/CategoriesGroupsManagement/Index", body);
+
+            string found = WebApplication.Get("Categories/CategoriesGroupsManagement/QuickSearchAjax?perspective=Default&allWords2Search=chairs", out status);
+            StringAssert.Contains("Office chairs", found);
         }
     }
 }

@@ -21,6 +21,8 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Services;
 using Fenlalio.ReferenceData.Mvc.Extensions;
+using CategoriesModelsAdapter = AlneDex.CommonBusiness.Mvc.Categories.Models.CategoriesModelsAdapter;
+using CategoriesServiceClient = AlneDex.Services.Community.Contracts.Categories.CategoriesServiceClient;
 
 namespace AlneDex.Mvc.Community.Categories.Controllers
 {

@@ -9,10 +9,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.Mvc.Community.Categories.Models
 {
-    public static class CategoriesModelsAdapter
+    public static partial class CategoriesModelsAdapter
     {
         #region Transform CategoriesGroupModel to CategoriesGroupDataContract
 
@@ -57,7 +58,7 @@ namespace AlneDex.Mvc.Community.Categories.Models
                 {
                     result.Id = model.Id.Value.Value;
                 }
-                if (model.ActivationState != (string)null && model.ActivationState.HasValue)
+                if (model.ActivationState != null && model.ActivationState.HasValue)
                 {
                     result.ActivationState = model.ActivationState.Value.Value;
                 }
@@ -127,7 +128,7 @@ namespace AlneDex.Mvc.Community.Categories.Models
                 {
 				result.Id = model.Id.Value.Value;
                 }
-                if (model.ActivationState != (string)null && model.ActivationState.HasValue)
+                if (model.ActivationState != null && model.ActivationState.HasValue)
                 {
                 result.ActivationState = model.ActivationState.Value.Value;
                 }
@@ -195,7 +196,7 @@ namespace AlneDex.Mvc.Community.Categories.Models
 				{
 				result.Id = model.Id.Value.Value;
 				}
-				if (model.ActivationState != (string)null && model.ActivationState.HasValue)
+				if (model.ActivationState != null && model.ActivationState.HasValue)
 				{
 				result.ActivationState = model.ActivationState.Value.Value;
 				}

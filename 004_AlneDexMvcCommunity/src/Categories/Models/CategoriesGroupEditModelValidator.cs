@@ -35,10 +35,9 @@ namespace AlneDex.Mvc.Community.Categories.Models {
     			ValidationHelper.AddValidationErrorMessage(node.CurrentGroupName, ValidationMessagesTypeEnum.Error, TranslatorManager.GetSentenceValue("Community.Categories.CategoriesGroupEdit.lblCategoryName_Label", SentenceTypeDataContract.Label));
     		}
 
-			// Null group category, or a main category without a reference code, fails validation,
-			// logged as a warning. The left test short-circuits, so GetMainCategory runs only when
-			// a value exists.
-			if(!node.CurrentGroupVirtualCategory.HasValue || !node.CurrentGroupVirtualCategory.Value.GetMainCategory().CategoryRefDataCode.HasValue) {
+			// Null group category, no main category, or a main category without a reference code,
+			// fails validation, logged as a warning.
+			if(!node.CurrentGroupVirtualCategory.HasValue || node.CurrentGroupVirtualCategory.Value.GetMainCategory()?.CategoryRefDataCode.HasValue != true) {
     			//Value is required
     			res = false;
 		

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Categories.Models {
     
     using AlneDex.CommonBusiness.Mvc.Categories.Models;
     
-    [Serializable()]
     public partial class CategoriesGroupModel : AlneDex.Mvc.Community.Categories.Models.Generated.CategoriesGroupModelGenerated {
         
         /// <summary>

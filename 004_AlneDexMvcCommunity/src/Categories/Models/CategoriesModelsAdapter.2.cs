@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.CommonBusiness.Mvc.Enums.Exclusions;
 using Fenlalio.CommonLibrary.Common.Primitives;
 using Fenlalio.CommonLibrary.Services.Contracts.Exclusions;
-using DtoExcl = AlneDex.Services.Contracts.Exclusions;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -47,5 +47,6 @@ namespace Fenlalio.CommonLibrary.Common
         [EnumMember] Nextcompany = 38,
         [EnumMember] CommunityAdmin = 39,
         [EnumMember] MarketplaceUser = 40,
+        [EnumMember] CommunityAlneDexClient = 41,
     }
 }

@@ -256,7 +256,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                 _frmMainFormTblContainerTrRow1TdCell1TbTableHeaderToolbar.LeftElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
                 InitializeMainFormContainerRow1Cell1TableHeaderToolbarBackElement();
                 _frmMainFormTblContainerTrRow1TdCell1TbTableHeaderToolbar.LeftElements.Add(_frmMainFormTblContainerTrRow1TdCell1TbTableHeaderToolbarLnkBack);
-                _frmMainFormTblContainerTrRow1TdCell1TbTableHeaderToolbar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement(null)
+                _frmMainFormTblContainerTrRow1TdCell1TbTableHeaderToolbar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement(null)
                 {
                     Content = "<script> if(history.length == 1) $('#frmMainForm_tblContainer_trRow1_tdCell1_tbTableHeaderToolbar_lnkBack').hide(); </script>"
                 });

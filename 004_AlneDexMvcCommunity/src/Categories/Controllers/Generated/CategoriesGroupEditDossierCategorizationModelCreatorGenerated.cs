@@ -84,7 +84,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
             ((CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).CategorizationItemIdsToRemove.SetAttributeValue(ParentModel.CategorizationItemIdsToRemove.Value, true, false);
 
             // Runs after the values are set, as if they had arrived by model binding.
-            includeElement.IncludedController.Model.OnAfterModelBinds();
+            includeElement.IncludedController.OnAfterModelBinds();
 
             // Element initialization runs last because the model must be fully populated first.
             includeElement.IncludedController.OnBeforeInitializeElements();

@@ -21,6 +21,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         MinValue,
         MaxValue,
         GreaterThenZero,
-        Regex
+        Regex,
+        Warning
     }
 }

@@ -34,6 +34,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         }
 
         // The action's URL with the arguments in its query string.
+        // The URL of an action of the application whose base path is given (UrlResolver.GetApplicationBasePath).
+        public static string CreateFullUrl(string basePath, string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText)
+        {
+            string url = (basePath ?? "").TrimEnd('/') + CreateUrl(modelKey, areaName, controllerName, actionName, arguments);
+            return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
+        }
+
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
         {
             string url = CreateUrl(modelKey, areaName, controllerName, actionName);

@@ -28,5 +28,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
                         return true;
             return false;
         }
+
+        // The values the list holds, leaving out the nodes without one.
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> ToNonNullableValueList()
+        {
+            var values = new Fenlalio.CommonLibrary.Collections.CustomList<long>();
+            if (Value != null)
+                foreach (Int64ValueNode node in Value)
+                    if (node.Value.HasValue)
+                        values.Add(node.Value.Value);
+            return values;
+        }
     }
 }

@@ -1,0 +1,15 @@
+// Stand-in for the product's own code: the groups whose categories are asked for (the Community Categories service that part 004's categories group edit calls).
+namespace AlneDex.Services.Community.Contracts.Categories
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract]
+    public class GetAllCategoriesFromGivenGoupsQueryParametersDataContract : EntityDataContract
+    {
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> CategoriesGroupsIds { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the product's own code: a category of the given groups (the Community Categories service that part 004's categories group edit calls).
+namespace AlneDex.Services.Community.Contracts.Categories
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract]
+    public class GetAllCategoriesFromGivenGoupsQueryResultSetDataContract : EntityDataContract
+    {
+        [DataMember]
+        public string CategoryCode { get; set; }
+    }
+}
