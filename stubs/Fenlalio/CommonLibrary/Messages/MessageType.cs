@@ -17,6 +17,7 @@ namespace Fenlalio.CommonLibrary.Messages
         ErrorMessage = Error,
         SUCCESS = Success,
         Warn = Warning,
-        Notification = Information
+        Notification = Information,
+        CONFIRM = Success
     }
 }

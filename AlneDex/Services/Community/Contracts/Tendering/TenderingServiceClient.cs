@@ -114,5 +114,203 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitPublicityAmendmentEditModel", request);
             }
         }
+
+        public virtual InitPublicityAmendmentDisplayModelResponseMessage InitPublicityAmendmentDisplayModel(InitPublicityAmendmentDisplayModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPublicityAmendmentDisplayModel", request);
+                return this.Channel.Service.InitPublicityAmendmentDisplayModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPublicityAmendmentDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPublicityAmendmentDisplayModel", request);
+            }
+        }
+
+        public virtual CUDHolidayResponseMessage CUDHoliday(CUDHolidayRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDHoliday", request);
+                return this.Channel.Service.CUDHoliday(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDHoliday", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDHoliday", request);
+            }
+        }
+
+        public virtual InitHolidayQuickPreviewModelResponseMessage InitHolidayQuickPreviewModel(InitHolidayQuickPreviewModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitHolidayQuickPreviewModel", request);
+                return this.Channel.Service.InitHolidayQuickPreviewModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitHolidayQuickPreviewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitHolidayQuickPreviewModel", request);
+            }
+        }
+
+        public virtual InitHolidayEditModelResponseMessage InitHolidayEditModel(InitHolidayEditModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitHolidayEditModel", request);
+                return this.Channel.Service.InitHolidayEditModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitHolidayEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitHolidayEditModel", request);
+            }
+        }
+
+        public virtual UpdateHolidayResponseMessage UpdateHoliday(UpdateHolidayRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.UpdateHoliday", request);
+                return this.Channel.Service.UpdateHoliday(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.UpdateHoliday", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.UpdateHoliday", request);
+            }
+        }
+
+        public virtual CUDPageRedirectionResponseMessage CUDPageRedirection(CUDPageRedirectionRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDPageRedirection", request);
+                return this.Channel.Service.CUDPageRedirection(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDPageRedirection", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDPageRedirection", request);
+            }
+        }
+
+        public virtual PageRedirectionGetByIdResponseMessage PageRedirectionGetById(PageRedirectionGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.PageRedirectionGetById", request);
+                return this.Channel.Service.PageRedirectionGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.PageRedirectionGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.PageRedirectionGetById", request);
+            }
+        }
+
+        public virtual GetActivePageRedirectionResponseMessage GetActivePageRedirection(GetActivePageRedirectionRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetActivePageRedirection", request);
+                return this.Channel.Service.GetActivePageRedirection(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetActivePageRedirection", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetActivePageRedirection", request);
+            }
+        }
+
+        public virtual GetScheduledPageRedirectionsResponseMessage GetScheduledPageRedirections(GetScheduledPageRedirectionsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetScheduledPageRedirections", request);
+                return this.Channel.Service.GetScheduledPageRedirections(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetScheduledPageRedirections", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetScheduledPageRedirections", request);
+            }
+        }
+
+        public virtual InitPageRedirectionEditModelResponseMessage InitPageRedirectionEditModel(InitPageRedirectionEditModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionEditModel", request);
+                return this.Channel.Service.InitPageRedirectionEditModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPageRedirectionEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPageRedirectionEditModel", request);
+            }
+        }
+
+        public virtual InitPageRedirectionDetailModelResponseMessage InitPageRedirectionDetailModel(InitPageRedirectionDetailModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionDetailModel", request);
+                return this.Channel.Service.InitPageRedirectionDetailModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPageRedirectionDetailModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPageRedirectionDetailModel", request);
+            }
+        }
     }
 }

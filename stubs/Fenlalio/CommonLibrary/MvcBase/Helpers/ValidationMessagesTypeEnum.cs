@@ -22,6 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         MaxValue,
         GreaterThenZero,
         Regex,
-        Warning
+        Warning,
+        Custom,
+        Success
     }
 }
