@@ -162,5 +162,26 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(result, Is.Not.Null);
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
+
+        // The attempts limit below 3 is refused with the settings' own message; a limit of 5 with two recovery ways is saved,
+        // and the screen reads them back (the service host keeps the settings in memory).
+        [Test]
+        public void PasswordSecuritySettingsRefuseALowLimitAndReadBackWhatWasSaved()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Users/PasswordSecuritySettingsEdit/Edit", out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+
+            string refused = WebApplication.Post("Users/PasswordSecuritySettingsEdit/Save", key + "&nbxAttempts=2&rdbgCaptchaEnable=true&arlRecoveryConfiguration=1", out status);
+            StringAssert.Contains("Password Attempts Limit cannot be lower than 3", refused);
+
+            string saved = WebApplication.Post("Users/PasswordSecuritySettingsEdit/Save", key + "&nbxAttempts=5&rdbgCaptchaEnable=true&arlRecoveryConfiguration=1&arlRecoveryConfiguration=3", out status);
+            StringAssert.Contains("Password Security Settings Saved.", saved);
+
+            string view = WebApplication.Get("Users/PasswordSecuritySettingsEdit/View", out status);
+            StringAssert.Contains("name=\"nbxAttempts\" value=\"5\"", view);
+            StringAssert.Contains("<option value=\"3\" selected=\"selected\">", view);
+            StringAssert.DoesNotContain("<option value=\"2\" selected", view);
+        }
     }
 }

@@ -28,5 +28,7 @@ namespace Fenlalio.CommonLibrary.Common
         IntegerOnly,
         // Any number (the credit pack edit screen's price).
         Number = Numeric,
+        // No mask (the password security settings' attempts box).
+        NONE = NoMask,
     }
 }

@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.SOA
         }
 
         /// <summary>The ids of an aggregation list as a contract list; null when the node holds no list.</summary>
-        public static CustomListDataContract<long> Transform(AggregationListValueNode node)
+        public static CustomListDataContract<long> Transform(this AggregationListValueNode node)
         {
             if (node == null || node.Value == null)
                 return null;
@@ -30,7 +30,7 @@ namespace Fenlalio.CommonLibrary.SOA
         }
 
         /// <summary>The ids of a contract list as value nodes; an empty list when the contract holds none.</summary>
-        public static NodeBase<Int64ValueNode> TransformToNodeCollectionBase(CustomListDataContract<long> list)
+        public static NodeBase<Int64ValueNode> TransformToNodeCollectionBase(this CustomListDataContract<long> list)
         {
             var nodes = new NodeBase<Int64ValueNode>();
             if (list != null && list.Items != null)

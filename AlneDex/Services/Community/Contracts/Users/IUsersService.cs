@@ -49,5 +49,11 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         InitConnectUsersEditModelResponseMessage InitConnectUsersEditModel(InitConnectUsersEditModelRequestMessage request);
+
+        [OperationContract]
+        InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request);
+
+        [OperationContract]
+        CUDPasswordSecuritySettingsResponseMessage CUDPasswordSecuritySettings(CUDPasswordSecuritySettingsRequestMessage request);
     }
 }

@@ -243,5 +243,41 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.InitConnectUsersEditModel", request);
             }
         }
+
+        public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitPasswordSecuritySettingsEditModel", request);
+                return Channel.Service.InitPasswordSecuritySettingsEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitPasswordSecuritySettingsEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitPasswordSecuritySettingsEditModel", request);
+            }
+        }
+
+        public CUDPasswordSecuritySettingsResponseMessage CUDPasswordSecuritySettings(CUDPasswordSecuritySettingsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDPasswordSecuritySettings", request);
+                return Channel.Service.CUDPasswordSecuritySettings(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDPasswordSecuritySettings", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDPasswordSecuritySettings", request);
+            }
+        }
     }
 }

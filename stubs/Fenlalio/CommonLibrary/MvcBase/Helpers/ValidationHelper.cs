@@ -32,5 +32,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         {
             AddValidationErrorMessage(node, type, message, defaultMessage, sentenceCode: messageKey, values: tempValues);
         }
+
+        // The form that gives the message's text alone (an error).
+        public static void AddValidationErrorMessage(INode node, string message)
+        {
+            AddValidationErrorMessage(node, ValidationMessagesTypeEnum.Error, message);
+        }
     }
 }

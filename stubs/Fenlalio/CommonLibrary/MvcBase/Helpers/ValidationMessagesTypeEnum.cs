@@ -20,6 +20,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Range,
         MinValue,
         MaxValue,
-        GreaterThenZero
+        GreaterThenZero,
+        // A number out of its bounds; a value to fix (the password security settings' rules).
+        Decimal,
+        Fix
     }
 }

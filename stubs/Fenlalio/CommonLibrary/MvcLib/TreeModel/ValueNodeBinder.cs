@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: puts posted form values into the value nodes of a model
-// tree that are linked to a field (MVCViewElementNodeIdentifier); an empty field clears the value. A text in several languages
+// tree that are linked to a field (MVCViewElementNodeIdentifier); an empty field clears the value; a list of ids takes the ids chosen. A text in several languages
 // takes the posted text in the language its field shows (DesiredLanguage).
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 {
@@ -36,6 +36,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 SetText(multiLanguage, text);
                 return;
             }
+            var ids = node as ValueNodes.PrimitiveValueNodeCollectionBase<ValueNodes.Int64ValueNode, long?>;
+            if (ids != null)
+            {
+                SetIds(ids, text);
+                return;
+            }
             PropertyInfo value = NodeValueProperty.Of(node);
             if (value == null || !value.CanWrite)
                 return;
@@ -55,6 +61,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 converted = target.IsEnum ? Enum.Parse(target, text) : TypeDescriptor.GetConverter(target).ConvertFromString(null, CultureInfo.InvariantCulture, text);
             }
             value.SetValue(node, converted);
+        }
+
+        // The ids a multiple choice posts (comma separated) become the list's value nodes.
+        private static void SetIds(ValueNodes.PrimitiveValueNodeCollectionBase<ValueNodes.Int64ValueNode, long?> node, string text)
+        {
+            var list = new NodeBase<ValueNodes.Int64ValueNode>();
+            foreach (string id in text.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                list.AddChildNode(new ValueNodes.Int64ValueNode(long.Parse(id, CultureInfo.InvariantCulture)));
+            node.Value = list;
         }
 
         // The text in the field's language; an empty field takes that language's text away (no value when none is left).

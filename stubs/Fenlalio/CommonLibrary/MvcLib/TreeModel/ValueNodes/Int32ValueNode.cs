@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     [Serializable]
-    public class Int32ValueNode : ValueNodeBase<int?, INode>, IValueWrapper<string>
+    public class Int32ValueNode : ValueNodeBase<int?, INode>, IValueWrapper<string>, INumericValueWrapper
     {
         public Int32ValueNode()
         {

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MvcViewNumericBox : MVCViewElement, MVCViewInputBase
+    public class MvcViewNumericBox : MVCViewTextBoxBase<INumericValueWrapper>, MVCViewInputBase
     {
         public MvcViewNumericBox()
         {
@@ -17,8 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        // The value shown when the field has no model node.
-        public IValueWrapper Value { get; set; }
+        // The value shown when the field has no model node (or the number the box's base holds).
+        public new IValueWrapper Value { get; set; }
 
         // The bounds the client-side check keeps the number within.
         public IValueWrapper MinValue { get; set; }
@@ -63,7 +63,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The value the field shows: its model node's, else its own.
         protected virtual string ValueText()
         {
-            return ValueNode != null ? ValueNode()?.ToString() : Value?.ToString();
+            return ValueNode != null ? ValueNode()?.ToString() : (Value ?? base.Value)?.ToString();
         }
     }
 }

@@ -85,6 +85,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Word,
         // The question a trigger asks before its action.
         TriggerMessage,
-        ADVERTISING
+        ADVERTISING,
+        // The scopes of the password security settings screen's help texts, input boxes and options.
+        W14Souece,
+        InputBox,
+        W11UIControlDetailsBinding10Bool
     }
 }

@@ -1,0 +1,18 @@
+// Stand-in for the product's own code: a way a password is recovered, to update of the community users service (the members its screens read), which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public class PasswordRecoveryUpdateDataContract : EntityDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public PasswordRecoveryTypeDataContract RecoveryType { get; set; }
+    }
+}
