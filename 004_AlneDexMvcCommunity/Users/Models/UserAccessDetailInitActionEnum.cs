@@ -1,8 +1,0 @@
-// The UserAccessDetail screen's actions that open it, which its model and controller name and no file declares (the values they use).
-namespace AlneDex.Mvc.Community.Users.Models
-{
-    public enum UserAccessDetailInitActionEnum
-    {
-        Index
-    }
-}
