@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Regex,
         Warning,
         Custom,
-        Success
+        Success,
+        // A number out of its bounds; a value to fix (the password security settings' rules).
+        Decimal,
+        Fix
     }
 }

@@ -87,6 +87,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The question a trigger asks before its action.
         TriggerMessage,
         ADVERTISING,
-        OverFlowLabel
+        OverFlowLabel,
+        // The scopes of the password security settings screen's help texts, input boxes and options.
+        W14Souece,
+        InputBox,
+        W11UIControlDetailsBinding10Bool
     }
 }
