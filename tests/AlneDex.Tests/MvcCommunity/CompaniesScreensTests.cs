@@ -78,6 +78,23 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompanyTypeManagementSearchesAndOpensItsFoldersOnTheEmptyBackend()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyTypeManagement/Index", out status);
+            Assert.That(page, Does.Contain("LAST MODIFIED COMPANY TYPES"));
+            string key = ModelKeyOf(page);
+
+            string search = WebApplication.Get("Companies/CompanyTypeManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=supplier&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
+            Assert.That(search, Does.Contain("SEARCH RESULTS FOR &#39;supplier&#39;"));
+
+            string folder = WebApplication.Get("Companies/CompanyTypeManagement/Folder?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&folderName=Active", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            Assert.That(folder, Does.Contain("ACTIVE COMPANY TYPES"));
+        }
+
+        [Test]
         public void TheCompanyTypeProfileBulkActionActivatesTwoSelectedProfiles()
         {
             HttpStatusCode status;

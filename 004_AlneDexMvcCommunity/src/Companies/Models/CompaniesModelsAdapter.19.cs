@@ -17,7 +17,7 @@ using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     {
         
 /// <summary>

@@ -5,6 +5,7 @@ using AlneDex.PaymentGateway.Services.Contracts.Receiverdata;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.SOA;
+using PaymentMethodDataContract = AlneDex.PaymentGateway.Services.Contracts.Receiverdata.PaymentMethodDataContract;
 
 namespace AlneDex.PaymentGateway.Services.Contracts.Core.Generated
 {

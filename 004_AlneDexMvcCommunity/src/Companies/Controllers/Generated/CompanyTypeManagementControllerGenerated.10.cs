@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	/// <summary>
 	/// Generated for view AlneDex.Community.Companies.CompanyTypeManagement 
 	/// </summary>			
-	public abstract class CompanyTypeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementModel>		
+	public abstract partial class CompanyTypeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementModel>		
 	{
 				
 				public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement() 
@@ -289,7 +289,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 							// be added in the same order as the header columns above, because
 							// position decides the column each cell falls under.
 							MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanyTypeSearchQueryResultSetModelValueNode> rowCreator = 
-							(rowIdxResultList, item) => 
+							new MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanyTypeSearchQueryResultSetModelValueNode>((rowIdxResultList, item) => 
 							{ 
 								// The row gets the grid and its index. The index is passed on to
 								// every cell initialiser so the per-row element ids stay unique.
@@ -362,7 +362,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             	
 									// Every row has exactly six cells, one per header column.
 									return rowResultList;
-								};
+								});
 							
 							
 						

@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Controllers;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.MVC.Controller;
+	using Fenlalio.CommonLibrary.Mvc.Controller;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -28,7 +28,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using AlneDex.Mvc.Community.Companies.Models;
 
 
-	public abstract partial class CompanyTypeManagementControllerGenerated: Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementModel>
+	public abstract partial class CompanyTypeManagementControllerGenerated: CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementModel>
 	{
 		/// <summary>
 		/// Builds the "Detail" link for one result row. It opens the display page for the row's Id

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     /// <summary>
     /// Abstract class CompanyTypeManagementControllerGenerated for controller : CompanyTypeManagement.
     /// </summary>
-    public abstract partial class CompanyTypeManagementControllerGenerated : AlneDex.Mvc.Community.Companies.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementModel>
+    public abstract partial class CompanyTypeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementModel>
     {
         
         /// <summary>

@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Datacontracts;
+using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 using Fenlalio.ReferenceData.Services.Contracts.Enums;
 using Fenlalio.ReferenceData.Services.Contracts.ServiceContracts;
 

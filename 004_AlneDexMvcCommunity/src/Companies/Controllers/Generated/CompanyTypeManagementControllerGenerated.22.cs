@@ -38,7 +38,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Factories;
 using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.StartUp;
+using Fenlalio.CommonLibrary.MvcLib.Startup;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builder;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

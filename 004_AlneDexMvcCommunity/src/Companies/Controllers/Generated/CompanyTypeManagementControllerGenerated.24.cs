@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     /// 	CONTEXT: AlneDex.Mvc.Community
     /// 
     /// </summary>
-    public abstract partial class CompanyTypeManagementControllerGenerated : AlneDex.Mvc.Community.Shared.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementModel> {
+    public abstract partial class CompanyTypeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementModel> {
         
         /// <summary>
         /// Performs a Search with the parameters provided stores the results on the model

@@ -20,7 +20,7 @@ using AlneDex.Services.Community.Contracts.Companies.Generated;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-    public abstract partial class CompanyTypeManagementControllerGenerated : global::AlneDex.Mvc.Community.Companies.Controllers.CommunityManagementControllerBase<global::AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementModel>
+    public abstract partial class CompanyTypeManagementControllerGenerated : CommunityManagementControllerBase<global::AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementModel>
     {
 		/// <summary>
 		/// Folder keys the management view can refer to; entries are matched by name, so renaming

@@ -12,7 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Companies.Models;
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-    public abstract partial class CompanyTypeManagementControllerGenerated : AlneDex.Mvc.Community.Companies.Controllers.Generated.CommunityManagementControllerBase<CompanyTypeManagementModel>
+    public abstract partial class CompanyTypeManagementControllerGenerated : CommunityManagementControllerBase<CompanyTypeManagementModel>
     {
         /// <summary>
         /// Builds the free-words text box of the advanced search once and publishes it to the view.

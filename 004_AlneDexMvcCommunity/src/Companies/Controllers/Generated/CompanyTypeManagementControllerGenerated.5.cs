@@ -24,7 +24,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-    public abstract class CompanyTypeManagementControllerGenerated : CommunityManagementControllerBase<CompanyTypeManagementModel>
+    public abstract partial class CompanyTypeManagementControllerGenerated : CommunityManagementControllerBase<CompanyTypeManagementModel>
     {
         /// <summary>
         /// Shared by AreaName and the button's trigger so both point at the same area.

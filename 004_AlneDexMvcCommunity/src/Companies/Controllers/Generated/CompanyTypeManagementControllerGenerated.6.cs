@@ -29,9 +29,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 					Controller = this,
 					Id = "btnSearchButton",
 					CssClass = "btn btn-main btn-sm",
-					HelpText = "Go",
-					Title = "Go",
-					Text = "Go"
+					HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Go"),
+					Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Go"),
+					Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Go")
 				};
 				// Text is a plain string here, so this branch only runs when Text is a format
 				// wrapper; it exports the wrapper's values so the client can fill the sentence in.
@@ -188,9 +188,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				{
 					Controller = this,
 					Id = "lnkCollapseFields",
-					HelpText = "(Back to simple search)",
-					Title = "(Back to simple search)",
-					Text = "(Back to simple search)",
+					HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("(Back to simple search)"),
+					Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("(Back to simple search)"),
+					Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("(Back to simple search)"),
 					OpenInNewWindow = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() =>
 					{
 						// The link never opens in a new window, because it only toggles rows on
@@ -257,9 +257,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 					Controller = this,
 					Id = "lnkAdvancedSearch",
 					CssClass = "AdvancedSearchText",
-					HelpText = "(Advanced search)",
-					Title = "(Advanced search)",
-					Text = "(Advanced search)",
+					HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("(Advanced search)"),
+					Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("(Advanced search)"),
+					Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("(Advanced search)"),
 					OpenInNewWindow = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() =>
 					{
 						return false;

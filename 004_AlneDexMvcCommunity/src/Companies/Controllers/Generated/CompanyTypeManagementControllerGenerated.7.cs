@@ -38,7 +38,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// tree of view elements. Each initializer creates its element once and links it to a parent
     /// held in another field. Parents must therefore be built before their children.
     /// </summary>
-    public abstract class CompanyTypeManagementControllerGenerated : CommunityManagementControllerBase<CompanyTypeManagementModel>
+    public abstract partial class CompanyTypeManagementControllerGenerated : CommunityManagementControllerBase<CompanyTypeManagementModel>
     {
         #region Protected fields
        

@@ -47,7 +47,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
                     isValid = false;
                     // This is a plain StringValueWrapper, not a StringFormatValueWrapper, so the
                     // branch below adds nothing and tempValues is passed empty.
-                    var message = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Name is mandatory.");
+                    Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> message = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Name is mandatory.");
                     var tempValues = new List<object>();
                     if (message is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
                     {
@@ -70,7 +70,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
                 if (!node.PartnerType.HasValue)
                 {
                     isValid = false;
-                    var message = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Partner Type is mandatory.");
+                    Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> message = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Partner Type is mandatory.");
                     var tempValues = new List<object>();
                     if (message is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
                     {
@@ -90,7 +90,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
                 if (!node.PartnerIdentificationNumber.HasValue)
                 {
                     isValid = false;
-                    var message = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Partner Identification Number is mandatory.");
+                    Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> message = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Partner Identification Number is mandatory.");
                     var tempValues = new List<object>();
                     if (message is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
                     {

@@ -370,5 +370,77 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.CompanyTypeProfileDeactivate", request);
             }
         }
+
+        public InitCompanyTypeManagementModelResponseMessage InitCompanyTypeManagementModel(InitCompanyTypeManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyTypeManagementModel", request);
+                return Channel.Service.InitCompanyTypeManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyTypeManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyTypeManagementModel", request);
+            }
+        }
+
+        public CompanyTypeSearchResponseMessage CompanyTypeSearch(CompanyTypeSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeSearch", request);
+                return Channel.Service.CompanyTypeSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeSearch", request);
+            }
+        }
+
+        public CUDPartnerCompanyResponseMessage CUDPartnerCompany(CUDPartnerCompanyRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDPartnerCompany", request);
+                return Channel.Service.CUDPartnerCompany(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDPartnerCompany", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDPartnerCompany", request);
+            }
+        }
+
+        public PartnerCompanyGetByIdResponseMessage PartnerCompanyGetById(PartnerCompanyGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.PartnerCompanyGetById", request);
+                return Channel.Service.PartnerCompanyGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.PartnerCompanyGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.PartnerCompanyGetById", request);
+            }
+        }
     }
 }

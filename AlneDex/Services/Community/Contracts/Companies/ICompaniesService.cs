@@ -71,5 +71,17 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CompanyTypeProfileDeactivateResponseMessage CompanyTypeProfileDeactivate(CompanyTypeProfileDeactivateRequestMessage request);
+
+        [OperationContract]
+        InitCompanyTypeManagementModelResponseMessage InitCompanyTypeManagementModel(InitCompanyTypeManagementModelRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeSearchResponseMessage CompanyTypeSearch(CompanyTypeSearchRequestMessage request);
+
+        [OperationContract]
+        CUDPartnerCompanyResponseMessage CUDPartnerCompany(CUDPartnerCompanyRequestMessage request);
+
+        [OperationContract]
+        PartnerCompanyGetByIdResponseMessage PartnerCompanyGetById(PartnerCompanyGetByIdRequestMessage request);
     }
 }

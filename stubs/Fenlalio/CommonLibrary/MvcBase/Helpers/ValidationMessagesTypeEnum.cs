@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Range,
         MinValue,
         MaxValue,
-        GreaterThenZero
+        GreaterThenZero,
+        // The message of a required field left empty (the partner company model's rules).
+        MissingRequired
     }
 }

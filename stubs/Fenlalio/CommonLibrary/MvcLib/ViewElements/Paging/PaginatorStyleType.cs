@@ -50,6 +50,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PaginatorStyleType2 = Pagination,
         // ... and its bulk action screen's (the paging style it keeps as a number, ToInt).
         Back = Normal,
-        MorePages = Pagination
+        MorePages = Pagination,
+        // ... and the company type management screen's: its 0 and its 1.
+        MVCWebpageStandard = Normal,
+        MVCWebpageSimple = Pagination
     }
 }

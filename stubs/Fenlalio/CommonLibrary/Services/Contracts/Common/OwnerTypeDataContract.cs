@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         USER = User,
         COMPANY = Company,
         // ... and the weighting model management screen's name of the company's folders.
-        Organization = Company
+        Organization = Company,
+        // ... and the company type management screen's names of the user's and the company's folders.
+        Owner_User = User,
+        Owner_Company = Company
     }
 }
