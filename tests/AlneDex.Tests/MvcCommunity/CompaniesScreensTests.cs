@@ -108,6 +108,19 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompanyTypeBulkActionDeletesTwoSelectedTypes()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyTypeManagementBulkAction/Delete?perspective=Delete&currentInitAction=Delete", out status);
+            Assert.That(page, Does.Contain("COMPANYTYPES THAT CAN BE DELETED"));
+
+            string body = WebApplication.Post("Companies/CompanyTypeManagementBulkAction/DeleteCompanyTypes?tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12&perspective=Delete&initAction=Delete", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("CompanyType: the operation was successful."));
+        }
+
+        [Test]
         public void TheCompanyTypeProfileBulkActivationUnderACreditsRuleIsRefusedWithoutCredits()
         {
             var request = new Mock<HttpRequestBase>();

@@ -38,7 +38,7 @@ using Fenlalio.CommonLibrary.LogManager;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Interfaces;
 using AlneDex.CommonBusiness.Services.Contracts.Companies;
-using AlneDex.CommonBusiness.Services.Contracts.ReferenceData;
+using AlneDex.CommonBusiness.Services.Contracts.Referencedata;
 using AlneDex.CommonBusiness.DataContracts.Archive;
 using AlneDex.Services.Community.Contracts.Companies;
 using System.Net.NetworkInformation;
@@ -308,7 +308,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 // Called for each item with its row index. The index keeps checkbox and
                 // hidden-field Ids unique per row, while their Names are shared so all rows post
                 // as one group of values.
-                gridRowCreator = (rowIdxResultList, item) => {
+                gridRowCreator = new MVCViewGridRowCreator<CompanyTypeSearchQueryResultSetModelValueNode>((rowIdxResultList, item) => {
         // Each row copies the grid's visibility when it is created, so a later change to the
         // grid's IsVisible does not reach rows that already exist.
         var _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTrRow = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null) { Controller = this, IsVisible = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.IsVisible };
@@ -382,7 +382,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTrRowTdDetailCol.Elements.Add(tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_trRow_tdDetailCol_detailColLink);
         
         return _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTrRow; 
-    };
+    });
                 // The row creator gets the MatchingResult node itself rather than its current
                 // value, so rows are made from whatever the node holds when the grid renders.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<CompanyTypeSearchQueryResultSetModelValueNode, CompanyTypeSearchQueryResultSetModel>(Model.MatchingResult, gridRowCreator);

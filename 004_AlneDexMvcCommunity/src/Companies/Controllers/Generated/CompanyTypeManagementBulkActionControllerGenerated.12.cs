@@ -18,8 +18,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ModelMappers.ModelMapperElements;
     using Fenlalio.CommonLibrary.MvcLib.ModelMappers.ModelMapperElements.TranslatorTag;
     using Fenlalio.CommonLibrary.MvcLib.ModelMappers.ModelMapperElements.ValueTags;
-    using Fenlalio.CommonLibrary.MvcLib.MVC;
-    using Fenlalio.CommonLibrary.MvcLib.MVC.Attributes;
+    using Fenlalio.CommonLibrary.MvcLib.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib.Mvc.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ReportTemplate;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Documents;

@@ -46,7 +46,7 @@ using AlneDex.Services.Community.Contracts.Companies;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-    public abstract partial class CompanyTypeManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<CompanyTypeManagementBulkActionModel>
+    public abstract partial class CompanyTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyTypeManagementBulkActionModel>
     {
         /// <summary>
         /// Signals the start of the ‘Deactivate’ action.

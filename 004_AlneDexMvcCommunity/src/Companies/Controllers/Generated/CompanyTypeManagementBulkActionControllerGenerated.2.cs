@@ -31,11 +31,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         private System.Collections.Generic.List<string> availableScreenCodes;
         
 		#region Properties
-		public override string ReleaseName { get { return "Community"; } }
-
-		public override string AreaName { get { return "Companies"; } }
-
-		public override string ControllerName { get { return "CompanyTypeManagementBulkAction"; } }
 
 		#endregion        
         
@@ -166,7 +161,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 // The script is tied to the back link's rendered id; if the link or toolbar id
                 // changes, the link stays visible on a page opened with no history to go back to.
                 _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(
-                new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement()
+                new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement()
                 {
                     Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>"
                 });

@@ -38,7 +38,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common.Messages;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-    abstract public partial class CompanyTypeManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementBulkActionModel>
+    abstract public partial class CompanyTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementBulkActionModel>
     {
         /// <summary>
         /// Copies the init response into the model; each field copied also becomes its own

@@ -2,7 +2,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     
     
-    public abstract partial class CompanyTypeManagementBulkActionControllerGenerated : global::AlneDex.Mvc.Community.Companies.Controllers.CommunityManagementControllerBase<global::AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementBulkActionModel>
+    public abstract partial class CompanyTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<global::AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementBulkActionModel>
     {
         
         /// <summary>

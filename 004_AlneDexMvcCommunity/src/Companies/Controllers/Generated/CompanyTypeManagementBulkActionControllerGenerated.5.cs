@@ -76,7 +76,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				Model.SearchCriteria.Value.AllWords2Search.NodeId = nodeIdentifierAllWords2SearchAdvanced;
 				// This must be set before the label is built, because Text copies this string when
 				// the label is created. A later change to Label would not reach the label.
-				nodeIdentifierAllWords2SearchAdvanced.Label = "...all these words";
+				nodeIdentifierAllWords2SearchAdvanced.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("...all these words");
 
 				// The label uses the same resource key as its text box.
 				MVCViewLabel labelAllWords2SearchAdvanced = new MVCViewLabel("Community.Companies.CompanyTypeManagementBulkAction.txtAllWords2SearchAdvanced")
@@ -118,7 +118,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				nodeIdentifierReference.Name = "txtReference";
 				Model.SearchCriteria.Value.Reference.NodeId = nodeIdentifierReference;
 				// Set before the label below copies it into Text.
-				nodeIdentifierReference.Label = "Reference";
+				nodeIdentifierReference.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Reference");
 
 				MVCViewLabel labelReference = new MVCViewLabel("Community.Companies.CompanyTypeManagementBulkAction.txtReference")
 												  {
@@ -158,7 +158,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				nodeIdentifierName.Name = "txtName";
 				Model.SearchCriteria.Value.Name.NodeId = nodeIdentifierName;
 				// Set before the label below copies it into Text.
-				nodeIdentifierName.Label = "Name";
+				nodeIdentifierName.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Name");
 
 				MVCViewLabel labelName = new MVCViewLabel("Community.Companies.CompanyTypeManagementBulkAction.txtName")
 												  {
@@ -198,7 +198,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				nodeIdentifierDescription.Name = "txtDescription";
 				Model.SearchCriteria.Value.Description.NodeId = nodeIdentifierDescription;
 				// Set before the label below copies it into Text.
-				nodeIdentifierDescription.Label = "Description";
+				nodeIdentifierDescription.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Description");
 
 				MVCViewLabel labelDescription = new MVCViewLabel("Community.Companies.CompanyTypeManagementBulkAction.txtDescription")
 												  {
@@ -239,7 +239,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				Model.SearchCriteria.Value.CompanyTypeProfile.NodeId = nodeIdentifierCompanyTypeProfile;
 				// Set before the label below copies it into Text. The text is the property name as
 				// written, so the label shows it without spaces.
-				nodeIdentifierCompanyTypeProfile.Label = "CompanyTypeProfile";
+				nodeIdentifierCompanyTypeProfile.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("CompanyTypeProfile");
 
 				MVCViewLabel labelCompanyTypeProfile = new MVCViewLabel("Community.Companies.CompanyTypeManagementBulkAction.txtCompanyTypeProfile")
 												  {

@@ -23,12 +23,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     
     public abstract partial class CompanyTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyTypeManagementBulkActionModel> {
         
-        /// <summary>
-        /// Area, controller and view names are constants so the overriding properties return fixed
-        /// values. The view name matches the controller name.
-        /// </summary>
-        private const string AREA_NAME = "Companies";
-        
         private const string CONTROLLER_NAME = "CompanyTypeManagementBulkAction";
         
         private const string VIEW_NAME = "CompanyTypeManagementBulkAction";
@@ -39,33 +33,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
         private System.Nullable<CompanyTypeManagementBulkActionPerspectiveEnum> _currentPerspective;
         
         private System.Nullable<CompanyTypeManagementBulkActionInitActionEnum> _currentInitAction;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTable;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowTop;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowTopTdCell1;
-        
-        /// <summary>
-        /// The top toolbar and its buttons mirror the bottom toolbar's activate, deactivate,
-        /// delete, close and back controls. Changes to one set should be made to the other so both
-        /// toolbars behave the same.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopActivate;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeactivate;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDelete;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddle;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
         
@@ -154,8 +121,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowBottom;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
         
@@ -369,11 +334,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
         new private string _advancedSearchAjaxCompanyTypeProfile;
         
         new private System.Nullable<BaseStateDataContract> _advancedSearchAjaxState;
-        
-        /// <summary>
-        /// The list of screen codes this screen may use.
-        /// </summary>
-        private List<string> availableScreenCodes;
         
         /// <summary>
         /// Maps the current perspective to the matching top toolbar item so that item shows as

@@ -442,5 +442,77 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.PartnerCompanyGetById", request);
             }
         }
+
+        public InitCompanyTypeManagementBulkActionModelResponseMessage InitCompanyTypeManagementBulkActionModel(InitCompanyTypeManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyTypeManagementBulkActionModel", request);
+                return Channel.Service.InitCompanyTypeManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyTypeManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyTypeManagementBulkActionModel", request);
+            }
+        }
+
+        public CompanyTypeActivateResponseMessage CompanyTypeActivate(CompanyTypeActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeActivate", request);
+                return Channel.Service.CompanyTypeActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeActivate", request);
+            }
+        }
+
+        public CompanyTypeDeactivateResponseMessage CompanyTypeDeactivate(CompanyTypeDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeDeactivate", request);
+                return Channel.Service.CompanyTypeDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeDeactivate", request);
+            }
+        }
+
+        public CUDCompanyTypeResponseMessage CUDCompanyType(CUDCompanyTypeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyType", request);
+                return Channel.Service.CUDCompanyType(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyType", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyType", request);
+            }
+        }
     }
 }

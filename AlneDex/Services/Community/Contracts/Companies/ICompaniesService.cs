@@ -83,5 +83,17 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         PartnerCompanyGetByIdResponseMessage PartnerCompanyGetById(PartnerCompanyGetByIdRequestMessage request);
+
+        [OperationContract]
+        InitCompanyTypeManagementBulkActionModelResponseMessage InitCompanyTypeManagementBulkActionModel(InitCompanyTypeManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeActivateResponseMessage CompanyTypeActivate(CompanyTypeActivateRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeDeactivateResponseMessage CompanyTypeDeactivate(CompanyTypeDeactivateRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyTypeResponseMessage CUDCompanyType(CUDCompanyTypeRequestMessage request);
     }
 }

@@ -53,6 +53,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         MorePages = Pagination,
         // ... and the company type management screen's: its 0 and its 1.
         MVCWebpageStandard = Normal,
-        MVCWebpageSimple = Pagination
+        MVCWebpageSimple = Pagination,
+        // ... and its bulk action screen's: its 0 and its 1.
+        AjaxNumeric = Normal,
+        AbsoluteAlpha = Pagination
     }
 }

@@ -27,5 +27,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Deactivated = Inactive,
         // The name the company type profile bulk action screen reads the inactive state under.
         Deactive = Inactive,
+        // The names the company type bulk action screen reads the inactive and active states under.
+        Disabled = Inactive,
+        Enabled = Active,
     }
 }

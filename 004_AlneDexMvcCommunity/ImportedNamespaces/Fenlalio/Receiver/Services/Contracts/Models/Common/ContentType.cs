@@ -1,0 +1,8 @@
+// Stand-in for the maker's framework: the type ContentType that a piece of a Companies screen's generated controller names by an alias
+// or a static import (and uses nothing of); it stands here and not in stubs/Fenlalio for the reason the namespace markers do.
+namespace Fenlalio.Receiver.Services.Contracts.Models.Common
+{
+    internal static class ContentType
+    {
+    }
+}
