@@ -16,7 +16,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using AlneDex.Services.Community.Contracts.Translations.Messages;
-using AlneDex.Mvc.Community.Translations.Models;
 using Fenlalio.CommonLibrary.Common.Contracts.Enums;
 using AlneDex.Mvc.Community.Companies.Controllers.Generated;
 

@@ -36,7 +36,6 @@ using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.LogManager;
 // Start of user code App.Community.MvcController.Controller.Imports
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Interfaces;
 using AlneDex.CommonBusiness.Services.Contracts.Companies;
 using AlneDex.CommonBusiness.Services.Contracts.Referencedata;
 using AlneDex.CommonBusiness.DataContracts.Archive;

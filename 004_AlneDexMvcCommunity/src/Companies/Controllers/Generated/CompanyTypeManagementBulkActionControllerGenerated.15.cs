@@ -19,8 +19,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.Mvc.Controllers;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using AlneDex.Mvc.Community.BaseModel;
-    using AlneDex.Mvc.Community.Managers.Companies;
     using Fenlalio.CommonLibrary.Mvc.Utils;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Services.Community.Contracts.Users.Roles;

@@ -29,7 +29,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-    using AlneDex.Certificate.Extensions;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Mvc.Community.Companies.Models;

@@ -31,10 +31,6 @@ using Fenlalio.Translator.Services.Contracts.Translation;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Helpers;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
-using AlneDex.Mvc.Community.Companies.Providers;
-using AlneDex.Mvc.Community.Companies.Queries;
-using AlneDex.Mvc.Community.Companies.Queries.Generated;
-using AlneDex.Mvc.Community.Companies.Retrievers;
 using AlneDex.Services.Community.Contracts.Companies;
 
 

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Generated;
 using System;
 using System.Collections.Generic;
 using System.Web;

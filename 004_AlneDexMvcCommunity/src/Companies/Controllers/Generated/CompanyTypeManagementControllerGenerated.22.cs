@@ -1,5 +1,4 @@
 using AlneDex.Mvc.Community.Companies.Constants;
-using AlneDex.Mvc.Community.Companies.Resources;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Mvc.Community.Companies.Models.Visitor;
@@ -71,7 +70,6 @@ using Fenlalio.Receiver.Services.Contracts.Receiver.DataContracts.Common;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System.IdentityModel.Tokens;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Mvc.Community.Companies.Converters;
 using AlneDex.Mvc.Community.Companies.Models.Generated.Field;
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts.Translator;
