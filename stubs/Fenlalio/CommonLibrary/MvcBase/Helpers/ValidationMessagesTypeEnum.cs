@@ -27,6 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Success,
         // A number out of its bounds; a value to fix (the password security settings' rules).
         Decimal,
-        Fix
+        Fix,
+        // The message of a required field left empty (the partner company model's rules).
+        MissingRequired
     }
 }
