@@ -14,11 +14,12 @@ namespace AlneDex.Tests.MvcCommunity
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
     using Moq;
     using NUnit.Framework;
 
-    // Part 004's Credits area in the web application (the Community Credits service is the service host's stand-in, which holds no
-    // credit pack and grants no credits).
+    // Part 004's Credits area in the web application (the Community Credits service is the service host's stand-in, which keeps the
+    // credit packs in memory and grants no credits).
     [TestFixture]
     public class CreditsScreensTests
     {
@@ -51,6 +52,32 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Does.Contain("Fix this node.Name"));
+
+            body = WebApplication.Post("Credits/CreditPackEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtName=Gold&txaDescription=Credits for ten tenders&nbxNumberCredits=10&selCreditType=0&selCurrencyType=EUR&nbxPrice=100&rdbgExpirationPeriod=0", out status);
+
+            Assert.That(body, Does.Contain("the operation was successful"));
+        }
+
+        // A stored pack opens on the display screen by its id; its Delete removes it (and then goes to the management screen, which is
+        // not in the build: no route answers it).
+        [Test]
+        public void TheCreditPackDisplayShowsAStoredPackAndDeletesIt()
+        {
+            long id;
+            using (var client = new CreditsServiceClient())
+            {
+                var pack = new CreditPackCreateDataContract { Name = "Bronze pack", Credits = 5, Type = CreditPackTypeDataContract.GenericCreditPack, ExpirationPeriod = CreditPackExpirationPeriodDataContract.Permanent, CurrencyCode = "EUR", CurrencyValue = 50, State = BaseStateDataContract.Active };
+                id = client.CUDCreditPack(new CUDCreditPackRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditPackCreateDataContract>(new[] { pack }) }).CreatedEntities.Items.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditPackDisplay/Index?objectId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("value=\"Bronze pack\""));
+
+            WebApplication.Get("Credits/CreditPackDisplay/Delete?__ModelKey=" + ModelKeyOf(page), out status);
+
+            page = WebApplication.Get("Credits/CreditPackDisplay/Index?objectId=" + id, out status);
+            Assert.That(page, Does.Contain("Credit pack " + id + " does not exist."));
         }
 
         // The save of a whole pack under a credits rule, by a company with fewer credits than the rule asks, does not run: the

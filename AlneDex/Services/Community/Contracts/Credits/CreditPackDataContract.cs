@@ -8,6 +8,8 @@ namespace AlneDex.Services.Community.Contracts.Credits
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Credits")]
+    [KnownType(typeof(CreditPackCreateDataContract))]
+    [KnownType(typeof(CreditPackUpdateDataContract))]
     public class CreditPackDataContract : EntityDataContract
     {
         [DataMember]
