@@ -77,7 +77,29 @@ namespace AlneDex.Tests.MvcCommunity
             WebApplication.Get("Credits/CreditPackDisplay/Delete?__ModelKey=" + ModelKeyOf(page), out status);
 
             page = WebApplication.Get("Credits/CreditPackDisplay/Index?objectId=" + id, out status);
-            Assert.That(page, Does.Contain("Credit pack " + id + " does not exist."));
+            Assert.That(page, Does.Contain("CreditPack " + id + " does not exist."));
+        }
+
+        // A stored rule opens on the rule display screen by its id (its credits, type and charge read-only); its Delete removes it.
+        [Test]
+        public void TheCreditsTransactionsRuleDisplayShowsAStoredRuleAndDeletesIt()
+        {
+            long id;
+            using (var client = new CreditsServiceClient())
+            {
+                var rule = new CreditsTransactionsRuleCreateDataContract { CreditType = CreditPackTypeDataContract.TimestampCreditPack, Credits = 3, TransactionType = CreditsTransactionsRuleTransactionTypeDataContract.Debit, State = BaseStateDataContract.Active, EventId = 4 };
+                id = client.CUDCreditsTransactionsRule(new CUDCreditsTransactionsRuleRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditsTransactionsRuleCreateDataContract>(new[] { rule }) }).CreatedEntities.Items.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditsTransactionsRuleDisplay/Index?objectId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("TimestampCreditPack"));
+            Assert.That(page, Does.Contain("btnDelete"));
+
+            WebApplication.Get("Credits/CreditsTransactionsRuleDisplay/Delete?__ModelKey=" + ModelKeyOf(page), out status);
+
+            page = WebApplication.Get("Credits/CreditsTransactionsRuleDisplay/Index?objectId=" + id, out status);
+            Assert.That(page, Does.Contain("CreditsTransactionsRule " + id + " does not exist."));
         }
 
         // The save of a whole pack under a credits rule, by a company with fewer credits than the rule asks, does not run: the

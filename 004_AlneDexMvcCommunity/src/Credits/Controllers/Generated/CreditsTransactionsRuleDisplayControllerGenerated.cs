@@ -13,16 +13,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Upload;
-using Fenlalio.CommonLibrary.MvcLib.CommonModels;
-using Fenlalio.CommonLibrary.MvcLib.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.ALP;
-using Fenlalio.CommonLibrary.ALP.ClientUtils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.ContextStorage;
 using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -31,7 +25,6 @@ using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Services.Community.Contracts.Customer;
 
 
 

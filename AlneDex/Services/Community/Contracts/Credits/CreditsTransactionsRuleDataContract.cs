@@ -8,6 +8,8 @@ namespace AlneDex.Services.Community.Contracts.Credits
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Credits")]
+    [KnownType(typeof(CreditsTransactionsRuleCreateDataContract))]
+    [KnownType(typeof(CreditsTransactionsRuleUpdateDataContract))]
     public class CreditsTransactionsRuleDataContract : EntityDataContract
     {
         [DataMember]

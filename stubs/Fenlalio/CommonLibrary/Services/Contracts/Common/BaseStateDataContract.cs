@@ -17,6 +17,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] ConfiguredInactive,
         // A credit pack validated for sale (the credit pack display screen hides its delete button in this state).
         [EnumMember] vld,
+        // A removed entry kept for its history (the credits transactions rule display screen hides its delete buttons in this state).
+        [EnumMember] DELETED,
         ACTIVE = Active,
         // The name the community categories groups management screen reads the inactive state under.
         INACTIVE = Inactive,
