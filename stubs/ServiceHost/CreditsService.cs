@@ -3,7 +3,8 @@
 // stores a created entry (with a new id), replaces an updated one and removes the deleted ids; the init of the pack edit model
 // answers the pack types and expiration periods (every value) and the stored pack of the id asked for (an update, or the copy of
 // a pack), none for a plain create; the init of the pack display model answers the same lists and the stored pack of the id; the
-// init of the rule display model answers the stored rule of the id and its event (the billable transaction, BTM) by the rule's event
+// init of the rule edit model answers the pack types and transaction types and the stored rule of the id asked for; the init of
+// the rule display model answers the stored rule of the id and its event (the billable transaction, BTM) by the rule's event
 // id alone (it keeps no billable transactions, so the event has no name). An entry it does
 // not hold is refused with a fault. It grants no credits (the purchase check does not read it). The other operations answer empty.
 namespace ServiceHost.Community
@@ -33,6 +34,12 @@ namespace ServiceHost.Community
         {
             lock (packs)
                 return new InitCreditPackDisplayModelResponseMessage { CreditPackToDisplay = Find(packs, p => p.Id, request.CreditPackId ?? 0), CreditPackTypes = All<CreditPackTypeDataContract>(), CreditPackExpirationPeriods = All<CreditPackExpirationPeriodDataContract>() };
+        }
+
+        public InitCreditsTransactionsRuleEditModelResponseMessage InitCreditsTransactionsRuleEditModel(InitCreditsTransactionsRuleEditModelRequestMessage request)
+        {
+            lock (packs)
+                return new InitCreditsTransactionsRuleEditModelResponseMessage { CreditsTransactionsRuleToEdit = request.CreditsTransactionsRuleId == null ? null : Find(rules, r => r.Id, request.CreditsTransactionsRuleId.Value), CreditPackTypes = All<CreditPackTypeDataContract>(), CreditsTransactionsRuleTransactionTypes = All<CreditsTransactionsRuleTransactionTypeDataContract>() };
         }
 
         public InitCreditsTransactionsRuleDisplayModelResponseMessage InitCreditsTransactionsRuleDisplayModel(InitCreditsTransactionsRuleDisplayModelRequestMessage request)

@@ -102,6 +102,47 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Does.Contain("CreditsTransactionsRule " + id + " does not exist."));
         }
 
+        // A rule without its credit type, credits, transaction type and event is refused with the model's messages; once its event is
+        // chosen in the event selection dialog and its fields are given, the save stores it.
+        [Test]
+        public void TheCreditsTransactionsRuleEditRefusesAnEmptyRuleAndSavesOneWithItsEvent()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditsTransactionsRuleEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = ModelKeyOf(page);
+
+            string body = WebApplication.Post("Credits/CreditsTransactionsRuleEdit/Save", "__ModelKey=" + key, out status);
+            Assert.That(body, Does.Contain("Fix this node.Credits"));
+            Assert.That(body, Does.Contain("Fix this node.EventId"));
+
+            WebApplication.Get("Credits/EventSelectionSupport/SelectEvent?__ModelKey=" + key + "&eventId=4&eventName=Publish tender", out status);
+            body = WebApplication.Post("Credits/CreditsTransactionsRuleEdit/Save", "__ModelKey=" + key + "&selCreditType=0&nbxNumberCredits=3&selTransactionType=0", out status);
+
+            Assert.That(body, Does.Contain("Credits Transactions Rule: the operation was successful."));
+        }
+
+        // The event selection dialog opens on the rule being edited, searches the billable transactions (none on the stand-in) and
+        // gives the chosen event to the rule's event lookup.
+        [Test]
+        public void TheEventSelectionGivesTheChosenEventToTheRule()
+        {
+            HttpStatusCode status;
+            string key = ModelKeyOf(WebApplication.Get("Credits/CreditsTransactionsRuleEdit/Create", out status));
+            string dialog = WebApplication.Get("Credits/EventSelectionSupport/Select?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            Assert.That(dialog, Does.Contain("txtSearchEvents"));
+            string grid = WebApplication.Post("Credits/EventSelectionSupport/SearchForEvents", "__ModelKey=" + key + "&txtSearchEvents=tender", out status);
+            Assert.That(grid, Does.Contain("grdEvents_thName"));
+
+            string closing = WebApplication.Get("Credits/EventSelectionSupport/SelectEvent?__ModelKey=" + key + "&eventId=4&eventName=Publish tender", out status);
+            Assert.That(closing, Does.Contain("/Credits/CreditsTransactionsRuleEdit/RefreshEventLookup"));
+
+            string lookup = WebApplication.Get("Credits/CreditsTransactionsRuleEdit/RefreshEventLookup?__ModelKey=" + key, out status);
+            Assert.That(lookup, Does.Contain("name=\"hdnEventHidden\" value=\"4\""));
+            Assert.That(lookup, Does.Contain("Publish tender"));
+        }
+
         // The save of a whole pack under a credits rule, by a company with fewer credits than the rule asks, does not run: the
         // screen shows the insufficient credits message and no success.
         [Test]

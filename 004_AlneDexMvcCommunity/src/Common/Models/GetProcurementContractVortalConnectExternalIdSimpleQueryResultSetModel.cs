@@ -7,16 +7,16 @@ namespace AlneDex.Mvc.Community.Common.Models
     /// from the generated base.
     /// </summary>
     [Serializable]
-    public class GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelValueNode : Generated.GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelValueNodeGenerated 
+    public class GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelValueNode : Generated.GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelValueNodeGenerated 
     {
-        public GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelValueNode()
+        public GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelValueNode()
         {
         }
 
         /// <summary>
         /// Wraps an existing result-set model; the base constructor receives the instance as given.
         /// </summary>
-        public GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelValueNode(GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModel value): base(value)
+        public GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelValueNode(GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModel value): base(value)
         {
         }
     }
@@ -25,17 +25,17 @@ namespace AlneDex.Mvc.Community.Common.Models
     /// Collection of result-set models; its only constructor is parameterless.
     /// </summary>
     [Serializable]
-    public class GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelCollection : Generated.GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelCollectionGenerated 
+    public class GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelCollection : Generated.GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelCollectionGenerated 
     {
-        public GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelCollection()
+        public GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelCollection()
         {
         }
     }
 
     [Serializable]
-    public class GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelValueNodeCollectionValueNode : Generated.GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelValueNodeCollectionValueNodeGenerated 
+    public class GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelValueNodeCollectionValueNode : Generated.GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelValueNodeCollectionValueNodeGenerated 
     {
-        public GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelValueNodeCollectionValueNode()
+        public GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelValueNodeCollectionValueNode()
         {
         }
     }
@@ -44,9 +44,9 @@ namespace AlneDex.Mvc.Community.Common.Models
     /// Validator for the result-set model; the generated base decides what counts as valid.
     /// </summary>
     [Serializable]
-    public class GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelValidator : Generated.GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelValidatorGenerated 
+    public class GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelValidator : Generated.GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelValidatorGenerated 
     {
-        public GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetModelValidator()
+        public GetProcurementContractFenlalioConnectExternalIdSimpleQueryResultSetModelValidator()
         {
         }
     }

@@ -23,9 +23,7 @@ using Fenlalio.CommonLibrary.Services.DataContracts;
 using Fenlalio.CommonLibrary.Services.ServiceContracts;
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.ClientDelegate.Module.ServiceContracts.Operations;
 using Fenlalio.ReferenceData.MvcClient.Models;
-using Fenlalio.ReferenceData.DataContracts;
 using System.ServiceModel;
 using Fenlalio.AlneDex.MvcClient.Common.Models;
 

@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using CommonServiceClient = AlneDex.Services.Community.Contracts.Common.CommonServiceClient;
 
 #endregion
 

@@ -20,8 +20,8 @@ namespace AlneDex.Mvc.Community.Credits.Models
 		/// Passes both nullable arguments through unchanged; null values get their defaults in the
 		/// base getters.
 		/// </summary>
-		public CreditsTransactionsRuleEditModel(CreditsTransactionsRuleEditInitActionEnum? initAction, CreditsTransactionsRuleEditPerspectiveEnum? initPerspective)
-			:base(initAction, initPerspective){}
+		public CreditsTransactionsRuleEditModel(CreditsTransactionsRuleEditInitActionEnum? initAction, CreditsTransactionsRuleEditPerspectiveEnum? perspective)
+			:base(initAction, perspective){}
 		#endregion
 	}
 	

@@ -14,6 +14,7 @@ namespace Fenlalio.CommonLibrary.Messages
         Info = Information,
         ERROR = Error,
         SuccessMessage = Success,
+        InformationMessage = Information,
         ErrorMessage = Error,
         SUCCESS = Success,
         Warn = Warning

@@ -18,18 +18,12 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using Fenlalio.CommonLibrary.MvcLib.Selection;
     using Fenlalio.CommonLibrary.Collections;
 
     //ServiceContracts
-    using AlneDex.Services.Community.Contracts.Credits.ServiceContracts;
-    using AlneDex.Services.Community.Credits.Initializators;
-    using AlneDex.Services.Community.Contracts.WebInterfaceHandlers;
     
     
     using AlneDex.Mvc.Community.Credits.Models;
-    using AlneDex.Mvc.Community.Credits.Models.Validators;
-    using AlneDex.Services.Community.Contracts.Credits.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     using Fenlalio.CommonLibrary.Helpers;
@@ -306,7 +300,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                     if (this.Model.BTM.Value != null)
                     {
                         var grdEventsPaginator =
-                            new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.BTM.Value.ChildNodesCount, 
+                            new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.BTM.Value.ChildNodesCount, 
                                                       this.Model.BTM.Value.HasMoreChildNodes,
                                                       this._grdEvents);
                         grdEventsPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
@@ -335,7 +329,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 
                 // Rows are built lazily from Model.BTM, one per child node. rowIdxEvents suffixes
                 // every per-row id, so ids stay unique across rows on the page.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Common.Models.BTMGetBillableBTMsQueryResultSetModelValueNode> grdEvents_trRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Common.Models.BTMGetBillableBTMsQueryResultSetModelValueNode>((rowIdxEvents, item) =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Common.Models.BTMGetBillableBTMsQueryResultSetModelValueNode> grdEvents_trRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Common.Models.BTMGetBillableBTMsQueryResultSetModelValueNode>((rowIdxEvents, item) =>
                 { 
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow grdEvents_tr = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdEvents, rowIdxEvents, null)
                                                                                                     {

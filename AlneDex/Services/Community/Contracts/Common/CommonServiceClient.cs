@@ -243,5 +243,23 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.ExternalIntegrationMessageGetById", request);
             }
         }
+
+        public BTMGetBillableBTMsResponseMessage BTMGetBillableBTMs(BTMGetBillableBTMsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.BTMGetBillableBTMs", request);
+                return Channel.Service.BTMGetBillableBTMs(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.BTMGetBillableBTMs", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.BTMGetBillableBTMs", request);
+            }
+        }
     }
 }

@@ -49,5 +49,8 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         ExternalIntegrationMessageGetByIdResponseMessage ExternalIntegrationMessageGetById(ExternalIntegrationMessageGetByIdRequestMessage request);
+
+        [OperationContract]
+        BTMGetBillableBTMsResponseMessage BTMGetBillableBTMs(BTMGetBillableBTMsRequestMessage request);
     }
 }

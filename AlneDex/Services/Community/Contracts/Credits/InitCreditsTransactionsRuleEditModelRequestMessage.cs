@@ -15,5 +15,11 @@ namespace AlneDex.Services.Community.Contracts.Credits
         public InitCreditsTransactionsRuleEditModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public long? CreditsTransactionsRuleId { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
     }
 }

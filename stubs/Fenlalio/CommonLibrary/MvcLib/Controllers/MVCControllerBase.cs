@@ -253,6 +253,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // An ajax answer that shows or hides an element of the page by its id (a row of a form).
+        protected void WriteElementChangeInstructions(HtmlTextWriter writer, string elementId, bool visible)
+        {
+            writer.Write("<script>var e=document.getElementById('" + HttpUtility.JavaScriptStringEncode(elementId) + "');if(e){e.style.display='" + (visible ? "" : "none") + "';}</script>");
+        }
+
         // Writes a script that sets the CSS class of an element of the page (an ajax answer's change to the page).
         protected void WriteSetCssClass(string elementId, string cssClass, HtmlTextWriter writer)
         {

@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public string TableCssClass { get; set; }
 
+        // The label shown for the grid (a generated dialog sets it).
+        public MVCViewLabel AssociatedLabel { get; set; }
+
         public bool IsSelectable { get; set; }
 
         public bool IsMultiSelection { get; set; }

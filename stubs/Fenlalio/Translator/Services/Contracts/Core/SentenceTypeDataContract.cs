@@ -85,6 +85,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Word,
         // The question a trigger asks before its action.
         TriggerMessage,
+        // The scope of the application interface's sentences (the credits transactions rule edit's help texts).
+        AppInterface,
         ADVERTISING
     }
 }
