@@ -55,5 +55,8 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         SendSampleEmailToResponseMessage SendSampleEmailTo(SendSampleEmailToRequestMessage request);
+
+        [OperationContract]
+        BTMGetBillableBTMsResponseMessage BTMGetBillableBTMs(BTMGetBillableBTMsRequestMessage request);
     }
 }

@@ -86,11 +86,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Word,
         // The question a trigger asks before its action.
         TriggerMessage,
-        ADVERTISING,
         OverFlowLabel,
         // The scopes of the password security settings screen's help texts, input boxes and options.
         W14Souece,
         InputBox,
-        W11UIControlDetailsBinding10Bool
+        W11UIControlDetailsBinding10Bool,
+        // The scope of the application interface's sentences (the credits transactions rule edit's help texts).
+        AppInterface,
+        ADVERTISING
     }
 }
