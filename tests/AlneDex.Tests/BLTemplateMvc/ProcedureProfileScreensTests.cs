@@ -31,5 +31,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("value=\"" + key + "\"", body);
             StringAssert.Contains("grdAvailableProcedures_thName", body);
         }
+
+        // The procedure documents catalog edit: a new catalog opens at version 1, build 1, with the revision type VERSION; its Save
+        // asks first for a revision type, then for the configuration file, before it calls the service.
+        [Test]
+        public void TheProcedureDocumentsCatalogSaveAsksForTheRevisionTypeThenTheConfigurationFile()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureDocumentsCatalogEdit/Create?Perspective=CreateCatalog", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("spnVersionNumber\">1<", body);
+            StringAssert.Contains("spnCurrentBuild\">1<", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("ProcedureProfile/ProcedureDocumentsCatalogEdit/Save", "__ModelKey=" + key + "&selRevisionTypeP2Gen=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please, select a revision type!", body);
+
+            body = WebApplication.Post("ProcedureProfile/ProcedureDocumentsCatalogEdit/Save", "__ModelKey=" + key + "&selRevisionTypeP2Gen=VERSION", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please, upload the configuration file!", body);
+            StringAssert.DoesNotContain("Please, select a revision type!", body);
+        }
     }
 }

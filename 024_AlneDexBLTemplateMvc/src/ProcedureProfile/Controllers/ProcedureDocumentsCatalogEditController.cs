@@ -1,4 +1,4 @@
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.ViewControls;
@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 
     protected override System.Web.Mvc.ActionResult CreateRevisionInternal()
     {
-      Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase modelInstance = this.GetModelInstance(ProcedureDocumentsCatalogEditController.CreateRevisionPopupModelKey);
+      Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase modelInstance = this.GetModelInstance(this.CreateRevisionPopupModelKey);
       // The popup model is either a DocumentUploaderModel or, in any other case, cast to
       // DocumentAlternateUploadModel; any other type makes the cast throw.
       if (modelInstance is Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel)

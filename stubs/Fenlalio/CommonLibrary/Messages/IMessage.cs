@@ -3,5 +3,7 @@ namespace Fenlalio.CommonLibrary.Messages
 {
     public interface IMessage
     {
+        // The text the user reads.
+        string Text { get; }
     }
 }

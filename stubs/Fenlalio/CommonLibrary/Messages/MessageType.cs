@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Information,
         // A message that calls for the user's attention (a report not printed ...).
         Exclamation,
+        // An error that stops the action (the service could not do it).
+        FatalError,
         INFO = Information,
         Info = Information,
         ERROR = Error,

@@ -560,7 +560,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             // The key is stored before bound-argument processing so that
             // ProcessCreateRevisionBoundArguments can read it. Unlike Create and Update, no new
             // model is built, so the stored model is used.
-            this._createRevisionPopupModelKey = popupModelKey;
+            this.CreateRevisionPopupModelKey = popupModelKey;
 
             if (this.ModelStorageEnabled)
             {
@@ -642,7 +642,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         {
             // The document id is stored before bound-argument processing so that the hook can use
             // it. A null id is kept as null.
-            this._downloadDocumentDocId = docId;
+            this.DownloadDocumentDocId = docId;
 
             if (this.ModelStorageEnabled)
             {

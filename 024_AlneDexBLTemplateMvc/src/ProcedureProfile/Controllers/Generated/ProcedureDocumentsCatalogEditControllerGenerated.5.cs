@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using AlneDex.ReferenceData.Mvc.ViewModels.LocalizedReferenceData.BLReferenceDataItems;
     using AlneDex.BLTemplate.Services.Contracts;
     
-    public abstract partial class ProcedureDocumentsCatalogEditControllerGenerated: Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureDocumentsCatalogEditModel>
+    public abstract partial class ProcedureDocumentsCatalogEditControllerGenerated: AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureDocumentsCatalogEditModel>
     {
         
         #region --- MVC View Elements initializer for ProcedureDocumentsCatalogEditController region ---

@@ -102,7 +102,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 // Called once per item in PreviousBuilds; rowIdxCatalogPreviousBuilds is that
                 // item's position and is folded into child element ids so each row's ids stay
                 // distinct, e.g. row 2 gives "tdBuildNumberP2Gen_spnBuildNumber_2".
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureDocumentsBuildModelValueNode> grdCatalogPreviousBuildsP2GenRowCreator = ((rowIdxCatalogPreviousBuilds, item) => 
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureDocumentsBuildModelValueNode> grdCatalogPreviousBuildsP2GenRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureDocumentsBuildModelValueNode>((rowIdxCatalogPreviousBuilds, item) => 
                 {
                     MVCViewGridRow tdBuildNumberP2GenRow = new MVCViewGridRow(this._grdCatalogPreviousBuildsP2Gen, rowIdxCatalogPreviousBuilds, null);
                     tdBuildNumberP2GenRow.Controller = this;

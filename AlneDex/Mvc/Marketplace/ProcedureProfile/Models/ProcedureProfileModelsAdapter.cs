@@ -46,5 +46,46 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             model.LastAttachedMessage.Value = dc.LastAttachedMessage;
             return model;
         }
+
+        // The procedure documents catalog: its version, build, configuration file, current revision and previous builds put into the
+        // model (a new model when none is given).
+        public static ProcedureDocumentsCatalogModel Transform(ProcedureDocumentsCatalogModel model, ProcedureDocumentsCatalogDataContract dc)
+        {
+            model = model ?? new ProcedureDocumentsCatalogModel();
+            if (dc == null)
+                return model;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.BuildNumber.Value = dc.BuildNumber;
+            model.ConfigurationFileId.Value = dc.ConfigurationFileId;
+            model.CurrentRevisionDateTime.Value = dc.CurrentRevisionDateTime;
+            model.CurrentRevisionAuthorCode.Value = dc.CurrentRevisionAuthorCode;
+            var builds = new NodeBase<ProcedureDocumentsBuildModelValueNode>();
+            foreach (ProcedureDocumentsBuildDataContract build in dc.PreviousBuilds ?? new CustomListDataContract<ProcedureDocumentsBuildDataContract>())
+            {
+                var buildModel = new ProcedureDocumentsBuildModel();
+                buildModel.BuildNumber.Value = build.BuildNumber;
+                buildModel.RevisionDateTime.Value = build.RevisionDateTime;
+                buildModel.RevisionAuthorCode.Value = build.RevisionAuthorCode;
+                buildModel.ConfigurationFileId.Value = build.ConfigurationFileId;
+                builds.AddChildNode(new ProcedureDocumentsBuildModelValueNode(buildModel));
+            }
+            model.PreviousBuilds.Value = builds;
+            return model;
+        }
+
+        // The procedure documents catalog of the model as the service takes it (its previous builds are the service's own).
+        public static ProcedureDocumentsCatalogDataContract Transform(ProcedureDocumentsCatalogModel model)
+        {
+            if (model == null)
+                return null;
+            return new ProcedureDocumentsCatalogDataContract
+            {
+                CatalogVersion = model.CatalogVersion.Value,
+                BuildNumber = model.BuildNumber.Value,
+                ConfigurationFileId = model.ConfigurationFileId.Value,
+                CurrentRevisionDateTime = model.CurrentRevisionDateTime.Value,
+                CurrentRevisionAuthorCode = model.CurrentRevisionAuthorCode.Value,
+            };
+        }
     }
 }

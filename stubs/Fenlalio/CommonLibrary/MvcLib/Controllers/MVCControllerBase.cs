@@ -53,13 +53,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected bool AvoidValidationSummary { get; set; }
 
         // Messages shown above the screen (errors of the action, refused credits ...).
-        public List<string> Messages
+        public MessageList Messages
         {
             get
             {
-                var messages = ViewData[MessagesKey] as List<string>;
+                var messages = ViewData[MessagesKey] as MessageList;
                 if (messages == null)
-                    ViewData[MessagesKey] = messages = new List<string>();
+                    ViewData[MessagesKey] = messages = new MessageList();
                 return messages;
             }
         }
@@ -414,6 +414,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, int action = 0)
         {
             return entityName + ": the operation was successful.";
+        }
+
+        // The message shown when an action (its sentence code and text) succeeded: as the entities' message, one plain text.
+        protected string BuildGenericSuccessMessage(string sentenceCode, string text)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, text);
         }
 
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, ActionsTypesEnum action)

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     using Fenlalio.CommonLibrary.Messages;
 
     [Serializable]
-    public class MVCViewMessage
+    public class MVCViewMessage : IMessage
     {
         public MessageType MessageType { get; set; }
 

@@ -42,6 +42,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             return clone;
         }
 
+        // The stored document with the id (its name, file and whether it is signed), or null when none has it.
+        public static DocumentModel GetById(long id)
+        {
+            Fenlalio.CommonLibrary.Entities.Documents.Document document = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(id);
+            if (document == null)
+                return null;
+            DocumentModel model = new DocumentModel();
+            model.Id.Value = document.Id;
+            model.Name.Value = document.Name;
+            model.FileId.Value = document.FileId;
+            model.IsSigned.Value = document.IsSigned;
+            return model;
+        }
+
         public StringValueNode Name { get; set; }
 
         public BooleanValueNode IsSigned { get; set; }

@@ -2,9 +2,10 @@
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     [Serializable]
-    public class DateTimeValueNode : ValueNodeBase<DateTime?, INode>
+    public class DateTimeValueNode : ValueNodeBase<DateTime?, INode>, IValueWrapper<string>
     {
         public DateTimeValueNode()
         {
@@ -14,5 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             : base(value)
         {
         }
+
+        // As a text: the date and time as the date time box writes it (none when it has no value).
+        string IValueWrapper<string>.Value => Value?.ToString("yyyy-MM-dd HH:mm", System.Globalization.CultureInfo.InvariantCulture);
     }
 }

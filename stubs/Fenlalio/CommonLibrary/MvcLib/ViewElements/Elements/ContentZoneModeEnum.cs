@@ -10,6 +10,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         SimpleText,
         Remote,
         // Only what another screen's action of this application answers.
-        MVC
+        MVC,
+        // What another screen's action answers, shown as an element of the zone (a business card in a grid's cell ...).
+        ElementZone,
+        // What another screen's action answers, loaded by invoking that action.
+        InvokeAction
     }
 }
