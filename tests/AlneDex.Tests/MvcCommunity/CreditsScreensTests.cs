@@ -14,11 +14,12 @@ namespace AlneDex.Tests.MvcCommunity
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
     using Moq;
     using NUnit.Framework;
 
-    // Part 004's Credits area in the web application (the Community Credits service is the service host's stand-in, which holds no
-    // credit pack and grants no credits).
+    // Part 004's Credits area in the web application (the Community Credits service is the service host's stand-in, which keeps the
+    // credit packs in memory and grants no credits).
     [TestFixture]
     public class CreditsScreensTests
     {
@@ -51,6 +52,95 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Does.Contain("Fix this node.Name"));
+
+            body = WebApplication.Post("Credits/CreditPackEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtName=Gold&txaDescription=Credits for ten tenders&nbxNumberCredits=10&selCreditType=0&selCurrencyType=EUR&nbxPrice=100&rdbgExpirationPeriod=0", out status);
+
+            Assert.That(body, Does.Contain("the operation was successful"));
+        }
+
+        // A stored pack opens on the display screen by its id; its Delete removes it (and then goes to the management screen, which is
+        // not in the build: no route answers it).
+        [Test]
+        public void TheCreditPackDisplayShowsAStoredPackAndDeletesIt()
+        {
+            long id;
+            using (var client = new CreditsServiceClient())
+            {
+                var pack = new CreditPackCreateDataContract { Name = "Bronze pack", Credits = 5, Type = CreditPackTypeDataContract.GenericCreditPack, ExpirationPeriod = CreditPackExpirationPeriodDataContract.Permanent, CurrencyCode = "EUR", CurrencyValue = 50, State = BaseStateDataContract.Active };
+                id = client.CUDCreditPack(new CUDCreditPackRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditPackCreateDataContract>(new[] { pack }) }).CreatedEntities.Items.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditPackDisplay/Index?objectId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("value=\"Bronze pack\""));
+
+            WebApplication.Get("Credits/CreditPackDisplay/Delete?__ModelKey=" + ModelKeyOf(page), out status);
+
+            page = WebApplication.Get("Credits/CreditPackDisplay/Index?objectId=" + id, out status);
+            Assert.That(page, Does.Contain("CreditPack " + id + " does not exist."));
+        }
+
+        // A stored rule opens on the rule display screen by its id (its credits, type and charge read-only); its Delete removes it.
+        [Test]
+        public void TheCreditsTransactionsRuleDisplayShowsAStoredRuleAndDeletesIt()
+        {
+            long id;
+            using (var client = new CreditsServiceClient())
+            {
+                var rule = new CreditsTransactionsRuleCreateDataContract { CreditType = CreditPackTypeDataContract.TimestampCreditPack, Credits = 3, TransactionType = CreditsTransactionsRuleTransactionTypeDataContract.Debit, State = BaseStateDataContract.Active, EventId = 4 };
+                id = client.CUDCreditsTransactionsRule(new CUDCreditsTransactionsRuleRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditsTransactionsRuleCreateDataContract>(new[] { rule }) }).CreatedEntities.Items.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditsTransactionsRuleDisplay/Index?objectId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("TimestampCreditPack"));
+            Assert.That(page, Does.Contain("btnDelete"));
+
+            WebApplication.Get("Credits/CreditsTransactionsRuleDisplay/Delete?__ModelKey=" + ModelKeyOf(page), out status);
+
+            page = WebApplication.Get("Credits/CreditsTransactionsRuleDisplay/Index?objectId=" + id, out status);
+            Assert.That(page, Does.Contain("CreditsTransactionsRule " + id + " does not exist."));
+        }
+
+        // A rule without its credit type, credits, transaction type and event is refused with the model's messages; once its event is
+        // chosen in the event selection dialog and its fields are given, the save stores it.
+        [Test]
+        public void TheCreditsTransactionsRuleEditRefusesAnEmptyRuleAndSavesOneWithItsEvent()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditsTransactionsRuleEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = ModelKeyOf(page);
+
+            string body = WebApplication.Post("Credits/CreditsTransactionsRuleEdit/Save", "__ModelKey=" + key, out status);
+            Assert.That(body, Does.Contain("Fix this node.Credits"));
+            Assert.That(body, Does.Contain("Fix this node.EventId"));
+
+            WebApplication.Get("Credits/EventSelectionSupport/SelectEvent?__ModelKey=" + key + "&eventId=4&eventName=Publish tender", out status);
+            body = WebApplication.Post("Credits/CreditsTransactionsRuleEdit/Save", "__ModelKey=" + key + "&selCreditType=0&nbxNumberCredits=3&selTransactionType=0", out status);
+
+            Assert.That(body, Does.Contain("Credits Transactions Rule: the operation was successful."));
+        }
+
+        // The event selection dialog opens on the rule being edited, searches the billable transactions (none on the stand-in) and
+        // gives the chosen event to the rule's event lookup.
+        [Test]
+        public void TheEventSelectionGivesTheChosenEventToTheRule()
+        {
+            HttpStatusCode status;
+            string key = ModelKeyOf(WebApplication.Get("Credits/CreditsTransactionsRuleEdit/Create", out status));
+            string dialog = WebApplication.Get("Credits/EventSelectionSupport/Select?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            Assert.That(dialog, Does.Contain("txtSearchEvents"));
+            string grid = WebApplication.Post("Credits/EventSelectionSupport/SearchForEvents", "__ModelKey=" + key + "&txtSearchEvents=tender", out status);
+            Assert.That(grid, Does.Contain("grdEvents_thName"));
+
+            string closing = WebApplication.Get("Credits/EventSelectionSupport/SelectEvent?__ModelKey=" + key + "&eventId=4&eventName=Publish tender", out status);
+            Assert.That(closing, Does.Contain("/Credits/CreditsTransactionsRuleEdit/RefreshEventLookup"));
+
+            string lookup = WebApplication.Get("Credits/CreditsTransactionsRuleEdit/RefreshEventLookup?__ModelKey=" + key, out status);
+            Assert.That(lookup, Does.Contain("name=\"hdnEventHidden\" value=\"4\""));
+            Assert.That(lookup, Does.Contain("Publish tender"));
         }
 
         // The save of a whole pack under a credits rule, by a company with fewer credits than the rule asks, does not run: the

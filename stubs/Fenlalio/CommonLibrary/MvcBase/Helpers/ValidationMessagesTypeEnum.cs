@@ -21,7 +21,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         MinValue,
         MaxValue,
         GreaterThenZero,
+        Regex,
+        Warning,
         Custom,
-        Success
+        Success,
+        // A number out of its bounds; a value to fix (the password security settings' rules).
+        Decimal,
+        Fix,
+        // The message of a required field left empty (the partner company model's rules).
+        MissingRequired
     }
 }

@@ -17,6 +17,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] ConfiguredInactive,
         // A credit pack validated for sale (the credit pack display screen hides its delete button in this state).
         [EnumMember] vld,
+        // A removed entry kept for its history (the credits transactions rule display screen hides its delete buttons in this state).
+        [EnumMember] DELETED,
         ACTIVE = Active,
         // The name the community categories groups management screen reads the inactive state under.
         INACTIVE = Inactive,
@@ -27,5 +29,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Deactivated = Inactive,
         // The name the company type profile bulk action screen reads the inactive state under.
         Deactive = Inactive,
+        // The names the company type bulk action screen reads the inactive and active states under.
+        Disabled = Inactive,
+        Enabled = Active,
     }
 }
