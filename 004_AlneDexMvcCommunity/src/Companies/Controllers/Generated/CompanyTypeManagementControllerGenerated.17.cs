@@ -242,7 +242,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     {
                         // The popup closing script is added only on success, so a failed or
                         // refused request leaves any popup open.
-                        AlneDex.Mvc.CommonBusiness.Helpers.PopupClosingScriptManagementHelper.AddToViewBag(this);
+                        AlneDex.CommonBusiness.Mvc.Helpers.PopupClosingScriptManagementHelper.AddToViewBag(this);
 
                         // Credits are charged only after the action reports success. The key is
                         // the screen code followed by ".CompanyTypeManagement.Index", for example

@@ -3,35 +3,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 {
     using System;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>A partner company to create.</summary>
+    /// <summary>A partner company to create: the members of the partner company.</summary>
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
-    public class PartnerCompanyCreateDataContract : EntityDataContract
+    public class PartnerCompanyCreateDataContract : PartnerCompanyDataContract
     {
-        [DataMember]
-        public string PartnerName { get; set; }
-
-        [DataMember]
-        public PartnerTypeEnumDataContract PartnerType { get; set; }
-
-        [DataMember]
-        public string PartnerIdentificationNumber { get; set; }
-
-        [DataMember]
-        public string PartnerContactName { get; set; }
-
-        [DataMember]
-        public string PartnerExperience { get; set; }
-
-        [DataMember]
-        public long Id { get; set; }
-
-        [DataMember]
-        public string Code { get; set; }
-
-        [DataMember]
-        public long? CompanyPartnerCompaniesId { get; set; }
     }
 }

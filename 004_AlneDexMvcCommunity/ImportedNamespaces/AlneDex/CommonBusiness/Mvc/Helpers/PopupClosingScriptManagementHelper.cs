@@ -1,6 +1,7 @@
 // Stand-in for the product's own code: the helper that a management screen's generated action calls after a successful
-// action to have the page close the popup it was opened from; only that screen calls it, so it stands beside part 004.
-namespace AlneDex.Mvc.CommonBusiness.Helpers
+// action to have the page close the popup it was opened from, among part 027's helpers (the call names them with the parts of the
+// namespace in another order); only that screen calls it, so it stands beside part 004.
+namespace AlneDex.CommonBusiness.Mvc.Helpers
 {
     using System.Web.Mvc;
 
