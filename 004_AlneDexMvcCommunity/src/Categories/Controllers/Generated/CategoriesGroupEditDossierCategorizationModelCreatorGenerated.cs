@@ -77,11 +77,11 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
             // These values are pushed on every load, so the editor always reflects the parent's
             // current category, system and pending additions and removals.
             includeElement.IncludedController.Model.IsEnabled = ParentModel.IsEnabled;
-            ((AlneDex.CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).CurrentCat.SetAttributeValue(ParentModel.CurrentGroupVirtualCategory.Value, true, false);
-            ((AlneDex.CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).CategorizationSystemUniqueName.SetAttributeValue(ParentModel.CategorizationSystemUniqueName.Value, true, false);
-            ((AlneDex.CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).MustFillFromDatabase.SetAttributeValue(new global::Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true).Value, true, false);
-            ((AlneDex.CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).CategorizationItemsToAdd.SetAttributeValue(ParentModel.CategorizationItemsToAdd.Value, true, false);
-            ((AlneDex.CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).CategorizationItemIdsToRemove.SetAttributeValue(ParentModel.CategorizationItemIdsToRemove.Value, true, false);
+            ((CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).CurrentCat.SetAttributeValue(ParentModel.CurrentGroupVirtualCategory.Value, true, false);
+            ((CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).CategorizationSystemUniqueName.SetAttributeValue(ParentModel.CategorizationSystemUniqueName.Value, true, false);
+            ((CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).MustFillFromDatabase.SetAttributeValue(new global::Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true).Value, true, false);
+            ((CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).CategorizationItemsToAdd.SetAttributeValue(ParentModel.CategorizationItemsToAdd.Value, true, false);
+            ((CommonBusiness.Mvc.Categories.Models.Generated.CategorizationEditModelGenerated)includeElement.IncludedController.Model).CategorizationItemIdsToRemove.SetAttributeValue(ParentModel.CategorizationItemIdsToRemove.Value, true, false);
 
             // Runs after the values are set, as if they had arrived by model binding.
             includeElement.IncludedController.OnAfterModelBinds();
