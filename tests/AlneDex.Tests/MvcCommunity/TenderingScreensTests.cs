@@ -1,11 +1,13 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.Tendering;
     using NUnit.Framework;
 
-    // Part 004's Tendering area in the web application: its Ping page and the publicity amendment edit (the Community tendering
-    // service is the service host's plain stand-in).
+    // Part 004's Tendering area in the web application (the Community tendering service is the service host's in-memory stand-in).
     [TestFixture]
     public class TenderingScreensTests
     {
@@ -60,11 +62,124 @@ namespace AlneDex.Tests.MvcCommunity
         public void ThePublicityAmendmentUpdateOfAnUnknownIdOpensAnEmptyAmendment()
         {
             HttpStatusCode status;
-            string page = WebApplication.Get("Tendering/PublicityAmendmentEdit/Update?id=5", out status);
+            string page = WebApplication.Get("Tendering/PublicityAmendmentEdit/Update?id=987654", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             Assert.That(page, Does.Contain("Update &amp; Back"));
             Assert.That(page, Does.Not.Contain("name=\"dtmbActiveFrom\" value="));
+        }
+
+        // A valid amendment is stored; the display of its id shows its dates, and the edit's Update opens it.
+        [Test]
+        public void ThePublicityAmendmentSavedIsShownByTheDisplay()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PublicityAmendmentEdit/Create?Perspective=Create", out status);
+
+            string body = WebApplication.Post("Tendering/PublicityAmendmentEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtCompanyText=7&dtmbActiveFrom_txt=2098-03-01&dtmbActiveUntil_txt=2098-03-21", out status);
+            Assert.That(body, Does.Contain("Publicity Amendment: the operation was successful.").And.Contain("/Tendering/PublicityAmendmentManagement/Index"));
+
+            int id = Enumerable.Range(1, 50).First(i => WebApplication.Get("Tendering/PublicityAmendmentDisplay/Index?id=" + i, out status).Contains("value=\"2098-03-21"));
+            string display = WebApplication.Get("Tendering/PublicityAmendmentDisplay/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), display);
+            Assert.That(display, Does.Contain("Publicity Amendment Display").And.Contain("value=\"2098-03-01"));
+            string update = WebApplication.Get("Tendering/PublicityAmendmentEdit/Update?id=" + id, out status);
+            Assert.That(update, Does.Contain("name=\"hdnCompanyHidden\" value=\"7\"").And.Contain("name=\"dtmbActiveFrom\" value=\"2098-03-01\""));
+        }
+
+        // The holiday edit opens a new holiday; a save without its reference, name, date and country is refused with the model's
+        // own messages.
+        [Test]
+        public void TheHolidayEditRefusesAHolidayWithoutItsRequiredFields()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/HolidayEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Holiday information").And.Contain("name=\"selCountry\""));
+
+            string body = WebApplication.Post("Tendering/HolidayEdit/Save", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("Public Holiday ID is required.").And.Contain("Name of Holiday is required.")
+                .And.Contain("Date of Holiday is required.").And.Contain("Country is required."));
+        }
+
+        // Two holidays of one day, stored through the backend's holiday update (with no country: the location cache holds none to
+        // name it): the edit's View shows the first, and its quick preview shows the day, the first holiday and its page among the
+        // day's two.
+        [Test]
+        public void TheHolidaysOfADayAreShownByTheEditAndTheQuickPreview()
+        {
+            long first = StoreHoliday("Feast of the Kings", new DateTime(2097, 1, 6));
+            StoreHoliday("Second Feast", new DateTime(2097, 1, 6));
+
+            HttpStatusCode status;
+            string view = WebApplication.Get("Tendering/HolidayEdit/View?id=" + first, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), view);
+            Assert.That(view, Does.Contain("value=\"Feast of the Kings\""));
+
+            string preview = WebApplication.Get("Tendering/HolidayQuickPreview/Index?id=" + first, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), preview);
+            Assert.That(preview, Does.Contain("Feast of the Kings").And.Contain("06 - January").And.Contain("1/2"));
+            Assert.That(preview, Does.Not.Contain("No holiday appointments."));
+        }
+
+        // The quick preview of a holiday the backend does not hold says there is none.
+        [Test]
+        public void TheHolidayQuickPreviewOfAnUnknownHolidaySaysThereIsNone()
+        {
+            HttpStatusCode status;
+            string preview = WebApplication.Get("Tendering/HolidayQuickPreview/Index?id=987654", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), preview);
+            Assert.That(preview, Does.Contain("No holiday appointments."));
+        }
+
+        // The page redirection edit refuses a redirection without title and period with the model's messages.
+        [Test]
+        public void ThePageRedirectionEditRefusesARedirectionWithoutTitleAndPeriod()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PageRedirectionEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Redirection General Information").And.Contain("name=\"txtTitle\""));
+
+            string body = WebApplication.Post("Tendering/PageRedirectionEdit/Save", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("Fix this node.Title").And.Contain("Fix this node.ActiveFrom").And.Contain("Fix this node.ActiveUntil"));
+            Assert.That(body, Does.Not.Contain("the operation was successful"));
+        }
+
+        // A redirection is stored and shown by the detail; another whose period meets the first one's is refused (only one
+        // redirection may be scheduled or active at a time), one after it is stored.
+        [Test]
+        public void ThePageRedirectionSavedIsShownAndAnOverlappingOneIsRefused()
+        {
+            HttpStatusCode status;
+            Assert.That(SaveRedirection("Maintenance", "2096-06-01", "2096-06-10"), Does.Contain("Redirection: the operation was successful."));
+
+            int id = Enumerable.Range(1, 50).First(i => WebApplication.Get("Tendering/PageRedirectionDetail/Index?id=" + i, out status).Contains("value=\"2096-06-10"));
+            string detail = WebApplication.Get("Tendering/PageRedirectionDetail/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), detail);
+            Assert.That(detail, Does.Contain("value=\"Maintenance\"").And.Contain("value=\"2096-06-01"));
+
+            string overlapping = SaveRedirection("Second", "2096-06-05", "2096-06-20");
+            Assert.That(overlapping, Does.Contain("There is already a redirection with status &#39;Scheduled&#39; or &#39;Active&#39; for the selected period."));
+            Assert.That(SaveRedirection("Third", "2096-06-11", "2096-06-12"), Does.Contain("Redirection: the operation was successful."));
+        }
+
+        private static string SaveRedirection(string title, string from, string until)
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PageRedirectionEdit/Create", out status);
+            return WebApplication.Post("Tendering/PageRedirectionEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtTitle=" + title + "&dtmbActiveFrom_txt=" + from + "&dtmbActiveUntil_txt=" + until + "&rdbgRecurrence=0&rdbgRedirectionScope=0", out status);
+        }
+
+        private static long StoreHoliday(string name, DateTime date)
+        {
+            using (var client = new TenderingServiceClient())
+                return client.UpdateHoliday(new UpdateHolidayRequestMessage { Holiday = new HolidayDataContract { InternalUID = Guid.NewGuid(), PublicHolidayId = name, Name = name, Date = date } }).HolidayUpdated.Id;
         }
 
         private static string ModelKeyOf(string page)

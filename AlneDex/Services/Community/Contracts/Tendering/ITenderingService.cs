@@ -25,5 +25,38 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitPublicityAmendmentEditModelResponseMessage InitPublicityAmendmentEditModel(InitPublicityAmendmentEditModelRequestMessage request);
+
+        [OperationContract()]
+        InitPublicityAmendmentDisplayModelResponseMessage InitPublicityAmendmentDisplayModel(InitPublicityAmendmentDisplayModelRequestMessage request);
+
+        [OperationContract()]
+        CUDHolidayResponseMessage CUDHoliday(CUDHolidayRequestMessage request);
+
+        [OperationContract()]
+        InitHolidayQuickPreviewModelResponseMessage InitHolidayQuickPreviewModel(InitHolidayQuickPreviewModelRequestMessage request);
+
+        [OperationContract()]
+        InitHolidayEditModelResponseMessage InitHolidayEditModel(InitHolidayEditModelRequestMessage request);
+
+        [OperationContract()]
+        UpdateHolidayResponseMessage UpdateHoliday(UpdateHolidayRequestMessage request);
+
+        [OperationContract()]
+        CUDPageRedirectionResponseMessage CUDPageRedirection(CUDPageRedirectionRequestMessage request);
+
+        [OperationContract()]
+        PageRedirectionGetByIdResponseMessage PageRedirectionGetById(PageRedirectionGetByIdRequestMessage request);
+
+        [OperationContract()]
+        GetActivePageRedirectionResponseMessage GetActivePageRedirection(GetActivePageRedirectionRequestMessage request);
+
+        [OperationContract()]
+        GetScheduledPageRedirectionsResponseMessage GetScheduledPageRedirections(GetScheduledPageRedirectionsRequestMessage request);
+
+        [OperationContract()]
+        InitPageRedirectionEditModelResponseMessage InitPageRedirectionEditModel(InitPageRedirectionEditModelRequestMessage request);
+
+        [OperationContract()]
+        InitPageRedirectionDetailModelResponseMessage InitPageRedirectionDetailModel(InitPageRedirectionDetailModelRequestMessage request);
     }
 }

@@ -22,6 +22,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         MaxValue,
         GreaterThenZero,
         Regex,
-        Warning
+        Warning,
+        Custom,
+        Success,
+        // A number out of its bounds; a value to fix (the password security settings' rules).
+        Decimal,
+        Fix,
+        // The message of a required field left empty (the partner company model's rules).
+        MissingRequired
     }
 }

@@ -1,0 +1,87 @@
+namespace AlneDex.Tests.BLTemplateMvc
+{
+    using System.Collections.Specialized;
+    using System.Net;
+    using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.BLTemplate.Mvc.Helpers;
+    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using AlneDex.Mvc.Community.Tendering.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Moq;
+    using NUnit.Framework;
+
+    // Part 024's Tendering screens B in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
+    [TestFixture]
+    public class TenderingBScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        // The replies of a bidders' replies list: the business-line Tendering service's stand-in knows no replies, so the grid opens empty
+        // and without the lots column (no reply to a lot); its paging and ordering redraw it on the stored model.
+        [Test]
+        public void TheBiddersRepliesListItemsOpenEmptyAndPageAndOrder()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BiddersRepliesListItems/Index?listId=1&processCodeBuyer=P1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<th id=\"grdBiddersRepliesList_thCompanyName\"", body);
+            StringAssert.DoesNotContain("grdBiddersRepliesList_thLotsRepliedTo", body);
+            StringAssert.DoesNotContain("grdBiddersRepliesListtd_", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/BiddersRepliesListItems/BiddersRepliesListGoToPage", "__ModelKey=" + key + "&startIdx=0&endIdx=10&pageNumber=1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdBiddersRepliesList\">", body);
+
+            body = WebApplication.Get("Tendering/BiddersRepliesListItems/BiddersRepliesListOrderBy?__ModelKey=" + key + "&columnId=grdBiddersRepliesList_thCompanyName&sort=desc", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdBiddersRepliesList\">", body);
+        }
+    
+        // Under a credits rule the replies list opens with the insufficient-credits message while the company holds fewer credits than it costs.
+        [Test]
+        public void TheBiddersRepliesListItemsUnderACreditsRuleAreRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new BiddersRepliesListItemsController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.BiddersRepliesListItems.BiddersRepliesListItems.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.Index(1, "P1") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // A reply's lots are shown by their numbers (the part after the '/' of each "lot/number" entry), or as all or no lots for the
+        // backend's markers.
+        [Test]
+        public void AReplysLotsShowTheirNumbersOrAllOrNoLots()
+        {
+            Assert.That(LotsRepliedTo("L1/1;L1/3"), Is.EqualTo("1, 3"));
+            Assert.That(LotsRepliedTo(".AllLots"), Is.EqualTo(BusinessLineSentences.TenderingMessages.ReceiptAllLots.Value));
+            Assert.That(LotsRepliedTo(".NoLots"), Is.EqualTo(BusinessLineSentences.TenderingMessages.ReceiptNoLots.Value));
+        }
+
+        private static string LotsRepliedTo(string lots)
+        {
+            var reply = new GetProcedureBiddersRepliesListItemByListIdQueryResultSetModel();
+            reply.LotsRepliedTo.Value = lots;
+            var span = new BiddersRepliesListItemsController().InitializeLotsRepliedToElement(new MVCViewGridColumn(null, null), new GetProcedureBiddersRepliesListItemByListIdQueryResultSetModelValueNode(reply), 0);
+            return span.Text.Value;
+        }
+    }
+}
