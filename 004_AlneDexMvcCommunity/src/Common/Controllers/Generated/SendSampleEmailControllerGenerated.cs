@@ -40,11 +40,8 @@ using StarterSTSLib.Models.AccountViewModels;
 using Fenlalio.ReferenceData.Services.Contracts.ServiceInterfaces;
 using AlneDex.Archive.Client;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.Common.ClassExtensions;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.Models.Enums;
-using AlneDex.Mvc.Community.Common.RequestMessageExtensions;
 
 #endregion
 
