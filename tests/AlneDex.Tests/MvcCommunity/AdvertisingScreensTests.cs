@@ -6,7 +6,7 @@ namespace AlneDex.Tests.MvcCommunity
 
     // Part 004's Advertising area in the web application: its test page (the ping of the Community Advertising service, whose backend is the
     // service host's plain stand-in), the ad type edit and the
-    // ad type detail screens.
+    // ad type and ad zone detail screens.
     [TestFixture]
     public class AdvertisingScreensTests
     {
@@ -42,6 +42,18 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("AdType Detail", body);
             StringAssert.Contains("Type Details", body);
             StringAssert.DoesNotContain("/Advertising/AdTypeEdit/Save", body);
+        }
+
+        // The zone detail opens on an id read-only, with its allowed types grid; the stand-in backend knows no zone, so it is empty.
+        [Test]
+        public void TheAdZoneDetailOpensOnAnId()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Advertising/AdZoneDetail/Detail?id=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("AdZone Detail", body);
+            StringAssert.Contains("txtZoneName", body);
         }
 
         // Create opens the empty form; Save with every required field left empty is refused with the validator's messages.

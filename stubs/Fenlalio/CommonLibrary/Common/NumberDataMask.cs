@@ -30,5 +30,7 @@ namespace Fenlalio.CommonLibrary.Common
         Number = Numeric,
         // No mask (the password security settings' attempts box).
         NONE = NoMask,
+        // The mask a number box takes when its screen asks none (the ad zone detail's width and height): no mask.
+        Default = NoMask,
     }
 }

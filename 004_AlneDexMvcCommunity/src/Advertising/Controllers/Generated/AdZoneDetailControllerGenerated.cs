@@ -2,6 +2,8 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -1372,7 +1374,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // This builds one row per item, in the same column order as the header columns
                 // added above. Each column's HeaderId must match a header Id for cells to line up
                 // under their headings.
-                del = (rowIdxAllowedTypesGrid, item) =>
+                del = new MVCViewGridRowCreator<AdTypeModelValueNode>((rowIdxAllowedTypesGrid, item) =>
                 {
                     MVCViewGridRow newGridRowAllowedTypesGridP2Gen = new MVCViewGridRow(_grdAllowedTypesGridP2Gen, rowIdxAllowedTypesGrid, null)
                     {
@@ -1439,7 +1441,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                         columnAllowedTypesGridP2Gen_TdActivationState.Elements.Add(spnActivationStateP2GenVar);
                     }
                     return newGridRowAllowedTypesGridP2Gen;
-                };
+                });
                 // This cast requires CurrentZoneListOfTypes to derive from
                 // MVCModelValueNodeCollectionBase<AdTypeModelValueNode, AdTypeModel>; if it does
                 // not, an InvalidCastException is thrown at runtime.

@@ -46,6 +46,24 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public InitAdZoneDetailModelResponseMessage InitAdZoneDetailModel(InitAdZoneDetailModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdZoneDetailModel", request);
+                return Channel.Service.InitAdZoneDetailModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdZoneDetailModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdZoneDetailModel", request);
+            }
+        }
+
         public CUDAdTypeResponseMessage CUDAdType(CUDAdTypeRequestMessage request)
         {
             try
