@@ -1,0 +1,34 @@
+// Plain stand-in of the missing procedure profile engine (a runtime of the product that no part holds): the base of the controllers
+// of the screens that show a step of a procedure profile instance. A screen gives its current step, its procedure document, the
+// task approval key and its approval and print areas; the engine itself (the profile's steps, phases and actions) is not rebuilt.
+namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
+{
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using AlneDex.Mvc.Marketplace;
+    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+
+    public abstract class ProcedureDocumentControllerBaseBase<TModel> : MarketplaceControllerBase<TModel> where TModel : MVCInstanceModelBase, INode
+    {
+        // Set when the engine answers the request itself (a redirect to another step's screen): the action then renders no view.
+        public bool AvoidRender { get; set; }
+
+        public abstract StepMetaDataModel CurrentStep { get; set; }
+
+        public abstract IProcedureDocumentModel CurrentDocument { get; }
+
+        public abstract StringValueNode TaskApprovalModelKey { get; set; }
+
+        protected abstract MVCViewCompositeElement<MVCViewElement> ApprovalArea { get; }
+
+        public abstract CustomList<MVCViewElement> PrintElements { get; }
+
+        public abstract string GetInitActionName();
+
+        // Refreshes the page's placeholders after a step's action has changed the document.
+        public abstract void RefresPageElements();
+    }
+}
