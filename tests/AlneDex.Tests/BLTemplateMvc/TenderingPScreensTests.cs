@@ -26,6 +26,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"frmMainForm_spnDummy\"", body);
         }
 
+        // The procedure profile page opens on the current step of the profile named (through the procedure profile engine's
+        // document controller base): the init operation (the plain stand-in) gives no step, so it shows its empty approval area.
+        [Test]
+        public void TheProcedureProfilePageOpensOnItsApprovalArea()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureProfile/Create?profileName=OpenProcedure&version=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"spnProcedureProfile\"", body);
+            StringAssert.Contains("id=\"divApprovalArea\"", body);
+        }
+
         // The reply submission dialog: confirming without accepting the disclaimer is refused with the screen's own message (the
         // sentence's code: its text is a resource of the product); cancelling closes the dialog.
         [Test]
