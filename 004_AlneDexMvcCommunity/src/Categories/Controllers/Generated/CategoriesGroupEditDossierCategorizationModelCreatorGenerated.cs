@@ -4,7 +4,6 @@ using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
 
 namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 {
-    using CommonBusiness = global::AlneDex.CommonBusiness; // the casts name part 027's models: AlneDex.Mvc.CommonBusiness would hide them
     public class CategoriesGroupEditDossierCategorizationModelCreatorGenerated :
         IMVCIncludeModelCreator<CategorizationEditController, CategorizationEditModel, 
         global::AlneDex.Mvc.Community.Categories.Models.CategoriesGroupEditModel>
