@@ -1,6 +1,8 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Linq;
     using System.Net;
+    using AlneDex.Mvc.Community.Advertising.Models;
     using System.Text.RegularExpressions;
     using NUnit.Framework;
 
@@ -86,6 +88,33 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("Fix this node.Format", refused);
             StringAssert.DoesNotContain("Fix this node.Name", refused);
+        }
+
+        // Saving a list of ad types sends unsaved entries for creation, stored ones for update and the ids taken out for deletion;
+        // a list with nothing in it sends nothing.
+        [Test]
+        public void AnAdTypeListIsSplitIntoNewExistingAndDeletedEntries()
+        {
+            var list = new AdTypeModelValueNodeCollectionValueNode();
+            Assert.That(AdvertisingModelsAdapter.TransformToCUDList(list), Is.Null);
+
+            var fresh = new AdTypeModel();
+            fresh.Name.Value = "Banner";
+            var stored = new AdTypeModel();
+            stored.Id.Value = 42;
+            var removed = new AdTypeModel();
+            removed.Id.Value = 7;
+            list.AddValueItem(new AdTypeModelValueNode(fresh));
+            list.AddValueItem(new AdTypeModelValueNode(stored));
+            var removedNode = new AdTypeModelValueNode(removed);
+            list.AddValueItem(removedNode);
+            list.RemoveValueItem(removedNode);
+
+            var cud = AdvertisingModelsAdapter.TransformToCUDList(list);
+
+            Assert.That(cud.NewEntities.Items.Select(e => e.Name), Is.EqualTo(new[] { "Banner" }));
+            Assert.That(cud.ExistingEntities.Items.Select(e => e.Id), Is.EqualTo(new[] { 42L }));
+            Assert.That(cud.DeletedEntities.Items, Is.EqualTo(new[] { 7L }));
         }
     }
 }
