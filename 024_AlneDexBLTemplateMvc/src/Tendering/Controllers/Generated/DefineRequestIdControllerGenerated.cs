@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.Expression;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Session;
     using Fenlalio.CommonLibrary.Common.Translation;
@@ -22,7 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Authentication;
     using Fenlalio.Translator;
     using Fenlalio.CommonLibrary.Helpers;    
-    using i18n = Fenlalio.Translator.DefaultFenlalioTranslationService;
     using Fenlalio.CommonLibrary.Archive.Client;
     using Fenlalio.CommonLibrary.Archive.Client.Cloud;
     using Fenlalio.CommonLibrary.Archive.Client.FileSystem;
@@ -44,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// Index and FinishTask actions, which are gated by usage credits and by the before/after
     /// meta-actions.
     /// </summary>
-    public abstract class DefineRequestIdControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.DefineRequestIdModel> {
+    public abstract class DefineRequestIdControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.DefineRequestIdModel> {
         
         private const string AREA_NAME = "Tendering";
         
