@@ -1,6 +1,15 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
+    using System.Collections.Specialized;
     using System.Net;
+    using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
     using NUnit.Framework;
 
     // Part 024's Tendering screens A, D to N and O in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -24,6 +33,46 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("id=\"optMoreOptionsId\"", body);
             StringAssert.Contains("/Common/WorkArea/Index", body);
+        }
+
+        // The request identifier task: it opens on a user task with its identifier box, and finishing it with a typed identifier reports
+        // it to the business-line Tendering service and shows the screen's success message, keeping the identifier.
+        [Test]
+        public void TheRequestIdentifierTaskFinishesWithTheTypedIdentifier()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/DefineRequestId/Index?userTaskId=7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"btnFinishTaskGen\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/DefineRequestId/FinishTask", "__ModelKey=" + key + "&txtRequestIdGen=4711", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("O processo foi criado com sucesso", body);
+            StringAssert.Contains("value=\"4711\"", body);
+        }
+
+        // Under a credits rule on finishing the task, a company without the credits is refused with the insufficient-credits message
+        // (the task opened before the rule was set).
+        [Test]
+        public void FinishingTheRequestIdentifierTaskUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new DefineRequestIdController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Index(7);
+            Assert.That(controller.Messages, Has.No.Member(MVCControllerBase.InsufficientCreditsMessage));
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.DefineRequestId.DefineRequestId.FinishTask",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.FinishTask(new FormCollection { { "txtRequestIdGen", "4711" } }) as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
     }
 }
