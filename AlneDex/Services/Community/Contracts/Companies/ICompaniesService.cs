@@ -71,5 +71,29 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CompanyTypeProfileDeactivateResponseMessage CompanyTypeProfileDeactivate(CompanyTypeProfileDeactivateRequestMessage request);
+
+        [OperationContract]
+        InitCompanyTypeManagementModelResponseMessage InitCompanyTypeManagementModel(InitCompanyTypeManagementModelRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeSearchResponseMessage CompanyTypeSearch(CompanyTypeSearchRequestMessage request);
+
+        [OperationContract]
+        CUDPartnerCompanyResponseMessage CUDPartnerCompany(CUDPartnerCompanyRequestMessage request);
+
+        [OperationContract]
+        PartnerCompanyGetByIdResponseMessage PartnerCompanyGetById(PartnerCompanyGetByIdRequestMessage request);
+
+        [OperationContract]
+        InitCompanyTypeManagementBulkActionModelResponseMessage InitCompanyTypeManagementBulkActionModel(InitCompanyTypeManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeActivateResponseMessage CompanyTypeActivate(CompanyTypeActivateRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeDeactivateResponseMessage CompanyTypeDeactivate(CompanyTypeDeactivateRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyTypeResponseMessage CUDCompanyType(CUDCompanyTypeRequestMessage request);
     }
 }

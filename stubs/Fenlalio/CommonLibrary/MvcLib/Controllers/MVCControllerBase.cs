@@ -53,13 +53,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected bool AvoidValidationSummary { get; set; }
 
         // Messages shown above the screen (errors of the action, refused credits ...).
-        public List<string> Messages
+        public MessageList Messages
         {
             get
             {
-                var messages = ViewData[MessagesKey] as List<string>;
+                var messages = ViewData[MessagesKey] as MessageList;
                 if (messages == null)
-                    ViewData[MessagesKey] = messages = new List<string>();
+                    ViewData[MessagesKey] = messages = new MessageList();
                 return messages;
             }
         }
@@ -253,6 +253,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // An ajax answer that shows or hides an element of the page by its id (a row of a form).
+        protected void WriteElementChangeInstructions(HtmlTextWriter writer, string elementId, bool visible)
+        {
+            writer.Write("<script>var e=document.getElementById('" + HttpUtility.JavaScriptStringEncode(elementId) + "');if(e){e.style.display='" + (visible ? "" : "none") + "';}</script>");
+        }
+
         // Writes a script that sets the CSS class of an element of the page (an ajax answer's change to the page).
         protected void WriteSetCssClass(string elementId, string cssClass, HtmlTextWriter writer)
         {
@@ -416,9 +422,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return entityName + ": the operation was successful.";
         }
 
+        // The message shown when an action (its sentence code and text) succeeded: as the entities' message, one plain text.
+        protected string BuildGenericSuccessMessage(string sentenceCode, string text)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, text);
+        }
+
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, ActionsTypesEnum action)
         {
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
+        }
+
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Common.FormOperation operation)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
         }
 
         // The warning shown when a bulk action is asked with no entity selected (a plain text: the sentence code is not

@@ -14,6 +14,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Global,
         HelpText,
         INTERFACE,
+        Instance,
         Label,
         LabelDesignation,
         MODULE_SCOPED,
@@ -85,6 +86,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Word,
         // The question a trigger asks before its action.
         TriggerMessage,
+        OverFlowLabel,
+        // The scopes of the password security settings screen's help texts, input boxes and options.
+        W14Souece,
+        InputBox,
+        W11UIControlDetailsBinding10Bool,
+        // The scope of the application interface's sentences (the credits transactions rule edit's help texts).
+        AppInterface,
         ADVERTISING
     }
 }
