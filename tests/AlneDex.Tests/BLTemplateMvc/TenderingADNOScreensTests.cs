@@ -74,5 +74,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(result, Is.Not.Null);
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
+
+        // The preview of a document group's detail: under a credits rule on opening it, a company without the credits is refused with the
+        // insufficient-credits message (an ajax open answers nothing else; the business-line Tendering service is not asked).
+        [Test]
+        public void TheDocumentGroupDetailPreviewUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new DocumentGroupDetailPreviewController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.DocumentGroupDetailPreview.DocumentGroupDetailPreview.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            ActionResult result = controller.Index(5, "B1", "S1");
+
+            Assert.That(result, Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
     }
 }

@@ -74,8 +74,6 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.SOA.Services.Contracts;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Documents;
-using	ProcurementProcedureDocumentsHelper	= AlneDex.ProcurementProcedureProfile.Engine.Mvc.Argumentation.ProcurementProcedureDocumentsHelper;
-using	AgendaHelper	= AlneDex.ProcurementProcedureProfile.Engine.Mvc.Agenda.AgendaHelper;
 
 #endregion
 

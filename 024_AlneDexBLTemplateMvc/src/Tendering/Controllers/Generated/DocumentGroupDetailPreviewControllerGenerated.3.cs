@@ -41,24 +41,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class DocumentGroupDetailPreviewControllerGenerated : BusinessLineControllerBase<DocumentGroupDetailPreviewModel>
     {
-        /// <generated>true</generated>
-        protected MVCViewTable _frmMainFormTblMainTableTrRowHeaderTdCell1TblTableHeader;
-        
-        /// <generated>true</generated>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRowHeaderTdCell1TblTableHeaderTrRowSignedBy;
-        
-        /// <generated>true</generated>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRowHeaderTdCell1TblTableHeaderTrRowSignedByTdCell1;
-        
-        /// <generated>true</generated>
-        protected MVCViewLabel _lblDigitalySignedByGen;
-        
-        /// <generated>true</generated>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRowHeaderTdCell1TblTableHeaderTrRowSignatureInfo;
-        
-        /// <generated>true</generated>
-        protected MVCViewRepeater _frmMainFormTblMainTableTrRowHeaderTdCell1TblTableHeaderTrRowSignatureInfoRptSignatures;
-        
         /// <summary>
         /// Initializes Main form / main table / row header / cell 1 / table header / row signed by element
         /// <generated>True</generated>

@@ -52,7 +52,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewProcessing.ValidationProcessing;
 using Fenlalio.CommonLibrary.MvcLib.ViewProcessing.FieldLengthValidation;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Converters;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using AlneDex.BLTemplate.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ViewState;
 using Fenlalio.CommonLibrary.MvcLib.ValidateRules;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionModels;
@@ -62,7 +61,6 @@ using Fenlalio.CommonLibrary.MvcLib.FormRendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessItems;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-using AlneDex.BLTemplate.Mvc.ReferenceData;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 public abstract partial class DocumentGroupDetailPreviewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.DocumentGroupDetailPreviewModel>

@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// The generated controller class associated with DocumentGroupDetailPreview.
 	/// </summary>
 	
-	public abstract partial class DocumentGroupDetailPreviewControllerGenerated : global::Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.DocumentGroupDetailPreviewModel>
+	public abstract partial class DocumentGroupDetailPreviewControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.DocumentGroupDetailPreviewModel>
 	{
 		
 		

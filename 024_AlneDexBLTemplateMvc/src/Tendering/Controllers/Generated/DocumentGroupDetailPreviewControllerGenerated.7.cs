@@ -62,25 +62,10 @@ using Fenlalio.ReferenceData.Mvc.Client.Containers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
-using TranslatorClientImpl = Fenlalio.Translator.Services.Contracts.TranslatorClientImpl;
 //CustomImplTypeMapping
 
-using DocumentPackageModel = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentPackageModel;
-using DocumentPackageModelCollection = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentPackageModelCollection;
-using WorkProgrammeItemWBSLevelModel	= AlneDex.Mvc.Marketplace.Engagement.Models.WorkProgrammeItemWBSLevelModel;
-using WorkProgrammeItemWBSLevelModelCollection	= AlneDex.Mvc.Marketplace.Engagement.Models.WorkProgrammeItemWBSLevelModelCollection;
-using DocumentGroupModel = AlneDex.Mvc.Marketplace.Tendering.Models.DocumentGroupModel;
-using DocumentGroupModelCollection = AlneDex.Mvc.Marketplace.Tendering.Models.DocumentGroupModelCollection;
-using DocumentGroupDetailModel = AlneDex.Mvc.Marketplace.Tendering.Models.DocumentGroupDetailModel;
-using DocumentGroupDetailModelCollection = AlneDex.Mvc.Marketplace.Tendering.Models.DocumentGroupDetailModelCollection;
-using WorkGroupPackageModel = AlneDex.Mvc.Marketplace.Tendering.Models.WorkGroupPackageModel;
-using WorkGroupPackageModelCollection = AlneDex.Mvc.Marketplace.Tendering.Models.WorkGroupPackageModelCollection;
-using ProcurementProcedureModel = AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementProcedureModel;
-using ProcurementProcedureModelCollection = AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementProcedureModelCollection;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Documents;
-using	ReferenceDataHelper	= AlneDex.ProcurementProcedureProfile.Engine.Mvc.Argumentation.ReferenceDataHelper;
-using	AgendaHelper	= AlneDex.ProcurementProcedureProfile.Engine.Mvc.Agenda.AgendaHelper;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using C = AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using M =  AlneDex.BLTemplate.Mvc.Tendering.Models;
 using S =  AlneDex.BLTemplate.Services.Contracts;
-using MVCBase = AlneDex.BusinessItemLibrary.MvcBase;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 

@@ -57,6 +57,23 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return model;
         }
 
+        // The detail of a document group: the given model (a new one when none is given) with its places.
+        public static DocumentGroupDetailModel Transform(DocumentGroupDetailModel model, DocumentGroupDetailDataContract dataContract)
+        {
+            if (model == null)
+                model = new DocumentGroupDetailModel();
+            if (dataContract == null || dataContract.Places == null)
+                return model;
+            foreach (DocumentGroupPlaceDataContract place in dataContract.Places)
+            {
+                DocumentGroupPlaceModel placeModel = new DocumentGroupPlaceModel();
+                placeModel.MainDocumentName.Value = place.MainDocumentName;
+                placeModel.PlaceReference1.Value = place.PlaceReference1;
+                model.Places.Value.AddChildNode(new DocumentGroupPlaceModelValueNode(placeModel));
+            }
+            return model;
+        }
+
         // The procedure request: the given model (a new one when none is given) with the data contract's members.
         public static ProcedureRequestModel Transform(ProcedureRequestModel model, ProcedureRequestDataContract dataContract)
         {

@@ -9,5 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class DocumentGroupDetailDataContract
     {
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<DocumentGroupPlaceDataContract> Places { get; set; }
     }
 }

@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class DocumentGroupPlaceDataContract
     {
+        [DataMember]
+        public string MainDocumentName { get; set; }
+
+        [DataMember]
+        public string PlaceReference1 { get; set; }
     }
 }

@@ -11,6 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         public DocumentModel()
         {
             AddChildNode(Name = new StringValueNode());
+            AddChildNode(Description = new StringValueNode());
             AddChildNode(IsSigned = new BooleanValueNode());
             AddChildNode(Signatures = new SignatureModelValueNodeCollectionValueNode());
             AddChildNode(FileId = new StringValueNode());
@@ -57,6 +58,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         }
 
         public StringValueNode Name { get; set; }
+
+        public StringValueNode Description { get; set; }
 
         public BooleanValueNode IsSigned { get; set; }
 

@@ -15,6 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
                 return model;
             model.Id.Value = dc.Id;
             model.Name.Value = dc.Name;
+            model.Description.Value = dc.Description;
             return model;
         }
 

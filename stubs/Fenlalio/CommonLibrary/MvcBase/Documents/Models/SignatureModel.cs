@@ -11,7 +11,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         public SignatureModel()
         {
             AddChildNode(BusinessCertificate = new BusinessCertificateModelValueNode());
+            AddChildNode(SignedBy = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
+
+        // Who made the signature (the certificate holder's name).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode SignedBy { get; set; }
 
         public BusinessCertificateModelValueNode BusinessCertificate { get; set; }
     }

@@ -1,0 +1,9 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the DocumentGroupDetailPreview screen, as its
+// generated controller and model name them (Index casts an unset perspective to 0, the first).
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum DocumentGroupDetailPreviewPerspectiveEnum
+    {
+        DataIsLoaded
+    }
+}
