@@ -58,12 +58,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         [Test]
         public void FinishingTheRequestIdentifierTaskUnderACreditsRuleIsRefusedWithoutCredits()
         {
-            var request = new Mock<HttpRequestBase>();
-            request.Setup(r => r.Headers).Returns(new NameValueCollection());
-            var context = new Mock<HttpContextBase>();
-            context.Setup(c => c.Request).Returns(request.Object);
-            var controller = new DefineRequestIdController();
-            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            var controller = InRequest(new DefineRequestIdController(), new NameValueCollection());
             controller.Index(7);
             Assert.That(controller.Messages, Has.No.Member(MVCControllerBase.InsufficientCreditsMessage));
             CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.DefineRequestId.DefineRequestId.FinishTask",
@@ -80,12 +75,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         [Test]
         public void TheDocumentGroupDetailPreviewUnderACreditsRuleIsRefusedWithoutCredits()
         {
-            var request = new Mock<HttpRequestBase>();
-            request.Setup(r => r.Headers).Returns(new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
-            var context = new Mock<HttpContextBase>();
-            context.Setup(c => c.Request).Returns(request.Object);
-            var controller = new DocumentGroupDetailPreviewController();
-            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            var controller = InRequest(new DocumentGroupDetailPreviewController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
             CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.DocumentGroupDetailPreview.DocumentGroupDetailPreview.Index",
                 CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
 
@@ -93,6 +83,17 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(result, Is.InstanceOf<EmptyResult>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The controller in a request with the given headers.
+        private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(headers);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            return controller;
         }
     }
 }
