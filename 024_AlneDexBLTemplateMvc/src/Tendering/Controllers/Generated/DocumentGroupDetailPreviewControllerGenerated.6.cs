@@ -21,7 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.ControlExtensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields.Relationship;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Rendering;
-using Fenlalio.CommoNLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcLib.ParameterMappings;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
