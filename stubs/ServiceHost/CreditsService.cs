@@ -3,7 +3,10 @@
 // stores a created entry (with a new id), replaces an updated one and removes the deleted ids; the init of the pack edit model
 // answers the pack types and expiration periods (every value) and the stored pack of the id asked for (an update, or the copy of
 // a pack), none for a plain create; the init of the pack display model answers the same lists and the stored pack of the id; the
-// init of the rule edit model answers the pack types and transaction types and the stored rule of the id asked for; the init of
+// init of the pack management model answers the packs that match its initial criteria, the pack types and the states a pack takes
+// (active, inactive); the search of packs answers the stored packs that match the criteria (patterns with % for any text, words of their name and
+// description, type, state, ranges of credits and days, price, dates), in the rows asked for, and the last modified packs search
+// the same, the last changed first; the init of the rule edit model answers the pack types and transaction types and the stored rule of the id asked for; the init of
 // the rule display model answers the stored rule of the id and its event (the billable transaction, BTM) by the rule's event
 // id alone (it keeps no billable transactions, so the event has no name). An entry it does
 // not hold is refused with a fault. It grants no credits (the purchase check does not read it). The other operations answer empty.
@@ -13,6 +16,7 @@ namespace ServiceHost.Community
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
+    using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Credits;
     using Fenlalio.CommonLibrary.SOA;
@@ -23,6 +27,8 @@ namespace ServiceHost.Community
         private static readonly List<CreditPackDataContract> packs = new List<CreditPackDataContract>();
         private static readonly List<CreditsTransactionsRuleDataContract> rules = new List<CreditsTransactionsRuleDataContract>();
         private static long lastId;
+        // The ids of the packs in the order of their last change (the last modified last).
+        private static readonly List<long> modified = new List<long>();
 
         public InitCreditPackEditModelResponseMessage InitCreditPackEditModel(InitCreditPackEditModelRequestMessage request)
         {
@@ -51,10 +57,76 @@ namespace ServiceHost.Community
             }
         }
 
+        public InitCreditPackManagementModelResponseMessage InitCreditPackManagementModel(InitCreditPackManagementModelRequestMessage request)
+        {
+            lock (packs)
+                return new InitCreditPackManagementModelResponseMessage
+                {
+                    MatchingResults = Rows(packs.Where(p => Matches(p, request.InitialSearchCriteria)), request.InitialSearchCriteria),
+                    CreditPackTypes = All<CreditPackTypeDataContract>(),
+                    CreditPackStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+                };
+        }
+
+        public CreditPackSearchResponseMessage CreditPackSearch(CreditPackSearchRequestMessage request)
+        {
+            lock (packs)
+                return new CreditPackSearchResponseMessage { QueryResult = Rows(packs.Where(p => Matches(p, request.QueryParameters)), request.QueryParameters) };
+        }
+
+        public CreditPackLastModifiedResponseMessage CreditPackLastModified(CreditPackLastModifiedRequestMessage request)
+        {
+            lock (packs)
+                return new CreditPackLastModifiedResponseMessage { QueryResult = Rows(packs.Where(p => Matches(p, request.QueryParameters)).OrderByDescending(p => modified.IndexOf(p.Id)), request.QueryParameters) };
+        }
+
+        // A pack matches the criteria given (patterns with % for any text; the words in its name or description).
+        private static bool Matches(CreditPackDataContract pack, CreditPackSearchQueryParametersDataContract criteria)
+        {
+            string text = (pack.Name + " " + pack.Description).ToLowerInvariant();
+            Func<string, string[]> words = s => (s ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            return criteria == null || (Like(pack.Name, criteria.AllWords2Search) || Like(pack.Description, criteria.AllWords2Search))
+                && Like(pack.Name, criteria.PackName) && Like(pack.Description, criteria.Description)
+                && (criteria.ExactPhrase2Search == null || text.Contains(criteria.ExactPhrase2Search.ToLowerInvariant()))
+                && (criteria.OneOrMoreWords2Search == null || words(criteria.OneOrMoreWords2Search).Any(text.Contains))
+                && !words(criteria.WordsToExclude2Search).Any(text.Contains)
+                && (criteria.CreditsType == null || pack.Type == criteria.CreditsType) && (criteria.Status == null || pack.State == criteria.Status)
+                && (criteria.NrCreditsLower == null || pack.Credits >= criteria.NrCreditsLower) && (criteria.NrCreditsUpper == null || pack.Credits <= criteria.NrCreditsUpper)
+                && (criteria.NrDaysLower == null || pack.Days >= criteria.NrDaysLower) && (criteria.NrDaysUpper == null || pack.Days <= criteria.NrDaysUpper)
+                && (criteria.PackPrice == null || pack.CurrencyValue == criteria.PackPrice)
+                && (criteria.StartDate == null || pack.StartDate >= criteria.StartDate) && (criteria.EndDate == null || pack.EndDate <= criteria.EndDate);
+        }
+
+        // The found packs as rows, in the rows asked for (counted from 1).
+        private static CustomListDataContract<CreditPackSearchQueryResultSetDataContract> Rows(IEnumerable<CreditPackDataContract> found, CreditPackSearchQueryParametersDataContract criteria)
+        {
+            List<CreditPackDataContract> all = found.ToList();
+            int first = (int)Math.Max(criteria?.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (criteria?.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<CreditPackSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(p => new CreditPackSearchQueryResultSetDataContract
+            {
+                InternalUID = p.InternalUID, PackId = p.Id, PackCode = p.Code, PackName = p.Name, Description = p.Description, CreditsType = p.Type, NrCredits = p.Credits, PackPrice = p.CurrencyValue,
+                PackCurrency = p.CurrencyCode, StartDate = p.StartDate, EndDate = p.EndDate, NrDays = p.Days, Status = p.State,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        private static bool Like(string text, string pattern)
+        {
+            if (pattern == null)
+                return true;
+            return text != null && Regex.IsMatch(text, "^" + string.Join(".*", pattern.Split('%').Select(Regex.Escape)) + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        }
+
         public CUDCreditPackResponseMessage CUDCreditPack(CUDCreditPackRequestMessage request)
         {
             var response = new CUDCreditPackResponseMessage { CreatedEntities = new CustomListDataContract<CreditPackDataContract>(), UpdatedEntities = new CustomListDataContract<CreditPackDataContract>() };
             Apply(packs, p => p.Id, (p, id) => p.Id = id, request.EntitiesToCreate, request.EntitiesToUpdate, request.EntitiesToDelete, response.CreatedEntities, response.UpdatedEntities);
+            lock (packs)
+                foreach (CreditPackDataContract pack in response.CreatedEntities.Concat(response.UpdatedEntities))
+                {
+                    modified.Remove(pack.Id);
+                    modified.Add(pack.Id);
+                }
             return response;
         }
 

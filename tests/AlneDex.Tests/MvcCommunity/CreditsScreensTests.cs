@@ -63,12 +63,7 @@ namespace AlneDex.Tests.MvcCommunity
         [Test]
         public void TheCreditPackDisplayShowsAStoredPackAndDeletesIt()
         {
-            long id;
-            using (var client = new CreditsServiceClient())
-            {
-                var pack = new CreditPackCreateDataContract { Name = "Bronze pack", Credits = 5, Type = CreditPackTypeDataContract.GenericCreditPack, ExpirationPeriod = CreditPackExpirationPeriodDataContract.Permanent, CurrencyCode = "EUR", CurrencyValue = 50, State = BaseStateDataContract.Active };
-                id = client.CUDCreditPack(new CUDCreditPackRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditPackCreateDataContract>(new[] { pack }) }).CreatedEntities.Items.Single().Id;
-            }
+            long id = StorePack("Bronze pack", CreditPackTypeDataContract.GenericCreditPack);
             HttpStatusCode status;
             string page = WebApplication.Get("Credits/CreditPackDisplay/Index?objectId=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
@@ -141,6 +136,35 @@ namespace AlneDex.Tests.MvcCommunity
             string lookup = WebApplication.Get("Credits/CreditsTransactionsRuleEdit/RefreshEventLookup?__ModelKey=" + key, out status);
             Assert.That(lookup, Does.Contain("name=\"hdnEventHidden\" value=\"4\""));
             Assert.That(lookup, Does.Contain("Publish tender"));
+        }
+
+        // The management screen lists the stored packs; its quick search finds those whose name or description holds the words,
+        // and the generic packs' view shows only the generic ones.
+        [Test]
+        public void TheCreditPackManagementListsSearchesAndFiltersThePacks()
+        {
+            StorePack("Amber pack", CreditPackTypeDataContract.GenericCreditPack);
+            StorePack("Cobalt pack", CreditPackTypeDataContract.TimestampCreditPack);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditPackManagement/Index?perspective=AllCreditPacks", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain(">Amber pack<").And.Contain(">Cobalt pack<"));
+            string key = ModelKeyOf(page);
+
+            string found = WebApplication.Post("Credits/CreditPackManagement/QuickSearch?allWords2Search=cobalt", "__ModelKey=" + key, out status);
+            Assert.That(found, Does.Contain(">Cobalt pack<").And.Not.Contain(">Amber pack<"));
+
+            string generic = WebApplication.Get("Credits/CreditPackManagement/ShowGenericPacks?__ModelKey=" + key, out status);
+            Assert.That(generic, Does.Contain(">Amber pack<").And.Not.Contain(">Cobalt pack<"));
+        }
+
+        private static long StorePack(string name, CreditPackTypeDataContract type)
+        {
+            using (var client = new CreditsServiceClient())
+            {
+                var pack = new CreditPackCreateDataContract { Name = name, Credits = 5, Type = type, ExpirationPeriod = CreditPackExpirationPeriodDataContract.Permanent, CurrencyCode = "EUR", CurrencyValue = 50, State = BaseStateDataContract.Active, InternalUID = System.Guid.NewGuid() };
+                return client.CUDCreditPack(new CUDCreditPackRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditPackCreateDataContract>(new[] { pack }) }).CreatedEntities.Items.Single().Id;
+            }
         }
 
         // The save of a whole pack under a credits rule, by a company with fewer credits than the rule asks, does not run: the

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Resources = GlobalResources.CreditPackManagement;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -11,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using XmlMemoryDataContractSerializable = Fenlalio.CommonLibrary.Common.XmlMemoryDataContractSerializable<AlneDex.Mvc.Community.Credits.Models.CreditPackManagementModel>;
 using AlneDex.Mvc.Community.Credits.Models;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
@@ -32,7 +30,7 @@ public abstract partial class CreditPackManagementControllerGenerated : Communit
         // order and more than once.
         if (_selStatus == null)
         {
-            MVCViewElement element;
+            MVCViewLabel element;
             MVCViewSelect select;
             
             // The select is built only once per controller instance, so calling this again leaves
@@ -92,7 +90,7 @@ public abstract partial class CreditPackManagementControllerGenerated : Communit
         #endregion
         if (_dtbStartDate == null)
         {
-            MVCViewElement element;
+            MVCViewLabel element;
             MVCViewDateBox dateBox;
             
             // Value is copied from the StartDate node once, when the element is built; later model
@@ -135,7 +133,7 @@ public abstract partial class CreditPackManagementControllerGenerated : Communit
         #endregion
         if (_dtbEndDate == null)
         {
-            MVCViewElement element;
+            MVCViewLabel element;
             MVCViewDateBox dateBox;
             
             // The end date box follows the same pattern as the start date box. Nothing here checks

@@ -12,19 +12,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
 using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.ModelValidators;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.QueryParameters;
 using Fenlalio.Translator.Common;
-using Fenlalio.Translator.Common.LanguageSettings;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Services.Community.Contracts.Implementation.Dto;
-using AlneDex.Services.Community.Contracts.Implementation.SearchQueryParameters;
-using AlneDex.Services.Community.Contracts.Implementation.SortParameters;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using AlneDex.Mvc.Community.Credits.Models;
-using AlneDex.Services.Community.Contracts.Implementation.Dto.Credits;
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
     ///<summary>
     ///Advanced search for credit packages

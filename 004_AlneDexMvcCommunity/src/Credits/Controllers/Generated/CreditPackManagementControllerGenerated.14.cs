@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 	using System.Resources;
 	using System.Dynamic;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.CommonLibrary.Business.Models;
 	using Fenlalio.CommonLibrary.Common.Contracts;
 	using Fenlalio.CommonLibrary.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Models;
@@ -14,18 +13,14 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.DocumentManager;
-	using AlneDex.CommonBusiness.Helpers;
 	using AlneDex.CommonBusiness.Services.Contracts.Models;
 	using AlneDex.CommonBusiness.Mvc.Controllers;
-	using AlneDex.CommonBusiness.Mvc.ViewModel;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Resources;
 	using Fenlalio.CommonLibrary.Common.Utils;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Models.Binders;
 	using Fenlalio.CommonLibrary.MvcBase.Plugins;
 	using Fenlalio.CommonLibrary.MvcLib.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -39,52 +34,19 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 	
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using Fenlalio.ReferenceData.Common.Constraints;		
 			
 	using Fenlalio.ReferenceData.Services.Contracts.Models;
 	using Fenlalio.Translator.Services.Contracts.Models;	
 	using Fenlalio.Receiver.Services.Contracts.Models;
-	using Fenlalio.ReferenceData.Common.Constraints;
-	using Fenlalio.Receiver.Services.Contracts.Models.Messages;
-	using Fenlalio.Receiver.Services.Contracts.Models.Responses;	
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using AlneDex.ReferenceData.Mvc.Client;
 	using AlneDex.Archive.Client;
 	using AlneDex.CertificateValidator.Client;
-using AlneDex.Services.Community.Credits.Client;
-using AlneDex.Services.Community.Credits.Contracts;
-using AlneDex.Services.Community.Contracts.Contracts;
-using AlneDex.Services.Community.Contracts.Contracts.Models.Credits;
 using AlneDex.Mvc.Community.Credits.Models;
-using AlneDex.Services.Community.Credits.Contracts.Models;
 
 	
 	public abstract partial class CreditPackManagementControllerGenerated : CommunityControllerBase<CreditPackManagementModel>
 	{
-		/// <summary>
-		/// Shared by AreaName and both action triggers, so the links always route into the same
-		/// area this controller reports.
-		/// </summary>
-		private const string AREA_NAME = "Credits";
-				
-		protected MVCViewLink _lnkLastModified;
-protected MVCViewLink _lnkAllItems;
-
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-		
-		public override string ControllerName
-		{
-			get
-			{
-				return "CreditPackManagement";
-			}
-		}
 		
 		/// <summary>
 		/// Builds the Last Modified tab link once per controller instance. A later call finds

@@ -7,20 +7,15 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Viewlets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Services.CommonData.Entities;
     using Fenlalio.CommonLibrary.Common.Configuration;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.ReferenceDataService;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Mvc.Community.Credits.Models;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.CreditPackManagement.Entities;
-    using Fenlalio.CommonLibrary.Common.Client;
     using AlneDex.CommonBusiness.Mvc.Controllers;
 
     /// <summary>

@@ -10,20 +10,16 @@ using AlneDex.Mvc.Community.Credits.Controllers;
 using AlneDex.Mvc.Community.Credits.Views;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Projection;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Http;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.JsonResults;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.POD;
 using Fenlalio.Receiver.Services.Contracts;
 using Newtonsoft.Json;
 using Fenlalio.Translator.Services.Contracts;
@@ -34,7 +30,7 @@ using Fenlalio.CommonLibrary.MvcLib.Validations;
 using AlneDex.Mvc.Community;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
-    public abstract class CreditPackManagementControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditPackManagementModel> {
+    public abstract partial class CreditPackManagementControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditPackManagementModel> {
         /// <summary>
         /// Returns a wrapper only for the key handled by the current perspective, ScreenNumber in
         /// Default and PageTitle in the others; any other key or perspective yields null.

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.DocumentModel;
-using Fenlalio.CommonLibrary.Common.DataHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
@@ -11,11 +9,9 @@ using AlneDex.Mvc.Community.Credits;
 using AlneDex.Mvc.Community.Credits.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MetaModels.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MvcModelValidation;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {
@@ -162,7 +158,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 		protected override string GetHyperLink()
 		{
 			string link = null;
-			if (this.Model != null && this.Model.InitAction == AlneDex.Mvc.Community.Credits.Models.CreditPackManagementModel.InitActionEnum.IndexAction)
+			if (this.Model != null && this.Model.InitAction == AlneDex.Mvc.Community.Credits.Models.CreditPackManagementInitActionEnum.Index)
 			{
 				link = this.GetIndexHyperLink();
 				

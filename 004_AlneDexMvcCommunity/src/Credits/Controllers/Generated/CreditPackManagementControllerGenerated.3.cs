@@ -1,6 +1,4 @@
-using Archive.Client;
 
-using CertificateValidatorClientClasses;
 
 
 using System.Collections.Generic;
@@ -12,24 +10,16 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.MediaLib;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.FlowElementDialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JavaScript;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.ReferenceData.Common.ReferenceData;
-using Fenlalio.ReferenceData.Common.ReferenceData.Services;
-using Fenlalio.Translations.Mvc.Controllers;
 using Fenlalio.Translator.Mvc;
 
-using ExpressionType = Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionType;
-using FileHelper = Fenlalio.CommonLibrary.Helpers.FileHelper;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {
@@ -37,22 +27,15 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 	/// Abstract base for the credit pack management page in the Credits area; it builds the view
 	/// elements that the page and its subclasses bind to.
 	/// </summary>
-	public abstract class CreditPackManagementControllerGenerated : CommunityControllerBase<Models.CreditPackManagementModel>
+	public abstract partial class CreditPackManagementControllerGenerated : CommunityControllerBase<Models.CreditPackManagementModel>
 	{
 		#region Fields
 			#region Documents
 			#endregion Documents
-		#region ViewElements
 
-		protected MVCViewLink _lnkLinkTimestampPacks;
-
-		#endregion ViewElements
-		private const string AREA_NAME = "Credits";
 		#endregion Fields
 
 		#region Properties
-		public override string AreaName { get { return AREA_NAME; } }
-		public override string ControllerName { get { return "CreditPackManagement"; } }
 		#endregion Properties
 
 		#region methods

@@ -1,8 +1,6 @@
 using Community = AlneDex.Services.Community.Contracts;
 
 using Common = AlneDex.CommonBusiness.Mvc.Common;
-using Archive = AlneDex.Archive.Client.Common;
-using Validator = AlneDex.CertificateValidator.Client.Common;
 
 using Models = AlneDex.Mvc.Community.Credits.Models;
 
@@ -17,7 +15,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.AjaxMethodExecutor;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -1,7 +1,5 @@
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcModelValidator;
-using Fenlalio.CommonLibrary.MvcCommunication;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.UI.WebControls;
 using System.Web;
 
@@ -18,7 +16,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
         /// </summary>
         public virtual void InitializeMatchingResultsElement()
         {
-            Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Models.CreditPackSearchQueryResultSetModelValueNode> matchingResultsRowCreator = null;
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Models.CreditPackSearchQueryResultSetModelValueNode> matchingResultsRowCreator = null;
 
             // Everything below, including the ViewData assignment at the end, runs only on the
             // first call. Once the field is set, the grid keeps the paginators and sort-button
@@ -376,7 +374,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                         // method, so this branch always runs here.
                         if (matchingResultsRowCreator == null)
                         {
-                            matchingResultsRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Models.CreditPackSearchQueryResultSetModelValueNode>(
+                            matchingResultsRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Models.CreditPackSearchQueryResultSetModelValueNode>(
                                 (int rowIdxMatchingResults, AlneDex.Mvc.Community.Credits.Models.CreditPackSearchQueryResultSetModelValueNode item) =>
                                 {                  
                                         // The row-building delegate runs once per result item, and
@@ -505,7 +503,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 
                         // The delegate is wrapped so rows are produced from the
                         // Model.MatchingResults node as the grid enumerates it, not eagerly here.
-                        Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Models.CreditPackSearchQueryResultSetModelValueNode> rowCreator = matchingResultsRowCreator;
+                        Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Models.CreditPackSearchQueryResultSetModelValueNode> rowCreator = matchingResultsRowCreator;
                         // The collection rows creator is bound to the Model.MatchingResults node
                         // object that exists at this point.
                         _grdMatchingResults.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<Models.CreditPackSearchQueryResultSetModelValueNode, Models.CreditPackSearchQueryResultSetModel>(Model.MatchingResults, rowCreator); 

@@ -8,7 +8,6 @@ using System.Web.Security;
 using System.Web.Routing;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllerModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
@@ -19,15 +18,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.Common.TreeModel;
-using Fenlalio.CommonLibrary.Common.DocumentModel;
-using Fenlalio.CommonLibrary.Common.WorkflowManagement;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.GraphToGraphMapping;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.WorkflowManagement;
 
 using Fenlalio.CommonLibrary.MvcBase.Resources;
 using AlneDex.Mvc.Community.Credits.Models;

@@ -4,10 +4,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.GlobalizationLib;
-    using Fenlalio.CommonLibrary.MvcLib.HttpRequests;
     using Fenlalio.CommonLibrary.MvcLib.Modals;
-    using Fenlalio.CommonLibrary.MvcLib.SessionModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,21 +15,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
     using AlneDex.Mvc.Community.Credits.Models;
 
     public abstract partial class CreditPackManagementControllerGenerated : CommunityControllerBase<CreditPackManagementModel> {
-        /// <summary>
-        /// The area name here and the AreaName in the edit redirect are both "Credits" and are kept
-        /// in step by hand.
-        /// </summary>
-        private const string AREA_NAME = "Credits";
-        public override string AreaName {
-            get {
-                return CreditPackManagementControllerGenerated.AREA_NAME;
-            }
-        }
-        public override string ControllerName {
-            get {
-                return "CreditPackManagement";
-            }
-        }
         /// <summary>
         /// This builds the start date cell for one result row and links the row's model node to the
         /// rendered span.

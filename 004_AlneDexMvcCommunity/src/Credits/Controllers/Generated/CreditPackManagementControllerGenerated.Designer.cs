@@ -5,16 +5,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelProxies;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.Mvc.Community.Credits.Models;
-using AlneDex.Services.Community.Datacontracts.Types;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {
-	public abstract partial class CreditPackManagementControllerGenerated : AlneDex.Mvc.Community.Credits.Controllers.CommunityControllerBase<CreditPackManagementModel>
+	public abstract partial class CreditPackManagementControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<CreditPackManagementModel>
 	{
 		#region Element Initializations
 		

@@ -15,5 +15,8 @@ namespace AlneDex.Services.Community.Contracts.Credits
         public CreditPackSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public CreditPackSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace AlneDex.Services.Community.Contracts.Credits
     [MessageContract]
     public class CreditPackSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<CreditPackSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

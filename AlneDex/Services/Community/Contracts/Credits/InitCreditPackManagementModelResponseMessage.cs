@@ -9,5 +9,31 @@ namespace AlneDex.Services.Community.Contracts.Credits
     [MessageContract]
     public class InitCreditPackManagementModelResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<CreditPackSearchQueryResultSetDataContract> MatchingResults { get; set; }
+
+        [MessageBodyMember]
+        public CreditPackSearchQueryParametersDataContract SearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CreditPackTypeDataContract> CreditPackTypes { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<BaseStateDataContract> CreditPackStates { get; set; }
+
+        [MessageBodyMember]
+        public bool? DisplayAdvancedParameters { get; set; }
+
+        [MessageBodyMember]
+        public int? StartIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? EndIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? PageNumber { get; set; }
+
+        [MessageBodyMember]
+        public int? CurrentPagingStyle { get; set; }
     }
 }

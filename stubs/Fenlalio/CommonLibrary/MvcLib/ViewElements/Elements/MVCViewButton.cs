@@ -17,6 +17,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // Adds triggers to the button's click and answers the button (a generated screen builds a button with its actions so).
+        public MVCViewButton Add(params Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger[] triggers)
+        {
+            foreach (var trigger in triggers)
+                OnClick.Add(trigger);
+            return this;
+        }
+
         // The code of the credits rule the button's action falls under, shown with the button (none when it answers null).
         public System.Func<string> ShowCreditMeasurementRules { get; set; }
 

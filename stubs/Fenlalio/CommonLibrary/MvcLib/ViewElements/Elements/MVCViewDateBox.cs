@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-    public class MVCViewDateBox : MVCViewElement
+    public class MVCViewDateBox : MVCViewElement, MVCViewInputBase
     {
         public enum DatePattern
         {
@@ -32,6 +32,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public DateTimeValueNode Value { get; set; }
 
         public DatePattern Pattern { get; set; }
+
+        public MVCViewLabel AssociatedLabel { get; set; }
 
         protected override string TagName => "input";
 

@@ -32,6 +32,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PreLoaded = Normal,
         None = Pagination,
         Ajax = Normal,
+        // ... and the credit pack management screen's other style (its 1): the page number typed in a box.
+        TextBoxTemplate = Pagination,
         // ... and the evaluation matrix management screen's: its 0 and its 1.
         Active = Normal,
         Custom = Pagination,

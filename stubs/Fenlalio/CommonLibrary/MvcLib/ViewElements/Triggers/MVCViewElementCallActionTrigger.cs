@@ -14,6 +14,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
+        // The name of the page's own form, which has none: the action posts the form the element is in (or the page's first).
+        public const string UnnamedFormName = "";
+
+        // The action posting the form of the given name (the page's own form: UnnamedFormName).
+        public MVCViewElementCallActionTrigger(string formName)
+        {
+        }
+
         // The action of the area's controller, called through ajax or not, blocking the form or not, with the verb given (and arguments).
         public MVCViewElementCallActionTrigger(string areaName, string controllerName, string actionName, bool useAjax, bool blockForm, HttpVerbs method, MVCViewArgumentCollection arguments = null)
         {

@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public string ReleaseName { get; set; }
 
+        // The widget's number in the product's catalogue of widgets (e.g. "USR-MNG-BOX-002").
+        public string WidgetNumber { get; set; }
+
         // The text of a folder's link from its name and label.
         public Func<string, string, IValueWrapper<string>> TranslatedTextFunction { get; set; }
 
