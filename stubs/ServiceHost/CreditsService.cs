@@ -1,14 +1,15 @@
 // Stand-in for the Community Credits backend (AlneDex.Services.Community.Contracts.Credits.ICreditsService), which no part ships: the
 // credit packs and the credits transactions rules of part 004's Credits screens, kept in memory. The CUD of packs (and of rules)
-// stores a created entry (with a new id), replaces an updated one and removes the deleted ids; the init of the pack edit model
-// answers the pack types and expiration periods (every value) and the stored pack of the id asked for (an update, or the copy of
-// a pack), none for a plain create; the init of the pack display model answers the same lists and the stored pack of the id; the
-// init of the pack management model answers the packs that match its initial criteria, the pack types and the states a pack takes
-// (active, inactive); the search of packs answers the stored packs that match the criteria (patterns with % for any text, words of their name and
-// description, type, state, ranges of credits and days, price, dates), in the rows asked for, and the last modified packs search
-// the same, the last changed first; the init of the rule edit model answers the pack types and transaction types and the stored rule of the id asked for; the init of
-// the rule display model answers the stored rule of the id and its event (the billable transaction, BTM) by the rule's event
-// id alone (it keeps no billable transactions, so the event has no name). An entry it does
+// stores a created entry (with a new id), replaces an updated one and removes the deleted ids. The inits of the pack edit and
+// display models answer the pack types and expiration periods (every value) and the stored pack of the id asked for (none for a
+// plain create); the init of the pack management model answers the packs that match its initial criteria, the pack types and the
+// states a pack takes (active, inactive); the pack search answers the packs that match the criteria (patterns with % for any
+// text, words of their name and description, type, state, ranges of credits and days, price, dates) in the rows asked for, and the
+// last modified packs search the same, the last changed first. The init of the rule edit model answers the pack types,
+// transaction types and the stored rule of the id asked for; the init of the rule display model the stored rule and its event
+// (billable transaction, BTM) by the rule's event id alone; the init of the rule management model and the rule search answer the
+// rules that match (type, state, transaction type, charge, ranges of credits and of last change), ordered and in the rows asked
+// for. It keeps no billable transactions: the events have no names and a search of rules by words finds none. An entry it does
 // not hold is refused with a fault. It grants no credits (the purchase check does not read it). The other operations answer empty.
 namespace ServiceHost.Community
 {
@@ -27,6 +28,8 @@ namespace ServiceHost.Community
         private static readonly List<CreditPackDataContract> packs = new List<CreditPackDataContract>();
         private static readonly List<CreditsTransactionsRuleDataContract> rules = new List<CreditsTransactionsRuleDataContract>();
         private static long lastId;
+        // When each rule was last changed.
+        private static readonly Dictionary<long, DateTime> ruleChanged = new Dictionary<long, DateTime>();
         // The ids of the packs in the order of their last change (the last modified last).
         private static readonly List<long> modified = new List<long>();
 
@@ -130,10 +133,55 @@ namespace ServiceHost.Community
             return response;
         }
 
+        public InitCreditsTransactionsRuleManagementModelResponseMessage InitCreditsTransactionsRuleManagementModel(InitCreditsTransactionsRuleManagementModelRequestMessage request)
+        {
+            lock (packs)
+                return new InitCreditsTransactionsRuleManagementModelResponseMessage
+                {
+                    MatchingResults = RuleRows(request.InitialSearchCriteria),
+                    CreditPackTypes = All<CreditPackTypeDataContract>(),
+                    CreditTransactionsRuleTypes = All<CreditsTransactionsRuleTransactionTypeDataContract>(),
+                    CreditsTransactionsRuleStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+                };
+        }
+
+        public CreditsTransactionsRuleSearchResponseMessage CreditsTransactionsRuleSearch(CreditsTransactionsRuleSearchRequestMessage request)
+        {
+            lock (packs)
+                return new CreditsTransactionsRuleSearchResponseMessage { QueryResult = RuleRows(request.QueryParameters) };
+        }
+
+        // The rules that match the criteria, as rows in the order asked for (by their last change, the default the newest first; the
+        // other orders by the column named), in the rows asked for. It keeps no billable transactions, so a rule's event has no name
+        // and a search by words or by event name finds none.
+        private static CustomListDataContract<CreditsTransactionsRuleSearchQueryResultSetDataContract> RuleRows(CreditsTransactionsRuleSearchQueryParametersDataContract c)
+        {
+            c = c ?? new CreditsTransactionsRuleSearchQueryParametersDataContract();
+            bool byWords = new[] { c.AllWords2Search, c.ExactPhrase2Search, c.OneOrMoreWords2Search, c.CreditTransactionRuleEvent }.Any(w => !string.IsNullOrEmpty(w) && w.Trim('%').Length > 0);
+            IEnumerable<CreditsTransactionsRuleDataContract> found = rules.Where(r => !byWords
+                && (c.CreditsType == null || r.CreditType == c.CreditsType) && (c.State == null || r.State == c.State)
+                && (c.TransactionType == null || r.TransactionType == c.TransactionType) && (c.NoCharge == null || r.NoCharge == c.NoCharge)
+                && (c.NrCreditsLower == null || r.Credits >= c.NrCreditsLower) && (c.NrCreditsUpper == null || r.Credits <= c.NrCreditsUpper)
+                && (c.LastModifiedFrom == null || ruleChanged[r.Id] >= c.LastModifiedFrom) && (c.LastModifiedTo == null || ruleChanged[r.Id] <= c.LastModifiedTo));
+            string order = (c.OrderParam ?? CreditsTransactionsRuleSearchOrderParamDataContract.LastModifiedDESC).ToString();
+            Func<CreditsTransactionsRuleDataContract, object> key = order.StartsWith("CreditsType") ? r => r.CreditType : order.StartsWith("NrCredits") ? r => r.Credits
+                : order.StartsWith("State") ? r => r.State : order.StartsWith("TransactionType") ? r => (object)r.TransactionType : r => ruleChanged[r.Id];
+            List<CreditsTransactionsRuleDataContract> all = (order.EndsWith("DESC") ? found.OrderByDescending(key) : found.OrderBy(key)).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<CreditsTransactionsRuleSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(r => new CreditsTransactionsRuleSearchQueryResultSetDataContract
+            {
+                InternalUID = r.InternalUID, Id = r.Id, TransactionType = r.TransactionType, CreditType = r.CreditType, NrCredits = r.Credits, LastModified = ruleChanged[r.Id], State = r.State,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
         public CUDCreditsTransactionsRuleResponseMessage CUDCreditsTransactionsRule(CUDCreditsTransactionsRuleRequestMessage request)
         {
             var response = new CUDCreditsTransactionsRuleResponseMessage { CreatedEntities = new CustomListDataContract<CreditsTransactionsRuleDataContract>(), UpdatedEntities = new CustomListDataContract<CreditsTransactionsRuleDataContract>() };
             Apply(rules, r => r.Id, (r, id) => r.Id = id, request.EntitiesToCreate, request.EntitiesToUpdate, request.EntitiesToDelete, response.CreatedEntities, response.UpdatedEntities);
+            lock (packs)
+                foreach (CreditsTransactionsRuleDataContract rule in response.CreatedEntities.Concat(response.UpdatedEntities))
+                    ruleChanged[rule.Id] = DateTime.Now;
             return response;
         }
 

@@ -158,6 +158,35 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(generic, Does.Contain(">Amber pack<").And.Not.Contain(">Cobalt pack<"));
         }
 
+        // The rule management screen lists the stored rules, the newest change first; its views of the active and inactive rules show
+        // only the rules in that state.
+        [Test]
+        public void TheCreditsTransactionsRuleManagementListsAndFiltersTheRulesByState()
+        {
+            StoreRule(BaseStateDataContract.Active, 41);
+            StoreRule(BaseStateDataContract.Inactive, 42);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditsTransactionsRuleManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain(">41<").And.Contain(">42<"));
+            Assert.That(page.IndexOf(">42<"), Is.LessThan(page.IndexOf(">41<")));
+            string key = ModelKeyOf(page);
+
+            string active = WebApplication.Get("Credits/CreditsTransactionsRuleManagement/ShowActiveCreditsTransactionRules?__ModelKey=" + key, out status);
+            Assert.That(active, Does.Contain(">41<").And.Not.Contain(">42<"));
+            string inactive = WebApplication.Get("Credits/CreditsTransactionsRuleManagement/ShowInactiveCreditsTransactionRules?__ModelKey=" + key, out status);
+            Assert.That(inactive, Does.Contain(">42<").And.Not.Contain(">41<"));
+        }
+
+        private static void StoreRule(BaseStateDataContract state, int credits)
+        {
+            using (var client = new CreditsServiceClient())
+            {
+                var rule = new CreditsTransactionsRuleCreateDataContract { CreditType = CreditPackTypeDataContract.GenericCreditPack, Credits = credits, TransactionType = CreditsTransactionsRuleTransactionTypeDataContract.Debit, State = state, EventId = 4, InternalUID = System.Guid.NewGuid() };
+                client.CUDCreditsTransactionsRule(new CUDCreditsTransactionsRuleRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditsTransactionsRuleCreateDataContract>(new[] { rule }) });
+            }
+        }
+
         private static long StorePack(string name, CreditPackTypeDataContract type)
         {
             using (var client = new CreditsServiceClient())

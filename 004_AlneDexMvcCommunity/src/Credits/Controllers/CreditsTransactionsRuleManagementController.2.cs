@@ -5,9 +5,9 @@ using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Mvc.Community.Credits.Models;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.STS;using Fenlalio.CommonLibrary.MvcLib.ResourceResolver;using System.Resources;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;using Fenlalio.CommonLibrary.Services.Contracts.Common;using Fenlalio.CommonLibrary.Services.Contracts.Identity;using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.STS;using System.Resources;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;using Fenlalio.CommonLibrary.Services.Contracts.Common;using Fenlalio.CommonLibrary.Services.Contracts.Identity;using Fenlalio.CommonLibrary.Common;
 using System.Web.UI;using Fenlalio.CommonLibrary.DocumentsManager;using System.ServiceModel.Channels;using System.Xml;using Fenlalio.CommonLibrary.MvcLib.ViewElements;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;using System.Collections.Generic;using System.Configuration;
-using AlneDex.ReferenceData.Mvc.Client;using AlneDex.Mvc.Community.Common;using AlneDex.Services.Community.Contracts.Common;using Fenlalio.CommonLibrary.MvcLib.Extensions;using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExternalComponents;using AlneDex.Mvc.Community.Folders.Models;
+using AlneDex.ReferenceData.Mvc.Client;using AlneDex.Mvc.Community.Common;using AlneDex.Services.Community.Contracts.Common;using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 using System.Linq;
 using System.Web;

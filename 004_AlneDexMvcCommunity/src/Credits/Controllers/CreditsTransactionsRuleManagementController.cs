@@ -5,9 +5,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.Mvc.Community.Credits.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.ActionS;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MessageBoxes;
-    using Fenlalio.CommonLibrary.Search.Contracts;
 
     /// <summary>
     /// Controls the flow of data on the <see cref="CreditsTransactionsRuleManagementModel"/>

@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.NavigationLib;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.BusinessBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Security.Policy;

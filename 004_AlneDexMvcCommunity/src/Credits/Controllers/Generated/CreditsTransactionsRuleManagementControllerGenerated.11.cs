@@ -2,20 +2,16 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Services.Exceptions;
 using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Code.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 
 using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.ActionContracts;
 using AlneDex.CommonBusiness.Mvc;
 
 using AlneDex.Mvc.Community.Credits.Models;

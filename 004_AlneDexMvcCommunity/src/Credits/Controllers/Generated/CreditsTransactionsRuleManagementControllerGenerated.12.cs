@@ -4,9 +4,7 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community.Credits.Models;
-using Fenlalio.CommonLibrary.Common.DateTime;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Enums.Trackable;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,24 +14,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Exceptions;
-using Fenlalio.CommonLibrary.Services.SortRuleSpecification;
 using Fenlalio.CommonLibrary.Types;
-using Fenlalio.Receiver.Services.Views;
-using Fenlalio.Receiver.Services.Views.Child.Implementation;
-using Fenlalio.Receiver.Services.Views.Child.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.CustomHtmlContent;
 using Fenlalio.CommonLibrary.Filters;
 using Newtonsoft.Json.Linq;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binds;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binds.Custom;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementModifiers;
-using Fenlalio.CommonLibrary.MvcLib.Serialization.JsonViver;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Entities;
-using Fenlalio.ReferenceData.Services.Entities.Filters;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {	

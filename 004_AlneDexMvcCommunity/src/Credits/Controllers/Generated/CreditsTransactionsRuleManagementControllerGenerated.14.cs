@@ -8,25 +8,20 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using System.Web.Mvc;
     
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Action;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Generator;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-    using Fenlalio.CommonLibrary.MvcLib.ResultFilters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Files;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Localization;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logger.Contracts;
     using AlneDex.CommonBusiness.Mvc.Attributes;
     
     using AlneDex.Mvc.Community.Credits.Models;

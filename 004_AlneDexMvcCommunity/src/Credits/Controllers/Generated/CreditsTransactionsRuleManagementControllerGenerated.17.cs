@@ -6,15 +6,11 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Util;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.MVC;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Metadata.MVC;
-using Fenlalio.CommonLibrary.DocumentsManager.Metadata;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using Newtonsoft.Json;
@@ -189,7 +185,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
 		protected override string GetHyperLink()
 		{
 			string currentHyperLink = null;
-			if (Model != null && Model.InitAction == CommunityInitActionEnum.Index)
+			if (Model != null && Model.InitAction == CreditsTransactionsRuleManagementInitActionEnum.Index)
 			{
 				currentHyperLink = this.GetIndexHyperLink();
 			}
@@ -206,7 +202,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
 			if (Model != null)
 			{
 				
-				if (this.Model.CurrentPerspective == CreditsTransactionsRuleManagementPerspectiveEnum.All)
+				if (this.Model.CurrentPerspective == CreditsTransactionsRuleManagementPerspectiveEnum.AllCreditsTransactionRules)
 				{
 					pageId = "12002719";
 				}
@@ -248,7 +244,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
 			if (Model != null)
 			{
 				
-				if (this.Model.CurrentPerspective == CreditsTransactionsRuleManagementPerspectiveEnum.All)
+				if (this.Model.CurrentPerspective == CreditsTransactionsRuleManagementPerspectiveEnum.AllCreditsTransactionRules)
 				{
 					packageId = "credits.12002719";
 				}

@@ -1,16 +1,10 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Ui.ActionButton;
-using Fenlalio.CommonLibrary.MvcLib.Ui.MessageBox;
-using Fenlalio.CommonLibrary.MvcLib.Ui.ModalDialog;
-using Fenlalio.CommonLibrary.MvcLib.Ui.Pagination;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.Services.Community.Contracts.Credits;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Faults;
-using Fenlalio.CommonLibrary.MvcLib.Utils.DownloadFileHelper;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated

@@ -12,9 +12,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBindings;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Types;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
     using AlneDex.Mvc.Community.Credits.Models.Generated;
@@ -24,45 +22,22 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
 
     public abstract partial class CreditsTransactionsRuleManagementControllerGenerated : CommunityControllerBase<CreditsTransactionsRuleManagementModel> {
         
-        private CreditsTransactionsRuleManagementPerspectiveEnum? _currentPerspective;
         
-        private System.String _advancedSearchAllWords2Search;
         
-        private System.String _advancedSearchExactPhrase2Search;
         
-        private System.String _advancedSearchOneOrMoreWords2Search;
         
-        private System.String _advancedSearchWordsToExclude2Search;
         
-        private System.String _advancedSearchCreditTransactionRuleEvent;
         
-        private Fenlalio.CommonLibrary.Services.Contracts.Common.CreditPackTypeDataContract? _advancedSearchCreditsType;
         
-        private System.Int32? _advancedSearchNrCreditsLower;
         
-        private System.Int32? _advancedSearchNrCreditsUpper;
         
-        private System.DateTime? _advancedSearchLastModifiedFrom;
         
-        private System.DateTime? _advancedSearchLastModifiedTo;
         
-        private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _advancedSearchState;
         
-        private Fenlalio.CommonLibrary.Services.Contracts.Common.CreditsTransactionsRuleTransactionTypeDataContract? _advancedSearchTransactionType;
         
-        private System.Boolean? _advancedSearchNoCharge;
         
-        private CreditsTransactionsRuleSearchOrderParamDataContract? _advancedSearchOrderParam;
         
         #region public Properties
-        /// <summary>
-        /// Also used as the screen code when looking up the page name label in InitModelInternal.
-        /// </summary>
-        public override string ScreenCode {
-            get {
-                return "CreditsTransactionsRuleManagement";
-            }
-        }
         #endregion public Properties
         
         /// <summary>

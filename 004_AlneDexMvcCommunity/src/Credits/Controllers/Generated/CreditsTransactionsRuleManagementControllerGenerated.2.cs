@@ -11,46 +11,24 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Composite;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WorkflowMachine;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ReceiverElements;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.DataContracts.Communities;
-using Fenlalio.CommonLibrary.Contexts;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Helpers.Metadata;
-using Fenlalio.CommonLibrary.Security.Providers;
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.WebUI;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts.References;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.References;
 using System.Web.Routing;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Helpers.Validations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Columns;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.FilterConditions.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transitions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Authorize;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialog;
-using Fenlalio.CommonLibrary.MvcLib.Models.Template;
 using Fenlalio.CommonLibrary.MvcLib.FilterConditions;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Template;
 using System.Web.Mvc.Filters;
-using Fenlalio.CommonLibrary.WebUI.Security;
-using Fenlalio.CommonLibrary.WebUI.Helpers;
 using System.Web.Mvc.Html;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Logging;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {
@@ -58,17 +36,12 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     /// Base for the credit rules management page. It builds the tab links that switch the rule list
     /// shown, and derived controllers can override each initializer.
     /// </summary>
-    public abstract class CreditsTransactionsRuleManagementControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleManagementModel>
+    public abstract partial class CreditsTransactionsRuleManagementControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleManagementModel>
     { 
         #region Private Members
 
         #region Constants
 
-        /// <summary>
-        /// Used both for AreaName and for the AJAX action triggers, so the links always post back
-        /// into the same area this controller reports.
-        /// </summary>
-        private const string AREA_NAME = "Credits";
 
         #endregion
 
@@ -77,28 +50,10 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 
         #region Protected Members
 
-        /// <summary>
-        /// Created lazily by InitializeLinkLastModifiedElement and null until that runs. Derived
-        /// code must call the initializer before reading the field.
-        /// </summary>
-        protected MVCViewLink _lnkLinkLastModified;
-        protected MVCViewLink _lnkLinkActiveCreditRules;
 
         #endregion
 
         #region Public Members
-        /// <summary>
-        /// Combined with ControllerName when the base class and the action triggers resolve routes.
-        /// Changing either one breaks the "CreditsTransactionsRuleManagement.*" action keys below.
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-        public override string ControllerName
-        {
-            get { return "CreditsTransactionsRuleManagement"; }
-        }
 
 
         #endregion

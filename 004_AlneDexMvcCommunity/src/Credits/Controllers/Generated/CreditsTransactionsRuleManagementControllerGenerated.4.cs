@@ -10,17 +10,9 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Configuration.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Common.Configuration.Logging;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.CodeGenerators;
-    using Fenlalio.CommonLibrary.MetaModels.DTO;
-    using Fenlalio.CommonLibrary.MetaModels.Information;
-    using Fenlalio.CommonLibrary.MetaModels.MVCView;
-    using Fenlalio.CommonLibrary.MetaModels.QueryExecution;
     using Fenlalio.CommonLibrary.MetaModels.Services;
-    using Fenlalio.CommonLibrary.MvcLib.ClientInformation;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
     using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
@@ -31,10 +23,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewAdapters;
-    using Fenlalio.CommonLibrary.Services.Contracts.ConfigurationManagement.DTO;
     using Fenlalio.CommonLibrary.Services.Contracts.Service;
-    using LogType = Fenlalio.CommonLibrary.Common.Configuration.Logging.LogType;
     using AlneDex.Mvc.Community.Credits.Models;
     
     

@@ -7,28 +7,18 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ControlElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ControlElements.Validation;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Wrappers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlElements.Upload;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlElements.Settings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlElements.DragAndDropElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlElements.SliderElements;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {

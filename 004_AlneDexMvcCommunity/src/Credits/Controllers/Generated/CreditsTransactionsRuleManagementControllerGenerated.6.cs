@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewModel.Data;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -27,7 +25,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     /// element, the row's value node and the zero-based row index used to keep ids unique across
     /// rows.
     /// </summary>
-    public abstract class CreditsTransactionsRuleManagementControllerGenerated : CommunityControllerBase<CreditsTransactionsRuleManagementModel>
+    public abstract partial class CreditsTransactionsRuleManagementControllerGenerated : CommunityControllerBase<CreditsTransactionsRuleManagementModel>
     {
         /// <summary>
         /// Initializes an UI element from the view

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Common.Authorization;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
@@ -15,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Serialization;
-using AreaAuthorizationActionDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.AreaAuthorizationActionDataContract;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {
@@ -319,7 +317,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 					
 				// The node id carries the label text, and the visible label reads that same
 				// wrapper. Changing the node id's Label therefore also changes the label.
-				MVCViewNodeIdentifier txtAllWords2SearchNodeIdentifier = null;
+				MVCViewElementNodeIdentifier txtAllWords2SearchNodeIdentifier = null;
 				txtAllWords2SearchNodeIdentifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AllWords2Search);
 				txtAllWords2SearchNodeIdentifier.Name = "txtAllWords2Search";
 				Model.SearchCriteria.Value.AllWords2Search.NodeId = txtAllWords2SearchNodeIdentifier;

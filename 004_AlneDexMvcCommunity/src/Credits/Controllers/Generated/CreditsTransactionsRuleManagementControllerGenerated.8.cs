@@ -2,24 +2,15 @@ using System.Web;
 using System.Web.Mvc;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Community.Credits.Models;
-using AlneDex.Services.Community.Contracts.BusinessObjects;
 using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.AccordionBuilder;
-using Fenlalio.CommonLibrary.MvcLib.BufferRepresentations;
-using Fenlalio.CommonLibrary.MvcLib.ComparisonStrategies;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HelperLib;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events.Args;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewHelper;
 using Fenlalio.ReferenceData.Mvc.Controls;
-using Fenlalio.ReferenceData.Mvc.Controls.ObjectListTypes;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Managements;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {

@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.Routes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Mvc.Community.Credits.Models;
     using Fenlalio.CommonLibrary.Common.Enums;

@@ -21,8 +21,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Core.Configuration.UserManager;
-    using Fenlalio.CommonLibrary.DataQuery;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -34,17 +32,11 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableData;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.ObservableModelState;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.ExceptionManagement;
-    using Fenlalio.CommonLibrary.DocumentsManager.Content;
     using Fenlalio.CommonLibrary.DocumentsManager.Documents;
-    using Fenlalio.CommonLibrary.DocumentsManager.Infrastructure;
     using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
     using AlneDex.Mvc.Community.Credits;
     using AlneDex.Services.Community.Contracts.Credits;

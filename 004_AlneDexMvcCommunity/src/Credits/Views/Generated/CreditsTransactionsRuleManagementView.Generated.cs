@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.NavigationLib;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.BusinessBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Security.Policy;

@@ -6,7 +6,8 @@ namespace AlneDex.Services.Community.Contracts.Credits
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Credits")]
     public enum CreditsTransactionsRuleSearchOrderParamDataContract
     {
-        [EnumMember] LastModifiedDESC = 0,
+        // The newest change first: the order the generated management screen sets when none is given (its value 13).
+        [EnumMember] LastModifiedDESC = 13,
         [EnumMember] LastModifiedASC,
         [EnumMember] EventASC,
         [EnumMember] EventDESC,

@@ -15,5 +15,8 @@ namespace AlneDex.Services.Community.Contracts.Credits
         public CreditsTransactionsRuleSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public CreditsTransactionsRuleSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

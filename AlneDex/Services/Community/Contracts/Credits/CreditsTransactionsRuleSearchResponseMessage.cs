@@ -8,5 +8,7 @@ namespace AlneDex.Services.Community.Contracts.Credits
     [MessageContract]
     public class CreditsTransactionsRuleSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<CreditsTransactionsRuleSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

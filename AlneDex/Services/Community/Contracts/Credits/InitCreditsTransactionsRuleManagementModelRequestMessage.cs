@@ -15,5 +15,11 @@ namespace AlneDex.Services.Community.Contracts.Credits
         public InitCreditsTransactionsRuleManagementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public CreditsTransactionsRuleSearchQueryParametersDataContract InitialSearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
     }
 }

@@ -10,8 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public MVCViewButton(string sentenceCode)
-            : base(sentenceCode)
+        // The code of the button's sentence (its command, as generated screens name it).
+        public MVCViewButton(string CommandName)
+            : base(CommandName)
         {
         }
 

@@ -34,6 +34,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Ajax = Normal,
         // ... and the credit pack management screen's other style (its 1): the page number typed in a box.
         TextBoxTemplate = Pagination,
+        // ... and the credits transactions rule management screen's: its 0 (connected) and any other.
+        Connected = Normal,
+        Disconnected = Pagination,
         // ... and the evaluation matrix management screen's: its 0 and its 1.
         Active = Normal,
         Custom = Pagination,
