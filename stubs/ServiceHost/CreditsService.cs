@@ -5,7 +5,8 @@
 // plain create); the init of the pack management model answers the packs that match its initial criteria, the pack types and the
 // states a pack takes (active, inactive); the pack search answers the packs that match the criteria (patterns with % for any
 // text, words of their name and description, type, state, ranges of credits and days, price, dates) in the rows asked for, and the
-// last modified packs search the same, the last changed first. The init of the rule edit model answers the pack types,
+// last modified packs search the same, the last changed first; the init of the pack bulk action model answers the packs that match
+// its initial criteria and the pack types; the activation and deactivation of packs put the packs of the ids in that state. The init of the rule edit model answers the pack types,
 // transaction types and the stored rule of the id asked for; the init of the rule display model the stored rule and its event
 // (billable transaction, BTM) by the rule's event id alone; the init of the rule management model and the rule search answer the
 // rules that match (type, state, transaction type, charge, ranges of credits and of last change), ordered and in the rows asked
@@ -69,6 +70,39 @@ namespace ServiceHost.Community
                     CreditPackTypes = All<CreditPackTypeDataContract>(),
                     CreditPackStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
                 };
+        }
+
+        public InitCreditPackBulkActionModelResponseMessage InitCreditPackBulkActionModel(InitCreditPackBulkActionModelRequestMessage request)
+        {
+            lock (packs)
+                return new InitCreditPackBulkActionModelResponseMessage
+                {
+                    MatchingResults = Rows(packs.Where(p => Matches(p, request.InitialSearchCriteria)), request.InitialSearchCriteria),
+                    CreditPackTypes = All<CreditPackTypeDataContract>(),
+                };
+        }
+
+        public ResponseMessageDataContract CreditPackActivate(CreditPackActivateRequestMessage request)
+        {
+            return SetState(request.CreditPacksToActivate, BaseStateDataContract.Active);
+        }
+
+        public ResponseMessageDataContract CreditPackDeactivate(CreditPackDeactivateRequestMessage request)
+        {
+            return SetState(request.CreditPacksToDeactivate, BaseStateDataContract.Inactive);
+        }
+
+        // Puts the packs of the ids in the state (a change of each pack).
+        private static ResponseMessageDataContract SetState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (packs)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                {
+                    Find(packs, p => p.Id, id).State = state;
+                    modified.Remove(id);
+                    modified.Add(id);
+                }
+            return new ResponseMessageDataContract();
         }
 
         public CreditPackSearchResponseMessage CreditPackSearch(CreditPackSearchRequestMessage request)

@@ -178,6 +178,27 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(inactive, Does.Contain(">42<").And.Not.Contain(">41<"));
         }
 
+        // The bulk action screen deactivates the two packs selected in its grid (and shows them inactive); a delete with no pack
+        // selected is refused with the screen's message.
+        [Test]
+        public void TheCreditPackBulkActionDeactivatesTheSelectedPacksAndRefusesAnEmptySelection()
+        {
+            long first = StorePack("Jade pack", CreditPackTypeDataContract.GenericCreditPack);
+            long second = StorePack("Onyx pack", CreditPackTypeDataContract.GenericCreditPack);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditPackBulkAction/Deactivate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string body = WebApplication.Post("Credits/CreditPackBulkAction/DeactivateCreditPacks", "__ModelKey=" + ModelKeyOf(page) + "&grdMatchingResultsSelection=" + first + "," + second, out status);
+
+            Assert.That(body, Does.Contain("Credit Packs deactivated successfully"));
+            Assert.That(Regex.Matches(body, ">(Jade|Onyx) pack<[^I]*INACTIVE<").Count, Is.EqualTo(2));
+
+            page = WebApplication.Get("Credits/CreditPackBulkAction/Delete", out status);
+            body = WebApplication.Post("Credits/CreditPackBulkAction/DeleteCreditPacks", "__ModelKey=" + ModelKeyOf(page) + "&grdMatchingResultsSelection=", out status);
+            Assert.That(body, Does.Contain("Please select a Credit Pack to delete."));
+        }
+
         private static void StoreRule(BaseStateDataContract state, int credits)
         {
             using (var client = new CreditsServiceClient())

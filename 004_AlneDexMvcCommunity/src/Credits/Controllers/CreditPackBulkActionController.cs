@@ -1,8 +1,6 @@
-using Fenlalio.CommonLibrary.DataProvider;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeCollections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -10,12 +8,14 @@ using AlneDex.Mvc.Community.Credits.Controllers.Generated;
 using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Services.Community.Contracts.Credits.Generated;
-using AlneDex.Mvc.Community.Helpers.CommunitySentences;
+using static AlneDex.Mvc.Community.Helpers.CommunitySentences;
 using System.Configuration;
 using System;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers
 {
+    using CreditsMessages = AlneDex.Mvc.Community.Helpers.CommunitySentences.CreditsMessages;
+
     /// <summary>
     /// Implements the CreditPackBulkAction controller.
     /// </summary>

@@ -7,10 +7,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.DBAccess.Filtering;
 using Fenlalio.CommonLibrary.MetaModels.Enumerations;
-using Fenlalio.CommonLibrary.ServiceImplementations;
-using Fenlalio.CommonLibrary.ServiceImplementations.Security;
 using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -20,11 +17,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.URL;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Filtering.Trees;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Tasks;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -34,16 +29,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 
-using Fenlalio.Receiver.Admin.Models;
 
-using Fenlalio.Receiver.Admin.Generated.Controllers;
 
 using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.Mvc.Community.Credits.Models.Generated;
 
-using AlneDex.Services.Community.Contracts.Models.Credits;
-using AlneDex.Services.Community.Contracts.Models.ProductCatalogs;
-using AlneDex.Services.Community.Contracts.Models.Economics;
 
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
@@ -190,7 +180,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 // built; that index is what makes the element Ids above unique. The cast of
                 // item.Value to CreditPackSearchQueryResultSetModel assumes every node in
                 // MatchingResults carries that model type.
-                MVCViewGridRowCreator<AlneDex.Mvc.Community.Credits.Models.CreditPackSearchQueryResultSetModelValueNode> matchingresultsCreator = delegate(int rowIdxMatchingResults, AlneDex.Mvc.Community.Credits.Models.CreditPackSearchQueryResultSetModelValueNode item)
+                System.Func<int, AlneDex.Mvc.Community.Credits.Models.CreditPackSearchQueryResultSetModelValueNode, MVCViewGridRow> matchingresultsCreator = delegate(int rowIdxMatchingResults, AlneDex.Mvc.Community.Credits.Models.CreditPackSearchQueryResultSetModelValueNode item)
                 {
                     MVCViewGridRow matchingresults_row = new MVCViewGridRow(_grdMatchingResults, rowIdxMatchingResults)
                     {

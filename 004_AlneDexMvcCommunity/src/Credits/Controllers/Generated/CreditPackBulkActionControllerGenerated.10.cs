@@ -7,19 +7,14 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Common.Model;
     using Fenlalio.CommonLibrary.Common.Validation;
-    using Fenlalio.CommonLibrary.Common.Validation.Constants;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.UI;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Components;
     using Fenlalio.CommonLibrary.MvcLib.Constants;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.ActionFilters;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.ExceptionFilters;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.ResultFilters;
     using Fenlalio.CommonLibrary.MvcLib.Logger;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -29,25 +24,14 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.AutoCompleteWidget;
     using Fenlalio.CommonLibrary.Services.Contracts.Archive;
-    using Fenlalio.CommonLibrary.Services.Contracts.Archive.Entities;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.CommonEntities;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.GenericCollections;
-    using Fenlalio.CommonLibrary.Services.Contracts.CommonBusiness;
-    using Fenlalio.CommonLibrary.Services.Contracts.Distribution;
     using Fenlalio.CommonLibrary.Services.Contracts.Document;
     using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
     using Fenlalio.CommonLibrary.Services.Contracts.Reporting;
     using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-    using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData.EntityDataContracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.EntityDataContracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
-    using Fenlalio.CommonLibrary.Services.MessagingUtils;
-    using Fenlalio.ReferenceData.ProxyImpl;
-    using Fenlalio.Translator.Proxy.ProxyImpl;
     using System;
     using System.Collections.Generic;
     using System.Configuration;
@@ -59,8 +43,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using AlneDex.Mvc.Community.Credits.Controllers;
     using AlneDex.Services.Community.Contracts;
     
-    using Fenlalio.CommonLibrary.MetaModels.Security;
-    using Fenlalio.ReferenceData.Mvc.Controllers.Actions;
     
     /// <summary>
     /// Credits: ID - T060

@@ -8,15 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Contracts;
 using AlneDex.CommonBusiness.Mvc.Constants;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Mvc.HtmlHelpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Enums;
 using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -209,8 +206,8 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             {
                 // Prepare the model.
                 BeforeModelInstanciation();
-                // When no perspective was set, the screen falls back to OnlyWithNoStarted.
-                Model = new CreditPackBulkActionModel(CreditPackBulkActionInitActionEnum.Deactivate, (CreditPackBulkActionPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective : CreditPackBulkActionPerspectiveEnum.OnlyWithNoStarted));
+                // When no perspective was set, the screen falls back to Default.
+                Model = new CreditPackBulkActionModel(CreditPackBulkActionInitActionEnum.Deactivate, (CreditPackBulkActionPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective : CreditPackBulkActionPerspectiveEnum.Default));
                 AfterModelInstanciation();
                 
                 

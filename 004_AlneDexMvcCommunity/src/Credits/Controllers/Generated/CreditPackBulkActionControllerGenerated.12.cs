@@ -3,18 +3,13 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData3.Request;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.ReferenceData.Mvc.Binders;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData3.Response;
 using Fenlalio.CommonLibrary.Common.ExceptionHandling;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Request;
-using Fenlalio.Receiver.Services.Contracts.Response;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {

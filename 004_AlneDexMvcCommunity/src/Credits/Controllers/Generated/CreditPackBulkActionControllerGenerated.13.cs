@@ -6,24 +6,19 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ToolBar;
 using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Archive.Client;
 using Fenlalio.Receiver.Services.Contracts;
-using AlneDex.CertificateValidator.Client;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Cookies;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Constants;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Constants;
-using AlneDex.CommonBusiness.Mvc.ToolBar;
 using AlneDex.Mvc.Community.Credits.Models;
 
 #endregion
@@ -83,8 +78,8 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             if (ModelStorageEnabled)
             {
 				BeforeModelInstanciation();
-				// If no perspective is current, CreditPackPricing is used.
-				Model = new CreditPackBulkActionModel(CreditPackBulkActionInitActionEnum.Delete, _currentPerspective ?? CreditPackBulkActionPerspectiveEnum.CreditPackPricing);
+				// If no perspective is current, Default is used.
+				Model = new CreditPackBulkActionModel(CreditPackBulkActionInitActionEnum.Delete, _currentPerspective ?? CreditPackBulkActionPerspectiveEnum.Default);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
                 ProcessDeleteBoundArguments();

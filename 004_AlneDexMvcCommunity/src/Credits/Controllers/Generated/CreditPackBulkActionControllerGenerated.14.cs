@@ -6,40 +6,24 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataTransformers;
-using Fenlalio.CommonLibrary.MvcLib.FrontMessages;
-using Fenlalio.CommonLibrary.MvcLib.FrontMessages.CustomHandlers;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ServicesManagement;
-using Fenlalio.CommonLibrary.MvcLib.ServicesManagement.Proxy;
-using Fenlalio.CommonLibrary.MvcLib.ServicesManagement.ServicesIntegration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Components;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Components.BaseComponents;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using Fenlalio.CommonLibrary.Services.Contracts.CommonBusiness;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Receiver;
 
 using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
 
 using Fenlalio.Translator.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Common.BusinessRuleValidations;
-using Fenlalio.CommonLibrary.Common.DynamicLabels;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Stores;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.i18n;
-using Fenlalio.Translator.Services.Contracts.Common.AuxTypes;
-using Fenlalio.Translator.Mvc.ValueResolvers.Components;
 using Fenlalio.Translator.Mvc.Helpers;
 using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.Mvc.Community.Credits.Controllers;

@@ -8,20 +8,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Responses;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses.Responses;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.Request;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.Request.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.Request.Search.Criteria;
-using Fenlalio.CommonLibrary.ServicesFactory.Generic;
 
-using Fenlalio.CommonLibrary.CommonLibraryBusiness.Library.ObjectManager;
 
-using Fenlalio.CommonLibrary.ServicesFactory;
-using Fenlalio.CommonLibrary.ServicesFactory.Utility;
-using Fenlalio.CommonLibrary.ServicesFactory.Utility.Context;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.Listeners.Base;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Extensions;
@@ -37,18 +27,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessViewElements.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessViewElements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.ViewModels.EventArguments;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.ViewModels.EventPhases;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.ViewModels.EventPhases.BusinessViewEventPhases;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.ViewModels.EventPhases.ViewEventPhases;
 
 using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.CommonBusiness.Mvc;

@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 	/// Use this base controller with all automatically generated methods and a structure only filled in by inheriting the base controller.
 	/// The controller is separated so that the inherited controller can be overriden without loosing automatic generation.
 	/// </summary>
-	public abstract partial class CreditPackBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditPackBulkActionModel>
+	public abstract partial class CreditPackBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditPackBulkActionModel>
 	{
 		#region Element Controls
 

@@ -6,14 +6,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 	using System.Web.Security;
 	using Fenlalio.Translator.Mvc.Controllers;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.Translator.Services.Contracts.HelpText;
-	using Fenlalio.Translator.Services.Contracts.LOVItem;
 	using Fenlalio.Translator.Mvc.Models;
-	using Fenlalio.Translator.Services.Contracts.Screen;
-	using Fenlalio.Translator.Services.Contracts.OverrideTranslation;
-	using Fenlalio.Translator.Services.Contracts.UIMetaModel;
-	using Fenlalio.Translator.Services.Contracts.Label;
-	using Fenlalio.Translator.Services.Contracts.ListOfValues;
 	using Fenlalio.Translator.Services.Contracts.Message;
 	using Fenlalio.Translator.Services.Contracts.Translation;
 

@@ -11,17 +11,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 /* Required namespaces for code */
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Filters;
-using Fenlalio.CommonLibrary.Common.Filters.Enums;
-using Fenlalio.CommonLibrary.Common.FTS;
 using Fenlalio.CommonLibrary.Common.Json;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Translation;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Client;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 using AlneDex.Services.Community.Contracts.DataContracts;
 
@@ -35,43 +30,12 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 	/// CreditPackBulkAction Controller
 	///
 	/// </summary>
-	public abstract class CreditPackBulkActionControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditPackBulkActionModel>
+	public abstract partial class CreditPackBulkActionControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditPackBulkActionModel>
 	{
 		
 		
 					
 		
-		#region Parameters
-
-		private const String AREA_NAME = "Credits";
-		
-		
-		/// <summary>
-		/// Area name
-		/// </summary>
-		public override string AreaName
-		{
-			get { return AREA_NAME; }
-		}
-
-		/// <summary>
-		/// Name of the controller
-		/// </summary>
-		public override string ControllerName
-		{ 
-			get 
-			{ 
-				return "CreditPackBulkAction";						
-			}
-		}
-		
-		
-		#endregion
-		
-		#region Elements Declaration
-		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewButton _btnGoButton;
-		#endregion
 		#region Element's properties
 
 

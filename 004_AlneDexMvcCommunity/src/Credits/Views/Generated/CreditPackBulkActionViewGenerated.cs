@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Credits.Views.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Config;
-    using Fenlalio.CommonLibrary.MvcBase.Translator.Controllers;
     
     
     /// <summary>

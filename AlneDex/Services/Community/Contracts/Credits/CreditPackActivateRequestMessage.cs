@@ -15,5 +15,8 @@ namespace AlneDex.Services.Community.Contracts.Credits
         public CreditPackActivateRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord CreditPacksToActivate { get; set; }
     }
 }

@@ -15,5 +15,11 @@ namespace AlneDex.Services.Community.Contracts.Credits
         public InitCreditPackBulkActionModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public CreditPackSearchQueryParametersDataContract InitialSearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
     }
 }

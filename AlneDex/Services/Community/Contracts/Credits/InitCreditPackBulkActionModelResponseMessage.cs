@@ -9,5 +9,28 @@ namespace AlneDex.Services.Community.Contracts.Credits
     [MessageContract]
     public class InitCreditPackBulkActionModelResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<CreditPackSearchQueryResultSetDataContract> MatchingResults { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> SelectedMatchingResults { get; set; }
+
+        [MessageBodyMember]
+        public CreditPackSearchQueryParametersDataContract SearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CreditPackTypeDataContract> CreditPackTypes { get; set; }
+
+        [MessageBodyMember]
+        public bool? DisplayAdvancedParameters { get; set; }
+
+        [MessageBodyMember]
+        public int? StartIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? EndIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? PageNumber { get; set; }
     }
 }

@@ -6,6 +6,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class StringValueWrapper : ValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
     {
+        // A wrapper of a fixed text (a generated screen's static label).
+        public static StringValueWrapper StaticInstance(string value)
+        {
+            return new StringValueWrapper(value);
+        }
+
         public StringValueWrapper()
         {
         }
