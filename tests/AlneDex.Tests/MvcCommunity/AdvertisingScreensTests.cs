@@ -1,12 +1,14 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Linq;
     using System.Net;
+    using AlneDex.Mvc.Community.Advertising.Models;
     using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 004's Advertising area in the web application: its test page (the ping of the Community Advertising service, whose backend is the
     // service host's plain stand-in), the ad type edit and the
-    // ad type detail screens.
+    // ad type and ad zone detail screens.
     [TestFixture]
     public class AdvertisingScreensTests
     {
@@ -44,6 +46,18 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("/Advertising/AdTypeEdit/Save", body);
         }
 
+        // The zone detail opens on an id read-only, with its allowed types grid; the stand-in backend knows no zone, so it is empty.
+        [Test]
+        public void TheAdZoneDetailOpensOnAnId()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Advertising/AdZoneDetail/Detail?id=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("AdZone Detail", body);
+            StringAssert.Contains("txtZoneName", body);
+        }
+
         // Create opens the empty form; Save with every required field left empty is refused with the validator's messages.
         [Test]
         public void SavingAnEmptyAdTypeIsRefused()
@@ -74,6 +88,33 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("Fix this node.Format", refused);
             StringAssert.DoesNotContain("Fix this node.Name", refused);
+        }
+
+        // Saving a list of ad types sends unsaved entries for creation, stored ones for update and the ids taken out for deletion;
+        // a list with nothing in it sends nothing.
+        [Test]
+        public void AnAdTypeListIsSplitIntoNewExistingAndDeletedEntries()
+        {
+            var list = new AdTypeModelValueNodeCollectionValueNode();
+            Assert.That(AdvertisingModelsAdapter.TransformToCUDList(list), Is.Null);
+
+            var fresh = new AdTypeModel();
+            fresh.Name.Value = "Banner";
+            var stored = new AdTypeModel();
+            stored.Id.Value = 42;
+            var removed = new AdTypeModel();
+            removed.Id.Value = 7;
+            list.AddValueItem(new AdTypeModelValueNode(fresh));
+            list.AddValueItem(new AdTypeModelValueNode(stored));
+            var removedNode = new AdTypeModelValueNode(removed);
+            list.AddValueItem(removedNode);
+            list.RemoveValueItem(removedNode);
+
+            var cud = AdvertisingModelsAdapter.TransformToCUDList(list);
+
+            Assert.That(cud.NewEntities.Items.Select(e => e.Name), Is.EqualTo(new[] { "Banner" }));
+            Assert.That(cud.ExistingEntities.Items.Select(e => e.Id), Is.EqualTo(new[] { 42L }));
+            Assert.That(cud.DeletedEntities.Items, Is.EqualTo(new[] { 7L }));
         }
     }
 }
