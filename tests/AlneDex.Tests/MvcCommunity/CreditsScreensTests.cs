@@ -63,12 +63,7 @@ namespace AlneDex.Tests.MvcCommunity
         [Test]
         public void TheCreditPackDisplayShowsAStoredPackAndDeletesIt()
         {
-            long id;
-            using (var client = new CreditsServiceClient())
-            {
-                var pack = new CreditPackCreateDataContract { Name = "Bronze pack", Credits = 5, Type = CreditPackTypeDataContract.GenericCreditPack, ExpirationPeriod = CreditPackExpirationPeriodDataContract.Permanent, CurrencyCode = "EUR", CurrencyValue = 50, State = BaseStateDataContract.Active };
-                id = client.CUDCreditPack(new CUDCreditPackRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditPackCreateDataContract>(new[] { pack }) }).CreatedEntities.Items.Single().Id;
-            }
+            long id = StorePack("Bronze pack", CreditPackTypeDataContract.GenericCreditPack);
             HttpStatusCode status;
             string page = WebApplication.Get("Credits/CreditPackDisplay/Index?objectId=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
@@ -141,6 +136,85 @@ namespace AlneDex.Tests.MvcCommunity
             string lookup = WebApplication.Get("Credits/CreditsTransactionsRuleEdit/RefreshEventLookup?__ModelKey=" + key, out status);
             Assert.That(lookup, Does.Contain("name=\"hdnEventHidden\" value=\"4\""));
             Assert.That(lookup, Does.Contain("Publish tender"));
+        }
+
+        // The management screen lists the stored packs; its quick search finds those whose name or description holds the words,
+        // and the generic packs' view shows only the generic ones.
+        [Test]
+        public void TheCreditPackManagementListsSearchesAndFiltersThePacks()
+        {
+            StorePack("Amber pack", CreditPackTypeDataContract.GenericCreditPack);
+            StorePack("Cobalt pack", CreditPackTypeDataContract.TimestampCreditPack);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditPackManagement/Index?perspective=AllCreditPacks", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain(">Amber pack<").And.Contain(">Cobalt pack<"));
+            string key = ModelKeyOf(page);
+
+            string found = WebApplication.Post("Credits/CreditPackManagement/QuickSearch?allWords2Search=cobalt", "__ModelKey=" + key, out status);
+            Assert.That(found, Does.Contain(">Cobalt pack<").And.Not.Contain(">Amber pack<"));
+
+            string generic = WebApplication.Get("Credits/CreditPackManagement/ShowGenericPacks?__ModelKey=" + key, out status);
+            Assert.That(generic, Does.Contain(">Amber pack<").And.Not.Contain(">Cobalt pack<"));
+        }
+
+        // The rule management screen lists the stored rules, the newest change first; its views of the active and inactive rules show
+        // only the rules in that state.
+        [Test]
+        public void TheCreditsTransactionsRuleManagementListsAndFiltersTheRulesByState()
+        {
+            StoreRule(BaseStateDataContract.Active, 41);
+            StoreRule(BaseStateDataContract.Inactive, 42);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditsTransactionsRuleManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain(">41<").And.Contain(">42<"));
+            Assert.That(page.IndexOf(">42<"), Is.LessThan(page.IndexOf(">41<")));
+            string key = ModelKeyOf(page);
+
+            string active = WebApplication.Get("Credits/CreditsTransactionsRuleManagement/ShowActiveCreditsTransactionRules?__ModelKey=" + key, out status);
+            Assert.That(active, Does.Contain(">41<").And.Not.Contain(">42<"));
+            string inactive = WebApplication.Get("Credits/CreditsTransactionsRuleManagement/ShowInactiveCreditsTransactionRules?__ModelKey=" + key, out status);
+            Assert.That(inactive, Does.Contain(">42<").And.Not.Contain(">41<"));
+        }
+
+        // The bulk action screen deactivates the two packs selected in its grid (and shows them inactive); a delete with no pack
+        // selected is refused with the screen's message.
+        [Test]
+        public void TheCreditPackBulkActionDeactivatesTheSelectedPacksAndRefusesAnEmptySelection()
+        {
+            long first = StorePack("Jade pack", CreditPackTypeDataContract.GenericCreditPack);
+            long second = StorePack("Onyx pack", CreditPackTypeDataContract.GenericCreditPack);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditPackBulkAction/Deactivate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string body = WebApplication.Post("Credits/CreditPackBulkAction/DeactivateCreditPacks", "__ModelKey=" + ModelKeyOf(page) + "&grdMatchingResultsSelection=" + first + "," + second, out status);
+
+            Assert.That(body, Does.Contain("Credit Packs deactivated successfully"));
+            Assert.That(Regex.Matches(body, ">(Jade|Onyx) pack<[^I]*INACTIVE<").Count, Is.EqualTo(2));
+
+            page = WebApplication.Get("Credits/CreditPackBulkAction/Delete", out status);
+            body = WebApplication.Post("Credits/CreditPackBulkAction/DeleteCreditPacks", "__ModelKey=" + ModelKeyOf(page) + "&grdMatchingResultsSelection=", out status);
+            Assert.That(body, Does.Contain("Please select a Credit Pack to delete."));
+        }
+
+        private static void StoreRule(BaseStateDataContract state, int credits)
+        {
+            using (var client = new CreditsServiceClient())
+            {
+                var rule = new CreditsTransactionsRuleCreateDataContract { CreditType = CreditPackTypeDataContract.GenericCreditPack, Credits = credits, TransactionType = CreditsTransactionsRuleTransactionTypeDataContract.Debit, State = state, EventId = 4, InternalUID = System.Guid.NewGuid() };
+                client.CUDCreditsTransactionsRule(new CUDCreditsTransactionsRuleRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditsTransactionsRuleCreateDataContract>(new[] { rule }) });
+            }
+        }
+
+        private static long StorePack(string name, CreditPackTypeDataContract type)
+        {
+            using (var client = new CreditsServiceClient())
+            {
+                var pack = new CreditPackCreateDataContract { Name = name, Credits = 5, Type = type, ExpirationPeriod = CreditPackExpirationPeriodDataContract.Permanent, CurrencyCode = "EUR", CurrencyValue = 50, State = BaseStateDataContract.Active, InternalUID = System.Guid.NewGuid() };
+                return client.CUDCreditPack(new CUDCreditPackRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditPackCreateDataContract>(new[] { pack }) }).CreatedEntities.Items.Single().Id;
+            }
         }
 
         // The save of a whole pack under a credits rule, by a company with fewer credits than the rule asks, does not run: the
