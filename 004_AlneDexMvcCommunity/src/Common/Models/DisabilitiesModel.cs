@@ -6,17 +6,16 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Common.Filters;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Resources.DescriptionValidationAttributes;
 
 namespace AlneDex.Mvc.Community.Common.Models {
 	/// <summary>
-	/// InternalUID is overridden here and copied into every contract, so each contract can be
-	/// matched back to the model it came from.
+	/// InternalUID is copied into every contract, so each contract can be matched back to the
+	/// model it came from.
 	/// </summary>
-	public class DisabilitiesModel : AlneDex.Mvc.Community.Common.Models.Generated.DisabilitiesModelGenerated {	public override long InternalUID { get;set; }
+	public class DisabilitiesModel : AlneDex.Mvc.Community.Common.Models.Generated.DisabilitiesModelGenerated {
 	
 	
 	}

@@ -1,5 +1,3 @@
-using MvcLib.ViewElements.Generated;
-using MvcLib.ViewElements;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
 using System;
@@ -27,9 +25,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-using AlneDex.Data.Services.Contracts.Importer;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
 
 namespace AlneDex.Mvc.Community.Companies.Models

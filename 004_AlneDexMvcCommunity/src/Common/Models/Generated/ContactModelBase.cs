@@ -472,7 +472,7 @@ public abstract class ContactModelValueNodeGenerated : MVCEntityModelValueNodeBa
 /// Node base typed to ContactModel. It declares no members of its own.
 /// </summary>
 [Serializable]
-public abstract class  ContactModelCollectionGenerated : NodeBase<ContactModel>
+public abstract partial class  ContactModelCollectionGenerated : NodeBase<ContactModel>
 {
 }
         
@@ -482,7 +482,7 @@ public abstract class  ContactModelCollectionGenerated : NodeBase<ContactModel>
 /// base class.
 /// </summary>
 [Serializable]
-public abstract class ContactModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<ContactModelValueNode, ContactModel>
+public abstract partial class ContactModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<ContactModelValueNode, ContactModel>
 {
 }
 #endregion

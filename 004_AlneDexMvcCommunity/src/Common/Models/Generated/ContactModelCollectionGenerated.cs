@@ -8,8 +8,7 @@ namespace AlneDex.Mvc.Community.Common.Models.Generated
     /// <summary>
     /// Container node for <see cref="ContactModel"/> 
     /// </summary>
-    [System.Serializable]
-    public abstract class ContactModelCollectionGenerated : NodeBase<ContactModel>
+    public abstract partial class ContactModelCollectionGenerated : NodeBase<ContactModel>
     {
         /// <summary>
         /// Protected so that only the concrete ContactModelCollection can be instantiated.

@@ -10,8 +10,7 @@ namespace AlneDex.Mvc.Community.Common.Models.Generated
     /// <summary>
     /// Base for the collection of contact value nodes, typed to both the node and the model.
     /// </summary>
-    [System.Serializable]
-    public abstract class ContactModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<ContactModelValueNode, ContactModel>
+    public abstract partial class ContactModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<ContactModelValueNode, ContactModel>
     {
         protected ContactModelValueNodeCollectionValueNodeGenerated()
         {

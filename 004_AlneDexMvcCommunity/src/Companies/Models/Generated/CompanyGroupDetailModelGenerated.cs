@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcBase.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcBase.Session;
 using System.Web;
 using System.Web.Mvc;
-using SessionManager = Fenlalio.CommonLibrary.MvcBase.Session.SessionManager;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Managers;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Session;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using SessionManager = Fenlalio.CommonLibrary.MvcBase.Session.SessionManager;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {

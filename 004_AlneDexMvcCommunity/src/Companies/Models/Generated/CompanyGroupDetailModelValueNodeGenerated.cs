@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using SessionManager = Fenlalio.CommonLibrary.MvcBase.Session.SessionManager;
 using Fenlalio.CommonLibrary.MvcBase.Session;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 

@@ -5,8 +5,6 @@ using System.Linq.Expressions;
 using System.Security.Permissions;
 using System.Windows;
 using System.Windows.Markup;
-using System.Windows.Media;
-using System.Windows.Controls;
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -5,11 +5,8 @@ using Newtonsoft.Json;
 
 using AlneDex.Mvc.Community.Catalogs.Models;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Remainders.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Common.Types.Types;
 
-using TranslatorTypes = Fenlalio.Translator.Mvc.Models.Types;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels.DataAdapters;
@@ -18,19 +15,12 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 
-using AggregationListValueNodeUntypedBase = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.AggregationListValueNodeUntypedBase;
 using AggregationListValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.AggregationListValueNode;
 using BinaryValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BinaryValueNode;
 using DateTimeValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode;
 using StringValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode;
 using Int64ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode;
 using BooleanValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode;
-using TreeModelCommon = Fenlalio.CommonLibrary.MvcLib.TreeModel.Types.Generic;
-using TreeModelHtml = Fenlalio.CommonLibrary.MvcLib.TreeModel.Types.Html;
-using TreeModelJSon = Fenlalio.CommonLibrary.MvcLib.TreeModel.Types.Json;
-using TreeModelObjectReference = Fenlalio.CommonLibrary.MvcLib.TreeModel.Types.Objects;
-using TreeModelSystem = Fenlalio.CommonLibrary.MvcLib.TreeModel.Types.System;
-using TreeModelTitle = Fenlalio.CommonLibrary.MvcLib.TreeModel.Types.Title;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {

@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
     using AlneDex.Mvc.Community.Common.Models;
     using AlneDex.Mvc.Community.Tendering.Models;
 
-    [Serializable]
 	public abstract partial class CompanyModelGenerated : MVCEntityModelBase
 	{
 		/// <summary>
@@ -50,96 +49,6 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 		private Int64ValueNode _primaryContactId;
 		private DateTimeValueNode _incorporation;
 		private CalvalioObjectModelValueNodeCollectionValueNode _calvaLioMainCategory;
-		private FinancialModelValueNodeCollectionValueNode _financialRecords;
-		private StringValueNode _descriptionContractOrder;
-		private DateTimeValueNode _startDateContractOrder;
-		private DateTimeValueNode _endDateContractOrder;
-		private WantToDOValueNode _wantToDO;
-		private PaymentConditionValueNode _paymentCondition;
-		private PaymentMethodValueNode _paymentMethod;
-		private PaymentFrequencyValueNode _paymentFrequency;
-		private StringValueNode _iBAN;
-		/// <summary>
-		/// Aggregation list of portal ids. The shown code attaches no ownership handlers to it, so
-		/// nothing here writes back to the referenced items.
-		/// </summary>
-		private AggregationListValueNode _portalsIds;
-		private ContactModelValueNodeCollectionValueNode _additionalContacts;
-		private Int64ValueNode _companyTypeId;
-		private BooleanValueNode _suggestedCompany;
-		private BooleanValueNode _fenlalioTrust;
-		private DateTimeValueNode _fenlalioTrustStartDate;
-		private DateTimeValueNode _fenlalioTrustEndDate;
-		private Int64ValueNode _fenlalioTrustDocumentId;
-		private BooleanValueNode _isAccredited;
-		private BinaryValueNode _representativeCertificate;
-		private StringValueNode _logicalId;
-		private StringValueNode _externalId;
-		private StringValueNode _invitationCode;
-		private BooleanValueNode _independentWorker;
-		private BooleanValueNode _allowFenlalioConnect;
-		private BooleanValueNode _isSupplier;
-		private BooleanValueNode _isBuyer;
-		private StringValueNode _createdByCompanyCode;
-		private StringValueNode _createdByUserCode;
-		private StringValueNode _catalogKey;
-		private StringValueNode _catalogName;
-		private StringValueNode _curriculumKey;
-		private StringValueNode _curriculumName;
-		private BooleanValueNode _canUsersConfigurateTheirDashboard;
-		private BooleanValueNode _defineSeveralPurchasingBodies;
-		private BooleanValueNode _teamsManagementSettingsTeams;
-		private BooleanValueNode _teamsManagementSettingsTeamsForAPP;
-		private BooleanValueNode _teamsLimitedUsersAccess;
-		private BooleanValueNode _teamsLimitedUsersAccessForAPP;
-		private StringValueNode _defaultMarketplaceConfiguration;
-		private StringValueNode _accountName;
-		private StringValueNode _accountNumberPrefix;
-		private StringValueNode _accountNumber;
-		private StringValueNode _accountBankCode;
-		private StringValueNode _accountBankName;
-		private StringValueNode _accountIBAN;
-		private StringValueNode _accountSWIFT;
-		private BankAccountTypeValueNode _accountType;
-		private StringValueNode _contactPersonEmployeeNumber;
-		private StringValueNode _contactPersonWorkingPosition;
-		private AggregationListValueNode _mainSubjectOfActivityIds;
-		private StringValueNode _otherMainSubjectsOfActivity;
-		private StringValueNode _registerNumber;
-		private StringValueNode _socialSecurityNumber;
-		private BooleanValueNode _isNotRegistered;
-		private BooleanValueNode _bannerIsActive;
-		private StringValueNode _bannerImageKey;
-		private StringValueNode _bannerImageName;
-		private StringValueNode _secretKey;
-		private BooleanValueNode _inability;
-		private BooleanValueNode _isSmallCompany;
-		private CompanyAttributeModelValueNodeCollectionValueNode _extraAttributes;
-		private StringValueNode _pCICode;
-		private StringValueNode _companySectorCode;
-		private StringValueNode _companyBranchCode;
-		private StringValueNode _scopeOfInfluenceCode;
-		private StringValueNode _taxSystemCode;
-		private Int64ValueNode _parentCompanyId;
-		private CompanyIndustrialClassificationModelValueNodeCollectionValueNode _industrialClassifications;
-		private PartnerCompanyModelValueNodeCollectionValueNode _partnerCompanies;
-		private CreationTypeValueNode _creationType;
-		private AggregationListValueNode _relatedDocumentsIds;
-		private Fenlalio.CommonLibrary.MvcBase.Common.Models.ExportFormatValueNode _exportFormat;
-		private MainActivityValueNode _mainActivity;
-		private StringValueNode _otherMainActivity;
-		private StringValueNode _buyerProfileAddress;
-		private BooleanValueNode _sMECompany;
-		private StringValueNode _identifierTypeCode;
-		private StringValueNode _vKZType;
-		private StringValueNode _eRPID1;
-		private StringValueNode _eRPID2;
-		private StringValueNode _lGUNumber;
-		private AggregationListValueNode _centralPurchasingBodiesIds;
-		private StringValueNode _origin;
-		private Int64ValueNode _typeOfDocumentId;
-		private CompanySizeTypeValueNode _companySize;
-		private CompanyGroupDetailModelValueNodeCollectionValueNode _details;
 		private BooleanValueNode _belongsToEthnicGroup;
 		private NARPTypeValueNode _nARP;
 		private StringValueNode _indigenousPeople;
