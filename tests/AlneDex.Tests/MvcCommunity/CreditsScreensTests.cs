@@ -58,8 +58,7 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(body, Does.Contain("the operation was successful"));
         }
 
-        // A stored pack opens on the display screen by its id; its Delete removes it (and then goes to the management screen, which is
-        // not in the build: no route answers it).
+        // A stored pack opens on the display screen by its id; its Delete removes it and goes to the packs' management screen.
         [Test]
         public void TheCreditPackDisplayShowsAStoredPackAndDeletesIt()
         {
@@ -69,7 +68,8 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             Assert.That(page, Does.Contain("value=\"Bronze pack\""));
 
-            WebApplication.Get("Credits/CreditPackDisplay/Delete?__ModelKey=" + ModelKeyOf(page), out status);
+            page = WebApplication.Get("Credits/CreditPackDisplay/Delete?__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
 
             page = WebApplication.Get("Credits/CreditPackDisplay/Index?objectId=" + id, out status);
             Assert.That(page, Does.Contain("CreditPack " + id + " does not exist."));

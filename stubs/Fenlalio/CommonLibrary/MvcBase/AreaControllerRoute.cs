@@ -38,7 +38,9 @@ namespace Fenlalio.CommonLibrary.MvcBase
             return data;
         }
 
-        public override VirtualPathData GetVirtualPath(RequestContext requestContext, RouteValueDictionary values) => null;
+        // Builds the address of a controller of another area only when the area is named (a redirect to "Area/Controller/Action").
+        public override VirtualPathData GetVirtualPath(RequestContext requestContext, RouteValueDictionary values) =>
+            values != null && values["area"] is string area && Controllers().ContainsKey(area + "/" + values["controller"]) ? base.GetVirtualPath(requestContext, values) : null;
 
         private static Dictionary<string, Type> Controllers()
         {

@@ -298,11 +298,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // Goes to an action of another area with its route values.
-        protected RedirectToRouteResult RedirectToAction(string areaName, string controllerName, string actionName, IDictionary<string, object> parameters)
+        protected RedirectToRouteResult RedirectToAction(string areaName, string controllerName, string actionName, IDictionary<string, object> parameters = null)
         {
             var values = new System.Web.Routing.RouteValueDictionary(parameters ?? new Dictionary<string, object>());
             values["area"] = areaName;
-            return RedirectToAction(actionName, controllerName, values);
+            values["controller"] = controllerName;
+            values["action"] = actionName;
+            return RedirectToRoute("AlneDex_Area", values);
         }
 
         // Writes a cell of a table (an ajax action's answer that replaces the cell in the page).
