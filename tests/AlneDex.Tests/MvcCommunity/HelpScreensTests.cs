@@ -1,11 +1,13 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.Help;
     using NUnit.Framework;
 
-    // Part 004's Help area in the web application (its service is the service host's stand-in).
+    // Part 004's Help area in the web application (its service is the service host's in-memory stand-in, HelpService).
     [TestFixture]
     public class HelpScreensTests
     {
@@ -49,17 +51,26 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Page Id is required", body);
         }
 
-        // View on an id asks the service for the entry (the stand-in has none: the form stays empty) and offers no save.
+        // A saved entry is stored: its View on its id shows it read-only, and a second entry on its page id is refused.
         [Test]
-        public void TheEditViewsAnEntryOnItsIdWithoutSaving()
+        public void TheEditSavesAnEntryThatItsViewShowsAndRefusesItsPageIdTwice()
         {
             HttpStatusCode status;
-            string page = WebApplication.Get("Help/HelpManagerEdit/View?id=7", out status);
+            string body = CreateAndSave("txtPageId1Gen=PSAVE&txtPageTitle1Gen=Page+one&txtCustomerWikiUrlGen=" + Uri.EscapeDataString("http://wiki/c"), out status);
+            StringAssert.Contains("Help Manager created with success.", body);
+            long id;
+            using (var client = new HelpServiceClient())
+                id = client.HelpManagerSearch(new HelpManagerSearchRequestMessage { QueryParameters = new HelpManagerSearchQueryParametersDataContract { PageId = "PSAVE" } }).QueryResult.Items.Single().Id;
 
+            string page = WebApplication.Get("Help/HelpManagerEdit/View?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("View Help Manager", page);
-            StringAssert.Contains("<input type=\"text\" name=\"txtPageId1Gen\" maxlength=\"16\" id=\"txtPageId1Gen\" />", page);
+            StringAssert.Contains("name=\"txtPageId1Gen\" maxlength=\"16\" value=\"PSAVE\"", page);
             StringAssert.DoesNotContain("Help/HelpManagerEdit/Save", page);
+
+            body = CreateAndSave("txtPageId1Gen=PSAVE&txtPageTitle1Gen=Page+two&txtSupplierWikiUrlGen=" + Uri.EscapeDataString("http://wiki/p"), out status);
+            StringAssert.Contains("There is already a URL link with this page Id.", body);
+            StringAssert.DoesNotContain("created with success", body);
         }
 
         // The quick preview shows the three wiki addresses it is opened on (customers', suppliers' and the public one).
