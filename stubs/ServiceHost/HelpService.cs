@@ -1,18 +1,24 @@
 // Stand-in for the Community Help backend (AlneDex.Services.Community.Contracts.Help.IHelpService), which no part ships: the help
-// entries (a page's id and title and its wiki addresses) of part 004's Help edit screen, kept in memory. The CUD stores a created
-// entry under a new id, replaces an updated one and removes the deleted ids, answering the entries as stored; the search answers the
-// entries of the page id asked for (all, when none is asked); the init of the edit model answers the stored entry of the id asked
-// for (none for a create). An id it does not hold is refused with a fault. The other operations answer empty.
+// entries (a page's id and title and its wiki addresses) of part 004's Help screens, kept in memory. The CUD stores a created entry
+// under a new id, replaces an updated one and removes the deleted ids, answering the entries as stored; the search answers the
+// entries whose page id, title and one of the wiki addresses match the patterns given (SQL LIKE: % any text, _ one character,
+// ignoring case) and that hold every word of the words to search in one of those fields, each row with its entry's own InternalUID,
+// in the order asked for (by page id or title, by id, or the last changed first), rows StartIdx to EndIdx (from 1) when given; the
+// init of the edit model answers the stored entry of the id asked for (none for a create). An id it does not hold is refused with a fault. The other operations
+// (the management screen's init among them) answer empty.
 namespace ServiceHost.Community
 {
+    using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
+    using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Help;
     using Fenlalio.CommonLibrary.SOA;
 
     public class HelpService
     {
+        // The entries in the order they were last changed (created or updated).
         private static readonly List<HelpManagerDataContract> entries = new List<HelpManagerDataContract>();
         private static long lastId;
 
@@ -24,15 +30,32 @@ namespace ServiceHost.Community
 
         public HelpManagerSearchResponseMessage HelpManagerSearch(HelpManagerSearchRequestMessage request)
         {
-            string pageId = request.QueryParameters == null ? null : request.QueryParameters.PageId;
+            HelpManagerSearchQueryParametersDataContract q = request.QueryParameters ?? new HelpManagerSearchQueryParametersDataContract();
+            string[] words = (q.AllWords2Search ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             lock (entries)
+            {
+                IEnumerable<HelpManagerDataContract> found = entries.Where(e => Like(e.PageId, q.PageId) && Like(e.PageTitle, q.PageTitle)
+                    && (q.UrlForWiki == null || Like(e.CustomerWikiUrl, q.UrlForWiki) || Like(e.SupplierWikiUrl, q.UrlForWiki) || Like(e.PublicWikiUrl, q.UrlForWiki))
+                    && words.All(w => new[] { e.PageId, e.PageTitle, e.CustomerWikiUrl, e.SupplierWikiUrl, e.PublicWikiUrl }.Any(f => f != null && f.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0)));
+                switch (q.OrderParam)
+                {
+                    case HelpManagerSearchOrderParamDataContract.PageIdASC: found = found.OrderBy(e => e.PageId); break;
+                    case HelpManagerSearchOrderParamDataContract.PageIdDESC: found = found.OrderByDescending(e => e.PageId); break;
+                    case HelpManagerSearchOrderParamDataContract.PageTitleASC: found = found.OrderBy(e => e.PageTitle); break;
+                    case HelpManagerSearchOrderParamDataContract.PageTitleDESC: found = found.OrderByDescending(e => e.PageTitle); break;
+                    case HelpManagerSearchOrderParamDataContract.IdAsc: found = found.OrderBy(e => e.Id); break;
+                    case HelpManagerSearchOrderParamDataContract.LastModificationDateDesc: found = found.Reverse(); break;
+                }
+                if (q.StartIdx != null && q.EndIdx != null)
+                    found = found.Skip((int)q.StartIdx.Value - 1).Take((int)(q.EndIdx.Value - q.StartIdx.Value + 1));
                 return new HelpManagerSearchResponseMessage
                 {
-                    QueryResult = new CustomListDataContract<HelpManagerSearchQueryResultSetDataContract>(entries.Where(e => pageId == null || e.PageId == pageId).Select(e => new HelpManagerSearchQueryResultSetDataContract
+                    QueryResult = new CustomListDataContract<HelpManagerSearchQueryResultSetDataContract>(found.Select(e => new HelpManagerSearchQueryResultSetDataContract
                     {
-                        Id = e.Id, PageId = e.PageId, PageTitle = e.PageTitle, CustomerWikiUrl = e.CustomerWikiUrl, SupplierWikiUrl = e.SupplierWikiUrl, PublicWikiUrl = e.PublicWikiUrl,
-                    }))
+                        InternalUID = e.InternalUID, Id = e.Id, PageId = e.PageId, PageTitle = e.PageTitle, CustomerWikiUrl = e.CustomerWikiUrl, SupplierWikiUrl = e.SupplierWikiUrl, PublicWikiUrl = e.PublicWikiUrl,
+                    }).ToList())
                 };
+            }
         }
 
         public CUDHelpManagerResponseMessage CUDHelpManager(CUDHelpManagerRequestMessage request)
@@ -45,6 +68,8 @@ namespace ServiceHost.Community
                 foreach (HelpManagerUpdateDataContract entry in request.EntitiesToUpdate ?? Enumerable.Empty<HelpManagerUpdateDataContract>())
                 {
                     HelpManagerDataContract stored = Find(entry.Id);
+                    entries.Remove(stored);
+                    entries.Add(stored);
                     stored.PageId = entry.PageId;
                     stored.PageTitle = entry.PageTitle;
                     stored.CustomerWikiUrl = entry.CustomerWikiUrl;
@@ -55,12 +80,21 @@ namespace ServiceHost.Community
                 foreach (HelpManagerCreateDataContract entry in request.EntitiesToCreate ?? Enumerable.Empty<HelpManagerCreateDataContract>())
                 {
                     entry.Id = ++lastId;
-                    entries.Add(new HelpManagerDataContract { Id = entry.Id, PageId = entry.PageId, PageTitle = entry.PageTitle, CustomerWikiUrl = entry.CustomerWikiUrl, SupplierWikiUrl = entry.SupplierWikiUrl, PublicWikiUrl = entry.PublicWikiUrl });
+                    entries.Add(new HelpManagerDataContract { InternalUID = Guid.NewGuid(), Id = entry.Id, PageId = entry.PageId, PageTitle = entry.PageTitle, CustomerWikiUrl = entry.CustomerWikiUrl, SupplierWikiUrl = entry.SupplierWikiUrl, PublicWikiUrl = entry.PublicWikiUrl });
                     response.CreatedEntities.Add(entry);
                 }
             }
 
             return response;
+        }
+
+        // A field against a SQL LIKE pattern (no pattern: any field).
+        private static bool Like(string field, string pattern)
+        {
+            if (pattern == null)
+                return true;
+            string regex = "^" + Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$";
+            return field != null && Regex.IsMatch(field, regex, RegexOptions.IgnoreCase | RegexOptions.Singleline);
         }
 
         private static HelpManagerDataContract Find(long id)

@@ -73,6 +73,29 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("created with success", body);
         }
 
+        // The management screen opens on its folders; its quick search finds the entries that hold the words typed (the last changed
+        // first), its advanced search those whose page id holds the text given.
+        [Test]
+        public void TheManagementFindsTheEntriesByTheWordsAndThePageIdGiven()
+        {
+            HttpStatusCode status;
+            CreateAndSave("txtPageId1Gen=MTENDER&txtPageTitle1Gen=Tender+guide&txtCustomerWikiUrlGen=" + Uri.EscapeDataString("http://wiki/t"), out status);
+            CreateAndSave("txtPageId1Gen=MINVOICE&txtPageTitle1Gen=Invoice+guide&txtCustomerWikiUrlGen=" + Uri.EscapeDataString("http://wiki/i"), out status);
+
+            string page = WebApplication.Get("Help/HelpManagerManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Last Modified Help Managers", page);
+
+            page = WebApplication.Get("Help/HelpManagerManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=guide&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("spnMatchingResultPageId_0\">MINVOICE<", page);
+            StringAssert.Contains("spnMatchingResultPageId_1\">MTENDER<", page);
+
+            page = WebApplication.Get("Help/HelpManagerManagement/AdvancedSearchAjax?perspective=LastModified&initAction=Index&startIndex=1&endIndex=20&displayAdvancedParams=true&orderParam=LastModificationDateDesc&pageId=TEND", out status);
+            StringAssert.Contains("spnMatchingResultPageId_0\">MTENDER<", page);
+            StringAssert.DoesNotContain("MINVOICE", page);
+        }
+
         // The quick preview shows the three wiki addresses it is opened on (customers', suppliers' and the public one).
         [Test]
         public void TheQuickPreviewShowsTheWikiAddressesItIsOpenedOn()

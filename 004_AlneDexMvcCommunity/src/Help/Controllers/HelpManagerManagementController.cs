@@ -7,29 +7,12 @@ using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JSonWrappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WorkingCopies.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Globalisation;
-using Fenlalio.CommonLibrary.MvcLib.Model.Infrastructure;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
-using Fenlalio.CommonLibrary.Services.Contracts.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.PopUp;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Breadcrumb;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Perspective;
 
-using Fenlalio.Infrastructure.Common.Extensions;
-using Fenlalio.Infrastructure.Common.Extensions.Decimal;
-using Fenlalio.Infrastructure.Common.Extensions.Generic.Context;
 
-using AlneDex.Mvc.Community.Help.LocalCode.EventHandlers;
-using AlneDex.Mvc.Community.Help.LocalCode;
 
-using AlneDex.Services.Community.Contracts.Help.Services;
-using AlneDex.Services.Community.Contracts.Help.Events;
-using Fenlalio.CommonLibrary.Services.Contracts.WCF_Facades;
 using AlneDex.Mvc.Community.Help.Controllers.Generated;
 namespace AlneDex.Mvc.Community.Help.Controllers {
     #region HelpManagerManagementController

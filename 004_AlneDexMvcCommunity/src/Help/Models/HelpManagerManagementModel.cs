@@ -7,9 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using DateTime = Fenlalio.CommonLibrary.Common.FlexibleDateTime;
 
-using StaticResources = AlneDex.Mvc.Community.MvcResources;
 
 namespace AlneDex.Mvc.Community.Help.Models
 {

@@ -1,6 +1,5 @@
 using System;
 
-using HelpManagementResources = AlneDex.Mvc.Community.HelpManagementResources;
 
 namespace AlneDex.Mvc.Community.Help.Models
 {

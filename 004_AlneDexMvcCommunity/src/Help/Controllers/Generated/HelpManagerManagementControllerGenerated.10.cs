@@ -6,19 +6,15 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MVC;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelContext;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.LookupControls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Utility;
     

@@ -1,43 +1,22 @@
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Base;
-using Fenlalio.CommonLibrary.Metamodels.Interfaces;
 using Fenlalio.CommonLibrary.Metamodels;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
-using Fenlalio.CommonLibrary.QueryBuilder;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Headers;
-using Fenlalio.CommonLibrary.DataAccessObjectInterface.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
-using Fenlalio.CommonLibrary.MVChecker;
-using Fenlalio.CommonLibrary.Resource;
 using Fenlalio.CommonLibrary.Utils;
 
 using Fenlalio.CommonLibrary.MvcLib.Components;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiStepInputs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FolderList;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Feedback;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contents;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters.RequestFilters.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Filters.RequestFilters.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Filters.RequestFilters.Results;
-using Fenlalio.CommonLibrary.MvcLib.Filters.RequestFilters.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Filters.RequestFilters.Actions;
-using Fenlalio.CommonLibrary.Services.Contracts.Filters.RequestFilters.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.Filters.RequestFilters.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Filters.RequestFilters.Results;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 

@@ -8,7 +8,6 @@ using VMVCL = Fenlalio.CommonLibrary.MvcLib;
 using VMVCE = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using VMVCTM = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using VMVCEx = Fenlalio.CommonLibrary.MvcLib.Expressions;
-using VMVCBase = Fenlalio.CommonLibrary.MvcLib.Enumerators;
 using VMVC = Fenlalio.CommonLibrary.MvcLib;
 
 using Fenlalio.CommonLibrary.Common;
@@ -17,21 +16,15 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Primitives;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Compound;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Complex;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Flags;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Enumerators;
 using Newtonsoft.Json;
 using AlneDex.Mvc;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Help;
 using AlneDex.Mvc.Community.Help.Models;
 using AlneDex.Services.Community.Contracts.Help;
-using AlneDex.Services.Community.Contracts.Shares;
 
 
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated

@@ -1,5 +1,3 @@
-using CommonInfrastructure.DocsManager;
-using CommonInfrastructure.Web.JsDebug;
 using System;
 using System.Text;
 using System.Linq;
@@ -10,34 +8,14 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.DataContractTreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TransactionContexts;
-using Fenlalio.CommonLibrary.MvcLib.SessionModel;
-using Fenlalio.CommonLibrary.MvcLib.ContactFinder;
-using Fenlalio.CommonLibrary.MvcLib.EditStateManager;
 using Fenlalio.CommonLibrary.MvcLib.FileUpload;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Images;
-using Fenlalio.CommonLibrary.MvcLib.PopUps;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Managements.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
-using Fenlalio.CommonLibrary.MvcLib.Searches;
-using Fenlalio.CommonLibrary.MvcLib.VR;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.DistributedTransactions;
-using Fenlalio.CommonLibrary.MvcLib.DataContractRetrieval;
-using Fenlalio.CommonLibrary.MvcBase.Mocks;
-using Fenlalio.CommonLibrary.MvcLib.RuleValidation;
-using Fenlalio.CommonLibrary.MvcLib.ItemStores;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.TransactionManager;
 using static System.String;
-using static Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionCreation;
-using static Fenlalio.CommonLibrary.Common.ApplicationFunctions;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Managements.Models;
 using AlneDex.Archive.Client;
 using AlneDex.ReferenceData.Mvc.Client;
 
@@ -50,45 +28,13 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
     /// Abstract base for the help manager screen. Each action copies its bound arguments into
     /// fields first, so the argument callbacks can apply them once the model exists.
     /// </summary>
-    public abstract class HelpManagerManagementControllerGenerated : CommunityManagementControllerBase<HelpManagerManagementModel> 
+    public abstract partial class HelpManagerManagementControllerGenerated : CommunityManagementControllerBase<HelpManagerManagementModel> 
     {
 
           #region Action Argument Fields 
 
 
-	/// <summary>
-	/// Shared by both actions and set on every call, even when the caller passes null.
-	/// </summary>
-	private Nullable<HelpManagerManagementPerspectiveEnum> _currentPerspective;
 
-	/// <summary>
-	/// One field per action argument, read back only by ProcessChangePagingStyleBoundArguments.
-	/// </summary>
-	private string _changePagingStyleAllWords2Search;
-	private Nullable<int> _changePagingStylePageNumber;
-	private Nullable<long> _changePagingStyleStartIdx;
-	private Nullable<long> _changePagingStyleEndIdx;
-	private Nullable<int> _changePagingStyleCurrentPagingStyle;
-	private Nullable<bool> _changePagingStyleDisplayAdvancedParams;
-	private Nullable<AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract> _changePagingStyleOrderParam;
-	private Nullable<bool> _changePagingStyleSearchExecuted;
-	private string _changePagingStylePageId;
-	private string _changePagingStylePageTitle;
-	private string _changePagingStyleUrlForWiki;
-	/// <summary>
-	/// One field per action argument, read back only by ProcessResultListGoToPageBoundArguments.
-	/// </summary>
-	private string _resultListGoToPageAllWords2Search;
-	private Nullable<int> _resultListGoToPagePageNumber;
-	private Nullable<long> _resultListGoToPageStartIdx;
-	private Nullable<long> _resultListGoToPageEndIdx;
-	private Nullable<int> _resultListGoToPageCurrentPagingStyle;
-	private Nullable<bool> _resultListGoToPageDisplayAdvancedParams;
-	private Nullable<AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract> _resultListGoToPageOrderParam;
-	private Nullable<bool> _resultListGoToPageSearchExecuted;
-	private string _resultListGoToPagePageId;
-	private string _resultListGoToPagePageTitle;
-	private string _resultListGoToPageUrlForWiki;
 	#endregion 
 
 
@@ -110,13 +56,6 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 	//-----------------------------------------------------------
 	//HelpManagerManagement
 	
-	public override string ViewName
-	{
-		get
-               {
-			return "HelpManagerManagementView";
-               }
-	}
 
         #endregion
 
@@ -128,13 +67,6 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 	//-----------------------------------------------------------
 	//HelpManagerManagement
 	
-	public override string ScreenCode
-	{
-		get
-               {
-			return "Community.Help.HelpManagerManagementView";
-               }
-	}
  
         #endregion 
 
@@ -149,15 +81,6 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 	//-----------------------------------------------------------
 	//HelpManagerManagement
 	
-	public override bool ModelStorageEnabled
-	{
-		get 
-                     {
-			// Because this is false, both actions always take the branch that builds a model when
-			// none exists, and never the stored-model branch.
-			return false;
-                     }
-	}
  
         #endregion 
 

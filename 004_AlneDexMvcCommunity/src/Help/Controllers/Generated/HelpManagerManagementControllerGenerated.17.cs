@@ -7,26 +7,21 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc.Models.Common;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.CommonBusiness.Mvc.Models.Reports;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Extensions;
-using Fenlalio.CommonLibrary.DocumentsManager.ExcelUtility;
 using AlneDex.Mvc.Community.Help.Models.Generated;
 using AlneDex.Mvc.Community.Help.Controllers;
-using AlneDex.CommonBusiness.Mvc.Controllers.Community;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.General;
 using Fenlalio.CommonLibrary.Services.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -35,7 +30,7 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 {   
-    public abstract partial class HelpManagerManagementControllerGenerated : AlneDex.Mvc.Community.Help.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Help.Models.HelpManagerManagementModel>
+    public abstract partial class HelpManagerManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Help.Models.HelpManagerManagementModel>
     {
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public System.Web.Mvc.ActionResult DeleteFolder(Nullable<AlneDex.Mvc.Community.Help.Models.HelpManagerManagementPerspectiveEnum> perspective, string folderName, string folderCode)
@@ -230,13 +225,13 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
             // OwnerType must be set on the posted owner, or reading its Value throws. Only User
             // and Company fill OwnerCode; any other owner type keeps whatever code the popup
             // supplied.
-            switch (((ValueNodeBase<Nullable<OwnerTypeDataContract>, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<FolderOwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerType)).Value.Value)
+            switch (((ValueNodeBase<Nullable<OwnerTypeDataContract>, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<OwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerType)).Value.Value)
             {
                 case OwnerTypeDataContract.User:
-                    ((ValueNodeBase<string, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<FolderOwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerCode)).Value = this.CurrentUserContext.UserCode;
+                    ((ValueNodeBase<string, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<OwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerCode)).Value = this.CurrentUserContext.UserCode;
                     break;
                 case OwnerTypeDataContract.Company:
-                    ((ValueNodeBase<string, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<FolderOwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerCode)).Value = this.CurrentUserContext.CurrentCompanyCode;
+                    ((ValueNodeBase<string, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<OwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerCode)).Value = this.CurrentUserContext.CurrentCompanyCode;
                     break;
             }
             ((ValueNodeBase<string, INode>)(((FolderModelGenerated)(folderListEntry)).FolderCode)).Value = Guid.NewGuid().ToString();

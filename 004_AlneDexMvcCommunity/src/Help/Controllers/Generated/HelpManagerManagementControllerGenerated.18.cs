@@ -8,20 +8,18 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Mvc.Community.Help.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Community.Models;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Controls.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 {
-	public abstract partial class HelpManagerManagementControllerGenerated : AlneDex.Mvc.Community.Help.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Help.Models.HelpManagerManagementModel>
+	public abstract partial class HelpManagerManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Help.Models.HelpManagerManagementModel>
 	{
 		private void AddExtraFolders()
 		{

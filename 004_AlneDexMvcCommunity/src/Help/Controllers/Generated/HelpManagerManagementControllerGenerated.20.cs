@@ -4,24 +4,13 @@ using System.Web;
 using System.Configuration;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Framework;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs;											// InputText Input
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.Generic;									// InputNumeric<TNumeric>
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.StringBased.Generic;						// InputString<TValue>
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.StringBased.ScriptBased;					// InputScript
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.StringBased.ScriptBased.DateRelated;		// InputDate, InputTime, ..., TimePicker
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.StringBased.ScriptBased.Masked;			// MaskedInput
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.StringBased.ScriptBased.NonMasked;		// InputNumericDecimal
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.TextArea;									// InputTextArea
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.TextArea.Generic;							// InputTextArea<TValue>
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.TextArea.ScriptBased;						// InputTextAreaScript
 using AlneDex.Mvc.Community.Help.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -33,10 +22,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Help.Models.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Descriptors.InputValidation;
 using Fenlalio.TranslatorService;
-using Fenlalio.CommonLibrary.MvcLib.Descriptors.Base;
-using Fenlalio.CommonLibrary.MvcLib.Layout.Samples;
 
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 {

@@ -10,9 +10,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
     using Fenlalio.CommonLibrary.DocumentsManager.Model;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.Text;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Dialogs;
     using Fenlalio.CommonLibrary.MvcLib.Config;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Parser;
@@ -35,7 +33,6 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Help.Models;
-    using AlneDex.Mvc.Community.Help.ViewElements;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Help;
     using AlneDex.Services.Community.Contracts.Help.Generated;
@@ -124,8 +121,8 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
                 bool validatedSearchParameters = ValidateSearchParameters(rq.QueryParameters);
                 if (validatedSearchParameters)
                 {
-                    var res = ((HelpServiceClientGenerated)(svcClient)).HelpManagerSearch(rq);
-                    ret = ((HelpManagerSearchResponseMessageGenerated)(res)).QueryResult;
+                    var res = svcClient.HelpManagerSearch(rq);
+                    ret = res.QueryResult;
                     // If false, the result is rebuilt from the response alone. If true, the
                     // response is merged into the current result.
                     if ((mantainPreviousValues == false))
@@ -147,21 +144,21 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
         {
             // The selected folder must hold a custom query; the casts throw if it holds another
             // type.
-            this.Model.CustomQueryColumns.Value = ((CustomQueryModelGenerated)(((FolderModelGenerated)(this.Model.SelectedFolder.Value)).Query.Value)).ResultColumns.Value;
+            this.Model.CustomQueryColumns.Value = ((((FolderModelGenerated)(this.Model.SelectedFolder.Value)).Query.Value)).ResultColumns.Value;
             using (var svcClient = new QuerybuilderServiceClient())
             {
                 var rq = new ExecuteQueryRequestMessage(this.CurrentUserContext);
                 rq.Columns = QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryColumns.Value);
-                rq.QueryText = ((CustomQueryModelGenerated)(((FolderModelGenerated)(this.Model.SelectedFolder.Value)).Query.Value)).QuerySQL.Value;
+                rq.QueryText = ((((FolderModelGenerated)(this.Model.SelectedFolder.Value)).Query.Value)).QuerySQL.Value;
                 // The service pages the rows itself using StartIndex and EndIndex. Both must have
                 // values, or .Value throws.
                 rq.HasPagingLogic = true;
                 rq.StartIndex = this.Model.StartIndex.Value.Value;
                 rq.EndIndex = this.Model.EndIndex.Value.Value;
-                var res = ((QuerybuilderServiceClientGenerated)(svcClient)).ExecuteQuery(rq);
+                var res = svcClient.ExecuteQuery(rq);
                 // The response is written into the existing CustomQueryResult object rather than
                 // replacing it.
-                QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, ((ExecuteQueryResponseMessageGenerated)(res)).QueryResult);
+                QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, res.QueryResult);
             }
         }
         

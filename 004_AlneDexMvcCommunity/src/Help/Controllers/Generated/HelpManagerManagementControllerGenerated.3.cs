@@ -1,15 +1,12 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Bulk;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rows;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Mvc.Community.Help.Models;
-using AlneDex.Services.Community.Contracts.HelpManagement.ServiceInterfaces;
 
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 {

@@ -14,39 +14,25 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
     /// lazily, each at most once per controller instance, and publishes each element to ViewData
     /// under its element id.
     /// </summary>
-    public abstract class HelpManagerManagementControllerGenerated :
+    public abstract partial class HelpManagerManagementControllerGenerated :
         CommunityManagementControllerBase<HelpManagerManagementModel>
     {
         #region Constants
 
-        private const string AREA_NAME = "Help";
 
         #endregion
         #region Fields
 
-        protected MVCViewTextBox _txtAllWords2Search;
         
-        protected MVCViewTextBox _txtPageId;
         
-        protected MVCViewTextBox _txtPageTitle;
         
-        protected MVCViewTextBox _txtUrlForWiki;
         
-        protected MVCViewButton _btnGoButton;
 
         #endregion
 
         #region Properties
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "HelpManagerManagement"; }
-        }
 
         #endregion
         #region Methods

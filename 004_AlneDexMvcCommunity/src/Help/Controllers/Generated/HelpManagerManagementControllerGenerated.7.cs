@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using AlneDex.Services.Community.Contracts.Client;
 using AlneDex.Services.Community.Contracts.Help;
-using AlneDex.Services.Community.Contracts.Help.Models;
-using AlneDex.Services.Community.Contracts.Client.Requests;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -17,13 +14,10 @@ using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewExtensions;
-using Fenlalio.CommonLibrary.MvcLib.BackLinks;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.CommonLibrary.Services.Contracts.System.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.System.Synchronization;
 
 using Fenlalio.Translator.Mvc;
 
@@ -31,19 +25,12 @@ using AlneDex.Mvc.Community.Help.Models;
 
 using AlneDex.CommonBusiness.Mvc;
 
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.Mappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementPerspectives;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 
-using AlneDex.Services.Community.Contracts.Help.Operations.Request;
-using AlneDex.Services.Community.Contracts.Help.Operations.Response;
-using AlneDex.Services.Community.Contracts.Help.Operations.Failure;
 
 using System.Web.Mvc; 
 
 using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.Common.Base;
 
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 {

@@ -2,15 +2,12 @@ using System;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Globalization.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelStateSystem;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data.RecordContainers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -202,7 +199,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
                 else
                     optPageTitleCol.OrderByButton.CssClass = "OrderByButton";
 
-                MVCViewGridRowCreator<AlneDex.Mvc.Community.Help.Models.HelpManagerSearchQueryResultSetModelValueNode> optResultListGridRowCreator = (rowIdxResultList, item) =>
+                MVCViewGridRowCreator<AlneDex.Mvc.Community.Help.Models.HelpManagerSearchQueryResultSetModelValueNode> optResultListGridRowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Help.Models.HelpManagerSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                 {
                     // Each row copies the grid's visibility wrapper, so rows hide together with
                     // the grid.
@@ -284,7 +281,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
                     var optDetailsColDetailsColDetailsColLink2 = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailsColDetailsColLinkElement(optResultColumnDetailsCol, item, rowIdxResultList); //grdResultList
                     optResultColumnDetailsCol.Elements.Add(optDetailsColDetailsColDetailsColLink2); //grdResultList
                     return result;
-                };
+                });
                 var rowsCreator = optResultListGridRowCreator;
 
                 // The rows creator builds one row per child of MatchingResult through the delegate

@@ -3,31 +3,22 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 {
   using System;
   using System.Collections.Generic;
-  using Fenlalio.CommonLibrary.BusinessObjects;
   using Fenlalio.CommonLibrary.Common.Constants;
   using Fenlalio.CommonLibrary.Common.Misc;
   using Fenlalio.CommonLibrary.Common.Reflection;
-  using Fenlalio.CommonLibrary.Common.Subject;
   using Fenlalio.CommonLibrary.Common.TreeModel;
   using Fenlalio.CommonLibrary.Common.Types;
   using Fenlalio.CommonLibrary.Mvc;
   using Fenlalio.CommonLibrary.MvcBase;
   using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-  using Fenlalio.CommonLibrary.MvcLib.ConfigurationEditor;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Exceptions;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.Grid.Services;
-  using Fenlalio.CommonLibrary.MvcLib.SCenter;
-  using Fenlalio.CommonLibrary.MvcLib.ViewControllers;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-  using Fenlalio.CommonLibrary.MvcLib.ViewEngines.Default.Templates.Logic;
   using Fenlalio.CommonLibrary.MvcLib.Workflows;
   using Fenlalio.CommonLibrary.Services.Contracts;
   using Fenlalio.CommonLibrary.Services.Proxies;
@@ -37,12 +28,10 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
   using Fenlalio.ReferenceData.Services.Proxies;
   using Fenlalio.Translator.Mvc;
   using Fenlalio.Translator.Services.Contracts;
-  using Fenlalio.Translator.Services.Proxies;
   using AlneDex.CommonBusiness.Mvc.Controllers;
   using AlneDex.CommonBusiness.Services.Contracts;
   using AlneDex.Mvc.Community.Help.Models;
   using AlneDex.Services.Community.Contracts.Help;
-  using AlneDex.Services.Community.Proxies.Help;
   
   
   

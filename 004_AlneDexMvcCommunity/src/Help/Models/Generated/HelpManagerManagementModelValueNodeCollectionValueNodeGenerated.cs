@@ -1,6 +1,5 @@
 using System;
 
-using Fenlalio.CommonLibrary.Gateways;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;

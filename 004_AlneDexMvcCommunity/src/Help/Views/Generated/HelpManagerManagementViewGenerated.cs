@@ -2,7 +2,6 @@ using System;
 
 using AlneDex.Mvc.Community.Help.ViewModels;
 using AlneDex.Mvc.Community.Help.Models;
-using AlneDex.Mvc.Community.Help.Dependency;
 using Fenlalio.CommonLibrary.MvcLib.Metamodel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

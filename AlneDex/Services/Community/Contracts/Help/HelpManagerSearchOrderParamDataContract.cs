@@ -14,6 +14,15 @@ namespace AlneDex.Services.Community.Contracts.Help
         [EnumMember]
         PageTitleASC,
         [EnumMember]
-        PageTitleDESC
+        PageTitleDESC,
+        [EnumMember]
+        IdAsc,
+        [EnumMember]
+        LastModificationDateDesc,
+        // The names the management screen's column headers read them under.
+        PageId = PageIdASC,
+        PageId_DESC = PageIdDESC,
+        PageTitle = PageTitleASC,
+        PageTitle_DESC = PageTitleDESC
     }
 }

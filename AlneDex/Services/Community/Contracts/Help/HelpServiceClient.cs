@@ -46,6 +46,24 @@ namespace AlneDex.Services.Community.Contracts.Help
             }
         }
 
+        public InitHelpManagerManagementModelResponseMessage InitHelpManagerManagementModel(InitHelpManagerManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Help.InitHelpManagerManagementModel", request);
+                return Channel.Service.InitHelpManagerManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Help.InitHelpManagerManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Help.InitHelpManagerManagementModel", request);
+            }
+        }
+
         public HelpManagerSearchResponseMessage HelpManagerSearch(HelpManagerSearchRequestMessage request)
         {
             try

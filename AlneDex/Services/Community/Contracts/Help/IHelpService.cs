@@ -18,6 +18,9 @@ namespace AlneDex.Services.Community.Contracts.Help
         InitHelpManagerEditModelResponseMessage InitHelpManagerEditModel(InitHelpManagerEditModelRequestMessage request);
 
         [OperationContract]
+        InitHelpManagerManagementModelResponseMessage InitHelpManagerManagementModel(InitHelpManagerManagementModelRequestMessage request);
+
+        [OperationContract]
         HelpManagerSearchResponseMessage HelpManagerSearch(HelpManagerSearchRequestMessage request);
 
         [OperationContract]

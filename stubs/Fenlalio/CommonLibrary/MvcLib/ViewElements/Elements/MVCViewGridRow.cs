@@ -1,4 +1,5 @@
-// Stand-in for the maker's framework: a row of a grid, built for one item of the grid's list.
+// Stand-in for the maker's framework: a row of a grid, built for one item of the grid's list (its triggers on a click and on the
+// pointer coming over it).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Collections.Generic;
@@ -23,7 +24,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public List<MVCViewGridColumn> Columns { get; } = new List<MVCViewGridColumn>();
 
+        // The triggers run when the pointer comes over the row (the help entries' quick preview).
+        public Triggers.MVCViewElementTriggerCollection OnMouseHover { get; } = new Triggers.MVCViewElementTriggerCollection();
+
         protected override string TagName => "tr";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            base.AddAttributesToRender(writer);
+            if (OnMouseHover.Count > 0)
+                writer.AddAttribute("onmouseover", Triggers.MVCViewElementTrigger.Script(OnMouseHover, this));
+        }
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {

@@ -56,6 +56,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         MVCWebpageSimple = Pagination,
         // ... and its bulk action screen's: its 0 and its 1.
         AjaxNumeric = Normal,
-        AbsoluteAlpha = Pagination
+        AbsoluteAlpha = Pagination,
+        // ... and the help entry management screen's: its 0 and its 1 (its query builder grid's 1: Classical).
+        PaginatorTextStyle = Normal,
+        PaginatorDropdownStyle = Pagination,
+        Classical = Pagination
     }
 }

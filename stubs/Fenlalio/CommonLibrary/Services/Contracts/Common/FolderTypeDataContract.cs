@@ -42,6 +42,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the company type profile management screen's name of the saved search (the standard reset).
         Mandatory = Search,
         // ... and the company type management screen's name of the saved search (the standard reset).
-        Perpective = Search
+        Perpective = Search,
+        // ... and the help entry management screen's names of the saved search (the standard reset) and the query builder folder.
+        Folder = Search,
+        CustomNamedFolder = Custom
     }
 }

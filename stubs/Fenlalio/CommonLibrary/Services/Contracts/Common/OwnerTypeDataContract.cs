@@ -25,6 +25,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Organization = Company,
         // ... and the company type management screen's names of the user's and the company's folders.
         Owner_User = User,
-        Owner_Company = Company
+        Owner_Company = Company,
+        // ... and the help entry management screen's name of the folders shared in the company.
+        UserGroup = Company
     }
 }
