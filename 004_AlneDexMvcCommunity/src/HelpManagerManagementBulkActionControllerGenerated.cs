@@ -36,16 +36,10 @@ using System.Xml.Serialization
 
 using Fenlalio.CommonLibrary.Common.Configuration 
 ;
-using Fenlalio.CommonLibrary.Common.Configuration.Defaults 
-;
-using Fenlalio.CommonLibrary.Common.Configuration.Mappings 
-;
 
 using Fenlalio.CommonLibrary.Common 
 ;
 
-using Fenlalio.CommonLibrary.Common.TypeConverters 
-;
 
 using Fenlalio.CommonLibrary.DocumentsManager 
 ;
@@ -53,19 +47,11 @@ using Fenlalio.CommonLibrary.DocumentsManager
 using Fenlalio.CommonLibrary.Helpers 
 ;
 
-using Fenlalio.CommonLibrary.Common.EventParameters 
-;
-using Fenlalio.CommonLibrary.Common.EventParameters.Experts 
-;
 
-using Fenlalio.CommonLibrary.Common.AOP 
-;
 
 using Fenlalio.CommonLibrary.MetaModels 
 ;
 
-using Fenlalio.CommonLibrary.MvcLib.AliasManagement 
-;
 
 using Fenlalio.CommonLibrary.MvcLib.Areas 
 ;
@@ -76,39 +62,21 @@ using Fenlalio.CommonLibrary.MvcLib.Html
 using Fenlalio.CommonLibrary.MvcLib.Configuration 
 ;
 
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Configurations 
-;
 
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Settings 
-;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Settings.Ids 
-;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Settings.SettingValues 
-;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers 
 ;
 
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Theming 
-;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions 
 ;
 
 using Fenlalio.CommonLibrary.MvcLib.Forms 
 ;
-using Fenlalio.CommonLibrary.MvcLib.Forms.FormFields 
-;
 
-using Fenlalio.CommonLibrary.MvcLib.Localizations 
-;
 
-using Fenlalio.CommonLibrary.MvcLib.Navigations 
-;
 
 using Fenlalio.CommonLibrary.MvcLib.Routing 
-;
-using Fenlalio.CommonLibrary.MvcLib.Routing.Links 
 ;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements 
@@ -119,34 +87,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers
 ;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements 
 ;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Providers 
-;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers.Structure 
-;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources 
 ;
 
-using Fenlalio.CommonLibrary.MvcLib.Zones 
-;
-using Fenlalio.CommonLibrary.MvcLib.Zones.Triggers 
-;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers 
 ;
 
-using Fenlalio.CommonLibrary.MvcLib.Zones.TriggerParser 
-;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Providers.Structure.Base 
-;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Providers.Structure.Interfaces 
-;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common 
-;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Contract 
-;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Localizations 
 ;
 
 using Fenlalio.ReferenceData.Mvc 
@@ -155,25 +105,13 @@ using Fenlalio.ReferenceData.Mvc
 using Fenlalio.Receiver.Services.Contracts 
 ;
 
-using Fenlalio.Receiver.Services.Contracts.Actions 
-;
-using Fenlalio.Receiver.Services.Contracts.Actions.Contract 
-;
 
-using Fenlalio.Receiver.Services.Contracts.Entities 
-;
 
-using Fenlalio.CommonLibrary.MetaModels.Entities.RepositoryManagement 
-;
 
 using Fenlalio.Translator.Mvc 
 ;
 
 using Fenlalio.Translator.Services.Contracts 
-;
-using Fenlalio.Translator.Services.Contracts.Actions 
-;
-using Fenlalio.Translator.Services.Contracts.Actions.Contract 
 ;
 
 using AlneDex.Services.Community.Contracts 

@@ -96,6 +96,32 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("MINVOICE", page);
         }
 
+        // The bulk action's delete screen finds the entries by the words typed and deletes the two selected: a search then finds the third.
+        [Test]
+        public void TheBulkActionDeletesTheSelectedEntries()
+        {
+            HttpStatusCode status;
+            foreach (string pageId in new[] { "BULK1", "BULK2", "BULK3" })
+                CreateAndSave("txtPageId1Gen=" + pageId + "&txtPageTitle1Gen=Bulk+page&txtCustomerWikiUrl1Gen=" + Uri.EscapeDataString("http://wiki/b"), out status);
+            long[] ids;
+            using (var client = new HelpServiceClient())
+                ids = client.HelpManagerSearch(new HelpManagerSearchRequestMessage { QueryParameters = new HelpManagerSearchQueryParametersDataContract { PageId = "BULK%", OrderParam = HelpManagerSearchOrderParamDataContract.IdAsc } }).QueryResult.Items.Select(r => r.Id).ToArray();
+
+            string page = WebApplication.Get("Help/HelpManagerManagementBulkAction/Delete?perspective=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            page = WebApplication.Post("Help/HelpManagerManagementBulkAction/QuickSearchAjax?perspective=Delete&allWords2Search=bulk&displayAdvancedParams=false", "__ModelKey=" + key, out status);
+            StringAssert.Contains("spnMatchingResultPageId_2\">BULK1<", page);
+
+            string body = WebApplication.Post("Help/HelpManagerManagementBulkAction/DeleteHelpManagers?tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids[0] + "%2C" + ids[1] + "&perspective=Delete", "__ModelKey=" + key, out status);
+            StringAssert.Contains("HelpManager: the operation was successful.", body);
+
+            page = WebApplication.Get("Help/HelpManagerManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=bulk&displayAdvancedParams=false", out status);
+            StringAssert.Contains("spnMatchingResultPageId_0\">BULK3<", page);
+            StringAssert.DoesNotContain("BULK1", page);
+            StringAssert.DoesNotContain("BULK2", page);
+        }
+
         // The quick preview shows the three wiki addresses it is opened on (customers', suppliers' and the public one).
         [Test]
         public void TheQuickPreviewShowsTheWikiAddressesItIsOpenedOn()

@@ -223,7 +223,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 				
 		
 				// Create grid rows
-				MVCViewGridRowCreator<HelpManagerSearchQueryResultSetModelValueNode> rowCreator = (rowIdxResultList, item) =>
+				MVCViewGridRowCreator<HelpManagerSearchQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<HelpManagerSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
 				{
 					// Each row is bound to the grid and to its own row index, which the per-row
 					// element ids depend on.
@@ -305,7 +305,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 					// Add Element MainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thDetailsCol_detailsColLinkElement of type MVCViewLink to the current column object
 					detailsColGridColumn.Elements.Add(MainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thDetailsCol_detailsColLinkElement);
 					return resultListRow;
-				};
+				});
 				
 				// Rows are produced by calling rowCreator for each item in the MatchingResult
 				// collection, with that item's row index.

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Linq.Expressions;
-using AlneDex.Mvc.Community.Help.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Help.Controllers;
 using AlneDex.CommonBusiness.Mvc;
@@ -17,41 +16,14 @@ using AlneDex.CommonBusiness.Mvc.ViewElements;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Archive.Client.Controllers;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
-using AlneDex.CertificateValidator.Client.Controllers;
 
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 {
   public abstract partial class HelpManagerManagementBulkActionControllerGenerated : CommunityManagementControllerBase<HelpManagerManagementBulkActionModel>
   {
-    private const string AREA_NAME="Help";
 
-    protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-    protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-    protected MVCViewTextBox _txtPageId;
-    protected MVCViewTextBox _txtPageTitle;
-    protected MVCViewTextBox _txtUrlForWiki;
-    protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-    protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-    protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-    protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-    protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
-    protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
     
-    public override string AreaName
-    {
-      get
-      {
-        return "Help";
-      }
-    }
     
-    public override string ControllerName
-    {
-      get
-      {
-        return "HelpManagerManagementBulkAction";
-      }
-    }
     
     public virtual void InitializeMainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTableRow1ButtonsSaveSearchElement()
     {

@@ -7,22 +7,13 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
     using Newtonsoft.Json;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Attributes;
-    using Fenlalio.CommonLibrary.MetaModels.Grammar;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Membership;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Data;
-    using Fenlalio.CommonLibrary.MvcLib.Kendo;
-    using Fenlalio.CommonLibrary.MvcLib.KendoGrid;
-    using Fenlalio.CommonLibrary.MvcLib.EnumItems;
-    using Fenlalio.CommonLibrary.MvcLib.ClientMessages;
-    using Fenlalio.CommonLibrary.Services.Contract.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contract.Enums;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Services.Community.Contracts;
@@ -126,7 +117,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
         protected override global::System.String GetHyperLink()
         {
             global::System.String hyperlink = null;
-            if (Model != null && Model.InitAction == ActionMethodEnum.GET)
+            if (Model != null && Model.InitAction == HelpManagerManagementBulkActionInitActionEnum.Delete)
             {
                 hyperlink = GetDeleteHyperLink();
             }
@@ -143,7 +134,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
             global::System.String pageId = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == HelpManagerManagementBulkActionPerspectiveEnum.List)
+                if (Model.CurrentPerspective == HelpManagerManagementBulkActionPerspectiveEnum.Default)
                 {
                     pageId = "12003204";
                 }
@@ -169,7 +160,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
             global::System.String packageId = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == HelpManagerManagementBulkActionPerspectiveEnum.List)
+                if (Model.CurrentPerspective == HelpManagerManagementBulkActionPerspectiveEnum.Default)
                 {
                     packageId = "help.12003204";
                 }

@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.ReferenceData;
-using Fenlalio.ReferenceData.Databases;
 
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Mvc;
@@ -23,9 +22,6 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Receiver.Wcf.Helpers;
-using Fenlalio.Translator.Wcf.Helpers;
-using AlneDex.Archive.Wcf.Helpers;
 using AlneDex.Services.Community.Contracts.Help;
 
 //USER CODE BLOCK : AreasHelpRelatedNamespaces

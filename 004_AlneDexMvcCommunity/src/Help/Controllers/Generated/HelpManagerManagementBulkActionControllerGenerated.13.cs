@@ -3,11 +3,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Projectionist;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.RuleNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -20,7 +18,6 @@ using System.Configuration;
 using System.Web.Mvc;
 using System.Linq;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.Parsers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 {

@@ -27,44 +27,24 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcBase.Contracts.STS;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ViewModels;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.Common.Comparers;
-using Fenlalio.CommonLibrary.Common.UI.Navigation.BreadCrumbs;
-using Fenlalio.CommonLibrary.Common.Serializers;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Community.Contracts.Help;
-using AlneDex.Services.Community.Contracts.Community.UserManager;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Services.Community.Contracts.Community.UserSSOConfiguration;
-using AlneDex.Services.Community.Contracts.Community.Notification;
-using AlneDex.Services.Community.Contracts.Help.MongoDB;
 using AlneDex.Mvc.Community.Help.Models;
 using AlneDex.Mvc.Community.Help.Controllers;
 using AlneDex.Mvc.Community.Help.Models.Generated;
-using AlneDex.Mvc.Community.Help.ViewElements;
-using AlneDex.Mvc.Community.Help.ViewFields.Generated;
-using AlneDex.Mvc.Community.Help.ViewElements.Elements;
-using AlneDex.Mvc.Community.Help.Renderers.Grids;
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 {
     public abstract partial class HelpManagerManagementBulkActionControllerGenerated : CommunityManagementControllerBase<HelpManagerManagementBulkActionModel>
     {
         #region Declarations
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtPageId;
-        protected MVCViewTextBox _txtPageTitle;
-        protected MVCViewTextBox _txtUrlForWiki;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         #endregion
         #region Events Handlers
         #endregion
@@ -203,7 +183,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
             }
         }
         /// <recommendation>To perform a search, only should be called the PerformSearch method</recommendation>
-        protected virtual void RefreshMatchingResultsGrid(int pageNumber) 
+        protected virtual void RefreshMatchingResultsGrid(int pageNumber = 0) 
         {
             this.UpdateCurrentContextUrl();
             // The page number is stored before the fields are built and the grid state is set, so
@@ -296,7 +276,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
                 //because the correct page numbered was not passed from UI, the result are mostly inconsistent for page numbers others than 0
                 selectedIds.Add(Model.HelpManagersSelected.Value[i].Value.Value);
                 // FirstOrDefault yields null when the id is not among the loaded results.
-                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(p => p.HelpManagerId == Model.HelpManagersSelected.Value[i].Value.Value));
+                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(p => p.Value.Id.Value == Model.HelpManagersSelected.Value[i].Value.Value));
             }
         }
         #endregion

@@ -100,7 +100,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
                 // The selector is the Id given to the link in
                 // InitializeMainTableRowTopCell1PerpectiveFoldersBackElement, so renaming either
                 // one breaks the hiding without any error.
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement(null)
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement(null)
                 {
                     Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>",
                 });

@@ -104,7 +104,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated {
                 // The span is already constructed at this point because the placeholder lookup
                 // receives the element itself.
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle.Text = this.InitializePerspectivePlaceholderValue("Title", this._tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle);
-                string pageTitleValue = this.InitializePerspectivePlaceholderValue("Title", this._tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle);
+                string pageTitleValue = this.InitializePerspectivePlaceholderValue("Title", this._tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle).Value;
             }
         }
 

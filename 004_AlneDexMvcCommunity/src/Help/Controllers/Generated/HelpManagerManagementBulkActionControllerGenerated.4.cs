@@ -2,7 +2,7 @@
 
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 {
-    public abstract partial class HelpManagerManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Help.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Help.Models.HelpManagerManagementBulkActionModel>
+    public abstract partial class HelpManagerManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Help.Models.HelpManagerManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the advanced-search keywords text box once per controller instance. The null

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Community.Help.Models.PerspectiveModels.Contracts.ValueNodes;
 using AlneDex.Mvc.Community.Help.Models;
 using AlneDex.Services.Community.Contracts;
 using System.Collections.Generic;

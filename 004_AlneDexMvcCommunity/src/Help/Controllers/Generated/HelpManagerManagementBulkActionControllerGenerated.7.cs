@@ -14,28 +14,19 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewHandling;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.ServiceContracts.Messages.CRUD;
-    using Fenlalio.CommonLibrary.Serialization.XML;
     using Fenlalio.ReferenceData.Messages;
     using StarterSTSLib;
-    using Fenlalio.Receiver.ServiceContracts.Messages.XsltTemplates;
-    using Fenlalio.Translator.ServiceContracts.Messages;
-    using AlneDex.Mvc.Community.Help.Services;
-    using AlneDex.Mvc.Community.Help.Models.Factories;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.Services.Community.Contracts.Messages;
     
     
     /// <summary>
     /// This base generates the cells for the help-page result grid on the bulk-action management
     /// screen. Each method is virtual, so a subclass can replace how a single cell is built.
     /// </summary>
-    public abstract class HelpManagerManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Help.Models.HelpManagerManagementBulkActionModel>
+    public abstract partial class HelpManagerManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Help.Models.HelpManagerManagementBulkActionModel>
     {
         
-        private const string AREA_NAME = "Help";
         
 		public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListPageIdColMatchingResultPageIdElement(MVCViewElement pageIdColColumn, HelpManagerSearchQueryResultSetModelValueNode item, int rowIdxResultList)
         {

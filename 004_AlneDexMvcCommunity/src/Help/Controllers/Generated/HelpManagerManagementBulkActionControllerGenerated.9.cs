@@ -3,25 +3,15 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
     #region Using Directives
 
     using System;
-    using Fenlalio.CommonLibrary.Translation.Attributes;    
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Localization.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Business.Modifiers.ModelModifiers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Vortal.Translator.Services.Contracts.DataContracts;
-    using Vortal.Translator.Services.Contracts.Rules;
-    using Vortal.Translator.Services.Contracts.DataContracts.Enums;
-    using Vortal.Translator.Services.Contracts.Rules.BaseRules;
     using AlneDex.Mvc.Community.Help.Models;
-    using AlneDex.Mvc.Community.Models.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.WidgetModel;
     using System.Web.UI;
     using System.Collections.Generic;
     
@@ -29,11 +19,8 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
     using System.Web.Mvc;
     using System.ComponentModel.DataAnnotations;
     using AlneDex.ReferenceData.Mvc.Client.Attributes;
-    using AlneDex.Mvc.Community.Commons;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Attachment.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Attachment;
     
     #endregion
 

@@ -10,25 +10,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.DocumentManagementClient;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.ClientService;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataContractMapping;
-using Fenlalio.CommonLibrary.ServiceLogic;
-using Fenlalio.CommonLibrary.ServiceLogic.Contracts;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Service.Contracts;
 using Fenlalio.CommonLibrary.MetaModels.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Dtos;
-using Fenlalio.CommonLibrary.MvcLib.Models.ResultExecution;
-using Fenlalio.CommonLibrary.Metamemory.Common;
 using Fenlalio.CommonLibrary.Common.Search;
-using Fenlalio.CommonLibrary.Utilities.Converters;
-using Fenlalio.CommonLibrary.Metamemory.Caching;
-using Fenlalio.CommonLibrary.EntityFilters;
 using AlneDex.Mvc.Community.Help.Models;
 
 namespace AlneDex.Mvc.Community.Help.Controllers.Generated

@@ -4,7 +4,6 @@ using AlneDex.Mvc.Community.Help.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Metamodel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Help.Models;
-using Fenlalio.CommonLibrary.MvcLib.Maps.Browsing;
 using Fenlalio.CommonLibrary.MvcLib.Requirements.Actions;
 
 namespace AlneDex.Mvc.Community.Help.Views.Generated

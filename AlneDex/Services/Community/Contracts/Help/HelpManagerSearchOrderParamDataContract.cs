@@ -23,6 +23,9 @@ namespace AlneDex.Services.Community.Contracts.Help
         PageId = PageIdASC,
         PageId_DESC = PageIdDESC,
         PageTitle = PageTitleASC,
-        PageTitle_DESC = PageTitleDESC
+        PageTitle_DESC = PageTitleDESC,
+        // ... and those the bulk action reads.
+        PageIdDescOrder = PageIdDESC,
+        LastModifyDateDesc = LastModificationDateDesc
     }
 }

@@ -64,6 +64,24 @@ namespace AlneDex.Services.Community.Contracts.Help
             }
         }
 
+        public InitHelpManagerManagementBulkActionModelResponseMessage InitHelpManagerManagementBulkActionModel(InitHelpManagerManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Help.InitHelpManagerManagementBulkActionModel", request);
+                return Channel.Service.InitHelpManagerManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Help.InitHelpManagerManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Help.InitHelpManagerManagementBulkActionModel", request);
+            }
+        }
+
         public HelpManagerSearchResponseMessage HelpManagerSearch(HelpManagerSearchRequestMessage request)
         {
             try

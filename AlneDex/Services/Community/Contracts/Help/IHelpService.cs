@@ -21,6 +21,9 @@ namespace AlneDex.Services.Community.Contracts.Help
         InitHelpManagerManagementModelResponseMessage InitHelpManagerManagementModel(InitHelpManagerManagementModelRequestMessage request);
 
         [OperationContract]
+        InitHelpManagerManagementBulkActionModelResponseMessage InitHelpManagerManagementBulkActionModel(InitHelpManagerManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
         HelpManagerSearchResponseMessage HelpManagerSearch(HelpManagerSearchRequestMessage request);
 
         [OperationContract]

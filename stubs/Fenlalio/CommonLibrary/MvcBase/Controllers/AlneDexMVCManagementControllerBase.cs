@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: the base of a management screen's controller (a search
-// screen over the records of a module, with its folders, criteria and result grid).
+// screen over the records of a module, with its folders, criteria and result grid, and the errors of its bulk actions' calls).
 namespace Fenlalio.CommonLibrary.MvcBase.Controllers
 {
     using System;
@@ -16,6 +16,29 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
     {
         // True for the screens that manage records (search, folders, bulk actions).
         protected virtual bool IsMvcManagement() => true;
+
+        // Whether the screen's data must be read again after a service call failed (a bulk action's fault).
+        protected bool ReloadRequired { get; set; }
+
+        // A service call's failure, shown to the user as an error (its inner message to the trace).
+        protected virtual void ProcessException(string message, string innerMessage)
+        {
+            System.Diagnostics.Trace.TraceError(message + " " + innerMessage);
+            AddMessageToPanel(MessageType.Error, message);
+        }
+
+        // A service fault: shown as an error, and the screen's data marked to be read again.
+        protected virtual void ProcessExceptionAndSetReloadFlag(string message, string innerMessage)
+        {
+            ProcessException(message, innerMessage);
+            ReloadRequired = true;
+        }
+
+        // The error a service call reported through the projection of its results, shown as an error.
+        protected virtual void ProcessProjectionistServiceErrors(Fenlalio.CommonLibrary.MvcBase.Helpers.Projectionist.ProjectionistException e)
+        {
+            ProcessException(e.Message, e.InnerException?.Message);
+        }
 
         // The folder of the screen's model (among the saved searches it holds) with that name and code; null when none.
         protected Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModel GetSelectedFolder(string folderName, string folderCode)

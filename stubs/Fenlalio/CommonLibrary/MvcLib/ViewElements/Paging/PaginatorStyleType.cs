@@ -60,6 +60,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the help entry management screen's: its 0 and its 1 (its query builder grid's 1: Classical).
         PaginatorTextStyle = Normal,
         PaginatorDropdownStyle = Pagination,
-        Classical = Pagination
+        Classical = Pagination,
+        // ... and its bulk action's: its 0 and its 1.
+        ExtendedPaginator = Normal,
+        SimplePaginator = Pagination
     }
 }
