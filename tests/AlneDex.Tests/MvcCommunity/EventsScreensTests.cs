@@ -47,7 +47,7 @@ namespace AlneDex.Tests.MvcCommunity
             }
         }
 
-        // The content edit's Create then Save, on the template given (the template list comes from the stand-in: empty).
+        // The content edit's Create then Save, on the template given.
         private static string CreateAndSaveContent(string name, string templateId, out HttpStatusCode status)
         {
             string page = WebApplication.Get("Events/EmailContentEdit/Create", out status);
@@ -95,6 +95,36 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("/Events/EmailTemplateEdit/Update?id=", body);
             Assert.That(Scalar("SELECT c.value FROM email_template t JOIN email_template_html_code c ON c.email_template_id = t.id WHERE t.name = @name AND c.language = 'en'", name),
                 Is.EqualTo("<html><body>Hello</body></html>"));
+        }
+
+        // Update and the content detail read back what was saved (the Community Events stand-in reads part 007's store).
+        [Test]
+        public void TheEmailTemplateEditOpensASavedTemplate()
+        {
+            string name = "Saved " + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(name, "<html><body>Kept</body></html>", out status);
+
+            string page = WebApplication.Get("Events/EmailTemplateEdit/Update?id=" + Scalar("SELECT id FROM email_template WHERE name = @name", name), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(name, page);
+        }
+
+        [Test]
+        public void TheEmailContentDetailShowsASavedContent()
+        {
+            string template = "Frame " + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(template, "<html><body>#CONTENT#</body></html>", out status);
+            string name = "Notice " + Guid.NewGuid().ToString("N");
+            CreateAndSaveContent(name, Scalar("SELECT id FROM email_template WHERE name = @name", template).ToString(), out status);
+
+            string page = WebApplication.Get("Events/EmailContentDetail/View?id=" + Scalar("SELECT id FROM email_content WHERE name = @name", name), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(name, page);
+            StringAssert.Contains(template, page);
         }
 
         [Test]

@@ -1,0 +1,64 @@
+// Stand-in for the Community Events backend (AlneDex.Services.Community.Contracts.Events.IEventsService, beside part 004), which no
+// part ships: the init of the email template edit, the email content edit and the email content detail models. It keeps no store
+// of its own: it reads the templates and contents that those screens save through part 007's events service (PostgreSQL), calling
+// that service in this host. The template edit's init answers the template of the id (none for Create); the content edit's answers
+// the content of the id (none for Create) and the list of templates to choose from; the detail's answers the content of the id
+// with its template and no event subscriptions. A template or content it does not find is refused with a fault.
+namespace ServiceHost.Community
+{
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.ServiceModel;
+    using AlneDex.CommonBusiness.Services.Contracts.Events;
+    using AlneDex.Services.Community.Contracts.Events;
+    using Fenlalio.CommonLibrary.SOA;
+    using Store = AlneDex.CommonBusiness.Services.Implementation.Events.EventsService;
+
+    public class EventsService
+    {
+        private static readonly Store store = new Store();
+
+        public InitEmailTemplateEditModelResponseMessage InitEmailTemplateEditModel(InitEmailTemplateEditModelRequestMessage request)
+        {
+            return new InitEmailTemplateEditModelResponseMessage { EmailTemplatetoSave = request.Id.HasValue ? Template(request, request.Id.Value) : null };
+        }
+
+        public InitEmailContentEditModelResponseMessage InitEmailContentEditModel(InitEmailContentEditModelRequestMessage request)
+        {
+            return new InitEmailContentEditModelResponseMessage
+            {
+                CurrentEmailContent = request.Id.HasValue ? Content(request, request.Id.Value) : null,
+                TemplateList = new CustomListDataContract<EmailTemplateDataContract>(Templates(request))
+            };
+        }
+
+        public InitEmailContentDetailModelResponseMessage InitEmailContentDetailModel(InitEmailContentDetailModelRequestMessage request)
+        {
+            EmailContentDataContract content = Content(request, request.Id ?? 0);
+            return new InitEmailContentDetailModelResponseMessage
+            {
+                CurrentEmailContent = content,
+                RelatedTemplate = Template(request, content.TemplateId),
+                EventSuscriptionList = new CustomListDataContract<EventSubscriptionDataContract>()
+            };
+        }
+
+        private static IEnumerable<EmailTemplateDataContract> Templates(RequestMessageDataContract request)
+        {
+            return store.EmailTemplateGetAll(new EmailTemplateGetAllRequestMessage(request.Info)).QueryResult;
+        }
+
+        private static EmailTemplateDataContract Template(RequestMessageDataContract request, long id)
+        {
+            EmailTemplateDataContract template = Templates(request).FirstOrDefault(t => t.Id == id);
+            if (template == null)
+                throw new FaultException("E-mail template " + id + " does not exist.");
+            return template;
+        }
+
+        private static EmailContentDataContract Content(RequestMessageDataContract request, long id)
+        {
+            return store.EmailContentGetById(new EmailContentGetByIdRequestMessage(request.Info) { Id = id }).QueryResult;
+        }
+    }
+}
