@@ -3,7 +3,8 @@
 // of its own: it reads the templates and contents that those screens save through part 007's events service (PostgreSQL), calling
 // that service in this host. The template edit's init answers the template of the id (none for Create); the content edit's answers
 // the content of the id (none for Create) and the list of templates to choose from; the detail's answers the content of the id
-// with its template and no event subscriptions. A template or content it does not find is refused with a fault.
+// with its template and no event subscriptions; the template detail's answers the template of the id and no alert groups (it keeps
+// none). A template or content it does not find is refused with a fault.
 namespace ServiceHost.Community
 {
     using System.Collections.Generic;
@@ -40,6 +41,15 @@ namespace ServiceHost.Community
                 CurrentEmailContent = content,
                 RelatedTemplate = Template(request, content.TemplateId),
                 EventSuscriptionList = new CustomListDataContract<EventSubscriptionDataContract>()
+            };
+        }
+
+        public InitEmailTemplateDetailModelResponseMessage InitEmailTemplateDetailModel(InitEmailTemplateDetailModelRequestMessage request)
+        {
+            return new InitEmailTemplateDetailModelResponseMessage
+            {
+                EmailTemplatetoView = Template(request, request.Id ?? 0),
+                EmailAlertGroupList = new CustomListDataContract<EmailAlertGroupDataContract>()
             };
         }
 

@@ -64,5 +64,59 @@ namespace AlneDex.Services.Community.Contracts.Events
                 Channel.AfterRequest("Community.Events.InitEmailContentEditModel", request);
             }
         }
+
+        public InitEmailTemplateDetailModelResponseMessage InitEmailTemplateDetailModel(InitEmailTemplateDetailModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitEmailTemplateDetailModel", request);
+                return Channel.Service.InitEmailTemplateDetailModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitEmailTemplateDetailModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitEmailTemplateDetailModel", request);
+            }
+        }
+
+        public CUDEmailAlertGroupResponseMessage CUDEmailAlertGroup(CUDEmailAlertGroupRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.CUDEmailAlertGroup", request);
+                return Channel.Service.CUDEmailAlertGroup(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.CUDEmailAlertGroup", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.CUDEmailAlertGroup", request);
+            }
+        }
+
+        public EmailAlertGroupGetByIdResponseMessage EmailAlertGroupGetById(EmailAlertGroupGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.EmailAlertGroupGetById", request);
+                return Channel.Service.EmailAlertGroupGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.EmailAlertGroupGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.EmailAlertGroupGetById", request);
+            }
+        }
     }
 }

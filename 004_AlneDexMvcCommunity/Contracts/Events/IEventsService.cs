@@ -7,7 +7,8 @@ namespace AlneDex.Services.Community.Contracts.Events
 
     /// <summary>
     /// The Community Events service: the operations that every service answers (<see cref="IService"/>, part 004's Ping
-    /// page), and the models of the email content detail and the email template and content edit screens.
+    /// page), the models of the email content and template details and of the email template and content edit screens, and the
+    /// e-mail alert groups.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Events")]
     public interface IEventsService : IService
@@ -20,5 +21,14 @@ namespace AlneDex.Services.Community.Contracts.Events
 
         [OperationContract]
         InitEmailContentEditModelResponseMessage InitEmailContentEditModel(InitEmailContentEditModelRequestMessage request);
+
+        [OperationContract]
+        InitEmailTemplateDetailModelResponseMessage InitEmailTemplateDetailModel(InitEmailTemplateDetailModelRequestMessage request);
+
+        [OperationContract]
+        CUDEmailAlertGroupResponseMessage CUDEmailAlertGroup(CUDEmailAlertGroupRequestMessage request);
+
+        [OperationContract]
+        EmailAlertGroupGetByIdResponseMessage EmailAlertGroupGetById(EmailAlertGroupGetByIdRequestMessage request);
     }
 }

@@ -112,6 +112,20 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheEmailTemplateDetailShowsASavedTemplate()
+        {
+            string name = "Shown " + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(name, "<html><body>Shown body</body></html>", out status);
+
+            string page = WebApplication.Get("Events/EmailTemplateDetail/View?id=" + Scalar("SELECT id FROM email_template WHERE name = @name", name), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(name, page);
+            StringAssert.Contains("Shown body", page);
+        }
+
+        [Test]
         public void TheEmailContentDetailShowsASavedContent()
         {
             string template = "Frame " + Guid.NewGuid().ToString("N");

@@ -76,11 +76,11 @@ namespace AlneDex.Mvc.Community.Events.Controllers
             string defaultSkinCssPath = String.Format("{0}Skins\\{1}\\Static\\Styles.css", ConfigurationManager.AppSettings["DefaultSkinPath"], CurrentUserContext.OriginalSkinCode);
             // Missing files are skipped, so the list may hold zero, one or two paths, default
             // stylesheet first.
-            if (File.Exists(defaultCssPath))
+            if (System.IO.File.Exists(defaultCssPath))
             {
                 returnList.Add(defaultCssPath);
             }
-            if (File.Exists(defaultSkinCssPath))
+            if (System.IO.File.Exists(defaultSkinCssPath))
             {
                 returnList.Add(defaultSkinCssPath);
             }

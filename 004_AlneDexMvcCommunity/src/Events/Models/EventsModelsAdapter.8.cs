@@ -102,7 +102,7 @@ namespace AlneDex.Mvc.Community.Events.Models
                 model.DefaultLanguage.OriginalValue = model.DefaultLanguage.Value;
 
                 // Audit fields are filled from the same record after all values are copied.
-                model.FillModelAudit(dc);
+                ModelAdapterHelper.FillModelAudit(model, dc);
             }
 
             return model;

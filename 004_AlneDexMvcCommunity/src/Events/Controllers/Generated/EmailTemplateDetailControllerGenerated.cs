@@ -144,13 +144,13 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                     _list = new List<MVCViewElement>()
                 };
 
-                    MVCViewLabel _lblNCP_BH__Community_Events_EmailTemplateDetail_BreadCrumb = new MVCViewLabel(screenCode: "Community.Events.EmailTemplateDetail.BreadCrumb") {
+                    MVCViewLabel _lblNCP_BH__Community_Events_EmailTemplateDetail_BreadCrumb = new MVCViewLabel("Community.Events.EmailTemplateDetail.BreadCrumb") {
                         Controller = this,
                         CssClass = "BreadCrumbLabel",
                         Text = new StringValueWrapper(@"Email Template")                    };
                     this._breadcrumb._list.Add(_lblNCP_BH__Community_Events_EmailTemplateDetail_BreadCrumb);
                     
-                    MVCViewLink _lnkNCP_BH__Community_Events_EmailTemplateManagement_BreadCrumb = new MVCViewLink(screenCode: "Community.Events.EmailTemplateManagement.BreadCrumb") {
+                    MVCViewLink _lnkNCP_BH__Community_Events_EmailTemplateManagement_BreadCrumb = new MVCViewLink("Community.Events.EmailTemplateManagement.BreadCrumb") {
                         Controller = this,
                         Text = new StringValueWrapper(@"Templates Management"),
                         CssClass = "BreadCrumbLink"
@@ -168,7 +168,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                         this._breadcrumb.ScreenCodes.Add("Community.Events.EmailTemplateManagement");
                         {                        
                             
-                            MVCViewLink _lnkNCP_BH__Community_Common_AdminDashboard_BreadCrumb = new MVCViewLink(screenCode: "Community.Common.AdminDashboard.BreadCrumb") {
+                            MVCViewLink _lnkNCP_BH__Community_Common_AdminDashboard_BreadCrumb = new MVCViewLink("Community.Common.AdminDashboard.BreadCrumb") {
                                 Controller = this,
                                 Text = new StringValueWrapper(@"Admin Dashboard"),
                                 CssClass = "BreadCrumbLink"
@@ -284,7 +284,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeTopToolBarDivToolBarSendSampleButtonElement() {
             if (this._divTopToolBarDivTbToolBarBtnSendSampleButton == null) {
                 var _str = new StringValueWrapper(@"Send Sample");
-                this._divTopToolBarDivTbToolBarBtnSendSampleButton = new MVCViewButton(screenCode: "Community.Events.EmailTemplateDetail.divTopToolBarDiv_tbToolBar_btnSendSampleButton") {
+                this._divTopToolBarDivTbToolBarBtnSendSampleButton = new MVCViewButton("Community.Events.EmailTemplateDetail.divTopToolBarDiv_tbToolBar_btnSendSampleButton") {
                     Controller = this,
                     Id = "divTopToolBarDiv_tbToolBar_btnSendSampleButton",
                     ParentElement = this._divTopToolBarDivTbToolBar,
@@ -330,7 +330,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeUpdateElement() {
             if (this._btnUpdate == null) {
                 var _str = new StringValueWrapper(@"Edit");
-                this._btnUpdate = new MVCViewButton(screenCode: "Community.Events.EmailTemplateDetail.btnUpdate") {
+                this._btnUpdate = new MVCViewButton("Community.Events.EmailTemplateDetail.btnUpdate") {
                     Controller = this,
                     Id = "btnUpdate",
                     CssClass = "btn btn-secondary btn-sm",
@@ -365,7 +365,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeTopToolBarDivToolBarClosePopUpElement() {
             if (this._divTopToolBarDivTbToolBarBtnClosePopUp == null) {
                 var _str = new StringValueWrapper(@"Close");
-                this._divTopToolBarDivTbToolBarBtnClosePopUp = new MVCViewButton(screenCode: "Community.Events.EmailTemplateDetail.divTopToolBarDiv_tbToolBar_btnClosePopUp") {
+                this._divTopToolBarDivTbToolBarBtnClosePopUp = new MVCViewButton("Community.Events.EmailTemplateDetail.divTopToolBarDiv_tbToolBar_btnClosePopUp") {
                     Controller = this,
                     Id = "divTopToolBarDiv_tbToolBar_btnClosePopUp",
                     IsVisible = new DelegateValueWrapper<bool?>(() => (bool?)(this.Model.DisplayViewAsPopup.Value.Value || this.IsSupportController)),
@@ -390,7 +390,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeTopToolBarDivToolBarBackElement() {
             if (this._divTopToolBarDivTbToolBarLnkBack == null) {
                 var _str = new StringValueWrapper(@"Cancel");
-                this._divTopToolBarDivTbToolBarLnkBack = new MVCViewLink(screenCode: "Community.Events.EmailTemplateDetail.nullCancel") {
+                this._divTopToolBarDivTbToolBarLnkBack = new MVCViewLink("Community.Events.EmailTemplateDetail.nullCancel") {
                     Controller = this,
                     Id = "divTopToolBarDiv_tbToolBar_lnkBack",
                     CssClass = "LinkBack",
@@ -442,7 +442,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeTemplateInformationElement() {
             if (this._fdsTemplateInformation == null) {
                 var _str = new StringValueWrapper(@"Template Information");
-                this._fdsTemplateInformation = new MVCViewFieldSet(screenCode: "Community.Events.EmailTemplateDetail.fdsTemplateInformation") {
+                this._fdsTemplateInformation = new MVCViewFieldSet("Community.Events.EmailTemplateDetail.fdsTemplateInformation") {
                     Controller = this,
                     Id = "fdsTemplateInformation",
                     ParentElement = this._divTemplateDivInformation,
@@ -491,7 +491,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeTemplateNameElement() {
             if (this._lblTemplateName == null) {
                 var _str = new StringValueWrapper(@"Template Name:");
-                this._lblTemplateName = new MVCViewLabel(screenCode: "Community.Events.EmailTemplateDetail.lblTemplateName") {
+                this._lblTemplateName = new MVCViewLabel("Community.Events.EmailTemplateDetail.lblTemplateName") {
                     Controller = this,
                     Id = "lblTemplateName",
                     CssClass = "FontBold pull-right MarginRight10",
@@ -547,7 +547,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // A node id is attached only when the name node exists and is enabled, so disabled
                 // fields are left out of form binding.
                 if (this.Model.EmailTemplatetoView.HasValue && this.Model.EmailTemplatetoView.Value.Name != null && this.Model.EmailTemplatetoView.Value.Name.IsEnabled) {
-                    var nodeId = new MVCViewElementNodeIdentifier(parentNode: this.Model.EmailTemplatetoView.Value.Name);
+                    var nodeId = new MVCViewElementNodeIdentifier(this.Model.EmailTemplatetoView.Value.Name);
                     nodeId.Name = "spnspanName";
                     this.Model.EmailTemplatetoView.Value.Name.NodeId = nodeId; }
 }        }
@@ -582,7 +582,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeTemplateDescriptionElement() {
             if (this._lblTemplateDescription == null) {
                 var _str = new StringValueWrapper(@"Template Description:");
-                this._lblTemplateDescription = new MVCViewLabel(screenCode: "Community.Events.EmailTemplateDetail.lblTemplateDescription") {
+                this._lblTemplateDescription = new MVCViewLabel("Community.Events.EmailTemplateDetail.lblTemplateDescription") {
                     Controller = this,
                     Id = "lblTemplateDescription",
                     CssClass = "FontBold pull-right MarginRight10",
@@ -636,7 +636,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // Same rule as for the name: the description is bound only when it is present and
                 // enabled.
                 if (this.Model.EmailTemplatetoView.HasValue && this.Model.EmailTemplatetoView.Value.Description != null && this.Model.EmailTemplatetoView.Value.Description.IsEnabled) {
-                    var nodeId = new MVCViewElementNodeIdentifier(parentNode: this.Model.EmailTemplatetoView.Value.Description);
+                    var nodeId = new MVCViewElementNodeIdentifier(this.Model.EmailTemplatetoView.Value.Description);
                     nodeId.Name = "spnspanDescription";
                     this.Model.EmailTemplatetoView.Value.Description.NodeId = nodeId; }
 }        }
@@ -671,7 +671,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeTemplateLanguageElement() {
             if (this._lblTemplateLanguage == null) {
                 var _str = new StringValueWrapper(@"Template Language:");
-                this._lblTemplateLanguage = new MVCViewLabel(screenCode: "Community.Events.EmailTemplateDetail.lblTemplateLanguage") {
+                this._lblTemplateLanguage = new MVCViewLabel("Community.Events.EmailTemplateDetail.lblTemplateLanguage") {
                     Controller = this,
                     Id = "lblTemplateLanguage",
                     CssClass = "FontBold pull-right MarginRight10",
@@ -719,7 +719,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeMultiLanguageSelectElement() {
             if (this._selMultiLanguageSelect == null) {
                 var _str = new StringValueWrapper(@"");
-                this._selMultiLanguageSelect = new MVCViewSelect(screenCode: "Community.Events.EmailTemplateDetail.selMultiLanguageSelect") {
+                this._selMultiLanguageSelect = new MVCViewSelect("Community.Events.EmailTemplateDetail.selMultiLanguageSelect") {
                     Controller = this,
                     Id = "selMultiLanguageSelect",
                     Name = "selMultiLanguageSelect",
@@ -758,7 +758,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // The associated label uses the node label text, so validation messages and the
                 // visible label show the same wording.
                 nodeId.Label = new StringValueWrapper(@"Data Language");
-                this._selMultiLanguageSelect.AssociatedLabel = new MVCViewLabel(screenCode: "Community.Events.EmailTemplateDetail.selMultiLanguageSelect") {
+                this._selMultiLanguageSelect.AssociatedLabel = new MVCViewLabel("Community.Events.EmailTemplateDetail.selMultiLanguageSelect") {
                     Id = "MultiLanguageSelectLabel",
                     Controller = this,
                     Text = nodeId.Label
@@ -771,7 +771,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeTemplateContentElement() {
             if (this._fdsTemplateContent == null) {
                 var _str = new StringValueWrapper(@"Template Content");
-                this._fdsTemplateContent = new MVCViewFieldSet(screenCode: "Community.Events.EmailTemplateDetail.fdsTemplateContent") {
+                this._fdsTemplateContent = new MVCViewFieldSet("Community.Events.EmailTemplateDetail.fdsTemplateContent") {
                     Controller = this,
                     Id = "fdsTemplateContent",
                     ParentElement = this._divTemplateDivInformation,
@@ -800,7 +800,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeHTMLCodeElement() {
             if (this._txaHTMLCode == null) {
                 var _str = new StringValueWrapper(@"");
-                this._txaHTMLCode = new MVCViewTextArea(screenCode: "Community.Events.EmailTemplateDetail.txaHTMLCode") {
+                this._txaHTMLCode = new MVCViewTextArea("Community.Events.EmailTemplateDetail.txaHTMLCode") {
                     Controller = this,
                     Id = "txaHTMLCode",
                     Name = "txaHTMLCode",
@@ -815,14 +815,14 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 };
                 // The HTML body node gets its id only when it is present and enabled.
                 if (this.Model.EmailTemplatetoView.HasValue && this.Model.EmailTemplatetoView.Value.HTMLCode != null && this.Model.EmailTemplatetoView.Value.HTMLCode.IsEnabled) {
-                    var nodeId = new MVCViewElementNodeIdentifier(parentNode: this.Model.EmailTemplatetoView.Value.HTMLCode);
+                    var nodeId = new MVCViewElementNodeIdentifier(this.Model.EmailTemplatetoView.Value.HTMLCode);
                     nodeId.Name = "txaHTMLCode";
                     this.Model.EmailTemplatetoView.Value.HTMLCode.NodeId = nodeId; }
 }        }
         public virtual void InitializeEmailAlertGroupFieldSetElement() {
             if (this._fdsEmailAlertGroupFieldSet == null) {
                 var _str = new StringValueWrapper(@"Alert Groups");
-                this._fdsEmailAlertGroupFieldSet = new MVCViewFieldSet(screenCode: "Community.Events.EmailTemplateDetail.fdsEmailAlertGroupFieldSet") {
+                this._fdsEmailAlertGroupFieldSet = new MVCViewFieldSet("Community.Events.EmailTemplateDetail.fdsEmailAlertGroupFieldSet") {
                     Controller = this,
                     Id = "fdsEmailAlertGroupFieldSet",
                     ParentElement = this._divTemplateDivInformation,
@@ -851,7 +851,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeGridEmailAlertGroupElement() {
             if (this._grdGridEmailAlertGroup == null) {
                 var _str = new StringValueWrapper(@"");
-                this._grdGridEmailAlertGroup = new MVCViewGrid(screenCode: "Community.Events.EmailTemplateDetail.grdGridEmailAlertGroup") {
+                this._grdGridEmailAlertGroup = new MVCViewGrid("Community.Events.EmailTemplateDetail.grdGridEmailAlertGroup") {
                     Controller = this,
                     Id = "grdGridEmailAlertGroup",
                     ValueNode = () => { return this.Model.EmailAlertGroupList; },
@@ -868,25 +868,25 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                         DisplayOrderBy = false
                     };
                     this._grdGridEmailAlertGroup.HeaderColumns.Add(_thNameCol);
-                    MVCViewGridHeaderColumn _thEmailAlertGrouplinkCol = new MVCViewGridHeaderColumn(screenCode: null) {
+                    MVCViewGridHeaderColumn _thEmailAlertGrouplinkCol = new MVCViewGridHeaderColumn(null) {
                         Id = "grdGridEmailAlertGroup_thEmailAlertGrouplinkCol",
                         Text = new StringValueWrapper(@""),
                         DisplayOrderBy = false
                     };
                     this._grdGridEmailAlertGroup.HeaderColumns.Add(_thEmailAlertGrouplinkCol);
-                    MVCViewGridRowCreator<EmailAlertGroupModelValueNode> grdGridEmailAlertGroupRowsCreator = (rowIdxGridEmailAlertGroup, item) => {
-                        MVCViewGridRow _trNCP_BH__Community_Events_EmailTemplateDetail_nullRow = new MVCViewGridRow(this._grdGridEmailAlertGroup, rowIdxGridEmailAlertGroup, screenCode: null) {
+                    MVCViewGridRowCreator<EmailAlertGroupModelValueNode> grdGridEmailAlertGroupRowsCreator = new MVCViewGridRowCreator<EmailAlertGroupModelValueNode>((rowIdxGridEmailAlertGroup, item) => {
+                        MVCViewGridRow _trNCP_BH__Community_Events_EmailTemplateDetail_nullRow = new MVCViewGridRow(this._grdGridEmailAlertGroup, rowIdxGridEmailAlertGroup, null) {
                             Controller = this,
                             IsVisible = this._grdGridEmailAlertGroup.IsVisible
                         };
-                            MVCViewGridColumn grdGridEmailAlertGrouptdNameCol = new MVCViewGridColumn(_trNCP_BH__Community_Events_EmailTemplateDetail_nullRow, screenCode: null) {
+                            MVCViewGridColumn grdGridEmailAlertGrouptdNameCol = new MVCViewGridColumn(_trNCP_BH__Community_Events_EmailTemplateDetail_nullRow, null) {
                                 Id = "grdGridEmailAlertGrouptd_thNameCol",
                                 HeaderId = "grdGridEmailAlertGroup_thNameCol"
                             };
                             _trNCP_BH__Community_Events_EmailTemplateDetail_nullRow.Columns.Add(grdGridEmailAlertGrouptdNameCol);
                             MVCViewSpan _spnNCP_BH__Community_Events_EmailTemplateDetail_EmailAlertGroupNameSpan = InitializeNameColEmailAlertGroupNameSpanElement(grdGridEmailAlertGrouptdNameCol, item, rowIdxGridEmailAlertGroup);
                             grdGridEmailAlertGrouptdNameCol.Elements.Add(_spnNCP_BH__Community_Events_EmailTemplateDetail_EmailAlertGroupNameSpan);
-                            MVCViewGridColumn grdGridEmailAlertGrouptdEmailAlertGrouplinkCol = new MVCViewGridColumn(_trNCP_BH__Community_Events_EmailTemplateDetail_nullRow, screenCode: null) {
+                            MVCViewGridColumn grdGridEmailAlertGrouptdEmailAlertGrouplinkCol = new MVCViewGridColumn(_trNCP_BH__Community_Events_EmailTemplateDetail_nullRow, null) {
                                 Id = "grdGridEmailAlertGrouptd_thEmailAlertGrouplinkCol",
                                 HeaderId = "grdGridEmailAlertGroup_thEmailAlertGrouplinkCol"
                             };
@@ -894,18 +894,18 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                             MVCViewLink _lnkNCP_BH__Community_Events_EmailTemplateDetail_EmailAlertGrouplink = InitializeEmailAlertGroupLinkElement(grdGridEmailAlertGrouptdEmailAlertGrouplinkCol, item, rowIdxGridEmailAlertGroup);
                             grdGridEmailAlertGrouptdEmailAlertGrouplinkCol.Elements.Add(_lnkNCP_BH__Community_Events_EmailTemplateDetail_EmailAlertGrouplink);
                         return _trNCP_BH__Community_Events_EmailTemplateDetail_nullRow; }
-;
+);
                     // Rows come from EmailAlertGroupList, with one row per group and its row
                     // index. That index makes each cell's element ids unique.
                     this._grdGridEmailAlertGroup.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EmailAlertGroupModelValueNode, EmailAlertGroupModel>(this.Model.EmailAlertGroupList, grdGridEmailAlertGroupRowsCreator);
                     // The grid is bound to the list only when the list node exists and is enabled.
                     if (this.Model.EmailAlertGroupList != null && this.Model.EmailAlertGroupList.IsEnabled) {
-                        var nodeId = new MVCViewElementNodeIdentifier(parentNode: this.Model.EmailAlertGroupList);
+                        var nodeId = new MVCViewElementNodeIdentifier(this.Model.EmailAlertGroupList);
                         nodeId.Name = "grdGridEmailAlertGroup";
                         this.Model.EmailAlertGroupList.NodeId = nodeId; }
 }        }
         public virtual MVCViewSpan InitializeNameColEmailAlertGroupNameSpanElement(MVCViewElement nameColColumn, EmailAlertGroupModelValueNode item, int rowIdxGridEmailAlertGroup) {
-            MVCViewSpan _spnNCP_BH__Community_Events_EmailTemplateDetail_EmailAlertGroupNameSpan = new MVCViewSpan(screenCode: null) {
+            MVCViewSpan _spnNCP_BH__Community_Events_EmailTemplateDetail_EmailAlertGroupNameSpan = new MVCViewSpan(null) {
                 Controller = this,
                 Id = string.Format("tdNameCol_spnEmailAlertGroupNameSpan_{0}", rowIdxGridEmailAlertGroup),
                 ParentElement = nameColColumn
@@ -1004,7 +1004,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 var _str = new StringValueWrapper(@"Send Sample");
                 // The bottom buttons reuse the top buttons' screen codes, so both share one set of
                 // texts and permissions. Only their element ids differ.
-                this._divBottomToolbarDivTbToolBarPlaceholderBtnSendSampleButton = new MVCViewButton(screenCode: "Community.Events.EmailTemplateDetail.divTopToolBarDiv_tbToolBar_btnSendSampleButton") {
+                this._divBottomToolbarDivTbToolBarPlaceholderBtnSendSampleButton = new MVCViewButton("Community.Events.EmailTemplateDetail.divTopToolBarDiv_tbToolBar_btnSendSampleButton") {
                     Controller = this,
                     Id = "divBottomToolbarDiv_tbToolBarPlaceholder_btnSendSampleButton",
                     ParentElement = this._divBottomToolbarDivTbToolBarPlaceholder,
@@ -1042,7 +1042,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeBottomToolbarDivToolBarPlaceholderUpdateElement() {
             if (this._divBottomToolbarDivTbToolBarPlaceholderBtnUpdate == null) {
                 var _str = new StringValueWrapper(@"Edit");
-                this._divBottomToolbarDivTbToolBarPlaceholderBtnUpdate = new MVCViewButton(screenCode: "Community.Events.EmailTemplateDetail.btnUpdate") {
+                this._divBottomToolbarDivTbToolBarPlaceholderBtnUpdate = new MVCViewButton("Community.Events.EmailTemplateDetail.btnUpdate") {
                     Controller = this,
                     Id = "divBottomToolbarDiv_tbToolBarPlaceholder_btnUpdate",
                     CssClass = "btn btn-secondary btn-sm",
@@ -1076,7 +1076,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public virtual void InitializeBottomToolbarDivToolBarPlaceholderClosePopUpElement() {
             if (this._divBottomToolbarDivTbToolBarPlaceholderBtnClosePopUp == null) {
                 var _str = new StringValueWrapper(@"Close");
-                this._divBottomToolbarDivTbToolBarPlaceholderBtnClosePopUp = new MVCViewButton(screenCode: "Community.Events.EmailTemplateDetail.divTopToolBarDiv_tbToolBar_btnClosePopUp") {
+                this._divBottomToolbarDivTbToolBarPlaceholderBtnClosePopUp = new MVCViewButton("Community.Events.EmailTemplateDetail.divTopToolBarDiv_tbToolBar_btnClosePopUp") {
                     Controller = this,
                     Id = "divBottomToolbarDiv_tbToolBarPlaceholder_btnClosePopUp",
                     IsVisible = new DelegateValueWrapper<bool?>(() => (bool?)(this.Model.DisplayViewAsPopup.Value.Value || this.IsSupportController)),
@@ -1099,7 +1099,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 
         public virtual void InitializeBottomToolbarDivToolBarPlaceholderBackElement() {
             if (this._divBottomToolbarDivTbToolBarPlaceholderLnkBack == null) {
-                this._divBottomToolbarDivTbToolBarPlaceholderLnkBack = new MVCViewLink(screenCode: "Community.Events.EmailTemplateDetail.nullCancel") {
+                this._divBottomToolbarDivTbToolBarPlaceholderLnkBack = new MVCViewLink("Community.Events.EmailTemplateDetail.nullCancel") {
                     Controller = this,
                     Id = "divBottomToolbarDiv_tbToolBarPlaceholder_lnkBack",
                     CssClass = "LinkBack",
@@ -1317,7 +1317,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         /// null.
         /// </summary>
         protected override EmailTemplateDetailModel CreateModel() {
-            return new EmailTemplateDetailModel(initAction: EmailTemplateDetailInitActionEnum.View, currentPerspective: _currentPerspective);
+            return new EmailTemplateDetailModel(initAction: EmailTemplateDetailInitActionEnum.View, initPerspective: _currentPerspective);
         }
         /// <summary>
         /// This GET action loads one template by id. Its toolbar buttons and grid links read the
@@ -1334,7 +1334,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // When no perspective has been set, the Default perspective is used. The page and
                 // package id lookups below depend on that.
-                this.Model =  new EmailTemplateDetailModel(initAction: EmailTemplateDetailInitActionEnum.View, currentPerspective: (_currentPerspective.HasValue ? (EmailTemplateDetailPerspectiveEnum)_currentPerspective : EmailTemplateDetailPerspectiveEnum.Default));
+                this.Model =  new EmailTemplateDetailModel(initAction: EmailTemplateDetailInitActionEnum.View, initPerspective: (_currentPerspective.HasValue ? (EmailTemplateDetailPerspectiveEnum)_currentPerspective : EmailTemplateDetailPerspectiveEnum.Default));
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.ProcessViewBoundArguments();

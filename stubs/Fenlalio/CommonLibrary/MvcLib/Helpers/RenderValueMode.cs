@@ -8,6 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         Default,
         Text,
         DynamicEscape,
-        NodeValueOnly
+        NodeValueOnly,
+        FormattedEditMode
     }
 }

@@ -30,5 +30,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         South = Down,
         BelowRight,
         downward = Down,
+        DropAuto = Auto,
     }
 }
