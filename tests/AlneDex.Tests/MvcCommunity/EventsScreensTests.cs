@@ -66,6 +66,7 @@ namespace AlneDex.Tests.MvcCommunity
             CreateAndSave(template, "<html><body>#CONTENT#</body></html>", out status);
             object templateId = Scalar("SELECT id FROM email_template WHERE name = @name", template);
             string name = "Reminder " + Guid.NewGuid().ToString("N");
+            StringAssert.Contains("<option value=\"" + templateId + "\">", WebApplication.Get("Events/EmailContentEdit/Create", out status));
 
             string body = CreateAndSaveContent(name, templateId.ToString(), out status);
 
