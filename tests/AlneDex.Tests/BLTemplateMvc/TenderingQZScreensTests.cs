@@ -92,5 +92,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("Please, write a message!", body);
             StringAssert.DoesNotContain("window.close()", body);
         }
+
+        // The interest dialog of a supplier on a procedure: asking to send a comment to the buyer without writing one is refused with
+        // the screen's message (the dialog stays); with a comment the interest goes to the business-line Tendering service and the
+        // dialog closes and reloads its opener.
+        [Test]
+        public void TheInterestDialogRefusesAnEmptyCommentForTheBuyerAndSendsAWrittenOne()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ShowInterest/ShowInterest?contractNoticeUniqueIdentifier=CN1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txaSupplierFeedbackMessage\"", body);
+            string key = System.Text.RegularExpressions.Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ShowInterest/SendFeedback", "__ModelKey=" + key + "&chkSendToBuyerCheckbox=true&txaSupplierFeedbackMessage=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please, write a message!", body);
+            StringAssert.DoesNotContain("window.close()", body);
+
+            body = WebApplication.Post("Tendering/ShowInterest/SendFeedback", "__ModelKey=" + key + "&chkSendToBuyerCheckbox=true&txaSupplierFeedbackMessage=We+are+in", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+        }
     }
 }

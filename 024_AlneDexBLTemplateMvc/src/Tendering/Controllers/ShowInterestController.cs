@@ -1,26 +1,11 @@
-using AlneDex.BLTemplate.Common.Msg;
-using AlneDex.BLTemplate.Common.Models.BISharedSP;
-using AlneDex.BLTemplate.Common.Models.Parsers;
-using AlneDex.BLTemplate.Common.References;
-using AlneDex.BLTemplate.Msg;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Services.MarketplaceService;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.ActionRoults;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Mvc.MvcBase.Bases.MVC;
-using AlneDex.CommonBusiness.Mvc.Services.Community;
-using AlneDex.CommonBusiness.Mvc.Services.CPV;
-using AlneDex.CommonBusiness.Services.Contracts.CPV;
-using AlneDex.Mvc.Community.Enums;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewHelpers;
 using AlneDex.Mvc.Marketplace.Services;
-using AlneDex.ReferenceData.Mvc.Client.Groups;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.ProcedureProfile.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Newtonsoft.Json;
 using System;
@@ -32,15 +17,13 @@ using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
-using Fenlalio.CommonLibrary.MvcLib.ExecutionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Marker;
-using Fenlalio.CommonLibrary.MvcLib.NotificationSystem;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Data;
 using Fenlalio.Translator.Services.Contracts.Translation;
+using ScopeCodeEnum = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

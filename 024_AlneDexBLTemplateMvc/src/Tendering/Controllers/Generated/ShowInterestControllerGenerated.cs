@@ -14,13 +14,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Linq;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ControllerLibrary;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerLibrary.ModelProcessing;
-    using Fenlalio.CommonLibrary.MvcLib.Model.FileManagement;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Delegates;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Logging;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.UIModel;
     using Fenlalio.CommonLibrary.MvcLib.SOA;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;

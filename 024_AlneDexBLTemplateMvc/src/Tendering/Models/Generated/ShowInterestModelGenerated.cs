@@ -7,21 +7,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Parameters;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Parameters;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcLib.DataContracts.Extensions;
-using ProcedureProfileEF = AlneDex.Business.MetaModel.Tendering.ProcedureProfile;
-using RelatedPPIStateModelGetQueryResultEF = AlneDex.Business.MetaModel.Tendering.RelatedPPIStateModelGetQueryResult;
-using StepConfigurationEF = AlneDex.Business.MetaModel.Tendering.StepConfiguration;
-using AlneDex.CommonBusiness.Mvc.ProcedureProfile.Models;
-using AlneDex.CommonBusiness.Mvc.StepConfig.Models;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.CustomValueNodes;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.StepConfig;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {

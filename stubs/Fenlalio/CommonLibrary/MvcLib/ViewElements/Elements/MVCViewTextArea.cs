@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool IsReadOnly { get; set; }
 
+        // The hint shown in the empty area (its placeholder attribute).
+        public IValueWrapper<string> PlaceHolder { get; set; }
+
         public MVCViewLabel AssociatedLabel { get; set; }
 
         // Text: the area shows its Value (e.g. one culture's text of a multi-language node) rather than its node.
@@ -40,6 +43,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
             if (IsReadOnly)
                 writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
+            if (PlaceHolder != null)
+                writer.AddAttribute("placeholder", TextOf(PlaceHolder));
             base.AddAttributesToRender(writer);
         }
 

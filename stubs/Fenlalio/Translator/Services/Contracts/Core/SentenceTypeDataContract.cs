@@ -93,6 +93,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         W11UIControlDetailsBinding10Bool,
         // The scope of the application interface's sentences (the credits transactions rule edit's help texts).
         AppInterface,
-        ADVERTISING
+        ADVERTISING,
+        // The scope of a web page's messages (part 024's supplier interest dialog names it as ScopeCodeEnum.WebPage).
+        WebPage
     }
 }
