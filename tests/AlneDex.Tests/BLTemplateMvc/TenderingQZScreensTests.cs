@@ -114,5 +114,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.opener.location.reload()", body);
         }
+
+        // The proposal list of a request's user task: it opens on the task with the list of requests (the business-line Tendering
+        // service's plain stand-in gives none: an empty grid); finishing the task tells the marketplace Tendering service and shows
+        // the screen's success message (the sentence's code: its text is a resource of the product).
+        [Test]
+        public void TheRequestProposalListOpensAndFinishesItsTask()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/RequestProposalList/Index?userTaskId=42&businessType=Request&processInstanceId=7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdRequestListGridP2Gen_thTaskCode\"", body);
+            StringAssert.DoesNotContain("RequestProposalListFinishTaskSuccess", body);
+            string key = System.Text.RegularExpressions.Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/RequestProposalList/FinishTask", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.RequestProposalListFinishTaskSuccess", body);
+        }
     }
 }

@@ -3,20 +3,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.CommonBusiness.Mvc.CommonExtensions;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Linq;
-using Fenlalio.CommonLibrary.UtilityServices;
-using AlneDex.BLTemplate.Mvc.Helpers.TenderProgram;
 using Fenlalio.CommonLibrary;
-using AlneDex.CommonBusiness.Services.Contracts.Entities;
-using AlneDex.BLTemplate.Mvc.Profiles.ShortDisplayProfiles;
-using AlneDex.Services.Marketplace.Contracts.Profiles.Tendering.CreateManualTenderingParticipation.MetaModel.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Helper;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -22,7 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
     
     using Fenlalio.CommonLibrary.Contracts;
     using Fenlalio.CommonLibrary.Contracts.Common;
-    using Fenlalio.CommonLibrary.Contracts.Credits;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Forms;
@@ -771,7 +769,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
                 this._grdRequestListGridP2Gen.HeaderColumns.Add(taskCodeCol);
                 // Called once per item in UserTaskList; the row index makes element ids unique per
                 // row.
-                MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.UserTaskWithBusinessTypeAndStateClosedQueryResultSetModelValueNode> requestListGridRowCreator = ((int rowIdxRequestListGrid, AlneDex.Mvc.Marketplace.Tendering.Models.UserTaskWithBusinessTypeAndStateClosedQueryResultSetModelValueNode item) => 
+                MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.UserTaskWithBusinessTypeAndStateClosedQueryResultSetModelValueNode> requestListGridRowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.UserTaskWithBusinessTypeAndStateClosedQueryResultSetModelValueNode>((int rowIdxRequestListGrid, AlneDex.Mvc.Marketplace.Tendering.Models.UserTaskWithBusinessTypeAndStateClosedQueryResultSetModelValueNode item) => 
                 {
                     MVCViewGridRow vrow = new MVCViewGridRow(this._grdRequestListGridP2Gen, rowIdxRequestListGrid);
                     vrow.Controller = this;

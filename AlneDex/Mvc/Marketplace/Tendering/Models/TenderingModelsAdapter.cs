@@ -120,5 +120,25 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.GlobalValue.Value = dataContract.GlobalValue;
             return model;
         }
+
+        // The closed user tasks of a request: added to the given list (a new one when none is given).
+        public static NodeBase<UserTaskWithBusinessTypeAndStateClosedQueryResultSetModelValueNode> Transform(
+            NodeBase<UserTaskWithBusinessTypeAndStateClosedQueryResultSetModelValueNode> models,
+            CustomListDataContract<UserTaskWithBusinessTypeAndStateClosedQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<UserTaskWithBusinessTypeAndStateClosedQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (UserTaskWithBusinessTypeAndStateClosedQueryResultSetDataContract dataContract in dataContracts)
+            {
+                UserTaskWithBusinessTypeAndStateClosedQueryResultSetModel model = new UserTaskWithBusinessTypeAndStateClosedQueryResultSetModel();
+                model.PerformerCode.Value = dataContract.PerformerCode;
+                model.TaskCode.Value = dataContract.TaskCode;
+                models.AddChildNode(new UserTaskWithBusinessTypeAndStateClosedQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
     }
 }

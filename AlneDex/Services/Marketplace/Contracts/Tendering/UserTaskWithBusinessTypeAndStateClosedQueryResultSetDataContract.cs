@@ -9,5 +9,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class UserTaskWithBusinessTypeAndStateClosedQueryResultSetDataContract
     {
+        /// <summary>The user who performed the task.</summary>
+        [DataMember]
+        public string PerformerCode { get; set; }
+
+        /// <summary>The task's code.</summary>
+        [DataMember]
+        public string TaskCode { get; set; }
     }
 }
