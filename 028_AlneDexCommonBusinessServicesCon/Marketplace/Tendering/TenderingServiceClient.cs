@@ -1,5 +1,5 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
-// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures and request proposal list screens call, written from those callers (beside part 028: they carry its categorization contract).
+// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list and buyer catalog selection screens call, written from those callers (beside part 028: they carry its categorization contract).
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -107,6 +107,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Marketplace.Tendering.FinishUserTask", request);
+            }
+        }
+
+        public virtual BuyerCatalogSimpleSearchResponseMessage BuyerCatalogSimpleSearch(BuyerCatalogSimpleSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.BuyerCatalogSimpleSearch", request);
+                return this.Channel.Service.BuyerCatalogSimpleSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.BuyerCatalogSimpleSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.BuyerCatalogSimpleSearch", request);
             }
         }
     }

@@ -132,5 +132,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.RequestProposalListFinishTaskSuccess", body);
         }
+
+        // The buyer catalog selection: it opens on a search of the company's active catalogs (the marketplace Tendering service's plain
+        // stand-in finds none: an empty grid); a search by words redraws the grid, still empty; choosing a catalog closes the dialog and
+        // has its opener reload.
+        [Test]
+        public void TheBuyerCatalogSelectionSearchesAndChoosesACatalog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectBuyerCatalog/Select?categorySystemCode=CPV", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtInputText\"", body);
+            StringAssert.IsMatch("<th id=\"grdFoundBuyerCatalogs_thSelect\"[^>]*></th>\\s*</tr>\\s*</table>", body);
+
+            body = WebApplication.Get("Tendering/SelectBuyerCatalog/Search?inputText=office", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdFoundBuyerCatalogs\">", body);
+            StringAssert.DoesNotContain("<td", body);
+
+            body = WebApplication.Get("Tendering/SelectBuyerCatalog/SelectBuyerCatalog?buyerCatalogId=5&buyerCatalogName=Office", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+        }
     }
 }

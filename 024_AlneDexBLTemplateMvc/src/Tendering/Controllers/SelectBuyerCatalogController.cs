@@ -7,14 +7,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Common.Mvc;
-using AlneDex.Common.Mvc.TreeModel; 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering; 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Common.Mvc.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -57,7 +55,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             
             using (TenderingServiceClient serviceClient = new TenderingServiceClient())
             {
-                BuyerCatalogSimpleSearchRequestMessage requestMessage = new Services.Marketplace.Contracts.Tendering.BuyerCatalogSimpleSearchRequestMessage(
+                BuyerCatalogSimpleSearchRequestMessage requestMessage = new BuyerCatalogSimpleSearchRequestMessage(
                                 UserContext.CurrentUserContext);
 
                 // specify the message parameters

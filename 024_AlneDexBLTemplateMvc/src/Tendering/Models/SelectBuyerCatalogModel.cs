@@ -3,12 +3,9 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Interfaces;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Features;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Common.Tendering.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
 

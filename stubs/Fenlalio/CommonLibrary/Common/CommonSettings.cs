@@ -68,5 +68,15 @@ namespace Fenlalio.CommonLibrary.Common
                 return int.TryParse(ConfigurationManager.AppSettings["DefaultGridPageSize"], out size) && size > 0 ? size : 10;
             }
         }
+
+        // Rows a grid asks its data source for at once: the setting "DefaultGridDatasourceSize", else 100.
+        public static int DefaultGridDatasourceSize
+        {
+            get
+            {
+                int size;
+                return int.TryParse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"], out size) && size > 0 ? size : 100;
+            }
+        }
     }
 }

@@ -29,7 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Core;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntityProfiling;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.MetaData;
 	using Fenlalio.CommonLibrary.MvcLib.MetaModels;
@@ -43,7 +42,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Master;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.Helpers;
@@ -747,7 +745,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 				MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerCatalogSimpleSearchQueryResultSetModelValueNode> itemBuyerCatalogRowCreator;
 				// Builds one grid row for each result item. The row index makes the span and link
 				// ids unique within a page, for example lnkSelect1P3Gen_0 and lnkSelect1P3Gen_1.
-				itemBuyerCatalogRowCreator = (rowIdxFoundBuyerCatalogs, item) => {
+				itemBuyerCatalogRowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerCatalogSimpleSearchQueryResultSetModelValueNode>((rowIdxFoundBuyerCatalogs, item) => {
 					MVCViewGridRow rowfoundBuyerCatalogs;
 					rowfoundBuyerCatalogs = new MVCViewGridRow(_grdFoundBuyerCatalogs, rowIdxFoundBuyerCatalogs);
 					rowfoundBuyerCatalogs.Controller = this;
@@ -771,7 +769,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 					MVCViewLink rowfoundBuyerCatalogsselect1p3GenElement = InitializeSelect1P3GenElement(rowfoundBuyerCatalogsselectColumn, item, rowIdxFoundBuyerCatalogs);
 					rowfoundBuyerCatalogsselectColumn.Elements.Add(rowfoundBuyerCatalogsselect1p3GenElement);
 					return rowfoundBuyerCatalogs;
-				};
+				});
 				_grdFoundBuyerCatalogs.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerCatalogSimpleSearchQueryResultSetModelValueNode,AlneDex.Mvc.Marketplace.Tendering.Models.BuyerCatalogSimpleSearchQueryResultSetModel>(Model.FoundBuyerCatalogs, itemBuyerCatalogRowCreator);
 				// A node identifier is given to the result node only while it is enabled.
 				if (Model.FoundBuyerCatalogs != null && Model.FoundBuyerCatalogs.IsEnabled) {

@@ -157,5 +157,25 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
             return models;
         }
+
+        // The buyer catalogs found: added to the given list (a new one when none is given).
+        public static NodeBase<BuyerCatalogSimpleSearchQueryResultSetModelValueNode> Transform(
+            NodeBase<BuyerCatalogSimpleSearchQueryResultSetModelValueNode> models,
+            CustomListDataContract<BuyerCatalogSimpleSearchQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<BuyerCatalogSimpleSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (BuyerCatalogSimpleSearchQueryResultSetDataContract dataContract in dataContracts)
+            {
+                BuyerCatalogSimpleSearchQueryResultSetModel model = new BuyerCatalogSimpleSearchQueryResultSetModel();
+                model.Id.Value = dataContract.Id;
+                model.CatalogTitle.Value = dataContract.CatalogTitle;
+                models.AddChildNode(new BuyerCatalogSimpleSearchQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
     }
 }
