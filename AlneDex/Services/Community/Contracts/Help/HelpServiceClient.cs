@@ -46,6 +46,42 @@ namespace AlneDex.Services.Community.Contracts.Help
             }
         }
 
+        public InitHelpManagerManagementModelResponseMessage InitHelpManagerManagementModel(InitHelpManagerManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Help.InitHelpManagerManagementModel", request);
+                return Channel.Service.InitHelpManagerManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Help.InitHelpManagerManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Help.InitHelpManagerManagementModel", request);
+            }
+        }
+
+        public InitHelpManagerManagementBulkActionModelResponseMessage InitHelpManagerManagementBulkActionModel(InitHelpManagerManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Help.InitHelpManagerManagementBulkActionModel", request);
+                return Channel.Service.InitHelpManagerManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Help.InitHelpManagerManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Help.InitHelpManagerManagementBulkActionModel", request);
+            }
+        }
+
         public HelpManagerSearchResponseMessage HelpManagerSearch(HelpManagerSearchRequestMessage request)
         {
             try

@@ -18,6 +18,12 @@ namespace AlneDex.Services.Community.Contracts.Help
         InitHelpManagerEditModelResponseMessage InitHelpManagerEditModel(InitHelpManagerEditModelRequestMessage request);
 
         [OperationContract]
+        InitHelpManagerManagementModelResponseMessage InitHelpManagerManagementModel(InitHelpManagerManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitHelpManagerManagementBulkActionModelResponseMessage InitHelpManagerManagementBulkActionModel(InitHelpManagerManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
         HelpManagerSearchResponseMessage HelpManagerSearch(HelpManagerSearchRequestMessage request);
 
         [OperationContract]
