@@ -92,5 +92,67 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("Please, write a message!", body);
             StringAssert.DoesNotContain("window.close()", body);
         }
+
+        // The interest dialog of a supplier on a procedure: asking to send a comment to the buyer without writing one is refused with
+        // the screen's message (the dialog stays); with a comment the interest goes to the business-line Tendering service and the
+        // dialog closes and reloads its opener.
+        [Test]
+        public void TheInterestDialogRefusesAnEmptyCommentForTheBuyerAndSendsAWrittenOne()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ShowInterest/ShowInterest?contractNoticeUniqueIdentifier=CN1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txaSupplierFeedbackMessage\"", body);
+            string key = System.Text.RegularExpressions.Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ShowInterest/SendFeedback", "__ModelKey=" + key + "&chkSendToBuyerCheckbox=true&txaSupplierFeedbackMessage=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please, write a message!", body);
+            StringAssert.DoesNotContain("window.close()", body);
+
+            body = WebApplication.Post("Tendering/ShowInterest/SendFeedback", "__ModelKey=" + key + "&chkSendToBuyerCheckbox=true&txaSupplierFeedbackMessage=We+are+in", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+        }
+
+        // The proposal list of a request's user task: it opens on the task with the list of requests (the business-line Tendering
+        // service's plain stand-in gives none: an empty grid); finishing the task tells the marketplace Tendering service and shows
+        // the screen's success message (the sentence's code: its text is a resource of the product).
+        [Test]
+        public void TheRequestProposalListOpensAndFinishesItsTask()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/RequestProposalList/Index?userTaskId=42&businessType=Request&processInstanceId=7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdRequestListGridP2Gen_thTaskCode\"", body);
+            StringAssert.DoesNotContain("RequestProposalListFinishTaskSuccess", body);
+            string key = System.Text.RegularExpressions.Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/RequestProposalList/FinishTask", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.RequestProposalListFinishTaskSuccess", body);
+        }
+
+        // The buyer catalog selection: it opens on a search of the company's active catalogs (the marketplace Tendering service's plain
+        // stand-in finds none: an empty grid); a search by words redraws the grid, still empty; choosing a catalog closes the dialog and
+        // has its opener reload.
+        [Test]
+        public void TheBuyerCatalogSelectionSearchesAndChoosesACatalog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectBuyerCatalog/Select?categorySystemCode=CPV", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtInputText\"", body);
+            StringAssert.IsMatch("<th id=\"grdFoundBuyerCatalogs_thSelect\"[^>]*></th>\\s*</tr>\\s*</table>", body);
+
+            body = WebApplication.Get("Tendering/SelectBuyerCatalog/Search?inputText=office", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdFoundBuyerCatalogs\">", body);
+            StringAssert.DoesNotContain("<td", body);
+
+            body = WebApplication.Get("Tendering/SelectBuyerCatalog/SelectBuyerCatalog?buyerCatalogId=5&buyerCatalogName=Office", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+        }
     }
 }
