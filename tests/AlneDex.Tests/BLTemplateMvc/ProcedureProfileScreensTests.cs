@@ -53,5 +53,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("Please, upload the configuration file!", body);
             StringAssert.DoesNotContain("Please, select a revision type!", body);
         }
+
+        // The procedure documents catalog management: a quick search with words typed keeps the words and shows the service's
+        // empty result (the plain stand-in finds no catalog).
+        [Test]
+        public void TheProcedureDocumentsCatalogQuickSearchKeepsTheWordsAndListsNoCatalog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureDocumentsCatalogManagement/Index?Perspective=Default", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Documents Catalogs", body);
+
+            body = WebApplication.Get("ProcedureProfile/ProcedureDocumentsCatalogManagement/QuickSearchAjax?perspective=Default&initAction=Index&allWords2Search=catalog&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thCatalogVersionCol", body);
+            StringAssert.Contains("&#39;&amp;AllWords2Search=&#39;+&#39;catalog&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdCatalogVersionCol_spnMatchingResultCatalogVersion_0", body);
+        }
     }
 }

@@ -18,6 +18,8 @@ namespace Fenlalio.CommonLibrary.Messages
         SuccessMessage = Success,
         ErrorMessage = Error,
         SUCCESS = Success,
-        Warn = Warning
+        Warn = Warning,
+        // A plain notice (a folder created ...).
+        Normal = Information
     }
 }

@@ -29,7 +29,7 @@ using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated;
 /// Controller responsible of interpreting the requests routed to Procedure Documents Catalog Management module, Procurement Documents Catalog Management screen.
 ///
 /// </summary>
-	public abstract partial class ProcedureDocumentsCatalogManagementControllerGenerated : AlneDex.CommonBusiness.Mvc.BusinessLine.Controllers.BusinessLineManagementControllerBase<ProcedureDocumentsCatalogManagementModel>
+	public abstract partial class ProcedureDocumentsCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<ProcedureDocumentsCatalogManagementModel>
 	{
     /// <summary>
 	/// Summary: Brings the main procurement documents catalog management view.

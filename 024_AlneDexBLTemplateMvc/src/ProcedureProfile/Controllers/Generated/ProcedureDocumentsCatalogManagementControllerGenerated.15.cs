@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.General;
 using Fenlalio.CommonLibrary.MvcLib.JQueryUIAutoComplete;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.MetaData;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.MultiModelManagement;
 using Fenlalio.CommonLibrary.MvcLib.Rules;

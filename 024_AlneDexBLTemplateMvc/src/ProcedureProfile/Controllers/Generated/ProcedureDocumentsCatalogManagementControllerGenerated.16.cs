@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase.Helpers.AccessControl;

@@ -41,7 +41,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	/// <summary>
 	/// Class which represents the Controller for the Manage Procedure Documents Catalog screen in BLTemplate
 	/// </summary>
-	public abstract partial class ProcedureDocumentsCatalogManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineManagementControllerBase<ProcedureDocumentsCatalogManagementModel>
+	public abstract partial class ProcedureDocumentsCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<ProcedureDocumentsCatalogManagementModel>
 	{
 		/// <summary>
 		/// QuickSearch ajax method

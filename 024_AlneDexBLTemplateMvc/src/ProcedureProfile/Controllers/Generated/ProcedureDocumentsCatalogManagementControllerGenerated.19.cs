@@ -310,7 +310,7 @@ using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
             
 	            // The client is disposed before FillModel, so FillModel must only use the response
 	            // that was returned.
-	            using (ProcedureProfileServiceClient serviceClient = new ProcedureProfileServiceClient())
+	            using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient serviceClient = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
 	            {
 		            var request = new InitProcedureDocumentsCatalogManagementModelRequestMessage(CurrentUserContext);
 		            FillInitModelRequestMessage(request);

@@ -44,9 +44,7 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.AzureStorage;
 using Fenlalio.CommonLibrary.ProcurementSupportLibrary;
 
-using AlneDex.BLTemplate.MvcLib;
 using AlneDex.BLTemplate.ServicesLib;
-using AlneDex.BLTemplate.Utilities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.ExceptionHandling;
@@ -97,7 +95,7 @@ using System.IO.Compression;
 using System.Collections.Concurrent;
 using AlneDex.DataSheetManager;
 using System.Linq.Dynamic;
-using static Fenlalio.CommonLibrary.EntitiesBase.ValidationHelper;
+using static Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationHelper;
 using Fenlalio.CommonLibrary.Policies.Client;
 using Fenlalio.CommonLibrary.Extensions.UrlParameters;
 
@@ -111,21 +109,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
  
 		
         
-        protected MVCViewTable _tblMainTable;        
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-        protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 
 
 

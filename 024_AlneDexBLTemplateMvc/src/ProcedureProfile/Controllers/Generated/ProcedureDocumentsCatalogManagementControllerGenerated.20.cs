@@ -21,7 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     
     
-    public abstract partial class ProcedureDocumentsCatalogManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Modelling.BusinessLineManagementControllerBase<ProcedureDocumentsCatalogManagementModel> {
+    public abstract partial class ProcedureDocumentsCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<ProcedureDocumentsCatalogManagementModel> {
         
         /// <summary>
         /// This copies the service's initial state into the screen model. Each field that is set

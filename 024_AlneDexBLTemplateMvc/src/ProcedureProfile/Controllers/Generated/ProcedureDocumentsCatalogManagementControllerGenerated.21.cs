@@ -45,7 +45,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             // no service call is made.
             Model.SearchExecuted.Value = true;
             
-            using (ProcedureProfileServiceClient serviceProxy = new ProcedureProfileServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient serviceProxy = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
             {
                 CustomListDataContract<ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContract> queryResult = null;
                 ProcedureDocumentsCatalogIndexedSearchRequestMessage request = new ProcedureDocumentsCatalogIndexedSearchRequestMessage(UserContext.CurrentUserContext);

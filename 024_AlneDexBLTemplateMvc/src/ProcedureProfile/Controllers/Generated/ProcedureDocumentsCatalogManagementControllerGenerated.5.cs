@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated{
-public abstract partial class ProcedureDocumentsCatalogManagementControllerGenerated:Fenlalio.CommonLibrary.MvcBase.Application.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureDocumentsCatalogManagementModel>{
+public abstract partial class ProcedureDocumentsCatalogManagementControllerGenerated:AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureDocumentsCatalogManagementModel>{
         #region Methods
         /// <summary>
         /// Initializes the MVCViewElement for btnSearchButton
@@ -173,7 +173,7 @@ public abstract partial class ProcedureDocumentsCatalogManagementControllerGener
             // holds a duplicate cell.
             if(_tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1 == null){
                 var thisController =  this;
-                var __tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1 = new MVCViewTableRow(controlventiondeclaration: null);
+                var __tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1 = new MVCViewTableRow(sentenceCode: null);
                 __tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1.Controller = thisController;
                 __tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator1";
                 // _tblMainTableTrRowMiddleTdCell1TblForm is only linked here, not built, and is
@@ -196,7 +196,7 @@ public abstract partial class ProcedureDocumentsCatalogManagementControllerGener
         public virtual void InitializeMainTableRowMiddleCell1FormFormSeparator1Cell1Element(){
             if(_tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1 == null){
                 var thisController =  this;
-                var __tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1 = new MVCViewTableCell(controlventiondeclaration: null);
+                var __tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1 = new MVCViewTableCell(sentenceCode: null);
                 __tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1.Controller = thisController;
                 __tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator1_tdCell1";
                // The FormSeparator class is the only styling on the row; the cell has no content.

@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated
 {
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;

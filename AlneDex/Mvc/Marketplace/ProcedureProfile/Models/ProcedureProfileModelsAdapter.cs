@@ -87,5 +87,44 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 CurrentRevisionAuthorCode = model.CurrentRevisionAuthorCode.Value,
             };
         }
+
+        // A procedure documents catalog found: its version and creation date put into the model (a new model when none is given).
+        public static ProcedureDocumentsCatalogIndexedSearchQueryResultSetModel Transform(ProcedureDocumentsCatalogIndexedSearchQueryResultSetModel model, ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContract dc)
+        {
+            model = model ?? new ProcedureDocumentsCatalogIndexedSearchQueryResultSetModel();
+            if (dc == null)
+                return model;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.CreateDate.Value = dc.CreateDate;
+            return model;
+        }
+
+        // A model per catalog found, added to the given list (a new list when none is given); the list says whether more follow.
+        public static NodeBase<ProcedureDocumentsCatalogIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<ProcedureDocumentsCatalogIndexedSearchQueryResultSetModelValueNode> list, CustomListDataContract<ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureDocumentsCatalogIndexedSearchQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContract dc in dcs)
+                list.AddChildNode(new ProcedureDocumentsCatalogIndexedSearchQueryResultSetModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
+        }
+
+        // The criteria of the procedure documents catalog search put into the model (a new model when none is given).
+        public static ProcedureDocumentsCatalogIndexedSearchQueryParametersModel Transform(ProcedureDocumentsCatalogIndexedSearchQueryParametersModel model, ProcedureDocumentsCatalogIndexedSearchQueryParametersDataContract dc)
+        {
+            model = model ?? new ProcedureDocumentsCatalogIndexedSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.CreateDateFrom.Value = dc.CreateDateFrom;
+            model.CreateDateTo.Value = dc.CreateDateTo;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
     }
 }

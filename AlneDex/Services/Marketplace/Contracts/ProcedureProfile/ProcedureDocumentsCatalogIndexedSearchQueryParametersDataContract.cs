@@ -9,5 +9,25 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class ProcedureDocumentsCatalogIndexedSearchQueryParametersDataContract
     {
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        [DataMember]
+        public int? CatalogVersion { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateFrom { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateTo { get; set; }
+
+        [DataMember]
+        public ProcedureDocumentsCatalogIndexedSearchOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
     }
 }

@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public int? CatalogVersion { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [MessageContract]
     public class ProcedureDocumentsCatalogIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public ProcedureDocumentsCatalogIndexedSearchRequestMessage()
+        {
+        }
+
+        /// <summary>A search of the procedure documents catalogs with the caller's context.</summary>
+        public ProcedureDocumentsCatalogIndexedSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ProcedureDocumentsCatalogIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [MessageContract]
     public class ProcedureDocumentsCatalogIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of catalogs found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

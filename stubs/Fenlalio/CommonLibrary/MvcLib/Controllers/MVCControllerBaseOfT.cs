@@ -100,6 +100,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(emptyModelYn, setModelPropertiesAction, null, null);
         }
 
+        // The form the generated management screens write: the action's arguments put into the new model (cacheCallback); the
+        // model is kept under its key as any other, so no cache constraint applies.
+        protected void InitializeModel(bool callInitModel, Action cacheCallback, object cacheConstraint)
+        {
+            InitializeModel(callInitModel, cacheCallback, null, null);
+        }
+
         protected void InitializeModel(Action processBoundArguments)
         {
             InitializeModel(true, processBoundArguments, null, null);

@@ -50,6 +50,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PaginatorStyleType2 = Pagination,
         // ... and its bulk action screen's (the paging style it keeps as a number, ToInt).
         Back = Normal,
-        MorePages = Pagination
+        MorePages = Pagination,
+        // The names the procedure documents catalog management screen reads them under: first/next (its 0) and the page numbers (its 1).
+        FirstNext = Normal,
+        PageNumbers = Pagination
     }
 }

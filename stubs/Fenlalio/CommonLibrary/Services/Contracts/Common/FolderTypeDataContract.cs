@@ -40,6 +40,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the community categories groups management screen's name of the saved search (the standard reset).
         NORMAL = Search,
         // ... and the company type profile management screen's name of the saved search (the standard reset).
-        Mandatory = Search
+        Mandatory = Search,
+        // ... and the procedure documents catalog management screen's name of the standard folder (its reset is the standard one).
+        Default = Search
     }
 }

@@ -22,6 +22,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         USER = User,
         COMPANY = Company,
         // ... and the weighting model management screen's name of the company's folders.
-        Organization = Company
+        Organization = Company,
+        // ... and the procedure documents catalog management screen's name of the company's folders (their owner code is the company's).
+        Entity = Company
     }
 }
