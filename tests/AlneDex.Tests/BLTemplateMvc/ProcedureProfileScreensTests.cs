@@ -71,5 +71,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("&#39;&amp;AllWords2Search=&#39;+&#39;catalog&#39;", body);
             StringAssert.DoesNotContain("grdResultList_tdCatalogVersionCol_spnMatchingResultCatalogVersion_0", body);
         }
+
+        // The procedure type validation catalog edit: a new catalog opens at version 1, build 1, Active; its Save is refused while no
+        // configuration file is uploaded.
+        [Test]
+        public void TheProcedureTypeValidationCatalogSaveIsRefusedWithoutTheConfigurationFile()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureTypeValidationCatalogEdit/Create?Perspective=CreateCatalog", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("spnCurrentVersion\">1<", body);
+            StringAssert.Contains("spnState\">Active<", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("ProcedureProfile/ProcedureTypeValidationCatalogEdit/Save", "__ModelKey=" + key + "&selRevisionTypeP2Gen=VERSION", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please, upload the configuration file!", body);
+        }
     }
 }

@@ -116,7 +116,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
             }
             else
             {
-                using (ProcedureProfileServiceClient procedureProfileService = new ProcedureProfileServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient procedureProfileService = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
                 {
                     CreateProcedureTypeValidationCatalogRevisionRequestMessage requestMessage = new CreateProcedureTypeValidationCatalogRevisionRequestMessage(UserContext.CurrentUserContext)
                     {
@@ -165,7 +165,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
             // With no new state chosen, no service call is made and the page is only refreshed.
             if (ChangeStateNewState != null)
             {
-                using (ProcedureProfileServiceClient procedureProfileService = new ProcedureProfileServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient procedureProfileService = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
                 {
                     ChangeProcedureProfileCatalogStateRequestMessage requestMessage = new ChangeProcedureProfileCatalogStateRequestMessage(UserContext.CurrentUserContext)
                     {

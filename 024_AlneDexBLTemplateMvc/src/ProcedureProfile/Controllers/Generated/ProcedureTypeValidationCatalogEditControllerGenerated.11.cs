@@ -163,7 +163,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             // cell's inner element id unique, e.g. row 2 gives
             // "tdBuildNumberP2Gen_spnBuildNumber_2". The cells are added in the same order as the
             // header columns, and each cell's HeaderId must match its header column's Id.
-            MVCViewGridRowCreator<ProcedureTypeValidationBuildModelValueNode> catalogPreviousBuildsRowCreator = (rowIdxCatalogPreviousBuilds, item) =>
+            MVCViewGridRowCreator<ProcedureTypeValidationBuildModelValueNode> catalogPreviousBuildsRowCreator = new MVCViewGridRowCreator<ProcedureTypeValidationBuildModelValueNode>((rowIdxCatalogPreviousBuilds, item) =>
                 {
 				// The row takes its visibility from the grid as it stands when the row is created.
 				var trCatalogPreviousBuilds = new MVCViewGridRow(_grdCatalogPreviousBuildsP2Gen, rowIdxCatalogPreviousBuilds, null)
@@ -222,7 +222,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                  cellDownloadXMLP2Gen.Elements.Add(btnDownloadP2Gen);
 
                  return trCatalogPreviousBuilds;
-                };
+                });
 
             var creatorP2Gen = catalogPreviousBuildsRowCreator;
             // The row creator is handed the PreviousBuilds collection directly, with no HasValue

@@ -40,7 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.Extensions.TypeConversion;
     
     
-    public abstract partial class ProcedureTypeValidationCatalogEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogEditModel>
+    public abstract partial class ProcedureTypeValidationCatalogEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogEditModel>
     {
         
         public virtual void InitializeTableContainerRow3Cell1ToolBarPlaceHolderCreateButtonElement()
@@ -75,7 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper helpTextSentenceValuesTempSentenceValuesCast = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._tblTableContainerTrRow3TdCell1TbToolBarPlaceHolderBtnCreateButton.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> sentenceValue in helpTextSentenceValuesTempSentenceValuesCast.Values)
                     {
-                        helpTextSentenceValuesTempJsonWrapper.Add(new Fenlalio.CommonLibrary.MvcLib.JsonAlias.Pair<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
+                        helpTextSentenceValuesTempJsonWrapper.Add(new Fenlalio.CommonLibrary.Helpers.JsonHelper.Pair<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
                     }
                     // The sentence values are written into the data-sentencevalues attribute
                     // through the HTML-attribute serializer, so the JSON can sit inside the
@@ -124,7 +124,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper helpTextSentenceValuesTempSentenceValuesCast = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._tblTableContainerTrRow3TdCell1TbToolBarPlaceHolderBtnUpdateButton.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> sentenceValue in helpTextSentenceValuesTempSentenceValuesCast.Values)
                     {
-                        helpTextSentenceValuesTempJsonWrapper.Add(new Fenlalio.CommonLibrary.MvcLib.JsonAlias.Pair<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
+                        helpTextSentenceValuesTempJsonWrapper.Add(new Fenlalio.CommonLibrary.Helpers.JsonHelper.Pair<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
                     }
                     this._tblTableContainerTrRow3TdCell1TbToolBarPlaceHolderBtnUpdateButton.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(helpTextSentenceValuesTempJsonWrapper);;
                 }
@@ -163,7 +163,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper helpTextSentenceValuesTempSentenceValuesCast = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._tblTableContainerTrRow3TdCell1TbToolBarPlaceHolderBtnEdit.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> sentenceValue in helpTextSentenceValuesTempSentenceValuesCast.Values)
                     {
-                        helpTextSentenceValuesTempJsonWrapper.Add(new Fenlalio.CommonLibrary.MvcLib.JsonAlias.Pair<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
+                        helpTextSentenceValuesTempJsonWrapper.Add(new Fenlalio.CommonLibrary.Helpers.JsonHelper.Pair<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
                     }
                     this._tblTableContainerTrRow3TdCell1TbToolBarPlaceHolderBtnEdit.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(helpTextSentenceValuesTempJsonWrapper);;
                 }
@@ -222,7 +222,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper helpTextSentenceValuesTempSentenceValuesCast = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._tblTableContainerTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> sentenceValue in helpTextSentenceValuesTempSentenceValuesCast.Values)
                     {
-                        helpTextSentenceValuesTempJsonWrapper.Add(new Fenlalio.CommonLibrary.MvcLib.JsonAlias.Pair<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
+                        helpTextSentenceValuesTempJsonWrapper.Add(new Fenlalio.CommonLibrary.Helpers.JsonHelper.Pair<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
                     }
                     this._tblTableContainerTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(helpTextSentenceValuesTempJsonWrapper);;
                 }
@@ -256,7 +256,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper helpTextSentenceValuesTempSentenceValuesCast = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._tblTableContainerTrRow3TdCell1TbToolBarPlaceHolderLnkBack.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> sentenceValue in helpTextSentenceValuesTempSentenceValuesCast.Values)
                     {
-                        helpTextSentenceValuesTempJsonWrapper.Add(new Fenlalio.CommonLibrary.MvcLib.JsonAlias.Pair<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
+                        helpTextSentenceValuesTempJsonWrapper.Add(new Fenlalio.CommonLibrary.Helpers.JsonHelper.Pair<string, string>(string.Empty, sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
                     }
                     this._tblTableContainerTrRow3TdCell1TbToolBarPlaceHolderLnkBack.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(helpTextSentenceValuesTempJsonWrapper);;
                 }

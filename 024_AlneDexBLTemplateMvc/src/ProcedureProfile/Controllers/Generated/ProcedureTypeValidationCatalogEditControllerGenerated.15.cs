@@ -48,32 +48,11 @@ using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 #endregion
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-    public abstract class ProcedureTypeValidationCatalogEditControllerGenerated : BusinessLineControllerBase<ProcedureTypeValidationCatalogEditModel>
+    public abstract partial class ProcedureTypeValidationCatalogEditControllerGenerated : BusinessLineControllerBase<ProcedureTypeValidationCatalogEditModel>
     {
         #region Fields.
-        private String _updateCatalogName;
-        private Int32? _updateCatalogVersion;
-        private String _viewCatalogName;
-        private Int32? _viewCatalogVersion;
-        private String _createRevisionPopupModelKey;
-        private AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogStateDataContract? _changeStateNewState;
-        private Int64? _downloadDocumentDocId;
         #endregion
-        public override String ViewName
-		{
-			get
-			{
-				return "ProcedureTypeValidationCatalogEdit";
-			}
-		}
         #region Controller Actions.
-        public override String ScreenCode
-        {
-            get
-            {
-                return "PROCEDUREPROFILETYPEVALIDATION";
-            }
-        }
 
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult CreateRevision(String popupModelKey)

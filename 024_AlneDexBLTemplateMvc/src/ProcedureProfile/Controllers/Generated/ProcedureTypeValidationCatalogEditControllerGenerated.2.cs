@@ -43,7 +43,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 		using AlneDex.ProcurementProcedureProfile.Engine.Models.ViewModels;
 		using Fenlalio.CommonLibrary.MvcLib.Controllers;
 		using Fenlalio.CommonLibrary.MvcLib.Controllers.Exceptions;
-		using Fenlalio.CommonLibrary.Common.MVC;
 		using Models = AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 		using Widgets = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 		using Elements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -199,7 +198,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				// back would leave the site.
 				this._tblTableContainerTrRow1TdCell1TblSubMenuTrRow1TdCell3TbToolBar.LeftElements.Add(this._tblTableContainerTrRow1TdCell1TblSubMenuTrRow1TdCell3TbToolBarLnkBack);
 				/* Element Name : Literal_of_the_DisableBackButton */
-				this._tblTableContainerTrRow1TdCell1TblSubMenuTrRow1TdCell3TbToolBar.Instructions.Add(new Elements.MVCViewLiteralElement()
+				this._tblTableContainerTrRow1TdCell1TblSubMenuTrRow1TdCell3TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement()
 						{
 							Content = @"<script> if(history.length == 1) $('#tblTableContainer_trRow1_tdCell1_tblSubMenu_trRow1_tdCell3_tbToolBar_lnkBack').hide(); </script>"
 						});

@@ -9,14 +9,11 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
     public abstract partial class ProcedureTypeValidationCatalogEditControllerGenerated
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsDetailsP2GenTblHeaderTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow7;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow7TdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblCurrentRevisionDateAndTimeGen;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow7TdCell2;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _fdsDetailsP2GenTblHeaderTableTrRow7TdCell2SpnCurrentRevisionDateTime;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow7TdCell3;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow8;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow8TdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblCurrentRevisionAuthorGen;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow8TdCell2;

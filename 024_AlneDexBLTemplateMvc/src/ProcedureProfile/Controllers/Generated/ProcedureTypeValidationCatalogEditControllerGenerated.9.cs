@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     /// <summary>
     /// Class responsible for logic and services of the ProcedureTypeValidationCatalogEdit screen.
     /// </summary>
-    public abstract partial class ProcedureTypeValidationCatalogEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.Business.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogEditModel>
+    public abstract partial class ProcedureTypeValidationCatalogEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogEditModel>
     {
         
         #region Element initialization

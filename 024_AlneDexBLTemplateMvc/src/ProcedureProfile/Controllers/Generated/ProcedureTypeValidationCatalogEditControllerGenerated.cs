@@ -106,21 +106,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 		protected MVCViewTable _tblTableContainerTrRow2TdCell1TblForm;
 		protected MVCViewTableRow _tblTableContainerTrRow2TdCell1TblFormTrRow4;
 		protected MVCViewTableCell _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1;
-		protected MVCViewTable _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1;
-		protected MVCViewTableRow _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow1;
-		protected MVCViewTableCell _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow1TdCell1;
-		protected MVCViewFieldSet _fdsDetailsP2Gen;
-		protected MVCViewTable _fdsDetailsP2GenTblHeaderTable;
-		protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow1;
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow1TdCell1;
-		protected MVCViewLabel _lblUniqueNameGen;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow1TdCell2;
-		protected MVCViewSpan _fdsDetailsP2GenTblHeaderTableTrRow1TdCell2SpnUniqueName;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow1TdCell3;
 		
-		protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow6;
 		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow6TdCell1;
 		protected MVCViewLabel _lblNameGen;
 		
@@ -129,7 +117,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 		
 		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow6TdCell3;
 		
-		protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow2;
 		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow2TdCell1;
 		protected MVCViewLabel _lblCurrentVersionNumberGen;
 		
@@ -138,7 +125,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 		
 		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow2TdCell3;
 		
-		protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow3;
 		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow3TdCell1;
 		protected MVCViewLabel _lblCurrentBuildNumberGen;
 		
@@ -147,7 +133,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 		
 		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow3TdCell3;
 		
-		protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow4;
 		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow4TdCell1;
 		protected MVCViewLabel _lblStateGen;
 		
@@ -156,23 +141,11 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 		
 		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow4TdCell3;
 		
-		protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow7;
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow7TdCell1;
-		protected MVCViewLabel _lblCurrentRevisionDateAndTimeGen;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow7TdCell2;
-		protected MVCViewSpan _fdsDetailsP2GenTblHeaderTableTrRow7TdCell2SpnCurrentRevisionDateTime;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow7TdCell3;
 		
-		protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow8;
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow8TdCell1;
-		protected MVCViewLabel _lblCurrentRevisionAuthorGen;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow8TdCell2;
-		protected MVCViewContentZone _fdsDetailsP2GenTblHeaderTableTrRow8TdCell2CtzUserIdentification;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow8TdCell3;
 		
 		protected MVCViewTableRow _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow2;
 		protected MVCViewTableCell _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow2TdCell1;

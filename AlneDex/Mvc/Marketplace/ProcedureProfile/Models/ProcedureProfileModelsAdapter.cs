@@ -126,5 +126,52 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             model.EndIdx.Value = dc.EndIdx;
             return model;
         }
+
+        // The procedure type validation catalog: its name, unique name, state, version, build, configuration file, current revision
+        // and previous builds put into the model (a new model when none is given).
+        public static ProcedureTypeValidationCatalogModel Transform(ProcedureTypeValidationCatalogModel model, ProcedureTypeValidationCatalogDataContract dc)
+        {
+            model = model ?? new ProcedureTypeValidationCatalogModel();
+            if (dc == null)
+                return model;
+            model.Name.Value = dc.Name;
+            model.UniqueName.Value = dc.UniqueName;
+            model.State.Value = dc.State;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.BuildNumber.Value = dc.BuildNumber;
+            model.ConfigurationFileId.Value = dc.ConfigurationFileId;
+            model.CurrentRevisionDateTime.Value = dc.CurrentRevisionDateTime;
+            model.CurrentRevisionAuthorCode.Value = dc.CurrentRevisionAuthorCode;
+            var builds = new NodeBase<ProcedureTypeValidationBuildModelValueNode>();
+            foreach (ProcedureTypeValidationBuildDataContract build in dc.PreviousBuilds ?? new CustomListDataContract<ProcedureTypeValidationBuildDataContract>())
+            {
+                var buildModel = new ProcedureTypeValidationBuildModel();
+                buildModel.BuildNumber.Value = build.BuildNumber;
+                buildModel.RevisionDateTime.Value = build.RevisionDateTime;
+                buildModel.RevisionAuthorCode.Value = build.RevisionAuthorCode;
+                buildModel.ConfigurationFileId.Value = build.ConfigurationFileId;
+                builds.AddChildNode(new ProcedureTypeValidationBuildModelValueNode(buildModel));
+            }
+            model.PreviousBuilds.Value = builds;
+            return model;
+        }
+
+        // The procedure type validation catalog of the model as the service takes it (its previous builds are the service's own).
+        public static ProcedureTypeValidationCatalogDataContract Transform(ProcedureTypeValidationCatalogModel model)
+        {
+            if (model == null)
+                return null;
+            return new ProcedureTypeValidationCatalogDataContract
+            {
+                Name = model.Name.Value,
+                UniqueName = model.UniqueName.Value,
+                State = model.State.Value,
+                CatalogVersion = model.CatalogVersion.Value,
+                BuildNumber = model.BuildNumber.Value,
+                ConfigurationFileId = model.ConfigurationFileId.Value,
+                CurrentRevisionDateTime = model.CurrentRevisionDateTime.Value,
+                CurrentRevisionAuthorCode = model.CurrentRevisionAuthorCode.Value,
+            };
+        }
     }
 }

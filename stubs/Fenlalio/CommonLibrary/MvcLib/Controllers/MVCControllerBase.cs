@@ -417,9 +417,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // The message shown when an action (its sentence code and text) succeeded: as the entities' message, one plain text.
-        protected string BuildGenericSuccessMessage(string sentenceCode, string text)
+        protected string BuildGenericSuccessMessage(string sentenceCode, string text, int action = 0)
         {
-            return BuildEntitiesSuccessMessages(sentenceCode, text);
+            return BuildEntitiesSuccessMessages(sentenceCode, text, action);
         }
 
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, ActionsTypesEnum action)

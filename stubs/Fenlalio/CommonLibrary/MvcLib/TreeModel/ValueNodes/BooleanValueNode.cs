@@ -17,5 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 
         // The flag the node holds (false when it holds none).
         public static explicit operator bool(BooleanValueNode node) => node.Value.GetValueOrDefault();
+
+        // As a wrapper of its flag (the generated toolbars read a node so).
+        public static explicit operator Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool?>(BooleanValueNode node) => new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool?> { Value = node?.Value };
     }
 }

@@ -14,6 +14,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // What another screen's action answers, shown as an element of the zone (a business card in a grid's cell ...).
         ElementZone,
         // What another screen's action answers, loaded by invoking that action.
-        InvokeAction
+        InvokeAction,
+        // What another screen's action answers, loaded again each time the zone is shown.
+        LoadRefreshEachTime,
+        // What another screen's action answers, loaded by the page's script.
+        Ajax
     }
 }

@@ -30,5 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         South = Down,
         BelowRight,
         downward = Down,
+        // Opens below the button, aligned on its left.
+        BottomLeft
     }
 }
