@@ -3,9 +3,7 @@ using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
-using AlneDex.Mvc.Community.Categories.Helpers;
 using AlneDex.Mvc.Community.Categories.Models;
-using AlneDex.Mvc.Community.Core.Views.CategoriesGroupEdit;
 using AlneDex.Mvc.Community.Helpers;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Categories;
@@ -21,6 +19,8 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Services;
 using Fenlalio.ReferenceData.Mvc.Extensions;
+using CategoriesModelsAdapter = AlneDex.CommonBusiness.Mvc.Categories.Models.CategoriesModelsAdapter;
+using CategoriesServiceClient = AlneDex.Services.Community.Contracts.Categories.CategoriesServiceClient;
 
 namespace AlneDex.Mvc.Community.Categories.Controllers
 {

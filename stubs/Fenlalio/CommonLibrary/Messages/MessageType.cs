@@ -16,9 +16,12 @@ namespace Fenlalio.CommonLibrary.Messages
         Info = Information,
         ERROR = Error,
         SuccessMessage = Success,
+        InformationMessage = Information,
         ErrorMessage = Error,
         SUCCESS = Success,
         Warn = Warning,
+        Notification = Information,
+        CONFIRM = Success,
         // A plain notice (a folder created ...).
         Normal = Information
     }

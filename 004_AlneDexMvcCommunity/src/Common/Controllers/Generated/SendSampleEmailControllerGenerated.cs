@@ -40,11 +40,8 @@ using StarterSTSLib.Models.AccountViewModels;
 using Fenlalio.ReferenceData.Services.Contracts.ServiceInterfaces;
 using AlneDex.Archive.Client;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.Common.ClassExtensions;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.Models.Enums;
-using AlneDex.Mvc.Community.Common.RequestMessageExtensions;
 
 #endregion
 
@@ -389,12 +386,12 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 {
                     Controller = this,
                     Id = "divTopToolBarDiv_tbToolBar",
-					CssClasses = "",
+					CssClass = "",
                     ParentElement = _divTopToolBarDiv,
                     DefaultSelected = ToolBarEnum.SendSample
                     ,Selected = () => this.GetToolBarSelectedItem()
-                    ,IsVisible = true,
-                    Title = "",
+                    ,IsVisible = BooleanValueWrapper.TRUE,
+                    Title = new StringValueWrapper(""),
                     ReleaseName = "Community",
                     TranslatedTextFunction = (folderName, folderLabel) => {return new StringValueWrapper(folderLabel);},
 				};
@@ -423,12 +420,10 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                     CssClass = "btn btn-secondary btn-sm",
 
                     ParentElement = _divTopToolBarDivTbToolBar,
-                    ToolTip = null,
                     HelpText = placeholder_6ba15d44,
                     Title = placeholder_6ba15d44,
 
-                    IsTranslationNode = false,   
-                    IsVisible = true,
+                    IsVisible = BooleanValueWrapper.TRUE,
                 };
 
                 _btnSendSample.Text = new StringValueWrapper("Send Sample");

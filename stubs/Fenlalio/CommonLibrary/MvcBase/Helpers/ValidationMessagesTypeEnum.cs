@@ -20,6 +20,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Range,
         MinValue,
         MaxValue,
-        GreaterThenZero
+        GreaterThenZero,
+        Regex,
+        Warning,
+        Custom,
+        Success,
+        // A number out of its bounds; a value to fix (the password security settings' rules).
+        Decimal,
+        Fix,
+        // The message of a required field left empty (the partner company model's rules).
+        MissingRequired
     }
 }

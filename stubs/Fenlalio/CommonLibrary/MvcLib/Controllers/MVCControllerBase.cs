@@ -253,6 +253,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // An ajax answer that shows or hides an element of the page by its id (a row of a form).
+        protected void WriteElementChangeInstructions(HtmlTextWriter writer, string elementId, bool visible)
+        {
+            writer.Write("<script>var e=document.getElementById('" + HttpUtility.JavaScriptStringEncode(elementId) + "');if(e){e.style.display='" + (visible ? "" : "none") + "';}</script>");
+        }
+
         // Writes a script that sets the CSS class of an element of the page (an ajax answer's change to the page).
         protected void WriteSetCssClass(string elementId, string cssClass, HtmlTextWriter writer)
         {
@@ -425,6 +431,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, ActionsTypesEnum action)
         {
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
+        }
+
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Common.FormOperation operation)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
         }
 
         // The warning shown when a bulk action is asked with no entity selected (a plain text: the sentence code is not

@@ -51,6 +51,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and its bulk action screen's (the paging style it keeps as a number, ToInt).
         Back = Normal,
         MorePages = Pagination,
+        // ... and the company type management screen's: its 0 and its 1.
+        MVCWebpageStandard = Normal,
+        MVCWebpageSimple = Pagination,
+        // ... and its bulk action screen's: its 0 and its 1.
+        AjaxNumeric = Normal,
+        AbsoluteAlpha = Pagination,
         // The names the procedure documents catalog management screen reads them under: first/next (its 0) and the page numbers (its 1).
         FirstNext = Normal,
         PageNumbers = Pagination

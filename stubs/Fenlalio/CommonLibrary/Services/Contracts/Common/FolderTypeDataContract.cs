@@ -41,6 +41,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         NORMAL = Search,
         // ... and the company type profile management screen's name of the saved search (the standard reset).
         Mandatory = Search,
+        // ... and the company type management screen's name of the saved search (the standard reset).
+        Perpective = Search,
         // ... and the procedure documents catalog management screen's name of the standard folder (its reset is the standard one).
         Default = Search
     }

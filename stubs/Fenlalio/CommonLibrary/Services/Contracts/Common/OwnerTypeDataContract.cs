@@ -23,6 +23,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         COMPANY = Company,
         // ... and the weighting model management screen's name of the company's folders.
         Organization = Company,
+        // ... and the company type management screen's names of the user's and the company's folders.
+        Owner_User = User,
+        Owner_Company = Company,
         // ... and the procedure documents catalog management screen's name of the company's folders (their owner code is the company's).
         Entity = Company
     }
