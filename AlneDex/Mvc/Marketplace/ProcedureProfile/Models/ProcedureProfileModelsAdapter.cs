@@ -61,14 +61,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             model.CurrentRevisionAuthorCode.Value = dc.CurrentRevisionAuthorCode;
             var builds = new NodeBase<ProcedureDocumentsBuildModelValueNode>();
             foreach (ProcedureDocumentsBuildDataContract build in dc.PreviousBuilds ?? new CustomListDataContract<ProcedureDocumentsBuildDataContract>())
-            {
-                var buildModel = new ProcedureDocumentsBuildModel();
-                buildModel.BuildNumber.Value = build.BuildNumber;
-                buildModel.RevisionDateTime.Value = build.RevisionDateTime;
-                buildModel.RevisionAuthorCode.Value = build.RevisionAuthorCode;
-                buildModel.ConfigurationFileId.Value = build.ConfigurationFileId;
-                builds.AddChildNode(new ProcedureDocumentsBuildModelValueNode(buildModel));
-            }
+                builds.AddChildNode(new ProcedureDocumentsBuildModelValueNode(Transform(new ProcedureDocumentsBuildModel(), build)));
             model.PreviousBuilds.Value = builds;
             return model;
         }
@@ -143,15 +136,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             model.CurrentRevisionDateTime.Value = dc.CurrentRevisionDateTime;
             model.CurrentRevisionAuthorCode.Value = dc.CurrentRevisionAuthorCode;
             var builds = new NodeBase<ProcedureTypeValidationBuildModelValueNode>();
-            foreach (ProcedureTypeValidationBuildDataContract build in dc.PreviousBuilds ?? new CustomListDataContract<ProcedureTypeValidationBuildDataContract>())
-            {
-                var buildModel = new ProcedureTypeValidationBuildModel();
-                buildModel.BuildNumber.Value = build.BuildNumber;
-                buildModel.RevisionDateTime.Value = build.RevisionDateTime;
-                buildModel.RevisionAuthorCode.Value = build.RevisionAuthorCode;
-                buildModel.ConfigurationFileId.Value = build.ConfigurationFileId;
-                builds.AddChildNode(new ProcedureTypeValidationBuildModelValueNode(buildModel));
-            }
+            foreach (ProcedureDocumentsBuildDataContract build in dc.PreviousBuilds ?? new CustomListDataContract<ProcedureDocumentsBuildDataContract>())
+                builds.AddChildNode(new ProcedureTypeValidationBuildModelValueNode(Transform(new ProcedureTypeValidationBuildModel(), build)));
             model.PreviousBuilds.Value = builds;
             return model;
         }
@@ -172,6 +158,17 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 CurrentRevisionDateTime = model.CurrentRevisionDateTime.Value,
                 CurrentRevisionAuthorCode = model.CurrentRevisionAuthorCode.Value,
             };
+        }
+
+        // A previous build of a catalog: its number, revision date and author, configuration file put into the model.
+        private static TBuild Transform<TBuild>(TBuild model, ProcedureDocumentsBuildDataContract dc)
+            where TBuild : Generated.ProcedureDocumentsBuildModelGenerated
+        {
+            model.BuildNumber.Value = dc.BuildNumber;
+            model.RevisionDateTime.Value = dc.RevisionDateTime;
+            model.RevisionAuthorCode.Value = dc.RevisionAuthorCode;
+            model.ConfigurationFileId.Value = dc.ConfigurationFileId;
+            return model;
         }
     }
 }

@@ -4,10 +4,11 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The procedure type validation catalog on the wire (the members part 024's catalog edit shows and saves).</summary>
+    /// <summary>The procedure type validation catalog on the wire: a catalog of the procedure profile as the documents catalog (its
+    /// version, build, file, revision and previous builds) with its name, unique name and state (what part 024's catalog edit shows and saves).</summary>
     [Serializable]
     [DataContract]
-    public class ProcedureTypeValidationCatalogDataContract
+    public class ProcedureTypeValidationCatalogDataContract : ProcedureDocumentsCatalogDataContract
     {
         [DataMember]
         public string Name { get; set; }
@@ -17,23 +18,5 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
 
         [DataMember]
         public ProcedureProfileCatalogStateDataContract? State { get; set; }
-
-        [DataMember]
-        public int? CatalogVersion { get; set; }
-
-        [DataMember]
-        public int? BuildNumber { get; set; }
-
-        [DataMember]
-        public long? ConfigurationFileId { get; set; }
-
-        [DataMember]
-        public DateTime? CurrentRevisionDateTime { get; set; }
-
-        [DataMember]
-        public string CurrentRevisionAuthorCode { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<ProcedureTypeValidationBuildDataContract> PreviousBuilds { get; set; }
     }
 }
