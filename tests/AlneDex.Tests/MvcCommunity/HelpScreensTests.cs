@@ -1,11 +1,13 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.Help;
     using NUnit.Framework;
 
-    // Part 004's Help area in the web application (its service is the service host's stand-in).
+    // Part 004's Help area in the web application (its service is the service host's in-memory stand-in, HelpService).
     [TestFixture]
     public class HelpScreensTests
     {
@@ -49,17 +51,75 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Page Id is required", body);
         }
 
-        // View on an id asks the service for the entry (the stand-in has none: the form stays empty) and offers no save.
+        // A saved entry is stored: its View on its id shows it read-only, and a second entry on its page id is refused.
         [Test]
-        public void TheEditViewsAnEntryOnItsIdWithoutSaving()
+        public void TheEditSavesAnEntryThatItsViewShowsAndRefusesItsPageIdTwice()
         {
             HttpStatusCode status;
-            string page = WebApplication.Get("Help/HelpManagerEdit/View?id=7", out status);
+            string body = CreateAndSave("txtPageId1Gen=PSAVE&txtPageTitle1Gen=Page+one&txtCustomerWikiUrlGen=" + Uri.EscapeDataString("http://wiki/c"), out status);
+            StringAssert.Contains("Help Manager created with success.", body);
+            long id;
+            using (var client = new HelpServiceClient())
+                id = client.HelpManagerSearch(new HelpManagerSearchRequestMessage { QueryParameters = new HelpManagerSearchQueryParametersDataContract { PageId = "PSAVE" } }).QueryResult.Items.Single().Id;
 
+            string page = WebApplication.Get("Help/HelpManagerEdit/View?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("View Help Manager", page);
-            StringAssert.Contains("<input type=\"text\" name=\"txtPageId1Gen\" maxlength=\"16\" id=\"txtPageId1Gen\" />", page);
+            StringAssert.Contains("name=\"txtPageId1Gen\" maxlength=\"16\" value=\"PSAVE\"", page);
             StringAssert.DoesNotContain("Help/HelpManagerEdit/Save", page);
+
+            body = CreateAndSave("txtPageId1Gen=PSAVE&txtPageTitle1Gen=Page+two&txtSupplierWikiUrlGen=" + Uri.EscapeDataString("http://wiki/p"), out status);
+            StringAssert.Contains("There is already a URL link with this page Id.", body);
+            StringAssert.DoesNotContain("created with success", body);
+        }
+
+        // The management screen opens on its folders; its quick search finds the entries that hold the words typed (the last changed
+        // first), its advanced search those whose page id holds the text given.
+        [Test]
+        public void TheManagementFindsTheEntriesByTheWordsAndThePageIdGiven()
+        {
+            HttpStatusCode status;
+            CreateAndSave("txtPageId1Gen=MTENDER&txtPageTitle1Gen=Tender+guide&txtCustomerWikiUrlGen=" + Uri.EscapeDataString("http://wiki/t"), out status);
+            CreateAndSave("txtPageId1Gen=MINVOICE&txtPageTitle1Gen=Invoice+guide&txtCustomerWikiUrlGen=" + Uri.EscapeDataString("http://wiki/i"), out status);
+
+            string page = WebApplication.Get("Help/HelpManagerManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Last Modified Help Managers", page);
+
+            page = WebApplication.Get("Help/HelpManagerManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=guide&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("spnMatchingResultPageId_0\">MINVOICE<", page);
+            StringAssert.Contains("spnMatchingResultPageId_1\">MTENDER<", page);
+
+            page = WebApplication.Get("Help/HelpManagerManagement/AdvancedSearchAjax?perspective=LastModified&initAction=Index&startIndex=1&endIndex=20&displayAdvancedParams=true&orderParam=LastModificationDateDesc&pageId=TEND", out status);
+            StringAssert.Contains("spnMatchingResultPageId_0\">MTENDER<", page);
+            StringAssert.DoesNotContain("MINVOICE", page);
+        }
+
+        // The bulk action's delete screen finds the entries by the words typed and deletes the two selected: a search then finds the third.
+        [Test]
+        public void TheBulkActionDeletesTheSelectedEntries()
+        {
+            HttpStatusCode status;
+            foreach (string pageId in new[] { "BULK1", "BULK2", "BULK3" })
+                CreateAndSave("txtPageId1Gen=" + pageId + "&txtPageTitle1Gen=Bulk+page&txtCustomerWikiUrl1Gen=" + Uri.EscapeDataString("http://wiki/b"), out status);
+            long[] ids;
+            using (var client = new HelpServiceClient())
+                ids = client.HelpManagerSearch(new HelpManagerSearchRequestMessage { QueryParameters = new HelpManagerSearchQueryParametersDataContract { PageId = "BULK%", OrderParam = HelpManagerSearchOrderParamDataContract.IdAsc } }).QueryResult.Items.Select(r => r.Id).ToArray();
+
+            string page = WebApplication.Get("Help/HelpManagerManagementBulkAction/Delete?perspective=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            page = WebApplication.Post("Help/HelpManagerManagementBulkAction/QuickSearchAjax?perspective=Delete&allWords2Search=bulk&displayAdvancedParams=false", "__ModelKey=" + key, out status);
+            StringAssert.Contains("spnMatchingResultPageId_2\">BULK1<", page);
+
+            string body = WebApplication.Post("Help/HelpManagerManagementBulkAction/DeleteHelpManagers?tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids[0] + "%2C" + ids[1] + "&perspective=Delete", "__ModelKey=" + key, out status);
+            StringAssert.Contains("HelpManager: the operation was successful.", body);
+
+            page = WebApplication.Get("Help/HelpManagerManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=bulk&displayAdvancedParams=false", out status);
+            StringAssert.Contains("spnMatchingResultPageId_0\">BULK3<", page);
+            StringAssert.DoesNotContain("BULK1", page);
+            StringAssert.DoesNotContain("BULK2", page);
         }
 
         // The quick preview shows the three wiki addresses it is opened on (customers', suppliers' and the public one).

@@ -14,7 +14,7 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Modules;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.IoC;
+using Fenlalio.CommonLibrary.MvcLib.Ioc;
 using Fenlalio.CommonLibrary.MvcLib.Modules;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

@@ -30,6 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         South = Down,
         BelowRight,
         downward = Down,
+        DropAuto = Auto,
         // Opens below the button, aligned on its left.
         BottomLeft
     }

@@ -32,6 +32,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PreLoaded = Normal,
         None = Pagination,
         Ajax = Normal,
+        // ... and the credit pack management screen's other style (its 1): the page number typed in a box.
+        TextBoxTemplate = Pagination,
+        // ... and the credits transactions rule management screen's: its 0 (connected) and any other.
+        Connected = Normal,
+        Disconnected = Pagination,
         // ... and the evaluation matrix management screen's: its 0 and its 1.
         Active = Normal,
         Custom = Pagination,
@@ -57,6 +62,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and its bulk action screen's: its 0 and its 1.
         AjaxNumeric = Normal,
         AbsoluteAlpha = Pagination,
+        // ... and the help entry management screen's: its 0 and its 1 (its query builder grid's 1: Classical).
+        PaginatorTextStyle = Normal,
+        PaginatorDropdownStyle = Pagination,
+        Classical = Pagination,
+        // ... and its bulk action's: its 0 and its 1.
+        ExtendedPaginator = Normal,
+        SimplePaginator = Pagination,
         // The names the procedure documents catalog management screen reads them under: first/next (its 0) and the page numbers (its 1).
         FirstNext = Normal,
         PageNumbers = Pagination

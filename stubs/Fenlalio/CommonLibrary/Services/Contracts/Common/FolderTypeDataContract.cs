@@ -43,6 +43,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Mandatory = Search,
         // ... and the company type management screen's name of the saved search (the standard reset).
         Perpective = Search,
+        // ... and the help entry management screen's names of the saved search (the standard reset) and the query builder folder.
+        Folder = Search,
+        CustomNamedFolder = Custom,
         // ... and the procedure documents catalog management screen's name of the standard folder (its reset is the standard one).
         Default = Search
     }

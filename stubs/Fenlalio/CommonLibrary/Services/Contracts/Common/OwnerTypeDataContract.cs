@@ -26,6 +26,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the company type management screen's names of the user's and the company's folders.
         Owner_User = User,
         Owner_Company = Company,
+        // ... and the help entry management screen's name of the folders shared in the company.
+        UserGroup = Company,
         // ... and the procedure documents catalog management screen's name of the company's folders (their owner code is the company's).
         Entity = Company
     }
