@@ -21,6 +21,8 @@ namespace Fenlalio.CommonLibrary.Messages
         SUCCESS = Success,
         Warn = Warning,
         Notification = Information,
-        CONFIRM = Success
+        CONFIRM = Success,
+        // A plain notice (a folder created ...).
+        Normal = Information
     }
 }

@@ -61,14 +61,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             model.CurrentRevisionAuthorCode.Value = dc.CurrentRevisionAuthorCode;
             var builds = new NodeBase<ProcedureDocumentsBuildModelValueNode>();
             foreach (ProcedureDocumentsBuildDataContract build in dc.PreviousBuilds ?? new CustomListDataContract<ProcedureDocumentsBuildDataContract>())
-            {
-                var buildModel = new ProcedureDocumentsBuildModel();
-                buildModel.BuildNumber.Value = build.BuildNumber;
-                buildModel.RevisionDateTime.Value = build.RevisionDateTime;
-                buildModel.RevisionAuthorCode.Value = build.RevisionAuthorCode;
-                buildModel.ConfigurationFileId.Value = build.ConfigurationFileId;
-                builds.AddChildNode(new ProcedureDocumentsBuildModelValueNode(buildModel));
-            }
+                builds.AddChildNode(new ProcedureDocumentsBuildModelValueNode(Transform(new ProcedureDocumentsBuildModel(), build)));
             model.PreviousBuilds.Value = builds;
             return model;
         }
@@ -86,6 +79,96 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 CurrentRevisionDateTime = model.CurrentRevisionDateTime.Value,
                 CurrentRevisionAuthorCode = model.CurrentRevisionAuthorCode.Value,
             };
+        }
+
+        // A procedure documents catalog found: its version and creation date put into the model (a new model when none is given).
+        public static ProcedureDocumentsCatalogIndexedSearchQueryResultSetModel Transform(ProcedureDocumentsCatalogIndexedSearchQueryResultSetModel model, ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContract dc)
+        {
+            model = model ?? new ProcedureDocumentsCatalogIndexedSearchQueryResultSetModel();
+            if (dc == null)
+                return model;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.CreateDate.Value = dc.CreateDate;
+            return model;
+        }
+
+        // A model per catalog found, added to the given list (a new list when none is given); the list says whether more follow.
+        public static NodeBase<ProcedureDocumentsCatalogIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<ProcedureDocumentsCatalogIndexedSearchQueryResultSetModelValueNode> list, CustomListDataContract<ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureDocumentsCatalogIndexedSearchQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContract dc in dcs)
+                list.AddChildNode(new ProcedureDocumentsCatalogIndexedSearchQueryResultSetModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
+        }
+
+        // The criteria of the procedure documents catalog search put into the model (a new model when none is given).
+        public static ProcedureDocumentsCatalogIndexedSearchQueryParametersModel Transform(ProcedureDocumentsCatalogIndexedSearchQueryParametersModel model, ProcedureDocumentsCatalogIndexedSearchQueryParametersDataContract dc)
+        {
+            model = model ?? new ProcedureDocumentsCatalogIndexedSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.CreateDateFrom.Value = dc.CreateDateFrom;
+            model.CreateDateTo.Value = dc.CreateDateTo;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
+        // The procedure type validation catalog: its name, unique name, state, version, build, configuration file, current revision
+        // and previous builds put into the model (a new model when none is given).
+        public static ProcedureTypeValidationCatalogModel Transform(ProcedureTypeValidationCatalogModel model, ProcedureTypeValidationCatalogDataContract dc)
+        {
+            model = model ?? new ProcedureTypeValidationCatalogModel();
+            if (dc == null)
+                return model;
+            model.Name.Value = dc.Name;
+            model.UniqueName.Value = dc.UniqueName;
+            model.State.Value = dc.State;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.BuildNumber.Value = dc.BuildNumber;
+            model.ConfigurationFileId.Value = dc.ConfigurationFileId;
+            model.CurrentRevisionDateTime.Value = dc.CurrentRevisionDateTime;
+            model.CurrentRevisionAuthorCode.Value = dc.CurrentRevisionAuthorCode;
+            var builds = new NodeBase<ProcedureTypeValidationBuildModelValueNode>();
+            foreach (ProcedureDocumentsBuildDataContract build in dc.PreviousBuilds ?? new CustomListDataContract<ProcedureDocumentsBuildDataContract>())
+                builds.AddChildNode(new ProcedureTypeValidationBuildModelValueNode(Transform(new ProcedureTypeValidationBuildModel(), build)));
+            model.PreviousBuilds.Value = builds;
+            return model;
+        }
+
+        // The procedure type validation catalog of the model as the service takes it (its previous builds are the service's own).
+        public static ProcedureTypeValidationCatalogDataContract Transform(ProcedureTypeValidationCatalogModel model)
+        {
+            if (model == null)
+                return null;
+            return new ProcedureTypeValidationCatalogDataContract
+            {
+                Name = model.Name.Value,
+                UniqueName = model.UniqueName.Value,
+                State = model.State.Value,
+                CatalogVersion = model.CatalogVersion.Value,
+                BuildNumber = model.BuildNumber.Value,
+                ConfigurationFileId = model.ConfigurationFileId.Value,
+                CurrentRevisionDateTime = model.CurrentRevisionDateTime.Value,
+                CurrentRevisionAuthorCode = model.CurrentRevisionAuthorCode.Value,
+            };
+        }
+
+        // A previous build of a catalog: its number, revision date and author, configuration file put into the model.
+        private static TBuild Transform<TBuild>(TBuild model, ProcedureDocumentsBuildDataContract dc)
+            where TBuild : Generated.ProcedureDocumentsBuildModelGenerated
+        {
+            model.BuildNumber.Value = dc.BuildNumber;
+            model.RevisionDateTime.Value = dc.RevisionDateTime;
+            model.RevisionAuthorCode.Value = dc.RevisionAuthorCode;
+            model.ConfigurationFileId.Value = dc.ConfigurationFileId;
+            return model;
         }
     }
 }

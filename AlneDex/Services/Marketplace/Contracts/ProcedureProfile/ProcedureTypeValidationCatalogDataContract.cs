@@ -4,10 +4,19 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The procedure type validation catalog on the wire.</summary>
+    /// <summary>The procedure type validation catalog on the wire: a catalog of the procedure profile as the documents catalog (its
+    /// version, build, file, revision and previous builds) with its name, unique name and state (what part 024's catalog edit shows and saves).</summary>
     [Serializable]
     [DataContract]
-    public class ProcedureTypeValidationCatalogDataContract
+    public class ProcedureTypeValidationCatalogDataContract : ProcedureDocumentsCatalogDataContract
     {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string UniqueName { get; set; }
+
+        [DataMember]
+        public ProcedureProfileCatalogStateDataContract? State { get; set; }
     }
 }

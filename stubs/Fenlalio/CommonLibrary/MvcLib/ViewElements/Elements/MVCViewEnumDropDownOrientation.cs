@@ -31,5 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BelowRight,
         downward = Down,
         DropAuto = Auto,
+        // Opens below the button, aligned on its left.
+        BottomLeft
     }
 }

@@ -68,6 +68,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Classical = Pagination,
         // ... and its bulk action's: its 0 and its 1.
         ExtendedPaginator = Normal,
-        SimplePaginator = Pagination
+        SimplePaginator = Pagination,
+        // The names the procedure documents catalog management screen reads them under: first/next (its 0) and the page numbers (its 1).
+        FirstNext = Normal,
+        PageNumbers = Pagination
     }
 }

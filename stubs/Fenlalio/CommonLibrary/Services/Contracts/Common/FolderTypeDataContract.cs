@@ -45,6 +45,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Perpective = Search,
         // ... and the help entry management screen's names of the saved search (the standard reset) and the query builder folder.
         Folder = Search,
-        CustomNamedFolder = Custom
+        CustomNamedFolder = Custom,
+        // ... and the procedure documents catalog management screen's name of the standard folder (its reset is the standard one).
+        Default = Search
     }
 }

@@ -27,6 +27,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Owner_User = User,
         Owner_Company = Company,
         // ... and the help entry management screen's name of the folders shared in the company.
-        UserGroup = Company
+        UserGroup = Company,
+        // ... and the procedure documents catalog management screen's name of the company's folders (their owner code is the company's).
+        Entity = Company
     }
 }
