@@ -9,7 +9,10 @@
 // redirections: their CUD stores them (as the amendments'); the active one of a day is the first not canceled whose period holds
 // it, the scheduled ones those not canceled that start after it; the inits of the redirection edit and detail answer the
 // redirection of the id (a new one without id; an id it does not hold is refused with a fault) with every recurrence and scope
-// to offer, and the edit's the period of that redirection as the last active one. The backend's other operations answer empty.
+// to offer, and the edit's the period of that redirection as the last active one. Their search (the redirection management's)
+// finds the stored redirections whose title holds every word typed and the advanced fields' title, id and period, of the
+// folder's status on the search's day (canceled, planned, active or expired), in the order and rows asked for; the management's
+// init answers the statuses to offer and what its opening search finds. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -186,6 +189,63 @@ namespace ServiceHost.Community
                 RecurrenceTypeEnumList = Values<RecurrenceTypeDataContract>(),
                 RedirectionScopeTypeEnumList = Values<RedirectionScopeTypeDataContract>(),
             };
+        }
+
+        public InitPageRedirectionManagementModelResponseMessage InitPageRedirectionManagementModel(InitPageRedirectionManagementModelRequestMessage request)
+        {
+            return new InitPageRedirectionManagementModelResponseMessage { MatchingResult = Found(request.InitialSearchParameters), RedirectionStatuss = Values<RedirectionStatusDataContract>() };
+        }
+
+        public SearchResponseMessage Search(SearchRequestMessage request)
+        {
+            return new SearchResponseMessage { QueryResult = Found(request.QueryParameters) };
+        }
+
+        private static CustomListDataContract<SearchQueryResultSetDataContract> Found(SearchQueryParametersDataContract c)
+        {
+            c = c ?? new SearchQueryParametersDataContract();
+            DateTime day = c.SystemDate ?? DateTime.UtcNow;
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            string title = c.Title?.Trim('%').ToLowerInvariant();
+            List<SearchQueryResultSetDataContract> found;
+            lock (redirections)
+                found = redirections.Select(r => new SearchQueryResultSetDataContract { InternalUID = r.InternalUID, Id = r.Id, Title = r.Title, ActiveFrom = r.ActiveFrom, ActiveUntil = r.ActiveUntil, Status = Status(r, day) })
+                    .Where(r => words.All((r.Title ?? string.Empty).ToLowerInvariant().Contains) && (title == null || (r.Title ?? string.Empty).ToLowerInvariant().Contains(title))
+                        && (c.Id == null || r.Id == c.Id) && (c.Status == null || r.Status == c.Status) && (c.Canceled == null || (r.Status == RedirectionStatusDataContract.Canceled) == c.Canceled)
+                        && (c.ActiveFrom == null || r.ActiveFrom >= c.ActiveFrom) && (c.ActiveUntil == null || r.ActiveUntil <= c.ActiveUntil))
+                    .ToList();
+            found = Ordered(found, c.OrderParam).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<SearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count };
+        }
+
+        // A redirection's status on the day: canceled, planned before its period, expired after it, else active.
+        private static RedirectionStatusDataContract Status(PageRedirectionDataContract r, DateTime day)
+        {
+            if (r.Canceled == true)
+                return RedirectionStatusDataContract.Canceled;
+            if (r.ActiveFrom > day)
+                return RedirectionStatusDataContract.Planned;
+            return r.ActiveUntil < day ? RedirectionStatusDataContract.Expired : RedirectionStatusDataContract.Active;
+        }
+
+        // The rows in the order asked for by the column named; by relevance or last change, the newest first.
+        private static IEnumerable<SearchQueryResultSetDataContract> Ordered(IEnumerable<SearchQueryResultSetDataContract> rows, SearchOrderParamDataContract? order)
+        {
+            switch (order)
+            {
+                case SearchOrderParamDataContract.IdAsc: return rows.OrderBy(r => r.Id);
+                case SearchOrderParamDataContract.TitleAsc: return rows.OrderBy(r => r.Title);
+                case SearchOrderParamDataContract.TitleDesc: return rows.OrderByDescending(r => r.Title);
+                case SearchOrderParamDataContract.ActiveFromAsc: return rows.OrderBy(r => r.ActiveFrom);
+                case SearchOrderParamDataContract.ActiveFromDesc: return rows.OrderByDescending(r => r.ActiveFrom);
+                case SearchOrderParamDataContract.ActiveUntilAsc: return rows.OrderBy(r => r.ActiveUntil);
+                case SearchOrderParamDataContract.ActiveUntilDesc: return rows.OrderByDescending(r => r.ActiveUntil);
+                case SearchOrderParamDataContract.StatusAsc: return rows.OrderBy(r => r.Status);
+                case SearchOrderParamDataContract.StatusDesc: return rows.OrderByDescending(r => r.Status);
+                default: return rows.OrderByDescending(r => r.Id);
+            }
         }
 
         private static PageRedirectionDataContract RedirectionToShow(long? id)

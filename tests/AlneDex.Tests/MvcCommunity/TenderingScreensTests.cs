@@ -174,6 +174,27 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(SaveRedirection("Third", "2096-06-11", "2096-06-12"), Does.Contain("Redirection: the operation was successful."));
         }
 
+        // The page redirection management opens on the stored redirections; its quick search finds those whose title holds every word
+        // typed, and its folders those of their status (redirections still to come are scheduled, not active).
+        [Test]
+        public void ThePageRedirectionManagementSearchesTheStoredRedirections()
+        {
+            HttpStatusCode status;
+            Assert.That(SaveRedirection("Quarterly+rollout", "2095-01-01", "2095-01-03"), Does.Contain("Redirection: the operation was successful."));
+            Assert.That(SaveRedirection("Winter+rollout", "2095-02-01", "2095-02-03"), Does.Contain("Redirection: the operation was successful."));
+
+            string page = WebApplication.Get("Tendering/PageRedirectionManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Quarterly rollout").And.Contain("Winter rollout"));
+
+            string found = WebApplication.Post("Tendering/PageRedirectionManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=rollout+winter&displayAdvancedParams=false", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(found, Does.Contain("Winter rollout").And.Not.Contain("Quarterly rollout"));
+
+            Func<string, string> folder = name => WebApplication.Post("Tendering/PageRedirectionManagement/Folder?folderCode=Folder&folderName=" + name, "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(folder("Scheduled"), Does.Contain("Quarterly rollout").And.Contain("Winter rollout"));
+            Assert.That(folder("Active"), Does.Not.Contain("rollout"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

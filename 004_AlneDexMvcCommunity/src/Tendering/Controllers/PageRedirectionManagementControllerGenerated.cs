@@ -157,7 +157,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 				string retValue = null;
 				if (this.Model != null)
 				{
-					if (this.Model.InitAction == InitActionEnum.Index)
+					if (this.Model.InitAction == PageRedirectionManagementInitActionEnum.Index)
 					{
 						retValue = GetIndexHyperLink();
 					}

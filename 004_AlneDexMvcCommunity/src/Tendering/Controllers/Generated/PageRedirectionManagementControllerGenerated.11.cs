@@ -14,7 +14,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ServiceManagement;
     using Fenlalio.CommonLibrary.Helpers;
 
-    public abstract partial class PageRedirectionManagementControllerGenerated : AlneDex.Mvc.Community.Tendering.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.PageRedirectionManagementModel>
+    public abstract partial class PageRedirectionManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.PageRedirectionManagementModel>
     {
         /// <summary>
         /// This builds the read-only span for the redirection number in one result row.

@@ -21,7 +21,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.ControllerUserPreferences;
 
 
-    public abstract partial class PageRedirectionManagementControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.PageRedirectionManagementModel>
+    public abstract partial class PageRedirectionManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.PageRedirectionManagementModel>
     {
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // result node. Otherwise the grid has neither.
                 if ((this.Model.CustomQueryResult.Value != null))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid numberedPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid numberedPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     numberedPaginatorGrid.PostBackTrigger = new MVCViewElementPostBackTrigger();
                     numberedPaginatorGrid.PostBackTrigger.AreaName = AREA_NAME;
                     numberedPaginatorGrid.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
@@ -62,7 +62,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     // GetAllMvcViewArguments once, when the grid is built.
                     numberedPaginatorGrid.PostBackTrigger.Arguments = this.GetAllMvcViewArguments();
                     _grdCustomQueryResultGrid.Paginators.Add(numberedPaginatorGrid);
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid gradualBindPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid gradualBindPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     gradualBindPaginatorGrid.PostBackTrigger = new MVCViewElementPostBackTrigger();
                     gradualBindPaginatorGrid.PostBackTrigger.AreaName = AREA_NAME;
                     gradualBindPaginatorGrid.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

@@ -32,15 +32,15 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Translation;
 using Fenlalio.CommonLibrary.Types;
 
-using Vortal.ReferenceData.Mvc;
-using Vortal.ReferenceData.Mvc.ViewEnums;
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc.ViewEnums;
+using Fenlalio.ReferenceData.Services.Contracts;
 
-using Vortal.Receiver.Services.Contracts;
+using Fenlalio.Receiver.Services.Contracts;
 
-using Vortal.Translator.Mvc;
+using Fenlalio.Translator.Mvc;
 
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 

@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MVC.Helpers;
+    using Fenlalio.CommonLibrary.Mvc.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
@@ -19,11 +19,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Items;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using ViewElementLocation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ViewElementLocation;
-    using FormAttribute = System.Web.Mvc.FormAttribute;
-    using ValidationResult = System.ComponentModel.DataAnnotations.ValidationResult;
-    using RegularExpressionAttribute = System.ComponentModel.DataAnnotations.RegularExpressionAttribute;
-    using ValidationType = Fenlalio.CommonLibrary.MvcLib.CustomValidatationAttribute.ValidationType;
     using AlneDex.Mvc.Community.Tendering.Translation;
     
     

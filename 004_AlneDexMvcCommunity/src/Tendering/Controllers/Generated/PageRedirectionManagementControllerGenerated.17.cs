@@ -17,51 +17,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// before-action meta action, then the core logic and the after-action meta action. The view is
     /// credited only when the action succeeded.
     /// </summary>
-    public abstract class PageRedirectionManagementControllerGenerated : CommunityManagementControllerBase<PageRedirectionManagementModel>
+    public abstract partial class PageRedirectionManagementControllerGenerated : CommunityManagementControllerBase<PageRedirectionManagementModel>
     {
         
-        /// <summary>
-        /// Index arguments are kept in fields so that ProcessIndexBoundArguments, which runs as a
-        /// callback during model initialization, can copy them into the model.
-        /// </summary>
-        private Nullable<PageRedirectionManagementPerspectiveEnum> _currentPerspective;
-        private Nullable<PageRedirectionManagementPerspectiveEnum> _givenPerspective;
-        private System.String _indexAllWords2Search;
-        private System.Nullable<Int32> _indexPageNumber;
-        private System.Nullable<Int64> _indexStartIdx;
-        private System.Nullable<Int64> _indexEndIdx;
-        private System.Nullable<Int32> _indexCurrentPagingStyle;
-        private System.Nullable<Boolean> _indexDisplayAdvancedParams;
-        private System.Nullable<SearchOrderParamDataContract> _indexOrderParam;
-        private System.Nullable<Boolean> _indexSearchExecuted;
-        private System.Nullable<Int64> _indexId;
-        private System.String _indexTitle;
-        private System.Nullable<System.DateTime> _indexActiveFrom;
-        private System.Nullable<System.DateTime> _indexActiveUntil;
-        private System.Nullable<RedirectionStatusDataContract> _indexStatus;
-        public override System.String ViewName
-        {
-            get
-            {
-                return "PageRedirectionManagement/PageRedirectionManagement";
-            }
-        }
-        public override System.String ScreenCode
-        {
-            get
-            {
-                // This code prefixes the credit keys, giving for example
-                // "[310252].PageRedirectionManagement.Index".
-                return "[310252]";
-            }
-        }
-        public override System.Boolean ModelStorageEnabled
-        {
-            get
-            {
-                return false;
-            }
-        }
         /// <summary>
         /// Sets default values to inputs.
         /// </summary>

@@ -52,27 +52,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     {
         #region Bind input parameters
 
-        /// <summary>
-        /// Binds the arguments to the Model before the actual invocation of the AdvancedSearchAjax operation
-        /// </summary>
-        protected virtual void ProcessAdvancedSearchAjaxBoundArguments()
-        {
-            // Copies every captured advanced-search argument onto the model; SearchCriteria.Value
-            // must already be non-null here.
-            Model.SearchCriteria.Value.AllWords2Search.Value = _advancedSearchAjaxAllWords2Search;
-            Model.PageNumber.Value = _advancedSearchAjaxPageNumber;
-            Model.SearchCriteria.Value.StartIdx.Value = _advancedSearchAjaxStartIdx;
-            Model.SearchCriteria.Value.EndIdx.Value = _advancedSearchAjaxEndIdx;
-            Model.CurrentPagingStyle.Value = _advancedSearchAjaxCurrentPagingStyle;
-            Model.DisplayAdvancedParams.Value = _advancedSearchAjaxDisplayAdvancedParams;
-            Model.SearchCriteria.Value.OrderParam.Value = _advancedSearchAjaxOrderParam;
-            Model.SearchExecuted.Value = _advancedSearchAjaxSearchExecuted;
-            Model.SearchCriteria.Value.Id.Value = _advancedSearchAjaxId;
-            Model.SearchCriteria.Value.Title.Value = _advancedSearchAjaxTitle;
-            Model.SearchCriteria.Value.ActiveFrom.Value = _advancedSearchAjaxActiveFrom;
-            Model.SearchCriteria.Value.ActiveUntil.Value = _advancedSearchAjaxActiveUntil;
-            Model.SearchCriteria.Value.Status.Value = _advancedSearchAjaxStatus;
-        }
 
         #endregion
 

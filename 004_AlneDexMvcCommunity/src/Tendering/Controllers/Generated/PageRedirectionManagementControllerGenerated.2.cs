@@ -33,7 +33,6 @@ using Fenlalio.CommonLibrary.Utils.Helpers;
 using Fenlalio.CommonLibrary.Utils.Helpers.UICulture.Generated;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Translator.Models.Generated;
 using AlneDex.Mvc.Community.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderer;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderer.JsTreeGrid;
@@ -44,71 +43,29 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class PageRedirectionManagementControllerGenerated : CommunityManagementControllerBase<PageRedirectionManagementModel>
     {
-        /// <summary>
-        /// The same area name feeds AreaName and the create button's redirect, so both move
-        /// together.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #region Instance Fields
         #endregion
         #region Form
-        protected MVCViewForm _frmMainForm;
         #endregion
         #region MainTable
-        protected MVCViewTable _tblMainTable;
         #endregion
         #region MainTableTrRowTop
-        protected MVCViewTableRow _tblMainTableTrRowTop;
         #endregion
         #region MainTableTrRowTopTdCell1
-        protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
         #endregion
         #region MainTableTrRowTopTdCell1TbPerpectiveFolders
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
         #endregion
         #region MainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton;
         #endregion
         #region MainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
         #endregion
         #region MainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack
-        protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
         #endregion
         #region MainTableTrRowMiddle
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
         #endregion
         #region MainTableTrRowBottom
-        protected MVCViewTableRow _tblMainTableTrRowBottom;
         #endregion
-        /// <summary>
-        /// This stays null until BreadCrumbAvailabledScreenCodes first runs.
-        /// </summary>
-        private List<String> availableScreenCodes;
-        public override string ReleaseName
-        {
-            get
-            {
-                // "Community" is repeated as a literal in the toolbar and breadcrumb trigger, so
-                // change them all together.
-                return "Community";
-            }
-        }
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        public override string ControllerName
-        {
-            get
-            {
-                return "PageRedirectionManagement";
-            }
-        }
         public override void InitializeBreadCrumbElement()
         {
             if (this._breadcrumb == null)

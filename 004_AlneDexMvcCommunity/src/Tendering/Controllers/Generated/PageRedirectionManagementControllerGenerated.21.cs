@@ -166,7 +166,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             InitializeMainTableRowMiddleCell1Element();
             if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.Owner.HasValue && _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle != null)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Text = Model.SelectedFolder.Value.Label.Value.ToUpper();
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Model.SelectedFolder.Value.Label.Value.ToUpper());
             }
             using (var writer = CreateHtmlTextWriter())
             {

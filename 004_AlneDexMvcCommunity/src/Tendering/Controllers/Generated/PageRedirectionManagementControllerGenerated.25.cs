@@ -32,33 +32,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
             return false;
         }
         
-        /// <summary>
-        /// These accessors return the search field objects themselves, not copies, in screen order:
-        /// free text, identifier, title, active-from, active-until, status.
-        /// </summary>
-        private MVCViewElement GetAllWords2SearchAdvancedElement() {
-            return _txtAllWords2SearchAdvanced;
-        }
         
-        private MVCViewElement GetIdElement() {
-            return _txtId;
-        }
         
-        private MVCViewElement GetTitleElement() {
-            return _txtTitle;
-        }
         
-        private MVCViewElement GetActiveFromElement() {
-            return _dtmbActiveFrom;
-        }
         
-        private MVCViewElement GetActiveUntilElement() {
-            return _dtmbActiveUntil;
-        }
         
-        private MVCViewElement GetStatusElement() {
-            return _selStatus;
-        }
         
         private static bool GetFalseFlag2() {
             return false;

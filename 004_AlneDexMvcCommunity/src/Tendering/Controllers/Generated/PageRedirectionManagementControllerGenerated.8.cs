@@ -2,7 +2,6 @@ using System;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using Fenlalio.CommonLibrary.MvcBase.Infrastructure;
 using Fenlalio.CommonLibrary.MvcBase.Infrastructure.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Infrastructure.HTMLHelpers;
@@ -21,6 +20,7 @@ using Fenlalio.CommonLibrary.Common.Client;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Criteria;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structures;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -39,9 +39,9 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
 			this.NodeId = tempVar;
 			// Each node must be passed to AddChildNode right after it is created so it joins this
 			// model's tree; a node assigned but not added would sit outside the tree.
-			this.MatchingResult = new Fenlalio.CommonLibrary.MvcBase.Common.Models.SearchQueryResultSetModelValueNodeCollectionValueNode();
+			this.MatchingResult = new SearchQueryResultSetModelValueNodeCollectionValueNode();
 			this.AddChildNode(MatchingResult);
-			this.SearchCriteria = new Fenlalio.CommonLibrary.MvcBase.Common.Models.SearchQueryParametersModelValueNode();
+			this.SearchCriteria = new SearchQueryParametersModelValueNode();
 			this.AddChildNode(SearchCriteria);
 			this.DisplayAdvancedParams = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
 			this.AddChildNode(DisplayAdvancedParams);
@@ -93,8 +93,8 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
 
 		#region Child Nodes
 		
-		private Fenlalio.CommonLibrary.MvcBase.Common.Models.SearchQueryResultSetModelValueNodeCollectionValueNode _matchingResult;
-		public virtual Fenlalio.CommonLibrary.MvcBase.Common.Models.SearchQueryResultSetModelValueNodeCollectionValueNode MatchingResult {
+		private SearchQueryResultSetModelValueNodeCollectionValueNode _matchingResult;
+		public virtual SearchQueryResultSetModelValueNodeCollectionValueNode MatchingResult {
 			get {
 				return this._matchingResult;
 			}
@@ -103,8 +103,8 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
 			}
 		}
 		
-		private Fenlalio.CommonLibrary.MvcBase.Common.Models.SearchQueryParametersModelValueNode _searchCriteria;
-		public virtual Fenlalio.CommonLibrary.MvcBase.Common.Models.SearchQueryParametersModelValueNode SearchCriteria {
+		private SearchQueryParametersModelValueNode _searchCriteria;
+		public virtual SearchQueryParametersModelValueNode SearchCriteria {
 			get {
 				return this._searchCriteria;
 			}

@@ -58,5 +58,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitPageRedirectionDetailModelResponseMessage InitPageRedirectionDetailModel(InitPageRedirectionDetailModelRequestMessage request);
+
+        [OperationContract()]
+        SearchResponseMessage Search(SearchRequestMessage request);
+
+        [OperationContract()]
+        InitPageRedirectionManagementModelResponseMessage InitPageRedirectionManagementModel(InitPageRedirectionManagementModelRequestMessage request);
     }
 }

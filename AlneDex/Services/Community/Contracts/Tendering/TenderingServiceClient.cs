@@ -295,6 +295,42 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             }
         }
 
+        public virtual SearchResponseMessage Search(SearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.Search", request);
+                return this.Channel.Service.Search(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.Search", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.Search", request);
+            }
+        }
+
+        public virtual InitPageRedirectionManagementModelResponseMessage InitPageRedirectionManagementModel(InitPageRedirectionManagementModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionManagementModel", request);
+                return this.Channel.Service.InitPageRedirectionManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPageRedirectionManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPageRedirectionManagementModel", request);
+            }
+        }
+
         public virtual InitPageRedirectionDetailModelResponseMessage InitPageRedirectionDetailModel(InitPageRedirectionDetailModelRequestMessage request)
         {
             try

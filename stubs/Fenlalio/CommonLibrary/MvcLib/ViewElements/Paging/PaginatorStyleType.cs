@@ -71,6 +71,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         SimplePaginator = Pagination,
         // The names the procedure documents catalog management screen reads them under: first/next (its 0) and the page numbers (its 1).
         FirstNext = Normal,
-        PageNumbers = Pagination
+        PageNumbers = Pagination,
+        DataPager = Normal,
+        PagingString = Pagination
     }
 }

@@ -47,6 +47,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Folder = Search,
         CustomNamedFolder = Custom,
         // ... and the procedure documents catalog management screen's name of the standard folder (its reset is the standard one).
-        Default = Search
+        Default = Search,
+        User = UserCustom
     }
 }

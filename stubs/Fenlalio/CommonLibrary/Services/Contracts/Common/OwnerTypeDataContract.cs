@@ -29,6 +29,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the help entry management screen's name of the folders shared in the company.
         UserGroup = Company,
         // ... and the procedure documents catalog management screen's name of the company's folders (their owner code is the company's).
-        Entity = Company
+        Entity = Company,
+        System = User
     }
 }

@@ -1,0 +1,14 @@
+// The PageRedirectionManagement screen's perspectives (its folders), which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    public enum PageRedirectionManagementPerspectiveEnum
+    {
+        Default,
+        All,
+        Active,
+        Scheduled,
+        Expired,
+        Canceled,
+        LastModified
+    }
+}
