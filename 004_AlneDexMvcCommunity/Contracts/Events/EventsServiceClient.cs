@@ -83,6 +83,24 @@ namespace AlneDex.Services.Community.Contracts.Events
             }
         }
 
+        public InitEmailTemplateManagementModelResponseMessage InitEmailTemplateManagementModel(InitEmailTemplateManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitEmailTemplateManagementModel", request);
+                return Channel.Service.InitEmailTemplateManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitEmailTemplateManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitEmailTemplateManagementModel", request);
+            }
+        }
+
         public CUDEmailAlertGroupResponseMessage CUDEmailAlertGroup(CUDEmailAlertGroupRequestMessage request)
         {
             try

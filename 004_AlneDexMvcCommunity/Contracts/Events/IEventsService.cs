@@ -26,6 +26,9 @@ namespace AlneDex.Services.Community.Contracts.Events
         InitEmailTemplateDetailModelResponseMessage InitEmailTemplateDetailModel(InitEmailTemplateDetailModelRequestMessage request);
 
         [OperationContract]
+        InitEmailTemplateManagementModelResponseMessage InitEmailTemplateManagementModel(InitEmailTemplateManagementModelRequestMessage request);
+
+        [OperationContract]
         CUDEmailAlertGroupResponseMessage CUDEmailAlertGroup(CUDEmailAlertGroupRequestMessage request);
 
         [OperationContract]

@@ -94,6 +94,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		[EnumMember] TestRecipients,
 		NAME_ASC = NameASC,
 		NAME_DESC = NameDESC,
+		LastModifiedDate = VersionDateDESC,
+		CreatedDate = CreateDateDESC,
 	}
 
 	/// <summary>

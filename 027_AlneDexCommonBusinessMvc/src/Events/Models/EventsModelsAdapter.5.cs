@@ -1,30 +1,17 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Generic.Extensions;
 using System.Linq;
-using Fenlalio.CommonLibrary.Collections.Extensions;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.Currency;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.InvariantGovernance;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ChildModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Constants;
-using Fenlalio.ReferenceData.Services.Contracts.Enums;
-using Fenlalio.ReferenceData.Services.Contracts.Extensions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Files;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Enums;
-using Fenlalio.Translator.Services.Contracts.Extensions;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Extensions;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
-using AlneDex.CommonBusiness.Mvc.Models.ChildModels;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using AlneDex.CommonBusiness.Services.Contracts.Events.Collections;
 
 namespace AlneDex.CommonBusiness.Mvc.Events.Models
 {

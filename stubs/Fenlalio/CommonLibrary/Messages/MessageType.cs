@@ -23,6 +23,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Notification = Information,
         CONFIRM = Success,
         // A plain notice (a folder created ...).
-        Normal = Information
+        Normal = Information,
+        // A plain notice, as the e-mail template management screen names it (a folder created ...).
+        Message = Information
     }
 }

@@ -1,37 +1,25 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLogic;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLogic.Binders;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLogic.Binders.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FxEditors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ProgressIndicator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Violations;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Utilities.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager.DataContracts;
-using AlneDex.CommonLibrary.DocumentsManager.Templates.ConfiguratorUI;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLogic.Actions;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.CommonBusiness.Mvc.Events;
-using Fenlalio.CommonLibrary.DocumentsManager.Analyzer;
 using Fenlalio.DocumentsManager.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Documents;
-using AlneDex.Validators;
-using Fenlalio.DocumentsManager.Analyzer;
 
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
@@ -332,7 +320,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // Builds one row per result item. The cell Ids must keep matching the header Ids
                 // in HeaderId, and the cells must be added in the same order as the header
                 // columns, or cells and headers go out of line.
-                MVCViewGridRowCreator<EmailTemplateIndexedSearchQueryResultSetModelValueNode> rowCreator = (rowIdxResultList, item) =>
+                MVCViewGridRowCreator<EmailTemplateIndexedSearchQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<EmailTemplateIndexedSearchQueryResultSetModelValueNode>((int rowIdxResultList, EmailTemplateIndexedSearchQueryResultSetModelValueNode item) =>
                 {
                     var rowResultList = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null) {Controller = this};
                     // A row reuses the grid's visibility wrapper, so it hides together with the
@@ -423,7 +411,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                     tdResultListDetailCol.Elements.Add(lnkDetail);
                                        
                     return rowResultList;
-                };
+                });
                 // The rows creator is given the MatchingResult node itself, not its value, so the
                 // rows come from whatever the node holds when the grid renders.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EmailTemplateIndexedSearchQueryResultSetModelValueNode, EmailTemplateIndexedSearchQueryResultSetModel>(Model.MatchingResult, rowCreator);

@@ -20,7 +20,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     /// Initializers for the read-only cells of the result list, one per column. Each is virtual so
     /// a derived controller can replace how its cell is built.
     /// </summary>
-    public abstract class EmailTemplateManagementControllerGenerated : AlneDex.CommonBusiness.Mvc.Events.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailTemplateManagementModel>
+    public abstract partial class EmailTemplateManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailTemplateManagementModel>
     {
         // View element initializers:
 

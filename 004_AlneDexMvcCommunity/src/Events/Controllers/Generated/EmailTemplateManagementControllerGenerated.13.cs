@@ -29,28 +29,8 @@ using Fenlalio.CommonLibrary.MvcLib.Enums;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
-    public abstract class EmailTemplateManagementControllerGenerated : CommunityManagementControllerBase<EmailTemplateManagementModel>
+    public abstract partial class EmailTemplateManagementControllerGenerated : CommunityManagementControllerBase<EmailTemplateManagementModel>
     {
-        private const String AREA_NAME = "Events";
-
-		// Form Elements
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtDescription;
-		protected MVCViewTextBox _txtHTMLCode;
-		protected MVCViewTextBox _txtLanguage;
-		protected MVCViewDateTimeBox _dtmbCreateDate;
-		protected MVCViewDateTimeBox _dtmbVersionDate;
-	
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-		
-		#region Properties
-
-		public override string AreaName { get { return AREA_NAME; } }
-		public override string ControllerName { get { return "EmailTemplateManagement"; } }
-
-		#endregion
 
         #region Elements initialization
 

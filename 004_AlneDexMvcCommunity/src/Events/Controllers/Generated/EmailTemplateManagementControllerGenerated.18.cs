@@ -4,7 +4,6 @@ using System.Text;
 using System.Web.Mvc;
 
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Services.Community.Events.Contracts;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Events;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
@@ -17,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ListModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 
@@ -218,7 +216,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 
             // Only the Index init action has a link builder, so any other init action, or a
             // missing model, yields null.
-            if (Model != null && Model.InitAction == InitActionEnum.Index)
+            if (Model != null && Model.InitAction == EmailTemplateManagementInitActionEnum.Index)
             {
                 sbResult = GetIndexHyperLink();
             }

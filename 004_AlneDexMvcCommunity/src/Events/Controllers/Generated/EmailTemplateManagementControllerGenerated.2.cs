@@ -217,7 +217,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                     // page, so the link never leads nowhere. The jQuery selector must match the
                     // back link's Id exactly; renaming that element breaks the hiding without any
                     // error.
-                    _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement
+                    _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement
                     {
                         Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>"
                     });

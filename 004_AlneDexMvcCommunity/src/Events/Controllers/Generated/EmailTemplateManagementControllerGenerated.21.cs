@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ExtSearchListTrees;
-using Fenlalio.CommonLibrary.MvcBase.SearchModels;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;

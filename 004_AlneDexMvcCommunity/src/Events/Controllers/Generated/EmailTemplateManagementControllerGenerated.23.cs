@@ -13,12 +13,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Mvc.Utils;
-using Fenlalio.Translator.Services.Contracts.Texts;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.Services.Community.Contracts.Events;
+using EventsServiceClient = AlneDex.Services.Community.Contracts.Events.EventsServiceClient;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

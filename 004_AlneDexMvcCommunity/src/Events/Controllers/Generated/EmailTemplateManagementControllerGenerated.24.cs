@@ -4,7 +4,7 @@ using System.Web.UI;
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     
     
-    public abstract partial class EmailTemplateManagementControllerGenerated : AlneDex.Mvc.Community.Events.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailTemplateManagementModel> {
+    public abstract partial class EmailTemplateManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailTemplateManagementModel> {
         
         /// <summary>
         /// Copies the init response into the model. A null or empty collection, or a nullable with

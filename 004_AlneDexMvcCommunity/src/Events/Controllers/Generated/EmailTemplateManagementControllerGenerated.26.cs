@@ -7,30 +7,17 @@ using Fenlalio.CommonLibrary.Services.Contracts.Client;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.Mvc;
 using System.Web;
-using Fenlalio.StarterSTSLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.PageSpecific;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Model.Files;
-using Fenlalio.CommonLibrary.Services.Contracts.Model.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Model;
-using AlneDex.CommonBusiness.Mvc.Events.Models.Fluent;
 using AlneDex.CommonBusiness.Mvc.Events.Controllers;
-using AlneDex.Services.Community.Contracts.Client;
-using AlneDex.CommonBusiness.Services.Contracts.Client;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Model;
-using AlneDex.Services.Community.Contracts.Messages;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Model;
 using AlneDex.CommonBusiness.Services.Contracts.Messages;
-using AlneDex.CommonBusiness.Services.Contracts.Model.Entries;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsDefaultStyling;
 using Fenlalio.Translator.Mvc;
-using AlneDex.CommonBusiness.Mvc.Events.Extenders;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

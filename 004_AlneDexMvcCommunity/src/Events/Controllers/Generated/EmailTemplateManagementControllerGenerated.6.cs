@@ -7,86 +7,39 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Smart;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.ComboBox;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Pager;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Link;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.FilteringPanel;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Abstract;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Tab;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.DataSource;
-using Fenlalio.CommonLibrary.Remoting.Registration;
-using Fenlalio.Translator.Metamodels.Metamodels;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Tree;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bootstrap.v30;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bootstrap.v30.BootstrapPanels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SemanticNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilteringPanel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tab;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.Receiver.Contracts.Metamodels.Classes;
-using Fenlalio.Receiver.Contracts.Metamodels.Models;
-using Fenlalio.Translator.Assets.Metamodels.Metamodels;
-using Fenlalio.Translator.Assets.Metamodels.Metamodels.Models;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Common;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using AlneDex.Mvc.Community.Definitions;
-using AlneDex.Mvc.Community.Events.Extensions;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Metamodels;
-using AlneDex.Services.Community.Contracts.Metamodels.Actions;
-using AlneDex.Services.Community.Contracts.Metamodels.Constants;
-using AlneDex.Services.Community.Contracts.Metamodels.Models;
 using AlneDex.Services.Community.Contracts.Models;
-using AlneDex.Translator.Services.Mvc.Client.GridLayouts;
-using AlneDex.Translator.Services.Mvc.Client.UserTranslation;
-using AlneDex.Translator.Services.Mvc.Client.UserTranslation.Models;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.ComboBox;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Smart;
-using Fenlalio.CommonLibrary.MvcLib.Tree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DomParsing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SemanticNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Subelements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilteringPanel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LogicElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tab;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tab.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Remoting.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
 using Fenlalio.Translator.Services.Contracts;
 
-using Fenlalio.CommonLibrary.ExceptionManager;
-using Fenlalio.CommonLibrary.ExceptionManager.Contracts;
 using Fenlalio.CommonLibrary.Logger;
-using Fenlalio.CommonLibrary.Services.Contracts.Configurations.Site;
-using Fenlalio.Translator.Metamodels;
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
 	#region EmailTemplateManagementControllerGenerated
@@ -155,12 +108,12 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                                     // style, sort order and searchExecuted reflect the model at
                                     // that moment, not later changes on the page.
                                     Name = "perspective",
-                                    Value = new StringValueWrapper(((MVCPerspective)base.Model.CurrentPerspective).ToString()),
+                                    Value = new StringValueWrapper(base.Model.CurrentPerspective.ToString()),
                                 },
                                 new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
                         {
                             Name = "initAction",
-                            Value = new StringValueWrapper(((MVCInitPageEventType)base.Model.InitAction).ToString()),
+                            Value = new StringValueWrapper(base.Model.InitAction.ToString()),
                         },
                                 new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
                                 {
@@ -189,7 +142,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                                 new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
                                 {
                                     Name = "currentPagingStyle",
-                                    Value = new StringValueWrapper(((MVCPagingType)base.Model.CurrentPagingStyle).ToString()),
+                                    Value = new StringValueWrapper(base.Model.CurrentPagingStyle.ToString()),
                                 },
                                 new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
                                 {

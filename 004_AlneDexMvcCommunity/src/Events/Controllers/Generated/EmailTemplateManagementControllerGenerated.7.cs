@@ -17,27 +17,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.BusinessView;
-using Fenlalio.CommonLibrary.MvcBase.NetCommands;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Transport.InfoWrappers;
-using Fenlalio.CommonLibrary.Transport.Enums;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Procedure.ExecutionFlow;
-using Fenlalio.CommonLibrary.Contracts.Service;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Events.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModel.Enums;
-using Fenlalio.CommonLibrary.MetaModel.Entities.Projects;
-using Fenlalio.CommonLibrary.ObjectMapping;
 using Fenlalio.CommonLibrary.MvcBase.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Web;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Mvc.Models.TreeModel.Nodes.Instances;
-using Fenlalio.CommonLibrary.MetaModel.Helpers;
 
     public abstract partial class EmailTemplateManagementControllerGenerated: CommunityManagementControllerBase<EmailTemplateManagementModel>  {
 

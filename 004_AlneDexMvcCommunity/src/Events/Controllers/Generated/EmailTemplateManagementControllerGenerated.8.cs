@@ -13,13 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WSAdapter;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Elements;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generators;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generators.Collections;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generators.ExpressionGenerators;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generators.PropertyConfigurations;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generators.ValidationGenerators.InputValidationGenerators;
 using AlneDex.Mvc.Community.Events.Models;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated

@@ -10,18 +10,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilterAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controls.SecondLevelViewControllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using System.Runtime.CompilerServices;
 using AlneDex.Mvc.Community.Events.Models;
-using Fenlalio.CommonLibrary.Common.Analytics;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.TypeServices;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Bo.DataContracts;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 namespace AlneDex.Mvc.Community.Events.Models.Generated {
     /// <summary>

@@ -369,6 +369,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return actionCodes;
         }
 
+        protected void GetServiceActionConfiguration(IList<string> actionCodes, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(actionCodes.ToArray(), element);
+        }
+
         // A writer of HTML straight into the response (for the answers of ajax actions).
         public HtmlTextWriter CreateHtmlTextWriter()
         {

@@ -15,6 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // A day and a time, shown as text.
             DateTimeText,
             DifferentDates,
+            // A day with its hour and minute.
+            DateTimeHourAndMinuteInterval,
             // The day alone, as the user's default date pattern.
             Default
         }

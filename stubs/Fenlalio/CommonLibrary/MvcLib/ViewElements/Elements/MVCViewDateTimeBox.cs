@@ -32,6 +32,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The pattern of the date shown (a day by default, or a day and a time).
         public MVCViewDateBox.DatePattern Pattern { get; set; }
 
+        // The time zone the date is shown in (sent to the browser).
+        public IValueWrapper<string> TimeZoneCode { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -43,6 +46,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern == MVCViewDateBox.DatePattern.YearMonthDay ? DateFormat : "yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture));
             if (ValidateWorkingHours != null && ValidateWorkingHours.Value == true)
                 writer.AddAttribute("data-validateworkinghours", "true");
+            if (TimeZoneCode != null && TimeZoneCode.Value != null)
+                writer.AddAttribute("data-timezone", TimeZoneCode.Value);
             base.AddAttributesToRender(writer);
         }
     }

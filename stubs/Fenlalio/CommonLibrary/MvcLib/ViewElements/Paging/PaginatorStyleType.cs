@@ -71,6 +71,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         SimplePaginator = Pagination,
         // The names the procedure documents catalog management screen reads them under: first/next (its 0) and the page numbers (its 1).
         FirstNext = Normal,
-        PageNumbers = Pagination
+        PageNumbers = Pagination,
+        // ... and the e-mail template management screen's: its 0 and its 1.
+        traditional = Normal,
+        stepped = Pagination
     }
 }

@@ -47,6 +47,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Folder = Search,
         CustomNamedFolder = Custom,
         // ... and the procedure documents catalog management screen's name of the standard folder (its reset is the standard one).
-        Default = Search
+        Default = Search,
+        // ... and the e-mail template management screen's names of the folder a user saves and of the standard folder (the standard reset).
+        UserBoxFolder = Search,
+        Predefined = Search
     }
 }
