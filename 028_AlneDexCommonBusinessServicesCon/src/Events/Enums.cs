@@ -94,7 +94,7 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		[EnumMember] TestRecipients,
 		NAME_ASC = NameASC,
 		NAME_DESC = NameDESC,
-		LastModifiedDate = VersionDateDESC,
+		LastModifiedDate = LastUpdated,
 		CreatedDate = CreateDateDESC,
 	}
 

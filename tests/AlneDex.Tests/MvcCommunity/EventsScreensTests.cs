@@ -180,6 +180,23 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("The template must be definied.", body);
         }
 
+        // The template management's quick search lists the saved templates whose name holds the words typed, and no other.
+        [Test]
+        public void TheEmailTemplateManagementQuickSearchFindsASavedTemplate()
+        {
+            string word = "Digest" + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(word + " weekly", "<html><body>Digest</body></html>", out status);
+            string other = "Other " + Guid.NewGuid().ToString("N");
+            CreateAndSave(other, "<html><body>Other</body></html>", out status);
+
+            string page = WebApplication.Post("Events/EmailTemplateManagement/QuickSearchAjax", "perspective=LastModified&allWords2Search=" + word, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">" + word + " weekly</span>", page);
+            StringAssert.DoesNotContain(other, page);
+        }
+
         // A body without content between its body tags is refused for its language.
         [Test]
         public void TheEmailTemplateEditRefusesAnEmptyBody()
