@@ -1,4 +1,3 @@
-using AlneDex.CommonBusiness.Mvc.ModelRules;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.Types.DescriptionAttributes;
-using Fenlalio.CommonLibrary.DataTransform.XmlAttributes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SharedContracts.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA.ServiceContracts;
 using Fenlalio.CommonLibrary.Types;

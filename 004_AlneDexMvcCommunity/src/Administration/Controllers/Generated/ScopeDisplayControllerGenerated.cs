@@ -7,8 +7,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using AlneDex.Mvc.Community.Administration.Models;
     using AlneDex.Services.Community.Contracts.Administration;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.ReferenceData;
-    using Fenlalio.CommonLibrary.Entities.Translator;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -19,16 +17,11 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaActions;
-    using Fenlalio.CommonLibrary.MvcLib.WorkFlow;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Masterdata.Base.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
     using Fenlalio.Translator.Mvc.Core.Models.Generated;
     using Fenlalio.Translator.Mvc.Core.Models;
-    using AlneDex.Services.Community.Contracts.Administration.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Message;
 
     /// <summary>
     /// Generated base for the read-only Scope display screen. It builds every view element into

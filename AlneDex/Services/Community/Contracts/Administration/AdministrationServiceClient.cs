@@ -27,5 +27,41 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("SendSystemNotification", request);
             }
         }
+
+        public InitScopeDisplayModelResponseMessage InitScopeDisplayModel(InitScopeDisplayModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitScopeDisplayModel", request);
+            try
+            {
+                return Channel.Service.InitScopeDisplayModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitScopeDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitScopeDisplayModel", request);
+            }
+        }
+
+        public CUDScopeCriteriaResponseMessage CUDScopeCriteria(CUDScopeCriteriaRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDScopeCriteria", request);
+            try
+            {
+                return Channel.Service.CUDScopeCriteria(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDScopeCriteria", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDScopeCriteria", request);
+            }
+        }
     }
 }

@@ -10,5 +10,13 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Sends a notification to the platform's system administrators.</summary>
         [OperationContract]
         SendSystemNotificationResponseMessage SendSystemNotification(SendSystemNotificationRequestMessage request);
+
+        /// <summary>The ScopeDisplay screen's init: a horizontal language and its scope criteria.</summary>
+        [OperationContract]
+        InitScopeDisplayModelResponseMessage InitScopeDisplayModel(InitScopeDisplayModelRequestMessage request);
+
+        /// <summary>Creates, changes and deletes scope criteria.</summary>
+        [OperationContract]
+        CUDScopeCriteriaResponseMessage CUDScopeCriteria(CUDScopeCriteriaRequestMessage request);
     }
 }
