@@ -48,6 +48,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         CustomNamedFolder = Custom,
         // ... and the procedure documents catalog management screen's name of the standard folder (its reset is the standard one).
         Default = Search,
-        User = UserCustom
+        // ... and the e-mail template management screen's names of the folder a user saves and of the standard folder (the standard reset).
+        UserBoxFolder = Search,
+        Predefined = Search,
+        // ... and the page redirection management screen's name of the folder a user saves (the standard reset).
+        User = Search
     }
 }
