@@ -63,21 +63,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
         /// <summary>Merges the holidays of the data contract list into the list: a known holiday is updated in place, another is added.</summary>
         public static NodeBase<HolidayModelValueNode> Transform(NodeBase<HolidayModelValueNode> list, CustomListDataContract<HolidayDataContract> dcs)
         {
-            if (dcs != null && dcs.Count > 0)
-            {
-                if (list == null)
-                    list = new NodeBase<HolidayModelValueNode>();
-                list.HasMoreChildNodes = dcs.HasMoreEntities;
-                var cachedModels = list.ToDictionary(o => o.Value.InternalUID, o => o.Value);
-                foreach (var dc in dcs.Items)
-                {
-                    if (cachedModels.ContainsKey(dc.InternalUID))
-                        Transform(cachedModels[dc.InternalUID], dc);
-                    else
-                        list.AddChildNode(new HolidayModelValueNode(Transform((HolidayModel)null, dc)));
-                }
-            }
-            return list;
+            return Merge<HolidayModelValueNode, HolidayModel, HolidayDataContract>(list, dcs, Transform);
         }
     }
 }
