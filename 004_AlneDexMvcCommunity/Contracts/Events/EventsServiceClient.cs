@@ -101,6 +101,24 @@ namespace AlneDex.Services.Community.Contracts.Events
             }
         }
 
+        public InitEmailContentManagementModelResponseMessage InitEmailContentManagementModel(InitEmailContentManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitEmailContentManagementModel", request);
+                return Channel.Service.InitEmailContentManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitEmailContentManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitEmailContentManagementModel", request);
+            }
+        }
+
         public CUDEmailAlertGroupResponseMessage CUDEmailAlertGroup(CUDEmailAlertGroupRequestMessage request)
         {
             try

@@ -29,6 +29,9 @@ namespace AlneDex.Services.Community.Contracts.Events
         InitEmailTemplateManagementModelResponseMessage InitEmailTemplateManagementModel(InitEmailTemplateManagementModelRequestMessage request);
 
         [OperationContract]
+        InitEmailContentManagementModelResponseMessage InitEmailContentManagementModel(InitEmailContentManagementModelRequestMessage request);
+
+        [OperationContract]
         CUDEmailAlertGroupResponseMessage CUDEmailAlertGroup(CUDEmailAlertGroupRequestMessage request);
 
         [OperationContract]

@@ -192,6 +192,14 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         [EnumMemberAttribute()] Tracking,
         CreationDateAsc = CreateDateASC,
         CreationDateDesc = CreateDateDESC,
+        OrderByDataContractDescriptionAsc = DescriptionASC,
+        OrderByDataContractDescriptionDesc = DescriptionDESC,
+        OrderByDataContractCreateDateAsc = CreateDateASC,
+        OrderByDataContractCreateDateDesc = CreateDateDESC,
+        OrderByDataContractVersionDateAsc = VersionDateASC,
+        OrderByDataContractVersionDateDesc = VersionDateDESC,
+        OrderByCreatedByAscending = CreateDateASC,
+        OrderByCreatedByDescending = CreateDateDESC,
     }
 
     /// <summary>

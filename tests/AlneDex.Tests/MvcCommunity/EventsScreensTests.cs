@@ -197,6 +197,29 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain(other, page);
         }
 
+        // The content management, opened, lists by its quick search the contents saved through the content edit whose name holds the words typed, and no other.
+        [Test]
+        public void TheEmailContentManagementQuickSearchFindsASavedContent()
+        {
+            string template = "Layout " + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(template, "<html><body>#CONTENT#</body></html>", out status);
+            string templateId = Scalar("SELECT id FROM email_template WHERE name = @name", template).ToString();
+            string word = "Notice" + Guid.NewGuid().ToString("N");
+            CreateAndSaveContent(word + " monthly", templateId, out status);
+            string other = "Other " + Guid.NewGuid().ToString("N");
+            CreateAndSaveContent(other, templateId, out status);
+
+            string index = WebApplication.Get("Events/EmailContentManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), index);
+
+            string page = WebApplication.Post("Events/EmailContentManagement/QuickSearchAjax", "__ModelKey=" + ModelKeyOf(index) + "&perspective=LastModified&allWords2Search=" + word, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(word + " monthly", page);
+            StringAssert.DoesNotContain(other, page);
+        }
+
         // A body without content between its body tags is refused for its language.
         [Test]
         public void TheEmailTemplateEditRefusesAnEmptyBody()

@@ -8,44 +8,19 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using System.ServiceModel;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.Communication;
 using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Communication;
 using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.Services;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.CommonBusiness.Mvc.Integration;
-using AlneDex.CommonBusiness.Mvc.Translator;
-using AlneDex.Mvc.ReferenceData.Generic;
-using Fenlalio.CommonLibrary.Common.Communication;
 using Fenlalio.CommonLibrary.Common.DataContract;
-using Fenlalio.CommonLibrary.Common.EntityInfo;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Reporting.Excel.Generator2007.Layout;
-using Fenlalio.CommonLibrary.Common.Reporting.Excel.Generator2007.Layout.Elements;
-using Fenlalio.CommonLibrary.Common.Reporting.Excel.Generator2007.Styles;
-using Fenlalio.CommonLibrary.Common.Reporting.Excel.Parser2007;
-using Fenlalio.CommonLibrary.Common.Reporting.Excel.Parser2007.Structure;
 using Fenlalio.CommonLibrary.Common.Translator;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.DocumentsManager.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.Generation;
-using Fenlalio.CommonLibrary.DocumentsManager.Generation.Engines;
-using Fenlalio.CommonLibrary.DocumentsManager.Parsing;
-using Fenlalio.CommonLibrary.DocumentsManager.Parsing.Internal.Onix;
-using Fenlalio.CommonLibrary.DocumentsManager.Parsing.Onix.Enums;
-using Fenlalio.CommonLibrary.DocumentsManager.Parsing.Onix.Structure;
-using Fenlalio.CommonLibrary.DocumentsManager.Parsing.Structure;
-using Fenlalio.CommonLibrary.DocumentsManager.Transformation;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.ExtensibleAttribute;
-using Fenlalio.CommonLibrary.MetaModels.Logs;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.Search;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Html;
@@ -65,7 +40,7 @@ using AlneDex.Mvc.Community.Events.Models;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
-    public abstract partial class EmailContentManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailContentManagementModel>
+    public abstract partial class EmailContentManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailContentManagementModel>
     {
 
 

@@ -18,9 +18,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using global::AlneDex.CommonBusiness.Mvc.Events.Models;
     using global::AlneDex.CommonBusiness.Services.Contracts.Events;
     using global::AlneDex.ReferenceData.Mvc.Client;
-    using global::StarterSTSLib.MvcHelpers.Binders;
     using global::Fenlalio.CommonLibrary.Common;
-    using global::Fenlalio.CommonLibrary.Common.Index;
     using global::Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.Models;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -215,7 +213,7 @@ _componentHeaderElementClickTrigger_contentDescription_1.Arguments.Add(new MVCVi
                     // Called once per result item with its row index; columns are added in the
                     // same order as the header columns above, and each column's HeaderId names its
                     // header's Id, so reordering one side alone misaligns the cells.
-                    _componentMVCViewElementGridRowCell = (rowIdxResultList, item) =>
+                    _componentMVCViewElementGridRowCell = new MVCViewGridRowCreator<EmailContentIndexedSearchQueryResultSetModelValueNode>((int rowIdxResultList, EmailContentIndexedSearchQueryResultSetModelValueNode item) =>
                         {
                             MVCViewGridRow _componentRow = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null) { Controller = this };
                             // The row shares the grid's visibility wrapper, so rows hide together
@@ -288,7 +286,7 @@ MVCViewGridColumn _componentColumn_detail = new MVCViewGridColumn(_componentRow,
                             _componentRow.Columns.Add(_componentColumn_detail);
                             MVCViewLink _componentElement_detailColLink = this.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElement(_componentColumn_detail, item, rowIdxResultList);
                             _componentColumn_detail.Elements.Add(_componentElement_detailColLink);
-return _componentRow; };
+return _componentRow; });
                 }
                 // Rows are produced from the MatchingResult node through the creator above; the
                 // grid holds the delegate, so rows are built when the collection is enumerated,

@@ -1,61 +1,38 @@
 using System;
 using System.Collections.Generic;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using AlneDex.CommonBusiness.Services.Contracts.SystemHealth;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.IO.Logging;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Mapping;
 using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Attachments;
-using Fenlalio.CommonLibrary.MvcBase.Models.Errors;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TableElement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Visibility;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Context.Security;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Attachment;
-using Fenlalio.CommonLibrary.DocumentsManager.LocalDocs;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.Communication.General.Source.Models.Errors;
-using AlneDex.Communications.MvcExtensions;
-using AlneDex.Communications.MvcExtensions.Errors;
 using System.Net.Mail;
-using Fenlalio.CommonLibrary.Consts.Environment;
 using Fenlalio.Receiver.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Events;
-using AlneDex.CommonBusiness.Mvc.TextExtraction;
-using AlneDex.CommonBusiness.Mvc.Administration;
-using AlneDex.CommonBusiness.Mvc.Event;
-using AlneDex.CommonBusiness.Mvc.Lookup;
 using AlneDex.CommonBusiness.Mvc.Security;
-using AlneDex.CommonBusiness.Mvc.SecurityTokenService;
-using AlneDex.CommonBusiness.ReferenceData;
 using AlneDex.CommonBusiness;
-using AlneDex.Mvc.Community.Administration.Controls.TemplateSelection;
-using AlneDex.Mvc.Community.Administration.Controls.TemplateSelection.TemplateDesigner;
-using AlneDex.Common.Integration.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewBroadcasting;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Json;
-using AlneDex.Mvc.Community.Events.Controls.EventSelection;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {        
@@ -205,8 +182,8 @@ lnkTemplate.Controller = this;
 				// The current page URL and page name are passed as prevCtxUrl and prevCtxLbl so
 				// the template detail page can offer a way back to this grid.
 				trigger_OnClick.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]{
-new MVCViewArgument(){  Name = "prevCtxUrl", Value = new MVCViewArgumentValue(){	Value = Model.CurrentUrl} }
-,				new MVCViewArgument(){  Name = "prevCtxLbl", Value = new MVCViewArgumentValue(){	Value = Model.CurrentPageName} }
+new MVCViewArgument(){  Name = "prevCtxUrl", Value = new MVCViewLiteralArgumentValue(){	Value = Model.CurrentUrl} }
+,				new MVCViewArgument(){  Name = "prevCtxLbl", Value = new MVCViewLiteralArgumentValue(){	Value = Model.CurrentPageName} }
 ,			});
 				lnkTemplate.OnClick.Add(trigger_OnClick);
 			}

@@ -4,21 +4,15 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Proxies;
-using AlneDex.Services.Community.Contracts.Searches;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.StandardTreeModelStructures;
-using Fenlalio.CommonLibrary.Common.StandardValues;
 using Fenlalio.CommonLibrary.Common.Validation;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Data;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ViewElementProviders;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -27,29 +21,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.Receiver.Services.Contracts.Proxies;
 using CommunityTypes=AlneDex.Services.Community.Contracts.Types;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     /// <summary>
     /// Builds the custom query result grid for the e-mail content screen in the Events area.
     /// </summary>
-    public abstract class EmailContentManagementControllerGenerated : CommunityManagementControllerBase<EmailContentManagementModel> {
-        private const string AREA_NAME = "Events";
-
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-        protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-
-  
-        public override string AreaName {
-            get { return "Events"; }
-        }
-
-        public override string ControllerName {
-            get { return "EmailContentManagement"; }
-        }
-
+    public abstract partial class EmailContentManagementControllerGenerated : CommunityManagementControllerBase<EmailContentManagementModel> {
         public virtual void InitializeCustomQueryResultGridElement() {
             // The grid is built only on the first call; later calls return at once and keep the
             // existing grid with its paginators and node id.

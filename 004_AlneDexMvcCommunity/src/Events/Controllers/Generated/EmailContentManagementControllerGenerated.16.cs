@@ -11,7 +11,6 @@ using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Common.Tuples;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Events.Models;
 

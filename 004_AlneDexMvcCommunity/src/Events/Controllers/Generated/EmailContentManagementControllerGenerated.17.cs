@@ -8,7 +8,6 @@ using System.Resources;
 using Newtonsoft.Json;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using AlneDex.Mvc.Community.Events.ViewModels;
-using AlneDex.Mvc.Community.Events.ViewModels.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
@@ -16,28 +15,15 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Models.Attributes.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.Mvc.Community.Events.Models.Generated;
-using AlneDex.Mvc.Community.Events.Helper;
-using AlneDex.Mvc.Community.Events.Converters;
-using AlneDex.Mvc.Community.Base.Controllers.Generated;
 using AlneDex.Mvc.Community.Base.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ActionPostProcessors;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.CommonBusiness.Services.Communication.Events;
-using AlneDex.CommonBusiness.Services.Communication.Events.Generated;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Communication.Generated;
-using Fenlalio.Receiver.Services.Communication;
-using Fenlalio.ReferenceData.Services.Communication;
-using Fenlalio.ReferenceData.UI.Assets;
-using Fenlalio.Translator.Services.Communication;
-using Fenlalio.Translator.Services.Contracts.Datacontracts;
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
     /// <summary>
@@ -98,9 +84,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             // stored above are not copied onto it by this method.
             if (this.ModelStorageEnabled) {
               this.BeforeModelInstanciation();
-              // A null perspective falls back to EmailContentManagementModel.DEFAULT_PERSPECTIVE
+              // A null perspective falls back to the model's Default perspective
               // so the model always starts with a concrete perspective.
-              this.Model = new EmailContentManagementModel(EmailContentManagementInitActionEnum.Index, ((EmailContentManagementPerspectiveEnum?)(this._currentPerspective)) == null ? EmailContentManagementModel.DEFAULT_PERSPECTIVE : (EmailContentManagementPerspectiveEnum)(this._currentPerspective));
+              this.Model = new EmailContentManagementModel(EmailContentManagementInitActionEnum.Index, ((EmailContentManagementPerspectiveEnum?)(this._currentPerspective)) == null ? EmailContentManagementPerspectiveEnum.Default : (EmailContentManagementPerspectiveEnum)(this._currentPerspective));
               this.AfterModelInstanciation();
               this.InitializeModelAttributes();
               // Must run after InitializeModelAttributes, since it writes into SearchCriteria and

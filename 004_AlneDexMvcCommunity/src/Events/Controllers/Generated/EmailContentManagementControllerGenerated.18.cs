@@ -140,14 +140,14 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 
 
         /// <summary>
-        /// The return link is produced only when the model is not reinitialising. In every other
+        /// The return link is produced for the Index init action (the one its link builder serves). In every other
         /// case, including a null Model, the result is null.
         /// </summary>
         protected override string GetHyperLink()
         {
             string qsValue = null;
             
-                if (Model != null && Model.InitAction == Fenlalio.CommonLibrary.MvcBase.SessionHelper.InitializationActionEnum.NoInitialization)
+                if (Model != null && Model.InitAction == EmailContentManagementInitActionEnum.Index)
                 {
                     qsValue = GetIndexHyperLink();
                 }

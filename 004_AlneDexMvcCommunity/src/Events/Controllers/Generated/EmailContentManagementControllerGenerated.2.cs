@@ -19,9 +19,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Events.Models;
 using System.ServiceModel;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.ServiceNames;
-using AlneDex.Mvc.Community.Events.ViewHelpers;
-using AlneDex.Services.Community.Archive.Contracts.Contracts;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     public abstract partial class EmailContentManagementControllerGenerated : CommunityManagementControllerBase<EmailContentManagementModel>

@@ -10,14 +10,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.Script.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Signatures;
     using Fenlalio.CommonLibrary.MvcLib.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Signatures;
-    using Fenlalio.CommonLibrary.MvcLib.Models.InputParams;
-    using Fenlalio.CommonLibrary.MvcLib.Models.OtherParams;
-    using Fenlalio.CommonLibrary.MvcLib.Models.OutputParams;
     using Fenlalio.CommonLibrary.MvcBase.Mvc;
     using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -29,82 +24,11 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.MetaModels;
     using Fenlalio.CommonLibrary.Common.ExceptionHandling;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Authorization.Contracts;
-    using Fenlalio.CommonLibrary.MvcBase.Mvc.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-    using DynaSAMLib;
 
     public abstract partial class EmailContentManagementControllerGenerated : CommunityManagementControllerBase<EmailContentManagementModel>
     {
-            #region Fields
-            private Nullable<EmailContentManagementPerspectiveEnum> _currentPerspective = default(Nullable<EmailContentManagementPerspectiveEnum>);
-            private string _saveSearchAjaxAllWords2Search = default(string);
-            private Nullable<int> _saveSearchAjaxPageNumber = default(Nullable<int>);
-            private Nullable<long> _saveSearchAjaxStartIdx = default(Nullable<long>);
-            private Nullable<long> _saveSearchAjaxEndIdx = default(Nullable<long>);
-            private Nullable<int> _saveSearchAjaxCurrentPagingStyle = default(Nullable<int>);
-            private Nullable<bool> _saveSearchAjaxDisplayAdvancedParams = default(Nullable<bool>);
-            private Nullable<EmailContentIndexedSearchOrderParamDataContract> _saveSearchAjaxOrderParam = default(Nullable<EmailContentIndexedSearchOrderParamDataContract>);
-            private Nullable<bool> _saveSearchAjaxSearchExecuted = default(Nullable<bool>);
-            private string _saveSearchAjaxName = default(string);
-            private string _saveSearchAjaxDescription = default(string);
-            private string _saveSearchAjaxBodyHTMLCode = default(string);
-            private string _saveSearchAjaxTemplateName = default(string);
-            private string _saveSearchAjaxLanguage = default(string);
-            private string _saveSearchAjaxTitleHTMLCode = default(string);
-            private Nullable<DateTime> _saveSearchAjaxCreateDate = default(Nullable<DateTime>);
-            private Nullable<DateTime> _saveSearchAjaxVersionDate = default(Nullable<DateTime>);
-            private string _quickSearchAjaxAllWords2Search = default(string);
-            private Nullable<bool> _quickSearchAjaxDisplayAdvancedParams = default(Nullable<bool>);
-            private string _advancedSearchAjaxAllWords2Search = default(string);
-            private Nullable<int> _advancedSearchAjaxPageNumber = default(Nullable<int>);
-            private Nullable<long> _advancedSearchAjaxStartIdx = default(Nullable<long>);
-            private Nullable<long> _advancedSearchAjaxEndIdx = default(Nullable<long>);
-            private Nullable<int> _advancedSearchAjaxCurrentPagingStyle = default(Nullable<int>);
-            private Nullable<bool> _advancedSearchAjaxDisplayAdvancedParams = default(Nullable<bool>);
-            private Nullable<EmailContentIndexedSearchOrderParamDataContract> _advancedSearchAjaxOrderParam = default(Nullable<EmailContentIndexedSearchOrderParamDataContract>);
-            private Nullable<bool> _advancedSearchAjaxSearchExecuted = default(Nullable<bool>);
-            private string _advancedSearchAjaxName = default(string);
-            private string _advancedSearchAjaxDescription = default(string);
-            private string _advancedSearchAjaxBodyHTMLCode = default(string);
-            private string _advancedSearchAjaxTemplateName = default(string);
-            private string _advancedSearchAjaxLanguage = default(string);
-            private string _advancedSearchAjaxTitleHTMLCode = default(string);
-            private Nullable<DateTime> _advancedSearchAjaxCreateDate = default(Nullable<DateTime>);
-            private Nullable<DateTime> _advancedSearchAjaxVersionDate = default(Nullable<DateTime>);
-            private string _folderFolderName = default(string);
-            private string _folderFolderCode = default(string);
-            #endregion
-
-                     
-
-            #region Properties
-            /// <summary>
-            /// This view is rendered whenever a non-AJAX request is refused, whether for lack of
-            /// credits or because a pre-action rule failed.
-            /// </summary>
-            public override string ViewName
-            {
-                get
-                {
-                    return "EmailContentManagementBase";
-                }
-            }
-            
-            /// <summary>
-            /// ScreenCode prefixes the credit key passed to CreditViewAction. Changing it changes
-            /// every recorded credit key for this screen.
-            /// </summary>
-            public override string ScreenCode
-            {
-                get
-                {
-                    return "AlneDex.Mvc.Community.Events.Controllers.EmailContentManagementController";
-                }
-            }
-            
-            #endregion
 
             #region Methods
 

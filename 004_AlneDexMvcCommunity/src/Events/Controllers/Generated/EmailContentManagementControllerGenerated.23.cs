@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Configuration;
@@ -13,10 +12,8 @@ using AlneDex.Mvc.Community.Events.Models.Generated;
 using AlneDex.Mvc.Community.Events.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Mvc.Community.Events.Controllers;
-using Fenlalio.CommonLibrary.MVCAttributes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.CommonBusiness.Mvc.Events.Models.Generated.Events;
 using StarterSTSLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;

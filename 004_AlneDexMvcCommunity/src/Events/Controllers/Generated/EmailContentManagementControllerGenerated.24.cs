@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.BrickTree;
-using Fenlalio.CommonLibrary.MvcLib.PagingLib;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -11,16 +9,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.ModelRebuilder;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.TreeBuilder;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.SOA.Mvc.Traversal.Attributes;
-using Fenlalio.Receiver.Services.Contracts.Targeting.Mining;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
+using EventsServiceClient = AlneDex.Services.Community.Contracts.Events.EventsServiceClient;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

@@ -9,16 +9,15 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-	using Fenlalio.CommonLibrary.MvcLib.WebLayout;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 	using VGTree = Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using VGTreeConv = Fenlalio.CommonLibrary.MvcLib.TreeModel.Conversions;
     using AlneDex.Mvc.Community.Events.Models;
 	using AlneDex.Services.Community.Contracts.Events;
 	using AlneDex.CommonBusiness.Mvc.Events.Models;
+	using EventsModelsAdapter = AlneDex.CommonBusiness.Mvc.Events.Models.EventsModelsAdapter;
 	using System.Configuration;
     using AlneDex.Services.Community.Contracts.Events.Generated;
 	public abstract partial class EmailContentManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailContentManagementModel>

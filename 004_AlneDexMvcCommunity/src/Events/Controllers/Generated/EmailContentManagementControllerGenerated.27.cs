@@ -9,23 +9,15 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     using System.Net.Mail;
     using System.Web.SessionState;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.DNA;
     using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcBase.Api;
-    using Fenlalio.CommonLibrary.MvcBase.Html;
     using Fenlalio.CommonLibrary.Entities.Query;
     using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Operations;
-    using Fenlalio.CommonLibrary.Validation.Constants;
-    using Fenlalio.CommonLibrary.Services.Intelligence;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions.Html;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Includes;
     using System.Resources;
     
     
@@ -107,23 +99,15 @@ namespace AlneDex.Mvc.Community.Events.Controllers {
     using System.Net.Mail;
     using System.Web.SessionState;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.DNA;
     using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcBase.Api;
-    using Fenlalio.CommonLibrary.MvcBase.Html;
     using Fenlalio.CommonLibrary.Entities.Query;
     using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Operations;
-    using Fenlalio.CommonLibrary.Validation.Constants;
-    using Fenlalio.CommonLibrary.Services.Intelligence;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions.Html;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Includes;
     using System.Resources;
     
     

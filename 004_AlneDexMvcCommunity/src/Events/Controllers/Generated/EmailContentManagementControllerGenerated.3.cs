@@ -3,29 +3,20 @@ using AlneDex.Mvc.Community.Events.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Docking;
 using Fenlalio.CommonLibrary.MvcLib.Api;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Advanced;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.Common.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Api.Advanced;
-using Fenlalio.CommonLibrary.MvcLib.Api.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Api.Search;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DataAccess;
-using Vortal.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.ServiceModel.Client;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

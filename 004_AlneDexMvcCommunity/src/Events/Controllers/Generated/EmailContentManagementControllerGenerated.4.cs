@@ -1,21 +1,15 @@
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.CalendarModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.MultiActions;
     using Fenlalio.CommonLibrary.MvcLib.Search;
-    using Fenlalio.CommonLibrary.MvcLib.SitemapModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelChange;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collection;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
     using global::AlneDex.Mvc.Community.Events.Models;
 
     public abstract partial class EmailContentManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailContentManagementModel>
@@ -100,14 +94,14 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 control.ValueNode = delegate
                                         {
                                             // This requires SearchCriteria.Value to be an
-                                            // EmailContentIndexedSearchQueryParametersModelGenerated.
+                                            // EmailContentIndexedSearchQueryParametersModel.
                                             // The same cast appears in every method below.
                                             return
-                                                ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name;
+                                                ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).Name;
                                         };
                 control.HelpText = test;
                 control.Title = test;
-                control.Value = ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name;
+                control.Value = ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).Name;
                 // The 100-character cap applies in the same way to name, description, body code
                 // and template name.
                 control.MaxLength = 100;
@@ -117,9 +111,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // The identifier and the model's NodeId refer to each other, which ties the Name
                 // criterion to "txtName".
                 getNameElementModelId =
-                    new MVCViewElementNodeIdentifier(((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name);
+                    new MVCViewElementNodeIdentifier(((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).Name);
                 getNameElementModelId.Name = "txtName";
-                ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name.NodeId = getNameElementModelId;
+                ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).Name.NodeId = getNameElementModelId;
                 getNameElementModelId.Label = new StringValueWrapper("Name");
                 MVCViewLabel getNameElementViewLabelObject;
                 // The label's resource key comes from the EmailContentManagementBulkAction key
@@ -152,11 +146,11 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 control.ValueNode = delegate
                                         {
                                             return
-                                                ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Description;
+                                                ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).Description;
                                         };
                 control.HelpText = test;
                 control.Title = test;
-                control.Value = ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Description;
+                control.Value = ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).Description;
                 control.MaxLength = 100;
                 // The field is set before its AssociatedLabel is assigned below.
                 self._txtDescription = control;
@@ -165,9 +159,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // This links the Description node to the control name "txtDescription" in both
                 // directions.
                 getDescriptionElementModelId =
-                    new MVCViewElementNodeIdentifier(((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Description);
+                    new MVCViewElementNodeIdentifier(((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).Description);
                 getDescriptionElementModelId.Name = "txtDescription";
-                ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Description.NodeId = getDescriptionElementModelId;
+                ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).Description.NodeId = getDescriptionElementModelId;
                 getDescriptionElementModelId.Label = new StringValueWrapper("Description");
                 MVCViewLabel getDescriptionElementViewLabelObject;
                 // The label resource key is taken from the EmailContentManagementBulkAction key
@@ -200,11 +194,11 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 control.ValueNode = delegate
                                         {
                                             return
-                                                ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).BodyHTMLCode;
+                                                ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).BodyHTMLCode;
                                         };
                 control.HelpText = test;
                 control.Title = test;
-                control.Value = ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).BodyHTMLCode;
+                control.Value = ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).BodyHTMLCode;
                 // This field searches body code but is capped at 100 characters like the other
                 // single-line fields.
                 control.MaxLength = 100;
@@ -214,9 +208,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // This links the BodyHTMLCode node to the control name "txtBodyHTMLCode" in both
                 // directions.
                 getBodyHTMLCodeElementModelId =
-                    new MVCViewElementNodeIdentifier(((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).BodyHTMLCode);
+                    new MVCViewElementNodeIdentifier(((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).BodyHTMLCode);
                 getBodyHTMLCodeElementModelId.Name = "txtBodyHTMLCode";
-                ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).BodyHTMLCode.NodeId = getBodyHTMLCodeElementModelId;
+                ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).BodyHTMLCode.NodeId = getBodyHTMLCodeElementModelId;
                 // The visible label reads "Body Code", not the property name.
                 getBodyHTMLCodeElementModelId.Label = new StringValueWrapper("Body Code");
                 MVCViewLabel getBodyHTMLCodeElementViewLabelObject;
@@ -250,11 +244,11 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 control.ValueNode = delegate
                                         {
                                             return
-                                                ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).TemplateName;
+                                                ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).TemplateName;
                                         };
                 control.HelpText = test;
                 control.Title = test;
-                control.Value = ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).TemplateName;
+                control.Value = ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).TemplateName;
                 control.MaxLength = 100;
                 self._txtTemplateName = control;
                 MVCViewElementNodeIdentifier getTemplateNameElementModelId;
@@ -262,9 +256,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // This links the TemplateName node to the control name "txtTemplateName" in both
                 // directions.
                 getTemplateNameElementModelId =
-                    new MVCViewElementNodeIdentifier(((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).TemplateName);
+                    new MVCViewElementNodeIdentifier(((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).TemplateName);
                 getTemplateNameElementModelId.Name = "txtTemplateName";
-                ((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).TemplateName.NodeId = getTemplateNameElementModelId;
+                ((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).TemplateName.NodeId = getTemplateNameElementModelId;
                 getTemplateNameElementModelId.Label = new StringValueWrapper("Template Name");
                 MVCViewLabel getTemplateNameElementViewLabelObject;
                 // The label resource key is taken from the EmailContentManagementBulkAction key

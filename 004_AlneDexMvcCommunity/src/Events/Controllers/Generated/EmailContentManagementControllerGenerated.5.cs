@@ -4,39 +4,25 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Engine;
-    using Fenlalio.CommonLibrary.MvcLib.Engine.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Engine.Processors;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ManagementConfiguration;
-    using Fenlalio.CommonLibrary.MvcLib.Operations;
-    using Fenlalio.CommonLibrary.MvcLib.Operations.Binders;
-    using Fenlalio.CommonLibrary.MvcLib.Operations.Event;
-    using Fenlalio.CommonLibrary.MvcLib.OperatorProcessors;
     using Fenlalio.CommonLibrary.MvcLib.Options;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContextualActions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Partials;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Web;
-    using Fenlalio.Translator.Mvc.Tree.Helpers;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated;
     using AlneDex.CommonBusiness.Mvc.Common.Models.Generated;
-    using AlneDex.CommonBusiness.Mvc.Community.Events.Controllers;
     using AlneDex.CommonBusiness.Mvc.Events.Controllers;
     using AlneDex.CommonBusiness.Mvc.Events.Helpers;
     using AlneDex.CommonBusiness.Mvc.Events.Models;
     using AlneDex.Mvc.Community.Events.Models;
-    using AlneDex.ReferenceData.Mvc.Controllers.Generated;
     
     
-    public abstract partial class EmailContentManagementControllerGenerated : AlneDex.CommonBusiness.Mvc.Community.Events.Controllers.CommunityManagementControllerBase<EmailContentManagementModel> {
+    public abstract partial class EmailContentManagementControllerGenerated : CommunityManagementControllerBase<EmailContentManagementModel> {
 
         public virtual void InitializeLanguageElement() {
             // Each Initialize method builds its element only once per controller instance. A

@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.ResourcesCulture;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -17,7 +16,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     /// <summary>
     /// Contains generated code for the corresponding controller public definition
     /// </summary>
-    public abstract partial class EmailContentManagementControllerGenerated : AlneDex.Mvc.Community.Events.Models.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailContentManagementModel>
+    public abstract partial class EmailContentManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailContentManagementModel>
     {
         #region Controller Views Ini Methods
 

@@ -2,7 +2,6 @@ using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Tree;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -12,27 +11,17 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.Tree;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.Services.Tree;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
 using AlneDex.Common.Helpers;
 using AlneDex.Common.Services.Contracts;
 using AlneDex.Mvc.Community.Events;
-using AlneDex.Mvc.Community.Events.Handlers;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.Mvc.Community.Events.ViewModels;
 using AlneDex.Mvc.Community.Events.Controllers;
-using AlneDex.Community.Models;
-using AlneDex.Community.Services.Contracts;
-using AlneDex.Community.Services.Contracts.DataActionRequests;
-using AlneDex.Community.Services.Contracts.DataActionResponses;
-using AlneDex.Community.Services.Contracts.Enums;
-using AlneDex.Community.Services.Tree;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
@@ -109,7 +98,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                             }
                         })
                     });
-                SetServiceActionConfiguration(this._lnkAdvancedSearch, "toggleadvancedsearch");
+                GetServiceActionConfiguration(new[] { "toggleadvancedsearch" }, this._lnkAdvancedSearch);
                 // The view looks the link up under this key, so the key must match the view. The
                 // other elements built here are reached through their parent's Cells or
                 // ChildElements instead.

@@ -9,12 +9,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Datalists;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Expressions;
-    using AlneDex.Logic.Community.Events;
     using AlneDex.Mvc.Community.Events.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TreeView;
     
     /// <summary>
     /// Generated controller providing mapping for the view and the model of the application.

@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Iterators;
 using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.BPM;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelInfo;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements; 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements; 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EntityLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Collections;
@@ -19,12 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.FileUpload;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.DocumentsManager.Implementation.Upload;
-using CommonLibraryMVC.WEBApplicationBase;
-using Fenlalio.ReferenceData.Mvc.Enums;
-using Fenlalio.ReferenceData.Mvc.Interfaces;
-using Fenlalio.ReferenceData.Mvc.Providers;
-using Fenlalio.CommonLibrary.MetaModels.ModelKeyMapper;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -86,7 +76,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // there when the page was built. The literal displayAdvancedParams argument is
                 // sent as raw script, not encoded, so the callback gets the live true or false
                 // visibility of the advanced search row.
-                esaibeg326965350328.CallBackArguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) },new MVCViewArgument() { Name = "initAction", Value = new StringValueWrapper(Model.InitAction.ToString()) },new MVCViewArgument() { Name = "allWords2Search", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtAllWords2SearchAdvanced } },new MVCViewArgument() { Name = "pageNumber", Value = new StringValueWrapper(Model.PageNumber.ToString()) },new MVCViewArgument() { Name = "startIndex", Value = new StringValueWrapper(Model.StartIndex.ToString()) },new MVCViewArgument() { Name = "endIndex", Value = new StringValueWrapper(Model.EndIndex.ToString()) },new MVCViewArgument() { Name = "currentPagingStyle", Value = new StringValueWrapper(Model.CurrentPagingStyle.ToString()) },new MVCViewArgument() { Name = "displayAdvancedParams", Value = new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')") { AvoidCommas = true}, AvoidEncode = true },new MVCViewArgument() { Name = "orderParam", Value = new StringValueWrapper(((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.ToString()) },new MVCViewArgument() { Name = "searchExecuted", Value = new StringValueWrapper(Model.SearchExecuted.ToString()) },new MVCViewArgument() { Name = "name", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtName } },new MVCViewArgument() { Name = "description", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtDescription } },new MVCViewArgument() { Name = "bodyHTMLCode", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtBodyHTMLCode } },new MVCViewArgument() { Name = "templateName", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtTemplateName } },new MVCViewArgument() { Name = "language", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtLanguage } },new MVCViewArgument() { Name = "titleHTMLCode", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtTitleHTMLCode } },new MVCViewArgument() { Name = "createDate", Value = new MVCViewFormElementArgumentValue() { Element = () => _dtmbCreateDate } },new MVCViewArgument() { Name = "versionDate", Value = new MVCViewFormElementArgumentValue() { Element = () => _dtmbVersionDate } } });
+                esaibeg326965350328.CallBackArguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) },new MVCViewArgument() { Name = "initAction", Value = new StringValueWrapper(Model.InitAction.ToString()) },new MVCViewArgument() { Name = "allWords2Search", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtAllWords2SearchAdvanced } },new MVCViewArgument() { Name = "pageNumber", Value = new StringValueWrapper(Model.PageNumber.ToString()) },new MVCViewArgument() { Name = "startIndex", Value = new StringValueWrapper(Model.StartIndex.ToString()) },new MVCViewArgument() { Name = "endIndex", Value = new StringValueWrapper(Model.EndIndex.ToString()) },new MVCViewArgument() { Name = "currentPagingStyle", Value = new StringValueWrapper(Model.CurrentPagingStyle.ToString()) },new MVCViewArgument() { Name = "displayAdvancedParams", Value = new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')") { AvoidCommas = true}, AvoidEncode = true },new MVCViewArgument() { Name = "orderParam", Value = new StringValueWrapper(((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)Model.SearchCriteria.Value).OrderParam.ToString()) },new MVCViewArgument() { Name = "searchExecuted", Value = new StringValueWrapper(Model.SearchExecuted.ToString()) },new MVCViewArgument() { Name = "name", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtName } },new MVCViewArgument() { Name = "description", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtDescription } },new MVCViewArgument() { Name = "bodyHTMLCode", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtBodyHTMLCode } },new MVCViewArgument() { Name = "templateName", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtTemplateName } },new MVCViewArgument() { Name = "language", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtLanguage } },new MVCViewArgument() { Name = "titleHTMLCode", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtTitleHTMLCode } },new MVCViewArgument() { Name = "createDate", Value = new MVCViewFormElementArgumentValue() { Element = () => _dtmbCreateDate } },new MVCViewArgument() { Name = "versionDate", Value = new MVCViewFormElementArgumentValue() { Element = () => _dtmbVersionDate } } });
                 triggers326964.Add(esaibeg326965350328); 
                 // Applies the service action configuration for FolderEdit.Create to the link once
                 // the click trigger is in place.

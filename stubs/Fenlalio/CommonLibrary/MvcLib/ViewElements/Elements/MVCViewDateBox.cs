@@ -18,7 +18,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // A day with its hour and minute.
             DateTimeHourAndMinuteInterval,
             // The day alone, as the user's default date pattern.
-            Default
+            Default,
+            DD_MM_YYYY__HH_mm = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()
