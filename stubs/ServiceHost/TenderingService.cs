@@ -12,7 +12,9 @@
 // to offer, and the edit's the period of that redirection as the last active one. Their search (the redirection management's)
 // finds the stored redirections whose title holds every word typed and the advanced fields' title, id and period, of the
 // folder's status on the search's day (canceled, planned, active or expired), in the order and rows asked for; the management's
-// init answers the statuses to offer and what its opening search finds. The backend's other operations answer empty.
+// init answers the statuses to offer and what its opening search finds. The amendments' search (the amendment management's, and
+// its init's opening search) finds the stored amendments whose id, code or company id holds every word typed, of the company,
+// period and state asked for (the company's name is not kept). The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -21,6 +23,7 @@ namespace ServiceHost.Community
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Tendering;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     public class TenderingService
     {
@@ -288,6 +291,44 @@ namespace ServiceHost.Community
             else
                 holidays[index] = holiday;
             return holiday;
+        }
+
+        public InitPublicityAmendmentManagementModelResponseMessage InitPublicityAmendmentManagementModel(InitPublicityAmendmentManagementModelRequestMessage request)
+        {
+            return new InitPublicityAmendmentManagementModelResponseMessage { MatchingResult = FoundAmendments(request.InitialSearchParameters), BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }) };
+        }
+
+        public PublicityAmendmentSearchResponseMessage PublicityAmendmentSearch(PublicityAmendmentSearchRequestMessage request)
+        {
+            return new PublicityAmendmentSearchResponseMessage { QueryResult = FoundAmendments(request.QueryParameters) };
+        }
+
+        // The stored amendments whose id, code or company id holds every word typed, of the company, period and state asked for,
+        // in the order and rows asked for (by default the last stored first).
+        private static CustomListDataContract<PublicityAmendmentSearchQueryResultSetDataContract> FoundAmendments(PublicityAmendmentSearchQueryParametersDataContract c)
+        {
+            c = c ?? new PublicityAmendmentSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            List<PublicityAmendmentSearchQueryResultSetDataContract> found;
+            lock (amendments)
+                found = amendments.Where(a => words.All(w => (a.Id + " " + a.Code + " " + a.BuyerCompanyId).ToLowerInvariant().Contains(w))
+                        && (c.CompanyId == null || a.BuyerCompanyId == c.CompanyId) && (c.State == null || a.ActivationState == c.State)
+                        && (c.ActivationDate == null || a.ActivationDate >= c.ActivationDate) && (c.ExpirationDate == null || a.ExpirationDate <= c.ExpirationDate))
+                    .Select(a => new PublicityAmendmentSearchQueryResultSetDataContract { InternalUID = a.InternalUID, Id = a.Id, State = a.ActivationState, ActivationDate = a.ActivationDate, ExpirationDate = a.ExpirationDate })
+                    .ToList();
+            switch (c.OrderParam)
+            {
+                case PublicityAmendmentSearchOrderParamDataContract.ActivationDate_Asc: found = found.OrderBy(r => r.ActivationDate).ToList(); break;
+                case PublicityAmendmentSearchOrderParamDataContract.ActivationDate_Desc: found = found.OrderByDescending(r => r.ActivationDate).ToList(); break;
+                case PublicityAmendmentSearchOrderParamDataContract.ExpirationDate_Asc: found = found.OrderBy(r => r.ExpirationDate).ToList(); break;
+                case PublicityAmendmentSearchOrderParamDataContract.ExpirationDate_Desc: found = found.OrderByDescending(r => r.ExpirationDate).ToList(); break;
+                case PublicityAmendmentSearchOrderParamDataContract.ActivationState_Asc: found = found.OrderBy(r => r.State).ToList(); break;
+                case PublicityAmendmentSearchOrderParamDataContract.ActivationState_Desc: found = found.OrderByDescending(r => r.State).ToList(); break;
+                default: found = found.OrderByDescending(r => r.Id).ToList(); break;
+            }
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<PublicityAmendmentSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count };
         }
 
         private static PublicityAmendmentDataContract Amendment(long? id)

@@ -195,6 +195,24 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(folder("Active"), Does.Not.Contain("rollout"));
         }
 
+        // The publicity amendment management opens on the stored amendments (the edit's Save stores them); its quick search finds
+        // those that hold every word typed and none for words no amendment holds.
+        [Test]
+        public void ThePublicityAmendmentManagementSearchesTheStoredAmendments()
+        {
+            HttpStatusCode status;
+            string edit = WebApplication.Get("Tendering/PublicityAmendmentEdit/Create?Perspective=Create", out status);
+            Assert.That(WebApplication.Post("Tendering/PublicityAmendmentEdit/Save", "__ModelKey=" + ModelKeyOf(edit) + "&txtCompanyText=7&dtmbActiveFrom_txt=2097-04-01&dtmbActiveUntil_txt=2097-04-21", out status), Does.Contain("Publicity Amendment: the operation was successful."));
+
+            string page = WebApplication.Get("Tendering/PublicityAmendmentManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("value=\"2097-04-21"));
+
+            Func<string, string> search = words => WebApplication.Post("Tendering/PublicityAmendmentManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=" + words + "&displayAdvancedParams=false", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(search("7"), Does.Contain("value=\"2097-04-01"));
+            Assert.That(search("nowhere"), Does.Not.Contain("value=\"2097-04-01"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

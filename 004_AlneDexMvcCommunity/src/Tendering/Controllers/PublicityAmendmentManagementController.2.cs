@@ -37,7 +37,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 	/// Replaces the default lookup button behaviour with a modal company search. The pop-up reports
 	/// its result back through OnCompanySelected.
 	/// </summary>
-	public  class PublicityAmendmentManagementController : PublicityAmendmentManagementControllerGenerated
+	public partial class PublicityAmendmentManagementController : PublicityAmendmentManagementControllerGenerated
 	{
         public override void InitializeCompanyIdButtonElement()
         {

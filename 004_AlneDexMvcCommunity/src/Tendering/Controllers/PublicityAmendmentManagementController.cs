@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ListHelper;
-using AlneDex.CommonBusiness.Mvc.ListHelpers;
 using Fenlalio.CommonLibrary.Common;
 using System.Net.Mail;
-using AlneDex.Mvc.Community.Tendering.Web.Controllers;
-using AlneDex.Mvc.Community.Common.Web;
-using AlneDex.Mvc.Community.Tendering.Web;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.ReportManager;
 using AlneDex.Services.Community.Contracts.Tendering;
@@ -16,7 +12,6 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Community.Collaboration;
 namespace AlneDex.Mvc.Community.Tendering.Controllers
 {
     /// <summary>

@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Helpers;
 
-	public abstract partial class PublicityAmendmentManagementControllerGenerated: AlneDex.Mvc.Community.Controllers.Generated.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.PublicityAmendmentManagementModel>{
+	public abstract partial class PublicityAmendmentManagementControllerGenerated: AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.PublicityAmendmentManagementModel>{
 
 		/// <summary>
 		/// Initialization function for 'spnMatchingResultCompanyName' element.

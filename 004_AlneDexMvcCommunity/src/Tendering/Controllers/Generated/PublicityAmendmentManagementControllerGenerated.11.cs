@@ -24,7 +24,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 	using Fenlalio.CommonLibrary.Services.Clients.CommonRuntime.Helpers;
 	using Fenlalio.CommonLibrary.Web.Cookies;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.Entities.DataContracts;
 	using AlneDex.Services.Community.Contracts.Services;
 	using System.Diagnostics.CodeAnalysis;
 	using AlneDex.Mvc.Community.Models;

@@ -32,9 +32,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.DragElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composites;
 
-using AlneDex.Mvc.Community.Tendering.Dialogs;
-using AlneDex.Mvc.Community.Shared.Controllers;
-using AlneDex.Mvc.Community.Shared.Dialogs;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Enumerators;
 using Fenlalio.DocumentsManager.Contracts;

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 	using System.Web.UI.WebControls;
-	using WebIcons = Fenlalio.CommonLibrary.Common.WebIcons;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Common.Authentication.Roles;
@@ -32,8 +31,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using AlneDex.CommonBusiness.Services.Contracts.Documents;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.Actions.Parameters;
-	using AlneDex.Services.Community.Contracts.ResultEntities;
 
 	/// <summary>
 	/// PublicityAmendmentManagement Controller Generated

@@ -22,14 +22,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Models.References;
 using Fenlalio.CommonLibrary.Validations;
-using AlneDex.Mvc.Community.ViewElements.Widgets;
-using AlneDex.Mvc.Community.ViewElements.Views;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Services;
-using AlneDex.Mvc.Community.Tendering.ViewElements.ContextMenu;
 using AlneDex.Mvc.Community.Tendering.ViewElements.Widgets;
-using AlneDex.Mvc.Community.Tendering.Controllers.Portal;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -24,13 +24,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.MetaActions;
 	using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.FileExport;
-	using AlneDex.Mvc.Community.Constants.Entities;
-	using AlneDex.Mvc.Community.Constants.Fields;
-	using AlneDex.Mvc.Community.Constants.Pages;
-	using AlneDex.Mvc.Community.Constants.TinyMCEAreas;
-	using AlneDex.Mvc.Community.Constants.Packages;
-	using AlneDex.Mvc.Community.Constants.Process;
-	using AlneDex.Mvc.Community.Constants.WebPosting;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.ConcurrentChange;
 
 	#endregion
@@ -173,7 +166,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			string hyperLink = null;
 			// A link is returned only while the model is in the Init action; otherwise, or with no
 			// model, the result is null.
-			if (Model != null && Model.InitAction == ActionEnum.Init)
+			if (Model != null && Model.InitAction == PublicityAmendmentManagementInitActionEnum.Index)
 			{
 				hyperLink = GetIndexHyperLink();
 			}

@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ListHelper;
 using Fenlalio.CommonLibrary.MvcLib.Properties;
-using AlneDex.Mvc.Community.Tendering.Web;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Tendering;
@@ -24,22 +23,13 @@ using Fenlalio.CommonLibrary.ReportManager;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Mvc.Community.Collaboration.Services;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.Translator.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using AlneDex.Mvc.Community.Tendering.ListHelpers;
-using AlneDex.Mvc.Community.Common.ListHelpers;
-using AlneDex.Mvc.Community.Common.Web;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Common;
-using AlneDex.Mvc.Community.Tendering.Helpers.Common;
 using Fenlalio.Translator.Mvc.Settings;
 using Fenlalio.CommonLibrary.ReferenceData.Web;
-using AlneDex.Mvc.Community.Tendering.Models.Tendering.PublicityAmendment;
-using AlneDex.Mvc.Community.Tendering.Models.Tendering.PublicityAmendmentTreatmentReceipt;
-using AlneDex.Mvc.Community.Tendering.ListHelpers.Tendering;
-using AlneDex.Mvc.Community.Tendering.Models.Tendering.PublicityAmendment.PublicityAmendmentSearchOrderParam;
 using Fenlalio.CommonLibrary.Services.Contracts.Helpers.Common;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

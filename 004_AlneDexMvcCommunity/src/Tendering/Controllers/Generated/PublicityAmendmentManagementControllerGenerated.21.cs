@@ -20,12 +20,8 @@ using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ViewComponents.Tabs;
-using AlneDex.Mvc.Community.Tendering.ViewComponents.TableControls;
-using AlneDex.Mvc.Community.Tendering.ViewComponents.Widgets;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.ReferenceData;
-using AlneDex.Mvc.ReferenceData.Client.Controllers.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -34,18 +30,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         #region Properties, Fields
 
         //REGION PROPERTIES FIELDS
-
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
-
-        public string FolderFolderName { get; set; }
-
-        public string FolderFolderCode { get; set; }
-
-        public string DeleteFolderFolderName { get; set; }
-
-        public string DeleteFolderFolderCode { get; set; }
 
 
 
@@ -64,7 +48,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 {
                     //set folder arguments.
                     parameters = folder.Value.Arguments.HasValue
-                        ? CommonModelsAdapter.TransformToCUDList(folder.Value.Arguments)
+                        ? Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.TransformToCUDList(folder.Value.Arguments)
                         : null;
 
                     // A folder is marked with the sentence class when the current user owns it

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Facades;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.System.Spring;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
@@ -51,11 +50,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 
-using AlneDex.Mvc.Community.Common.Models.Document;
 
 using Fenlalio.Translator.Services.Contracts;
 
-using AlneDex.Mvc.Community.Common.Models.Template;
 using AlneDex.Mvc.Community.ReferenceData.Models.Generated;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Identity;
@@ -70,10 +67,7 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Mvc.Community.ReferenceData.Models;
 using AlneDex.Mvc.Community.ReferenceData.Controllers;
-using AlneDex.Mvc.Community.Tendering.Engines;
 
-using AlneDex.Mvc.Community.AD.Models;
-using AlneDex.Services.Community.Contracts.AD;
 using AlneDex.Mvc.Community.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Args;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;

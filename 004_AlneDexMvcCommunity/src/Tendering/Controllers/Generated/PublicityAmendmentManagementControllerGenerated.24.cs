@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Configuration;
     using Fenlalio.CommonLibrary.MvcBase.Common.Services.BindingModels;
     using AlneDex.Mvc.Community.Tendering.Controllers;
-    using AlneDex.Mvc.Community.Tendering.Controllers.BindingModels;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.MasterPage;
@@ -33,8 +32,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.UserContext;
     using Fenlalio.Translator.Services.Contracts;
     using System.ServiceModel;
-    using AlneDex.Mvc.Community.Tendering.CustomExceptions;
-    using AlneDex.Mvc.Community.Tendering.Services;
     using AlneDex.Services.Community.Contracts.Tendering;
     
     public abstract partial class PublicityAmendmentManagementControllerGenerated: CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.PublicityAmendmentManagementModel>

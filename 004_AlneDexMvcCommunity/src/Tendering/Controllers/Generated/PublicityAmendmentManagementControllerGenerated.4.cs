@@ -12,7 +12,6 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.Tendering.Models.SearchResult;
 using Fenlalio.CommonLibrary.Core.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -30,70 +29,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	[GeneratedCode("Fenlalio U-Build Platform", "4.10")]
 	public abstract partial class PublicityAmendmentManagementControllerGenerated : CommunityManagementControllerBase<PublicityAmendmentManagementModel>
 	{
-		#region Constants
-
-		/// <summary>
-		/// The name of the area this controller belongs to.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-
-		#endregion
-
-		#region Fields
-
-		/// <summary>
-		/// Field storing CompanyIdLabel element.
-		/// </summary>
-		protected MVCViewLookup _lkpCompanyId;
-
-		/// <summary>
-		/// Field storing CompanyIdButton element.
-		/// </summary>
-		protected MVCViewButton _btnCompanyIdButton;
-
-		/// <summary>
-		/// Field storing ActivationDateLabel element.
-		/// </summary>
-		protected MVCViewDateTimeBox _dtmbActivationDate;
-
-		/// <summary>
-		/// Field storing ExpirationDateLabel element.
-		/// </summary>
-		protected MVCViewDateTimeBox _dtmbExpirationDate;
-
-		/// <summary>
-		/// Field storing StateLabel element.
-		/// </summary>
-		protected MVCViewSelect _selState;
-
-		#endregion
-
-		#region Properties
-		
-		/// <summary>
-		/// Returns the name of the area this controller belongs to.
-		/// </summary>
-		public override string AreaName 
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-		
-		/// <summary>
-		/// Returns the name of this controller.
-		/// </summary>
-		public override string ControllerName
-		{
-			get 
-			{
-				return "PublicityAmendmentManagement";
-			}
-		}
-		
-		#endregion
-		
 		#region Virtual Elements Initialization
 		
 		#region CompanyIdButton

@@ -34,8 +34,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using Fenlalio.CommonLibrary.Data;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Messages;
-using AlneDex.Services.Community.Contracts.Tendering.Enumerations;
 using Fenlalio.CommonLibrary.Diagnostics.Logger;
 using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types;

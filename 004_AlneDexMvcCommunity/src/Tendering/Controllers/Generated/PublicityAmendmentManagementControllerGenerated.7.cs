@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class PublicityAmendmentManagementControllerGenerated: AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.PublicityAmendmentManagementModel>
+    public abstract partial class PublicityAmendmentManagementControllerGenerated: AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.PublicityAmendmentManagementModel>
     {
         #region Element Initializations
         #region Main Table Elements

@@ -22,8 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormElements.TextControls;
-using AlneDex.Mvc.Community.Tendering.Controllers.ViewElements;
-using AlneDex.Services.Community.Contracts.Tendering.Contracts.Data;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormElements.SearchControls;
 using Fenlalio.CommonLibrary.Collections;
@@ -46,14 +44,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers.Click;
 using System.Web.SessionState;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Documents.Contracts;
-using AlneDex.Mvc.Community.NegotiationProcedure.Helpers;
-using AlneDex.Mvc.Community.PreQualification.Contracts;
-using AlneDex.Mvc.Community.PreQualification.Helpers;
-using AlneDex.Mvc.Community.PublicProcurement.Contracts;
-using AlneDex.Mvc.Community.PublicProcurement.Helpers;
-using AlneDex.Mvc.Community.RequestForQuote.Contracts;
-using AlneDex.Mvc.Community.RequestForQuote.Helpers;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {	
@@ -152,10 +142,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				viewArgument.Value = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue();
 				if ((((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument.Value)).Element == null))
 				{
-					(((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
+					((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
 					{
 						return _txtAllWords2SearchAdvanced;
-					}));
+					});
 				}
 				viewArgumentArray2[(int)(2)] = viewArgument;
 				viewArgumentArray1[(int)(3)] = new MVCViewArgument()
@@ -206,10 +196,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				viewArgument0.Value = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue();
 				if ((((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument0.Value)).Element == null))
 				{
-					(((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument0.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
+					((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument0.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
 					{
 						return _hdnCompanyIdHidden;
-					}));
+					});
 				}
 				viewArgumentArray3[(int)(10)] = viewArgument0;
 				MVCViewArgument[] viewArgumentArray4 = viewArgumentArray3;
@@ -219,10 +209,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				viewArgument3.Value = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue();
 				if ((((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument3.Value)).Element == null))
 				{
-					(((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument3.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
+					((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument3.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
 					{
 						return _txtCompanyIdText;
-					}));
+					});
 				}
 				viewArgumentArray4[(int)(11)] = viewArgument3;
 				MVCViewArgument[] viewArgumentArray5 = viewArgumentArray4;
@@ -232,10 +222,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				viewArgument5.Value = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue();
 				if ((((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument5.Value)).Element == null))
 				{
-					(((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument5.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
+					((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument5.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
 					{
 						return _dtmbActivationDate;
-					}));
+					});
 				}
 				viewArgumentArray5[(int)(12)] = viewArgument5;
 				MVCViewArgument[] viewArgumentArray6 = viewArgumentArray5;
@@ -245,10 +235,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				viewArgument7.Value = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue();
 				if ((((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument7.Value)).Element == null))
 				{
-					(((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument7.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
+					((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument7.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
 					{
 						return _dtmbExpirationDate;
-					}));
+					});
 				}
 				viewArgumentArray6[(int)(13)] = viewArgument7;
 				MVCViewArgument[] viewArgumentArray7 = viewArgumentArray6;
@@ -258,10 +248,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				viewArgument9.Value = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue();
 				if ((((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument9.Value)).Element == null))
 				{
-					(((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument9.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
+					((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue)(viewArgument9.Value)).Element = new global::System.Func<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(delegate
 					{
 						return _selState;
-					}));
+					});
 				}
 				viewArgumentArray7[(int)(14)] = viewArgument9;
 				// viewArgumentArray2 is the same array as viewArgumentArray1, so this collection

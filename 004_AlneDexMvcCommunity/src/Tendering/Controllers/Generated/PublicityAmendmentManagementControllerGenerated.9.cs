@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    public abstract partial class PublicityAmendmentManagementControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<PublicityAmendmentManagementModel>
+    public abstract partial class PublicityAmendmentManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<PublicityAmendmentManagementModel>
     {
         /// <summary>
         /// Builds the result grid once and caches it in the field, so later calls reuse the same
@@ -620,7 +620,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     }
                 }
                 // Display the associated columns to each row (MVCViewGridDataRow) using a GridRowsCreator and prepare Detail Link
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<PublicityAmendmentSearchQueryResultSetModelValueNode> resultListRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<PublicityAmendmentSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<PublicityAmendmentSearchQueryResultSetModelValueNode> resultListRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<PublicityAmendmentSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                     {
                         // Each row takes its visibility wrapper from the grid, so rows are hidden
                         // together with the grid in custom search mode.

@@ -20,7 +20,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using AlneDex.CommonBusiness.Mvc.Models;
 	using AlneDex.Services.Community.Contracts.Tendering;
 	using AlneDex.Services.Community.Contracts.Common;
-	using AlneDex.CommonBusiness.Mvc.ActionFilters.Authorize.Services;
 	using Fenlalio.Translator.Mvc;
 	using Fenlalio.ReferenceData.Mvc;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Actions;

@@ -64,5 +64,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitPageRedirectionManagementModelResponseMessage InitPageRedirectionManagementModel(InitPageRedirectionManagementModelRequestMessage request);
+
+        [OperationContract()]
+        PublicityAmendmentSearchResponseMessage PublicityAmendmentSearch(PublicityAmendmentSearchRequestMessage request);
+
+        [OperationContract()]
+        InitPublicityAmendmentManagementModelResponseMessage InitPublicityAmendmentManagementModel(InitPublicityAmendmentManagementModelRequestMessage request);
     }
 }

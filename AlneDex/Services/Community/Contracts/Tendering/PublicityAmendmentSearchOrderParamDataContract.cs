@@ -20,6 +20,22 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         CreationDateDesc,
         [EnumMember]
-        LastModifiedDateDesc
+        LastModifiedDateDesc,
+        [EnumMember]
+        Name_Asc,
+        [EnumMember]
+        Name_Desc,
+        [EnumMember]
+        ActivationDate_Asc,
+        [EnumMember]
+        ActivationDate_Desc,
+        [EnumMember]
+        ExpirationDate_Asc,
+        [EnumMember]
+        ExpirationDate_Desc,
+        [EnumMember]
+        ActivationState_Asc,
+        [EnumMember]
+        ActivationState_Desc
     }
 }

@@ -313,6 +313,42 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             }
         }
 
+        public virtual PublicityAmendmentSearchResponseMessage PublicityAmendmentSearch(PublicityAmendmentSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.PublicityAmendmentSearch", request);
+                return this.Channel.Service.PublicityAmendmentSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.PublicityAmendmentSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.PublicityAmendmentSearch", request);
+            }
+        }
+
+        public virtual InitPublicityAmendmentManagementModelResponseMessage InitPublicityAmendmentManagementModel(InitPublicityAmendmentManagementModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPublicityAmendmentManagementModel", request);
+                return this.Channel.Service.InitPublicityAmendmentManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPublicityAmendmentManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPublicityAmendmentManagementModel", request);
+            }
+        }
+
         public virtual InitPageRedirectionManagementModelResponseMessage InitPageRedirectionManagementModel(InitPageRedirectionManagementModelRequestMessage request)
         {
             try

@@ -18,7 +18,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // A day with its hour and minute.
             DateTimeHourAndMinuteInterval,
             // The day alone, as the user's default date pattern.
-            Default
+            Default,
+            // ... the day with its hour and minute, as the publicity amendment management screen names it.
+            DateDayHoursMinutes = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

@@ -77,6 +77,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         stepped = Pagination,
         // ... and the page redirection management screen's: its 0 and its 1.
         DataPager = Normal,
-        PagingString = Pagination
+        PagingString = Pagination,
+        // ... and the publicity amendment management screen's: its 0 and its 1 (its query builder grid's: Paging and Buttons).
+        SequentialPrevNext = Normal,
+        TotalRecordsFooter = Pagination,
+        Paging = Normal,
+        Buttons = Pagination
     }
 }

@@ -22,6 +22,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
+        // The action of the area's controller (its ajax, form blocking, verb and arguments set after).
+        public MVCViewElementCallActionTrigger(string areaName, string controllerName, string actionName)
+            : this(areaName, controllerName, actionName, false, false, HttpVerbs.Get)
+        {
+        }
+
         // The action of the area's controller, called through ajax or not, blocking the form or not, with the verb given (and arguments).
         public MVCViewElementCallActionTrigger(string areaName, string controllerName, string actionName, bool useAjax, bool blockForm, HttpVerbs method, MVCViewArgumentCollection arguments = null)
         {

@@ -1,0 +1,12 @@
+// The PublicityAmendmentManagement screen's perspectives (its folders), which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    public enum PublicityAmendmentManagementPerspectiveEnum
+    {
+        Default,
+        All,
+        Active,
+        Inactive,
+        LastModified
+    }
+}
