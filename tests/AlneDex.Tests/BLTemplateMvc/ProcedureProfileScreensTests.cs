@@ -72,6 +72,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("grdResultList_tdCatalogVersionCol_spnMatchingResultCatalogVersion_0", body);
         }
 
+        // The procedure type validation catalog management: a quick search with words typed keeps the words and shows the service's
+        // empty result (the plain stand-in finds no catalog).
+        [Test]
+        public void TheProcedureTypeValidationCatalogQuickSearchKeepsTheWordsAndListsNoCatalog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureTypeValidationCatalogManagement/Index?Perspective=Default", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Procedure Profile Validation Catalogs", body);
+
+            body = WebApplication.Get("ProcedureProfile/ProcedureTypeValidationCatalogManagement/QuickSearchAjax?perspective=Default&initAction=Index&allWords2Search=validation&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thStateCol", body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;validation&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol_spnMatchingResultName_0", body);
+        }
+
         // The procedure type validation catalog edit: a new catalog opens at version 1, build 1, Active; its Save is refused while no
         // configuration file is uploaded.
         [Test]

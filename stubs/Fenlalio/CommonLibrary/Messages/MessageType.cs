@@ -25,6 +25,7 @@ namespace Fenlalio.CommonLibrary.Messages
         // A plain notice (a folder created ...).
         Normal = Information,
         // A plain notice, as the e-mail template management screen names it (a folder created ...).
-        Message = Information
+        Message = Information,
+        Informative = Information
     }
 }

@@ -4,9 +4,7 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.ModelBinders;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.DocumentsManager.Impl;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -16,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.Translator.Helper;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 using System.Web;

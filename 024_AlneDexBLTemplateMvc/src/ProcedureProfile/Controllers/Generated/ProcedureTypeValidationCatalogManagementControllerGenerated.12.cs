@@ -3,62 +3,36 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using System.Collections.Generic;
     using System.ServiceModel;
     using System.Runtime.CompilerServices;
-    using Vortal.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.Viewer.Texts.Helpers;
-    using Fenlalio.CommonLibrary.Viewer.Texts.Exceptions;
+    using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Results;
-    using Fenlalio.CommonLibrary.Services.Contracts.Arguments;
+    using Fenlalio.ReferenceData.Mvc;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-	using Fenlalio.CommonLibrary.EntitiesBase.Models.Generated;
-    using Vortal.ReferenceData.Mvc;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.Common.Reflection.Helpers;
-	using Fenlalio.CommonLibrary.Common.Arguments;
 	using Fenlalio.CommonLibrary.Common.Results;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Common;
 	using Fenlalio.CommonLibrary.Common.Extensions;
-	using Fenlalio.CommonLibrary.Common.Helpers.Creators;
-	using Fenlalio.CommonLibrary.Common.Security.Helpers;
-	using Fenlalio.CommonLibrary.Common.Security.ExceptionManagement;
-	using Fenlalio.CommonLibrary.Common.Security.Exceptions;
 	using AlneDex.Mvc.Community.Models;
-	using AlneDex.Services.Community.Contracts.Arguments;
-	using AlneDex.Services.Community.Contracts.Results;
-	using AlneDex.Services.Community.Contracts.Results.Security;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Helpers;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using AlneDex.CommonBusiness.Services.Contracts.Results;
-	using AlneDex.CommonBusiness.Services.Contracts.Arguments;
-	using AlneDex.CommonBusiness.Services.Contracts.Results.MasterData;
-	using AlneDex.CommonBusiness.Services.Contracts.Results.Security;
-	using AlneDex.CommonBusiness.Services.Contracts.Results.Structures;
-	using AlneDex.CommonBusiness.MetaModels.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dynamic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifications;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifications.Generic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.PopulateExpression;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.JavaScript;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Transformations.Generic;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Messages;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-    public abstract partial class ProcedureTypeValidationCatalogManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementModel>
+    public abstract partial class ProcedureTypeValidationCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementModel>
     {
         #region Element Initializations
         /// <summary>

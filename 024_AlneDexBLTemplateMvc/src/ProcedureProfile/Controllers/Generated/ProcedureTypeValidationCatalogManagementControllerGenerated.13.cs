@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Validation;
 using Fenlalio.CommonLibrary.Objects;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
@@ -17,57 +16,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     /// <summary>
     /// <see cref="Controllers.ProcedureTypeValidationCatalogManagementController"/>
     /// </summary>
-    public abstract class ProcedureTypeValidationCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<Models.ProcedureTypeValidationCatalogManagementModel>
+    public abstract partial class ProcedureTypeValidationCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<Models.ProcedureTypeValidationCatalogManagementModel>
     {
-        #region CONSTANTS
-
-        /// <summary>
-        /// Area used by the click trigger; it holds the same value as the AreaName property.
-        /// </summary>
-        private const String AREA_NAME = "ProcedureProfile";
-
-        #endregion CONSTANTS
-
-        #region FIELDS
-
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-
-        protected MVCViewTextBox _txtName;
-
-        protected MVCViewSelect _selState;
-
-        protected MVCViewTextBox _txtCatalogVersion;
-
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
-
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
-
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-
-        #endregion FIELDS
-
-        #region PROPERTIES
-
-        public override String AreaName
-        {
-            get
-            {
-                return "ProcedureProfile";
-            }
-        }
-
-        public override String ControllerName
-        {
-            get
-            {
-                return "ProcedureTypeValidationCatalogManagement";
-            }
-        }
-
-        #endregion PROPERTIES
-
         #region METHODS
 
         /// <summary>

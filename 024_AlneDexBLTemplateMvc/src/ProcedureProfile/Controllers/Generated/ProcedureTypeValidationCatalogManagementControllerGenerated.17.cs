@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	/// <summary>
 	///ProcedureTypeValidationCatalogManagementController generated base class.
 	/// </summary>
-	public abstract partial class ProcedureTypeValidationCatalogManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementModel>
+	public abstract partial class ProcedureTypeValidationCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementModel>
 	{
 		#region Initialize elements methods
 

@@ -3,10 +3,7 @@ using System.Text;
 using System.Web.Mvc;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcBase.BackofficeEntities;
 using Fenlalio.CommonLibrary.MvcBase.Utilities;
-using Fenlalio.CommonLibrary.MvcBase.Utilities.Security;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ClientServices;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
@@ -17,78 +14,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	/// <summary>
 	/// Services controller managing ProcedureTypeValidationCatalogManagement.
 	/// </summary>
-	public abstract class ProcedureTypeValidationCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureTypeValidationCatalogManagementModel>
+	public abstract partial class ProcedureTypeValidationCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureTypeValidationCatalogManagementModel>
 	{
 		#region Fields
-		/// <summary>
-		/// Configures the base perspective.
-		/// </summary>
-		private ProcedureTypeValidationCatalogManagementPerspectiveEnum? _givenPerspective;
-
-		/// <summary>
-		/// Configures the AllWords2Search for Index action.
-		/// </summary>
-		private string _indexAllWords2Search;
-
-		/// <summary>
-		/// Configures the PageNumber for Index action.
-		/// </summary>
-		private int? _indexPageNumber;
-
-		/// <summary>
-		/// Configures the StartIdx for Index action.
-		/// </summary>
-		private long? _indexStartIdx;
-
-		/// <summary>
-		/// Configures the EndIdx for Index action.
-		/// </summary>
-		private long? _indexEndIdx;
-
-		/// <summary>
-		/// Configures the CurrentPagingStyle for Index action.
-		/// </summary>
-		private int? _indexCurrentPagingStyle;
-
-		/// <summary>
-		/// Configures the DisplayAdvancedParams for Index action.
-		/// </summary>
-		private bool? _indexDisplayAdvancedParams;
-
-		/// <summary>
-		/// Configures the OrderParam for Index action.
-		/// </summary>
-		private ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract? _indexOrderParam;
-
-		/// <summary>
-		/// Configures the SearchExecuted for Index action.
-		/// </summary>
-		private bool? _indexSearchExecuted;
-
-		/// <summary>
-		/// Configures the Name for Index action.
-		/// </summary>
-		private string _indexName;
-
-		/// <summary>
-		/// Configures the State for Index action.
-		/// </summary>
-		private ProcedureProfileCatalogStateDataContract? _indexState;
-
-		/// <summary>
-		/// Configures the CatalogVersion for Index action.
-		/// </summary>
-		private int? _indexCatalogVersion;
-
-		/// <summary>
-		/// Configures the CreateDateFrom for Index action.
-		/// </summary>
-		private DateTime? _indexCreateDateFrom;
-
-		/// <summary>
-		/// Configures the CreateDateTo for Index action.
-		/// </summary>
-		private DateTime? _indexCreateDateTo;
 		#endregion Fields
 
 		#region Methods
@@ -263,7 +191,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			string l_hyperLink = null;
 
 			// Create a permalink for known pages
-			if (Model != null && Model.InitAction == ActionModel.ManagementActions.Index)
+			if (Model != null && Model.InitAction == ProcedureTypeValidationCatalogManagementInitActionEnum.Index)
 			{
 				l_hyperLink = GetIndexHyperLink();
 			}

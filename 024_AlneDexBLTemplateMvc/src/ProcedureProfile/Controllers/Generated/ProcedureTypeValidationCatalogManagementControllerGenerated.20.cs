@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Plugins;
 using Fenlalio.CommonLibrary.MvcLib.Reports;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;

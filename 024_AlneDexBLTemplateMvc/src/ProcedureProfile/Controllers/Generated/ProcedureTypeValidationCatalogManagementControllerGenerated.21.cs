@@ -9,7 +9,6 @@ using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.UIConstructor.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

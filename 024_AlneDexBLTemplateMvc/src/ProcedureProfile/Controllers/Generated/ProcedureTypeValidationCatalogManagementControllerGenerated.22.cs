@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using System;
     using System.Configuration;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MVCInstanceInitializer;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -12,23 +11,16 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using AlneDex.Mvc.Marketplace.ProcedureProfile.ActionCreators;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-    using AlneDex.Services.Marketplace.Contracts.BLTemplateShared;
-    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Grids;
-    using AlneDex.Mvc.Marketplace.ViewModels;
-    using AlneDex.BLTemplate.Mvc.Generated.ControllersBase;
     using Fenlalio.CommonLibrary.MvcLib.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ValidationRules;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Configs;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Search;
     
     
     public abstract partial class ProcedureTypeValidationCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureTypeValidationCatalogManagementModel>

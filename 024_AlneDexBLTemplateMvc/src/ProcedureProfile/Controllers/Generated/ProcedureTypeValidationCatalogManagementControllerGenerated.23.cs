@@ -3,14 +3,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using System;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Hyperlinks;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListBoxes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SectionHeaders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.SimpleFields;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.UListComponents;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewTemplates;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
@@ -27,9 +22,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using AlneDex.Services.Marketplace.Contracts.Common;
     using Newtonsoft.Json;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.Handlers;
     using Fenlalio.CommonLibrary.MvcLib.Results;
-    using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalog;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.ViewState;

@@ -6,16 +6,11 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Factories;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generic.Lib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generic.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using ArchiveFile = AlneDex.Archive.Client.Contracts.File;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 

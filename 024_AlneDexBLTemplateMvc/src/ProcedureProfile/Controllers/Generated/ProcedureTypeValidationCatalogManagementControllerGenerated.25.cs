@@ -13,23 +13,12 @@ using AlneDex.Services.Marketplace.Contracts.Marketplace;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using AlneDex.CommonBusiness.Mvc.BusinessItemLibrary.XAMLEditor;
-using AlneDex.CommonBusiness.Services.Contracts.BI;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessItemLibrary;
-using AlneDex.CommonBusiness.Mvc.BusinessItemLibrary.FieldSelectorWindow;
 using AlneDex.CommonBusiness.Services.Contracts.Common.Models;
-using AlneDex.Services.Community.Contracts.Market;
 using AlneDex.DataSheetManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using AlneDex.CommonBusiness.Mvc.BusinessItemLibrary.Common;
-using AlneDex.CommonBusiness.Querybuilder.MetaModel;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Managers;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.FilterableListing;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Breadcrumb;
-using AlneDex.ProcurementProcedureProfile.Engine.MvcLib.ProcedureProfile.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -275,7 +264,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 InitProcedureTypeValidationCatalogManagementModelResponseMessage initProcedureTypeValidationCatalogManagementResponse = null;
                 // The client is disposed when the block ends, so the response is read inside the
                 // block and applied after it.
-                using (ProcedureProfileServiceClient communicator = new ProcedureProfileServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient communicator = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
                 {
                     InitProcedureTypeValidationCatalogManagementModelRequestMessage initProcedureTypeValidationCatalogManagementMessage = new InitProcedureTypeValidationCatalogManagementModelRequestMessage(CurrentUserContext);
 

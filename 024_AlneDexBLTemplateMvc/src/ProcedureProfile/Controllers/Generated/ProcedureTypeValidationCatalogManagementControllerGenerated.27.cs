@@ -5,45 +5,24 @@ using System.Web.UI.WebControls;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex;
-using Fenlalio.NW.Constants.BusinessLine;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Formatting.Common;
-using Fenlalio.CommonLibrary.MvcLib.UserControls;
-using Fenlalio.CommonLibrary.SOA.DefaultServiceTypes;
 using Fenlalio.CommonLibrary.MvcBase.Navigation;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.GenericInstanceAttributes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Services;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.UserControls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelStates;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.UI;
-using Fenlalio.CommonLibrary.MvcLib.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormElements.UIProperties;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutElements.TreeLayoutElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UIProperties;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserControlConverters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebControlConverters.FormElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebControlConverters.GridElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebControlConverters.LayoutElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebControlConverters.LayoutElements.TreeLayoutElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebControlConverters.TreeElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.ExceptionHandling;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.codeSynthetics;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
@@ -82,7 +61,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             // The search is flagged as executed before validation, so the flag is true even when
             // validation rejects the parameters and no call is made.
             Model.SearchExecuted.Value = true;
-            using (ProcedureProfileServiceClient serviceClient = new ProcedureProfileServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient serviceClient = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
             {
                 CustomListDataContract<ProcedureTypeValidationCatalogIndexedSearchQueryResultSetDataContract> queryResult = null;
                 var requestMessage = new ProcedureTypeValidationCatalogIndexedSearchRequestMessage(UserContext.CurrentUserContext);

@@ -1,51 +1,23 @@
-using Fenlalio.CommonLibrary.Common.EFKeys;
 using Fenlalio.CommonLibrary.Common.Enum;
-using Fenlalio.CommonLibrary.Common.DynamicExpressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.Enum.BusinessParameterTypes;
 using System.Linq;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.BLCollection;
 using Fenlalio.CommonLibrary.Common.Collections;
-using Fenlalio.CommonLibrary.Common.ListPaging;
-using Fenlalio.CommonLibrary.Common.CustomAttributes;
-using Fenlalio.CommonLibrary.Common.Enum.BusinessParameters;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLineValidationService;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLineValidationService.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ListSearch;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.TranslationService;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CustomGroupBuilders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CustomGroupBuilders.FormGroupBuilder;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CustomGroupBuilders.TableBuilder;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementHtmlAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HelpTextServices;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.LicenseMonitorServices;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PanelBuilders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ValidationServices;
-using Fenlalio.CommonLibrary.Common.EnumTranslator;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLineValidationService.RulesModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Carousel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementCaptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementHtmlAttributes.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementTemplateEngine;
-using Fenlalio.CommonLibrary.Common.Functional;
-using Fenlalio.CommonLibrary.MvcLib.ModalMessages;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -74,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 					Title = emptyHelpText,
 					LoadMSDropdownScript = false,
 					DropDownOrientation = MVCViewEnumDropDownOrientation.Normal,
-         			ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogStateValueNode, global::AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogStateDataContract?>(Model.ProcedureProfileCatalogStates, itemState => new MVCViewOption("Marketplace.ProcedureProfile.ProcedureProfileCatalogState." + itemState.Value.ToString())
+         			ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogStateDataContractValueNode, global::AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogStateDataContract?>(Model.ProcedureProfileCatalogStates, itemState => new MVCViewOption("Marketplace.ProcedureProfile.ProcedureProfileCatalogState." + itemState.Value.ToString())
 					{
 						Text = new StringValueWrapper(itemState.Value.ToString()),
 						Value = new StringValueWrapper(((int)itemState.Value.Value).ToString()),

@@ -6,34 +6,20 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormItems;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcModel.ObjectModel.Validations.Constants;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
 using AlneDex.BLTemplate.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.ServiceAgents;
 using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.Utilities.Agents;
-using Fenlalio.CommonLibrary.Common.Utilities.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcModel.ObjectModel.Validations;
-using Fenlalio.CommonLibrary.MvcModel.ObjectModel.Validations.Intefaces;
-using Fenlalio.CommonLibrary.Services.Contracts.Services.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Services.Query;
 using AlneDex.CommonBusiness.Model;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.Common.Utilities.Operation;
-using Fenlalio.CommonLibrary.MvcLib.ComplexElements;
-using Fenlalio.CommonLibrary.MvcModel.ObjectModel.Validations.Types;
-using Fenlalio.CommonLibrary.Services.Contracts.RepositoryLogger;
-using Fenlalio.CommonLibrary.Services.Contracts.Services.Cacheable;
 
 #pragma warning disable 659,660,661
 

@@ -5,19 +5,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.BusinessModels.Attributes;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.WebServices;
-using Fenlalio.CommonLibrary.ServicesContracts.Exceptions;
-using Fenlalio.CommonLibrary.BusinessModels;
-using Fenlalio.CommonLibrary.BusinessModels.DataInstanceModels;
-using Fenlalio.CommonLibrary.BusinessModels.Search;
 
-using Fenlalio.StringResources;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Validations;using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Helpers;using AlneDex.BLTemplate.Mvc.ProcedureProfile.Utils;using Fenlalio.CommonLibrary.Helpers;using Fenlalio.Translator.BusinessModels;using Fenlalio.Translator.Services.Contracts;using Fenlalio.Translator.Services;using Fenlalio.ReferenceData.Mvc;using Fenlalio.BI.MvcLib;using Fenlalio.CommonLibrary.WebServices;using Fenlalio.CommonLibrary.Services.Contracts;using AlneDex.BLTemplate.Services.Contracts;using Fenlalio.CommonLibrary.Common;using Fenlalio.CommonLibrary.MvcBase.Models;using Fenlalio.CommonLibrary.MvcBase.Helpers;using Fenlalio.CommonLibrary.MetaModels.Generated;using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;using AlneDex.BLTemplate.Mvc;using Fenlalio.CommonLibrary.BusinessModels.Common;
+using Fenlalio.CommonLibrary.Helpers;using Fenlalio.Translator.Services.Contracts;using Fenlalio.Translator.Services;using Fenlalio.ReferenceData.Mvc;using Fenlalio.BI.MvcLib;using Fenlalio.CommonLibrary.WebServices;using Fenlalio.CommonLibrary.Services.Contracts;using AlneDex.BLTemplate.Services.Contracts;using Fenlalio.CommonLibrary.Common;using Fenlalio.CommonLibrary.MvcBase.Models;using Fenlalio.CommonLibrary.MvcBase.Helpers;using Fenlalio.CommonLibrary.MetaModels.Generated;using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;using AlneDex.BLTemplate.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     public abstract partial class ProcedureTypeValidationCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementModel>

@@ -5,31 +5,21 @@ using System.Web.Mvc;
 
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Filters;
-using AlneDex.BusinessItemLibrary.MVC.Client.ProcedureProfile.Models;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Services;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.ReferenceData.Mvc.Client.Models.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Reports;
-using Fenlalio.CommonLibrary.Common.Reports.Generators;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.Filters;
-using Fenlalio.CommonLibrary.Mvc.BI.Models;
-using Fenlalio.CommonLibrary.Mvc.BI.Models.Generated;
-using Fenlalio.CommonLibrary.Mvc.BI.Services.Contracts.Filters;
 using Fenlalio.CommonLibrary.MvcBase.Filters;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Columns.Enumerators;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Core.FilterClause;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Session;
@@ -37,14 +27,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewPages;
-using Fenlalio.CommonLibrary.OffersManager;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.WCF;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Work;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
 #endregion

@@ -171,15 +171,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
       };
     }
 
-    /// <summary>
-    /// Gets Parameters active perspective
-    /// </summary>
-    public enum PerpectiveFoldersEnum {
-        /// <summary>
-        /// No perspective
-        /// </summary>
-         _undefined = 0,
-    }
 
     /// <summary>
     /// Main form

@@ -170,5 +170,59 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             model.ConfigurationFileId.Value = dc.ConfigurationFileId;
             return model;
         }
+
+        // A procedure type validation catalog found: its name, unique name, version and state put into the model (a new model when none is given).
+        public static ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModel Transform(ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModel model, ProcedureTypeValidationCatalogIndexedSearchQueryResultSetDataContract dc)
+        {
+            model = model ?? new ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModel();
+            if (dc == null)
+                return model;
+            model.Name.Value = dc.Name;
+            model.UniqueName.Value = dc.UniqueName;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.State.Value = dc.State;
+            return model;
+        }
+
+        // A model per type validation catalog found, added to the given list (a new list when none is given); the list says whether more follow.
+        public static NodeBase<ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode> list, CustomListDataContract<ProcedureTypeValidationCatalogIndexedSearchQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureTypeValidationCatalogIndexedSearchQueryResultSetDataContract dc in dcs)
+                list.AddChildNode(new ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
+        }
+
+        // The criteria of the procedure type validation catalog search put into the model (a new model when none is given).
+        public static ProcedureTypeValidationCatalogIndexedSearchQueryParametersModel Transform(ProcedureTypeValidationCatalogIndexedSearchQueryParametersModel model, ProcedureTypeValidationCatalogIndexedSearchQueryParametersDataContract dc)
+        {
+            model = model ?? new ProcedureTypeValidationCatalogIndexedSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Name.Value = dc.Name;
+            model.State.Value = dc.State;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.CreateDateFrom.Value = dc.CreateDateFrom;
+            model.CreateDateTo.Value = dc.CreateDateTo;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
+        // A node per catalog state the service offers (the choices of the state drop-down), added to the given list (a new list when none is given).
+        public static NodeBase<ProcedureProfileCatalogStateDataContractValueNode> Transform(NodeBase<ProcedureProfileCatalogStateDataContractValueNode> list, CustomListDataContract<ProcedureProfileCatalogStateDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureProfileCatalogStateDataContractValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureProfileCatalogStateDataContract dc in dcs)
+                list.AddChildNode(new ProcedureProfileCatalogStateDataContractValueNode(dc));
+            return list;
+        }
     }
 }

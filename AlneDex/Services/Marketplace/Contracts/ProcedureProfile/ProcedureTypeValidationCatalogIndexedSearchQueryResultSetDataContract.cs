@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class ProcedureTypeValidationCatalogIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string UniqueName { get; set; }
+
+        [DataMember]
+        public int? CatalogVersion { get; set; }
+
+        [DataMember]
+        public ProcedureProfileCatalogStateDataContract? State { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [MessageContract]
     public class ProcedureTypeValidationCatalogIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public ProcedureTypeValidationCatalogIndexedSearchRequestMessage()
+        {
+        }
+
+        /// <summary>A search of the procedure type validation catalogs with the caller's context.</summary>
+        public ProcedureTypeValidationCatalogIndexedSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ProcedureTypeValidationCatalogIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [MessageContract]
     public class ProcedureTypeValidationCatalogIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of catalogs found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ProcedureTypeValidationCatalogIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

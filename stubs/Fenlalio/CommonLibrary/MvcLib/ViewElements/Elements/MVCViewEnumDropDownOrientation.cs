@@ -32,6 +32,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         downward = Down,
         DropAuto = Auto,
         // Opens below the button, aligned on its left.
-        BottomLeft
+        BottomLeft,
+        Normal = Default
     }
 }

@@ -77,6 +77,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         stepped = Pagination,
         // ... and the page redirection management screen's: its 0 and its 1.
         DataPager = Normal,
-        PagingString = Pagination
+        PagingString = Pagination,
+        Standard = Normal,
+        Responsive = Pagination
     }
 }

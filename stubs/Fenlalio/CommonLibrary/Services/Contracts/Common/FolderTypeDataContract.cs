@@ -52,6 +52,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         UserBoxFolder = Search,
         Predefined = Search,
         // ... and the page redirection management screen's name of the folder a user saves (the standard reset).
-        User = Search
+        User = Search,
+        BaseFolder = Search,
+        FilterFolder = Custom
     }
 }

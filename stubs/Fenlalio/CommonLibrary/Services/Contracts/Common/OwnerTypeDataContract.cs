@@ -31,6 +31,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the procedure documents catalog management screen's name of the company's folders (their owner code is the company's).
         Entity = Company,
         // ... and the page redirection management screen's name of the user's own folders (their owner code is the user's).
-        System = User
+        System = User,
+        Personal = User
     }
 }
