@@ -27,6 +27,7 @@ namespace Fenlalio.CommonLibrary.Messages
         // A plain notice, as the e-mail template management screen names it (a folder created ...).
         Message = Information,
         // ... and as the publicity amendment management screen names it.
-        Inform = Information
+        Inform = Information,
+        Informative = Information
     }
 }

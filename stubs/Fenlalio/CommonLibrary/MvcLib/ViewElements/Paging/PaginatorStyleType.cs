@@ -82,6 +82,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         SequentialPrevNext = Normal,
         TotalRecordsFooter = Pagination,
         Paging = Normal,
-        Buttons = Pagination
+        Buttons = Pagination,
+        Standard = Normal,
+        Responsive = Pagination
     }
 }

@@ -54,6 +54,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the page redirection management screen's name of the folder a user saves (the standard reset).
         User = Search,
         // ... and the publicity amendment management screen's name of the folder a user saves (the standard reset).
-        AdvancedSearch = Search
+        AdvancedSearch = Search,
+        BaseFolder = Search,
+        FilterFolder = Custom
     }
 }

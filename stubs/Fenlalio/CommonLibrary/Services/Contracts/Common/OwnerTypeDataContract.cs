@@ -33,6 +33,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the page redirection management screen's name of the user's own folders (their owner code is the user's).
         System = User,
         // ... and the publicity amendment management screen's name of the folders shared in the company.
-        Group = Company
+        Group = Company,
+        Personal = User
     }
 }
