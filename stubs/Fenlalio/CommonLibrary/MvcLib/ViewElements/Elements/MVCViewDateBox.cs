@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateTimeHourAndMinuteInterval,
             // The day alone, as the user's default date pattern.
             Default,
+            // ... the day with its hour and minute, as the publicity amendment management screen names it.
+            DateDayHoursMinutes = DateTimeHourAndMinuteInterval,
+            // ... and as the email content management screen names it.
             DD_MM_YYYY__HH_mm = DateTimeHourAndMinuteInterval
         }
 

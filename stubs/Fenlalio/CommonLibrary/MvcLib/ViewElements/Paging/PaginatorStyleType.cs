@@ -78,6 +78,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the page redirection management screen's: its 0 and its 1.
         DataPager = Normal,
         PagingString = Pagination,
+        // ... and the publicity amendment management screen's: its 0 and its 1 (its query builder grid's: Paging and Buttons).
+        SequentialPrevNext = Normal,
+        TotalRecordsFooter = Pagination,
+        Paging = Normal,
+        Buttons = Pagination,
+        Standard = Normal,
+        Responsive = Pagination,
+        // ... and the email content management screen's: its 0 and its 1.
         Default = Normal,
         VGPaginator = Pagination
     }

@@ -53,6 +53,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Predefined = Search,
         // ... and the page redirection management screen's name of the folder a user saves (the standard reset).
         User = Search,
-        AdvancedSearch = Search
+        // ... and the publicity amendment management screen's name of the folder a user saves (the standard reset).
+        AdvancedSearch = Search,
+        BaseFolder = Search,
+        FilterFolder = Custom
     }
 }

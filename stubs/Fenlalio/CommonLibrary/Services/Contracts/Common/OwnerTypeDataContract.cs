@@ -32,6 +32,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Entity = Company,
         // ... and the page redirection management screen's name of the user's own folders (their owner code is the user's).
         System = User,
-        Group = Company
+        // ... and the publicity amendment management screen's name of the folders shared in the company.
+        Group = Company,
+        Personal = User
     }
 }
