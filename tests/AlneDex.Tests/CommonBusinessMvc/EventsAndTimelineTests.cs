@@ -93,10 +93,12 @@ namespace AlneDex.Tests.CommonBusinessMvc
         [Test]
         public void TheSubscriptionManagementListsTheSubscriptionsTheServiceHolds()
         {
+            // A word of its own: other tests' subscriptions mention the opening too, and the grid shows the last modified first.
+            string word = "Opening" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
             using (var client = new EventsServiceClient())
             {
                 var create = new CUDEventSubscriptionRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
-                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = "Opening reminder", Description = "Reminds the buyer of the opening", EventCatalog = "ProposalDeadline", JobType = EventSubscriptionJobTypeDataContract.Type2, MessageSubject = "The opening is near", ActivationState = BaseStateDataContract.Active });
+                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = word + " reminder", Description = "Reminds the buyer of the opening", EventCatalog = "ProposalDeadline", JobType = EventSubscriptionJobTypeDataContract.Type2, MessageSubject = "The opening is near", ActivationState = BaseStateDataContract.Active });
                 client.CUDEventSubscription(create);
             }
 
@@ -104,10 +106,10 @@ namespace AlneDex.Tests.CommonBusinessMvc
             string page = WebApplication.Get("Events/EventSubscriptionManagement/Index", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             string key = System.Text.RegularExpressions.Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
-            string body = WebApplication.Get("Events/EventSubscriptionManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=Opening&displayAdvancedParams=false", out status);
+            string body = WebApplication.Get("Events/EventSubscriptionManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=" + word + "&displayAdvancedParams=false", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            StringAssert.Contains("Opening reminder", body);
+            StringAssert.Contains(word + " reminder", body);
             StringAssert.Contains("ProposalDeadline", body);
         }
 
