@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 004's ReferenceData screens in the web application; the Community ReferenceData service behind them is the service
@@ -46,6 +47,29 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Reference Data Edition", body);
             StringAssert.Contains("<th id=\"grdElementsGrid_thDecimalDigits\" style=\"width:15%;\">Dec. Digits</th>", body);
+        }
+
+        // The cancel confirmation of an item's edit dialog, on the edit screen's model: discarding the changes closes it and closes the
+        // kind's edit dialog that opened it; reviewing them closes only the confirmation.
+        [Test]
+        public void TheCancelConfirmationClosesTheKindsEditDialogOnlyWhenTheChangesAreDiscarded()
+        {
+            HttpStatusCode status;
+            string edit = WebApplication.Get("ReferenceData/ReferenceDataEdit/View?referenceDataType=Currency", out status);
+            string key = "__ModelKey=" + Regex.Match(edit, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            string dialog = WebApplication.Get("ReferenceData/ConfirmCancelSupport/Edit?refenceDataType=Currency&code=EUR&" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("Do you really want to leave this page without saving them?", dialog);
+
+            string review = WebApplication.Post("ReferenceData/ConfirmCancelSupport/ConfirmCancel", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), review);
+            StringAssert.DoesNotContain("EditCurrencyRefDataSupport", review);
+            StringAssert.Contains("window.close()", review);
+
+            string discard = WebApplication.Post("ReferenceData/ConfirmCancelSupport/ConfirmOK", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), discard);
+            StringAssert.Contains("/ReferenceData/EditCurrencyRefDataSupport/Close", discard);
         }
     }
 }

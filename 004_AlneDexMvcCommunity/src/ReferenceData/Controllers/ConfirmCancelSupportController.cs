@@ -49,28 +49,28 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers
 
                         // Closes the matching edit popup, whose controller name must equal this
                         // string.
-                        CloseAndCallOpenerAction("EditCurrencyRefDataSupport", nameof(Generated.ReferenceDataController.Close));
+                        CloseAndCallOpenerAction("EditCurrencyRefDataSupport", nameof(Generated.ReferenceDataEditControllerGenerated.Close));
                         break;
 
                     case ReferenceDataTypeDataContract.TimeZoneRefDataListType:
                         Model.TimeZoneRefDataItemBeingEdited.Value = new TimeZoneRefDataModel();
                         Model.TimeZoneRefDataItemBeingEdited.Value = Model.TimeZoneRefDataItemDB.Value;
 
-                        CloseAndCallOpenerAction("EditTimeZoneRefDataSupport", nameof(Generated.ReferenceDataController.Close));
+                        CloseAndCallOpenerAction("EditTimeZoneRefDataSupport", nameof(Generated.ReferenceDataEditControllerGenerated.Close));
                         break;
 
                     case ReferenceDataTypeDataContract.CultureRefDataListType:
                         Model.CultureRefDataItemBeingEdited.Value = new CultureRefDataModel();
                         Model.CultureRefDataItemBeingEdited.Value = Model.CultureRefDataItemDB.Value;
 
-                        CloseAndCallOpenerAction("EditCultureRefDataSupport", nameof(Generated.ReferenceDataController.Close));
+                        CloseAndCallOpenerAction("EditCultureRefDataSupport", nameof(Generated.ReferenceDataEditControllerGenerated.Close));
                         break;
 
                     case ReferenceDataTypeDataContract.CommercialTermRefDataListType:
                         Model.CommercialTermRefDataItemBeingEdited.Value = new CommercialTermRefDataModel();
                         Model.CommercialTermRefDataItemBeingEdited.Value = Model.CommercialTermRefDataItemDB.Value;
 
-                        CloseAndCallOpenerAction("EditCommercialTermRefDataSupport", nameof(Generated.ReferenceDataController.Close));
+                        CloseAndCallOpenerAction("EditCommercialTermRefDataSupport", nameof(Generated.ReferenceDataEditControllerGenerated.Close));
                         break;
 
                     default:

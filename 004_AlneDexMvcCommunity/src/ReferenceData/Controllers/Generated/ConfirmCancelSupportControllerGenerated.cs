@@ -9,14 +9,11 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.IO;
-using Fenlalio.CommonLibrary.MvcLib.Labels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewContexts;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated

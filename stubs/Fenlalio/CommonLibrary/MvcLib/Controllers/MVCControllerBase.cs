@@ -544,17 +544,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CloseModalAndCallOpenerAction(AreaName, controllerName, actionName);
         }
 
+        // The same, under the name the dialogs call it by.
+        protected ActionResult CloseAndCallOpenerAction(string controllerName, string actionName)
+        {
+            return CloseModalAndCallOpenerAction(AreaName, controllerName, actionName);
+        }
+
+        // The close asked for by an action that then answers an empty result (it is answered instead).
+        private ActionResult closeAndCallOpenerResult;
+
         // An opener action that takes a post gets the opener's form; one that takes only a get is called by the opener in the background
         // with its model key, and the elements of its answer replace the opener's elements of the same ids (the grid it writes again).
         protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName)
         {
             string url = HttpUtility.JavaScriptStringEncode("/" + areaName + "/" + controllerName + "/" + actionName);
             if (OnlyGet(areaName, controllerName, actionName))
-                return Content("<script>var o=window.opener;if(o&&o.document){new o.Function('u',\"var k=document.querySelector('input[name=__ModelKey]'),r=new XMLHttpRequest();"
+                return closeAndCallOpenerResult = Content("<script>var o=window.opener;if(o&&o.document){new o.Function('u',\"var k=document.querySelector('input[name=__ModelKey]'),r=new XMLHttpRequest();"
                     + "r.open('GET',k?u+'?__ModelKey='+encodeURIComponent(k.value):u);r.setRequestHeader('X-Requested-With','XMLHttpRequest');"
                     + "r.onload=function(){var d=document.createElement('div');d.innerHTML=r.responseText;Array.prototype.slice.call(d.children).forEach(function(e){"
                     + "var t=e.id&&document.getElementById(e.id);if(t)t.parentNode.replaceChild(e,t);});};r.send();\")('" + url + "');}window.close();</script>", "text/html");
-            return Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
+            return closeAndCallOpenerResult = Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
         }
 
         // Whether the named action of the area's controller is declared for gets alone.
@@ -573,6 +582,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected override void OnActionExecuted(ActionExecutedContext filterContext)
         {
             base.OnActionExecuted(filterContext);
+            if (filterContext.Exception == null && filterContext.Result is EmptyResult && closeAndCallOpenerResult != null)
+                filterContext.Result = closeAndCallOpenerResult;
             if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && !AvoidValidationSummary && Messages.Count > 0)
             {
                 var panel = new System.IO.StringWriter();

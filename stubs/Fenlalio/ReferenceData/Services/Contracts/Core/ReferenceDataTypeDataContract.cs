@@ -7,17 +7,19 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     public enum ReferenceDataTypeDataContract
     {
         [EnumMember] NORMAL,
-        [EnumMember] CURRENCY,
         [EnumMember] Currency,
+        // The same kind as the edit screen's older generated piece names it.
+        CURRENCY = Currency,
         [EnumMember] TimeZone,
         [EnumMember] RefTimeZone,
         [EnumMember] Culture,
         [EnumMember] CoreCultures,
         [EnumMember] CommercialTerm,
-        [EnumMember] CurrencyRefDataListType,
-        [EnumMember] TimeZoneRefDataListType,
-        [EnumMember] CultureRefDataListType,
-        [EnumMember] CommercialTermRefDataListType,
+        // The same kinds under the names the edit dialogs' cancel confirmation gives them.
+        CurrencyRefDataListType = Currency,
+        TimeZoneRefDataListType = TimeZone,
+        CultureRefDataListType = Culture,
+        CommercialTermRefDataListType = CommercialTerm,
         [EnumMember] Single,
         [EnumMember] Multi,
         [EnumMember] Tree,
