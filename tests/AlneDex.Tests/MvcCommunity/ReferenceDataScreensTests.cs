@@ -55,8 +55,7 @@ namespace AlneDex.Tests.MvcCommunity
         public void TheCancelConfirmationClosesTheKindsEditDialogOnlyWhenTheChangesAreDiscarded()
         {
             HttpStatusCode status;
-            string edit = WebApplication.Get("ReferenceData/ReferenceDataEdit/View?referenceDataType=Currency", out status);
-            string key = "__ModelKey=" + Regex.Match(edit, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            string key = EditScreenKey("Currency");
 
             string dialog = WebApplication.Get("ReferenceData/ConfirmCancelSupport/Edit?refenceDataType=Currency&code=EUR&" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
@@ -70,6 +69,54 @@ namespace AlneDex.Tests.MvcCommunity
             string discard = WebApplication.Post("ReferenceData/ConfirmCancelSupport/ConfirmOK", key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), discard);
             StringAssert.Contains("/ReferenceData/EditCurrencyRefDataSupport/Close", discard);
+        }
+        // The currency edit dialog on the edit screen's model: a new currency is saved through the reference data core service (the
+        // service host's in-memory stand-in), the dialog closes and has the edit screen's list reloaded, which then shows it.
+        [Test]
+        public void TheCurrencyEditDialogSavesANewCurrencyIntoTheList()
+        {
+            HttpStatusCode status;
+            string key = EditScreenKey("Currency");
+            string dialog = WebApplication.Get("ReferenceData/EditCurrencyRefDataSupport/Add?refenceDataType=Currency&" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("Add Element", dialog);
+
+            string saved = WebApplication.Post("ReferenceData/EditCurrencyRefDataSupport/Save", key + NewCurrency("XTA"), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("/ReferenceData/ReferenceDataEdit/ReferenceDataSaved", saved);
+
+            string list = WebApplication.Get("ReferenceData/ReferenceDataEdit/ReferenceDataSaved?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), list);
+            StringAssert.Contains(">XTA<", list);
+            StringAssert.Contains("Test currency XTA", list);
+        }
+
+        // A new currency whose code the list already holds is refused, and the dialog stays open.
+        [Test]
+        public void TheCurrencyEditDialogRefusesACodeTheListHolds()
+        {
+            HttpStatusCode status;
+            string key = EditScreenKey("Currency");
+            WebApplication.Get("ReferenceData/EditCurrencyRefDataSupport/Add?refenceDataType=Currency&" + key, out status);
+            WebApplication.Post("ReferenceData/EditCurrencyRefDataSupport/Save", key + NewCurrency("XTB"), out status);
+
+            WebApplication.Get("ReferenceData/EditCurrencyRefDataSupport/Add?refenceDataType=Currency&" + key, out status);
+            string refused = WebApplication.Post("ReferenceData/EditCurrencyRefDataSupport/Save", key + NewCurrency("XTB"), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Code already exist. Please, change it and try again.", refused);
+            StringAssert.DoesNotContain("ReferenceDataSaved", refused);
+        }
+
+        private static string EditScreenKey(string kind)
+        {
+            HttpStatusCode status;
+            string edit = WebApplication.Get("ReferenceData/ReferenceDataEdit/View?referenceDataType=" + kind, out status);
+            return "__ModelKey=" + Regex.Match(edit, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+        }
+
+        private static string NewCurrency(string code)
+        {
+            return "&txtCodeElement=" + code + "&nbxNumericCode=963&nbxNumberDecimalDigits=2&txaDescription=Test+currency+" + code + "&txaHtmlCode=" + code;
         }
     }
 }

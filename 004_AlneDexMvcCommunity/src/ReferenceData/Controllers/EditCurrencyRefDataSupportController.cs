@@ -12,6 +12,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using System.Web.UI;
 using System;
 using AlneDex.Mvc.Community.Helpers;
+using CoreServiceClient = Fenlalio.ReferenceData.Services.Contracts.Core.CoreServiceClient;
 
 namespace AlneDex.Mvc.Community.ReferenceData.Controllers
 {
@@ -209,7 +210,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers
                  !object.ReferenceEquals(Model.CurrencyRefDataItemBeingEdited.Value.NumericCode, null) &&
                 Model.CurrencyRefDataItemBeingEdited.Value.NumericCode.IsEnabled)
             {
-                Model.CurrencyRefDataItemBeingEdited.Value.NumericCode.NodeId = new MVCViewElementNodeIdentifier(Model.CurrencyRefDataItemBeingEdited.Value.NumericCode) { Name = "txtNumericCode", Label = new TranslatorValueWrapper() 
+                Model.CurrencyRefDataItemBeingEdited.Value.NumericCode.NodeId = new MVCViewElementNodeIdentifier(Model.CurrencyRefDataItemBeingEdited.Value.NumericCode) { Name = "nbxNumericCode", Label = new TranslatorValueWrapper() 
                     { ScreenCode = "Community.ReferenceData.EditCurrencyRefData.lblNumericCodeLable", ScopeCode = SentenceTypeDataContract.CtrlInfo, DefaultValue = new StringValueWrapper( "Numeric code") } };
             }
         }

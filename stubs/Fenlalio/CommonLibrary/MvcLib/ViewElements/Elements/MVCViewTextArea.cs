@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool IsReadOnly { get; set; }
 
+        // Whether the posted text may hold HTML (a currency's symbol written as HTML); the web host refuses no posted HTML, so it is only kept.
+        public bool AllowHtmlContent { get; set; }
+
         // The hint shown in the empty area (its placeholder attribute).
         public IValueWrapper<string> PlaceHolder { get; set; }
 

@@ -8,10 +8,39 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
     public static class CoreModelsAdapter
     {
-        // The currency (a new model when none is given); its data contract carries no member the model reads.
+        // The currency (a new model when none is given) with the members of its data contract.
         public static CurrencyRefDataModel Transform(CurrencyRefDataModel model, CurrencyRefDataDataContract dc)
         {
-            return model ?? new CurrencyRefDataModel();
+            model = model ?? new CurrencyRefDataModel();
+            if (dc == null)
+                return model;
+            Fill(model, dc);
+            model.NumericCode.Value = dc.NumericCode;
+            model.NumberOfDecimalDigits.Value = dc.NumberOfDecimalDigits;
+            model.HtmlCode.Value = dc.HtmlCode;
+            model.IsRepeated.Value = dc.IsRepeated;
+            return model;
+        }
+
+        // The currency to save.
+        public static CurrencyRefDataDataContract Transform(CurrencyRefDataModel model)
+        {
+            return new CurrencyRefDataDataContract
+            {
+                Code = model.Code.Value, Version = model.Version.Value, Norm = model.Norm.Value, Description = model.Description.Value,
+                IsActive = model.IsActive.Value, DefaultLanguage = model.DefaultLanguage.Value, NumericCode = model.NumericCode.Value,
+                NumberOfDecimalDigits = model.NumberOfDecimalDigits.Value, HtmlCode = model.HtmlCode.Value, IsRepeated = model.IsRepeated.Value
+            };
+        }
+
+        private static void Fill(IReferenceDataModel model, ReferenceDataItemDataContract dc)
+        {
+            model.Code.Value = dc.Code;
+            model.Version.Value = dc.Version;
+            model.Norm.Value = dc.Norm;
+            model.Description.Value = dc.Description;
+            model.IsActive.Value = dc.IsActive;
+            model.DefaultLanguage.Value = dc.DefaultLanguage;
         }
 
         // The time zone, culture and commercial term the same way.
@@ -38,12 +67,9 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             if (dcs != null)
                 foreach (ReferenceDataItemDataContract dc in dcs)
                 {
-                    var model = new IReferenceDataModel();
-                    model.Code.Value = dc.Code;
-                    model.Version.Value = dc.Version;
-                    model.Norm.Value = dc.Norm;
-                    model.Description.Value = dc.Description;
-                    model.IsActive.Value = dc.IsActive;
+                    // A currency comes as the currency's model (its edit dialog reads it as one).
+                    IReferenceDataModel model = dc is CurrencyRefDataDataContract ? Transform(null, (CurrencyRefDataDataContract)dc) : new IReferenceDataModel();
+                    Fill(model, dc);
                     list.AddChildNode(new IReferenceDataModelValueNode(model));
                 }
             return list;

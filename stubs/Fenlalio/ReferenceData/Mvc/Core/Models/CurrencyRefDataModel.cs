@@ -12,6 +12,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             AddChildNode(NumericCode);
             AddChildNode(NumberOfDecimalDigits);
             AddChildNode(HtmlCode);
+            AddChildNode(IsRepeated);
         }
 
         // The ISO number of the currency, its decimals and its sign as HTML.
@@ -19,6 +20,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
         public Int32ValueNode NumberOfDecimalDigits { get; } = new Int32ValueNode();
 
-        public StringValueNode HtmlCode { get; } = new StringValueNode();
+        public MultiLanguageStringValueNode HtmlCode { get; } = new MultiLanguageStringValueNode();
+
+        public BooleanValueNode IsRepeated { get; } = new BooleanValueNode();
     }
 }

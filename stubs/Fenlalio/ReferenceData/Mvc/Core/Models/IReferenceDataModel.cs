@@ -16,6 +16,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             AddChildNode(Norm);
             AddChildNode(Description);
             AddChildNode(IsActive);
+            AddChildNode(DefaultLanguage);
         }
 
         // The entry's code (its id in the reference data) and the text shown for it.
@@ -25,8 +26,11 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
         public StringValueNode Norm { get; } = new StringValueNode();
 
-        public StringValueNode Description { get; set; } = new StringValueNode();
+        public MultiLanguageStringValueNode Description { get; set; } = new MultiLanguageStringValueNode();
 
         public BooleanValueNode IsActive { get; } = new BooleanValueNode();
+
+        // The language the entry was written in.
+        public StringValueNode DefaultLanguage { get; } = new StringValueNode();
     }
 }

@@ -99,5 +99,23 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
                 Channel.AfterRequest("ReferenceData.Core.ActiveReferenceDataCultureByIdList", request);
             }
         }
+
+        public SaveReferenceDataCurrencyItemResponseMessage SaveReferenceDataCurrencyItem(SaveReferenceDataCurrencyItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.SaveReferenceDataCurrencyItem", request);
+                return Channel.Service.SaveReferenceDataCurrencyItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.SaveReferenceDataCurrencyItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.SaveReferenceDataCurrencyItem", request);
+            }
+        }
     }
 }

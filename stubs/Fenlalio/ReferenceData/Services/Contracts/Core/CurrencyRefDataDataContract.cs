@@ -3,11 +3,23 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The currency ref data on the wire.</summary>
+    /// <summary>The currency ref data on the wire: an entry of the currencies' list with its ISO number, decimals and sign.</summary>
     [Serializable]
     [DataContract]
-    public class CurrencyRefDataDataContract
+    public class CurrencyRefDataDataContract : ReferenceDataItemDataContract
     {
+        [DataMember]
+        public string NumericCode { get; set; }
+
+        [DataMember]
+        public int? NumberOfDecimalDigits { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> HtmlCode { get; set; }
+
+        [DataMember]
+        public bool? IsRepeated { get; set; }
     }
 }

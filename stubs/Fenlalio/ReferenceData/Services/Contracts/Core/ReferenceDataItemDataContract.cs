@@ -1,10 +1,12 @@
-// Stand-in for the maker's framework: one entry of a reference data list, whatever its kind.
+// Stand-in for the maker's framework: one entry of a reference data list, whatever its kind (a currency is one with its own members).
 namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
+    [KnownType(typeof(CurrencyRefDataDataContract))]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.ReferenceData.Services.Contracts.Core")]
     public class ReferenceDataItemDataContract
     {
@@ -18,7 +20,11 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
         public string Norm { get; set; }
 
         [DataMember]
-        public string Description { get; set; }
+        public MultiLanguageDataContractValueCollection<string> Description { get; set; }
+
+        // The language the entry was written in.
+        [DataMember]
+        public string DefaultLanguage { get; set; }
 
         [DataMember]
         public bool? IsActive { get; set; }
