@@ -1,7 +1,7 @@
 // Stand-in for the framework's reference data core service (Fenlalio.ReferenceData.Services.Contracts.Core.ICoreService), whose
-// backend no part ships: the currencies that part 004's currency edit dialog saves, kept in memory. The save stores a currency
-// under its code (replacing the one of that code) and answers it as stored; the entries of a kind of list are the currencies
-// stored, by code, for the currencies' list and none for the other kinds. The service's other operations answer empty.
+// backend no part ships: the currencies and time zones that part 004's edit dialogs save, kept in memory. A save stores the entry
+// under its code in its kind's list (replacing the one of that code; a new entry gets the next id) and answers it as stored; the entries of a kind of list are
+// those stored for it, by code. The service's other operations answer empty.
 namespace ServiceHost.ReferenceData
 {
     using System.Collections.Generic;
@@ -11,23 +11,41 @@ namespace ServiceHost.ReferenceData
 
     public class CoreService
     {
-        private static readonly Dictionary<string, CurrencyRefDataDataContract> currencies = new Dictionary<string, CurrencyRefDataDataContract>();
+        private static readonly Dictionary<ReferenceDataTypeDataContract, SortedDictionary<string, ReferenceDataItemDataContract>> lists =
+            new Dictionary<ReferenceDataTypeDataContract, SortedDictionary<string, ReferenceDataItemDataContract>>();
 
         public SaveReferenceDataCurrencyItemResponseMessage SaveReferenceDataCurrencyItem(SaveReferenceDataCurrencyItemRequestMessage request)
         {
-            lock (currencies)
-                currencies[request.ItemToSave.Code] = request.ItemToSave;
-            return new SaveReferenceDataCurrencyItemResponseMessage { SavedItem = request.ItemToSave };
+            return new SaveReferenceDataCurrencyItemResponseMessage { SavedItem = Save(ReferenceDataTypeDataContract.Currency, request.ItemToSave) };
+        }
+
+        public SaveReferenceDataTimeZoneItemResponseMessage SaveReferenceDataTimeZoneItem(SaveReferenceDataTimeZoneItemRequestMessage request)
+        {
+            return new SaveReferenceDataTimeZoneItemResponseMessage { SavedItem = Save(ReferenceDataTypeDataContract.TimeZone, request.ItemToSave) };
         }
 
         public GetReferenceDataItemsResponseMessage GetReferenceDataItems(GetReferenceDataItemsRequestMessage request)
         {
-            lock (currencies)
+            lock (lists)
             {
-                IEnumerable<ReferenceDataItemDataContract> items = request.Type == ReferenceDataTypeDataContract.Currency
-                    ? currencies.Values.OrderBy(c => c.Code).ToList() : new List<CurrencyRefDataDataContract>();
+                SortedDictionary<string, ReferenceDataItemDataContract> list;
+                IEnumerable<ReferenceDataItemDataContract> items = lists.TryGetValue(request.Type, out list) ? list.Values.ToList() : new List<ReferenceDataItemDataContract>();
                 return new GetReferenceDataItemsResponseMessage { Result = new CustomListDataContract<ReferenceDataItemDataContract>(items) };
             }
+        }
+
+        private static T Save<T>(ReferenceDataTypeDataContract type, T item)
+            where T : ReferenceDataItemDataContract
+        {
+            lock (lists)
+            {
+                if (!lists.ContainsKey(type))
+                    lists[type] = new SortedDictionary<string, ReferenceDataItemDataContract>();
+                if (!item.Id.HasValue || item.Id <= 0)
+                    item.Id = lists.Values.SelectMany(l => l.Values).Select(i => i.Id ?? 0).DefaultIfEmpty(0).Max() + 1;
+                lists[type][item.Code] = item;
+            }
+            return item;
         }
     }
 }

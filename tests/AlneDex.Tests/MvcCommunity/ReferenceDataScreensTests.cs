@@ -107,6 +107,29 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("ReferenceDataSaved", refused);
         }
 
+        // The time zone edit dialog: a new zone is saved, then opened again from the list by its code and changed; the second save
+        // has the edit screen's list updated with the new text.
+        [Test]
+        public void TheTimeZoneEditDialogSavesAndChangesAZone()
+        {
+            HttpStatusCode status;
+            string key = EditScreenKey("TimeZone");
+            WebApplication.Get("ReferenceData/EditTimeZoneRefDataSupport/Add?refenceDataType=TimeZone&" + key, out status);
+            string saved = WebApplication.Post("ReferenceData/EditTimeZoneRefDataSupport/Save", key + "&txtCodeElement=UTC-1&txaDescription=Azores&txaHtmlCode=UTC-01", out status);
+            StringAssert.Contains("/ReferenceData/ReferenceDataEdit/ReferenceDataSaved", saved);
+            WebApplication.Get("ReferenceData/ReferenceDataEdit/ReferenceDataSaved?" + key, out status);
+
+            string dialog = WebApplication.Get("ReferenceData/EditTimeZoneRefDataSupport/Edit?refenceDataType=TimeZone&code=UTC-1&" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains(">Azores</textarea>", dialog);
+            string updated = WebApplication.Post("ReferenceData/EditTimeZoneRefDataSupport/Save", key + "&txtCodeElement=UTC-1&txaDescription=Azores+and+Cape+Verde&txaHtmlCode=UTC-01", out status);
+            StringAssert.Contains("/ReferenceData/ReferenceDataEdit/ReferenceDataUpdated", updated);
+
+            string list = WebApplication.Get("ReferenceData/ReferenceDataEdit/ReferenceDataUpdated?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), list);
+            StringAssert.Contains("Azores and Cape Verde", list);
+        }
+
         private static string EditScreenKey(string kind)
         {
             HttpStatusCode status;

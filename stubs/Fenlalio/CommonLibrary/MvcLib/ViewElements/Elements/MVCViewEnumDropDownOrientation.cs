@@ -4,6 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public enum MVCViewEnumDropDownOrientation
     {
         Default,
+        DropDown,
         DOWN,
         Down,
         DropUp,

@@ -25,16 +25,29 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
         // The currency to save.
         public static CurrencyRefDataDataContract Transform(CurrencyRefDataModel model)
         {
-            return new CurrencyRefDataDataContract
+            var dc = new CurrencyRefDataDataContract
             {
-                Code = model.Code.Value, Version = model.Version.Value, Norm = model.Norm.Value, Description = model.Description.Value,
-                IsActive = model.IsActive.Value, DefaultLanguage = model.DefaultLanguage.Value, NumericCode = model.NumericCode.Value,
-                NumberOfDecimalDigits = model.NumberOfDecimalDigits.Value, HtmlCode = model.HtmlCode.Value, IsRepeated = model.IsRepeated.Value
+                NumericCode = model.NumericCode.Value, NumberOfDecimalDigits = model.NumberOfDecimalDigits.Value, HtmlCode = model.HtmlCode.Value,
+                IsRepeated = model.IsRepeated.Value
             };
+            Fill(dc, model);
+            return dc;
+        }
+
+        private static void Fill(ReferenceDataItemDataContract dc, IReferenceDataModel model)
+        {
+            dc.Id = model.Id.Value;
+            dc.Code = model.Code.Value;
+            dc.Version = model.Version.Value;
+            dc.Norm = model.Norm.Value;
+            dc.Description = model.Description.Value;
+            dc.IsActive = model.IsActive.Value;
+            dc.DefaultLanguage = model.DefaultLanguage.Value;
         }
 
         private static void Fill(IReferenceDataModel model, ReferenceDataItemDataContract dc)
         {
+            model.Id.Value = dc.Id;
             model.Code.Value = dc.Code;
             model.Version.Value = dc.Version;
             model.Norm.Value = dc.Norm;
@@ -43,11 +56,38 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             model.DefaultLanguage.Value = dc.DefaultLanguage;
         }
 
-        // The time zone, culture and commercial term the same way.
+        // The time zone the same way.
         public static TimeZoneRefDataModel Transform(TimeZoneRefDataModel model, TimeZoneRefDataDataContract dc)
         {
-            return model ?? new TimeZoneRefDataModel();
+            model = model ?? new TimeZoneRefDataModel();
+            if (dc == null)
+                return model;
+            Fill(model, dc);
+            model.HtmlCode.Value = dc.HtmlCode;
+            return model;
         }
+
+        // The time zone to save.
+        public static TimeZoneRefDataDataContract Transform(TimeZoneRefDataModel model)
+        {
+            var dc = new TimeZoneRefDataDataContract { HtmlCode = model.HtmlCode.Value };
+            Fill(dc, model);
+            return dc;
+        }
+
+        // An entry as the model of its kind (a currency's, a time zone's; a plain entry's else).
+        public static IReferenceDataModel Transform(IReferenceDataModel model, ReferenceDataItemDataContract dc)
+        {
+            if (dc is CurrencyRefDataDataContract)
+                return Transform(model as CurrencyRefDataModel, (CurrencyRefDataDataContract)dc);
+            if (dc is TimeZoneRefDataDataContract)
+                return Transform(model as TimeZoneRefDataModel, (TimeZoneRefDataDataContract)dc);
+            model = model ?? new IReferenceDataModel();
+            Fill(model, dc);
+            return model;
+        }
+
+        // The culture and commercial term carry no member the models read.
 
         public static CultureRefDataModel Transform(CultureRefDataModel model, CultureRefDataDataContract dc)
         {
@@ -67,10 +107,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             if (dcs != null)
                 foreach (ReferenceDataItemDataContract dc in dcs)
                 {
-                    // A currency comes as the currency's model (its edit dialog reads it as one).
-                    IReferenceDataModel model = dc is CurrencyRefDataDataContract ? Transform(null, (CurrencyRefDataDataContract)dc) : new IReferenceDataModel();
-                    Fill(model, dc);
-                    list.AddChildNode(new IReferenceDataModelValueNode(model));
+                    // A currency comes as the currency's model, a time zone as the time zone's (their edit dialogs read them as such).
+                    list.AddChildNode(new IReferenceDataModelValueNode(Transform((IReferenceDataModel)null, dc)));
                 }
             return list;
         }

@@ -10,9 +10,16 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
         public TimeZoneRefDataModel()
         {
             AddChildNode(HtmlCode);
+            AddChildNode(Subdivisions);
+            AddChildNode(Order);
         }
 
         // The time zone's text as HTML.
-        public StringValueNode HtmlCode { get; } = new StringValueNode();
+        public MultiLanguageStringValueNode HtmlCode { get; } = new MultiLanguageStringValueNode();
+
+        // The regions the time zone covers and its place in the list.
+        public StringValueNode Subdivisions { get; } = new StringValueNode();
+
+        public Int32ValueNode Order { get; } = new Int32ValueNode();
     }
 }

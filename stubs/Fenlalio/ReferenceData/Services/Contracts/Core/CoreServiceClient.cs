@@ -117,5 +117,23 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
                 Channel.AfterRequest("ReferenceData.Core.SaveReferenceDataCurrencyItem", request);
             }
         }
+
+        public SaveReferenceDataTimeZoneItemResponseMessage SaveReferenceDataTimeZoneItem(SaveReferenceDataTimeZoneItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.SaveReferenceDataTimeZoneItem", request);
+                return Channel.Service.SaveReferenceDataTimeZoneItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.SaveReferenceDataTimeZoneItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.SaveReferenceDataTimeZoneItem", request);
+            }
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     /// <summary>
     /// The reference data core service: the operations that every service answers (<see cref="IService"/>, the screens'
     /// integration checks call them), and the entries of a reference data list and their activation (part 004's reference
-    /// data edit screen), the save of a currency (its edit dialog).
+    /// data edit screen), the save of a currency and of a time zone (their edit dialogs).
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/referencedata/Core")]
     public interface ICoreService : IService
@@ -29,5 +29,8 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
 
         [OperationContract]
         SaveReferenceDataCurrencyItemResponseMessage SaveReferenceDataCurrencyItem(SaveReferenceDataCurrencyItemRequestMessage request);
+
+        [OperationContract]
+        SaveReferenceDataTimeZoneItemResponseMessage SaveReferenceDataTimeZoneItem(SaveReferenceDataTimeZoneItemRequestMessage request);
     }
 }

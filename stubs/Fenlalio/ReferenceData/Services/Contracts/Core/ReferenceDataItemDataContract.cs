@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: one entry of a reference data list, whatever its kind (a currency is one with its own members).
+// Stand-in for the maker's framework: one entry of a reference data list, whatever its kind (a currency and a time zone are ones with their own members).
 namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {
     using System;
@@ -7,9 +7,14 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
 
     [Serializable]
     [KnownType(typeof(CurrencyRefDataDataContract))]
+    [KnownType(typeof(TimeZoneRefDataDataContract))]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.ReferenceData.Services.Contracts.Core")]
     public class ReferenceDataItemDataContract
     {
+        // The stored entry's id (none before its first save).
+        [DataMember]
+        public long? Id { get; set; }
+
         [DataMember]
         public string Code { get; set; }
 
