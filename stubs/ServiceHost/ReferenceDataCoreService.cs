@@ -1,7 +1,7 @@
 // Stand-in for the framework's reference data core service (Fenlalio.ReferenceData.Services.Contracts.Core.ICoreService), whose
-// backend no part ships: the currencies and time zones that part 004's edit dialogs save, kept in memory. A save stores the entry
-// under its code in its kind's list (replacing the one of that code; a new entry gets the next id) and answers it as stored; the entries of a kind of list are
-// those stored for it, by code. The service's other operations answer empty.
+// backend no part ships: the currencies, time zones and cultures that part 004's edit dialogs save, kept in memory. A save stores
+// the entry under its code in its kind's list (replacing the one of that code; a new entry gets the next id) and answers it as
+// stored; the entries of a kind of list are those stored for it, by code. The service's other operations answer empty.
 namespace ServiceHost.ReferenceData
 {
     using System.Collections.Generic;
@@ -22,6 +22,11 @@ namespace ServiceHost.ReferenceData
         public SaveReferenceDataTimeZoneItemResponseMessage SaveReferenceDataTimeZoneItem(SaveReferenceDataTimeZoneItemRequestMessage request)
         {
             return new SaveReferenceDataTimeZoneItemResponseMessage { SavedItem = Save(ReferenceDataTypeDataContract.TimeZone, request.ItemToSave) };
+        }
+
+        public SaveReferenceDataCultureItemResponseMessage SaveReferenceDataCultureItem(SaveReferenceDataCultureItemRequestMessage request)
+        {
+            return new SaveReferenceDataCultureItemResponseMessage { SavedItem = Save(ReferenceDataTypeDataContract.Culture, request.ItemToSave) };
         }
 
         public GetReferenceDataItemsResponseMessage GetReferenceDataItems(GetReferenceDataItemsRequestMessage request)

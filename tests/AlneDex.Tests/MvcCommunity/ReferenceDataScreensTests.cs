@@ -130,6 +130,22 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Azores and Cape Verde", list);
         }
 
+        // The culture edit dialog: a new culture is saved and the edit screen's reloaded list shows it.
+        [Test]
+        public void TheCultureEditDialogSavesANewCulture()
+        {
+            HttpStatusCode status;
+            string key = EditScreenKey("Culture");
+            string dialog = WebApplication.Get("ReferenceData/EditCultureRefDataSupport/Add?refenceDataType=Culture&" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            string saved = WebApplication.Post("ReferenceData/EditCultureRefDataSupport/Save", key + "&txtCodeElement=pt-PT&txaDescription=Portuguese+(Portugal)&txaHtmlCode=pt", out status);
+            StringAssert.Contains("/ReferenceData/ReferenceDataEdit/ReferenceDataSaved", saved);
+
+            string list = WebApplication.Get("ReferenceData/ReferenceDataEdit/ReferenceDataSaved?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), list);
+            StringAssert.Contains("Portuguese (Portugal)", list);
+        }
+
         private static string EditScreenKey(string kind)
         {
             HttpStatusCode status;

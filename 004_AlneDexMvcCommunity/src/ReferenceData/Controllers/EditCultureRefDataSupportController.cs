@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Client;
 using AlneDex.Mvc.Community.Helpers;
 using System.Linq;
 using System.Web.Mvc;
@@ -8,8 +7,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-using Fenlalio.ReferenceData.Mvc.Core.Models.EditObject.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQuery.DataTable;
 using AlneDex.Mvc.Community.ReferenceData.Controllers.Generated;
 
 namespace AlneDex.Mvc.Community.ReferenceData.Controllers

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 { 
 	using AlneDex.Mvc.Community.ReferenceData.Controllers;
 	using AlneDex.Mvc.Community.ReferenceData.Models;
-	using AlneDex.Mvc.Community.ReferenceData.ViewTemplates;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq.Expressions;
@@ -13,11 +12,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 	using System.Web.UI.WebControls;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Helpers;
-	using Fenlalio.CommonLibrary.Common.Filtering;
 	using Fenlalio.CommonLibrary.Common.Paging;
-	using Fenlalio.CommonLibrary.Common.Sorting;
-	using Fenlalio.CommonLibrary.Common.WebComponents;
-	using Fenlalio.CommonLibrary.Common.WebComponents.ServiceActions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -26,8 +21,6 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.V3.Grid;
-	using Fenlalio.CommonLibrary.MvcLib.V3.Grid.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

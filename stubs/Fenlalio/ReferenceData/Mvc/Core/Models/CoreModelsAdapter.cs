@@ -75,25 +75,40 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             return dc;
         }
 
-        // An entry as the model of its kind (a currency's, a time zone's; a plain entry's else).
+        // The culture the same way.
+        public static CultureRefDataModel Transform(CultureRefDataModel model, CultureRefDataDataContract dc)
+        {
+            model = model ?? new CultureRefDataModel();
+            if (dc == null)
+                return model;
+            Fill(model, dc);
+            model.HtmlCode.Value = dc.HtmlCode;
+            return model;
+        }
+
+        // The culture to save.
+        public static CultureRefDataDataContract Transform(CultureRefDataModel model)
+        {
+            var dc = new CultureRefDataDataContract { HtmlCode = model.HtmlCode.Value };
+            Fill(dc, model);
+            return dc;
+        }
+
+        // An entry as the model of its kind (a currency's, a time zone's, a culture's; a plain entry's else).
         public static IReferenceDataModel Transform(IReferenceDataModel model, ReferenceDataItemDataContract dc)
         {
             if (dc is CurrencyRefDataDataContract)
                 return Transform(model as CurrencyRefDataModel, (CurrencyRefDataDataContract)dc);
             if (dc is TimeZoneRefDataDataContract)
                 return Transform(model as TimeZoneRefDataModel, (TimeZoneRefDataDataContract)dc);
+            if (dc is CultureRefDataDataContract)
+                return Transform(model as CultureRefDataModel, (CultureRefDataDataContract)dc);
             model = model ?? new IReferenceDataModel();
             Fill(model, dc);
             return model;
         }
 
-        // The culture and commercial term carry no member the models read.
-
-        public static CultureRefDataModel Transform(CultureRefDataModel model, CultureRefDataDataContract dc)
-        {
-            return model ?? new CultureRefDataModel();
-        }
-
+        // The commercial term carries no member the model reads.
         public static CommercialTermRefDataModel Transform(CommercialTermRefDataModel model, CommercialTermRefDataDataContract dc)
         {
             return model ?? new CommercialTermRefDataModel();
@@ -107,7 +122,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             if (dcs != null)
                 foreach (ReferenceDataItemDataContract dc in dcs)
                 {
-                    // A currency comes as the currency's model, a time zone as the time zone's (their edit dialogs read them as such).
+                    // A currency comes as the currency's model, a time zone and a culture as theirs (their edit dialogs read them as such).
                     list.AddChildNode(new IReferenceDataModelValueNode(Transform((IReferenceDataModel)null, dc)));
                 }
             return list;

@@ -2,9 +2,17 @@
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class CultureRefDataModel : IReferenceDataModel
     {
+        public CultureRefDataModel()
+        {
+            AddChildNode(HtmlCode);
+        }
+
+        // The culture's text as HTML.
+        public MultiLanguageStringValueNode HtmlCode { get; } = new MultiLanguageStringValueNode();
     }
 }

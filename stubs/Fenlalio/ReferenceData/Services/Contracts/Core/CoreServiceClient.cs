@@ -135,5 +135,23 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
                 Channel.AfterRequest("ReferenceData.Core.SaveReferenceDataTimeZoneItem", request);
             }
         }
+
+        public SaveReferenceDataCultureItemResponseMessage SaveReferenceDataCultureItem(SaveReferenceDataCultureItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.SaveReferenceDataCultureItem", request);
+                return Channel.Service.SaveReferenceDataCultureItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.SaveReferenceDataCultureItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.SaveReferenceDataCultureItem", request);
+            }
+        }
     }
 }

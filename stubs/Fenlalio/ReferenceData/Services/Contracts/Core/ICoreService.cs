@@ -7,7 +7,7 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     /// <summary>
     /// The reference data core service: the operations that every service answers (<see cref="IService"/>, the screens'
     /// integration checks call them), and the entries of a reference data list and their activation (part 004's reference
-    /// data edit screen), the save of a currency and of a time zone (their edit dialogs).
+    /// data edit screen), the save of a currency, a time zone and a culture (their edit dialogs).
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/referencedata/Core")]
     public interface ICoreService : IService
@@ -32,5 +32,8 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
 
         [OperationContract]
         SaveReferenceDataTimeZoneItemResponseMessage SaveReferenceDataTimeZoneItem(SaveReferenceDataTimeZoneItemRequestMessage request);
+
+        [OperationContract]
+        SaveReferenceDataCultureItemResponseMessage SaveReferenceDataCultureItem(SaveReferenceDataCultureItemRequestMessage request);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: one entry of a reference data list, whatever its kind (a currency and a time zone are ones with their own members).
+// Stand-in for the maker's framework: one entry of a reference data list, whatever its kind (a currency, a time zone and a culture are ones with their own members).
 namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {
     using System;
@@ -8,6 +8,7 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     [Serializable]
     [KnownType(typeof(CurrencyRefDataDataContract))]
     [KnownType(typeof(TimeZoneRefDataDataContract))]
+    [KnownType(typeof(CultureRefDataDataContract))]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.ReferenceData.Services.Contracts.Core")]
     public class ReferenceDataItemDataContract
     {
