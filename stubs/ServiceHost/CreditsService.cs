@@ -10,7 +10,8 @@
 // transaction types and the stored rule of the id asked for; the init of the rule display model the stored rule and its event
 // (billable transaction, BTM) by the rule's event id alone; the init of the rule management model and the rule search answer the
 // rules that match (type, state, transaction type, charge, ranges of credits and of last change), ordered and in the rows asked
-// for. It keeps no billable transactions: the events have no names and a search of rules by words finds none. An entry it does
+// for; the init of the rule bulk action model answers the rules that match its initial criteria, the pack types and transaction
+// types, and the activation and deactivation of rules put the rules of the ids in that state. It keeps no billable transactions: the events have no names and a search of rules by words finds none. An entry it does
 // not hold is refused with a fault. It grants no credits (the purchase check does not read it). The other operations answer empty.
 namespace ServiceHost.Community
 {
@@ -177,6 +178,39 @@ namespace ServiceHost.Community
                     CreditTransactionsRuleTypes = All<CreditsTransactionsRuleTransactionTypeDataContract>(),
                     CreditsTransactionsRuleStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
                 };
+        }
+
+        public InitCreditsTransactionsRuleBulkActionModelResponseMessage InitCreditsTransactionsRuleBulkActionModel(InitCreditsTransactionsRuleBulkActionModelRequestMessage request)
+        {
+            lock (packs)
+                return new InitCreditsTransactionsRuleBulkActionModelResponseMessage
+                {
+                    MatchingResults = RuleRows(request.InitialSearchCriteria),
+                    CreditPackTypes = All<CreditPackTypeDataContract>(),
+                    CreditTransactionsRuleTypes = All<CreditsTransactionsRuleTransactionTypeDataContract>(),
+                };
+        }
+
+        public ResponseMessageDataContract CreditsTransactionsRuleActivate(CreditsTransactionsRuleActivateRequestMessage request)
+        {
+            return SetRuleState(request.CreditRulesToActivate, BaseStateDataContract.Active);
+        }
+
+        public ResponseMessageDataContract CreditsTransactionsRuleDeactivate(CreditsTransactionsRuleDeactivateRequestMessage request)
+        {
+            return SetRuleState(request.CreditRulesToDeactivate, BaseStateDataContract.Inactive);
+        }
+
+        // Puts the rules of the ids in the state (a change of each rule).
+        private static ResponseMessageDataContract SetRuleState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (packs)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                {
+                    Find(rules, r => r.Id, id).State = state;
+                    ruleChanged[id] = DateTime.Now;
+                }
+            return new ResponseMessageDataContract();
         }
 
         public CreditsTransactionsRuleSearchResponseMessage CreditsTransactionsRuleSearch(CreditsTransactionsRuleSearchRequestMessage request)

@@ -199,12 +199,34 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(body, Does.Contain("Please select a Credit Pack to delete."));
         }
 
-        private static void StoreRule(BaseStateDataContract state, int credits)
+        // The rule bulk action screen deactivates the two rules selected in its grid (they show inactive); a delete with no rule
+        // selected is refused with the screen's message.
+        [Test]
+        public void TheCreditsTransactionsRuleBulkActionDeactivatesTheSelectedRulesAndRefusesAnEmptySelection()
+        {
+            long first = StoreRule(BaseStateDataContract.Active, 61);
+            long second = StoreRule(BaseStateDataContract.Active, 62);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditsTransactionsRuleBulkAction/Deactivate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string body = WebApplication.Post("Credits/CreditsTransactionsRuleBulkAction/DeactivateCreditRulePacks", "__ModelKey=" + ModelKeyOf(page) + "&grdMatchingResultsSelection=" + first + "," + second, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("Credit rules deactivated successfully"));
+            Assert.That(Regex.Matches(body, ">6[12]<[^I]*INACTIVE<").Count, Is.EqualTo(2));
+
+            page = WebApplication.Get("Credits/CreditsTransactionsRuleBulkAction/Delete", out status);
+            body = WebApplication.Post("Credits/CreditsTransactionsRuleBulkAction/DeleteCreditRulePacks", "__ModelKey=" + ModelKeyOf(page) + "&grdMatchingResultsSelection=", out status);
+            Assert.That(body, Does.Contain("Please select a credit rule to delete."));
+        }
+
+        private static long StoreRule(BaseStateDataContract state, int credits)
         {
             using (var client = new CreditsServiceClient())
             {
                 var rule = new CreditsTransactionsRuleCreateDataContract { CreditType = CreditPackTypeDataContract.GenericCreditPack, Credits = credits, TransactionType = CreditsTransactionsRuleTransactionTypeDataContract.Debit, State = state, EventId = 4, InternalUID = System.Guid.NewGuid() };
-                client.CUDCreditsTransactionsRule(new CUDCreditsTransactionsRuleRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditsTransactionsRuleCreateDataContract>(new[] { rule }) });
+                return client.CUDCreditsTransactionsRule(new CUDCreditsTransactionsRuleRequestMessage { EntitiesToCreate = new CustomListDataContract<CreditsTransactionsRuleCreateDataContract>(new[] { rule }) }).CreatedEntities.Items.Single().Id;
             }
         }
 

@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers
     using System.Web.Mvc;
     using System.Web.UI;
     using AlneDex.Archive.Client;
-    using AlneDex.CertificateValidator.Client;
     using AlneDex.CommonBusiness.Mvc.Messages;
     using AlneDex.CommonBusiness.Mvc.Security;
     using AlneDex.Mvc.Community.Credits.Models;
@@ -18,7 +17,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers
     using AlneDex.Services.Community.Contracts.Credits;
     using AlneDex.Services.Community.Contracts.Credits.Generated;
     using Newtonsoft.Json;
-    using TA.SSO.SSOUtil;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.DocumentsManager;
@@ -31,13 +29,9 @@ namespace AlneDex.Mvc.Community.Credits.Controllers
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CollectionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditElements;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.Receiver.Services.Contracts.Base;
     using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Services.Contracts.Generated;
     using Fenlalio.Translator.Services.Contracts;
     public class CreditsTransactionsRuleBulkActionController : Generated.CreditsTransactionsRuleBulkActionControllerGenerated
     {
@@ -368,7 +362,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers
 
             // A fixed newest-modified-first order keeps each appended batch continuing the rows
             // already loaded.
-            queryParameters.OrderParam = CreditsTransactionsRuleSearchOrderParamDataContract.LastModifiedDesc;
+            queryParameters.OrderParam = CreditsTransactionsRuleSearchOrderParamDataContract.LastModifiedDESC;
         }
 
         /// <summary>

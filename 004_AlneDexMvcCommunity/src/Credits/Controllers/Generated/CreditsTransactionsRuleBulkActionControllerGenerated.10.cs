@@ -10,17 +10,12 @@ using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
 using Archive = AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Repositories.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Report;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Neec = AlneDex.Mvc.Community.Credits.DataTransferObjects;
 using RDTO = Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Grid;
-using Fenlalio.CommonLibrary.MvcLib.MetaTree;
 using Rps = Fenlalio.ReferenceData.Mvc;
 using Eps = AlneDex.Mvc.Community;
-using EpsPages = AlneDex.Mvc.Community.Credits.Pages;
 using System.ComponentModel.DataAnnotations;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
@@ -28,63 +23,10 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     public abstract partial class CreditsTransactionsRuleBulkActionControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleBulkActionModel>
     {
         
-        /// <summary>
-        /// Only read when choosing the perspective for a newly built model; a null value selects
-        /// the default perspective.
-        /// </summary>
-        private CreditsTransactionsRuleBulkActionPerspectiveEnum? _currentPerspective;
         
-        /// <summary>
-        /// Deactivate filter values, copied onto the model's search criteria by
-        /// ProcessDeactivateBoundArguments.
-        /// </summary>
-        private string _deactivateAllWords2Search;
-        private string _deactivateExactPhrase2Search;
-        private string _deactivateOneOrMoreWords2Search;
-        private string _deactivateWordsToExclude2Search;
-        private string _deactivateCreditTransactionRuleEvent;
-        private Fenlalio.CommonLibrary.Services.Contracts.Common.CreditPackTypeDataContract? _deactivateCreditsType;
-        private int? _deactivateNrCreditsLower;
-        private int? _deactivateNrCreditsUpper;
-        private DateTime? _deactivateLastModifiedFrom;
-        private DateTime? _deactivateLastModifiedTo;
-        private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _deactivateState;
-        private Fenlalio.CommonLibrary.Services.Contracts.Common.CreditsTransactionsRuleTransactionTypeDataContract? _deactivateTransactionType;
-        private bool? _deactivateNoCharge;
         
-        /// <summary>
-        /// Delete filter values, captured from the query string in Delete before the model is
-        /// built.
-        /// </summary>
-        private string _deleteAllWords2Search;
-        private string _deleteExactPhrase2Search;
-        private string _deleteOneOrMoreWords2Search;
-        private string _deleteWordsToExclude2Search;
-        private string _deleteCreditTransactionRuleEvent;
-        private Fenlalio.CommonLibrary.Services.Contracts.Common.CreditPackTypeDataContract? _deleteCreditsType;
-        private int? _deleteNrCreditsLower;
-        private int? _deleteNrCreditsUpper;
-        private DateTime? _deleteLastModifiedFrom;
-        private DateTime? _deleteLastModifiedTo;
-        private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _deleteState;
-        private Fenlalio.CommonLibrary.Services.Contracts.Common.CreditsTransactionsRuleTransactionTypeDataContract? _deleteTransactionType;
-        private bool? _deleteNoCharge;
         
-        public override string ViewName
-        {
-            get
-            {
-                return "Credits/CreditsTransactionsRuleBulkAction/CreditsTransactionsRuleBulkAction.cshtml";
-            }
-        }
         
-        public override string ScreenCode
-        {
-            get
-            {
-                return "CreditsTransactionsRuleBulkAction";
-            }
-        }
         
         #region Deactivate
         

@@ -6,25 +6,17 @@ using System.Web.Mvc;
 using System.Web.Mvc.Html;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Packages;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.MetaModels;
-using Fenlalio.CommonLibrary.Models.Utility;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcBase.Mappers.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Services.Clients.Port.Source;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.MvcBase.Models;
-using Fenlalio.ReferenceData.MvcLib.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.Archive.Client;
@@ -41,7 +33,6 @@ using AlneDex.Mvc.Community.Credits.Controllers;
 using AlneDex.Mvc.Community.Credits.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.Language;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Logging;
 
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Mvc.Community.Credits.Controllers;

@@ -5,14 +5,8 @@
 	
 	using Fenlalio.CommonLibrary.Common;
 	
-	using Fenlalio.CommonLibrary.Common.Faults;
-	using Fenlalio.ReferenceData.MvcBase.Resources;
 	using Fenlalio.CommonLibrary.MvcBase.Resources;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using Fenlalio.ReferenceData.MvcBase.Lists;
-	using Resources = Fenlalio.ReferenceData.MvcBase.Resources;
-	using ListsLocal = Fenlalio.ReferenceData.MvcBase.Lists;
-	using ResourcesLocal = Fenlalio.ReferenceData.MvcBase.Resources;
 	using GlobalStoreLocal = Fenlalio.ReferenceData.MvcBase;
 	using Fenlalio.ReferenceData.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -35,24 +29,10 @@
 	namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 	{
 	    // This is definition of abstract CreditsTransactionsRuleBulkActionControllerGenerated.
-	    public abstract class CreditsTransactionsRuleBulkActionControllerGenerated : CommunityControllerBase<CreditsTransactionsRuleBulkActionModel>
+	    public abstract partial class CreditsTransactionsRuleBulkActionControllerGenerated : CommunityControllerBase<CreditsTransactionsRuleBulkActionModel>
 	    {
 	
 			
-			// View elements from CreditsTransactionsRuleBulkActionViewGenerated.
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2Search;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtExactPhrase2Search;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtOneOrMoreWords2Search;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtWordsToExclude2Search;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtCreditTransactionRuleEvent;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtNrCreditsLower;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtNrCreditsUpper;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selCreditsType;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selTransactionType;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkNoCharge;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox _dtbLastModifiedFrom;
-	        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox _dtbLastModifiedTo;
 	
 	
 	        /// <summary>

@@ -39,7 +39,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 					// grid renders without paging controls. The paginator is sized from
 					// ChildNodesCount and HasMoreChildNodes as they are at build time, and the
 					// build runs only once.
-					Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid paginatorMatchingResults = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.MatchingResults.Value.ChildNodesCount, Model.MatchingResults.Value.HasMoreChildNodes, _grdMatchingResults);
+					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid paginatorMatchingResults = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.MatchingResults.Value.ChildNodesCount, Model.MatchingResults.Value.HasMoreChildNodes, _grdMatchingResults);
 					// Changing page is a full postback to MatchingResultsGoToPage on this
 					// controller. Sorting, by contrast, uses Ajax calls.
 					paginatorMatchingResults.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
@@ -383,7 +383,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 				_grdMatchingResults.HeaderColumns.Add(matchingResultsDetailHeaderColumn);
 					
 				//The row creator
-				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryResultSetModelValueNode> matchingResultsRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryResultSetModelValueNode>(delegate(int rowIdxMatchingResults ,AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryResultSetModelValueNode item)
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryResultSetModelValueNode> matchingResultsRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryResultSetModelValueNode>(delegate(int rowIdxMatchingResults ,AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryResultSetModelValueNode item)
 				{
 					
 					// Each row carries its index. The index is used below to make element ids

@@ -12,11 +12,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewXmlDeclaration;
-    using Fenlalio.CommonLibrary.MvcLib.ViewXmlDeclaration.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewXmlDeclaration.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Routing;
-    using Fenlalio.CommonLibrary.MvcLib.ActionStorage;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcLib.Tools;
     using Fenlalio.CommonLibrary.Helpers;
@@ -27,7 +23,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     /// <summary>
     /// CreditsTransactionsRuleBulkActionControllerGenerated.
     /// </summary>
-    public abstract partial class CreditsTransactionsRuleBulkActionControllerGenerated: AlneDex.Mvc.Community.Base.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleBulkActionModel>
+    public abstract partial class CreditsTransactionsRuleBulkActionControllerGenerated: AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleBulkActionModel>
     {
         
         

@@ -4,31 +4,21 @@ using System.ServiceModel;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Tabs;
-using Fenlalio.CommonLibrary.MvcBase.TabMenu;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ValidatorChecks;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.Session.ModelSession;
-using Fenlalio.CommonLibrary.Common.Messages;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Messages.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Messages.Extensions;
 using Fenlalio.ReferenceData.Common;
-using Fenlalio.ReferenceData.Common.Enums;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcBase.DataGrids;
 using AlneDex.Mvc.Community.Common.Helpers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Common.Controllers;
@@ -36,7 +26,7 @@ using AlneDex.Mvc.Community.Credits.Models;
 
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {
-    public abstract partial class CreditsTransactionsRuleBulkActionControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleBulkActionModel>
+    public abstract partial class CreditsTransactionsRuleBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleBulkActionModel>
     {
         /// <summary>
         ///  Inits the text box input element
@@ -56,7 +46,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 var textBox = new MVCViewTextBox("Community.Credits.CreditsTransactionsRuleBulkAction.txtExactPhrase2Search");
                 textBox.Controller = this;
                 textBox.Id = "txtExactPhrase2Search";
-                ((MVCViewNamedElement)textBox).Name = "txtExactPhrase2Search";
+                textBox.Name = "txtExactPhrase2Search";
                 // ValueNode is a lambda, so the criteria node is read from the current Model each
                 // time it is called rather than captured now; Value below, in contrast, takes the
                 // node as it stands at setup time.
@@ -64,8 +54,8 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 ((MVCViewElement)mVCViewTextBox).ValueNode = () => ((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.ExactPhrase2Search;
                 ((MVCViewElement)textBox).HelpText = (IValueWrapper<string>)(object)empty;
                 ((MVCViewElement)textBox).Title = (IValueWrapper<string>)(object)empty;
-                ((MVCViewTextBoxBase<IValueWrapper<string>>)textBox).Value = (IValueWrapper<string>)(object)((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.ExactPhrase2Search;
-                ((MVCViewTextBoxBase)textBox).MaxLength = 200;
+                textBox.Value = (IValueWrapper<string>)(object)((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.ExactPhrase2Search;
+                textBox.MaxLength = 200;
                 // The field is assigned before the node identifier and label are built, so if a
                 // later step throws, the field stays set and a retry skips setup, leaving the box
                 // without its node identifier or associated label.
@@ -107,13 +97,13 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 var textBox = new MVCViewTextBox("Community.Credits.CreditsTransactionsRuleBulkAction.txtOneOrMoreWords2Search");
                 textBox.Controller = this;
                 textBox.Id = "txtOneOrMoreWords2Search";
-                ((MVCViewNamedElement)textBox).Name = "txtOneOrMoreWords2Search";
+                textBox.Name = "txtOneOrMoreWords2Search";
                 MVCViewTextBox mVCViewTextBox = textBox;
                 ((MVCViewElement)mVCViewTextBox).ValueNode = () => ((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.OneOrMoreWords2Search;
                 ((MVCViewElement)textBox).HelpText = (IValueWrapper<string>)(object)empty;
                 ((MVCViewElement)textBox).Title = (IValueWrapper<string>)(object)empty;
-                ((MVCViewTextBoxBase<IValueWrapper<string>>)textBox).Value = (IValueWrapper<string>)(object)((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.OneOrMoreWords2Search;
-                ((MVCViewTextBoxBase)textBox).MaxLength = 200;
+                textBox.Value = (IValueWrapper<string>)(object)((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.OneOrMoreWords2Search;
+                textBox.MaxLength = 200;
                 // Assigned before the identifier and label exist; a failure after this line leaves
                 // a half-built box that later calls won't rebuild.
                 _txtOneOrMoreWords2Search = textBox;
@@ -147,13 +137,13 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 var textBox = new MVCViewTextBox("Community.Credits.CreditsTransactionsRuleBulkAction.txtWordsToExclude2Search");
                 textBox.Controller = this;
                 textBox.Id = "txtWordsToExclude2Search";
-                ((MVCViewNamedElement)textBox).Name = "txtWordsToExclude2Search";
+                textBox.Name = "txtWordsToExclude2Search";
                 MVCViewTextBox mVCViewTextBox = textBox;
                 ((MVCViewElement)mVCViewTextBox).ValueNode = () => ((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.WordsToExclude2Search;
                 ((MVCViewElement)textBox).HelpText = (IValueWrapper<string>)(object)empty;
                 ((MVCViewElement)textBox).Title = (IValueWrapper<string>)(object)empty;
-                ((MVCViewTextBoxBase<IValueWrapper<string>>)textBox).Value = (IValueWrapper<string>)(object)((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.WordsToExclude2Search;
-                ((MVCViewTextBoxBase)textBox).MaxLength = 200;
+                textBox.Value = (IValueWrapper<string>)(object)((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.WordsToExclude2Search;
+                textBox.MaxLength = 200;
                 // Field set before the identifier and label; a throw after this point is not
                 // retried.
                 _txtWordsToExclude2Search = textBox;
@@ -186,13 +176,13 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 var textBox = new MVCViewTextBox("Community.Credits.CreditsTransactionsRuleBulkAction.txtCreditTransactionRuleEvent");
                 textBox.Controller = this;
                 textBox.Id = "txtCreditTransactionRuleEvent";
-                ((MVCViewNamedElement)textBox).Name = "txtCreditTransactionRuleEvent";
+                textBox.Name = "txtCreditTransactionRuleEvent";
                 MVCViewTextBox mVCViewTextBox = textBox;
                 ((MVCViewElement)mVCViewTextBox).ValueNode = () => ((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.CreditTransactionRuleEvent;
                 ((MVCViewElement)textBox).HelpText = (IValueWrapper<string>)(object)empty;
                 ((MVCViewElement)textBox).Title = (IValueWrapper<string>)(object)empty;
-                ((MVCViewTextBoxBase<IValueWrapper<string>>)textBox).Value = (IValueWrapper<string>)(object)((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.CreditTransactionRuleEvent;
-                ((MVCViewTextBoxBase)textBox).MaxLength = 200;
+                textBox.Value = (IValueWrapper<string>)(object)((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.CreditTransactionRuleEvent;
+                textBox.MaxLength = 200;
                 // Field set before the identifier and label; a throw after this point is not
                 // retried.
                 _txtCreditTransactionRuleEvent = textBox;
@@ -226,13 +216,13 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 var textBox = new MVCViewTextBox("Community.Credits.CreditsTransactionsRuleBulkAction.txtNrCreditsLower");
                 textBox.Controller = this;
                 textBox.Id = "txtNrCreditsLower";
-                ((MVCViewNamedElement)textBox).Name = "txtNrCreditsLower";
+                textBox.Name = "txtNrCreditsLower";
                 MVCViewTextBox mVCViewTextBox = textBox;
                 ((MVCViewElement)mVCViewTextBox).ValueNode = () => ((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.NrCreditsLower;
                 ((MVCViewElement)textBox).HelpText = (IValueWrapper<string>)(object)empty;
                 ((MVCViewElement)textBox).Title = (IValueWrapper<string>)(object)empty;
-                ((MVCViewTextBoxBase<IValueWrapper<string>>)textBox).Value = (IValueWrapper<string>)(object)((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.NrCreditsLower;
-                ((MVCViewTextBoxBase)textBox).MaxLength = 20;
+                textBox.Value = (IValueWrapper<string>)(object)((ValueNodeBase<AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryParametersModel, INode>)base.Model.SearchCriteria).Value.NrCreditsLower;
+                textBox.MaxLength = 20;
                 // Field set before the identifier and label; a throw after this point is not
                 // retried.
                 _txtNrCreditsLower = textBox;

@@ -18,29 +18,13 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 	/// <summary>
 	/// CreditsTransactionsRuleBulkActionController generated class
 	/// </summary>
-	public abstract class CreditsTransactionsRuleBulkActionControllerGenerated : CommunityControllerBase<CreditsTransactionsRuleBulkActionModel>
+	public abstract partial class CreditsTransactionsRuleBulkActionControllerGenerated : CommunityControllerBase<CreditsTransactionsRuleBulkActionModel>
 	{
 	    #region Declarations
 	
-		/// <summary>
-		/// NrCreditsUpper attribute MVC view element.
-		/// </summary>
-		protected MVCViewTextBox _txtNrCreditsUpper;
 		
-		/// <summary>
-		/// CreditsType attribute MVC view element.
-		/// </summary>
-		protected MVCViewSelect _selCreditsType;
 		
-		/// <summary>
-		/// TransactionType attribute MVC view element.
-		/// </summary>
-		protected MVCViewSelect _selTransactionType;
 		
-		/// <summary>
-		/// NoCharge attribute MVC view element.
-		/// </summary>
-		protected MVCViewCheckBox _chkNoCharge;
 		#endregion
 
         #region Virtual methods
@@ -66,7 +50,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 					HelpText = helpText,
 					Title = helpText,
 					
-					Value = (this.Model.SearchCriteria.Value.NrCreditsUpper as StringPrimitiveValueNode),
+					Value = this.Model.SearchCriteria.Value.NrCreditsUpper,
 					MaxLength = 20
 				};
 				

@@ -2,12 +2,9 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 {
     using AlneDex.Mvc.Community.Credits.Models;
     using Fenlalio.CommonLibrary.Attributes;
-    using Fenlalio.CommonLibrary.Contexts;
-    using Fenlalio.CommonLibrary.MvcBase.BaseLib;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Authorization;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceTracking;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -17,7 +14,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Proxys;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using System;
@@ -26,12 +22,8 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Services.Contracts.Community;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.Translator.Mvc.Configuration;
-    using Fenlalio.CommonLibrary.DocumentsManager.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MetaModels.Workflow;
     using Fenlalio.Translator.Mvc;
-    using Fenlalio.CommonLibrary.DocumentsManager.Communication.Output;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.Helpers;

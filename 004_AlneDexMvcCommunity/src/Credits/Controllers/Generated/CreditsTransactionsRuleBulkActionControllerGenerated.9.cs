@@ -193,8 +193,8 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             if (ModelStorageEnabled)
             {
                 BeforeModelInstanciation();
-                // When no perspective was given, the List perspective is used.
-                this.Model = new CreditsTransactionsRuleBulkActionModel(CreditsTransactionsRuleBulkActionInitActionEnum.Deactivate, _currentPerspective.HasValue ? (CreditsTransactionsRuleBulkActionPerspectiveEnum)_currentPerspective.Value : CreditsTransactionsRuleBulkActionPerspectiveEnum.List);
+                // When no perspective was given, the Default perspective is used.
+                this.Model = new CreditsTransactionsRuleBulkActionModel(CreditsTransactionsRuleBulkActionInitActionEnum.Deactivate, _currentPerspective.HasValue ? (CreditsTransactionsRuleBulkActionPerspectiveEnum)_currentPerspective.Value : CreditsTransactionsRuleBulkActionPerspectiveEnum.Default);
                 AfterModelInstanciation();
                 InitializeModelAttributes();
                 // This must run after InitializeModelAttributes and before SetModelDefaultValues,

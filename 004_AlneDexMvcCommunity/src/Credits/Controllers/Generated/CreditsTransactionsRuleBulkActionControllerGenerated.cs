@@ -7,34 +7,22 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Credits.Models;
     using AlneDex.Services.Community.Contracts.Credits;
-    using Fenlalio.CommonLibrary.AdditionalInfoManager;
-    using Fenlalio.CommonLibrary.AuditManager;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Dynamic;
-    using Fenlalio.CommonLibrary.MetaModels.Framework;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ModelsRegistrationCommon;
-    using Fenlalio.CommonLibrary.MvcLib.TimeOut;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.Client;
     using Fenlalio.CommonLibrary.MvcLib.ValidationRules;
-    using Fenlalio.CommonLibrary.MvcLib.ValidationRules.Server;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DynamicWidgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Filters;
     using Fenlalio.Translator.Services.Contracts.Common;
-    using Fenlalio.Translator.Services.Contracts.Multilanguage;
-    using Fenlalio.Translator.Services.Contracts.Multilanguage.DTO;
     
     
     /// <summary>

@@ -8,55 +8,36 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using System.Web.Security;
     using System.Web.UI;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.Pagination.View;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements;
-    using Fenlalio.CommonLibrary.DataElements;
     using Fenlalio.CommonLibrary.DataStructures;
-    using Fenlalio.CommonLibrary.TypesExtensions;
-    using Fenlalio.CommonLibrary.DataElements.Resolvers;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements;
-    using Fenlalio.CommonLibrary.DataElements.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Translator;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Entity;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.Entity.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Fields.Commands;
-    using Fenlalio.CommonLibrary.Pagination.Services.Contracts;
-    using Fenlalio.CommonLibrary.Pagination.View;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.ReferenceData.Mvc.Client.Models.Sentence;
     using Fenlalio.CommonLibrary.MetaModels;
 
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements;
     using Fenlalio.CommonLibrary.MvcLib.Pagination;
-    using Fenlalio.CommonLibrary.MvcLib.Pagination.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Pagination.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Fields;
     using Fenlalio.Receiver.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Fields.Services.Contracts;
 
     using Fenlalio.ReferenceData.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcLib.Translator;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
     using Fenlalio.CommonLibrary.DataStructures;
-    using Fenlalio.CommonLibrary.TypesExtensions;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
@@ -64,26 +45,15 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib;
 
-    using Fenlalio.CommonLibrary.DataElements;
-    using Fenlalio.CommonLibrary.BusinessLogic.Managers;
 
-    using Fenlalio.CommonLibrary.DataElements.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Entity.Services.Contracts;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Pagination;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.Entity;
-    using Fenlalio.CommonLibrary.DataElements.Cache;
     using Fenlalio.CommonLibrary.DataStructures;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.SharedLibrary.Errors;
     
-    using Fenlalio.CommonLibrary.BusinessLogic.Managers;
     using Fenlalio.CommonLibrary.DataStructures;
-    using Fenlalio.CommonLibrary.TypesExtensions;
-    using Fenlalio.CommonLibrary.DataElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
@@ -91,31 +61,22 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Localization;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements;
     
     using Fenlalio.ReferenceData.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Pagination;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.Entity;
-    using Fenlalio.CommonLibrary.Translator.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.Receiver.Services.Contracts.Common;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.DataElements.Resolvers;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
-    using Fenlalio.CommonLibrary.Pagination.Model;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
     using StarterSTSLib;
     using System.Collections.Generic;
     using System.Security;
-    using Fenlalio.CommonLibrary.Entity.Services.Contracts.EntityResolution;
-    using Fenlalio.CommonLibrary.BusinessLogic.Managers;
     using AlneDex.Mvc.Community.Credits.Models;
     using Fenlalio.CommonLibrary.MvcLib.Translator;
     using System.Dynamic;

@@ -5,20 +5,8 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.GridColumns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.GridBulkActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.GridSelection;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.InlineActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.GridSummaryItems;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.ModelBoundedItems;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.TabSelections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tree.TreeNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Layout.DynamicAreas;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Master;
-using Fenlalio.CommonLibrary.MvcLib.RestLib.Results;
 using AlneDex.Mvc.Community.Credits.Models;
-using AlneDex.CommonBusiness.Services.Caching;
 
 namespace AlneDex.Mvc.Community.Credits.Views.Generated
 {

@@ -15,5 +15,8 @@ namespace AlneDex.Services.Community.Contracts.Credits
         public CreditsTransactionsRuleActivateRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord CreditRulesToActivate { get; set; }
     }
 }

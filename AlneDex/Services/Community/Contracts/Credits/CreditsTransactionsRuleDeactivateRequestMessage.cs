@@ -15,5 +15,8 @@ namespace AlneDex.Services.Community.Contracts.Credits
         public CreditsTransactionsRuleDeactivateRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord CreditRulesToDeactivate { get; set; }
     }
 }

@@ -15,5 +15,11 @@ namespace AlneDex.Services.Community.Contracts.Credits
         public InitCreditsTransactionsRuleBulkActionModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public CreditsTransactionsRuleSearchQueryParametersDataContract InitialSearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
     }
 }
