@@ -1,7 +1,8 @@
 // Stand-in for the framework's reference data core service (Fenlalio.ReferenceData.Services.Contracts.Core.ICoreService), whose
 // backend no part ships: the currencies, time zones and cultures that part 004's edit dialogs save, kept in memory. A save stores
 // the entry under its code in its kind's list (replacing the one of that code; a new entry gets the next id) and answers it as
-// stored; the entries of a kind of list are those stored for it, by code. The service's other operations answer empty.
+// stored; the activation of codes sets the entries of those codes active or not; the entries of a kind of list are those stored
+// for it, by code. The service's other operations answer empty.
 namespace ServiceHost.ReferenceData
 {
     using System.Collections.Generic;
@@ -29,6 +30,21 @@ namespace ServiceHost.ReferenceData
             return new SaveReferenceDataCultureItemResponseMessage { SavedItem = Save(ReferenceDataTypeDataContract.Culture, request.ItemToSave) };
         }
 
+        public ActiveReferenceDataCurrencyByIdListResponseMessage ActiveReferenceDataCurrencyByIdList(ActiveReferenceDataCurrencyByIdListRequestMessage request)
+        {
+            return new ActiveReferenceDataCurrencyByIdListResponseMessage { Success = Activate(ReferenceDataTypeDataContract.Currency, request.CodeList, request.IsActive) };
+        }
+
+        public ActiveReferenceDataTimesZoneByIdListResponseMessage ActiveReferenceDataTimesZoneByIdList(ActiveReferenceDataTimesZoneByIdListRequestMessage request)
+        {
+            return new ActiveReferenceDataTimesZoneByIdListResponseMessage { Success = Activate(ReferenceDataTypeDataContract.TimeZone, request.CodeList, request.IsActive) };
+        }
+
+        public ActiveReferenceDataCultureByIdListResponseMessage ActiveReferenceDataCultureByIdList(ActiveReferenceDataCultureByIdListRequestMessage request)
+        {
+            return new ActiveReferenceDataCultureByIdListResponseMessage { Success = Activate(ReferenceDataTypeDataContract.Culture, request.CodeList, request.IsActive) };
+        }
+
         public GetReferenceDataItemsResponseMessage GetReferenceDataItems(GetReferenceDataItemsRequestMessage request)
         {
             lock (lists)
@@ -36,6 +52,21 @@ namespace ServiceHost.ReferenceData
                 SortedDictionary<string, ReferenceDataItemDataContract> list;
                 IEnumerable<ReferenceDataItemDataContract> items = lists.TryGetValue(request.Type, out list) ? list.Values.ToList() : new List<ReferenceDataItemDataContract>();
                 return new GetReferenceDataItemsResponseMessage { Result = new CustomListDataContract<ReferenceDataItemDataContract>(items) };
+            }
+        }
+
+        // Activates or deactivates the entries of the codes given; false when the list holds none of them.
+        private static bool Activate(ReferenceDataTypeDataContract type, IEnumerable<string> codes, bool isActive)
+        {
+            lock (lists)
+            {
+                SortedDictionary<string, ReferenceDataItemDataContract> list;
+                if (codes == null || !lists.TryGetValue(type, out list))
+                    return false;
+                List<ReferenceDataItemDataContract> entries = codes.Where(list.ContainsKey).Select(c => list[c]).ToList();
+                foreach (ReferenceDataItemDataContract entry in entries)
+                    entry.IsActive = isActive;
+                return entries.Count > 0;
             }
         }
 

@@ -146,6 +146,28 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Portuguese (Portugal)", list);
         }
 
+        // The edit screen activates the entries selected in its list (a new currency is saved inactive): the list shown again has it active.
+        [Test]
+        public void TheEditScreenActivatesTheSelectedEntries()
+        {
+            HttpStatusCode status;
+            string key = EditScreenKey("Currency");
+            WebApplication.Get("ReferenceData/EditCurrencyRefDataSupport/Add?refenceDataType=Currency&" + key, out status);
+            WebApplication.Post("ReferenceData/EditCurrencyRefDataSupport/Save", key + NewCurrency("XTC"), out status);
+            string list = WebApplication.Get("ReferenceData/ReferenceDataEdit/ReferenceDataSaved?" + key, out status);
+            string row = Regex.Match(list, "_(\\d+)\">XTC<").Groups[1].Value;
+            StringAssert.DoesNotContain("name=\"chkIsActive_" + row + "\" value=\"true\" checked", list);
+
+            WebApplication.Get("ReferenceData/ReferenceDataEdit/OnClickSelectCode?code=XTC&" + key, out status);
+            string activated = WebApplication.Get("ReferenceData/ReferenceDataEdit/Activate?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), activated);
+            StringAssert.Contains("User Access: the operation was successful.", activated);
+
+            string shown = WebApplication.Get("ReferenceData/ReferenceDataEdit/View?referenceDataType=Currency", out status);
+            row = Regex.Match(shown, "_(\\d+)\">XTC<").Groups[1].Value;
+            StringAssert.Contains("name=\"chkIsActive_" + row + "\" value=\"true\" checked", shown);
+        }
+
         private static string EditScreenKey(string kind)
         {
             HttpStatusCode status;
