@@ -1,13 +1,26 @@
 // Stand-in for the business-line Tendering backend (AlneDex.BLTemplate.Services.Contracts.Tendering.ITenderingService), which no part
 // ships: the init of the bidders replies list items screen. The replies lists are kept by the Community tendering backend, which no
 // part ships either, so no list holds replies here: the list asked for answers none, so none replied to a lot and the user is not in it.
+// It keeps the document groups' details in memory: adding documents to a group stores a detail of the group (the next id) for each document, adding
+// a place to a detail stores the place with it; the init of a detail's preview answers the detail of the id with its places and its
+// document (its id only: the documents themselves are kept by the documents backend, which no part ships), and the process codes asked
+// for; a detail it does not hold is refused with a fault.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.ServiceModel;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
     public class TenderingService
     {
+        private static readonly List<DocumentGroupDetail> details = new List<DocumentGroupDetail>();
+        private static long lastPlaceId;
+
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
         public InitBiddersRepliesListItemsModelResponseMessage InitBiddersRepliesListItemsModel(InitBiddersRepliesListItemsModelRequestMessage request)
         {
@@ -17,6 +30,67 @@ namespace ServiceHost.BLTemplate
                 IsInBiddersRepliesList = false,
                 ProcessCodeBuyer = request.ProcessCodeBuyer
             };
+        }
+
+        /// <summary>Stores a detail of the group for each document given and answers the details created.</summary>
+        public AddDocumentToDocumentGroupResponseMessage AddDocumentToDocumentGroup(AddDocumentToDocumentGroupRequestMessage request)
+        {
+            var response = new AddDocumentToDocumentGroupResponseMessage { CreatedDocDetails = new CustomListDataContract<DocumentGroupDetailDataContract>() };
+            lock (details)
+            {
+                foreach (long documentId in (request.DocumentIds ?? new Dictionary<long, bool>()).Keys)
+                {
+                    var detail = new DocumentGroupDetail { Id = details.Count + 1, DocumentId = documentId };
+                    details.Add(detail);
+                    response.CreatedDocDetails.Add(detail.ToDataContract());
+                }
+            }
+            response.Success = true;
+            return response;
+        }
+
+        /// <summary>Stores the place with the detail of the id and answers the place's new id.</summary>
+        public AddDocumentPlaceToDocumentGroupResponseMessage AddDocumentPlaceToDocumentGroup(AddDocumentPlaceToDocumentGroupRequestMessage request)
+        {
+            lock (details)
+            {
+                Find(request.DocumentGroupDetailId).Places.Add(request.DocumentPlace);
+                return new AddDocumentPlaceToDocumentGroupResponseMessage { Success = true, CreatedPlaceId = ++lastPlaceId };
+            }
+        }
+
+        /// <summary>Answers the detail of the id with its places and its document, and the process codes asked for.</summary>
+        public InitDocumentGroupDetailPreviewModelResponseMessage InitDocumentGroupDetailPreviewModel(InitDocumentGroupDetailPreviewModelRequestMessage request)
+        {
+            lock (details)
+            {
+                DocumentGroupDetail detail = Find(request.DocumentGroupDetailId);
+                return new InitDocumentGroupDetailPreviewModelResponseMessage
+                {
+                    DocumentGroupDetail = detail.ToDataContract(),
+                    Document = new DocumentDataContract { Id = detail.DocumentId },
+                    ProcessCodeBuyer = request.ProcessCodeBuyer,
+                    ProcessCodeSupplier = request.ProcessCodeSupplier
+                };
+            }
+        }
+
+        private static DocumentGroupDetail Find(long id)
+        {
+            return details.FirstOrDefault(d => d.Id == id) ?? throw new FaultException("No document group detail " + id);
+        }
+
+        // A document of a group, with the places that use it.
+        private class DocumentGroupDetail
+        {
+            public long Id;
+            public long DocumentId;
+            public readonly List<DocumentGroupPlaceDataContract> Places = new List<DocumentGroupPlaceDataContract>();
+
+            public DocumentGroupDetailDataContract ToDataContract()
+            {
+                return new DocumentGroupDetailDataContract { Id = Id, Places = new CustomListDataContract<DocumentGroupPlaceDataContract>(Places) };
+            }
         }
     }
 }

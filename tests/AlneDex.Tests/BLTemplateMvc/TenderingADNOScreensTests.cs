@@ -6,7 +6,10 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Routing;
+    using System.Collections.Generic;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using AlneDex.BLTemplate.Services.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Moq;
@@ -68,6 +71,26 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(result, Is.Not.Null);
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The preview of a document group's detail: it opens on a detail the business-line Tendering service holds (a document added to a
+        // group, with a place that uses it), listing the places.
+        [Test]
+        public void TheDocumentGroupDetailPreviewOpensWithThePlacesOfTheDocument()
+        {
+            long id;
+            using (var client = new TenderingServiceClient())
+            {
+                var info = new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" };
+                id = client.AddDocumentToDocumentGroup(new AddDocumentToDocumentGroupRequestMessage(info) { DocumentGroupUniqueIdentifier = "G1", DocumentIds = new Dictionary<long, bool> { { 42, true } } }).CreatedDocDetails.Items[0].Id;
+                client.AddDocumentPlaceToDocumentGroup(new AddDocumentPlaceToDocumentGroupRequestMessage(info) { DocumentGroupDetailId = id, DocumentPlace = new AlneDex.Services.Marketplace.Contracts.Tendering.DocumentGroupPlaceDataContract { MainDocumentName = "Caderno de encargos" } });
+            }
+
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/DocumentGroupDetailPreview/Index?id=" + id + "&processCodeBuyer=B1&processCodeSupplier=S1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Caderno de encargos", body);
         }
 
         // The preview of a document group's detail: under a credits rule on opening it, a company without the credits is refused with the

@@ -10,6 +10,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public class DocumentGroupDetailDataContract
     {
         [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<DocumentGroupPlaceDataContract> Places { get; set; }
     }
 }

@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // The number of items of the list.
         public new int ChildNodesCount => Value == null ? 0 : Value.ChildNodesCount;
 
+        // The number of items of the list (as its count of child nodes).
+        public int Count() => ChildNodesCount;
+
         public event Action<TNode> AddedValueItem;
 
         public event Action<TNode> RemovedValueItem;

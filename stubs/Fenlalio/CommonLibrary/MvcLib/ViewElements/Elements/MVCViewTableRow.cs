@@ -1,4 +1,5 @@
-// Stand-in for the maker's framework: a table row rendering its cells.
+// Stand-in for the maker's framework: a table row rendering its cells, then the elements put straight into it (a repeater of rows'
+// contents), whose collection it makes itself.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
@@ -7,11 +8,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     {
         public MVCViewTableRow()
         {
+            ChildElements = new MVCViewElementCollection<MVCViewElement>();
         }
 
         public MVCViewTableRow(string sentenceCode)
             : base(sentenceCode)
         {
+            ChildElements = new MVCViewElementCollection<MVCViewElement>();
         }
 
         public MVCViewTableCellCollection Cells { get; set; }
@@ -20,10 +23,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
-            if (Cells == null)
-                return;
-            foreach (MVCViewTableCell cell in Cells)
-                cell?.Render(writer);
+            if (Cells != null)
+                foreach (MVCViewTableCell cell in Cells)
+                    cell?.Render(writer);
+            if (ChildElements != null)
+                foreach (MVCViewElement element in ChildElements)
+                    element?.Render(writer);
         }
     }
 }
