@@ -154,5 +154,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.opener.location.reload()", body);
         }
+
+        // The events widget of a buyer's dossier: the business-line Tendering service's plain stand-in gives no event, so the widget
+        // shows its own empty message and hides its "see more" link to the dossier's wall.
+        [Test]
+        public void TheEventsWidgetShowsItsEmptyMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetEvents/Index?dossierUniqueIdentifier=D1&isBuyerSide=true&selectedRequestUniqueIdentifier=R1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divWidgetEventsContainer_sumEvents\"", body);
+            StringAssert.Contains("You do not have any event", body);
+            StringAssert.DoesNotContain("WallFlow", body);
+        }
     }
 }

@@ -6,19 +6,14 @@ using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entity;
-using Fenlalio.CommonLibrary.EntityControls.Entity;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.References;
 using Fenlalio.CommonLibrary.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.TendersDataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
-using AlneDex.Services.Community.Contracts.CommunityDataContracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Values;
-using AlneDex.CommonBusiness.Mvc.BLDossiers.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated

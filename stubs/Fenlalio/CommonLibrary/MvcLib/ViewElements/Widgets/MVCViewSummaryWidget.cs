@@ -1,0 +1,51 @@
+// Stand-in for the maker's framework: a summary widget (a box of a work area): its title bar, its content (the child elements) and
+// a "see more" link, which renders only when it has somewhere to go and is not hidden.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
+{
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+    public class MVCViewSummaryWidget : MVCViewContainerElement
+    {
+        private MVCViewLink seeMore;
+
+        public MVCViewSummaryWidget(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        public IValueWrapper<string> WidgetTitle { get; set; }
+
+        // The classes of the title (its format and icon).
+        public string WidgetTitleCssClass { get; set; }
+
+        public IValueWrapper<bool?> ShowTitle { get; set; }
+
+        // Whether the content scrolls inside the box.
+        public IValueWrapper<bool?> UseElevator { get; set; }
+
+        public SummaryWidgetOpenContentPosition OpenContentPosition { get; set; }
+
+        public MVCViewLink SeeMore => seeMore ?? (seeMore = new MVCViewLink { Id = Id + "_lnkSeeMore", ParentElement = this, Text = new StringValueWrapper("See more") });
+
+        protected override string TagName => "div";
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            if (ShowTitle != null && ShowTitle.Value == true)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, ("SummaryWidgetTitle " + WidgetTitleCssClass).Trim());
+                writer.RenderBeginTag(HtmlTextWriterTag.Div);
+                writer.WriteEncodedText(TextOf(WidgetTitle) ?? string.Empty);
+                writer.RenderEndTag();
+            }
+            writer.AddAttribute(HtmlTextWriterAttribute.Class, UseElevator != null && UseElevator.Value == true ? "SummaryWidgetContent Elevator" : "SummaryWidgetContent");
+            writer.RenderBeginTag(HtmlTextWriterTag.Div);
+            base.WriteChildren(writer);
+            writer.RenderEndTag();
+            if (seeMore != null && seeMore.OnClick.Count > 0)
+                seeMore.Render(writer);
+        }
+    }
+}
