@@ -168,5 +168,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("You do not have any event", body);
             StringAssert.DoesNotContain("WallFlow", body);
         }
+
+        // The timeline widget of a dossier: it opens showing the timeline (the service's plain stand-in keeps no state, so it starts
+        // shown) with its hide button; hiding it answers the show button alone, without the timeline.
+        [Test]
+        public void TheTimelineWidgetOpensShownAndHides()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/TimelineWidget/Index?pPI=P1&dossierUniqueIdentifier=D1&isBuyerSide=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"objTimelineFlash\"", body);
+            StringAssert.Contains("class=\"TimeLineCollapseButton\"", body);
+
+            body = WebApplication.Get("Tendering/TimelineWidget/ShowHideTimeline?showTimeline=true&pPI=P1&dossierUniqueIdentifier=D1&isBuyerSide=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"TimeLineExpandButton\"", body);
+            StringAssert.DoesNotContain("objTimelineFlash", body);
+        }
     }
 }

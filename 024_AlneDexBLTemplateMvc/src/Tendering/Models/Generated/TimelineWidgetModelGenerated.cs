@@ -1,17 +1,13 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Net;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Repository;
 using AlneDex.CommonBusiness.Mvc.Timeline.Models;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using AlneDex.BLTemplate.Services.Contracts.RepositoryEntities;
 
 
 using AlneDex.Mvc.Community.Tendering.Models;

@@ -96,6 +96,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The resources (features) active in the user's session.
         public SessionResourceProvider SessionResourceProvider { get; } = new SessionResourceProvider();
 
+        // The user's runtime settings (a panel's open state ...); none until set.
+        public System.Collections.Generic.List<UserRuntimeSettingList> UserRuntimeSetting { get; set; }
+
         public string GetUserCode()
         {
             return this.UserCode;

@@ -22,6 +22,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public IValueWrapper<bool?> ShowTitle { get; set; }
 
+        // Elements shown in the title bar, after the title.
+        public MVCViewElementCollection<MVCViewElement> HeaderChildElements { get; set; }
+
+        public IValueWrapper<bool?> ContentStartsClosed { get; set; }
+
+        // Whether the widget keeps its open state in the user's runtime setting of this key.
+        public IValueWrapper<bool?> UserRuntimeSettingVisibilityController { get; set; }
+
+        public string UserRuntimeSettingKey { get; set; }
+
         // Whether the content scrolls inside the box.
         public IValueWrapper<bool?> UseElevator { get; set; }
 
@@ -38,9 +48,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
                 writer.AddAttribute(HtmlTextWriterAttribute.Class, ("SummaryWidgetTitle " + WidgetTitleCssClass).Trim());
                 writer.RenderBeginTag(HtmlTextWriterTag.Div);
                 writer.WriteEncodedText(TextOf(WidgetTitle) ?? string.Empty);
+                if (HeaderChildElements != null)
+                    foreach (MVCViewElement element in HeaderChildElements)
+                        element?.Render(writer);
                 writer.RenderEndTag();
             }
             writer.AddAttribute(HtmlTextWriterAttribute.Class, UseElevator != null && UseElevator.Value == true ? "SummaryWidgetContent Elevator" : "SummaryWidgetContent");
+            if (UserRuntimeSettingVisibilityController != null && UserRuntimeSettingVisibilityController.Value == true && UserRuntimeSettingKey != null)
+                writer.AddAttribute("data-userruntimesettingkey", UserRuntimeSettingKey);
+            if (ContentStartsClosed != null && ContentStartsClosed.Value == true)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
             base.WriteChildren(writer);
             writer.RenderEndTag();

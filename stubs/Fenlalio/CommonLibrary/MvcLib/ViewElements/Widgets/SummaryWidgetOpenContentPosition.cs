@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {
     public enum SummaryWidgetOpenContentPosition
     {
-        DOWN
+        DOWN,
+        BELOW
     }
 }
