@@ -1,5 +1,5 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
-// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list and buyer catalog selection screens call, written from those callers (beside part 028: they carry its categorization contract).
+// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection and tasks widget screens call, written from those callers (beside part 028: they carry its categorization contract).
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -125,6 +125,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Marketplace.Tendering.BuyerCatalogSimpleSearch", request);
+            }
+        }
+
+        public virtual GetUserTaskByObjectKeyResponseMessage GetUserTaskByObjectKey(GetUserTaskByObjectKeyRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetUserTaskByObjectKey", request);
+                return this.Channel.Service.GetUserTaskByObjectKey(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetUserTaskByObjectKey", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetUserTaskByObjectKey", request);
             }
         }
     }

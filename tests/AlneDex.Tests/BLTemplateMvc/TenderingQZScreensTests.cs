@@ -185,5 +185,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("class=\"TimeLineExpandButton\"", body);
             StringAssert.DoesNotContain("objTimelineFlash", body);
         }
+
+        // The tasks widget of a dossier: the business-line Tendering service's stand-in holds no dossier (no task, none to create) and
+        // the marketplace Tendering service's plain stand-in finds no task of it, so the widget shows its own empty message and no
+        // button to create a task.
+        [Test]
+        public void TheTasksWidgetShowsItsEmptyMessageWithoutCreateButton()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetTasks/Index?dossierUniqueIdentifier=D1&isBuyerSide=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any task", body);
+            StringAssert.DoesNotContain("btnNew1Gen", body);
+        }
     }
 }

@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MetaModels.BusinessObjects;
 using AlneDex.BLTemplate.Mvc.Tendering.Views.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Types;
-using AlneDex.Services.Marketplace.Contracts.Entities;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Views {
     /// <summary>

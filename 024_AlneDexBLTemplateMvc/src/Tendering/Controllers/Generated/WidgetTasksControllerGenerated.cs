@@ -8,7 +8,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBaseLib.Translations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
@@ -19,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Breadcrumb;
-using Fenlalio.CommonLibrary.MvcLib.Models.Dropdown;
 using Fenlalio.CommonLibrary.Storage;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts;
@@ -30,11 +28,6 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.EventArgs;
-using AlneDex.Marketplace.Engine.Models.Base.Translation;
-using Fenlalio.Translator.Services.Contracts.Projects;
-using Fenlalio.ReferenceData.Mvc.Models.TreeModelAdapter.AdapterUtils;
-using Fenlalio.CommonLibrary.MetaModels.Translation.Configuration;
 // End custom block: User-Managed content
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 

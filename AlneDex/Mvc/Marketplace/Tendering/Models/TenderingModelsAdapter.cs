@@ -177,5 +177,28 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
             return models;
         }
+
+        // The user tasks of an object: added to the given list (a new one when none is given).
+        public static NodeBase<GetUserTaskByObjectKeyQueryResultSetModelValueNode> Transform(
+            NodeBase<GetUserTaskByObjectKeyQueryResultSetModelValueNode> models,
+            CustomListDataContract<GetUserTaskByObjectKeyQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<GetUserTaskByObjectKeyQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (GetUserTaskByObjectKeyQueryResultSetDataContract dataContract in dataContracts)
+            {
+                GetUserTaskByObjectKeyQueryResultSetModel model = new GetUserTaskByObjectKeyQueryResultSetModel();
+                model.TaskId.Value = dataContract.TaskId;
+                model.TaskSubject.Value = dataContract.TaskSubject;
+                model.LimitDate.Value = dataContract.LimitDate;
+                model.TaskState.Value = (int)dataContract.TaskState;
+                model.TaskPriority.Value = (int)dataContract.TaskPriority;
+                models.AddChildNode(new GetUserTaskByObjectKeyQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
     }
 }

@@ -9,5 +9,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetUserTaskByObjectKeyQueryResultSetDataContract
     {
+        [DataMember]
+        public long TaskId { get; set; }
+
+        [DataMember]
+        public string TaskSubject { get; set; }
+
+        [DataMember]
+        public DateTime? LimitDate { get; set; }
+
+        [DataMember]
+        public UserTaskStateDataContract TaskState { get; set; }
+
+        [DataMember]
+        public TaskPriorityDataContract TaskPriority { get; set; }
     }
 }

@@ -9,6 +9,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // Evaluation systems can be associated with markets.
         public bool AssociateMarketsToEvaluationSystemsIsActive => IsActive("AssociateMarketsToEvaluationSystems");
 
+        // User tasks can be reassigned to other users of the company.
+        public bool UserTaskReassignmentIsActive => IsActive("UserTaskReassignment");
+
         private static bool IsActive(string resource)
         {
             bool active;

@@ -18,6 +18,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // The button's alternative text (its tooltip for a reader).
+        public IValueWrapper<string> Alt { get; set; }
+
         // Adds triggers to the button's click and answers the button (a generated screen builds a button with its actions so).
         public MVCViewButton Add(params Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger[] triggers)
         {
@@ -39,6 +42,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             string creditRule = ShowCreditMeasurementRules?.Invoke();
             if (!string.IsNullOrEmpty(creditRule))
                 writer.AddAttribute("data-credit-rule", creditRule);
+            if (TextOf(Alt) != null)
+                writer.AddAttribute("aria-label", TextOf(Alt));
             base.AddAttributesToRender(writer);
         }
 

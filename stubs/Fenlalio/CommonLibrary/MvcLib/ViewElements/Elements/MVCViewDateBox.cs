@@ -22,7 +22,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day with its hour and minute, as the publicity amendment management screen names it.
             DateDayHoursMinutes = DateTimeHourAndMinuteInterval,
             // ... and as the email content management screen names it.
-            DD_MM_YYYY__HH_mm = DateTimeHourAndMinuteInterval
+            DD_MM_YYYY__HH_mm = DateTimeHourAndMinuteInterval,
+            // ... the day alone, as part 024's tasks widget names it.
+            DateDDMMYYYY = Default
         }
 
         public MVCViewDateBox()

@@ -4,6 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
     public enum SummaryWidgetOpenContentPosition
     {
         DOWN,
-        BELOW
+        BELOW,
+        Bottom
     }
 }
