@@ -1,5 +1,5 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
-// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection and tasks widget screens call, written from those callers (beside part 028: they carry its categorization contract).
+// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget and lot selection screens call, written from those callers (beside part 028: they carry its categorization contract).
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -143,6 +143,42 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Marketplace.Tendering.GetUserTaskByObjectKey", request);
+            }
+        }
+
+        public virtual GetProcedureRequestLotsResponseMessage GetProcedureRequestLots(GetProcedureRequestLotsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetProcedureRequestLots", request);
+                return this.Channel.Service.GetProcedureRequestLots(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetProcedureRequestLots", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetProcedureRequestLots", request);
+            }
+        }
+
+        public virtual GetProcedureRequestLotCountResponseMessage GetProcedureRequestLotCount(GetProcedureRequestLotCountRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetProcedureRequestLotCount", request);
+                return this.Channel.Service.GetProcedureRequestLotCount(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetProcedureRequestLotCount", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetProcedureRequestLotCount", request);
             }
         }
     }

@@ -199,5 +199,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("You do not have any task", body);
             StringAssert.DoesNotContain("btnNew1Gen", body);
         }
+
+        // The lot selection of a procedure request: the marketplace Tendering service's plain stand-in finds no lot (an empty grid);
+        // confirming without a lot ticked is refused with the screen's message (the sentence's code), with one it closes the dialog
+        // and has its opener reload.
+        [Test]
+        public void TheLotSelectionRefusesAnEmptySelectionAndConfirmsATickedLot()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectLot/Index?requestUniqueId=7&requestUniqueIdentifier=REQ7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdAvailableLots_thNameCol\"", body);
+            string key = System.Text.RegularExpressions.Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/SelectLot/ConfirmLot?grdAvailableLotsSelection=", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.SelectedLotModalMsg", body);
+            StringAssert.DoesNotContain("window.close()", body);
+
+            body = WebApplication.Post("Tendering/SelectLot/ConfirmLot?grdAvailableLotsSelection=L1", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 
-using Fenlalio.CommonLibrary.MVCWebBase;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models

@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts
     [DataContract]
     public class GetProcedureRequestLotsQueryResultSetDataContract
     {
+        /// <summary>The lot's unique identifier.</summary>
+        [DataMember]
+        public string Identifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

@@ -298,7 +298,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 if ((this.Model.FoundLots.Value != null)) {
                     // Page count is derived from ChildNodesCount, and HasMoreChildNodes tells the
                     // paginator whether further pages can be requested beyond those loaded.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid grdAvailableLots_pagination = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.FoundLots.Value.ChildNodesCount, this.Model.FoundLots.Value.HasMoreChildNodes, this._grdAvailableLots);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid grdAvailableLots_pagination = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.FoundLots.Value.ChildNodesCount, this.Model.FoundLots.Value.HasMoreChildNodes, this._grdAvailableLots);
                     grdAvailableLots_pagination.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     grdAvailableLots_pagination.PostBackTrigger.AreaName = AREA_NAME;
                     // Page clicks post back to AvailableLotsGoToPage on this controller. That

@@ -193,8 +193,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
                 // Each child field is cast and read directly, so none may be null; a derived class
                 // that sets one to null makes this throw.
                 if( base.IsDirty ||
-                                        ((NodeBase<GetProcedureRequestLotsQueryResultSetModelValueNode>)_foundLots).IsDirty ||
-                                        ((NodeBase<StringValueNode>)_selectedLotsUniqueIdentifiers).IsDirty ||
+                                        _foundLots.IsDirty ||
+                                        _selectedLotsUniqueIdentifiers.IsDirty ||
                     ((NodeBase<INode>)_selectedLotName).IsDirty ||
                     ((NodeBase<INode>)_lotsCount).IsDirty ||
                     ((NodeBase<INode>)_requestUniqueIdentifier).IsDirty ||

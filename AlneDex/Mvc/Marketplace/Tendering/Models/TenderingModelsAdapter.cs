@@ -200,5 +200,25 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
             return models;
         }
+
+        // The lots of a procedure request: added to the given list (a new one when none is given).
+        public static NodeBase<GetProcedureRequestLotsQueryResultSetModelValueNode> Transform(
+            NodeBase<GetProcedureRequestLotsQueryResultSetModelValueNode> models,
+            CustomListDataContract<AlneDex.Services.Marketplace.Contracts.GetProcedureRequestLotsQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<GetProcedureRequestLotsQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (AlneDex.Services.Marketplace.Contracts.GetProcedureRequestLotsQueryResultSetDataContract dataContract in dataContracts)
+            {
+                GetProcedureRequestLotsQueryResultSetModel model = new GetProcedureRequestLotsQueryResultSetModel();
+                model.Identifier.Value = dataContract.Identifier;
+                model.Name.Value = dataContract.Name;
+                models.AddChildNode(new GetProcedureRequestLotsQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
     }
 }

@@ -9,6 +9,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     [Serializable]
     public class StringValueNodeCollection : PrimitiveValueNodeCollectionBase<StringValueNode, string>
     {
+        // A list of texts has a value when it holds one (an empty selection of a grid is none: part 024's lot selection refuses it).
+        public override bool HasValue => Value != null && Value.ChildNodesCount > 0;
+
         // The selected values (of a grid ...) become the list.
         public void SetValueFromSelectionList(IEnumerable<string> selection)
         {

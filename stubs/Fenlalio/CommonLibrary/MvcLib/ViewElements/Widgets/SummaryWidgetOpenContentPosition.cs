@@ -5,6 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
     {
         DOWN,
         BELOW,
-        Bottom
+        Bottom,
+        Right
     }
 }
