@@ -221,5 +221,21 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.opener.location.reload()", body);
         }
+
+        // The negotiation notices widget of a buyer's dossier: the business-line Tendering service's plain stand-in gives no notice,
+        // so the widget shows its own empty message; asking for the full list answers the script that opens the list's dialog on the
+        // widget's model.
+        [Test]
+        public void TheNegotiationNoticesWidgetShowsItsEmptyMessageAndOpensTheListDialog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetNegotiationNotices/Index?buyerDossierUniqueIdentifier=D1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any negotiation notice", body);
+
+            body = WebApplication.Get("Tendering/WidgetNegotiationNotices/ListNegotiationNotices", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("window.open\\('/Tendering/ListNegotiationNoticesViewSupport/Index'\\+'\\?__ModelKey=\\w+', 'ListNegotiationNoticesViewSupport'", body);
+        }
     }
 }

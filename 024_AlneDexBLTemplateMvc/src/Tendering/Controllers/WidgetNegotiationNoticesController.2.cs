@@ -8,7 +8,7 @@ using System.Web.UI;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class WidgetNegotiationNoticesController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.WidgetNegotiationNoticesControllerGenerated
+    public partial class WidgetNegotiationNoticesController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.WidgetNegotiationNoticesControllerGenerated
     {
         protected const string WIDGET_TITLE_FORMAT_CSS = "img_format";
 
@@ -29,11 +29,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // only be opened when there is at least one notice to show.
             if (!Model.NegotiationNoticesList.HasValue || Model.NegotiationNoticesList.HasValue && Model.NegotiationNoticesList.Value.Count() == 0)
             {
-                _divWidgetNegotiationNoticesContainerSumNegotiationNotices.SeeMore.IsVisible = false;
+                _divWidgetNegotiationNoticesContainerSumNegotiationNotices.SeeMore.IsVisible = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE;
             }
             else
             {
-                _divWidgetNegotiationNoticesContainerSumNegotiationNotices.SeeMore.IsVisible = true;
+                _divWidgetNegotiationNoticesContainerSumNegotiationNotices.SeeMore.IsVisible = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE;
 
                 // Clicking posts back to ListNegotiationNotices by AJAX with the model key, so the
                 // action can reach this widget's model.

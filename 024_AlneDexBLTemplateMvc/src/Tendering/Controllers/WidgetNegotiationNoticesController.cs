@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Views.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -20,7 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	[Export(typeof(ControllerBase))]
 	[ExportMetadata("ExportTypeIdentity", "AlneDex.BLTemplate.Mvc.Tendering.Controllers.WidgetNegotiationNoticesController")]
 	[PartCreationPolicy(CreationPolicy.NonShared)]
-	public class WidgetNegotiationNoticesController : WidgetNegotiationNoticesControllerGenerated 
+	public partial class WidgetNegotiationNoticesController : WidgetNegotiationNoticesControllerGenerated 
 	{
         /// <summary>
         /// This only delegates to the generated link builder; overriding it here is the place to

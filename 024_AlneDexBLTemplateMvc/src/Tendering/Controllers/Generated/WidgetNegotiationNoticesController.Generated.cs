@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Views.Models;
-using AlneDex.Mvc.Marketplace.Views.Models.Generated;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

@@ -9,5 +9,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [DataContract]
     public class GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
     }
 }

@@ -52,6 +52,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public HttpVerbs Method { get; set; } = HttpVerbs.Post;
 
+        // Whether the action gets the key of the screen's model (a POST sends it with the form; a GET adds it to the URL).
+        public bool IncludeModelKey { get; set; }
+
         // The question the browser asks before the action is called; the action is not called when it is declined.
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
 
@@ -82,6 +85,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             string url = UrlScript();
             string message = ValueOf(ConfirmationMessage);
             string ask = message.Length > 0 ? "if(!confirm('" + HttpUtility.JavaScriptStringEncode(message) + "')) return false; " : string.Empty;
+            string modelKey = element?.Controller?.CurrentModelKey;
+            if (IncludeModelKey && Method == HttpVerbs.Get && !string.IsNullOrEmpty(modelKey))
+                url += "+'" + (Arguments != null && Arguments.Count > 0 ? "&" : "?") + "__ModelKey=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(modelKey)) + "'";
             if (Method == HttpVerbs.Get)
                 return ask + "window.location.href=" + url + "; return false;";
             return ask + "var f=this.form||document.forms[0]; f.action=" + url + "; f.submit(); return false;";

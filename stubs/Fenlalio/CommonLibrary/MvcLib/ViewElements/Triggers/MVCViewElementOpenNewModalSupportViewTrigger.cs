@@ -16,6 +16,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public override string GetScript(MVCViewElement element)
         {
+            return OpenScript(element?.Controller?.CurrentModelKey) + " return false;";
+        }
+
+        // Writes the script that opens the dialog on the model of the given key (an action answering with the dialog to open).
+        public void RenderWithModelKey(string modelKey, System.Web.UI.HtmlTextWriter writer)
+        {
+            writer.Write(OpenScript(modelKey));
+        }
+
+        private string OpenScript(string modelKey)
+        {
             string features = string.Empty;
             if (DialogWidth > 0)
                 features += "width=" + DialogWidth;
@@ -25,10 +36,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                 features += (features.Length > 0 ? "," : string.Empty) + "scrollbars=yes";
             // The support screen works on the model of the screen that opens it (its key goes along).
             string url = UrlScript();
-            string modelKey = element?.Controller?.CurrentModelKey;
             if (!string.IsNullOrEmpty(modelKey))
                 url += "+'" + (Arguments != null && Arguments.Count > 0 ? "&" : "?") + "__ModelKey=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(modelKey)) + "'";
-            return "window.open(" + url + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "'); return false;";
+            return "window.open(" + url + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "');";
         }
     }
 }

@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         DOWN,
         BELOW,
         Bottom,
-        Right
+        Right,
+        toRight
     }
 }
