@@ -237,5 +237,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.IsMatch("window.open\\('/Tendering/ListNegotiationNoticesViewSupport/Index'\\+'\\?__ModelKey=\\w+', 'ListNegotiationNoticesViewSupport'", body);
         }
+
+        // The interested suppliers widget of a request: the business-line Tendering service's plain stand-in gives no supplier, so the
+        // widget shows its own empty message; a supplier's link goes to that company's profile, and without a company it goes nowhere.
+        [Test]
+        public void TheInterestedSuppliersWidgetShowsItsEmptyMessageAndLinksACompanyProfile()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetSuppliersInterested/Index?requestUniqueIdentifier=R1&pPI=P1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any supplier interested", body);
+
+            body = WebApplication.Get("Tendering/WidgetSuppliersInterested/RedirectToCompanyProfile?companyCode=C1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("DynamicMyCompanyProfile/ViewProfile?CompanyCode=C1", body);
+
+            body = WebApplication.Get("Tendering/WidgetSuppliersInterested/RedirectToCompanyProfile", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("location", body);
+        }
     }
 }

@@ -2,19 +2,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     using System;
 
-    using AlneDex.BLTemplate.Mvc.Common.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
-    using AlneDex.CommonBusiness.Services.Contracts.Communication.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Services.Community.Contracts.Directory.CompanyProfiles;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     using Fenlalio.CommonLibrary.ErrorHandling;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelFilters;
-    using Fenlalio.CommonLibrary.MvcLib.PopUp;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -220,5 +220,27 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
             return models;
         }
+
+        // The suppliers interested in a request: added to the given list (a new one when none is given).
+        public static NodeBase<GetRequestInterestedSuppliersQueryResultSetModelValueNode> Transform(
+            NodeBase<GetRequestInterestedSuppliersQueryResultSetModelValueNode> models,
+            CustomListDataContract<GetRequestInterestedSuppliersQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<GetRequestInterestedSuppliersQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (GetRequestInterestedSuppliersQueryResultSetDataContract dataContract in dataContracts)
+            {
+                GetRequestInterestedSuppliersQueryResultSetModel model = new GetRequestInterestedSuppliersQueryResultSetModel();
+                model.CompanyCode.Value = dataContract.CompanyCode;
+                model.Name.Value = dataContract.Name;
+                model.FirstViewerDate.Value = dataContract.FirstViewerDate;
+                model.LastAttachedMessage.Value = dataContract.LastAttachedMessage;
+                models.AddChildNode(new GetRequestInterestedSuppliersQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
     }
 }

@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetRequestInterestedSuppliersQueryResultSetDataContract
     {
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public DateTime? FirstViewerDate { get; set; }
+
+        [DataMember]
+        public string LastAttachedMessage { get; set; }
     }
 }

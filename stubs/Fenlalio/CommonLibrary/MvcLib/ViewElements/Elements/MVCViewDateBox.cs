@@ -24,7 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... and as the email content management screen names it.
             DD_MM_YYYY__HH_mm = DateTimeHourAndMinuteInterval,
             // ... the day alone, as part 024's tasks widget names it.
-            DateDDMMYYYY = Default
+            DateDDMMYYYY = Default,
+            // ... the default pattern with the time, as part 024's interested suppliers widget names it.
+            DefaultWithTime = DateTime
         }
 
         public MVCViewDateBox()

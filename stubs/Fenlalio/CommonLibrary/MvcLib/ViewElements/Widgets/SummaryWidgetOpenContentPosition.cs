@@ -7,6 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         BELOW,
         Bottom,
         Right,
-        toRight
+        toRight,
+        Top
     }
 }

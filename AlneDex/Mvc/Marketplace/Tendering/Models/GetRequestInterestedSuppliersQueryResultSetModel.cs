@@ -1,0 +1,32 @@
+// Stand-in for the product's own code: a supplier interested in a request, as part 024's interested suppliers widget lists it.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class GetRequestInterestedSuppliersQueryResultSetModel : MVCEntityModelBase
+    {
+        public GetRequestInterestedSuppliersQueryResultSetModel()
+        {
+            CompanyCode = new StringValueNode();
+            AddChildNode(CompanyCode);
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            FirstViewerDate = new DateTimeValueNode();
+            AddChildNode(FirstViewerDate);
+            LastAttachedMessage = new StringValueNode();
+            AddChildNode(LastAttachedMessage);
+        }
+
+        public StringValueNode CompanyCode { get; set; }
+
+        public StringValueNode Name { get; set; }
+
+        // When the supplier first viewed the request, and the last message the supplier attached (its feedback).
+        public DateTimeValueNode FirstViewerDate { get; set; }
+
+        public StringValueNode LastAttachedMessage { get; set; }
+    }
+}
