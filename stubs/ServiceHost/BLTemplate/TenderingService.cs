@@ -5,6 +5,8 @@
 // a place to a detail stores the place with it; the init of a detail's preview answers the detail of the id with its places and its
 // document (its id only: the documents themselves are kept by the documents backend, which no part ships), and the process codes asked
 // for; a detail it does not hold is refused with a fault.
+// The init of the tasks widget of a dossier: the dossiers and their tasks are kept by the marketplace backend, which no part ships, so
+// no dossier is held here: the widget's dossier answers no task, and no task can be created on it.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -29,6 +31,17 @@ namespace ServiceHost.BLTemplate
                 HasLots = false,
                 IsInBiddersRepliesList = false,
                 ProcessCodeBuyer = request.ProcessCodeBuyer
+            };
+        }
+
+        /// <summary>Answers the dossier and side asked for, with no task and no right to create one (no dossier is held).</summary>
+        public InitWidgetTasksModelResponseMessage InitWidgetTasksModel(InitWidgetTasksModelRequestMessage request)
+        {
+            return new InitWidgetTasksModelResponseMessage
+            {
+                DossierUniqueIdentifier = request.DossierUniqueIdentifier,
+                IsBuyerSide = request.IsBuyerSide,
+                CanCreateTask = false
             };
         }
 

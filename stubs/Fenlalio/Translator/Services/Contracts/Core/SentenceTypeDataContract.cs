@@ -97,6 +97,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of a web page's messages (part 024's supplier interest dialog names it as ScopeCodeEnum.WebPage).
         WebPage,
         // The scope of a control's information (the currency edit dialog's numeric code label).
-        CtrlInfo
+        CtrlInfo,
+        // The scope of a web screen's texts (part 024's events widget: the author of an event).
+        WebText
     }
 }
