@@ -3,6 +3,8 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Linq;
     using System.Net;
     using AlneDex.Mvc.Community.Advertising.Models;
+    using AlneDex.Services.Community.Contracts.Advertising;
+    using Fenlalio.CommonLibrary.SOA;
     using System.Text.RegularExpressions;
     using NUnit.Framework;
 
@@ -46,16 +48,34 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("/Advertising/AdTypeEdit/Save", body);
         }
 
-        // The zone detail opens on an id read-only, with its allowed types grid; the stand-in backend knows no zone, so it is empty.
+        // The zone detail opens on a stored zone read-only, with the first page of its allowed types (25 types, 20 a page); the
+        // grid's paging answers the second page with the other five.
         [Test]
-        public void TheAdZoneDetailOpensOnAnId()
+        public void TheAdZoneDetailShowsAZoneAndPagesItsAllowedTypes()
         {
+            long zoneId;
+            using (var client = new AdvertisingServiceClient())
+            {
+                var created = client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(
+                    Enumerable.Range(1, 25).Select(i => new AdTypeCreateDataContract { Name = "ZoneType" + i.ToString("00") })) }).CreatedEntities;
+                var zone = new AdZoneCreateDataContract { Name = "Sidebar zone", Width = 120, Height = 600, AllowedTypesIds = new CustomListDataContract<long>(created.Select(t => t.Id)) };
+                zoneId = client.CUDAdZone(new CUDAdZoneRequestMessage { EntitiesToCreate = new CustomListDataContract<AdZoneCreateDataContract>(new[] { zone }) }).CreatedEntities.Single().Id;
+            }
             HttpStatusCode status;
-            string body = WebApplication.Get("Advertising/AdZoneDetail/Detail?id=1", out status);
+            string page = WebApplication.Get("Advertising/AdZoneDetail/Detail?id=" + zoneId, out status);
 
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            StringAssert.Contains("AdZone Detail", body);
-            StringAssert.Contains("txtZoneName", body);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("AdZone Detail", page);
+            StringAssert.Contains("Sidebar zone", page);
+            StringAssert.Contains("ZoneType20", page);
+            StringAssert.DoesNotContain("ZoneType21", page);
+
+            string second = WebApplication.Post("Advertising/AdZoneDetail/AllowedTypesGridGoToPage", ModelKey(page) + "&startIdx=20&endIdx=39&pageNumber=2", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), second);
+            StringAssert.Contains("ZoneType21", second);
+            StringAssert.Contains("ZoneType25", second);
+            StringAssert.DoesNotContain("ZoneType20", second);
         }
 
         // Create opens the empty form; Save with every required field left empty is refused with the validator's messages.

@@ -17,7 +17,7 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         public string Name { get; set; }
 
         [DataMember]
-        public AdTypeFormatTypeDataContract Format { get; set; }
+        public AdTypeFormatTypeDataContract? Format { get; set; }
 
         [DataMember]
         public bool DisplayTextOnly { get; set; }

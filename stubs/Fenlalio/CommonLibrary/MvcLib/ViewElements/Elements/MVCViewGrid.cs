@@ -1,7 +1,9 @@
 // Stand-in for the maker's framework: a grid: a table with a header row, one row per item of
-// its list (built by its rows creator) and its active paginator.
+// its list (built by its rows creator) and its active paginator. With a paginator, the rows of its
+// current page are shown (a list that holds no more rows than that page's first is shown whole).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
+    using System;
     using System.Collections.Generic;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
@@ -61,8 +63,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (owned != null)
                 owned.Grid = this;
             if (RowCreator != null)
-                foreach (MVCViewGridRow row in RowCreator.CreateRows())
+            {
+                List<MVCViewGridRow> rows = new List<MVCViewGridRow>(RowCreator.CreateRows());
+                int size = ActivePaginator != null && ActivePaginator.PageSize > 0 ? ActivePaginator.PageSize : rows.Count;
+                int first = ActivePaginator == null ? 0 : (ActivePaginator.CurrentPage - 1) * size;
+                if (first >= rows.Count || first < 0)
+                    first = 0;
+                int count = Math.Min(size, rows.Count - first);
+                foreach (MVCViewGridRow row in rows.GetRange(first, count))
                     row?.Render(writer);
+            }
             writer.RenderEndTag();
             ActivePaginator?.Render(writer);
             ChangePagingStyleButton?.Render(writer);

@@ -14,8 +14,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        // Rows of a page.
-        public int PageSize { get; set; }
+        // Rows of a page (the paginator's own).
+        public new int PageSize
+        {
+            get { return base.PageSize; }
+            set { base.PageSize = value; }
+        }
 
         // Whether the grid holds all the rows of the list (not only those of the page shown).
         public bool RenderEntireDataSource { get; set; }

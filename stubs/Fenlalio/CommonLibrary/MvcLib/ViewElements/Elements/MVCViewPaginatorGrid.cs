@@ -26,8 +26,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public PaginatorStyleType Style { get; set; }
 
-        // Rows of a page.
-        public int PageSize { get; set; }
+        // Rows of a page: the setting "DefaultGridPageSize" unless set.
+        public int PageSize { get; set; } = Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
 
         public MVCViewElementPostBackTrigger PostBackTrigger { get; set; }
 
@@ -38,7 +38,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (CurrentPage > 1 && Style != PaginatorStyleType.OnlyGoToNextPageActive)
                 RenderLink(writer, CurrentPage - 1, "<");
             writer.WriteEncodedText(CurrentPage.ToString());
-            if (HasMoreRows)
+            if (HasMoreRows || (PageSize > 0 && RowCount > CurrentPage * PageSize))
                 RenderLink(writer, CurrentPage + 1, ">");
             writer.RenderEndTag();
         }
