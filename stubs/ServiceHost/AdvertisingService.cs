@@ -1,8 +1,9 @@
 // Stand-in for the Community Advertising backend (AlneDex.Services.Community.Contracts.Advertising.IAdvertisingService), which no
 // part ships: the ad types and ad zones of part 004's Advertising screens, kept in memory. The CUD of types (and of zones) stores a
-// created entry (with a new id and unique id), replaces an updated one and removes the deleted ids; an entry it does not hold is refused with a
-// fault. The init of the ad zone detail model answers the stored zone of the id asked for, every stored type and the types the
-// zone allows. The other operations answer empty.
+// created entry (with a new id and unique id), replaces an updated one and removes the deleted ids; an entry it does not hold is
+// refused with a fault. The init of the ad zone edit model answers the stored zone of the id asked for (none for a create), every
+// stored type and the active types to choose from; the init of the ad zone detail model answers the stored zone of the id asked
+// for, every stored type and the types the zone allows. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -11,6 +12,7 @@ namespace ServiceHost.Community
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Advertising;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     public class AdvertisingService
     {
@@ -62,6 +64,18 @@ namespace ServiceHost.Community
                 }
             }
             return response;
+        }
+
+        public InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdZoneEditModelResponseMessage
+                {
+                    CurrentZone = request.ZoneId == null ? null : Find(zones, z => z.Id, request.ZoneId.Value),
+                    ListOfTypes = new CustomListDataContract<AdTypeDataContract>(types),
+                    ListOfActiveTypes = new CustomListDataContract<AdTypeSearchQueryResultSetDataContract>(types.Where(t => t.ActivationState == BaseStateDataContract.Active).Select(t =>
+                        new AdTypeSearchQueryResultSetDataContract { InternalUID = t.InternalUID, Id = t.Id, Name = t.Name, Format = t.Format, DisplayTextOnly = t.DisplayTextOnly, ActivationState = t.ActivationState })),
+                };
         }
 
         public InitAdZoneDetailModelResponseMessage InitAdZoneDetailModel(InitAdZoneDetailModelRequestMessage request)

@@ -5,6 +5,7 @@ namespace AlneDex.Tests.MvcCommunity
     using AlneDex.Mvc.Community.Advertising.Models;
     using AlneDex.Services.Community.Contracts.Advertising;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using System.Text.RegularExpressions;
     using NUnit.Framework;
 
@@ -76,6 +77,31 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("ZoneType21", second);
             StringAssert.Contains("ZoneType25", second);
             StringAssert.DoesNotContain("ZoneType20", second);
+        }
+
+        // The zone edit's Create offers the active ad types to allow; Save with the name and size left empty is refused with the
+        // validator's messages.
+        [Test]
+        public void SavingAnAdZoneWithoutNameAndSizeIsRefused()
+        {
+            long typeId;
+            using (var client = new AdvertisingServiceClient())
+            {
+                var type = new AdTypeCreateDataContract { Name = "Leaderboard", ActivationState = BaseStateDataContract.Active };
+                typeId = client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(new[] { type }) }).CreatedEntities.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdZoneEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("<option value=\"" + typeId + "\">", page);
+
+            string refused = WebApplication.Post("Advertising/AdZoneEdit/Save",
+                ModelKey(page) + "&txtZoneName=&nbxZoneWidth=&nbxZoneHeight=&arlAllowedTypes=" + typeId, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Name", refused);
+            StringAssert.Contains("Fix this node.Width", refused);
+            StringAssert.Contains("Fix this node.Height", refused);
         }
 
         // Create opens the empty form; Save with every required field left empty is refused with the validator's messages.

@@ -2,8 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Community.Models.Advertising;
-using AlneDex.Mvc.Community.Models.Advertising.Generated;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Helpers;
 

@@ -32,5 +32,7 @@ namespace Fenlalio.CommonLibrary.Common
         NONE = NoMask,
         // The mask a number box takes when its screen asks none (the ad zone detail's width and height): no mask.
         Default = NoMask,
+        // Whole numbers (the ad zone edit's width and height).
+        Integer = IntegerOnly,
     }
 }

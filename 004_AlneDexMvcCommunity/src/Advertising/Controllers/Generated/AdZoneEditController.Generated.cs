@@ -18,11 +18,9 @@ using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.IO.Json;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Tracing;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -30,21 +28,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.UI.Dashboard;
 using Fenlalio.CommonLibrary.MvcLib.UI.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.LocalNavigationTrace;
-using Fenlalio.CommonLibrary.MvcLib.UI.Message;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Common.Messages;
 using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Mvc.Community.Advertising;
 using AlneDex.Mvc.Community.Advertising.Models;
+using AlneDex.Mvc.Community.Advertising.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
 	public abstract class AdZoneEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneEditModel>
@@ -1305,11 +1300,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		{
 			// A model is only created here when storage is disabled and no model exists yet.
 			// Otherwise UpdateValueNodes would have nothing to write into.
-			if (((((MVCInstanceControllerBase)(this)).ModelStorageEnabled || (this.Model != null)) == false))
+			if (((this.ModelStorageEnabled || (this.Model != null)) == false))
 			{
 				this.InitializeModel(false);
 			}
-			((MVCInstanceControllerBase)(this)).UpdateValueNodes(frmData);
+			this.UpdateValueNodes(frmData);
 			this.MainFormUpdateReferenceDataVersionNorm();
 			// IsValid is checked before Validate. Because && short-circuits, Validate is skipped
 			// when the node-level state is already invalid.
@@ -1332,7 +1327,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 						this.AddExecuteBeforeActionFailedMessage("Save");
 						if ((this.Request.IsAjaxRequest() != true))
 						{
-							((MVCInstanceControllerBase)(this)).InitializeElements();
+							this.InitializeElements();
 							actionResult = this.View(((MVCControllerBase)this).ViewName, this.Model);
 						}
 					}
@@ -1342,7 +1337,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 					this.AddCreditsInsufficientMessage();
 					if ((this.Request.IsAjaxRequest() != true))
 					{
-						((MVCInstanceControllerBase)(this)).InitializeElements();
+						this.InitializeElements();
 						actionResult = this.View(((MVCControllerBase)this).ViewName, this.Model);
 					}
 				}
@@ -1354,7 +1349,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			{
 				return new EmptyResult();
 			}
-			((MVCInstanceControllerBase)(this)).InitializeElements();
+			this.InitializeElements();
 			return this.View(((MVCControllerBase)this).ViewName, this.Model);
 		}
 		/// <summary>
@@ -1363,7 +1358,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		/// </summary>
 		protected virtual ActionResult SaveInternal(FormCollection frmData)
 		{
-			((MVCInstanceControllerBase)(this)).InitializeElements();
+			this.InitializeElements();
 			return this.View(((MVCControllerBase)this).ViewName, this.Model);
 		}
 		
@@ -1377,11 +1372,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		/// </summary>
 		public ActionResult SaveAndReturn(FormCollection frmData)
 		{
-			if (((((MVCInstanceControllerBase)(this)).ModelStorageEnabled || (this.Model != null)) == false))
+			if (((this.ModelStorageEnabled || (this.Model != null)) == false))
 			{
 				this.InitializeModel(false);
 			}
-			((MVCInstanceControllerBase)(this)).UpdateValueNodes(frmData);
+			this.UpdateValueNodes(frmData);
 			this.MainFormUpdateReferenceDataVersionNorm();
 			if ((this.Model.IsValid && this.Model.Validate(null)))
 			{
@@ -1402,7 +1397,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 						this.AddExecuteBeforeActionFailedMessage("SaveAndReturn");
 						if ((this.Request.IsAjaxRequest() != true))
 						{
-							((MVCInstanceControllerBase)(this)).InitializeElements();
+							this.InitializeElements();
 							actionResult = this.View(((MVCControllerBase)this).ViewName, this.Model);
 						}
 					}
@@ -1412,7 +1407,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 					this.AddCreditsInsufficientMessage();
 					if ((this.Request.IsAjaxRequest() != true))
 					{
-						((MVCInstanceControllerBase)(this)).InitializeElements();
+						this.InitializeElements();
 						actionResult = this.View(((MVCControllerBase)this).ViewName, this.Model);
 					}
 				}
@@ -1422,12 +1417,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			{
 				return new EmptyResult();
 			}
-			((MVCInstanceControllerBase)(this)).InitializeElements();
+			this.InitializeElements();
 			return this.View(((MVCControllerBase)this).ViewName, this.Model);
 		}
 		protected virtual ActionResult SaveAndReturnInternal(FormCollection frmData)
 		{
-			((MVCInstanceControllerBase)(this)).InitializeElements();
+			this.InitializeElements();
 			return this.View(((MVCControllerBase)this).ViewName, this.Model);
 		}
 		
@@ -1455,15 +1450,15 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		[AcceptVerbs(HttpVerbs.Get)]
 		public ActionResult Create()
 		{
-			if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled)
+			if (this.ModelStorageEnabled)
 			{
 				this.BeforeModelInstanciation();
 				// The perspective defaults to Create unless one was already chosen. InitAction is
 				// always Create, so no ZoneId is sent to the service.
 				this.Model = new AdZoneEditModel(AdZoneEditInitActionEnum.Create, (AdZoneEditPerspectiveEnum)((this._currentPerspective.HasValue ? (int)(this._currentPerspective.Value) : (int)AdZoneEditPerspectiveEnum.Create)));
 				this.AfterModelInstanciation();
-				((MVCInstanceControllerBase)(this)).InitializeModelAttributes();
-				((MVCInstanceControllerBase)(this)).SetModelDefaultValues();
+				this.InitializeModelAttributes();
+				this.SetModelDefaultValues();
 			}
 			ActionResult actionResult = new EmptyResult();
 			// Each action runs the same gate sequence: a credit check, then the
@@ -1487,7 +1482,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 					// returned with an EmptyResult.
 					if ((this.Request.IsAjaxRequest() != true))
 					{
-						((MVCInstanceControllerBase)(this)).InitializeElements();
+						this.InitializeElements();
 						actionResult = this.View(((MVCControllerBase)this).ViewName, this.Model);
 					}
 				}
@@ -1497,7 +1492,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				this.AddCreditsInsufficientMessage();
 				if ((this.Request.IsAjaxRequest() != true))
 				{
-					((MVCInstanceControllerBase)(this)).InitializeElements();
+					this.InitializeElements();
 					actionResult = this.View(((MVCControllerBase)this).ViewName, this.Model);
 				}
 			}
@@ -1517,7 +1512,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			}
 			if ((this.AvoidInitializingElements != true))
 			{
-				((MVCInstanceControllerBase)(this)).InitializeElements();
+				this.InitializeElements();
 				this.InitializeViewActions();
 			}
 			return this.View(((MVCControllerBase)this).ViewName, this.Model);
@@ -1538,16 +1533,16 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		public ActionResult Update(long? id)
 		{
 			this._updateId = id;
-			if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled)
+			if (this.ModelStorageEnabled)
 			{
 				this.BeforeModelInstanciation();
 				// An explicitly set perspective wins. Otherwise the perspective defaults to
 				// Update, while InitAction is always Update here.
 				this.Model = new AdZoneEditModel(AdZoneEditInitActionEnum.Update, (AdZoneEditPerspectiveEnum)((this._currentPerspective.HasValue ? (int)(this._currentPerspective.Value) : (int)AdZoneEditPerspectiveEnum.Update)));
 				this.AfterModelInstanciation();
-				((MVCInstanceControllerBase)(this)).InitializeModelAttributes();
+				this.InitializeModelAttributes();
 				this.ProcessUpdateBoundArguments();
-				((MVCInstanceControllerBase)(this)).SetModelDefaultValues();
+				this.SetModelDefaultValues();
 				// The context URL is only refreshed when model storage is enabled, which is the
 				// same condition under which a new model is built.
 				this.UpdateCurrentContextUrl();
@@ -1569,7 +1564,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 					this.AddExecuteBeforeActionFailedMessage("Update");
 					if ((this.Request.IsAjaxRequest() != true))
 					{
-						((MVCInstanceControllerBase)(this)).InitializeElements();
+						this.InitializeElements();
 						actionResult = this.View(((MVCControllerBase)this).ViewName, this.Model);
 					}
 				}
@@ -1579,7 +1574,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				this.AddCreditsInsufficientMessage();
 				if ((this.Request.IsAjaxRequest() != true))
 				{
-					((MVCInstanceControllerBase)(this)).InitializeElements();
+					this.InitializeElements();
 					actionResult = this.View(((MVCControllerBase)this).ViewName, this.Model);
 				}
 			}
@@ -1594,7 +1589,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			}
 			if ((this.AvoidInitializingElements != true))
 			{
-				((MVCInstanceControllerBase)(this)).InitializeElements();
+				this.InitializeElements();
 				this.InitializeViewActions();
 			}
 			return this.View(((MVCControllerBase)this).ViewName, this.Model);

@@ -64,6 +64,24 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdZoneEditModel", request);
+                return Channel.Service.InitAdZoneEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdZoneEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdZoneEditModel", request);
+            }
+        }
+
         public CUDAdTypeResponseMessage CUDAdType(CUDAdTypeRequestMessage request)
         {
             try

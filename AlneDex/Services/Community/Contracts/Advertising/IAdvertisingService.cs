@@ -18,6 +18,9 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdTypeDetailModelResponseMessage InitAdTypeDetailModel(InitAdTypeDetailModelRequestMessage request);
 
         [OperationContract]
+        InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request);
+
+        [OperationContract]
         InitAdZoneDetailModelResponseMessage InitAdZoneDetailModel(InitAdZoneDetailModelRequestMessage request);
 
         [OperationContract]

@@ -16,6 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with the controller of its screen (as another generator version builds it).
+        public MVCViewButton(string CommandName, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+            : this(CommandName)
+        {
+            Controller = controller;
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         // Adds triggers to the button's click and answers the button (a generated screen builds a button with its actions so).

@@ -16,6 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with the controller of its screen (as another generator version builds it).
+        public MVCViewForm(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+            : this(sentenceCode)
+        {
+            Controller = controller;
+        }
+
         protected override string TagName => "form";
 
         // The form carries the key of the screen's model, so the posted actions find it again, and the anti-forgery token that the

@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with the controller of its screen (as another generator version builds it).
+        public MVCViewLink(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+            : this(sentenceCode)
+        {
+            Controller = controller;
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         public IValueWrapper<string> NavigateUrl { get; set; }

@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with the controller of its screen (as another generator version builds it).
+        public MVCViewTableCell(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+            : this(sentenceCode)
+        {
+            Controller = controller;
+        }
+
         public IValueWrapper<int> ColumnSpan { get; set; }
 
         public System.Web.UI.WebControls.Unit Height { get; set; }

@@ -19,6 +19,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         {
         }
 
+        // The element with the controller of its screen (as another generator version builds it).
+        public MVCViewBreadCrumb(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+            : this(sentenceCode)
+        {
+            Controller = controller;
+        }
+
         // The codes of the screens the trail names, whose sentences the page loads.
         public List<string> ScreenCodes { get; } = new List<string>();
 
