@@ -104,6 +104,25 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Fix this node.Height", refused);
         }
 
+        // The campaign edit's Create opens the empty form; Save with its required fields left empty is refused with the validator's
+        // messages.
+        [Test]
+        public void SavingAnEmptyAdCampaignIsRefused()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdCampaignEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtNameGen\"", page);
+
+            string refused = WebApplication.Post("Advertising/AdCampaignEdit/Save", ModelKey(page) + "&txtNameGen=&dtbStartDate=&dtbEndDate=", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Name", refused);
+            StringAssert.Contains("Fix this node.StartDate", refused);
+            StringAssert.Contains("Fix this node.Target", refused);
+            StringAssert.Contains("Fix this node.PlafondCurrencyCode", refused);
+        }
+
         // Create opens the empty form; Save with every required field left empty is refused with the validator's messages.
         [Test]
         public void SavingAnEmptyAdTypeIsRefused()

@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Community.Advertising.Context;
 using AlneDex.Mvc.Community.Advertising.Controllers.Generated;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Helpers;

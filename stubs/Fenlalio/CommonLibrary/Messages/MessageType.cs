@@ -28,6 +28,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Message = Information,
         // ... and as the publicity amendment management screen names it.
         Inform = Information,
-        Informative = Information
+        Informative = Information,
+        // A rule the input breaks, shown as an error (the ad campaign edit's dates).
+        ValidationMessage = Error
     }
 }

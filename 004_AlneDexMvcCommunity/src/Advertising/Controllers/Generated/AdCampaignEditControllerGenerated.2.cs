@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.KeyLocationProvider;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcLib.HttpClient;
 using System.Web.Mvc;
@@ -39,7 +38,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
                 _btnTopSave.Text = InitializePerspectivePlaceholderValue("SaveButton", _btnTopSave);
                 // This repeats the Text lookup for the same placeholder and keeps the result in a
                 // local that nothing reads.
-                string perspectivePlaceholderJsonConfiguration_btnTopSave = InitializePerspectivePlaceholderValue("SaveButton", _btnTopSave);
+                var perspectivePlaceholderJsonConfiguration_btnTopSave = InitializePerspectivePlaceholderValue("SaveButton", _btnTopSave);
                 // The Save postback goes through Ajax with the form blocked until the response
                 // arrives. BypassFormSubmit is false, so the form values are posted with it.
                 _btnTopSave.OnClick.Add(new MVCViewElementPostBackTrigger() {
@@ -71,7 +70,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
                     Title = InitializePerspectivePlaceholderToolTip("SaveAndBack")
                 };
                 _btnTopSaveAndReturn.Text = InitializePerspectivePlaceholderValue("SaveAndBack", _btnTopSaveAndReturn);
-                string perspectivePlaceholderJsonConfiguration_btnTopSaveAndReturn = InitializePerspectivePlaceholderValue("SaveAndBack", _btnTopSaveAndReturn);
+                var perspectivePlaceholderJsonConfiguration_btnTopSaveAndReturn = InitializePerspectivePlaceholderValue("SaveAndBack", _btnTopSaveAndReturn);
                 _btnTopSaveAndReturn.OnClick.Add(new MVCViewElementPostBackTrigger() {
                     AreaName = AreaName,
                     ControllerName = ControllerName,

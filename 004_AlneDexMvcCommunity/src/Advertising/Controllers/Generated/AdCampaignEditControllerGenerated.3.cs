@@ -13,11 +13,9 @@ using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Consts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Factory;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeParser;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
@@ -26,16 +24,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Validation;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Services.Diagnostics;
-using Fenlalio.CommonLibrary.Services.Environment;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Service.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.Services.Community.Contracts.Environment;
 using Fenlalio.CommonLibrary.Attributes;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

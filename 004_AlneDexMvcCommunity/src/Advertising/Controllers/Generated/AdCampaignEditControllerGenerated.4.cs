@@ -12,13 +12,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AttributeElementTypes = Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeElementTypes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
 
 
-    public abstract partial class AdCampaignEditControllerGenerated : AlneDex.Mvc.Community.Advertising.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignEditModel>
+    public abstract partial class AdCampaignEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignEditModel>
     {
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Community.Contracts.ServiceInterfaces;
 using AlneDex.Services.Community.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -13,8 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HelperClasses;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HelperClasses.Parameters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.Attributes;
@@ -25,7 +22,6 @@ using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.Mvc.Community.Advertising;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.HelperClasses;
 #region  generated code
 #pragma warning disable
 #pragma warning disable 108, 109

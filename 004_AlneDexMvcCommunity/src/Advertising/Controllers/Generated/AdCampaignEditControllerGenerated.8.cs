@@ -2,16 +2,11 @@ using System;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web.Mvc;
-using Fenlalio.Receiver.Request;
-using Fenlalio.Receiver.Converter;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Advertising.Controllers.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Services.ResourceCodes;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.PortalAdministration.Controllers.UI;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

@@ -1,9 +1,7 @@
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
 	using System;
-	using AlneDex.CommonBusiness.Mvc.MvcBase.ApplicationData;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using AlneDex.CommonBusiness.Mvc.BusinessComponents;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.CommonBusiness.Services.Contracts.Messages;
 	using AlneDex.Mvc.Community.Advertising.Models;
@@ -12,7 +10,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ViewBase;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

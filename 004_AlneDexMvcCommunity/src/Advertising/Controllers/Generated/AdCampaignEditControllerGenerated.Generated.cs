@@ -2,29 +2,18 @@ using System.Collections.Generic;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.Common.Diagnostics;
 using Fenlalio.CommonLibrary.Common.Handlers;
-using Fenlalio.CommonLibrary.Common.Handlers.Exception;
-using Fenlalio.CommonLibrary.Common.Handlers.ViewModel;
-using Fenlalio.CommonLibrary.Entities.Base.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HandlerResults;
 using Fenlalio.CommonLibrary.MvcLib.ModelState;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Receiver;
 using Fenlalio.ReferenceData.Common;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Client.Controllers.ReferenceData;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Services.Aggregate.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.UI.Common.Sessions;
-using NN_Community = AlneDex.Services.Community.Common.NN_Community;
-using AlneDex.Mvc.Community.Advertising.ViewModels;
-using Delegates = Fenlalio.CommonLibrary.MvcLib.ViewModel.Delegates;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

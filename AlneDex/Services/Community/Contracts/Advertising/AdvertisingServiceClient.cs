@@ -64,6 +64,24 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public AdCampaignGetActiveCompaniesByTargetResponseMessage AdCampaignGetActiveCompaniesByTarget(AdCampaignGetActiveCompaniesByTargetRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdCampaignGetActiveCompaniesByTarget", request);
+                return Channel.Service.AdCampaignGetActiveCompaniesByTarget(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdCampaignGetActiveCompaniesByTarget", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdCampaignGetActiveCompaniesByTarget", request);
+            }
+        }
+
         public InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request)
         {
             try
@@ -79,6 +97,24 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             finally
             {
                 Channel.AfterRequest("Community.Advertising.InitAdZoneEditModel", request);
+            }
+        }
+
+        public InitAdCampaignEditModelResponseMessage InitAdCampaignEditModel(InitAdCampaignEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdCampaignEditModel", request);
+                return Channel.Service.InitAdCampaignEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdCampaignEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdCampaignEditModel", request);
             }
         }
 

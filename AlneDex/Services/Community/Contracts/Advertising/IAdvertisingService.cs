@@ -18,6 +18,12 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdTypeDetailModelResponseMessage InitAdTypeDetailModel(InitAdTypeDetailModelRequestMessage request);
 
         [OperationContract]
+        InitAdCampaignEditModelResponseMessage InitAdCampaignEditModel(InitAdCampaignEditModelRequestMessage request);
+
+        [OperationContract]
+        AdCampaignGetActiveCompaniesByTargetResponseMessage AdCampaignGetActiveCompaniesByTarget(AdCampaignGetActiveCompaniesByTargetRequestMessage request);
+
+        [OperationContract]
         InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request);
 
         [OperationContract]

@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the enumeration AdInstanceByCampaignIndexedSearchOrderParamDataContract of the Community Advertising service, which no part ships (the values its callers name).
+namespace AlneDex.Services.Community.Contracts.Advertising
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Advertising")]
+    public enum AdInstanceByCampaignIndexedSearchOrderParamDataContract
+    {
+        [EnumMember]
+        CreationDateDesc,
+        [EnumMember]
+        Date,
+        [EnumMember]
+        DateDesc,
+        [EnumMember]
+        NameASC,
+        [EnumMember]
+        NameColAsc,
+        [EnumMember]
+        NameColDesc,
+        [EnumMember]
+        NameDESC,
+    }
+}
