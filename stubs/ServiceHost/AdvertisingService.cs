@@ -1,15 +1,18 @@
 // Stand-in for the Community Advertising backend (AlneDex.Services.Community.Contracts.Advertising.IAdvertisingService), which no
 // part ships: the ad types and ad zones of part 004's Advertising screens, kept in memory. The CUD of types (and of zones) stores a
 // created entry (with a new id and unique id), replaces an updated one and removes the deleted ids; an entry it does not hold is
-// refused with a fault. The init of the ad zone edit model answers the stored zone of the id asked for (none for a create), every
-// stored type and the active types to choose from; the init of the ad zone detail model answers the stored zone of the id asked
-// for, every stored type and the types the zone allows. The other operations answer empty.
+// refused with a fault. The type search and the init of the type management model answer the types that match the criteria
+// (words of the name, name pattern, format, state, text only), by name or the last modified first, in the rows asked for. The init
+// of the ad zone edit model answers the stored zone of the id asked for (none for a create), every stored type and the active
+// types to choose from; the init of the ad zone detail model the stored zone of the id asked for, every stored type and the types
+// the zone allows. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
+    using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Advertising;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -19,6 +22,8 @@ namespace ServiceHost.Community
         private static readonly List<AdTypeDataContract> types = new List<AdTypeDataContract>();
         private static readonly List<AdZoneDataContract> zones = new List<AdZoneDataContract>();
         private static long lastId;
+        // The ids of the types in the order of their last change (the last modified last).
+        private static readonly List<long> modified = new List<long>();
 
         public CUDAdTypeResponseMessage CUDAdType(CUDAdTypeRequestMessage request)
         {
@@ -32,15 +37,29 @@ namespace ServiceHost.Community
                     AdTypeDataContract stored = Find(types, s => s.Id, t.Id);
                     types[types.IndexOf(stored)] = new AdTypeDataContract { InternalUID = stored.InternalUID, Id = t.Id, Name = t.Name, Format = t.Format, DisplayTextOnly = t.DisplayTextOnly, ActivationState = t.ActivationState };
                     response.UpdatedEntities.Add(t);
+                    Touch(t.Id);
                 }
                 foreach (AdTypeCreateDataContract t in request.EntitiesToCreate ?? Enumerable.Empty<AdTypeCreateDataContract>())
                 {
                     t.Id = ++lastId;
                     types.Add(new AdTypeDataContract { InternalUID = Guid.NewGuid(), Id = t.Id, Name = t.Name, Format = t.Format, DisplayTextOnly = t.DisplayTextOnly, ActivationState = t.ActivationState });
                     response.CreatedEntities.Add(t);
+                    Touch(t.Id);
                 }
             }
             return response;
+        }
+
+        public InitAdTypeManagementModelResponseMessage InitAdTypeManagementModel(InitAdTypeManagementModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdTypeManagementModelResponseMessage { MatchingResult = TypeRows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters };
+        }
+
+        public AdTypeSearchResponseMessage AdTypeSearch(AdTypeSearchRequestMessage request)
+        {
+            lock (types)
+                return new AdTypeSearchResponseMessage { QueryResult = TypeRows(request.QueryParameters) };
         }
 
         public CUDAdZoneResponseMessage CUDAdZone(CUDAdZoneRequestMessage request)
@@ -91,6 +110,34 @@ namespace ServiceHost.Community
                     CurrentZoneListOfTypes = new CustomListDataContract<AdTypeDataContract>(allowed.Select(id => Find(types, t => t.Id, id))),
                 };
             }
+        }
+
+        private static void Touch(long id)
+        {
+            modified.Remove(id);
+            modified.Add(id);
+        }
+
+        // The types that match the criteria (every word typed in the name, the name's pattern with % for any text, format, state,
+        // text only), ordered by name or the last modified first, in the rows asked for (from 1).
+        private static CustomListDataContract<AdTypeSearchQueryResultSetDataContract> TypeRows(AdTypeSearchQueryParametersDataContract c)
+        {
+            c = c ?? new AdTypeSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            IEnumerable<AdTypeDataContract> found = types.Where(t => words.All((t.Name ?? string.Empty).ToLowerInvariant().Contains)
+                && (c.Name == null || Regex.IsMatch(t.Name ?? string.Empty, "^" + string.Join(".*", c.Name.Split('%').Select(Regex.Escape)) + "$", RegexOptions.IgnoreCase))
+                && (c.Format == null || t.Format == c.Format) && (c.State == null || t.ActivationState == c.State)
+                && (c.DisplayTextOnly == null || t.DisplayTextOnly == c.DisplayTextOnly));
+            string order = (c.OrderParam ?? AdTypeSearchOrderParamDataContract.ModifiedOnView).ToString();
+            List<AdTypeDataContract> all = (order.StartsWith("Name") || order.StartsWith("TypeName")
+                ? (order.EndsWith("Desc") ? found.OrderByDescending(t => t.Name) : found.OrderBy(t => t.Name))
+                : found.OrderByDescending(t => modified.IndexOf(t.Id))).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<AdTypeSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(t => new AdTypeSearchQueryResultSetDataContract
+            {
+                InternalUID = t.InternalUID, Id = t.Id, Name = t.Name, Format = t.Format, DisplayTextOnly = t.DisplayTextOnly, ActivationState = t.ActivationState,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
         }
 
         private static T Find<T>(List<T> store, Func<T, long> id, long key)

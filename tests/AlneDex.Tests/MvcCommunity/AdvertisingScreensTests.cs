@@ -104,6 +104,39 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Fix this node.Height", refused);
         }
 
+        // The type management's quick search finds the stored types with the word typed; its Active folder lists the active ones only.
+        [Test]
+        public void TheAdTypeManagementSearchesAndFoldersTheStoredTypes()
+        {
+            using (var client = new AdvertisingServiceClient())
+            {
+                var types = new[]
+                {
+                    new AdTypeCreateDataContract { Name = "Wavecrest skyscraper", ActivationState = BaseStateDataContract.Active },
+                    new AdTypeCreateDataContract { Name = "Wavecrest retired", ActivationState = BaseStateDataContract.Inactive },
+                    new AdTypeCreateDataContract { Name = "Quiet leaderboard", ActivationState = BaseStateDataContract.Active },
+                };
+                client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(types) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdTypeManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string found = WebApplication.Get("Advertising/AdTypeManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=wavecrest&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Wavecrest skyscraper", found);
+            StringAssert.Contains("Wavecrest retired", found);
+            StringAssert.DoesNotContain("Quiet leaderboard", found);
+
+            string active = WebApplication.Get("Advertising/AdTypeManagement/Folder?perspective=LastModified&initAction=Index&folderName=Active", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("Wavecrest skyscraper", active);
+            StringAssert.Contains("Quiet leaderboard", active);
+            StringAssert.DoesNotContain("Wavecrest retired", active);
+        }
+
         // The campaign edit's Create opens the empty form; Save with its required fields left empty is refused with the validator's
         // messages.
         [Test]

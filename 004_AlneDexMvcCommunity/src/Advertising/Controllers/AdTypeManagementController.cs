@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcBase.Workflow.PropertyMetaModel;
 
 using AlneDex.Mvc.Community.Advertising.Controllers.Generated;
 using AlneDex.Mvc.Community.Advertising.Models;

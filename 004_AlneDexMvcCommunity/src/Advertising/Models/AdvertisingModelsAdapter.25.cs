@@ -4,7 +4,6 @@ using System.Linq;
 using AlneDex.Services.Community.Contracts.Advertising;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Services.Contracts.CountryMngt;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 

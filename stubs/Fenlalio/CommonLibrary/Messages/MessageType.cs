@@ -30,6 +30,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Inform = Information,
         Informative = Information,
         // A rule the input breaks, shown as an error (the ad campaign edit's dates).
-        ValidationMessage = Error
+        ValidationMessage = Error,
+        // A done action's notice (the ad type management's folder created).
+        OK = Success
     }
 }

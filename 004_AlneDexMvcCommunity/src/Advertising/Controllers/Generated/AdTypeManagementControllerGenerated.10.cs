@@ -5,79 +5,43 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-	using Fenlalio.CommonLibrary.MvcLib.Renderer.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Renderer;
-	using Fenlalio.CommonLibrary.MvcLib.Value;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Filters;
-	using Fenlalio.CommonLibrary.Common.SortingEngine;
 	using Fenlalio.CommonLibrary.Messages;
-	using Fenlalio.CommonLibrary.Messages.Client;
-	using Fenlalio.CommonLibrary.Application.Client;
-	using Fenlalio.CommonLibrary.Security.Client;
-	using Fenlalio.CommonLibraryRunner.Configuration;
 	using Fenlalio.Translator.Services.Contracts.Core;
-	using Fenlalio.Context.Routing.Contracts;
-	using Fenlalio.Placeholder.Services.Contracts.Types;
-	using Fenlalio.Placeholder.Services.Contracts;
-	using Fenlalio.Placeholder.Services.Contracts.Items;
 	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-	using AlneDex.CommonBusiness.Helpers;
-	using AlneDex.CommonBusiness.Mvc.Converter;
 	using AlneDex.CommonBusiness.Mvc.Controllers;
-	using AlneDex.CommonBusiness.Mvc.Managers;
 	using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
     using AlneDex.ReferenceData.Mvc.Client;
-	using AlneDex.Services.Common.Client;
-	using AlneDex.Services.Common.Contracts.Documents;
-	using AlneDex.Services.Common.Contracts.Places;
-	using AlneDex.Services.Community.Contracts.Facilities;
 	using AlneDex.Services.Community.Client;	
 	using AlneDex.Services.Community.Contracts.Advertising;
 	using AlneDex.Services.Community.Contracts.Articles;
-	using AlneDex.Services.Community.Contracts.Notification;
-	using CommonLibraryController = Fenlalio.CommonLibrary.MvcLib.Controllers.ControllerBase;
-	using EmailManagementController = AlneDex.Mvc.Community.Controllers.EmailManagementController;
-	using FacilityDetailsController = AlneDex.Mvc.Community.Controllers.FacilityDetailsController;
-	using MessageManagementController = AlneDex.Mvc.Community.Controllers.MessageManagementController;
-	using OfficeBasicDataAssociationController = AlneDex.Mvc.Community.Controllers.OfficeBasicDataAssociationController;
-	using OfficeManagementController = AlneDex.Mvc.Community.Controllers.OfficeManagementController;
-	using OfficeNoteManagementController = AlneDex.Mvc.Community.Controllers.OfficeNoteManagementController;
-	using OfficePermissionPoolManagementController = AlneDex.Mvc.Community.Controllers.OfficePermissionPoolManagementController;
-	using OfficeProcessManagementController = AlneDex.Mvc.Community.Controllers.OfficeProcessManagementController;
-	using OfficeServerRegistrationManagementController = AlneDex.Mvc.Community.Controllers.OfficeServerRegistrationManagementController;
-	using OfficeTopicAssociationController = AlneDex.Mvc.Community.Controllers.OfficeTopicAssociationController;
 	using MVCViewButton = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton;
 	using MVCViewLink = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink;
 	using MVCViewSpan = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan;
 	using MVCViewElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
-	using SectionElement = AlneDex.Mvc.Community.Advertising.ViewElements.Elements.SectionElement;
 	using Html = System.Web.Mvc.HtmlHelper;
 	
 	using AlneDex.Services.Community.Contracts.Advertising;
 	
 	using AlneDex.Mvc.Community.Advertising.Models;
-	using AlneDex.Mvc.Community.Advertising.ViewElements;
-	using AlneDex.Services.Common.Contracts.Places;
-	using AlneDex.Services.Common.Contracts.Documents;
-	using AlneDex.Services.Common.Contracts.Geo;
 
 	
 	
 	
-	public abstract class AdTypeManagementControllerGenerated : CommunityManagementControllerBase<AdTypeManagementModel>
+	public abstract partial class AdTypeManagementControllerGenerated : CommunityManagementControllerBase<AdTypeManagementModel>
 	{
 		/// <summary>
 		/// The area used when building edit URLs; it must match the area the AdTypeEdit controller
 		/// is registered in.
 		/// </summary>
-		private const string AREA_NAME = "Advertising";
 		
 		public override string ScreenCode => "Community.Advertising.AdTypeManagement";
 

@@ -9,11 +9,7 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.DocumentsManagement;
-using Fenlalio.CommonLibrary.MvcLib.ValidationModels;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityKeyReferenceService;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Transport;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -24,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Archive.Client;
-using AlneDex.Mvc.Community.Attributes;
 using AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

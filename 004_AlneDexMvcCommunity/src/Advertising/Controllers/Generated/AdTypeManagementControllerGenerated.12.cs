@@ -21,12 +21,8 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.DynamicLinq.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.DynamicLinq;
-using Fenlalio.CommonLibrary.DocumentsManager.DataIOHandling;
 using Fenlalio.CommonLibrary.MetaModels.MetaModel;
-using Fenlalio.CommonLibrary.MetaModels.Collections;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
@@ -34,39 +30,33 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// Generated abstract base holding this screen's view elements. Its initializers are virtual so
     /// a derived controller can override them.
     /// </summary>
-    public abstract class AdTypeManagementControllerGenerated : CommunityManagementControllerBase<AdTypeManagementModel>
+    public abstract partial class AdTypeManagementControllerGenerated : CommunityManagementControllerBase<AdTypeManagementModel>
     {
         /// <summary>
         /// Shared by every trigger in this controller and by AreaName, so the area is renamed in
         /// one place.
         /// </summary>
-        private const string AREA_NAME = "Advertising";
         
         #region Elements
 
         #region _tblMainTableTrRowMiddleTdCell1TblForm
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         #endregion
         
         #region _txtAllWords2SearchAdvanced
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
         #endregion
         
         #region _txtName
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtName;
         #endregion
         
         #region _selFormat
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selFormat;
         #endregion
         
         #region _rdbgDisplayTextOnly
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgDisplayTextOnly;
         #endregion
         
         #region _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1
@@ -196,7 +186,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
         #region _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
         
         public virtual void InitializeMainTableRowMiddleCell1FormFormSeparator2Element()
         {

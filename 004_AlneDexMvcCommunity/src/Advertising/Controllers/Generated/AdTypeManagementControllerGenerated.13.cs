@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     using AlneDex.Mvc.Community.Advertising.Controllers;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Services.Community.Contracts.Advertising.Models;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
@@ -12,43 +11,17 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Web.Security;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Communication;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalDialog;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DataItemViewWidget;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.PowerList;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.PowerSearch;
-    using Fenlalio.CommonLibrary.Services.Contracts.CommunicationContext;
-    using Fenlalio.CommonLibrary.Services.Contracts.ConfigurationService.Enums;
-    using Fenlalio.CommonLibrary.Services.Contracts.ExceptionHandling.Enums;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileManagementService;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileManagementService.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileManagementService.Requests;
-    using Fenlalio.CommonLibrary.Services.Contracts.MassElementManagement.Enums;
-    using Fenlalio.CommonLibrary.Services.Contracts.MassElementManagement.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.ModelMetadataService;
-    using Fenlalio.CommonLibrary.Services.Contracts.ModelMetadataService.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.ModelMetadataService.Requests;
-    using Fenlalio.CommonLibrary.Services.Contracts.ModelMetadataService.Responses;
-    using Fenlalio.CommonLibrary.Services.Contracts.ModelTranslatorService;
-    using Fenlalio.CommonLibrary.Services.Contracts.ModelTranslatorService.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.ModelTranslatorService.Requests;
-    using Fenlalio.CommonLibrary.Services.Contracts.ModelTranslatorService.Responses;
-    using Fenlalio.CommonLibrary.Services.Contracts.QueryProcessingService.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.QueryProcessingService.Requests;
-    using Fenlalio.CommonLibrary.Services.Contracts.QueryProcessingService.Responses;
     using Fenlalio.CommonLibrary.Translations;
-    using Fenlalio.ReferenceData.Services.Contracts.Common.Queries;
     
     
     public abstract partial class AdTypeManagementControllerGenerated : CommunityManagementControllerBase<AdTypeManagementModel>

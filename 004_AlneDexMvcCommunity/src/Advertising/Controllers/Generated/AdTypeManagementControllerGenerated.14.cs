@@ -20,18 +20,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.Primitives;
-    using Fenlalio.CommonLibrary.Primitives.Mvc;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.ReferenceData.Contracts.Production;
-    using Fenlalio.ReferenceData.Primitives.Entities;
-    using Fenlalio.ReferenceData.Primitives.Filters;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.Mvc.Community.Advertising.Controllers;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Services.Community.Primitives.Entities;
-    using AlneDex.Services.Community.Primitives.Filters;
-    using ResourceManager = Fenlalio.CommonLibrary.MvcBase.MVCResourceManager;
     
     
     public abstract partial class AdTypeManagementControllerGenerated : CommunityManagementControllerBase<AdTypeManagementModel>

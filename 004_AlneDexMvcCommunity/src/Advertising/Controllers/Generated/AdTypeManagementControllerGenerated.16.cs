@@ -9,20 +9,13 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MVCReportViewer.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Views.WebForms.UI.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.Views.WebForms.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Views.WebForms.Extensions.BinderMappings;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Managers;
-    using Fenlalio.CommonLibrary.Common.Commands;
-    using Fenlalio.CommonLibrary.Communications.Comet;
     using Fenlalio.CommonLibrary.Common.Managers;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.CommonBusiness.Mvc.Models;
-    using TypeManager = Fenlalio.CommonLibrary.Common.Extensions.TypeManager;
     using AlneDex.Services.Community.Contracts.Advertising;
     using Fenlalio.ReferenceData.Mvc.Models;
     
@@ -34,7 +27,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
         
         public System.Web.Mvc.ActionResult PrintPDF(System.Web.Mvc.FormCollection frmData) {
             /* Instatiate a controller instance */
-            if (((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCInstanceControllerBase)(this)).ModelStorageEnabled == false &&
+            if (this.ModelStorageEnabled == false &&
                 this.Model == null) {
                 this.InitializeModel(false);
             }
@@ -113,7 +106,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             this._indexName = name;
             this._indexFormat = format;
             this._indexDisplayTextOnly = displayTextOnly;
-            if (((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCInstanceControllerBase)(this)).ModelStorageEnabled) {
+            if (this.ModelStorageEnabled) {
                 // These steps run in this order because ProcessIndexBoundArguments writes into
                 // Model.SearchCriteria. The model and its attributes must exist first, and the
                 // defaults and the context URL are set after the arguments are applied.
@@ -130,7 +123,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             }
             // Without model storage, a model is created only once. When a model already exists,
             // the query arguments stored above are not copied into it on this path.
-            if ((((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCInstanceControllerBase)(this)).ModelStorageEnabled == false
+            if ((this.ModelStorageEnabled == false
                         && (this.Model == null))) {
                 // This path falls back to LastModified when no perspective was given. The storage
                 // path above falls back to the integer 1 instead.
@@ -370,11 +363,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             this._changePagingStyleDisplayTextOnly = displayTextOnly;
             // With storage on, the stored model is kept and only the arguments and context URL are
             // refreshed, unlike Index, which rebuilds the model.
-            if (((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCInstanceControllerBase)(this)).ModelStorageEnabled) {
+            if (this.ModelStorageEnabled) {
                 this.ProcessChangePagingStyleBoundArguments();
                 this.UpdateCurrentContextUrl();
             }
-            if ((((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCInstanceControllerBase)(this)).ModelStorageEnabled == false
+            if ((this.ModelStorageEnabled == false
                         && (this.Model == null))) {
                 if ((this._currentPerspective.HasValue == false)) {
                     this._currentPerspective = perspective;

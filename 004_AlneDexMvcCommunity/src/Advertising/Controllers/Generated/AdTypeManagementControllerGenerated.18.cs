@@ -7,31 +7,21 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Web.Mvc;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Integration;
     using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Memory;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.TranslatableText.TranslatedTexts;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Constructors;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewRenderers;
     using Fenlalio.CommonLibrary.Translator;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Constructors;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.FolderManagement;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.FTS;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.PdfTools;
 	
 	using AlneDex.Services.Community.Contracts.Advertising;
 	using AlneDex.Mvc.Community.Advertising.Models;
-	using AlneDex.Mvc.Community.Advertising.Views.AdTypeManagement.ViewModels;
 
 	#endregion
 

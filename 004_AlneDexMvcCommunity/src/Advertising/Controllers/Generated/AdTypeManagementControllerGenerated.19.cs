@@ -10,15 +10,12 @@ using AlneDex.CommonBusiness;
 using Fenlalio.CommonLibrary;
 using AlneDex.ReferenceData.Services;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.Mvc.Community.Common.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Containers;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Helpers;
 using VortalTranslator = Vortal.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using VortalCommonLibraryMvcBaseCommonHelpers = Fenlalio.CommonLibrary.MvcBase.Common.Helpers;
@@ -29,12 +26,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.UI;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Generated;
 using AlneDex.Mvc.Community.Models.Generated;
 using AlneDex.Services.Community.Contracts.Advertising;
-using System.Data.Entity.Design.PluralizationServices;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     //

@@ -18,8 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Helpers.Generated;
-using Fenlalio.CommonLibrary.Common.PropertyResolvers;
 using Fenlalio.CommonLibrary.Collections;
 
 

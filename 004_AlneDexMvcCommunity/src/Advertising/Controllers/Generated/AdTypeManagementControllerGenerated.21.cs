@@ -7,34 +7,16 @@ using System.Web.Mvc;
 using Newtonsoft.Json;
 using Fenlalio.Translator.Services.Contracts.Translation;
 using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
-using Fenlalio.CommonLibrary.Services.Contracts.Messaging.Email;
 using AlneDex.Mvc.Community.Shared;
-using AlneDex.Services.Community.Contracts.Network;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Shared.Models;
-using AlneDex.Mvc.Community.Advertising.Resources.CommonLabels;
 using AlneDex.CommonBusiness.Mvc.Controls;
-using AlneDex.CommonBusiness.Mvc.Controls.Compatibility;
-using AlneDex.CommonBusiness.Mvc.Controls.Converter;
-using AlneDex.CommonBusiness.Mvc.Controls.ControlBuilder;
-using AlneDex.CommonBusiness.Mvc.Controls.Tabs;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Controls.Interfaces;
-using AlneDex.CommonBusiness.Mvc.Controls.Advertising;
-using AlneDex.Mvc.Community.Shared.Generated;
-using Fenlalio.CommonLibrary.Common.BusinessData;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.InstanceManagement;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Binding;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Compatibility;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Translator.Mvc.Translations;
-using Fenlalio.Translator.Mvc.Picklist;
-using Fenlalio.Translator.Mvc.Broadcast;
 
 
 

@@ -7,12 +7,10 @@ using System.Web.UI.WebControls;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Common.Resources;
-using Fenlalio.CommonLibrary.MvcBase.MvcLibWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeRules;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -25,7 +23,6 @@ using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using ValDef = AlneDex.Mvc.Community.Advertising.Controllers.AdTypeManagementValidationDefinitions;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

@@ -11,7 +11,6 @@ using AlneDex.Services.Community.Contracts.Advertising;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Querybuilder.ViewElements;
@@ -19,13 +18,10 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loader;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Workflow.Events;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.WithDocumentsManager.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
@@ -35,7 +31,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Events;
 
 using AlneDex.Mvc.Community.Advertising.Models;
 

@@ -14,7 +14,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using AlneDex.Mvc.Community.Programs;
     using AlneDex.Mvc.Community.Advertising.Models;
     
     public abstract partial class AdTypeManagementControllerGenerated :

@@ -1,11 +1,9 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Services.Logging;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataManagement;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -33,7 +31,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 #region Control Instantiation
 
                 #region Default Text Controls
-                StringValueWrapper defaultTextControl = new StringValueWrapper(textValue: "");
+                StringValueWrapper defaultTextControl = new StringValueWrapper("");
                 #endregion
 
 
@@ -57,7 +55,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 var labelIdentifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AllWords2Search);
                 labelIdentifier.Name = "txtAllWords2SearchAdvanced";
                 Model.SearchCriteria.Value.AllWords2Search.NodeId = labelIdentifier;
-                labelIdentifier.Label = new StringValueWrapper(textValue: "...all these words");
+                labelIdentifier.Label = new StringValueWrapper("...all these words");
                 MVCViewLabel AllWords2SearchAdvancedLabel = new MVCViewLabel("Community.Advertising.AdTypeManagement.txtAllWords2SearchAdvanced")
                 {
                     Id = "AllWords2SearchAdvancedLabel",
@@ -89,7 +87,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 #region Control Instantiation
 
                 #region Default Text Controls
-                StringValueWrapper defaultTextControl = new StringValueWrapper(textValue: "");
+                StringValueWrapper defaultTextControl = new StringValueWrapper("");
                 #endregion
 
 
@@ -110,7 +108,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 var labelIdentifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.Name);
                 labelIdentifier.Name = "txtName";
                 Model.SearchCriteria.Value.Name.NodeId = labelIdentifier;
-                labelIdentifier.Label = new StringValueWrapper(textValue: "Name");
+                labelIdentifier.Label = new StringValueWrapper("Name");
                 MVCViewLabel NameLabel = new MVCViewLabel("Community.Advertising.AdTypeManagementBulkAction.txtName")
                 {
                     Id = "NameLabel",
@@ -141,7 +139,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 #region Control Instantiation
 
                 #region Default Text Controls
-                StringValueWrapper defaultTextControl = new StringValueWrapper(textValue: "");
+                StringValueWrapper defaultTextControl = new StringValueWrapper("");
                 #endregion
 
 
@@ -160,7 +158,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                         // Option ids join the fixed prefix with the enum member name, so each
                         // format gets its own text definition id under the screen code that is
                         // registered below.
-                        return new MVCViewOption(id: "Community.Advertising.AdTypeFormatType." + itemFormat.Value.ToString())
+                        return new MVCViewOption("Community.Advertising.AdTypeFormatType." + itemFormat.Value.ToString())
                         {
                             Text = new StringValueWrapper(itemFormat.Value.ToString()),
                             Value = new StringValueWrapper(((int)(itemFormat.Value.Value)).ToString()),
@@ -185,7 +183,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // Links the Format criterion back to its identifier so the label can be found from
                 // the model node.
                 Model.SearchCriteria.Value.Format.NodeId = labelIdentifier;
-                labelIdentifier.Label = new StringValueWrapper(textValue: "Format");
+                labelIdentifier.Label = new StringValueWrapper("Format");
                 MVCViewLabel FormatLabel = new MVCViewLabel("Community.Advertising.AdTypeManagementBulkAction.selFormat")
                 {
                     Id = "FormatLabel",
@@ -214,7 +212,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 #region Control Instantiation
 
                 #region Default Text Controls
-                StringValueWrapper defaultTextControl = new StringValueWrapper(textValue: "");
+                StringValueWrapper defaultTextControl = new StringValueWrapper("");
                 #endregion
 
 
@@ -229,7 +227,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 };
                 // The item creator is assigned after construction because it takes the group
                 // itself as an argument, and that group only exists once the initializer has run.
-                _rdbgDisplayTextOnly.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgDisplayTextOnly, Model.SearchCriteria.Value.DisplayTextOnly, trueText: new StringValueWrapper(textValue: "Yes"), falseText: new StringValueWrapper(textValue: "No"), trueTextDefinitionId: "Community.Advertising.AdTypeManagement.rdbgDisplayTextOnlyTrueText", falseTextDefinitionId: "Community.Advertising.AdTypeManagement.rdbgDisplayTextOnlyFalseText");
+                _rdbgDisplayTextOnly.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgDisplayTextOnly, Model.SearchCriteria.Value.DisplayTextOnly, trueText: new StringValueWrapper("Yes"), falseText: new StringValueWrapper("No"), trueSentenceCode: "Community.Advertising.AdTypeManagement.rdbgDisplayTextOnlyTrueText", falseSentenceCode: "Community.Advertising.AdTypeManagement.rdbgDisplayTextOnlyFalseText");
                 #endregion
 
                 #region Managed Label Creation
@@ -238,7 +236,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // Same two-way link between the model node and its label identifier as in the
                 // other fields.
                 Model.SearchCriteria.Value.DisplayTextOnly.NodeId = labelIdentifier;
-                labelIdentifier.Label = new StringValueWrapper(textValue: "DisplayTextOnly");
+                labelIdentifier.Label = new StringValueWrapper("DisplayTextOnly");
                 MVCViewLabel DisplayTextOnlyLabel = new MVCViewLabel("Community.Advertising.AdTypeManagementBulkAction.rdbgDisplayTextOnly")
                 {
                     Id = "DisplayTextOnlyLabel",

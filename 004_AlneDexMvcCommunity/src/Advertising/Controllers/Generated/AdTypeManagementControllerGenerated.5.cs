@@ -19,7 +19,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-    public abstract partial class AdTypeManagementControllerGenerated : AlneDex.CommonBusiness.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementModel>
+    public abstract partial class AdTypeManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementModel>
     {
         /// <summary>
         /// Builds the quick-search button once; later calls keep the existing _btnGoButton and its

@@ -1,23 +1,16 @@
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.Expressions.Serializable;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.LookUp;
-    using Fenlalio.CommonLibrary.MetaModels.Attributes;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Catalogized;
+    using Fenlalio.CommonLibrary.CommonObjects;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinders.Auth.V6;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinders.Core;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinders.Old.GRID;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Domains;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services;

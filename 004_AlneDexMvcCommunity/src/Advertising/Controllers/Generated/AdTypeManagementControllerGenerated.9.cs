@@ -391,7 +391,7 @@ public abstract partial class AdTypeManagementControllerGenerated:CommunityManag
         }/*Data:_026WidgetModelBinding*/
         /*Data:_071ModelBindCommand*/
 
-        MVCViewGridRowCreator<AdTypeSearchQueryResultSetModelValueNode> anonInitializer_1 = (int rowIdxResultList, AdTypeSearchQueryResultSetModelValueNode item) => {/*Data:_053FuncMVCViewGridRowDefinitionNonstaticCreation*/
+        MVCViewGridRowCreator<AdTypeSearchQueryResultSetModelValueNode> anonInitializer_1 = new MVCViewGridRowCreator<AdTypeSearchQueryResultSetModelValueNode>((int rowIdxResultList, AdTypeSearchQueryResultSetModelValueNode item) => {/*Data:_053FuncMVCViewGridRowDefinitionNonstaticCreation*/
 
                 // Each row is built through a creator for one result item and its index. The index
                 // is handed to every cell initializer so each row's elements can be told apart.
@@ -462,7 +462,7 @@ public abstract partial class AdTypeManagementControllerGenerated:CommunityManag
                     MVCViewLink AdTypeDetailColLinkO_C6R1_0 = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListAdTypeDetailColAdTypeDetailColLinkElement(rowCol6, item, rowIdxResultList);/*Data:_016StateObjectAccessCall*/
                     rowCol6.Elements.Add(AdTypeDetailColLinkO_C6R1_0);/*Data:_043AddBeforeEndCollectionsInitialization*/
                 /*Data:_020InitializeSwitch*/
-                return vwResultRow;}/*Data:_020MVCViewGridRowDefinition*/;/*Data:_053FuncMVCViewGridRowDefinitionNonstaticCreation*/
+                return vwResultRow;})/*Data:_020MVCViewGridRowDefinition*/;/*Data:_053FuncMVCViewGridRowDefinitionNonstaticCreation*/
         /*Data:_067MvcViewElementProcessorChain*/
         /*Data:_071ModelBindCommand*/
 

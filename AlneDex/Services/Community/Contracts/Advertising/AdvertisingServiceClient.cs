@@ -243,5 +243,41 @@ namespace AlneDex.Services.Community.Contracts.Advertising
                 Channel.AfterRequest("Community.Advertising.CUDAdCampaign", request);
             }
         }
+
+        public AdTypeSearchResponseMessage AdTypeSearch(AdTypeSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdTypeSearch", request);
+                return Channel.Service.AdTypeSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdTypeSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdTypeSearch", request);
+            }
+        }
+
+        public InitAdTypeManagementModelResponseMessage InitAdTypeManagementModel(InitAdTypeManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdTypeManagementModel", request);
+                return Channel.Service.InitAdTypeManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdTypeManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdTypeManagementModel", request);
+            }
+        }
     }
 }

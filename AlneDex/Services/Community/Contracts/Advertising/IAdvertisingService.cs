@@ -49,5 +49,11 @@ namespace AlneDex.Services.Community.Contracts.Advertising
 
         [OperationContract]
         CUDAdCampaignResponseMessage CUDAdCampaign(CUDAdCampaignRequestMessage request);
+
+        [OperationContract]
+        AdTypeSearchResponseMessage AdTypeSearch(AdTypeSearchRequestMessage request);
+
+        [OperationContract]
+        InitAdTypeManagementModelResponseMessage InitAdTypeManagementModel(InitAdTypeManagementModelRequestMessage request);
     }
 }

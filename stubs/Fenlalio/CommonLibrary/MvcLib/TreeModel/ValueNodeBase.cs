@@ -62,6 +62,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             }
         }
 
+        // Whether the data set the value holds (a model or collection node) changed; a plain value holds none.
+        public bool IsDatasetModified
+        {
+            get
+            {
+                var node = value as INode;
+                return node != null && !ReferenceEquals(node, this) && node.IsDirty;
+            }
+        }
+
         // The value of a model or collection node is itself a node of the tree.
         protected override IEnumerable<INode> Children
         {

@@ -35,6 +35,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<bool> OpenInNewWindow { get; set; }
 
+        // The CSS class and the address as another generator version names them (the ad type management's folder links).
+        public string Class
+        {
+            get { return CssClass; }
+            set { CssClass = value; }
+        }
+
+        public string href
+        {
+            get { return Href?.Value; }
+            set { Href = new StringValueWrapper(value); }
+        }
+
+        // Whether the link's action is called by ajax (its triggers say how).
+        public bool UseAjax { get; set; }
+
         protected override string TagName => "a";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

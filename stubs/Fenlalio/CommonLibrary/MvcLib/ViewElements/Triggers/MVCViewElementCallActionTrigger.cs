@@ -48,6 +48,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public bool UseAjax { get; set; }
 
+        // What kind of answer the action gives (the ad type management's folder links name it).
+        public MVCActionHttpResultType HttpResultType { get; set; }
+
         public bool BlockForm { get; set; }
 
         public HttpVerbs Method { get; set; } = HttpVerbs.Post;
