@@ -154,5 +154,107 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.opener.location.reload()", body);
         }
+
+        // The events widget of a buyer's dossier: the business-line Tendering service's plain stand-in gives no event, so the widget
+        // shows its own empty message and hides its "see more" link to the dossier's wall.
+        [Test]
+        public void TheEventsWidgetShowsItsEmptyMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetEvents/Index?dossierUniqueIdentifier=D1&isBuyerSide=true&selectedRequestUniqueIdentifier=R1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divWidgetEventsContainer_sumEvents\"", body);
+            StringAssert.Contains("You do not have any event", body);
+            StringAssert.DoesNotContain("WallFlow", body);
+        }
+
+        // The timeline widget of a dossier: it opens showing the timeline (the service's plain stand-in keeps no state, so it starts
+        // shown) with its hide button; hiding it answers the show button alone, without the timeline.
+        [Test]
+        public void TheTimelineWidgetOpensShownAndHides()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/TimelineWidget/Index?pPI=P1&dossierUniqueIdentifier=D1&isBuyerSide=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"objTimelineFlash\"", body);
+            StringAssert.Contains("class=\"TimeLineCollapseButton\"", body);
+
+            body = WebApplication.Get("Tendering/TimelineWidget/ShowHideTimeline?showTimeline=true&pPI=P1&dossierUniqueIdentifier=D1&isBuyerSide=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"TimeLineExpandButton\"", body);
+            StringAssert.DoesNotContain("objTimelineFlash", body);
+        }
+
+        // The tasks widget of a dossier: the business-line Tendering service's stand-in holds no dossier (no task, none to create) and
+        // the marketplace Tendering service's plain stand-in finds no task of it, so the widget shows its own empty message and no
+        // button to create a task.
+        [Test]
+        public void TheTasksWidgetShowsItsEmptyMessageWithoutCreateButton()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetTasks/Index?dossierUniqueIdentifier=D1&isBuyerSide=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any task", body);
+            StringAssert.DoesNotContain("btnNew1Gen", body);
+        }
+
+        // The lot selection of a procedure request: the marketplace Tendering service's plain stand-in finds no lot (an empty grid);
+        // confirming without a lot ticked is refused with the screen's message (the sentence's code), with one it closes the dialog
+        // and has its opener reload.
+        [Test]
+        public void TheLotSelectionRefusesAnEmptySelectionAndConfirmsATickedLot()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectLot/Index?requestUniqueId=7&requestUniqueIdentifier=REQ7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdAvailableLots_thNameCol\"", body);
+            string key = System.Text.RegularExpressions.Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/SelectLot/ConfirmLot?grdAvailableLotsSelection=", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.SelectedLotModalMsg", body);
+            StringAssert.DoesNotContain("window.close()", body);
+
+            body = WebApplication.Post("Tendering/SelectLot/ConfirmLot?grdAvailableLotsSelection=L1", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+        }
+
+        // The negotiation notices widget of a buyer's dossier: the business-line Tendering service's plain stand-in gives no notice,
+        // so the widget shows its own empty message; asking for the full list answers the script that opens the list's dialog on the
+        // widget's model.
+        [Test]
+        public void TheNegotiationNoticesWidgetShowsItsEmptyMessageAndOpensTheListDialog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetNegotiationNotices/Index?buyerDossierUniqueIdentifier=D1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any negotiation notice", body);
+
+            body = WebApplication.Get("Tendering/WidgetNegotiationNotices/ListNegotiationNotices", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("window.open\\('/Tendering/ListNegotiationNoticesViewSupport/Index'\\+'\\?__ModelKey=\\w+', 'ListNegotiationNoticesViewSupport'", body);
+        }
+
+        // The interested suppliers widget of a request: the business-line Tendering service's plain stand-in gives no supplier, so the
+        // widget shows its own empty message; a supplier's link goes to that company's profile, and without a company it goes nowhere.
+        [Test]
+        public void TheInterestedSuppliersWidgetShowsItsEmptyMessageAndLinksACompanyProfile()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetSuppliersInterested/Index?requestUniqueIdentifier=R1&pPI=P1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any supplier interested", body);
+
+            body = WebApplication.Get("Tendering/WidgetSuppliersInterested/RedirectToCompanyProfile?companyCode=C1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("DynamicMyCompanyProfile/ViewProfile?CompanyCode=C1", body);
+
+            body = WebApplication.Get("Tendering/WidgetSuppliersInterested/RedirectToCompanyProfile", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("location", body);
+        }
     }
 }

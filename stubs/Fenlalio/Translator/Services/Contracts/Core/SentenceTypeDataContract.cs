@@ -96,6 +96,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ADVERTISING,
         // The scope of a web page's messages (part 024's supplier interest dialog names it as ScopeCodeEnum.WebPage).
         WebPage,
+        // The scope of a control's information (the currency edit dialog's numeric code label).
+        CtrlInfo,
+        // The scope of a web screen's texts (part 024's events widget: the author of an event).
+        WebText,
         // The scope of a text shown as it is (the ad type management's yes and no).
         DisplayText
     }
