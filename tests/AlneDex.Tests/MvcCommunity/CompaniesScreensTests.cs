@@ -95,6 +95,23 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompanyRegistryConfigManagementSearchesAndOpensItsFoldersOnTheEmptyBackend()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistryConfigManagement/Index", out status);
+            Assert.That(page, Does.Contain("spnGridTitle\">LAST MODIFIED<"));
+            string key = ModelKeyOf(page);
+
+            string search = WebApplication.Get("Companies/CompanyRegistryConfigManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=portal&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
+            Assert.That(search, Does.Contain("SEARCH RESULTS FOR &#39;portal&#39;"));
+
+            string folder = WebApplication.Get("Companies/CompanyRegistryConfigManagement/Folder?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&folderName=Active", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            Assert.That(folder, Does.Contain("spnGridTitle\">ACTIVE<"));
+        }
+
+        [Test]
         public void TheCompanyTypeProfileBulkActionActivatesTwoSelectedProfiles()
         {
             HttpStatusCode status;

@@ -1,7 +1,6 @@
 using System;
 
 using Drawing = System.Drawing;
-using Skin = Fenlalio.CommonLibrary.MvcLib.Models.GenericModels.SkinModel;
 
 using Fenlalio.CommonLibrary.MvcLib.License;
 using Fenlalio.CommonLibrary.MvcLib.Skins;

@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {
-	public static class CompaniesModelsAdapter
+	public static partial class CompaniesModelsAdapter
 	{
 		#region GetCompanyNameByResourcesQueryResultSetModel
 

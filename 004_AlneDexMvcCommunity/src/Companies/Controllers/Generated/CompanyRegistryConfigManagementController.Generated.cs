@@ -25,12 +25,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.WebService;
     using Fenlalio.Plugins;
     using ReferenceData;
-    using ReferenceData.Management;
-    using ReferenceData.Mvc;
-    using ReferenceData.Mvc.Constants;
-    using ReferenceData.Mvc.Controllers;
-    using ReferenceData.Mvc.Controllers.Generated;
-    using Communication.Messages;
     using Archive;
     using Archive.Client;
     using System.Net.Mail;

@@ -2,7 +2,6 @@ using System.Web;
 using System.Linq;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.ViewElements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Collections;
@@ -49,7 +48,6 @@ using Fenlalio.CommonLibrary.MvcLib.Handlers.ModalDialogHandling.Notification;
 using Fenlalio.CommonLibrary.MvcLib.Handlers.ModalDialogHandling.PostBackRequest;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using ViewData = Fenlalio.CommonLibrary.MvcLib.ViewData.ViewData;
 #pragma warning disable 108
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

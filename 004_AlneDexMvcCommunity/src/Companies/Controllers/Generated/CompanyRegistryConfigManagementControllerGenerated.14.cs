@@ -13,7 +13,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using System.Web.Mvc;
-	using AlneDex.Mvc.Community.Contracts;
 	using System.Web.UI;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;

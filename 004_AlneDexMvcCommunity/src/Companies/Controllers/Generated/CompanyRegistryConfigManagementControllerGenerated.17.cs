@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using System.Web.Mvc;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
@@ -6,142 +7,18 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// <summary>
     /// Community
     /// </summary>
-    public abstract class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementModel>
+    public abstract partial class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementModel>
     {
         #region Generated Context Variables
-        /// <summary>
-        /// Parameter to InitAction
-        /// </summary>
-        private System.Nullable<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementPerspectiveEnum> _currentPerspective;
-        
-        /// <summary>
-        /// Perspective parameter
-        /// </summary>
-        private System.Nullable<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementPerspectiveEnum> _givenPerspective;
-        
-        /// <summary>
-        /// SearchCriteria.AllWords2Search querystring binding parameter
-        /// </summary>
-        private string _indexAllWords2Search;
-        
-        /// <summary>
-        /// PageNumber querystring binding parameter
-        /// </summary>
-        private System.Nullable<int> _indexPageNumber;
-        
-        /// <summary>
-        /// SearchCriteria.StartIdx querystring binding parameter
-        /// </summary>
-        private System.Nullable<long> _indexStartIdx;
-        
-        /// <summary>
-        /// SearchCriteria.EndIdx querystring binding parameter
-        /// </summary>
-        private System.Nullable<long> _indexEndIdx;
-        
-        /// <summary>
-        /// CurrentPagingStyle querystring binding parameter
-        /// </summary>
-        private System.Nullable<int> _indexCurrentPagingStyle;
-        
-        /// <summary>
-        /// DisplayAdvancedParams querystring binding parameter
-        /// </summary>
-        private System.Nullable<bool> _indexDisplayAdvancedParams;
-        
-        /// <summary>
-        /// SearchCriteria.OrderParam querystring binding parameter
-        /// </summary>
-        private System.Nullable<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigSearchOrderParamDataContract> _indexOrderParam;
-        
-        /// <summary>
-        /// SearchExecuted querystring binding parameter
-        /// </summary>
-        private System.Nullable<bool> _indexSearchExecuted;
-        
-        /// <summary>
-        /// SearchCriteria.Id querystring binding parameter
-        /// </summary>
-        private System.Nullable<long> _indexId;
-        
-        /// <summary>
-        /// SearchCriteria.PortalCode querystring binding parameter
-        /// </summary>
-        private string _indexPortalCode;
-        
-        /// <summary>
-        /// PortalCodeText querystring binding parameter
-        /// </summary>
-        private string _indexPortalCodeText;
-        
-        /// <summary>
-        /// SearchCriteria.State querystring binding parameter
-        /// </summary>
-        private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> _indexState;
-        
-        /// <summary>
-        /// SearchCriteria.CreateDateFrom querystring binding parameter
-        /// </summary>
-        private System.Nullable<System.DateTime> _indexCreateDateFrom;
-        
-        /// <summary>
-        /// SearchCriteria.CreateDateTo querystring binding parameter
-        /// </summary>
-        private System.Nullable<System.DateTime> _indexCreateDateTo;
-        
-        /// <summary>
-        /// SearchCriteria.VersionDateFrom querystring binding parameter
-        /// </summary>
-        private System.Nullable<System.DateTime> _indexVersionDateFrom;
-        
-        /// <summary>
-        /// SearchCriteria.VersionDateTo querystring binding parameter
-        /// </summary>
-        private System.Nullable<System.DateTime> _indexVersionDateTo;
         #endregion
         
         #region Generated ViewName
-        /// <summary>
-        /// Controller view name getter.
-        /// </summary>
-        public override System.String ViewName
-        {
-            get
-            {
-                // View path relative to the views folder, with a backslash as the separator.
-                return @"CompanyRegistryConfigManagement\CompanyRegistryConfigManagement";
-            }
-        }
         #endregion
         
         #region Generated ScreenCode
-        /// <summary>
-        /// Controller screen code getter.
-        /// </summary>
-        public override System.String ScreenCode
-        {
-            get
-            {
-                // Also serves as the prefix of the credit key and as the label lookup code for
-                // this screen.
-                return "CompanyRegistryConfigManagement";
-            }
-        }
         #endregion
         
         #region Generated ModelStorageEnabled
-        /// <summary>
-        /// Controller's model storage eneabled status.
-        /// </summary>
-        public override System.Boolean ModelStorageEnabled
-        {
-            get
-            {
-                // Because this returns true, Index builds a fresh model on every request through
-                // the storage branch.
-                return true;
-            }
-        }
         #endregion
         
         #region Generated Index

@@ -15,79 +15,14 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	/// bound arguments until the model exists, so InitializeModel can copy them in through the
 	/// Process...BoundArguments callbacks.
 	/// </summary>
-	public abstract class CompanyRegistryConfigManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.Base.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementModel>
+	public abstract partial class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementModel>
 	{
-		/// <summary>
-		/// Set from the route or query perspective on each action. A null leaves the choice to
-		/// InitializeModel and the base class.
-		/// </summary>
-		private CompanyRegistryConfigManagementPerspectiveEnum? _currentPerspective = null;
 		
 		#region FormBinding fields
-		/// <summary>
-		/// Values bound by ChangePagingStyle. ProcessChangePagingStyleBoundArguments is the only
-		/// reader, so a new search field needs a field here, a parameter, an assignment and a copy
-		/// line.
-		/// </summary>
-		private string _changePagingStyleAllWords2Search = null;
-		private System.Nullable<int> _changePagingStylePageNumber = null;
-		private System.Nullable<long> _changePagingStyleStartIdx = null;
-		private System.Nullable<long> _changePagingStyleEndIdx = null;
-		private System.Nullable<int> _changePagingStyleCurrentPagingStyle = null;
-		private System.Nullable<bool> _changePagingStyleDisplayAdvancedParams = null;
-		private CompanyRegistryConfigSearchOrderParamDataContract? _changePagingStyleOrderParam = null;
-		private bool? _changePagingStyleSearchExecuted = null;
-		private System.Nullable<long> _changePagingStyleId = null;
-		private string _changePagingStylePortalCode = null;
-		private string _changePagingStylePortalCodeText = null;
-		private BaseStateDataContract? _changePagingStyleState = null;
-		private DateTime? _changePagingStyleCreateDateFrom = null;
-		private DateTime? _changePagingStyleCreateDateTo = null;
-		private DateTime? _changePagingStyleVersionDateFrom = null;
-		private DateTime? _changePagingStyleVersionDateTo = null;
 		#endregion FormBinding fields
 
 		#region FormBinding fields
-		/// <summary>
-		/// Same set as above for ResultListGoToPage. The two sets are kept apart so each action's
-		/// callback copies only its own values.
-		/// </summary>
-		private string _resultListGoToPageAllWords2Search = null;
-		private System.Nullable<int> _resultListGoToPagePageNumber = null;
-		private System.Nullable<long> _resultListGoToPageStartIdx = null;
-		private System.Nullable<long> _resultListGoToPageEndIdx = null;
-		private System.Nullable<int> _resultListGoToPageCurrentPagingStyle = null;
-		private System.Nullable<bool> _resultListGoToPageDisplayAdvancedParams = null;
-		private CompanyRegistryConfigSearchOrderParamDataContract? _resultListGoToPageOrderParam = null;
-		private bool? _resultListGoToPageSearchExecuted = null;
-		private System.Nullable<long> _resultListGoToPageId = null;
-		private string _resultListGoToPagePortalCode = null;
-		private string _resultListGoToPagePortalCodeText = null;
-		private BaseStateDataContract? _resultListGoToPageState = null;
-		private DateTime? _resultListGoToPageCreateDateFrom = null;
-		private DateTime? _resultListGoToPageCreateDateTo = null;
-		private DateTime? _resultListGoToPageVersionDateFrom = null;
-		private DateTime? _resultListGoToPageVersionDateTo = null;
 		#endregion FormBinding fields
-
-		public override string ViewName
-		{
-			get { return "Company Registry Config Management"; }
-		}
-		
-		public override string ScreenCode
-		{
-			get { return "200213"; }
-		}
-		
-		/// <summary>
-		/// With false, the actions skip the stored-model branch and build a fresh model from the
-		/// request whenever Model is null.
-		/// </summary>
-		public override bool ModelStorageEnabled
-		{
-			get { return false; }
-		}
 		#region Metadata
 		/// <summary>
 		/// Each perspective maps to its own page id. A null Model falls back to the Default id, and

@@ -26,7 +26,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.CommonLibrary.DocumentsManager.Content;
 	using System.Collections.Generic;
-	using AlneDex.Mvc.Community.Companies.Models.Collections;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 	using AlneDex.Services.Community.Contracts.Companies.Data;

@@ -25,7 +25,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	/// <summary>
 	/// A base class for web gui related logic. This part is auto-generated as a part of various partial classes.
 	/// </summary>
-	public abstract partial class CompanyRegistryConfigManagementControllerGenerated : AlneDex.Mvc.Community.Base.Controllers.CommunityManagementControllerBase<CompanyRegistryConfigManagementModel>
+	public abstract partial class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<CompanyRegistryConfigManagementModel>
 	{
 		private void ResetManagement(bool updatePerspective)
 		{

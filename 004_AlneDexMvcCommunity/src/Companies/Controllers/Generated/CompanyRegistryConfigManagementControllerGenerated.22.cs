@@ -18,16 +18,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// </summary>
     public abstract partial class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<CompanyRegistryConfigManagementModel>
     {
-        /// <summary>
-        /// Gets a value of screen code
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "CompanyRegistryConfigManagement";
-            }
-        }
 
 
         /// <summary>

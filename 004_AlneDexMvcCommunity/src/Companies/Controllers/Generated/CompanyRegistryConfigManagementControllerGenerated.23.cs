@@ -45,7 +45,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Community.Companies;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.ViewElements.Components;
 using AlneDex.Mvc.Community.ReferenceData;
 using AlneDex.Services.Community.Contracts.Companies;
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated 
@@ -56,22 +55,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     public abstract partial class CompanyRegistryConfigManagementControllerGenerated: CommunityManagementControllerBase< AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementModel >
     {
         #region Data members
-        
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
         
         #endregion
 

@@ -22,7 +22,6 @@ using AlneDex.Contracts.Community.Models.Generated;
 using AlneDex.Contracts.Community.ValueNodes;
 using AlneDex.Contracts.Community.Models.ExportImportTemplates;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Areas.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Resources.Community;
 using AlneDex.Services.Community.Contracts;
@@ -54,32 +53,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	/// <summary>
 	/// Class <see cref="CompanyRegistryConfigManagementControllerGenerated" />. 
 	/// </summary>
-    public abstract class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<CompanyRegistryConfigManagementModel>
+    public abstract partial class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<CompanyRegistryConfigManagementModel>
 	{
-		private const string AREA_NAME = "Companies";
-		protected MVCViewTextBox _txtId;
-		protected MVCViewLookup _lkpPortalCode;
-		protected MVCViewHidden _hdnPortalCodeHidden;
-		protected MVCViewTextBox _txtPortalCodeText;
-		protected MVCViewButton _btnPortalCodeButton;
 
 		#region Overrides of MVCControllerBase
-
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-
-		public override string ControllerName
-		{
-			get
-			{
-                return "CompanyRegistryConfigManagement";
-			}
-		}
 
 		#endregion
 

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Serializers;
 using System.Linq.Dynamic;
-using AlneDex.Mvc.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -21,7 +21,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
     #pragma warning disable 1591
 
-    public abstract partial class CompanyRegistryConfigManagementControllerGenerated : AlneDex.Mvc.Community.Companies.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementModel>
+    public abstract partial class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementModel>
     {
         #region Private Methods
 

@@ -28,10 +28,7 @@ using Fenlalio.ReferenceData.Services.Contracts.Responses;
 using Fenlalio.Receiver.Services.Contracts.Requests;
 using Fenlalio.Receiver.Services.Contracts.Responses;
 using AlneDex.Services.Community.Contracts.Responses;
-using AlneDex.Mvc.Community.Companies.HubManager;
-using AlneDex.Mvc.Community.Companies.Hubs;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Models.RepresentationModels;
 
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated 

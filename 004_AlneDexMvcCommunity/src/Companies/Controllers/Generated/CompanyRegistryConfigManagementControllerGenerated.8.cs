@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.Receiver.Entities;
 using AlneDex.Services.Community.Contracts.Exceptions;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Models.Entities;
 using AlneDex.CommonBusiness.Mvc.Models;
 using Fenlalio.Translator.Entities;
 using AlneDex.Services.Community.Contracts;

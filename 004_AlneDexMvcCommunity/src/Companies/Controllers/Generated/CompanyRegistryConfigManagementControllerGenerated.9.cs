@@ -25,30 +25,28 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Middleware.AJAXSynchronization;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.ReferenceData.Common;
-	using Vortal.ReferenceData.Models.GenModels;
-	using Vortal.ReferenceData.Mvc;
-	using Vortal.ReferenceData.Mvc.Assembly.SysRefData;
-	using Vortal.ReferenceData.Utilities;
+	using Fenlalio.ReferenceData.Models.GenModels;
+	using Fenlalio.ReferenceData.Mvc;
+	using Fenlalio.ReferenceData.Mvc.Assembly.SysRefData;
+	using Fenlalio.ReferenceData.Utilities;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using AlneDex.Mvc.Community.Companies.Resources;
 	using Fenlalio.CommonLibrary.Common.Archiver;
 	using Fenlalio.CommonLibrary.MvcLib.Modules.ContextAndSessionData;
 	using Fenlalio.CommonLibrary.MvcLib.Modules.RequestServiceHandling;
-	using Vortal.ReferenceData.Common.TranslationKeys;
+	using Fenlalio.ReferenceData.Common.TranslationKeys;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions.Triggers;
 	using System.Web.UI.WebControls;
-	using Vortal.ReferenceData.Client.Extensions;
-	using Vortal.Common.Extensions;
-	using Vortal.Common.NullableExtensions.TreeModel;
+	using Fenlalio.ReferenceData.Client.Extensions;
+	using Fenlalio.Common.Extensions;
+	using Fenlalio.Common.NullableExtensions.TreeModel;
 	using AlneDex.Services.Community.Contracts.Common;
-	using AlneDex.Mvc.Community.Common.Content.Resources;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	using AlneDex.CommonBusiness;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Mvc.Community.Companies.Models;
 	
-	public abstract class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<CompanyRegistryConfigManagementModel>
+	public abstract partial class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<CompanyRegistryConfigManagementModel>
 	{
 		/// <summary>
 		/// Builds the result grid once per controller instance, with its pagers, sortable header
@@ -86,7 +84,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				{
 						MVCViewNumberedPaginatorGrid tempPager = new MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
 						tempPager.PostBackTrigger = new MVCViewElementPostBackTrigger();
-						tempPager.PostBackTrigger.AreaName = this.AREA_NAME;
+						tempPager.PostBackTrigger.AreaName = AREA_NAME;
 						tempPager.PostBackTrigger.ActionName = "ResultListGoToPage";
 						tempPager.PostBackTrigger.ControllerName = "CompanyRegistryConfigManagement";
 						// The argument set is read from the view now. Filters changed after this
@@ -98,7 +96,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 						// arguments. They differ only in how they present the pages.
 						MVCViewGradualBindPaginatorGrid tempPager2 = new MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
 						tempPager2.PostBackTrigger = new MVCViewElementPostBackTrigger();
-						tempPager2.PostBackTrigger.AreaName = this.AREA_NAME;
+						tempPager2.PostBackTrigger.AreaName = AREA_NAME;
 						tempPager2.PostBackTrigger.ActionName = "ResultListGoToPage";
 						tempPager2.PostBackTrigger.ControllerName = "CompanyRegistryConfigManagement";
 						tempPager2.PostBackTrigger.Arguments = this.GetAllMvcViewArguments();
@@ -120,7 +118,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 						tempColumn.OrderByButton.Controller = this;
 						tempColumn.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 							MVCViewElementCallActionTrigger btnTrigger = new MVCViewElementCallActionTrigger();
-							btnTrigger.AreaName = this.AREA_NAME;
+							btnTrigger.AreaName = AREA_NAME;
 							btnTrigger.ControllerName = "CompanyRegistryConfigManagement";
 							btnTrigger.ActionName = "ResultListOrderBy";
 							btnTrigger.UseAjax = true;
@@ -144,7 +142,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 						tempColumn2.OrderByButton.Controller = this;
 						tempColumn2.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 							MVCViewElementCallActionTrigger btnTrigger2 = new MVCViewElementCallActionTrigger();
-							btnTrigger2.AreaName = this.AREA_NAME;
+							btnTrigger2.AreaName = AREA_NAME;
 							btnTrigger2.ControllerName = "CompanyRegistryConfigManagement";
 							btnTrigger2.ActionName = "ResultListOrderBy";
 							btnTrigger2.UseAjax = true;
@@ -169,7 +167,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 						tempColumn4.OrderByButton.Controller = this;
 						tempColumn4.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 							MVCViewElementCallActionTrigger btnTrigger3 = new MVCViewElementCallActionTrigger();
-							btnTrigger3.AreaName = this.AREA_NAME;
+							btnTrigger3.AreaName = AREA_NAME;
 							btnTrigger3.ControllerName = "CompanyRegistryConfigManagement";
 							btnTrigger3.ActionName = "ResultListOrderBy";
 							btnTrigger3.UseAjax = true;
@@ -187,7 +185,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 						tempColumn5.OrderByButton.Controller = this;
 						tempColumn5.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 							MVCViewElementCallActionTrigger btnTrigger4 = new MVCViewElementCallActionTrigger();
-							btnTrigger4.AreaName = this.AREA_NAME;
+							btnTrigger4.AreaName = AREA_NAME;
 							btnTrigger4.ControllerName = "CompanyRegistryConfigManagement";
 							btnTrigger4.ActionName = "ResultListOrderBy";
 							btnTrigger4.UseAjax = true;
@@ -278,7 +276,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 						// Called once per result item with its zero-based row index. Each cell's
 						// HeaderId must equal the Id of the matching header column so that cells
 						// line up with their headers.
-						MVCViewGridRowCreator<CompanyRegistryConfigSearchQueryResultSetModelValueNode> createRowFunc = (int rowIdxResultList, AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigSearchQueryResultSetModelValueNode item) =>
+						MVCViewGridRowCreator<CompanyRegistryConfigSearchQueryResultSetModelValueNode> createRowFunc = new MVCViewGridRowCreator<CompanyRegistryConfigSearchQueryResultSetModelValueNode>((int rowIdxResultList, AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigSearchQueryResultSetModelValueNode item) =>
 						{
 						MVCViewGridRow row = new MVCViewGridRow(this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList);
 						row.Controller = this;
@@ -332,7 +330,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 							itemDetailColumn.Elements.Add(this.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElement(itemDetailColumn, item, rowIdxResultList));
 
 						return row;
-						};
+						});
 						// Rows are produced lazily from MatchingResult by the creator, not built
 						// here. An empty result set yields no rows.
 						this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<CompanyRegistryConfigSearchQueryResultSetModelValueNode, CompanyRegistryConfigSearchQueryResultSetModel>(this.Model.MatchingResult, createRowFunc);

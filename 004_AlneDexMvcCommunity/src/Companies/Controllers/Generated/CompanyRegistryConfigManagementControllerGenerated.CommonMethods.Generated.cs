@@ -1,58 +1,11 @@
 #pragma warning disable 1591
 
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     
     public abstract partial class CompanyRegistryConfigManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementModel>
     {
-        /// <summary>
-        /// Toolbar of perspective folders; saved search folders are appended to it after the fixed
-        /// views, each carrying its stored URL arguments.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        
-        /// <summary>
-        /// Side box listing the same saved folders as links, each flagged with whether the current
-        /// user may edit or delete it.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
-        
-        /// <summary>
-        /// Returns the ScreenCode for the Controller
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                // Stamped on every saved folder, so changing it detaches folders already saved for
-                // this screen.
-                return "COMPANY_REGISTRY_CONFIG_MANAGEMENT";
-            }
-        }
-        
-        public string SaveSearchAjaxPopupModelKey
-        {
-            get;
-            set;
-        }
-        
-        /// <summary>
-        /// The name of the folder to be obtained
-        /// </summary>
-        public string FolderFolderName
-        {
-            get;
-            set;
-        }
-        
-        /// <summary>
-        /// The code of the folder to be obtained
-        /// </summary>
-        public string FolderFolderCode
-        {
-            get;
-            set;
-        }
         
         /// <summary>
         /// Saves the current search as a folder, then writes the re-rendered toolbar and side box

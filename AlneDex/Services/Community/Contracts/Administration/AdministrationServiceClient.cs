@@ -63,5 +63,41 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("CUDScopeCriteria", request);
             }
         }
+
+        public PortalGetByCodeResponseMessage PortalGetByCode(PortalGetByCodeRequestMessage request)
+        {
+            Channel.BeforeRequest("PortalGetByCode", request);
+            try
+            {
+                return Channel.Service.PortalGetByCode(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("PortalGetByCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PortalGetByCode", request);
+            }
+        }
+
+        public PortalLookupSearchResponseMessage PortalLookupSearch(PortalLookupSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("PortalLookupSearch", request);
+            try
+            {
+                return Channel.Service.PortalLookupSearch(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("PortalLookupSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PortalLookupSearch", request);
+            }
+        }
     }
 }

@@ -18,5 +18,13 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Creates, changes and deletes scope criteria.</summary>
         [OperationContract]
         CUDScopeCriteriaResponseMessage CUDScopeCriteria(CUDScopeCriteriaRequestMessage request);
+
+        /// <summary>Reads the portal of a code.</summary>
+        [OperationContract]
+        PortalGetByCodeResponseMessage PortalGetByCode(PortalGetByCodeRequestMessage request);
+
+        /// <summary>Looks for the portals whose name matches a text.</summary>
+        [OperationContract]
+        PortalLookupSearchResponseMessage PortalLookupSearch(PortalLookupSearchRequestMessage request);
     }
 }

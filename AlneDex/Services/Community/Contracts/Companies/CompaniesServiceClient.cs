@@ -407,6 +407,42 @@ namespace AlneDex.Services.Community.Contracts.Companies
             }
         }
 
+        public InitCompanyRegistryConfigManagementModelResponseMessage InitCompanyRegistryConfigManagementModel(InitCompanyRegistryConfigManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyRegistryConfigManagementModel", request);
+                return Channel.Service.InitCompanyRegistryConfigManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyRegistryConfigManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyRegistryConfigManagementModel", request);
+            }
+        }
+
+        public CompanyRegistryConfigSearchResponseMessage CompanyRegistryConfigSearch(CompanyRegistryConfigSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyRegistryConfigSearch", request);
+                return Channel.Service.CompanyRegistryConfigSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyRegistryConfigSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyRegistryConfigSearch", request);
+            }
+        }
+
         public CUDPartnerCompanyResponseMessage CUDPartnerCompany(CUDPartnerCompanyRequestMessage request)
         {
             try

@@ -79,6 +79,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CompanyTypeSearchResponseMessage CompanyTypeSearch(CompanyTypeSearchRequestMessage request);
 
         [OperationContract]
+        InitCompanyRegistryConfigManagementModelResponseMessage InitCompanyRegistryConfigManagementModel(InitCompanyRegistryConfigManagementModelRequestMessage request);
+
+        [OperationContract]
+        CompanyRegistryConfigSearchResponseMessage CompanyRegistryConfigSearch(CompanyRegistryConfigSearchRequestMessage request);
+
+        [OperationContract]
         CUDPartnerCompanyResponseMessage CUDPartnerCompany(CUDPartnerCompanyRequestMessage request);
 
         [OperationContract]

@@ -416,6 +416,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName);
         }
 
+        // Builds an element (a grid row's link ...): the first step makes it with its markup's properties, the second sets
+        // what depends on the row and the model.
+        protected T InitializeElement<T>(Func<T> create, Action<T> initialize) where T : MVCViewElement
+        {
+            T element = create();
+            initialize?.Invoke(element);
+            return element;
+        }
+
         // Whether the request came from the page's script (a full-page post renders the view again instead).
         protected bool IsAjaxRequest(HttpRequestBase request)
         {

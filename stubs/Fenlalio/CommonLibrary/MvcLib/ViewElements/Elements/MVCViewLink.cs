@@ -28,6 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<bool> OpenInNewWindow { get; set; }
 
+        // The arguments of the action the link goes to (its code builds the Href from them).
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection Arguments { get; set; }
+
         protected override string TagName => "a";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -34,6 +34,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         System = User,
         // ... and the publicity amendment management screen's name of the folders shared in the company.
         Group = Company,
-        Personal = User
+        Personal = User,
+        // ... and the company registry configuration management screen's name of the user's own folders (their owner code is the user's).
+        CommunityUser = User
     }
 }
