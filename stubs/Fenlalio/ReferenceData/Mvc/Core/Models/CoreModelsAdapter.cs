@@ -8,23 +8,107 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
     public static class CoreModelsAdapter
     {
-        // The currency (a new model when none is given); its data contract carries no member the model reads.
+        // The currency (a new model when none is given) with the members of its data contract.
         public static CurrencyRefDataModel Transform(CurrencyRefDataModel model, CurrencyRefDataDataContract dc)
         {
-            return model ?? new CurrencyRefDataModel();
+            model = model ?? new CurrencyRefDataModel();
+            if (dc == null)
+                return model;
+            Fill(model, dc);
+            model.NumericCode.Value = dc.NumericCode;
+            model.NumberOfDecimalDigits.Value = dc.NumberOfDecimalDigits;
+            model.HtmlCode.Value = dc.HtmlCode;
+            model.IsRepeated.Value = dc.IsRepeated;
+            return model;
         }
 
-        // The time zone, culture and commercial term the same way.
+        // The currency to save.
+        public static CurrencyRefDataDataContract Transform(CurrencyRefDataModel model)
+        {
+            var dc = new CurrencyRefDataDataContract
+            {
+                NumericCode = model.NumericCode.Value, NumberOfDecimalDigits = model.NumberOfDecimalDigits.Value, HtmlCode = model.HtmlCode.Value,
+                IsRepeated = model.IsRepeated.Value
+            };
+            Fill(dc, model);
+            return dc;
+        }
+
+        private static void Fill(ReferenceDataItemDataContract dc, IReferenceDataModel model)
+        {
+            dc.Id = model.Id.Value;
+            dc.Code = model.Code.Value;
+            dc.Version = model.Version.Value;
+            dc.Norm = model.Norm.Value;
+            dc.Description = model.Description.Value;
+            dc.IsActive = model.IsActive.Value;
+            dc.DefaultLanguage = model.DefaultLanguage.Value;
+        }
+
+        private static void Fill(IReferenceDataModel model, ReferenceDataItemDataContract dc)
+        {
+            model.Id.Value = dc.Id;
+            model.Code.Value = dc.Code;
+            model.Version.Value = dc.Version;
+            model.Norm.Value = dc.Norm;
+            model.Description.Value = dc.Description;
+            model.IsActive.Value = dc.IsActive;
+            model.DefaultLanguage.Value = dc.DefaultLanguage;
+        }
+
+        // The time zone the same way.
         public static TimeZoneRefDataModel Transform(TimeZoneRefDataModel model, TimeZoneRefDataDataContract dc)
         {
-            return model ?? new TimeZoneRefDataModel();
+            model = model ?? new TimeZoneRefDataModel();
+            if (dc == null)
+                return model;
+            Fill(model, dc);
+            model.HtmlCode.Value = dc.HtmlCode;
+            return model;
         }
 
+        // The time zone to save.
+        public static TimeZoneRefDataDataContract Transform(TimeZoneRefDataModel model)
+        {
+            var dc = new TimeZoneRefDataDataContract { HtmlCode = model.HtmlCode.Value };
+            Fill(dc, model);
+            return dc;
+        }
+
+        // The culture the same way.
         public static CultureRefDataModel Transform(CultureRefDataModel model, CultureRefDataDataContract dc)
         {
-            return model ?? new CultureRefDataModel();
+            model = model ?? new CultureRefDataModel();
+            if (dc == null)
+                return model;
+            Fill(model, dc);
+            model.HtmlCode.Value = dc.HtmlCode;
+            return model;
         }
 
+        // The culture to save.
+        public static CultureRefDataDataContract Transform(CultureRefDataModel model)
+        {
+            var dc = new CultureRefDataDataContract { HtmlCode = model.HtmlCode.Value };
+            Fill(dc, model);
+            return dc;
+        }
+
+        // An entry as the model of its kind (a currency's, a time zone's, a culture's; a plain entry's else).
+        public static IReferenceDataModel Transform(IReferenceDataModel model, ReferenceDataItemDataContract dc)
+        {
+            if (dc is CurrencyRefDataDataContract)
+                return Transform(model as CurrencyRefDataModel, (CurrencyRefDataDataContract)dc);
+            if (dc is TimeZoneRefDataDataContract)
+                return Transform(model as TimeZoneRefDataModel, (TimeZoneRefDataDataContract)dc);
+            if (dc is CultureRefDataDataContract)
+                return Transform(model as CultureRefDataModel, (CultureRefDataDataContract)dc);
+            model = model ?? new IReferenceDataModel();
+            Fill(model, dc);
+            return model;
+        }
+
+        // The commercial term carries no member the model reads.
         public static CommercialTermRefDataModel Transform(CommercialTermRefDataModel model, CommercialTermRefDataDataContract dc)
         {
             return model ?? new CommercialTermRefDataModel();
@@ -38,13 +122,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             if (dcs != null)
                 foreach (ReferenceDataItemDataContract dc in dcs)
                 {
-                    var model = new IReferenceDataModel();
-                    model.Code.Value = dc.Code;
-                    model.Version.Value = dc.Version;
-                    model.Norm.Value = dc.Norm;
-                    model.Description.Value = dc.Description;
-                    model.IsActive.Value = dc.IsActive;
-                    list.AddChildNode(new IReferenceDataModelValueNode(model));
+                    // A currency comes as the currency's model, a time zone and a culture as theirs (their edit dialogs read them as such).
+                    list.AddChildNode(new IReferenceDataModelValueNode(Transform((IReferenceDataModel)null, dc)));
                 }
             return list;
         }
