@@ -106,6 +106,10 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
             Assert.That(search, Does.Contain("SEARCH RESULTS FOR &#39;portal&#39;"));
 
+            string advanced = WebApplication.Get("Companies/CompanyRegistryConfigManagement/AdvancedSearchAjax?__ModelKey=" + key + "&perspective=LastModified&allWords2Search=portal&id=5&displayAdvancedParams=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            Assert.That(advanced, Does.Contain("name=\"txtId\" maxlength=\"19\" value=\"5\""));
+
             string folder = WebApplication.Get("Companies/CompanyRegistryConfigManagement/Folder?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&folderName=Active", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
             Assert.That(folder, Does.Contain("spnGridTitle\">ACTIVE<"));
