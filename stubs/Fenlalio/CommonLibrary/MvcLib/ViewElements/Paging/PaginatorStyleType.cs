@@ -90,6 +90,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         VGPaginator = Pagination,
         // ... and the ad type management screen's: its 0 and its 1.
         ClassicPager = Normal,
-        NumberedPager = Pagination
+        NumberedPager = Pagination,
+        // ... and the company registry configuration management screen's: its 0 and its 1.
+        ThreeDotPages = Normal,
+        Progressbar = Pagination
     }
 }
