@@ -16,7 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Containers;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using AlneDex.Mvc.Community.Advertising.Models;
-using VortalTranslator = Vortal.Translator;
+using VortalTranslator = Fenlalio.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using VortalCommonLibraryMvcBaseCommonHelpers = Fenlalio.CommonLibrary.MvcBase.Common.Helpers;
 using VortalCommonLibraryMvcBaseCommonModels = Fenlalio.CommonLibrary.MvcBase.Common.Models;

@@ -25,7 +25,6 @@ using Fenlalio.CommonLibrary.MvcLib.CommonMvc.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcLib.Mvc.BaseClasses;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.Translator.MvcLib.Classes;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using Newtonsoft.Json;
