@@ -13,8 +13,9 @@
 // finds the stored redirections whose title holds every word typed and the advanced fields' title, id and period, of the
 // folder's status on the search's day (canceled, planned, active or expired), in the order and rows asked for; the management's
 // init answers the statuses to offer and what its opening search finds. The amendments' search (the amendment management's, and
-// its init's opening search) finds the stored amendments whose id, code or company id holds every word typed, of the company,
-// period and state asked for (the company's name is not kept). The backend's other operations answer empty.
+// its and its bulk action's inits' opening search) finds the stored amendments whose id, code or company id holds every word
+// typed, of the company, period and state asked for (the company's name is not kept); their activation and deactivation set the
+// state of the amendments of the ids given. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -296,6 +297,36 @@ namespace ServiceHost.Community
         public InitPublicityAmendmentManagementModelResponseMessage InitPublicityAmendmentManagementModel(InitPublicityAmendmentManagementModelRequestMessage request)
         {
             return new InitPublicityAmendmentManagementModelResponseMessage { MatchingResult = FoundAmendments(request.InitialSearchParameters), BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }) };
+        }
+
+        public InitPublicityAmendmentManagementBulkActionModelResponseMessage InitPublicityAmendmentManagementBulkActionModel(InitPublicityAmendmentManagementBulkActionModelRequestMessage request)
+        {
+            return new InitPublicityAmendmentManagementBulkActionModelResponseMessage { MatchingResult = FoundAmendments(request.InitialSearchParameters), BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }) };
+        }
+
+        public ResponseMessageDataContract PublicityAmendmentActivate(PublicityAmendmentActivateRequestMessage request)
+        {
+            SetAmendmentsState(request.PublicityAmendmentsToActivate, BaseStateDataContract.Active);
+            return new ResponseMessageDataContract();
+        }
+
+        public ResponseMessageDataContract PublicityAmendmentDeactivate(PublicityAmendmentDeactivateRequestMessage request)
+        {
+            SetAmendmentsState(request.PublicityAmendmentsToDeactivate, BaseStateDataContract.Inactive);
+            return new ResponseMessageDataContract();
+        }
+
+        // The stored amendments of the ids given take the state; an id not stored is refused with a fault.
+        private static void SetAmendmentsState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (amendments)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                {
+                    PublicityAmendmentDataContract amendment = amendments.FirstOrDefault(a => a.Id == id);
+                    if (amendment == null)
+                        throw new FaultException("No publicity amendment " + id);
+                    amendment.ActivationState = state;
+                }
         }
 
         public PublicityAmendmentSearchResponseMessage PublicityAmendmentSearch(PublicityAmendmentSearchRequestMessage request)

@@ -213,6 +213,35 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(search("nowhere"), Does.Not.Contain("value=\"2097-04-01"));
         }
 
+        // The publicity amendment bulk action (opened as the management's Deactivate link opens it) finds the amendments of a company
+        // by its quick search and deactivates the two selected: the third stays to deactivate, the two are offered by the Activate
+        // perspective; a deactivation with none selected is refused with the screen's own warning.
+        [Test]
+        public void ThePublicityAmendmentBulkActionDeactivatesTheTwoSelected()
+        {
+            HttpStatusCode status;
+            foreach (string day in new[] { "01", "02", "03" })
+            {
+                string edit = WebApplication.Get("Tendering/PublicityAmendmentEdit/Create?Perspective=Create", out status);
+                WebApplication.Post("Tendering/PublicityAmendmentEdit/Save", "__ModelKey=" + ModelKeyOf(edit) + "&txtCompanyText=4242&dtmbActiveFrom_txt=2093-05-" + day + "&dtmbActiveUntil_txt=2093-06-" + day, out status);
+            }
+            string page = WebApplication.Get("Tendering/PublicityAmendmentManagementBulkAction/Deactivate?perspective=Deactivate&initAction=Deactivate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = ModelKeyOf(page);
+            string found = WebApplication.Post("Tendering/PublicityAmendmentManagementBulkAction/QuickSearchAjax?perspective=Deactivate&initAction=Deactivate&allWords2Search=4242&displayAdvancedParams=false", "__ModelKey=" + key, out status);
+            string[] ids = Regex.Matches(found, "grdResultList_hdfRowValue\" value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().OrderBy(long.Parse).ToArray();
+            Assert.That(ids, Has.Length.EqualTo(3), found);
+
+            string action = "Tendering/PublicityAmendmentManagementBulkAction/DeactivatePublicityAmendments?perspective=Deactivate&initAction=Deactivate&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            Assert.That(WebApplication.Post(action, "__ModelKey=" + key, out status), Does.Contain("PublicityAmendment: select at least one to deactivate."));
+            string body = WebApplication.Post(action + ids[0] + "%2C" + ids[1], "__ModelKey=" + key, out status);
+            Assert.That(body, Does.Contain("PublicityAmendment: the operation was successful.").And.Contain("value=\"2093-05-03").And.Not.Contain("value=\"2093-05-01"));
+
+            string activate = WebApplication.Get("Tendering/PublicityAmendmentManagementBulkAction/Activate?perspective=Activate&initAction=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), activate);
+            Assert.That(activate, Does.Contain("value=\"2093-05-01").And.Contain("value=\"2093-05-02").And.Not.Contain("value=\"2093-05-03"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

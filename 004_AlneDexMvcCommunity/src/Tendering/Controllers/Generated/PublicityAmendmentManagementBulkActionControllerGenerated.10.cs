@@ -1,7 +1,5 @@
-using AlneDex.Mvc.Community.Tendering.Classes;
 using Telerik.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Enums;
-using AlneDex.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.Common;
 using System.Collections.Generic;
 using Fenlalio.Translator.Mvc;
@@ -9,10 +7,8 @@ using AlneDex.Services.Community.Contracts.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
 using System.ServiceModel;
-using AlneDex.Mvc.Community.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using AlneDex.Archive.Client.Channels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

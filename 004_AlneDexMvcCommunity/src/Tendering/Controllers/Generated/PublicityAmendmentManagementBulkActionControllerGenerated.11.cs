@@ -4,21 +4,15 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;
-using AlneDex.Mvc.Archive.Utils;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Resources;
 using AlneDex.Services.Community.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Collections.Abstract;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using Fenlalio.CommonLibrary.DocumentsManager.Services;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Base.Plugin;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExternalLibraryMerge;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -33,8 +27,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CertificateValidator.Client.Validation.Attributes;
-using AlneDex.Mvc.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 
@@ -643,7 +635,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				}
 				// The row creator is called once per item of MatchingResult. The delegate is
 				// cached in func_2 so it is built only once.
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<PublicityAmendmentSearchQueryResultSetModelValueNode, PublicityAmendmentSearchQueryResultSetModel>(Model.MatchingResult, func_2 ?? (func_2 = (rowIdxResultList, item) =>
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<PublicityAmendmentSearchQueryResultSetModelValueNode, PublicityAmendmentSearchQueryResultSetModel>(Model.MatchingResult, func_2 ?? (func_2 = new MVCViewGridRowCreator<PublicityAmendmentSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
 				{
 					// The row takes the grid's visibility at the time the row is created. It does
 					// not follow later changes to the grid.
@@ -729,7 +721,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					var def_loc_detailColDetailColLink_3 = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElement(def_loc_gridColumn_9, item, rowIdxResultList);
 					def_loc_gridColumn_9.Elements.Add(def_loc_detailColDetailColLink_3);
 					return def_loc_gridRow_3;
-				}));
+				})));
 				// The node identifier names the result set after the grid Id. It is only set when
 				// the result set is enabled.
 				if (!(Model.MatchingResult == null) && Model.MatchingResult.IsEnabled)

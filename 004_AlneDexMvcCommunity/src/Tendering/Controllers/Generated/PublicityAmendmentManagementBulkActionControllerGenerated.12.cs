@@ -22,7 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Models;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Enumerators;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

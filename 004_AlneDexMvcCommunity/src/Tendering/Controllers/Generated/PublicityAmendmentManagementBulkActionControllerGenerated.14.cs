@@ -17,8 +17,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters.DocumentFormatters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Injectors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -26,9 +24,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Htmlers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Htmlers.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters.LookupFormatters;
     using Fenlalio.Translator.Mvc;
     
 

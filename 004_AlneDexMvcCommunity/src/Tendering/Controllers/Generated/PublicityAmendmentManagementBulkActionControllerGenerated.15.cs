@@ -8,22 +8,16 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MetaInformation;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
 using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.WidgetSupport;
-using Fenlalio.CommonLibrary.MvcLib.WidgetSupport.InstanceWidget;
-using Fenlalio.ReferenceData.Mvc.Models.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.Interception;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.MenuModel;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.EntityCodeList;
 using Fenlalio.CommonLibrary.Common.Constants;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

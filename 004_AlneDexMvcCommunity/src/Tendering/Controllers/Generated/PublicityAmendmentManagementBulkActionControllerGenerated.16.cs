@@ -6,14 +6,12 @@ using System.Web.Script.Serialization;
 using System.Web.Security;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.PublicityAmendmentDataContractCollections;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Sanitizers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Exceptions;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
@@ -21,10 +19,6 @@ using AlneDex.Mvc.Community.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Security.AntiXss;
 using System.Web.UI.WebControls;
-using AlneDex.Mvc.Community.SecurityManager.Generated;
-using AlneDex.Mvc.Exchanger.Generated;
-using AlneDex.Mvc.Exchanger;
-using AlneDex.CommonBusiness.Mvc.Base.ModelsGenerated;
 using AlneDex.CommonBusiness.Mvc.Base;
 using AlneDex.Mvc;
 
@@ -38,7 +32,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// order are copied to fields first, so both model-building paths below can apply them
         /// through ProcessDeactivateBoundArguments.
         /// </summary>
-        [AcceptVerbs(HttpVerbs.Post)]
+        [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult Deactivate( Nullable<PublicityAmendmentManagementBulkActionPerspectiveEnum> perspective,  Nullable<PublicityAmendmentManagementBulkActionInitActionEnum> currentInitAction,  String allWords2Search,  Nullable<Int32> pageNumber,  Nullable<Int64> startIdx,  Nullable<Int64> endIdx,  Nullable<Int32> currentPagingStyle,  Nullable<Boolean> displayAdvancedParams,  Nullable<PublicityAmendmentSearchOrderParamDataContract> orderParam,  Nullable<Boolean> searchExecuted,  Nullable<Int64> companyId,  String companyIdText,  String activationDate,  String expirationDate,  Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> state)
         {        
         
@@ -287,7 +281,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Bulk deletion follows the same flow as Deactivate, with its own fields, credit key and
         /// hook name "Delete".
         /// </summary>
-        [AcceptVerbs(HttpVerbs.Post)]
+        [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult Delete( Nullable<PublicityAmendmentManagementBulkActionPerspectiveEnum> perspective,  Nullable<PublicityAmendmentManagementBulkActionInitActionEnum> currentInitAction,  String allWords2Search,  Nullable<Int32> pageNumber,  Nullable<Int64> startIdx,  Nullable<Int64> endIdx,  Nullable<Int32> currentPagingStyle,  Nullable<Boolean> displayAdvancedParams,  Nullable<PublicityAmendmentSearchOrderParamDataContract> orderParam,  Nullable<Boolean> searchExecuted,  Nullable<Int64> companyId,  String companyIdText,  String activationDate,  String expirationDate,  Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> state)
         {        
         

@@ -1,3 +1,4 @@
+using System.Web.Mvc;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	/// <summary>

@@ -10,7 +10,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.Common.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.EnhancedActionResults;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -93,7 +92,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				// This is set only in this action and only on this path, just before
 				// InitializeModel, so the initialization runs with it in effect.
 				AvoidCallingInitTransaction = true;
-				InitializeModel(excludeContainerFlow: false, collectionsInitializationAction: ProcessResultListGoToPageBoundArguments);
+				InitializeModel(false, ProcessResultListGoToPageBoundArguments, null, null);
 				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "PublicityAmendment Bulk Action"));
 			}
 
@@ -197,7 +196,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				}
 				_currentInitAction = currentInitAction;
 
-				InitializeModel(excludeContainerFlow: false);
+				InitializeModel(false);
 				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "PublicityAmendment Bulk Action"));
 			}
 
@@ -308,7 +307,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 				// The bound arguments are applied during initialization, so the new model starts
 				// with the submitted criteria.
-				InitializeModel(excludeContainerFlow: false, collectionsInitializationAction: ProcessSaveSearchAjaxBoundArguments);
+				InitializeModel(false, ProcessSaveSearchAjaxBoundArguments, null, null);
 				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "PublicityAmendment Bulk Action"));
 			}
 
@@ -407,7 +406,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				}
 				_currentInitAction = currentInitAction;
 
-				InitializeModel(excludeContainerFlow: false, collectionsInitializationAction: ProcessQuickSearchAjaxBoundArguments);
+				InitializeModel(false, ProcessQuickSearchAjaxBoundArguments, null, null);
 				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "PublicityAmendment Bulk Action"));
 			}
 

@@ -1,3 +1,4 @@
+using System.Web.Mvc;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     #region | Class declaration |
     /// <summary>
@@ -387,22 +388,19 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
         /// Method that serves to process the grid selection arguments of the action ActivatePublicityAmendments.
         /// </summary>
         protected virtual void ProcessActivatePublicityAmendmentsSelectionArguments(string tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection) {
-            ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode, 
-            System.Nullable<System.Int64>>)Model.PublicityAmendmentsSelected).SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
+            Model.PublicityAmendmentsSelected.SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
         }
         /// <summary>
         /// Method that serves to process the grid selection arguments of the action DeactivatePublicityAmendments.
         /// </summary>
         protected virtual void ProcessDeactivatePublicityAmendmentsSelectionArguments(string tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection) {
-            ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode, 
-            System.Nullable<System.Int64>>)Model.PublicityAmendmentsSelected).SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
+            Model.PublicityAmendmentsSelected.SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
         }
         /// <summary>
         /// Method that serves to process the grid selection arguments of the action DeletePublicityAmendments.
         /// </summary>
         protected virtual void ProcessDeletePublicityAmendmentsSelectionArguments(string tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection) {
-            ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode, 
-            System.Nullable<System.Int64>>)Model.PublicityAmendmentsSelected).SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
+            Model.PublicityAmendmentsSelected.SetValueFromSelectionList(ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
         }
         /// <summary>
         /// Method that actually performs the logic associated to CompanyIdAutoCompleteAction.

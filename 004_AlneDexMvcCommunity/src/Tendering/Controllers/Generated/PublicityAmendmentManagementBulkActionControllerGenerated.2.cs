@@ -6,9 +6,7 @@ using System.Web.Mvc.Html;
 using System.Web.Security;
 using System.Web.UI;
 
-using Fenlalio.CommonLibrary.CommandLib;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModelsLib;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -29,24 +27,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract partial class PublicityAmendmentManagementBulkActionControllerGenerated :  CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.PublicityAmendmentManagementBulkActionModel>
 	{
-		protected MVCViewForm _frmMainForm;
-		protected MVCViewTable _tblMainTable;
-		protected MVCViewTableRow _tblMainTableTrRowTop;
-		protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
-		protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopActivate;
-		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeactivate;
-		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDelete;
-		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-		protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-		protected MVCViewTableRow _tblMainTableTrRowMiddle;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewHidden _hdnCompanyIdHidden;
-		protected MVCViewTextBox _txtCompanyIdText;
-		protected MVCViewDateTimeBox _dtmbActivationDate;
-		protected MVCViewDateTimeBox _dtmbExpirationDate;
-		protected MVCViewSelect _selState;
-		protected MVCViewTableRow _tblMainTableTrRowBottom;
 		private MVCViewArgumentCollection GetAllMvcViewArguments()
 		{
 			return new MVCViewArgumentCollection() 
@@ -162,15 +142,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			};
 		}
 
-		public override string ReleaseName { get {return "Community";} }
 
-		public override string AreaName { get {return "Tendering";} }
 
-		public override string ControllerName { get {return "PublicityAmendmentManagementBulkAction";} }
 
-		private string _saveSearchAjaxPopupModelKey;
 		public string SaveSearchAjaxPopupModelKey { get { return _saveSearchAjaxPopupModelKey; } set { _saveSearchAjaxPopupModelKey = value; } }
-		private string _companyIdAutoCompleteActionInputString;
 		public string CompanyIdAutoCompleteActionInputString { get { return _companyIdAutoCompleteActionInputString; } set { _companyIdAutoCompleteActionInputString = value; } }
 		public override void InitializeBreadCrumbElement()
 		{
@@ -229,7 +204,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			return availableScreenCodes;
 		}
 
-		private List<string> availableScreenCodes = null;
 		public virtual void InitializeMainFormElement()
 		{
 			// Each Initialize method follows the same pattern: create the element only if its

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Lists;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.Translator.Services.Contracts;
@@ -21,47 +20,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
     #endregion
 
-	public abstract class PublicityAmendmentManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityManagementControllerBase<PublicityAmendmentManagementBulkActionModel>
+	public abstract partial class PublicityAmendmentManagementBulkActionControllerGenerated : CommunityManagementControllerBase<PublicityAmendmentManagementBulkActionModel>
     {
-		#region Action Fields
-
-		private PublicityAmendmentManagementBulkActionPerspectiveEnum? _currentPerspective;
-		private PublicityAmendmentManagementBulkActionInitActionEnum? _currentInitAction;
 
 
-		private string _advancedSearchAjaxAllWords2Search;
-		private int? _advancedSearchAjaxPageNumber;
-		private long? _advancedSearchAjaxStartIdx;
-		private long? _advancedSearchAjaxEndIdx;
-		private int? _advancedSearchAjaxCurrentPagingStyle;
-		private bool? _advancedSearchAjaxDisplayAdvancedParams;
-		private AlneDex.Services.Community.Contracts.Tendering.PublicityAmendmentSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-		private bool? _advancedSearchAjaxSearchExecuted;
-		private long? _advancedSearchAjaxCompanyId;
-		private string _advancedSearchAjaxCompanyIdText;
-		private DateTime? _advancedSearchAjaxActivationDate;
-		private DateTime? _advancedSearchAjaxExpirationDate;
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _advancedSearchAjaxState;
 
 		
-		#endregion
 
-        public override string ScreenCode
-        { 
-            get
-            {
-			    return "PublicityAmendmentManagementBulkAction";
-            }
-        }
-
-        public override bool ModelStorageEnabled
-        {
-            get
-            {
-                // Returning false means the screen keeps no model between requests.
-                return false;
-            }
-        }
 
 		protected virtual ActionResult ResultListOrderByInternal(
 			string columnId,

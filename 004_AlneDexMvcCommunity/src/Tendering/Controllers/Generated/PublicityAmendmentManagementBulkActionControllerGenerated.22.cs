@@ -4,15 +4,10 @@ using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Mvc.Community.Common.Controllers;
-using AlneDex.Mvc.Community.Common.Utils;
-using Fenlalio.CommonLibrary.Common.Localizations;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Services.Reference;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.Receiver.Services.Messages.Pageable;
-using Fenlalio.ReferenceData.Services.Contracts.Data;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

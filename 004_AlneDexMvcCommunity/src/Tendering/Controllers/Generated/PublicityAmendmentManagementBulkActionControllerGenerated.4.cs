@@ -4,27 +4,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using global::System.Collections.Generic;
     using global::System.Linq;
     using global::System.Web;
-    using global::AlneDex.Mvc.Community.Tendering.Contracts;
-    using global::AlneDex.Mvc.Community.Models.ViewModels.Validators.Tendering;
     using global::AlneDex.Mvc.Community.Tendering.Controllers;
     using global::AlneDex.Mvc.Community.Tendering.Models;
-    using global::AlneDex.Mvc.Community.ViewRoot;
     using global::AlneDex.Mvc.Translator;
     using global::Fenlalio.CommonLibrary.Common.Constants;
     using global::Fenlalio.CommonLibrary.Common.Exceptions;
-    using global::Fenlalio.CommonLibrary.Common.Extensions.Decimal;
     using global::Fenlalio.CommonLibrary.Common.Helpers;
     using global::Fenlalio.CommonLibrary.Common.Resources;
-    using global::Fenlalio.CommonLibrary.Common.Unsafe;
-    using global::Fenlalio.CommonLibrary.Data.Engine.Enums;
-    using global::Fenlalio.CommonLibrary.Data.Filters;
     using global::Fenlalio.CommonLibrary.Helpers;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using global::Fenlalio.CommonLibrary.MvcLib.Elements;
     using global::Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using global::Fenlalio.CommonLibrary.MvcLib.LayoutingContext;
-    using global::Fenlalio.CommonLibrary.MvcLib.Security.AccessRights;
     using global::Fenlalio.CommonLibrary.MvcLib.Services;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -32,7 +23,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using global::Fenlalio.CommonLibrary.Services.Contracts;
-    using global::Fenlalio.CommonLibrary.UserSessions;
     
     public abstract partial class PublicityAmendmentManagementBulkActionControllerGenerated : CommunityManagementControllerBase<PublicityAmendmentManagementBulkActionModel>
     {

@@ -15,7 +15,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using AlneDex.CommonBusiness.Mvc.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Models.ListModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     
     

@@ -29,7 +29,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                         // This keeps the serialized list the same length and order as
                         // formatWrapper.Values. Each entry is built from an empty string plus that
                         // text.
-                        sentenceValues.Add((object)new b<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : string.Empty));
+                        sentenceValues.Add((object)new { VersionId = string.Empty, Value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : string.Empty });
                     }
                     ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)_lnkAdvancedSearch).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(sentenceValues);
                 }
@@ -153,7 +153,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                     sentenceValues = new System.Collections.Generic.List<object>();
                     formatWrapper = (object)_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> valueWrapper in formatWrapper.Values) {
-                        sentenceValues.Add((object)new b<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : string.Empty));
+                        sentenceValues.Add((object)new { VersionId = string.Empty, Value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : string.Empty });
                     }
                     ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(sentenceValues);
                 }
@@ -195,7 +195,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                     sentenceValues = new System.Collections.Generic.List<object>();
                     formatWrapper = (object)_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> valueWrapper in formatWrapper.Values) {
-                        sentenceValues.Add((object)new b<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : string.Empty));
+                        sentenceValues.Add((object)new { VersionId = string.Empty, Value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : string.Empty });
                     }
                     ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(sentenceValues);
                 }
@@ -237,7 +237,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                     sentenceValues = new System.Collections.Generic.List<object>();
                     formatWrapper = (object)_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> valueWrapper in formatWrapper.Values) {
-                        sentenceValues.Add((object)new b<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : string.Empty));
+                        sentenceValues.Add((object)new { VersionId = string.Empty, Value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : string.Empty });
                     }
                     ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(sentenceValues);
                 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Helpers.Localization;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
@@ -11,17 +10,8 @@ using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Operations;
-using Fenlalio.CommonLibrary.Coding;
-using Fenlalio.CommonLibrary.Documents.Contract;
-using Vortal.Receiver.Models.Contract;
-using Fenlalio.CommonLibrary.AspNet;
-using Fenlalio.CommonLibrary.Security.Contract;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.Dtos.Contract;
-using Fenlalio.CommonLibrary.Common.Components.Localization;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

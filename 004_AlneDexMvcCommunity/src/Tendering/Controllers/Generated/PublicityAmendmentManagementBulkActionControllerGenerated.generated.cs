@@ -10,60 +10,27 @@ using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Net;
-using Fenlalio.CommonLibrary.MetaModels.ViewElements;
-using Fenlalio.CommonLibrary.MetaModels.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.Communication;
-using Fenlalio.CommonLibrary.MetaModels.CustomAttributes;
-using Fenlalio.CommonLibrary.MetaModels.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Ide;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Components;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.Extensions.Library;
-using Fenlalio.CommonLibrary.Utils.Extensions.Strings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.Views.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates.Components;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Messages.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Filters;
-using Fenlalio.CommonLibrary.Services.Contracts.Filters.Generic;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkflowDefinition;
 using Fenlalio.CommonLibrary.Utils;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Contracts;
-using AlneDex.Services.Community.Contracts.Zoning.Publicity;
-using AlneDex.Services.Community.Contracts.Zoning.Publicity.Entities;
-using AlneDex.Services.Community.Contracts.Zoning.Publicity.Entities.Filters;
-using AlneDex.Services.Community.Contracts.Zoning.Publicity.Entities.Queries;
-using AlneDex.Services.Community.Contracts.Zoning.Publicity.Filters;
-using AlneDex.Services.Community.Contracts.Zoning.Publicity.Queries;
-using AlneDex.Services.Community.Contracts.Workflow;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Utils.Extensions.Collections;
 using Fenlalio.Receiver.Client;
-using Fenlalio.ReferenceData.Mvc.Clients;
 using Fenlalio.ReferenceData.Mvc.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Currency;
-using AlneDex.CommonBusiness.Services.Contracts.Currency.Entities;
-using AlneDex.CommonBusiness.Services.Contracts.Currency.Entities.Queries;
-using AlneDex.CommonBusiness.Services.Contracts.Currency.Entities.Filters;
-using AlneDex.CommonBusiness.Services.Contracts.Currency.Queries;
-using AlneDex.CommonBusiness.Services.Contracts.Currency.Filters;
 using Fenlalio.Translator.Mvc.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -139,7 +106,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 HelpText = name, 
                 Title = name, 
                 Value = item.Value.ActivationDate, 
-                Pattern = MVCViewDateTimeBox.DatePattern.DefaultPattern
+                Pattern = MVCViewDateBox.DatePattern.Default
             };
             // Working-hours validation is decided per field key through ValidateWorkingHours.
             dateTimeBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(dateTimeBox, "item_ActivationDate"));
@@ -176,7 +143,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 HelpText = name, 
                 Title = name, 
                 Value = item.Value.ExpirationDate, 
-                Pattern = MVCViewDateTimeBox.DatePattern.DefaultPattern
+                Pattern = MVCViewDateBox.DatePattern.Default
             };
             dateTimeBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(dateTimeBox, "item_ExpirationDate"));
 

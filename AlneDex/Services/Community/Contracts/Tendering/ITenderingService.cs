@@ -70,5 +70,14 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitPublicityAmendmentManagementModelResponseMessage InitPublicityAmendmentManagementModel(InitPublicityAmendmentManagementModelRequestMessage request);
+
+        [OperationContract()]
+        InitPublicityAmendmentManagementBulkActionModelResponseMessage InitPublicityAmendmentManagementBulkActionModel(InitPublicityAmendmentManagementBulkActionModelRequestMessage request);
+
+        [OperationContract()]
+        ResponseMessageDataContract PublicityAmendmentActivate(PublicityAmendmentActivateRequestMessage request);
+
+        [OperationContract()]
+        ResponseMessageDataContract PublicityAmendmentDeactivate(PublicityAmendmentDeactivateRequestMessage request);
     }
 }

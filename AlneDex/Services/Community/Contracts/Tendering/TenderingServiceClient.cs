@@ -384,5 +384,59 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitPageRedirectionDetailModel", request);
             }
         }
+
+        public virtual InitPublicityAmendmentManagementBulkActionModelResponseMessage InitPublicityAmendmentManagementBulkActionModel(InitPublicityAmendmentManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPublicityAmendmentManagementBulkActionModel", request);
+                return this.Channel.Service.InitPublicityAmendmentManagementBulkActionModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPublicityAmendmentManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPublicityAmendmentManagementBulkActionModel", request);
+            }
+        }
+
+        public virtual ResponseMessageDataContract PublicityAmendmentActivate(PublicityAmendmentActivateRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.PublicityAmendmentActivate", request);
+                return this.Channel.Service.PublicityAmendmentActivate(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.PublicityAmendmentActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.PublicityAmendmentActivate", request);
+            }
+        }
+
+        public virtual ResponseMessageDataContract PublicityAmendmentDeactivate(PublicityAmendmentDeactivateRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.PublicityAmendmentDeactivate", request);
+                return this.Channel.Service.PublicityAmendmentDeactivate(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.PublicityAmendmentDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.PublicityAmendmentDeactivate", request);
+            }
+        }
     }
 }

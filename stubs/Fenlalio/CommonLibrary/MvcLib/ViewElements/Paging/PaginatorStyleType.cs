@@ -87,6 +87,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Responsive = Pagination,
         // ... and the email content management screen's: its 0 and its 1.
         Default = Normal,
-        VGPaginator = Pagination
+        VGPaginator = Pagination,
+        // ... and the publicity amendment bulk action screen's: its 0 (the pages in the browser) and its 1 (a page asked of the server).
+        clientBased = Normal,
+        serverBased = Pagination
     }
 }

@@ -29,6 +29,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // The value is a script expression, not a text: written without quotes.
         public bool AvoidCommas { get; set; }
 
+        // The value goes into the URL as it is (a literal is never URL-encoded here).
+        public bool AvoidEncode { get; set; }
+
         public string GetArgumentScript()
         {
             string value = MVCViewElementCallActionTrigger.ValueOf(Value);
