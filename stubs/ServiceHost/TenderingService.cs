@@ -12,7 +12,8 @@
 // to offer, and the edit's the period of that redirection as the last active one. Their search (the redirection management's)
 // finds the stored redirections whose title holds every word typed and the advanced fields' title, id and period, of the
 // folder's status on the search's day (canceled, planned, active or expired), in the order and rows asked for; the management's
-// init answers the statuses to offer and what its opening search finds. The amendments' search (the amendment management's, and
+// init (and its bulk action's) answers the statuses to offer and what its opening search finds; the bulk delete removes the
+// redirections of the ids given, the bulk cancel cancels them. The amendments' search (the amendment management's, and
 // its and its bulk action's inits' opening search) finds the stored amendments whose id, code or company id holds every word
 // typed, of the company, period and state asked for (the company's name is not kept); their activation and deactivation set the
 // state of the amendments of the ids given. The backend's other operations answer empty.
@@ -198,6 +199,33 @@ namespace ServiceHost.Community
         public InitPageRedirectionManagementModelResponseMessage InitPageRedirectionManagementModel(InitPageRedirectionManagementModelRequestMessage request)
         {
             return new InitPageRedirectionManagementModelResponseMessage { MatchingResult = Found(request.InitialSearchParameters), RedirectionStatuss = Values<RedirectionStatusDataContract>() };
+        }
+
+        public InitPageRedirectionManagementBulkActionModelResponseMessage InitPageRedirectionManagementBulkActionModel(InitPageRedirectionManagementBulkActionModelRequestMessage request)
+        {
+            return new InitPageRedirectionManagementBulkActionModelResponseMessage { MatchingResult = Found(request.InitialSearchParameters), RedirectionStatuss = Values<RedirectionStatusDataContract>() };
+        }
+
+        public ResponseMessageDataContract BulkDelete(BulkDeleteRequestMessage request)
+        {
+            HashSet<long> ids = new HashSet<long>(request.PageRedirectionIds ?? Enumerable.Empty<long>());
+            lock (redirections)
+                redirections.RemoveAll(r => ids.Contains(r.Id));
+            return new ResponseMessageDataContract();
+        }
+
+        // The redirections of the ids given are canceled; an id not stored is refused with a fault.
+        public ResponseMessageDataContract BulkCancel(BulkCancelRequestMessage request)
+        {
+            lock (redirections)
+                foreach (long id in request.PageRedirectionIds ?? Enumerable.Empty<long>())
+                {
+                    PageRedirectionDataContract redirection = redirections.FirstOrDefault(r => r.Id == id);
+                    if (redirection == null)
+                        throw new FaultException("No page redirection " + id);
+                    redirection.Canceled = true;
+                }
+            return new ResponseMessageDataContract();
         }
 
         public SearchResponseMessage Search(SearchRequestMessage request)

@@ -242,6 +242,36 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(activate, Does.Contain("value=\"2093-05-01").And.Contain("value=\"2093-05-02").And.Not.Contain("value=\"2093-05-03"));
         }
 
+        // The page redirection bulk action (as the management's Cancel and Delete links open it) cancels the two selected of the
+        // redirections its quick search finds (a cancel with none selected is refused with its own message); its Delete perspective
+        // offers the canceled ones and deletes the one selected, which the management no longer finds.
+        [Test]
+        public void ThePageRedirectionBulkActionCancelsAndDeletesTheSelected()
+        {
+            HttpStatusCode status;
+            Assert.That(SaveRedirection("Sweep+one", "2091-01-01", "2091-01-02"), Does.Contain("Redirection: the operation was successful."));
+            Assert.That(SaveRedirection("Sweep+two", "2091-02-01", "2091-02-02"), Does.Contain("Redirection: the operation was successful."));
+            Assert.That(SaveRedirection("Sweep+three", "2091-03-01", "2091-03-02"), Does.Contain("Redirection: the operation was successful."));
+            string page = WebApplication.Get("Tendering/PageRedirectionManagementBulkAction/Cancel?perspective=Cancel&initAction=Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = ModelKeyOf(page);
+            string found = WebApplication.Post("Tendering/PageRedirectionManagementBulkAction/QuickSearchAjax?perspective=Cancel&initAction=Cancel&allWords2Search=sweep&displayAdvancedParams=false", "__ModelKey=" + key, out status);
+            string[] ids = Regex.Matches(found, "grdResultList_hdfRowValue\" value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().OrderBy(long.Parse).ToArray();
+            Assert.That(ids, Has.Length.EqualTo(3), found);
+
+            string cancel = "Tendering/PageRedirectionManagementBulkAction/CancelPageRedirections?perspective=Cancel&initAction=Cancel&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            Assert.That(WebApplication.Post(cancel, "__ModelKey=" + key, out status), Does.Contain("Please select a Redirection to cancel"));
+            Assert.That(WebApplication.Post(cancel + ids[0] + "%2C" + ids[1], "__ModelKey=" + key, out status), Does.Contain("Redirection canceled successfully"));
+
+            string delete = WebApplication.Get("Tendering/PageRedirectionManagementBulkAction/Delete?perspective=Delete&initAction=Delete", out status);
+            Assert.That(delete, Does.Contain("Sweep one").And.Contain("Sweep two").And.Not.Contain("Sweep three"));
+            string deleted = WebApplication.Post("Tendering/PageRedirectionManagementBulkAction/DeletePageRedirections?perspective=Delete&initAction=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids[0], "__ModelKey=" + ModelKeyOf(delete), out status);
+            Assert.That(deleted, Does.Contain("Redirection deleted successfully"));
+
+            string management = WebApplication.Get("Tendering/PageRedirectionManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=sweep&displayAdvancedParams=false", out status);
+            Assert.That(management, Does.Contain("Sweep two").And.Contain("Sweep three").And.Not.Contain("Sweep one"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

@@ -30,6 +30,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Inform = Information,
         Informative = Information,
         // ... and the warning, as the publicity amendment bulk action screen names it.
-        WARN = Warning
+        WARN = Warning,
+        // ... and the error, as the page redirection bulk action screen names it.
+        Errors = Error
     }
 }

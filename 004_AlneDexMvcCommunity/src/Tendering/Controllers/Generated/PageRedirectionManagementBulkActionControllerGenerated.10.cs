@@ -5,9 +5,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Controllers;
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.MVCActionResult;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.GenericService;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
@@ -25,13 +23,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Query;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Authorization;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessMessages.DataContract;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessMessages.DataContract.Dictionary;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessMessages.DataContract.Generic;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessMessages.DataContract.Patch;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessMessages.DataContract.Provision;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessMessages.DataContract.View;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessMessages.DataContract.Wizard;
     #endregion
 
     /// <summary>

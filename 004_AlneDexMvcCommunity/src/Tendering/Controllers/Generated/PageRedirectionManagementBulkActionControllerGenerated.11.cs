@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Documents;
-using Fenlalio.CommonLibrary.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -17,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.CommonBusiness.Mvc.WebServicesTargets;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class PageRedirectionManagementBulkActionControllerGenerated : CommunityManagementControllerBase<PageRedirectionManagementBulkActionModel>

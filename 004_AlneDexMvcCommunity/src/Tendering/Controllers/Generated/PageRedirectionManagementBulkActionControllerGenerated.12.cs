@@ -4,30 +4,22 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.RequestContext;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.DocumentDownload.Controllers;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.ReferenceData.Mvc.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-	using Fenlalio.CommonLibrary.Dal;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.TriggerArgumentValues;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	
-	using Element = Fenlalio.CommonLibrary.MvcLib.ViewElements.Element;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common.Services;
 	using Fenlalio.CommonLibrary.Common.Services.Contracts;
 	using System.ServiceModel;
-	using Fenlalio.CommonLibrary.Common.DalReflection;
-	using Fenlalio.CommonLibrary.Common.DalReflection.QParams;
-	using Fenlalio.CommonLibrary.Common.DAL;
 	using System.Linq.Expressions;
 	using RecType = AlneDex.Mvc.Community.Tendering.Models.PageRedirectionManagementBulkActionModel;
         
@@ -35,10 +27,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.Translator;
 
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders.Base;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.CommonLibrary.Common.DalReflection;
     public abstract partial class PageRedirectionManagementBulkActionControllerGenerated : CommunityManagementControllerBase<RecType>
 	{
 		#region InitializeChildren

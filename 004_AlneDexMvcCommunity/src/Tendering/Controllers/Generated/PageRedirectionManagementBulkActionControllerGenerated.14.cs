@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using AlneDex.Services.Community.Contracts.Tendering;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ActionMessages;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Menu;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;

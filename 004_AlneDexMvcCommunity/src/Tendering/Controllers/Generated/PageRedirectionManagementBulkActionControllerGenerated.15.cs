@@ -12,10 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib ;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlElements;
-using Fenlalio.CommonLibrary.MvcLib.HyperLink;
 using Fenlalio.Translator.Mvc.Models;
-using Fenlalio.Translator.Services.Contracts.Business;
-using Fenlalio.ReferenceData.Services.Contracts.Business;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -90,7 +87,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // The bound arguments are applied through the AfterInitInstanceAction callback
                 // because the model instance does not exist until InitializeModel creates it. With
                 // CallInitTransaction false, the init transaction is not run for this request.
-                this.InitializeModel(CallInitTransaction: false, AfterInitInstanceAction: ProcessChangePagingStyleBoundArguments);
+                this.InitializeModel(false, ProcessChangePagingStyleBoundArguments, null, null);
 
                 // Initializes the CurrentPageName.
                 this.Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "Page Redirection Bulk Action"));
@@ -232,7 +229,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // Unlike ChangePagingStyle, this path also sets AvoidCallingInitTransaction before
                 // creating the model.
                 this.AvoidCallingInitTransaction = true;
-                this.InitializeModel(CallInitTransaction: false, AfterInitInstanceAction: ProcessResultListGoToPageBoundArguments);
+                this.InitializeModel(false, ProcessResultListGoToPageBoundArguments, null, null);
 
                 // Initializes the CurrentPageName.
                 this.Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "Page Redirection Bulk Action"));

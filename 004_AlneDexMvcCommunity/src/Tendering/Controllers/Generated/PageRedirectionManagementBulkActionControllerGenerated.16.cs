@@ -3,32 +3,23 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Collection;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Messaging;
-using Fenlalio.CommonLibrary.MvcBase.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.ModelHelpers;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Utils.ModelUtils;
-using Fenlalio.CommonLibrary.MvcLib.Utils.UIUtils.Modals;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Model;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Services.Community.Contracts.Common.MetaModels;
 using AlneDex.Services.Community.Contracts.Common;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.MvcLib.Models.ViewModels;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

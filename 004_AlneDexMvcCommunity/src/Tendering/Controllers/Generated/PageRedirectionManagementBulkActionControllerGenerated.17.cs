@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ViewElements.Base;
-using AlneDex.Mvc.Community.Tendering.ViewElements.Elements;
 using AlneDex.Mvc.Community.Tendering.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -20,22 +18,15 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.DataAccessRelationalMetaModel;
-using Fenlalio.CommonLibrary.DataAccessRelationalMetaModel.Queries;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.CommonLibrary.Common.Objects;
 using System.Resources;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.TaskTypes;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Utils;
-using AlneDex.Mvc.Community.Tendering.Models.Registry;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Fenlalio.CommonLibrary.Basics;
-using Fenlalio.CommonLibrary.Logic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -46,55 +37,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// Abstract base for the page redirection bulk action screen. It has two perspectives, Delete
 	/// and Cancel, and handles search, paging and the two bulk actions against the grid selection.
 	/// </summary>
-	public abstract class PageRedirectionManagementBulkActionControllerGenerated: CommunityManagementControllerBase<PageRedirectionManagementBulkActionModel>
+	public abstract partial class PageRedirectionManagementBulkActionControllerGenerated: CommunityManagementControllerBase<PageRedirectionManagementBulkActionModel>
 	{
-
-		public override string ViewName { get { return "~/Tendering/Views/PageRedirection/PageRedirectionManagementBulkAction.cshtml"; } }
-
-		public override string ScreenCode { get { return "AlneDex.Mvc.Community.Tendering.Controllers.PageRedirectionManagementBulkActionController"; } }
-
-		/// <summary>
-		/// Because this is true, the action methods run the selection branch and skip the lazy
-		/// InitializeModel branch. That makes the model come from storage rather than being rebuilt
-		/// per request.
-		/// </summary>
-		public override bool ModelStorageEnabled { get { return true; } }
-
-		PageRedirectionManagementBulkActionPerspectiveEnum? _currentPerspective;
-
-		PageRedirectionManagementBulkActionInitActionEnum? _currentInitAction;
-
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-
-		string _advancedSearchAjaxAllWords2Search;
-
-		int? _advancedSearchAjaxPageNumber;
-
-		long? _advancedSearchAjaxStartIdx;
-
-		long? _advancedSearchAjaxEndIdx;
-
-		int? _advancedSearchAjaxCurrentPagingStyle;
-
-		bool? _advancedSearchAjaxDisplayAdvancedParams;
-
-		SearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-
-		bool? _advancedSearchAjaxSearchExecuted;
-
-		long? _advancedSearchAjaxId;
-
-		string _advancedSearchAjaxTitle;
-
-		DateTime? _advancedSearchAjaxActiveFrom;
-
-		DateTime? _advancedSearchAjaxActiveUntil;
-
-		RedirectionStatusDataContract? _advancedSearchAjaxStatus;
 
 		/// <summary>
 		/// Copies the bound AJAX arguments into the model one by one. A field left null here
@@ -373,7 +317,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			{
 				Model.SearchCriteria.Value = new SearchQueryParametersModel();
 			}
-			Model.SearchCriteria.Value.OrderParam.Value = SearchOrderParamDataContract.UPDATE_ON_DESCENDING;
+			Model.SearchCriteria.Value.OrderParam.Value = SearchOrderParamDataContract.LasModifiedDateDesc;
 			Model.PageNumber.Value = 0;
 			Model.StartIndex.Value = 1;
 			Model.EndIndex.Value = Int32.Parse(ConfigurationManager.AppSettings[@"DefaultGridPageSize"]);

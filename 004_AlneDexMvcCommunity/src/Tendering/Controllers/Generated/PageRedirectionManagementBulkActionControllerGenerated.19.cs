@@ -2,19 +2,14 @@ using System;
 using System.Configuration;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Common.Ajax;
-using Fenlalio.CommonLibrary.MvcBase.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Style;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.WidgetMenu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Newtonsoft.Json;
@@ -22,16 +17,9 @@ using Fenlalio.CommonLibrary.MvcLib.Properties;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Command;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Tags;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Top;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.ViewWindowing;
-using Vortal.Translator.Mvc.Helpers;
-using Vortal.Translator.Mvc.Utilities;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.CommonMessages;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -185,31 +173,25 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		#region Grid macro definition
 
 		
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 		
 		
 		
 		
 		
 		
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		
-		
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 		
 		
 		
 		
 		
 		
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 		
 		
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
+		
+		
 		
 
 		
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 		
 		
 		

@@ -1,13 +1,6 @@
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Resources.Locale;
-using AlneDex.Mvc.Community.Tendering.Tools.Helpers;
-using AlneDex.Mvc.Community.Tendering.Tools.Helpers.Bundle;
-using AlneDex.Services.Community.Common.Contracts.Constants;
-using AlneDex.Services.Community.Common.Contracts.Exceptions;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Tendering.Contracts.BulkAction;
-using AlneDex.Services.Community.Tendering.Contracts.Enumerations;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -15,7 +8,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Queries;
 using Fenlalio.CommonLibrary.MvcLib.Caching;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -24,8 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Vortal.TranslatorLib.Resources;
-using Vortal.TranslatorLib.Resources.CachedResources;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated{
 	/// <summary>

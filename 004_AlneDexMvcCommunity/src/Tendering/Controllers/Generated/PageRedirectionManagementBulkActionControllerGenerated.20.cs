@@ -14,7 +14,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Indexing;
 	using Fenlalio.CommonLibrary.MvcLib.Reflection;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -27,7 +26,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Commands;
 	using Fenlalio.CommonLibrary.Services.Helpers;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Tendering;

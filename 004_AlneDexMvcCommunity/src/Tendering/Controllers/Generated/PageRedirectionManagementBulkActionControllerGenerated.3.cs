@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Compatibility;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -15,28 +14,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceActions;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Archive.Client;
-using Fenlalio.Commonbusiness.Services.Contracts.Fault;
-using Fenlalio.Commonbusiness.Services.Contracts.ServiceActions;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Expressions;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Triggers;
-using AlneDex.CommonBusiness.Services.Contracts.ServiceActions;
 using AlneDex.Mvc.ReferenceData.Client;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Community.Contracts.PageRedirectionManagementBulkAction;
-using AlneDex.Services.Community.Contracts.ServiceActions;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Security;
 using System.Web.UI.WebControls;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 using StarterSTSLib;
-using AlneDex.CommonBusiness.Mvc.Controllers.Filters;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     /// <summary>

@@ -7,15 +7,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated     // File gene
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.TemplateNodes;
-    using Fenlalio.CommonLibrary.MvcLib.UIGeneratorEngine.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factory;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MVCRequestParameters;
-    using Fenlalio.CommonLibrary.MVCRequestParameters.Contracts;
     #region Model
 
     using AlneDex.Mvc.Community.Tendering.Models;
@@ -23,7 +19,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated     // File gene
     #endregion
     #region ViewModel
 
-    using AlneDex.Mvc.Community.Tendering.Viewmodels;
 
     #endregion        
     #endregion
@@ -46,7 +41,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated     // File gene
             // calls keep the existing row and do not add its cell a second time.
             if (_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow == null)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow = new MVCViewTableRow( name: null) { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow", ParentElement = _tblMainTableTrRowMiddleTdCell1TblForm };
+                _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow = new MVCViewTableRow(null) { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow", ParentElement = _tblMainTableTrRowMiddleTdCell1TblForm };
                 _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow.Cells = new MVCViewTableCellCollection();
 
                 // The cell must be created first, because the next line adds the field it assigns.
@@ -62,7 +57,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated     // File gene
         {
             if (_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1 == null)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1 = new MVCViewTableCell( name: null) { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1", CssClass = "SingleTD", ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow };
+                _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1 = new MVCViewTableCell(null) { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1", CssClass = "SingleTD", ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow };
                 _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
                 // The widget is created before being added, because Add reads the field that the
@@ -86,7 +81,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated     // File gene
                 // The visibility delegate is evaluated whenever the widget is rendered, not here,
                 // so Model.CustomSearchMode must hold a value by then. A null nullable bool makes
                 // the inner .Value throw. The widget shows only while custom search mode is false.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget = new MVCViewSearchWidget( titleSentenceCode: "Community.Tendering.PageRedirectionManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidgetBottomSection") { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidget", IsVisible = new DelegateValueWrapper<bool?>(()=>!Model.CustomSearchMode.Value.Value), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1, HelpText = helpText, Title = helpText };
+                _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget = new MVCViewSearchWidget("Community.Tendering.PageRedirectionManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidgetBottomSection") { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidget", IsVisible = new DelegateValueWrapper<bool?>(()=>!Model.CustomSearchMode.Value.Value), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1, HelpText = helpText, Title = helpText };
                 
                 // Every child element must be created before the assignments below, which read the
                 // fields directly. Each Initialize call returns early if its field already exists,
@@ -156,7 +151,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated     // File gene
             {
                 IValueWrapper<string> helpText = (IValueWrapper<string>)new StringValueWrapper("");
 
-                _txtAllWords2Search = new MVCViewTextBox( name:"Community.Tendering.PageRedirectionManagementBulkAction.txtAllWords2Search") { Controller = this, Id = "txtAllWords2Search", Name = "txtAllWords2Search",  ValueNode = ()=>Model.SearchCriteria.Value.AllWords2Search, HelpText = helpText, Title = helpText, Value = Model.SearchCriteria.Value.AllWords2Search, MaxLength = 80 };
+                _txtAllWords2Search = new MVCViewTextBox("Community.Tendering.PageRedirectionManagementBulkAction.txtAllWords2Search") { Controller = this, Id = "txtAllWords2Search", Name = "txtAllWords2Search",  ValueNode = ()=>Model.SearchCriteria.Value.AllWords2Search, HelpText = helpText, Title = helpText, Value = Model.SearchCriteria.Value.AllWords2Search, MaxLength = 80 };
                 
                 // The node identifier links the model node to the element by the same name as the
                 // text box's Id and Name, so posted values and validation map back to this field.
@@ -165,7 +160,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated     // File gene
                     Model.SearchCriteria.Value.AllWords2Search.NodeId = AllWords2SearchNodeIdentifier;
                     AllWords2SearchNodeIdentifier.Label = new StringValueWrapper("...all these words");
 
-                var AllWords2SearchLabel = new MVCViewLabel(name:"Community.Tendering.PageRedirectionManagementBulkAction.txtAllWords2Search"){Id = "AllWords2SearchLabel", Controller = this, Text = AllWords2SearchNodeIdentifier.Label};
+                var AllWords2SearchLabel = new MVCViewLabel("Community.Tendering.PageRedirectionManagementBulkAction.txtAllWords2Search"){Id = "AllWords2SearchLabel", Controller = this, Text = AllWords2SearchNodeIdentifier.Label};
                 this._txtAllWords2Search.AssociatedLabel = AllWords2SearchLabel;
                 // Registering the element in ViewData under its Id lets the view find it by that
                 // key.
@@ -185,7 +180,7 @@ _txtAllWords2Search.OnKeyPress.Add(new MVCViewElementFormEnterKeyPressedTrigger(
 
                 // Shares ValueNode and Value with txtAllWords2Search, so a keyword typed in either
                 // box lands in the same criterion.
-                _txtAllWords2SearchAdvanced = new MVCViewTextBox( name:"Community.Tendering.PageRedirectionManagementBulkAction.txtAllWords2SearchAdvanced") { Controller = this, Id = "txtAllWords2SearchAdvanced", Name = "txtAllWords2SearchAdvanced",  ValueNode = ()=>Model.SearchCriteria.Value.AllWords2Search, HelpText = helpText, Title = helpText, Value = Model.SearchCriteria.Value.AllWords2Search, MaxLength = 80 };
+                _txtAllWords2SearchAdvanced = new MVCViewTextBox("Community.Tendering.PageRedirectionManagementBulkAction.txtAllWords2SearchAdvanced") { Controller = this, Id = "txtAllWords2SearchAdvanced", Name = "txtAllWords2SearchAdvanced",  ValueNode = ()=>Model.SearchCriteria.Value.AllWords2Search, HelpText = helpText, Title = helpText, Value = Model.SearchCriteria.Value.AllWords2Search, MaxLength = 80 };
                 
                 var AllWords2SearchNodeIdentifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AllWords2Search);
                     AllWords2SearchNodeIdentifier.Name = "txtAllWords2SearchAdvanced";
@@ -198,7 +193,7 @@ _txtAllWords2Search.OnKeyPress.Add(new MVCViewElementFormEnterKeyPressedTrigger(
                     Model.SearchCriteria.Value.AllWords2Search.NodeId = AllWords2SearchNodeIdentifier;
                     AllWords2SearchNodeIdentifier.Label = new StringValueWrapper("...all these words");
 
-                var AllWords2SearchLabel = new MVCViewLabel(name:"Community.Tendering.PageRedirectionManagementBulkAction.txtAllWords2SearchAdvanced"){Id = "AllWords2SearchAdvancedLabel", Controller = this, Text = AllWords2SearchNodeIdentifier.Label};
+                var AllWords2SearchLabel = new MVCViewLabel("Community.Tendering.PageRedirectionManagementBulkAction.txtAllWords2SearchAdvanced"){Id = "AllWords2SearchAdvancedLabel", Controller = this, Text = AllWords2SearchNodeIdentifier.Label};
                 this._txtAllWords2SearchAdvanced.AssociatedLabel = AllWords2SearchLabel;
                 ViewData["txtAllWords2SearchAdvanced"] = _txtAllWords2SearchAdvanced;
             }
@@ -215,7 +210,7 @@ _txtAllWords2Search.OnKeyPress.Add(new MVCViewElementFormEnterKeyPressedTrigger(
             {
                 IValueWrapper<string> helpText = (IValueWrapper<string>)new StringValueWrapper("");
 
-                _txtId = new MVCViewTextBox( name:"Community.Tendering.PageRedirectionManagementBulkAction.txtId") { Controller = this, Id = "txtId", Name = "txtId",  ValueNode = ()=>Model.SearchCriteria.Value.Id, HelpText = helpText, Title = helpText, Value = Model.SearchCriteria.Value.Id, MaxLength = 19 };
+                _txtId = new MVCViewTextBox("Community.Tendering.PageRedirectionManagementBulkAction.txtId") { Controller = this, Id = "txtId", Name = "txtId",  ValueNode = ()=>Model.SearchCriteria.Value.Id, HelpText = helpText, Title = helpText, Value = Model.SearchCriteria.Value.Id, MaxLength = 19 };
                 
                 // As with the keyword boxes, the node is tagged with the element name "txtId" and
                 // given the label that the associated label below displays.
@@ -224,7 +219,7 @@ _txtAllWords2Search.OnKeyPress.Add(new MVCViewElementFormEnterKeyPressedTrigger(
                     Model.SearchCriteria.Value.Id.NodeId = IdNodeIdentifier;
                     IdNodeIdentifier.Label = new StringValueWrapper("Redirection Id");
 
-                var IdLabel = new MVCViewLabel(name:"Community.Tendering.PageRedirectionManagementBulkAction.txtId"){Id = "IdLabel", Controller = this, Text = IdNodeIdentifier.Label};
+                var IdLabel = new MVCViewLabel("Community.Tendering.PageRedirectionManagementBulkAction.txtId"){Id = "IdLabel", Controller = this, Text = IdNodeIdentifier.Label};
                 this._txtId.AssociatedLabel = IdLabel;
                 ViewData["txtId"] = _txtId;
             }

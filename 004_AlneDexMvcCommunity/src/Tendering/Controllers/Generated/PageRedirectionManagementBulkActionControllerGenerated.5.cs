@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ServiceMap;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -24,8 +23,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Models.Helpers;
-using AlneDex.Services.Community.Contracts.NomenclatureBase.Address;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -33,30 +30,15 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// Search form for bulk redirection management: each Initialize method builds one form element
 	/// from Model.SearchCriteria, binds it, and publishes it through ViewData.
 	/// </summary>
-	public abstract class PageRedirectionManagementBulkActionControllerGenerated : CommunityManagementControllerBase<PageRedirectionManagementBulkActionModel>
+	public abstract partial class PageRedirectionManagementBulkActionControllerGenerated : CommunityManagementControllerBase<PageRedirectionManagementBulkActionModel>
 	{
         #region Constant Fields
-        private const string AREA_NAME = "Tendering";
         #endregion Constant Fields
 
         #region Protected Fields
-        protected MVCViewTextBox _txtAllWords2Search;
-
-		protected MVCViewTextBox _txtTitle;
-
-		protected MVCViewDateTimeBox _dtmbActiveFrom;
-
-		protected MVCViewDateTimeBox _dtmbActiveUntil;
-
-		protected MVCViewSelect _selStatus;
-
-		protected MVCViewButton _btnGoButton;
         #endregion Protected Fields
 
         #region Public Properties
-
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "PageRedirectionManagementBulkAction"; } }
 
         #endregion Public Properties
 
@@ -200,7 +182,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					ValueNode = (()=> Model.SearchCriteria.Value.Status), // Value property getter (no cast)
 					HelpText = selStatusText, Title = selStatusText,
 					LoadMSDropdownScript = false,
-					DropDownOrientation = MVCViewEnumDropDownOrientation.UP,
+					DropDownOrientation = MVCViewEnumDropDownOrientation.Up,
                     ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<RedirectionStatusValueNode, RedirectionStatusDataContract?>(Model.RedirectionStatuss, new MVCViewOptionCreator<RedirectionStatusValueNode>(itemStatus => 
                         new MVCViewOption("Community.Tendering.RedirectionStatus." + itemStatus.Value.ToString())
                         {

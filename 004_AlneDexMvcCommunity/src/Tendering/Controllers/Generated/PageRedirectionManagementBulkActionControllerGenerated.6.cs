@@ -4,36 +4,24 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 
-using Fenlalio.CommonLibrary.AspNetMvcBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts.DTO;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.NodeTypes;
-using Fenlalio.CommonLibrary.Services.Contracts.DTO;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.DTO;
 
-using Fenlalio.Receiver.Services.Contracts.DTO;
 
 
 
-using AlneDex.Services.Community.Contracts.DTO;
 
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Expressions;
-using AlneDex.Mvc.Community.Tendering.ViewElements.Elements;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Services;
-using AlneDex.Mvc.Community.Tendering.Services.Contracts;
-using AlneDex.Mvc.Community.Tendering.Services.Contracts.DTO;
-using AlneDex.Mvc.Community.Tendering.ViewElements.Elements.BusinessEntity.Generated;
 using AlneDex.Mvc.Community.Tendering.ViewModels;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

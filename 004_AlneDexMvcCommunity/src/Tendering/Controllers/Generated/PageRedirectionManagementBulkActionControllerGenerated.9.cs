@@ -154,13 +154,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // ASC or DESC is shown only when the current order belongs to this column. Every
                 // other order gives the neutral "OrderByButton" class, so only one header shows a
                 // direction at a time.
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.IdColumnAscending))
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.IdAsc))
                 {
                     _mvcViewGridHeaderColumn_52.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.IdColumnDescending))
+                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.IdDesc))
                     {
                         _mvcViewGridHeaderColumn_52.OrderByButton.CssClass = "OrderByButtonDESC";
                     }
@@ -226,13 +226,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // current order.
                 _onClickTrigger_55.Arguments.Add(new MVCViewArgument()
                 {Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "Title" + SwapSortOrder(this.Model.SearchCriteria.Value.OrderParam.Value)}});
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.TitleAscending))
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.TitleAsc))
                 {
                     _mvcViewGridHeaderColumn_53.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.TitleDescending))
+                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.TitleDesc))
                     {
                         _mvcViewGridHeaderColumn_53.OrderByButton.CssClass = "OrderByButtonDESC";
                     }
@@ -295,13 +295,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // Same rule as the Id column, with the "ActiveFrom" prefix.
                 _onClickTrigger_56.Arguments.Add(new MVCViewArgument()
                 {Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "ActiveFrom" + SwapSortOrder(this.Model.SearchCriteria.Value.OrderParam.Value)}});
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.ActiveFromAscending))
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.ActiveFromAsc))
                 {
                     _mvcViewGridHeaderColumn_54.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.ActiveFromDescending))
+                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.ActiveFromDesc))
                     {
                         _mvcViewGridHeaderColumn_54.OrderByButton.CssClass = "OrderByButtonDESC";
                     }
@@ -364,13 +364,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // Same rule as the Id column, with the "ActiveUntil" prefix.
                 _onClickTrigger_57.Arguments.Add(new MVCViewArgument()
                 {Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "ActiveUntil" + SwapSortOrder(this.Model.SearchCriteria.Value.OrderParam.Value)}});
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.ActiveUntilAscending))
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.ActiveUntilAsc))
                 {
                     _mvcViewGridHeaderColumn_55.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.ActiveUntilDescending))
+                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.ActiveUntilDesc))
                     {
                         _mvcViewGridHeaderColumn_55.OrderByButton.CssClass = "OrderByButtonDESC";
                     }
@@ -433,13 +433,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // Same rule as the Id column, with the "Status" prefix.
                 _onClickTrigger_58.Arguments.Add(new MVCViewArgument()
                 {Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "Status" + SwapSortOrder(this.Model.SearchCriteria.Value.OrderParam.Value)}});
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.StatusAscending))
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.StatusAsc))
                 {
                     _mvcViewGridHeaderColumn_56.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.StatusDescending))
+                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.SearchOrderParamDataContract.StatusDesc))
                     {
                         _mvcViewGridHeaderColumn_56.OrderByButton.CssClass = "OrderByButtonDESC";
                     }

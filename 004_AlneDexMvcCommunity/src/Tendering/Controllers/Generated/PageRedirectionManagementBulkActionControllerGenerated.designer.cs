@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Base.ServiceClients;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
@@ -17,15 +16,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Cloning;
-using Fenlalio.CommonLibrary.MetaModels.Reflection;
-using Fenlalio.CommonLibrary.Aspects.AOP.Attributes;
 using AlneDex.Services.Community.Contracts.Data;
-using AlneDex.Services.Community.Contracts.ServiceClients.Master;
-using AlneDex.Mvc.Community.Tendering.Master;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Controllers.View;
 
 #endregion Imports
 

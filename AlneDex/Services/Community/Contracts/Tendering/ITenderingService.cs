@@ -79,5 +79,14 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         ResponseMessageDataContract PublicityAmendmentDeactivate(PublicityAmendmentDeactivateRequestMessage request);
+
+        [OperationContract()]
+        InitPageRedirectionManagementBulkActionModelResponseMessage InitPageRedirectionManagementBulkActionModel(InitPageRedirectionManagementBulkActionModelRequestMessage request);
+
+        [OperationContract()]
+        ResponseMessageDataContract BulkDelete(BulkDeleteRequestMessage request);
+
+        [OperationContract()]
+        ResponseMessageDataContract BulkCancel(BulkCancelRequestMessage request);
     }
 }

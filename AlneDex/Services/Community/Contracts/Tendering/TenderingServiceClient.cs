@@ -438,5 +438,59 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.PublicityAmendmentDeactivate", request);
             }
         }
+
+        public virtual InitPageRedirectionManagementBulkActionModelResponseMessage InitPageRedirectionManagementBulkActionModel(InitPageRedirectionManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionManagementBulkActionModel", request);
+                return this.Channel.Service.InitPageRedirectionManagementBulkActionModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPageRedirectionManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPageRedirectionManagementBulkActionModel", request);
+            }
+        }
+
+        public virtual ResponseMessageDataContract BulkDelete(BulkDeleteRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.BulkDelete", request);
+                return this.Channel.Service.BulkDelete(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.BulkDelete", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.BulkDelete", request);
+            }
+        }
+
+        public virtual ResponseMessageDataContract BulkCancel(BulkCancelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.BulkCancel", request);
+                return this.Channel.Service.BulkCancel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.BulkCancel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.BulkCancel", request);
+            }
+        }
     }
 }

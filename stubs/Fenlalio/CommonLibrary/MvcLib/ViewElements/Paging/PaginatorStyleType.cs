@@ -90,6 +90,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         VGPaginator = Pagination,
         // ... and the publicity amendment bulk action screen's: its 0 (the pages in the browser) and its 1 (a page asked of the server).
         clientBased = Normal,
-        serverBased = Pagination
+        serverBased = Pagination,
+        // ... and the page redirection bulk action screen's: its 0 (a page at a time) and its 1 (more rows added below).
+        ChangePage = Normal,
+        MoreItems = Pagination
     }
 }
