@@ -3,13 +3,10 @@ using System.Configuration;
 using System.Data.Common;
 using System.Linq;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Tendering.ViewWidgets;
-using AlneDex.Mvc.Community.Tendering.ViewWidgets.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.ViewElements;
-using AlneDex.Mvc.Community.Tendering.ViewElements.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
@@ -20,49 +17,25 @@ using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Messages;
-using DLMessageType=Fenlalio.CommonLibrary.Services.Contracts.MessageType;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Downloads;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Cso.NotificationDataContracts;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Translator.Constants;
-using Fenlalio.CommonLibrary.Translator.Hooks;
 using Fenlalio.CommonLibrary.MvcBase.Forms;
-using Fenlalio.CommonLibrary.MvcBase.ValidationResult;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.DocumentsManager.Constants;
-using CL_DM_AdvSrchGTC = Fenlalio.CommonLibrary.DocumentsManager.GeneratedDataContracts;
-using Fenlalio.CommonLibrary.FileSignatureHelper;
-using AlneDex.Mvc.Community.Tendering.Constants;
 using AlneDex.Mvc.Community.Tendering.Helpers;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Generated;
-using Fenlalio.CommonLibrary.Monitoring;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Logatomic;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Controllers.Generated;
-using Fenlalio.CommonLibrary.STS;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Mvc.Community.ReferenceData;
 using Fenlalio.CommonLibrary.MvcBase.Validation;
-using AlneDex.CommonBusiness.Forms;
-using ElmahBase=Fenlalio.CommonLibrary.Monitoring.Elmah;
-using CoreCoreCommon=AlneDex.Mvc.Community.CoreCommon.SPB;
-using GTC=AlneDex.Mvc.Community.Tendering.SPB;
-using CL_CV_SPB=Fenlalio.CommonLibrary.ContentValidator.SPB;
-using AlneDex.CommonBusiness.CertificateValidation;
-using AlneDex.Mvc.Community.CoreCommon;
-using Fenlalio.CommonLibrary.MvcBase.Downloads;
-using Fenlalio.CommonLibrary.Sanitization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.StarterSTSLib.Core.Model;
- using Services=AlneDex.Services.Community.Contracts;using Fenlalio.CommonLibrary.Common.Extensions;using Fenlalio.CommonLibrary.Logatomic.Contracts;using AlneDex.Mvc.Community;using Fenlalio.CommonLibrary.STS;using AlneDex.CommonBusiness.Mvc.ViewElements.Controls;using Fenlalio.CommonLibrary.MvcBase.Helpers;namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
+ using Services=AlneDex.Services.Community.Contracts;using Fenlalio.CommonLibrary.Common.Extensions;using AlneDex.Mvc.Community;using Fenlalio.CommonLibrary.MvcBase.Helpers;namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 /// <summary>
 /// Definiton of the controller class for the HolidayManagementBulkAction form.
 /// </summary>
@@ -428,7 +401,7 @@ public abstract partial class HolidayManagementBulkActionControllerGenerated : C
         // context.
         ServiceInvoker invoker = delegate(AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient client, Fenlalio.CommonLibrary.Collections.CustomList<long> selectedIds)
         {
-            Services.Community.Contracts.Tendering.CUDHolidayRequestMessage requestMsg = new Services.Community.Contracts.Tendering.CUDHolidayRequestMessage(Fenlalio.CommonLibrary.STS.UserContext.CurrentUserContext);
+            Services.Community.Contracts.Tendering.CUDHolidayRequestMessage requestMsg = new Services.Community.Contracts.Tendering.CUDHolidayRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
             requestMsg.EntitiesToDelete = new CustomListDataContract<long>(selectedIds);
             client.CUDHoliday(requestMsg);
             return;
@@ -436,7 +409,7 @@ public abstract partial class HolidayManagementBulkActionControllerGenerated : C
         
         // Success and warning messages are built for the Holiday entity and passed with the
         // invoker, which runs the service call for the selection.
-        return InvokeMultipleHolidayService(invoker, BuildEntitiesSuccessMessages("Community.Tendering.Holiday", "Holiday"), BuildBulkActionsWarningMessage("Community.Tendering.Holiday", "Holiday"));
+        return InvokeMultipleHolidayService(invoker, BuildEntitiesSuccessMessages("Community.Tendering.Holiday", "Holiday"), BuildBulkActionsWarningMessage("Community.Tendering.Holiday", "Holiday", 4));
     }
     #endregion
     /// <summary>

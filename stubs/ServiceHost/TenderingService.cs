@@ -5,7 +5,8 @@
 // backend reads it from the company of the amendment): the inits answer none. It also keeps the public holidays: their CUD and
 // the holiday edit's update store them (a holiday whose id it does not hold is stored as a new one); the edit's init answers the holiday
 // of the id (a new one for Create; an id it does not hold is refused with a fault); the quick preview of a holiday's id answers, in "Date" view mode, the holidays of its day and country with the page
-// of that holiday among them, and, for an id it does not hold, the "None" view mode with an empty holiday. And it keeps the page
+// of that holiday among them, and, for an id it does not hold, the "None" view mode with an empty holiday; their search (the holiday
+// bulk action's, and its init's opening search) finds them by the words typed and the advanced fields. And it keeps the page
 // redirections: their CUD stores them (as the amendments'); the active one of a day is the first not canceled whose period holds
 // it, the scheduled ones those not canceled that start after it; the inits of the redirection edit and detail answer the
 // redirection of the id (a new one without id; an id it does not hold is refused with a fault) with every recurrence and scope
@@ -92,6 +93,49 @@ namespace ServiceHost.Community
                 }
             }
             return response;
+        }
+
+        public InitHolidayManagementBulkActionModelResponseMessage InitHolidayManagementBulkActionModel(InitHolidayManagementBulkActionModelRequestMessage request)
+        {
+            return new InitHolidayManagementBulkActionModelResponseMessage { MatchingResult = FoundHolidays(request.InitialSearchParameters) };
+        }
+
+        public HolidayIndexedSearchResponseMessage HolidayIndexedSearch(HolidayIndexedSearchRequestMessage request)
+        {
+            return new HolidayIndexedSearchResponseMessage { QueryResult = FoundHolidays(request.QueryParameters) };
+        }
+
+        // The stored holidays whose public holiday id, name or description holds every word typed, of the country, public holiday id
+        // and name asked for (a name or id given as %text% is looked for inside), dated from the from date (no modification date is
+        // kept) up to the to date, in the order and rows asked for (by default the last stored first).
+        private static CustomListDataContract<HolidayIndexedSearchQueryResultSetDataContract> FoundHolidays(HolidayIndexedSearchQueryParametersDataContract c)
+        {
+            c = c ?? new HolidayIndexedSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            Func<string, string, bool> holds = (value, asked) => asked == null || (value ?? string.Empty).ToLowerInvariant().Contains(asked.Trim('%').ToLowerInvariant());
+            List<HolidayIndexedSearchQueryResultSetDataContract> found;
+            lock (holidays)
+                found = holidays.Where(h => words.All((h.PublicHolidayId + " " + h.Name + " " + h.Description).ToLowerInvariant().Contains)
+                        && (c.CountryCode == null || h.CountryCode == c.CountryCode) && holds(h.PublicHolidayId, c.PublicHolidayId) && holds(h.Name, c.Name)
+                        && (c.ModificationDateFrom == null || h.Date >= c.ModificationDateFrom) && (c.PublisDateTo == null || h.Date <= c.PublisDateTo))
+                    .Select(h => new HolidayIndexedSearchQueryResultSetDataContract { InternalUID = h.InternalUID, Id = h.Id, PublicHolidayId = h.PublicHolidayId, Name = h.Name, Description = h.Description, CountryCode = h.CountryCode, Date = h.Date })
+                    .ToList();
+            switch (c.OrderParam)
+            {
+                case HolidayIndexedSearchOrderParamDataContract.NamingAsc:
+                case HolidayIndexedSearchOrderParamDataContract.NameAsc: found = found.OrderBy(h => h.Name).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.NameDesc: found = found.OrderByDescending(h => h.Name).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdAsc: found = found.OrderBy(h => h.PublicHolidayId).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdDesc: found = found.OrderByDescending(h => h.PublicHolidayId).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.DateAsc: found = found.OrderBy(h => h.Date).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.DateDesc: found = found.OrderByDescending(h => h.Date).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.CountryCodeAsc: found = found.OrderBy(h => h.CountryCode).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.CountryCodeDesc: found = found.OrderByDescending(h => h.CountryCode).ToList(); break;
+                default: found = found.OrderByDescending(h => h.Id).ToList(); break;
+            }
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<HolidayIndexedSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count };
         }
 
         public UpdateHolidayResponseMessage UpdateHoliday(UpdateHolidayRequestMessage request)

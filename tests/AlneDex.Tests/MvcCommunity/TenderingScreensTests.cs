@@ -272,6 +272,29 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(management, Does.Contain("Sweep two").And.Contain("Sweep three").And.Not.Contain("Sweep one"));
         }
 
+        // The holiday bulk action (as the management's Delete link opens it) finds the holidays by its quick search and deletes the two
+        // selected, so the same search then finds only the third; a delete with none selected is refused with the screen's warning.
+        [Test]
+        public void TheHolidayBulkActionDeletesTheTwoSelected()
+        {
+            long first = StoreHoliday("Harvest one", new DateTime(2092, 9, 1));
+            long second = StoreHoliday("Harvest two", new DateTime(2092, 9, 2));
+            StoreHoliday("Harvest three", new DateTime(2092, 9, 3));
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/HolidayManagementBulkAction/Delete?perspective=Delete&initAction=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = ModelKeyOf(page);
+            string search = "Tendering/HolidayManagementBulkAction/QuickSearchAjax?perspective=Delete&allWords2Search=harvest&displayAdvancedParams=false";
+            Assert.That(WebApplication.Post(search, "__ModelKey=" + key, out status), Does.Contain("Harvest one").And.Contain("Harvest two").And.Contain("Harvest three"));
+
+            string delete = "Tendering/HolidayManagementBulkAction/DeleteHolidays?perspective=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            Assert.That(WebApplication.Post(delete, "__ModelKey=" + key, out status), Does.Contain("Holiday: select at least one to delete."));
+            Assert.That(WebApplication.Post(delete + first + "%2C" + second, "__ModelKey=" + key, out status), Does.Contain("Holiday: the operation was successful."));
+
+            string found = WebApplication.Post(search, "__ModelKey=" + key, out status);
+            Assert.That(found, Does.Contain("Harvest three").And.Not.Contain("Harvest one").And.Not.Contain("Harvest two"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

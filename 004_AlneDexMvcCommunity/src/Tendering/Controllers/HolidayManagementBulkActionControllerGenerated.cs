@@ -5,29 +5,17 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Converters;
-    using Fenlalio.CommonLibrary.ExportImport;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Code;
     using Fenlalio.CommonLibrary.MvcLib.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Contracts.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Contracts.VOs;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Contracts.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Contracts.Tools;
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Contracts.Tools.VOs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.NETExtensions;
     using Fenlalio.CommonLibrary.Security.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.VOs;
-    using Fenlalio.Translator.Mvc.Contracts;
     
     namespace Generated
     {

@@ -32,6 +32,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the warning, as the publicity amendment bulk action screen names it.
         WARN = Warning,
         // ... and the error, as the page redirection bulk action screen names it.
-        Errors = Error
+        Errors = Error,
+        // ... and the warning, as the holiday bulk action screen names it.
+        WARNING = Warning
     }
 }

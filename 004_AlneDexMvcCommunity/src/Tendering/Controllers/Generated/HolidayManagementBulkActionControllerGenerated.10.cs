@@ -4,43 +4,20 @@ using System.ComponentModel.DataAnnotations;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.AttributeExtensions;
-using Fenlalio.CommonLibrary.Common.AttributeExtensions.Display;
 using Fenlalio.CommonLibrary.Common.Enumeration;
-using Fenlalio.CommonLibrary.Common.EnumerationExtensions;
-using Fenlalio.CommonLibrary.Contracts.Datasources;
-using Fenlalio.CommonLibrary.Contracts.ServiceData;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.CreateStrategies;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.CreateStrategies.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DynamicElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages.BoardMessages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sortable;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResults.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResults.Grid.Row;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.RoleAssessment;
 using Fenlalio.CommonLibrary.Caching;
-using AlneDex.CommonBusiness.Mvc.Extensions.RoleAssessment;
-using AlneDex.CommonBusiness.Mvc.Models.Grid;
-using AlneDex.CommonBusiness.Mvc.Services.Community.Contracts;
-using AlneDex.CommonBusiness.Mvc.Services.Community.Contracts.ServiceData;
-using AlneDex.CommonBusiness.Mvc.Services.Community.Contracts.Datasources;
 using AlneDex.Mvc.Community.Constants;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Extensions;
-using AlneDex.Services.Community.Contracts.Data.Binary.ProfileManagement;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
@@ -48,12 +25,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// Builds the per-row cells of the holiday result grid; each Initialize method is virtual so a
     /// derived controller can change a single cell.
     /// </summary>
-    public abstract class HolidayManagementBulkActionControllerGenerated : CommunityManagementControllerBase<HolidayManagementBulkActionModel> {
+    public abstract partial class HolidayManagementBulkActionControllerGenerated : CommunityManagementControllerBase<HolidayManagementBulkActionModel> {
         
-        /// <summary>
-        /// Area used when building the detail link URL.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         /// <summary>
         /// Initializes the view Entity which belongs to the 'Id' column (PublicHolidayId).
@@ -211,7 +184,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                     ParentElement = countryColumnColumn,
                     HelpText = helpText,
                     Title = helpText,
-                    Value = new StringValueWrapper(item.Value.CountryCode.HasValue ? ((Fenlalio.ReferenceData.Mvc.Core.Models.Generated.LocationRefDataModelGenerated)AlneDex.ReferenceData.Mvc.Client.Helpers.LocationRefDataCache.Instance.Get(item.Value.CountryCode.Value)).HtmlCode.Value : String.Empty),
+                    Value = new StringValueWrapper(item.Value.CountryCode.HasValue ? ((Fenlalio.ReferenceData.Mvc.Core.Models.LocationRefDataModel)AlneDex.ReferenceData.Mvc.Client.Helpers.LocationRefDataCache.Instance.Get(item.Value.CountryCode.Value)).HtmlCode.Value : String.Empty),
                     MaxLength= 100,
             };
             // The node id is attached only when the row has a value and its CountryCode node

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using ____4_Presentation.MVC.Community.Connectivity_Controllers.Controllers.Services;
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;

@@ -2,7 +2,6 @@ using System;
 using System.Web.Mvc;
 using System.Text;
 using System.Net.Mail;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -11,7 +10,6 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.CommonBusiness.Mvc.RiaLogger;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Community.Contracts.Tendering;
 

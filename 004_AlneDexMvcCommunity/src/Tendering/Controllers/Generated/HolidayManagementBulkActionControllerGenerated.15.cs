@@ -10,47 +10,33 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Metamodel;
-using Fenlalio.CommonLibrary.Mvc.Consts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Area;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.FileManagement;
 using Fenlalio.CommonLibrary.MvcLib.TableModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.StructureGenerators;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Utils.ActionResult;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Consts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Mvc.Tools.Actions;
 using Fenlalio.CommonLibrary.MvcBase.ModelBinders;
 
 using Fenlalio.CommonLibrary.MvcBase.Resources;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Mvc.Community.Tendering.Resources;
-using AlneDex.Services.Community.Contracts.ReferenceRegister;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Mvc.ReferenceData.ReferenceRegister;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.CommonBusiness.Resources;
-using AlneDex.Mvc.CommonBusiness.CommonActionModels;
 using AlneDex.Services.CommonBusiness.Contracts;
 using AlneDex.Mvc.ReferenceData.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
-using AlneDex.Mvc.Community.Tendering.Models.Tools;
 
 
 // Business layer references
-using Fenlalio.CommonLibrary.MvcBase.Bal.Business;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -174,7 +174,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                 Element.Title = IMVCViewElement_HelpText;
                 // The cast targets a nullable DateTime wrapper, so the criteria can hold no date
                 // at all.
-                Element.Value = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<System.DateTime>>)(this.Model.SearchCriteria).Value.PublisDateTo;
+                Element.Value = (this.Model.SearchCriteria).Value.PublisDateTo;
                 MVCController._dtmbPublisDateTo = Element;
                 // The working-hours flag is computed here, after the element is stored in
                 // _dtmbPublisDateTo, because the call receives that field. Moving this line above

@@ -6,76 +6,34 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.Routing;
     using Fenlalio.CommonLibrary.Attributes;
-    using Fenlalio.CommonLibrary.Common.Extensions.MvcModelExtensions;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.Constants.Expression;
-    using Fenlalio.CommonLibrary.DatastructuralOperations.ViewPerspectives;
-    using Fenlalio.CommonLibrary.MvcDelegates.Handlers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DynamicConditions.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.DynamicConditions.Classes;
-    using Fenlalio.CommonLibrary.MvcLib.Dpm.JavascriptEvents.CustomEvents;
-    using Fenlalio.CommonLibrary.MvcLib.Dpm.DynamicManagers.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Agents;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewBehaviour;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewAttributes;
-    using Fenlalio.CommonLibrary.MvcLib.RecursionChainValidation;
-    using Fenlalio.CommonLibrary.MvcLib.RecursionChainSynthesis;
-    using Fenlalio.CommonLibrary.MvcLib.RecursionChainValidation.OpRecursionChainValidation;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Models.EnumEx.NotificationTypeEx;
     using AlneDex.Mvc.Community.Tendering.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.Core.Classes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Searching.Criterias;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Searching.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources.DynamicManagersResources;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Details;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources.GenerationResources;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources.ViewResources;
     using Fenlalio.CommonLibrary.Resources;
-    using Fenlalio.CommonLibrary.Resources.ErrorResources;
     
     
     public abstract partial class HolidayManagementBulkActionControllerGenerated : CommunityManagementControllerBase<HolidayManagementBulkActionModel>
     {
         
-        /// <summary>
-        /// Each of these fields stays null until its own initializer runs. Parents read them
-        /// directly, so initialization order decides what gets linked.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
         
         /// <summary>
         /// InitializeMainTableRowMiddleCell1FormTitleRowCell1FilteringOverElement

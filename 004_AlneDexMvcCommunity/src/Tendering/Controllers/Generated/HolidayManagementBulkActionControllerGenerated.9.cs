@@ -4,21 +4,8 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using AlneDex.Communication;
-using AlneDex.Exceptions;
-using AlneDex.CommonInterfaces;
-using AlneDex.CommonInterfaces.ReferenceData;
-using AlneDex.Mvc.Community.Common.Profile;
-using AlneDex.Mvc.Community.Common.Profile.Facilities;
-using AlneDex.Enums;
-using AlneDex.Services.Community.Contracts.Tendering.Fault;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Data;
-using AlneDex.Services.Community.Contracts.Tendering.Search;
-using AlneDex.Services.Community.Contracts.Tendering.Search.QueriesResults;
-using AlneDex.Services.Community.Contracts.Tendering.Search.Queries;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Proxies;
 using AlneDex.Mvc.Community.Tendering;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -26,24 +13,12 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelSortable;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelStringOperators;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelValuedText;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelNumOperators;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelSearch;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelDateOperators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ColumnFilters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ColumnValueProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueLoaders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueNodeLoaders;
-using Resources = AlneDex.Mvc.Community.Tendering.Resources.Controllers.Tendering.HolidayManagementBulkActionController;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -213,11 +188,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // Only the header matching the current order gets ASC or DESC styling. All other
                 // headers fall back to the neutral "OrderByButton" class, so at most one arrow
                 // shows.
-                if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.PublicHolidayId_ASC))
+                if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdAsc))
                 {
                     __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderPublicHolidayId.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.PublicHolidayId_DESC))
+                else if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdDesc))
                 {
                     __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderPublicHolidayId.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -229,11 +204,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList__PublicHolidayName_tclickcmdsort.Name = "sort";
                 __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList__PublicHolidayName_tclickcmdsort.Value = new MVCViewLiteralArgumentValue(){Value = "Name" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value)};
                 ((MVCViewActionBaseTrigger)__tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderName__tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderNameClickcmd).Arguments.Add(__tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList__PublicHolidayName_tclickcmdsort);
-                if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.Name_ASC))
+                if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.NameAsc))
                 {
                     __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderName.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.Name_DESC))
+                else if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.NameDesc))
                 {
                     __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderName.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -245,11 +220,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList__PublicHolidayDate_tclickcmdsort.Name = "sort";
                 __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList__PublicHolidayDate_tclickcmdsort.Value = new MVCViewLiteralArgumentValue(){Value = "Date" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value)};
                 ((MVCViewActionBaseTrigger)__tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderDate__tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderDateClickcmd).Arguments.Add(__tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList__PublicHolidayDate_tclickcmdsort);
-                if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.Date_ASC))
+                if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.DateAsc))
                 {
                     __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderDate.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.Date_DESC))
+                else if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.DateDesc))
                 {
                     __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderDate.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -261,11 +236,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList__PublicHolidayCountryCode_tclickcmdsort.Name = "sort";
                 __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList__PublicHolidayCountryCode_tclickcmdsort.Value = new MVCViewLiteralArgumentValue(){Value = "CountryCode" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value)};
                 ((MVCViewActionBaseTrigger)__tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderCountryColumn__tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderCountryColumnClickcmd).Arguments.Add(__tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList__PublicHolidayCountryCode_tclickcmdsort);
-                if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.Country_ASC))
+                if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.CountryCodeAsc))
                 {
                     __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderCountryColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.Country_DESC))
+                else if ((Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchOrderParamDataContract.CountryCodeDesc))
                 {
                     __tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTmpHeaderCountryColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                 }

@@ -88,5 +88,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         ResponseMessageDataContract BulkCancel(BulkCancelRequestMessage request);
+
+        [OperationContract()]
+        InitHolidayManagementBulkActionModelResponseMessage InitHolidayManagementBulkActionModel(InitHolidayManagementBulkActionModelRequestMessage request);
+
+        [OperationContract()]
+        HolidayIndexedSearchResponseMessage HolidayIndexedSearch(HolidayIndexedSearchRequestMessage request);
     }
 }

@@ -492,5 +492,41 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.BulkCancel", request);
             }
         }
+
+        public virtual InitHolidayManagementBulkActionModelResponseMessage InitHolidayManagementBulkActionModel(InitHolidayManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitHolidayManagementBulkActionModel", request);
+                return this.Channel.Service.InitHolidayManagementBulkActionModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitHolidayManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitHolidayManagementBulkActionModel", request);
+            }
+        }
+
+        public virtual HolidayIndexedSearchResponseMessage HolidayIndexedSearch(HolidayIndexedSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.HolidayIndexedSearch", request);
+                return this.Channel.Service.HolidayIndexedSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.HolidayIndexedSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.HolidayIndexedSearch", request);
+            }
+        }
     }
 }

@@ -93,6 +93,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         serverBased = Pagination,
         // ... and the page redirection bulk action screen's: its 0 (a page at a time) and its 1 (more rows added below).
         ChangePage = Normal,
-        MoreItems = Pagination
+        MoreItems = Pagination,
+        // ... and the holiday bulk action screen's: its 0 (indexed) and its 1 (classic).
+        INDEXED = Normal,
+        CLASSIC = Pagination
     }
 }

@@ -40,6 +40,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public string ReleaseName { get; set; }
 
+        // The area, controller and folder context whose folders the tool bar shows (the holiday bulk action's names them).
+        public string AreaName { get; set; }
+
+        public string ControllerName { get; set; }
+
+        public string FolderContextName { get; set; }
+
         // The text of a folder from its name and label.
         public Func<string, string, IValueWrapper<string>> TranslatedTextFunction { get; set; }
 
