@@ -6,7 +6,8 @@
 // the holiday edit's update store them (a holiday whose id it does not hold is stored as a new one); the edit's init answers the holiday
 // of the id (a new one for Create; an id it does not hold is refused with a fault); the quick preview of a holiday's id answers, in "Date" view mode, the holidays of its day and country with the page
 // of that holiday among them, and, for an id it does not hold, the "None" view mode with an empty holiday; their search (the holiday
-// bulk action's, and its init's opening search) finds them by the words typed and the advanced fields. And it keeps the page
+// bulk action's and management's, and their inits' opening search) finds them by the words typed and the advanced fields; the
+// calendar's search those dated in its period. And it keeps the page
 // redirections: their CUD stores them (as the amendments'); the active one of a day is the first not canceled whose period holds
 // it, the scheduled ones those not canceled that start after it; the inits of the redirection edit and detail answer the
 // redirection of the id (a new one without id; an id it does not hold is refused with a fault) with every recurrence and scope
@@ -136,6 +137,25 @@ namespace ServiceHost.Community
             int first = (int)Math.Max(c.StartIdx ?? 1, 1);
             int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
             return new CustomListDataContract<HolidayIndexedSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count };
+        }
+
+        public InitHolidayManagementModelResponseMessage InitHolidayManagementModel(InitHolidayManagementModelRequestMessage request)
+        {
+            return new InitHolidayManagementModelResponseMessage { MatchingResult = FoundHolidays(request.InitialSearchParameters) };
+        }
+
+        // The holidays dated in the period (of the country, when one is asked), by date.
+        public HolidayCalendarSearchResponseMessage HolidayCalendarSearch(HolidayCalendarSearchRequestMessage request)
+        {
+            HolidayCalendarSearchQueryParametersDataContract c = request.QueryParameters ?? new HolidayCalendarSearchQueryParametersDataContract();
+            lock (holidays)
+                return new HolidayCalendarSearchResponseMessage
+                {
+                    QueryResult = new CustomListDataContract<HolidayCalendarSearchQueryResultSetDataContract>(holidays
+                        .Where(h => h.Date != null && (c.start == null || h.Date >= c.start) && (c.end == null || h.Date <= c.end) && (c.Code == null || h.CountryCode == c.Code))
+                        .OrderBy(h => h.Date)
+                        .Select(h => new HolidayCalendarSearchQueryResultSetDataContract { InternalUID = h.InternalUID, Name = h.Name, Date = h.Date, Description = h.Description }))
+                };
         }
 
         public UpdateHolidayResponseMessage UpdateHoliday(UpdateHolidayRequestMessage request)

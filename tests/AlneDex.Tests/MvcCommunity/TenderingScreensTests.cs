@@ -295,6 +295,27 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(found, Does.Contain("Harvest three").And.Not.Contain("Harvest one").And.Not.Contain("Harvest two"));
         }
 
+        // The holiday management's quick search finds the holidays by the words typed; its calendar lists the holidays of the current
+        // month (their name and start in the user's time zone), and the calendar's month data answers those of the period asked.
+        [Test]
+        public void TheHolidayManagementSearchesAndShowsTheMonthsHolidays()
+        {
+            DateTime now = DateTime.UtcNow;
+            StoreHoliday("Lantern festival", new DateTime(now.Year, now.Month, 1, 0, 0, 0, DateTimeKind.Utc));
+            StoreHoliday("Kite festival", new DateTime(now.Year + 1, now.Month, 2, 0, 0, 0, DateTimeKind.Utc));
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/HolidayManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string found = WebApplication.Post("Tendering/HolidayManagement/QuickSearchAjax?perspective=All&initAction=Index&allWords2Search=festival+kite&displayAdvancedParams=false", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(found, Does.Contain("Kite festival").And.Not.Contain("Lantern festival"));
+
+            string calendar = WebApplication.Get("Tendering/HolidayManagement/Index?perspective=Calendar", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), calendar);
+            Assert.That(calendar, Does.Contain(string.Format("data-start=\"{0:yyyy-MM}-01 00:00:00\">Lantern festival<", now)).And.Not.Contain("Kite festival"));
+            string month = WebApplication.Get(string.Format("Tendering/HolidayManagement/GetMonthData?start={0:yyyy-MM}-01&end={0:yyyy-MM}-28", now.AddYears(1)), out status);
+            Assert.That(month, Does.Contain("\"title\":\"Kite festival\"").And.Not.Contain("Lantern"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

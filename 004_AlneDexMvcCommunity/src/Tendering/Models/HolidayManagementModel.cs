@@ -2,13 +2,8 @@ using System;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Mvc.Community.Tendering.Models.Core;
-using static AlneDex.Mvc.Community.Tendering.ControllerNames;
-using static AlneDex.Mvc.Community.Tendering.TenderingConstants;
-using AlneDex.Mvc.Community.Tendering.Models.Core.Folders;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using static AlneDex.Mvc.Community.Tendering.Common;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

@@ -34,6 +34,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the error, as the page redirection bulk action screen names it.
         Errors = Error,
         // ... and the warning, as the holiday bulk action screen names it.
-        WARNING = Warning
+        WARNING = Warning,
+        // ... and the plain notice, as the holiday management screen names it (a folder deleted ...).
+        Msg = Information
     }
 }

@@ -10,7 +10,7 @@ using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class HolidayManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.HolidayManagementModel>
+    public abstract partial class HolidayManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.HolidayManagementModel>
     {
         #region Methods
 
@@ -333,7 +333,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 this._lnkCreateBoxLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger()
                 {
                     Controller = this,
-                    AreaName = this.AREA_NAME,
+                    AreaName = AREA_NAME,
                     ControllerName = "HolidayEdit",
                     ActionName = "Create",
                     Arguments = new MVCViewArgumentCollection
@@ -409,7 +409,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 this._lnkDeleteBoxLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger()
                 {
                     Controller = this,
-                    AreaName = this.AREA_NAME,
+                    AreaName = AREA_NAME,
                     ControllerName = "HolidayManagementBulkAction",
                     ActionName = "Delete",
                     Arguments = new MVCViewArgumentCollection

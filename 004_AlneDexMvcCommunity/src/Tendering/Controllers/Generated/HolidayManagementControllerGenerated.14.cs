@@ -10,7 +10,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.ServiceExtender;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -141,7 +140,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             string returnResult = null;
             // The null check comes first so that a missing model gives null instead of an
             // exception.
-            if (this.Model != null && this.Model.InitAction == ViewInitActionEnum.View)
+            if (this.Model != null && this.Model.InitAction == HolidayManagementInitActionEnum.Index)
             {
                 returnResult = GetIndexHyperLink();
             }

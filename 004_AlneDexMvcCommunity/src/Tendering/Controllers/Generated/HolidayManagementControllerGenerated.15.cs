@@ -1,31 +1,19 @@
-using AlneDex.CommonBusiness.Mvc.PageInfo;
-using AlneDex.CommonBusiness.Services.ContractsClient;
-using AlneDex.CommonBusiness.Services.ContractsClient.Entities.DataContracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.CertificateValidator.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.CommonDataContracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Specialized.Archive.Client;
 using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Helpers.Attributes;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Date;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.StateModelBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.DataContracts.Settings;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.Translator.Services.Contracts.Entities.DataContracts.ModelMismatch;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

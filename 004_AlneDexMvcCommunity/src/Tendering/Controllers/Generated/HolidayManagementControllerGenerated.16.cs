@@ -5,23 +5,17 @@ using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ObjectManagment;
 using Fenlalio.CommonLibrary.Exceptions.Helpers;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ClientModel.JqueryEasyuiModel.DataGridModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewBaseElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewBaseElements.CollectionModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.NextElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Menu;
 using Fenlalio.CommonLibrary.Services.Helpers;
-using Fenlalio.CommonLibrary.StarterSTSLib;
 using Fenlalio.Translator.Mvc.Helpers;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -29,26 +23,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class HolidayManagementControllerGenerated :
     CommunityManagementControllerBase<HolidayManagementModel>
     {
-        /// <summary>
-        /// Copies every value bound for the advanced Ajax search into the model, so the stored
-        /// model matches the request before the search runs.
-        /// </summary>
-        protected virtual void ProcessAdvancedSearchAjaxBoundArguments()
-        {
-            this.Model.SearchCriteria.Value.AllWords2Search.Value = _advancedSearchAjaxAllWords2Search;
-            this.Model.PageNumber.Value = _advancedSearchAjaxPageNumber;
-            this.Model.SearchCriteria.Value.StartIdx.Value = _advancedSearchAjaxStartIdx;
-            this.Model.SearchCriteria.Value.EndIdx.Value = _advancedSearchAjaxEndIdx;
-            this.Model.CurrentPagingStyle.Value = _advancedSearchAjaxCurrentPagingStyle;
-            this.Model.DisplayAdvancedParams.Value = _advancedSearchAjaxDisplayAdvancedParams;
-            this.Model.SearchCriteria.Value.OrderParam.Value = _advancedSearchAjaxOrderParam;
-            this.Model.SearchExecuted.Value = _advancedSearchAjaxSearchExecuted;
-            this.Model.SearchCriteria.Value.PublicHolidayId.Value = _advancedSearchAjaxPublicHolidayId;
-            this.Model.SearchCriteria.Value.Name.Value = _advancedSearchAjaxName;
-            this.Model.SearchCriteria.Value.CountryCode.Value = _advancedSearchAjaxCountryCode;
-            this.Model.SearchCriteria.Value.PublisDateTo.Value = _advancedSearchAjaxPublisDateTo;
-            this.Model.SearchCriteria.Value.ModificationDateFrom.Value = _advancedSearchAjaxModificationDateFrom;
-        }
 
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult Folder(

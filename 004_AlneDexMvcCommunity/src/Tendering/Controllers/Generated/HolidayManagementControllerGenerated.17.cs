@@ -13,12 +13,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.PerspectiveRelatedObjects;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataOperator;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Functional;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Functional.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -26,15 +21,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Newtonsoft.Json.Linq;
     using Fenlalio.CommonLibrary.MvcLib.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPopulators;
     using Fenlalio.CommonLibrary.MetaModels.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Controllers;
     using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
-    using AlneDex.Mvc.Community.Tendering.ScreenInteractionHandlers;
-    using AlneDex.Services.Community.Contracts.BPRuleHandling;
     using AlneDex.Services.Community.Contracts.Common;
 
 /// <summary>

@@ -6,23 +6,14 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormBuilders.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Pagination.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Services;
-using Fenlalio.CommonLibrary.MvcBase.Common.Services.Manager;
-using Fenlalio.CommonLibrary.MvcBase.Common.Services.Manager.Initialize;
-using Fenlalio.CommonLibrary.MvcBase.Common.Services.UI.Pagination;
 using Fenlalio.CommonLibrary.MvcBase.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Mvc.Models;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Messages;
-using Ralvator.Mvc.Controllers;
-using Ralvator.Mvc.Helpers;
-using Ralvator.Mvc.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -32,15 +23,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class HolidayManagementControllerGenerated : CommunityManagementControllerBase<Models.HolidayManagementModel>
     {
         #region Fields and Constants
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
         #endregion
-
-        public string FolderFolderName { get; set; }
-        public string DeleteFolderFolderName { get; set; }
-        public string DeleteFolderFolderCode { get; set; }
         
         /// <summary>
         /// Handles DeleteFolder action

@@ -22,29 +22,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// Holds the generated view elements and the model-filling and grid-state logic for the holiday
     /// management screen. Derived controllers override the virtual members.
     /// </summary>
-    public abstract class HolidayManagementControllerGenerated : CommunityManagementControllerBase<HolidayManagementModel>
+    public abstract partial class HolidayManagementControllerGenerated : CommunityManagementControllerBase<HolidayManagementModel>
     {
 
-
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 			
-	    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 			
-	    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 			
-	    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 			
-	    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 			
-	    protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 			
-	    protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 			
-	    protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 
 
-
-        public override string ScreenCode { get { return TenderingScreenCodes.HolidayManagementScreenCode; } }
 
         /// <summary>
         /// Copies the service's initial response into the model field by field. The response is

@@ -6,56 +6,28 @@ using System.Web.UI;
 using System.Xml.XPath;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommonEnums;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Design;
-using Fenlalio.CommonLibrary.Global;
-using Fenlalio.CommonLibrary.Services.Contracts.Documentsmanager;
-using Fenlalio.CommonLibrary.Services.Contracts.Messagebuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-using Fenlalio.CommonLibrary.Services.Contracts.Reference_Data;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Synchronizer;
-using Fenlalio.CommonLibrary.Services.Contracts.Countdown;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Generics;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-using Fenlalio.CommonLibrary.DesignDefinition;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.TemplatedViewElement;
-using Fenlalio.CommonLibrary.MvcLib.Generic;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Occurrences.Models;
-using Fenlalio.CommonLibrary.MvcBase.Guards.Models;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.Security.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Translator.Models;
-using Fenlalio.CommonLibrary.MvcBase.Messagebuilder.Models;
 using Fenlalio.Receiver.Services.Contracts.Receiver;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.Services.Contracts.TiedServices;
-using Fenlalio.CommonLibrary.Services.Contracts.Parameterizator;
 using Fenlalio.CommonLibrary.Services.Contracts.Metamodel;
-using Fenlalio.CommonLibrary.Services.Contracts.License;
 using AlneDex.Services.Community.Contracts.Tendering;
-using Fenlalio.CommonLibrary.TranslatedResult;
-using SystemResources = Fenlalio.CommonLibrary.Global.SystemResources;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Tendering.Contracts;
-using AlneDex.Mvc.Community.BusinessContracts.Agency;
-using AlneDex.Mvc.Community.Communikey.Models;
-using AlneDex.Mvc.Community.Tendering.Base;
-using AlneDex.Mvc.Community.Tendering.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.Receiver.Generated;
 using AlneDex.Archive.Client;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
@@ -74,7 +46,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             // SearchExecuted is set before validation and before the service call, so it stays
             // true even when validation rejects the parameters or the call throws.
             Model.SearchExecuted.Value = true;
-            using (TenderingServiceClientGenerated svClient = new TenderingServiceClient())
+            using (TenderingServiceClient svClient = new TenderingServiceClient())
             {
                 CustomListDataContract<HolidayIndexedSearchQueryResultSetDataContract> queryResult = null;
                 HolidayIndexedSearchRequestMessage message = new HolidayIndexedSearchRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
@@ -84,7 +56,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // value.
                 if (ValidateSearchParameters(message.QueryParameters))
                 {
-                    var response = (HolidayIndexedSearchResponseMessageGenerated)svClient.HolidayIndexedSearch(message);
+                    var response = svClient.HolidayIndexedSearch(message);
 
                     queryResult = response.QueryResult;
 
@@ -107,18 +79,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             // SelectedFolder must hold a folder whose query is a CustomQueryModel, or the cast
             // throws InvalidCastException. CustomQueryColumns is filled first because the request
             // columns are built from it below.
-            Model.CustomQueryColumns.Value = ((CustomQueryModel)Model.SelectedFolder.Value.Query.Value).ResultColumns.Value;
-            using (QuerybuilderServiceClientGenerated svClient = new QuerybuilderServiceClient())
+            Model.CustomQueryColumns.Value = Model.SelectedFolder.Value.Query.Value.ResultColumns.Value;
+            using (QuerybuilderServiceClient svClient = new QuerybuilderServiceClient())
             {
                 var message = new ExecuteQueryRequestMessage(this.CurrentUserContext);
                 message.Columns = QuerybuilderModelsAdapter.Transform(Model.CustomQueryColumns.Value);
-                message.QueryText = ((CustomQueryModel)Model.SelectedFolder.Value.Query.Value).QuerySQL.Value;
+                message.QueryText = Model.SelectedFolder.Value.Query.Value.QuerySQL.Value;
                 message.HasPagingLogic = true;
                 // StartIndex and EndIndex must both hold values here. Reading Value on an empty
                 // nullable throws InvalidOperationException.
                 message.StartIndex = Model.StartIndex.Value.Value;
                 message.EndIndex = Model.EndIndex.Value.Value;
-                var response = (ExecuteQueryResponseMessageGenerated)svClient.ExecuteQuery(message);
+                var response = svClient.ExecuteQuery(message);
 
                 // The result goes through the existing CustomQueryResult object. The model
                 // property itself is not reassigned.

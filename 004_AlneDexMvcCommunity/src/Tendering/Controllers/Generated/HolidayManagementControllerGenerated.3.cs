@@ -8,21 +8,15 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ViewNTierGrid;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ClientModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Controllers.ViewModels;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Tendering.Models.Workflow;
-using AlneDex.Mvc.Community.Tendering.Controllers.Workflow;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

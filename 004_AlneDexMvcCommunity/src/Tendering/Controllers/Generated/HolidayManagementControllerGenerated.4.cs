@@ -4,8 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.Translator.Mvc.Resources;
-using Fenlalio.ReferenceData.Mvc.References;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -13,22 +11,11 @@ using Fenlalio.CommonLibrary.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.RouteElements;
-using Fenlalio.CommonLibrary.MvcLib.RouteElements.Routes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Com.Enums;
-using AlneDex.Services.Community.Contracts.Tendering.Entities;
-using AlneDex.Services.Community.Contracts.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Tendering.Data;
-using AlneDex.Services.Community.Contracts.Tendering.Messages;
-using AlneDex.Services.Community.Contracts.Tendering.Specification;
-using AlneDex.Services.Community.Contracts.Tendering.Messages.Base;
-using AlneDex.Services.Community.Contracts.Com.MetaModelRepository;
-using AlneDex.Services.Community.Contracts.Tendering.MetaModel.Repository;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {

@@ -35,8 +35,6 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.Services.Community.EF;
-using Fenlalio.CommonLibrary.Validations.Metamodels;
 using Fenlalio.CommonLibrary.Validations;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated 

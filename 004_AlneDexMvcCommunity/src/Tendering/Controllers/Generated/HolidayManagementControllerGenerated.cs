@@ -13,14 +13,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkflowServiceManagement;
-using Vortal.ReferenceData.Services.Contracts;
 using Newtonsoft.Json;
-using AlneDex.CommonBusiness.Mvc.GlobalExtensions;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.AccessPermissions;
-using AlneDex.CommonBusiness.Mvc.CustomizedFeatures;
-using AlneDex.CommonBusiness.Mvc.TabElements;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Expression;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -2,7 +2,6 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using System;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MvcSortingLogic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated

@@ -6,10 +6,6 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Core;
-using AlneDex.Mvc.Community.Tendering.Models.Core.Folders;
-using static AlneDex.Mvc.Community.Tendering.ControllerNames;
-using static AlneDex.Mvc.Community.Tendering.TenderingConstants;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 

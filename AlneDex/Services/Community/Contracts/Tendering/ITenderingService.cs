@@ -94,5 +94,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         HolidayIndexedSearchResponseMessage HolidayIndexedSearch(HolidayIndexedSearchRequestMessage request);
+
+        [OperationContract()]
+        InitHolidayManagementModelResponseMessage InitHolidayManagementModel(InitHolidayManagementModelRequestMessage request);
+
+        [OperationContract()]
+        HolidayCalendarSearchResponseMessage HolidayCalendarSearch(HolidayCalendarSearchRequestMessage request);
     }
 }

@@ -528,5 +528,41 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.HolidayIndexedSearch", request);
             }
         }
+
+        public virtual InitHolidayManagementModelResponseMessage InitHolidayManagementModel(InitHolidayManagementModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitHolidayManagementModel", request);
+                return this.Channel.Service.InitHolidayManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitHolidayManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitHolidayManagementModel", request);
+            }
+        }
+
+        public virtual HolidayCalendarSearchResponseMessage HolidayCalendarSearch(HolidayCalendarSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.HolidayCalendarSearch", request);
+                return this.Channel.Service.HolidayCalendarSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.HolidayCalendarSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.HolidayCalendarSearch", request);
+            }
+        }
     }
 }

@@ -422,6 +422,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return request != null && request.IsAjaxRequest();
         }
 
+        // The entries of a schedule summary's period (start to end) as JSON, for a controller that provides them
+        // (IMVCViewScheduleSummaryDataProvider: the summary asks them at this action); none for another controller.
+        public ActionResult GetMonthData(DateTime? start, DateTime? end)
+        {
+            var provider = this as IMVCViewScheduleSummaryDataProvider;
+            if (provider == null || start == null || end == null)
+                return HttpNotFound();
+            return Json(provider.GetMonthDataInternal(start.Value, end.Value), JsonRequestBehavior.AllowGet);
+        }
+
         // The message shown when the action (its number chooses the wording in the translator; without one, the one text)
         // on the entities succeeded. No translator is rebuilt, so the sentence code is not looked up: one plain text.
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, int action = 0)

@@ -96,6 +96,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         MoreItems = Pagination,
         // ... and the holiday bulk action screen's: its 0 (indexed) and its 1 (classic).
         INDEXED = Normal,
-        CLASSIC = Pagination
+        CLASSIC = Pagination,
+        // ... and the holiday management screen's: its 0 (the modal list's postback paginator) and its 1 (the get request one).
+        MVCLibMVCViewPaginatorModalListGlobalPostbackStyle = Normal,
+        MVCViewPaginatorGlobalGetRequestStyle = Pagination
     }
 }

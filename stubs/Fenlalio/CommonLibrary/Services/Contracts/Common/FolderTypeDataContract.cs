@@ -56,6 +56,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the publicity amendment management screen's name of the folder a user saves (the standard reset).
         AdvancedSearch = Search,
         BaseFolder = Search,
-        FilterFolder = Custom
+        FilterFolder = Custom,
+        // ... and the holiday management screen's name of the folder a user saves (the standard reset).
+        GENERAL = Search
     }
 }
