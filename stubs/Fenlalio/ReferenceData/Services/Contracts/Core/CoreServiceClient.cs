@@ -99,5 +99,59 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
                 Channel.AfterRequest("ReferenceData.Core.ActiveReferenceDataCultureByIdList", request);
             }
         }
+
+        public SaveReferenceDataCurrencyItemResponseMessage SaveReferenceDataCurrencyItem(SaveReferenceDataCurrencyItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.SaveReferenceDataCurrencyItem", request);
+                return Channel.Service.SaveReferenceDataCurrencyItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.SaveReferenceDataCurrencyItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.SaveReferenceDataCurrencyItem", request);
+            }
+        }
+
+        public SaveReferenceDataTimeZoneItemResponseMessage SaveReferenceDataTimeZoneItem(SaveReferenceDataTimeZoneItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.SaveReferenceDataTimeZoneItem", request);
+                return Channel.Service.SaveReferenceDataTimeZoneItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.SaveReferenceDataTimeZoneItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.SaveReferenceDataTimeZoneItem", request);
+            }
+        }
+
+        public SaveReferenceDataCultureItemResponseMessage SaveReferenceDataCultureItem(SaveReferenceDataCultureItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.SaveReferenceDataCultureItem", request);
+                return Channel.Service.SaveReferenceDataCultureItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.SaveReferenceDataCultureItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.SaveReferenceDataCultureItem", request);
+            }
+        }
     }
 }
