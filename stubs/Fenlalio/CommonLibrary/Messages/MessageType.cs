@@ -36,6 +36,10 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the warning, as the holiday bulk action screen names it.
         WARNING = Warning,
         // ... and the plain notice, as the holiday management screen names it (a folder deleted ...).
-        Msg = Information
+        Msg = Information,
+        // A rule the input breaks, shown as an error (the ad campaign edit's dates).
+        ValidationMessage = Error,
+        // A done action's notice (the ad type management's folder created).
+        OK = Success
     }
 }

@@ -99,6 +99,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         CLASSIC = Pagination,
         // ... and the holiday management screen's: its 0 (the modal list's postback paginator) and its 1 (the get request one).
         MVCLibMVCViewPaginatorModalListGlobalPostbackStyle = Normal,
-        MVCViewPaginatorGlobalGetRequestStyle = Pagination
+        MVCViewPaginatorGlobalGetRequestStyle = Pagination,
+        // ... and the ad type management screen's: its 0 and its 1.
+        ClassicPager = Normal,
+        NumberedPager = Pagination
     }
 }

@@ -99,6 +99,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of a control's information (the currency edit dialog's numeric code label).
         CtrlInfo,
         // The scope of a web screen's texts (part 024's events widget: the author of an event).
-        WebText
+        WebText,
+        // The scope of a text shown as it is (the ad type management's yes and no).
+        DisplayText
     }
 }
