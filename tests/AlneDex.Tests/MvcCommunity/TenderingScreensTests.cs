@@ -316,6 +316,31 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(month, Does.Contain("\"title\":\"Kite festival\"").And.Not.Contain("Lantern"));
         }
 
+        // The publicity amendment bulk action's Delete perspective offers the inactive amendments only and deletes the one selected
+        // (through the amendments' CUD, not their state), so it is offered no more.
+        [Test]
+        public void ThePublicityAmendmentBulkActionDeletesAnInactiveAmendment()
+        {
+            HttpStatusCode status;
+            foreach (string day in new[] { "11", "12" })
+            {
+                string edit = WebApplication.Get("Tendering/PublicityAmendmentEdit/Create?Perspective=Create", out status);
+                WebApplication.Post("Tendering/PublicityAmendmentEdit/Save", "__ModelKey=" + ModelKeyOf(edit) + "&txtCompanyText=4343&dtmbActiveFrom_txt=2093-07-" + day + "&dtmbActiveUntil_txt=2093-08-" + day, out status);
+            }
+            string page = WebApplication.Get("Tendering/PublicityAmendmentManagementBulkAction/Deactivate?perspective=Deactivate&initAction=Deactivate", out status);
+            string found = WebApplication.Post("Tendering/PublicityAmendmentManagementBulkAction/QuickSearchAjax?perspective=Deactivate&initAction=Deactivate&allWords2Search=4343&displayAdvancedParams=false", "__ModelKey=" + ModelKeyOf(page), out status);
+            string[] ids = Regex.Matches(found, "grdResultList_hdfRowValue\" value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().OrderBy(long.Parse).ToArray();
+            Assert.That(ids, Has.Length.EqualTo(2), found);
+            WebApplication.Post("Tendering/PublicityAmendmentManagementBulkAction/DeactivatePublicityAmendments?perspective=Deactivate&initAction=Deactivate&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids[0], "__ModelKey=" + ModelKeyOf(page), out status);
+
+            string delete = WebApplication.Get("Tendering/PublicityAmendmentManagementBulkAction/Delete?perspective=Delete&initAction=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), delete);
+            Assert.That(delete, Does.Contain("value=\"2093-07-11").And.Not.Contain("value=\"2093-07-12"));
+            string body = WebApplication.Post("Tendering/PublicityAmendmentManagementBulkAction/DeletePublicityAmendments?perspective=Delete&initAction=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids[0], "__ModelKey=" + ModelKeyOf(delete), out status);
+            Assert.That(body, Does.Contain("PublicityAmendment: the operation was successful.").And.Not.Contain("value=\"2093-07-11"));
+            Assert.That(WebApplication.Get("Tendering/PublicityAmendmentDisplay/Index?id=" + ids[0], out status), Does.Not.Contain("value=\"2093-07-11"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;
