@@ -70,5 +70,35 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitPublicityAmendmentManagementModelResponseMessage InitPublicityAmendmentManagementModel(InitPublicityAmendmentManagementModelRequestMessage request);
+
+        [OperationContract()]
+        InitPublicityAmendmentManagementBulkActionModelResponseMessage InitPublicityAmendmentManagementBulkActionModel(InitPublicityAmendmentManagementBulkActionModelRequestMessage request);
+
+        [OperationContract()]
+        ResponseMessageDataContract PublicityAmendmentActivate(PublicityAmendmentActivateRequestMessage request);
+
+        [OperationContract()]
+        ResponseMessageDataContract PublicityAmendmentDeactivate(PublicityAmendmentDeactivateRequestMessage request);
+
+        [OperationContract()]
+        InitPageRedirectionManagementBulkActionModelResponseMessage InitPageRedirectionManagementBulkActionModel(InitPageRedirectionManagementBulkActionModelRequestMessage request);
+
+        [OperationContract()]
+        ResponseMessageDataContract BulkDelete(BulkDeleteRequestMessage request);
+
+        [OperationContract()]
+        ResponseMessageDataContract BulkCancel(BulkCancelRequestMessage request);
+
+        [OperationContract()]
+        InitHolidayManagementBulkActionModelResponseMessage InitHolidayManagementBulkActionModel(InitHolidayManagementBulkActionModelRequestMessage request);
+
+        [OperationContract()]
+        HolidayIndexedSearchResponseMessage HolidayIndexedSearch(HolidayIndexedSearchRequestMessage request);
+
+        [OperationContract()]
+        InitHolidayManagementModelResponseMessage InitHolidayManagementModel(InitHolidayManagementModelRequestMessage request);
+
+        [OperationContract()]
+        HolidayCalendarSearchResponseMessage HolidayCalendarSearch(HolidayCalendarSearchRequestMessage request);
     }
 }
