@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.Tests.Tendering.Controllers
     [TestFixture]
     public class ProcedureInboxEditControllerTests
     {
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void FixtureSetUp()
         {
         }

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Mvc.Tests.Tendering.Models
     [TestFixture]
     public class ProcedureInboxEditModelTests
     {
-        [TestFixtureSetUp]
+        [OneTimeSetUp]
         public void FixtureSetUp()
         {
         }
