@@ -2,6 +2,7 @@ namespace AlneDex.Tests.MvcCommunity
 {
     using System.Linq;
     using System.Net;
+    using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Administration;
     using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
@@ -38,6 +39,29 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"HLSCOPE\"", page);
             StringAssert.Contains("value=\"PORTAL7\"", page);
             StringAssert.Contains("value=\"MARKET3\"", page);
+        }
+
+        // The skin logo dialog opens with no logo; its check of an upload shows that it validates and calls the next try, gives up after
+        // the tenth try that reads no image, and its Confirm closes the dialog.
+        [Test]
+        public void TheSkinLogoUploaderChecksTheUploadAndGivesUpWithNoImage()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/SkinLogoUploader/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("You don&#39;t have any logo yet.", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Administration/SkinLogoUploader/CheckLogo", "__ModelKey=" + key + "&tryNumber=0", out status);
+            StringAssert.Contains("<li>Validating the uploaded logo...</li>", body);
+            StringAssert.Contains("'&TryNumber='+'1'", body);
+
+            body = WebApplication.Post("Administration/SkinLogoUploader/CheckLogo", "__ModelKey=" + key + "&tryNumber=10", out status);
+            StringAssert.Contains("<li>Unable to validate the uploaded logo</li>", body);
+            StringAssert.DoesNotContain("TryNumber", body);
+
+            body = WebApplication.Post("Administration/SkinLogoUploader/Save", "__ModelKey=" + key, out status);
+            StringAssert.Contains("window.close();", body);
         }
     }
 }

@@ -12,10 +12,10 @@ namespace AlneDex.Mvc.Community.Administration.Models
     }
 
     /// <summary>
-    /// Default is the sole member, so this perspective is always the zero value.
+    /// Admin is the sole member, so this perspective is always the zero value.
     /// </summary>
     public enum SkinLogoUploaderPerspectiveEnum
     {
-        Default
+        Admin
     }
 }

@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Area;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -19,7 +18,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using AlneDex.CommonBusiness.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.GroupBox;
     using AlneDex.Mvc.Community.Administration.Models;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Helpers;

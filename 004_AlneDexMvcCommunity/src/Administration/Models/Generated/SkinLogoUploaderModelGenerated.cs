@@ -91,7 +91,7 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
                 // until a value is set.
                 if(!this._enumCurrentPerspective.HasValue)
                 {
-                    return SkinLogoUploaderPerspectiveEnum.Default;
+                    return SkinLogoUploaderPerspectiveEnum.Admin;
                 }
                 
                 return this._enumCurrentPerspective.Value;

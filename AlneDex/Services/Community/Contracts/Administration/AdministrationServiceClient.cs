@@ -63,5 +63,23 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("CUDScopeCriteria", request);
             }
         }
+
+        public InitSkinLogoUploaderModelResponseMessage InitSkinLogoUploaderModel(InitSkinLogoUploaderModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSkinLogoUploaderModel", request);
+            try
+            {
+                return Channel.Service.InitSkinLogoUploaderModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitSkinLogoUploaderModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSkinLogoUploaderModel", request);
+            }
+        }
     }
 }

@@ -18,5 +18,9 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Creates, changes and deletes scope criteria.</summary>
         [OperationContract]
         CUDScopeCriteriaResponseMessage CUDScopeCriteria(CUDScopeCriteriaRequestMessage request);
+
+        /// <summary>The SkinLogoUploader dialog's init: the skin logo it opens on.</summary>
+        [OperationContract]
+        InitSkinLogoUploaderModelResponseMessage InitSkinLogoUploaderModel(InitSkinLogoUploaderModelRequestMessage request);
     }
 }

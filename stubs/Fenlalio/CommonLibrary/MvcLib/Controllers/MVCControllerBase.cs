@@ -233,6 +233,54 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             AddMessageToPanel(type, message);
         }
 
+        // A validation message of the screen as a whole (no field), shown above the screen.
+        protected void AddGenericValidationErrorMessage(string message)
+        {
+            Messages.Add(message);
+        }
+
+        // Set by an ajax action whose answer shows no message panel (the same flag as AvoidValidationSummary).
+        protected bool AvoidMessagesPanel
+        {
+            get { return AvoidValidationSummary; }
+            set { AvoidValidationSummary = value; }
+        }
+
+        // Writes the message into the answer's message panel at once.
+        protected void RenderMessageToPanel(MessageType type, string message)
+        {
+            Messages.Add(message);
+            RenderValidationSummary();
+        }
+
+        // Writes the messages left so far into the answer at once (as the panel at the end of an ajax action does), and takes them
+        // off the list.
+        protected void RenderValidationSummary()
+        {
+            if (Messages.Count == 0)
+                return;
+            Response.Write(MessagesPanelHtml());
+            Messages.Clear();
+        }
+
+        private string MessagesPanelHtml()
+        {
+            var panel = new System.IO.StringWriter();
+            using (var writer = new HtmlTextWriter(panel))
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, "ValidationMessages");
+                writer.RenderBeginTag(HtmlTextWriterTag.Ul);
+                foreach (string message in Messages)
+                {
+                    writer.RenderBeginTag(HtmlTextWriterTag.Li);
+                    writer.WriteEncodedText(message);
+                    writer.RenderEndTag();
+                }
+                writer.RenderEndTag();
+            }
+            return panel.ToString();
+        }
+
         // The panel of the screen's messages, which an ajax answer writes (InitializeMessagesPanel builds it).
         protected MVCViewMessagesPanel _messagesPanel;
 
@@ -585,22 +633,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             if (filterContext.Exception == null && filterContext.Result is EmptyResult && closeAndCallOpenerResult != null)
                 filterContext.Result = closeAndCallOpenerResult;
             if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && !AvoidValidationSummary && Messages.Count > 0)
-            {
-                var panel = new System.IO.StringWriter();
-                using (var writer = new HtmlTextWriter(panel))
-                {
-                    writer.AddAttribute(HtmlTextWriterAttribute.Class, "ValidationMessages");
-                    writer.RenderBeginTag(HtmlTextWriterTag.Ul);
-                    foreach (string message in Messages)
-                    {
-                        writer.RenderBeginTag(HtmlTextWriterTag.Li);
-                        writer.WriteEncodedText(message);
-                        writer.RenderEndTag();
-                    }
-                    writer.RenderEndTag();
-                }
-                Response.Write(panel.ToString());
-            }
+                Response.Write(MessagesPanelHtml());
         }
 
         protected virtual void IntegrationTestInternal(HtmlTextWriter writer)

@@ -89,5 +89,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                     url += (url.Contains("?") ? "&" : "?") + HttpUtility.UrlEncode(argument.Key) + "=" + argument.Value;
             writer.Write("'" + HttpUtility.JavaScriptStringEncode(url) + "'");
         }
+
+        // Writes the element that includes a script file of the web application's Scripts folder.
+        public static void WriteIncludeScriptFile(TextWriter writer, string fileName, Fenlalio.CommonLibrary.MvcLib.Controllers.FenlalioControllerBase controller)
+        {
+            writer.WriteLine("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(controller.GenerateContentUrl("Scripts/" + fileName)) + "\"></script>");
+        }
+
+        // Writes the script that posts the page's form with the arguments to the action (with the screen's model key) through ajax and
+        // adds what it answers to the page; the form is not blocked meanwhile (blockForm is not rebuilt).
+        public static void WriteAjaxPostCall(TextWriter writer, string modelKey, string areaName, string controllerName, string actionName, bool blockForm, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
+        {
+            string data = "$(document.forms[0]).serialize()";
+            foreach (var argument in arguments ?? new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection())
+                data += "+'&" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(argument.Name)) + "='+" + Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger.ArgumentScript(argument);
+            writer.WriteLine("$.post('" + HttpUtility.JavaScriptStringEncode(CreateUrl(modelKey, areaName, controllerName, actionName)) + "', " + data + ", function(answer) { $(document.body).append(answer); });");
+        }
     }
 }

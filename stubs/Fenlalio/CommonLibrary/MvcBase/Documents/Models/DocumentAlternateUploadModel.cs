@@ -4,10 +4,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class DocumentAlternateUploadModel : MVCInstanceModelBase
     {
         public DocumentModelValueNodeCollectionValueNode Documents { get; set; } = new DocumentModelValueNodeCollectionValueNode();
+
+        // The name of the file last uploaded and its archive id.
+        public StringValueNode FileUploading { get; set; } = new StringValueNode();
+
+        public StringValueNode FileId { get; set; } = new StringValueNode();
     }
 }

@@ -25,6 +25,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         // The uploader's choice to keep the document among the company's documents too.
         public BooleanValueNode SaveToCompanyDocs { get; set; }
 
+        // The document's file (where the archive stores it).
+        public FileModelValueNode File { get; set; } = new FileModelValueNode();
+
         // Who the document belongs to (an award, a request, a company ...).
         public Common.Models.OwnerModelValueNodeCollectionValueNode Owners { get; set; }
 

@@ -71,7 +71,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             return url + "+'?" + string.Join("+'&", Arguments.Select(a => HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(a.Name)) + "='+" + ArgumentScript(a))) ;
         }
 
-        private static string ArgumentScript(MVCViewArgument argument)
+        internal static string ArgumentScript(MVCViewArgument argument)
         {
             var scripted = argument.Value as IMVCViewArgumentValue;
             if (scripted != null)
