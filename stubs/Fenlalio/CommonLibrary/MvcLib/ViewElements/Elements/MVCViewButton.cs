@@ -16,6 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with the controller of its screen (as another generator version builds it).
+        public MVCViewButton(string CommandName, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+            : this(CommandName)
+        {
+            Controller = controller;
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         // The button's alternative text (its tooltip for a reader).

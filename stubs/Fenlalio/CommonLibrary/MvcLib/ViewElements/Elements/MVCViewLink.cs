@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with the controller of its screen (as another generator version builds it).
+        public MVCViewLink(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+            : this(sentenceCode)
+        {
+            Controller = controller;
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         public IValueWrapper<string> NavigateUrl { get; set; }
@@ -27,6 +34,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
 
         public IValueWrapper<bool> OpenInNewWindow { get; set; }
+
+        // The CSS class and the address as another generator version names them (the ad type management's folder links).
+        public string Class
+        {
+            get { return CssClass; }
+            set { CssClass = value; }
+        }
+
+        public string href
+        {
+            get { return Href?.Value; }
+            set { Href = new StringValueWrapper(value); }
+        }
+
+        // Whether the link's action is called by ajax (its triggers say how).
+        public bool UseAjax { get; set; }
 
         protected override string TagName => "a";
 
