@@ -22,5 +22,13 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>The SkinLogoUploader dialog's init: the skin logo it opens on.</summary>
         [OperationContract]
         InitSkinLogoUploaderModelResponseMessage InitSkinLogoUploaderModel(InitSkinLogoUploaderModelRequestMessage request);
+
+        /// <summary>Reads the portal of a code.</summary>
+        [OperationContract]
+        PortalGetByCodeResponseMessage PortalGetByCode(PortalGetByCodeRequestMessage request);
+
+        /// <summary>Looks for the portals whose name matches a text.</summary>
+        [OperationContract]
+        PortalLookupSearchResponseMessage PortalLookupSearch(PortalLookupSearchRequestMessage request);
     }
 }
