@@ -19,6 +19,10 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [OperationContract]
         CUDScopeCriteriaResponseMessage CUDScopeCriteria(CUDScopeCriteriaRequestMessage request);
 
+        /// <summary>The SkinLogoUploader dialog's init: the skin logo it opens on.</summary>
+        [OperationContract]
+        InitSkinLogoUploaderModelResponseMessage InitSkinLogoUploaderModel(InitSkinLogoUploaderModelRequestMessage request);
+
         /// <summary>Reads the portal of a code.</summary>
         [OperationContract]
         PortalGetByCodeResponseMessage PortalGetByCode(PortalGetByCodeRequestMessage request);
