@@ -101,6 +101,24 @@ namespace AlneDex.Services.Community.Contracts.Events
             }
         }
 
+        public InitEmailTemplateManagementBulkActionModelResponseMessage InitEmailTemplateManagementBulkActionModel(InitEmailTemplateManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitEmailTemplateManagementBulkActionModel", request);
+                return Channel.Service.InitEmailTemplateManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitEmailTemplateManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitEmailTemplateManagementBulkActionModel", request);
+            }
+        }
+
         public InitEmailContentManagementModelResponseMessage InitEmailContentManagementModel(InitEmailContentManagementModelRequestMessage request)
         {
             try

@@ -29,6 +29,9 @@ namespace AlneDex.Services.Community.Contracts.Events
         InitEmailTemplateManagementModelResponseMessage InitEmailTemplateManagementModel(InitEmailTemplateManagementModelRequestMessage request);
 
         [OperationContract]
+        InitEmailTemplateManagementBulkActionModelResponseMessage InitEmailTemplateManagementBulkActionModel(InitEmailTemplateManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
         InitEmailContentManagementModelResponseMessage InitEmailContentManagementModel(InitEmailContentManagementModelRequestMessage request);
 
         [OperationContract]

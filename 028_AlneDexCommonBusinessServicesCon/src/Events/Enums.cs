@@ -96,6 +96,10 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		NAME_DESC = NameDESC,
 		LastModifiedDate = LastUpdated,
 		CreatedDate = CreateDateDESC,
+		CreateDate = CreateDateASC,
+		CreateDateDescending = CreateDateDESC,
+		VersionDate = VersionDateASC,
+		LastOperationDate = LastUpdated,
 	}
 
 	/// <summary>

@@ -220,6 +220,37 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain(other, page);
         }
 
+        // The template bulk action lists by its quick search (after its reset, whose last-modified order part 007's service reads)
+        // the templates whose name holds the words typed, and deletes the two rows selected, and no other template.
+        [Test]
+        public void TheEmailTemplateBulkActionDeletesTheSelectedTemplates()
+        {
+            string word = "Purge" + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(word + " one", "<html><body>One</body></html>", out status);
+            CreateAndSave(word + " two", "<html><body>Two</body></html>", out status);
+            string kept = "Kept " + Guid.NewGuid().ToString("N");
+            CreateAndSave(kept, "<html><body>Kept</body></html>", out status);
+            string page = WebApplication.Get("Events/EmailTemplateManagementBulkAction/Delete?perspective=Delete&initAction=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = ModelKeyOf(page);
+            WebApplication.Post("Events/EmailTemplateManagementBulkAction/ResetSearchAjax", "__ModelKey=" + key + "&perspective=Delete", out status);
+
+            string found = WebApplication.Post("Events/EmailTemplateManagementBulkAction/QuickSearchAjax", "__ModelKey=" + key + "&perspective=Delete&allWords2Search=" + word, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains(word + " one", found);
+            StringAssert.Contains(word + " two", found);
+            StringAssert.DoesNotContain(kept, found);
+            string ids = (string)Scalar("SELECT string_agg(id::text, ',') FROM email_template WHERE name LIKE @name", word + "%");
+            string body = WebApplication.Post("Events/EmailTemplateManagementBulkAction/DeleteEmailTemplates?perspective=Delete&initAction=Delete"
+                + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids, "__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("EmailTemplate: the operation was successful.", body);
+            Assert.That(Scalar("SELECT count(*) FROM email_template WHERE name LIKE @name", word + "%"), Is.EqualTo(0));
+            Assert.That(Scalar("SELECT count(*) FROM email_template WHERE name = @name", kept), Is.EqualTo(1));
+        }
+
         // A body without content between its body tags is refused for its language.
         [Test]
         public void TheEmailTemplateEditRefusesAnEmptyBody()

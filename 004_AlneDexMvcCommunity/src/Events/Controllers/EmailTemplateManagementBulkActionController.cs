@@ -1,48 +1,32 @@
 namespace AlneDex.Mvc.Community.Events.Controllers
 {
-    using Fenlalio.CommonLibrary.Builders;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtendedViewElements;
     using System;
     using System.Linq;
     using System.Linq.Expressions;
     using System.Web;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.ApplicationExceptions;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerExtenders;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerExtenders.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Panels.GridPanels;
-    using Fenlalio.CommonLibrary.MvcLib.PanelsBase;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.SOA;
     using System.Web.UI;
     using System.Web.Mvc;
     using AlneDex.CommonBusiness.Services.Contracts.Events;
-    using AlneDex.CommonBusiness.Mvc.Events.Builders;
     using AlneDex.CommonBusiness.Mvc.Events.Controllers;
     using AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated;
-    using AlneDex.CommonBusiness.Mvc.Events.DataPopulators;
-    using AlneDex.CommonBusiness.Mvc.Events.DataPopulators.Generated;
-    using AlneDex.CommonBusiness.Mvc.Events.Forms;
-    using AlneDex.CommonBusiness.Mvc.Events.Forms.ExtendedViewElements;
-    using AlneDex.CommonBusiness.Mvc.Events.Forms.Generated;
     using AlneDex.CommonBusiness.Mvc.Events.Models;
     using AlneDex.Mvc.Community.Events.Controllers.Generated;
     using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
-    using AlneDex.CommonBusiness.Mvc.Events.Panels;
-    using AlneDex.CommonBusiness.Mvc.Events.Panels.Generated;
     using Fenlalio.CommonLibrary.MvcLib.EventArguments;
     using Fenlalio.CommonLibrary;
     using Fenlalio.Translator.Services.Contracts.Core;
     using AlneDex.Mvc.Community.Events.Models;
-    using AlneDex.Mvc.Community.Archive.Controllers;
 
 
     public class EmailTemplateManagementBulkActionController : EmailTemplateManagementBulkActionControllerGenerated

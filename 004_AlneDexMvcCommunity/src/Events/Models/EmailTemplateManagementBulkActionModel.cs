@@ -8,17 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilterAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controls.SecondLevelViewControllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using System.Runtime.CompilerServices;
-using Fenlalio.CommonLibrary.Common.Analytics;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.TypeServices;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Bo.DataContracts;
 namespace AlneDex.Mvc.Community.Events.Models {
     /// <summary>
     /// Concrete model for the bulk action screen; all state and behaviour come from the generated

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Helpers
             return new JavaScriptSerializer().Serialize(value);
         }
 
-        public static string SerializeToHtmlAttribute<T>(T value)
+        public static string SerializeToHtmlAttribute<T>(this T value)
         {
             return new JavaScriptSerializer().Serialize(value);
         }

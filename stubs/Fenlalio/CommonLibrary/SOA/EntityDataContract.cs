@@ -9,6 +9,12 @@ namespace Fenlalio.CommonLibrary.SOA
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
     public class EntityDataContract
     {
+        // A new contract has its own identity, as a new entity has (a list of them is merged by it).
+        public EntityDataContract()
+        {
+            InternalUID = Guid.NewGuid();
+        }
+
         /// <summary>Identifies the entity within one request before it has an Id.</summary>
         [DataMember]
         public Guid InternalUID { get; set; }

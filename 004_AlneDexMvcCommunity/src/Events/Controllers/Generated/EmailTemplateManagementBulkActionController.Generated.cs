@@ -5,55 +5,28 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     using System.Diagnostics.CodeAnalysis;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Business.Models;
-    using Fenlalio.CommonLibrary.Business.Processing.Messages;
-    using Fenlalio.CommonLibrary.Business.Processing.Messages.Responses;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MessageProcessingTranslation.CommonLibraryServicesContracts;
-    using Fenlalio.CommonLibrary.Mvc.MessageProcessingTranslation.CodeProjectReader_CommonLibraryMvcLib;
     using Fenlalio.CommonLibrary.MetaModels.Common;
-    using Fenlalio.CommonLibrary.MetaModels.EntityModels.Common;
-    using Fenlalio.CommonLibrary.MetaModels.UiContainers.Common;
-    using Fenlalio.CommonLibrary.MetaModels.UiContainers.UiReferences;
-    using Fenlalio.CommonLibrary.MetaModels.UiViews;
-    using Fenlalio.CommonLibrary.MetaModels.UiViews.Common;
-    using Fenlalio.CommonLibrary.MetaModels.UiViews.Elements;
-    using Fenlalio.CommonLibrary.MetaModels.UiViews.Elements.ArgumentWrappers.CodeBased.ArgumentValueProxies;
-    using Fenlalio.CommonLibrary.MetaModels.UiViews.Elements.ArgumentWrappers.ReferenceBased;
-    using Fenlalio.CommonLibrary.MetaModels.UiViews.Elements.ArgumentWrappers;
-    using Fenlalio.CommonLibrary.MetaModels.UiViews.Elements.Helpers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Context.ControllerContext;
-    using Fenlalio.CommonLibrary.MvcLib.Context.ControllerContext.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Context.PerspectiveContext;
-    using Fenlalio.CommonLibrary.MvcLib.Context.StatusIndicator;
-    using Fenlalio.CommonLibrary.MvcLib.Context.StatusIndicator.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.ApplicationViewMessages;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.StatusMessages;
-    using Fenlalio.CommonLibrary.MvcLib.IModelAccessor.Validator;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation.SiteMap;
     using Fenlalio.CommonLibrary.MvcLib.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Abstractions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Adapters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewResults;
     using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Services.Contracts.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.Processing.Messages;
-    using Fenlalio.CommonLibrary.Services.Contracts.Policies;
 
-    public abstract partial class EmailTemplateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Events.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailTemplateManagementBulkActionModel> {
+    public abstract partial class EmailTemplateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailTemplateManagementBulkActionModel> {
 
         /// <summary>
         /// Builds the title row of the results grid once and caches it in its field; later calls

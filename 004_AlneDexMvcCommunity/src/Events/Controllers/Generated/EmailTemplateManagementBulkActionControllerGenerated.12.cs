@@ -15,18 +15,12 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Model = AlneDex.Mvc.Community.Events.Models.EmailTemplateManagementBulkActionModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ValueSources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.HtmlTags;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.TagHelpers.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.LocalizationClassDefinition;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.Mvc.Community.Events.Controllers;
-using AlneDex.Mvc.Community.Events.Attributes;
-using AlneDex.Mvc.Community.Events.Attributes.LocalizationClassDefinition;
 using AlneDex.Mvc.Community.Events.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated {

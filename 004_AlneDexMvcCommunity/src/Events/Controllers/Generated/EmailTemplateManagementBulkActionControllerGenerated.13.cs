@@ -14,16 +14,12 @@ using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using AlneDex.CommonBusiness.Services.Contracts.Events.WcfEventsMan;
 using AlneDex.Mvc.Community.Events.Controllers;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.Archive.Client.WCF;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.CommonBusiness.Mvc.Events;
-using CompletionCriteriaAssociationSystemType = AlneDex.CommonBusiness.Services.Contracts.Events.CompletionCriteriaAssociationSystemType;
-using CompletionCriteriaAssociationEntityType = AlneDex.CommonBusiness.Services.Contracts.Events.CompletionCriteriaAssociationEntityType;
 using System.Text;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
@@ -154,7 +150,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             string result = null;
             if (Model != null)
             {
-                if (Model.InitAction == ActionType.Delete)
+                if (Model.InitAction == EmailTemplateManagementBulkActionInitActionEnum.Delete)
                 {
 					result = GetDeleteHyperLink();
                 }
@@ -172,7 +168,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             string result = null;
             if (Model != null)
             {
-			    if (Model.CurrentPerspective == EmailTemplateManagementBulkActionPerspectiveEnum.Find)
+			    if (Model.CurrentPerspective == EmailTemplateManagementBulkActionPerspectiveEnum.Default)
 				{
 					result = "12002913";
 				}
@@ -200,7 +196,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             string result = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == EmailTemplateManagementBulkActionPerspectiveEnum.Find)
+                if (Model.CurrentPerspective == EmailTemplateManagementBulkActionPerspectiveEnum.Default)
                 {
 					result = "events.12002913";
 				}

@@ -7,11 +7,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	using System.Web.Mvc;
 	using System.Web.UI;
 	using Controllers;
-	using Result;
-	using Translator.Mvc.Controllers.Elements;
-	using RequestTypeAttribute = Common.Services.Contracts.RequestTypeAttribute;
-	using MvcAppConstants = CommonLibrary.MvcLib.Common.MvcAppConstants;
-	using Wrappers = CommonLibrary.MvcLib.ViewElements.Wrappers;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Translator;
@@ -21,23 +16,20 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.Reporting;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 	using AlneDex.CommonBusiness.Mvc.Common.Models;
 	using AlneDex.CommonBusiness.Mvc.Events.Models;
-	using Fenlalio.CommonLibrary.MvcBase.ImageProcessing;
-	using CommonObjectsAdapter = AlneDex.CommonBusiness.Mvc.Common.Models.CommonObjectsAdapter;
-	using static Common.Services.Contracts.EnumRequestType;
 	using AlneDex.Services.Community.Contracts.Common;
 	using AlneDex.Services.Community.Contracts.Events;
-	using CommonLibrary.Common.Enums;
 	using AlneDex.CommonBusiness.Services.Contracts.Common;
 	using AlneDex.CommonBusiness.Services.Contracts.Events;
 	using AlneDex.Services.Community.Contracts.Events.Generated;
 	using AlneDex.Mvc.Community.Events.Models;
+	using EventsModelsAdapter = AlneDex.CommonBusiness.Mvc.Events.Models.EventsModelsAdapter;
+	using CommonModelsAdapter = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter;
 	
 	
 	/// <summary>

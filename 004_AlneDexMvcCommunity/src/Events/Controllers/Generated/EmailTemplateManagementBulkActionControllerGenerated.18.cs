@@ -22,14 +22,13 @@ using System.Timers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CommonBusiness.Mvc.General.Models;
 using Fenlalio.CommonLibrary.MetaModels;
-using  Fenlalio.CommonLibrary.MetaModels.Resources;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.STS;
+using EventsModelsAdapter = AlneDex.CommonBusiness.Mvc.Events.Models.EventsModelsAdapter;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
@@ -167,7 +166,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 queryPrms.CreateDate = Model.SearchCriteria.Value.CreateDate.Value;
                 queryPrms.VersionDate = Model.SearchCriteria.Value.VersionDate.Value;
             }
-            Perspective currentPerspective = Model.CurrentPerspective;
+            var currentPerspective = Model.CurrentPerspective;
             queryPrms.OrderParam = Model.SearchCriteria.Value.OrderParam.Value;
             if (Model.StartIndex.HasValue)
             {

@@ -1,22 +1,15 @@
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
     using AlneDex.Mvc.Community.Events.Models;
-    using Fenlalio.CommonLibrary.ApplicationExceptions;
-    using Fenlalio.CommonLibrary.Builders;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerExtenders;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerExtenders.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Panels.GridPanels;
-    using Fenlalio.CommonLibrary.MvcLib.PanelsBase;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtendedViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.SOA;
     using System;
@@ -26,18 +19,10 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI;
     using AlneDex.CommonBusiness.Services.Contracts.Events;
-    using AlneDex.CommonBusiness.Mvc.Events.Builders;
     using AlneDex.CommonBusiness.Mvc.Events.Controllers;
     using AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated;
-    using AlneDex.CommonBusiness.Mvc.Events.DataPopulators;
-    using AlneDex.CommonBusiness.Mvc.Events.DataPopulators.Generated;
-    using AlneDex.CommonBusiness.Mvc.Events.Forms;
-    using AlneDex.CommonBusiness.Mvc.Events.Forms.ExtendedViewElements;
-    using AlneDex.CommonBusiness.Mvc.Events.Forms.Generated;
     using AlneDex.CommonBusiness.Mvc.Events.Models;
     using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
-    using AlneDex.CommonBusiness.Mvc.Events.Panels;
-    using AlneDex.CommonBusiness.Mvc.Events.Panels.Generated;
 
 
     public abstract partial class EmailTemplateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EmailTemplateManagementBulkActionModel>

@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.BaseModels;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,28 +22,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Identity.Users;
 
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.BaseTypes;
 using Fenlalio.CommonLibrary.Common.Helpers;
 
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.BaseTypes;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Decorators;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Widgets;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Triggers;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Filters;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Expressions;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
-using AlneDex.CommonBusiness.Mvc.Configuration;
-using AlneDex.CommonBusiness.Mvc.ActionResults;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Data;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 

@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using Fenlalio.CommonLibrary.Common.Core;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 

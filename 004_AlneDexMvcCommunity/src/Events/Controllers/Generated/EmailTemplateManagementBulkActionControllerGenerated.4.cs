@@ -1,7 +1,6 @@
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Services.Events.Contracts.Data;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Data.Metadata;
@@ -12,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.CommonBusiness.Services.Contracts.Events.Data;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

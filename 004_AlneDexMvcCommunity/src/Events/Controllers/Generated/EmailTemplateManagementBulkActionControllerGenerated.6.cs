@@ -10,30 +10,17 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.BaseController;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionControl;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionControl.ErrorHandling.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Collection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Widget.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Widget.Event.EventArguments;
-using Fenlalio.CommonLibrary.MvcLib.Widget.Generation;
-using Fenlalio.CommonLibrary.MvcLib.Widget.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Core.Client.Enums;
-using Fenlalio.CommonLibrary.Services.Core.Client.Host;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Models;
-using Fenlalio.ReferenceData.Mvc.Client.Restrictions;
-using Fenlalio.ReferenceData.Mvc.Client.Dependent;
 
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated {

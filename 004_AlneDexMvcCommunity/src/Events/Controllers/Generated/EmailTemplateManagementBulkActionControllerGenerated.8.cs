@@ -4,26 +4,22 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ValueTypes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ValidationRules;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Linq;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using AlneDex.CommonBusiness.Mvc.Events.Models.Derived;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using System.ServiceModel;
 using System.Web;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Mvc.Community.Events.Models.Derived;
 using AlneDex.Services.Community.Contracts.Events;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated

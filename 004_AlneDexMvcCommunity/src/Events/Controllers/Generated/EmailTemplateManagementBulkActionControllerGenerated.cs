@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
 	/// <summary>
 	/// Controller EmailTemplateManagementBulkActionControllerGenerated
 	/// </summary>
-	public abstract partial class EmailTemplateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Events.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailTemplateManagementBulkActionModel>
+	public abstract partial class EmailTemplateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailTemplateManagementBulkActionModel>
 	{
 		
 		/// <summary>
@@ -99,7 +99,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
 				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.LeftElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
 				this.InitializeMainTableRowTopCell1PerpectiveFoldersBackElement();
 				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.LeftElements.Add(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack);
-				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement() {
+				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement() {
 						Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>"});
 				_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
 				this.InitializeMainTableRowTopCell1PerpectiveFoldersTopDeleteElement();

@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds).
+// Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds); a property read by its name; a text as a value wrapper.
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     public static class ObjectExtensions
@@ -7,6 +7,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public static T As<T>(this object value)
         {
             return (T)value;
+        }
+
+        /// <summary>The value of the object's public property of that name (null where it has none).</summary>
+        public static object GetPropertyValue(this object value, string propertyName)
+        {
+            return value.GetType().GetProperty(propertyName)?.GetValue(value);
+        }
+
+        /// <summary>The text as a value wrapper.</summary>
+        public static StringValueWrapper ToStringValueWrapper(this string value)
+        {
+            return new StringValueWrapper(value);
         }
     }
 }

@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         // As the argument of a trigger: the text, quoted and URL-encoded.
         public string GetArgumentScript() => "'" + System.Web.HttpUtility.JavaScriptStringEncode(System.Web.HttpUtility.UrlEncode(Value ?? string.Empty)) + "'";
 
+        // The text as a trigger's argument (itself).
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue ToMVCViewArgumentValue() => this;
+
         public static implicit operator StringValueWrapper(string value) => new StringValueWrapper(value);
     }
 }

@@ -87,6 +87,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Responsive = Pagination,
         // ... and the email content management screen's: its 0 and its 1.
         Default = Normal,
-        VGPaginator = Pagination
+        VGPaginator = Pagination,
+        // ... and the e-mail template bulk action screen's: its 0 and its 1.
+        PageNumberOnly = Normal,
+        MultiplePageNumbers = Pagination
     }
 }

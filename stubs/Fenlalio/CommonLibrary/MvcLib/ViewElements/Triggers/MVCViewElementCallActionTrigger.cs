@@ -52,9 +52,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public HttpVerbs Method { get; set; } = HttpVerbs.Post;
 
-        // The question the browser asks before the action is called; the action is not called when it is declined.
-        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
-
         // Id of the page the action opens (for reporting).
         public string PageId { get; set; }
 

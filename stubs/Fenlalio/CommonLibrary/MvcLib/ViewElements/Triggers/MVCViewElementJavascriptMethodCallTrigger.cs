@@ -13,9 +13,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // The element clicked (the script's "this") goes to the function before the arguments.
         public bool InsertThisLiteralAsFirstArgument { get; set; }
 
-        // The question the browser asks before the function is called; it is not called when the question is declined.
-        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
-
         public override string GetScript(MVCViewElement element)
         {
             var arguments = Arguments == null ? Enumerable.Empty<string>() : Arguments.Select(a =>

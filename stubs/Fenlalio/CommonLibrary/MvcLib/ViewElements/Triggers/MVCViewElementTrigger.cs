@@ -9,6 +9,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     {
         public abstract string GetScript(MVCViewElement element);
 
+        // The question the browser asks before the action or function is called; it is not called when it is declined.
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
+
         // Render writes the script in a script element (an ajax answer that runs it), else as it is.
         public bool WrapWithScriptTags { get; set; }
 

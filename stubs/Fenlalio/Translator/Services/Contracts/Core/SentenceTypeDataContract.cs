@@ -95,6 +95,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         AppInterface,
         ADVERTISING,
         // The scope of a web page's messages (part 024's supplier interest dialog names it as ScopeCodeEnum.WebPage).
-        WebPage
+        WebPage,
+        // The scope of the e-mail bulk actions' field texts (their delete confirmation and message).
+        Fields
     }
 }
