@@ -2,8 +2,8 @@
 // part ships: the init of the email template edit, the email content edit and the email content detail models. It keeps no store
 // of its own: it reads the templates and contents that those screens save through part 007's events service (PostgreSQL), calling
 // that service in this host. The template edit's init answers the template of the id (none for Create); the content edit's answers
-// the content of the id (none for Create) and the list of templates to choose from (so does the content management's, whose
-// rows name their templates); the detail's answers the content of the id
+// the content of the id (none for Create) and the list of templates to choose from (so do the content management's and its bulk action's,
+// whose rows name their templates); the detail's answers the content of the id
 // with its template and no event subscriptions; the template detail's answers the template of the id and no alert groups (it keeps
 // none). A template or content it does not find is refused with a fault.
 namespace ServiceHost.Community
@@ -37,6 +37,11 @@ namespace ServiceHost.Community
         public InitEmailContentManagementModelResponseMessage InitEmailContentManagementModel(InitEmailContentManagementModelRequestMessage request)
         {
             return new InitEmailContentManagementModelResponseMessage { TemplateList = new CustomListDataContract<EmailTemplateDataContract>(Templates(request)) };
+        }
+
+        public InitEmailContentManagementBulkActionModelResponseMessage InitEmailContentManagementBulkActionModel(InitEmailContentManagementBulkActionModelRequestMessage request)
+        {
+            return new InitEmailContentManagementBulkActionModelResponseMessage { TemplateList = new CustomListDataContract<EmailTemplateDataContract>(Templates(request)) };
         }
 
         public InitEmailContentDetailModelResponseMessage InitEmailContentDetailModel(InitEmailContentDetailModelRequestMessage request)

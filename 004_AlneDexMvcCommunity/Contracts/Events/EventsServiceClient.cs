@@ -137,6 +137,24 @@ namespace AlneDex.Services.Community.Contracts.Events
             }
         }
 
+        public InitEmailContentManagementBulkActionModelResponseMessage InitEmailContentManagementBulkActionModel(InitEmailContentManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitEmailContentManagementBulkActionModel", request);
+                return Channel.Service.InitEmailContentManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitEmailContentManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitEmailContentManagementBulkActionModel", request);
+            }
+        }
+
         public CUDEmailAlertGroupResponseMessage CUDEmailAlertGroup(CUDEmailAlertGroupRequestMessage request)
         {
             try

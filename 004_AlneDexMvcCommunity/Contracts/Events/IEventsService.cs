@@ -32,6 +32,9 @@ namespace AlneDex.Services.Community.Contracts.Events
         InitEmailTemplateManagementBulkActionModelResponseMessage InitEmailTemplateManagementBulkActionModel(InitEmailTemplateManagementBulkActionModelRequestMessage request);
 
         [OperationContract]
+        InitEmailContentManagementBulkActionModelResponseMessage InitEmailContentManagementBulkActionModel(InitEmailContentManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
         InitEmailContentManagementModelResponseMessage InitEmailContentManagementModel(InitEmailContentManagementModelRequestMessage request);
 
         [OperationContract]

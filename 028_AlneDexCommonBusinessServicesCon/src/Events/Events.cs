@@ -200,6 +200,14 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         OrderByDataContractVersionDateDesc = VersionDateDESC,
         OrderByCreatedByAscending = CreateDateASC,
         OrderByCreatedByDescending = CreateDateDESC,
+        ContentDescriptionAsc = DescriptionASC,
+        ContentDescriptionDesc = DescriptionDESC,
+        CreateDateAsc = CreateDateASC,
+        CreateDateDesc = CreateDateDESC,
+        VersionDateAsc = VersionDateASC,
+        VersionDateDesc = VersionDateDESC,
+        TransactionDateDesc = CreateDateDESC,
+        [EnumMemberAttribute()] NoOrder,
     }
 
     /// <summary>

@@ -251,6 +251,39 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(Scalar("SELECT count(*) FROM email_template WHERE name = @name", kept), Is.EqualTo(1));
         }
 
+        // The content bulk action lists by its quick search the contents whose name holds the words typed, and deletes the two rows
+        // selected, and no other content.
+        [Test]
+        public void TheEmailContentBulkActionDeletesTheSelectedContents()
+        {
+            string template = "Layout " + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(template, "<html><body>#CONTENT#</body></html>", out status);
+            string templateId = Scalar("SELECT id FROM email_template WHERE name = @name", template).ToString();
+            string word = "Purge" + Guid.NewGuid().ToString("N");
+            CreateAndSaveContent(word + " one", templateId, out status);
+            CreateAndSaveContent(word + " two", templateId, out status);
+            string kept = "Kept " + Guid.NewGuid().ToString("N");
+            CreateAndSaveContent(kept, templateId, out status);
+            string page = WebApplication.Get("Events/EmailContentManagementBulkAction/Delete?perspective=Delete&initAction=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = ModelKeyOf(page);
+
+            string found = WebApplication.Post("Events/EmailContentManagementBulkAction/QuickSearchAjax", "__ModelKey=" + key + "&perspective=Delete&allWords2Search=" + word, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains(word + " one", found);
+            StringAssert.Contains(word + " two", found);
+            StringAssert.DoesNotContain(kept, found);
+            string ids = (string)Scalar("SELECT string_agg(id::text, ',') FROM email_content WHERE name LIKE @name", word + "%");
+            string body = WebApplication.Post("Events/EmailContentManagementBulkAction/DeleteEmailContents?perspective=Delete&initAction=Delete"
+                + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids, "__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("EmailContent: the operation was successful.", body);
+            Assert.That(Scalar("SELECT count(*) FROM email_content WHERE name LIKE @name", word + "%"), Is.EqualTo(0));
+            Assert.That(Scalar("SELECT count(*) FROM email_content WHERE name = @name", kept), Is.EqualTo(1));
+        }
+
         // A body without content between its body tags is refused for its language.
         [Test]
         public void TheEmailTemplateEditRefusesAnEmptyBody()

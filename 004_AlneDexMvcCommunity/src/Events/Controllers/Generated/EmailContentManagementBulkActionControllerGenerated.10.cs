@@ -24,7 +24,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
     using AlneDex.Mvc.Community.Events.Models;
     
-    public abstract class EmailContentManagementBulkActionControllerGenerated: CommunityManagementControllerBase <EmailContentManagementBulkActionModel>
+    public abstract partial class EmailContentManagementBulkActionControllerGenerated: CommunityManagementControllerBase <EmailContentManagementBulkActionModel>
     {
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
         {
@@ -691,7 +691,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                     
                     // This runs once per result item. rowIdxResultList makes each row's element
                     // ids unique, and item supplies the values for that row.
-                    MVCViewGridRowCreator<EmailContentIndexedSearchQueryResultSetModelValueNode> rowCreator0 = (rowIdxResultList, item) =>
+                    MVCViewGridRowCreator<EmailContentIndexedSearchQueryResultSetModelValueNode> rowCreator0 = new MVCViewGridRowCreator<EmailContentIndexedSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                     {
                         MVCViewGridRow gridRowResultList = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList)
                         {
@@ -814,7 +814,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                         tdTemplateNameCol.Elements.Add(tdTemplateNameCol_lnkTemplateElement);
 
                         return gridRowResultList;
-                    };
+                    });
                     // Rows are not built here. The row creator is stored and later called for each
                     // item in Model.MatchingResult.
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EmailContentIndexedSearchQueryResultSetModelValueNode, EmailContentIndexedSearchQueryResultSetModel>(Model.MatchingResult, rowCreator0);

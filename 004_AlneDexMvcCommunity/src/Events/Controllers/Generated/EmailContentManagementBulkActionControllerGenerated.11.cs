@@ -7,15 +7,11 @@ using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using AlneDex.CommonBusiness.Mvc.Models.Generated;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Events.Controllers;
-using AlneDex.CommonBusiness.Mvc.Events.ViewElements.Triggers;
-using AlneDex.Mvc.Models.Generated;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Web.IO;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.QueryResultComposer.UserInput;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -29,10 +25,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.WCF;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.QueryResultComposer.Response;
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     public abstract partial class EmailContentManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EmailContentManagementBulkActionModel> {
         

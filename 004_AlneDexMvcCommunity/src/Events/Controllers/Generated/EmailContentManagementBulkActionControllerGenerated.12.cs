@@ -9,27 +9,21 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration.Settings;
-using Fenlalio.CommonLibrary.DateTimeHelpers;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.SecuritySessions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.RegularExpressions;
-using Fenlalio.CommonLibrary.Security.SecuritySessions;
-using Fenlalio.CommonLibrary.Security.SecuritySessions.AuthenticationData;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.Receiver.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.Receiver.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
@@ -224,7 +218,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                                 new MVCViewArgument()
                                 {
                                     Name = @"orderParam",
-                                    Value = new StringValueWrapper(((AlneDex.CommonBusiness.Mvc.Events.Models.Generated.EmailContentIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).OrderParam.ToString())
+                                    Value = new StringValueWrapper(((AlneDex.CommonBusiness.Mvc.Events.Models.EmailContentIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).OrderParam.ToString())
                                 },
                                 new MVCViewArgument()
                                 {

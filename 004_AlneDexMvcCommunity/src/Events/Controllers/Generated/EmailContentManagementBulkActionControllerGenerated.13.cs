@@ -4,29 +4,21 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Contracts.Files;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers.Validation;
-using Fenlalio.CommonLibrary.Http;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.EMailNotification;
-using Fenlalio.CommonLibrary.Security.Authentication.Services.Contracts;
 using Fenlalio.CommonLibrary.Serialization;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Skeleton;
-using Fenlalio.CommonLibrary.MvcLib.Results.HttpUpload;
 using Fenlalio.CommonLibrary.Utils;
 using System.IO.Compression;
 
@@ -34,7 +26,6 @@ using System.Web;
 using System.Web.Mvc;
 
 
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Filters;
 using AlneDex.Mvc.Community.Events.Models;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated

@@ -13,7 +13,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using AlneDex.Mvc.Community.Events.Models;
     using AlneDex.Mvc.Community.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Templates;
     using Fenlalio.Translator.Mvc.Models;
     
     public abstract partial class EmailContentManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EmailContentManagementBulkActionModel>
@@ -293,9 +292,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             if (ModelStorageEnabled) 
             {
                 BeforeModelInstanciation();
-                // A missing perspective falls back to Edit here. CreateModel instead passes
+                // A missing perspective falls back to Default here. CreateModel instead passes
                 // _currentPerspective through unchanged.
-                Model = new EmailContentManagementBulkActionModel(EmailContentManagementBulkActionInitActionEnum.Delete, (EmailContentManagementBulkActionPerspectiveEnum)(_currentPerspective.HasValue ? (Int32)_currentPerspective.Value : (Int32)EmailContentManagementBulkActionPerspectiveEnum.Edit));
+                Model = new EmailContentManagementBulkActionModel(EmailContentManagementBulkActionInitActionEnum.Delete, (EmailContentManagementBulkActionPerspectiveEnum)(_currentPerspective.HasValue ? (Int32)_currentPerspective.Value : (Int32)EmailContentManagementBulkActionPerspectiveEnum.Default));
                 AfterModelInstanciation();
                 InitializeModelAttributes();
                 ProcessDeleteBoundArguments();

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Mappers;
-using Fenlalio.CommonLibrary.MvcLib.PageControl;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
@@ -17,32 +15,10 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     ///<summary>
     ///This class acts as a base class for <see cref = "EmailContentManagementBulkActionController"/> and should contain it's generated code.
     ///</summary>	
-    public abstract class EmailContentManagementBulkActionControllerGenerated : 
-        Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase< AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionModel>
+    public abstract partial class EmailContentManagementBulkActionControllerGenerated : 
+        AlneDex.Mvc.Community.CommunityManagementControllerBase< AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionModel>
     {
 		#region DeleteEventArgs
-        /// <summary>
-        /// These fields hold the arguments bound to the Delete event until
-        /// ProcessDeleteBoundArguments copies them into the model; each has a matching query key in
-        /// GetDeleteHyperLink.
-        /// </summary>
-        private System.String _deleteAllWords2Search;
-        private System.Int32? _deletePageNumber;
-        private System.Int64? _deleteStartIdx;
-        private System.Int64? _deleteEndIdx;
-        private System.Int32? _deleteCurrentPagingStyle;
-        private System.Boolean? _deleteDisplayAdvancedParams;
-        private AlneDex.CommonBusiness.Services.Contracts.Events.EmailContentIndexedSearchOrderParamDataContract? _deleteOrderParam;
-        private System.Boolean? _deleteSearchExecuted;
-        private System.String _deleteName;
-        private System.String _deleteDescription;
-        private System.String _deleteBodyHTMLCode;
-        private System.String _deleteTemplateName;
-        private System.String _deleteLanguage;
-        private System.String _deleteTitleHTMLCode;
-        private System.DateTime? _deleteCreateDate;
-        private System.DateTime? _deleteVersionDate;
-
         /// <summary>
         /// This function is used to set the bound arguments that are passed to the event Delete to the model. 
         /// </summary>
@@ -222,7 +198,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			string result = null;
 			// Only a model whose initial action was Delete gets a link; a null model or any other
 			// initial action yields null.
-			if(Model != null && Model.InitAction == EventActionEnum.Delete)
+			if(Model != null && Model.InitAction == AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionInitActionEnum.Delete)
 			{	
 				result = GetDeleteHyperLink();
 			}
@@ -239,8 +215,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			string result = null;
 			if(Model != null)
 			{
-			    // Perspectives other than Initial and Delete leave the result null.
-			    if(Model.CurrentPerspective == AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionPerspectiveEnum.Initial)
+			    // Perspectives other than Default and Delete leave the result null.
+			    if(Model.CurrentPerspective == AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionPerspectiveEnum.Default)
 			    {
 				    result = "12003046";
 			    }
@@ -266,11 +242,11 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 		protected override string GetPackageId()
 		{
 			string result = null;
-			// A null model or any perspective other than Initial and Delete leaves the result
+			// A null model or any perspective other than Default and Delete leaves the result
 			// null; there is no fallback here.
 			if(Model != null)
 			{
-			    if(Model.CurrentPerspective == AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionPerspectiveEnum.Initial)
+			    if(Model.CurrentPerspective == AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionPerspectiveEnum.Default)
 			    {
 				    result = "events.12003046";
 			    }

@@ -9,20 +9,11 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.EnumsConverters;
-    using Fenlalio.CommonLibrary.Common.I18n;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.XSS;
     using AlneDex.Mvc.Community.Events.Models;
     using Fenlalio.Receiver.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeModelValueConverters;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Converters;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.GenerationHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.WebModelBinding;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.MetaModelsConverters;
-    using Fenlalio.CommonLibrary.Common.FieldValidator;
     using AlneDex.CommonBusiness.Services.Contracts.Events;
     public abstract partial class EmailContentManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EmailContentManagementBulkActionModel> {
 

@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using AlneDex.CommonBusiness.Services.Contracts.Events;
     using AlneDex.Mvc.Community.Events.Models;
     using Fenlalio.CommonLibrary.MvcLib.Common;
-    using CommunityLib.Controllers;
 
     /// <summary>
     /// Base class for <see cref="EmailContentManagementBulkActionControllerGenerated"/>. This classs contains all generated and table definition part.

@@ -4,7 +4,6 @@ using System.Web.Mvc.Ajax;
 using System.Configuration;
 
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Mvc.Community.Events.Views.EmailContentManagementBulkAction;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

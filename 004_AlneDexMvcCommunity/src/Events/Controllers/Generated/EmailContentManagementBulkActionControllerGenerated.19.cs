@@ -1,50 +1,31 @@
 using System;
 using System.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.BaseClasses;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.Schema.MetaModels.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Translator;
-using Fenlalio.CommonLibrary.Common.Tree;
 
-using AlneDex.Services.Community.Clients;
 using AlneDex.Services.Community.Contracts.Events;
-using AlneDex.Services.Community.Contracts.Events.Enums;
 using AlneDex.Services.Community.Contracts.Query;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.CommonBusiness.Services.Contracts.Events.Enums;
 
-using Fenlalio.CommonLibrary.MvcBase.StrategyManager.GUIAction;
-using Fenlalio.CommonLibrary.MvcBase.StrategyManager.GUIAction.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.Object;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.Common.Object.DataTypeUtilities;
 
-using AlneDex.CommonBusiness.Mvc.Search;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Advanced;
-using Fenlalio.CommonLibrary.MvcLib.Proxy;
-using Fenlalio.CommonLibrary.MvcLib.Events.Data;
-using Fenlalio.CommonLibrary.Common.SessionWrapper;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Models.Advanced;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

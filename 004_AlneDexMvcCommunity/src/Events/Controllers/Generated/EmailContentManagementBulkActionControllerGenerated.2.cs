@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 
-using Fenlalio.CommonLibrary.Binders;
 using Fenlalio.CommonLibrary.Commands;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Configurations;
@@ -18,8 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.AppSettings;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Toasters;
 
 using AlneDex.Mvc.Community.Events.Models;
 

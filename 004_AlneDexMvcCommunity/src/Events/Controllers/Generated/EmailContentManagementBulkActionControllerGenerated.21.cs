@@ -5,19 +5,14 @@ using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.Mvc.Community.Events.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Filters;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Delegates.Generic;
-using Fenlalio.CommonLibrary.Common.ExtensionMethods.Arrays;
-using Fenlalio.CommonLibrary.Common.ExtensionMethods.Strings;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ValidationWrappers;
-using Fenlalio.CommonLibrary.MvcLib.ValidationWrappers.ValidatorAttributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
+using EventsModelsAdapter = AlneDex.CommonBusiness.Mvc.Events.Models.EventsModelsAdapter;
 
 #endregion
 

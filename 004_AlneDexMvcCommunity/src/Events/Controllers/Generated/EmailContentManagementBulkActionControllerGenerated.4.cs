@@ -3,28 +3,17 @@ using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using AlneDex.Mvc.Community.Events.Controllers;
-using AlneDex.Mvc.Community.Events.EmailManagement;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Mvc.Community.Exceptions;
-using AlneDex.Mvc.Community.ItWorksWebsites;
-using AlneDex.Mvc.Community.SpecialEvents;
-using AlneDex.Mvc.Community.ViewDataElements.Dialogs;
-using AlneDex.Mvc.Community.ViewDataElements.Popups;
-using AlneDex.Mvc.Communty.Events.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PopupDialogs;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewDataElements.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewDataElements.Popups;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

@@ -6,17 +6,11 @@ using System.Web.Mvc;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Shared;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Common.Data.Types;
-using Fenlalio.CommonLibrary.Common.Data.Types.Imaging;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid;
 using DataTable = System.Data.DataTable;
 using Fenlalio.CommonLibrary.MvcLib.Data;
-using Fenlalio.CommonLibrary.MvcLib.Data.POCO;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid.ValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -24,64 +18,28 @@ using Fenlalio.CommonLibrary.MvcLib.Export;
 using Fenlalio.CommonLibrary.MvcLib.ContentProviders;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Client;
-using Fenlalio.CommonLibrary.MvcLib.ClientFileAccess;
-using Fenlalio.CommonLibrary.MvcLib.Security.WebPages;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid.Filtering.Forms;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Community.Events.Controllers;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Mvc.Community.Shared.UIOperators;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Operations.Event;
-using AlneDex.Services.Community.Contracts.Operations.Organisation;
-using AlneDex.Services.Community.Contracts.Operations.Session;
-using AlneDex.Services.Community.Contracts.Operations.NuData;
 using AlneDex.Mvc.Community.Shared;
-using AlneDex.Services.Community.Contracts.Operations.SSO;
-using AlneDex.Services.Community.Contracts.Operations.Identity;
 using AlneDex.Services.Community.Contracts.Types;
-using AlneDex.Services.Community.Contracts.Types.Data;
-using AlneDex.Services.Community.Contracts.Operations.Account;
-using AlneDex.Services.Community.Contracts.Operations.User;
-using AlneDex.Services.Community.Contracts.Operations.Security;
-using AlneDex.Services.Community.Contracts.Operations.Add;
-using AlneDex.Services.Community.Contracts.Operations.Notification;
 using AlneDex.Services.Community.Contracts.Operations;
-using AlneDex.Services.Community.Contracts.Operations.MailTemplate;
 using Fenlalio.CommonLibrary.Contracts.Enums;
-using Fenlalio.CommonLibrary.Contracts.Data;
-using Fenlalio.CommonLibrary.Concrete.Data;
-using Fenlalio.CommonLibrary.Concrete.Contexts;
-using Fenlalio.Receiver.Services.Contracts.Types;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Enums;
 using Fenlalio.ReferenceData.Services.Contracts.Messages;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Archive.Client.Enums;
-using AlneDex.Mvc.Community.forms;
-using AlneDex.Mvc.Community.BP.Controllers;
-using AlneDex.Services.Community.Contracts.BP.Operations.SpecialIdeas;
-using AlneDex.Services.Community.Contracts.Types.Entities;
 using AlneDex.CommonBusiness.Mvc.Shared;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid.Filtering.Collections;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid.Filtering.Events;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid.Sorting;
-using AlneDex.Mvc.Community.Forms.Generated;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid.Pagination.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Data.POCO.Extension.BitMask;
-using Fenlalio.CommonLibrary.MvcLib.Data.POCO.Repository.Sql.BitMask;
-using AlneDex.Mvc.Community.Base.Shared.WindowsAuthentication;
-using Fenlalio.CommonLibrary.Base.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Export.FileExport;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
     /// <summary>
     /// Controller called EmailContentManagementBulkActionController generated automatically.
     /// </summary>
-    public abstract partial class EmailContentManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Shared.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionModel>
+    public abstract partial class EmailContentManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the "Filtering over: " label of the grid title row. Like every initializer in

@@ -1,26 +1,17 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Objects;
-using Fenlalio.CommonLibrary.Common.Debugging;
 using Fenlalio.CommonLibrary.Context;
-using Fenlalio.CommonLibrary.Context.Authentication;
-using Fenlalio.CommonLibrary.Expessions;
 using Fenlalio.CommonLibrary.ExtensionMethods;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Proxy;
 using Fenlalio.CommonLibrary.Storage;
-using Fenlalio.CommonLibrary.MultiLanguage;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ViewResultJson;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.HelperClasses;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.EmbeddedResources;
-using Fenlalio.CommonLibrary.MvcLib.ModelTemplates;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -29,37 +20,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.Receiver.Services.Contracts.RequestData.Framework;
-using Fenlalio.Receiver.Services.Contracts.ResultData.Framework;
-using Fenlalio.Translator.Services.Contracts.MultiLanguageData;
-using Fenlalio.Translator.Services.Contracts.RequestData;
-using Fenlalio.Translator.Services.Contracts.RequestDataCustom.Framework;
-using Fenlalio.Translator.Services.Contracts.ResultData;
-using Fenlalio.Translator.Services.Contracts.ResultDataCustom.Framework;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentPaths;
 using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.DataObjects.Events;
-using AlneDex.CommonBusiness.Services.Contracts.DataObjects.EventsOperations;
-using AlneDex.CommonBusiness.Services.Contracts.DataObjects.Objects;
-using AlneDex.CommonBusiness.Services.Contracts.DataObjects.ObjectsOperations;
-using AlneDex.CommonBusiness.Services.Contracts.DataObjects.Common;
-using AlneDex.CommonBusiness.Services.Contracts.DataObjects.CommonOperations;
-using AlneDex.CommonBusiness.Services.Contracts.DataObjects.Grid;
-using AlneDex.CommonBusiness.Services.Contracts.DataObjects.GridOperations;
-using AlneDex.CommonBusiness.Services.Contracts.EventsEndpoint;
-using AlneDex.CommonBusiness.Services.Contracts.HelperClasses;
 using Newtonsoft.Json;
-using AlneDex.Services.Community.Contracts.CommunityEndpoint;
-using AlneDex.Services.Community.Contracts.DataObjects.Initialization;
-using AlneDex.Services.Community.Contracts.DataObjects.InitializationOperations;
-using AlneDex.Services.Community.Contracts.DataObjects.ReferenceData;
-using AlneDex.Services.Community.Contracts.DataObjects.ReferenceDataOperations;
-using AlneDex.Services.Community.Contracts.DataObjects.RepositoryManagement;
-using AlneDex.Services.Community.Contracts.DataObjects.RepositoryManagementOperations;
-using AlneDex.Services.Community.Contracts.HelperClasses.SecurityConfiguration;
-using AlneDex.Services.Community.Contracts.HelperClasses.SecurityConfigurationTypes.Organisations;
-using AlneDex.Services.Community.Contracts.HelperClasses.SecurityConfigurationTypes.ReferenceData;
-using Fenlalio.Receiver.Services.Contracts.AuthenticationDataProvider;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Events.Models;
@@ -67,35 +29,8 @@ using AlneDex.Mvc.Community.Events.Models;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
-	public abstract class EmailContentManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EmailContentManagementBulkActionModel>
+	public abstract partial class EmailContentManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EmailContentManagementBulkActionModel>
 	{
-
-		private const string AREA_NAME = "Events";
-
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtDescription;
-		protected MVCViewTextBox _txtBodyHTMLCode;
-		protected MVCViewTextBox _txtTemplateName;
-		protected MVCViewTextBox _txtLanguage;
-		protected MVCViewTextBox _txtTitleHTMLCode;
-		protected MVCViewDateTimeBox _dtmbCreateDate;
-		protected MVCViewDateTimeBox _dtmbVersionDate;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-
-
-		public override string AreaName
-		{
-			get { return "Events"; }
-		}
-
-		public override string ControllerName
-		{
-			get { return "EmailContentManagementBulkAction"; }
-		}
-
 
 		#region Initialization methods
 

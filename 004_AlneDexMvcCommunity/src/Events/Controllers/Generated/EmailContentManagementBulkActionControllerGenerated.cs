@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	/// <summary>
 	/// Controller EmailContentManagementBulkActionController
 	/// </summary>
-	public abstract partial class EmailContentManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Base.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionModel>
+	public abstract partial class EmailContentManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EmailContentManagementBulkActionModel>
 	{
 		/// <summary>
 		/// The area, controller and view names must match the MVC route and the view file for this

@@ -90,6 +90,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         VGPaginator = Pagination,
         // ... and the e-mail template bulk action screen's: its 0 and its 1.
         PageNumberOnly = Normal,
-        MultiplePageNumbers = Pagination
+        MultiplePageNumbers = Pagination,
+        // ... and the e-mail content bulk action screen's: its 0 and its 1.
+        ForwardsOnlyPagination = Normal,
+        FullPagination = Pagination
     }
 }
