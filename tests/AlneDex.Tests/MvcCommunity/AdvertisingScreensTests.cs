@@ -3,6 +3,9 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Linq;
     using System.Net;
     using AlneDex.Mvc.Community.Advertising.Models;
+    using AlneDex.Services.Community.Contracts.Advertising;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using System.Text.RegularExpressions;
     using NUnit.Framework;
 
@@ -46,16 +49,111 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("/Advertising/AdTypeEdit/Save", body);
         }
 
-        // The zone detail opens on an id read-only, with its allowed types grid; the stand-in backend knows no zone, so it is empty.
+        // The zone detail opens on a stored zone read-only, with the first page of its allowed types (25 types, 20 a page); the
+        // grid's paging answers the second page with the other five.
         [Test]
-        public void TheAdZoneDetailOpensOnAnId()
+        public void TheAdZoneDetailShowsAZoneAndPagesItsAllowedTypes()
+        {
+            long zoneId;
+            using (var client = new AdvertisingServiceClient())
+            {
+                var created = client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(
+                    Enumerable.Range(1, 25).Select(i => new AdTypeCreateDataContract { Name = "ZoneType" + i.ToString("00") })) }).CreatedEntities;
+                var zone = new AdZoneCreateDataContract { Name = "Sidebar zone", Width = 120, Height = 600, AllowedTypesIds = new CustomListDataContract<long>(created.Select(t => t.Id)) };
+                zoneId = client.CUDAdZone(new CUDAdZoneRequestMessage { EntitiesToCreate = new CustomListDataContract<AdZoneCreateDataContract>(new[] { zone }) }).CreatedEntities.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdZoneDetail/Detail?id=" + zoneId, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("AdZone Detail", page);
+            StringAssert.Contains("Sidebar zone", page);
+            StringAssert.Contains("ZoneType20", page);
+            StringAssert.DoesNotContain("ZoneType21", page);
+
+            string second = WebApplication.Post("Advertising/AdZoneDetail/AllowedTypesGridGoToPage", ModelKey(page) + "&startIdx=20&endIdx=39&pageNumber=2", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), second);
+            StringAssert.Contains("ZoneType21", second);
+            StringAssert.Contains("ZoneType25", second);
+            StringAssert.DoesNotContain("ZoneType20", second);
+        }
+
+        // The zone edit's Create offers the active ad types to allow; Save with the name and size left empty is refused with the
+        // validator's messages.
+        [Test]
+        public void SavingAnAdZoneWithoutNameAndSizeIsRefused()
+        {
+            long typeId;
+            using (var client = new AdvertisingServiceClient())
+            {
+                var type = new AdTypeCreateDataContract { Name = "Leaderboard", ActivationState = BaseStateDataContract.Active };
+                typeId = client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(new[] { type }) }).CreatedEntities.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdZoneEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("<option value=\"" + typeId + "\">", page);
+
+            string refused = WebApplication.Post("Advertising/AdZoneEdit/Save",
+                ModelKey(page) + "&txtZoneName=&nbxZoneWidth=&nbxZoneHeight=&arlAllowedTypes=" + typeId, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Name", refused);
+            StringAssert.Contains("Fix this node.Width", refused);
+            StringAssert.Contains("Fix this node.Height", refused);
+        }
+
+        // The type management's quick search finds the stored types with the word typed; its Active folder lists the active ones only.
+        [Test]
+        public void TheAdTypeManagementSearchesAndFoldersTheStoredTypes()
+        {
+            using (var client = new AdvertisingServiceClient())
+            {
+                var types = new[]
+                {
+                    new AdTypeCreateDataContract { Name = "Wavecrest skyscraper", ActivationState = BaseStateDataContract.Active },
+                    new AdTypeCreateDataContract { Name = "Wavecrest retired", ActivationState = BaseStateDataContract.Inactive },
+                    new AdTypeCreateDataContract { Name = "Quiet leaderboard", ActivationState = BaseStateDataContract.Active },
+                };
+                client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(types) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdTypeManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string found = WebApplication.Get("Advertising/AdTypeManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=wavecrest&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Wavecrest skyscraper", found);
+            StringAssert.Contains("Wavecrest retired", found);
+            StringAssert.DoesNotContain("Quiet leaderboard", found);
+
+            string active = WebApplication.Get("Advertising/AdTypeManagement/Folder?perspective=LastModified&initAction=Index&folderName=Active", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("Wavecrest skyscraper", active);
+            StringAssert.Contains("Quiet leaderboard", active);
+            StringAssert.DoesNotContain("Wavecrest retired", active);
+        }
+
+        // The campaign edit's Create opens the empty form; Save with its required fields left empty is refused with the validator's
+        // messages.
+        [Test]
+        public void SavingAnEmptyAdCampaignIsRefused()
         {
             HttpStatusCode status;
-            string body = WebApplication.Get("Advertising/AdZoneDetail/Detail?id=1", out status);
+            string page = WebApplication.Get("Advertising/AdCampaignEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtNameGen\"", page);
 
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            StringAssert.Contains("AdZone Detail", body);
-            StringAssert.Contains("txtZoneName", body);
+            string refused = WebApplication.Post("Advertising/AdCampaignEdit/Save", ModelKey(page) + "&txtNameGen=&dtbStartDate=&dtbEndDate=", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Name", refused);
+            StringAssert.Contains("Fix this node.StartDate", refused);
+            StringAssert.Contains("Fix this node.Target", refused);
+            StringAssert.Contains("Fix this node.PlafondCurrencyCode", refused);
         }
 
         // Create opens the empty form; Save with every required field left empty is refused with the validator's messages.

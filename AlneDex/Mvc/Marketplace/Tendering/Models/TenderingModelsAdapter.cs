@@ -177,5 +177,70 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
             return models;
         }
+
+        // The user tasks of an object: added to the given list (a new one when none is given).
+        public static NodeBase<GetUserTaskByObjectKeyQueryResultSetModelValueNode> Transform(
+            NodeBase<GetUserTaskByObjectKeyQueryResultSetModelValueNode> models,
+            CustomListDataContract<GetUserTaskByObjectKeyQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<GetUserTaskByObjectKeyQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (GetUserTaskByObjectKeyQueryResultSetDataContract dataContract in dataContracts)
+            {
+                GetUserTaskByObjectKeyQueryResultSetModel model = new GetUserTaskByObjectKeyQueryResultSetModel();
+                model.TaskId.Value = dataContract.TaskId;
+                model.TaskSubject.Value = dataContract.TaskSubject;
+                model.LimitDate.Value = dataContract.LimitDate;
+                model.TaskState.Value = (int)dataContract.TaskState;
+                model.TaskPriority.Value = (int)dataContract.TaskPriority;
+                models.AddChildNode(new GetUserTaskByObjectKeyQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        // The lots of a procedure request: added to the given list (a new one when none is given).
+        public static NodeBase<GetProcedureRequestLotsQueryResultSetModelValueNode> Transform(
+            NodeBase<GetProcedureRequestLotsQueryResultSetModelValueNode> models,
+            CustomListDataContract<AlneDex.Services.Marketplace.Contracts.GetProcedureRequestLotsQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<GetProcedureRequestLotsQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (AlneDex.Services.Marketplace.Contracts.GetProcedureRequestLotsQueryResultSetDataContract dataContract in dataContracts)
+            {
+                GetProcedureRequestLotsQueryResultSetModel model = new GetProcedureRequestLotsQueryResultSetModel();
+                model.Identifier.Value = dataContract.Identifier;
+                model.Name.Value = dataContract.Name;
+                models.AddChildNode(new GetProcedureRequestLotsQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        // The suppliers interested in a request: added to the given list (a new one when none is given).
+        public static NodeBase<GetRequestInterestedSuppliersQueryResultSetModelValueNode> Transform(
+            NodeBase<GetRequestInterestedSuppliersQueryResultSetModelValueNode> models,
+            CustomListDataContract<GetRequestInterestedSuppliersQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<GetRequestInterestedSuppliersQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (GetRequestInterestedSuppliersQueryResultSetDataContract dataContract in dataContracts)
+            {
+                GetRequestInterestedSuppliersQueryResultSetModel model = new GetRequestInterestedSuppliersQueryResultSetModel();
+                model.CompanyCode.Value = dataContract.CompanyCode;
+                model.Name.Value = dataContract.Name;
+                model.FirstViewerDate.Value = dataContract.FirstViewerDate;
+                model.LastAttachedMessage.Value = dataContract.LastAttachedMessage;
+                models.AddChildNode(new GetRequestInterestedSuppliersQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
     }
 }

@@ -22,7 +22,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day with its hour and minute, as the publicity amendment management screen names it.
             DateDayHoursMinutes = DateTimeHourAndMinuteInterval,
             // ... and as the email content management screen names it.
-            DD_MM_YYYY__HH_mm = DateTimeHourAndMinuteInterval
+            DD_MM_YYYY__HH_mm = DateTimeHourAndMinuteInterval,
+            // ... the day alone, as part 024's tasks widget names it.
+            DateDDMMYYYY = Default,
+            // ... the default pattern with the time, as part 024's interested suppliers widget names it.
+            DefaultWithTime = DateTime
         }
 
         public MVCViewDateBox()

@@ -88,6 +88,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the email content management screen's: its 0 and its 1.
         Default = Normal,
         VGPaginator = Pagination,
+        // ... and the ad type management screen's: its 0 and its 1.
+        ClassicPager = Normal,
+        NumberedPager = Pagination,
+        // ... and the company registry configuration management screen's: its 0 and its 1.
+        ThreeDotPages = Normal,
+        Progressbar = Pagination,
         // ... and the e-mail template bulk action screen's: its 0 and its 1.
         PageNumberOnly = Normal,
         MultiplePageNumbers = Pagination,

@@ -48,9 +48,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public bool UseAjax { get; set; }
 
+        // What kind of answer the action gives (the ad type management's folder links name it).
+        public MVCActionHttpResultType HttpResultType { get; set; }
+
         public bool BlockForm { get; set; }
 
         public HttpVerbs Method { get; set; } = HttpVerbs.Post;
+
+        // Whether the action gets the key of the screen's model (a POST sends it with the form; a GET adds it to the URL).
+        public bool IncludeModelKey { get; set; }
 
         // Id of the page the action opens (for reporting).
         public string PageId { get; set; }
@@ -79,6 +85,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             string url = UrlScript();
             string message = ValueOf(ConfirmationMessage);
             string ask = message.Length > 0 ? "if(!confirm('" + HttpUtility.JavaScriptStringEncode(message) + "')) return false; " : string.Empty;
+            string modelKey = element?.Controller?.CurrentModelKey;
+            if (IncludeModelKey && Method == HttpVerbs.Get && !string.IsNullOrEmpty(modelKey))
+                url += "+'" + (Arguments != null && Arguments.Count > 0 ? "&" : "?") + "__ModelKey=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(modelKey)) + "'";
             if (Method == HttpVerbs.Get)
                 return ask + "window.location.href=" + url + "; return false;";
             return ask + "var f=this.form||document.forms[0]; f.action=" + url + "; f.submit(); return false;";
