@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 004's Videotutorial area in the web application.
@@ -22,6 +23,22 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
+        }
+
+        // The batch creation opens on Create with its file upload; its Save without a file uploaded asks for one.
+        [Test]
+        public void TheBatchCreationAsksForAFileBeforeItCreates()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Videotutorial/VideoTutorialBatchCreation/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Please upload the xml file with the video tutorials", page);
+
+            string body = WebApplication.Post("Videotutorial/VideoTutorialBatchCreation/Save",
+                "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please select a file to upload", body);
         }
     }
 }

@@ -19,17 +19,13 @@ using AlneDex.Mvc.Community.Core;
 using AlneDex.Mvc.Community.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.Mvc.Community.Videotutorial.Controllers.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Defaults;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.SOA;
 using System.Xml.Serialization;
-using AlneDex.CommonBusiness.Mvc.Models.References;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using AlneDex.Services.Community.Contracts.Videotutorial;
-using AlneDex.Services.Community.Contracts.Reference;
-using AlneDex.Services.Community.Contracts.Archive;
 
 namespace AlneDex.Mvc.Community.Videotutorial.Controllers
 {

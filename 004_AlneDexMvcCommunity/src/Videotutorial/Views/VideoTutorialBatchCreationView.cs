@@ -2,14 +2,12 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.Request;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 
-using AlneDex.CommonBusiness.Mvc.Community.ServicesQuery;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 using AlneDex.Mvc.Community.Resources;
 

@@ -18,36 +18,23 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using AlneDex.Services.Community.Contracts.Videotutorial;
     using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-    using AlneDex.Mvc.Community.Videotutorial.Models.Helpers;
     using System.IO;
-    using AlneDex.Services.Community.Contracts.Videotutorial.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.Preferences;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Logging;
-    using StarterSTSLib.TrustedService.ServiceClients.Generated;
     using Fenlalio.CommonLibrary.Utilities;
     using AlneDex.CertificateValidator.Client;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Vortal.ReferenceData.Mvc;
-    using Vortal.Translator.Mvc;
+    using Fenlalio.ReferenceData.Mvc;
+    using Fenlalio.Translator.Mvc;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common.Security;
-    using Fenlalio.CommonLibrary.MvcLib.ViewAttributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtensionMethods;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.AjaxResponses;
-    using EntityAvailabilityValidationResponseMessage = Fenlalio.CommonLibrary.Services.Contracts.EntityAvailabilityValidationResponseMessage;
-    using EntityAvailabilityValidationRequestMessage = Fenlalio.CommonLibrary.Services.Contracts.EntityAvailabilityValidationRequestMessage;
-    using AlneDex.Services.Community.Contracts.Videotutorial.Models.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.AjaxResponses;
-    using Fenlalio.CommonLibrary.MvcBase.Security.RoleDefinitions;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Security;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Binders;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Helpers;
     
     
     /// <summary>

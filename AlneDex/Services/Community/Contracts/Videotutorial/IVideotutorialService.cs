@@ -5,11 +5,16 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community Videotutorial service. Its callers (part 004's integration checks and Ping page) use only the operations
-    /// that every service answers (<see cref="IService"/>).
+    /// The Community Videotutorial service: the operations that every service answers (<see cref="IService"/>, part 004's Ping
+    /// page), the video tutorial batch creation's model and the creation of the video tutorials a document lists.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Videotutorial")]
     public interface IVideotutorialService : IService
     {
+        [OperationContract]
+        InitVideoTutorialBatchCreationModelResponseMessage InitVideoTutorialBatchCreationModel(InitVideoTutorialBatchCreationModelRequestMessage request);
+
+        [OperationContract]
+        CreateVideoTutorialByBatchResponseMessage CreateVideoTutorialByBatch(CreateVideoTutorialByBatchRequestMessage request);
     }
 }

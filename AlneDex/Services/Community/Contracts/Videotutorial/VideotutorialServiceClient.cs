@@ -9,5 +9,41 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
         public VideotutorialServiceClient()
         {
         }
+
+        public InitVideoTutorialBatchCreationModelResponseMessage InitVideoTutorialBatchCreationModel(InitVideoTutorialBatchCreationModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.InitVideoTutorialBatchCreationModel", request);
+                return Channel.Service.InitVideoTutorialBatchCreationModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.InitVideoTutorialBatchCreationModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.InitVideoTutorialBatchCreationModel", request);
+            }
+        }
+
+        public CreateVideoTutorialByBatchResponseMessage CreateVideoTutorialByBatch(CreateVideoTutorialByBatchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.CreateVideoTutorialByBatch", request);
+                return Channel.Service.CreateVideoTutorialByBatch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.CreateVideoTutorialByBatch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.CreateVideoTutorialByBatch", request);
+            }
+        }
     }
 }

@@ -52,6 +52,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // Set by an ajax action whose answer shows no message panel (moving between the steps of a screen).
         protected bool AvoidValidationSummary { get; set; }
 
+        // The screen's validation summary, once an action initialized it: an ajax action's answer ends with it.
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCValidationSummary ValidationSummary { get; protected set; }
+
+        public virtual void InitializeValidationSummary()
+        {
+            if (ValidationSummary == null)
+                ValidationSummary = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCValidationSummary { Id = "ValidationSummary", Controller = this };
+        }
+
         // Messages shown above the screen (errors of the action, refused credits ...).
         public MessageList Messages
         {
@@ -609,6 +618,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                     writer.RenderEndTag();
                 }
                 Response.Write(panel.ToString());
+            }
+            if (filterContext.Exception == null && filterContext.Result is EmptyResult && ValidationSummary?.ValueNode != null)
+            {
+                using (var writer = new HtmlTextWriter(Response.Output))
+                    ValidationSummary.Render(writer);
             }
         }
 

@@ -67,6 +67,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The language of the signed-in user (its code).
         public string CurrentLanguage => LanguageCode;
 
+        // The language a text of the user's gets where it names none: the user's.
+        public string DefaultLanguage => LanguageCode;
+
         // The culture the user's texts are shown in (the code of the user's language).
         public string CultureCode => LanguageCode;
 

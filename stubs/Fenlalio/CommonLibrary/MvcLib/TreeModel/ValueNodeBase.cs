@@ -34,6 +34,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             }
         }
 
+        // Whether the field of the node shows as valid (a screen marks it invalid beside the validation message it adds).
+        public bool IsValid { get; set; } = true;
+
         // The label of the field the node is shown in, as its identifier names it (the screens show it in the field's label).
         public IValueWrapper<string> Label => NodeId?.Label;
 

@@ -19,6 +19,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             return model;
         }
 
+        // The document of the model (none for no model).
+        public static DocumentDataContract Transform(DocumentModel model)
+        {
+            if (model == null)
+                return null;
+            return new DocumentDataContract { Id = model.Id.Value ?? 0, Name = model.Name.Value, Description = model.Description.Value };
+        }
+
         // A model per document (a new list when none is given).
         public static NodeBase<DocumentModelValueNode> Transform(NodeBase<DocumentModelValueNode> list, CustomListDataContract<DocumentDataContract> dcs)
         {
