@@ -1,57 +1,13 @@
-// Stand-in for the product's own code: the response message InitEmailTemplateManagementBulkActionModelResponseMessage, which no part ships.
+// Stand-in for the product's own code: the response message InitEmailTemplateManagementBulkActionModelResponseMessage, which no part
+// ships: the template management's model and the templates selected.
 namespace AlneDex.Services.Community.Contracts.Events
 {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-    using AlneDex.CommonBusiness.Services.Contracts.Events;
 
     [MessageContract]
-    public class InitEmailTemplateManagementBulkActionModelResponseMessage : ResponseMessageDataContract
+    public class InitEmailTemplateManagementBulkActionModelResponseMessage : InitEmailTemplateManagementModelResponseMessage
     {
-        [MessageBodyMember]
-        public CustomListDataContract<EmailTemplateIndexedSearchQueryResultSetDataContract> MatchingResult { get; set; }
-
-        [MessageBodyMember]
-        public EmailTemplateIndexedSearchQueryParametersDataContract SearchCriteria { get; set; }
-
-        [MessageBodyMember]
-        public bool? DisplayAdvancedParams { get; set; }
-
-        [MessageBodyMember]
-        public bool? SearchExecuted { get; set; }
-
-        [MessageBodyMember]
-        public int? PageNumber { get; set; }
-
-        [MessageBodyMember]
-        public int? StartIndex { get; set; }
-
-        [MessageBodyMember]
-        public int? EndIndex { get; set; }
-
-        [MessageBodyMember]
-        public int? CurrentPagingStyle { get; set; }
-
-        [MessageBodyMember]
-        public bool? CustomSearchMode { get; set; }
-
-        [MessageBodyMember]
-        public FolderDataContract SelectedFolder { get; set; }
-
-        [MessageBodyMember]
-        public CustomListDataContract<FolderDataContract> ExtraFolders { get; set; }
-
-        [MessageBodyMember]
-        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult { get; set; }
-
-        [MessageBodyMember]
-        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns { get; set; }
-
-        [MessageBodyMember]
-        public int? SendEmailType { get; set; }
-
         [MessageBodyMember]
         public CustomListDataContract<long> EmailTemplatesSelected { get; set; }
     }
