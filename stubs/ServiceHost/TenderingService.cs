@@ -5,16 +5,20 @@
 // backend reads it from the company of the amendment): the inits answer none. It also keeps the public holidays: their CUD and
 // the holiday edit's update store them (a holiday whose id it does not hold is stored as a new one); the edit's init answers the holiday
 // of the id (a new one for Create; an id it does not hold is refused with a fault); the quick preview of a holiday's id answers, in "Date" view mode, the holidays of its day and country with the page
-// of that holiday among them, and, for an id it does not hold, the "None" view mode with an empty holiday. And it keeps the page
+// of that holiday among them, and, for an id it does not hold, the "None" view mode with an empty holiday; their search (the holiday
+// bulk action's and management's, and their inits' opening search) finds them by the words typed and the advanced fields; the
+// calendar's search those dated in its period. And it keeps the page
 // redirections: their CUD stores them (as the amendments'); the active one of a day is the first not canceled whose period holds
 // it, the scheduled ones those not canceled that start after it; the inits of the redirection edit and detail answer the
 // redirection of the id (a new one without id; an id it does not hold is refused with a fault) with every recurrence and scope
 // to offer, and the edit's the period of that redirection as the last active one. Their search (the redirection management's)
 // finds the stored redirections whose title holds every word typed and the advanced fields' title, id and period, of the
 // folder's status on the search's day (canceled, planned, active or expired), in the order and rows asked for; the management's
-// init answers the statuses to offer and what its opening search finds. The amendments' search (the amendment management's, and
-// its init's opening search) finds the stored amendments whose id, code or company id holds every word typed, of the company,
-// period and state asked for (the company's name is not kept). The backend's other operations answer empty.
+// init (and its bulk action's) answers the statuses to offer and what its opening search finds; the bulk delete removes the
+// redirections of the ids given, the bulk cancel cancels them. The amendments' search (the amendment management's, and
+// its and its bulk action's inits' opening search) finds the stored amendments whose id, code or company id holds every word
+// typed, of the company, period and state asked for (the company's name is not kept); their activation and deactivation set the
+// state of the amendments of the ids given. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -90,6 +94,68 @@ namespace ServiceHost.Community
                 }
             }
             return response;
+        }
+
+        public InitHolidayManagementBulkActionModelResponseMessage InitHolidayManagementBulkActionModel(InitHolidayManagementBulkActionModelRequestMessage request)
+        {
+            return new InitHolidayManagementBulkActionModelResponseMessage { MatchingResult = FoundHolidays(request.InitialSearchParameters) };
+        }
+
+        public HolidayIndexedSearchResponseMessage HolidayIndexedSearch(HolidayIndexedSearchRequestMessage request)
+        {
+            return new HolidayIndexedSearchResponseMessage { QueryResult = FoundHolidays(request.QueryParameters) };
+        }
+
+        // The stored holidays whose public holiday id, name or description holds every word typed, of the country, public holiday id
+        // and name asked for (a name or id given as %text% is looked for inside), dated from the from date (no modification date is
+        // kept) up to the to date, in the order and rows asked for (by default the last stored first).
+        private static CustomListDataContract<HolidayIndexedSearchQueryResultSetDataContract> FoundHolidays(HolidayIndexedSearchQueryParametersDataContract c)
+        {
+            c = c ?? new HolidayIndexedSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            Func<string, string, bool> holds = (value, asked) => asked == null || (value ?? string.Empty).ToLowerInvariant().Contains(asked.Trim('%').ToLowerInvariant());
+            List<HolidayIndexedSearchQueryResultSetDataContract> found;
+            lock (holidays)
+                found = holidays.Where(h => words.All((h.PublicHolidayId + " " + h.Name + " " + h.Description).ToLowerInvariant().Contains)
+                        && (c.CountryCode == null || h.CountryCode == c.CountryCode) && holds(h.PublicHolidayId, c.PublicHolidayId) && holds(h.Name, c.Name)
+                        && (c.ModificationDateFrom == null || h.Date >= c.ModificationDateFrom) && (c.PublisDateTo == null || h.Date <= c.PublisDateTo))
+                    .Select(h => new HolidayIndexedSearchQueryResultSetDataContract { InternalUID = h.InternalUID, Id = h.Id, PublicHolidayId = h.PublicHolidayId, Name = h.Name, Description = h.Description, CountryCode = h.CountryCode, Date = h.Date })
+                    .ToList();
+            switch (c.OrderParam)
+            {
+                case HolidayIndexedSearchOrderParamDataContract.NamingAsc:
+                case HolidayIndexedSearchOrderParamDataContract.NameAsc: found = found.OrderBy(h => h.Name).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.NameDesc: found = found.OrderByDescending(h => h.Name).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdAsc: found = found.OrderBy(h => h.PublicHolidayId).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdDesc: found = found.OrderByDescending(h => h.PublicHolidayId).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.DateAsc: found = found.OrderBy(h => h.Date).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.DateDesc: found = found.OrderByDescending(h => h.Date).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.CountryCodeAsc: found = found.OrderBy(h => h.CountryCode).ToList(); break;
+                case HolidayIndexedSearchOrderParamDataContract.CountryCodeDesc: found = found.OrderByDescending(h => h.CountryCode).ToList(); break;
+                default: found = found.OrderByDescending(h => h.Id).ToList(); break;
+            }
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<HolidayIndexedSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count };
+        }
+
+        public InitHolidayManagementModelResponseMessage InitHolidayManagementModel(InitHolidayManagementModelRequestMessage request)
+        {
+            return new InitHolidayManagementModelResponseMessage { MatchingResult = FoundHolidays(request.InitialSearchParameters) };
+        }
+
+        // The holidays dated in the period (of the country, when one is asked), by date.
+        public HolidayCalendarSearchResponseMessage HolidayCalendarSearch(HolidayCalendarSearchRequestMessage request)
+        {
+            HolidayCalendarSearchQueryParametersDataContract c = request.QueryParameters ?? new HolidayCalendarSearchQueryParametersDataContract();
+            lock (holidays)
+                return new HolidayCalendarSearchResponseMessage
+                {
+                    QueryResult = new CustomListDataContract<HolidayCalendarSearchQueryResultSetDataContract>(holidays
+                        .Where(h => h.Date != null && (c.start == null || h.Date >= c.start) && (c.end == null || h.Date <= c.end) && (c.Code == null || h.CountryCode == c.Code))
+                        .OrderBy(h => h.Date)
+                        .Select(h => new HolidayCalendarSearchQueryResultSetDataContract { InternalUID = h.InternalUID, Name = h.Name, Date = h.Date, Description = h.Description }))
+                };
         }
 
         public UpdateHolidayResponseMessage UpdateHoliday(UpdateHolidayRequestMessage request)
@@ -199,6 +265,33 @@ namespace ServiceHost.Community
             return new InitPageRedirectionManagementModelResponseMessage { MatchingResult = Found(request.InitialSearchParameters), RedirectionStatuss = Values<RedirectionStatusDataContract>() };
         }
 
+        public InitPageRedirectionManagementBulkActionModelResponseMessage InitPageRedirectionManagementBulkActionModel(InitPageRedirectionManagementBulkActionModelRequestMessage request)
+        {
+            return new InitPageRedirectionManagementBulkActionModelResponseMessage { MatchingResult = Found(request.InitialSearchParameters), RedirectionStatuss = Values<RedirectionStatusDataContract>() };
+        }
+
+        public ResponseMessageDataContract BulkDelete(BulkDeleteRequestMessage request)
+        {
+            HashSet<long> ids = new HashSet<long>(request.PageRedirectionIds ?? Enumerable.Empty<long>());
+            lock (redirections)
+                redirections.RemoveAll(r => ids.Contains(r.Id));
+            return new ResponseMessageDataContract();
+        }
+
+        // The redirections of the ids given are canceled; an id not stored is refused with a fault.
+        public ResponseMessageDataContract BulkCancel(BulkCancelRequestMessage request)
+        {
+            lock (redirections)
+                foreach (long id in request.PageRedirectionIds ?? Enumerable.Empty<long>())
+                {
+                    PageRedirectionDataContract redirection = redirections.FirstOrDefault(r => r.Id == id);
+                    if (redirection == null)
+                        throw new FaultException("No page redirection " + id);
+                    redirection.Canceled = true;
+                }
+            return new ResponseMessageDataContract();
+        }
+
         public SearchResponseMessage Search(SearchRequestMessage request)
         {
             return new SearchResponseMessage { QueryResult = Found(request.QueryParameters) };
@@ -296,6 +389,36 @@ namespace ServiceHost.Community
         public InitPublicityAmendmentManagementModelResponseMessage InitPublicityAmendmentManagementModel(InitPublicityAmendmentManagementModelRequestMessage request)
         {
             return new InitPublicityAmendmentManagementModelResponseMessage { MatchingResult = FoundAmendments(request.InitialSearchParameters), BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }) };
+        }
+
+        public InitPublicityAmendmentManagementBulkActionModelResponseMessage InitPublicityAmendmentManagementBulkActionModel(InitPublicityAmendmentManagementBulkActionModelRequestMessage request)
+        {
+            return new InitPublicityAmendmentManagementBulkActionModelResponseMessage { MatchingResult = FoundAmendments(request.InitialSearchParameters), BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }) };
+        }
+
+        public ResponseMessageDataContract PublicityAmendmentActivate(PublicityAmendmentActivateRequestMessage request)
+        {
+            SetAmendmentsState(request.PublicityAmendmentsToActivate, BaseStateDataContract.Active);
+            return new ResponseMessageDataContract();
+        }
+
+        public ResponseMessageDataContract PublicityAmendmentDeactivate(PublicityAmendmentDeactivateRequestMessage request)
+        {
+            SetAmendmentsState(request.PublicityAmendmentsToDeactivate, BaseStateDataContract.Inactive);
+            return new ResponseMessageDataContract();
+        }
+
+        // The stored amendments of the ids given take the state; an id not stored is refused with a fault.
+        private static void SetAmendmentsState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (amendments)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                {
+                    PublicityAmendmentDataContract amendment = amendments.FirstOrDefault(a => a.Id == id);
+                    if (amendment == null)
+                        throw new FaultException("No publicity amendment " + id);
+                    amendment.ActivationState = state;
+                }
         }
 
         public PublicityAmendmentSearchResponseMessage PublicityAmendmentSearch(PublicityAmendmentSearchRequestMessage request)

@@ -29,6 +29,14 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and as the publicity amendment management screen names it.
         Inform = Information,
         Informative = Information,
+        // ... and the warning, as the publicity amendment bulk action screen names it.
+        WARN = Warning,
+        // ... and the error, as the page redirection bulk action screen names it.
+        Errors = Error,
+        // ... and the warning, as the holiday bulk action screen names it.
+        WARNING = Warning,
+        // ... and the plain notice, as the holiday management screen names it (a folder deleted ...).
+        Msg = Information,
         // A rule the input breaks, shown as an error (the ad campaign edit's dates).
         ValidationMessage = Error,
         // A done action's notice (the ad type management's folder created).

@@ -58,6 +58,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         BaseFolder = Search,
         FilterFolder = Custom,
         // ... and the company registry configuration management screen's name of the saved search (the standard reset).
-        SearchFolder = Search
+        SearchFolder = Search,
+        // ... and the holiday management screen's name of the folder a user saves (the standard reset).
+        GENERAL = Search
     }
 }
