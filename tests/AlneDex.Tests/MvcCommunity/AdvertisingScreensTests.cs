@@ -156,6 +156,26 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Fix this node.PlafondCurrencyCode", refused);
         }
 
+        // The campaign management opens on its search and grid; its quick search and Active folder run and, with no campaign the
+        // backend holds, show the screen's empty grid.
+        [Test]
+        public void TheAdCampaignManagementSearchesAndFolders()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdCampaignManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtAllWords2Search\"", page);
+            StringAssert.Contains("LAST MODIFIED CAMPAIGNS", page);
+
+            string found = WebApplication.Get("Advertising/AdCampaignManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=summer&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;summer&#39;", found);
+
+            string active = WebApplication.Get("Advertising/AdCampaignManagement/Folder?perspective=LastModified&initAction=Index&folderName=Active", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("ACTIVE CAMPAIGNS", active);
+        }
+
         // Create opens the empty form; Save with every required field left empty is refused with the validator's messages.
         [Test]
         public void SavingAnEmptyAdTypeIsRefused()

@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// <summary>
     /// Contains the generated view elements for <see cref="AlneDex.Mvc.Community.Advertising.Controllers.AdCampaignManagementController"/>'s Index action
     /// </summary>
-    public abstract partial class AdCampaignManagementControllerGenerated : Fenlalio.CommunityServer.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementModel>
+    public abstract partial class AdCampaignManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementModel>
     {
     /// <summary>
     /// Initializes all elements found in 
@@ -34,7 +34,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 {
                     // A value that has no value becomes an empty string, so the list keeps one
                     // entry per value and the positions stay aligned.
-                    arguments.Add(new Fenlalio.CommonLibrary.Helpers.KeyValuePair<string, string>(String.Empty, w.HasValue ? w.Value : String.Empty));
+                    arguments.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(String.Empty, w.HasValue ? w.Value : String.Empty));
                 }
                 _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(arguments);
             }

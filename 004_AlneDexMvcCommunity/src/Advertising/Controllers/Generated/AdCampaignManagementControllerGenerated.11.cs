@@ -1,16 +1,10 @@
-using AlneDex.Mvc.Community.Advertising.Translations;
-using Fenlalio.CommonLibrary.Memory;
 using AlneDex.Mvc.Community.Advertising.Models;
-using Fenlalio.CommonLibrary.MvcLib.Executors;
 using AlneDex.Mvc.Community.Advertising.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.HtmlCodeGenerator;
 using Fenlalio.CommonLibrary.MvcLib.ModelAdapters;
-using Fenlalio.CommonLibrary.MvcLib.JSonBinder;
 using AlneDex.Services.Community.Contracts.Advertising;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Gates;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using System.Web.UI.WebControls;
 using AlneDex.Mvc.Community.Advertising.Controllers;
@@ -20,8 +14,6 @@ using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using AlneDex.Mvc.Community;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Audit;
-using AlneDex.Mvc.Community.Services.Advertising;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 
@@ -69,7 +61,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				{
 					// One variable is reused for both paginators. After the second assignment it
 					// refers to the gradual bind paginator.
-					MvcViewPaginatorGrid paginator;
+					MVCViewPaginatorGrid paginator;
 					// The paginator is sized from the current result. ChildNodesCount gives the
 					// item count, and HasMoreChildNodes tells it whether further items exist
 					// beyond those loaded.
@@ -264,7 +256,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 					}
 				}
 				// Assign the grid row creator method.
-				MVCViewGridRowCreator<AdCampaignIndexedSearchQueryResultSetModelValueNode> grdResultListRowCreator = (rowIdxResultList, item) =>{
+				MVCViewGridRowCreator<AdCampaignIndexedSearchQueryResultSetModelValueNode> grdResultListRowCreator = new MVCViewGridRowCreator<AdCampaignIndexedSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>{
 					// The row index is passed through to the row and to every cell initializer
 					// below. The grid supplies it for each item in MatchingResult.
 					var row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null);
@@ -357,7 +349,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 					// Every row has exactly nine cells, in the same order as the nine header
 					// columns.
 					return row;
-				};
+				});
 				// The row creator is bound to the Model.MatchingResult node. Rows are produced
 				// from that node's children, one call of grdResultListRowCreator per item.
 				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AdCampaignIndexedSearchQueryResultSetModelValueNode, AdCampaignIndexedSearchQueryResultSetModel>(Model.MatchingResult, grdResultListRowCreator);

@@ -6,30 +6,18 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.GridSearchModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.Common.CustomExceptions.Common;
 
-using Fenlalio.Attachments.Services.Contracts;
-using Fenlalio.Attachments.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.MetaModels.Utility;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.DataContracts;
-using Fenlalio.ItemAudit.Services.Contracts;
-using Fenlalio.ItemAudit.Services.Contracts.DataContracts;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Mvc.Services;
-using Fenlalio.ReferenceData.Mvc.Services.Models;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.Translator.MVCIntegration;
-using Fenlalio.Validator.Mvc;
 
-using AlneDex.CommonBusiness.Mvc.Translator;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts.Advertising;

@@ -1,35 +1,23 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Objects;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Messaging;
-using Fenlalio.CommonLibrary.Common.Meta;
-using Fenlalio.CommonLibrary.Common.ServiceConfiguration;
-using Fenlalio.CommonLibrary.Common.Objects.Template;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllerActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Info;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Details;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lookups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ServiceCalls;
-using Fenlalio.CommonLibrary.MvcLib.SiteMap;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Client;
-using Fenlalio.ClientCertificateValidatorAttribute;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
@@ -47,43 +35,13 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	/// controls, and builds the link that switches the results grid's paging style with a
 	/// background POST.
 	/// </summary>
-	public abstract class AdCampaignManagementControllerGenerated : CommunityManagementControllerBase<AdCampaignManagementModel>
+	public abstract partial class AdCampaignManagementControllerGenerated : CommunityManagementControllerBase<AdCampaignManagementModel>
 	{
-		/// <summary>
-		/// Used both by AreaName and by the click trigger's area, so the two cannot differ.
-		/// </summary>
-		private const string AREA_NAME = "Advertising";
 
 		#region Control variables
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewTextBox _txtOwnerName;
-        protected MVCViewSelect _selTarget;
-        protected MVCViewDateTimeBox _dtmbStartDateFrom;
-        protected MVCViewDateTimeBox _dtmbStartDateTo;
-        protected MVCViewDateTimeBox _dtmbEndDateFrom;
-        protected MVCViewDateTimeBox _dtmbEndDateTo;
-        protected MVCViewSelect _selState;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         #endregion
         #region Implementation MVCControllerBase
 
-        public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-
-		public override string ControllerName
-		{
-			get
-			{
-				return "AdCampaignManagement";
-			}
-		}
         #endregion
 
 		#region Control initializations

@@ -46,7 +46,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                     
                     // Both paginators share the same child count, has-more flag and grid, so
                     // switching style pages over the same results.
-                    var paginatorNumGridAd = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    var paginatorNumGridAd = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
 	                paginatorNumGridAd.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
 	                paginatorNumGridAd.PostBackTrigger.AreaName = AREA_NAME;
 	                // Both paging styles post back to the same action, so that action serves
@@ -56,7 +56,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	                paginatorNumGridAd.PostBackTrigger.Arguments = GetAllMvcViewArguments();
 	                _grdCustomQueryResultGrid.Paginators.Add(paginatorNumGridAd);
 	                
-                    var paginatorGradBindGridAd = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    var paginatorGradBindGridAd = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
 	                paginatorGradBindGridAd.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
 	                paginatorGradBindGridAd.PostBackTrigger.AreaName = AREA_NAME;
 	                paginatorGradBindGridAd.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.HtmlElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewGroups;
 
 using System.Web;
 using System.Web.Mvc;
@@ -25,11 +24,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Templating;
-using AlneDex.DataAbstractionLayer.Community.DTO;
-using Fenlalio.UserManagement.Client;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using AlneDex.DataAbstractionLayer.Mvc.Community.Advertising;
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     public abstract partial class AdCampaignManagementControllerGenerated : CommunityManagementControllerBase<AdCampaignManagementModel>

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Configurations;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -13,13 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Utilities;
-using CommunityHelper=AlneDex.Mvc.Community.Advertising.Utilities.CommunityHelper;
-using BudgetRequestManagementModel=AlneDex.Mvc.Community.Advertising.Models.BudgetRequestManagementModel;
-using AdCampaignSubmitRequestModel=AlneDex.Mvc.Community.Advertising.Models.AdCampaignSubmitRequestModel;
-using PointHistoryManagementModel=AlneDex.Mvc.Community.Advertising.Models.PointHistoryManagementModel;
-using PointBalanceManagementModel=AlneDex.Mvc.Community.Advertising.Models.PointBalanceManagementModel;
-using PointTransferRequestModel=AlneDex.Mvc.Community.Advertising.Models.PointTransferRequestModel;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 

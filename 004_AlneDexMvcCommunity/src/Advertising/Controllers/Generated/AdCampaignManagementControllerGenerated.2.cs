@@ -1,21 +1,12 @@
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Services.Community.Contracts.Advertising.AdvertisingServiceTypes;
-using Fenlalio.CommonLibrary.Common.CommonModel;
-using Fenlalio.CommonLibrary.LoggingLib;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.ControllerModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MLT;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ValidationSupport;
-using Fenlalio.CommonLibrary.MvcLib.Qualifiers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfig;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelInterfaces;
 using System;
 using System.Collections.Generic;
 

@@ -194,7 +194,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             string hyperlink = null;
             // A link is built only for a model started by the Index action. Any other init action,
             // or a null model, yields null.
-            if (Model != null && Model.InitAction == InitAction.Index)
+            if (Model != null && Model.InitAction == AdCampaignManagementInitActionEnum.Index)
             {
                 hyperlink = GetIndexHyperLink();
             };
@@ -214,7 +214,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             {
                 // Each perspective maps to its own menu page identifier. A perspective not listed
                 // here leaves the result null.
-                if (Model.CurrentPerspective == AdCampaignManagementPerspectiveEnum.Own)
+                if (Model.CurrentPerspective == AdCampaignManagementPerspectiveEnum.Default)
                 {
                    result = "12000632";
                 }
@@ -254,7 +254,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // Each package identifier is the matching page identifier from GetPageId with an
                 // "advertising." prefix. For example, Own maps to page "12000632" and package
                 // "advertising.12000632". Both methods must change together.
-                if (Model.CurrentPerspective == AdCampaignManagementPerspectiveEnum.Own)
+                if (Model.CurrentPerspective == AdCampaignManagementPerspectiveEnum.Default)
                 {
                    result = "advertising.12000632";
                 }

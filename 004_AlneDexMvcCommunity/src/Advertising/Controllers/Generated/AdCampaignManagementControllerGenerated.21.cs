@@ -6,13 +6,10 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.CollectionModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Security.Principal;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.ExecutionReport;
-using Fenlalio.CommonLibrary.MvcBase.ExecutionReport;
 using AlneDex.Mvc.Community.Advertising;
 using Fenlalio.CommonLibrary.Common;
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

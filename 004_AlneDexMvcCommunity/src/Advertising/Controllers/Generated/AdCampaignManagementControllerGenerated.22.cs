@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Meta;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts.Advertising;
@@ -300,7 +299,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
         public ActionResult AdvancedSearchAjax() {
             // The argument order must match the full overload. The explicit
             // default(AdCampaignTargetTypeDataContract?) is a null target.
-            return AdvancedSearchAjax(AdCampaignManagementPerspectiveEnum.Default, null, null, null, null, null, null, null, null, null, null, null, default(AdCampaignTargetTypeDataContract?), null, null, null, null, null);
+            return AdvancedSearchAjax(AdCampaignManagementPerspectiveEnum.Default, null, null, null, null, null, null, null, null, null, null, default(AdCampaignTargetTypeDataContract?), null, null, null, null, null);
         }
     }
 }

@@ -6,10 +6,8 @@ using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Services.Community.Contracts.Advertising;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.ContextHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Action;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -17,7 +15,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Operations;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Renderers.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
@@ -26,7 +23,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// Controller for screen '<see cref="AlneDex.CommunityAdvertising.Display.Screens.AdCampaignManagement" />'
     /// </summary>
     public abstract partial class AdCampaignManagementControllerGenerated :
-                          AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementModel>
+                          AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementModel>
     {
         /// <summary>
         ///     Processes bound arguments for action <see cref="AlneDex.Mvc.Community.Advertising.Controllers.AdCampaignManagementController.AdvancedSearchAjax()" />

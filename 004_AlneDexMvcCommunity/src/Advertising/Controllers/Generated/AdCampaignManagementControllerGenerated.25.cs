@@ -15,77 +15,30 @@ using Fenlalio.CommonLibrary.MvcBase.Authentication;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Conditions;
-using Fenlalio.CommonLibrary.MvcBase.Models.Actions;
-using Fenlalio.CommonLibrary.MvcBase.Security.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Headers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Footers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.XmlRenderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormElements;
-using Fenlalio.CommonLibrary.MvcBase.Security.Models.Conditions;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormValidation;
-using Fenlalio.CommonLibrary.MvcBase.PopUp.Models;
-using BaseApplication.Mvc.Models;
-using ReportsDataContract = Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.ReportsDataContract;
-using ReportsDataContractWithRendererModelConverter = Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.ReportsDataContractWithRendererModelConverter;
-using UniversalReportParameters = Fenlalio.CommonLibrary.Services.Contracts.UniversalReporting.UniversalReportParameters;
-using UniversalReportModel = Fenlalio.CommonLibrary.MvcBase.Common.Models.UniversalReportModel;
-using UniversalReportParametersModelConverter = Fenlalio.CommonLibrary.MvcBase.Common.Models.UniversalReportParametersModelConverter;
-using ReportModel = Fenlalio.CommonLibrary.MvcBase.Common.Models.ReportModel;
-using TranslationModel = Fenlalio.CommonLibrary.MvcBase.Common.Models.TranslationModel;
-using Fenlalio.CommonLibrary.MvcBase.ModelConverter;
-using RequestHeader = Fenlalio.CommonLibrary.Common.RequestHeader;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AdvancedSearchControls;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     /// <summary>
     /// Generated AdCampaignManagementControllerGenerated class.
     /// </summary>
-    public abstract class AdCampaignManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementModel>
+    public abstract partial class AdCampaignManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementModel>
     {
         // General ViewElements and MVCParameter fields
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
 
 
 
-        /// <summary>
-        /// Gets a value indicating whether model (AdCampaignManagementModel) storage is enabled.
-        /// False if model does not have parameters tagged with "TagAsKeepinSession" or "TagAsKeeponServer"
-        /// or values for the tagged parameters do not actually exist
-        /// </summary>
-        public override bool ModelStorageEnabled{ 
-            get {
-                // true && false is always false, so this returns exactly
-                // Model.SearchCriteria.IsUsableAsStoredInSession.
-                return (true && false || Model.SearchCriteria.IsUsableAsStoredInSession);
-                }
-        }
 
-        /// <summary>
-        /// Folder action name.
-        /// </summary>
-        public string FolderFolderName { get; set; }
-
-        /// <summary>
-        /// DeleteFolder action folderName parameter.
-        /// </summary>
-        public string DeleteFolderFolderName { get; set; }
-
-        /// <summary>
-        /// DeleteFolder action folderCode parameter.
-        /// </summary>
-        public string DeleteFolderFolderCode { get; set; }
         /// <summary>
         /// Internal logic for the DeleteFolder action.
         /// </summary>

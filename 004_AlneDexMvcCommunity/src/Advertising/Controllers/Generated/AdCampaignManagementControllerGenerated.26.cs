@@ -10,17 +10,11 @@ using System.Configuration;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Services.Community.Contracts.Member;
-using AlneDex.Services.Community.Contracts.Offer;
-using AlneDex.Mvc.Community.Advertising.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Downloads;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization.Loader;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization.Msbuild;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -28,9 +22,7 @@ using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Presenters;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcLib.Presentation;
 
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

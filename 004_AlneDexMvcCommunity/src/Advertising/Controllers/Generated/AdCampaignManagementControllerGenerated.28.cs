@@ -15,25 +15,20 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Specific;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Menu;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Statistics;
     using Fenlalio.CommonLibrary.Services.Contracts.Communication;
-    using Fenlalio.CommonLibrary.Services.Contracts.Diagnostics;
     using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-    using Fenlalio.ReferenceData.Mvc.Proxy;
     using Fenlalio.ReferenceData.Mvc.ViewElements;
     
     
     /// <summary>
     /// Generated controller for page AdCampaignManagement
     /// </summary>
-    public abstract partial class AdCampaignManagementControllerGenerated : AlneDex.Mvc.Community.Advertising.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementModel>
+    public abstract partial class AdCampaignManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementModel>
     {
         
         public virtual void SetCustomSearchGridState()

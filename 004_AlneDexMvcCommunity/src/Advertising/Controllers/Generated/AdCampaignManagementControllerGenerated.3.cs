@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-using AlneDex.Mvc.Community.Advertising.Views.Present.Models;
 
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

@@ -5,9 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MessagePanel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PropertyModificationPanel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -17,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes.Scalar;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
@@ -29,12 +26,8 @@ using AlneDex.Services.Community.Contracts.Advertising;
 
 
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Models.Types;
-using AlneDex.Mvc.Community.Advertising.Controllers.Partial;
-using AlneDex.CommonBusiness.Archive.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.Mvc.Community.Advertising.Shared;
 using AlneDex.Mvc.Community.Shared;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

@@ -2,13 +2,11 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attribute;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.CommonBusiness.Mvc.Business;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Services.Community.Contracts.Advertising;
 

@@ -7,10 +7,8 @@ using System.Web.Routing;
 using System.Web.UI;
 using System.Xml.Serialization;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.Mvc.Community.Advertising.Helpers.Generated;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Advertising.Models.Generated;
-using AlneDex.Mvc.Community.Advertising.Views.AdCampaignManagement.Generated;
 using AlneDex.Mvc.Community.Advertising.Views.Generated;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
@@ -27,15 +25,11 @@ using System.Security;
 using System.ServiceModel;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Annotations;
 using Fenlalio.CommonLibrary.Common.Session;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Facets.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Intrinsics;
 using Fenlalio.CommonLibrary.Services.Contracts.Mappings;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Generated;
-using AlneDex.Services.Community.Contracts.Intrinsics;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.EventArguments;
@@ -43,7 +37,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ValidationModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Mvc.Community.Exporting;
 
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

@@ -1,13 +1,10 @@
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.Mvc.Community.Advertising.RouteValues;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Menus.SecurityWrappers;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Styles;
-using Fenlalio.CommonLibrary.MvcLib.PageModels;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.Services.Community.Contracts.Advertising;
 using System;
@@ -15,7 +12,7 @@ using System.Collections.Generic;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-	public abstract partial class AdCampaignManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementModel>
+	public abstract partial class AdCampaignManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementModel>
 	{
 		/// <summary>
 		/// ScreenCode and AreaName are both built from this constant, so changing it changes the

@@ -279,5 +279,41 @@ namespace AlneDex.Services.Community.Contracts.Advertising
                 Channel.AfterRequest("Community.Advertising.InitAdTypeManagementModel", request);
             }
         }
+
+        public InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdCampaignManagementModel", request);
+                return Channel.Service.InitAdCampaignManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdCampaignManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdCampaignManagementModel", request);
+            }
+        }
+
+        public AdCampaignIndexedSearchResponseMessage AdCampaignIndexedSearch(AdCampaignIndexedSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdCampaignIndexedSearch", request);
+                return Channel.Service.AdCampaignIndexedSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdCampaignIndexedSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdCampaignIndexedSearch", request);
+            }
+        }
     }
 }

@@ -55,5 +55,11 @@ namespace AlneDex.Services.Community.Contracts.Advertising
 
         [OperationContract]
         InitAdTypeManagementModelResponseMessage InitAdTypeManagementModel(InitAdTypeManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request);
+
+        [OperationContract]
+        AdCampaignIndexedSearchResponseMessage AdCampaignIndexedSearch(AdCampaignIndexedSearchRequestMessage request);
     }
 }

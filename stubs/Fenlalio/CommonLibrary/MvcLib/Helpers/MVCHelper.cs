@@ -50,6 +50,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return url;
         }
 
+        // The same under the parameter names the ad campaign management screen passes; the stand-in keeps no URL cache, so
+        // useCache changes nothing.
+        public static string CreateUrl(string modelKey, string controller, string action, string area, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool useCache)
+        {
+            return CreateUrl(modelKey, area, controller, action, arguments);
+        }
+
         // The action's URL (no screen's model) with the arguments in its query string.
         public static string CreateUrl(string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
         {

@@ -111,6 +111,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         MultiplePageNumbers = Pagination,
         // ... and the e-mail content bulk action screen's: its 0 and its 1.
         ForwardsOnlyPagination = Normal,
-        FullPagination = Pagination
+        FullPagination = Pagination,
+        // ... and the ad campaign management screen's: its 0 and its 1 (its query builder grid's: GoogleNext and DefaultPaginator).
+        PagerLinks = Normal,
+        PagerImageLinks = Pagination,
+        GoogleNext = Normal,
+        DefaultPaginator = Pagination
     }
 }

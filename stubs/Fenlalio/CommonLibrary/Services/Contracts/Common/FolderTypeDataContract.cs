@@ -60,6 +60,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the company registry configuration management screen's name of the saved search (the standard reset).
         SearchFolder = Search,
         // ... and the holiday management screen's name of the folder a user saves (the standard reset).
-        GENERAL = Search
+        GENERAL = Search,
+        // ... and the ad campaign management screen's name of the query builder folder (the custom path).
+        Customized = Custom
     }
 }

@@ -1,0 +1,34 @@
+// Stand-in for the product's own code: the request message of the Community Advertising service's InitAdCampaignManagementModel, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Advertising
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitAdCampaignManagementModelRequestMessage : RequestMessageDataContract
+    {
+        public InitAdCampaignManagementModelRequestMessage()
+        {
+        }
+
+        public InitAdCampaignManagementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public AdCampaignIndexedSearchQueryParametersDataContract InitialSearchParameters { get; set; }
+
+        [MessageBodyMember]
+        public string PerpectiveName { get; set; }
+
+        [MessageBodyMember]
+        public string LoggedUserCode { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerScreenCode { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+    }
+}
