@@ -2,10 +2,14 @@
 // platform's password security settings (one), kept in memory. The init of their edit model answers them (before any save,
 // new ones, id 0) with the ways a password can be recovered (one a value of PasswordRecoveryTypeDataContract, its id the value's number
 // plus one); their CUD stores the settings created or updated as the platform's (id 1 when they have none) and forgets them when
-// deleted. The backend's other operations answer empty.
+// deleted. The admin IPs (the addresses the administrators work from) are kept in memory too: SaveAdminIps adds the one the
+// edit screen saves (a new id, registered now), CUDAdminIp creates, updates and deletes them, and the admin IPs search (and the
+// management's init, on its opening search) finds those whose IP or name holds every word typed and whose IP holds the advanced
+// search's IP, in the order and page asked. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using AlneDex.Services.Community.Contracts.Users;
     using Fenlalio.CommonLibrary.SOA;
@@ -14,6 +18,7 @@ namespace ServiceHost.Community
     {
         private static readonly object gate = new object();
         private static PasswordSecuritySettingsDataContract passwordSecuritySettings;
+        private static readonly List<AdminIpsSearchQueryResultSetDataContract> adminIps = new List<AdminIpsSearchQueryResultSetDataContract>();
 
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
@@ -53,6 +58,82 @@ namespace ServiceHost.Community
                 RecoveryConfigurationIds = settings.RecoveryConfigurationIds,
             };
             return settings;
+        }
+
+        public SaveAdminIpsResponseMessage SaveAdminIps(SaveAdminIpsRequestMessage request)
+        {
+            lock (gate)
+                StoreAdminIp(0, request.AdminIp.IP, request.AdminIp.Name);
+            return new SaveAdminIpsResponseMessage();
+        }
+
+        public CUDAdminIpResponseMessage CUDAdminIp(CUDAdminIpRequestMessage request)
+        {
+            var response = new CUDAdminIpResponseMessage { CreatedEntities = new CustomListDataContract<AdminIpCreateDataContract>(), UpdatedEntities = new CustomListDataContract<AdminIpUpdateDataContract>() };
+            lock (gate)
+            {
+                if (request.EntitiesToDelete != null && request.EntitiesToDelete.Count > 0)
+                    adminIps.RemoveAll(a => request.EntitiesToDelete.Items.Contains(a.Id));
+                foreach (AdminIpCreateDataContract ip in request.EntitiesToCreate ?? Enumerable.Empty<AdminIpCreateDataContract>())
+                {
+                    ip.Id = StoreAdminIp(0, ip.IP, ip.Name);
+                    response.CreatedEntities.Add(ip);
+                }
+                foreach (AdminIpUpdateDataContract ip in request.EntitiesToUpdate ?? Enumerable.Empty<AdminIpUpdateDataContract>())
+                {
+                    StoreAdminIp(ip.Id, ip.IP, ip.Name);
+                    response.UpdatedEntities.Add(ip);
+                }
+            }
+            return response;
+        }
+
+        public InitAdminIpsManagementModelResponseMessage InitAdminIpsManagementModel(InitAdminIpsManagementModelRequestMessage request)
+        {
+            return new InitAdminIpsManagementModelResponseMessage { MatchingResult = FoundAdminIps(request.InitialSearchParameters) };
+        }
+
+        public AdminIpsSearchResponseMessage AdminIpsSearch(AdminIpsSearchRequestMessage request)
+        {
+            return new AdminIpsSearchResponseMessage { QueryResult = FoundAdminIps(request.QueryParameters) };
+        }
+
+        // A new admin IP (id 0) gets the next id; one of a known id is replaced. Either is registered now.
+        private static long StoreAdminIp(long id, string ip, string name)
+        {
+            if (id == 0)
+                id = adminIps.Count == 0 ? 1 : adminIps.Max(a => a.Id) + 1;
+            adminIps.RemoveAll(a => a.Id == id);
+            adminIps.Add(new AdminIpsSearchQueryResultSetDataContract { InternalUID = Guid.NewGuid(), Id = id, IP = ip, Name = name, VersionDate = DateTime.Now });
+            return id;
+        }
+
+        private static CustomListDataContract<AdminIpsSearchQueryResultSetDataContract> FoundAdminIps(AdminIpsSearchQueryParametersDataContract c)
+        {
+            c = c ?? new AdminIpsSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            string ip = c.IP?.Trim('%').ToLowerInvariant();
+            List<AdminIpsSearchQueryResultSetDataContract> found;
+            lock (gate)
+                found = adminIps.Where(a => words.All(w => ((a.IP ?? "") + " " + (a.Name ?? "")).ToLowerInvariant().Contains(w)) && (ip == null || (a.IP ?? "").ToLowerInvariant().Contains(ip))).ToList();
+            switch (c.OrderParam)
+            {
+                case AdminIpsSearchOrderParamDataContract.IPAsc:
+                    found = found.OrderBy(a => a.IP, StringComparer.Ordinal).ToList();
+                    break;
+                case AdminIpsSearchOrderParamDataContract.IPDesc:
+                    found = found.OrderByDescending(a => a.IP, StringComparer.Ordinal).ToList();
+                    break;
+                case AdminIpsSearchOrderParamDataContract.DescrCodeASC:
+                    found = found.OrderBy(a => a.Name, StringComparer.Ordinal).ThenBy(a => a.IP, StringComparer.Ordinal).ToList();
+                    break;
+                default:
+                    found = found.OrderBy(a => a.Id).ToList();
+                    break;
+            }
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<AdminIpsSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count };
         }
     }
 }

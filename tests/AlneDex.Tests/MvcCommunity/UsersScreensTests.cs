@@ -183,5 +183,31 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("<option value=\"3\" selected=\"selected\">", view);
             StringAssert.DoesNotContain("<option value=\"2\" selected", view);
         }
+
+        // Two admin IPs saved through the edit screen are listed by the management (the service host keeps them in memory); the
+        // quick search keeps the one whose name holds the word typed, the advanced search the one whose IP holds the fragment.
+        [Test]
+        public void AdminIpsManagementListsTheSavedIpsAndSearchesThem()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Users/AdminIpsEdit/Create", out status));
+            WebApplication.Post("Users/AdminIpsEdit/SaveAdminIps", key + "&txtNametxt=Warehouse&txtIptxt=10.77.0.1", out status);
+            WebApplication.Post("Users/AdminIpsEdit/SaveAdminIps", key + "&txtNametxt=Branch&txtIptxt=10.88.0.2", out status);
+
+            string page = WebApplication.Get("Users/AdminIpsManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">10.77.0.1</span>", page);
+            StringAssert.Contains(">Branch</span>", page);
+
+            string quick = WebApplication.Post("Users/AdminIpsManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=warehouse", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), quick);
+            StringAssert.Contains(">Warehouse</span>", quick);
+            StringAssert.DoesNotContain("10.88.0.2", quick);
+
+            string advanced = WebApplication.Post("Users/AdminIpsManagement/AdvancedSearchAjax", ModelKey(page) + "&displayAdvancedParams=true&iP=10.88", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains(">10.88.0.2</span>", advanced);
+            StringAssert.DoesNotContain("10.77.0.1", advanced);
+        }
     }
 }

@@ -4,7 +4,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Factories;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -12,7 +11,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.TestValidations;
 using AlneDex.Services.Community.Contracts.Directory;
 
 namespace AlneDex.Mvc.Community.Users.Controllers {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Querybuilder.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models.TransferObjects;
 using TransferObjects = Fenlalio.CommonLibrary.MvcLib.Models.TransferObjects;
 

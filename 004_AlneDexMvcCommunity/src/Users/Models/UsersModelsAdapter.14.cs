@@ -33,17 +33,17 @@ namespace AlneDex.Mvc.Community.Users.Models {
                 if ((dc.PortalsIds != null)) {
                     // The flat id list is wrapped into a node collection. MarkAsSaved is applied
                     // only to these collections, not to the scalar fields.
-                    model.PortalsIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.PortalsIds);
+                    model.PortalsIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.PortalsIds);
                     model.PortalsIds.OriginalValue = model.PortalsIds.Value;
                     model.PortalsIds.MarkAsSaved();
                 }
                 if ((dc.MarketplacesIds != null)) {
-                    model.MarketplacesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.MarketplacesIds);
+                    model.MarketplacesIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.MarketplacesIds);
                     model.MarketplacesIds.OriginalValue = model.MarketplacesIds.Value;
                     model.MarketplacesIds.MarkAsSaved();
                 }
                 if ((dc.CompaniesIds != null)) {
-                    model.CompaniesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.CompaniesIds);
+                    model.CompaniesIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.CompaniesIds);
                     model.CompaniesIds.OriginalValue = model.CompaniesIds.Value;
                     model.CompaniesIds.MarkAsSaved();
                 }
@@ -121,17 +121,17 @@ namespace AlneDex.Mvc.Community.Users.Models {
                     model.CAT.OriginalValue = model.CAT.Value;
                 }
                 if ((dc.PortalsIds != null)) {
-                    model.PortalsIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.PortalsIds);
+                    model.PortalsIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.PortalsIds);
                     model.PortalsIds.OriginalValue = model.PortalsIds.Value;
                     model.PortalsIds.MarkAsSaved();
                 }
                 if ((dc.MarketplacesIds != null)) {
-                    model.MarketplacesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.MarketplacesIds);
+                    model.MarketplacesIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.MarketplacesIds);
                     model.MarketplacesIds.OriginalValue = model.MarketplacesIds.Value;
                     model.MarketplacesIds.MarkAsSaved();
                 }
                 if ((dc.CompaniesIds != null)) {
-                    model.CompaniesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.CompaniesIds);
+                    model.CompaniesIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.CompaniesIds);
                     model.CompaniesIds.OriginalValue = model.CompaniesIds.Value;
                     model.CompaniesIds.MarkAsSaved();
                 }

@@ -54,7 +54,7 @@ namespace AlneDex.Mvc.Community.Users.Models
 
 				if (dc.PortalsIds != null)
 				{
-					model.PortalsIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.PortalsIds);
+					model.PortalsIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.PortalsIds);
 					model.PortalsIds.OriginalValue = model.PortalsIds.Value;
 					// Marking the collection as saved after setting OriginalValue makes the
 					// freshly loaded node collection the unchanged baseline.
@@ -63,14 +63,14 @@ namespace AlneDex.Mvc.Community.Users.Models
 
 				if (dc.MarketplacesIds != null)
 				{
-					model.MarketplacesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.MarketplacesIds);
+					model.MarketplacesIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.MarketplacesIds);
 					model.MarketplacesIds.OriginalValue = model.MarketplacesIds.Value;
 					model.MarketplacesIds.MarkAsSaved();
 				}
 
 				if (dc.CompaniesIds != null)
 				{
-					model.CompaniesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.CompaniesIds);
+					model.CompaniesIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.CompaniesIds);
 					model.CompaniesIds.OriginalValue = model.CompaniesIds.Value;
 					model.CompaniesIds.MarkAsSaved();
 				}

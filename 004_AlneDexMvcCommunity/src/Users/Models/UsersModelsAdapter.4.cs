@@ -9,44 +9,6 @@ namespace AlneDex.Mvc.Community.Users.Models
     public static partial class UsersModelsAdapter
     {
         /// <summary>
-        /// Merges one page of service rows into the screen tree, matching rows by InternalUID. Rows
-        /// already in the tree are updated in place; new ones are appended at the end.
-        /// </summary>
-        public static NodeBase<MembershipCompaniesAccessesInAdminModeQueryResultSetModelValueNode> Transform(NodeBase<MembershipCompaniesAccessesInAdminModeQueryResultSetModelValueNode> list, CustomListDataContract<MembershipCompaniesAccessesInAdminModeQueryResultSetDataContract> dcs)
-        {
-            // A null or empty result leaves the list exactly as passed, which may still be null.
-            // HasMoreChildNodes is then left at its previous value.
-            if (dcs != null && dcs.Count > 0)
-            {
-                if (list == null) list = new NodeBase<MembershipCompaniesAccessesInAdminModeQueryResultSetModelValueNode>();
-                // The paging flag always reflects the latest page, even when every row in it was
-                // already present.
-                list.HasMoreChildNodes = dcs.HasMoreEntities;
-                // ToDictionary throws if two existing nodes share an InternalUID, so the tree must
-                // hold unique ids.
-                var existingItems = list.ToDictionary(o => o.Value.InternalUID, o => o.Value);
-                foreach (var dc in dcs.Items)
-                {
-                    if (!existingItems.ContainsKey(dc.InternalUID))
-                    {
-                        var model = Transform(null, dc);
-                        list.AddChildNode(new MembershipCompaniesAccessesInAdminModeQueryResultSetModelValueNode(model));
-                        // Registering the new model here means a later duplicate in the same page
-                        // updates this model instead of adding a second node.
-                        existingItems.Add(dc.InternalUID, model);
-                    }
-                    else
-                    {
-                        // Updates the model that the existing node already holds, so the node
-                        // itself needs no replacing.
-                        Transform(existingItems[dc.InternalUID], dc);
-                    }
-                }
-            }
-            return list;
-        }
-
-        /// <summary>
         /// Copies only the fields that have a value. Missing fields keep the contract's defaults,
         /// and a null model gives a null contract.
         /// </summary>

@@ -16,15 +16,11 @@ using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Authentication;
-using Fenlalio.CommonLibrary.Common.Util;
 using Fenlalio.CommonLibrary.MvcLib.View;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Common.Util.DataContract;
-using AlneDex.Mvc.Community.Users.Constants;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.Common.Caches;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

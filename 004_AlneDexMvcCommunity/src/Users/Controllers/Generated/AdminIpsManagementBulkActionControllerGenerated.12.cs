@@ -8,22 +8,16 @@ using Fenlalio.CommonLibrary.MvcLib.Editors;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.LookupHandling;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Processors;
 using Fenlalio.CommonLibrary.MvcLib.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.States;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DataSet;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.List;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsExtended;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalDialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
 using AlneDex.Services.Community.Contracts.Users;
@@ -37,48 +31,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     public abstract partial class AdminIpsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdminIpsManagementBulkActionModel>
     {
-        /// <summary>
-        /// The perspective comes from the request and is kept in a field so later steps in the same
-        /// action see it. When the caller passes null, it stays null.
-        /// </summary>
-        private AdminIpsManagementBulkActionPerspectiveEnum? _currentPerspective = null;
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		private string _saveSearchAjaxAllWords2Search = null;
-		private int? _saveSearchAjaxPageNumber = null;
-		private long? _saveSearchAjaxStartIdx = null;
-		private long? _saveSearchAjaxEndIdx = null;
-		private int? _saveSearchAjaxCurrentPagingStyle = null;
-		private bool? _saveSearchAjaxDisplayAdvancedParams = null;
-		private AdminIpsSearchOrderParamDataContract? _saveSearchAjaxOrderParam = null;
-		private bool? _saveSearchAjaxSearchExecuted = null;
-		private string _saveSearchAjaxIP = null;
-		private string _quickSearchAjaxAllWords2Search = null;
-		private bool? _quickSearchAjaxDisplayAdvancedParams = null;
-		private string _advancedSearchAjaxAllWords2Search = null;
-		private int? _advancedSearchAjaxPageNumber = null;
-		private long? _advancedSearchAjaxStartIdx = null;
-		private long? _advancedSearchAjaxEndIdx = null;
-		private int? _advancedSearchAjaxCurrentPagingStyle = null;
-		private bool? _advancedSearchAjaxDisplayAdvancedParams = null;
-		private AdminIpsSearchOrderParamDataContract? _advancedSearchAjaxOrderParam = null;
-		private bool? _advancedSearchAjaxSearchExecuted = null;
-		private string _advancedSearchAjaxIP = null;
-    
-
-
-
-		public override string ViewName => @"Users/AdminIpsManagementBulkAction";
-
-		public override string ScreenCode => @"AlneDex_Community_AdminIpsManagementBulkAction";
-
-		/// <summary>
-		/// Because this is true, each action writes its bound arguments straight into the stored
-		/// model. The InitializeModel branches run only when storage is off and no model exists
-		/// yet.
-		/// </summary>
-		public override bool ModelStorageEnabled => true;
 
 
 

@@ -2,53 +2,30 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
 	using global::Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using global::Fenlalio.CommonLibrary.MvcBase.Configuration;
-	using global::Fenlalio.CommonLibrary.MvcBase.Expiration;
 	using global::Fenlalio.CommonLibrary.MvcBase.Menu;
-	using global::Fenlalio.CommonLibrary.MvcBase.Procedures;
 	using global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 	using global::Fenlalio.CommonLibrary.MvcBase.Resources;
-	using global::Fenlalio.CommonLibrary.MvcBase.ViewLocations;
 	using global::Fenlalio.CommonLibrary.MvcLib.Configuration;
 	using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using global::Fenlalio.CommonLibrary.MvcLib.Globalization.Translators;
 	using global::Fenlalio.CommonLibrary.MvcLib.Localization;
-	using global::Fenlalio.CommonLibrary.MvcLib.Math;
 	using global::Fenlalio.CommonLibrary.MvcLib.Messages;
 	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeTypes;
 	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Behavior;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.FileLoader;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.FreeElements;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.GlobalScripts;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.HierarchyTree;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.HierarchyTree.TreeElements;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists.DirectChildrenList;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists.ListPairs;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists.SortableLists;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Negotiation;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.PopUps;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Settings;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Setup;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.SimpleGrid;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Tooltip;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Underlay;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Zones;
-	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Zones.MasterZoneContainer;
-	using global::Fenlalio.ReferenceData.Services.Contracts.Constants;
 	using global::AlneDex.Mvc.Community.Users.Controllers;
 	using global::AlneDex.Mvc.Community.Users.Models;
 	using System.Web;
@@ -62,45 +39,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	/// </summary>
 	public abstract partial class AdminIpsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdminIpsManagementBulkActionModel>
 	{
-		/// <summary>
-		/// Resolves the search widget.
-		/// </summary>
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		
-		/// <summary>
-		/// Resolves the title line that display the current search.
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		
-		/// <summary>
-		/// Resolves the title line that display the current search.
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		
-		/// <summary>
-		/// Resolves the title line that display the current search.
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-		
-		/// <summary>
-		/// Resolves the title line that display the current search.
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-		
-		/// <summary>
-		/// Resolves the title line that display the current search.
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-		
-		/// <summary>
-		/// Resolves the number of results found by the latest search.
-		/// </summary>
-		protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
-		
-		/// <summary>
-		/// Resolves the resulting Admin Ipss
-		/// </summary>
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 		
 		/// <summary>
 		/// Fills the model with the values of the init response.

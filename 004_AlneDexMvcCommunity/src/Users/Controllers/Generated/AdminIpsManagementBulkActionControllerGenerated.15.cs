@@ -19,32 +19,24 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using System.Xml.Serialization;
 
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.CertificateValidator;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.CommonBusiness;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Adapters;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.STS.Security;
 	using Fenlalio.CommonLibrary.MvcLib.STS;
 	using Fenlalio.CommonLibrary.Messages;
 
 	using Vortal.Translator;
-	using Vortal.Translator.Services.Contracts.DataContracts;
-	using Vortal.Translator.Services.Contracts.MessageContracts;
-	using Vortal.Translator.Services.Contracts.Operations;
 
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts.Users.Generated;
 	using AlneDex.Mvc.Community.Users.Models;
 	using AlneDex.Mvc.Community.Users.Models.Generated;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using Fenlalio.CommonLibrary.STS.BusinessEntities;
 
 	public abstract partial class AdminIpsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdminIpsManagementBulkActionModel>
 	{

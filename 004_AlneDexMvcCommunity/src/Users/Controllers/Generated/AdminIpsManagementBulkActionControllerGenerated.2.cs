@@ -1,7 +1,5 @@
-using AlneDex.Mvc.Common.Enums;
 using AlneDex.Mvc.Community.Users.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Models.TreeModelList;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Requests;
 using AlneDex.Services.Community.Contracts.Responses;
@@ -13,14 +11,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeFactories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LiveActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses.Managers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

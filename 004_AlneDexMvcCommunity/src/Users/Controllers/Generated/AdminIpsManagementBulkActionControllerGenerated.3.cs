@@ -9,46 +9,22 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Services.ServiceLogin.Generated.ServiceActions;
-    using Fenlalio.CommonLibrary.MvcLib.Services.ServiceLogin.Generated;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.Translations.Mvc;
-    using Fenlalio.CommonLibrary.Translations.TranslationManagers;
     using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.ReferenceData.Mvc.Models.Helpers;
     using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Mvc.Exceptions;
-    using Fenlalio.ReferenceData.Mvc.Interfaces;
-    using Fenlalio.ReferenceData.Mvc.Converters;
-    using Fenlalio.Translator.Mvc.Models.Translator;
-    using Fenlalio.CommonLibrary.ServiceErrors.ModelExtensions;
-    using Fenlalio.CommonLibrary.ServiceErrors.Models;
-    using Fenlalio.CommonLibrary.ServiceErrors.MVC.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Facet;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Paging;
-    using Fenlalio.CommonLibrary.Serviceaspects;
-    using Fenlalio.CommonLibrary.Serviceaspects.Models.DataRetrieval;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.Exception.Services.Core.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.Exception.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Navigation;
-    using Fenlalio.CommonLibrary.Common.Logging.Contracts;
-    using AlneDex.CommonBusiness.Controllers.Base;
-    using AlneDex.CommonBusiness.Extensions;
     using AlneDex.Mvc.Community.Users.Controllers.Generated;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.CommonBusiness.Mvc.Models.Management;
-    using AlneDex.CommonBusiness.Mvc.Models.Templates;
-    using AlneDex.Services.Community.Contracts.Results;
     #endregion
     
     

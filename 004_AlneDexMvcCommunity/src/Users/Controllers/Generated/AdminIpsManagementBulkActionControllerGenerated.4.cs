@@ -5,21 +5,15 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Render;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions.Authorizers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Authorizers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.ViewModels.Generated;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

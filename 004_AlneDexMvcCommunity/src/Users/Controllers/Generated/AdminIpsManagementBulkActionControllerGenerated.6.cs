@@ -12,30 +12,19 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Facets;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Security;
 	using Fenlalio.CommonLibrary.MvcLib.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.Httpcontext;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.Mvc.Community.Users.Models;
 	using System.Linq.Expressions;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.MvcLib.Synchronous;
-    using Fenlalio.CommonLibrary.Basecommon;
     using AlneDex.Mvc.Community.Users.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Links;
-    using Fenlalio.CommonLibrary.TreeModel.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PagedList;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Execution;
 
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Synchronous.Javascript;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.Helpers.Resources;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Security.Operation;
-    using Fenlalio.CommonLibrary.Basecommon.Security;
     using AlneDex.Services.Community.Contracts;
     using Fenlalio.Receiver.Contracts;
 	#endregion

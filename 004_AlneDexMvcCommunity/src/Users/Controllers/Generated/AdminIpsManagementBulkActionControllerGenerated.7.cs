@@ -8,12 +8,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Translators;
-using ArchiveDataContracts = AlneDex.Services.Archive.Contracts.DataContracts;
 using MetaModels = Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using CommonServicesSearchQueryParams = Fenlalio.CommonLibrary.Services.Contracts.CommonDataContracts.SearchQueryParams;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Mvc.Community;
@@ -209,11 +206,11 @@ public abstract partial class AdminIpsManagementBulkActionControllerGenerated : 
 			});
 			// The button style shows the current IP order. Any order other than IPASC or IPDESC
 			// gets the neutral style.
-			if (Model.SearchCriteria.Value.OrderParam.Value == AdminIpsSearchOrderParamDataContract.IPASC)
+			if (Model.SearchCriteria.Value.OrderParam.Value == AdminIpsSearchOrderParamDataContract.IPAsc)
 			{
 				_gridIPColHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
 			}
-			else if (Model.SearchCriteria.Value.OrderParam.Value == AdminIpsSearchOrderParamDataContract.IPDESC)
+			else if (Model.SearchCriteria.Value.OrderParam.Value == AdminIpsSearchOrderParamDataContract.IPDesc)
 			{
 				_gridIPColHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
 			}

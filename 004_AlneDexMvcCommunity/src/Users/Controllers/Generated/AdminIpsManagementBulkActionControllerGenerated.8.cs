@@ -1,6 +1,5 @@
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-	using Fenlalio.CommonLibrary.Controls.Calendar;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -13,17 +12,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 
-	public abstract class AdminIpsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdminIpsManagementBulkActionModel>
+	public abstract partial class AdminIpsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdminIpsManagementBulkActionModel>
 	{
-		private const string AREA_NAME = "Users";
-		
-		public override string AreaName { get { return AREA_NAME; } }
-		
-		public override string ControllerName { get { return "AdminIpsManagementBulkAction"; } }
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtIP;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
 		
 		/// <summary>
 		/// Builds the read-only IP cell for one result row; rowIdxResultList makes the element Id

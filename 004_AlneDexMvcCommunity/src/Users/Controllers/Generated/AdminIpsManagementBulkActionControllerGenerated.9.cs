@@ -9,14 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Users.Models;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Services.Community.Contracts.Users.Contracts;
 using AlneDex.Services.Community.Contracts.Users;
-using Fenlalio.CommonLibrary.Common.Contracts.Authorization;
-using AlneDex.CommonBusiness.Mvc.Community.Users.Controllers;
-using AlneDex.CommonBusiness.Mvc.Community.Users.Models;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exports;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Context;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     #pragma warning disable 1591

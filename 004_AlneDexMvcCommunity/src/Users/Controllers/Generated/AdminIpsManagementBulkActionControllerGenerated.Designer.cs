@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Common.Contexts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

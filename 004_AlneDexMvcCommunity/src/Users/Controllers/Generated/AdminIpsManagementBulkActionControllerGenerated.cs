@@ -3,14 +3,9 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Users.Controllers.Base;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Codes.Structs;
-using AlneDex.Services.Community.Contracts.Users.DataContracts;
-using AlneDex.Services.Community.Contracts.Users.Params;
-using Fenlalio.CommonLibrary.Common.Collections.Generics;
 using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

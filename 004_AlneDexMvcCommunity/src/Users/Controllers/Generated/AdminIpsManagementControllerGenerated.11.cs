@@ -5,24 +5,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Linq;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common.Utilities;
-    using Fenlalio.CommonLibrary.MvcBase.CustomerGroupsManagement;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcBase.TemplateManagement;
-    using Fenlalio.CommonLibrary.MvcLib.AjaxHandlers;
-    using Fenlalio.CommonLibrary.MvcLib.ClientScript;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Irelon;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.StateSaving;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormRenderers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Models;
     using AlneDex.Mvc.Community.Users.Controllers;
@@ -298,10 +291,10 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             // action reports success.
             if (HasCreditsToPerformAction("AdminIpsManagement.PrintPDF"))
             {
-                if (((ICustomController<AdminIpsManagementModel>)this).ExecuteBeforeActionMetaAction("PrintPDF"))
+                if (this.ExecuteBeforeActionMetaAction("PrintPDF"))
                 {
                     result = PrintPDFInternal(frmData);
-                    ((ICustomController<AdminIpsManagementModel>)this).ExecuteAfterActionMetaAction("PrintPDF");
+                    this.ExecuteAfterActionMetaAction("PrintPDF");
                     if (IsActionSuccesful())
                     {
                         // The credit key joins the screen code with the action path, for example
@@ -425,10 +418,10 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             if (HasCreditsToPerformAction("AdminIpsManagement.Index"))
             {
-                if (((ICustomController<AdminIpsManagementModel>)this).ExecuteBeforeActionMetaAction("Index"))
+                if (this.ExecuteBeforeActionMetaAction("Index"))
                 {
                     result = IndexInternal();
-                    ((ICustomController<AdminIpsManagementModel>)this).ExecuteAfterActionMetaAction("Index");
+                    this.ExecuteAfterActionMetaAction("Index");
                     // Viewing the list consumes credit only after a successful action. A refused
                     // or failed request is not charged.
                     if (IsActionSuccesful())

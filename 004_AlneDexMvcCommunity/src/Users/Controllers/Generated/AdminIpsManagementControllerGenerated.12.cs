@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.MvcLib.Validators.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Mvc.Community.Users.Models;
@@ -23,7 +22,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// but to have his descandant (partnered, manually maintainable class) 
     /// containing custom business logic.
     /// </summary>
-    public abstract partial class AdminIpsManagementControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.Internal.CommunityManagementControllerBase<AdminIpsManagementModel>
+    public abstract partial class AdminIpsManagementControllerGenerated : CommunityManagementControllerBase<AdminIpsManagementModel>
     {
         #region Methodss
         
@@ -136,7 +135,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             {
                 // A link is rebuilt only for models started by the Index action. Any other
                 // InitAction, or a null model, returns null.
-                if (this.Model.InitAction == ActionFlag.Index)
+                if (this.Model.InitAction == AdminIpsManagementInitActionEnum.Index)
                 {
                     url = this.GetIndexHyperLink();
                 }

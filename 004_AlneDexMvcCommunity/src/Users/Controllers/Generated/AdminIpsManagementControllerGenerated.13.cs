@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionsDerival;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Users;
 
@@ -119,7 +118,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				}
 				// The arguments are passed as the initialization action so they are applied while
 				// the model is being built, before the page name is set.
-				this.InitializeModel(initializationAction: ProcessSaveSearchAjaxBoundArguments);
+				this.InitializeModel(ProcessSaveSearchAjaxBoundArguments);
 				this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "Admin Ips Management"));
 			}
 			ActionResult ret = new EmptyResult();
@@ -202,7 +201,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				{
 					this._currentPerspective = perspective;
 				}
-				this.InitializeModel(initializationAction: ProcessQuickSearchAjaxBoundArguments);
+				this.InitializeModel(ProcessQuickSearchAjaxBoundArguments);
 				this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "Admin Ips Management"));
 			}
 			ActionResult ret = new EmptyResult();
@@ -279,7 +278,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				{
 					this._currentPerspective = perspective;
 				}
-				this.InitializeModel(initializationAction: ProcessAdvancedSearchAjaxBoundArguments);
+				this.InitializeModel(ProcessAdvancedSearchAjaxBoundArguments);
 				this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "Admin Ips Management"));
 			}
 			ActionResult ret = new EmptyResult();
@@ -353,7 +352,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				{
 					this._currentPerspective = perspective;
 				}
-				this.InitializeModel(initializationAction: ProcessFolderBoundArguments);
+				this.InitializeModel(ProcessFolderBoundArguments);
 				this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "Admin Ips Management"));
 			}
 			ActionResult ret = new EmptyResult();
@@ -420,7 +419,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				{
 					this._currentPerspective = perspective;
 				}
-				this.InitializeModel(initializationAction: ProcessDeleteFolderBoundArguments);
+				this.InitializeModel(ProcessDeleteFolderBoundArguments);
 				this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "Admin Ips Management"));
 			}
 			ActionResult ret = new EmptyResult();

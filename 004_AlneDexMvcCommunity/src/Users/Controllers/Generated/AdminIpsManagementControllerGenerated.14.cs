@@ -11,28 +11,19 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields.HtmlAttributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections.HtmlAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlContainers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators.HtmlAttributes;
-using Fenlalio.CommonLibrary.MvcLib.LayoutElements;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.ServicesAdapter;
-using AlneDex.Mvc.Community.Users.Resources;
 using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -75,7 +66,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
       
       this.PerformSearch(false);
       this.InitializeFieldsPartial();
-      this.RefreshMatchingResultsGrid();
+      this.RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
       //additional format
       _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text = new StringValueWrapper();
       // The quick search title becomes the current title text plus the search words, e.g. "Search"
@@ -105,7 +96,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
       
       this.PerformSearch(false);
       this.InitializeFieldsPartial();
-      this.RefreshMatchingResultsGrid();
+      this.RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
       //additional format
       _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
       this.UpdateSearchWidget();

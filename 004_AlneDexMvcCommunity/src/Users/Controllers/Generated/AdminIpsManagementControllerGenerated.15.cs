@@ -18,12 +18,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ListItemGenerators;
-	using Fenlalio.CommonLibrary.MvcLib.Mapping;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.EventHandling;
-	using Fenlalio.CommonLibrary.MvcLib.Viewstate;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.Views;
 	using Fenlalio.CommonLibrary.MvcLib.Components;
 	using Fenlalio.CommonLibrary.MvcLib.Interfaces;

@@ -9,17 +9,12 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MVCMetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Structures;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Tree.Expressions;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcLib.Client;
-using Fenlalio.CommonLibrary.MVCUtils.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Client.SOModels;
 using System.Linq.Expressions;
 using System.Data.SqlTypes;
 

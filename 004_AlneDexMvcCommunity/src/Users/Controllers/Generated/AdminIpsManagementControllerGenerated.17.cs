@@ -4,72 +4,39 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Common.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.SharedProvider;
 using Fenlalio.CommonLibrary.MvcLib.Context;
-using Fenlalio.CommonLibrary.Common.MDM.Interfaces;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.WebAdministration;
 using Fenlalio.CommonLibrary.MvcLib.ViewStates;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ENI.Models;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Api;
-using Fenlalio.CommonLibrary.MvcLib.Security.Web.Models;
-using Fenlalio.Translator.Mvc.Enums.Globalization;
-using Fenlalio.Translator.Mvc.Globalization;
 using Fenlalio.Translator.Mvc.Utils;
 using Fenlalio.Translator.Mvc.Controllers;
-using Fenlalio.Translator.Mvc.Views;
-using Fenlalio.Translator.Mvc.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Search.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Search;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Search.Predicates;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Search.Criterias;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Search.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ENI.Providers;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.ENI.Helpers;
-using Fenlalio.CommonLibrary.ENI.Extensions;
 using Fenlalio.Translator.Client;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.Common.MDM.Interfaces.Settings;
 using Fenlalio.CommonLibrary.DocumentsManager.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageModelEngine.ElementsManagement;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageModelEngine.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageModelEngine;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pagination;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cache;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.Factories;
-using Fenlalio.CommonLibrary.Factories.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resultset;
-using Fenlalio.Configuration.Client;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Interfaces;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.Common.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ENI.Models.Groups.Relations;
-using Fenlalio.Settings.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Providers.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Models;
@@ -77,12 +44,8 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.CommonBusiness.Mvc.Common.Models;
 using AlneDex.CommonBusiness.Mvc.Models.Enums;
-using AlneDex.CommonBusiness.Mvc.Common.Interfaces;
-using AlneDex.CommonBusiness.Mvc.Common.MasterData.ViewElements;
 #region USER_CODE_SECTION_0
-using AlneDex.Mvc.Community.Users.General.Translator;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Models.Enums;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
@@ -94,7 +57,6 @@ using AlneDex.Services.Community.Contracts.Users.Generated;
 using CommonBusinessMessages = AlneDex.CommonBusiness.Services.Contracts.Enums;
 using QBCommonBusinessBase = AlneDex.CommonBusiness.Mvc.Common.Models;
 using QBCommonBusiness = AlneDex.CommonBusiness.Services.Contracts;
-using CommonBusinessMasterData = AlneDex.CommonBusiness.Mvc.Common.MasterData.ViewElements;
 using System.Resources;
 using AlneDex.Mvc.Community.Users.Controllers;
 #pragma warning disable 0169
@@ -171,14 +133,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			}
 			if ((null != (resp.SelectedFolder)))
 			{
-				Model.SelectedFolder.Value = CommonModelsAdapter.Transform(Model.SelectedFolder.Value, resp.SelectedFolder);
+				Model.SelectedFolder.Value = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(Model.SelectedFolder.Value, resp.SelectedFolder);
 				Model.SelectedFolder.OriginalValue = Model.SelectedFolder.Value;
 			}
 			// An empty ExtraFolders list is treated like null, so the model keeps its existing
 			// folders.
 			if ((null != (resp.ExtraFolders)) && (resp.ExtraFolders.Count > 0))
 			{
-				Model.ExtraFolders.Value = CommonModelsAdapter.Transform(Model.ExtraFolders.Value, resp.ExtraFolders);
+				Model.ExtraFolders.Value = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(Model.ExtraFolders.Value, resp.ExtraFolders);
 				Model.ExtraFolders.OriginalValue = Model.ExtraFolders.Value;
 			}
 			if ((null != (resp.CustomQueryResult)) && (resp.CustomQueryResult.Count > 0))

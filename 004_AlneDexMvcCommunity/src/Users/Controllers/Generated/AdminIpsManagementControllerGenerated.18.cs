@@ -3,7 +3,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// <summary>
     /// Represents the generated class to be extended that performs model management for CreateOrEdit pages.
     /// </summary>
-    public abstract partial class AdminIpsManagementControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.ManagementControllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.AdminIpsManagementModel>
+    public abstract partial class AdminIpsManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.AdminIpsManagementModel>
     {
         #region Enum Types
 

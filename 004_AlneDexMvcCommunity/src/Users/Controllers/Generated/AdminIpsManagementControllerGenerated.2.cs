@@ -8,14 +8,10 @@ using System.Web.UI;
 using System.Security.Cryptography;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions.Business;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ValueObjects;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Metadata.ViewModels;
-using Fenlalio.CommonLibrary.Metadata.ViewProperties;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
@@ -147,7 +143,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 // This inline script hides the back link when the browser history has only one
                 // entry, since going back would then have nowhere to go. The selector must match
                 // the back link's Id exactly, so renaming that Id means editing this string too.
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement() { Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>" });
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement() { Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>" });
                 _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
 
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersCreateTopButtonElement();
@@ -250,7 +246,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
                     HelpText = permanentValue,
                     Title = permanentValue,
-                    Text = new StringBuilderValueWrapper() { Values = new CustomList<IValueWrapper<string>>(new StringValueWrapper(@"Back")) },
+                    Text = new StringBuilderValueWrapper() { Values = new Fenlalio.CommonLibrary.Collections.CustomList<IValueWrapper<string>>(new StringValueWrapper(@"Back")) },
                     OpenInNewWindow = new DelegateValueWrapper<bool>(() => { return false; }),
                 };
                 if ((_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Text is StringFormatValueWrapper))

@@ -11,11 +11,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Pager;
     using Fenlalio.CommonLibrary.MvcLib.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.Combo;
     using Fenlalio.CommonLibrary.MvcLib.Wizard;
-    using Fenlalio.CommonLibrary.MvcLib.AttributeRouting;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Community.Users.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

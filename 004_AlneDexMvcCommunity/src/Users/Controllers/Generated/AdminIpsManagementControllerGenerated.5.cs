@@ -2,17 +2,13 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Helpers;
-using AlneDex.Mvc.Community.Users.Repositories;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Cryptography;
-using Fenlalio.CommonLibrary.Data.DataAccess;
 using Fenlalio.CommonLibrary.Exceptions;
 
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Fields;
-using Fenlalio.CommonLibrary.MetaModels.Types;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -22,37 +18,25 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
-using Fenlalio.CommonLibrary.Services.Authentication;
-using Fenlalio.CommonLibrary.Services.Diagnostics;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Xml;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.FieldComponents;
-using Fenlalio.CommonLibrary.FieldComponents.Controls;
-using Fenlalio.CommonLibrary.FieldComponents.DataModel;
 
-using Fenlalio.CommonLibrary.Logging.Context;
-using Fenlalio.CommonLibrary.Logging.Model;
 using Fenlalio.CommonLibrary.Reporting;
-using Fenlalio.CommonLibrary.OutputWriter;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects;
 
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Object;
 
 using AlneDex.CommonBusiness.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.DataTable;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Form;
 
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Data.DataAccess.Helpers;
 
 using AlneDex.CertificateValidator.Client;
 

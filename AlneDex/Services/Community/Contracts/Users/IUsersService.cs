@@ -55,5 +55,20 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         CUDPasswordSecuritySettingsResponseMessage CUDPasswordSecuritySettings(CUDPasswordSecuritySettingsRequestMessage request);
+
+        [OperationContract]
+        AdminIpsSearchResponseMessage AdminIpsSearch(AdminIpsSearchRequestMessage request);
+
+        [OperationContract]
+        InitAdminIpsManagementModelResponseMessage InitAdminIpsManagementModel(InitAdminIpsManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitAdminIpsManagementBulkActionModelResponseMessage InitAdminIpsManagementBulkActionModel(InitAdminIpsManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        CUDMembershipResponseMessage CUDMembership(CUDMembershipRequestMessage request);
+
+        [OperationContract]
+        MembershipGetByIdResponseMessage MembershipGetById(MembershipGetByIdRequestMessage request);
     }
 }

@@ -279,5 +279,95 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.CUDPasswordSecuritySettings", request);
             }
         }
+
+        public AdminIpsSearchResponseMessage AdminIpsSearch(AdminIpsSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.AdminIpsSearch", request);
+                return Channel.Service.AdminIpsSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.AdminIpsSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.AdminIpsSearch", request);
+            }
+        }
+
+        public InitAdminIpsManagementModelResponseMessage InitAdminIpsManagementModel(InitAdminIpsManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitAdminIpsManagementModel", request);
+                return Channel.Service.InitAdminIpsManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitAdminIpsManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitAdminIpsManagementModel", request);
+            }
+        }
+
+        public InitAdminIpsManagementBulkActionModelResponseMessage InitAdminIpsManagementBulkActionModel(InitAdminIpsManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitAdminIpsManagementBulkActionModel", request);
+                return Channel.Service.InitAdminIpsManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitAdminIpsManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitAdminIpsManagementBulkActionModel", request);
+            }
+        }
+
+        public CUDMembershipResponseMessage CUDMembership(CUDMembershipRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDMembership", request);
+                return Channel.Service.CUDMembership(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDMembership", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDMembership", request);
+            }
+        }
+
+        public MembershipGetByIdResponseMessage MembershipGetById(MembershipGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.MembershipGetById", request);
+                return Channel.Service.MembershipGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.MembershipGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.MembershipGetById", request);
+            }
+        }
     }
 }

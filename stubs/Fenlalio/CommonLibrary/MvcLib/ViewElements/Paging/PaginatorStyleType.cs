@@ -87,6 +87,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Responsive = Pagination,
         // ... and the email content management screen's: its 0 and its 1.
         Default = Normal,
-        VGPaginator = Pagination
+        VGPaginator = Pagination,
+        // ... and the admin IPs management screen's other style (its 1), and its bulk action's: its 0 and its 1.
+        Extended = Pagination,
+        Classic = Normal,
+        PDFPaging = Pagination
     }
 }

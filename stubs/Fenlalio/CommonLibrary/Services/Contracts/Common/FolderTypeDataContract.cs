@@ -56,6 +56,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the publicity amendment management screen's name of the folder a user saves (the standard reset).
         AdvancedSearch = Search,
         BaseFolder = Search,
-        FilterFolder = Custom
+        FilterFolder = Custom,
+        // ... and the admin IPs management screen's names of the folder a user saves and of the grid's own folder (the standard reset).
+        UserDefined = Search,
+        GridQuery = Search
     }
 }

@@ -1,0 +1,10 @@
+// The AdminIpsManagementBulkAction screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum AdminIpsManagementBulkActionPerspectiveEnum
+    {
+        Delete,
+        Search,
+        Default
+    }
+}

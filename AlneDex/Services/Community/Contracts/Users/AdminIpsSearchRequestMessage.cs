@@ -1,0 +1,23 @@
+// Stand-in for the product's own code: the request message AdminIpsSearchRequestMessage of the community users service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The admin IPs search.</summary>
+    [MessageContract]
+    public class AdminIpsSearchRequestMessage : RequestMessageDataContract
+    {
+        public AdminIpsSearchRequestMessage()
+        {
+        }
+
+        public AdminIpsSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public AdminIpsSearchQueryParametersDataContract QueryParameters { get; set; }
+    }
+}
