@@ -3,8 +3,9 @@
 // new ones, id 0) with the ways a password can be recovered (one a value of PasswordRecoveryTypeDataContract, its id the value's number
 // plus one); their CUD stores the settings created or updated as the platform's (id 1 when they have none) and forgets them when
 // deleted. The admin IPs (the addresses the administrators work from) are kept in memory too: SaveAdminIps adds the one the
-// edit screen saves (a new id, registered now), CUDAdminIp creates, updates and deletes them, and the admin IPs search (and the
-// management's init, on its opening search) finds those whose IP or name holds every word typed and whose IP holds the advanced
+// edit screen saves (a new id, registered now; the bulk delete's record of the IPs it removed adds none), CUDAdminIp creates,
+// updates and deletes them, GetAdminIpsByIds answers those of the ids given, and the admin IPs search (and the management's and its
+// bulk action's inits, on their opening search) finds those whose IP or name holds every word typed and whose IP holds the advanced
 // search's IP, in the order and page asked. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
@@ -62,8 +63,10 @@ namespace ServiceHost.Community
 
         public SaveAdminIpsResponseMessage SaveAdminIps(SaveAdminIpsRequestMessage request)
         {
-            lock (gate)
-                StoreAdminIp(0, request.AdminIp.IP, request.AdminIp.Name);
+            // The bulk delete's record of the IPs it removed carries no admin IP to add.
+            if (request.AdminIp != null)
+                lock (gate)
+                    StoreAdminIp(0, request.AdminIp.IP, request.AdminIp.Name);
             return new SaveAdminIpsResponseMessage();
         }
 
@@ -91,6 +94,17 @@ namespace ServiceHost.Community
         public InitAdminIpsManagementModelResponseMessage InitAdminIpsManagementModel(InitAdminIpsManagementModelRequestMessage request)
         {
             return new InitAdminIpsManagementModelResponseMessage { MatchingResult = FoundAdminIps(request.InitialSearchParameters) };
+        }
+
+        public InitAdminIpsManagementBulkActionModelResponseMessage InitAdminIpsManagementBulkActionModel(InitAdminIpsManagementBulkActionModelRequestMessage request)
+        {
+            return new InitAdminIpsManagementBulkActionModelResponseMessage { MatchingResult = FoundAdminIps(request.InitialSearchParameters) };
+        }
+
+        public GetAdminIpsByIdsResponseMessage GetAdminIpsByIds(GetAdminIpsByIdsRequestMessage request)
+        {
+            lock (gate)
+                return new GetAdminIpsByIdsResponseMessage { QueryResult = new CustomListDataContract<GetAdminIpsByIdsQueryResultSetDataContract>(adminIps.Where(a => request.AdminIPIds != null && request.AdminIPIds.Contains(a.Id)).Select(a => new GetAdminIpsByIdsQueryResultSetDataContract { IP = a.IP, Name = a.Name })) };
         }
 
         public AdminIpsSearchResponseMessage AdminIpsSearch(AdminIpsSearchRequestMessage request)

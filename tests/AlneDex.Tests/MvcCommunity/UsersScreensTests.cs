@@ -209,5 +209,33 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains(">10.88.0.2</span>", advanced);
             StringAssert.DoesNotContain("10.77.0.1", advanced);
         }
+
+        // The id the bulk action's grid keeps beside the row of the IP.
+        private static string RowValue(string page, string ip)
+        {
+            return Regex.Match(page, "hdfRowValue\" value=\"(\\d+)\"[^>]*/>\\s*</td>\\s*<td[^>]*>\\s*<span[^>]*>" + Regex.Escape(ip) + "<").Groups[1].Value;
+        }
+
+        // The bulk delete of two ticked rows deletes those two; the third admin IP stays (in the bulk action's grid and in the
+        // management's).
+        [Test]
+        public void AdminIpsBulkDeleteRemovesTheTwoTickedRows()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Users/AdminIpsEdit/Create", out status));
+            foreach (string ip in new[] { "10.51.0.1", "10.52.0.2", "10.53.0.3" })
+                WebApplication.Post("Users/AdminIpsEdit/SaveAdminIps", key + "&txtNametxt=Bulk&txtIptxt=" + ip, out status);
+            string page = WebApplication.Get("Users/AdminIpsManagementBulkAction/Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            const string action = "Users/AdminIpsManagementBulkAction/DeleteAdminIps?perspective=Delete&initAction=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+
+            string deleted = WebApplication.Post(action + RowValue(page, "10.51.0.1") + "%2C" + RowValue(page, "10.53.0.3"), ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), deleted);
+            StringAssert.Contains("AdminIp: the operation was successful.", deleted);
+            StringAssert.Contains(">10.52.0.2</span>", deleted);
+            StringAssert.DoesNotContain("10.51.0.1", deleted);
+            StringAssert.DoesNotContain("10.53.0.3", deleted);
+            StringAssert.DoesNotContain("10.53.0.3", WebApplication.Get("Users/AdminIpsManagement/Index", out status));
+        }
     }
 }

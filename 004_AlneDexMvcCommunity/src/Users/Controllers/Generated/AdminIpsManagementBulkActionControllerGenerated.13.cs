@@ -100,7 +100,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	
 			// The success and warning texts are built from the selection count taken before the
 			// call.
-			return InvokeMultipleAdminIpService(invoker, BuildEntitiesSuccessMessages("Community.Users.AdminIp", "AdminIp", Model.AdminIpsSelected.Count), BuildBulkActionsWarningMessage("Community.Users.AdminIp", "AdminIp", Model.AdminIpsSelected.Count));
+			return InvokeMultipleAdminIpService(invoker, BuildEntitiesSuccessMessages("Community.Users.AdminIp", "AdminIp", ActionsTypesEnum.DELETE), BuildBulkActionsWarningMessage("Community.Users.AdminIp", "AdminIp", ActionsTypesEnum.DELETE));
 		}
 
 		#endregion

@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.CommonObjects;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Mvc.Community.Users.Models;

@@ -136,7 +136,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				HelpText = helpText,
 				Title = helpText,
 				Value = item.Value.VersionDate,
-				Pattern = MVCViewDateTimeBox.DatePattern.DateTime,
+				Pattern = MVCViewDateBox.DatePattern.DateTime,
 			};
 			// The working-hours check is worked out once, when the element is built, keyed as
 			// item_VersionDate.

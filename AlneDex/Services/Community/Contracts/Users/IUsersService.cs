@@ -70,5 +70,8 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         MembershipGetByIdResponseMessage MembershipGetById(MembershipGetByIdRequestMessage request);
+
+        [OperationContract]
+        GetAdminIpsByIdsResponseMessage GetAdminIpsByIds(GetAdminIpsByIdsRequestMessage request);
     }
 }

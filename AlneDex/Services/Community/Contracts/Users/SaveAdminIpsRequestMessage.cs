@@ -24,5 +24,13 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [MessageBodyMember]
         public string UserCode { get; set; }
+
+        /// <summary>Whether the bulk delete of the admin IPs it records succeeded.</summary>
+        [MessageBodyMember]
+        public bool Success { get; set; }
+
+        /// <summary>The admin IPs the bulk delete removed (their names and IPs), which the save records.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<AdminIpDataContract> AdminIpsDeleted { get; set; }
     }
 }

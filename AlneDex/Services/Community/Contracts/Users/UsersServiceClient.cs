@@ -369,5 +369,23 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.MembershipGetById", request);
             }
         }
+
+        public GetAdminIpsByIdsResponseMessage GetAdminIpsByIds(GetAdminIpsByIdsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetAdminIpsByIds", request);
+                return Channel.Service.GetAdminIpsByIds(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetAdminIpsByIds", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetAdminIpsByIds", request);
+            }
+        }
     }
 }
