@@ -237,5 +237,26 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("10.53.0.3", deleted);
             StringAssert.DoesNotContain("10.53.0.3", WebApplication.Get("Users/AdminIpsManagement/Index", out status));
         }
+
+        // No blocking policy is stored (the service host answers the users contract's search empty): the management opens on its
+        // last modified folder, its active folder and its quick search show their titles over an empty grid.
+        [Test]
+        public void BlockingPolicyManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/BlockingPolicyManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">LAST MODIFIED Blocking POLICIES</span>", page);
+            StringAssert.Contains("href=\"/Users/BlockingPolicyManagement/Folder?folderName=Active&amp;folderCode=Folder\"", page);
+
+            string active = WebApplication.Post("Users/BlockingPolicyManagement/Folder?folderName=Active&folderCode=Folder", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains(">ACTIVE Blocking POLICIES</span>", active);
+
+            string quick = WebApplication.Post("Users/BlockingPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=lockout", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), quick);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;lockout&#39; (", quick);
+            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+        }
     }
 }

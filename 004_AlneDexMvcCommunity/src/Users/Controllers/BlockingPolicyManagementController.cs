@@ -3,16 +3,11 @@ using System.Web.Mvc;
 using System.Web.UI;
 
 using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Services.Contracts.DC;
-using AlneDex.ReferenceData.Services.Contracts.MC;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.DataContracts;
-using AlneDex.Services.Community.MessageContracts;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.MessageContracts;
 
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.Common;

@@ -28,6 +28,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Message = Information,
         // ... and as the publicity amendment management screen names it.
         Inform = Information,
-        Informative = Information
+        Informative = Information,
+        // ... and as the blocking policy management screen names an error.
+        Failure = Error
     }
 }

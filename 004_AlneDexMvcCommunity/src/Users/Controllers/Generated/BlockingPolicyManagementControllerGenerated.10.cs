@@ -16,17 +16,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panel.CommonBrowser.PanelCommon;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.ResourceServices;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.BriefInfo;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataManagement;
     using AlneDex.ReferenceData.Mvc.Client.Controllers;
     using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.Services.Community.Contracts.Users;
     
-    public abstract class BlockingPolicyManagementControllerGenerated : CommunityManagementControllerBase<BlockingPolicyManagementModel>
+    public abstract partial class BlockingPolicyManagementControllerGenerated : CommunityManagementControllerBase<BlockingPolicyManagementModel>
     {
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
         {
@@ -399,7 +395,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 {
                     // The row factory is called once per result item, with that item's row index.
                     // The index is passed on to each cell builder.
-                    _fnCreateItem1 = (rowIdxResultList, item) => {
+                    _fnCreateItem1 = new MVCViewGridRowCreator<BlockingPolicySearchQueryResultSetModelValueNode>((rowIdxResultList, item) => {
 
                         // Each row shares the grid's own visibility wrapper, so rows hide and show
                         // together with the grid.
@@ -473,7 +469,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                         columnDetailCol.Elements.Add(linkDetailCol);
 
                         return row;
-                    };
+                    });
                 }
 
                 // Rows are produced from the MatchingResult node through the factory above. The

@@ -9,14 +9,9 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
-using Fenlalio.CommonLibrary.MvcLib.Core.Display;
-using Fenlalio.CommonLibrary.MvcLib.Core.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Core.Search;
-using Fenlalio.CommonLibrary.MvcLib.Core.Security;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Templates.Table;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -25,22 +20,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Links;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Helpers.DocumentsManager;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generated.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generated.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generated.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generated.Functions;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generated.Links;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generated.Markup;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generated.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Partials.Generated;
 
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.ViewModels;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

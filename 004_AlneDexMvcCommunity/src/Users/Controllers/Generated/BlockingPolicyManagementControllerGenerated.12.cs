@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.Mvc.Community.Views;
 using AlneDex.Mvc.Community.Users;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts;
@@ -16,10 +15,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tooltips;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reporting;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Diagnostics.Contracts;
 using System.Web.Mvc;
@@ -27,10 +24,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.Common;
 using Fenlalio.ReferenceData.Mvc.Extensions;
 using Fenlalio.CommonLibrary.Common.Comparers;
-using Fenlalio.CommonLibrary.Common.Comparers.Extensions;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     public abstract partial class BlockingPolicyManagementControllerGenerated : CommunityManagementControllerBase<BlockingPolicyManagementModel>

@@ -24,7 +24,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// Base class for the BlockingPolicyManagementController controller
     /// </summary>
     /// <seealso cref="AlneDex.Mvc.Community.Base.Controllers.CommunityManagementControllerBase{AlneDex.Mvc.Community.Users.Models.BlockingPolicyManagementModel}" />
-    public abstract partial class BlockingPolicyManagementControllerGenerated : AlneDex.Mvc.Community.Base.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.BlockingPolicyManagementModel>
+    public abstract partial class BlockingPolicyManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.BlockingPolicyManagementModel>
     {
         /// <summary>
         /// Handles the CustomQueryResultGridLinkChangePagingStyleElement initialization.

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Container;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.TreeNodeDescriptors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -12,9 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.DataContracts.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataContracts.Messages;
 using Fenlalio.CommonLibrary.DataContracts;
 using Fenlalio.CommonLibrary.Paging;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -33,12 +31,9 @@ using Fenlalio.ReferenceData.Services.Contracts.ServiceContracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.DataContracts.Searching;
-using AlneDex.Services.Community.Contracts.Messages;
 using AlneDex.Services.Community.Contracts.ServiceContracts;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Mvc.Community.Users.Helpers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -2,12 +2,13 @@
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
+    using System.Web.Mvc;
     
     
     /// <summary>
     /// Abstract class that represents the parent controller for the [BlockingPolicyManagement] screen
     /// </summary>
-    public abstract partial class BlockingPolicyManagementControllerGenerated : AlneDex.CommonBusiness.Mvc.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.BlockingPolicyManagementModel>
+    public abstract partial class BlockingPolicyManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.BlockingPolicyManagementModel>
     {
         
         /// <summary>

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.ComponentModel.DataAnnotations;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.Validation;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Common;

@@ -1,38 +1,22 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Services.ReferenceData.Enums;
 using Expressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Action = Fenlalio.CommonLibrary.MvcLib.Action;
-using ActionPanel = Fenlalio.CommonLibrary.MvcLib.ActionPanel;
-using MVCMessagesPanel = Fenlalio.CommonLibrary.MvcLib.MVCMessagesPanel;
-using ResourcesProvider = Fenlalio.CommonLibrary.MvcLib.ResourcesProvider;
-using Fenlalio.Translator.Services.Contracts.Contracts.BehaviorExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.MergedMethods;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.ReferenceData.Client.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.UploadProvider;
-using Fenlalio.ReferenceData.Services.Contracts.Contracts.BaseDataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.Receiver.Logging.Contracts.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.Response;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ContainerNodes;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Definition;
-using Fenlalio.CommonLibrary.MvcLib.MergedMethods.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Request;
 using Fenlalio.CommonLibrary.MvcLib.Applications;
-using AlneDex.Services.ReferenceData.Contracts.DataContracts.Config;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.EventHandlers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ElementsDefinition;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Common.Formatters.Sorting;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.Configuration;
@@ -21,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Common.Formatters.Navigation;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

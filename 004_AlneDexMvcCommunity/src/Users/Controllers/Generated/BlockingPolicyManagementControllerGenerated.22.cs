@@ -14,7 +14,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Community.Users.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.Extensions;
     using Fenlalio.CommonLibrary.SOA;
    using AlneDex.Services.Community.Contracts.Users;
 
@@ -25,33 +24,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     {
         #region Fields
 
-        /// <summary>
-        /// Set from the perspective posted with each ordering request.
-        /// </summary>
-        private BlockingPolicyManagementPerspectiveEnum? _currentPerspective;
 
-        private String _advancedSearchAjaxAllWords2Search;
-        private Int32? _advancedSearchAjaxPageNumber;
-        private Int64? _advancedSearchAjaxStartIdx;
-        private Int64? _advancedSearchAjaxEndIdx;
-        private Int32? _advancedSearchAjaxCurrentPagingStyle;
-        private Boolean? _advancedSearchAjaxDisplayAdvancedParams;
-        private BlockingPolicySearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-        private Boolean? _advancedSearchAjaxSearchExecuted;
-        private String _advancedSearchAjaxPolicyName;
-        private Int64? _advancedSearchAjaxCompany;
-        private String _advancedSearchAjaxCompanyText;
-        private BaseStateDataContract? _advancedSearchAjaxState;
         #endregion
 
 
         #region Properties
 
-        /// <summary>
-        /// False means each request starts without a stored model, which the order-by action relies
-        /// on to decide when to initialise one.
-        /// </summary>
-        public override bool ModelStorageEnabled { get { return false; } }
 
         #endregion
 
@@ -59,10 +37,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         #region Methods
 
 
-        public override string ScreenCode
-        {
-            get { return ScreenCodes.BlockingPolicyManagementScreen; }
-        }
 
 
         protected virtual ActionResult ResultListGoToPageInternal()
@@ -80,7 +54,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 // criteria StartIdx 20 and EndIdx 39 become StartIndex 21 and EndIndex 40.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)customEndIdx + 1;
-                base.PerformSearch(this.ModelStorageEnabled);
+                this.PerformSearch(this.ModelStorageEnabled);
             }
             this.RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
@@ -132,7 +106,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             
             // The search runs on every sort post, even when no sort string was sent, so the grid
             // always reflects the filters just posted.
-            base.PerformSearch(false);
+            this.PerformSearch(false);
             InitializeFieldsPartial();
             // A missing page number is treated as page 0.
             this.RefreshMatchingResultsGrid(Model.PageNumber.Value.GetValueOrDefault(0));
@@ -148,7 +122,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)customEndIdx + 1;
-                base.PerformSearch(this.ModelStorageEnabled);
+                this.PerformSearch(this.ModelStorageEnabled);
             }
             // Fails if PageNumber has no value, unlike the order-by path, which falls back to 0.
             this.RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);

@@ -10,16 +10,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.HTML;
-	using Fenlalio.CommonLibrary.CSS;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementStyle;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.ModelRenderers;
-	using Fenlalio.CommonLibrary.MvcLib.ParametersHelpers;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 	using Fenlalio.CommonLibrary.Services.Contracts.Security;

@@ -7,22 +7,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.CommonBusiness.Mvc; 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.MvcAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Results.Excel;
 
 using Fenlalio.CommonLibrary.Common; 
 using System.ComponentModel.DataAnnotations; 
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.DataContracts;
-using AlneDex.Services.Community.MessageContracts;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.DC;
-using AlneDex.ReferenceData.Services.Contracts.DC;
-using AlneDex.ReferenceData.Services.Contracts.MC;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Users.Models;

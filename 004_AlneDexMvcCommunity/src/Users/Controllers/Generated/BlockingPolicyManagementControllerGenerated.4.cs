@@ -2,34 +2,25 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Executions;
 
 using AlneDex.Services.Community.Contracts;
 
 using AlneDex.Mvc.Community.Users.Models;
 
-using AlneDex.Archive.Client.Internal.Data;
 
 using Fenlalio.CommonLibrary.MvcBase.Reporting;
 using Fenlalio.CommonLibrary.Common.ErrorHandling;
 
-using Fenlalio.CommonLibrary.MvcLib.Blocks;
-using Fenlalio.CommonLibrary.MvcBase.Reporting.Fill;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions.ShowBlocking;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.ControllerConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Blocks.MVCBlockElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Logging.Mvc;
 
 using AlneDex.Mvc.Community.Users.Models.Generated;
 

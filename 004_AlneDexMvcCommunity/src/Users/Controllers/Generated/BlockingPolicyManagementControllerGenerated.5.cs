@@ -18,26 +18,14 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContentElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContentElements.Popup;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.ContentElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.ContentElements.Popup;
-using Fenlalio.CommonLibrary.WebApiClientProduxy.Response;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Attachments;
-using Fenlalio.Translator.Services.Contracts.Documents;
-using Fenlalio.Translator.Services.Contracts.Languages;
 using Fenlalio.Translator.Services.Contracts.Requests;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Responses;
-using AlneDex.Services.Community.Contracts.Users.Requests;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Security;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Exceptions.Security;
-using AlneDex.Client.Business.CompanyAgent;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {    

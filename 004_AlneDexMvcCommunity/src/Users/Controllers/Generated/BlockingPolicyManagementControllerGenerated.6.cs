@@ -4,38 +4,24 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HTML;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HTML;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Common.MessageCodes;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Common.MessageCodes;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.ViewElementsConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 using Fenlalio.CommonLibrary.MvcLib.Translations;
-using Fenlalio.CommonLibrary.Constants.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Controllers;
-using Fenlalio.CommonLibrary.Common.MessageCodes;
 using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.Arguments;
-using Fenlalio.CommonLibrary.Common.Arguments;
-using Fenlalio.CommonLibrary.Common.Arguments;
-using Fenlalio.CommonLibrary.Services.Contracts.Arguments.Information;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Common.MessageCodes;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.Common.Arguments;
-using Fenlalio.CommonLibrary.Common.Arguments;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -107,7 +93,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     UseAjax = true,
                     BlockForm = true,
                     Method = System.Web.Mvc.HttpVerbs.Get,
-                    Arguments = new MVCViewArgument[]
+                    Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]
                     {
                         new MVCViewArgument()
                         {
@@ -205,7 +191,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                                 AddEncodeUri = true
                             }
                         },
-                    }
+                    })
                 });
 
                 // Stored under the element Id, which is the key the view uses to find the button.

@@ -4,22 +4,14 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.CommonEntities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewDataAdapters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataBinding;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataBinding.ContainerManagementDataBinding;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Decoupled;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DialogBoxes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.LayoutElements;
-using Fenlalio.CommonLibrary.MvcLib.Virtualization;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
@@ -27,14 +19,8 @@ using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Mvc.Community.Users.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
 using System.Runtime.Serialization.Json;
-using Fenlalio.CommonLibrary.Services.Contracts.Globalization;
-using AlneDex.Mvc.Community.Users.Controllers.Temp;
-using AlneDex.Mvc.Community.Users.Controllers.Temp.Generated;
-using AlneDex.Mvc.Community.Users.ServiceFacade;
 using Fenlalio.CommonLibrary.Configuration;
 using System.Web.Script.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.SecurityHelpers;
-using AlneDex.Mvc.Community.Users.Models.Enums;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MetaModels;
 
@@ -45,39 +31,27 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	/// and is built on first use by a matching virtual Initialize method, so a subclass can
 	/// override one method to replace a single element.
 	/// </summary>
-	public abstract class BlockingPolicyManagementControllerGenerated : CommunityManagementControllerBase<BlockingPolicyManagementModel>
+	public abstract partial class BlockingPolicyManagementControllerGenerated : CommunityManagementControllerBase<BlockingPolicyManagementModel>
 	{
 		#region Table Element (tblMainTable_trRowMiddle_tdCell1_tblForm) + MVCViewTable (MVCViewTable)
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 		#region Row (tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow) + MVCViewTableRow (MVCViewTablerow)
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
 		#region Cell (tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1) + MVCViewTableCell (MVCViewTablecell)
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 		#region Span (tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle) + MVCViewSpan (MVCViewText)
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 		#endregion
 		#region Span (tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle) + MVCViewSpan (MVCViewText)
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 		#endregion
 		#region Span (tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver) + MVCViewSpan (MVCViewText)
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 		#endregion
 		#region Span (tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitle) + MVCViewSpan (MVCViewText)
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 		#endregion
 		#region Span (tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd) + MVCViewSpan (MVCViewText)
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 		#endregion
 		#endregion
 		#endregion
 		#region Row (tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText) + MVCViewTableRow (MVCViewTablerow)
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 		#region Cell (tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1) + MVCViewTableCell (MVCViewTablecell)
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
 		#region Table Element (tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable) + MVCViewTable (MVCViewTable)
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
 		#region Row (tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1) + MVCViewTableRow (MVCViewTablerow)
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
 		#endregion
 		#endregion
 		#endregion

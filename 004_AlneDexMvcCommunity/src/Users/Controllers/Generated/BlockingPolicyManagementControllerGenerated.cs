@@ -1,11 +1,7 @@
 #region Using Directives
 
 using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.MvcBase.ActionGroups;
-using Fenlalio.CommonLibrary.MvcBase.ActionGroups.MVCViewGroups;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Finders;
-using Fenlalio.CommonLibrary.MvcBase.Finders.Definitions;
 using Fenlalio.CommonLibrary.MvcBase.Navigation;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -14,27 +10,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewPermissions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.ReferenceData.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Common.ExchangeRates;
-using Fenlalio.ReferenceData.Services.Contracts.Common.Formatting;
-using Fenlalio.ReferenceData.Services.Contracts.Common.ProcurementReferenceData;
-using Fenlalio.ReferenceData.Services.Contracts.Common.Sources;
-using Fenlalio.ReferenceData.Services.Contracts.Common.UnitsOfMeasure;
-using Fenlalio.ReferenceData.Services.Contracts.Financial.FinancialPeriods;
-using Fenlalio.ReferenceData.Services.Contracts.Financial.TenderForms;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Address;
 using AlneDex.CommonBusiness.Services.Contracts.Companies;
-using AlneDex.CommonBusiness.Services.Contracts.Contacts;
-using AlneDex.CommonBusiness.Services.Contracts.Signature;
-using AlneDex.CommonBusiness.Services.Contracts.Signature.LetterFeedback;
-using AlneDex.ReferenceData.Services.Contracts.Location;
-using AlneDex.ReferenceData.Services.Contracts.Location.Countries;
-using AlneDex.ReferenceData.Services.Contracts.Location.Municipalities;
-using AlneDex.ReferenceData.Services.Contracts.Location.Organization;
-using AlneDex.ReferenceData.Services.Contracts.Location.Regions;
 using AlneDex.Services.Community.Contracts.Users;
 
 using Newtonsoft.Json;
@@ -47,7 +27,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Attributes.CommonValidationAttributes;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 
 #endregion Using Directives

@@ -73,5 +73,11 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         GetAdminIpsByIdsResponseMessage GetAdminIpsByIds(GetAdminIpsByIdsRequestMessage request);
+
+        [OperationContract]
+        BlockingPolicySearchResponseMessage BlockingPolicySearch(BlockingPolicySearchRequestMessage request);
+
+        [OperationContract]
+        InitBlockingPolicyManagementModelResponseMessage InitBlockingPolicyManagementModel(InitBlockingPolicyManagementModelRequestMessage request);
     }
 }

@@ -387,5 +387,41 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.GetAdminIpsByIds", request);
             }
         }
+
+        public BlockingPolicySearchResponseMessage BlockingPolicySearch(BlockingPolicySearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.BlockingPolicySearch", request);
+                return Channel.Service.BlockingPolicySearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.BlockingPolicySearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.BlockingPolicySearch", request);
+            }
+        }
+
+        public InitBlockingPolicyManagementModelResponseMessage InitBlockingPolicyManagementModel(InitBlockingPolicyManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitBlockingPolicyManagementModel", request);
+                return Channel.Service.InitBlockingPolicyManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitBlockingPolicyManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitBlockingPolicyManagementModel", request);
+            }
+        }
     }
 }

@@ -91,6 +91,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the admin IPs management screen's other style (its 1), and its bulk action's: its 0 and its 1.
         Extended = Pagination,
         Classic = Normal,
-        PDFPaging = Pagination
+        PDFPaging = Pagination,
+        // ... and the blocking policy management screen's other style (its 1; its 0 is Advanced), and its query builder grid's 0 and 1.
+        Simple = Pagination,
+        Go2Style = Normal,
+        FullSimpleStyle = Pagination
     }
 }

@@ -59,6 +59,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         FilterFolder = Custom,
         // ... and the admin IPs management screen's names of the folder a user saves and of the grid's own folder (the standard reset).
         UserDefined = Search,
-        GridQuery = Search
+        GridQuery = Search,
+        // ... and the blocking policy management screen's name of the folder a user saves (the standard reset).
+        SavedSearch = Search
     }
 }

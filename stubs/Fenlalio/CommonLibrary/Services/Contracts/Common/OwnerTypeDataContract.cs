@@ -34,6 +34,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         System = User,
         // ... and the publicity amendment management screen's name of the folders shared in the company.
         Group = Company,
-        Personal = User
+        Personal = User,
+        // ... and the blocking policy management screen's name of the folders a user saves for himself.
+        Person = User
     }
 }

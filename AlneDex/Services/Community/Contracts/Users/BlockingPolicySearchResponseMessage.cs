@@ -1,0 +1,15 @@
+// Stand-in for the product's own code: the response message BlockingPolicySearchResponseMessage of the community users service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The blocking policies the search found, in the order and page asked.</summary>
+    [MessageContract]
+    public class BlockingPolicySearchResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<BlockingPolicySearchQueryResultSetDataContract> QueryResult { get; set; }
+    }
+}
