@@ -258,5 +258,27 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("SEARCH RESULTS FOR &#39;lockout&#39; (", quick);
             StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
         }
+
+        // No certificate request is stored (the service host answers the users contract's search empty): the management opens on its
+        // last modified folder, its pending folder and its quick search show their titles, and its reset goes back to the folder's list.
+        [Test]
+        public void CertificateRequestManagementOpensItsFoldersSearchesAndResets()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/CertificateRequestManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">LAST MODIFIED CERTIFICATE REQUESTS</span>", page);
+
+            string pending = WebApplication.Post("Users/CertificateRequestManagement/Folder?folderName=Pending&folderCode=Folder", ModelKey(page), out status);
+            StringAssert.Contains(">PENDING CERTIFICATE REQUESTS</span>", pending);
+
+            string quick = WebApplication.Post("Users/CertificateRequestManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=token", out status);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;token&#39; (", quick);
+
+            string reset = WebApplication.Post("Users/CertificateRequestManagement/ResetSearchAjax", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), reset);
+            StringAssert.Contains("thUsercodeCol", reset);
+            StringAssert.DoesNotContain("SEARCH RESULTS FOR", reset);
+        }
     }
 }

@@ -1,6 +1,5 @@
 namespace AlneDex.Mvc.Community.Users.Controllers
 {
-    using Fenlalio.CommonLibrary.Common.MetaModel;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Mvc.Community.Users.Models;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;  // MVCModel related BASE classes.
-using Fenlalio.CommonLibrary.ServiceLocator;  // Container.Resolve
 
 namespace AlneDex.Mvc.Community.Users.Models
 {

@@ -1,11 +1,8 @@
 using System;
 
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionInterfaces.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.CollectionValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Visitors;
-using Fenlalio.CommonLibrary.MvcLib.CollectionsInterfaces.ValueNodeCollections;
 using Fenlalio.CommonLibrary.MvcLib.Fields;
 using AlneDex.Services.Community.Contracts.Users;
 

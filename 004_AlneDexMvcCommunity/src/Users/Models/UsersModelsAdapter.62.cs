@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {
-     public static class UsersModelsAdapter
+     public static partial class UsersModelsAdapter
      {
           /// <summary>
           /// Copies a lookup result into the view model and sets each field's original value equal

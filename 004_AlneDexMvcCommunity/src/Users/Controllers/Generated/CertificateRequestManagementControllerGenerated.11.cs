@@ -9,12 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.NodeProcessor;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Windows;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -31,22 +29,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     /// name and the grid link set up here all have to match the routing of the "ChangePagingStyle"
     /// action.
     /// </summary>
-    public abstract class CertificateRequestManagementControllerGenerated : CommunityManagementControllerBase<CertificateRequestManagementModel>
+    public abstract partial class CertificateRequestManagementControllerGenerated : CommunityManagementControllerBase<CertificateRequestManagementModel>
     {
 
 #region Area and Controller name
 
-        private const string AREA_NAME = "Users";
             
-        /// <summary>
-        /// Gets the name of the area
-        /// </summary>
-        public override string AreaName { get { return AREA_NAME; } }
 
-        /// <summary>
-        /// Gets the name of the controller
-        /// </summary>
-        public override string ControllerName { get { return "CertificateRequestManagement"; } }
 
 #endregion
 
@@ -54,47 +43,39 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 
 #region MVCViewTextBox _txtAllWords2SearchAdvanced
         
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         
 #endregion MVCViewTextBox _txtAllWords2SearchAdvanced
         
 #region MVCViewTextBox _txtName
         
-        protected MVCViewTextBox _txtName;
         
 #endregion MVCViewTextBox _txtName
         
 #region MVCViewTextBox _txtUsercode
         
-        protected MVCViewTextBox _txtUsercode;
         
 #endregion MVCViewTextBox _txtUsercode
         
 #region MVCViewSelect _selRequestState
         
-        protected MVCViewSelect _selRequestState;
         
 #endregion MVCViewSelect _selRequestState
         
 #region MVCViewDateTimeBox _dtmbDateFrom
         
-        protected MVCViewDateTimeBox _dtmbDateFrom;
         
 #endregion MVCViewDateTimeBox _dtmbDateFrom
         
 #region MVCViewDateTimeBox _dtmbDateTo
         
-        protected MVCViewDateTimeBox _dtmbDateTo;
         
 #endregion MVCViewDateTimeBox _dtmbDateTo
         
 #region MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList
         
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         
 #region MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle
         
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         
             /// <summary>
             /// Inits the element MVCViewLink _lnkLinkChangePagingStyle

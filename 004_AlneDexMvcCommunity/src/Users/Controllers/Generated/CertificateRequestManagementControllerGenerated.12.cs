@@ -7,25 +7,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.PartialViews;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Security.Users;
-    using Fenlalio.CommonLibrary.StringResources;
-    using Fenlalio.CommonLibrary.MvcBase.EntityBindingInformation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Newtonsoft.Json;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Helpers.ErrorReporting;
-    using Fenlalio.CommonLibrary.CoreComponents.Exceptions;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.CommonLibrary.Common.MessageContracts.Status;
     using AlneDex.Services.Community.Contracts.ServiceContracts;
-    using AlneDex.Services.Community.Contracts.OperationContracts;
     using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.Mvc.Community.Models;
     using AlneDex.Mvc.Community.Controllers;
@@ -42,7 +34,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             if ((this._grdCustomQueryResultGrid == null)) {
                 // One empty wrapper serves as both help text and title.
                 StringValueWrapper helpText = new StringValueWrapper("");
-                this._grdCustomQueryResultGrid = new MVCViewDynamicGrid(((string)("Community.Users.CertificateRequestManagement.grdCustomQueryResultGrid"))) {
+                this._grdCustomQueryResultGrid = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid(((string)("Community.Users.CertificateRequestManagement.grdCustomQueryResultGrid"))) {
                     // Visibility is a delegate, so the search mode is read each time it is
                     // evaluated rather than fixed here.
                     Controller = this,
@@ -61,7 +53,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
                 if ((this.Model.CustomQueryResult.Value != null)) {
                     // Both paginators take the same child count and more-rows flag and post to the
                     // same action, so switching style keeps the same result set.
-                    MvcViewPaginatorGrid paginator_1 = new MVCViewNumberedPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid);
+                    MVCViewPaginatorGrid paginator_1 = new MVCViewNumberedPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid);
                     paginator_1.PostBackTrigger = new MVCViewElementPostBackTrigger();
                     paginator_1.PostBackTrigger.AreaName = AREA_NAME;
                     paginator_1.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
@@ -70,7 +62,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
                     // captured at this point.
                     paginator_1.PostBackTrigger.Arguments = this.GetAllMvcViewArguments();
                     this._grdCustomQueryResultGrid.Paginators.Add(paginator_1);
-                    MvcViewPaginatorGrid paginator_2 = new MVCViewGradualBindPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid);
+                    MVCViewPaginatorGrid paginator_2 = new MVCViewGradualBindPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid);
                     paginator_2.PostBackTrigger = new MVCViewElementPostBackTrigger();
                     paginator_2.PostBackTrigger.AreaName = AREA_NAME;
                     paginator_2.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

@@ -5,12 +5,8 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
-using SortOrder = System.Web.UI.WebControls.SortOrder;
-using AlneDex.Services.Community.Contracts.Client.Inputs.Processes.Users;
-using AlneDex.Services.Community.Contracts.Client.Inputs.Users.CertificateRequestManagement;
 using AlneDex.Mvc.Community.Users;
-using AlneDex.Services.Community.Contracts.Client.Outputs.Processes.Users;
-using AlneDex.Services.Community.Contracts.Client.Outputs.Users.CertificateRequestManagement;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaData;
 
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

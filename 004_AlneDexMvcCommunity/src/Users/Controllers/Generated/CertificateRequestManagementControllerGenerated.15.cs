@@ -9,31 +9,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Base;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Translator.Web;
-    using Fenlalio.CommonLibrary.Services.Contracts.Proxy;
 	using System.Web.UI.WebControls;
     using AlneDex.Mvc.Community.Users.Models;
 
-    using AttributeDefinition = Fenlalio.CommonLibrary.Common.AttributeDefinition;
     
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewColumns;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewQueryDefinitions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.ReportViewer;
-	using Fenlalio.CommonLibrary.MvcLib.WizardTree;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.WidgetsTable;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.WidgetsTable.WidgetsTableRows;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.WidgetsTable.WidgetsTableRows.WidgetsTableColumns;
-	using Fenlalio.CommonLibrary.MvcLib.ClientModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessRule;
-	using Fenlalio.CommonLibrary.MvcLib.Noty;
 	using Fenlalio.CommonLibrary.MvcLib.Constants;
-	using Fenlalio.CommonLibrary.MvcLib.ModalDialogPage;
     
     
 	public abstract partial class CertificateRequestManagementControllerGenerated : CommunityManagementControllerBase<CertificateRequestManagementModel>

@@ -9,17 +9,12 @@ using System.Web.Security;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio_Model = Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Expression.ClientServer;
-using Fenlalio.CommonLibrary.Common.Json.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.TreeModelMapping;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.DataAnnotations.HelperClasses;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -7,7 +7,6 @@ using System.Web.Mvc.Ajax;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.PagingLookup.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models.Paging;
 using Fenlalio.CommonLibrary.MvcBase.Enums;
@@ -16,38 +15,18 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlExtensions;
     
-using Fenlalio.CommonLibrary.MvcLib.Helpers.HTML;
 
 using Fenlalio.CommonLibrary.Common.Enums;
 
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Helpers.Picture;
-using AlneDex.CommonBusiness.Common.Search.Paging;
 
-using AlneDex.Mvc.Community.Extentions;
 using AlneDex.Mvc.Community.Helpers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.First.Dialogs;
-using AlneDex.Mvc.Community.Scripts;
 
 using AlneDex.Common.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Providers;
-using AlneDex.CommonBusiness.Services.Contracts.Engines;
     
-using AlneDex.ReferenceData.Client.Dictionaries;
 
-using AlneDex.Services.Community.Contracts.Headers;
-using AlneDex.Services.Community.Contracts.Common.Options;
-using AlneDex.Services.Community.Contracts.Common.Paging;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Search;
-using AlneDex.Services.Community.Contracts.Users.Interaction;
-using AlneDex.Services.Community.Contracts.Users.InteractionSearch;
-using AlneDex.Services.Community.Contracts.Users.Archive;
-using AlneDex.Services.Community.Contracts.Users.Faults;
-using AlneDex.Services.Community.Contracts.Users.Signing.DORNEFEN;
-using AlneDex.Services.Community.Contracts.Users.Signing.Xades;
-using AlneDex.Services.Community.Contracts.Users.Signing.Pades;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
@@ -183,7 +162,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             {
                 switch (Model.InitAction)
                 {
-                    case MvcManagementInitializationActionEnum.None:
+                    case CertificateRequestManagementInitActionEnum.Index:
                     result = GetIndexHyperLink();
                         break;
     

@@ -11,28 +11,13 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using AlneDex.Mvc.Community.Users.Models.Converters;
-using AlneDex.Mvc.Community.Users.Helpers;
 using AlneDex.Services.Community.Contracts.Users;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentsConverters;
-using Fenlalio.CommonLibrary.MvcLib.EntitiesConverters;
-using AlneDex.Mvc.Community.Users.Converters;
-using AlneDex.Services.Community.Contracts.ObjectsManagement;
-using Fenlalio.CommonLibrary.MvcLib.ExportFile;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using Fenlalio.Translator.Mvc.Helpers;
 using System.Configuration;
 
-using Fenlalio.CommonLibrary.Messages.FilesMessage;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.Model.Pagging;
-using AlneDex.Mvc.Community.Users.Properties;
-using AlneDex.Mvc.Community.Users.ViewRules;
 using AlneDex.Mvc.Helpers;
-using AlneDex.Services.Community.Contracts.Users.Entities;
-using AlneDex.Services.Community.Contracts.DashboardMngt.Entities;
-using AlneDex.Services.Community.Contracts.ObjectsManagement.Entities;
-using AlneDex.Services.Community.Contracts.TermsManagement.Entities;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
@@ -454,7 +439,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				return new EmptyResult();
 			}
 
-			this.PerformSearch();
+			this.PerformSearch(false);
 
 			InitializeFieldsPartial();
 			RefreshMatchingResultsGrid(0);
@@ -494,7 +479,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				return new EmptyResult();
 			}
 
-			this.PerformSearch();
+			this.PerformSearch(false);
 
 			InitializeFieldsPartial();
 			RefreshMatchingResultsGrid(0);
@@ -571,7 +556,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			if (this.Model.SearchCriteria.Value == null || ModelStorageEnabled)
 				this.Model.SearchCriteria.Value = new CertificateRequestSearchQueryParametersModel();
 
-			ResetManagement();
+			ResetManagement(false);
 
 			return new EmptyResult();
 		}																											

@@ -3,47 +3,30 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.BusinessContracts;
-using Fenlalio.CommonLibrary.BusinessObjects;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.BusinessServices.Exceptions;
-using Fenlalio.CommonLibrary.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Contracts.BusinessContracts;
-using Fenlalio.CommonLibrary.Contracts.BusinessObjects;
 using Fenlalio.CommonLibrary.Interfaces;
 
-using Fenlalio.CommonLibrary.EnumerationCommon;
 
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MvcSettings;
-using Fenlalio.CommonLibrary.MvcLib.MvcViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceDataCaching;
-using Fenlalio.CommonLibrary.MvcLib.Sessions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
-using Fenlalio.CommonLibrary.MvcLib.Common.Rpc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modals;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCController;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Enumerations;
 using Fenlalio.Translator.Mvc.Models;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeReferenceData.Models;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.Tracking.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
 
@@ -53,31 +36,10 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     public abstract partial class CertificateRequestManagementControllerGenerated : CommunityManagementControllerBase<CertificateRequestManagementModel>
     {
-        protected MVCViewForm _frmMainForm;
-        protected MVCViewTable _tblMainTable;
-        protected MVCViewTableRow _tblMainTableTrRowTop;
-        protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
         // Folders
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-        protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
-        protected MVCViewTableRow _tblMainTableTrRowBottom;
 
         #region Mandatory implementation by the deriving class
 
-        /// <summary>
-        /// Mandatory property override by the deriving class
-        /// </summary>
-        public override string ReleaseName { get { return "Community"; } }
-        /// <summary>
-        /// Mandatory property override by the deriving class
-        /// </summary>
-        public override string AreaName { get { return "Users"; } }
-        /// <summary>
-        /// Mandatory property override by the deriving class
-        /// </summary>
-        public override string ControllerName { get { return "CertificateRequestManagement"; } }
 
         #endregion
 
@@ -139,7 +101,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             }
         }
 
-        List<string> availableScreenCodes;
 
         /// <summary>
         /// This returns the screens the breadcrumb may link to. The list is built lazily and cached

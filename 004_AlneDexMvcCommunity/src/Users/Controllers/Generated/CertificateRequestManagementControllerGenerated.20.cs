@@ -6,44 +6,23 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Props;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.CollectionModel;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerResolver;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridWrappers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PagingElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using System.Web.Mvc;
     using System;
     using System.Configuration;
     using System.Linq;
-    using Fenlalio.CommonLibrary.Base.Common.Mapping;
-    using Fenlalio.CommonLibrary.Base.Common.InstanceResolver;
-    using Fenlalio.CommonLibrary.Base.Common;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Users;
     using System.Collections.Generic;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Community.Users.Services;
-    using AlneDex.Mvc.Base.Common.Models.Generated;
     using Newtonsoft.Json;
     using StarterSTSLib;
     using AlneDex.Mvc.Community.Common.Models;
     using AlneDex.Mvc.Community.Common.Models.Generated;
-    using AlneDex.Mvc.Common.Models.Generated;
-    using AlneDex.Mvc.Base.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Documents;
-    using Fenlalio.CommonLibrary.Base.Common.Managers;
-    using Vortal.Translator.Core.WCF.TranslatorService;
-    using Vortal.Translator.Mvc.Models;
-    using Vortal.Receiver.Core.Contracts;
-    using Vortal.ReferenceData.Core.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Common;
-    using Vortal.ReferenceData.Mvc.WidgetWrappers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Declarations;
     using System.Drawing.Imaging;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -51,23 +30,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Messages;
-    using Vortal.ReferenceData.Mvc.WidgetWrappers.Generated;
     
-    public abstract class CertificateRequestManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.CertificateRequestManagementModel> {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
-        /// <summary>
-        /// Used to indicated wheather controller is using Model storage controller or not.
-        /// </summary>
-        public override bool ModelStorageEnabled {
-            get {
-                return true;
-            }
-        }
-        public string FolderFolderName {get;set;}
-        public string DeleteFolderFolderName {get;set;}
-        public string DeleteFolderFolderCode {get;set;}
+    public abstract partial class CertificateRequestManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.CertificateRequestManagementModel> {
         /// <summary>
         /// Handles ajax requests on change of folder to delete.
         /// Is called when user clicks on delete link under the folders.

@@ -1,12 +1,9 @@
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.Common.MetaModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.Web.Mvc;
     using AlneDex.Mvc.Community.Users.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Common.Auditing;
-    using Fenlalio.CommonLibrary.MvcBase.MVC;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -3,20 +3,13 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Interceptors;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.Types.Date;
-using Fenlalio.CommonLibrary.Common.Types.Primitives.String;
 
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.CommonBusiness.DataProvider.Community.Users;
-using AlneDex.Services.Community.Contracts.Users.Data.Custom;
-using AlneDex.Services.Community.Contracts.Users.Data;
-using AlneDex.Mvc.Community.Users.ElementControllers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.RouteBasedConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
@@ -12,8 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.DataModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.DisplayBehavior;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 

@@ -1,4 +1,3 @@
-using Microsoft.Practices.Unity;
 using AlneDex.Mvc.ReferenceData.Models;
 using AlneDex.Services.Community.Contracts;
 using System.Web.Mvc;

@@ -2,7 +2,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     
     
-    public abstract partial class CertificateRequestManagementControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.CertificateRequestManagementModel>
+    public abstract partial class CertificateRequestManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.CertificateRequestManagementModel>
     {
         /// <summary>
         /// Builds the result-list grid once and caches it in the field; later calls return without
@@ -43,7 +43,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     // Both paginators are built from the same child count and has-more flag and
                     // post back to the same ResultListGoToPage action. The two paging styles
                     // differ only in how they render.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid paginatorGrid0 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid paginatorGrid0 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     paginatorGrid0.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     paginatorGrid0.PostBackTrigger.AreaName = AREA_NAME;
                     paginatorGrid0.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -52,7 +52,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     // value is taken when the grid is built.
                     paginatorGrid0.PostBackTrigger.Arguments = this.GetAllMvcViewArguments();
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(paginatorGrid0);
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid paginatorGrid1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid paginatorGrid1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     paginatorGrid1.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     paginatorGrid1.PostBackTrigger.AreaName = AREA_NAME;
                     paginatorGrid1.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -378,7 +378,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 // Row factory called with the row index and its result node. It adds the cells in
                 // the same order as the header columns and links each cell to its header through
                 // HeaderId.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.CertificateRequestSearchQueryResultSetModelValueNode> createRow = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.CertificateRequestSearchQueryResultSetModelValueNode>(((int rowIdxResultList, AlneDex.Mvc.Community.Users.Models.CertificateRequestSearchQueryResultSetModelValueNode item) => {
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.CertificateRequestSearchQueryResultSetModelValueNode> createRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.CertificateRequestSearchQueryResultSetModelValueNode>(((int rowIdxResultList, AlneDex.Mvc.Community.Users.Models.CertificateRequestSearchQueryResultSetModelValueNode item) => {
                             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow rowResultList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null);
                             rowResultList.Controller = this;
                             // Each row shares the grid's visibility wrapper, so rows hide together

@@ -7,56 +7,32 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.ConfigurationMapping;
     using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-    using Fenlalio.CommonLibrary.MetaModels.ReferenceDataValues;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Core;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.ViewElementConfigurations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Folders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Placeholders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStructure;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewPoints;
-    using Fenlalio.CommonLibrary.MvcLib.ViewPoints.FileDownload;
-    using Fenlalio.CommonLibrary.MvcLib.ViewPoints.Json;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Core.Generation;
     using AlneDex.CommonBusiness.Services.Contracts.Exceptions;
-    using AlneDex.CommonBusiness.Services.Contracts.Presentation;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataTypes;
     using AlneDex.CommonBusiness.Services.Contracts.References;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.ViewElements;
     using AlneDex.Services.Community.Contracts.Exceptions;
     using AlneDex.Services.Community.Contracts.Users;
-    using AlneDex.Services.Community.Contracts.Users.Actions;
-    using AlneDex.Services.Community.Contracts.Users.Events;
-    using AlneDex.Services.Community.Contracts.UserReferences;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Community.Console;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using System.ComponentModel.DataAnnotations;
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.Consoles;
-    using Fenlalio.CommonLibrary.MvcLib.Consoles.Transactions.ChangeLogging;
-    using Fenlalio.CommonLibrary.MvcLib.Consoles.CommandHandling;
-    using Fenlalio.CommonLibrary.MvcLib.Consoles.CommandHandling.CommandResults;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Folders.Wizard;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStructure.Analyzing.Rendering;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Core.Service;
 
     #endregion
 
 
-	public abstract partial class CertificateRequestManagementControllerGenerated : AlneDex.Mvc.Community.Console.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.CertificateRequestManagementModel>
+	public abstract partial class CertificateRequestManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.CertificateRequestManagementModel>
 	{
 		//CONSTANTS FOR AREA AND CONTROLLER NAME
 		private const string AREA_NAME = "Users";

@@ -5,10 +5,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonBusiness.Models.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CommonBusiness.Mvc.CustomLookups.Models;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using Fenlalio.CommonLibrary.Common;
 

@@ -10,6 +10,9 @@ namespace AlneDex.Services.Community.Contracts.Users
     public class GetUserNamesByCodesQueryParametersDataContract
     {
         [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
         public StringListDataRecord Codes { get; set; }
     }
 }

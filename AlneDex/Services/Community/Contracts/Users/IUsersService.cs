@@ -79,5 +79,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         InitBlockingPolicyManagementModelResponseMessage InitBlockingPolicyManagementModel(InitBlockingPolicyManagementModelRequestMessage request);
+
+        [OperationContract]
+        CertificateRequestSearchResponseMessage CertificateRequestSearch(CertificateRequestSearchRequestMessage request);
+
+        [OperationContract]
+        InitCertificateRequestManagementModelResponseMessage InitCertificateRequestManagementModel(InitCertificateRequestManagementModelRequestMessage request);
+
+        [OperationContract]
+        CUDCertificateRequestResponseMessage CUDCertificateRequest(CUDCertificateRequestRequestMessage request);
+
+        [OperationContract]
+        CertificateRequestGetByIdResponseMessage CertificateRequestGetById(CertificateRequestGetByIdRequestMessage request);
     }
 }

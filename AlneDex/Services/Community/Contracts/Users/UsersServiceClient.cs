@@ -423,5 +423,77 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.InitBlockingPolicyManagementModel", request);
             }
         }
+
+        public CertificateRequestSearchResponseMessage CertificateRequestSearch(CertificateRequestSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CertificateRequestSearch", request);
+                return Channel.Service.CertificateRequestSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CertificateRequestSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CertificateRequestSearch", request);
+            }
+        }
+
+        public InitCertificateRequestManagementModelResponseMessage InitCertificateRequestManagementModel(InitCertificateRequestManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitCertificateRequestManagementModel", request);
+                return Channel.Service.InitCertificateRequestManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitCertificateRequestManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitCertificateRequestManagementModel", request);
+            }
+        }
+
+        public CUDCertificateRequestResponseMessage CUDCertificateRequest(CUDCertificateRequestRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDCertificateRequest", request);
+                return Channel.Service.CUDCertificateRequest(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDCertificateRequest", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDCertificateRequest", request);
+            }
+        }
+
+        public CertificateRequestGetByIdResponseMessage CertificateRequestGetById(CertificateRequestGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CertificateRequestGetById", request);
+                return Channel.Service.CertificateRequestGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CertificateRequestGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CertificateRequestGetById", request);
+            }
+        }
     }
 }

@@ -95,6 +95,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the blocking policy management screen's other style (its 1; its 0 is Advanced), and its query builder grid's 0 and 1.
         Simple = Pagination,
         Go2Style = Normal,
-        FullSimpleStyle = Pagination
+        FullSimpleStyle = Pagination,
+        // ... and the certificate request management screen's: its 0 and its 1.
+        PagerLayout = Normal,
+        InfiniteScrolling = Pagination
     }
 }

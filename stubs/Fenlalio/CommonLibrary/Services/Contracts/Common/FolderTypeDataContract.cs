@@ -61,6 +61,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         UserDefined = Search,
         GridQuery = Search,
         // ... and the blocking policy management screen's name of the folder a user saves (the standard reset).
-        SavedSearch = Search
+        SavedSearch = Search,
+        // ... and the certificate request management screen's name of the folder a user saves (the standard reset).
+        PersonalFolder = Search
     }
 }

@@ -1,0 +1,15 @@
+// The CertificateRequestManagement screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum CertificateRequestManagementPerspectiveEnum
+    {
+        Default,
+        All,
+        LastModified,
+        Pending,
+        Accepted,
+        Rejected,
+        Downloaded,
+        Revoked
+    }
+}

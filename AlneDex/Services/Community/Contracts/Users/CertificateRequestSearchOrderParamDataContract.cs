@@ -1,0 +1,36 @@
+// Stand-in for the product's own code: the orders of the certificate requests search of the community users service (the values its screens name), which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public enum CertificateRequestSearchOrderParamDataContract
+    {
+        [EnumMember]
+        CreatedDescending,
+
+        [EnumMember]
+        LastModified,
+
+        [EnumMember]
+        RequestStatus,
+
+        [EnumMember]
+        NameAsc,
+
+        [EnumMember]
+        NameDesc,
+
+        [EnumMember]
+        VersionDateAsc,
+
+        [EnumMember]
+        VersionDateDesc,
+
+        [EnumMember]
+        CertificateRequestStateAsc,
+
+        [EnumMember]
+        CertificateRequestStateDesc
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the product's own code: the response message CertificateRequestSearchResponseMessage of the community users service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The certificate requests the search found, in the order and page asked.</summary>
+    [MessageContract]
+    public class CertificateRequestSearchResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<CertificateRequestSearchQueryResultSetDataContract> QueryResult { get; set; }
+    }
+}

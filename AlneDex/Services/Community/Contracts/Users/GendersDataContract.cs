@@ -1,0 +1,15 @@
+// Stand-in for the product's own code: the genders of a user of the community users service (the values its screens name), which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public enum GendersDataContract
+    {
+        [EnumMember]
+        Male,
+
+        [EnumMember]
+        Female
+    }
+}
