@@ -280,5 +280,25 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("thUsercodeCol", reset);
             StringAssert.DoesNotContain("SEARCH RESULTS FOR", reset);
         }
+
+        // No user is stored (the service host answers the users contract's search empty): the user management opens on its last
+        // modified folder, its locked users folder and its quick search show their titles over an empty grid.
+        [Test]
+        public void UserManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">LAST MODIFIED</span>", page);
+            StringAssert.Contains(">Display Name</th>", page);
+
+            string locked = WebApplication.Post("Users/UserManagement/Folder?folderName=LockedUsers&folderCode=Folder", ModelKey(page), out status);
+            StringAssert.Contains(">LOCKED USERS</span>", locked);
+
+            string quick = WebApplication.Post("Users/UserManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=smith", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), quick);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;smith&#39; (", quick);
+            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+        }
     }
 }

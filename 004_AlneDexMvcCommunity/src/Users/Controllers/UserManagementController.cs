@@ -9,17 +9,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers
     using System.Web.UI;
     using AlneDex.Archive.Client;
     using AlneDex.CertificateValidator.Client;
-    using AlneDex.CommonBusiness.Services.Contracts.SearchParameters;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Helpers;
     using AlneDex.Mvc.Community.Users.Controllers.Generated;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.ReferenceData.Mvc.Configuration;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Services.Community.Contracts.Users;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DocumentsManager.Entities;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;

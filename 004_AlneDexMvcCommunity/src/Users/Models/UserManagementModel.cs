@@ -1,7 +1,6 @@
 using System;
 using AlneDex.Mvc.Community.Users.Models.Generated; 
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Check;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 

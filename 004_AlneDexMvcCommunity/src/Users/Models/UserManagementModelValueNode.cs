@@ -1,9 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.CachedCollections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using DalraNor.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Community.Users.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Users.Models

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.CachedCollections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;

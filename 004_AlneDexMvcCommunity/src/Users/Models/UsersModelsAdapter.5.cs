@@ -14,7 +14,7 @@ namespace AlneDex.Mvc.Community.Users.Models
     /// Maps user-search screen models to the service's query-parameter contracts. Stateless, with
     /// static methods only.
     /// </summary>
-    public static class UsersModelsAdapter
+    public static partial class UsersModelsAdapter
     {
         #region Transforms
         /// <summary>
@@ -30,7 +30,7 @@ namespace AlneDex.Mvc.Community.Users.Models
                 // below, which are copied only when set.
                 result = new UserSearchAllUsersQueryParametersDataContract
                 {
-                    InternalUID = model != null ? model.InternalUID : default(long?)
+                    InternalUID = model != null ? model.InternalUID : default(Guid)
                 };
 
                 //--- Native properties

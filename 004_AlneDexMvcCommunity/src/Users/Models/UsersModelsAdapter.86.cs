@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {
-	public static class UsersModelsAdapter
+	public static partial class UsersModelsAdapter
 	{
 
 		/// <summary>

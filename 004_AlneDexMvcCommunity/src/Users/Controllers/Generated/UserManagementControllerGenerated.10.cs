@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Assertion;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Tools;
 using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ApplicationSettingCaches;
-using Fenlalio.CommonLibrary.MvcLib.DisplayBinders.KeyValues;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -21,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Mvc.Community.Users.Views.Users.UserManagement;
 using AlneDex.Mvc.Community.Users.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

@@ -3,14 +3,7 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.RequestResponse;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Language.TranslatedLanguage;
-using Fenlalio.CommonLibrary.MvcLib.AjaxProxyActions.DataBinding;
-using Fenlalio.CommonLibrary.MvcLib.ContainerResolver;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Grid.ToolbarItems;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -20,27 +13,10 @@ using AlneDex.Mvc.Community.Users.Controllers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public abstract partial class UserManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.Generated.CommunityManagementControllerBase<UserManagementModel>
+    public abstract partial class UserManagementControllerGenerated : CommunityManagementControllerBase<UserManagementModel>
     {
         #region MEMBERS
 
-        				/// <summary>
-        				/// Each element field stays null until its Initialize method runs. That
-        				/// method's null check builds the element once per controller instance, so
-        				/// later calls do nothing.
-        				/// </summary>
-        				protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected MVCViewLink _lnkCollapseFields;
-		protected MVCViewLink _lnkAdvancedSearch;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 		#endregion
 
 	

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Clr;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Html;
@@ -13,15 +12,12 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Model;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Archive.Core.Common;
 using AlneDex.Mvc.Community.Helper;
-using Fenlalio.Receiver.Services.Mvc.Model;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -30,9 +26,7 @@ using Fenlalio.ReferenceData.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.ReferenceData.Mvc;
-using StarterSTSLib.Model.Entity;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Messages.Models;
 
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated {

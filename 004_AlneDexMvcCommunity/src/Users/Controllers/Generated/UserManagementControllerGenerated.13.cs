@@ -5,9 +5,6 @@ using System.ServiceModel.Activation;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.Metadata;
-using Fenlalio.CommonLibrary.MetaModels.Common.Constraints;
-using Fenlalio.CommonLibrary.MetaModels.Expressions;
 using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
@@ -20,14 +17,11 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinding.Binders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommunityLibrary.Models;
-using Fenlalio.Translator.Resources.Locales;
 using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -37,28 +31,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     public abstract partial class UserManagementControllerGenerated : CommunityManagementControllerBase<UserManagementModel>
     {
-        private const string AREA_NAME = "Users";
 
-        public override string AreaName
-        {
-            get
-            {
-				return AREA_NAME;
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-				// This literal also appears in the reset link's trigger and its service action
-				// key, so all of them must change together.
-				return "UserManagement";
-            }
-        }
         
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
         
         /// <summary>Initalizes the button trigger to the reset search.</summary>
         /// <remarks>Generated code.</remarks>

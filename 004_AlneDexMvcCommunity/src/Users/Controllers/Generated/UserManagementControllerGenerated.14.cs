@@ -5,8 +5,6 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.InterpreterObjects;
-using Fenlalio.CommonLibrary.MvcLib.InterpreterObjects.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -15,12 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Events;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Collections.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.DataSources.Models;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
@@ -28,24 +21,8 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Utils;
-using Fenlalio.Localization.Common.EventArgs;
-using Fenlalio.Localization.Translator.Mvc.Model;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Models.UserManagementSubModels.UsersListingSubModels;
-using AlneDex.Mvc.Community.Users.Models.UserManagementSubModels;
 
-using AlneDex.CommonBusiness.Services.Contracts.DataTypes.ReferenceData;
-using AlneDex.Services.Community.Contracts.Models.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.Api.ApiTreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Api.ApiTreeModel.ApiProperties.ApiObjects;
-using Fenlalio.CommonLibrary.MvcLib.Api.ApiTreeModel.ApiProperties;
-using Fenlalio.CommonLibrary.MvcLib.Api.ApiEntryModels;
-using Fenlalio.CommonLibrary.MvcLib.Api.ApiTreeModel.ApiObjects.ApiBaseConstructs;
-using MCP = Fenlalio.CommonLibrary.MvcLib.Api.ApiTreeModel.ApiProperties.ApiObjects;
-using Fenlalio.CommonLibrary.MvcLib.Api.ApiTreeModel.ApiObjects;
-using Fenlalio.CommonLibrary.Api.ApiTreeModel;
-using Fenlalio.CommonLibrary.Api.ApiTreeModel.ApiObjects;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated 
 { 
@@ -98,7 +75,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 {
                     List<object> sentenceValues = new List<object>();
                     StringFormatValueWrapper format = this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch.Text as StringFormatValueWrapper;
-                    IEnumerable<BaseValueWrapper<string>> values = format.Values;
+                    IEnumerable<IValueWrapper<string>> values = format.Values;
                     foreach (IValueWrapper<string> item in values)
                     {
                         // Each placeholder becomes an entry with an empty Key and its current

@@ -6,47 +6,27 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 
-	using Vortal.Translator.Entities;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Caching;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.DataManagement;
-	using Fenlalio.CommonLibrary.Enumeration;
-	using Fenlalio.CommonLibrary.ExceptionManager;
-	using Fenlalio.CommonLibrary.ExceptionManager.Interfaces;
 	using Fenlalio.CommonLibrary.Globalization;
 	using Fenlalio.CommonLibrary.IO;
 	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Mvc;
 	using Fenlalio.CommonLibrary.Services;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.StringManipulation;
-	using Fenlalio.CommonLibrary.Templating.FullText;
-	using Fenlalio.CommonLibrary.Templating.TemplateText;
 	using Fenlalio.CommonLibrary.Threading;
-	using Fenlalio.CommonLibrary.TimeManipulation;
 
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Mvc.Constants;
-	using Fenlalio.CommonLibrary.MvcLib.Mvc.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Placeholders;
 
 	using AlneDex.Mvc.Community.Users.Models;
-	using UserManagement;
-	using AlneDex.CommonBusiness.Cache;
-	using Fenlalio.CommonLibrary.Login;
 	using Fenlalio.CommonLibrary.Enums;
-	using AlneDex.Mvc.CommonBusiness.Controllers;
-	using AlneDex.Mvc.Community.Users.Validation;
-	using AlneDex.Mvc.Community.CommonPartials.Controllers;
-	using NotificationService.Entities;
-	using ExportService.Entities;
 
 	public abstract partial class UserManagementControllerGenerated : CommunityManagementControllerBase<UserManagementModel>
 	{

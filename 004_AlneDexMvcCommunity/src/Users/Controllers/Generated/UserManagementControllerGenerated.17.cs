@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Sys;
 using System;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.Common;
@@ -183,7 +182,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             // The value is read without an item.HasValue check, unlike the Text of the span cells,
             // so it assumes the row always has a value.
             registrationDateColMatchingResultVersionDateElement.Value =
-            (new Func<IValueWrapper<DateTime?>>(() => item.Value.VersionDate))();
+            (new Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode>(() => item.Value.VersionDate))();
 
             //Setting working hours, for "item_VersionDate" control
             registrationDateColMatchingResultVersionDateElement.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(registrationDateColMatchingResultVersionDateElement, "item_VersionDate"));

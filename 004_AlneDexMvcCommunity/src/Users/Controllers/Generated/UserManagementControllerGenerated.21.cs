@@ -8,11 +8,6 @@ using System.Web.Configuration;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using AlneDex.Mvc.Common.UserLanguages.ModelBinders;
-using AlneDex.CommonBusiness.Mvc.CommonModels;
-using AlneDex.CommonBusiness.Mvc.HtmlElementHelpers;
-using AlneDex.CommonBusiness.Mvc.CommonModelsMetadata.CommonHeaders;
-using Fenlalio.CommonLibrary.Logging.Generic;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common;
@@ -21,7 +16,6 @@ using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DropDowns;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -30,16 +24,10 @@ using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlElementHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.Translator.Mvc;
-using AlneDex.Mvc.Common.AlneDexFormConfiguration;
-using AlneDex.ReferenceData.Mvc.Client.Areas.Automatic.Models;
-using AlneDex.ReferenceData.Mvc.Client.Areas.Automatic.ViewElements;
-using AlneDex.CommonBusiness.Services.Common.DataExchanges;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using AlneDex.Mvc.Community.Users.Models;
- using AlneDex.CommonBusiness.Mvc.HtmlElementHelpers.CommonInterfaces;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
 	/// <summary>

@@ -1,9 +1,6 @@
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Users.UserManagement.Controllers;
-using AlneDex.Mvc.Community.Users.UserManagement.Models;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Setup;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Users.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
@@ -11,11 +8,7 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using AlneDex.Services.Community.Contracts.Demand.EntryPoint;
-using AlneDex.Services.Community.Contracts.Demand.PublishedBid;
-using AlneDex.Services.Community.Contracts.Demand.BidParticipants;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Services.Community.Contracts.LockStates;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

@@ -9,72 +9,17 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Requestor;
-using Fenlalio.CommonLibrary.Services.Contracts.Supplier;
-using Fenlalio.CommonLibrary.Services.Contracts.Supplier.InvitedSupplier;
-using Fenlalio.CommonLibrary.Services.Contracts.Supplier.UnNamedSupplier;
-using Fenlalio.CommonLibrary.Services.Contracts.Supplier.UnKnownSupplier;
 using Fenlalio.CommonLibrary.Services.Contracts.Administration;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration.ApplicationParameter;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration.Translator;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration.WebPage;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration.Module;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration.License;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration.ClearCache;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration.SendMessageToUsers;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration.GroupMessage;
-using Fenlalio.CommonLibrary.Services.Contracts.System;
-using Fenlalio.CommonLibrary.Services.Contracts.System.DataBase;
 using Fenlalio.CommonLibrary.Services.Contracts.Info;
-using Fenlalio.CommonLibrary.Services.Contracts.Info.Message;
-using Fenlalio.CommonLibrary.Services.Contracts.Info.EntityByFingerPrint;
-using Fenlalio.CommonLibrary.Services.Contracts.Info.PackageTrace;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Business.Contracts;
 
-using Fenlalio.CommonLibrary.Mvc.Models.Security;
-using Fenlalio.CommonLibrary.Mvc.Models.Common;
-using Fenlalio.CommonLibrary.Mvc.Models.Requestor;
-using Fenlalio.CommonLibrary.Mvc.Models.Supplier;
-using Fenlalio.CommonLibrary.Mvc.Models.Supplier.InvitedSupplier;
-using Fenlalio.CommonLibrary.Mvc.Models.Supplier.UnNamedSupplier;
-using Fenlalio.CommonLibrary.Mvc.Models.Supplier.UnKnownSupplier;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.ApplicationParameter;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.Translator;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.WebTracking;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.WebPage;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.Template;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.Module;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.License;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.ClearCache;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.SendMessageToUsers;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.Security;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.LocalizationServer;
-using Fenlalio.CommonLibrary.Mvc.Models.Administration.GroupMessage;
-using Fenlalio.CommonLibrary.Mvc.Models.System;
-using Fenlalio.CommonLibrary.Mvc.Models.System.DataBase;
-using Fenlalio.CommonLibrary.Mvc.Models.System.SessionDo;
-using Fenlalio.CommonLibrary.Mvc.Models.Info.Monitor;
-using Fenlalio.CommonLibrary.Mvc.Models.Info.Message;
-using Fenlalio.CommonLibrary.Mvc.Models.Info.Server;
-using Fenlalio.CommonLibrary.Mvc.Models.Info.EntityByFingerPrint;
-using Fenlalio.CommonLibrary.Mvc.Models.Generic;
-using Fenlalio.CommonLibrary.Mvc.Models.Generic.List;
-using Fenlalio.CommonLibrary.Mvc.Models.Generic.Grid;
-using Fenlalio.CommonLibrary.Mvc.Models.Generic.TreeView;
-using Fenlalio.CommonLibrary.Mvc.Models.Messages;
 
 using Fenlalio.Translator.Services.Contracts;
 
-using AlneDex.Mvc.Community.Users.Models.ViewModels;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Users.Converters;
 
-using Microsoft.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.CommonBusiness.Mvc.Models;
 
@@ -85,7 +30,7 @@ using AlneDex.CommonBusiness.Mvc.Models;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public  abstract class UserManagementControllerGenerated: CommunityManagementControllerBase<Models.UserManagementModel>
+    public  abstract partial class UserManagementControllerGenerated: CommunityManagementControllerBase<Models.UserManagementModel>
 
     {
        
@@ -447,7 +392,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             string result = null;
             // A link is produced only when the model was initialised with the Set action. In every
             // other case, including a null model, the result is null.
-            if((Model != null) && (Model.InitAction == Fenlalio.CommonLibrary.MvcLib.Objects.Enums.ModelInitActionEnum.Set))
+            if((Model != null) && (Model.InitAction == UserManagementInitActionEnum.Index))
             {
                 result = GetIndexHyperLink();
             }

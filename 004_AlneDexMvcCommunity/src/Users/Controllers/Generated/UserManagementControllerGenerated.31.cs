@@ -2,10 +2,8 @@ using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Messages;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Identities.Messages;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

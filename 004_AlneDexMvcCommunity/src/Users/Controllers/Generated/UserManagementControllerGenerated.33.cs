@@ -17,14 +17,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.Grid;
     using Fenlalio.CommonLibrary.MvcLib.Filter;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Grids;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Grids.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Filters;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Filters.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Wizards;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Wizards.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Validations;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Validations.Generated;
 
     #endregion
     

@@ -15,7 +15,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.i18ntraductor;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

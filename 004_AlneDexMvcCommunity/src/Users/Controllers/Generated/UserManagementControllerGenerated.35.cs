@@ -1,28 +1,15 @@
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Common.Parameters;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Parameters;
-using Fenlalio.CommonLibrary.MvcBase.Common.JavaScriptRenderers.Events;
-using Fenlalio.CommonLibrary.MvcBase.Common.SharePoint.Parameters;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Parameters.Common;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Parameters.SharePoint;
 using Fenlalio.CommonLibrary.MvcBase.Common.Helpers;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Messages;
-using Fenlalio.CommonLibrary.MvcLib.DataType;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Binder;
 using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Messages.Events;
-using Fenlalio.CommonLibrary.Common.Utils.Cache;
-using Fenlalio.CommonLibrary.MvcLib.LanguageContext;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.ValidationErrors;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Export;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

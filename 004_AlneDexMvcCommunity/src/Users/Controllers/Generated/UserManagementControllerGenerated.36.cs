@@ -8,18 +8,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Endorsments;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.Managers.DataSource;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicForms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Processor;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
@@ -30,73 +26,24 @@ using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Users;
 using AlneDex.Mvc.Community.Users.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.ViewElements;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Dashboards;
-using AlneDex.Services.Community.Contracts.KnowledgeManagement;
-using AlneDex.Services.Community.Contracts.ProcessDefinition;
-using AlneDex.Services.Community.Contracts.Contact;
-using AlneDex.Services.Community.Contracts.ProcessInstance;
-using AlneDex.Services.Community.Contracts.ContentManagement;
-using AlneDex.Services.Community.Contracts.EventCalendar;
 using AlneDex.CommonBusiness.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Mvc.Community.KnowledgeManagement.Models;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.ProcessDefinition.Models;
-using AlneDex.Mvc.Community.ProcessInstance.Models;
-using AlneDex.Mvc.Community.Contact.Models;
-using AlneDex.Mvc.Community.Dashboards.Models;
-using AlneDex.Mvc.Community.KnowledgeManagement.Models;
-using AlneDex.Mvc.Community.ContentManagement.Models;
-using AlneDex.Mvc.Community.EventCalendar.Models;
-using Fenlalio.Common.Mvc.Client;
-using Fenlalio.CommonLibrary.MvcBase.Common.ModelContainers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.ViewElements;
-using Fenlalio.Receiver.Mvc.Client;
 using Fenlalio.Translator.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Controls.QueryResults;
-using Fenlalio.CommonLibrary.SOA.Defaults;
-using Fenlalio.CommonLibrary.MvcBase.INTCommands;
 using Fenlalio.CommonLibrary.MvcBase.Cache;
-using Fenlalio.CommonLibrary.MvcBase.Ajax;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public abstract class UserManagementControllerGenerated : CommunityManagementControllerBase<UserManagementModel>
+    public abstract partial class UserManagementControllerGenerated : CommunityManagementControllerBase<UserManagementModel>
     {
-        /// <summary>Handle to control _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1 defined in MVCTableCell.</summary>
-	    protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        /// <summary>Handle to control _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle defined in MVCSpan.</summary>
-	    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        /// <summary>Handle to control _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle defined in MVCSpan.</summary>
-	    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        /// <summary>Handle to control _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver defined in MVCSpan.</summary>
-	    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        /// <summary>Handle to control _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd defined in MVCSpan.</summary>
-	    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        /// <summary>Handle to control _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText defined in MVCTableRow.</summary>
-	    protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        /// <summary>Handle to control _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList defined in MVCGrid.</summary>
-	    protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        /// <summary>Handle to control _grdCustomQueryResultGrid defined in MVCDynamicGrid.</summary>
-	    protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
         
-        /// <summary>Handle screen code property declared in MvcControllerBase.</summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                // This code identifies the screen to the base controller and is sent to the
-                // service as ControllerScreenCode.
-                return "UserMgm";
-            }
-        }
         
         /// <summary>Fills the request message defining the actions to do on init.</summary>
         /// <param name="req">Request object.</param>

@@ -9,13 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Translation.Common.Adapters;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.Receiver.Services.Contracts.Attachments;
-using Fenlalio.CommonLibrary.Translation.Common;
-using Fenlalio.CommonLibrary.SearchCriteria;
-using Fenlalio.CommonLibrary.AttachmentServiceUtils;
-using Fenlalio.CommonLibrary.Versioning;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -33,29 +27,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// </remarks>
     public abstract partial class UserManagementControllerGenerated : CommunityManagementControllerBase<UserManagementModel>
     {
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtUserCode;
-        protected MVCViewTextBox _txtCompleteName;
-        protected MVCViewTextBox _txtDisplayName;
-        protected MVCViewTextBox _txtUserName;
-        protected MVCViewTextBox _txtEmail;
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
-        protected MVCViewTextBox _txtJobTitle;
-        protected MVCViewTextBox _txtIdNumber;
-        protected MVCViewTextBox _txtPhone;
-        protected MVCViewTextBox _txtFax;
-        protected MVCViewHidden _hdnMemberInHidden;
-        protected MVCViewTextBox _txtMemberInText;
-        protected MVCViewSelect _selState;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         // Control to display user custom query results.
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 
         // Fills query parameters object with data provided from page.
         protected virtual void FillQueryParameters(UserSearchAllUsersQueryParametersDataContract queryPrms)

@@ -4,35 +4,13 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Archive.Client;
-using AlneDex.CommonBusiness.MvcBase;
-using AlneDex.CommonBusiness.MvcBase.Providers;
-using AlneDex.CommonBusiness.Services.Contracts.ServiceImplementations;
-using AlneDex.CommonBusiness.Services.Contracts.ServiceImplementations.Base;
-using AlneDex.Mvc.Community.Administrator.Models;
-using AlneDex.Mvc.Community.Base.Factories;
-using AlneDex.Mvc.Community.Base.Providers;
-using AlneDex.Mvc.Community.Platform.ActionPerspectives;
-using AlneDex.Mvc.Community.Platform.ActionPerspectives.Collection;
-using AlneDex.Mvc.Community.Platform.Providers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Services.Community.Contracts.ServiceDefinitions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.ControllerBase;
-using Fenlalio.CommonLibrary.MvcBase.HttpContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Settings.DocumentUpload;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Settings.DataPickers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Settings.Search.ResultsProducers;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceImplementations;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceImplementations.Base;
-using Vortal.Receiver.Services.Contracts.Contracts;
-using Vortal.ReferenceData.Mvc;
-using Vortal.ReferenceData.Services.Contracts.Providers;
-using Vortal.ReferenceData.Services.Contracts.ServiceDefinitions;
 
 #endregion
 

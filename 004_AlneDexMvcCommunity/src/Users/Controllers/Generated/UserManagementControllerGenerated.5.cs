@@ -10,21 +10,15 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using AlneDex.CertificateValidator.Client;
     using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.ReferenceData.Mvc.Models;
-    using AlneDex.ReferenceData.Mvc.Controllers;
     using AlneDex.Services.Community.Contracts;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.MetaModels.DataModels;
-    using Fenlalio.CommonLibrary.MetaModels.DataModels.SearchExtensions;
-    using Fenlalio.CommonLibrary.MvcLib.DataSource;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MVCMailExtensions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Faults;
     using Fenlalio.ReferenceData.Services.Contracts.Models;
     
     

@@ -7,24 +7,15 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Mvc.Community.Users.Controllers;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.SWS;
-using AlneDex.CommonBusiness.Mvc.Models.CallerDetails;
-using AlneDex.ReferenceData.Mvc.Client.Areas.Core.BusinessLogic.Controllers;
-using AlneDex.ReferenceData.Mvc.Client.Models.ServiceActions;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.EnumInformation;
-using AlneDex.Mvc.Community.Common.Serialization.Models.Invocation;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.ReferenceData.Mvc.Client.BusinessLogic.Repositories;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
@@ -35,29 +26,10 @@ using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public abstract class UserManagementControllerGenerated : CommunityManagementControllerBase<UserManagementModel>
+    public abstract partial class UserManagementControllerGenerated : CommunityManagementControllerBase<UserManagementModel>
     {
-        private const string AREA_NAME = "Users";
         #region Instance fields
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpMemberIn = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnMemberInHidden = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtMemberInText = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnMemberInButton = null;
         #endregion
-        /// <remarks>
-        /// Never remove or modify this element or its getter' name
-        /// </remarks>        
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-        /// <remarks>
-        /// Never remove or modify this element or its getter' name
-        /// </remarks>        
-        public override string ControllerName
-        {
-            get { return "UserManagement"; }
-        }
 
         #region Initializers
         /// <remarks>
@@ -239,7 +211,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     var stringFormatValueWrapper = (_btnMemberInButton.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (var i in stringFormatValueWrapper.Values)
                     {
-                        sentenceValuesXBtnMemberIn.Add(new b<string, string>(string.Empty, i.HasValue ? i.Value : string.Empty ));
+                        sentenceValuesXBtnMemberIn.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, i.HasValue ? i.Value : string.Empty ));
                     }
                     _btnMemberInButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesXBtnMemberIn);
                 }
@@ -284,7 +256,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     var stringFormatValueWrapper = (autoCompleteElementSpanLookupSpanFriendlyId.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (var i in stringFormatValueWrapper.Values)
                     {
-                        sentenceValuesXAutoCompleteSpanLookupSpanFriendly.Add(new b<string, string>(string.Empty, i.HasValue ? i.Value : string.Empty ));
+                        sentenceValuesXAutoCompleteSpanLookupSpanFriendly.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, i.HasValue ? i.Value : string.Empty ));
                     }
                     autoCompleteElementSpanLookupSpanFriendlyId.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesXAutoCompleteSpanLookupSpanFriendly);
                 }

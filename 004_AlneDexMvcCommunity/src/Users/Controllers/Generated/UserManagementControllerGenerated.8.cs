@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AbstractElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using System.Web.Mvc;
@@ -50,7 +49,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     LoadMSDropdownScript = false,
                     DropDownOrientation = MVCViewEnumDropDownOrientation.Automatic,
                     ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<BaseStateValueNode, BaseStateDataContract?>(
-                        valueNodeCollection: Model.BaseStates, 
+                        Model.BaseStates, 
                         itemCreator: (itemState) =>
                             new MVCViewOption("CommonLibrary.Common.BaseState." + itemState.Value.ToString())
                             {
@@ -108,7 +107,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     LoadMSDropdownScript = false,
                     DropDownOrientation = MVCViewEnumDropDownOrientation.Automatic,
                     ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<GendersValueNode, GendersDataContract?>(
-                        valueNodeCollection: Model.Genderss, 
+                        Model.Genderss, 
                         itemCreator: (itemGender) =>
                             new MVCViewOption("Community.Users.Genders." + itemGender.Value.ToString())
                             {

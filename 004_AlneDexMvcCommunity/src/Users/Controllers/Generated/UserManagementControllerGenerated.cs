@@ -9,25 +9,17 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Models.Impl.Execution;
-using Fenlalio.CommonLibrary.MvcLib.Models.Impl.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Models.Impl.Authorization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-using Fenlalio.CommonLibrary.MvcLib.Models.Impl.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Models.Impl.Translation;
 using Fenlalio.CommonLibrary.Common.Structures;
-using Fenlalio.CommonLibrary.Side.Structures;
 using Fenlalio.CommonLibrary.Common.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Execution;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Sessions;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
@@ -43,7 +35,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using DC1 = Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Users;
 using MV2 = AlneDex.Mvc.Community.Users.Models;
-using Fenlalio.ReferenceData.Mvc.Client.SubmitDataTypes;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -35,6 +35,15 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return countries;
         }
 
+        // All the entries, as the list of a location select.
+        public NodeBase<LocationRefDataModelValueNode> GetAllAsNodeList()
+        {
+            var all = new NodeBase<LocationRefDataModelValueNode>();
+            foreach (LocationRefDataModel entry in entries)
+                all.AddChildNode(new LocationRefDataModelValueNode(entry));
+            return all;
+        }
+
         public IEnumerable<LocationRefDataModel> GetChildrenByParentLocation(string parentCode)
         {
             return entries.Where(e => e.ParentCode.Value == parentCode);

@@ -514,5 +514,23 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.CUDCompanyType", request);
             }
         }
+
+        public GetCompanyByCodeResponseMessage GetCompanyByCode(GetCompanyByCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompanyByCode", request);
+                return Channel.Service.GetCompanyByCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompanyByCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompanyByCode", request);
+            }
+        }
     }
 }

@@ -8,5 +8,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
     public class CompanyDataContract
     {
+        [DataMember]
+        public string Name { get; set; }
     }
 }

@@ -7,5 +7,15 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [MessageContract]
     public class GetCompanyByCodeRequestMessage : RequestMessageDataContract
     {
+        public GetCompanyByCodeRequestMessage()
+        {
+        }
+
+        public GetCompanyByCodeRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public string Code { get; set; }
     }
 }

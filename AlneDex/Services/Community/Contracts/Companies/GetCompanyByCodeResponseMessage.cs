@@ -7,5 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [MessageContract]
     public class GetCompanyByCodeResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CompanyDataContract QueryResult { get; set; }
     }
 }

@@ -95,5 +95,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CUDCompanyTypeResponseMessage CUDCompanyType(CUDCompanyTypeRequestMessage request);
+
+        [OperationContract]
+        GetCompanyByCodeResponseMessage GetCompanyByCode(GetCompanyByCodeRequestMessage request);
     }
 }

@@ -9,6 +9,9 @@ namespace AlneDex.Services.Community.Contracts.Users
     public class GetAdminIpsByIdsQueryResultSetDataContract
     {
         [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
         public string IP { get; set; }
 
         [DataMember]

@@ -91,5 +91,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         CertificateRequestGetByIdResponseMessage CertificateRequestGetById(CertificateRequestGetByIdRequestMessage request);
+
+        [OperationContract]
+        UserSearchAllUsersResponseMessage UserSearchAllUsers(UserSearchAllUsersRequestMessage request);
+
+        [OperationContract]
+        InitUserManagementModelResponseMessage InitUserManagementModel(InitUserManagementModelRequestMessage request);
+
+        [OperationContract]
+        ImportUsersResponseMessage ImportUsers(ImportUsersRequestMessage request);
+
+        [OperationContract]
+        ExportExcelUsersResponseMessage ExportExcelUsers(ExportExcelUsersRequestMessage request);
     }
 }

@@ -495,5 +495,77 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.CertificateRequestGetById", request);
             }
         }
+
+        public UserSearchAllUsersResponseMessage UserSearchAllUsers(UserSearchAllUsersRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserSearchAllUsers", request);
+                return Channel.Service.UserSearchAllUsers(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserSearchAllUsers", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserSearchAllUsers", request);
+            }
+        }
+
+        public InitUserManagementModelResponseMessage InitUserManagementModel(InitUserManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserManagementModel", request);
+                return Channel.Service.InitUserManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserManagementModel", request);
+            }
+        }
+
+        public ImportUsersResponseMessage ImportUsers(ImportUsersRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.ImportUsers", request);
+                return Channel.Service.ImportUsers(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.ImportUsers", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.ImportUsers", request);
+            }
+        }
+
+        public ExportExcelUsersResponseMessage ExportExcelUsers(ExportExcelUsersRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.ExportExcelUsers", request);
+                return Channel.Service.ExportExcelUsers(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.ExportExcelUsers", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.ExportExcelUsers", request);
+            }
+        }
     }
 }

@@ -82,6 +82,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 AddChildNode(node);
         }
 
+        // Puts the node among the children at the index (0: first).
+        public void InsertChildNode(int index, T node)
+        {
+            if (node != null)
+                node.ParentNode = this;
+            childNodes.Insert(index, node);
+        }
+
         public void RemoveChildNodeAt(int index)
         {
             RemoveChildNode(childNodes[index]);

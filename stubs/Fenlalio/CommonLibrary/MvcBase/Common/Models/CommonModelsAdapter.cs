@@ -197,6 +197,26 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return list;
         }
 
+        // A non-empty list replaces the node with a new one holding an error per item; a null or empty list leaves the node as it
+        // is (a new node when it is null).
+        public static NodeBase<ErrorsImportModelValueNode> Transform(NodeBase<ErrorsImportModelValueNode> list, CustomListDataContract<ErrorsImportDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<ErrorsImportModelValueNode>();
+            if (dcs != null && dcs.Count > 0)
+            {
+                list = new NodeBase<ErrorsImportModelValueNode>();
+                foreach (ErrorsImportDataContract dc in dcs.Items)
+                {
+                    var model = new ErrorsImportModel();
+                    model.IdError.Value = dc.IdError;
+                    model.ErrorValue.Value = dc.ErrorValue;
+                    list.AddChildNode(new ErrorsImportModelValueNode(model));
+                }
+            }
+            return list;
+        }
+
         public static NodeBase<StringValuePairModelValueNode> Transform(NodeBase<StringValuePairModelValueNode> list, CustomListDataContract<StringValuePairDataContract> dcs)
         {
             if (list == null)

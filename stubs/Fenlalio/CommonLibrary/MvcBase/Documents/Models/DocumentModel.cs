@@ -17,7 +17,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(FileId = new StringValueNode());
             AddChildNode(SaveToCompanyDocs = new BooleanValueNode());
             AddChildNode(Owners = new Common.Models.OwnerModelValueNodeCollectionValueNode());
+            AddChildNode(KeyLocation = new StringValueNode());
         }
+
+        // Where the archive keeps the file (its location key).
+        public StringValueNode KeyLocation { get; set; }
 
         // The archive's id of the file (its hash name).
         public StringValueNode FileId { get; set; }

@@ -4,10 +4,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class DocumentUploaderModel : MVCInstanceModelBase
     {
         public DocumentModelValueNodeCollectionValueNode DocumentList { get; set; } = new DocumentModelValueNodeCollectionValueNode();
+
+        // The path (name) of the one file uploaded.
+        public StringValueNode SingleFilePath { get; set; } = new StringValueNode();
     }
 }

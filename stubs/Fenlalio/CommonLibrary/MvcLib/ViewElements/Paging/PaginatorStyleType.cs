@@ -98,6 +98,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         FullSimpleStyle = Pagination,
         // ... and the certificate request management screen's: its 0 and its 1.
         PagerLayout = Normal,
-        InfiniteScrolling = Pagination
+        InfiniteScrolling = Pagination,
+        // ... and the user management screen's: its 0 and its 1.
+        PageLinks = Normal,
+        TextBox = Pagination
     }
 }

@@ -63,6 +63,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the blocking policy management screen's name of the folder a user saves (the standard reset).
         SavedSearch = Search,
         // ... and the certificate request management screen's name of the folder a user saves (the standard reset).
-        PersonalFolder = Search
+        PersonalFolder = Search,
+        // ... and the user management screen's name of the folder a user saves (the standard reset).
+        MyFoldersOnMyScreens = Search
     }
 }

@@ -36,6 +36,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Group = Company,
         Personal = User,
         // ... and the blocking policy management screen's name of the folders a user saves for himself.
-        Person = User
+        Person = User,
+        // ... and the user management screen's name of the folders shared in the company.
+        MyCompany = Company
     }
 }

@@ -1,0 +1,20 @@
+// Stand-in for the product's own code: a password policy found by its code in a marketplace, of the community users service (the members its screens read), which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public class GetPasswordPolicyByCodeInMarketplaceQueryResultSetDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the product's own code: the response message UserSearchAllUsersResponseMessage of the community users service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The users the search found, in the order and page asked.</summary>
+    [MessageContract]
+    public class UserSearchAllUsersResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<UserSearchAllUsersQueryResultSetDataContract> QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: what the session keeps of a company (the platform resources it has). The platform resources
+// are kept by the marketplace backend, which is in no part: the provider holds none until they are added.
+namespace Fenlalio.CommonLibrary.MvcLib.Caching
+{
+    using System.Collections.Generic;
+
+    public class CompanySessionResourceProvider
+    {
+        public CompanySessionResourceProvider(string companyCode)
+        {
+            CompanyCode = companyCode;
+        }
+
+        public string CompanyCode { get; private set; }
+
+        public List<string> CompanyPlatformResources { get; } = new List<string>();
+    }
+}
