@@ -300,5 +300,25 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("SEARCH RESULTS FOR &#39;smith&#39; (", quick);
             StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
         }
+
+        // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on
+        // two ticked rows (the service host's plain stand-in answers the activation and the deactivation empty).
+        [Test]
+        public void BlockingPolicyBulkActionActivatesAndDeactivatesTwoTickedRows()
+        {
+            HttpStatusCode status;
+            const string selection = "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12";
+            string page = WebApplication.Get("Users/BlockingPolicyManagementBulkAction/Activate?perspective=Activate&currentInitAction=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">BLOCKINGPOLICYS AVAILABLE FOR ACTIVATION</span>", page);
+            string activated = WebApplication.Post("Users/BlockingPolicyManagementBulkAction/ActivateBlockingPolicys?perspective=Activate&currentInitAction=Activate" + selection, ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), activated);
+            StringAssert.Contains("<li>BlockingPolicy: the operation was successful.</li>", activated);
+
+            page = WebApplication.Post("Users/BlockingPolicyManagementBulkAction/Deactivate?perspective=Deactivate&currentInitAction=Deactivate", "", out status);
+            StringAssert.Contains(">BLOCKINGPOLICYS AVAILABLE FOR DEACTIVATION</span>", page);
+            string deactivated = WebApplication.Post("Users/BlockingPolicyManagementBulkAction/DeactivateBlockingPolicys?perspective=Deactivate&currentInitAction=Deactivate" + selection, ModelKey(page), out status);
+            StringAssert.Contains("<li>BlockingPolicy: the operation was successful.</li>", deactivated);
+        }
     }
 }

@@ -30,6 +30,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Inform = Information,
         Informative = Information,
         // ... and as the blocking policy management screen names an error.
-        Failure = Error
+        Failure = Error,
+        // ... and as the blocking policy management bulk action names the message of its success.
+        Text = Information
     }
 }

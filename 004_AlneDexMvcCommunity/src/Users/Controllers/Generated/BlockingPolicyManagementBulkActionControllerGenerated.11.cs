@@ -18,7 +18,7 @@ using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public  abstract class BlockingPolicyManagementBulkActionControllerGenerated : CommunityManagementControllerBase<BlockingPolicyManagementBulkActionModel>
+    public  abstract partial class BlockingPolicyManagementBulkActionControllerGenerated : CommunityManagementControllerBase<BlockingPolicyManagementBulkActionModel>
     {
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
         {

@@ -3,7 +3,7 @@
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     
     
-    public abstract partial class BlockingPolicyManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Users.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.BlockingPolicyManagementBulkActionModel> {
+    public abstract partial class BlockingPolicyManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.BlockingPolicyManagementBulkActionModel> {
         
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListPolicyNameColMatchingResultNameElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement policyNameColColumn, AlneDex.Mvc.Community.Users.Models.BlockingPolicySearchQueryResultSetModelValueNode item, int rowIdxResultList) {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(((string)(null)));
@@ -79,7 +79,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             // Registers the BaseState screen code once per controller, so the
             // "CommonLibrary.Common.BaseState.<state>" key built on the next line can be resolved;
             // AddIfNew keeps repeated rows from adding duplicates.
-            System.Collections.Generic.CollectionExtensions.AddIfNew<string>(base.IncludedScreenCodes, "CommonLibrary.Common.BaseState");
+            Fenlalio.CommonLibrary.MvcLib.Controllers.CollectionExtensions.AddIfNew<string>(base.IncludedScreenCodes, "CommonLibrary.Common.BaseState");
             // The resource key is built from item.Value.State.Value before any HasValue check, so
             // a row with no value or no state fails here, unlike line 71, which guards both.
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString()));

@@ -4,17 +4,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.MVC.Base.Constants;
-using Fenlalio.CommonLibrary.MVC.Base.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.Services.ApplicationMenuService;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Common.Enums;
 
 using AlneDex.Mvc.Community.Core;
 using Fenlalio.CommonLibrary.Common;
@@ -25,12 +20,8 @@ using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common.Security;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
-using AlneDex.Mvc.Community.Users.Constants;
 using AlneDex.Mvc.Community.Users.Models;
 
-using AlneDex.Services.Community.Contracts.Base.ProxyContracts;
-using AlneDex.Mvc.Community.Users.ProxyContracts;
-using AlneDex.Mvc.Community.Users.Extensions;
 
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

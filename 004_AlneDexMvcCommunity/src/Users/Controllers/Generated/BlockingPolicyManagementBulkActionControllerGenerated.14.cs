@@ -1,11 +1,7 @@
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Classification;
-using AlneDex.CommonBusiness.Services.Contracts.GeneralData;
 using AlneDex.CommonBusiness.Services.Contracts.Security;
 using AlneDex.Services.Community.Contracts.Applications;
 using AlneDex.Services.Community.Contracts.Security;
-using AlneDex.Services.Community.Contracts.Websites;
-using Fenlalio.CommonLibrary.Common.KeyGenerator;
 using System;
 using System.Collections.Generic;
 using System.Web;

@@ -7,110 +7,50 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using AlneDex.CommonBusiness.Client.Mvc.Helpers;
 
-using Fenlalio.CommonLibrary.Common.Functional;
-using Fenlalio.CommonLibrary.Common.Functional.Configuration;
-using Fenlalio.CommonLibrary.Common.Functional.DatabaseLogging;
-using Fenlalio.CommonLibrary.Common.Functional.FileSystem;
-using Fenlalio.CommonLibrary.Common.Functional.Localization;
-using Fenlalio.CommonLibrary.Common.Functional.Logging;
-using Fenlalio.CommonLibrary.Common.Functional.Mailing;
-using Fenlalio.CommonLibrary.Common.Functional.Serialization;
 
-using Fenlalio.CommonLibrary.Common.Structural.Collections;
-using Fenlalio.CommonLibrary.Common.Structural.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Structural.Data;
-using Fenlalio.CommonLibrary.Common.Structural.DesignPatterns.Iterator;
-using Fenlalio.CommonLibrary.Common.Structural.DesignPatterns.Iterator.Impls.Concurrency;
-using Fenlalio.CommonLibrary.Common.Structural.DesignPatterns.Observer;
 using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.Common.Types.Base;
 
 using Fenlalio.CommonLibrary.Common.Utilities;
 
-using Fenlalio.CommonLibrary.Common.Utilities.Guid;
-using Fenlalio.CommonLibrary.Resources.Constants;
 
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
-using Fenlalio.CommonLibrary.DocumentsManager.Client.DesignerManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Client.Items;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Authentication;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Consumption;
-using Fenlalio.CommonLibrary.Services.Contracts.Consumption.Tokens;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Local;
-using Fenlalio.CommonLibrary.Services.Contracts.Verification;
 
-using Fenlalio.CommonLibrary.MetaModels.AccessControl.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Customizations.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Customizations.Rules.Iterators;
-using Fenlalio.CommonLibrary.MetaModels.Customizations.Rules.Iterators.Impls;
-using Fenlalio.CommonLibrary.MetaModels.GlobalComponents.Enums;
-using Fenlalio.CommonLibrary.MetaModels.GlobalComponents.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.ServiceContract;
-using Fenlalio.CommonLibrary.MetaModels.ServiceContract.Builders;
-using Fenlalio.CommonLibrary.MetaModels.Utilities.Launch;
 
 using Fenlalio.CommonLibrary.MvcBase.Caching;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Event.Args;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Utilities.Processes;
 
-using Fenlalio.CommonLibrary.MvcLib.Common.Upload;
 
 using Fenlalio.CommonLibrary.MvcLib.Components;
-using Fenlalio.CommonLibrary.MvcLib.Components.Builders;
-using Fenlalio.CommonLibrary.MvcLib.Components.Catalogue;
-using Fenlalio.CommonLibrary.MvcLib.Components.Definition;
-using Fenlalio.CommonLibrary.MvcLib.Components.GlobalComponents;
 using Fenlalio.CommonLibrary.MvcLib.Pagination;
 
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.MvcLib.Entity;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.Guid;
 
-using Fenlalio.CommonLibrary.MvcLib.Initialization;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeLibrary;
-using Fenlalio.CommonLibrary.MvcLib.Uri.Apply;
 
-using Fenlalio.CommonLibrary.MvcLib.Uri.Apply.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.Uri.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Uri;
 
-using Fenlalio.CommonLibrary.MvcLib.Utilities.Syndication.Syndicating;
-using Fenlalio.CommonLibrary.MvcLib.Utilities.Syndication;
 
-using Fenlalio.CommonLibrary.MvcLib.Utilities.Upload;
-using Fenlalio.CommonLibrary.MvcLib.Utilities.Validation.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.Utilities.Validation;
 using Fenlalio.CommonLibrary.MvcLib.View;
-using Fenlalio.CommonLibrary.MvcLib.Web.SessionVariables;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 
 
 
-using Fenlalio.CommonLibrary.Receiver.Contracts.Services.Enums;
-using Fenlalio.Translator.Client.Mvc;
-using Fenlalio.Translator.Contracts.Services.Scope;
 
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Helpers;
 
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 
-using AlneDex.Mvc.Community.Members;
-using AlneDex.Mvc.Community.Members.Models;
-using AlneDex.Mvc.Community.Members.Controllers;
 using AlneDex.Mvc.Community.Users;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Controllers;

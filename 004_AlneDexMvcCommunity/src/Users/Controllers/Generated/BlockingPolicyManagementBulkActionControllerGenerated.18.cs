@@ -19,22 +19,16 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.HtmlHelpers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Services.Contracts.Search;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ControlModel;
-using Fenlalio.CommonLibrary.MvcLib.ControlStateProvider;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.SessionStore;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using AlneDex.Mvc.Community.Issues.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -91,7 +85,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
                     // The reset is credited under its own action key, only when successful.
                     if (IsActionSuccesful())
-                        this.CreditViewAction(ScreenCode + ".BlockingPolicyManagementBulkAction.ResetSearchAjax", "BlockingPolicyManagementBulkAction", "Community");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".BlockingPolicyManagementBulkAction.ResetSearchAjax", "BlockingPolicyManagementBulkAction", "Community");
                 }
                 else
                 {
@@ -184,7 +178,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     // controller and action name, e.g.
                     // "<ScreenCode>.BlockingPolicyManagementBulkAction.SaveSearchAjax".
                     if (IsActionSuccesful())
-                        this.CreditViewAction(ScreenCode + ".BlockingPolicyManagementBulkAction.SaveSearchAjax", "BlockingPolicyManagementBulkAction", "Community");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".BlockingPolicyManagementBulkAction.SaveSearchAjax", "BlockingPolicyManagementBulkAction", "Community");
                 }
                 else
                 {
@@ -271,7 +265,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     ExecuteAfterActionMetaAction("QuickSearchAjax");
 
                     if (IsActionSuccesful())
-                        this.CreditViewAction(ScreenCode + ".BlockingPolicyManagementBulkAction.QuickSearchAjax", "BlockingPolicyManagementBulkAction", "Community");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".BlockingPolicyManagementBulkAction.QuickSearchAjax", "BlockingPolicyManagementBulkAction", "Community");
                 }
                 else
                 {
@@ -354,7 +348,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
                     // Crediting happens only on success, after the after-hook.
                     if (IsActionSuccesful())
-                        this.CreditViewAction(ScreenCode + ".BlockingPolicyManagementBulkAction.AdvancedSearchAjax", "BlockingPolicyManagementBulkAction", "Community");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".BlockingPolicyManagementBulkAction.AdvancedSearchAjax", "BlockingPolicyManagementBulkAction", "Community");
                 }
                 else
                 {

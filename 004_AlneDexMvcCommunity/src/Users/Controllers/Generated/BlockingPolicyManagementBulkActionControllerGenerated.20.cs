@@ -9,10 +9,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using System.Web.Routing;
 	
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Json;
 	using Fenlalio.CommonLibrary.MvcLib.Json;
-	using Fenlalio.CommonLibrary.MvcLib.JsonExpression;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModelAttributes;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using AlneDex.CommonBusiness.Mvc.Utils;
 	using AlneDex.Mvc.Community.Common.Controllers;

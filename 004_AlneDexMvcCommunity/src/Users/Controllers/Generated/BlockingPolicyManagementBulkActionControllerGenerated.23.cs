@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.WebSystemOriginatorFileSOAP;
 using Fenlalio.CommonLibrary.MvcBase;
 
 using AlneDex.Mvc.Community.Base;
@@ -21,9 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
-using AlneDex.Mvc.Community.Base.Helpers.SearchFilter;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Mvc.Community.Users.Models.ValidationContexts;
 using AlneDex.Services.Community.Contracts.Base;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

@@ -6,23 +6,16 @@ using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Descriptions;
-using Fenlalio.CommonLibrary.MetaModels.Descriptions.Properties;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CommonExpressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Alerts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datasources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormFieldConverter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ResourceLabels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueFormatters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
-using Fenlalio.Translator.Mvc.Model;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
@@ -49,7 +42,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
                                                                                        CssClass = "btn btn-secondary btn-sm", 
 
-                                                                                       IsVisible = ValueWrapperFactory.Create(() => Equals(Model.CurrentPerspective, BlockingPolicyManagementBulkActionPerspectiveEnum.Deactivate)), 
+                                                                                       IsVisible = new DelegateValueWrapper<bool?>(() => Equals(Model.CurrentPerspective, BlockingPolicyManagementBulkActionPerspectiveEnum.Deactivate)), 
 
                                                                                        ParentElement = _tblMainTableTrRowTopTdCell1TbPerpectiveFolders, 
 
@@ -229,7 +222,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
                                                                               Text = label, 
 
-                                                                              OpenInNewWindow = ValueWrapperFactory.Create(() => false)
+                                                                              OpenInNewWindow = new DelegateValueWrapper<bool>(() => false)
                                                                           };
                 if (_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Text is StringFormatValueWrapper)
                 {

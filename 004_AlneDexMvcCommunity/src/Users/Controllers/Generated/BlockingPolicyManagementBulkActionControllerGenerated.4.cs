@@ -3,20 +3,14 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Binary;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Generic.Model;
 using Fenlalio.ReferenceData.Mvc.Extensions;
 using PagingStyle = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PagingStyle;
-using ReferenceData_ReferenceData_DTO = Fenlalio.ReferenceData.Mvc.Models.ReferenceData_ReferenceData_DTO;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Binders;
-using AlneDex.Mvc.Community.Users.Controllers.Infrastructure;
-using AlneDex.Mvc.Community.Models.Common;
 using AlneDex.Mvc.Community.Users.Models;
 
 

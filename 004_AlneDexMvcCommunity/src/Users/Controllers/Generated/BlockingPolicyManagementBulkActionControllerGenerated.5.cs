@@ -4,15 +4,10 @@ using Fenlalio.CommonLibrary.Common.Collections;
 using AlneDex.Mvc.Community.Users.Models;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonBusiness.Mvc.MvcLib.ViewElements.Layouts;
-using Fenlalio.CommonBusiness.Mvc.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.AppSettings.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.AppSettings;
 using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels.AppSettings;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.Common;

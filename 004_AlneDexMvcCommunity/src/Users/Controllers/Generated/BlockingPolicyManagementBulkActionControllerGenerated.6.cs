@@ -3,22 +3,17 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Assets.CustomScripting;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Scripting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripting;
 using AlneDex.Mvc.Community.Users.Models;
 
 
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Administration;
-using Fenlalio.ReferenceData.Services.Contracts.PhysicalMedium;
-using Fenlalio.ReferenceData.Services.Contracts.WetSignatureTask;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -126,7 +121,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     {
                         // A format value without a value is sent as an empty string, so the list
                         // keeps one entry per format value.
-                        strValues.Add(new StringValueScriptPartSensitive(string.Empty, item.HasValue ? item.Value : string.Empty));
+                        strValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
                     }
 
                     _btnGoButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(strValues);

@@ -7,23 +7,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Expressions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.ComboBoxBase;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.FileBase;
-    using Fenlalio.CommonLibrary.MvcLib.FilterModels.ValueFilterModels;
-    using Fenlalio.CommonLibrary.MvcLib.GridBase;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Json;
-    using Fenlalio.CommonLibrary.MvcLib.MenuBase;
-    using Fenlalio.CommonLibrary.MvcLib.Security.Providers;
-    using Fenlalio.CommonLibrary.MvcLib.SingleActionExecutors.Models;
-    using Fenlalio.CommonLibrary.MvcLib.SingleActionExecutors.Models.Parameters;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SingleActions;
     using AlneDex.Mvc.Community.Users;
     using AlneDex.Mvc.Community.Users.Models;
     using System.Web;
@@ -32,7 +22,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// <summary>
     /// Base class for controller BlockingPolicyManagementBulkActionController
     /// </summary>
-    public abstract partial class BlockingPolicyManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.BlockingPolicyManagementBulkActionModel>
+    public abstract partial class BlockingPolicyManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.BlockingPolicyManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the title cell lazily and only once. Each child initializer runs after this

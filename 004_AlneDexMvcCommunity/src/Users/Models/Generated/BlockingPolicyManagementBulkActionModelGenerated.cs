@@ -17,7 +17,6 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Vortal.Translator.Mvc.Support.Converters;
     
     
     /// <summary>

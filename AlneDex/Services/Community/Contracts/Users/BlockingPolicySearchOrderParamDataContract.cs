@@ -22,6 +22,15 @@ namespace AlneDex.Services.Community.Contracts.Users
         SortByStateAsc,
 
         [EnumMember]
-        SortByStateDesc
+        SortByStateDesc,
+
+        // The names the management's bulk action gives the same orders: its columns' (name, state) and its default (the last
+        // modified first).
+        NAME_COL_ASC = SortByNameAsc,
+        NAME_COL_DESC = SortByNameDesc,
+        NameDesc = SortByNameDesc,
+        STATE_COL_ASC = SortByStateAsc,
+        STATE_COL_DESC = SortByStateDesc,
+        ByDefaultOrder = OrderByDateDesc
     }
 }

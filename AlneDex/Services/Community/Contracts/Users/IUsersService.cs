@@ -103,5 +103,14 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         ExportExcelUsersResponseMessage ExportExcelUsers(ExportExcelUsersRequestMessage request);
+
+        [OperationContract]
+        InitBlockingPolicyManagementBulkActionModelResponseMessage InitBlockingPolicyManagementBulkActionModel(InitBlockingPolicyManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        BlockingPolicyActivateResponseMessage BlockingPolicyActivate(BlockingPolicyActivateRequestMessage request);
+
+        [OperationContract]
+        BlockingPolicyDeactivateResponseMessage BlockingPolicyDeactivate(BlockingPolicyDeactivateRequestMessage request);
     }
 }

@@ -567,5 +567,59 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.ExportExcelUsers", request);
             }
         }
+
+        public InitBlockingPolicyManagementBulkActionModelResponseMessage InitBlockingPolicyManagementBulkActionModel(InitBlockingPolicyManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitBlockingPolicyManagementBulkActionModel", request);
+                return Channel.Service.InitBlockingPolicyManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitBlockingPolicyManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitBlockingPolicyManagementBulkActionModel", request);
+            }
+        }
+
+        public BlockingPolicyActivateResponseMessage BlockingPolicyActivate(BlockingPolicyActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.BlockingPolicyActivate", request);
+                return Channel.Service.BlockingPolicyActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.BlockingPolicyActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.BlockingPolicyActivate", request);
+            }
+        }
+
+        public BlockingPolicyDeactivateResponseMessage BlockingPolicyDeactivate(BlockingPolicyDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.BlockingPolicyDeactivate", request);
+                return Channel.Service.BlockingPolicyDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.BlockingPolicyDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.BlockingPolicyDeactivate", request);
+            }
+        }
     }
 }

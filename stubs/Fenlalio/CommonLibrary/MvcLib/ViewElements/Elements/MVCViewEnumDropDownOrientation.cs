@@ -33,6 +33,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DropAuto = Auto,
         // Opens below the button, aligned on its left.
         BottomLeft,
-        Normal = Default
+        Normal = Default,
+        // The blocking policy management bulk action's state list (its default orientation).
+        Invisible = Default
     }
 }

@@ -101,6 +101,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         InfiniteScrolling = Pagination,
         // ... and the user management screen's: its 0 and its 1.
         PageLinks = Normal,
-        TextBox = Pagination
+        TextBox = Pagination,
+        // ... and the blocking policy management bulk action's: its 0 and its 1.
+        NumericLinks = Normal,
+        Scroll = Pagination
     }
 }

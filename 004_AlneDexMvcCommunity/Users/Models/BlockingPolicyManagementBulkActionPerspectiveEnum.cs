@@ -1,0 +1,11 @@
+// The BlockingPolicyManagementBulkAction screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum BlockingPolicyManagementBulkActionPerspectiveEnum
+    {
+        Activate,
+        Deactivate,
+        Search,
+        Default
+    }
+}
