@@ -320,5 +320,25 @@ namespace AlneDex.Tests.MvcCommunity
             string deactivated = WebApplication.Post("Users/BlockingPolicyManagementBulkAction/DeactivateBlockingPolicys?perspective=Deactivate&currentInitAction=Deactivate" + selection, ModelKey(page), out status);
             StringAssert.Contains("<li>BlockingPolicy: the operation was successful.</li>", deactivated);
         }
+
+        // The user management's bulk action lists the users it can deactivate (or activate, a post) and runs the action on two
+        // ticked rows (the service host's plain stand-in answers them empty).
+        [Test]
+        public void UserBulkActionDeactivatesAndActivatesTwoTickedRows()
+        {
+            HttpStatusCode status;
+            const string selection = "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=21%2C22";
+            foreach (string action in new[] { "Deactivate", "Activate" })
+            {
+                string query = "?perspective=" + action + "&currentInitAction=" + action;
+                string page = action == "Activate" ? WebApplication.Post("Users/UserManagementBulkAction/Activate" + query, "", out status) : WebApplication.Get("Users/UserManagementBulkAction/Deactivate" + query, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+                StringAssert.Contains(">USERS AVAILABLE FOR " + action.ToUpperInvariant().TrimEnd('E') + "ION</span>", page);
+
+                string done = WebApplication.Post("Users/UserManagementBulkAction/" + action + "Users" + query + selection, ModelKey(page), out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+                StringAssert.Contains("<li>User: the operation was successful.</li>", done);
+            }
+        }
     }
 }

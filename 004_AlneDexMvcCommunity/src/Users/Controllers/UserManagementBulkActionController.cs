@@ -4,7 +4,6 @@ using AlneDex.Services.Community.Contracts.Users;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
-using AlneDex.ReferenceData.Mvc.SharedValueNodes.GridSortModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ReferenceData.Mvc.Client;
 namespace AlneDex.Mvc.Community.Users.Controllers
@@ -15,13 +14,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ActionViewModels;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using AlneDex.ReferenceData.Mvc.Client;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.Messages.Entities;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Exceptions;

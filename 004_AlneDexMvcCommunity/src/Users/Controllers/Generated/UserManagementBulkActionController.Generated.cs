@@ -12,14 +12,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Flash;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Settings.DEPRECATED;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interface;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     
     

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Enumerations;
     using AlneDex.CommonBusiness.Types;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.ErrorHandling;
@@ -16,7 +15,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

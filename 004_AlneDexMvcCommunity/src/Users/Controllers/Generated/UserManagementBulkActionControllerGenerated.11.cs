@@ -1,12 +1,9 @@
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Enums;
-using AlneDex.Archive.Client.Services;
 using AlneDex.CertificateValidator.Client;
 using AlneDex.Mvc.Community.Base;
 using AlneDex.Mvc.Community.Base.Controllers;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Services;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Web;
@@ -19,15 +16,11 @@ using Fenlalio.CommonLibrary.MetaModels.Base;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ServiceExpressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using static AlneDex.Mvc.Community.Users.Services.UserManagementBulkActionSetDisableServiceController;
-using static AlneDex.Mvc.Community.Users.Services.UserManagementBulkActionSetEnabledServiceController;
-using static AlneDex.Mvc.Community.Users.Services.UserManagementBulkActionSetPasswordServiceController;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

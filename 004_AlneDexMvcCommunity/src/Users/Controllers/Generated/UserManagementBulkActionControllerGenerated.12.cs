@@ -2,40 +2,27 @@
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.DataAccess.Contracts;
-    using Fenlalio.CommonLibrary.LinqBuilderHelpers;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Responses;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.BusinessLogic;
     using Fenlalio.CommonLibrary.Helpers;
-    using AlneDex.CommonBusiness.Services.Contracts.Entities;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.BusinessLogic.Contracts;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Services.Common;
     using AlneDex.Mvc.Community.Users.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Base.DataGridBase;
-    using Fenlalio.CommonLibrary.DocumentsManager.BundleManager.Util;
     using AlneDex.CommonBusiness.Services.Contracts.Responses;
-    using Fenlalio.CommonLibrary.Common.CodeAnalysis.GetValueVisitor;
     using Fenlalio.CommonLibrary.Common.Metadata;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bundle;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.WebMVCHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Grid;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.IO;
-    using Fenlalio.CommonLibrary.WinServices.ConfigurablePerformAction.Models.Tokens;
-    using Fenlalio.CommonLibrary.MvcLib.Models.AttachmentManagerModels;
     using Fenlalio.CommonLibrary.Collections;
     using if_1 = Fenlalio.CommonLibrary.Common.Interfaces;
     using hlp_1408923741 = Fenlalio.CommonLibrary.Helpers.JsonHelper;
@@ -117,7 +104,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     AreaName = @"Common",
                     ControllerName = @"FolderEdit",
                     ActionName = @"Create",
-                    CallBackUrl = MVCHelper.CreateUrl((this.Model.ModelKey as ValueWrapper<string>).Value, AREA_NAME, @"UserManagementBulkAction", @"SaveSearchAjax", false),
+                    CallBackUrl = MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, @"UserManagementBulkAction", @"SaveSearchAjax", false),
                     CallBackArguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
                             new MVCViewArgument{Name=@"perspective", Value=new StringValueWrapper(this.Model.CurrentPerspective.ToString())},
                             new MVCViewArgument{Name=@"initAction", Value=new StringValueWrapper(this.Model.InitAction.ToString())},

@@ -11,20 +11,14 @@ using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Vortal.Services.Common;
 
-using Fenlalio.CommonLibrary.Managers.EnumManager;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Filters;
-using Fenlalio.CommonLibrary.Services.Contracts.Sorters;
-using Fenlalio.CommonLibrary.Services.Contracts.Pages;
 using Fenlalio.CommonLibrary.Services.Contracts.Results;
 
-using Services.Common.SecurityTokenServices;
 using AlneDex.Mvc;
 using AlneDex.Mvc.Community.Users;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Community.Services.Contracts.DataContracts;
 
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.UIConfigurationHelpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -14,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Auth.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -54,7 +51,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 StringFormatValueWrapper formattedValue = result.Text as StringFormatValueWrapper;
                 foreach (IValueWrapper<string> args in formattedValue.Values)
                 {
-                    sentenceValues.Add(new SentenceValue<string, string>(string.Empty, args.HasValue ? args.Value : string.Empty));
+                    sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, args.HasValue ? args.Value : string.Empty));
                 }
 
                 // SerializeToHtmlAttribute is used so the JSON can sit inside an HTML attribute
@@ -98,7 +95,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 StringFormatValueWrapper formattedValue = result.Text as StringFormatValueWrapper;
                 foreach (IValueWrapper<string> args in formattedValue.Values)
                 {
-                    sentenceValues.Add(new SentenceValue<string, string>(string.Empty, args.HasValue ? args.Value : string.Empty));
+                    sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, args.HasValue ? args.Value : string.Empty));
                 }
 
                 result.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -142,7 +139,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 StringFormatValueWrapper formattedValue = result.Text as StringFormatValueWrapper;
                 foreach (IValueWrapper<string> args in formattedValue.Values)
                 {
-                    sentenceValues.Add(new SentenceValue<string, string>(string.Empty, args.HasValue ? args.Value : string.Empty));
+                    sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, args.HasValue ? args.Value : string.Empty));
                 }
 
                 result.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -183,7 +180,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 StringFormatValueWrapper formattedValue = result.Text as StringFormatValueWrapper;
                 foreach (IValueWrapper<string> args in formattedValue.Values)
                 {
-                    sentenceValues.Add(new SentenceValue<string, string>(string.Empty, args.HasValue ? args.Value : string.Empty));
+                    sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, args.HasValue ? args.Value : string.Empty));
                 }
 
                 result.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -257,7 +254,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 StringFormatValueWrapper formattedValue = result.Text as StringFormatValueWrapper;
                 foreach (IValueWrapper<string> args in formattedValue.Values)
                 {
-                    sentenceValues.Add(new SentenceValue<string, string>(string.Empty, args.HasValue ? args.Value : string.Empty));
+                    sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, args.HasValue ? args.Value : string.Empty));
                 }
 
                 result.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);

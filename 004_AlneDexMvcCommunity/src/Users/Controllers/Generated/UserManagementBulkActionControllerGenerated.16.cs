@@ -2,37 +2,18 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.Diagnostics;
 	using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-	using Fenlalio.CommonLibrary.DocumentsManager.DTO;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Background;
-	using Fenlalio.CommonLibrary.MvcLib.BehaviourModification;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Tag;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Base;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Metadata;
 	using Fenlalio.CommonLibrary.MvcLib.Validators;
-	using Fenlalio.CommonLibrary.MvcLib.Validators.Base;
-	using Fenlalio.CommonLibrary.MvcLib.Validators.Providers;
-	using Fenlalio.CommonLibrary.MvcLib.Validators.Providers.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Validators.Store;
-	using Fenlalio.CommonLibrary.Providers;
-	using Fenlalio.CommonLibrary.Services.Contracts.ServiceContext;
-	using AlneDex.CommonBusiness.Constants;
-	using AlneDex.CommonBusiness.CertificateManager;
-	using AlneDex.CommonBusiness.Infrastructure;
-	using AlneDex.CommonBusiness.Mvc.Configurators.ActionConfigurers;
 	using AlneDex.Mvc.Community.Users.Models;
-	using AlneDex.ReferenceData.Mvc.Client.Constants;
 	using System.Collections.Generic;
 	using System.Web;
 	using System.Web.Mvc;
-	using Vortal.Translator.Common;
-	using Vortal.Translator.Services.Contracts;
 	using StarterSTSLib;
 	
 	

@@ -10,52 +10,23 @@ using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Translation;
-using AlneDex.Mvc.Community.Users.ControllerExtensions;
 using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Mvc.Community.Users.Controllers.Helper;
-using AlneDex.Mvc.Community.Users.Controllers.Partial;
-using AlneDex.Mvc.Community.Users.Controllers.Partial.UserSchema;
-using AlneDex.Mvc.Community.Users.Models.UserSchema;
-using AlneDex.Mvc.Community.Users.Models.UserSchema.Helper;
-using AlneDex.Mvc.Community.Users.Models.UserSchema.Find;
-using AlneDex.Mvc.Community.Users.Controllers.Partial.UserMemberOfSchema;
-using AlneDex.Mvc.Community.Users.Models.UserMemberOfSchema;
-using AlneDex.Mvc.Community.Users.Models.UserMemberOfSchema.Helper;
-using AlneDex.Mvc.Community.Users.Models.UserMemberOfSchema.Find;
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Translation;
-using Fenlalio.CommonLibrary.MvcLib.LookupModel;
-using Fenlalio.CommonLibrary.MvcLib.MvcAttributes;
-using Fenlalio.CommonLibrary.MvcLib.Server;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Common;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Querybuilder;
-using Fenlalio.CommonLibrary.DocumentsManager.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.MenuItemArea;
-using Fenlalio.CommonLibrary.MvcLib.GridModel;
-using Fenlalio.CommonLibrary.MvcLib.GridModel.Built.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.Querybuilder;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 using Fenlalio.Translator.Mvc.Helpers;
-using Fenlalio.Translator.Mvc.Controllers.Partial;
-using Fenlalio.ReferenceData.Mvc.Controllers.Partial;
-using Fenlalio.ReferenceData.Mvc.Models.Common.Helper;
-using AlneDex.CommonBusiness.Mvc.Controllers.Partial;
-using Fenlalio.Receiver.Services.Contracts.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Community.Utilities;
 using AlneDex.Mvc.Community.Helpers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

@@ -10,23 +10,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Expressions.Generic.ValidationProviders;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Navigation;
-using Fenlalio.CommonLibrary.Navigation.Transport;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Statics;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.ReferenceData.Mvc;
 using System.Collections.Concurrent;
 using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Mvc.Community.Users.Controllers.Helpers;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Modals;
 
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

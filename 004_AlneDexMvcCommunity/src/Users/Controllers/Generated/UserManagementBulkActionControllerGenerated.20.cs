@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controller;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Services.Community.Contracts.Users.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common.MetaModels;

@@ -10,14 +10,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using AlneDex.Services.Community.Contracts.Users;
     using Fenlalio.CommonLibrary.MvcLib.Ajax;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Linq;
     using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.StarterSTS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Xamlon;
     
     
-    public abstract class UserManagementBulkActionControllerGenerated : CommunityManagementControllerBase<UserManagementBulkActionModel>
+    public abstract partial class UserManagementBulkActionControllerGenerated : CommunityManagementControllerBase<UserManagementBulkActionModel>
     {
         
         /// <summary>

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.Communications;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Mvc.Community.Users.Models;
@@ -19,11 +18,7 @@ using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Services.Community.Contracts.Applications;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Web;
-using AlneDex.CommonBusiness.Mvc.Interface;
 using AlneDex.CommonBusiness.Mvc.Common;
-using Fenlalio.ReferenceData.Mvc.FilterParser;
-using Fenlalio.ReferenceData.Mvc.TokenParser;
-using Fenlalio.ReferenceData.Mvc.BaseLib;
 using Fenlalio.CommonLibrary.Common.Lib;
 using Fenlalio.CommonLibrary.Common.Diagnostics;
 using Fenlalio.ReferenceData.Mvc.Helpers;
@@ -35,9 +30,7 @@ using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Xml.Serialization;
 using System.IO.Compression;
-using AlneDex.Mvc.Community.Applications.Models.ArchiveClientLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using AlneDex.CommonBusiness.Services.Contracts.Applications;
 using Fenlalio.CommonLibrary.Common.Resources;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

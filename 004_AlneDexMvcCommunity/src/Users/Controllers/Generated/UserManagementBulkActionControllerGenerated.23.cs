@@ -3,7 +3,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 using System.Linq;
 using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.Mvc.Community.Users.Actions.Generated;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Common.Entities;
@@ -11,7 +10,6 @@ using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.Translator.Mvc.Client.Helpers;
 
     public abstract partial class UserManagementBulkActionControllerGenerated : CommunityManagementControllerBase<UserManagementBulkActionModel>
     {

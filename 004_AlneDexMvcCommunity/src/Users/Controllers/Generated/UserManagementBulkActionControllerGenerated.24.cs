@@ -2,31 +2,16 @@ using System;
 using System.Xml.Serialization;
 using System.Web.Mvc;
 using System.Web;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.UserServicesDataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Admin.AdminServiceDataContracts;
 using Newtonsoft.Json;
-using Fenlalio.Translator.Mvc.Models.Util;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Common.Utils.ErrorsObject;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Parameters;
-using Fenlalio.ReferenceData.Mvc.Models.Util;
 using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.CommonBusiness.Services.Contracts.ACL;
-using Fenlalio.CommonLibrary.Parameters.DataContract;
-using AlneDex.CommonBusiness.Mvc.Models.Util;
-using Fenlalio.CommonLibrary.Common.Utils.Metaobjects;
-using AlneDex.ReferenceData.Mvc.Client.Models.Util;
-using Fenlalio.Receiver.Services.Contracts.MessageServices;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentServices;
-using StarterSTSLib.Crypto;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.Mvc.ExternalEntities.ExportImport;
 using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Services.Community.Contracts.External.Service;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

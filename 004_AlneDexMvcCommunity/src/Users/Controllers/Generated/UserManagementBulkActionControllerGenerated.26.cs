@@ -1,33 +1,22 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using Microsoft.Security.Application;
-using AlneDex.CommonBusiness.Mvc.Controls.DefaultMessageViewer;
-using AlneDex.CommonBusiness.Mvc.Controls.FeedbackFrame;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ExportationBase;
-using Fenlalio.CommonLibrary.MVCServices;
-using Fenlalio.CommonLibrary.MvcBase.Boundaries;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.WorkflowSupport;
-using Fenlalio.CommonLibrary.MvcServices.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkflowBase;
 using Fenlalio.CommonLibrary.Services.Proxy;
 using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Services.Contracts.WorkflowBase;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.ReferenceData.Services.Contracts.WorkflowBase;
 using AlneDex.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.WorkflowBase;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -6,11 +6,9 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 
-using AlneDex.Mvc.Community.Users.Helpers;
 using AlneDex.Mvc.Community.Users.Models;
 using RootModel = AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionModel;
 
-using Fenlalio.CommonLibrary.Common.MetaModels.Fields;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Forms;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -18,19 +16,15 @@ using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Web.Forms;
-using Fenlalio.CommonLibrary.Security.Contracts.Configuration;
 
 using AlneDex.Mvc.Community.Users.Controllers.Generated;
 using Fenlalio.CommonLibrary.Common.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.FormElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Documents;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Organizations;
-using AlneDex.Services.Community.Contracts.OrganizationStructure;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     public abstract partial class UserManagementBulkActionControllerGenerated : CommunityManagementControllerBase<UserManagementBulkActionModel> {

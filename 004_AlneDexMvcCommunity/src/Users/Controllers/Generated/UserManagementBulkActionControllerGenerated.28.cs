@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// <summary>
     /// Gestisce i parametri delle chiamate AJAX nelle azioni di ricerca utenti
     /// </summary>
-    public abstract partial class UserManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionModel>
+    public abstract partial class UserManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionModel>
     {
         /// <summary>
         /// Aggiorna il modello di pagina per la nuova request saveSearch

@@ -18,12 +18,9 @@ using System.Web.Configuration;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Services.Contracts.Translator;
-using Fenlalio.CommonLibrary.MvcLib.GenericController;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModel;
 using Fenlalio.CommonLibrary.MvcBase.Validations;
 using AlneDex.Mvc.Community.Common.Controllers;
 

@@ -29,13 +29,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 			// other perspective leaves State unset, so the initial search is not filtered by
 			// state.
 			if (this.Model.CurrentPerspective == UserManagementBulkActionPerspectiveEnum.Activate) {
-				((UserSearchAllUsersQueryParametersDataContractGenerated)(req.InitialSearchParameters)).State = BaseStateDataContract.Inactive;
+				req.InitialSearchParameters.State = BaseStateDataContract.Inactive;
 			}
 			else if (this.Model.CurrentPerspective == UserManagementBulkActionPerspectiveEnum.Deactivate) {
-				((UserSearchAllUsersQueryParametersDataContractGenerated)(req.InitialSearchParameters)).State = BaseStateDataContract.Active;
+				req.InitialSearchParameters.State = BaseStateDataContract.Active;
 			}
 			else if (this.Model.CurrentPerspective == UserManagementBulkActionPerspectiveEnum.Delete) {
-				((UserSearchAllUsersQueryParametersDataContractGenerated)(req.InitialSearchParameters)).State = BaseStateDataContract.Inactive;
+				req.InitialSearchParameters.State = BaseStateDataContract.Inactive;
 			}
 			// Runs after State is set, so overrides of FillQueryParameters see the pre-filter
 			// already applied.

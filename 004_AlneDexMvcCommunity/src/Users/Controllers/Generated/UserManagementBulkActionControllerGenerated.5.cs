@@ -3,7 +3,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     /// Generated class for the controller view Community.Users.UserManagementBulkAction
     /// Represents ASP.NET MVC UserManagementBulkActionControllerGenerated
     /// </summary>
-    public abstract partial class UserManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.Generated.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionModel> {
+    public abstract partial class UserManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionModel> {
         #region Methods
         /// <summary>
         /// Initialize txtCompleteName element of the CompleteName property

@@ -7,35 +7,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     /// </summary>
     public abstract partial class UserManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionModel> {
         
-        private const string AREA_NAME = "Users";
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtJobTitle;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtIdNumber;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtPhone;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtFax;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpMemberIn;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnMemberInHidden;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtMemberInText;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnMemberInButton;
 		
-        /// <summary>
-        /// Gets the name of the area for the controller actions.
-        /// </summary>
-        /// <value>The name of the area.</value>
-        public override string AreaName {
-            get {
-                return AREA_NAME;
-            }
-        }
         
-                /// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        /// <value>The name of the controller.</value>
-        public override string ControllerName {
-            get {
-                return "UserManagementBulkAction";
-            }
-        }
 		
         /// <summary>
         /// Initializes the JobTitle element.

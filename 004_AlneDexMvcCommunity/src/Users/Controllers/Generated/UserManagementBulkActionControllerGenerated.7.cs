@@ -20,7 +20,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using System.Web;
     using AlneDex.Archive.Client;
-    using Fenlalio.CommonLibrary.MvcLib.ViewDefinition;
     using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
     using Fenlalio.Translator.Services.Contracts;
     using System.Transactions;

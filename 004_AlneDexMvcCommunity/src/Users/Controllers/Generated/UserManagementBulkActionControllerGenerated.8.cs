@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Mvc.Controllers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -6,24 +6,19 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.ServiceModel;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.Translator.Mvc;
-    using Fenlalio.CommonLibrary.Services.GlobalContext;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Permissions;
     using Fenlalio.CommonLibrary.MvcBase.Configuration;
     using Fenlalio.CommonLibrary.MvcBase.Enums;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Meta;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using System.Web.Mvc;
     using AlneDex.Archive.Client;
     using AlneDex.ReferenceData.Mvc.Client;
     using StarterSTSLib;
-    using Fenlalio.ReferenceData.Services.Contracts.ContentTypeGroups;
-    using Fenlalio.CommonLibrary.Services.Contracts.Documents.Retrieve;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
     public abstract partial class UserManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionModel>

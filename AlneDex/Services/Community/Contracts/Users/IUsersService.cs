@@ -112,5 +112,20 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         BlockingPolicyDeactivateResponseMessage BlockingPolicyDeactivate(BlockingPolicyDeactivateRequestMessage request);
+
+        [OperationContract]
+        InitUserManagementBulkActionModelResponseMessage InitUserManagementBulkActionModel(InitUserManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        UserActivateResponseMessage UserActivate(UserActivateRequestMessage request);
+
+        [OperationContract]
+        UserDeactivateResponseMessage UserDeactivate(UserDeactivateRequestMessage request);
+
+        [OperationContract]
+        CUDUserResponseMessage CUDUser(CUDUserRequestMessage request);
+
+        [OperationContract]
+        UsersDeleteResponseMessage UsersDelete(UsersDeleteRequestMessage request);
     }
 }

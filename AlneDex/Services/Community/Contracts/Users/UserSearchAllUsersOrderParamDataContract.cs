@@ -28,6 +28,20 @@ namespace AlneDex.Services.Community.Contracts.Users
         StateCol_sortASC,
 
         [EnumMember]
-        StateCol_sortDESC
+        StateCol_sortDESC,
+
+        [EnumMember]
+        UserName,
+
+        [EnumMember]
+        Esortmap_LastModifyDateDescending,
+
+        // The names the management's bulk action gives its columns' orders.
+        DisplayNameAsc = DisplayNameCol_sortASC,
+        DisplayNameDesc = DisplayNameCol_sortDESC,
+        EmailAsc = EmailCol_sortASC,
+        EmailDesc = EmailCol_sortDESC,
+        StateAsc = StateCol_sortASC,
+        StateDesc = StateCol_sortDESC
     }
 }

@@ -621,5 +621,95 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.BlockingPolicyDeactivate", request);
             }
         }
+
+        public InitUserManagementBulkActionModelResponseMessage InitUserManagementBulkActionModel(InitUserManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserManagementBulkActionModel", request);
+                return Channel.Service.InitUserManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserManagementBulkActionModel", request);
+            }
+        }
+
+        public UserActivateResponseMessage UserActivate(UserActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserActivate", request);
+                return Channel.Service.UserActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserActivate", request);
+            }
+        }
+
+        public UserDeactivateResponseMessage UserDeactivate(UserDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserDeactivate", request);
+                return Channel.Service.UserDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserDeactivate", request);
+            }
+        }
+
+        public CUDUserResponseMessage CUDUser(CUDUserRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDUser", request);
+                return Channel.Service.CUDUser(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDUser", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDUser", request);
+            }
+        }
+
+        public UsersDeleteResponseMessage UsersDelete(UsersDeleteRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UsersDelete", request);
+                return Channel.Service.UsersDelete(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UsersDelete", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UsersDelete", request);
+            }
+        }
     }
 }

@@ -35,6 +35,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BottomLeft,
         Normal = Default,
         // The blocking policy management bulk action's state list (its default orientation).
-        Invisible = Default
+        Invisible = Default,
+        // The user management bulk action's lists: below the field, aligned on its left.
+        DownLeft = BottomLeft,
+        LeftAlign = BottomLeft
     }
 }

@@ -104,6 +104,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         TextBox = Pagination,
         // ... and the blocking policy management bulk action's: its 0 and its 1.
         NumericLinks = Normal,
-        Scroll = Pagination
+        Scroll = Pagination,
+        // ... and the user management bulk action's: its 0 and its 1.
+        Common = Normal,
+        Alphabet = Pagination
     }
 }
