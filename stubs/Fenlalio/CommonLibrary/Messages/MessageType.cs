@@ -32,6 +32,10 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and as the blocking policy management screen names an error.
         Failure = Error,
         // ... and as the blocking policy management bulk action names the message of its success.
-        Text = Information
+        Text = Information,
+        // A rule the input breaks, shown as an error (the ad campaign edit's dates).
+        ValidationMessage = Error,
+        // A done action's notice (the ad type management's folder created).
+        OK = Success
     }
 }

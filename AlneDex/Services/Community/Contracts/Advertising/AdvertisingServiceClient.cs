@@ -64,6 +64,60 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public AdCampaignGetActiveCompaniesByTargetResponseMessage AdCampaignGetActiveCompaniesByTarget(AdCampaignGetActiveCompaniesByTargetRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdCampaignGetActiveCompaniesByTarget", request);
+                return Channel.Service.AdCampaignGetActiveCompaniesByTarget(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdCampaignGetActiveCompaniesByTarget", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdCampaignGetActiveCompaniesByTarget", request);
+            }
+        }
+
+        public InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdZoneEditModel", request);
+                return Channel.Service.InitAdZoneEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdZoneEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdZoneEditModel", request);
+            }
+        }
+
+        public InitAdCampaignEditModelResponseMessage InitAdCampaignEditModel(InitAdCampaignEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdCampaignEditModel", request);
+                return Channel.Service.InitAdCampaignEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdCampaignEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdCampaignEditModel", request);
+            }
+        }
+
         public CUDAdTypeResponseMessage CUDAdType(CUDAdTypeRequestMessage request)
         {
             try
@@ -187,6 +241,42 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             finally
             {
                 Channel.AfterRequest("Community.Advertising.CUDAdCampaign", request);
+            }
+        }
+
+        public AdTypeSearchResponseMessage AdTypeSearch(AdTypeSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdTypeSearch", request);
+                return Channel.Service.AdTypeSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdTypeSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdTypeSearch", request);
+            }
+        }
+
+        public InitAdTypeManagementModelResponseMessage InitAdTypeManagementModel(InitAdTypeManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdTypeManagementModel", request);
+                return Channel.Service.InitAdTypeManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdTypeManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdTypeManagementModel", request);
             }
         }
     }

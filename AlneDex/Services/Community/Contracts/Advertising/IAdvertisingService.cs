@@ -18,6 +18,15 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdTypeDetailModelResponseMessage InitAdTypeDetailModel(InitAdTypeDetailModelRequestMessage request);
 
         [OperationContract]
+        InitAdCampaignEditModelResponseMessage InitAdCampaignEditModel(InitAdCampaignEditModelRequestMessage request);
+
+        [OperationContract]
+        AdCampaignGetActiveCompaniesByTargetResponseMessage AdCampaignGetActiveCompaniesByTarget(AdCampaignGetActiveCompaniesByTargetRequestMessage request);
+
+        [OperationContract]
+        InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request);
+
+        [OperationContract]
         InitAdZoneDetailModelResponseMessage InitAdZoneDetailModel(InitAdZoneDetailModelRequestMessage request);
 
         [OperationContract]
@@ -40,5 +49,11 @@ namespace AlneDex.Services.Community.Contracts.Advertising
 
         [OperationContract]
         CUDAdCampaignResponseMessage CUDAdCampaign(CUDAdCampaignRequestMessage request);
+
+        [OperationContract]
+        AdTypeSearchResponseMessage AdTypeSearch(AdTypeSearchRequestMessage request);
+
+        [OperationContract]
+        InitAdTypeManagementModelResponseMessage InitAdTypeManagementModel(InitAdTypeManagementModelRequestMessage request);
     }
 }

@@ -107,6 +107,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Scroll = Pagination,
         // ... and the user management bulk action's: its 0 and its 1.
         Common = Normal,
-        Alphabet = Pagination
+        Alphabet = Pagination,
+        // ... and the ad type management screen's: its 0 and its 1.
+        ClassicPager = Normal,
+        NumberedPager = Pagination,
+        // ... and the company registry configuration management screen's: its 0 and its 1.
+        ThreeDotPages = Normal,
+        Progressbar = Pagination
     }
 }

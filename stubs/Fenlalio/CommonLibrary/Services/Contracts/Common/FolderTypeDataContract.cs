@@ -65,6 +65,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the certificate request management screen's name of the folder a user saves (the standard reset).
         PersonalFolder = Search,
         // ... and the user management screen's name of the folder a user saves (the standard reset).
-        MyFoldersOnMyScreens = Search
+        MyFoldersOnMyScreens = Search,
+        // ... and the company registry configuration management screen's name of the saved search (the standard reset).
+        SearchFolder = Search
     }
 }
