@@ -49,7 +49,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             req.InitialSearchParameters = new BlockingPolicySearchQueryParametersDataContract();
             if (Model.CurrentPerspective == BlockingPolicyManagementBulkActionPerspectiveEnum.Activate)
             {
-                req.InitialSearchParameters.State = (Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract)((int)Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Draft);
+                req.InitialSearchParameters.State = (Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract)((int)Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive);
             }
             else if (Model.CurrentPerspective == BlockingPolicyManagementBulkActionPerspectiveEnum.Deactivate)
             {
@@ -266,7 +266,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             // user picked.
             if (Model.CurrentPerspective == BlockingPolicyManagementBulkActionPerspectiveEnum.Activate)
             {
-                queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Draft;
+                queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive;
             }
             else if (Model.CurrentPerspective == BlockingPolicyManagementBulkActionPerspectiveEnum.Deactivate)
             {

@@ -32,7 +32,5 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the company type bulk action screen reads the inactive and active states under.
         Disabled = Inactive,
         Enabled = Active,
-        // The name the blocking policy management bulk action reads the inactive state under (the policies it can activate).
-        Draft = Inactive,
     }
 }
