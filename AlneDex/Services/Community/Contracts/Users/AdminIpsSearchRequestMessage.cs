@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
     /// <summary>The admin IPs search.</summary>
     [MessageContract]
-    public class AdminIpsSearchRequestMessage : RequestMessageDataContract
+    public class AdminIpsSearchRequestMessage : SearchRequestMessage<AdminIpsSearchQueryParametersDataContract>
     {
         public AdminIpsSearchRequestMessage()
         {
@@ -16,8 +16,5 @@ namespace AlneDex.Services.Community.Contracts.Users
         public AdminIpsSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
-
-        [MessageBodyMember]
-        public AdminIpsSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -3,13 +3,10 @@ namespace AlneDex.Services.Community.Contracts.Users
 {
     using System;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The admin IPs the search found, in the order and page asked.</summary>
     [MessageContract]
-    public class AdminIpsSearchResponseMessage : ResponseMessageDataContract
+    public class AdminIpsSearchResponseMessage : SearchResponseMessage<AdminIpsSearchQueryResultSetDataContract>
     {
-        [MessageBodyMember]
-        public CustomListDataContract<AdminIpsSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
     /// <summary>The blocking policies search.</summary>
     [MessageContract]
-    public class BlockingPolicySearchRequestMessage : RequestMessageDataContract
+    public class BlockingPolicySearchRequestMessage : SearchRequestMessage<BlockingPolicySearchQueryParametersDataContract>
     {
         public BlockingPolicySearchRequestMessage()
         {
@@ -16,8 +16,5 @@ namespace AlneDex.Services.Community.Contracts.Users
         public BlockingPolicySearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
-
-        [MessageBodyMember]
-        public BlockingPolicySearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -3,13 +3,10 @@ namespace AlneDex.Services.Community.Contracts.Users
 {
     using System;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The blocking policies the search found, in the order and page asked.</summary>
     [MessageContract]
-    public class BlockingPolicySearchResponseMessage : ResponseMessageDataContract
+    public class BlockingPolicySearchResponseMessage : SearchResponseMessage<BlockingPolicySearchQueryResultSetDataContract>
     {
-        [MessageBodyMember]
-        public CustomListDataContract<BlockingPolicySearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
     /// <summary>The certificate requests search.</summary>
     [MessageContract]
-    public class CertificateRequestSearchRequestMessage : RequestMessageDataContract
+    public class CertificateRequestSearchRequestMessage : SearchRequestMessage<CertificateRequestSearchQueryParametersDataContract>
     {
         public CertificateRequestSearchRequestMessage()
         {
@@ -16,8 +16,5 @@ namespace AlneDex.Services.Community.Contracts.Users
         public CertificateRequestSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
-
-        [MessageBodyMember]
-        public CertificateRequestSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

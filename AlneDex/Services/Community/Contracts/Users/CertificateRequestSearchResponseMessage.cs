@@ -3,13 +3,10 @@ namespace AlneDex.Services.Community.Contracts.Users
 {
     using System;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The certificate requests the search found, in the order and page asked.</summary>
     [MessageContract]
-    public class CertificateRequestSearchResponseMessage : ResponseMessageDataContract
+    public class CertificateRequestSearchResponseMessage : SearchResponseMessage<CertificateRequestSearchQueryResultSetDataContract>
     {
-        [MessageBodyMember]
-        public CustomListDataContract<CertificateRequestSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

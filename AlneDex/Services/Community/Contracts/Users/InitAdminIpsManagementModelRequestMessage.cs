@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
     /// <summary>The model of the admin IPs management: its opening search.</summary>
     [MessageContract]
-    public class InitAdminIpsManagementModelRequestMessage : RequestMessageDataContract
+    public class InitAdminIpsManagementModelRequestMessage : InitManagementModelRequestMessage<AdminIpsSearchQueryParametersDataContract>
     {
         public InitAdminIpsManagementModelRequestMessage()
         {
@@ -16,20 +16,5 @@ namespace AlneDex.Services.Community.Contracts.Users
         public InitAdminIpsManagementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
-
-        [MessageBodyMember]
-        public AdminIpsSearchQueryParametersDataContract InitialSearchParameters { get; set; }
-
-        [MessageBodyMember]
-        public string PerpectiveName { get; set; }
-
-        [MessageBodyMember]
-        public string LoggedUserCode { get; set; }
-
-        [MessageBodyMember]
-        public string ControllerScreenCode { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
     /// <summary>The model of the blocking policies management: its opening search.</summary>
     [MessageContract]
-    public class InitBlockingPolicyManagementModelRequestMessage : RequestMessageDataContract
+    public class InitBlockingPolicyManagementModelRequestMessage : InitManagementModelRequestMessage<BlockingPolicySearchQueryParametersDataContract>
     {
         public InitBlockingPolicyManagementModelRequestMessage()
         {
@@ -16,20 +16,5 @@ namespace AlneDex.Services.Community.Contracts.Users
         public InitBlockingPolicyManagementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
-
-        [MessageBodyMember]
-        public BlockingPolicySearchQueryParametersDataContract InitialSearchParameters { get; set; }
-
-        [MessageBodyMember]
-        public string PerpectiveName { get; set; }
-
-        [MessageBodyMember]
-        public string LoggedUserCode { get; set; }
-
-        [MessageBodyMember]
-        public string ControllerScreenCode { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
     /// <summary>The model of the certificate requests management: its opening search.</summary>
     [MessageContract]
-    public class InitCertificateRequestManagementModelRequestMessage : RequestMessageDataContract
+    public class InitCertificateRequestManagementModelRequestMessage : InitManagementModelRequestMessage<CertificateRequestSearchQueryParametersDataContract>
     {
         public InitCertificateRequestManagementModelRequestMessage()
         {
@@ -16,20 +16,5 @@ namespace AlneDex.Services.Community.Contracts.Users
         public InitCertificateRequestManagementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
-
-        [MessageBodyMember]
-        public CertificateRequestSearchQueryParametersDataContract InitialSearchParameters { get; set; }
-
-        [MessageBodyMember]
-        public string PerpectiveName { get; set; }
-
-        [MessageBodyMember]
-        public string LoggedUserCode { get; set; }
-
-        [MessageBodyMember]
-        public string ControllerScreenCode { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
     /// <summary>The model of the users management: its opening search.</summary>
     [MessageContract]
-    public class InitUserManagementModelRequestMessage : RequestMessageDataContract
+    public class InitUserManagementModelRequestMessage : InitManagementModelRequestMessage<UserSearchAllUsersQueryParametersDataContract>
     {
         public InitUserManagementModelRequestMessage()
         {
@@ -16,20 +16,5 @@ namespace AlneDex.Services.Community.Contracts.Users
         public InitUserManagementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
-
-        [MessageBodyMember]
-        public string ControllerInitActionName { get; set; }
-
-        [MessageBodyMember]
-        public UserSearchAllUsersQueryParametersDataContract InitialSearchParameters { get; set; }
-
-        [MessageBodyMember]
-        public string PerpectiveName { get; set; }
-
-        [MessageBodyMember]
-        public string LoggedUserCode { get; set; }
-
-        [MessageBodyMember]
-        public string ControllerScreenCode { get; set; }
     }
 }

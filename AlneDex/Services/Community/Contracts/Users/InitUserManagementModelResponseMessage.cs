@@ -5,51 +5,11 @@ namespace AlneDex.Services.Community.Contracts.Users
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
     /// <summary>The model of the users management.</summary>
     [MessageContract]
-    public class InitUserManagementModelResponseMessage : ResponseMessageDataContract
+    public class InitUserManagementModelResponseMessage : InitManagementModelResponseMessage<UserSearchAllUsersQueryResultSetDataContract, UserSearchAllUsersQueryParametersDataContract>
     {
-        [MessageBodyMember]
-        public CustomListDataContract<UserSearchAllUsersQueryResultSetDataContract> MatchingResult { get; set; }
-
-        [MessageBodyMember]
-        public UserSearchAllUsersQueryParametersDataContract SearchCriteria { get; set; }
-
-        [MessageBodyMember]
-        public bool? DisplayAdvancedParams { get; set; }
-
-        [MessageBodyMember]
-        public bool? SearchExecuted { get; set; }
-
-        [MessageBodyMember]
-        public int? PageNumber { get; set; }
-
-        [MessageBodyMember]
-        public int? StartIndex { get; set; }
-
-        [MessageBodyMember]
-        public int? EndIndex { get; set; }
-
-        [MessageBodyMember]
-        public int? CurrentPagingStyle { get; set; }
-
-        [MessageBodyMember]
-        public bool? CustomSearchMode { get; set; }
-
-        [MessageBodyMember]
-        public FolderDataContract SelectedFolder { get; set; }
-
-        [MessageBodyMember]
-        public CustomListDataContract<FolderDataContract> ExtraFolders { get; set; }
-
-        [MessageBodyMember]
-        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult { get; set; }
-
-        [MessageBodyMember]
-        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns { get; set; }
-
         [MessageBodyMember]
         public string MemberInText { get; set; }
 

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
     /// <summary>The users search.</summary>
     [MessageContract]
-    public class UserSearchAllUsersRequestMessage : RequestMessageDataContract
+    public class UserSearchAllUsersRequestMessage : SearchRequestMessage<UserSearchAllUsersQueryParametersDataContract>
     {
         public UserSearchAllUsersRequestMessage()
         {
@@ -16,8 +16,5 @@ namespace AlneDex.Services.Community.Contracts.Users
         public UserSearchAllUsersRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
-
-        [MessageBodyMember]
-        public UserSearchAllUsersQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -3,13 +3,10 @@ namespace AlneDex.Services.Community.Contracts.Users
 {
     using System;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The users the search found, in the order and page asked.</summary>
     [MessageContract]
-    public class UserSearchAllUsersResponseMessage : ResponseMessageDataContract
+    public class UserSearchAllUsersResponseMessage : SearchResponseMessage<UserSearchAllUsersQueryResultSetDataContract>
     {
-        [MessageBodyMember]
-        public CustomListDataContract<UserSearchAllUsersQueryResultSetDataContract> QueryResult { get; set; }
     }
 }
