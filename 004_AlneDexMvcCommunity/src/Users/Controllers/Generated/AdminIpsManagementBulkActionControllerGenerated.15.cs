@@ -30,7 +30,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.STS;
 	using Fenlalio.CommonLibrary.Messages;
 
-	using Vortal.Translator;
+	using Fenlalio.Translator;
 
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts.Users.Generated;

@@ -35,7 +35,7 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return countries;
         }
 
-        // All the entries, as the list of a location select.
+        // Every entry, as the list of a location select.
         public NodeBase<LocationRefDataModelValueNode> GetAllAsNodeList()
         {
             var all = new NodeBase<LocationRefDataModelValueNode>();

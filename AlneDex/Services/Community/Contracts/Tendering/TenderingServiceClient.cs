@@ -384,5 +384,185 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitPageRedirectionDetailModel", request);
             }
         }
+
+        public virtual InitPublicityAmendmentManagementBulkActionModelResponseMessage InitPublicityAmendmentManagementBulkActionModel(InitPublicityAmendmentManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPublicityAmendmentManagementBulkActionModel", request);
+                return this.Channel.Service.InitPublicityAmendmentManagementBulkActionModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPublicityAmendmentManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPublicityAmendmentManagementBulkActionModel", request);
+            }
+        }
+
+        public virtual ResponseMessageDataContract PublicityAmendmentActivate(PublicityAmendmentActivateRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.PublicityAmendmentActivate", request);
+                return this.Channel.Service.PublicityAmendmentActivate(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.PublicityAmendmentActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.PublicityAmendmentActivate", request);
+            }
+        }
+
+        public virtual ResponseMessageDataContract PublicityAmendmentDeactivate(PublicityAmendmentDeactivateRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.PublicityAmendmentDeactivate", request);
+                return this.Channel.Service.PublicityAmendmentDeactivate(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.PublicityAmendmentDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.PublicityAmendmentDeactivate", request);
+            }
+        }
+
+        public virtual InitPageRedirectionManagementBulkActionModelResponseMessage InitPageRedirectionManagementBulkActionModel(InitPageRedirectionManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionManagementBulkActionModel", request);
+                return this.Channel.Service.InitPageRedirectionManagementBulkActionModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPageRedirectionManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPageRedirectionManagementBulkActionModel", request);
+            }
+        }
+
+        public virtual ResponseMessageDataContract BulkDelete(BulkDeleteRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.BulkDelete", request);
+                return this.Channel.Service.BulkDelete(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.BulkDelete", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.BulkDelete", request);
+            }
+        }
+
+        public virtual ResponseMessageDataContract BulkCancel(BulkCancelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.BulkCancel", request);
+                return this.Channel.Service.BulkCancel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.BulkCancel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.BulkCancel", request);
+            }
+        }
+
+        public virtual InitHolidayManagementBulkActionModelResponseMessage InitHolidayManagementBulkActionModel(InitHolidayManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitHolidayManagementBulkActionModel", request);
+                return this.Channel.Service.InitHolidayManagementBulkActionModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitHolidayManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitHolidayManagementBulkActionModel", request);
+            }
+        }
+
+        public virtual HolidayIndexedSearchResponseMessage HolidayIndexedSearch(HolidayIndexedSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.HolidayIndexedSearch", request);
+                return this.Channel.Service.HolidayIndexedSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.HolidayIndexedSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.HolidayIndexedSearch", request);
+            }
+        }
+
+        public virtual InitHolidayManagementModelResponseMessage InitHolidayManagementModel(InitHolidayManagementModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitHolidayManagementModel", request);
+                return this.Channel.Service.InitHolidayManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitHolidayManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitHolidayManagementModel", request);
+            }
+        }
+
+        public virtual HolidayCalendarSearchResponseMessage HolidayCalendarSearch(HolidayCalendarSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.HolidayCalendarSearch", request);
+                return this.Channel.Service.HolidayCalendarSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.HolidayCalendarSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.HolidayCalendarSearch", request);
+            }
+        }
     }
 }

@@ -13,5 +13,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 
         // The path (name) of the one file uploaded.
         public StringValueNode SingleFilePath { get; set; } = new StringValueNode();
+
+        // The name of the file last uploaded and its archive id.
+        public StringValueNode FileUploading { get; set; } = new StringValueNode();
+
+        public StringValueNode FileId { get; set; } = new StringValueNode();
     }
 }

@@ -67,6 +67,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the user management screen's name of the folder a user saves (the standard reset).
         MyFoldersOnMyScreens = Search,
         // ... and the company registry configuration management screen's name of the saved search (the standard reset).
-        SearchFolder = Search
+        SearchFolder = Search,
+        // ... and the holiday management screen's name of the folder a user saves (the standard reset).
+        GENERAL = Search
     }
 }
