@@ -29,6 +29,10 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and as the publicity amendment management screen names it.
         Inform = Information,
         Informative = Information,
+        // ... and as the blocking policy management screen names an error.
+        Failure = Error,
+        // ... and as the blocking policy management bulk action names the message of its success.
+        Text = Information,
         // ... and the warning, as the publicity amendment bulk action screen names it.
         WARN = Warning,
         // ... and the error, as the page redirection bulk action screen names it.

@@ -57,6 +57,15 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         AdvancedSearch = Search,
         BaseFolder = Search,
         FilterFolder = Custom,
+        // ... and the admin IPs management screen's names of the folder a user saves and of the grid's own folder (the standard reset).
+        UserDefined = Search,
+        GridQuery = Search,
+        // ... and the blocking policy management screen's name of the folder a user saves (the standard reset).
+        SavedSearch = Search,
+        // ... and the certificate request management screen's name of the folder a user saves (the standard reset).
+        PersonalFolder = Search,
+        // ... and the user management screen's name of the folder a user saves (the standard reset).
+        MyFoldersOnMyScreens = Search,
         // ... and the company registry configuration management screen's name of the saved search (the standard reset).
         SearchFolder = Search,
         // ... and the holiday management screen's name of the folder a user saves (the standard reset).
