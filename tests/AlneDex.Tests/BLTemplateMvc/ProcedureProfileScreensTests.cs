@@ -107,5 +107,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Please, upload the configuration file!", body);
         }
+
+        // The procedure type validation catalog bulk action: in its Activate perspective it offers the Activate button (posting the
+        // ticked rows) and its quick search keeps the words and lists no catalog (the plain stand-in finds none).
+        [Test]
+        public void TheProcedureTypeValidationCatalogBulkActivationOffersActivateAndListsNoCatalog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureTypeValidationCatalogManagementBulkAction/Activate?perspective=Activate&initAction=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Procedure Type Validation Catalog Bulk Action", body);
+            StringAssert.Contains("btnTopActivate\" class=\"btn btn-secondary btn-sm\" title=\"Activate Catalog\"", body);
+            StringAssert.Contains("/ActivateProcedureTypeValidationCatalogs&#39;+&#39;?tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("ProcedureProfile/ProcedureTypeValidationCatalogManagementBulkAction/QuickSearchAjax?perspective=Activate&initAction=Activate&allWords2Search=validation&displayAdvancedParams=false&__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thCheck", body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;validation&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+        }
     }
 }

@@ -8,22 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Breadcrumb;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.Grid;
 using Fenlalio.CommonLibrary.Services.Contracts.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.Mvc.Marketplace.ExternalProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.BusinessItemsLibrary.Models;
-using AlneDex.Mvc.Marketplace.Community.Models;
-using AlneDex.Mvc.Marketplace.ReferenceData.Models;
-using AlneDex.Mvc.Marketplace.DocumentManager.Models;
-using AlneDex.Mvc.Marketplace.BusinessObjects.Models;
-using AlneDex.Mvc.Marketplace.EStore.Models;
-using AlneDex.Mvc.Marketplace.Portal.Models;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

@@ -19,7 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     /// <summary>
     /// Generated Controller class for ProcedureTypeValidationCatalogManagementBulkActionController object
     /// </summary>
-    public abstract partial class ProcedureTypeValidationCatalogManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementBulkActionModel>
+    public abstract partial class ProcedureTypeValidationCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementBulkActionModel>
     {
         
         /// <summary>

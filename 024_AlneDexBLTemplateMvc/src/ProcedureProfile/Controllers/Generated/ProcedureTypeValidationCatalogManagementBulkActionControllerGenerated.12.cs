@@ -25,8 +25,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 // One empty wrapper serves as both the help text and the title, so the grid shows
                 // neither.
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper wrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-                Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid paginatorNumbered;
-                Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid paginatorGradual;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid paginatorNumbered;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid paginatorGradual;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn checkColumn;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn column;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger orderByTrigger;
@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn gridHeaderColumn2;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger orderByTrigger2;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn gridHeaderColumn;
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode> gridRowCreatorIterator = null;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode> gridRowCreatorIterator = null;
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIndentifier;
                 // The constructor takes the qualified key. The bare Id set next is the one passed
                 // to GetId in the selection arguments.
@@ -69,7 +69,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 {
                     // ChildNodesCount and HasMoreChildNodes are read once here. The paginator does
                     // not follow later changes to the result set.
-                    paginatorNumbered = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(base.Model.MatchingResult.Value.ChildNodesCount, base.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    paginatorNumbered = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(base.Model.MatchingResult.Value.ChildNodesCount, base.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     paginatorNumbered.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     paginatorNumbered.PostBackTrigger.AreaName = AREA_NAME;
                     paginatorNumbered.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -78,7 +78,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     // model are not reflected in the paging postback.
                     paginatorNumbered.PostBackTrigger.Arguments = this.GetAllMvcViewArguments();
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(paginatorNumbered);
-                    paginatorGradual = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(base.Model.MatchingResult.Value.ChildNodesCount, base.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    paginatorGradual = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(base.Model.MatchingResult.Value.ChildNodesCount, base.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     paginatorGradual.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     paginatorGradual.PostBackTrigger.AreaName = AREA_NAME;
                     paginatorGradual.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -385,14 +385,14 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 // Only the column whose field matches the current OrderParam gets an ASC or DESC
                 // style. Every other header, and this one when the order is on another field,
                 // falls back to the neutral "OrderByButton" class.
-                if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.NameAsc) 
+                if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.Name) 
                             && (base.Model.SearchCriteria.Value.OrderParam.Value != null)))
                 {
                     column.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.NameDesc) 
+                    if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.NameDescending) 
                                 && (base.Model.SearchCriteria.Value.OrderParam.Value != null)))
                     {
                         column.OrderByButton.CssClass = "OrderByButtonDESC";
@@ -411,14 +411,14 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                                         Value = ("CatalogVersion" + base.SwapSortOrder<AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract>(base.Model.SearchCriteria.Value.OrderParam.Value))}});
                 // This is the same three-way style choice as for Name, keyed on CatalogVersionAsc
                 // and CatalogVersionDesc.
-                if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.CatalogVersionAsc) 
+                if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.CatalogVersion) 
                             && (base.Model.SearchCriteria.Value.OrderParam.Value != null)))
                 {
                     gridHeaderColumn1.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.CatalogVersionDesc) 
+                    if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.CatalogVersionDescending) 
                                 && (base.Model.SearchCriteria.Value.OrderParam.Value != null)))
                     {
                         gridHeaderColumn1.OrderByButton.CssClass = "OrderByButtonDESC";
@@ -435,14 +435,14 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                                 Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue {
                                         Value = ("State" + base.SwapSortOrder<AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract>(base.Model.SearchCriteria.Value.OrderParam.Value))}});
                 // This is the same three-way style choice, keyed on StateAsc and StateDesc.
-                if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.StateAsc) 
+                if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.State) 
                             && (base.Model.SearchCriteria.Value.OrderParam.Value != null)))
                 {
                     gridHeaderColumn2.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.StateDesc) 
+                    if (((base.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.StateDescending) 
                                 && (base.Model.SearchCriteria.Value.OrderParam.Value != null)))
                     {
                         gridHeaderColumn2.OrderByButton.CssClass = "OrderByButtonDESC";
@@ -454,11 +454,11 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 }
 				
 				// gridRowCreatorIterator is a local initialised to null just above, so this branch
-				// always runs. A row creator is built from this.gba on every call that gets this
+				// always runs. A row creator is built from the row initializer on every call that gets this
 				// far.
 				if ((gridRowCreatorIterator == null))
 				{
-					gridRowCreatorIterator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode>(this.gba);
+					gridRowCreatorIterator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode>(this.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListTrRow);
 				}
                 // Rows are produced from MatchingResult through the row creator. The header
                 // columns added above are expected to line up with the cells it creates.

@@ -9,24 +9,15 @@ using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlAttributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Integration;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Search.Common.QueryResult;
 
-using CoreWeb.Resources.Helpers;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Exceptions.Security;
-using Fenlalio.CommonLibrary.Objects.Data;
-using Fenlalio.CommonLibrary.Search.Helpers;
-using Fenlalio.ReferenceData.Mvc;using AlneDex.ProcurementProcedureProfile.Engine.Resources;
 
 
 
@@ -42,7 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         /// Builds a new detail link for each result row and returns it without caching, unlike the
         /// single-instance elements below that are stored in fields.
         /// </summary>
-        public virtual MVCViewLink InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElement(MVCViewElement detailColColumn, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode item, int rowIdxResultList)
+        public virtual MVCViewLink InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement detailColColumn, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode item, int rowIdxResultList)
         {
             var tValue_1 = new StringValueWrapper("Detail");
 

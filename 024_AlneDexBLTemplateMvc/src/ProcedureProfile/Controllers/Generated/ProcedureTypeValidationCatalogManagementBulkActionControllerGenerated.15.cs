@@ -7,74 +7,34 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using System.Web.SessionState;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.UserManagement;
 	using Fenlalio.ReferenceData.Mvc.Attributes;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.QueryManagement;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.PartialViews;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.UIElements;
-	using Fenlalio.CommonLibrary.MvcLib.ExcelReportGenerator;
-	using Fenlalio.CommonLibrary.MvcLib.UIElements.Tooltips.Tooltip;
-	using Fenlalio.CommonLibrary.MvcLib.UIElements.Tooltips.Tooltipster;
-	using AlneDex.Services.Marketplace.Contracts.Allocation;
 	using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-	using AlneDex.Services.Marketplace.Contracts.PurchaseOrder;
-	using AlneDex.Services.Marketplace.Contracts.Quotation;
 	using Fenlalio.CommonLibrary.MvcLib.Utils;
-	using AlneDex.Services.Marketplace.Contracts.QueryHandlers;
 	using bli = AlneDex.BusinessItemLibrary;
-	using Fenlalio.CommonLibrary.MvcBase.BusinessLineGridColumns;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using System.ComponentModel;
 	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-	using BLQueries=Fenlalio.CommonLibrary.Services.Contracts.QueryManagement;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.UserManagement;
 	using Fenlalio.CommonLibrary.DocumentsManager.Models;
-	using Fenlalio.CommonLibrary.Common.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.TranslationManager.Contracts;
 	using AlneDex.BusinessItemLibrary;
     using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MetaModels.MetaClasses;
 	
 	using AlneDex.Mvc.Community;
-	using AlneDex.Services.Community.Contracts.UserProfile;
 	using AlneDex.Mvc.Community.Helpers;
-	using Fenlalio.CommonLibrary.Translator.UIElements;
 
 	using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 	using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 	
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Helpers;
-	using AlneDex.Mvc.Marketplace.ProcedureProfile.Helpers.Generated;
-	using AlneDex.Mvc.Marketplace.ProcedureProfile.Helpers.Attributes.ColumnSupplier;
-	using AlneDex.Mvc.Marketplace.ProcedureProfile.Constants;
-	using AlneDex.Mvc.BL.ProcurementProcedure;
-	using AlneDex.Mvc.BL.ProcurementProcedure.Presenters;
-	using AlneDex.Mvc.BL.ProcurementProcedure.ActionFilters;
-	using AlneDex.Mvc.BL.ProcurementProcedure.Helpers;
-	using AlneDex.Mvc.BusinessLibrary.BLConfiguration;
-	using AlneDex.Mvc.BusinessLibrary.BLConfiguration.Constants;
-	using AlneDex.Services.Marketplace.Contracts.QueryHandlers.ProcedureProfile;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 	
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.UniqueElementsCollections;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.UniqueElementsCollections.GroupeLot;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.UniqueElementsCollections.Lot;
-	using AlneDex.Mvc.CommonBL.BLConfiguration;
-	using AlneDex.ReferenceData.Mvc.Client.ReferenceData;
-	using Fenlalio.ReferenceData.Mvc.Helper;
-	using Fenlalio.ReferenceData.Mvc.Display;	
-	using AlneDex.Mvc.BL.ProcurementProcedure.Helpers.DocumentGenerator;
-	using Fenlalio.ReferenceData.Mvc.Repositories;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Documentation;
-	using AlneDex.Services.Marketplace.Contracts.CompanyProfile;
-	using AlneDex.Services.Marketplace.Contracts.Mailbox;
 	
 	#endregion
 	
@@ -191,7 +151,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			// it, so calling this method first would dereference null.
 			if(!Model.SearchCriteria.Value.OrderParam.HasValue)
 			{
-				Model.SearchCriteria.Value.OrderParam.Value = ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.CreationDateDescending;
+				Model.SearchCriteria.Value.OrderParam.Value = ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract.ByCreatedDateDescending;
 			}
 		}
 

@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			{
 				switch ((int)Model.InitAction)
 				{
-					case (int)InitActionEnum.None:
+					case (int)ProcedureTypeValidationCatalogManagementBulkActionInitActionEnum.None:
 						result = GetActivateHyperLink();
 					break;
 				}

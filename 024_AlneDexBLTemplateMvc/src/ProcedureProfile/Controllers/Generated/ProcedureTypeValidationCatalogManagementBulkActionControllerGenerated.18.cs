@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.ExpressionEvaluators;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
@@ -28,7 +27,6 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Extensions;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

@@ -25,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         {
             if (_breadcrumb == null)
             {
-                _breadcrumb = new MVCViewBreadCrumb(Id: null)
+                _breadcrumb = new MVCViewBreadCrumb(sentenceCode: null)
                 {
                     Id = "breadcrumb",
                     Controller = this,
@@ -106,7 +106,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         {
             if (_frmMainForm == null)
             {
-                _frmMainForm = new MVCViewForm(Id: null)
+                _frmMainForm = new MVCViewForm(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "frmMainForm"
@@ -130,7 +130,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         {
             if (_tblMainTable == null)
             {
-                _tblMainTable = new MVCViewTable(Id: null)
+                _tblMainTable = new MVCViewTable(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "tblMainTable",
@@ -151,7 +151,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         {
             if (_tblMainTableTrRowTop == null)
             {
-                _tblMainTableTrRowTop = new MVCViewTableRow(Id: null)
+                _tblMainTableTrRowTop = new MVCViewTableRow(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "tblMainTable_trRowTop",
@@ -167,7 +167,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         {
             if (_tblMainTableTrRowTopTdCell1 == null)
             {
-                _tblMainTableTrRowTopTdCell1 = new MVCViewTableCell(Id: null)
+                _tblMainTableTrRowTopTdCell1 = new MVCViewTableCell(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "tblMainTable_trRowTop_tdCell1",

@@ -5,20 +5,8 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Xml.Xsl;
-using Optimization = Fenlalio.CommonLibrary.Optimization.OptimizationManager;
 using Fenlalio.CommonLibrary.BI;
-using Fenlalio.CommonLibrary.BI.BI4ALL;
-using Fenlalio.CommonLibrary.BI.BI4ALL.Management;
-using Fenlalio.CommonLibrary.BI.BI4ALL.SOA;
-using Fenlalio.CommonLibrary.BI.BI4ALL.MVC;
-using Fenlalio.CommonLibrary.BusinessProcesses;
-using Fenlalio.CommonLibrary.BusinessProcesses.Contracts;
-using Fenlalio.CommonLibrary.BusinessProcesses.Storage.ControlledProcess.Model.SelectOneFromManyFrontOfficeResult;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.SearchModels;
-using Fenlalio.CommonLibrary.Common.SiteSearch;
-using Fenlalio.CommonLibrary.Dbms.DbmsEngineLayer;
-using Fenlalio.CommonLibrary.Dbms.TransactedServiceExecution;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Language;
@@ -29,102 +17,31 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Paginator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Primitives;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.BLCommon;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Grid;
-using Fenlalio.CommonLibrary.MvcBase.Elements.LiveSearch;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Paginator;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Groups;
-using Fenlalio.CommonLibrary.MvcBase.Processes.BLActionProcess;
-using Fenlalio.CommonLibrary.MvcBase.Processes.BLProcess;
-using Fenlalio.CommonLibrary.MvcBase.Processes.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.ViewModel.SearchForm;
-using Fenlalio.CommonLibrary.MvcBase.ViewModel.SearchForm.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Storage.ControlledProcess.Model.EditDataGridFrontOfficeResults;
 using Fenlalio.CommonLibrary.Reporting;
-using Fenlalio.CommonLibrary.Reporting.InfoGiving;
-using Fenlalio.CommonLibrary.Reporting.MetadataMining;
 using Fenlalio.CommonLibrary.Runtime;
-using Fenlalio.CommonLibrary.Services.Logging;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.CommonEntities;
 using Fenlalio.CommonLibrary.SOA.Contracts;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Assurance;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.BLCrud;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Community.BusinessModel.Tags;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.DataCollecttion;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.DynamicDataQuery;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.FileDashboard;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.FileDashboard.EditFiles;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.FileDashboard.Files;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.FileDashboard.FilesImport;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Import;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.ImportFiles;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.IndicatorEvalution;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.LiveSearch;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.MetaModel;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.MetaModelEdit;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Notifications;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Notifications.History;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Notifications.ScheduleNotification;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Notifications.Subscriptions;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Notifications.Templates;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Notifications.VariableDefinition;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.ParameterValidationConfiguration;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Procedures;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.ProcessParameters;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Question;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Question.QuestionFlow;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.QuestionMetaModelDefinition;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.SchedulingProcesses;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.SearchForm;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.ServiceCatalogueManagement;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.SignatureConfiguration;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.SqlDynamicQueries;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.StateMachineKeycloak;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.StateMachines;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.SupplierQualification;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.TenderMatching;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.TranslatorConfiguration;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Version;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.Versioning;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.WorkFlow;
-using Fenlalio.CommonLibrary.SOA.Generated.Contracts.WorkFlow.TemplatingServices;
-using Fenlalio.CommonLibrary.BusinessProcesses.Contracts.Generated;
-using Fenlalio.CommonLibrary.BusinessProcesses.Generated.Contracts;
-using Fenlalio.CommonLibrary.SOA.Rscript;
 using Fenlalio.CommonLibrary.StateMachines;
-using Fenlalio.CommonLibrary.Versioning.Meta;
 using Fenlalio.CommonLibrary.Web;
-using Fenlalio.CommonLibrary.Wrappers.Logging;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataPackage.Models;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Generated;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataPackage.Models.Generated;
-using AlneDex.BLTemplate.Mvc.ProcedureTemplate.Models;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureTemplate;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureTemplate.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated 
 {
-    public abstract partial class ProcedureTypeValidationCatalogManagementBulkActionControllerGenerated: Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementBulkActionModel>
+    public abstract partial class ProcedureTypeValidationCatalogManagementBulkActionControllerGenerated: BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementBulkActionModel>
     {
 
 		#region Custom Model Events
@@ -235,7 +152,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode> entitiesSelectedCol;
 				Fenlalio.CommonLibrary.Collections.CustomList<long> m_IdOptimisticLock; 
 				this.GetSelectedProcedureTypeValidationCatalogs(out m_IdOptimisticLock , out entitiesSelectedCol);
-				using (ProcedureProfileServiceClient procedureProfileServiceClient = new ProcedureProfileServiceClient())
+				using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient procedureProfileServiceClient = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
 				{
 					// The delegate gets the open client and the identifiers with their
 					// optimistic-lock values. The client is disposed before the grid is refreshed,
@@ -387,7 +304,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 		protected virtual void PerformSearch(bool mantainPreviousValues)
 		{
 			this.Model.SearchExecuted.Value = true;			
-			using (ProcedureProfileServiceClient procedureprofileServiceClient = new ProcedureProfileServiceClient())
+			using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient procedureprofileServiceClient = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
 			{
 				CustomListDataContract<ProcedureTypeValidationCatalogIndexedSearchQueryResultSetDataContract> tmpQueryResult = null;
 				ProcedureTypeValidationCatalogIndexedSearchRequestMessage rqstMessage = new ProcedureTypeValidationCatalogIndexedSearchRequestMessage(UserContext.CurrentUserContext);

@@ -6,8 +6,6 @@ using System.Linq
 ;
 using Fenlalio.CommonLibrary.MvcLib.Controllers
 ;
-using Fenlalio.CommonLibrary.MvcLib.Handlers
-;
 using Fenlalio.CommonLibrary.MvcLib.Chart
 ;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements
@@ -24,8 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel
 ;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 ;
-using Fenlalio.CommonLibrary.Services.Contracts.MvcServices
-;
 using Fenlalio.CommonLibrary.Common
 ;
 using Fenlalio.CommonLibrary.Collections
@@ -40,8 +36,6 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 ;
 using Fenlalio.CommonLibrary.MvcBase
 ;
-using Fenlalio.CommonLibrary.MvcLib.EntityMetaModel.Extensions
-;
 using AlneDex.BLTemplate.MetaModel
 ;
 using Fenlalio.CommonLibrary.MvcLib.Utils
@@ -50,12 +44,8 @@ using System.Web.UI
 ;
 using System.Web.UI.WebControls
 ;
-using Fenlalio.CommonLibrary.MvcLib.Bi.Chart
-;
 using System.Configuration;
 using System.Web
-;
-using Fenlalio.CommonLibrary.Services.Contracts.MvcServices.DocumentManagement
 ;
 using Fenlalio.ReferenceData.Services.Client
 ;

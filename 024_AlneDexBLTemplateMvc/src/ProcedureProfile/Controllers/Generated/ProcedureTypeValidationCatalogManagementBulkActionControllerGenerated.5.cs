@@ -2,7 +2,7 @@
 #pragma warning disable 114 // new keyword hiding
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-    public abstract partial class ProcedureTypeValidationCatalogManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.ControllerModel.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementBulkActionModel>
+    public abstract partial class ProcedureTypeValidationCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the search-state dropdown once per controller instance, because the null check on
@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     Title = defaultHelpText,
                     LoadMSDropdownScript = false,
                     DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.Default,
-                    ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionPrimitiveValueNodeCollectionCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogStateValueNode, System.Nullable<AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogStateDataContract>>(this.Model.ProcedureProfileCatalogStates, (itemState) => {
+                    ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionPrimitiveValueNodeCollectionCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogStateDataContractValueNode, System.Nullable<AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogStateDataContract>>(this.Model.ProcedureProfileCatalogStates, (itemState) => {
                         // Each option's resource key is
                         // "Marketplace.ProcedureProfile.ProcedureProfileCatalogState." plus the
                         // enum member name. This ties it to the screen code registered below, so

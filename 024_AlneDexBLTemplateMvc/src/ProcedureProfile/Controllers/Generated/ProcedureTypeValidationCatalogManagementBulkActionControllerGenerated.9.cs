@@ -7,22 +7,16 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Authentication;
-using Fenlalio.CommonLibrary.Common.Messages;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicGrids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Labels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalDialogues;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Viewers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Viewers.Containers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
 #endregion

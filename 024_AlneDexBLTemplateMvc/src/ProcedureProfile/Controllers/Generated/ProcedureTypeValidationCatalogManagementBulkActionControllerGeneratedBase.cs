@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated.ProcedureTypeValidationCatalogManagementBulkActionGenerated;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -12,20 +11,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation.JMPathways;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renders.Neptune;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renders.Neptune.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.KnockOut;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.WorkFlow;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.KnockOut;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.KnockOut.Filling;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.KnockOut.Processing;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.WorkFlow;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.BLTemplate.MvcBase.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

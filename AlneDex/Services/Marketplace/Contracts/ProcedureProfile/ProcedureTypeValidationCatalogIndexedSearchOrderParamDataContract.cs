@@ -23,6 +23,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
         [EnumMember]
         State,
         [EnumMember]
-        StateDescending
+        StateDescending,
+        [EnumMember]
+        CreateDate
     }
 }

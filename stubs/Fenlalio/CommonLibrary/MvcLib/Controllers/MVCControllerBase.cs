@@ -362,6 +362,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return trigger;
         }
 
+        // The same for a screen's model type (the form some generated screens call it in).
+        protected void GetServiceActionConfiguration<TModel>(string actionCode, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(new[] { actionCode }, element);
+        }
+
         // Answers the action codes the element was configured by.
         protected List<string> GetServiceActionConfiguration(List<string> actionCodes, MVCViewElement element)
         {

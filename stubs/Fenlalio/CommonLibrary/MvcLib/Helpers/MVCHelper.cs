@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The text of a view under a key; the translator backend that keeps the views' texts is not rebuilt, so the default.
         public static string GetText(string viewName, string key, string defaultText) => defaultText;
 
+        // A value as an argument's literal text (a wrapper's or a node's value, an enumeration's name ...).
+        public static string ConvertObjectToLiteral(object value) => Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger.ValueOf(value);
+
         // The resource code of a link built for a file: the link takes it as its sentence code (its address is its Href).
         public static string CreateDownloadUrl(string resourceCode) => resourceCode;
 

@@ -90,6 +90,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         VGPaginator = Pagination,
         // ... and the ad type management screen's: its 0 and its 1.
         ClassicPager = Normal,
-        NumberedPager = Pagination
+        NumberedPager = Pagination,
+        // ... and the procedure type validation catalog bulk action's: its 0 and its 1.
+        Query = Normal,
+        Pager = Pagination
     }
 }
