@@ -128,5 +128,28 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("SEARCH RESULTS FOR &#39;validation&#39;", body);
             StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
         }
+
+        // The procedure profile catalog edit: a new catalog opens at version 1, build 1, Active; its Save is refused while the documents
+        // catalog version is empty, then, with one chosen, while no configuration file is uploaded.
+        [Test]
+        public void TheProcedureProfileCatalogSaveIsRefusedWithoutTheDocumentsCatalogVersionThenTheFile()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureProfileCatalogEdit/Create?Perspective=CreateCatalog", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Create New Procedure Profile", body);
+            StringAssert.Contains("spnState\">Active<", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("ProcedureProfile/ProcedureProfileCatalogEdit/Save", "__ModelKey=" + key + "&selRevisionTypeP2Gen=VERSION&selDocumentsCatalogVersionP2Gen=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("selDocumentsCatalogVersionP2Gen is required", body);
+
+            body = WebApplication.Post("ProcedureProfile/ProcedureProfileCatalogEdit/Save", "__ModelKey=" + key + "&selRevisionTypeP2Gen=VERSION&selDocumentsCatalogVersionP2Gen=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please, upload the configuration file!", body);
+            StringAssert.DoesNotContain("is required", body);
+        }
     }
 }

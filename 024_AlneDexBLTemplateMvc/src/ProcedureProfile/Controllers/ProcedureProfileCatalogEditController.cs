@@ -10,43 +10,28 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 	using Fenlalio.CommonLibrary.Common.Xml;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.Messages;
-	using Fenlalio.CommonLibrary.MvcBase.Documents.Constants;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Info;
 	using Fenlalio.CommonLibrary.MvcBase.Menu;
-	using Fenlalio.CommonLibrary.MvcLib.Args;
-	using Fenlalio.CommonLibrary.MvcLib.Args.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.DataTable;
-	using Fenlalio.CommonLibrary.MvcLib.DataTable.Arguments;
-	using Fenlalio.CommonLibrary.MvcLib.DataTable.Cells;
-	using Fenlalio.CommonLibrary.MvcLib.DataTable.Rows;
-	using Fenlalio.CommonLibrary.MvcLib.Information;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Popup.Contracts;
-	using Fenlalio.CommonLibrary.MvcLib.Popup.Info;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 	using Fenlalio.CommonLibrary.SOA.DataContracts;
-	using Fenlalio.CommonLibrary.SOA.Faults;
-	using Fenlalio.ReferenceData.MetaModel.Generated;
 	using AlneDex.BLTemplate.Mvc.Helpers;
 	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated;
 	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Tabs;
 	using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 	using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-    using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using AlneDex.Archive.Client;
-    using AlneDex.Archive.SOA.IFace;
     using Fenlalio.CommonLibrary.DocumentsManager.FileManagement;
-    using AlneDex.Archive.Azure.Storage.LocalTest;
     
     
     public class ProcedureProfileCatalogEditController : ProcedureProfileCatalogEditControllerGenerated
@@ -144,14 +129,14 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 				if (DocHelper.DocumentAvailableWithMessage(Model.CurrentCatalog.Value.ConfigurationFileId.Value, null, out msgType, out message))
 				{
 					//Create the new revision and update the model to point at the new profile revision
-					using (ProcedureProfileServiceClient profileMarketplaceClient = new ProcedureProfileServiceClient())
+					using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient profileMarketplaceClient = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
 					{
 						CreateProcedureProfileCatalogRevisionRequestMessage newRevisionRequest = new CreateProcedureProfileCatalogRevisionRequestMessage(UserContext.CurrentUserContext);
 						newRevisionRequest.ProcedureProfileCatalog = ProcedureProfileModelsAdapter.Transform(Model.CurrentCatalog.Value);
 						// Any revision type other than "VERSION" is sent as a revision, not a new
 						// version.
 						newRevisionRequest.NewVersion = Model.RevisionType.Value == "VERSION";
-						newRevisionRequest.Info = new RequestMessageInfo()
+						newRevisionRequest.Info = new Fenlalio.CommonLibrary.SOA.RequestMessageInfo()
 						{
 							ApplicationName = CommonSettings.ApplicationName,
 							CompanyCode = CurrentUserContext.CurrentCompanyCode,
@@ -192,7 +177,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 			// Without a chosen new state no service call is made, but the page is still refreshed.
 			if (ChangeStateNewState.HasValue)
 			{
-				using (ProcedureProfileServiceClient client = new ProcedureProfileServiceClient())
+				using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient client = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
 				{
 					ChangeProcedureProfileCatalogStateRequestMessage request = new ChangeProcedureProfileCatalogStateRequestMessage(UserContext.CurrentUserContext);
 					request.UniqueName = Model.CurrentCatalog.Value.UniqueName.Value;

@@ -155,7 +155,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     }
 }
 ,
-                                         CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, "ProcedureProfileCatalogEdit", "CreateRevision", refresh: false)
+                                         CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, "ProcedureProfileCatalogEdit", "CreateRevision", asScriptText: false)
                                        });
                 // This registers the popup's target action for the button under its
                 // "Controller.Action" key. It runs after the click trigger has been added, so the

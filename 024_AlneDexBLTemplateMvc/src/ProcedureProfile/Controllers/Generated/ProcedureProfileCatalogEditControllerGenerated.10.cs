@@ -20,18 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
     public abstract partial class ProcedureProfileCatalogEditControllerGenerated : BusinessLineControllerBase<ProcedureProfileCatalogEditModel>
     {
-        protected MVCViewTable _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1;
-        protected MVCViewTableRow _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow2;
-        protected MVCViewTableCell _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow2TdCell1;
-        protected MVCViewFieldSet _fdsUpdateP2Gen;
-        protected MVCViewTable _fdsUpdateP2GenTblUpdateTable;
-        protected MVCViewTableRow _fdsUpdateP2GenTblUpdateTableTrRow1;
-        protected MVCViewTableCell _fdsUpdateP2GenTblUpdateTableTrRow1TdCell1;
-        protected MVCViewLabel _lblSelectTheTypeOfRevisionGen;
-        protected MVCViewTableCell _fdsUpdateP2GenTblUpdateTableTrRow1TdCell2;
-        protected MVCViewSelect _selRevisionTypeP2Gen;
-        protected MVCViewTableCell _fdsUpdateP2GenTblUpdateTableTrRow1TdCell3;
-        protected MVCViewTableRow _fdsUpdateP2GenTblUpdateTableTrRow2;    
   
         public virtual void InitializeTableContainerRow2Cell1FormRow4Cell1Table1Row2Element()
         {

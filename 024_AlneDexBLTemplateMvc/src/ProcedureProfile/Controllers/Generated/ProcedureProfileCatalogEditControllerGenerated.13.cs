@@ -8,14 +8,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using System.Web.Mvc;
     using System.Xml.Linq;
     using Fenlalio.CommonLibrary.Common.Common;
-    using Fenlalio.CommonLibrary.Common.MetaModels.EntityDataTypes;
     using Fenlalio.CommonLibrary.Common.Pagination;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.UIDefinitions.Forms;
-    using Fenlalio.CommonLibrary.MetaModels.UIDefinitions.General;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;

@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 	
 	
-	public abstract partial class ProcedureProfileCatalogEditControllerGenerated : AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogEditModel>
+	public abstract partial class ProcedureProfileCatalogEditControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogEditModel>
 	{
 		/// <summary>
 		/// Each perspective check wraps a plain equality in a nullable bool, so it yields true or

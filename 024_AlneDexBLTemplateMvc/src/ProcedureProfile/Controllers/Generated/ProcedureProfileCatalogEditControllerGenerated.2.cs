@@ -10,26 +10,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Splitters;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Enums;
 using CommonEnums = Fenlalio.CommonLibrary.Common.Enums;
 
-using AlneDex.CommonBusiness.Services.Contracts.Entities;
-using AlneDex.CommonBusiness.Services.Contracts.Entities.Actions;
 using AlneDex.CommonBusiness.Entities;
 using FenlalioCommonServices = Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.ModelFiltering;
-using AlneDex.CommonBusiness.Services.Contracts.Actions;
-using AlneDex.Services.Marketplace.Contracts.Actions;
-using AlneDex.CommonBusiness.Services.Contracts.Entities.ExpandoEntities;
-using AlneDex.CommonBusiness.Services.Contracts.ExpandEntity;
-using AlneDex.CommonBusiness.Services.Contracts.MultiEntityFeature;
 using Fenlalio.CommonLibrary.Mvc.Helpers;
-using Fenlalio.Javascript;
 
 using Fenlalio.Translator.Services.Contracts;
 
@@ -41,26 +31,20 @@ using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.ReferenceData.Mvc;
 
-using BUSINESSLINE.Mvc;
-using BUSINESSLINE.Mvc.ViewElements.Designer;
-using BUSINESSLINE.Mvc.RequestHandlers;
 
 using System.ServiceModel;
-using Fenlalio.Archiver.ServiceClient;
 
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Enums;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Implementations;
 
-using Fenlalio.CommonLibrary.Archiver;
 
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
-public abstract partial class ProcedureProfileCatalogEditControllerGenerated : BUSINESSLINE.Mvc.BusinessLineControllerBase<ProcedureProfileCatalogEditModel>
+public abstract partial class ProcedureProfileCatalogEditControllerGenerated : BusinessLineControllerBase<ProcedureProfileCatalogEditModel>
  		
 {
 

@@ -8,37 +8,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.DocumentsManager.BusinessItems;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Helpers;
-using AlneDex.BLTemplate.Services.Contracts.Definitions;
 using AlneDex.BLTemplate.Services.Contracts.Data;
-using AlneDex.Mvc.Marketplace.ProcurementProcedureApplication.Models;
-using AlneDex.Mvc.Marketplace.ProcurementProcedure.Models;
-using AlneDex.Mvc.Marketplace.ProcurementProcedure.Models.Generated;
-using AlneDex.Mvc.Marketplace.ProcurementProcedureApplication.Models.Generated;
-using AlneDex.Mvc.Marketplace.ProcurementProcedure.Models.Types;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Enumerations;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Community.Contracts.Data.Messaging;
 using AlneDex.Services.Marketplace.Contracts.Data;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
 using AlneDex.Archive.Client;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Executables;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Editor;
-using Fenlalio.CommonLibrary.EntitiesBase.Util;
-using Fenlalio.CommonLibrary.ReferenceDataManager.Engine.Client;
-using Fenlalio.CommonLibrary.ReferenceDataManager.Engine.Resolvers;
-using Fenlalio.CommonLibrary.ReferenceDataManager.Engine.Resolvers.Inputs;
-using Fenlalio.CommonLibrary.ReferenceDataManager.Models.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Mvc.Catalog.Editor;
-using Fenlalio.Reflection.Emit;
-using Fenlalio.Reflection.Emit.Input;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     #region ProcedureProfileCatalogEditControllerGenerated
@@ -85,7 +64,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
                 // picked up. CurrentCatalog.Value must already hold a
                 // ProcedureProfileCatalogModel; any other value makes the "as" cast yield null and
                 // the property read throws.
-                _btnEdit.OnClick.Add(new MVCViewElementRedirectToActionTrigger() {Controller = this, AreaName = AREA_NAME, ControllerName = "ProcedureProfileCatalogEdit", ActionName = "Update", Arguments = new MVCViewArgumentCollection(new MVCViewArgument() { Name = "catalogName", Value = (Model.CurrentCatalog.Value as ProcedureProfileCatalogModel).UniqueName}, new MVCViewArgument() { Name = "catalogVersion", Value = (Model.CurrentCatalog.Value as ProcedureProfileCatalogModel).CatalogVersion}, new MVCViewArgument() { Name = "returnUrl", Value = Model.CurrentContextUrl})});
+                _btnEdit.OnClick.Add(new MVCViewElementRedirectToActionTrigger() {Controller = this, AreaName = AREA_NAME, ControllerName = "ProcedureProfileCatalogEdit", ActionName = "Update", Arguments = new MVCViewArgumentCollection(new MVCViewArgument() { Name = "catalogName", Value = (Model.CurrentCatalog.Value as ProcedureProfileCatalogModel).UniqueName}, new MVCViewArgument() { Name = "catalogVersion", Value = (Model.CurrentCatalog.Value as ProcedureProfileCatalogModel).CatalogVersion}, new MVCViewArgument() { Name = "returnUrl", Value = CurrentContextUrl})});
                 // Ties the button to the "ProcedureProfileCatalogEdit.Update" service action
                 // configuration, the same action the click redirects to. Keep the two names in
                 // step if either is renamed.

@@ -4,21 +4,13 @@ using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.CommonBusiness.Common;
-using AlneDex.BusinessItemLibrary.Common;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Utils;
-using AlneDex.BusinessItemLibrary.Mvc.Helpers;
-using AlneDex.DataSheetManager.MVC.Helpers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.Routing;
-using AlneDex.BusinessItemLibrary.Common.References;
-using Fenlalio.CommonLibrary.MvcBase.UIGeneration;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Wrappers;
 using AlneDex.Archive.Client;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Services;
 using Fenlalio.CommonLibrary.Common.Common;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Properties;
@@ -32,32 +24,17 @@ using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.CustomAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MVCModel;
-using Fenlalio.CommonLibrary.MvcLib.PublishAndSubscribe;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using TClient = AlneDex.BLTemplate.Mvc.ProcedureProfile.Communication.TemplateService.ITemplateServiceClient;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
     public abstract partial class ProcedureProfileCatalogEditControllerGenerated : BusinessLineControllerBase<ProcedureProfileCatalogEditModel>
     {
-        /// <summary>
-        /// The wrapper for the form tblTable1
-        /// </summary>
-        protected MVCViewTable _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1;
 
-        /// <summary>
-        /// The tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow1
-        /// </summary>
-        protected MVCViewTableRow _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow1;
 
-        /// <summary>
-        /// The tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow1TdCell1
-        /// </summary>
-        protected MVCViewTableCell _tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow1TdCell1;
 
         /// <summary>
         /// Initializes the tblTableContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow1View element.
@@ -102,80 +79,20 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// The wrapper for the formDetailsP2Gen
-        /// </summary>
-        protected MVCViewFieldSet _fdsDetailsP2Gen;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTable
-        /// </summary>
-        protected MVCViewTable _fdsDetailsP2GenTblHeaderTable;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow1
-        /// </summary>
-        protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow1;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow1TdCell1
-        /// </summary>
-        protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow1TdCell1;
 
-        /// <summary>
-        /// The _lblUniqueNameGen
-        /// </summary>
-        protected MVCViewLabel _lblUniqueNameGen;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow1TdCell2
-        /// </summary>
-        protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow1TdCell2;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow1TdCell2SpnUniqueName
-        /// </summary>
-        protected MVCViewSpan _fdsDetailsP2GenTblHeaderTableTrRow1TdCell2SpnUniqueName;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow1TdCell3
-        /// </summary>
-        protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow1TdCell3;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow6
-        /// </summary>
-        protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow6;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow2
-        /// </summary>
-        protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow2;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow3
-        /// </summary>
-        protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow3;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow4
-        /// </summary>
-        protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow4;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow5
-        /// </summary>
-        protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow5;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow7
-        /// </summary>
-        protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow7;
 
-        /// <summary>
-        /// The _fdsDetailsP2GenTblHeaderTableTrRow8
-        /// </summary>
-        protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow8;
 
         /// <summary>
         /// Initializes the formDetailsP2Gen View element.

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using Fenlalio.CommonLibrary.MvcLib.Services.Implementations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
 using Fenlalio.CommonLibrary.Services.Proxy;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

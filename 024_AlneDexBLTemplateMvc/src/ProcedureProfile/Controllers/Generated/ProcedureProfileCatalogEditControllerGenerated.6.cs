@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                         // Each format argument becomes a container with an empty key; an argument
                         // without a value is stored as an empty string, so the attribute keeps one
                         // entry per argument in the original order.
-                        tmpList.Add(new SentenceGroupContainer<string, string>(string.Empty, aItem.HasValue ? aItem.Value : string.Empty));
+                        tmpList.Add(new Fenlalio.CommonLibrary.Common.KeyValueContainer<string, string>(string.Empty, aItem.HasValue ? aItem.Value : string.Empty));
                     }
                     // The list is serialized for use inside an HTML attribute, so quotes and
                     // markup in the values cannot break out of data-sentencevalues.
@@ -133,7 +133,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                         (this._fdsDetailsP2GenTblHeaderTableTrRow2TdCell2SpnCurrentVersion.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> aItem in tmpWrapper.Values)
                     {
-                        tmpList.Add(new SentenceGroupContainer<string, string>(string.Empty, aItem.HasValue ? aItem.Value : string.Empty));
+                        tmpList.Add(new Fenlalio.CommonLibrary.Common.KeyValueContainer<string, string>(string.Empty, aItem.HasValue ? aItem.Value : string.Empty));
                     }
                     this._fdsDetailsP2GenTblHeaderTableTrRow2TdCell2SpnCurrentVersion.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(tmpList);
                 }
@@ -248,7 +248,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     {
                         // Arguments without a value are serialized as empty strings, keeping their
                         // count and position.
-                        tmpList.Add(new SentenceGroupContainer<string, string>(string.Empty, aItem.HasValue ? aItem.Value : string.Empty));
+                        tmpList.Add(new Fenlalio.CommonLibrary.Common.KeyValueContainer<string, string>(string.Empty, aItem.HasValue ? aItem.Value : string.Empty));
                     }
                     this._lblCurrentBuildNumberGen.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(tmpList);
                 }

@@ -15,14 +15,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.JQuery;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transformers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Converters;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.ComponentModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.JQuery.Tabs;
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
     /// <summary>
@@ -31,60 +27,16 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     public abstract partial class ProcedureProfileCatalogEditControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogEditModel>
     {
       #region ViewElements
-        /// <summary>
-        /// This is the private field that stores the DetailsP2GenHeaderTable element for this controller 
-        /// </summary>
-        protected MVCViewTable _fdsDetailsP2GenTblHeaderTable;
 
-        /// <summary>
-        /// This is the private field that stores the DetailsP2GenHeaderTableRow3 element for this controller 
-        /// </summary>
-        protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow3;
 
-        /// <summary>
-        /// This is the private field that stores the DetailsP2GenHeaderTableRow3Cell2 element for this controller 
-        /// </summary>
-        protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow3TdCell2;
 
-        /// <summary>
-        /// This is the private field that stores the DetailsP2GenHeaderTableRow3Cell2CurrentBuild element for this controller 
-        /// </summary>
-        protected MVCViewSpan _fdsDetailsP2GenTblHeaderTableTrRow3TdCell2SpnCurrentBuild;
 
-        /// <summary>
-        /// This is the private field that stores the DetailsP2GenHeaderTableRow3Cell3 element for this controller 
-        /// </summary>
-        protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow3TdCell3;
 
-        /// <summary>
-        /// This is the private field that stores the DetailsP2GenHeaderTableRow4 element for this controller 
-        /// </summary>
-        protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow4;
 
-        /// <summary>
-        /// This is the private field that stores the DetailsP2GenHeaderTableRow4Cell1 element for this controller 
-        /// </summary>
-        protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow4TdCell1;
 
-        /// <summary>
-        /// This is the private field that stores the StateGen element for this controller 
-        /// </summary>
-        protected MVCViewLabel _lblStateGen;
 
-        /// <summary>
-        /// This is the private field that stores the DetailsP2GenHeaderTableRow4Cell2 element for this controller 
-        /// </summary>
-        protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow4TdCell2;
 
-        /// <summary>
-        /// This is the private field that stores the DetailsP2GenHeaderTableRow4Cell2State element for this controller 
-        /// </summary>
-        protected MVCViewSpan _fdsDetailsP2GenTblHeaderTableTrRow4TdCell2SpnState;
 
-        /// <summary>
-        /// This is the private field that stores the DetailsP2GenHeaderTableRow4Cell3 element for this controller 
-        /// </summary>
-        protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow4TdCell3;
         #endregion
 
         /// <summary>Initializes the DetailsP2GenHeaderTableRow3Cell2CurrentBuild element for this controller</summary>

@@ -18,31 +18,18 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcedureProfileCatalogEditControllerGenerated : BusinessLineControllerBase<ProcedureProfileCatalogEditModel>
 	{
-		protected MVCViewTable _fdsDetailsP2GenTblHeaderTable;
 		
-		protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow7;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow7TdCell1;
 		
-		protected MVCViewLabel _lblCurrentRevisionDateAndTimeGen;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow7TdCell2;
 		
-		protected MVCViewSpan _fdsDetailsP2GenTblHeaderTableTrRow7TdCell2SpnCurrentRevisionDateTime;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow7TdCell3;
 		
-		protected MVCViewTableRow _fdsDetailsP2GenTblHeaderTableTrRow8;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow8TdCell1;
 		
-		protected MVCViewLabel _lblCurrentRevisionAuthorGen;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow8TdCell2;
 		
-		protected MVCViewContentZone _fdsDetailsP2GenTblHeaderTableTrRow8TdCell2CtzUserIdentification;
 		
-		protected MVCViewTableCell _fdsDetailsP2GenTblHeaderTableTrRow8TdCell3;
 		
 		/// <summary>
 		/// Builds the label only once. Later calls keep the existing instance, so an override that

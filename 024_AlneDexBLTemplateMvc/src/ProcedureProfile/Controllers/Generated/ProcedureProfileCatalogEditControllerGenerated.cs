@@ -7,7 +7,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Evaluators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -16,29 +15,16 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.DataStructures.Contracts.References;
-using Fenlalio.CommonLibrary.DataStructures.Contracts;
-using Fenlalio.CommonLibrary.ServiceProxy.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.ReferenceData.Mvc.Client.Initializers;
 using Fenlalio.CommonLibrary.Collections;
 
-//Translator Interface
-using Translator = Fenlalio.Translator.Services.Contracts.Translator.ITranslatorService;
 
-using AlneDex.Services.Community.Contracts.ForumSubcategory;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Culture;
-using Fenlalio.ReferenceData.Services.Contracts.Sites;
 using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
-using AlneDex.DataSheetManager.BusinessItemLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.DataStructures.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using AlneDex.CommonBusiness.Services.Contracts.Community;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.EntitiesFollowing;
-using AlneDex.Services.Community.Contracts.Subscription;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

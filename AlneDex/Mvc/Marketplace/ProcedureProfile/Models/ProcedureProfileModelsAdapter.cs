@@ -160,6 +160,48 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             };
         }
 
+        // The procedure profile catalog: its name, unique name, state, version, build, configuration file, current revision, the
+        // version of the documents catalog it uses and its previous builds put into the model (a new model when none is given).
+        public static ProcedureProfileCatalogModel Transform(ProcedureProfileCatalogModel model, ProcedureProfileCatalogDataContract dc)
+        {
+            model = model ?? new ProcedureProfileCatalogModel();
+            if (dc == null)
+                return model;
+            model.Name.Value = dc.Name;
+            model.UniqueName.Value = dc.UniqueName;
+            model.State.Value = dc.State;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.BuildNumber.Value = dc.BuildNumber;
+            model.ConfigurationFileId.Value = dc.ConfigurationFileId;
+            model.CurrentRevisionDateTime.Value = dc.CurrentRevisionDateTime;
+            model.CurrentRevisionAuthorCode.Value = dc.CurrentRevisionAuthorCode;
+            model.DocumentsCatalogVersion.Value = dc.DocumentsCatalogVersion;
+            var builds = new NodeBase<ProcedureProfileBuildModelValueNode>();
+            foreach (ProcedureDocumentsBuildDataContract build in dc.PreviousBuilds ?? new CustomListDataContract<ProcedureDocumentsBuildDataContract>())
+                builds.AddChildNode(new ProcedureProfileBuildModelValueNode(Transform(new ProcedureProfileBuildModel(), build)));
+            model.PreviousBuilds.Value = builds;
+            return model;
+        }
+
+        // The procedure profile catalog of the model as the service takes it (its previous builds are the service's own).
+        public static ProcedureProfileCatalogDataContract Transform(ProcedureProfileCatalogModel model)
+        {
+            if (model == null)
+                return null;
+            return new ProcedureProfileCatalogDataContract
+            {
+                Name = model.Name.Value,
+                UniqueName = model.UniqueName.Value,
+                State = model.State.Value,
+                CatalogVersion = model.CatalogVersion.Value,
+                BuildNumber = model.BuildNumber.Value,
+                ConfigurationFileId = model.ConfigurationFileId.Value,
+                CurrentRevisionDateTime = model.CurrentRevisionDateTime.Value,
+                CurrentRevisionAuthorCode = model.CurrentRevisionAuthorCode.Value,
+                DocumentsCatalogVersion = model.DocumentsCatalogVersion.Value,
+            };
+        }
+
         // A previous build of a catalog: its number, revision date and author, configuration file put into the model.
         private static TBuild Transform<TBuild>(TBuild model, ProcedureDocumentsBuildDataContract dc)
             where TBuild : Generated.ProcedureDocumentsBuildModelGenerated

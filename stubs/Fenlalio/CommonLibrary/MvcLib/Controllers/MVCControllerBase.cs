@@ -451,6 +451,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
         }
 
+        // The same, with the action given by the token of its sentences (BuildGenericToken).
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, string actionToken)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName);
+        }
+
+        // The token of an action made of generic sentences (their codes in order), as the success messages take it.
+        protected string BuildGenericToken(params string[] sentenceCodes)
+        {
+            return string.Join(" ", sentenceCodes);
+        }
+
         // The warning shown when a bulk action is asked with no entity selected (a plain text: the sentence code is not
         // looked up, as no translator is rebuilt).
         protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, ActionsTypesEnum action)

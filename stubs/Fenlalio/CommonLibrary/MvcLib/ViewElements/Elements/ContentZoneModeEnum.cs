@@ -18,6 +18,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // What another screen's action answers, loaded again each time the zone is shown.
         LoadRefreshEachTime,
         // What another screen's action answers, loaded by the page's script.
-        Ajax
+        Ajax,
+        // The names the procedure profile catalog edit gives the last one and a zone shown as an element (its user business cards).
+        Async = Ajax,
+        ByMvcInstanceWidget = ElementZone
     }
 }

@@ -15,6 +15,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.creator = creator;
         }
 
+        // The same, with the option made by a function of the node (the form some screens build it in).
+        public MVCViewOptionValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, System.Func<TNode, MVCViewOption> create)
+            : this(collection, new MVCViewOptionValueNodeCreator<TNode, T>(create))
+        {
+        }
+
         public IEnumerable<MVCViewOption> CreateOptions()
         {
             if (collection == null || collection.Value == null)
