@@ -233,6 +233,54 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             AddMessageToPanel(type, message);
         }
 
+        // A validation message of the screen as a whole (no field), shown above the screen.
+        protected void AddGenericValidationErrorMessage(string message)
+        {
+            Messages.Add(message);
+        }
+
+        // Set by an ajax action whose answer shows no message panel (the same flag as AvoidValidationSummary).
+        protected bool AvoidMessagesPanel
+        {
+            get { return AvoidValidationSummary; }
+            set { AvoidValidationSummary = value; }
+        }
+
+        // Writes the message into the answer's message panel at once.
+        protected void RenderMessageToPanel(MessageType type, string message)
+        {
+            Messages.Add(message);
+            RenderValidationSummary();
+        }
+
+        // Writes the messages left so far into the answer at once (as the panel at the end of an ajax action does), and takes them
+        // off the list.
+        protected void RenderValidationSummary()
+        {
+            if (Messages.Count == 0)
+                return;
+            Response.Write(MessagesPanelHtml());
+            Messages.Clear();
+        }
+
+        private string MessagesPanelHtml()
+        {
+            var panel = new System.IO.StringWriter();
+            using (var writer = new HtmlTextWriter(panel))
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, "ValidationMessages");
+                writer.RenderBeginTag(HtmlTextWriterTag.Ul);
+                foreach (string message in Messages)
+                {
+                    writer.RenderBeginTag(HtmlTextWriterTag.Li);
+                    writer.WriteEncodedText(message);
+                    writer.RenderEndTag();
+                }
+                writer.RenderEndTag();
+            }
+            return panel.ToString();
+        }
+
         // The panel of the screen's messages, which an ajax answer writes (InitializeMessagesPanel builds it).
         protected MVCViewMessagesPanel _messagesPanel;
 
@@ -422,10 +470,29 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName);
         }
 
+        // Builds an element (a grid row's link ...): the first step makes it with its markup's properties, the second sets
+        // what depends on the row and the model.
+        protected T InitializeElement<T>(Func<T> create, Action<T> initialize) where T : MVCViewElement
+        {
+            T element = create();
+            initialize?.Invoke(element);
+            return element;
+        }
+
         // Whether the request came from the page's script (a full-page post renders the view again instead).
         protected bool IsAjaxRequest(HttpRequestBase request)
         {
             return request != null && request.IsAjaxRequest();
+        }
+
+        // The entries of a schedule summary's period (start to end) as JSON, for a controller that provides them
+        // (IMVCViewScheduleSummaryDataProvider: the summary asks them at this action); none for another controller.
+        public ActionResult GetMonthData(DateTime? start, DateTime? end)
+        {
+            var provider = this as IMVCViewScheduleSummaryDataProvider;
+            if (provider == null || start == null || end == null)
+                return HttpNotFound();
+            return Json(provider.GetMonthDataInternal(start.Value, end.Value), JsonRequestBehavior.AllowGet);
         }
 
         // The message shown when the action (its number chooses the wording in the translator; without one, the one text)
@@ -603,22 +670,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             if (filterContext.Exception == null && filterContext.Result is EmptyResult && closeAndCallOpenerResult != null)
                 filterContext.Result = closeAndCallOpenerResult;
             if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && !AvoidValidationSummary && Messages.Count > 0)
-            {
-                var panel = new System.IO.StringWriter();
-                using (var writer = new HtmlTextWriter(panel))
-                {
-                    writer.AddAttribute(HtmlTextWriterAttribute.Class, "ValidationMessages");
-                    writer.RenderBeginTag(HtmlTextWriterTag.Ul);
-                    foreach (string message in Messages)
-                    {
-                        writer.RenderBeginTag(HtmlTextWriterTag.Li);
-                        writer.WriteEncodedText(message);
-                        writer.RenderEndTag();
-                    }
-                    writer.RenderEndTag();
-                }
-                Response.Write(panel.ToString());
-            }
+                Response.Write(MessagesPanelHtml());
         }
 
         protected virtual void IntegrationTestInternal(HtmlTextWriter writer)

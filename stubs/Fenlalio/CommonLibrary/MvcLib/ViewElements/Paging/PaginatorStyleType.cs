@@ -88,11 +88,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the email content management screen's: its 0 and its 1.
         Default = Normal,
         VGPaginator = Pagination,
+        // ... and the publicity amendment bulk action screen's: its 0 (the pages in the browser) and its 1 (a page asked of the server).
+        clientBased = Normal,
+        serverBased = Pagination,
+        // ... and the page redirection bulk action screen's: its 0 (a page at a time) and its 1 (more rows added below).
+        ChangePage = Normal,
+        MoreItems = Pagination,
+        // ... and the holiday bulk action screen's: its 0 (indexed) and its 1 (classic).
+        INDEXED = Normal,
+        CLASSIC = Pagination,
+        // ... and the holiday management screen's: its 0 (the modal list's postback paginator) and its 1 (the get request one).
+        MVCLibMVCViewPaginatorModalListGlobalPostbackStyle = Normal,
+        MVCViewPaginatorGlobalGetRequestStyle = Pagination,
         // ... and the ad type management screen's: its 0 and its 1.
         ClassicPager = Normal,
         NumberedPager = Pagination,
         // ... and the procedure type validation catalog bulk action's: its 0 and its 1.
         Query = Normal,
-        Pager = Pagination
+        Pager = Pagination,
+        // ... and the company registry configuration management screen's: its 0 and its 1.
+        ThreeDotPages = Normal,
+        Progressbar = Pagination
     }
 }
