@@ -40,8 +40,6 @@ namespace Fenlalio.CommonLibrary.Messages
         // A rule the input breaks, shown as an error (the ad campaign edit's dates).
         ValidationMessage = Error,
         // A done action's notice (the ad type management's folder created).
-        OK = Success,
-        // ... and as the procedure type validation catalog bulk action names a warning.
-        WARNING = Warning
+        OK = Success
     }
 }
