@@ -108,6 +108,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Pager = Pagination,
         // ... and the company registry configuration management screen's: its 0 and its 1.
         ThreeDotPages = Normal,
-        Progressbar = Pagination
+        Progressbar = Pagination,
+        // ... and the e-mail template bulk action screen's: its 0 and its 1.
+        PageNumberOnly = Normal,
+        MultiplePageNumbers = Pagination,
+        // ... and the e-mail content bulk action screen's: its 0 and its 1.
+        ForwardsOnlyPagination = Normal,
+        FullPagination = Pagination
     }
 }
