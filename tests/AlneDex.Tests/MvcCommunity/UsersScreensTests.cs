@@ -183,5 +183,162 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("<option value=\"3\" selected=\"selected\">", view);
             StringAssert.DoesNotContain("<option value=\"2\" selected", view);
         }
+
+        // Two admin IPs saved through the edit screen are listed by the management (the service host keeps them in memory); the
+        // quick search keeps the one whose name holds the word typed, the advanced search the one whose IP holds the fragment.
+        [Test]
+        public void AdminIpsManagementListsTheSavedIpsAndSearchesThem()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Users/AdminIpsEdit/Create", out status));
+            WebApplication.Post("Users/AdminIpsEdit/SaveAdminIps", key + "&txtNametxt=Warehouse&txtIptxt=10.77.0.1", out status);
+            WebApplication.Post("Users/AdminIpsEdit/SaveAdminIps", key + "&txtNametxt=Branch&txtIptxt=10.88.0.2", out status);
+
+            string page = WebApplication.Get("Users/AdminIpsManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">10.77.0.1</span>", page);
+            StringAssert.Contains(">Branch</span>", page);
+
+            string quick = WebApplication.Post("Users/AdminIpsManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=warehouse", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), quick);
+            StringAssert.Contains(">Warehouse</span>", quick);
+            StringAssert.DoesNotContain("10.88.0.2", quick);
+
+            string advanced = WebApplication.Post("Users/AdminIpsManagement/AdvancedSearchAjax", ModelKey(page) + "&displayAdvancedParams=true&iP=10.88", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains(">10.88.0.2</span>", advanced);
+            StringAssert.DoesNotContain("10.77.0.1", advanced);
+        }
+
+        // The id the bulk action's grid keeps beside the row of the IP.
+        private static string RowValue(string page, string ip)
+        {
+            return Regex.Match(page, "hdfRowValue\" value=\"(\\d+)\"[^>]*/>\\s*</td>\\s*<td[^>]*>\\s*<span[^>]*>" + Regex.Escape(ip) + "<").Groups[1].Value;
+        }
+
+        // The bulk delete of two ticked rows deletes those two; the third admin IP stays (in the bulk action's grid and in the
+        // management's).
+        [Test]
+        public void AdminIpsBulkDeleteRemovesTheTwoTickedRows()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Users/AdminIpsEdit/Create", out status));
+            foreach (string ip in new[] { "10.51.0.1", "10.52.0.2", "10.53.0.3" })
+                WebApplication.Post("Users/AdminIpsEdit/SaveAdminIps", key + "&txtNametxt=Bulk&txtIptxt=" + ip, out status);
+            string page = WebApplication.Get("Users/AdminIpsManagementBulkAction/Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            const string action = "Users/AdminIpsManagementBulkAction/DeleteAdminIps?perspective=Delete&initAction=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+
+            string deleted = WebApplication.Post(action + RowValue(page, "10.51.0.1") + "%2C" + RowValue(page, "10.53.0.3"), ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), deleted);
+            StringAssert.Contains("AdminIp: the operation was successful.", deleted);
+            StringAssert.Contains(">10.52.0.2</span>", deleted);
+            StringAssert.DoesNotContain("10.51.0.1", deleted);
+            StringAssert.DoesNotContain("10.53.0.3", deleted);
+            StringAssert.DoesNotContain("10.53.0.3", WebApplication.Get("Users/AdminIpsManagement/Index", out status));
+        }
+
+        // No blocking policy is stored (the service host answers the users contract's search empty): the management opens on its
+        // last modified folder, its active folder and its quick search show their titles over an empty grid.
+        [Test]
+        public void BlockingPolicyManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/BlockingPolicyManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">LAST MODIFIED Blocking POLICIES</span>", page);
+            StringAssert.Contains("href=\"/Users/BlockingPolicyManagement/Folder?folderName=Active&amp;folderCode=Folder\"", page);
+
+            string active = WebApplication.Post("Users/BlockingPolicyManagement/Folder?folderName=Active&folderCode=Folder", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains(">ACTIVE Blocking POLICIES</span>", active);
+
+            string quick = WebApplication.Post("Users/BlockingPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=lockout", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), quick);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;lockout&#39; (", quick);
+            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+        }
+
+        // No certificate request is stored (the service host answers the users contract's search empty): the management opens on its
+        // last modified folder, its pending folder and its quick search show their titles, and its reset goes back to the folder's list.
+        [Test]
+        public void CertificateRequestManagementOpensItsFoldersSearchesAndResets()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/CertificateRequestManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">LAST MODIFIED CERTIFICATE REQUESTS</span>", page);
+
+            string pending = WebApplication.Post("Users/CertificateRequestManagement/Folder?folderName=Pending&folderCode=Folder", ModelKey(page), out status);
+            StringAssert.Contains(">PENDING CERTIFICATE REQUESTS</span>", pending);
+
+            string quick = WebApplication.Post("Users/CertificateRequestManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=token", out status);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;token&#39; (", quick);
+
+            string reset = WebApplication.Post("Users/CertificateRequestManagement/ResetSearchAjax", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), reset);
+            StringAssert.Contains("thUsercodeCol", reset);
+            StringAssert.DoesNotContain("SEARCH RESULTS FOR", reset);
+        }
+
+        // No user is stored (the service host answers the users contract's search empty): the user management opens on its last
+        // modified folder, its locked users folder and its quick search show their titles over an empty grid.
+        [Test]
+        public void UserManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">LAST MODIFIED</span>", page);
+            StringAssert.Contains(">Display Name</th>", page);
+
+            string locked = WebApplication.Post("Users/UserManagement/Folder?folderName=LockedUsers&folderCode=Folder", ModelKey(page), out status);
+            StringAssert.Contains(">LOCKED USERS</span>", locked);
+
+            string quick = WebApplication.Post("Users/UserManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=smith", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), quick);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;smith&#39; (", quick);
+            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+        }
+
+        // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on
+        // two ticked rows (the service host's plain stand-in answers the activation and the deactivation empty).
+        [Test]
+        public void BlockingPolicyBulkActionActivatesAndDeactivatesTwoTickedRows()
+        {
+            HttpStatusCode status;
+            const string selection = "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12";
+            string page = WebApplication.Get("Users/BlockingPolicyManagementBulkAction/Activate?perspective=Activate&currentInitAction=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">BLOCKINGPOLICYS AVAILABLE FOR ACTIVATION</span>", page);
+            string activated = WebApplication.Post("Users/BlockingPolicyManagementBulkAction/ActivateBlockingPolicys?perspective=Activate&currentInitAction=Activate" + selection, ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), activated);
+            StringAssert.Contains("<li>BlockingPolicy: the operation was successful.</li>", activated);
+
+            page = WebApplication.Post("Users/BlockingPolicyManagementBulkAction/Deactivate?perspective=Deactivate&currentInitAction=Deactivate", "", out status);
+            StringAssert.Contains(">BLOCKINGPOLICYS AVAILABLE FOR DEACTIVATION</span>", page);
+            string deactivated = WebApplication.Post("Users/BlockingPolicyManagementBulkAction/DeactivateBlockingPolicys?perspective=Deactivate&currentInitAction=Deactivate" + selection, ModelKey(page), out status);
+            StringAssert.Contains("<li>BlockingPolicy: the operation was successful.</li>", deactivated);
+        }
+
+        // The user management's bulk action lists the users it can deactivate (or activate, a post) and runs the action on two
+        // ticked rows (the service host's plain stand-in answers them empty).
+        [Test]
+        public void UserBulkActionDeactivatesAndActivatesTwoTickedRows()
+        {
+            HttpStatusCode status;
+            const string selection = "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=21%2C22";
+            foreach (string action in new[] { "Deactivate", "Activate" })
+            {
+                string query = "?perspective=" + action + "&currentInitAction=" + action;
+                string page = action == "Activate" ? WebApplication.Post("Users/UserManagementBulkAction/Activate" + query, "", out status) : WebApplication.Get("Users/UserManagementBulkAction/Deactivate" + query, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+                StringAssert.Contains(">USERS AVAILABLE FOR " + action.ToUpperInvariant().TrimEnd('E') + "ION</span>", page);
+
+                string done = WebApplication.Post("Users/UserManagementBulkAction/" + action + "Users" + query + selection, ModelKey(page), out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+                StringAssert.Contains("<li>User: the operation was successful.</li>", done);
+            }
+        }
     }
 }

@@ -55,5 +55,77 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         CUDPasswordSecuritySettingsResponseMessage CUDPasswordSecuritySettings(CUDPasswordSecuritySettingsRequestMessage request);
+
+        [OperationContract]
+        AdminIpsSearchResponseMessage AdminIpsSearch(AdminIpsSearchRequestMessage request);
+
+        [OperationContract]
+        InitAdminIpsManagementModelResponseMessage InitAdminIpsManagementModel(InitAdminIpsManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitAdminIpsManagementBulkActionModelResponseMessage InitAdminIpsManagementBulkActionModel(InitAdminIpsManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        CUDMembershipResponseMessage CUDMembership(CUDMembershipRequestMessage request);
+
+        [OperationContract]
+        MembershipGetByIdResponseMessage MembershipGetById(MembershipGetByIdRequestMessage request);
+
+        [OperationContract]
+        GetAdminIpsByIdsResponseMessage GetAdminIpsByIds(GetAdminIpsByIdsRequestMessage request);
+
+        [OperationContract]
+        BlockingPolicySearchResponseMessage BlockingPolicySearch(BlockingPolicySearchRequestMessage request);
+
+        [OperationContract]
+        InitBlockingPolicyManagementModelResponseMessage InitBlockingPolicyManagementModel(InitBlockingPolicyManagementModelRequestMessage request);
+
+        [OperationContract]
+        CertificateRequestSearchResponseMessage CertificateRequestSearch(CertificateRequestSearchRequestMessage request);
+
+        [OperationContract]
+        InitCertificateRequestManagementModelResponseMessage InitCertificateRequestManagementModel(InitCertificateRequestManagementModelRequestMessage request);
+
+        [OperationContract]
+        CUDCertificateRequestResponseMessage CUDCertificateRequest(CUDCertificateRequestRequestMessage request);
+
+        [OperationContract]
+        CertificateRequestGetByIdResponseMessage CertificateRequestGetById(CertificateRequestGetByIdRequestMessage request);
+
+        [OperationContract]
+        UserSearchAllUsersResponseMessage UserSearchAllUsers(UserSearchAllUsersRequestMessage request);
+
+        [OperationContract]
+        InitUserManagementModelResponseMessage InitUserManagementModel(InitUserManagementModelRequestMessage request);
+
+        [OperationContract]
+        ImportUsersResponseMessage ImportUsers(ImportUsersRequestMessage request);
+
+        [OperationContract]
+        ExportExcelUsersResponseMessage ExportExcelUsers(ExportExcelUsersRequestMessage request);
+
+        [OperationContract]
+        InitBlockingPolicyManagementBulkActionModelResponseMessage InitBlockingPolicyManagementBulkActionModel(InitBlockingPolicyManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        BlockingPolicyActivateResponseMessage BlockingPolicyActivate(BlockingPolicyActivateRequestMessage request);
+
+        [OperationContract]
+        BlockingPolicyDeactivateResponseMessage BlockingPolicyDeactivate(BlockingPolicyDeactivateRequestMessage request);
+
+        [OperationContract]
+        InitUserManagementBulkActionModelResponseMessage InitUserManagementBulkActionModel(InitUserManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        UserActivateResponseMessage UserActivate(UserActivateRequestMessage request);
+
+        [OperationContract]
+        UserDeactivateResponseMessage UserDeactivate(UserDeactivateRequestMessage request);
+
+        [OperationContract]
+        CUDUserResponseMessage CUDUser(CUDUserRequestMessage request);
+
+        [OperationContract]
+        UsersDeleteResponseMessage UsersDelete(UsersDeleteRequestMessage request);
     }
 }
