@@ -419,6 +419,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return trigger;
         }
 
+        // The same for a screen's model type (the form some generated screens call it in).
+        protected void GetServiceActionConfiguration<TModel>(string actionCode, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(new[] { actionCode }, element);
+        }
+
         // Answers the action codes the element was configured by.
         protected List<string> GetServiceActionConfiguration(List<string> actionCodes, MVCViewElement element)
         {
@@ -519,6 +525,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Common.FormOperation operation)
         {
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
+        }
+
+        // The same, with the action given by the token of its sentences (BuildGenericToken).
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, string actionToken)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName);
+        }
+
+        // The token of an action made of generic sentences (their codes in order), as the success messages take it.
+        protected string BuildGenericToken(params string[] sentenceCodes)
+        {
+            return string.Join(" ", sentenceCodes);
         }
 
         // The warning shown when a bulk action is asked with no entity selected (a plain text: the sentence code is not

@@ -36,6 +36,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DropAuto = Auto,
         // Opens below the button, aligned on its left.
         BottomLeft,
-        Normal = Default
+        Normal = Default,
+        // The blocking policy management bulk action's state list (its default orientation).
+        Invisible = Default,
+        // The user management bulk action's lists: below the field, aligned on its left.
+        DownLeft = BottomLeft,
+        LeftAlign = BottomLeft
     }
 }
