@@ -236,6 +236,10 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("10.51.0.1", deleted);
             StringAssert.DoesNotContain("10.53.0.3", deleted);
             StringAssert.DoesNotContain("10.53.0.3", WebApplication.Get("Users/AdminIpsManagement/Index", out status));
+
+            string none = WebApplication.Post(action, ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), none);
+            StringAssert.Contains("AdminIp: select at least one to delete.", none);
         }
 
         // No blocking policy is stored (the service host answers the users contract's search empty): the management opens on its

@@ -8,15 +8,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     [Serializable]
     public class Int64ValueNodeCollection : PrimitiveValueNodeCollectionBase<Int64ValueNode, long?>
     {
-        // The selected values (the ids a grid's ticked rows post) become the list; with none
-        // selected, the node holds no list.
+        // A list of ids has a value when it holds one (an empty selection of a grid is none).
+        public override bool HasValue => Value != null && Value.ChildNodesCount > 0;
+
+        // The selected values (the ids a grid's ticked rows post) become the list, empty with none selected.
         public void SetValueFromSelectionList(IEnumerable<string> selection)
         {
             var list = new NodeBase<Int64ValueNode>();
             if (selection != null)
                 foreach (string value in selection)
                     list.AddChildNode(new Int64ValueNode(long.Parse(value, CultureInfo.InvariantCulture)));
-            Value = list.ChildNodesCount > 0 ? list : null;
+            Value = list;
         }
 
         // Whether the list holds the value (a ticked row's id among the selection).
