@@ -176,5 +176,24 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("CommonLibrary.CommonMessages.SampleEmailSuccess", body);
         }
+
+        // The import errors dialog, opened on the user management's model (no import made: no error row), shows its report and
+        // its Close closes the dialog.
+        [Test]
+        public void TheImportErrorsDialogOpensOnTheUserManagementAndCloses()
+        {
+            HttpStatusCode status;
+            string management = WebApplication.Get("Users/UserManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), management);
+
+            string dialog = WebApplication.Get("Common/ErrorsImportView/Index?parentmodelkey=" + ModelKeyOf(management), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("Validation Errors Report", dialog);
+            Assert.That(Regex.IsMatch(dialog, "<table id=\"tblContent\"[^>]*>\\s*</table>"), dialog);
+
+            string closed = WebApplication.Get("Common/ErrorsImportView/Close?__ModelKey=" + ModelKeyOf(dialog), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), closed);
+            StringAssert.Contains("window.close();", closed);
+        }
     }
 }

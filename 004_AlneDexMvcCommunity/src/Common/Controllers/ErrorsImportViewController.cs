@@ -5,7 +5,7 @@ using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.Mvc;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Mvc.Community.Common.Controllers
 {

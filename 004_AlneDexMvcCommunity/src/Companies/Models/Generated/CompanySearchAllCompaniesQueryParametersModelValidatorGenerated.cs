@@ -1,7 +1,6 @@
 using System;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Companies.Models;
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;

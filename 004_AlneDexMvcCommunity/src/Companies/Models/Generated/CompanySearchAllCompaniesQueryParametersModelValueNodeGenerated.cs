@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Companies.Models;
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -280,6 +280,24 @@ namespace AlneDex.Services.Community.Contracts.Common
             }
         }
 
+        public InitErrorsImportViewModelResponseMessage InitErrorsImportViewModel(InitErrorsImportViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitErrorsImportViewModel", request);
+                return Channel.Service.InitErrorsImportViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitErrorsImportViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitErrorsImportViewModel", request);
+            }
+        }
+
         public BTMGetBillableBTMsResponseMessage BTMGetBillableBTMs(BTMGetBillableBTMsRequestMessage request)
         {
             try

@@ -57,6 +57,9 @@ namespace AlneDex.Services.Community.Contracts.Common
         SendSampleEmailToResponseMessage SendSampleEmailTo(SendSampleEmailToRequestMessage request);
 
         [OperationContract]
+        InitErrorsImportViewModelResponseMessage InitErrorsImportViewModel(InitErrorsImportViewModelRequestMessage request);
+
+        [OperationContract]
         BTMGetBillableBTMsResponseMessage BTMGetBillableBTMs(BTMGetBillableBTMsRequestMessage request);
     }
 }

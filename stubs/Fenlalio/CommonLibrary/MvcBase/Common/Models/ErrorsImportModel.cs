@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: an error of an imported file (the line or field in error and what is wrong with it).
+// Stand-in for the maker's framework: an error of an imported file (the id of the error and what is wrong: the line or field in error).
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
@@ -10,13 +10,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     {
         public ErrorsImportModel()
         {
-            IdError = new StringValueNode();
+            IdError = new IdErrorValueNode();
             AddChildNode(IdError);
             ErrorValue = new StringValueNode();
             AddChildNode(ErrorValue);
         }
 
-        public StringValueNode IdError { get; set; }
+        public IdErrorValueNode IdError { get; set; }
 
         public StringValueNode ErrorValue { get; set; }
     }

@@ -8,9 +8,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
     public class ErrorsImportDataContract
     {
-        // The line (or field) of the imported file in error, and what is wrong with it.
+        // The id of the error, and what is wrong (the line or field of the imported file in error).
         [DataMember]
-        public string IdError { get; set; }
+        public IdErrorDataContract? IdError { get; set; }
 
         [DataMember]
         public string ErrorValue { get; set; }

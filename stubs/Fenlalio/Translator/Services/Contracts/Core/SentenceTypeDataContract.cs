@@ -38,6 +38,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UiSentence,
         // The scope of other sentences (a weighting item's actions).
         Other,
+        // The scopes of a screen's sentences of context (an error's description) and of hints (a dialog's explanation).
+        Context,
+        Hint,
         // The scope of the labels of part 001's criteria rows.
         LABEL,
         // The scopes of part 004's sentences (messages, alerts, notifications, screen and static texts, expressions ...).
