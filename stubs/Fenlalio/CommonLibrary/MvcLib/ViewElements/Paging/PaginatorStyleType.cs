@@ -123,6 +123,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the ad type management screen's: its 0 and its 1.
         ClassicPager = Normal,
         NumberedPager = Pagination,
+        // ... and the procedure type validation catalog bulk action's: its 0 and its 1.
+        Query = Normal,
+        Pager = Pagination,
         // ... and the company registry configuration management screen's: its 0 and its 1.
         ThreeDotPages = Normal,
         Progressbar = Pagination,
