@@ -47,6 +47,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.StartsWith("<div id=\"grdBiddersRepliesList\">", body);
         }
     
+        // The bill of quantities of a buyer catalogue: the business-line Tendering service's plain stand-in gives no catalogue and no
+        // supplier answer, so the page opens on its answers table's headers and no line.
+        [Test]
+        public void TheBuyerCatalogBoQItemListOpensOnItsEmptyAnswersTable()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerCatalogBoQItemList/Index?bCatId=7&lotUniqueId=L1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<h1 class=\"PageTitle\">", body);
+            StringAssert.Contains("<span id=\"spnItemRefGen\" title=\"Item Ref.\">", body);
+            StringAssert.DoesNotContain("_buyerDetailRow", body);
+        }
+
         // Under a credits rule the replies list opens with the insufficient-credits message while the company holds fewer credits than it costs.
         [Test]
         public void TheBiddersRepliesListItemsUnderACreditsRuleAreRefusedWithoutCredits()

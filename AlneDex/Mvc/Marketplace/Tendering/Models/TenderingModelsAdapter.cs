@@ -242,5 +242,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
             return models;
         }
+
+        // A buyer catalogue: the data contract's values set on the given model (a new one when none is given).
+        public static BuyerCatalogModel Transform(BuyerCatalogModel model, BuyerCatalogDataContract dataContract)
+        {
+            if (model == null)
+                model = new BuyerCatalogModel();
+            model.Id.Value = dataContract.Id;
+            return model;
+        }
     }
 }

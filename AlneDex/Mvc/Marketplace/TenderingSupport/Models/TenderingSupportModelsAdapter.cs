@@ -539,5 +539,30 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 ShowSupplierGlobalEvaluation = model.ShowSupplierGlobalEvaluation.Value,
             };
         }
+
+        // A price list question: the given model (a new one when none is given); its contract carries no value the screens read.
+        public static PriceListQuestionModel Transform(PriceListQuestionModel model, PriceListQuestionDataContract dc)
+        {
+            return model ?? new PriceListQuestionModel();
+        }
+
+        // Business item lines: a node per line, with its values by key, added to the given list (a new one when none is given).
+        public static NodeBase<BusinessItemLineModelValueNode> Transform(NodeBase<BusinessItemLineModelValueNode> list, CustomListDataContract<BusinessItemLineDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc =>
+            {
+                BusinessItemLineModel model = new BusinessItemLineModel();
+                model.Id.Value = dc.Id;
+                model.Identifier.Value = dc.Identifier;
+                model.Values.Value = TransformModels(null as NodeBase<BusinessItemLineValueModelValueNode>, dc.Values, value =>
+                {
+                    BusinessItemLineValueModel valueModel = new BusinessItemLineValueModel();
+                    valueModel.Key.Value = value.Key;
+                    valueModel.Value.Value = value.Value;
+                    return new BusinessItemLineValueModelValueNode(valueModel);
+                });
+                return new BusinessItemLineModelValueNode(model);
+            });
+        }
     }
 }

@@ -9,5 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class BuyerCatalogDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
     }
 }

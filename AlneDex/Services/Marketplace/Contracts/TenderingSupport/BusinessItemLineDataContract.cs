@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class BusinessItemLineDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Identifier { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<BusinessItemLineValueDataContract> Values { get; set; }
     }
 }

@@ -10,6 +10,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ParentElement = table;
         }
 
+        public MVCViewTableHeaderRow(MVCViewTable table, string sentenceCode)
+            : base(sentenceCode)
+        {
+            ParentElement = table;
+        }
+
         public MVCViewTableHeaderCellCollection Cells { get; set; }
 
         protected override string TagName => "tr";

@@ -8,6 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         Bottom,
         Right,
         toRight,
-        Top
+        Top,
+        BelowTitle
     }
 }
