@@ -199,5 +199,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.GetRequestInterestedSuppliers", request);
             }
         }
+
+        public virtual PartyGetByIdResponseMessage PartyGetById(PartyGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.PartyGetById", request);
+                return this.Channel.Service.PartyGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.PartyGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.PartyGetById", request);
+            }
+        }
     }
 }

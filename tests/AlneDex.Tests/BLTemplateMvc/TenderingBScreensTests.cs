@@ -60,6 +60,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("_buyerDetailRow", body);
         }
 
+        // The summary of a buyer catalogue: against the service host's plain stand-in the catalogue has no field and no lot.
+        [Test]
+        public void TheBuyerCatalogSummaryOpensOnAnEmptyCatalogue()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerCatalogSummary/Index?bCatId=7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtCatalogTitleTextBoxGen\" maxlength=\"400\" id=\"txtCatalogTitleTextBoxGen\" />", body);
+            StringAssert.Contains("<th id=\"grdSummaryLotsGrid_thLotMainColumn\"", body);
+            StringAssert.DoesNotContain("spnLotOrderSpan_0", body);
+        }
+
         // Under a credits rule the replies list opens with the insufficient-credits message while the company holds fewer credits than it costs.
         [Test]
         public void TheBiddersRepliesListItemsUnderACreditsRuleAreRefusedWithoutCredits()

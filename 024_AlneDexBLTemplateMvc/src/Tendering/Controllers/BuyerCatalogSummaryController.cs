@@ -1,7 +1,7 @@
 #region
 
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using System.Collections.Generic;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.References;
 using PartyModel = AlneDex.Mvc.Marketplace.Tendering.Models.PartyModel;
@@ -67,7 +67,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 			suppliersGrid.HeaderColumns.Add(header_0);
 
-			MVCViewGridRowCreator<PartyModelValueNode> supplierRow = (rowIdxSupplierLotsGrid, item) =>
+			MVCViewGridRowCreator<PartyModelValueNode> supplierRow = new MVCViewGridRowCreator<PartyModelValueNode>((rowIdxSupplierLotsGrid, item) =>
 			{
 				var row = new MVCViewGridRow(suppliersGrid, rowIdxSupplierLotsGrid)
 				{
@@ -136,7 +136,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 column.Elements.Add(tdSupplierCompanyLabel);
 				return row;
-			};
+			});
 
 		suppliersGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<PartyModelValueNode, PartyModel>(suppliers, supplierRow);
 			element.ChildElements = new MVCViewElementCollection<MVCViewElement>

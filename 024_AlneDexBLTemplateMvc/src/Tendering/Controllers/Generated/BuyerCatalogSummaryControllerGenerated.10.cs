@@ -11,39 +11,28 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.DataProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Generated;
 using Fenlalio.ReferenceData.Services.Contracts.Enums;
-using Fenlalio.ReferenceData.Mvc.DataProviders;
-using Fenlalio.ReferenceData.Mvc.DataProviders.Generated;
-using Fenlalio.ReferenceData.Services.Contracts.DataModel;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
-using AlneDex.CommonBusiness.Services.Contracts.DataModel;
-using AlneDex.CommonBusiness.Mvc.DataProviders;
-using AlneDex.BusinessItemLibrary.MVC.Provider;
-using Fenlalio.CommonLibrary.Services.Contracts.DataModel;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Enums;
-using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Community;
 using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Community.Contracts.Provider;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>  
     /// Automatic generated base Mvc controller for BuyerCatalogSummary business line screen.
     /// </summary> 
-    public abstract partial class BuyerCatalogSummaryControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineControllerBase<BuyerCatalogSummaryModel>
+    public abstract partial class BuyerCatalogSummaryControllerGenerated : BusinessLineControllerBase<BuyerCatalogSummaryModel>
     {
         #region Action Views
         [AcceptVerbs(HttpVerbs.Get)]

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
-using Vortal.BI.MvcLib.ViewElements;
-using Vortal.BI.MvcLib.ViewElements.Elements;
-using Vortal.BI.MvcLib.ViewElements.Triggers;
-using Vortal.BI.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Exceptions;
@@ -26,14 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class BuyerCatalogSummaryControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogSummaryModel>
 	{
-		// Container_row1_cell1_toolBar
-		protected enum ToolBarEnum
-		{
-			CatalogDetailsButton,
-			CatalogItemListButton,
-			CatalogEditButton
-		}
-		
 		public virtual void InitializeContainerRow1Cell1ToolBarElement()
 		{
 			// The null check makes this idempotent, so repeated calls reuse the same toolbar and

@@ -1,17 +1,12 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-using AlneDex.Mvc.CommunityDocuments;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BusinessItemLibrary;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.IndexingClient;
-using Fenlalio.CommonLibrary.IndexingClient.Messages.QueryElements;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Requests;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Requests.Forms;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -20,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.MetaModels;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.BLTemplate.Services.Contracts;
@@ -200,13 +194,13 @@ using System.Linq.Expressions;
             {
             // The cell spans both columns so the lots grid can use the full table width.
             // ColumnSpan is set again after the grid is added, so it ends at 2 either way.
-            this._sumSummaryInfoTblCatalogSummaryTrRow7TdCell1 = new MVCViewTableCell { Controller = this, Id = "sumSummaryInfo_tblCatalogSummary_trRow7_tdCell1", ParentElement = this._sumSummaryInfoTblCatalogSummaryTrRow7, ColumnSpan = 2 };
+            this._sumSummaryInfoTblCatalogSummaryTrRow7TdCell1 = new MVCViewTableCell { Controller = this, Id = "sumSummaryInfo_tblCatalogSummary_trRow7_tdCell1", ParentElement = this._sumSummaryInfoTblCatalogSummaryTrRow7, ColumnSpan = new IntValueWrapper(2) };
             this._sumSummaryInfoTblCatalogSummaryTrRow7TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
             // The grid is initialized before it is added to the cell, so the cell never receives a
             // null child.
             InitializeSummaryLotsGridElement();
                        this._sumSummaryInfoTblCatalogSummaryTrRow7TdCell1.ChildElements.Add(this._grdSummaryLotsGrid);
-                                  _sumSummaryInfoTblCatalogSummaryTrRow7TdCell1.ColumnSpan = 2;
+                                  _sumSummaryInfoTblCatalogSummaryTrRow7TdCell1.ColumnSpan = new IntValueWrapper(2);
             }
         }
         #region Call Backs

@@ -6,18 +6,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ExecutionContext;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.MVCForms;
     using Fenlalio.CommonLibrary.MvcLib.Permissions;
-    using Fenlalio.CommonLibrary.MvcLib.TransferConfigs;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Web;
-    using MVCViewDialog = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDialog;
-    using MVCViewContainer = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewContainer;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
@@ -86,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
               MVCViewGridRowCreator<LotModelValueNode> rowCreatorT;
               // Called once for each lot to build that lot's row, with a number cell, a
               // description cell and a nested category table.
-              rowCreatorT = (int rowIdxSummaryLotsGrid, LotModelValueNode item) =>
+              rowCreatorT = new MVCViewGridRowCreator<LotModelValueNode>((int rowIdxSummaryLotsGrid, LotModelValueNode item) =>
                   {
                       // Every row carries its zero-based index, and each element Id below includes
                       // that index, which keeps Ids unique across rows.
@@ -137,7 +132,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         column2.Elements.Add(column2element0);
                  
                       return row;
-                  };
+                  });
 
 
               // The lots collection is read here without checking Model.CurrentCatalog.HasValue,

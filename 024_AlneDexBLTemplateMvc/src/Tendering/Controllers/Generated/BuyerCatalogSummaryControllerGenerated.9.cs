@@ -12,11 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.ServicesContracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Descriptive;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Models.Entities;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Filters;
 using AlneDex.BLTemplate.Services.Contracts;
@@ -29,23 +26,15 @@ using AlneDex.Services.Marketplace.Contracts.Data;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using Fenlalio.ReferenceData.Mvc.ClientProxy;
-using Fenlalio.ReferenceData.Services.Contracts.Data;
 using Fenlalio.CommonLibrary.MvcLib.Client;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
-using AlneDex.CommonBusiness.Mvc.Client.Contents;
-using AlneDex.BusinessItemLibrary.MVC.Client;
-using AlneDex.Mvc.Community.Client;
 using AlneDex.CommonBusiness.Services.Contracts.Data;
 using AlneDex.BLTemplate.Services.Contracts.Data;
 using AlneDex.Archive.Client;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.BI.MvcLib.Components;
 using AlneDex.CommonBusiness.Mvc.Client;
-using AlneDex.Mvc.Marketplace.Client.BLTemplate;
-using AlneDex.Archive.MVC.Client.Knockout;
-using AlneDex.Archive.MVC.Client;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -12,7 +12,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Collections.Generic;
 using System;
 
-using Fenlalio.BI.Common.Ui;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

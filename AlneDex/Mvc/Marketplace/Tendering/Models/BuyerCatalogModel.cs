@@ -1,5 +1,5 @@
-// Stand-in for the product's own code: the model of a buyer catalogue, as part 024's screens hold it. It carries the members its
-// callers read.
+// Stand-in for the product's own code: the model of a buyer catalogue, as part 024's screens hold it: its id and identifier, its
+// reference, title, type and main category, the company that created it, its lots and its suppliers.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
@@ -13,8 +13,40 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             Id = new Int64ValueNode();
             AddChildNode(Id);
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            Reference = new StringValueNode();
+            AddChildNode(Reference);
+            CatalogTitle = new StringValueNode();
+            AddChildNode(CatalogTitle);
+            CatalogType = new BuyerCatalogTypeValueNode();
+            AddChildNode(CatalogType);
+            SelectedMainCategory = new StringValueNode();
+            AddChildNode(SelectedMainCategory);
+            CompanyCreationCode = new StringValueNode();
+            AddChildNode(CompanyCreationCode);
+            Lots = new LotModelValueNodeCollectionValueNode();
+            AddChildNode(Lots);
+            CatalogSupplierData = new CatalogSupplierDataModelValueNodeCollectionValueNode();
+            AddChildNode(CatalogSupplierData);
         }
 
         public Int64ValueNode Id { get; set; }
+
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        public StringValueNode Reference { get; set; }
+
+        public StringValueNode CatalogTitle { get; set; }
+
+        public BuyerCatalogTypeValueNode CatalogType { get; set; }
+
+        public StringValueNode SelectedMainCategory { get; set; }
+
+        public StringValueNode CompanyCreationCode { get; set; }
+
+        public LotModelValueNodeCollectionValueNode Lots { get; set; }
+
+        public CatalogSupplierDataModelValueNodeCollectionValueNode CatalogSupplierData { get; set; }
     }
 }

@@ -249,7 +249,43 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             if (model == null)
                 model = new BuyerCatalogModel();
             model.Id.Value = dataContract.Id;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Reference.Value = dataContract.Reference;
+            model.CatalogTitle.Value = dataContract.CatalogTitle;
+            model.CatalogType.Value = dataContract.CatalogType;
+            model.SelectedMainCategory.Value = dataContract.SelectedMainCategory;
+            model.CompanyCreationCode.Value = dataContract.CompanyCreationCode;
+            model.Lots.Value = Transform(null as NodeBase<LotModelValueNode>, dataContract.Lots);
+            model.CatalogSupplierData.Value = new NodeBase<CatalogSupplierDataModelValueNode>();
+            if (dataContract.CatalogSupplierData != null)
+            {
+                foreach (CatalogSupplierDataDataContract supplier in dataContract.CatalogSupplierData)
+                {
+                    CatalogSupplierDataModel supplierModel = new CatalogSupplierDataModel();
+                    supplierModel.SupplierPartyId.Value = supplier.SupplierPartyId;
+                    supplierModel.LotsDataSource.Value = Transform(null as NodeBase<LotModelValueNode>, supplier.LotsDataSource);
+                    model.CatalogSupplierData.Value.AddChildNode(new CatalogSupplierDataModelValueNode(supplierModel));
+                }
+            }
             return model;
+        }
+
+        // Lots: a node per lot added to the given list (a new one when none is given).
+        public static NodeBase<LotModelValueNode> Transform(NodeBase<LotModelValueNode> models, CustomListDataContract<LotDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<LotModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (LotDataContract dataContract in dataContracts)
+            {
+                LotModel model = new LotModel();
+                model.Identifier.Value = dataContract.Identifier;
+                model.Name.Value = dataContract.Name;
+                model.SelectedMainCategory.Value = dataContract.SelectedMainCategory;
+                models.AddChildNode(new LotModelValueNode(model));
+            }
+            return models;
         }
     }
 }

@@ -9,5 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     [DataContract]
     public class CompanyRefDataContract
     {
+        [DataMember]
+        public string Code { get; set; }
     }
 }

@@ -5,8 +5,8 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Marketplace references service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>).
+    /// The Marketplace references service. Its callers (the screens' integration checks) use the operations that every
+    /// service answers (<see cref="IService"/>), the markets and a company by its code.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/References")]
     public interface IReferencesService : IService
@@ -14,5 +14,9 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         // Every market.
         [OperationContract]
         MarketRefGetAllResponseMessage MarketRefGetAll(MarketRefGetAllRequestMessage request);
+
+        // The company of a code.
+        [OperationContract]
+        GetCompanyRefByCodeResponseMessage GetCompanyRefByCode(GetCompanyRefByCodeRequestMessage request);
     }
 }

@@ -27,5 +27,23 @@ namespace AlneDex.Services.Marketplace.Contracts.References
                 this.Channel.AfterRequest("Marketplace.References.MarketRefGetAll", request);
             }
         }
+
+        public virtual GetCompanyRefByCodeResponseMessage GetCompanyRefByCode(GetCompanyRefByCodeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.References.GetCompanyRefByCode", request);
+                return Channel.Service.GetCompanyRefByCode(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Marketplace.References.GetCompanyRefByCode", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.References.GetCompanyRefByCode", request);
+            }
+        }
     }
 }

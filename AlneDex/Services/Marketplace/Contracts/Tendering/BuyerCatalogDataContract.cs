@@ -11,5 +11,29 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     {
         [DataMember]
         public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string CatalogTitle { get; set; }
+
+        [DataMember]
+        public BuyerCatalogTypeDataContract? CatalogType { get; set; }
+
+        [DataMember]
+        public string SelectedMainCategory { get; set; }
+
+        [DataMember]
+        public string CompanyCreationCode { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<LotDataContract> Lots { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<CatalogSupplierDataDataContract> CatalogSupplierData { get; set; }
     }
 }

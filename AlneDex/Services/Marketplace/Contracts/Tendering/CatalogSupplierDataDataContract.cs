@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class CatalogSupplierDataDataContract
     {
+        [DataMember]
+        public long? SupplierPartyId { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<LotDataContract> LotsDataSource { get; set; }
     }
 }

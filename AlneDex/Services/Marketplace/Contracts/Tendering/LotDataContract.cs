@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class LotDataContract
     {
+        [DataMember]
+        public string Identifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string SelectedMainCategory { get; set; }
     }
 }

@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class PartyDataContract
     {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.References.CompanyRefDataContract Owner { get; set; }
     }
 }

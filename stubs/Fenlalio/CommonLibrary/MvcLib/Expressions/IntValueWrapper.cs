@@ -1,10 +1,10 @@
-// Stand-in for the maker's framework: a fixed integer.
+// Stand-in for the maker's framework: a fixed integer (shown as its digits where a text is asked for).
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     using System;
 
     [Serializable]
-    public class IntValueWrapper : IValueWrapper<int>
+    public class IntValueWrapper : IValueWrapper<int>, IValueWrapper<string>
     {
         public IntValueWrapper(int value)
         {
@@ -14,5 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public int Value { get; }
 
         public bool HasValue => true;
+
+        string IValueWrapper<string>.Value => Value.ToString();
     }
 }

@@ -19,6 +19,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         private Dictionary<string, string> attributes;
         private MVCViewElementTriggerCollection onClick;
         private MVCViewElementTriggerCollection onKeyPress;
+        private MVCViewElementTriggerCollection onMouseHover;
 
         protected MVCViewElement()
         {
@@ -73,6 +74,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public MVCViewElementTriggerCollection OnClick => onClick ?? (onClick = new MVCViewElementTriggerCollection());
 
         public MVCViewElementTriggerCollection OnKeyPress => onKeyPress ?? (onKeyPress = new MVCViewElementTriggerCollection());
+
+        // Run when the pointer comes over the element (a quick preview ...).
+        public MVCViewElementTriggerCollection OnMouseHover => onMouseHover ?? (onMouseHover = new MVCViewElementTriggerCollection());
 
         // The tag the element renders.
         protected abstract string TagName { get; }
@@ -139,6 +143,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick, MVCViewElementTrigger.Script(onClick, this));
             if (onKeyPress != null && onKeyPress.Count > 0)
                 writer.AddAttribute("onkeypress", MVCViewElementTrigger.Script(onKeyPress, this));
+            if (onMouseHover != null && onMouseHover.Count > 0)
+                writer.AddAttribute("onmouseover", MVCViewElementTrigger.Script(onMouseHover, this));
             foreach (KeyValuePair<IValueWrapper<string>, IValueWrapper<string>> attribute in AddAttributes)
                 if (TextOf(attribute.Key) != null)
                     writer.AddAttribute(TextOf(attribute.Key), TextOf(attribute.Value) ?? string.Empty);

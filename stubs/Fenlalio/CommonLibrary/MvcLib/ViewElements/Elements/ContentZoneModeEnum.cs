@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public enum ContentZoneModeEnum
     {
         Combined,
+        List,
         MVCViewList,
         SimpleText,
         Remote,

@@ -9,6 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         Right,
         toRight,
         Top,
-        BelowTitle
+        BelowTitle,
+        Content
     }
 }
