@@ -213,6 +213,134 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(search("nowhere"), Does.Not.Contain("value=\"2097-04-01"));
         }
 
+        // The publicity amendment bulk action (opened as the management's Deactivate link opens it) finds the amendments of a company
+        // by its quick search and deactivates the two selected: the third stays to deactivate, the two are offered by the Activate
+        // perspective; a deactivation with none selected is refused with the screen's own warning.
+        [Test]
+        public void ThePublicityAmendmentBulkActionDeactivatesTheTwoSelected()
+        {
+            HttpStatusCode status;
+            foreach (string day in new[] { "01", "02", "03" })
+            {
+                string edit = WebApplication.Get("Tendering/PublicityAmendmentEdit/Create?Perspective=Create", out status);
+                WebApplication.Post("Tendering/PublicityAmendmentEdit/Save", "__ModelKey=" + ModelKeyOf(edit) + "&txtCompanyText=4242&dtmbActiveFrom_txt=2093-05-" + day + "&dtmbActiveUntil_txt=2093-06-" + day, out status);
+            }
+            string page = WebApplication.Get("Tendering/PublicityAmendmentManagementBulkAction/Deactivate?perspective=Deactivate&initAction=Deactivate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = ModelKeyOf(page);
+            string found = WebApplication.Post("Tendering/PublicityAmendmentManagementBulkAction/QuickSearchAjax?perspective=Deactivate&initAction=Deactivate&allWords2Search=4242&displayAdvancedParams=false", "__ModelKey=" + key, out status);
+            string[] ids = Regex.Matches(found, "grdResultList_hdfRowValue\" value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().OrderBy(long.Parse).ToArray();
+            Assert.That(ids, Has.Length.EqualTo(3), found);
+
+            string action = "Tendering/PublicityAmendmentManagementBulkAction/DeactivatePublicityAmendments?perspective=Deactivate&initAction=Deactivate&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            Assert.That(WebApplication.Post(action, "__ModelKey=" + key, out status), Does.Contain("PublicityAmendment: select at least one to deactivate."));
+            string body = WebApplication.Post(action + ids[0] + "%2C" + ids[1], "__ModelKey=" + key, out status);
+            Assert.That(body, Does.Contain("PublicityAmendment: the operation was successful.").And.Contain("value=\"2093-05-03").And.Not.Contain("value=\"2093-05-01"));
+
+            string activate = WebApplication.Get("Tendering/PublicityAmendmentManagementBulkAction/Activate?perspective=Activate&initAction=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), activate);
+            Assert.That(activate, Does.Contain("value=\"2093-05-01").And.Contain("value=\"2093-05-02").And.Not.Contain("value=\"2093-05-03"));
+        }
+
+        // The page redirection bulk action (as the management's Cancel and Delete links open it) cancels the two selected of the
+        // redirections its quick search finds (a cancel with none selected is refused with its own message); its Delete perspective
+        // offers the canceled ones and deletes the one selected, which the management no longer finds.
+        [Test]
+        public void ThePageRedirectionBulkActionCancelsAndDeletesTheSelected()
+        {
+            HttpStatusCode status;
+            Assert.That(SaveRedirection("Sweep+one", "2091-01-01", "2091-01-02"), Does.Contain("Redirection: the operation was successful."));
+            Assert.That(SaveRedirection("Sweep+two", "2091-02-01", "2091-02-02"), Does.Contain("Redirection: the operation was successful."));
+            Assert.That(SaveRedirection("Sweep+three", "2091-03-01", "2091-03-02"), Does.Contain("Redirection: the operation was successful."));
+            string page = WebApplication.Get("Tendering/PageRedirectionManagementBulkAction/Cancel?perspective=Cancel&initAction=Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = ModelKeyOf(page);
+            string found = WebApplication.Post("Tendering/PageRedirectionManagementBulkAction/QuickSearchAjax?perspective=Cancel&initAction=Cancel&allWords2Search=sweep&displayAdvancedParams=false", "__ModelKey=" + key, out status);
+            string[] ids = Regex.Matches(found, "grdResultList_hdfRowValue\" value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().OrderBy(long.Parse).ToArray();
+            Assert.That(ids, Has.Length.EqualTo(3), found);
+
+            string cancel = "Tendering/PageRedirectionManagementBulkAction/CancelPageRedirections?perspective=Cancel&initAction=Cancel&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            Assert.That(WebApplication.Post(cancel, "__ModelKey=" + key, out status), Does.Contain("Please select a Redirection to cancel"));
+            Assert.That(WebApplication.Post(cancel + ids[0] + "%2C" + ids[1], "__ModelKey=" + key, out status), Does.Contain("Redirection canceled successfully"));
+
+            string delete = WebApplication.Get("Tendering/PageRedirectionManagementBulkAction/Delete?perspective=Delete&initAction=Delete", out status);
+            Assert.That(delete, Does.Contain("Sweep one").And.Contain("Sweep two").And.Not.Contain("Sweep three"));
+            string deleted = WebApplication.Post("Tendering/PageRedirectionManagementBulkAction/DeletePageRedirections?perspective=Delete&initAction=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids[0], "__ModelKey=" + ModelKeyOf(delete), out status);
+            Assert.That(deleted, Does.Contain("Redirection deleted successfully"));
+
+            string management = WebApplication.Get("Tendering/PageRedirectionManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=sweep&displayAdvancedParams=false", out status);
+            Assert.That(management, Does.Contain("Sweep two").And.Contain("Sweep three").And.Not.Contain("Sweep one"));
+        }
+
+        // The holiday bulk action (as the management's Delete link opens it) finds the holidays by its quick search and deletes the two
+        // selected, so the same search then finds only the third; a delete with none selected is refused with the screen's warning.
+        [Test]
+        public void TheHolidayBulkActionDeletesTheTwoSelected()
+        {
+            long first = StoreHoliday("Harvest one", new DateTime(2092, 9, 1));
+            long second = StoreHoliday("Harvest two", new DateTime(2092, 9, 2));
+            StoreHoliday("Harvest three", new DateTime(2092, 9, 3));
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/HolidayManagementBulkAction/Delete?perspective=Delete&initAction=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = ModelKeyOf(page);
+            string search = "Tendering/HolidayManagementBulkAction/QuickSearchAjax?perspective=Delete&allWords2Search=harvest&displayAdvancedParams=false";
+            Assert.That(WebApplication.Post(search, "__ModelKey=" + key, out status), Does.Contain("Harvest one").And.Contain("Harvest two").And.Contain("Harvest three"));
+
+            string delete = "Tendering/HolidayManagementBulkAction/DeleteHolidays?perspective=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            Assert.That(WebApplication.Post(delete, "__ModelKey=" + key, out status), Does.Contain("Holiday: select at least one to delete."));
+            Assert.That(WebApplication.Post(delete + first + "%2C" + second, "__ModelKey=" + key, out status), Does.Contain("Holiday: the operation was successful."));
+
+            string found = WebApplication.Post(search, "__ModelKey=" + key, out status);
+            Assert.That(found, Does.Contain("Harvest three").And.Not.Contain("Harvest one").And.Not.Contain("Harvest two"));
+        }
+
+        // The holiday management's quick search finds the holidays by the words typed; its calendar lists the holidays of the current
+        // month (their name and start in the user's time zone), and the calendar's month data answers those of the period asked.
+        [Test]
+        public void TheHolidayManagementSearchesAndShowsTheMonthsHolidays()
+        {
+            DateTime now = DateTime.UtcNow;
+            StoreHoliday("Lantern festival", new DateTime(now.Year, now.Month, 1, 0, 0, 0, DateTimeKind.Utc));
+            StoreHoliday("Kite festival", new DateTime(now.Year + 1, now.Month, 2, 0, 0, 0, DateTimeKind.Utc));
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/HolidayManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string found = WebApplication.Post("Tendering/HolidayManagement/QuickSearchAjax?perspective=All&initAction=Index&allWords2Search=festival+kite&displayAdvancedParams=false", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(found, Does.Contain("Kite festival").And.Not.Contain("Lantern festival"));
+
+            string calendar = WebApplication.Get("Tendering/HolidayManagement/Index?perspective=Calendar", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), calendar);
+            Assert.That(calendar, Does.Contain(string.Format("data-start=\"{0:yyyy-MM}-01 00:00:00\">Lantern festival<", now)).And.Not.Contain("Kite festival"));
+            string month = WebApplication.Get(string.Format("Tendering/HolidayManagement/GetMonthData?start={0:yyyy-MM}-01&end={0:yyyy-MM}-28", now.AddYears(1)), out status);
+            Assert.That(month, Does.Contain("\"title\":\"Kite festival\"").And.Not.Contain("Lantern"));
+        }
+
+        // The publicity amendment bulk action's Delete perspective offers the inactive amendments only and deletes the one selected
+        // (through the amendments' CUD, not their state), so it is offered no more.
+        [Test]
+        public void ThePublicityAmendmentBulkActionDeletesAnInactiveAmendment()
+        {
+            HttpStatusCode status;
+            foreach (string day in new[] { "11", "12" })
+            {
+                string edit = WebApplication.Get("Tendering/PublicityAmendmentEdit/Create?Perspective=Create", out status);
+                WebApplication.Post("Tendering/PublicityAmendmentEdit/Save", "__ModelKey=" + ModelKeyOf(edit) + "&txtCompanyText=4343&dtmbActiveFrom_txt=2093-07-" + day + "&dtmbActiveUntil_txt=2093-08-" + day, out status);
+            }
+            string page = WebApplication.Get("Tendering/PublicityAmendmentManagementBulkAction/Deactivate?perspective=Deactivate&initAction=Deactivate", out status);
+            string found = WebApplication.Post("Tendering/PublicityAmendmentManagementBulkAction/QuickSearchAjax?perspective=Deactivate&initAction=Deactivate&allWords2Search=4343&displayAdvancedParams=false", "__ModelKey=" + ModelKeyOf(page), out status);
+            string[] ids = Regex.Matches(found, "grdResultList_hdfRowValue\" value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().OrderBy(long.Parse).ToArray();
+            Assert.That(ids, Has.Length.EqualTo(2), found);
+            WebApplication.Post("Tendering/PublicityAmendmentManagementBulkAction/DeactivatePublicityAmendments?perspective=Deactivate&initAction=Deactivate&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids[0], "__ModelKey=" + ModelKeyOf(page), out status);
+
+            string delete = WebApplication.Get("Tendering/PublicityAmendmentManagementBulkAction/Delete?perspective=Delete&initAction=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), delete);
+            Assert.That(delete, Does.Contain("value=\"2093-07-11").And.Not.Contain("value=\"2093-07-12"));
+            string body = WebApplication.Post("Tendering/PublicityAmendmentManagementBulkAction/DeletePublicityAmendments?perspective=Delete&initAction=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids[0], "__ModelKey=" + ModelKeyOf(delete), out status);
+            Assert.That(body, Does.Contain("PublicityAmendment: the operation was successful.").And.Not.Contain("value=\"2093-07-11"));
+            Assert.That(WebApplication.Get("Tendering/PublicityAmendmentDisplay/Index?id=" + ids[0], out status), Does.Not.Contain("value=\"2093-07-11"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

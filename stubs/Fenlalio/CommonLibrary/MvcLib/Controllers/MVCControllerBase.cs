@@ -416,10 +416,29 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName);
         }
 
+        // Builds an element (a grid row's link ...): the first step makes it with its markup's properties, the second sets
+        // what depends on the row and the model.
+        protected T InitializeElement<T>(Func<T> create, Action<T> initialize) where T : MVCViewElement
+        {
+            T element = create();
+            initialize?.Invoke(element);
+            return element;
+        }
+
         // Whether the request came from the page's script (a full-page post renders the view again instead).
         protected bool IsAjaxRequest(HttpRequestBase request)
         {
             return request != null && request.IsAjaxRequest();
+        }
+
+        // The entries of a schedule summary's period (start to end) as JSON, for a controller that provides them
+        // (IMVCViewScheduleSummaryDataProvider: the summary asks them at this action); none for another controller.
+        public ActionResult GetMonthData(DateTime? start, DateTime? end)
+        {
+            var provider = this as IMVCViewScheduleSummaryDataProvider;
+            if (provider == null || start == null || end == null)
+                return HttpNotFound();
+            return Json(provider.GetMonthDataInternal(start.Value, end.Value), JsonRequestBehavior.AllowGet);
         }
 
         // The message shown when the action (its number chooses the wording in the translator; without one, the one text)

@@ -51,6 +51,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Whether the link's action is called by ajax (its triggers say how).
         public bool UseAjax { get; set; }
 
+        // The arguments of the action the link goes to (its code builds the Href from them).
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection Arguments { get; set; }
+
         protected override string TagName => "a";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
