@@ -64,6 +64,24 @@ namespace AlneDex.Services.Community.Contracts.Administration
             }
         }
 
+        public InitSkinLogoUploaderModelResponseMessage InitSkinLogoUploaderModel(InitSkinLogoUploaderModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSkinLogoUploaderModel", request);
+            try
+            {
+                return Channel.Service.InitSkinLogoUploaderModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitSkinLogoUploaderModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSkinLogoUploaderModel", request);
+            }
+        }
+
         public PortalGetByCodeResponseMessage PortalGetByCode(PortalGetByCodeRequestMessage request)
         {
             Channel.BeforeRequest("PortalGetByCode", request);
