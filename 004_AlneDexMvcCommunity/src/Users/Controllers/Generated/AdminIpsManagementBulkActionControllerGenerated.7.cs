@@ -8,12 +8,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Translators;
-using ArchiveDataContracts = AlneDex.Services.Archive.Contracts.DataContracts;
 using MetaModels = Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using CommonServicesSearchQueryParams = Fenlalio.CommonLibrary.Services.Contracts.CommonDataContracts.SearchQueryParams;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Mvc.Community;
@@ -54,7 +51,7 @@ public abstract partial class AdminIpsManagementBulkActionControllerGenerated : 
 			{
 				// Both paginators post to ResultListGoToPage with the same view arguments, so
 				// paging keeps the current search filters.
-				var Paginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList)
+				var Paginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList)
 				{
 					PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger()
 					{
@@ -65,7 +62,7 @@ public abstract partial class AdminIpsManagementBulkActionControllerGenerated : 
 					},
 				};
 				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(Paginator);
-				var PaginatorSelector = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList)
+				var PaginatorSelector = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList)
 				{
 					PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger()
 					{
@@ -209,11 +206,11 @@ public abstract partial class AdminIpsManagementBulkActionControllerGenerated : 
 			});
 			// The button style shows the current IP order. Any order other than IPASC or IPDESC
 			// gets the neutral style.
-			if (Model.SearchCriteria.Value.OrderParam.Value == AdminIpsSearchOrderParamDataContract.IPASC)
+			if (Model.SearchCriteria.Value.OrderParam.Value == AdminIpsSearchOrderParamDataContract.IPAsc)
 			{
 				_gridIPColHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
 			}
-			else if (Model.SearchCriteria.Value.OrderParam.Value == AdminIpsSearchOrderParamDataContract.IPDESC)
+			else if (Model.SearchCriteria.Value.OrderParam.Value == AdminIpsSearchOrderParamDataContract.IPDesc)
 			{
 				_gridIPColHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
 			}

@@ -52,6 +52,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // Set by an ajax action whose answer shows no message panel (moving between the steps of a screen).
         protected bool AvoidValidationSummary { get; set; }
 
+        // The screen's validation summary, once an action initialized it: an ajax action's answer ends with it.
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCValidationSummary ValidationSummary { get; protected set; }
+
+        public virtual void InitializeValidationSummary()
+        {
+            if (ValidationSummary == null)
+                ValidationSummary = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCValidationSummary { Id = "ValidationSummary", Controller = this };
+        }
+
         // Messages shown above the screen (errors of the action, refused credits ...).
         public MessageList Messages
         {
@@ -410,6 +419,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return trigger;
         }
 
+        // The same for a screen's model type (the form some generated screens call it in).
+        protected void GetServiceActionConfiguration<TModel>(string actionCode, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(new[] { actionCode }, element);
+        }
+
         // Answers the action codes the element was configured by.
         protected List<string> GetServiceActionConfiguration(List<string> actionCodes, MVCViewElement element)
         {
@@ -510,6 +525,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Common.FormOperation operation)
         {
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
+        }
+
+        // The same, with the action given by the token of its sentences (BuildGenericToken).
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, string actionToken)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName);
+        }
+
+        // The token of an action made of generic sentences (their codes in order), as the success messages take it.
+        protected string BuildGenericToken(params string[] sentenceCodes)
+        {
+            return string.Join(" ", sentenceCodes);
         }
 
         // The warning shown when a bulk action is asked with no entity selected (a plain text: the sentence code is not
@@ -653,6 +680,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 filterContext.Result = closeAndCallOpenerResult;
             if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && !AvoidValidationSummary && Messages.Count > 0)
                 Response.Write(MessagesPanelHtml());
+            if (filterContext.Exception == null && filterContext.Result is EmptyResult && ValidationSummary?.ValueNode != null)
+            {
+                using (var writer = new HtmlTextWriter(Response.Output))
+                    ValidationSummary.Render(writer);
+            }
         }
 
         protected virtual void IntegrationTestInternal(HtmlTextWriter writer)

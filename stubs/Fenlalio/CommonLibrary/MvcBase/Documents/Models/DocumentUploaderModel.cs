@@ -11,6 +11,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
     {
         public DocumentModelValueNodeCollectionValueNode DocumentList { get; set; } = new DocumentModelValueNodeCollectionValueNode();
 
+        // The path (name) of the one file uploaded.
+        public StringValueNode SingleFilePath { get; set; } = new StringValueNode();
+
         // The name of the file last uploaded and its archive id.
         public StringValueNode FileUploading { get; set; } = new StringValueNode();
 

@@ -88,6 +88,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the email content management screen's: its 0 and its 1.
         Default = Normal,
         VGPaginator = Pagination,
+        // ... and the admin IPs management screen's other style (its 1), and its bulk action's: its 0 and its 1.
+        Extended = Pagination,
+        Classic = Normal,
+        PDFPaging = Pagination,
+        // ... and the blocking policy management screen's other style (its 1; its 0 is Advanced), and its query builder grid's 0 and 1.
+        Simple = Pagination,
+        Go2Style = Normal,
+        FullSimpleStyle = Pagination,
+        // ... and the certificate request management screen's: its 0 and its 1.
+        PagerLayout = Normal,
+        InfiniteScrolling = Pagination,
+        // ... and the user management screen's: its 0 and its 1.
+        PageLinks = Normal,
+        TextBox = Pagination,
+        // ... and the blocking policy management bulk action's: its 0 and its 1.
+        NumericLinks = Normal,
+        Scroll = Pagination,
+        // ... and the user management bulk action's: its 0 and its 1.
+        Common = Normal,
+        Alphabet = Pagination,
         // ... and the publicity amendment bulk action screen's: its 0 (the pages in the browser) and its 1 (a page asked of the server).
         clientBased = Normal,
         serverBased = Pagination,
@@ -103,8 +123,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the ad type management screen's: its 0 and its 1.
         ClassicPager = Normal,
         NumberedPager = Pagination,
+        // ... and the procedure type validation catalog bulk action's: its 0 and its 1.
+        Query = Normal,
+        Pager = Pagination,
         // ... and the company registry configuration management screen's: its 0 and its 1.
         ThreeDotPages = Normal,
-        Progressbar = Pagination
+        Progressbar = Pagination,
+        // ... and the e-mail template bulk action screen's: its 0 and its 1.
+        PageNumberOnly = Normal,
+        MultiplePageNumbers = Pagination,
+        // ... and the e-mail content bulk action screen's: its 0 and its 1.
+        ForwardsOnlyPagination = Normal,
+        FullPagination = Pagination
     }
 }

@@ -58,9 +58,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // Whether the action gets the key of the screen's model (a POST sends it with the form; a GET adds it to the URL).
         public bool IncludeModelKey { get; set; }
 
-        // The question the browser asks before the action is called; the action is not called when it is declined.
-        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
-
         // Id of the page the action opens (for reporting).
         public string PageId { get; set; }
 

@@ -35,6 +35,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the publicity amendment management screen's name of the folders shared in the company.
         Group = Company,
         Personal = User,
+        // ... and the blocking policy management screen's name of the folders a user saves for himself.
+        Person = User,
+        // ... and the user management screen's name of the folders shared in the company.
+        MyCompany = Company,
         // ... and the company registry configuration management screen's name of the user's own folders (their owner code is the user's).
         CommunityUser = User
     }
