@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         Bottom,
         Right,
         toRight,
-        Top
+        Top,
+        BelowTitle,
+        Content
     }
 }
