@@ -21,7 +21,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.ValueWrappers
 
         public IValueWrapper<string> DefaultValue { get; set; }
 
-        public string Value => DefaultValue != null && DefaultValue.HasValue ? DefaultValue.Value : ScreenCode;
+        // Set: the text set is the sentence's text from then on.
+        public string Value
+        {
+            get { return DefaultValue != null && DefaultValue.HasValue ? DefaultValue.Value : ScreenCode; }
+            set { DefaultValue = new StringValueWrapper(value); }
+        }
 
         public bool HasValue => Value != null;
 

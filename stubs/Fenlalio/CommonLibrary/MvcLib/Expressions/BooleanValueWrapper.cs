@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
-        public bool? Value { get; }
+        public bool? Value { get; set; }
 
         public bool HasValue => Value.HasValue;
     }

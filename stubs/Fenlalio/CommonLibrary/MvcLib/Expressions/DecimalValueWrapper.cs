@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
-        public decimal Value { get; }
+        public decimal Value { get; set; }
 
         public bool HasValue => true;
 

@@ -6,14 +6,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class DelegateValueWrapper<T> : IValueWrapper<T>
     {
-        private readonly Func<T> getter;
+        private Func<T> getter;
 
         public DelegateValueWrapper(Func<T> getter)
         {
             this.getter = getter;
         }
 
-        public T Value => getter();
+        // Set: the value answers the one set from then on.
+        public T Value
+        {
+            get { return getter(); }
+            set { T fixedValue = value; getter = () => fixedValue; }
+        }
 
         public bool HasValue => Value != null;
     }

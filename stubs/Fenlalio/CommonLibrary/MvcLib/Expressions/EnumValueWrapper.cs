@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
-        public T Value { get; }
+        public T Value { get; set; }
 
         public bool HasValue => true;
     }

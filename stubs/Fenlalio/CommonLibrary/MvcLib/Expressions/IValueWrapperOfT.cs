@@ -4,6 +4,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     public interface IValueWrapper<T> : IValueWrapper
     {
-        T Value { get; }
+        T Value { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
-        public int Value { get; }
+        public int Value { get; set; }
 
         public bool HasValue => true;
     }

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
-        public long Value { get; }
+        public long Value { get; set; }
 
         public bool HasValue => true;
     }

@@ -6,6 +6,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class NullableIntegerValueWrapper : ValueWrapper<int?>, IValueWrapper<string>
     {
-        string IValueWrapper<string>.Value => Value?.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        string IValueWrapper<string>.Value
+        {
+            get { return Value?.ToString(System.Globalization.CultureInfo.InvariantCulture); }
+            set { Value = string.IsNullOrEmpty(value) ? (int?)null : int.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
+        }
     }
 }

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
-        public short? Value { get; }
+        public short? Value { get; set; }
 
         public bool HasValue => Value.HasValue;
     }

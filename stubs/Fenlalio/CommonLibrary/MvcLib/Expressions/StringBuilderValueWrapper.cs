@@ -10,7 +10,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     {
         public CustomList<IValueWrapper<string>> Values { get; set; } = new CustomList<IValueWrapper<string>>();
 
-        public string Value => string.Concat(Values.Where(v => v != null && v.HasValue).Select(v => v.Value));
+        // Set: the text is the one set from then on.
+        public string Value
+        {
+            get { return string.Concat(Values.Where(v => v != null && v.HasValue).Select(v => v.Value)); }
+            set { Values = new CustomList<IValueWrapper<string>>(new StringValueWrapper(value)); }
+        }
 
         public bool HasValue => Values.Any(v => v != null && v.HasValue);
 

@@ -32,6 +32,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
                     .Select(v => (object)(v != null && v.HasValue ? v.Value : string.Empty)).ToArray();
                 return string.Format(FormatString.Value, args);
             }
+
+            // Set: the text is the one set from then on (a format of it alone, its braces kept).
+            set
+            {
+                FormatString = new StringValueWrapper(value?.Replace("{", "{{").Replace("}", "}}"));
+                Values = new CustomList<IValueWrapper<string>>();
+            }
         }
 
         public bool HasValue => FormatString != null && FormatString.HasValue;

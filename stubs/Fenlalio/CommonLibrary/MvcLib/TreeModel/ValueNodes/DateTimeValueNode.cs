@@ -17,6 +17,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         }
 
         // As a text: the date and time as the date time box writes it (none when it has no value).
-        string IValueWrapper<string>.Value => Value?.ToString("yyyy-MM-dd HH:mm", System.Globalization.CultureInfo.InvariantCulture);
+        string IValueWrapper<string>.Value
+        {
+            get { return Value?.ToString("yyyy-MM-dd HH:mm", System.Globalization.CultureInfo.InvariantCulture); }
+            set { Value = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
+        }
     }
 }

@@ -16,7 +16,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         }
 
         // As a text: the name of the value (none when it has no value).
-        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value => Value?.ToString();
+        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value
+        {
+            get { return Value?.ToString(); }
+            set { Value = string.IsNullOrEmpty(value) ? (TEnum?)null : (TEnum)Enum.Parse(typeof(TEnum), value); }
+        }
 
         // The number of the value (0 when it has none).
         public static explicit operator int(EnumValueNodeBase<TEnum> node) => System.Convert.ToInt32(node.Value.GetValueOrDefault());

@@ -16,6 +16,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         }
 
         // As a text: the number (none when it has no value).
-        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value => Value?.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value
+        {
+            get { return Value?.ToString(System.Globalization.CultureInfo.InvariantCulture); }
+            set { Value = string.IsNullOrEmpty(value) ? (short?)null : short.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
+        }
     }
 }

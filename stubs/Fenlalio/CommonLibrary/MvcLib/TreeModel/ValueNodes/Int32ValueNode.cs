@@ -25,7 +25,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public static explicit operator int(Int32ValueNode node) => node.Value.GetValueOrDefault();
 
         // As a text: the number (none when it has no value).
-        string IValueWrapper<string>.Value => Value?.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        string IValueWrapper<string>.Value
+        {
+            get { return Value?.ToString(System.Globalization.CultureInfo.InvariantCulture); }
+            set { Value = string.IsNullOrEmpty(value) ? (int?)null : int.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
+        }
 
         // A node without a number equals only an empty text (compared with null, a node is only null itself); else its number written as a text.
         public static bool operator ==(Int32ValueNode node, string text)

@@ -18,6 +18,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public static implicit operator long?(Int64ValueNode node) => node?.Value;
 
         // As a text: the number (none when it has no value).
-        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value => Value?.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value
+        {
+            get { return Value?.ToString(System.Globalization.CultureInfo.InvariantCulture); }
+            set { Value = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
+        }
     }
 }

@@ -13,7 +13,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public string DesiredLanguage { get; set; }
 
         // As a text: the value in the desired language (the first one when it has none in that language).
-        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value => GetValueFromCulture(DesiredLanguage, true);
+        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value
+        {
+            get { return GetValueFromCulture(DesiredLanguage, true); }
+            set { SetValueFromCulture(DesiredLanguage, value); }
+        }
 
         // The value in the desired language (the first one, when useFirstAsDefault, if it has none in that language).
         public string GetValueFromCulture(bool useFirstAsDefault)
