@@ -1,5 +1,5 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
-// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection and interested suppliers widget screens call, written from those callers (beside part 028: they carry its categorization contract).
+// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection and interested suppliers widget screens and its dossier workspaces' models call, written from those callers (beside part 028: they carry its categorization contract).
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -197,6 +197,42 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Marketplace.Tendering.GetRequestInterestedSuppliers", request);
+            }
+        }
+
+        public virtual BuyerDossierWorkspaceSearchResponseMessage BuyerDossierWorkspaceSearch(BuyerDossierWorkspaceSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.BuyerDossierWorkspaceSearch", request);
+                return this.Channel.Service.BuyerDossierWorkspaceSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.BuyerDossierWorkspaceSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.BuyerDossierWorkspaceSearch", request);
+            }
+        }
+
+        public virtual OpportunityDossierWorkspaceSearchResponseMessage OpportunityDossierWorkspaceSearch(OpportunityDossierWorkspaceSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.OpportunityDossierWorkspaceSearch", request);
+                return this.Channel.Service.OpportunityDossierWorkspaceSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.OpportunityDossierWorkspaceSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.OpportunityDossierWorkspaceSearch", request);
             }
         }
     }

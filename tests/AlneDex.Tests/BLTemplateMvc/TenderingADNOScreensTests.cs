@@ -38,6 +38,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/Common/WorkArea/Index", body);
         }
 
+        // The folder filters that the dossier workspaces include: they open on their own (no workspace model including them) with the
+        // folders the business-line Tendering service's init answers, none here: the empty folder list.
+        [Test]
+        public void TheFolderFiltersOpen()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/FolderFilters/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divRenderElement\"", body);
+            StringAssert.DoesNotContain("divFolderContainer_0", body);
+        }
+
         // The request identifier task: it opens on a user task with its identifier box, and finishing it with a typed identifier reports
         // it to the business-line Tendering service and shows the screen's success message, keeping the identifier.
         [Test]

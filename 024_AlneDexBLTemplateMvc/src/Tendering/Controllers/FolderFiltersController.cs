@@ -9,21 +9,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Marketplace;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.SubWidgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingElements.BindingOptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingElements.DataContext;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Common.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Common.Enumerations;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {

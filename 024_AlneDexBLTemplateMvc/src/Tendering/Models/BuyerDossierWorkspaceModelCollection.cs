@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MetaModels.Data;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models

@@ -8,6 +8,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
     using AlneDex.Mvc.Marketplace.References.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Services.Marketplace.Contracts.References;
     using Fenlalio.CommonLibrary.MvcLib.STS;

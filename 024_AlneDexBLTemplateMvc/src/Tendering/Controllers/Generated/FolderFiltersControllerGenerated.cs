@@ -7,16 +7,11 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.OutputCache;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewModifiers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.WCF;
-using Fenlalio.CommonLibrary.SynchronousHelpers;
-using Fenlalio.CommonLibrary.Tracing;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -35,7 +30,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.OutputCache;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -9,12 +9,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     using System.Xml.Serialization;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.IO.MetaModel;
 
 
     using AlneDex.BLTemplate.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.CustomSettings;
 
 
     /// <summary> 

@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Marketplace.Common.Models.ValueNodes;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -6,9 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Mvc.Marketplace.Procurement.Models.ValueNodes;
-using AlneDex.Mvc.Marketplace.Agreements.Models;
-using AlneDex.Mvc.Marketplace.Manufacturers.Models;
 using AlneDex.Mvc.Marketplace.Operations.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.References.Models;

@@ -2,6 +2,8 @@
 // integration search into the screens' models (part 022).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
+    using System.Linq;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -72,6 +74,130 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model.Places.Value.AddChildNode(new DocumentGroupPlaceModelValueNode(placeModel));
             }
             return model;
+        }
+
+        // The parameters of the buyer dossier workspace search: the given model (a new one when none is given) with the data contract's values.
+        public static BuyerDossierWorkspaceSearchQueryParametersModel Transform(BuyerDossierWorkspaceSearchQueryParametersModel model, BuyerDossierWorkspaceSearchQueryParametersDataContract dataContract)
+        {
+            if (model == null)
+                model = new BuyerDossierWorkspaceSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.LoggedCompanyCode.Value = dataContract.LoggedCompanyCode;
+            model.UserCode.Value = dataContract.UserCode;
+            model.UserCodeFilter.Value = dataContract.UserCodeFilter;
+            model.LoggedCompanyCodeFilter.Value = dataContract.LoggedCompanyCodeFilter;
+            model.BaseState.Value = dataContract.BaseState;
+            model.BusinessOperationId.Value = dataContract.BusinessOperationId;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.CreatedByUserCodes.SetValueFromSelectionList(dataContract.CreatedByUserCodes);
+            model.Description.Value = dataContract.Description;
+            model.Name.Value = dataContract.Name;
+            model.ProcedureProfileType.Value = dataContract.ProcedureProfileType;
+            model.PublishedByUserCodes.SetValueFromSelectionList(dataContract.PublishedByUserCodes);
+            model.Reference.Value = dataContract.Reference;
+            model.TotalRepliesFrom.Value = dataContract.TotalRepliesFrom;
+            model.TotalRepliesTo.Value = dataContract.TotalRepliesTo;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.ForDelete.Value = dataContract.ForDelete;
+            model.OnlyShowReplyDeadlineInFuture.Value = dataContract.OnlyShowReplyDeadlineInFuture;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
+
+        // The parameters of the buyer dossier workspace search on the wire, from the model.
+        public static BuyerDossierWorkspaceSearchQueryParametersDataContract Transform(BuyerDossierWorkspaceSearchQueryParametersModel model)
+        {
+            return new BuyerDossierWorkspaceSearchQueryParametersDataContract
+            {
+                LoggedCompanyCode = model.LoggedCompanyCode.Value,
+                UserCode = model.UserCode.Value,
+                UserCodeFilter = model.UserCodeFilter.Value,
+                LoggedCompanyCodeFilter = model.LoggedCompanyCodeFilter.Value,
+                BaseState = model.BaseState.Value,
+                BusinessOperationId = model.BusinessOperationId.Value,
+                CreateDateFrom = model.CreateDateFrom.Value,
+                CreateDateTo = model.CreateDateTo.Value,
+                CreatedByUserCodes = model.CreatedByUserCodes.Value == null || model.CreatedByUserCodes.Value.ChildNodesCount == 0 ? null : new StringListDataRecord(model.CreatedByUserCodes.Value.Select(node => node.Value)),
+                Description = model.Description.Value,
+                Name = model.Name.Value,
+                ProcedureProfileType = model.ProcedureProfileType.Value,
+                PublishedByUserCodes = model.PublishedByUserCodes.Value == null || model.PublishedByUserCodes.Value.ChildNodesCount == 0 ? null : new StringListDataRecord(model.PublishedByUserCodes.Value.Select(node => node.Value)),
+                Reference = model.Reference.Value,
+                TotalRepliesFrom = model.TotalRepliesFrom.Value,
+                TotalRepliesTo = model.TotalRepliesTo.Value,
+                AllWords2Search = model.AllWords2Search.Value,
+                OrderParam = model.OrderParam.Value.GetValueOrDefault(),
+                ForDelete = model.ForDelete.Value.GetValueOrDefault(),
+                OnlyShowReplyDeadlineInFuture = model.OnlyShowReplyDeadlineInFuture.Value,
+                StartIdx = model.StartIdx.Value.GetValueOrDefault(),
+                EndIdx = model.EndIdx.Value.GetValueOrDefault(),
+            };
+        }
+
+        // The parameters of the opportunity dossier workspace search: the given model (a new one when none is given) with the data contract's values.
+        public static OpportunityDossierWorkspaceSearchQueryParametersModel Transform(OpportunityDossierWorkspaceSearchQueryParametersModel model, AlneDex.Services.Marketplace.Contracts.References.OpportunityDossierWorkspaceSearchQueryParametersDataContract dataContract)
+        {
+            if (model == null)
+                model = new OpportunityDossierWorkspaceSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.DueDateForReceivingReplies.Value = dataContract.DueDateForReceivingReplies;
+            model.ReplyDeadlineFrom.Value = dataContract.ReplyDeadlineFrom;
+            model.ReplyDeadlineTo.Value = dataContract.ReplyDeadlineTo;
+            model.State.Value = dataContract.State;
+            model.UserCode.Value = dataContract.UserCode;
+            model.FolderViewValue.Value = dataContract.FolderViewValue;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.Description.Value = dataContract.Description;
+            model.Name.Value = dataContract.Name;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.ProcedureProfileType.Value = dataContract.ProcedureProfileType;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.BuyerCompanyName.Value = dataContract.BuyerCompanyName;
+            model.CompanyCode.Value = dataContract.CompanyCode;
+            model.EndIdx.Value = dataContract.EndIdx;
+            model.FilteringState.Value = dataContract.FilteringState;
+            model.Location.Value = dataContract.Location;
+            model.Reference.Value = dataContract.Reference;
+            model.ViewedByUserCodes.SetValueFromSelectionList(dataContract.ViewedByUserCodes);
+            model.RepliedByUserCodes.SetValueFromSelectionList(dataContract.RepliedByUserCodes);
+            return model;
+        }
+
+        // The parameters of the opportunity dossier workspace search on the wire, from the model.
+        public static AlneDex.Services.Marketplace.Contracts.References.OpportunityDossierWorkspaceSearchQueryParametersDataContract Transform(OpportunityDossierWorkspaceSearchQueryParametersModel model)
+        {
+            return new AlneDex.Services.Marketplace.Contracts.References.OpportunityDossierWorkspaceSearchQueryParametersDataContract
+            {
+                DueDateForReceivingReplies = model.DueDateForReceivingReplies.Value,
+                ReplyDeadlineFrom = model.ReplyDeadlineFrom.Value,
+                ReplyDeadlineTo = model.ReplyDeadlineTo.Value,
+                State = model.State.Value,
+                UserCode = model.UserCode.Value,
+                FolderViewValue = model.FolderViewValue.Value,
+                CreateDateFrom = model.CreateDateFrom.Value,
+                CreateDateTo = model.CreateDateTo.Value,
+                Description = model.Description.Value,
+                Name = model.Name.Value,
+                AllWords2Search = model.AllWords2Search.Value,
+                OrderParam = model.OrderParam.Value.GetValueOrDefault(),
+                ProcedureProfileType = model.ProcedureProfileType.Value,
+                StartIdx = model.StartIdx.Value.GetValueOrDefault(),
+                BuyerCompanyName = model.BuyerCompanyName.Value,
+                CompanyCode = model.CompanyCode.Value,
+                EndIdx = model.EndIdx.Value.GetValueOrDefault(),
+                FilteringState = model.FilteringState.Value,
+                Location = model.Location.Value,
+                Reference = model.Reference.Value,
+                ViewedByUserCodes = model.ViewedByUserCodes.Value == null || model.ViewedByUserCodes.Value.ChildNodesCount == 0 ? null : new StringListDataRecord(model.ViewedByUserCodes.Value.Select(node => node.Value)),
+                RepliedByUserCodes = model.RepliedByUserCodes.Value == null || model.RepliedByUserCodes.Value.ChildNodesCount == 0 ? null : new StringListDataRecord(model.RepliedByUserCodes.Value.Select(node => node.Value)),
+            };
         }
 
         // The procedure request: the given model (a new one when none is given) with the data contract's members.

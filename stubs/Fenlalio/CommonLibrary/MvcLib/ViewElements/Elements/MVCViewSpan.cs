@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // The alternative text of the span (a folder link's name), written as its alt attribute.
+        public IValueWrapper<string> Alt { get; set; }
+
         // The colour of the text (a CSS colour).
         public string FontColor { get; set; }
 
@@ -26,6 +29,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (!string.IsNullOrEmpty(FontColor))
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Color, FontColor);
+            if (TextOf(Alt) != null)
+                writer.AddAttribute("alt", TextOf(Alt));
             base.AddAttributesToRender(writer);
         }
 

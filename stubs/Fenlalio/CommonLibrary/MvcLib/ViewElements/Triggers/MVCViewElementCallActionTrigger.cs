@@ -58,6 +58,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // Whether the action gets the key of the screen's model (a POST sends it with the form; a GET adds it to the URL).
         public bool IncludeModelKey { get; set; }
 
+        // Whether the action gets the model key given (ModelKey: the model of a screen that includes this one) instead.
+        public bool IncludeSpecifiedModelKey { get; set; }
+
+        public string ModelKey { get; set; }
+
         // The question the browser asks before the action is called; the action is not called when it is declined.
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
 
@@ -88,8 +93,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             string url = UrlScript();
             string message = ValueOf(ConfirmationMessage);
             string ask = message.Length > 0 ? "if(!confirm('" + HttpUtility.JavaScriptStringEncode(message) + "')) return false; " : string.Empty;
-            string modelKey = element?.Controller?.CurrentModelKey;
-            if (IncludeModelKey && Method == HttpVerbs.Get && !string.IsNullOrEmpty(modelKey))
+            string modelKey = IncludeSpecifiedModelKey ? ModelKey : element?.Controller?.CurrentModelKey;
+            if ((IncludeModelKey || IncludeSpecifiedModelKey) && Method == HttpVerbs.Get && !string.IsNullOrEmpty(modelKey))
                 url += "+'" + (Arguments != null && Arguments.Count > 0 ? "&" : "?") + "__ModelKey=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(modelKey)) + "'";
             if (Method == HttpVerbs.Get)
                 return ask + "window.location.href=" + url + "; return false;";

@@ -101,6 +101,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of a web screen's texts (part 024's events widget: the author of an event).
         WebText,
         // The scope of a text shown as it is (the ad type management's yes and no).
-        DisplayText
+        DisplayText,
+        // The scope of the sentences of all screens (the folder filters' extra folder actions).
+        GLOBAL
     }
 }

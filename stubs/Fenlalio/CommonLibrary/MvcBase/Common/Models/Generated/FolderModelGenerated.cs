@@ -28,6 +28,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
             AddChildNode(Arguments);
             Query = new QueryModelValueNode();
             AddChildNode(Query);
+            Icon = new StringValueNode();
+            AddChildNode(Icon);
         }
 
         public StringValueNode FolderCode { get; set; }
@@ -48,5 +50,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 
         // The query of a query builder (Custom) folder.
         public QueryModelValueNode Query { get; set; }
+
+        // The image file of the folder's icon (under the content's Images\Icons), when it has one.
+        public StringValueNode Icon { get; set; }
     }
 }

@@ -1,0 +1,11 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierWorkspaceFilteringDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The filters of the opportunity dossier workspace (its callers name none: they pass the option chosen by its number).</summary>
+    [DataContract]
+    public enum OpportunityDossierWorkspaceFilteringDataContract
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierWorkspaceSearchQueryResultSetDataContract.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>An opportunity dossier the workspace search finds.</summary>
+    [Serializable]
+    [DataContract]
+    public class OpportunityDossierWorkspaceSearchQueryResultSetDataContract
+    {
+    }
+}

@@ -1,0 +1,31 @@
+// Stand-in for the maker's framework: a context menu, a button that shows its links (the options of an item) in a box beside it.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
+{
+    using System.Collections.Generic;
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+    public class MVCViewContextMenu : MVCViewElement
+    {
+        // The options the menu shows, in order.
+        public List<MVCViewLink> Links { get; } = new List<MVCViewLink>();
+
+        public string MenuButtonCssClass { get; set; }
+
+        public string MenuContentCssClass { get; set; }
+
+        protected override string TagName => "div";
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Class, MenuButtonCssClass ?? string.Empty);
+            writer.RenderBeginTag(HtmlTextWriterTag.Span);
+            writer.RenderEndTag();
+            writer.AddAttribute(HtmlTextWriterAttribute.Class, MenuContentCssClass ?? string.Empty);
+            writer.RenderBeginTag(HtmlTextWriterTag.Div);
+            foreach (MVCViewLink link in Links)
+                link.Render(writer);
+            writer.RenderEndTag();
+        }
+    }
+}
