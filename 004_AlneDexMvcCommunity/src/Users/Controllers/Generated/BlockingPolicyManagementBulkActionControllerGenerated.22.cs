@@ -7,14 +7,12 @@ using System.Web.UI;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EnterpriseServices;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Users.ValueNodes;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -25,30 +23,14 @@ using Fenlalio.CommonLibrary.MvcLib.MenuModel;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelDataTransformers;
-using Fenlalio.CommonLibrary.MvcLib.ModelDataValidators;
-using Fenlalio.CommonLibrary.MvcLib.ModelDataViewers;
-using Fenlalio.CommonLibrary.MvcLib.Validators.ValidationsObjects;
-using Fenlalio.CommonLibrary.MvcLib.ModelDataValidators;
-using Fenlalio.CommonLibrary.MvcLib.ModelDataViewers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuRenderer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuRenderer.Items;
-using Fenlalio.CommonLibrary.MvcLib.ContentDocumentLoader;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.DocumentsManager.BusinessTier;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.ReferenceData.Mvc;
-using AlneDex.Common.BusinessTier;
-using Fenlalio.Receiver.Mvc.Controllers;
 using Fenlalio.Receiver.Mvc;
-using Fenlalio.Receiver.Mvc.Models.SearchModel;
-using Fenlalio.CommonLibrary.DocumentsManager.BusinessTier;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.CommonLibrary.CertificateAuthentication;
-using Fenlalio.CommonLibrary.DateTimeCommon;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
@@ -67,7 +49,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             req.InitialSearchParameters = new BlockingPolicySearchQueryParametersDataContract();
             if (Model.CurrentPerspective == BlockingPolicyManagementBulkActionPerspectiveEnum.Activate)
             {
-                req.InitialSearchParameters.State = (Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract)((int)Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Draft);
+                req.InitialSearchParameters.State = (Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract)((int)Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive);
             }
             else if (Model.CurrentPerspective == BlockingPolicyManagementBulkActionPerspectiveEnum.Deactivate)
             {
@@ -284,7 +266,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             // user picked.
             if (Model.CurrentPerspective == BlockingPolicyManagementBulkActionPerspectiveEnum.Activate)
             {
-                queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Draft;
+                queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive;
             }
             else if (Model.CurrentPerspective == BlockingPolicyManagementBulkActionPerspectiveEnum.Deactivate)
             {

@@ -1,11 +1,11 @@
-// Stand-in for the product's own code: a procedure profile catalog, as the screens' models hold it (part 024).
+// Stand-in for the product's own code: the model ProcedureProfileCatalogModel (its members are in its generated base).
 namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 
     [Serializable]
-    public class ProcedureProfileCatalogModel : MVCEntityModelBase
+    public class ProcedureProfileCatalogModel : ProcedureProfileCatalogModelGenerated
     {
     }
 }

@@ -279,5 +279,437 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.CUDPasswordSecuritySettings", request);
             }
         }
+
+        public AdminIpsSearchResponseMessage AdminIpsSearch(AdminIpsSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.AdminIpsSearch", request);
+                return Channel.Service.AdminIpsSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.AdminIpsSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.AdminIpsSearch", request);
+            }
+        }
+
+        public InitAdminIpsManagementModelResponseMessage InitAdminIpsManagementModel(InitAdminIpsManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitAdminIpsManagementModel", request);
+                return Channel.Service.InitAdminIpsManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitAdminIpsManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitAdminIpsManagementModel", request);
+            }
+        }
+
+        public InitAdminIpsManagementBulkActionModelResponseMessage InitAdminIpsManagementBulkActionModel(InitAdminIpsManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitAdminIpsManagementBulkActionModel", request);
+                return Channel.Service.InitAdminIpsManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitAdminIpsManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitAdminIpsManagementBulkActionModel", request);
+            }
+        }
+
+        public CUDMembershipResponseMessage CUDMembership(CUDMembershipRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDMembership", request);
+                return Channel.Service.CUDMembership(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDMembership", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDMembership", request);
+            }
+        }
+
+        public MembershipGetByIdResponseMessage MembershipGetById(MembershipGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.MembershipGetById", request);
+                return Channel.Service.MembershipGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.MembershipGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.MembershipGetById", request);
+            }
+        }
+
+        public GetAdminIpsByIdsResponseMessage GetAdminIpsByIds(GetAdminIpsByIdsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetAdminIpsByIds", request);
+                return Channel.Service.GetAdminIpsByIds(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetAdminIpsByIds", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetAdminIpsByIds", request);
+            }
+        }
+
+        public BlockingPolicySearchResponseMessage BlockingPolicySearch(BlockingPolicySearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.BlockingPolicySearch", request);
+                return Channel.Service.BlockingPolicySearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.BlockingPolicySearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.BlockingPolicySearch", request);
+            }
+        }
+
+        public InitBlockingPolicyManagementModelResponseMessage InitBlockingPolicyManagementModel(InitBlockingPolicyManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitBlockingPolicyManagementModel", request);
+                return Channel.Service.InitBlockingPolicyManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitBlockingPolicyManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitBlockingPolicyManagementModel", request);
+            }
+        }
+
+        public CertificateRequestSearchResponseMessage CertificateRequestSearch(CertificateRequestSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CertificateRequestSearch", request);
+                return Channel.Service.CertificateRequestSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CertificateRequestSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CertificateRequestSearch", request);
+            }
+        }
+
+        public InitCertificateRequestManagementModelResponseMessage InitCertificateRequestManagementModel(InitCertificateRequestManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitCertificateRequestManagementModel", request);
+                return Channel.Service.InitCertificateRequestManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitCertificateRequestManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitCertificateRequestManagementModel", request);
+            }
+        }
+
+        public CUDCertificateRequestResponseMessage CUDCertificateRequest(CUDCertificateRequestRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDCertificateRequest", request);
+                return Channel.Service.CUDCertificateRequest(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDCertificateRequest", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDCertificateRequest", request);
+            }
+        }
+
+        public CertificateRequestGetByIdResponseMessage CertificateRequestGetById(CertificateRequestGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CertificateRequestGetById", request);
+                return Channel.Service.CertificateRequestGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CertificateRequestGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CertificateRequestGetById", request);
+            }
+        }
+
+        public UserSearchAllUsersResponseMessage UserSearchAllUsers(UserSearchAllUsersRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserSearchAllUsers", request);
+                return Channel.Service.UserSearchAllUsers(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserSearchAllUsers", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserSearchAllUsers", request);
+            }
+        }
+
+        public InitUserManagementModelResponseMessage InitUserManagementModel(InitUserManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserManagementModel", request);
+                return Channel.Service.InitUserManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserManagementModel", request);
+            }
+        }
+
+        public ImportUsersResponseMessage ImportUsers(ImportUsersRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.ImportUsers", request);
+                return Channel.Service.ImportUsers(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.ImportUsers", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.ImportUsers", request);
+            }
+        }
+
+        public ExportExcelUsersResponseMessage ExportExcelUsers(ExportExcelUsersRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.ExportExcelUsers", request);
+                return Channel.Service.ExportExcelUsers(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.ExportExcelUsers", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.ExportExcelUsers", request);
+            }
+        }
+
+        public InitBlockingPolicyManagementBulkActionModelResponseMessage InitBlockingPolicyManagementBulkActionModel(InitBlockingPolicyManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitBlockingPolicyManagementBulkActionModel", request);
+                return Channel.Service.InitBlockingPolicyManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitBlockingPolicyManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitBlockingPolicyManagementBulkActionModel", request);
+            }
+        }
+
+        public BlockingPolicyActivateResponseMessage BlockingPolicyActivate(BlockingPolicyActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.BlockingPolicyActivate", request);
+                return Channel.Service.BlockingPolicyActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.BlockingPolicyActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.BlockingPolicyActivate", request);
+            }
+        }
+
+        public BlockingPolicyDeactivateResponseMessage BlockingPolicyDeactivate(BlockingPolicyDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.BlockingPolicyDeactivate", request);
+                return Channel.Service.BlockingPolicyDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.BlockingPolicyDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.BlockingPolicyDeactivate", request);
+            }
+        }
+
+        public InitUserManagementBulkActionModelResponseMessage InitUserManagementBulkActionModel(InitUserManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserManagementBulkActionModel", request);
+                return Channel.Service.InitUserManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserManagementBulkActionModel", request);
+            }
+        }
+
+        public UserActivateResponseMessage UserActivate(UserActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserActivate", request);
+                return Channel.Service.UserActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserActivate", request);
+            }
+        }
+
+        public UserDeactivateResponseMessage UserDeactivate(UserDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserDeactivate", request);
+                return Channel.Service.UserDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserDeactivate", request);
+            }
+        }
+
+        public CUDUserResponseMessage CUDUser(CUDUserRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDUser", request);
+                return Channel.Service.CUDUser(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDUser", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDUser", request);
+            }
+        }
+
+        public UsersDeleteResponseMessage UsersDelete(UsersDeleteRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UsersDelete", request);
+                return Channel.Service.UsersDelete(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UsersDelete", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UsersDelete", request);
+            }
+        }
     }
 }

@@ -63,9 +63,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public string ModelKey { get; set; }
 
-        // The question the browser asks before the action is called; the action is not called when it is declined.
-        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
-
         // Id of the page the action opens (for reporting).
         public string PageId { get; set; }
 
