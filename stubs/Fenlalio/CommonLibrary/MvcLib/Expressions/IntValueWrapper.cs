@@ -15,6 +15,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         public bool HasValue => true;
 
-        string IValueWrapper<string>.Value => Value.ToString();
+        string IValueWrapper<string>.Value
+        {
+            get { return Value.ToString(); }
+            set { Value = int.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
+        }
     }
 }
