@@ -11,10 +11,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
-        public int Value { get; }
+        public int Value { get; set; }
 
         public bool HasValue => true;
 
-        string IValueWrapper<string>.Value => Value.ToString();
+        string IValueWrapper<string>.Value
+        {
+            get { return Value.ToString(); }
+            set { Value = int.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
+        }
     }
 }

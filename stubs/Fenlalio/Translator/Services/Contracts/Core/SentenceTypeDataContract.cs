@@ -106,6 +106,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of a text shown as it is (the ad type management's yes and no).
         DisplayText,
         // The scope of the e-mail bulk actions' field texts (their delete confirmation and message).
-        Fields
+        Fields,
+        // The scope of the sentences of all screens (the folder filters' extra folder actions).
+        GLOBAL
     }
 }
