@@ -344,5 +344,25 @@ namespace AlneDex.Tests.MvcCommunity
                 StringAssert.Contains("<li>User: the operation was successful.</li>", done);
             }
         }
+
+        // The stand-in answers no recovery way and no user: the dialog offers the certificate way only, opens its explanation, and
+        // refuses to mail a user it cannot find, naming him.
+        [Test]
+        public void AccessRecoveryOpensTheCertificateWayAndRefusesToMailAnUnknownUser()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/AccessRecovery/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Password Recovery", page);
+            StringAssert.Contains("id=\"spnRecoverPasswordUsingAnbAuthentGen\"", page);
+
+            string certificate = WebApplication.Post("Users/AccessRecovery/ToggleCertificate", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), certificate);
+            StringAssert.Contains("Click here to Login and go to your user settings.", certificate);
+
+            string mailed = WebApplication.Post("Users/AccessRecovery/SendMail", ModelKey(page) + "&txtSimpleUsernameValueGen=nobody", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), mailed);
+            StringAssert.Contains("does not exist.", mailed);
+        }
     }
 }

@@ -4,15 +4,12 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Community = AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.CommunityWCF.Contracts_Extensions.Authentication;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.Mvc.Community.Configuration;
 using Newtonsoft.Json;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.CertificateValidator.Client;
 using AlneDex.Mvc.Community.Helpers;
-using StarterSTS.Utils;
 using AlneDex.Mvc.Community.Users.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Users.Models

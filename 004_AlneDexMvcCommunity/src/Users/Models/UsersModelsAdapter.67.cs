@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.DataModel;

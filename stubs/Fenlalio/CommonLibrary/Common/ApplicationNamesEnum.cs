@@ -48,5 +48,6 @@ namespace Fenlalio.CommonLibrary.Common
         [EnumMember] CommunityAdmin = 39,
         [EnumMember] MarketplaceUser = 40,
         [EnumMember] CommunityAlneDexClient = 41,
+        [EnumMember] Home = 42,
     }
 }

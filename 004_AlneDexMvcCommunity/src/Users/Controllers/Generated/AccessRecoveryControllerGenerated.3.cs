@@ -9,9 +9,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Dtos;
 using Fenlalio.CommonLibrary.Services.Contracts.Requests;
-using Vortal.Translator.Services.Contracts.Requests;
-using Vortal.Receiver.Services.Contracts.Requests;
-using Vortal.ReferenceData.Services.Contracts.Requests;
+using Fenlalio.Translator.Services.Contracts.Requests;
+using Fenlalio.Receiver.Services.Contracts.Requests;
+using Fenlalio.ReferenceData.Services.Contracts.Requests;
 using AlneDex.Mvc.Community.Users.Models;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

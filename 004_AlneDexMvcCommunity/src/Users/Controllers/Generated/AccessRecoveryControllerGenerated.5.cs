@@ -1,9 +1,6 @@
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using Newtonsoft.Json;
-    using AlneDex.Mvc.ReferenceData.Community.Helpers;
-    using AlneDex.Mvc.ReferenceData.Community.ViewElements.Elements;
-    using AlneDex.Mvc.ReferenceData.Community.ViewElements.NotifiableElements;
     using System.Collections.Generic;
     using System.Linq;
     using System.Web;
@@ -14,11 +11,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
-    using Fenlalio.CommonLibrary.Base.Contexts;
-    using Fenlalio.CommonLibrary.MvcLib.ModelFramework;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Rendering.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Exchange.Commands;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Rendering; 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -26,17 +19,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelFramework.StandardProperties.Generation; 
-    using Fenlalio.CommonLibrary.MvcLib.ModelAttributes;
-    using Fenlalio.CommonLibrary.MvcLib.ModelFramework.Adapters;
     using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.Authentication.Contracts;
     using AlneDex.Mvc.Community.Users.Models;
 	/// <summary>
 	/// Controller for screen Community.Users.AccessRecovery 
 	/// </summary>
 	public abstract partial class AccessRecoveryControllerGenerated 
-		: AlneDex.Mvc.Community.ControllerArtifacts.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.AccessRecoveryModel>
+		: CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.AccessRecoveryModel>
 	{
         /// <summary>
         /// Initialize Element: Control: divWarningBox, Element: tblWBTable, Element: tr, Element: td, Row: 1, Column: 1
@@ -347,13 +336,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 		/// </summary>
 		protected virtual void CleanElements()
 		{
-				base._frmMainForm = null;
-				base._frmMainFormTblHeaderTable = null;
-				base._frmMainFormTblHeaderTableTrRow1 = null;
-				base._frmMainFormTblHeaderTableTrRow1TdCell1 = null;
-				base._frmMainFormTblHeaderTableTrRow1TdCell1TblTable = null;
-				base._frmMainFormTblHeaderTableTrRow1TdCell1TblTableTrRow1 = null;
-				base._frmMainFormTblHeaderTableTrRow1TdCell1TblTableTrRow1TdCell1 = null;
+				this._frmMainForm = null;
+				this._frmMainFormTblHeaderTable = null;
+				this._frmMainFormTblHeaderTableTrRow1 = null;
+				this._frmMainFormTblHeaderTableTrRow1TdCell1 = null;
+				this._frmMainFormTblHeaderTableTrRow1TdCell1TblTable = null;
+				this._frmMainFormTblHeaderTableTrRow1TdCell1TblTableTrRow1 = null;
+				this._frmMainFormTblHeaderTableTrRow1TdCell1TblTableTrRow1TdCell1 = null;
 				this._spnPasswordRecoveryGen = null;
 				this._tblMainContent = null;
 				this._tblMainContentTrR1 = null;

@@ -8,54 +8,18 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Components;
-using Fenlalio.CommonLibrary.MvcLib.Models.Components.Grids.Columns;
-using Fenlalio.CommonLibrary.MvcLib.Models.ComplexTypes;
 using Fenlalio.CommonLibrary.SOA.Contracts;
 using Fenlalio.CommonLibrary.SOA.Models;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Mvc.Community.Base.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Controls.DataContainers;
 using AlneDex.Mvc.Community.Users.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelComparers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public abstract class AccessRecoveryControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.AccessRecoveryModel>
+    public abstract partial class AccessRecoveryControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.AccessRecoveryModel>
     {
-        private AlneDex.Mvc.Community.Users.Models.AccessRecoveryPerspectiveEnum? _currentPerspective;
-        private AlneDex.Mvc.Community.Users.Models.AccessRecoveryInitActionEnum? _currentInitAction;
-
-        #region ViewName
-
-        /// <summary>
-        /// Gets the view name.
-        /// </summary>
-        public override string ViewName
-        {
-            get
-            {
-                return "AccessRecovery";
-            }
-        }
-
-        #endregion
-        #region ScreenCode
-
-        /// <summary>
-        /// Gets the screen code.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "Users.AccessRecovery";
-            }
-        }
-
-        #endregion
 
         #region ToggleSecurityQuestion
 

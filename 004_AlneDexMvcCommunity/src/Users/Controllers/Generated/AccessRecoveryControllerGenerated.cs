@@ -1,17 +1,9 @@
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models.Base;
-using Fenlalio.CommonLibrary.MvcLib.Models.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
-using Fenlalio.CommonLibrary.ServiceContracts.Exceptions;
-using Fenlalio.CommonLibrary.ServiceContracts.Models;
-using Fenlalio.CommonLibrary.ServiceContracts.MessageObjects;
-using Fenlalio.ReferenceData.ServiceContracts.Models;
-using Fenlalio.ReferenceData.ServiceContracts.MessageObjects;
-using AlneDex.ServicesContracts.BusinessModels;
-using AlneDex.ServicesContracts.MessageObjects;
 using System;
 using System.Web.UI;
 using System.Collections.Generic;
@@ -19,18 +11,12 @@ using System.ServiceModel;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Users.Utils.Helpers;
-using AlneDex.Mvc.Community.Users.Utils.Constants;
-using AlneDex.Mvc.Community.References.Utils.Comparers;
-using AlneDex.Mvc.Community.References.Utils.Resources;
 using AlneDex.Services.Common.Contracts;
-using Fenlalio.CommonLibrary.Common.Objects;
-using StarterSTS.Contracts.Centralized;
 using System.Linq.Expressions;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public abstract partial class AccessRecoveryControllerGenerated : AlneDex.Mvc.Community.Base.CommunityControllerBase<AccessRecoveryModel>
+    public abstract partial class AccessRecoveryControllerGenerated : CommunityControllerBase<AccessRecoveryModel>
     {
 
 

@@ -10,16 +10,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.DataContracts;
-	using Fenlalio.CommonLibrary.DataContracts.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ViewConfiguration;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.Resolvers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -29,14 +25,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Parameters;
 	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Localization;
-	using Fenlalio.CommonLibrary.MvcLib.ModelProperties;
 	using Fenlalio.CommonLibrary.MvcLib.Behavior;
 
 	using AlneDex.CommonBusiness.Mvc;
 	using Fenlalio.Translator.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.Translations;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.Mapping;
 	using Fenlalio.CommonLibrary.Extensions;
 	
 	public abstract partial class AccessRecoveryControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.AccessRecoveryModel>

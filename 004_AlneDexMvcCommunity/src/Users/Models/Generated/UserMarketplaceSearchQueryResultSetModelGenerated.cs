@@ -10,9 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Visitors;
 
-using ValidationContext = Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidationResultCollection;
 
 #endregion
 

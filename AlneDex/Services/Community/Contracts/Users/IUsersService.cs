@@ -51,6 +51,15 @@ namespace AlneDex.Services.Community.Contracts.Users
         InitConnectUsersEditModelResponseMessage InitConnectUsersEditModel(InitConnectUsersEditModelRequestMessage request);
 
         [OperationContract]
+        InitAccessRecoveryModelResponseMessage InitAccessRecoveryModel(InitAccessRecoveryModelRequestMessage request);
+
+        [OperationContract]
+        PasswordRecoveryVerifyUserBlockToSendEmailResponseMessage PasswordRecoveryVerifyUserBlockToSendEmail(PasswordRecoveryVerifyUserBlockToSendEmailRequestMessage request);
+
+        [OperationContract]
+        GetUserAccessSendConfirmationEmailResponseMessage GetUserAccessSendConfirmationEmail(GetUserAccessSendConfirmationEmailRequestMessage request);
+
+        [OperationContract]
         InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request);
 
         [OperationContract]

@@ -244,6 +244,60 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public InitAccessRecoveryModelResponseMessage InitAccessRecoveryModel(InitAccessRecoveryModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitAccessRecoveryModel", request);
+                return Channel.Service.InitAccessRecoveryModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitAccessRecoveryModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitAccessRecoveryModel", request);
+            }
+        }
+
+        public PasswordRecoveryVerifyUserBlockToSendEmailResponseMessage PasswordRecoveryVerifyUserBlockToSendEmail(PasswordRecoveryVerifyUserBlockToSendEmailRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordRecoveryVerifyUserBlockToSendEmail", request);
+                return Channel.Service.PasswordRecoveryVerifyUserBlockToSendEmail(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordRecoveryVerifyUserBlockToSendEmail", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordRecoveryVerifyUserBlockToSendEmail", request);
+            }
+        }
+
+        public GetUserAccessSendConfirmationEmailResponseMessage GetUserAccessSendConfirmationEmail(GetUserAccessSendConfirmationEmailRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUserAccessSendConfirmationEmail", request);
+                return Channel.Service.GetUserAccessSendConfirmationEmail(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUserAccessSendConfirmationEmail", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUserAccessSendConfirmationEmail", request);
+            }
+        }
+
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
             try

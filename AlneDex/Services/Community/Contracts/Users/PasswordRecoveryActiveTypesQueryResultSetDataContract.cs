@@ -1,0 +1,15 @@
+// Stand-in for the product's own code: a row of the password recovery active types query, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public class PasswordRecoveryActiveTypesQueryResultSetDataContract : EntityDataContract
+    {
+        [DataMember]
+        public PasswordRecoveryTypeDataContract ActivePasswordRecoveryTypes { get; set; }
+    }
+}
