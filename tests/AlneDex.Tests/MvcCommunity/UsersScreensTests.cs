@@ -362,7 +362,7 @@ namespace AlneDex.Tests.MvcCommunity
 
             string mailed = WebApplication.Post("Users/AccessRecovery/SendMail", ModelKey(page) + "&txtSimpleUsernameValueGen=nobody", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), mailed);
-            StringAssert.Contains("does not exist.", mailed);
+            StringAssert.Contains("Username nobody does not exist.", mailed);
         }
     }
 }
