@@ -30,6 +30,7 @@ using AlneDex.Services.Community.Contracts.Community;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;

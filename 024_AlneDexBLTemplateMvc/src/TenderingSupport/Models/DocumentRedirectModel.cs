@@ -46,7 +46,11 @@ using Fenlalio.CommonLibrary.Utils;
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Entities;
+using AlneDex.Services.Marketplace.Contracts.DataSheetManagerEntityWrappers;
+using AlneDex.Services.Marketplace.Contracts.MarketplaceModelItems.APIModels;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
+using AlneDex.Services.Community.Contracts.CommunityEntities;
+using AlneDex.Services.Marketplace.Contracts.InitProcess;
 
 #endregion
 

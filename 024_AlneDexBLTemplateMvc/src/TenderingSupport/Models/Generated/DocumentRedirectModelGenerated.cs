@@ -49,6 +49,10 @@ using Fenlalio.ReferenceData.Services.Contracts.Parameters;
 using Fenlalio.ReferenceData.Services.Contracts.Regions;
 using Fenlalio.ReferenceData.Services.Contracts.UnitsOfMeasure;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.ProcurementProcedureProfiles;
+using AlneDex.Services.DataSheetManager.Contracts;
+using AlneDex.Services.Marketplace.Contracts.APIServices;
+using AlneDex.Services.Marketplace.Contracts.DataSheetManagerEntityWrappers;
+using AlneDex.Services.Marketplace.Contracts.MarketplaceModelItems;
 
 #endregion
 
