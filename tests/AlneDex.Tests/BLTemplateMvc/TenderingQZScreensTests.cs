@@ -256,5 +256,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.DoesNotContain("location", body);
         }
+
+        // The clarifications widget of a dossier: the business-line Tendering service's plain stand-in gives no clarification and no
+        // right to create one, so both sides show the widget's own empty message without a create button (the buyer keeps the reply
+        // button to the dossier's clarifications box); the buyer's create action is refused by its rule (no right to create).
+        [Test]
+        public void TheClarificationsWidgetShowsItsEmptyMessageAndRefusesABuyerClarificationWithoutTheRight()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/WidgetClarifications/SupplierView", "dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&supplierPPIUniqueIdentifier=SP1&buyerPPIUniqueIdentifier=BP1&isBuyerSide=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any clarification", body);
+            StringAssert.DoesNotContain("btnNew2Gen", body);
+
+            body = WebApplication.Post("Tendering/WidgetClarifications/BuyerView", "dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&buyerPPIUniqueIdentifier=BP1&isBuyerSide=true&canCreateMessage=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Tendering/BuyerDossierWorkAreaClarificationsMessageBox/Index&#39;+&#39;?docUniqueIdentifier=&#39;+&#39;D1", body);
+            StringAssert.DoesNotContain("btnNew8Gen", body);
+
+            WebApplication.Post("Tendering/WidgetClarifications/CreateBuyerClarification", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
+        }
     }
 }

@@ -3,6 +3,8 @@ namespace Fenlalio.CommonLibrary.Messages
 {
     public interface IMessage
     {
+        MessageType MessageType { get; }
+
         // The text the user reads.
         string Text { get; }
     }

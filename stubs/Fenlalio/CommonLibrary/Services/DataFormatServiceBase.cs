@@ -13,5 +13,14 @@ namespace Fenlalio.CommonLibrary.Services
             DateTime utc = DateTime.SpecifyKind(date, DateTimeKind.Utc);
             return string.IsNullOrEmpty(timeZoneCode) ? utc : TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.FindSystemTimeZoneById(timeZoneCode));
         }
+
+        // The UTC date in the named time zone, in the culture's short date and time, with how long ago it was (in days, hours or
+        // minutes) as of now.
+        public virtual string FormatToHowLongAgoDateTimePattern(DateTime date, string cultureName, string timeZoneCode)
+        {
+            TimeSpan ago = DateTime.UtcNow - DateTime.SpecifyKind(date, DateTimeKind.Utc);
+            string howLong = ago.TotalDays >= 1 ? (int)ago.TotalDays + " d" : ago.TotalHours >= 1 ? (int)ago.TotalHours + " h" : Math.Max(0, (int)ago.TotalMinutes) + " min";
+            return ConvertToTimeZone(date, cultureName, timeZoneCode).ToString("g", System.Globalization.CultureInfo.GetCultureInfo(cultureName ?? string.Empty)) + " (" + howLong + ")";
+        }
     }
 }

@@ -3,8 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerActionResults.ApplicationJson;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
@@ -12,9 +10,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parents;
     
-    public abstract partial class WidgetClarificationsControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetClarificationsModel>
+    public abstract partial class WidgetClarificationsControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetClarificationsModel>
     {
         /// <summary>
         /// Builds the read-reply icon for one message row. The parent is the row element that will

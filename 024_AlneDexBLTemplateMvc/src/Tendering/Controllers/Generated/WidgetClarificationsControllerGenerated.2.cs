@@ -1,19 +1,13 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
-using Fenlalio.CommonLibrary.MvcLib.Security.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.TranslationCache.Messages;
-using AlneDex.BLTemplate.Mvc.Tendering.MetaModels.BusinessLine.Tendering.WidgetClarifications;
-using AlneDex.BLTemplate.Mvc.Tendering.MetaModels.BusinessLine.Tendering.WidgetClarifications.Buttons;
-using AlneDex.BLTemplate.Mvc.Tendering.MetaModels.BusinessLine.Tendering.WidgetClarifications.TableRowHeaderCells;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 

@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Controller WidgetClarificationsController
 	/// </summary>
-	public abstract partial class WidgetClarificationsControllerGenerated : Fenlalio.CommonLibrary.MvcBase.BusinessLines.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetClarificationsModel>
+	public abstract partial class WidgetClarificationsControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetClarificationsModel>
 	{
         /// <summary>
         /// Method InitializeDetailLinkNoSubject1P3GenElement

@@ -3,7 +3,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.MvcLib.MessageDispatcher;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Links;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

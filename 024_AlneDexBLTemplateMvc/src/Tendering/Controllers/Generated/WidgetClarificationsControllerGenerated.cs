@@ -10,19 +10,11 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Attributes;
-using Fenlalio.CommonLibrary.Services.Configuration;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Error;
 
 using Fenlalio.CommonLibrary.Services.Security;
-using Fenlalio.CommonLibrary.ServicesBase.Identity;
-using Fenlalio.CommonLibrary.ServicesBase.Clusterization.Context;
-using Fenlalio.CommonLibrary.ServicesBase.Security;
-using Fenlalio.CommonLibrary.ServicesBase.Messages;
 using Fenlalio.CommonLibrary.ServicesBase;
-using Fenlalio.CommonLibrary.ServicesBase.Clusterization.Aggregates;
 
 using AlneDex.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
@@ -30,9 +22,6 @@ using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 
-using Fenlalio.CommonLibrary.MvcBase.Attributes.Security;
-using Fenlalio.CommonLibrary.MvcBase.CLExtensions;
-using Fenlalio.CommonLibrary.MvcBase.CLExtensions.MVCCollectionsExtensions;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -46,9 +35,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Templates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Templates.Toolbar;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
@@ -302,12 +288,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_divWidgetClarificationsContainerSumClarifications.Title = divWidgetClarificationsContainer_sumClarifications_titleTemp;
 				_divWidgetClarificationsContainerSumClarifications.HeaderChildElements = new MVCViewElementCollection<MVCViewElement>();
 				_divWidgetClarificationsContainerSumClarifications.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-				_divWidgetClarificationsContainerSumClarifications.WidgetTitle = "Clarifications";
+				_divWidgetClarificationsContainerSumClarifications.WidgetTitle = new StringValueWrapper("Clarifications");
 				_divWidgetClarificationsContainerSumClarifications.UseElevator = BooleanValueWrapper.FALSE;
 				_divWidgetClarificationsContainerSumClarifications.ShowTitle = BooleanValueWrapper.TRUE;
 				// With ContentStartsClosed false and no elevator, the widget renders expanded,
 				// with its content opening above the summary.
-				_divWidgetClarificationsContainerSumClarifications.ContentStartsClosed = false;
+				_divWidgetClarificationsContainerSumClarifications.ContentStartsClosed = BooleanValueWrapper.FALSE;
 				_divWidgetClarificationsContainerSumClarifications.OpenContentPosition = SummaryWidgetOpenContentPosition.AboveSummaryWidget;
 
 				// The perspectives differ only in the argument name that carries the dossier:

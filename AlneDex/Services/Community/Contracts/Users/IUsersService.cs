@@ -12,6 +12,9 @@ namespace AlneDex.Services.Community.Contracts.Users
     public interface IUsersService : IService
     {
         [OperationContract]
+        GetUserByUserCodeResponseMessage GetUserByUserCode(GetUserByUserCodeRequestMessage request);
+
+        [OperationContract]
         GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request);
 
         [OperationContract]

@@ -10,6 +10,24 @@ namespace AlneDex.Services.Community.Contracts.Users
         {
         }
 
+        public GetUserByUserCodeResponseMessage GetUserByUserCode(GetUserByUserCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUserByUserCode", request);
+                return Channel.Service.GetUserByUserCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUserByUserCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUserByUserCode", request);
+            }
+        }
+
         public GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request)
         {
             try

@@ -10,6 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         toRight,
         Top,
         BelowTitle,
-        Content
+        Content,
+        AboveSummaryWidget
     }
 }

@@ -9,5 +9,27 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [DataContract]
     public class GetMessagesByMessageBoxAddressQueryResultSetDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Subject { get; set; }
+
+        // The company and user that sent the message.
+        [DataMember]
+        public string SenderCompanyCode { get; set; }
+
+        [DataMember]
+        public string SenderUserCode { get; set; }
+
+        [DataMember]
+        public DateTime? MessageDate { get; set; }
+
+        [DataMember]
+        public MessageStateDataContract? MessageState { get; set; }
+
+        // Whether the message answers another one.
+        [DataMember]
+        public bool? IsReply { get; set; }
     }
 }

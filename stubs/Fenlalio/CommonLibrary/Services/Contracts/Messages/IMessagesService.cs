@@ -5,11 +5,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The framework messages service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>).
+    /// The framework messages service: besides the operations that every service answers (<see cref="IService"/>, the screens'
+    /// integration checks), the messages of a message box.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/framework/Messages")]
     public interface IMessagesService : IService
     {
+        [OperationContract]
+        GetMessagesByMessageBoxAddressResponseMessage GetMessagesByMessageBoxAddress(GetMessagesByMessageBoxAddressRequestMessage request);
     }
 }

@@ -9,5 +9,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [DataContract]
     public class MessageBoxDataContract
     {
+        // The type of the messages the box holds unless told otherwise.
+        [DataMember]
+        public MessageTypeDataContract? DefaultMessageType { get; set; }
     }
 }

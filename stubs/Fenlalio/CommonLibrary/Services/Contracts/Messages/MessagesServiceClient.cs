@@ -9,5 +9,23 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         public MessagesServiceClient()
         {
         }
+
+        public GetMessagesByMessageBoxAddressResponseMessage GetMessagesByMessageBoxAddress(GetMessagesByMessageBoxAddressRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Framework.Messages.GetMessagesByMessageBoxAddress", request);
+                return Channel.Service.GetMessagesByMessageBoxAddress(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Framework.Messages.GetMessagesByMessageBoxAddress", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Framework.Messages.GetMessagesByMessageBoxAddress", request);
+            }
+        }
     }
 }

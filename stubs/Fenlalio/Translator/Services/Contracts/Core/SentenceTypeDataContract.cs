@@ -108,6 +108,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the e-mail bulk actions' field texts (their delete confirmation and message).
         Fields,
         // The scope of the sentences of all screens (the folder filters' extra folder actions).
-        GLOBAL
+        GLOBAL,
+        // The scopes of part 024's clarifications widget: the names of a message's sender, the error of a clarification past its date.
+        MESSAGE,
+        GENERIC_ERROR
     }
 }

@@ -1,0 +1,42 @@
+// Stand-in for the maker's framework: a message of a message box, as the widgets listing a box's messages (part 024's
+// clarifications widget) read it.
+namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class GetMessagesByMessageBoxAddressQueryResultSetModel : MVCEntityModelBase
+    {
+        public GetMessagesByMessageBoxAddressQueryResultSetModel()
+        {
+            Subject = new StringValueNode();
+            AddChildNode(Subject);
+            SenderCompanyCode = new StringValueNode();
+            AddChildNode(SenderCompanyCode);
+            SenderUserCode = new StringValueNode();
+            AddChildNode(SenderUserCode);
+            MessageDate = new DateTimeValueNode();
+            AddChildNode(MessageDate);
+            MessageState = new MessageStateDataContractValueNode();
+            AddChildNode(MessageState);
+            IsReply = new BooleanValueNode();
+            AddChildNode(IsReply);
+        }
+
+        public StringValueNode Subject { get; set; }
+
+        // The company and user that sent the message.
+        public StringValueNode SenderCompanyCode { get; set; }
+
+        public StringValueNode SenderUserCode { get; set; }
+
+        public DateTimeValueNode MessageDate { get; set; }
+
+        public MessageStateDataContractValueNode MessageState { get; set; }
+
+        // Whether the message answers another one.
+        public BooleanValueNode IsReply { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The states of a message (the names its callers read).</summary>
+    [DataContract]
+    public enum MessageStateDataContract
+    {
+        [EnumMember]
+        Draft,
+        [EnumMember]
+        Sent,
+        [EnumMember]
+        Read,
+        [EnumMember]
+        Readed,
+        [EnumMember]
+        Processed
+    }
+}
