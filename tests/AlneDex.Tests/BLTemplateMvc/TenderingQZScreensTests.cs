@@ -277,5 +277,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             WebApplication.Post("Tendering/WidgetClarifications/CreateBuyerClarification", "", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
         }
+
+        // The objections widget of a dossier: the business-line Tendering service's plain stand-in gives no objection, so the widget
+        // shows its own empty message; creating an objection finds no message box past its due date (the stand-in holds none), so
+        // the message is created and the page goes to its edit screen (the stand-in's message id, 0), with the label asked for.
+        [Test]
+        public void TheObjectionsWidgetShowsItsEmptyMessageAndCreatesAnObjection()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetObjections/Index?dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&pPIUniqueIdentifier=P1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any objection", body);
+
+            body = WebApplication.Get("Tendering/WidgetObjections/CreateMessage?messageBoxName=Objections&uniqueIdentifier=D1&requestUniqueIdentifier=R1&pPI=SP1&prevCtxLbl=Dossier", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.location.href = '/Tendering/ProcedureMessage/Edit?Id=0&", body);
+            StringAssert.Contains("&PrevCtxLbl=Dossier&", body);
+        }
     }
 }

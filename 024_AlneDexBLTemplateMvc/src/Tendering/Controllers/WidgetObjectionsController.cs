@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Vortal.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

@@ -28,6 +28,24 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public LoadCommunityUserContextResponseMessage LoadCommunityUserContext(LoadCommunityUserContextRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.LoadCommunityUserContext", request);
+                return Channel.Service.LoadCommunityUserContext(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.LoadCommunityUserContext", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.LoadCommunityUserContext", request);
+            }
+        }
+
         public GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request)
         {
             try

@@ -28,7 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the default pattern with the time, as part 024's interested suppliers widget names it.
             DefaultWithTime = DateTime,
             // ... the day with its time, as part 024's clarifications widget names it.
-            DateTimeSeconds = DateTime
+            DateTimeSeconds = DateTime,
+            // ... and as part 024's objections widget names it.
+            WithSeconds = DateTime
         }
 
         public MVCViewDateBox()

@@ -24,6 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<int> ColumnSpan { get; set; }
 
+        public IValueWrapper<int> RowSpan { get; set; }
+
         public System.Web.UI.WebControls.Unit Height { get; set; }
 
         protected override string TagName => "td";
@@ -32,6 +34,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (ColumnSpan != null && ColumnSpan.HasValue)
                 writer.AddAttribute(HtmlTextWriterAttribute.Colspan, ColumnSpan.Value.ToString());
+            if (RowSpan != null && RowSpan.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Rowspan, RowSpan.Value.ToString());
             if (!Height.IsEmpty)
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
             base.AddAttributesToRender(writer);

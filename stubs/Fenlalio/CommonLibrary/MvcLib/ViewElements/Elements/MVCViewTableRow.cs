@@ -26,7 +26,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTableCellCollection Cells { get; set; }
 
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
         protected override string TagName => "tr";
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (!Height.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
+            base.AddAttributesToRender(writer);
+        }
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {

@@ -11,6 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         Top,
         BelowTitle,
         Content,
-        AboveSummaryWidget
+        AboveSummaryWidget,
+        Left
     }
 }

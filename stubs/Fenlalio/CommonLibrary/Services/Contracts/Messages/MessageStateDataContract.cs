@@ -16,6 +16,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         [EnumMember]
         Readed,
         [EnumMember]
-        Processed
+        Processed,
+        [EnumMember]
+        Closed
     }
 }
