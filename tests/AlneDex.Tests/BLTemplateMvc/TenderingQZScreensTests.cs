@@ -294,5 +294,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.location.href = '/Tendering/ProcedureMessage/Edit?Id=0&", body);
             StringAssert.Contains("&PrevCtxLbl=Dossier&", body);
         }
+
+        // The announcements widget of a dossier: the business-line Tendering service's plain stand-in gives no announcement, so the
+        // widget shows its own empty message (and no row offers an objection to an award).
+        [Test]
+        public void TheAnnouncementsWidgetShowsItsEmptyMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetAnnouncements/Index?dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&pPIUniqueIdentifier=P1&contractNoticeUniqueIdentifier=CN1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any anouncement", body);
+            StringAssert.DoesNotContain("SendObjection_", body);
+        }
     }
 }

@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Community.Models;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 

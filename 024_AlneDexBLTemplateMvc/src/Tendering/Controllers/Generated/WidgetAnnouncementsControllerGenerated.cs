@@ -20,20 +20,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DocumentsManager.Wrappers;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Expressions.Search;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Wrappers;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Search;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

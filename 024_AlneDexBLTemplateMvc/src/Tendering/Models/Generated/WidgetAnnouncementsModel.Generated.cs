@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Marketplace.Community.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System;
@@ -6,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ViewNodes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {

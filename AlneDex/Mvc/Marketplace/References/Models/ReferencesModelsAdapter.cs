@@ -25,6 +25,19 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             return list;
         }
 
+        // A contract notice's reference: the data contract's values set on the given model (a new one when none is given).
+        public static ContractNoticeRefModel Transform(ContractNoticeRefModel model, ContractNoticeRefDataContract dc)
+        {
+            if (model == null)
+                model = new ContractNoticeRefModel();
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.PPI.Value = dc.PPI;
+            model.RequestUniqueIdentifier.Value = dc.RequestUniqueIdentifier;
+            model.RequestReference.Value = dc.RequestReference;
+            model.RequestName.Value = dc.RequestName;
+            return model;
+        }
+
         // The markets as the service takes them (none for no list).
         public static CustomListDataContract<MarketRefDataContract> Transform(NodeBase<MarketRefModelValueNode> list)
         {

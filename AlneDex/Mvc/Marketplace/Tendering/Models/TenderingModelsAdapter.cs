@@ -369,6 +369,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return models;
         }
 
+        // An opportunity dossier: the data contract's values set on the given model (a new one when none is given).
+        public static OpportunityDossierModel Transform(OpportunityDossierModel model, OpportunityDossierDataContract dataContract)
+        {
+            if (model == null)
+                model = new OpportunityDossierModel();
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.PPI.Value = dataContract.PPI;
+            return model;
+        }
+
         // A buyer catalogue: the data contract's values set on the given model (a new one when none is given).
         public static BuyerCatalogModel Transform(BuyerCatalogModel model, BuyerCatalogDataContract dataContract)
         {

@@ -7,6 +7,24 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     /// <summary>Client of the community tendering service; the endpoint comes from the configuration.</summary>
     public class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
     {
+        public virtual GetContractNoticeDatesByContractUniqueIdentifierResponseMessage GetContractNoticeDatesByContractUniqueIdentifier(GetContractNoticeDatesByContractUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetContractNoticeDatesByContractUniqueIdentifier", request);
+                return this.Channel.Service.GetContractNoticeDatesByContractUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetContractNoticeDatesByContractUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetContractNoticeDatesByContractUniqueIdentifier", request);
+            }
+        }
+
         public virtual HasContractDetailForProcurementContractResponseMessage HasContractDetailForProcurementContract(HasContractDetailForProcurementContractRequestMessage request)
         {
             try

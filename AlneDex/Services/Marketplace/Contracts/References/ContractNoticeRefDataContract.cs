@@ -9,5 +9,20 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     [DataContract]
     public class ContractNoticeRefDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        // The buyer's procedure profile instance.
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public string RequestUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string RequestReference { get; set; }
+
+        [DataMember]
+        public string RequestName { get; set; }
     }
 }

@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class OpportunityDossierDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        // The supplier's procedure profile instance of the dossier.
+        [DataMember]
+        public string PPI { get; set; }
     }
 }

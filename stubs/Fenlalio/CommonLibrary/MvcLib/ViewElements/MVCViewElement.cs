@@ -38,6 +38,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public string CssClass { get; set; }
 
+        // The element's inline style as written by its screen.
+        public string Style { get; set; }
+
         // Code of the sentence that translates the element's texts.
         public string SentenceCode { get; set; }
 

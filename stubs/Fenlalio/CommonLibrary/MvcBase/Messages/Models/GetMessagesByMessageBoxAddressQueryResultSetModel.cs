@@ -23,6 +23,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
             AddChildNode(MessageState);
             IsReply = new BooleanValueNode();
             AddChildNode(IsReply);
+            MessageType = new MessageTypeDataContractValueNode();
+            AddChildNode(MessageType);
+            ObjectReference = new StringValueNode();
+            AddChildNode(ObjectReference);
+            DocumentRefID = new StringValueNode();
+            AddChildNode(DocumentRefID);
         }
 
         public StringValueNode Subject { get; set; }
@@ -38,5 +44,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 
         // Whether the message answers another one.
         public BooleanValueNode IsReply { get; set; }
+
+        public MessageTypeDataContractValueNode MessageType { get; set; }
+
+        // The object the message is about (an award's unique identifier) and the document it refers to.
+        public StringValueNode ObjectReference { get; set; }
+
+        public StringValueNode DocumentRefID { get; set; }
     }
 }

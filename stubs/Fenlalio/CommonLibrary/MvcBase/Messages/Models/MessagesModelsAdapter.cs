@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
                 model.MessageDate.Value = dc.MessageDate;
                 model.MessageState.Value = dc.MessageState;
                 model.IsReply.Value = dc.IsReply;
+                model.MessageType.Value = dc.MessageType;
+                model.ObjectReference.Value = dc.ObjectReference;
+                model.DocumentRefID.Value = dc.DocumentRefID;
                 list.AddChildNode(new GetMessagesByMessageBoxAddressQueryResultSetModelValueNode(model));
             }
             return list;

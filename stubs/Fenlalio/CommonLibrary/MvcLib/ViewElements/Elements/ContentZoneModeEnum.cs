@@ -22,6 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Ajax,
         // The names the procedure profile catalog edit gives the last one and a zone shown as an element (its user business cards).
         Async = Ajax,
+        // Only the zone's own elements, shown as they are (the announcements widget's options of a row).
+        ReadOnly,
         ByMvcInstanceWidget = ElementZone
     }
 }

@@ -48,7 +48,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
-            if (Mode == ContentZoneModeEnum.Combined)
+            if (Mode == ContentZoneModeEnum.Combined || Mode == ContentZoneModeEnum.ReadOnly)
                 base.WriteChildren(writer);
             if (Mode == ContentZoneModeEnum.SimpleText && ItemCode != null && ItemCode.HasValue)
                 writer.WriteEncodedText(ItemCode.Value);

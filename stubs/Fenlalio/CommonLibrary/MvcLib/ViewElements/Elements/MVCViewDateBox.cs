@@ -29,6 +29,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DefaultWithTime = DateTime,
             // ... the day with its time, as part 024's clarifications widget names it.
             DateTimeSeconds = DateTime,
+            // ... the day alone, as part 024's announcements widget names it.
+            Date = Default,
             // ... and as part 024's objections widget names it.
             WithSeconds = DateTime
         }

@@ -7,6 +7,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
     public class MVCViewContextMenu : MVCViewElement
     {
+        public MVCViewContextMenu()
+        {
+        }
+
+        public MVCViewContextMenu(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
+        // The text of the menu's button.
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ButtonTitle { get; set; }
+
         // The options the menu shows, in order.
         public List<MVCViewLink> Links { get; } = new List<MVCViewLink>();
 
@@ -20,6 +32,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Class, MenuButtonCssClass ?? string.Empty);
             writer.RenderBeginTag(HtmlTextWriterTag.Span);
+            writer.WriteEncodedText(TextOf(ButtonTitle) ?? string.Empty);
             writer.RenderEndTag();
             writer.AddAttribute(HtmlTextWriterAttribute.Class, MenuContentCssClass ?? string.Empty);
             writer.RenderBeginTag(HtmlTextWriterTag.Div);

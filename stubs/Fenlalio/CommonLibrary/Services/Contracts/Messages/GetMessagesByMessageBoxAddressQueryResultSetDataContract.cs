@@ -31,5 +31,15 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         // Whether the message answers another one.
         [DataMember]
         public bool? IsReply { get; set; }
+
+        [DataMember]
+        public MessageTypeDataContract? MessageType { get; set; }
+
+        // The object the message is about (an award's unique identifier) and the document it refers to.
+        [DataMember]
+        public string ObjectReference { get; set; }
+
+        [DataMember]
+        public string DocumentRefID { get; set; }
     }
 }

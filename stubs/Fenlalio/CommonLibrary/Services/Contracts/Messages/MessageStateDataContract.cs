@@ -18,6 +18,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         [EnumMember]
         Processed,
         [EnumMember]
-        Closed
+        Closed,
+        // A message received and not read yet (the announcements widget's name of a sent one).
+        New = Sent
     }
 }

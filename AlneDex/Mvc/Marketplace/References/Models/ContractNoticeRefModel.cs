@@ -1,0 +1,37 @@
+// Stand-in for the product's own code: a reference to a contract notice (its request and the buyer's procedure profile instance), as
+// part 024's dossier widgets read it.
+namespace AlneDex.Mvc.Marketplace.References.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class ContractNoticeRefModel : MVCEntityModelBase
+    {
+        public ContractNoticeRefModel()
+        {
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+            RequestUniqueIdentifier = new StringValueNode();
+            AddChildNode(RequestUniqueIdentifier);
+            RequestReference = new StringValueNode();
+            AddChildNode(RequestReference);
+            RequestName = new StringValueNode();
+            AddChildNode(RequestName);
+        }
+
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        // The buyer's procedure profile instance.
+        public StringValueNode PPI { get; set; }
+
+        public StringValueNode RequestUniqueIdentifier { get; set; }
+
+        public StringValueNode RequestReference { get; set; }
+
+        public StringValueNode RequestName { get; set; }
+    }
+}

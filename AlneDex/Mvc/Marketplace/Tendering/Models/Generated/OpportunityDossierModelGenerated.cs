@@ -1,0 +1,25 @@
+// Stand-in for the product's own code: the generated base of an opportunity dossier (a supplier's dossier of a contract notice), as
+// part 024's dossier widgets read it.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public abstract class OpportunityDossierModelGenerated : MVCEntityModelBase
+    {
+        protected OpportunityDossierModelGenerated()
+        {
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+        }
+
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        // The supplier's procedure profile instance of the dossier.
+        public StringValueNode PPI { get; set; }
+    }
+}
