@@ -38,6 +38,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         GetProcedureRequestLotsResponseMessage GetProcedureRequestLots(GetProcedureRequestLotsRequestMessage request);
 
         [OperationContract()]
+        GeneralReceiptSearchResponseMessage GeneralReceiptSearch(GeneralReceiptSearchRequestMessage request);
+
+        [OperationContract()]
         GetProcedureRequestLotCountResponseMessage GetProcedureRequestLotCount(GetProcedureRequestLotCountRequestMessage request);
 
         [OperationContract()]

@@ -164,6 +164,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             }
         }
 
+        public virtual GeneralReceiptSearchResponseMessage GeneralReceiptSearch(GeneralReceiptSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GeneralReceiptSearch", request);
+                return this.Channel.Service.GeneralReceiptSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GeneralReceiptSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GeneralReceiptSearch", request);
+            }
+        }
+
         public virtual GetProcedureRequestLotCountResponseMessage GetProcedureRequestLotCount(GetProcedureRequestLotCountRequestMessage request)
         {
             try

@@ -307,5 +307,17 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("You do not have any anouncement", body);
             StringAssert.DoesNotContain("SendObjection_", body);
         }
+
+        // The receipts widget of a procedure profile instance: the business-line Tendering service's plain stand-in gives no receipt,
+        // so the widget shows its own empty message.
+        [Test]
+        public void TheReceiptsWidgetShowsItsEmptyMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetReceipts/Index?pPIUniqueIdentifier=P1&isBuyerSide=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any receipt", body);
+        }
     }
 }

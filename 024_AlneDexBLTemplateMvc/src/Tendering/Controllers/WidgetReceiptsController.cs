@@ -1,6 +1,5 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.SearchModels;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
 using System.Linq;
@@ -8,14 +7,13 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Marketplace;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {

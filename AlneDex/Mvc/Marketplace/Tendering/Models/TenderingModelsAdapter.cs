@@ -369,6 +369,32 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return models;
         }
 
+        // The receipts found: added to the given list (a new one when none is given), which says whether the service holds more.
+        public static NodeBase<GeneralReceiptSearchQueryResultSetModelValueNode> Transform(
+            NodeBase<GeneralReceiptSearchQueryResultSetModelValueNode> models,
+            CustomListDataContract<GeneralReceiptSearchQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<GeneralReceiptSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (GeneralReceiptSearchQueryResultSetDataContract dataContract in dataContracts)
+            {
+                GeneralReceiptSearchQueryResultSetModel model = new GeneralReceiptSearchQueryResultSetModel();
+                model.ReceiptId.Value = dataContract.ReceiptId;
+                model.DocumentReference.Value = dataContract.DocumentReference;
+                model.DocumentType.Value = dataContract.DocumentType;
+                model.EventType.Value = dataContract.EventType;
+                model.UserCreator.Value = dataContract.UserCreator;
+                model.CompanyCreator.Value = dataContract.CompanyCreator;
+                model.CompanyDestination.Value = dataContract.CompanyDestination;
+                model.CreatedDate.Value = dataContract.CreatedDate;
+                models.AddChildNode(new GeneralReceiptSearchQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
         // An opportunity dossier: the data contract's values set on the given model (a new one when none is given).
         public static OpportunityDossierModel Transform(OpportunityDossierModel model, OpportunityDossierDataContract dataContract)
         {

@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
     {
         public static class CommonMessages
         {
+            // The link to a receipt (followed by its document's reference).
+            public static TranslatorValueWrapper SeeReceipt => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SeeReceipt", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("See receipt") };
+
             // {0}: the fewest characters a quick search takes (CommonSettings.SimpleSearchMinCharacters).
             public static TranslatorValueWrapper SimpleSearchMinCharacters => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SimpleSearchMinCharacters", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please enter at least {0} characters to search.") };
 

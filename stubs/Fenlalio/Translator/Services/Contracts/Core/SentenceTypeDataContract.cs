@@ -111,6 +111,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         GLOBAL,
         // The scopes of part 024's clarifications widget: the names of a message's sender, the error of a clarification past its date.
         MESSAGE,
-        GENERIC_ERROR
+        GENERIC_ERROR,
+        // The scope of a web control's label (part 024's receipts widget: a receipt's document type and event).
+        WebControlLabel
     }
 }
