@@ -9,8 +9,10 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.BLTemplate.Mvc.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.Mvc.Community.Tendering.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.Tags.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Moq;
     using NUnit.Framework;
@@ -70,6 +72,41 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("<input type=\"text\" name=\"txtCatalogTitleTextBoxGen\" maxlength=\"400\" id=\"txtCatalogTitleTextBoxGen\" />", body);
             StringAssert.Contains("<th id=\"grdSummaryLotsGrid_thLotMainColumn\"", body);
             StringAssert.DoesNotContain("spnLotOrderSpan_0", body);
+        }
+
+        // A reply's detail: the Community backend that keeps the replies is in no part, so the reply has no field and no document; the
+        // download of all its documents, with none that is not confidential, is refused with its message and asks no service.
+        [Test]
+        public void TheBiddersRepliesListItemsDetailOpensEmptyAndRefusesToDownloadNoDocument()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BiddersRepliesListItemsDetail/Index?itemId=5&processCodeBuyer=P1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<fieldset id=\"fdsSubmissionInformationP2Gen\"", body);
+            StringAssert.Contains("<th id=\"grdReplyDocuments_thDocumentName\"", body);
+            StringAssert.DoesNotContain("grdReplyDocumentstd_", body);
+            StringAssert.Contains("id=\"btnDownloadAllGen\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/BiddersRepliesListItemsDetail/DownloadAll?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>" + CommonLibrarySentences.DocumentsMessages.AllDocumentsAreConfidential.Value + "</li>", body);
+        }
+
+        // A reply's document shows its extra information only when it carries the tag of a document the buyer added from a message.
+        [Test]
+        public void ADocumentsExtraInformationShowsOnlyForTheBuyersDocumentFromAMessage()
+        {
+            Assert.That(ExtraInformationShown("DocumentAddedByBuyerFromMessage"), Is.True);
+            Assert.That(ExtraInformationShown("Other"), Is.False);
+        }
+
+        private static bool ExtraInformationShown(string tag)
+        {
+            var document = new DocumentModel();
+            document.Tags.Value.AddChildNode(new TagModelValueNode(new TagModel { Name = { Value = tag } }));
+            var span = new BiddersRepliesListItemsDetailController().InitializeExtraInformationLabelElement(new MVCViewGridColumn(null, null), new DocumentModelValueNode(document), 0);
+            return span.IsVisible.Value.Value;
         }
 
         // Under a credits rule the replies list opens with the insufficient-credits message while the company holds fewer credits than it costs.

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.LiteralNodes;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.Mvc.Community.Tendering.Models;
 

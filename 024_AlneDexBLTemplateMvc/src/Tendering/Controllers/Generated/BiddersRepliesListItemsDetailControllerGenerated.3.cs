@@ -5,29 +5,18 @@ using System.Collections.Generic;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Validation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Filters;
-using Fenlalio.CommonLibrary.EntitiesBase.Search;
-using Fenlalio.CommonLibrary.EntitiesBase.Sorting;
-using Fenlalio.CommonLibrary.Responses;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Parameters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllerServices;
 using Fenlalio.CommonLibrary.MvcLib.Events;
-using Fenlalio.CommonLibrary.MvcLib.Services.Contracts.Client;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Consts;
-using Fenlalio.CommonLibrary.MvcLib.Environment;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionManagement;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlInterfaces.Ribbon;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
-using Fenlalio.CommonLibrary.MvcLib.UI.Ribbon;
 
 #endregion
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

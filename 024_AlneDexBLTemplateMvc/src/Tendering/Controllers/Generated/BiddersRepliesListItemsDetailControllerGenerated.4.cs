@@ -7,25 +7,16 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Attachments;
 using Fenlalio.CommonLibrary.Services.Contracts.Config;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structure;
 using Fenlalio.CommonLibrary.MvcLib.ViewState;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Services.Contracts.Tenders;
-using Fenlalio.CommonLibrary.MvcLib.ViewState.Serialization.DataContract;
-using Fenlalio.CommonLibrary.MvcLib.ViewState.Serialization.DataContract.Common;
-using AlneDex.Mvc.Community.Tendering.Services.RepliesList;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.LabeledElements;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Assertions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.ReferenceData.Mvc.Client.ModelSpecifications;
-using Fenlalio.ReferenceData.Mvc.Client.ReferenceDataProvider;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.Common.Enum;
@@ -15,17 +12,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Traces;
-	using Fenlalio.CommonLibrary.MvcLib.ControlsHelper.ModelBuilder;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseComboFilters;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Coordinators;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Suggestion;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.ReferenceData.Mvc.Client.ReferenceDataProvider.ReferenceData;
-	using Fenlalio.ReferenceData.Mvc.Client.Templates.Coordinators;
 	/// <summary>
 	/// This is to be used as a base controller class for all controllers
 	/// </summary>

@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Generated base class for BiddersRepliesListItemsDetailController
 	/// </summary>
-	public abstract partial class BiddersRepliesListItemsDetailControllerGenerated : global::Fenlalio.CommonLibrary.MvcBase.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BiddersRepliesListItemsDetailModel>
+	public abstract partial class BiddersRepliesListItemsDetailControllerGenerated : BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BiddersRepliesListItemsDetailModel>
 	{
 		#region Methods
 		

@@ -13,13 +13,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.EntitiesBase.Query;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Dynamic.Entities;
-    using Fenlalio.CommonLibrary.EntitiesBase.Dynamic;
-    using Fenlalio.CommonLibrary.EntitiesBase.Procurement.AdvancedSearch;
     using AlneDex.BLTemplate.Services.Contracts;
     
     #endregion

@@ -4,60 +4,30 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Contracts;
 using AlneDex.Mvc;
 using AlneDex.Services;
-using Fenlalio.CommonLibrary.Commons;
-using Fenlalio.CommonLibrary.Commons.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.PolyPath.Client.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcBase.LiveMeetings.Models;
-using Fenlalio.CommonLibrary.MvcBase.LiveMeetings;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
 using Fenlalio.CommonLibrary.MvcBase.Logging;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
-using Fenlalio.CommonLibrary.MvcBase.Catalognomenclature.Models;
-using Fenlalio.CommonLibrary.MvcBase.Catalognomenclature;
 using Fenlalio.CommonLibrary.Services.Contracts.Archive;
-using Fenlalio.CommonLibrary.MvcBase.Inbox.Models;
-using Fenlalio.CommonLibrary.MvcBase.Inbox;
-using Fenlalio.CommonLibrary.MvcBase.Marketplace.Models;
-using Fenlalio.CommonLibrary.MvcBase.Marketplace;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering;
-using AlneDex.Mvc.Community.Parties.Models;
-using AlneDex.Mvc.Community.Parties;
-using AlneDex.Mvc.Community.Contracting.Models;
-using AlneDex.Mvc.Community.Contracting;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.Banking.Models;
-using AlneDex.Mvc.Community.Banking;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Parties.Models;
-using AlneDex.Mvc.Marketplace.Parties;
-using AlneDex.Mvc.Marketplace.Contracting.Models;
-using AlneDex.Mvc.Marketplace.Contracting;
-using AlneDex.Mvc.Marketplace.Contact.Models;
-using AlneDex.Mvc.Marketplace.Contact;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.Banking.Models;
-using AlneDex.Mvc.Marketplace.Banking;
-using AlneDex.Mvc.Marketplace.SmartMailer.Models;
-using AlneDex.Mvc.Marketplace.SmartMailer;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {
@@ -92,7 +62,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         /// <summary>
         /// Holds the ItemEnvelopes child node field.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.EnvelopeModelValueNodeCollectionValueNode _itemEnvelopes;
+        private Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.EnvelopeModelValueNodeCollectionValueNode _itemEnvelopes;
         /// <summary>
         /// Holds the ProcessCodeBuyer child node field.
         /// </summary>
@@ -186,7 +156,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         /// <summary>
         /// Gets the ItemEnvelopes child node.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.EnvelopeModelValueNodeCollectionValueNode ItemEnvelopes
+        public virtual Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.EnvelopeModelValueNodeCollectionValueNode ItemEnvelopes
         {
             get
             {
@@ -271,7 +241,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(this.CurrentBiddersRepliesListItem);
             this.ReplyDocuments = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.ReplyDocuments);
-            this.ItemEnvelopes = new Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.EnvelopeModelValueNodeCollectionValueNode();
+            this.ItemEnvelopes = new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.EnvelopeModelValueNodeCollectionValueNode();
             this.AddChildNode(this.ItemEnvelopes);
             this.ProcessCodeBuyer = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
             this.AddChildNode(this.ProcessCodeBuyer);

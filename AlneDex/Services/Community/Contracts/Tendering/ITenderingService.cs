@@ -33,6 +33,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         CUDHolidayResponseMessage CUDHoliday(CUDHolidayRequestMessage request);
 
         [OperationContract()]
+        CUDPublicContractDetailResponseMessage CUDPublicContractDetail(CUDPublicContractDetailRequestMessage request);
+
+        [OperationContract()]
         InitHolidayQuickPreviewModelResponseMessage InitHolidayQuickPreviewModel(InitHolidayQuickPreviewModelRequestMessage request);
 
         [OperationContract()]

@@ -151,6 +151,24 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             }
         }
 
+        public virtual CUDPublicContractDetailResponseMessage CUDPublicContractDetail(CUDPublicContractDetailRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDPublicContractDetail", request);
+                return this.Channel.Service.CUDPublicContractDetail(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDPublicContractDetail", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDPublicContractDetail", request);
+            }
+        }
+
         public virtual InitHolidayQuickPreviewModelResponseMessage InitHolidayQuickPreviewModel(InitHolidayQuickPreviewModelRequestMessage request)
         {
             try

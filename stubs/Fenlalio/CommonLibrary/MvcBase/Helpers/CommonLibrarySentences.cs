@@ -33,5 +33,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             // The sample e-mail dialog's notice once the sample is sent (its text answers the sentence's code).
             public static TranslatorValueWrapper SampleEmailSuccess => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SampleEmailSuccess", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.SampleEmailSuccess") };
         }
+
+        public static class DocumentsMessages
+        {
+            // The notice of a download of all the documents when each of them is confidential (its text answers the sentence's code).
+            public static TranslatorValueWrapper AllDocumentsAreConfidential => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.AllDocumentsAreConfidential", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.AllDocumentsAreConfidential") };
+        }
     }
 }

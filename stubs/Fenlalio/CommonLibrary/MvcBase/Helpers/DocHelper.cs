@@ -3,6 +3,7 @@
 // (the framework's sentences are not in the first commit; no text is made up).
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 {
+    using System.Linq;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
@@ -23,6 +24,27 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     request.FenlalioReceiptAttachmentId = receiptAttachmentId;
                     GetDocumentByIdResponseMessage response = client.GetDocumentById(request);
                     if (response != null && response.Doc != null)
+                        return true;
+                }
+            }
+            messageType = MessageType.Error;
+            message = "CommonLibrary.DocHelper.DocumentNotAvailable";
+            return false;
+        }
+
+        // The documents are available when the documents service returns each of them.
+        public static bool DocumentsAvailableWithMessage(Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> documentIds, out MessageType messageType, out string message)
+        {
+            messageType = MessageType.Information;
+            message = string.Empty;
+            if (documentIds != null && documentIds.Count > 0)
+            {
+                using (DocumentsServiceClient client = new DocumentsServiceClient())
+                {
+                    GetDocumentsByIdRequestMessage request = new GetDocumentsByIdRequestMessage(UserContext.CurrentUserContext);
+                    request.IdList = new Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord(documentIds);
+                    GetDocumentsByIdResponseMessage response = client.GetDocumentsById(request);
+                    if (response != null && response.QueryResult != null && documentIds.All(id => response.QueryResult.Any(doc => doc.Id == id)))
                         return true;
                 }
             }

@@ -13,6 +13,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return VirtualPathUtility.ToAbsolute("~/Archive/Home/RetrieveFile/" + documentId) + "?fromCommunity=" + fromCommunity + "&inline=" + inline;
         }
 
+        // ... of a document kept for its owner (a company's code, a procedure's unique identifier), which the address names when given.
+        public static string GetRetrieveFileURL(long documentId, bool fromCommunity, bool inline, string ownerIdentifier)
+        {
+            string url = GetRetrieveFileURL(documentId, fromCommunity, inline);
+            return ownerIdentifier == null ? url : url + "&ownerIdentifier=" + HttpUtility.UrlEncode(ownerIdentifier);
+        }
+
         public static string GetRetrieveFileURL(long documentId)
         {
             return GetRetrieveFileURL(documentId, false, false);

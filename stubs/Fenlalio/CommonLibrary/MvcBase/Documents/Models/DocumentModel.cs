@@ -18,7 +18,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(SaveToCompanyDocs = new BooleanValueNode());
             AddChildNode(Owners = new Common.Models.OwnerModelValueNodeCollectionValueNode());
             AddChildNode(KeyLocation = new StringValueNode());
+            AddChildNode(IsConfidential = new BooleanValueNode());
+            AddChildNode(EnvelopeDocumentsId = new Int64ValueNode());
+            AddChildNode(Tags = new Fenlalio.CommonLibrary.MvcLib.Tags.Models.TagModelValueNodeCollectionValueNode());
         }
+
+        // A confidential document is not handed out with the others (a reply's documents downloaded at once).
+        public BooleanValueNode IsConfidential { get; set; }
+
+        // The id of the envelope of a reply the document was submitted in.
+        public Int64ValueNode EnvelopeDocumentsId { get; set; }
+
+        // The tags the document carries (e.g. one telling that a buyer added it from a message).
+        public Fenlalio.CommonLibrary.MvcLib.Tags.Models.TagModelValueNodeCollectionValueNode Tags { get; set; }
 
         // Where the archive keeps the file (its location key).
         public StringValueNode KeyLocation { get; set; }

@@ -37,5 +37,28 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
                 list.AddChildNode(new DocumentModelValueNode(Transform(null, dc)));
             return list;
         }
+
+        // A model per stored document of a response (its name, file, where the archive keeps it, whether it is confidential and the
+        // envelope it came in), added to the given list (a new one when none is given).
+        public static NodeBase<DocumentModelValueNode> Transform(NodeBase<DocumentModelValueNode> list, CustomListDataContract<DocumentUpdateDataContract> dcs)
+        {
+            list = list ?? new NodeBase<DocumentModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (DocumentUpdateDataContract dc in dcs)
+            {
+                DocumentModel model = new DocumentModel();
+                model.Id.Value = dc.Id;
+                model.Name.Value = dc.Name;
+                model.FileId.Value = dc.FileId;
+                model.KeyLocation.Value = dc.KeyLocation;
+                model.IsConfidential.Value = dc.IsConfidential;
+                model.EnvelopeDocumentsId.Value = dc.EnvelopeDocumentsId;
+                if (dc.File != null)
+                    model.File.Value = new FileModel { Storage = { Value = dc.File.Storage }, Name = { Value = dc.File.Name } };
+                list.AddChildNode(new DocumentModelValueNode(model));
+            }
+            return list;
+        }
     }
 }

@@ -11,7 +11,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         public FileModel()
         {
             AddChildNode(Storage = new StringValueNode());
+            AddChildNode(Name = new StringValueNode());
         }
+
+        // The file's original name (the name it is downloaded under).
+        public StringValueNode Name { get; set; }
 
         public StringValueNode Storage { get; set; }
     }

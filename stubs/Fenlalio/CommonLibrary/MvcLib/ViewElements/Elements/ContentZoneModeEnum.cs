@@ -20,6 +20,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         LoadRefreshEachTime,
         // What another screen's action answers, loaded by the page's script.
         Ajax,
+        // What another screen's action answers to a form posted to it and redirected (a company's business card ...).
+        FormPostRedirected,
+        // What another screen's service action answers (a signature's detail ...).
+        ServiceEditAction,
         // The names the procedure profile catalog edit gives the last one and a zone shown as an element (its user business cards).
         Async = Ajax,
         ByMvcInstanceWidget = ElementZone

@@ -4,10 +4,30 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The document update on the wire.</summary>
+    /// <summary>The document update on the wire: a stored document, where the archive keeps its file, and the envelope of a reply it came in.</summary>
     [Serializable]
     [DataContract]
     public class DocumentUpdateDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string FileId { get; set; }
+
+        [DataMember]
+        public string KeyLocation { get; set; }
+
+        [DataMember]
+        public bool IsConfidential { get; set; }
+
+        [DataMember]
+        public long? EnvelopeDocumentsId { get; set; }
+
+        [DataMember]
+        public FileDataContract File { get; set; }
     }
 }

@@ -66,6 +66,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
             return this.Call("CUDSignature", request, () => Channel.Service.CUDSignature(request));
         }
 
+        public GetDocumentsZIPResponseMessage GetDocumentsZIP(GetDocumentsZIPRequestMessage request)
+        {
+            return this.Call("GetDocumentsZIP", request, () => Channel.Service.GetDocumentsZIP(request));
+        }
+
         private TResponse Call<TResponse>(string operationName, object request, Func<TResponse> operation)
         {
             Channel.BeforeRequest(operationName, request);

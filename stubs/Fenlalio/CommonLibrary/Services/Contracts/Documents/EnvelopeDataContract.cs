@@ -9,5 +9,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     [DataContract]
     public class EnvelopeDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

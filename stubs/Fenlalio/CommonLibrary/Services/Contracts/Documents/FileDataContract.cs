@@ -17,6 +17,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         [DataMember]
         public string Storage { get; set; }
 
+        // The file's original name.
+        [DataMember]
+        public string Name { get; set; }
+
         [DataMember]
         public string Hash { get; set; }
 

@@ -33,5 +33,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [OperationContract]
         CUDSignatureResponseMessage CUDSignature(CUDSignatureRequestMessage request);
+
+        [OperationContract]
+        GetDocumentsZIPResponseMessage GetDocumentsZIP(GetDocumentsZIPRequestMessage request);
     }
 }
