@@ -6,7 +6,8 @@
 // edit screen saves (a new id, registered now; the bulk delete's record of the IPs it removed adds none), CUDAdminIp creates,
 // updates and deletes them, GetAdminIpsByIds answers those of the ids given, and the admin IPs search (and the management's and its
 // bulk action's inits, on their opening search) finds those whose IP or name holds every word typed and whose IP holds the advanced
-// search's IP, in the order and page asked. The backend's other operations answer empty.
+// search's IP, in the order and page asked. The certificate association screen's init answers a new business certificate (none
+// uploaded yet) and no users to choose from. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -110,6 +111,11 @@ namespace ServiceHost.Community
         public AdminIpsSearchResponseMessage AdminIpsSearch(AdminIpsSearchRequestMessage request)
         {
             return new AdminIpsSearchResponseMessage { QueryResult = FoundAdminIps(request.QueryParameters) };
+        }
+
+        public InitCertificateAssociateModelResponseMessage InitCertificateAssociateModel(InitCertificateAssociateModelRequestMessage request)
+        {
+            return new InitCertificateAssociateModelResponseMessage { BusinessCertificate = new Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract() };
         }
 
         // A new admin IP (id 0) gets the next id; one of a known id is replaced. Either is registered now.

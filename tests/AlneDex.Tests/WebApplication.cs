@@ -48,7 +48,23 @@ namespace AlneDex.Tests
             return Send(path, form ?? string.Empty, out status, cookies);
         }
 
-        private static string Send(string path, string form, out HttpStatusCode status, CookieContainer cookies = null)
+        // Posts the form fields (name=value&...) and a file under the field name "file", as a browser's upload sends them (multipart).
+        public static string PostFile(string path, string form, string fileName, byte[] file, out HttpStatusCode status)
+        {
+            string boundary = Guid.NewGuid().ToString("N");
+            var body = new MemoryStream();
+            var text = new StreamWriter(body);
+            foreach (string field in form.Split('&'))
+                text.Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field.Split('=')[0] + "\"\r\n\r\n" + Uri.UnescapeDataString(field.Substring(field.IndexOf('=') + 1)) + "\r\n");
+            text.Write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"file\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            text.Flush();
+            body.Write(file, 0, file.Length);
+            text.Write("\r\n--" + boundary + "--\r\n");
+            text.Flush();
+            return Send(path, string.Empty, out status, null, "multipart/form-data; boundary=" + boundary, body.ToArray());
+        }
+
+        private static string Send(string path, string form, out HttpStatusCode status, CookieContainer cookies = null, string contentType = "application/x-www-form-urlencoded", byte[] raw = null)
         {
             if (host == null)
                 Start();
@@ -57,8 +73,8 @@ namespace AlneDex.Tests
             if (form != null)
             {
                 request.Method = "POST";
-                request.ContentType = "application/x-www-form-urlencoded";
-                byte[] body = System.Text.Encoding.UTF8.GetBytes(form);
+                request.ContentType = contentType;
+                byte[] body = raw ?? System.Text.Encoding.UTF8.GetBytes(form);
                 using (Stream stream = request.GetRequestStream())
                     stream.Write(body, 0, body.Length);
             }

@@ -364,5 +364,29 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), mailed);
             StringAssert.Contains("Username nobody does not exist.", mailed);
         }
+
+        // A self-signed certificate (no private key) of "Test Holder", for signing and non-repudiation.
+        private const string TestCertificate = "MIIBizCCATGgAwIBAgIUO81bsY3ey95AsolNWXEUO7/Waw4wCgYIKoZIzj0EAwIwFjEUMBIGA1UEAwwLVGVzdCBIb2xkZXIwHhcNMjYxMjE0MDI1MzI3WhcNMzYxMjExMDI1MzI3WjAWMRQwEgYDVQQDDAtUZXN0IEhvbGRlcjBZMBMGByqGSM49AgEGCCqGSM49AwEHA0IABCE8Agby9Y59bh0StGsn+hkK+wqOBNKgIGh+3Y7nt9nBFmoCSDE3YFbB3XMYzQRNb41DzR9W1r5RCruxURYB9ZqjXTBbMB0GA1UdDgQWBBTlKMXP3BPsoJqkSPmA8Fa0IuH68zAfBgNVHSMEGDAWgBTlKMXP3BPsoJqkSPmA8Fa0IuH68zAOBgNVHQ8BAf8EBAMCBsAwCQYDVR0TBAIwADAKBggqhkjOPQQDAgNIADBFAiA/p5O6Qy2V2uGMsvIdgO/Cavzm2vicap0b5LrxxnlpWQIhAK8/jBanNEJys02rQy6hvLyWaSt8IAdUVzEsBfXPN/Cz";
+
+        // The certificate association screen opens on a new business certificate; the uploaded certificate's thumbprint, holder,
+        // issuer and key usage fill its fields; its Save creates what the screen sends and goes back to the user management.
+        [Test]
+        public void CertificateAssociateReadsTheUploadedCertificateAndSavesBackToTheUserManagement()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/CertificateAssociate/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("<input type=\"text\" name=\"txtCertificateThumbPrint\" maxlength=\"128\" id=", page);
+
+            string uploaded = WebApplication.PostFile("Users/CertificateAssociate/CertificateUpload", ModelKey(page), "holder.cer", System.Convert.FromBase64String(TestCertificate), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), uploaded);
+            StringAssert.Contains("value=\"906D05F094FEACAA713FAFC8C461D1465C8BF2AE\"", uploaded);
+            StringAssert.Contains("name=\"txtCertificateIssuer\" value=\"Test Holder\"", uploaded);
+            StringAssert.Contains("value=\"NonRepudiation, DigitalSignature\"", uploaded);
+
+            string saved = WebApplication.Post("Users/CertificateAssociate/CertificateSave", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains(">LAST MODIFIED</span>", saved);
+        }
     }
 }

@@ -1,18 +1,12 @@
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.Adapter;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ComponentModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SOA.Adapter;
-using MMVB = Fenlalio.CommonLibrary.MvcLib.ComponentModel.MvcModelBinderValidation;
 using System.ComponentModel.DataAnnotations;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.CountryLinkAccountDocuments.Models;
-using AlneDex.Mvc.Community.CountryLinkAccountDocuments;
 using Fenlalio.CommonLibrary.Notifications;
 
 namespace AlneDex.Mvc.Community.Common.Models
@@ -20,7 +14,7 @@ namespace AlneDex.Mvc.Community.Common.Models
   /// <summary>
   /// Class with extension methods used to handle module models adapters.
   /// </summary>
-  public static class CommonModelsAdapter
+  public static partial class CommonModelsAdapter
   {
     /// <summary>
     /// Transforms form data to create data contract.

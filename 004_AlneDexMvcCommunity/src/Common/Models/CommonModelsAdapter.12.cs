@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ModelAdapter;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
@@ -9,8 +8,6 @@ using AlneDex.Mvc.Community.Common.Models.Generated;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common.Generated;
 using Fenlalio.CommonLibrary.Services.Interfaces;
-using AlneDex.Services.Community.Contracts.Common.Lookups.Generated;
-using AlneDex.Services.Community.Contracts.Common.Generated.Composites;
 
 
 namespace AlneDex.Mvc.Community.Common.Models
@@ -18,7 +15,7 @@ namespace AlneDex.Mvc.Community.Common.Models
     /// <summary>
     /// Model adapter for the common module
     /// </summary>
-    public static class CommonModelsAdapter
+    public static partial class CommonModelsAdapter
     {
 
 

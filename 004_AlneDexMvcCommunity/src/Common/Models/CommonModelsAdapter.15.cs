@@ -1,15 +1,11 @@
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MVCModel;
-using AlneDex.ReferenceData.Mvc.Client.Account;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.ReferenceData.Mvc.Account.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.DataSources;
 
 namespace AlneDex.Mvc.Community.Common.Models
 {
-    public static class CommonModelsAdapter
+    public static partial class CommonModelsAdapter
     {
 
         #region Contact

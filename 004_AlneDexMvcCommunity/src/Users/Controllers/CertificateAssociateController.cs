@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.MvcBase.Certificatekb;
 using Fenlalio.CommonLibrary.Base.Content;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
+using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Validate;
 using AlneDex.Services.Community.Contracts.Users;
@@ -51,7 +52,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             }
             // These fields are filled from the uploaded certificate. They are disabled so they are
             // shown read-only and not edited by the user.
-            Model.BusinessCertificate.Value.BusinessCertificateModel.ThumbPrint.IsEnabled = false;
+            Model.BusinessCertificate.Value.ThumbPrint.IsEnabled = false;
             Model.Subject.IsEnabled = false;
             Model.Issuer.IsEnabled = false;
             Model.ValidFrom.IsEnabled = false;
@@ -130,7 +131,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
                 // CryptographicException on unreadable data. Nothing here catches it, so success
                 // is never set and the display flag is not updated.
                 cert = new X509Certificate2(binData);
-                Model.BusinessCertificate.Value.BusinessCertificateModel.ThumbPrint.Value = cert.Thumbprint;
+                Model.BusinessCertificate.Value.ThumbPrint.Value = cert.Thumbprint;
                 Model.Subject.Value = cert.GetNameInfo(X509NameType.SimpleName, false);
                 // Passing true reads the issuer's name instead of the subject's. Both use the
                 // simple name form, not the full distinguished name.
@@ -140,7 +141,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
                 Model.SerialNumber.Value = cert.SerialNumber;
                 Model.KeyUsage.Value = GetKeyUsage(cert);
                 // The raw certificate bytes are kept on the model alongside the displayed fields.
-                Model.BusinessCertificate.Value.BusinessCertificateModel.BinaryData.SetAttributeValue(binData, true, true);
+                Model.BusinessCertificate.Value.BinaryData.SetAttributeValue(binData, true, true);
 
                 success = true;
             }

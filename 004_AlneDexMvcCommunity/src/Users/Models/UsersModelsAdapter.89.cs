@@ -12,7 +12,7 @@ namespace AlneDex.Mvc.Community.Users.Models
     /// model wrapper is non-null and reports HasValue, so unset fields keep the contract's default
     /// values.
     /// </summary>
-    public static class UsersModelsAdapter
+    public static partial class UsersModelsAdapter
     {
         /// <summary>
         /// Returns null for a null model. Otherwise fills a new contract from the set fields, then

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Extension;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
@@ -17,7 +16,7 @@ namespace AlneDex.Mvc.Community.Users.Models
 	/// Maps portal user-access models to service contracts. A field is copied only when it was
 	/// supplied, so unset fields stay at the contract defaults.
 	/// </summary>
-	public static class UsersModelsAdapter
+	public static partial class UsersModelsAdapter
 	{
 		/// <summary>
 		/// Returns null for a null model. Each field is copied only if its wrapper is non-null and

@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {
-    public static class UsersModelsAdapter
+    public static partial class UsersModelsAdapter
     {
       public static UserAccessModel Transform(UserAccessModel model, UserAccessDataContract dc)
       {

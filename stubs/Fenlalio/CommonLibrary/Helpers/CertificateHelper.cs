@@ -24,6 +24,34 @@ namespace Fenlalio.CommonLibrary.Helpers
         }
 
         /// <summary>The attribute of the subject's name ("" when it has none).</summary>
+        /// <summary>What a certificate's key may be used for (the flags of its key usage extension).</summary>
+        [System.Flags]
+        public enum KeyUsage
+        {
+            None = 0,
+            EncipherOnly = 1,
+            CrlSign = 2,
+            KeyCertSign = 4,
+            KeyAgreement = 8,
+            DataEncipherment = 16,
+            KeyEncipherment = 32,
+            NonRepudiation = 64,
+            DigitalSignature = 128,
+            DecipherOnly = 32768
+        }
+
+        /// <summary>The key usages that the certificate's key usage extension names (none without the extension).</summary>
+        public static KeyUsage GetKeyUsage(X509Certificate2 certificate)
+        {
+            foreach (System.Security.Cryptography.X509Certificates.X509Extension extension in certificate.Extensions)
+            {
+                var keyUsage = extension as X509KeyUsageExtension;
+                if (keyUsage != null)
+                    return (KeyUsage)(int)keyUsage.KeyUsages;
+            }
+            return KeyUsage.None;
+        }
+
         public static string GetSubjectDN(X509Certificate2 certificate, DomainNames name)
         {
             return Attribute(new X509Name(certificate.SubjectName.Name), name);

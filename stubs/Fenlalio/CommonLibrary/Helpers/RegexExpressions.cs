@@ -5,5 +5,8 @@ namespace Fenlalio.CommonLibrary.Helpers
     {
         // An e-mail address: a local part, "@", and a domain of at least two dot-separated labels.
         public const string Email = @"^[A-Za-z0-9._%+'-]+@[A-Za-z0-9-]+(\.[A-Za-z0-9-]+)*\.[A-Za-z]{2,}$";
+
+        // A phone number: an optional "+", then digits, spaces, dots, dashes and parentheses, with 6 to 20 digits in all.
+        public const string PhoneNumber = @"^\+?(?:[ .()-]*[0-9]){6,20}[ .()-]*$";
     }
 }

@@ -75,14 +75,14 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
 					// detached under the same condition; unsubscribing a node that now holds a
 					// value would try to remove a handler that was never added to it.
 					if (this._contact != null && this._contact.Value == null)
-						this._contact.TypedValueChanged -= new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeValueChangedEventHandler<AlneDex.Mvc.Community.Common.Models.ContactModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>(_contact_TypedValueChanged);
+						this._contact.TypedValueChanged -= _contact_TypedValueChanged;
 					
 					this._contact = value;
 
 					// Subscribe only when the new node is empty, so that a contact assigned later
 					// through the node's value links back to this access record.
 					if (this._contact != null && this._contact.Value == null)
-						this._contact.TypedValueChanged += new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeValueChangedEventHandler<AlneDex.Mvc.Community.Common.Models.ContactModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>(_contact_TypedValueChanged);	
+						this._contact.TypedValueChanged += _contact_TypedValueChanged;	
 				}
 			}
 		}

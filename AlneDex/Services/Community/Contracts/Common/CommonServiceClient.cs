@@ -315,5 +315,23 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.BTMGetBillableBTMs", request);
             }
         }
+
+        public CUDContactResponseMessage CUDContact(CUDContactRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CUDContact", request);
+                return Channel.Service.CUDContact(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CUDContact", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CUDContact", request);
+            }
+        }
     }
 }

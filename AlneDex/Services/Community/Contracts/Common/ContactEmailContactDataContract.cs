@@ -3,11 +3,14 @@ namespace AlneDex.Services.Community.Contracts.Common
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The contact email contact on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class ContactEmailContactDataContract
+    public class ContactEmailContactDataContract : EntityDataContract
     {
+        [DataMember]
+        public string EmailAddress { get; set; }
     }
 }

@@ -3,11 +3,14 @@ namespace AlneDex.Services.Community.Contracts.Common
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The contact fax contact on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class ContactFaxContactDataContract
+    public class ContactFaxContactDataContract : EntityDataContract
     {
+        [DataMember]
+        public string FaxNumber { get; set; }
     }
 }

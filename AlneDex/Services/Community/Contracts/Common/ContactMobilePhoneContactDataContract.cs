@@ -3,11 +3,14 @@ namespace AlneDex.Services.Community.Contracts.Common
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The contact mobile phone contact on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class ContactMobilePhoneContactDataContract
+    public class ContactMobilePhoneContactDataContract : EntityDataContract
     {
+        [DataMember]
+        public string MobilePhone { get; set; }
     }
 }

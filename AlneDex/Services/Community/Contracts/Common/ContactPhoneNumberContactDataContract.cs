@@ -3,11 +3,14 @@ namespace AlneDex.Services.Community.Contracts.Common
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The contact phone number contact on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class ContactPhoneNumberContactDataContract
+    public class ContactPhoneNumberContactDataContract : EntityDataContract
     {
+        [DataMember]
+        public string PhoneNumber { get; set; }
     }
 }

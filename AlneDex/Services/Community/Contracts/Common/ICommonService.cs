@@ -61,5 +61,8 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         BTMGetBillableBTMsResponseMessage BTMGetBillableBTMs(BTMGetBillableBTMsRequestMessage request);
+
+        [OperationContract]
+        CUDContactResponseMessage CUDContact(CUDContactRequestMessage request);
     }
 }

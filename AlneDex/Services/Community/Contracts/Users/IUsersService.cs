@@ -136,5 +136,14 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         UsersDeleteResponseMessage UsersDelete(UsersDeleteRequestMessage request);
+
+        [OperationContract]
+        InitCertificateAssociateModelResponseMessage InitCertificateAssociateModel(InitCertificateAssociateModelRequestMessage request);
+
+        [OperationContract]
+        CUDUserAccessResponseMessage CUDUserAccess(CUDUserAccessRequestMessage request);
+
+        [OperationContract]
+        UserAccessGetByIdResponseMessage UserAccessGetById(UserAccessGetByIdRequestMessage request);
     }
 }

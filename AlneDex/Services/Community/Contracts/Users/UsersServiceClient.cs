@@ -765,5 +765,59 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.UsersDelete", request);
             }
         }
+
+        public InitCertificateAssociateModelResponseMessage InitCertificateAssociateModel(InitCertificateAssociateModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitCertificateAssociateModel", request);
+                return Channel.Service.InitCertificateAssociateModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitCertificateAssociateModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitCertificateAssociateModel", request);
+            }
+        }
+
+        public CUDUserAccessResponseMessage CUDUserAccess(CUDUserAccessRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDUserAccess", request);
+                return Channel.Service.CUDUserAccess(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDUserAccess", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDUserAccess", request);
+            }
+        }
+
+        public UserAccessGetByIdResponseMessage UserAccessGetById(UserAccessGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserAccessGetById", request);
+                return Channel.Service.UserAccessGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserAccessGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserAccessGetById", request);
+            }
+        }
     }
 }

@@ -33,6 +33,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             AddValidationErrorMessage(node, type, message, defaultMessage, sentenceCode: messageKey, values: tempValues);
         }
 
+        // The form that names the message's resource key as the transform of its text (the contact's rules).
+        public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message, string defaultMessage,
+            List<object> tempValues, string customTransformName)
+        {
+            AddValidationErrorMessage(node, type, message, defaultMessage, sentenceCode: customTransformName, values: tempValues);
+        }
+
         // The form that gives the message's text alone (an error).
         public static void AddValidationErrorMessage(INode node, string message)
         {

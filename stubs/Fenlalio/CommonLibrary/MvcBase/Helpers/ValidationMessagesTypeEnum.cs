@@ -29,6 +29,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Decimal,
         Fix,
         // The message of a required field left empty (the partner company model's rules).
-        MissingRequired
+        MissingRequired,
+        // A value that must equal another (the contact's e-mail and its confirmation); a value that does not match the pattern of its
+        // field, with the message of the field's resource (the contact's rules).
+        AreNotEqual,
+        RegexMatchWithResource
     }
 }

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     [Serializable]
-    public abstract class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue where TChild : INode
+    public abstract class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T> where TChild : INode
     {
         private T value;
 

@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class BusinessCertificateModel : MVCEntityModelBase
@@ -10,8 +11,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
         public BusinessCertificateModel()
         {
             AddChildNode(CertificateQualificationType = new CertificateQualificationTypeValueNode());
+            AddChildNode(ThumbPrint = new StringValueNode());
+            AddChildNode(BinaryData = new BinaryValueNode());
         }
 
         public CertificateQualificationTypeValueNode CertificateQualificationType { get; set; }
+
+        // The certificate's thumbprint and its bytes (the certificate association screen fills them from the uploaded file).
+        public StringValueNode ThumbPrint { get; set; }
+
+        public BinaryValueNode BinaryData { get; set; }
     }
 }

@@ -19,5 +19,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Certificatekb
 
         [DataMember]
         public ValidityDataContract Validity { get; set; }
+
+        [DataMember]
+        public string ThumbPrint { get; set; }
     }
 }

@@ -3,10 +3,14 @@ namespace Fenlalio.Receiver.Services.Contracts.Certificatekb
 {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
 
-    /// <summary>Its callers (part 004's integration checks) use only the operations that every service answers (<see cref="IService"/>).</summary>
+    /// <summary>The operations that every service answers (<see cref="IService"/>, part 004's integration checks call them) and the
+    /// business certificates' creation (part 004's certificate association screen).</summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/receiver/Certificatekb")]
     public interface ICertificatekbService : IService
     {
+        [OperationContract]
+        CUDBusinessCertificateResponseMessage CUDBusinessCertificate(CUDBusinessCertificateRequestMessage request);
     }
 }
