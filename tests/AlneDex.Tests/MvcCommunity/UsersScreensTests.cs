@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Collections.Specialized;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -387,6 +388,21 @@ namespace AlneDex.Tests.MvcCommunity
             string saved = WebApplication.Post("Users/CertificateAssociate/CertificateSave", ModelKey(page), out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
             StringAssert.Contains(">LAST MODIFIED</span>", saved);
+        }
+
+        // A user access names its user unless it is an administrator's: a normal access without a user name is refused for
+        // the name, an administrator's passes.
+        [Test]
+        public void UserAccessWithoutANameIsRefusedUnlessItIsAnAdministrators()
+        {
+            var normal = new AlneDex.Mvc.Community.Users.Models.UserAccessModel();
+            normal.AccessType.Value = AlneDex.Services.Community.Contracts.Users.AccessTypesDataContract.Normal;
+            Assert.That(new AlneDex.Mvc.Community.Users.Models.UserAccessModelValidator().Validate(normal), Is.False);
+            Assert.That(normal.UserName.ValidationMessages.Select(m => m.Message), Is.EqualTo(new[] { "UserName is required." }));
+
+            var admin = new AlneDex.Mvc.Community.Users.Models.UserAccessModel();
+            admin.AccessType.Value = AlneDex.Services.Community.Contracts.Users.AccessTypesDataContract.Admin;
+            Assert.That(new AlneDex.Mvc.Community.Users.Models.UserAccessModelValidator().Validate(admin), Is.True);
         }
     }
 }
