@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using AlneDex.Mvc.Community.Administrativedocuments.ActionRequestResponseModels.Display;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;

@@ -4,7 +4,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Collections;
-using Fenlalio.CommonLibrary.MvcLib.PageModels;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

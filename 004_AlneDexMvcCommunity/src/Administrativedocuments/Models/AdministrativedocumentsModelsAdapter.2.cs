@@ -5,8 +5,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models {
 
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
 
-    using Fenlalio.CommonLibrary.Common.Adapters;
-    using Fenlalio.CommonLibrary.Common.Entity;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;

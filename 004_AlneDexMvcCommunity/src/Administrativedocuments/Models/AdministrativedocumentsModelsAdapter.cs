@@ -7,7 +7,6 @@ using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using StarterSTSLib;
 using Fenlalio.Receiver.Services.Contracts.Receiver;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.IdentityManager;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;

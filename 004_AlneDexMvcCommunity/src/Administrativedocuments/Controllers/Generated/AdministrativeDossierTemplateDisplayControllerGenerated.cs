@@ -10,8 +10,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.InitBehaviors;
-    using Fenlalio.CommonLibrary.MvcLib.VersionNorm;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -19,7 +17,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.SOA.Serialization;
-    using Fenlalio.CommonLibrary.SOA.Context;
     using Fenlalio.CommonLibrary.SOA.Exceptions;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
     using AlneDex.Services.Community.Contracts.Administrativedocuments;

@@ -9,5 +9,59 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
         public AdministrativedocumentsServiceClient()
         {
         }
+
+        public InitAdministrativeDossierTemplateDisplayModelResponseMessage InitAdministrativeDossierTemplateDisplayModel(InitAdministrativeDossierTemplateDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.InitAdministrativeDossierTemplateDisplayModel", request);
+                return Channel.Service.InitAdministrativeDossierTemplateDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.InitAdministrativeDossierTemplateDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.InitAdministrativeDossierTemplateDisplayModel", request);
+            }
+        }
+
+        public AdministrativeDossierTemplateGetByIdResponseMessage AdministrativeDossierTemplateGetById(AdministrativeDossierTemplateGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.AdministrativeDossierTemplateGetById", request);
+                return Channel.Service.AdministrativeDossierTemplateGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.AdministrativeDossierTemplateGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.AdministrativeDossierTemplateGetById", request);
+            }
+        }
+
+        public CUDAdministrativeDossierTemplateResponseMessage CUDAdministrativeDossierTemplate(CUDAdministrativeDossierTemplateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.CUDAdministrativeDossierTemplate", request);
+                return Channel.Service.CUDAdministrativeDossierTemplate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.CUDAdministrativeDossierTemplate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.CUDAdministrativeDossierTemplate", request);
+            }
+        }
     }
 }

@@ -5,11 +5,19 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community Administrativedocuments service. Its callers (part 004's integration checks and Ping page) use only the operations
-    /// that every service answers (<see cref="IService"/>).
+    /// The Community Administrativedocuments service: the operations that every service answers (<see cref="IService"/>, the screens'
+    /// integration checks and Ping page call them) and those that part 004's Administrativedocuments screens call.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Administrativedocuments")]
     public interface IAdministrativedocumentsService : IService
     {
+        [OperationContract]
+        InitAdministrativeDossierTemplateDisplayModelResponseMessage InitAdministrativeDossierTemplateDisplayModel(InitAdministrativeDossierTemplateDisplayModelRequestMessage request);
+
+        [OperationContract]
+        AdministrativeDossierTemplateGetByIdResponseMessage AdministrativeDossierTemplateGetById(AdministrativeDossierTemplateGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDAdministrativeDossierTemplateResponseMessage CUDAdministrativeDossierTemplate(CUDAdministrativeDossierTemplateRequestMessage request);
     }
 }

@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public ContentZoneModeEnum Mode { get; set; }
 
+        public MVCViewLabel AssociatedLabel { get; set; }
+
         public string MVCInstance { get; set; }
 
         public string ActionName { get; set; }
