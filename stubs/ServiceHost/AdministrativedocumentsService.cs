@@ -1,8 +1,9 @@
 // Stand-in for the Community Administrativedocuments backend (AlneDex.Services.Community.Contracts.Administrativedocuments.
 // IAdministrativedocumentsService), which no part ships: the administrative dossier templates of part 004's Administrativedocuments
 // screens, kept in memory. The CUD stores a created template under a new id, replaces an updated one and removes the deleted ids,
-// answering the templates as stored; the read by id answers the stored template (none for an id it does not hold). The other
-// operations (the screens' inits among them) answer empty.
+// answering the templates as stored; the read by id answers the stored template (none for an id it does not hold); the init of the
+// edit model answers the stored template of the id asked for (none for a create; an id it does not hold is refused with a fault). The
+// other operations (the display's init among them) answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -16,6 +17,12 @@ namespace ServiceHost.Community
     {
         private static readonly List<AdministrativeDossierTemplateDataContract> dossiers = new List<AdministrativeDossierTemplateDataContract>();
         private static long lastId;
+
+        public InitAdministrativeDossierTemplateEditModelResponseMessage InitAdministrativeDossierTemplateEditModel(InitAdministrativeDossierTemplateEditModelRequestMessage request)
+        {
+            lock (dossiers)
+                return new InitAdministrativeDossierTemplateEditModelResponseMessage { CurrentAdministrativeDossierTemplate = request.AdministrativeDossierTemplateId == null ? null : Find(request.AdministrativeDossierTemplateId.Value) };
+        }
 
         public AdministrativeDossierTemplateGetByIdResponseMessage AdministrativeDossierTemplateGetById(AdministrativeDossierTemplateGetByIdRequestMessage request)
         {

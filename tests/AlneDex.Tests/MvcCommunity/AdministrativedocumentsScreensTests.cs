@@ -2,6 +2,7 @@ namespace AlneDex.Tests.MvcCommunity
 {
     using System.Linq;
     using System.Net;
+    using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Administrativedocuments;
     using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
@@ -17,19 +18,23 @@ namespace AlneDex.Tests.MvcCommunity
             ServiceHosting.EnsureStarted();
         }
 
+        private static long CreateDossierTemplate(string code, string name, string description)
+        {
+            using (var client = new AdministrativedocumentsServiceClient())
+            {
+                var request = new CUDAdministrativeDossierTemplateRequestMessage { EntitiesToCreate = new CustomListDataContract<AdministrativeDossierTemplateCreateDataContract>() };
+                request.EntitiesToCreate.Add(new AdministrativeDossierTemplateCreateDataContract { Code = code, Name = name, Description = description });
+                return client.CUDAdministrativeDossierTemplate(request).CreatedEntities.Single().Id;
+            }
+        }
+
         // The dossier template display on a stored template shows its code, name and description, its Edit opens the edit on that
         // template, and its image zone with no image answers the default picture. (No country: the location reference data that
         // names it is empty in this web application.)
         [Test]
         public void TheDossierTemplateDisplayShowsTheStoredTemplate()
         {
-            long id;
-            using (var client = new AdministrativedocumentsServiceClient())
-            {
-                var request = new CUDAdministrativeDossierTemplateRequestMessage { EntitiesToCreate = new CustomListDataContract<AdministrativeDossierTemplateCreateDataContract>() };
-                request.EntitiesToCreate.Add(new AdministrativeDossierTemplateCreateDataContract { Code = "DOSPT", Name = "Dossier PT", Description = "Company dossier" });
-                id = client.CUDAdministrativeDossierTemplate(request).CreatedEntities.Single().Id;
-            }
+            long id = CreateDossierTemplate("DOSPT", "Dossier PT", "Company dossier");
 
             HttpStatusCode status;
             string page = WebApplication.Get("Administrativedocuments/AdministrativeDossierTemplateDisplay/Index?administrativeDossierTemplateId=" + id, out status);
@@ -42,6 +47,33 @@ namespace AlneDex.Tests.MvcCommunity
 
             string image = WebApplication.Get("Administrativedocuments/AdministrativeDossierTemplateDisplay/GetImage?imageHash=&imageName=Dossier+PT", out status);
             StringAssert.Contains("Images/default_photo.png'", image);
+        }
+    
+        // The dossier template edit's Create refuses a template without its code, name, description and country with the validator's
+        // messages, and one with all but the country for the country alone (no country is offered: the location reference data is
+        // empty); its Update opens a stored template's values.
+        [Test]
+        public void TheDossierTemplateEditRefusesTheMissingFieldsAndOpensAStoredTemplate()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administrativedocuments/AdministrativeDossierTemplateEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Administrativedocuments/AdministrativeDossierTemplateEdit/Save", "__ModelKey=" + key, out status);
+            StringAssert.Contains("<li>Fix this node.Code</li>", body);
+            StringAssert.Contains("<li>Fix this node.Description</li>", body);
+
+            body = WebApplication.Post("Administrativedocuments/AdministrativeDossierTemplateEdit/Save", "__ModelKey=" + key + "&txtDossierCode=DOS9&txtDossierName=Dossier+nine&txtDossierDescription=Nine", out status);
+            StringAssert.Contains("<li>Fix this node.CountryCode</li>", body);
+            StringAssert.DoesNotContain("<li>Fix this node.Code</li>", body);
+            StringAssert.Contains("value=\"Dossier nine\"", body);
+
+            long id = CreateDossierTemplate("DOSES", "Dossier ES", "Supplier dossier");
+            page = WebApplication.Get("Administrativedocuments/AdministrativeDossierTemplateEdit/Update?administrativeDossierTemplateID=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"DOSES\"", page);
+            StringAssert.Contains("value=\"Supplier dossier\"", page);
         }
     }
 }

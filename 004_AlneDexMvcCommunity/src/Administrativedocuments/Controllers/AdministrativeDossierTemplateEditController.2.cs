@@ -12,10 +12,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Text;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Client;
-using AlneDex.Mvc.Community.Helpers.CommunitySentences;
+using static AlneDex.Mvc.Community.Helpers.CommunitySentences;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.Receiver.Services.Contracts;
@@ -24,14 +23,12 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers
 {
-public class AdministrativeDossierTemplateEditController:AdministrativeDossierTemplateEditControllerGenerated
+public partial class AdministrativeDossierTemplateEditController:AdministrativeDossierTemplateEditControllerGenerated
 {
 
 

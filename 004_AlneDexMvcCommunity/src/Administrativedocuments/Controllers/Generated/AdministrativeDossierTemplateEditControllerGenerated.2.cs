@@ -5,51 +5,26 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	using System.Web.Mvc;
 	using System.Web.UI.WebControls;
 
-	using Fenlalio.CommonLibrary.Authentication.AuthenticationManagement;
-	using Fenlalio.CommonLibrary.Autocomplete;
-	using Fenlalio.CommonLibrary.Business.Transactions;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Converter;
-	using Fenlalio.CommonLibrary.Dependencies;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Http;
 	using Fenlalio.CommonLibrary.MvcLib.Actions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Converters.Views;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Http;
-	using Fenlalio.CommonLibrary.MvcLib.TemplateParameters;
 	using Fenlalio.CommonLibrary.MvcLib.Translations.Translator;
 	using Fenlalio.CommonLibrary.MvcLib.Validations;
-	using Fenlalio.CommonLibrary.MvcLib.Views.Results;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TriggerParameters;
 	using Fenlalio.CommonLibrary.MvcLib.Views;
 	using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.CommonLibrary.Services.Remoting.Settings;
-	using Fenlalio.CommonLibrary.Services.Settings;
-	using Fenlalio.CommonLibrary.Source;
-	using Fenlalio.CommonLibrary.Synchronization;
-	using Fenlalio.CommonLibrary.SystemActivities;
-	using Fenlalio.CommonLibrary.TemplateParameters;
-	using Fenlalio.ReferenceData.MvcLib.ReferenceData.TypeNotifiers.ClientSideEvents;
-	using Fenlalio.ReferenceData.MvcLib.ReferenceData.TypeNotifiers.CompositeControllerUpdates;
 
-	using AlneDex.Mvc.Community.Administrativedocuments.Actions;
-	using AlneDex.Mvc.Community.Administrativedocuments.Callbacks;
-	using AlneDex.Mvc.Community.Administrativedocuments.Relationships;
-	using AlneDex.Mvc.Community.Administrativedocuments.SharedActions;
-	using AlneDex.Mvc.Community.Administrativedocuments.SharedCallbacks;
-	using AlneDex.Mvc.Community.Administrativedocuments.TemplateParameters;
 	using AlneDex.CommonBusiness.Mvc;
 	using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 	using AlneDex.Mvc.Community.Administrativedocuments.Models;
-	using AlneDex.Mvc.Community.Administrativedocuments.SharedModels;
-	using AlneDex.Mvc.Community.Administrativedocuments.Validators;
 
 	public abstract partial class AdministrativeDossierTemplateEditControllerGenerated : CommunityControllerBase<AdministrativeDossierTemplateEditModel>
 	{

@@ -2,12 +2,9 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Services.Community.Administrativedocuments.Contracts.DataContracts;
-using AlneDex.Services.Community.Administrativedocuments.Contracts.ServiceContracts;
 using Fenlalio.CommonLibrary.MvcBase.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MessageBoxes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -17,7 +14,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 using Fenlalio.ReferenceData.Services.Contracts.ServiceContracts;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CommonBusiness.Mvc.ScreenSettings;  
 using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Services.Contracts.ServiceContracts;
 using Fenlalio.Translator.Services.Contracts.DataContracts;
@@ -26,7 +22,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
-using AlneDex.Mvc.Community.Administrativedocuments.Models.Enums;
 
 #pragma warning disable 414
 #pragma warning disable 649
@@ -49,7 +44,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 {
                     Controller = this,
                     Id = "txtDossierCode",
-                    Name = "DossierCode",
+                    Name = "txtDossierCode",
                     ValueNode = () => { return Model.CurrentAdministrativeDossierTemplate.Value.Code; },
                     ParentElement = _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow0TdCell2,
                     HelpText = emptyValueWrapper,
@@ -223,7 +218,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 {
                     Controller = this,
                     Id = "txtDossierName",
-                    Name = "DossierName",
+                    Name = "txtDossierName",
                     ValueNode = () => { return Model.CurrentAdministrativeDossierTemplate.Value.Name; },
                     ParentElement = _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow1TdCell2,
                     HelpText = emptyValueWrapper,

@@ -9,9 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.ReferenceData.Mvc.Core.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using static Fenlalio.ReferenceData.Mvc.Core.Models.Generated.LocationRefDataModelGenerated;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 
 #endregion
 
@@ -64,7 +63,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 {
                     Controller = this,
                     Id = "txtDossierDescription",
-                    Name = "DossierDescription",
+                    Name = "txtDossierDescription",
                     ValueNode = () => Model.CurrentAdministrativeDossierTemplate.Value.Description,
                     ParentElement = this._tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow2TdCell2,
                     HelpText = titleAndHelpTextAssignment,

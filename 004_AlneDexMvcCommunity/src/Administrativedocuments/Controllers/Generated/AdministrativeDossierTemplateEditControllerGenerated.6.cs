@@ -6,18 +6,14 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.ContextState;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.Icons;
 	using Fenlalio.CommonLibrary.MvcLib.Utilities;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ToolBar;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
     using AlneDex.Mvc.Community.Common.Controllers;
-    using AlneDex.Mvc.Community.Administrativedocuments.Helpers;
     
     
     /// <summary>

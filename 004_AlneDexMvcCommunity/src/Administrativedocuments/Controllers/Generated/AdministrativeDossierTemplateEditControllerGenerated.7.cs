@@ -10,18 +10,14 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionBuilder;
-using Fenlalio.CommonLibrary.MvcLib.ModelMetadata;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Repository;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Mvc.Community.Administrativedocuments.Common.Expressions;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Entities;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
@@ -30,21 +26,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     /// </summary>
     public abstract partial class AdministrativeDossierTemplateEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateEditModel>
     {
-        private System.Nullable<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateEditPerspectiveEnum> _currentPerspective;
-        private System.Nullable<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateEditInitActionEnum> _currentInitAction;
-        private System.Nullable<long> _updateAdministrativeDossierTemplateID;
-    
-        public override string ViewName
-        {
-            get { return "AlneDex/Mvc/Community/Administrativedocuments/AdministrativeDossierTemplateEdit"; }
-        }
-
-        /// <see cref="Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.ScreenCode" />
-        public override string ScreenCode
-        {
-            get { return "AlneDex.Mvc.Community.Administrativedocuments.AdministrativeDossierTemplateEdit"; }
-        }
-
         /// <summary>
         /// Controller action Save
         /// </summary>
@@ -436,7 +417,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 
             if (Model != null)
             {
-                if (Model.CurrentPerspective == AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateEditPerspectiveEnum.None)
+                if (Model.CurrentPerspective == AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateEditPerspectiveEnum.Default)
                 {
                     pageId = "12000429";
                 }
@@ -467,7 +448,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 
             if (Model != null)
             {
-                if (Model.CurrentPerspective == AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateEditPerspectiveEnum.None)
+                if (Model.CurrentPerspective == AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateEditPerspectiveEnum.Default)
                 {
                     packageId = "administrativedocuments.12000429";
                 }

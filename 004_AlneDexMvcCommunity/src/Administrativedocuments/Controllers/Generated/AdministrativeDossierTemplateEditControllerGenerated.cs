@@ -19,8 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Types.AdministrativeDocuments;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Mappers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using static AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated.AdministrativeDossierTemplateEditControllerGenerated;

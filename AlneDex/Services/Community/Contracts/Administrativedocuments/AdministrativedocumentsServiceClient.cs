@@ -63,5 +63,23 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
                 Channel.AfterRequest("Community.Administrativedocuments.CUDAdministrativeDossierTemplate", request);
             }
         }
+
+        public InitAdministrativeDossierTemplateEditModelResponseMessage InitAdministrativeDossierTemplateEditModel(InitAdministrativeDossierTemplateEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.InitAdministrativeDossierTemplateEditModel", request);
+                return Channel.Service.InitAdministrativeDossierTemplateEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.InitAdministrativeDossierTemplateEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.InitAdministrativeDossierTemplateEditModel", request);
+            }
+        }
     }
 }

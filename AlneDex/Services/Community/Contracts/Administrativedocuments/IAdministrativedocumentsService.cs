@@ -19,5 +19,8 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 
         [OperationContract]
         CUDAdministrativeDossierTemplateResponseMessage CUDAdministrativeDossierTemplate(CUDAdministrativeDossierTemplateRequestMessage request);
+
+        [OperationContract]
+        InitAdministrativeDossierTemplateEditModelResponseMessage InitAdministrativeDossierTemplateEditModel(InitAdministrativeDossierTemplateEditModelRequestMessage request);
     }
 }

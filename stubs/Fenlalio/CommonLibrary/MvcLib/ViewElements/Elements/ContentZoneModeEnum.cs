@@ -20,8 +20,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         LoadRefreshEachTime,
         // What another screen's action answers, loaded by the page's script.
         Ajax,
-        // What another screen's action answers, shown read-only (the dossier template display's image).
+        // What another screen's action answers, shown read-only (the dossier template display's image) or included in the zone
+        // (the dossier template edit's image).
         Read,
+        Include,
         // The names the procedure profile catalog edit gives the last one and a zone shown as an element (its user business cards).
         Async = Ajax,
         ByMvcInstanceWidget = ElementZone
