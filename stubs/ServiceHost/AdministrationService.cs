@@ -4,15 +4,20 @@
 // deleted ids, answering the criteria as stored. The horizontal languages are the translator's, which is not rebuilt: the stand-in
 // knows a language by the code its criteria name (no name or description), numbered from 1 in the order the codes first came. The
 // init of the display model answers the language of the id asked for, the code of its portal, market and company criteria and all
-// its criteria; an id it does not hold is refused with a fault. The other operations answer empty.
+// its criteria; an id it does not hold is refused with a fault. The portals are the portal management's, which no part holds: the
+// stand-in knows a portal by the portal criteria that name it (its code, and the name of its latest criterion; none left: no portal), numbered from 1 in
+// the order the codes first came, all active; the portal search answers those whose name matches the pattern given (SQL LIKE: % any
+// text, _ one character, ignoring case) and state, rows StartIdx to EndIdx (from 1) when given. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
+    using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Administration;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.Translator.Services.Contracts.Core;
 
     public class AdministrationService
@@ -20,6 +25,8 @@ namespace ServiceHost.Community
         private static readonly List<ScopeCriteriaDataContract> criteria = new List<ScopeCriteriaDataContract>();
         // The codes of the horizontal languages, in the order they first came (a language's id is its place, from 1).
         private static readonly List<string> languages = new List<string>();
+        // The codes of the portals, in the order they first came (a portal's id is its place, from 1).
+        private static readonly List<string> portals = new List<string>();
         private static long lastId;
 
         public InitScopeDisplayModelResponseMessage InitScopeDisplayModel(InitScopeDisplayModelRequestMessage request)
@@ -64,6 +71,7 @@ namespace ServiceHost.Community
                     stored.HorizontalLanguageCode = entry.HorizontalLanguageCode;
                     stored.ScopeCriteriaType = entry.ScopeCriteriaType;
                     Know(entry.HorizontalLanguageCode);
+                    KnowPortal(entry.ScopeCriteriaType, entry.Code);
                     response.UpdatedEntities.Add(entry);
                 }
                 foreach (ScopeCriteriaCreateDataContract entry in request.EntitiesToCreate ?? Enumerable.Empty<ScopeCriteriaCreateDataContract>())
@@ -71,11 +79,36 @@ namespace ServiceHost.Community
                     entry.Id = ++lastId;
                     criteria.Add(new ScopeCriteriaDataContract { InternalUID = Guid.NewGuid(), Id = entry.Id, Code = entry.Code, Name = entry.Name, HorizontalLanguageCode = entry.HorizontalLanguageCode, ScopeCriteriaType = entry.ScopeCriteriaType });
                     Know(entry.HorizontalLanguageCode);
+                    KnowPortal(entry.ScopeCriteriaType, entry.Code);
                     response.CreatedEntities.Add(entry);
                 }
             }
 
             return response;
+        }
+
+        public PortalSearchResponseMessage PortalSearch(PortalSearchRequestMessage request)
+        {
+            PortalSearchQueryParametersDataContract q = request.QueryParameters ?? new PortalSearchQueryParametersDataContract();
+            lock (criteria)
+            {
+                // A portal whose criteria were all deleted is known no more.
+                IEnumerable<PortalSearchQueryResultSetDataContract> found = portals.Select((code, i) => new { Id = i + 1, Criterion = criteria.LastOrDefault(c => c.ScopeCriteriaType == ScopeCriteriaTypeDataContract.PortalCriteria && c.Code == code) })
+                    .Where(p => p.Criterion != null).Select(p => new PortalSearchQueryResultSetDataContract
+                {
+                    InternalUID = Guid.NewGuid(), Id = p.Id, Code = p.Criterion.Code, Name = p.Criterion.Name, State = BaseStateDataContract.Active,
+                }).Where(p => (q.State == null || p.State == q.State) && (q.Name == null || (p.Name != null
+                    && Regex.IsMatch(p.Name, "^" + Regex.Escape(q.Name).Replace("%", ".*").Replace("_", ".") + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline))));
+                if (q.StartIdx != null && q.EndIdx != null)
+                    found = found.Skip((int)q.StartIdx.Value - 1).Take((int)(q.EndIdx.Value - q.StartIdx.Value + 1));
+                return new PortalSearchResponseMessage { QueryResult = new CustomListDataContract<PortalSearchQueryResultSetDataContract>(found.ToList()) };
+            }
+        }
+
+        private static void KnowPortal(ScopeCriteriaTypeDataContract type, string code)
+        {
+            if (type == ScopeCriteriaTypeDataContract.PortalCriteria && code != null && !portals.Contains(code))
+                portals.Add(code);
         }
 
         private static void Know(string languageCode)

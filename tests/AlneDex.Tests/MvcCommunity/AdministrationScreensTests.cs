@@ -63,5 +63,35 @@ namespace AlneDex.Tests.MvcCommunity
             body = WebApplication.Post("Administration/SkinLogoUploader/Save", "__ModelKey=" + key, out status);
             StringAssert.Contains("window.close();", body);
         }
+    
+        // The portal lookup's search lists the active portals whose name holds the text typed (the portals its stored scope criteria
+        // name), its SelectSingle on a listed portal calls the opener back, and its Cancel closes the dialog.
+        [Test]
+        public void ThePortalLookupSearchesThePortalsAndSelectsOne()
+        {
+            using (var client = new AdministrationServiceClient())
+            {
+                var request = new CUDScopeCriteriaRequestMessage { EntitiesToCreate = new CustomListDataContract<ScopeCriteriaCreateDataContract>() };
+                request.EntitiesToCreate.Add(new ScopeCriteriaCreateDataContract { HorizontalLanguageCode = "HLPORTAL", Code = "PNORTH", Name = "Northern portal", ScopeCriteriaType = ScopeCriteriaTypeDataContract.PortalCriteria });
+                request.EntitiesToCreate.Add(new ScopeCriteriaCreateDataContract { HorizontalLanguageCode = "HLPORTAL", Code = "PSOUTH", Name = "Southern portal", ScopeCriteriaType = ScopeCriteriaTypeDataContract.PortalCriteria });
+                client.CUDScopeCriteria(request);
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/PortalLookup/Single", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string grid = WebApplication.Get("Administration/PortalLookup/Search?__ModelKey=" + key + "&inputText=northern", out status);
+            StringAssert.Contains("PNORTH", grid);
+            StringAssert.DoesNotContain("PSOUTH", grid);
+            string id = Regex.Match(grid, "elementCode=&#39;\\+&#39;([0-9]+)").Groups[1].Value;
+
+            string body = WebApplication.Get("Administration/PortalLookup/SelectSingle?__ModelKey=" + key + "&elementCode=" + id, out status);
+            StringAssert.Contains("window.opener.location.reload();", body);
+
+            body = WebApplication.Get("Administration/PortalLookup/Cancel?__ModelKey=" + key, out status);
+            StringAssert.Contains("window.close();", body);
+        }
     }
 }

@@ -117,5 +117,41 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("PortalLookupSearch", request);
             }
         }
+
+        public InitPortalLookupModelResponseMessage InitPortalLookupModel(InitPortalLookupModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitPortalLookupModel", request);
+            try
+            {
+                return Channel.Service.InitPortalLookupModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitPortalLookupModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitPortalLookupModel", request);
+            }
+        }
+
+        public PortalSearchResponseMessage PortalSearch(PortalSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("PortalSearch", request);
+            try
+            {
+                return Channel.Service.PortalSearch(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("PortalSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PortalSearch", request);
+            }
+        }
     }
 }

@@ -30,5 +30,13 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Looks for the portals whose name matches a text.</summary>
         [OperationContract]
         PortalLookupSearchResponseMessage PortalLookupSearch(PortalLookupSearchRequestMessage request);
+
+        /// <summary>Opens the portal lookup dialog.</summary>
+        [OperationContract]
+        InitPortalLookupModelResponseMessage InitPortalLookupModel(InitPortalLookupModelRequestMessage request);
+
+        /// <summary>Looks for the portals that match the search parameters.</summary>
+        [OperationContract]
+        PortalSearchResponseMessage PortalSearch(PortalSearchRequestMessage request);
     }
 }
