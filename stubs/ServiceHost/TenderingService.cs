@@ -18,7 +18,10 @@
 // redirections of the ids given, the bulk cancel cancels them. The amendments' search (the amendment management's, and
 // its and its bulk action's inits' opening search) finds the stored amendments whose id, code or company id holds every word
 // typed, of the company, period and state asked for (the company's name is not kept); their activation and deactivation set the
-// state of the amendments of the ids given. The backend's other operations answer empty.
+// state of the amendments of the ids given. It keeps the contract execution plans too: their CUD stores them (as the amendments'),
+// the get by id answers the plan of the id, and the init of the plan by percentage view the plan of the id (or, without one, of the
+// unique identifier) given, with its dates, percentages, reference and observations, or none. The backend's other operations
+// answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -37,6 +40,8 @@ namespace ServiceHost.Community
         private static long lastHolidayId;
         private static readonly List<PageRedirectionDataContract> redirections = new List<PageRedirectionDataContract>();
         private static long lastRedirectionId;
+        private static readonly List<ContractExecutionPlanDataContract> plans = new List<ContractExecutionPlanDataContract>();
+        private static long lastPlanId;
 
         public CUDPublicityAmendmentResponseMessage CUDPublicityAmendment(CUDPublicityAmendmentRequestMessage request)
         {
@@ -452,6 +457,56 @@ namespace ServiceHost.Community
             int first = (int)Math.Max(c.StartIdx ?? 1, 1);
             int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
             return new CustomListDataContract<PublicityAmendmentSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count };
+        }
+
+        public CUDContractExecutionPlanResponseMessage CUDContractExecutionPlan(CUDContractExecutionPlanRequestMessage request)
+        {
+            var response = new CUDContractExecutionPlanResponseMessage { CreatedEntities = new CustomListDataContract<ContractExecutionPlanDataContract>(), UpdatedEntities = new CustomListDataContract<ContractExecutionPlanDataContract>() };
+            lock (plans)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    plans.RemoveAll(p => p.Id == id);
+                foreach (ContractExecutionPlanUpdateDataContract plan in request.EntitiesToUpdate ?? Enumerable.Empty<ContractExecutionPlanUpdateDataContract>())
+                {
+                    int index = plans.FindIndex(p => p.Id == plan.Id);
+                    if (index < 0)
+                        throw new FaultException("No contract execution plan " + plan.Id);
+                    plans[index] = plan;
+                    response.UpdatedEntities.Add(plan);
+                }
+                foreach (ContractExecutionPlanCreateDataContract plan in request.EntitiesToCreate ?? Enumerable.Empty<ContractExecutionPlanCreateDataContract>())
+                {
+                    plan.Id = ++lastPlanId;
+                    plans.Add(plan);
+                    response.CreatedEntities.Add(plan);
+                }
+            }
+            return response;
+        }
+
+        public ContractExecutionPlanGetByIdResponseMessage ContractExecutionPlanGetById(ContractExecutionPlanGetByIdRequestMessage request)
+        {
+            lock (plans)
+                return new ContractExecutionPlanGetByIdResponseMessage { QueryResult = plans.FirstOrDefault(p => p.Id == request.Id) };
+        }
+
+        public InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request)
+        {
+            ContractExecutionPlanDataContract plan;
+            lock (plans)
+                plan = plans.FirstOrDefault(p => request.PlanId != null ? p.Id == request.PlanId : p.UniqueIdentifier == request.PlanIdentifier);
+            if (plan == null)
+                return new InitContractExecutionPlanEditByPercentageModelResponseMessage();
+            return new InitContractExecutionPlanEditByPercentageModelResponseMessage
+            {
+                CurrentPlan = plan,
+                ExpectedDeliveryDate = plan.ExpectedDeliveryDate,
+                RealDeliveryDate = plan.RealDeliveryDate,
+                ExpectedPercentage = plan.ExpectedPercentageOfExecution,
+                RealPercentage = plan.RealPercentageOfExecution,
+                Reference = plan.PlanReference,
+                Description = plan.DeliveryObservations
+            };
         }
 
         private static PublicityAmendmentDataContract Amendment(long? id)

@@ -5,6 +5,8 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Net;
     using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
 
     // Part 004's Tendering area in the web application (the Community tendering service is the service host's in-memory stand-in).
@@ -341,6 +343,27 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(WebApplication.Get("Tendering/PublicityAmendmentDisplay/Index?id=" + ids[0], out status), Does.Not.Contain("value=\"2093-07-11"));
         }
 
+        // Plans by percentage stored through the backend's CUD: the view of one in execution shows its reference, observations and
+        // expected percentage, without the real execution date (shown for a completed or cancelled plan only, as for the completed one);
+        // Cancel closes the dialog.
+        [Test]
+        public void TheContractExecutionPlanByPercentageViewShowsTheStoredPlan()
+        {
+            long inExecution = StorePlan("PLAN-77", PlanStateDataContract.InExecution, null);
+            long completed = StorePlan("PLAN-78", PlanStateDataContract.Completed, new DateTime(2091, 4, 30));
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ContractExecutionPlanEditByPercentage/View?planId=" + inExecution + "&contractModelKey=K1&contractDetailUniqueIdentitifier=CD1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("value=\"PLAN-77\"").And.Contain(">Second instalment<").And.Contain("name=\"nbxExpectedExecutionValue\" value=\"40\""));
+            Assert.That(page, Does.Not.Contain("trRowRealExecutionDate"));
+
+            string done = WebApplication.Get("Tendering/ContractExecutionPlanEditByPercentage/View?planId=" + completed, out status);
+            Assert.That(done, Does.Contain("value=\"PLAN-78\"").And.Contain("name=\"dtmbRealDeliveryDateValue\" value=\"2091-04-30\""));
+            string cancel = WebApplication.Get("Tendering/ContractExecutionPlanEditByPercentage/Cancel?__ModelKey=" + ModelKeyOf(done), out status);
+            Assert.That(cancel, Does.Contain("window.close()"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;
@@ -352,6 +375,13 @@ namespace AlneDex.Tests.MvcCommunity
         {
             using (var client = new TenderingServiceClient())
                 return client.UpdateHoliday(new UpdateHolidayRequestMessage { Holiday = new HolidayDataContract { InternalUID = Guid.NewGuid(), PublicHolidayId = name, Name = name, Date = date } }).HolidayUpdated.Id;
+        }
+
+        private static long StorePlan(string reference, PlanStateDataContract state, DateTime? realDeliveryDate)
+        {
+            var plan = new ContractExecutionPlanCreateDataContract { InternalUID = Guid.NewGuid(), PlanReference = reference, DeliveryObservations = "Second instalment", ExpectedPercentageOfExecution = 40m, PlanState = state, RealDeliveryDate = realDeliveryDate };
+            using (var client = new TenderingServiceClient())
+                return client.CUDContractExecutionPlan(new CUDContractExecutionPlanRequestMessage { EntitiesToCreate = new CustomListDataContract<ContractExecutionPlanCreateDataContract>(new[] { plan }) }).CreatedEntities.Single().Id;
         }
 
         private static string ModelKeyOf(string page)

@@ -34,5 +34,9 @@ namespace Fenlalio.CommonLibrary.Common
         Default = NoMask,
         // Whole numbers (the ad zone edit's width and height).
         Integer = IntegerOnly,
+        // A decimal number (the contract execution plan's expected percentage).
+        Decimal,
+        // A number with its thousands grouped (the contract execution plan's real percentage).
+        Grouping,
     }
 }

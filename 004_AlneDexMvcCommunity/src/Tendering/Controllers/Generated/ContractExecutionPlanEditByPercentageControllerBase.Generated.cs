@@ -6,50 +6,26 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Globalization;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Mime;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.MgmtObjects;
-	using Fenlalio.CommonLibrary.MimeTypes;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Managers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.Security.Contracts;
 	using Fenlalio.CommonLibrary.Validation;
-	using Fenlalio.CommonLibrary.Validation.CustomValidationAttributes;
-	using Fenlalio.CommonLibrary.Validation.CompareAttributes;
-	using Fenlalio.CommonLibrary.Validation.RequiredAttributes;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.AttributeUtilities;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Globalization;
 	using AlneDex.Mvc.Community.Tendering.Models;
-	using AlneDex.Mvc.Community.Tendering.ValidationAttributes;
 	using Fenlalio.CommonLibrary.Collections;
-	using OfferValuesDictionary = System.Collections.Generic.Dictionary<int, System.Collections.Generic.Dictionary<int, AlneDex.Mvc.Community.Tendering.Models.RowModel>>;
 
 	public abstract partial class ContractExecutionPlanEditByPercentageControllerGenerated : CommunityControllerBase<ContractExecutionPlanEditByPercentageModel>
 	{
 		#region Protected fields
 
-        protected MVCViewTable _fdsCreatePlanFieldsetTblSectionTable;  
-        protected MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRowState;
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowStateTdCell2;
-        protected MVCViewLabel _lblPlanStateValue;
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowStateTdCell3;
-        protected MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedExecutionDate;
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedExecutionDateTdCell1;
-        protected MVCViewLabel _lblExpectedDeliveryDateLabel;
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedExecutionDateTdCell2;
-        protected MVCViewDateTimeBox _dtmbExpectedDeliveryDateValue;
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedExecutionDateTdCell3;
-        protected MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDate;
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDateTdCell1;
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDateTdCell2;
-        protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDateTdCell3;
 		#endregion Protected fields
 
 		#region Public Methods

@@ -5,26 +5,15 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Core;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataStrategies;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.QueryBuilding;
-using Fenlalio.CommonLibrary.MvcLib.QueryBuilding.CommonFilterMethods;
-using Fenlalio.CommonLibrary.MvcLib.QueryBuilding.SortingMethods;
-using Fenlalio.CommonLibrary.MvcLib.ResultModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsBase.Action;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsBase.Form;
 
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Community.Tendering.CommonHelpers;
-using AlneDex.Mvc.Community.Tendering.Filter;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Objects;
 using AlneDex.Services.Community.Contracts;
 
 #endregion Usings
@@ -36,38 +25,25 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 		#region Sections fields
         
-		protected	MVCViewTable _fdsCreatePlanFieldsetTblSectionTable;
     
 		#endregion
          
 		#region Rows fields
         
-		protected	MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDate;
     
-		protected	MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedPercentageOfExecution;
     
 		#endregion
 		#region Cells fields
 
-		protected	MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDateTdCell1;
 
-		protected		MVCViewLabel _lblRealDeliveryDateLabel;
     
-		protected	MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDateTdCell2;
 
-		protected		MVCViewDateTimeBox _dtmbRealDeliveryDateValue;
     
-		protected	MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealExecutionDateTdCell3;
 
-		protected	MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedPercentageOfExecutionTdCell1;
 
-		protected		MVCViewLabel _lblExpectedExecutionLabel;
     
-		protected	MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedPercentageOfExecutionTdCell2;
 
-		protected		MvcViewNumericBox _nbxExpectedExecutionValue;
     
-		protected	MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowExpectedPercentageOfExecutionTdCell3;
     
 		#endregion
         

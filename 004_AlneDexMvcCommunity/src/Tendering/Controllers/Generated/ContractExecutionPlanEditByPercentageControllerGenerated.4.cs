@@ -12,12 +12,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Search;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mailing;
-using Fenlalio.CommonLibrary.Mailing.Entities;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Nodes.Common;
-using Fenlalio.CommonLibrary.MvcLib.Nodes.Common.Settings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -26,43 +22,24 @@ using Fenlalio.CommonLibrary.Paging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Faults;
 using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using Fenlalio.CommonLibrary.Specifications;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-	public abstract partial class ContractExecutionPlanEditByPercentageControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractExecutionPlanEditByPercentageModel>
+	public abstract partial class ContractExecutionPlanEditByPercentageControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractExecutionPlanEditByPercentageModel>
 	{
-		/// <summary>
-		/// Both rows take this table as their parent when they are created. It must already be
-		/// assigned before either row initializer runs.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsCreatePlanFieldsetTblSectionTable;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRowRealPercentageOfExecution;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealPercentageOfExecutionTdCell1;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblRealExecutionLabel;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealPercentageOfExecutionTdCell2;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxRealPercentageValue;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowRealPercentageOfExecutionTdCell3;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRowPlanDescription;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowPlanDescriptionTdCell1;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblPlanDescriptionLabel;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowPlanDescriptionTdCell2;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaPlanDescriptionValue;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowPlanDescriptionTdCell3;
 
 		/// <summary>
 		/// Builds the real-percentage row once and returns early on later calls. Cells are added in

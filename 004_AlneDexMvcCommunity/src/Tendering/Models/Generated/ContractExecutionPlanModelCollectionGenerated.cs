@@ -2,17 +2,11 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {
 	using System;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.States;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.PriceValue;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Common.PriceValue;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Generated.PriceValue;
 	using Fenlalio.ReferenceData.Mvc.Models;
-	using Fenlalio.ReferenceData.Mvc.Helpers.PriceValue;
 	using Fenlalio.Receiver.Services.Contracts.DataContracts.Generated;
-	using Fenlalio.CommonLibrary.Services.Contracts.Helpers.PriceValue;
 	
 	
 	

@@ -2,9 +2,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.States;
     using Fenlalio.CommonLibrary.MvcBase.MetaModel;
-    using Fenlalio.CommonLibrary.MvcBase.Common.MetaModel;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -14,13 +12,9 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
     using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.ReferenceData.Services.Contracts.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.PriceValue;
     using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Common.PriceValue;
-    using Fenlalio.CommonLibrary.Services.Contracts.Helpers.PriceValue;
     using Fenlalio.Receiver.Services.Contracts.DataContracts.Generated;
     using Fenlalio.Translator.Services.Contracts.Helpers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Helpers.States;
     using Fenlalio.Translator.Services.Contracts.Resources;
     
     

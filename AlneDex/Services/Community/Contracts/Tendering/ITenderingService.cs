@@ -100,5 +100,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         HolidayCalendarSearchResponseMessage HolidayCalendarSearch(HolidayCalendarSearchRequestMessage request);
+
+        [OperationContract()]
+        InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request);
+
+        [OperationContract()]
+        CUDContractExecutionPlanResponseMessage CUDContractExecutionPlan(CUDContractExecutionPlanRequestMessage request);
+
+        [OperationContract()]
+        ContractExecutionPlanGetByIdResponseMessage ContractExecutionPlanGetById(ContractExecutionPlanGetByIdRequestMessage request);
+
+        [OperationContract()]
+        CUDContractExecutionPlanItemLineResponseMessage CUDContractExecutionPlanItemLine(CUDContractExecutionPlanItemLineRequestMessage request);
     }
 }

@@ -564,5 +564,77 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.HolidayCalendarSearch", request);
             }
         }
+
+        public virtual InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitContractExecutionPlanEditByPercentageModel", request);
+                return this.Channel.Service.InitContractExecutionPlanEditByPercentageModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitContractExecutionPlanEditByPercentageModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitContractExecutionPlanEditByPercentageModel", request);
+            }
+        }
+
+        public virtual CUDContractExecutionPlanResponseMessage CUDContractExecutionPlan(CUDContractExecutionPlanRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDContractExecutionPlan", request);
+                return this.Channel.Service.CUDContractExecutionPlan(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDContractExecutionPlan", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDContractExecutionPlan", request);
+            }
+        }
+
+        public virtual ContractExecutionPlanGetByIdResponseMessage ContractExecutionPlanGetById(ContractExecutionPlanGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ContractExecutionPlanGetById", request);
+                return this.Channel.Service.ContractExecutionPlanGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ContractExecutionPlanGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ContractExecutionPlanGetById", request);
+            }
+        }
+
+        public virtual CUDContractExecutionPlanItemLineResponseMessage CUDContractExecutionPlanItemLine(CUDContractExecutionPlanItemLineRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDContractExecutionPlanItemLine", request);
+                return this.Channel.Service.CUDContractExecutionPlanItemLine(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDContractExecutionPlanItemLine", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDContractExecutionPlanItemLine", request);
+            }
+        }
     }
 }

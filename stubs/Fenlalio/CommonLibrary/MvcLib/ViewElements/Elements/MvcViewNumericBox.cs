@@ -40,6 +40,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Whether the number is shown with its thousands grouped (the page's script formats it).
         public IValueWrapper<bool?> UseThousandSeparator { get; set; }
 
+        // Whether the number always shows all its decimal digits (12.5 as 12.50 with two).
+        public IValueWrapper<bool?> FixedDecimalDigits { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -57,6 +60,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute("data-decimaldigits", DecimalDigits.Value.ToString());
             if (UseThousandSeparator != null && UseThousandSeparator.HasValue)
                 writer.AddAttribute("data-thousandseparator", UseThousandSeparator.Value == true ? "true" : "false");
+            if (FixedDecimalDigits != null && FixedDecimalDigits.HasValue)
+                writer.AddAttribute("data-fixeddecimaldigits", FixedDecimalDigits.Value == true ? "true" : "false");
             base.AddAttributesToRender(writer);
         }
 
