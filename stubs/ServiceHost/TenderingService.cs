@@ -20,8 +20,9 @@
 // typed, of the company, period and state asked for (the company's name is not kept); their activation and deactivation set the
 // state of the amendments of the ids given. It keeps the contract execution plans too: their CUD stores them (as the amendments'),
 // the get by id answers the plan of the id, and the init of the plan by percentage view the plan of the id (or, without one, of the
-// unique identifier) given, with its dates, percentages, reference and observations, or none. The backend's other operations
-// answer empty.
+// unique identifier) given, with its dates, percentages, reference and observations, or none; the plan edit's init the plan so
+// found with its dates and observations and, as the item lines it receives, the stored item lines of that plan (their CUD stores
+// them as the plans'), each with the plan's dates and observations. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -42,6 +43,8 @@ namespace ServiceHost.Community
         private static long lastRedirectionId;
         private static readonly List<ContractExecutionPlanDataContract> plans = new List<ContractExecutionPlanDataContract>();
         private static long lastPlanId;
+        private static readonly List<ContractExecutionPlanItemLineDataContract> planLines = new List<ContractExecutionPlanItemLineDataContract>();
+        private static long lastPlanLineId;
 
         public CUDPublicityAmendmentResponseMessage CUDPublicityAmendment(CUDPublicityAmendmentRequestMessage request)
         {
@@ -492,9 +495,7 @@ namespace ServiceHost.Community
 
         public InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request)
         {
-            ContractExecutionPlanDataContract plan;
-            lock (plans)
-                plan = plans.FirstOrDefault(p => request.PlanId != null ? p.Id == request.PlanId : p.UniqueIdentifier == request.PlanIdentifier);
+            ContractExecutionPlanDataContract plan = Plan(request.PlanId, request.PlanIdentifier);
             if (plan == null)
                 return new InitContractExecutionPlanEditByPercentageModelResponseMessage();
             return new InitContractExecutionPlanEditByPercentageModelResponseMessage
@@ -507,6 +508,70 @@ namespace ServiceHost.Community
                 Reference = plan.PlanReference,
                 Description = plan.DeliveryObservations
             };
+        }
+
+        public CUDContractExecutionPlanItemLineResponseMessage CUDContractExecutionPlanItemLine(CUDContractExecutionPlanItemLineRequestMessage request)
+        {
+            var response = new CUDContractExecutionPlanItemLineResponseMessage { CreatedEntities = new CustomListDataContract<ContractExecutionPlanItemLineDataContract>(), UpdatedEntities = new CustomListDataContract<ContractExecutionPlanItemLineDataContract>() };
+            lock (planLines)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    planLines.RemoveAll(l => l.Id == id);
+                foreach (ContractExecutionPlanItemLineUpdateDataContract line in request.EntitiesToUpdate ?? Enumerable.Empty<ContractExecutionPlanItemLineUpdateDataContract>())
+                {
+                    int index = planLines.FindIndex(l => l.Id == line.Id);
+                    if (index < 0)
+                        throw new FaultException("No contract execution plan item line " + line.Id);
+                    planLines[index] = line;
+                    response.UpdatedEntities.Add(line);
+                }
+                foreach (ContractExecutionPlanItemLineCreateDataContract line in request.EntitiesToCreate ?? Enumerable.Empty<ContractExecutionPlanItemLineCreateDataContract>())
+                {
+                    line.Id = ++lastPlanLineId;
+                    planLines.Add(line);
+                    response.CreatedEntities.Add(line);
+                }
+            }
+            return response;
+        }
+
+        public InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request)
+        {
+            ContractExecutionPlanDataContract plan = Plan(request.PlanId, request.PlanIdentifier);
+            if (plan == null)
+                return new InitContractExecutionPlanEditModelResponseMessage();
+            List<GetItemLinesByContractDetailIdQueryResultSetDataContract> lines;
+            lock (planLines)
+                lines = planLines.Where(l => l.ContractExecutionPlanItemLinesId == plan.Id).Select(l => new GetItemLinesByContractDetailIdQueryResultSetDataContract
+                {
+                    InternalUID = l.InternalUID,
+                    BusinessItemLineId = l.BusinessItemLineId,
+                    BusinessItemLineIdentifier = l.BusinessItemLineIdentifier,
+                    BusinessItemLineItemCode = l.BusinessItemLineItemCode,
+                    BusinessItemLineDescription = l.BusinessItemLineDescription,
+                    BusinessItemLineUnit = l.BusinessItemLineUnit,
+                    BusinessItemLineQuantity = l.BusinessItemLineQuantity,
+                    ReceivedQuantity = l.ReceivedQuanity,
+                    QuantityToReceive = l.QuantityToReceive,
+                    ExpectedDeliveryDate = plan.ExpectedDeliveryDate,
+                    RealDeliveryDate = plan.RealDeliveryDate,
+                    DeliveryObservations = plan.DeliveryObservations
+                }).ToList();
+            return new InitContractExecutionPlanEditModelResponseMessage
+            {
+                CurrentPlan = plan,
+                DataContainerId = request.DataContainerId,
+                SelectedBusinessItemLines = new CustomListDataContract<GetItemLinesByContractDetailIdQueryResultSetDataContract>(lines),
+                ExpectedDeliveryDate = plan.ExpectedDeliveryDate,
+                RealDeliveryDate = plan.RealDeliveryDate,
+                Description = plan.DeliveryObservations
+            };
+        }
+
+        private static ContractExecutionPlanDataContract Plan(long? id, string uniqueIdentifier)
+        {
+            lock (plans)
+                return plans.FirstOrDefault(p => id != null ? p.Id == id : p.UniqueIdentifier == uniqueIdentifier);
         }
 
         private static PublicityAmendmentDataContract Amendment(long? id)

@@ -1,9 +1,11 @@
 // Beside src/: the transforms between a contract execution plan's (and its item line's) model and their data contracts, which
 // ContractExecutionPlanModel, ContractExecutionPlanItemLineModel and the plan by percentage view call and no TenderingModelsAdapter
-// piece holds.
+// piece holds, and the plan edit's item lines found.
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
     using AlneDex.Services.Community.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
 
     public static partial class TenderingModelsAdapter
     {
@@ -109,6 +111,29 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             model.QuantityToReceive.Value = dc.QuantityToReceive;
             model.ContractExecutionPlanItemLinesId.Value = dc.ContractExecutionPlanItemLinesId;
             return model;
+        }
+
+        /// <summary>Merges the item lines found into the list (a new one when none is given): a row already held is updated in place.</summary>
+        public static NodeBase<GetItemLinesByContractDetailIdQueryResultSetModelValueNode> Transform(NodeBase<GetItemLinesByContractDetailIdQueryResultSetModelValueNode> list, CustomListDataContract<GetItemLinesByContractDetailIdQueryResultSetDataContract> dcs)
+        {
+            return Merge<GetItemLinesByContractDetailIdQueryResultSetModelValueNode, GetItemLinesByContractDetailIdQueryResultSetModel, GetItemLinesByContractDetailIdQueryResultSetDataContract>(list, dcs, (model, dc) =>
+            {
+                model = model ?? new GetItemLinesByContractDetailIdQueryResultSetModel();
+                model.InternalUID = dc.InternalUID;
+                model.BusinessItemLineId.Value = dc.BusinessItemLineId;
+                model.BusinessItemLineIdentifier.Value = dc.BusinessItemLineIdentifier;
+                model.BusinessItemLineItemCode.Value = dc.BusinessItemLineItemCode;
+                model.BusinessItemLineDescription.Value = dc.BusinessItemLineDescription;
+                model.BusinessItemLineUnit.Value = dc.BusinessItemLineUnit;
+                model.BusinessItemLineQuantity.Value = dc.BusinessItemLineQuantity;
+                model.ReceivedQuantity.Value = dc.ReceivedQuantity;
+                model.ExpectedDeliveryDate.Value = dc.ExpectedDeliveryDate;
+                model.QuantityToReceive.Value = dc.QuantityToReceive;
+                model.RealDeliveryDate.Value = dc.RealDeliveryDate;
+                model.DeliveryObservations.Value = dc.DeliveryObservations;
+                model.TotalReceivedQuantity.Value = dc.TotalReceivedQuantity;
+                return model;
+            });
         }
     }
 }

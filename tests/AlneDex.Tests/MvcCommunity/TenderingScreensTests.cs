@@ -364,6 +364,31 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(cancel, Does.Contain("window.close()"));
         }
 
+        // A plan stored with two item lines through the backend's CUDs: the plan edit's view shows the plan's reference and
+        // observations and lists the lines it receives (their code, description, unit code - the support data cache holds no unit to
+        // name by its symbol - and quantity to receive).
+        [Test]
+        public void TheContractExecutionPlanEditViewListsThePlansItemLines()
+        {
+            long plan = StorePlan("PLAN-81", PlanStateDataContract.InExecution, null);
+            using (var client = new TenderingServiceClient())
+                client.CUDContractExecutionPlanItemLine(new CUDContractExecutionPlanItemLineRequestMessage
+                {
+                    EntitiesToCreate = new CustomListDataContract<ContractExecutionPlanItemLineCreateDataContract>(new[]
+                    {
+                        new ContractExecutionPlanItemLineCreateDataContract { InternalUID = Guid.NewGuid(), BusinessItemLineItemCode = "BOLT-8", BusinessItemLineDescription = "Steel bolts", BusinessItemLineUnit = "BOX", BusinessItemLineQuantity = 12m, QuantityToReceive = 5m, ContractExecutionPlanItemLinesId = plan },
+                        new ContractExecutionPlanItemLineCreateDataContract { InternalUID = Guid.NewGuid(), BusinessItemLineItemCode = "NUT-8", BusinessItemLineDescription = "Steel nuts", BusinessItemLineUnit = "BAG", BusinessItemLineQuantity = 30m, QuantityToReceive = 10m, ContractExecutionPlanItemLinesId = plan }
+                    })
+                });
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ContractExecutionPlanEdit/View?planId=" + plan + "&dataContainerId=3&contractModelKey=K1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain(">InExecution<").And.Contain(">Second instalment<"));
+            Assert.That(page, Does.Contain("spnbilItemCode_0\">BOLT-8<").And.Contain("spnbilItemDescription_0\">Steel bolts<").And.Contain("spnbilItemUnit_0\">BOX<").And.Contain("name=\"cbxQuantityToReceiveValue_0\" value=\"5\""));
+            Assert.That(page, Does.Contain("spnbilItemCode_1\">NUT-8<").And.Contain("spnbilItemUnit_1\">BAG<").And.Contain("name=\"cbxQuantityToReceiveValue_1\" value=\"10\""));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

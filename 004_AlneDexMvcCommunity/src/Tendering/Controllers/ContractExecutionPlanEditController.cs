@@ -6,19 +6,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Masks;
-    using Fenlalio.CommonLibrary.MvcLib.Timeline;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Status;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Result;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.FormElements;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Services.Community.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Mvc.Community.Tendering.Models;
@@ -26,9 +20,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
     using Fenlalio.CommonLibrary.Services.Contracts.Data;
     using Newtonsoft.Json;
     using AlneDex.Services.Community.Contracts.Caching;
-    using AlneDex.CommonBusiness.Mvc.Main.Administration;
     using AlneDex.Services.Community.Contracts.SupportData;
-    using AlneDex.Services.Community.Contracts.Entitlements;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     #endregion Using statements
 

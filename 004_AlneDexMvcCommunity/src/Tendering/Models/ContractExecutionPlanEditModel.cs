@@ -5,26 +5,18 @@ using Fenlalio.CommonLibrary.Common.Data;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.Day;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces.ValueNodes;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.AttachementValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DictionaryLookupValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MultiSelectValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.LookupValueNodes;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Enums;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

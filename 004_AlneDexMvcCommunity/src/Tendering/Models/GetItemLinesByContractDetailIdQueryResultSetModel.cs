@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Mvc.Community.Tendering.Helpers;
-using AlneDex.Mvc.Community.Tendering.Resources;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

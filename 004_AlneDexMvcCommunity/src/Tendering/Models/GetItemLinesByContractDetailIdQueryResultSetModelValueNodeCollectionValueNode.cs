@@ -1,4 +1,3 @@
-using Snippets.Helpers;
 using System;
 using System.Web;
 using System.Web.Mvc;
@@ -7,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Mvc.Community.Tendering.Helpers;
-using AlneDex.Mvc.Community.Tendering.Resources;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

@@ -22,9 +22,19 @@ namespace Fenlalio.CommonLibrary.SOA
         {
             if (values == null || values.Count == 0)
                 return null;
-            string language = Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext?.CurrentLanguage;
-            MultiLanguageDataContractValue<T> match = values.Find(v => string.Equals(v.Language, language, StringComparison.OrdinalIgnoreCase)) ?? values[0];
-            return match.Value?.ToString();
+            return values.CurrentValue?.ToString();
+        }
+
+        // The value in the signed-in user's language (the first value there is when it has none in that language; none when empty).
+        public T CurrentValue
+        {
+            get
+            {
+                if (Count == 0)
+                    return default(T);
+                string language = Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext?.CurrentLanguage;
+                return (Find(v => string.Equals(v.Language, language, StringComparison.OrdinalIgnoreCase)) ?? this[0]).Value;
+            }
         }
     }
 }

@@ -6,9 +6,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.CommonLibrary.Datacontracts;
-    using Fenlalio.CommonLibrary.Datatypes;
-    using Fenlalio.CommonLibrary.EnumManipulation;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -18,7 +15,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extenders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
     using Fenlalio.CommonLibrary.Pagination;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;

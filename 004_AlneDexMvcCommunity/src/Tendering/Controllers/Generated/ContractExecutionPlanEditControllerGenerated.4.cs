@@ -7,14 +7,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-    using Fenlalio.CommonLibrary.MvcLib.FilterDescriptors;
     using Fenlalio.CommonLibrary.MvcLib.Provider;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.RichTextSupport;
-    using Fenlalio.CommonLibrary.MvcLib.Wrapper;
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Groups;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.Helpers;
@@ -77,7 +76,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 						 Name = "quantity",
 						 Value = item.Value.QuantityToReceive
 					}}),
-				 CallBackUrl = Helpers.MVCHelper.CreateUrl(Model.ModelKey.Value, AREA_NAME, "ContractExecutionPlanEdit", "OnItemAdded")
+				 CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(Model.ModelKey.Value, AREA_NAME, "ContractExecutionPlanEdit", "OnItemAdded")
 				}
 			);
 			// The service configuration for the target action is applied to the link, so its

@@ -12,7 +12,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <summary>
     /// The generated MVC controller of model contract execution plan edit.
     /// </summary>
-    public abstract partial class ContractExecutionPlanEditControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractExecutionPlanEditModel>
+    public abstract partial class ContractExecutionPlanEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractExecutionPlanEditModel>
     {
         /// <summary>
         /// Generated MVC GET controller action for the model ContractExecutionPlanEditModel.

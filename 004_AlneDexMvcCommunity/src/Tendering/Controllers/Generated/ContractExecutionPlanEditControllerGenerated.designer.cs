@@ -12,14 +12,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	
 	public abstract partial class ContractExecutionPlanEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractExecutionPlanEditModel>
 	{
-		protected MVCViewTable _fdsCreatePlanFieldsetTblSectionTable;
-		protected MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRowPlanDescription;
-		protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowPlanDescriptionTdCell2;
-		protected MVCViewTextArea _txaPlanDescriptionValue;
-		protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRowPlanDescriptionTdCell3;
-		protected MVCViewTableRow _fdsCreatePlanFieldsetTblSectionTableTrRow3;
-		protected MVCViewTableCell _fdsCreatePlanFieldsetTblSectionTableTrRow3TdCell1;
-		protected MVCViewGrid _grdPlannedItemReception;
 		
 		public virtual void InitializePlanDescriptionValueElement()
 		{

@@ -3,13 +3,7 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces.ValueNodeCollections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.AttachementValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DictionaryLookupValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.LookupValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MultiSelectValueNodes;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 

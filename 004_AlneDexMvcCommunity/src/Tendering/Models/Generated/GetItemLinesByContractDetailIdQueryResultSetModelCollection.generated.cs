@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Mvc.Community.Tendering.Helpers;
-using AlneDex.Mvc.Community.Tendering.Resources;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {

@@ -2,9 +2,7 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Translator.Mvc.Validation;
 using AlneDex.Mvc.Community.Tendering.Helpers;
-using AlneDex.Mvc.Community.Tendering.Resources;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {

@@ -3,10 +3,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
     public class UnitOfMeasurementDataContract
     {
+        // The unit's symbol in each language (shown for the unit's code on the contract execution plan's item lines).
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Symbol { get; set; }
     }
 }

@@ -112,5 +112,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         CUDContractExecutionPlanItemLineResponseMessage CUDContractExecutionPlanItemLine(CUDContractExecutionPlanItemLineRequestMessage request);
+
+        [OperationContract()]
+        InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request);
     }
 }

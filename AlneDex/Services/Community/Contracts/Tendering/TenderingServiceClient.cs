@@ -636,5 +636,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.CUDContractExecutionPlanItemLine", request);
             }
         }
+
+        public virtual InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitContractExecutionPlanEditModel", request);
+                return this.Channel.Service.InitContractExecutionPlanEditModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitContractExecutionPlanEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitContractExecutionPlanEditModel", request);
+            }
+        }
     }
 }

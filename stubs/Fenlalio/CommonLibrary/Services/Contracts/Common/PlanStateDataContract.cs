@@ -25,6 +25,21 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Rated,
 
         [EnumMember]
-        AdHocOverride
+        AdHocOverride,
+
+        [EnumMember]
+        Approved,
+
+        [EnumMember]
+        Concluded,
+
+        [EnumMember]
+        Rejected,
+
+        [EnumMember]
+        RECEIVED,
+
+        [EnumMember]
+        REENGINEERINGREQUESTED
     }
 }

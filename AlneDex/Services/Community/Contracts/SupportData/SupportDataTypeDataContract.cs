@@ -1,0 +1,12 @@
+// Stand-in for the product's own contracts (no part ships them): the kinds of support data item (the values the callers name).
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
+    public enum SupportDataTypeDataContract
+    {
+        [EnumMember]
+        UnitOfMeasurement
+    }
+}
