@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -22,10 +21,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.TransferObjects;
-using Fenlalio.CommonLibrary.Services.Marketplace;
-using Fenlalio.CommonLibrary.Services.Model.QueryCondition;
-using Fenlalio.CommonLibrary.Services.Model.Traceables;
 
 namespace AlneDex.BLTemplate.Mvc
 {
@@ -197,7 +192,7 @@ namespace AlneDex.BLTemplate.Mvc
           });
           // Links the button to the service action configuration for
           // ActivateProcedureProfileCatalogs.
-          GetServiceActionConfiguration(ServiceActions: new[] { "ProcedureProfileCatalogManagementBulkAction.ActivateProcedureProfileCatalogs" }, controlElement: _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate);
+          GetServiceActionConfiguration(actionCodes: new[] { "ProcedureProfileCatalogManagementBulkAction.ActivateProcedureProfileCatalogs" }, element: _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate);
         }
         }
         /// <summary>
@@ -246,7 +241,7 @@ namespace AlneDex.BLTemplate.Mvc
           });
           // Links this button to the service action configuration for
           // InactivateProcedureProfileCatalogs.
-          GetServiceActionConfiguration(ServiceActions: new[] { "ProcedureProfileCatalogManagementBulkAction.InactivateProcedureProfileCatalogs" }, controlElement: _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopInactivate);
+          GetServiceActionConfiguration(actionCodes: new[] { "ProcedureProfileCatalogManagementBulkAction.InactivateProcedureProfileCatalogs" }, element: _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopInactivate);
         }
         }
       }

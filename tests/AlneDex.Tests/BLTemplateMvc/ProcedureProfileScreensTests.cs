@@ -151,5 +151,33 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("Please, upload the configuration file!", body);
             StringAssert.DoesNotContain("is required", body);
         }
+
+        // The procedure profile catalog bulk action, in its Inactivate perspective: the quick search keeps the words and lists no
+        // catalog (the plain stand-in finds none); Inactivate is refused with no ticked row and done for two.
+        [Test]
+        public void TheProcedureProfileCatalogBulkInactivationSearchesAndInactivatesTheTickedRows()
+        {
+            HttpStatusCode status;
+            const string screen = "ProcedureProfile/ProcedureProfileCatalogManagementBulkAction/";
+            string body = WebApplication.Get(screen + "Inactivate?perspective=Inactivate&initAction=Inactivate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/InactivateProcedureProfileCatalogs&#39;+&#39;?tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get(screen + "QuickSearchAjax?perspective=Inactivate&initAction=Inactivate&allWords2Search=profile&displayAdvancedParams=false&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;profile&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+
+            string inactivate = screen + "InactivateProcedureProfileCatalogs?perspective=Inactivate&initAction=Inactivate&__ModelKey=" + key + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            body = WebApplication.Get(inactivate, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please select a Catalog to Inactivate!", body);
+
+            body = WebApplication.Get(inactivate + "7,9", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Catalogs successfully Inactivated!", body);
+        }
     }
 }

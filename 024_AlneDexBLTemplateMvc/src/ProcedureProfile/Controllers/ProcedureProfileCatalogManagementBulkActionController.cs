@@ -81,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 
         private void BulkChangeState(Int64ValueNodeCollection p_ids, ProcedureProfileCatalogStateDataContract p_newState)
         {
-            using (ProcedureProfileServiceClient svc = new ProcedureProfileServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient svc = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
             {
                 svc.BulkChangeProcedureProfileCatalogState(PrepareBulkChangeProcedureProfileCatalogStateRequestMessage(p_ids, p_newState));
             }
@@ -109,20 +109,20 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
                     // One client and one call are made per catalog. If a call throws partway, the
                     // earlier catalogs stay changed and are already gone from MatchingResult, and
                     // no success message is added.
-                    using (ProcedureProfileServiceClient svc = new ProcedureProfileServiceClient())
+                    using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient svc = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
                     {
                         ChangeProcedureProfileCatalogStateRequestMessage request = new ChangeProcedureProfileCatalogStateRequestMessage(CurrentUserContext)
                         {
                             NewState = ProcedureProfileCatalogStateDataContract.Active,
-                            UniqueName = Model.MatchingResult.Value.FirstOrDefault(obj => obj.Id.Value == id.Value).UniqueName.Value,
-                            ProfileVersion = Model.MatchingResult.Value.FirstOrDefault(obj => obj.Id.Value == id.Value).CatalogVersion.Value
+                            UniqueName = Model.MatchingResult.Value.FirstOrDefault(obj => obj.Value.Id.Value == id.Value).Value.UniqueName.Value,
+                            ProfileVersion = Model.MatchingResult.Value.FirstOrDefault(obj => obj.Value.Id.Value == id.Value).Value.CatalogVersion.Value
                         };
 
                         svc.ChangeProcedureProfileCatalogState(request);
 
                         // The activated row is removed from the results kept in the model, so the
                         // grid rendered below no longer lists it.
-                        Model.MatchingResult.Value.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(obj => obj.Id.Value == id.Value));
+                        Model.MatchingResult.Value.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(obj => obj.Value.Id.Value == id.Value));
                     }
                 }
 
@@ -158,26 +158,26 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
             {
                 foreach (Int64ValueNode id in Model.ProcedureProfileCatalogsSelected.Value)
                 {
-                    ProcedureProfileCatalogIndexedSearchQueryResultSetModelValueNode selectObj = Model.MatchingResult.Value.FirstOrDefault(obj => obj.Id.Value == id.Value);
+                    ProcedureProfileCatalogIndexedSearchQueryResultSetModelValueNode selectObj = Model.MatchingResult.Value.FirstOrDefault(obj => obj.Value.Id.Value == id.Value);
                     // Selected ids with no matching row in the current results are skipped
                     // silently, and no request is sent for them.
                     if (selectObj != null)
                     {
-                        using (ProcedureProfileServiceClient svc = new ProcedureProfileServiceClient())
+                        using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient svc = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
                         {
                             ChangeProcedureProfileCatalogStateRequestMessage request =
                                 new ChangeProcedureProfileCatalogStateRequestMessage(CurrentUserContext)
                                 {
                                     NewState = ProcedureProfileCatalogStateDataContract.Active,
-                                    UniqueName = selectObj.UniqueName.Value,
-                                    ProfileVersion = selectObj.CatalogVersion.Value
+                                    UniqueName = selectObj.Value.UniqueName.Value,
+                                    ProfileVersion = selectObj.Value.CatalogVersion.Value
                                 };
 
                             svc.ChangeProcedureProfileCatalogState(request);
 
                             // This is the same removal as in Activate: the reactivated catalog is
                             // now Active and no longer fits the ReviewRequired filter.
-                            Model.MatchingResult.Value.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(obj => obj.Id.Value == id.Value));
+                            Model.MatchingResult.Value.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(obj => obj.Value.Id.Value == id.Value));
                         }
                     }
                 }

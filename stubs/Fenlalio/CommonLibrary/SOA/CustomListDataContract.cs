@@ -42,6 +42,13 @@ namespace Fenlalio.CommonLibrary.SOA
             this.Items.Add(item);
         }
 
+        /// <summary>Adds the items in their order.</summary>
+        public void AddRange(IEnumerable<T> items)
+        {
+            foreach (T item in items)
+                this.Add(item);
+        }
+
         /// <summary>Enumerates the items (none while Items is null).</summary>
         public IEnumerator<T> GetEnumerator()
         {

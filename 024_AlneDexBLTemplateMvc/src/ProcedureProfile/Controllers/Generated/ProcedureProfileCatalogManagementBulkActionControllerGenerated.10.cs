@@ -31,8 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
 
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Validations;
-    using Fenlalio.CommonLibrary.ServiceFramework;
     using Fenlalio.CommonLibrary.Communication;
     using System;
     using System.Collections.Generic;
@@ -74,7 +72,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 
     #region Common Business services contracts
 	using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Bulletins;
     #endregion
 
     #endregion
@@ -87,7 +84,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     #region MVC
     #region MVC controllers
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-    using AlneDex.BLTemplate.Mvc.ProcedureProfile.ViewTranslations;
     #endregion
     #endregion
 
@@ -360,7 +356,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
                 // Rows are created from Model.MatchingResult, the same node the grid's ValueNode
                 // returns. The header list and the row cells are therefore driven by one result
                 // set.
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ProcedureProfileCatalogIndexedSearchQueryResultSetModelValueNode, ProcedureProfileCatalogIndexedSearchQueryResultSetModel>(Model.MatchingResult, new MVCViewGridRowCreator<ProcedureProfileCatalogIndexedSearchQueryResultSetModelValueNode>(fhi));
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ProcedureProfileCatalogIndexedSearchQueryResultSetModelValueNode, ProcedureProfileCatalogIndexedSearchQueryResultSetModel>(Model.MatchingResult, new MVCViewGridRowCreator<ProcedureProfileCatalogIndexedSearchQueryResultSetModelValueNode>(InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListTrRow));
                 // The node id is set only when the result node exists and is enabled. A disabled
                 // node keeps the id it already had.
                 if (!object.ReferenceEquals(Model.MatchingResult, null) && Model.MatchingResult.IsEnabled) {

@@ -1,7 +1,7 @@
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     
     
-    public abstract partial class ProcedureProfileCatalogManagementBulkActionControllerGenerated : global::Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementBulkActionModel> {
+    public abstract partial class ProcedureProfileCatalogManagementBulkActionControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementBulkActionModel> {
         
         /// <summary>
         /// Initializes the Main_Table_Row_Middle_Cell_1_Form_Grid_Row_Cell_1_Result_List_Name_Col_Matching_Result_Name_Element.

@@ -1,19 +1,14 @@
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.EntitiesContracts.General;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Enums;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Search;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.BusinessLine;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Formatters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
@@ -23,11 +18,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.ServiceContractsLib;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-	public abstract class ProcedureProfileCatalogManagementBulkActionControllerGenerated: BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementBulkActionModel>
+	public abstract partial class ProcedureProfileCatalogManagementBulkActionControllerGenerated: BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementBulkActionModel>
 	{
 		const string AREA_NAME = "ProcedureProfile";
 		          	
@@ -133,7 +127,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			});
 			// Applies the service-action configuration for StartNewProcedureProfile to the button,
 			// after the click trigger has been attached.
-			this.GetServiceActionConfiguration(new ProcedureProfileCatalogManagementBulkActionController.StartNewProcedureProfileServiceActionConfigurationName{}, startStartElement);
+			this.GetServiceActionConfiguration(new[] { "ProcedureProfileCatalogManagementBulkAction.StartNewProcedureProfile" }, startStartElement);
 			return startStartElement;
 		}
 		
@@ -177,7 +171,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				detailColDetailColLinkElement.Href = new StringValueWrapper(MVCHelper.CreateUrl(null, AREA_NAME, "ProcedureProfileCatalogEdit", "View", Args));
 				// The view link uses the View configuration of the edit controller, not a
 				// configuration of this controller.
-				this.GetServiceActionConfiguration(new ProcedureProfileCatalogEditController.ViewServiceActionConfigurationName{}, detailColDetailColLinkElement);
+				this.GetServiceActionConfiguration(new[] { "ProcedureProfileCatalogEdit.View" }, detailColDetailColLinkElement);
 				return detailColDetailColLinkElement;
 			}
 		}

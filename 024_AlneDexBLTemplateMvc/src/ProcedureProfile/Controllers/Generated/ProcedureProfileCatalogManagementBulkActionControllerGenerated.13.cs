@@ -1,6 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-    public abstract partial class ProcedureProfileCatalogManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementBulkActionModel>
+    public abstract partial class ProcedureProfileCatalogManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementBulkActionModel>
     {
         /// <summary>
         /// Initialization method for MainTable/RowMiddle/Cell1/Form/GridRow/Cell1/ResultList/TeamCol/TeamColLink

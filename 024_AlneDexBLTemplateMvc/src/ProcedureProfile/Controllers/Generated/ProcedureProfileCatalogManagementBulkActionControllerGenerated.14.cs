@@ -9,32 +9,23 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArgs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid.Columns;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid.Columns.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Design;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid.Interfaces.ConfigurationParams;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-    using Fenlalio.CommonLibrary.MetaModels.Metadata;
-    using Fenlalio.CommonLibrary.MetaModels.Interfaces.Metadata;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-    using GridObjectToolBoxButtonTypeEnum = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid.Columns.GridObjectToolBoxButtonTypeEnum;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     using System;
     
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MeasurementUnits;
     
 
 

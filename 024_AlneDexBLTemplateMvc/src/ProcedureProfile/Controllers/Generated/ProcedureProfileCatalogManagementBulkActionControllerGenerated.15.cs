@@ -6,37 +6,15 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models.Html;
-using Fenlalio.CommonLibrary.MvcLib.Models.Html.Generic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Models.Generated;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Utils;
-using Fenlalio.Presencas.Mvc.ReferenceData.Utils;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Models;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Models.Grids;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Models.Grids.Generated;
-using Fenlalio.Presencas.Mvc.ReferenceData.Models;
-using Fenlalio.Presencas.Mvc.ReferenceData.Models.Grids.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.Account;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.Account.Registration;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.Home;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.Account.Administration;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.Account.Other;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.Account.PasswordRecovery;
-using Fenlalio.CommonLibrary.MvcBase.Models.Account.InternalUsers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Pager;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Sort;
-using AlneDex.BLTemplate.Services.Contracts.BusinessLine;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
-using AlneDex.CommonBusiness.Mvc.BusinessLine.ValueWrappers.ComputedBlockRefKeyWrappers;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ValueWrappers.ComputedBlockRefKeyWrappers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using Fenlalio.CommonLibrary.MvcBase.Operations;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -44,9 +22,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc;
 
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ValueWrappers;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ValueWrappers.ListObjects;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Utils;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

@@ -3,7 +3,6 @@ using System.Text;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using BusinessLineAttribute = Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineAttribute;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common.Exception;
@@ -12,27 +11,17 @@ using Fenlalio.CommonLibrary.Common.Validations;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Controllers;
-using AlneDex.Mvc.Community.Utils.Session;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.Mvc.Community.OrganisationModels;
 using Fenlalio.BI.MvcLib.Models;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.MultipleInstancesInfo;
-using AlneDex.BLTemplate.Services.Contracts.Announcements.QueryParams;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.TreeModels;
-using AlneDex.DataSheetManager.TreeModels.Workspace;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Organisation;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.PortfolioSection;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.PortfolioSection.SupportingDocuments;
 
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {

@@ -8,33 +8,16 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Marshalling;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ExtensionMethods;
 
     using Fenlalio.CommonLibrary.MvcBase.Models;
     
-    using Vortal.ReferenceData.Mvc.Plugins;
 
     using AlneDex.BLTemplate.Services.Contracts;
 
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Document;
-    using AlneDex.Services.Community.Contracts.Document.Category;
-    using AlneDex.Services.Community.Contracts.MarketCouncilAction;
-    using AlneDex.Services.Community.Contracts.Policy;
-    using AlneDex.Services.Community.Contracts.Procedure;
-    using AlneDex.Services.Community.Contracts.Procedure.Category;
-    using AlneDex.Services.Community.Contracts.Procedure.Category.Supplier;
-    using AlneDex.Services.Community.Contracts.Procedure.Supplier;
 
-    using Document = AlneDex.Services.Community.Contracts.Document.Document;
-    using DocumentItemOrigin = AlneDex.Services.Community.Contracts.Document.DocumentItemOrigin;
-    using DocumentItemStatus = AlneDex.Services.Community.Contracts.Document.DocumentItemStatus;
-    using DocumentQueryParameters = AlneDex.Services.Community.Contracts.Document.DocumentQueryParameters;
-    using DocumentRequestStatus = AlneDex.Services.Community.Contracts.Procedure.Supplier.DocumentRequestStatus;
-    using ProcedureCatalogState = AlneDex.Services.Community.Contracts.Procedure.ProcedureCatalogState;
-    using SupplierDocumentTypeCategory = AlneDex.Services.Community.Contracts.Procedure.Supplier.SupplierDocumentTypeCategory;
 
   
     public abstract partial class ProcedureProfileCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<ProcedureProfileCatalogManagementBulkActionModel>
@@ -196,7 +179,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 _currentInitAction = ProcedureProfileCatalogManagementBulkActionInitActionEnum.Inactivate;
 
                 // If no arguments are set or is not able to recover the model from the Session -> initialize with clean model.
-                InitializeModel(cleanSession: true, getAction: ProcessInactivateBoundArguments);
+                InitializeModel(true, ProcessInactivateBoundArguments, null, null);
 
                 // The page title is set only when the model is built from scratch here; the
                 // storage branch relies on its own initialization for it.

@@ -5,68 +5,28 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Types;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.PresentationModel;
-using Fenlalio.CommonLibrary.MvcLib.PresentationModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Components.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Components.Commons;
-using Fenlalio.CommonLibrary.MvcLib.Components.Factories;
-using Fenlalio.CommonLibrary.MvcLib.Components.Financials;
-using Fenlalio.CommonLibrary.MvcLib.Components.Financials.Components;
-using Fenlalio.CommonLibrary.MvcLib.Components.Metas;
-using Fenlalio.CommonLibrary.MvcLib.Components.Services;
-using Fenlalio.CommonLibrary.MvcLib.Components.Statistics;
-using Fenlalio.CommonLibrary.MvcLib.Components.UserManagement;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Alerts;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.ScreenAccess;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Translation;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.UI;
-using Fenlalio.CommonLibrary.MvcLib.Models.CalendarElements;
-using Fenlalio.CommonLibrary.MvcLib.Models.Credits;
-using Fenlalio.CommonLibrary.MvcLib.Models.History;
-using Fenlalio.CommonLibrary.MvcLib.Models.Holds;
-using Fenlalio.CommonLibrary.MvcLib.Models.ProductCatalogs;
-using Fenlalio.CommonLibrary.MvcLib.Models.ProductCatalogs.Implementation;
-using Fenlalio.CommonLibrary.MvcLib.Models.ProductCatalogs.Managers;
-using Fenlalio.CommonLibrary.MvcLib.Models.WordAnalysisElements;
-using Fenlalio.CommonLibrary.MvcLib.Models.WorkingCalendarElements.Managers;
-using Fenlalio.CommonLibrary.MvcLib.PresentationModel.Constants;
-using Fenlalio.CommonLibrary.MvcLib.PresentationModel.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.PresentationModel.Storage;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Advices.Implementation;
-using Fenlalio.CommonLibrary.MvcLib.Advices;
-using Fenlalio.ReferenceData.Mvc.Implementation;
-using Fenlalio.CommonLibrary.MvcLib.Components.WorkflowDisplay.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.WeightedParams.MVC;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generated.Consistency;
-using AlneDex.BLTemplate.Mvc.Translations.Labels;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using System.Linq;
-using AlneDex.Services.Marketplace.Contracts.BusinessLine;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-	public abstract partial class ProcedureProfileCatalogManagementBulkActionControllerGenerated : AlneDex.Mvc.Marketplace.BusinessLine.Controllers.BusinessLineManagementControllerBase<ProcedureProfileCatalogManagementBulkActionModel>
+	public abstract partial class ProcedureProfileCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<ProcedureProfileCatalogManagementBulkActionModel>
 	{
 		/// <summary>
 		/// Builds the relative link to the Inactivate action and carries the current perspective

@@ -3,7 +3,6 @@ using System.Linq;
 
 using System.Text;
 
-using Fenlalio.CommonLibrary.Common.CommonMvc;
 using Fenlalio.CommonLibrary.Common.TreeModel;
 
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
@@ -15,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using Fenlalio.CommonLibrary.Services.Contracts.Query;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated

@@ -6,11 +6,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.DBModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Services.Marketplace.Client;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 

@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ExecutionDirectives;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -19,7 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using DT=Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.ModelCollections;
 	using Fenlalio.CommonLibrary.MvcLib.Paging;
 	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 	using ModelMarkers=AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
@@ -29,7 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 
 	using AlneDex.BLTemplate.Services.Contracts;
 	using Fenlalio.BI.MvcLib;
-	using Fenlalio.CommonLibrary.MetaModels.Translation.Extensions;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Extensions;
 	using Fenlalio.CommonLibrary.Common.Attributes;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
@@ -43,7 +44,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             {
                 Model.SearchCriteria.Value = new ProcedureProfileCatalogIndexedSearchQueryParametersModel();
             }
-            Model.SearchCriteria.Value.OrderParam.Value = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.NAME_ASC;
+            Model.SearchCriteria.Value.OrderParam.Value = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.Name_ASC;
             Model.PageNumber.Value = 0;
             Model.StartIndex.Value = 1;
             // EndIndex starts at one page size. The setting must exist and hold an integer, or

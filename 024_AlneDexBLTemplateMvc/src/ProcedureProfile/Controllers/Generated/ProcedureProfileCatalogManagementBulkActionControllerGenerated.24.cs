@@ -1,108 +1,49 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.DataSheetManager.Common;
-using AlneDex.DataSheetManager.Common;
-using Fenlalio.CommonLibrary.BooleanQueryManager.MetaModel;
-using Fenlalio.CommonLibrary.BooleanQueryManager.Services.Contracts;
 using System.Diagnostics.CodeAnalysis;
-using AlneDex.Bi;
 using AlneDex.Archive.Client;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.Common.Constants;
-using Fenlalio.CommonLibrary.MetaModels.Common.Enums;
-using Fenlalio.CommonLibrary.MetaModels.Common.TOs;
-using Fenlalio.CommonLibrary.MvcBase.MetaModel.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Commands;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Commands.RequestTypes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Commands.Responses;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Framework;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.LogicBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Patterns.Navigable;
 
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.RootMenu;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Transforms;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Areas.ProcedureProfile.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
-using Fenlalio.CommonLibrary.MetaModels.Services.Transforms;
 
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Share;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Queries;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Share.Custom;
 
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
     using System.Web;
-    using Queries.Generated;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.BooleanQueryManager.FieldPath;
-    using Fenlalio.CommonLibrary.MvcLib.Datasources.FormRelations;
-    using AlneDex.Mvc.Marketplace.Buyer.Models;
-    using AlneDex.Mvc.Marketplace.Buyer.Queries;
     
     using Fenlalio.CommonLibrary.MvcLib.Commands;
-    using Fenlalio.CommonLibrary.MvcLib.Datasources;
-    using Fenlalio.CommonLibrary.MvcLib.DelegateDTO.DocumentsManagement;
     using Fenlalio.CommonLibrary.MvcLib.Export;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridDTOs;
     
     
-    using Fenlalio.CommonLibrary.Services.Contracts.FormRelations;
-    using Fenlalio.CommonLibrary.Services.Contracts.FormRelations.TOs;
-    using Fenlalio.CommonLibrary.MvcLib.Framework;
     
-    using Fenlalio.CommonLibrary.MetaModels.FTSEngine.TOs;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Clients.LQ.TO;
-    using Fenlalio.CommonLibrary.MvcLib.Services.MetaModel.TOs;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MetamodelValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MetamodelValueNodes.Generated;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
     
     
-    using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.TOs;
     
-    using Fenlalio.CommonLibrary.MvcLib.Services.LQ.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Services.LQ.Contracts.MetamodelTOs;
-    using Fenlalio.CommonLibrary.MvcLib.Services.MetaModel.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Services.WorkflowEngineInterface.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Services.WorkflowEngineInterface.Contracts.TOs;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Common.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Common.Contracts.TOs;
-    using Fenlalio.CommonLibrary.MvcLib.Services.MultipleDescriptorElements.Contracts;
-    using AlneDex.Mvc.Marketplace.Buyer.Extensions;
     using Fenlalio.ReferenceData.Mvc.Client;
-    using AlneDex.Mvc.Community.ProcedureProfile.Controllers;
     using AlneDex.Mvc.Community.ProcedureProfile.Models;
     
     
     
-    using AlneDex.Services.Community.Contracts.ProcedureProfile;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.CommonBusiness.Mvc.Entities;
-    using AlneDex.CommonBusiness.Mvc.Entities.Interfaces;
-    using Fenlalio.CommonLibrary.MvcBase.TemplateManager.Common.Enums;
-    using Fenlalio.CommonLibrary.MvcBase.CommonWebControls;
     using Fenlalio.CommonLibrary.MvcBase.Common.Constants;
-    using AlneDex.Mvc.Marketplace.Buyer.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.WebControls;
-    using AlneDex.Mvc.Marketplace.Buyer.Models.Generated;
     using AlneDex.BusinessItemLibrary.MVC;
-    using AlneDex.CommonBusiness.Mvc.CommonWebControls.Repeaters.GridRepeater.MappingWizards.ViewModels.Controllers.Generated;
     
     
     

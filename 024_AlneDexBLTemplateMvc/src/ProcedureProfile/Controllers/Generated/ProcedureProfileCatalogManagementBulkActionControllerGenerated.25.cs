@@ -13,32 +13,19 @@ using Fenlalio.CommonLibrary.MvcLib.Controller;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.Services;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Service;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Service;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Models;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.Services.Marketplace.Contracts.Services.ProcedureProfile;
 using AlneDex.Services.Community.Contracts.Services;
-using AlneDex.Services.Community.Contracts.BusinessLine;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.BusinessLine.Models;
-using AlneDex.Mvc.Community.BusinessLine;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Mvc.Marketplace.Services.Marketplace;
-using AlneDex.Mvc.Marketplace.Controllers.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Services.BusinessLine;
-using AlneDex.Services.Marketplace.Contracts.Services.TenderRepository;
-using AlneDex.BLTemplate.Mvc.TenderRepository.Controllers.Models;
 using System.ServiceModel;
 using Fenlalio.ReferenceData.Mvc.Client;
 using System.Configuration;
@@ -47,22 +34,14 @@ using System.Xml.Xsl;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Hrefs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Traversers;
-using AlneDex.Mvc.Community.Presentation;
-using AlneDex.Mvc.Community.Presentation.Widgets;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.ViewModels;
-using AlneDex.BusinessItemLibrary.MVC.Template;
-using Fenlalio.ReferenceData.MVC.Template;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI;
 using System.ServiceModel.Channels;
-using Fenlalio.CommonLibrary.Translator.Service;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Encryption;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -175,7 +154,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				GetSelectedProcedureProfileCatalogs(out ProcedureProfileCatalogIds, out foundResultSet);
 				// The client is disposed before the grid refresh, so del must finish its call
 				// inside this block.
-				using (ProcedureProfileServiceClient serviceClient = new ProcedureProfileServiceClient())
+				using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient serviceClient = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
 				{
 					del(serviceClient, ProcedureProfileCatalogIds);
 				}
@@ -192,7 +171,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 
 				RefreshMatchingResultsGrid(pageNumber);
 
-				RefreshMessagePanel(MessageType.INFORMATION, successMsg);
+				RefreshMessagePanel(MessageType.INFO, successMsg);
 			}
 			else
 			{

@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	/// <summary>
 	/// The base class for <see cref="ProcedureProfileCatalogManagementBulkActionController" />.
 	/// </summary>
-	public abstract partial class ProcedureProfileCatalogManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementBulkActionModel>
+	public abstract partial class ProcedureProfileCatalogManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementBulkActionModel>
 	{				 
 
 	    /// <summary>
@@ -78,10 +78,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 
 	            // Ids are added in selection order, and a repeated selection adds its id again.
 	            selectedIds.Add(base.Model.ProcedureProfileCatalogsSelected.Value[i].Value.Value);
-	            // Rows are matched on catalog Code against the selection's AllText. If no row
+	            // Rows are matched on the catalog's id against the selected id. If no row
 	            // matches, FirstOrDefault yields null and that null is passed to RemoveChildNode.
-	            // When codes repeat, only the first matching row is removed.
-	            remainingResults.RemoveChildNode(remainingResults.FirstOrDefault(p => p.ProcedureProfileCatalog.Value.Code.Value == base.Model.ProcedureProfileCatalogsSelected.Value[i].Value.AllText));
+	            remainingResults.RemoveChildNode(remainingResults.FirstOrDefault(p => p.Value.Id.Value == base.Model.ProcedureProfileCatalogsSelected.Value[i].Value));
 	        }
 	    }
 

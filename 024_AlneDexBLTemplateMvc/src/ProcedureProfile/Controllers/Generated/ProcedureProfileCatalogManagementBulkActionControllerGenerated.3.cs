@@ -1,9 +1,7 @@
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Helpers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.Services.Community.Contracts.ProcedureProfileDocuments;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using System;
 using System.Linq;
@@ -13,7 +11,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.CommonLibrary.MvcBase.Resources.BLResource;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -22,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
-using Fenlalio.ReferenceData.Mvc.Client.DataContract;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -54,7 +50,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     Title = helpText,
                     LoadMSDropdownScript = false,
                     DropDownOrientation = MVCViewEnumDropDownOrientation.Bottom,
-                    ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogStateValueNode, AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogStateDataContract?>(Model.ProcedureProfileCatalogStates, itemState =>
+                    ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogStateDataContractValueNode, AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogStateDataContract?>(Model.ProcedureProfileCatalogStates, itemState =>
                         new MVCViewOption("Marketplace.ProcedureProfile.ProcedureProfileCatalogState." + itemState.Value.ToString())
                         {
                             Text = new StringValueWrapper(itemState.Value.ToString()),

@@ -4,25 +4,16 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Statics.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.NodeFiltering;
-using Fenlalio.ReferenceData.Mvc.Components.Elements;
-using Fenlalio.ReferenceData.Mvc.Models.Queries;
 using Fenlalio.Translator.Services.Contracts.Models;
 using AlneDex.Archive.Client;
-using AlneDex.Common.Mvc.Helpers;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Search.Criteria;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Models;
-using AlneDex.Services.Marketplace.Queries;
-using static AlneDex.Mvc.Marketplace.Statics.ResourceManagement.ProcedureProfile.LocalizableLabels;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -93,7 +84,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 					var stringFormat = this._btnGoButton.Text as StringFormatValueWrapper;
 					foreach (IValueWrapper<string> value in stringFormat.Values)
 					{
-					    sentenceValues.Add(new Item<string, string>(String.Empty, value.HasValue ? value.Value : String.Empty));
+					    sentenceValues.Add(new Fenlalio.CommonLibrary.MvcLib.Models.EntityItem<string, string>(String.Empty, value.HasValue ? value.Value : String.Empty));
 					}
 					this._btnGoButton.Attributes[@"data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
@@ -115,7 +106,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				this.ViewData[@"btnGoButton"] = this._btnGoButton;
 				// Service action configuration for QuickSearchAjax is applied to the button after
 				// it is registered in ViewData.
-				this.GetServiceActionConfiguration(serviceActionNames: new List<string>() { @"ProcedureProfileCatalogManagementBulkAction.QuickSearchAjax" }, component: this._btnGoButton);
+				this.GetServiceActionConfiguration(actionCodes: new List<string>() { @"ProcedureProfileCatalogManagementBulkAction.QuickSearchAjax" }, element: this._btnGoButton);
 			}
 		}
     }

@@ -18,16 +18,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
 		/// <summary>The 'tdCell1' cell of the table row 'Main table row middle cell 1 form title row' of the 'Main table row middle cell 1 form' subview.</summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-		/// <summary>The 'spnAdvancedSearchTitle' span of the table cell 'Main table row middle cell 1 form title row cell 1' of the 'Main table row middle cell 1 form' subview.</summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		/// <summary>The 'spnQuickSearchTitle' span of the table cell 'Main table row middle cell 1 form title row cell 1' of the 'Main table row middle cell 1 form' subview.</summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		/// <summary>The 'spnFilteringOver' span of the table cell 'Main table row middle cell 1 form title row cell 1' of the 'Main table row middle cell 1 form' subview.</summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 		/// <summary>The 'spnGridTitle' span of the table cell 'Main table row middle cell 1 form title row cell 1' of the 'Main table row middle cell 1 form' subview.</summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-		/// <summary>The 'spnGridTitleEnd' span of the table cell 'Main table row middle cell 1 form title row cell 1' of the 'Main table row middle cell 1 form' subview.</summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
 		// View elements access
 

@@ -15,32 +15,18 @@ using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Mvc.Models;
 using AlneDex.Mvc.Controllers;
-using AlneDex.Mvc.Attributes;
-using AlneDex.Mvc.Controllers.Attributes;
 
 using Fenlalio.CommonLibrary.Dates;
 
-using Fenlalio.CommonLibrary.Common.BusinessEntities;
-using Fenlalio.CommonLibrary.Common.BusinessEntities.Classes;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.Collections.RelationManagerExpressions;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces.Paging;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Invokers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.IoC;
 
-using AlneDex.Mvc.Models.Services.Community;
 
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Entities;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Enums;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Interfaces;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Exceptions;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Services;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Entities;
 using AlneDex.Services.Community.Contracts.Enums;
@@ -52,32 +38,20 @@ using AlneDex.Services.Community.Contracts.Services;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Entities;
 using Fenlalio.ReferenceData.Services.Contracts.Enums;
-using Fenlalio.ReferenceData.Services.Contracts.Interfaces;
 using Fenlalio.ReferenceData.Services.Contracts.Exceptions;
 using Fenlalio.ReferenceData.Services.Contracts.Services;
-using Fenlalio.ReferenceData.Common.Macros;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Entities;
-using AlneDex.BLTemplate.Services.Contracts.Enums;
-using AlneDex.BLTemplate.Services.Contracts.Interfaces;
-using AlneDex.BLTemplate.Services.Contracts.Exceptions;
-using AlneDex.BLTemplate.Services.Contracts.Services;
 
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Entities;
 using AlneDex.Services.Marketplace.Contracts.Enums;
-using AlneDex.Services.Marketplace.Contracts.Interfaces;
 using AlneDex.Services.Marketplace.Contracts.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.Services;
-using AlneDex.Services.Marketplace.Contracts.Managers;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

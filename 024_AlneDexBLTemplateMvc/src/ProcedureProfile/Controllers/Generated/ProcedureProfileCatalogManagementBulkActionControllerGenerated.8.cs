@@ -9,16 +9,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Services.Generated.MarketplaceIndexed;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceIndexed;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceIndexed.Domain;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceIndexed.Request;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceIndexed.Response;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using Fenlalio.CommonLibrary.Html.Components;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.CustomException;
 using Fenlalio.CommonLibrary.Logger;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.DocumentsManager;
@@ -92,7 +85,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 openModalTriggerSaveSearch_9d02c719864146a7993f5ff35c1caaf5.AreaName = "Common";
                 openModalTriggerSaveSearch_9d02c719864146a7993f5ff35c1caaf5.ControllerName = "FolderEdit";
                 openModalTriggerSaveSearch_9d02c719864146a7993f5ff35c1caaf5.ActionName = "Create";
-                ValueWrapper<string> modelKeyValue = Model.ModelKey;
+                IValueWrapper<string> modelKeyValue = Model.ModelKey;
                 // The dialog reports back to SaveSearchAjax on this same controller, and the URL
                 // is keyed by the model key. Model.ModelKey is read without a null check, so Model
                 // must be set before this method runs. The null checks on Model in the arguments

@@ -1,9 +1,5 @@
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ReferenceListEntities;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ViewModels;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Zoom;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Resources;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
@@ -14,8 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Alerts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Html;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Js;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.Mvc.Marketplace.ViewElements;
-using Fenlalio.CommonLibrary.Adapters;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Expressions;
@@ -16,9 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Specific;
 using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.Wrappers;
 
 /*
 IMPORTANT NOTE!!!

@@ -8,11 +8,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using System.Collections.Generic;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Mapping;
     using Fenlalio.CommonLibrary.MvcLib.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Triggers;
     using Fenlalio.CommonLibrary.MetaModels.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Widgets.General;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -22,25 +20,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.Constants;
-	using Fenlalio.CommonLibrary.MvcLib.CustomElements;
 	using Fenlalio.CommonLibrary.MvcLib.Util;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Packages;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.BusinessItem;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Notifications;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.General;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Connectors;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Connectors.General;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formats;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formats.Csv;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datasources;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datasources.Csv;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Region;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserControl;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Package;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Common;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Csv;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Parameters;
 	using Fenlalio.CommonLibrary.MvcLib.Common;
@@ -48,63 +31,28 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Result;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Renderers;
-	using Fenlalio.CommonLibrary.MvcLib.Renderers.FormControls;
-	using Fenlalio.CommonLibrary.MvcLib.Renderers.NonViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.Renderers.ViewElements.Packages;
-	using Fenlalio.CommonLibrary.MvcLib.Renderers.ViewElements.Widgets.Gantt;
 	
     
     using Fenlalio.CommonLibrary.EntitiesBase;	                                                                        
     using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-    using Fenlalio.CommonLibrary.Common.EmailSupport;
 	using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.Providers;
     using Fenlalio.CommonLibrary.Common.Constants;
     using Fenlalio.CommonLibrary.Common.Util;
 
 
-    using Fenlalio.Framework.Cloud.Infra;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 
-	using Fenlalio.Framework.EntityModel;
     using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.ReferenceData.Mvc.Util;
 	
-	using Fenlalio.Mvc.Afp.Extensions;
-	using Fenlalio.Mvc.Afp.Util;
-	using Fenlalio.Mvc.Afp.Widgets.Forums;
     
-	using Fenlalio.Framework.Common.Enums;
 			
-	using Fenlalio.CommonLibrary.Documents.Manager;
-	using Fenlalio.CommonLibrary.Documents.Manager.Models;		
 
 
-    using Fenlalio.Framework.ServiceContracts;
-	using Fenlalio.Framework.ServiceContracts.Common;
-	using Fenlalio.Framework.ServiceContracts.Common.Enums;
-	using Fenlalio.Framework.ServiceContracts.Common.PresentationActions;
-	using Fenlalio.Framework.ServiceContracts.Common.CaseManagement;
-	using Fenlalio.Framework.ServiceContracts.Common.Exceptions;
-	using Fenlalio.Framework.ServiceContracts.Common.TimeLines;
-	using Fenlalio.Framework.ServiceContracts.DashBoard;
-	using Fenlalio.Framework.ServiceContracts.DashBoard.Enums;
-	using Fenlalio.Framework.ServiceContracts.DashBoard.Widgets;
-	using Fenlalio.Framework.ServiceContracts.DashBoard.Widgets.UserPeformance;
 	
-	using Fenlalio.Messaging.Common;
 	using Fenlalio.Logging;
 
 
     
-    using Fenlalio.ReferenceData.Core.Entities;
-    using Fenlalio.ReferenceData.MetaModels.Configuration;
-	using Fenlalio.ReferenceData.MetaModels.Configuration.Filters;
-	using Fenlalio.ReferenceData.MetaModels.Enums;
-	using Fenlalio.ReferenceData.MetaModels.Filters;
-	using Fenlalio.ReferenceData.MetaModels.Msg;
-	using Fenlalio.ReferenceData.MetaModels.MVC.Table.Delete;
-    using VE = Fenlalio.ReferenceData.MetaModels.Configuration.VariableExpression;
 
             
 
@@ -112,16 +60,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	
 		    
     
-    using Fenlalio.Mvc.Marketplace.ViewElements.Widgets.Briefcase;
 
-    using Fenlalio.Mvc.Base.Base.MVCViewElements;
-	using Fenlalio.Mvc.Base.Base.MVCViewElements.Triggers;
-	using Fenlalio.Mvc.Base.Base.MVCRegionsControl;
-	using Fenlalio.Mvc.Base.Base.MVCParameters;
-	using Fenlalio.Mvc.Base.Base.MvcCaseManagement;
 
-    using Fenlalio.Mvc.Common.MVCRegionsControl;  
-    using Fenlalio.Mvc.Common.MVCParameters;
 
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Attributes;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentModels;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ArchiveManager;
-using Fenlalio.CommonLibrary.MetaModels.TaskModels;
-using AlneDex.Archive.Client.Azure;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -12,16 +8,11 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using System.Drawing.Printing;
-using Fenlalio.CommonLibrary.MvcBase.Common.Parser;
-using Fenlalio.CommonLibrary.Services.Translator.Contracts;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfiles.Models;
-using AlneDex.Mvc.Marketplace.Procedures.Models;
 using AlneDex.Services.Marketplace.Contracts.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.TransferTasks;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 

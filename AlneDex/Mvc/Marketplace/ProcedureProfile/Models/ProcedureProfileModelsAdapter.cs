@@ -15,14 +15,18 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return model;
         }
 
-        // A catalog found: its name and unique name put into the model (a new model when none is given).
+        // A catalog found: its id, name, unique name, versions and state put into the model (a new model when none is given).
         public static ProcedureProfileCatalogIndexedSearchQueryResultSetModel Transform(ProcedureProfileCatalogIndexedSearchQueryResultSetModel model, ProcedureProfileCatalogIndexedSearchQueryResultSetDataContract dc)
         {
             model = model ?? new ProcedureProfileCatalogIndexedSearchQueryResultSetModel();
             if (dc == null)
                 return model;
+            model.Id.Value = dc.Id;
             model.Name.Value = dc.Name;
             model.UniqueName.Value = dc.UniqueName;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.DocumentsCatalogVersion.Value = dc.DocumentsCatalogVersion;
+            model.State.Value = dc.State;
             return model;
         }
 
@@ -248,6 +252,25 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             model.Name.Value = dc.Name;
             model.State.Value = dc.State;
             model.CatalogVersion.Value = dc.CatalogVersion;
+            model.CreateDateFrom.Value = dc.CreateDateFrom;
+            model.CreateDateTo.Value = dc.CreateDateTo;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
+        // The criteria of the procedure profile catalog search put into the model (a new model when none is given).
+        public static ProcedureProfileCatalogIndexedSearchQueryParametersModel Transform(ProcedureProfileCatalogIndexedSearchQueryParametersModel model, ProcedureProfileCatalogIndexedSearchQueryParametersDataContract dc)
+        {
+            model = model ?? new ProcedureProfileCatalogIndexedSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Name.Value = dc.Name;
+            model.State.Value = dc.State;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.DocumentsCatalogVersion.Value = dc.DocumentsCatalogVersion;
             model.CreateDateFrom.Value = dc.CreateDateFrom;
             model.CreateDateTo.Value = dc.CreateDateTo;
             model.OrderParam.Value = dc.OrderParam;

@@ -10,9 +10,21 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     public class ProcedureProfileCatalogIndexedSearchQueryResultSetDataContract
     {
         [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
         public string Name { get; set; }
 
         [DataMember]
         public string UniqueName { get; set; }
+
+        [DataMember]
+        public int? CatalogVersion { get; set; }
+
+        [DataMember]
+        public int? DocumentsCatalogVersion { get; set; }
+
+        [DataMember]
+        public ProcedureProfileCatalogStateDataContract? State { get; set; }
     }
 }

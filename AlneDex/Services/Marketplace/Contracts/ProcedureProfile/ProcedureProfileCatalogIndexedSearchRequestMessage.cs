@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [MessageContract]
     public class ProcedureProfileCatalogIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public ProcedureProfileCatalogIndexedSearchRequestMessage()
+        {
+        }
+
+        /// <summary>A search of the procedure profile catalogs with the caller's context.</summary>
+        public ProcedureProfileCatalogIndexedSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ProcedureProfileCatalogIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [MessageContract]
     public class ProcedureProfileCatalogIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of catalogs found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ProcedureProfileCatalogIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

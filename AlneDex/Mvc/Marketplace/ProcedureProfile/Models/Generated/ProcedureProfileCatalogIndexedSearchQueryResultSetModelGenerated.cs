@@ -1,5 +1,5 @@
 // Stand-in for the product's own generated code: a procedure profile catalog found by the indexed search, with the members its
-// callers read (part 024's catalog selection shows its name and takes its unique name).
+// callers read (part 024's catalog selection shows its name and takes its unique name; its bulk action shows the versions and state).
 namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
 {
     using System;
@@ -13,10 +13,19 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
         {
             AddChildNode(Name = new StringValueNode());
             AddChildNode(UniqueName = new StringValueNode());
+            AddChildNode(CatalogVersion = new Int32ValueNode());
+            AddChildNode(DocumentsCatalogVersion = new Int32ValueNode());
+            AddChildNode(State = new ProcedureProfileCatalogStateDataContractValueNode());
         }
 
         public StringValueNode Name { get; set; }
 
         public StringValueNode UniqueName { get; set; }
+
+        public Int32ValueNode CatalogVersion { get; set; }
+
+        public Int32ValueNode DocumentsCatalogVersion { get; set; }
+
+        public ProcedureProfileCatalogStateDataContractValueNode State { get; set; }
     }
 }

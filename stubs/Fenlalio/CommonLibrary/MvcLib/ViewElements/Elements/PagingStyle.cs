@@ -5,6 +5,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public enum PagingStyle
     {
         AllResultsTabbed,
-        AllResultsOneGrid
+        AllResultsOneGrid,
+        // The names the procedure profile catalog bulk action switches between: its pages (0) and all its results at once (1).
+        ShowPaged = AllResultsTabbed,
+        ShowAll = AllResultsOneGrid
     }
 }

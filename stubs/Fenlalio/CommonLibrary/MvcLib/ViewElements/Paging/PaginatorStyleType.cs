@@ -139,6 +139,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PagerLinks = Normal,
         PagerImageLinks = Pagination,
         GoogleNext = Normal,
-        DefaultPaginator = Pagination
+        DefaultPaginator = Pagination,
+        // ... and the procedure profile catalog bulk action's: its 0 and its 1.
+        Pages = Normal,
+        MoreButton = Pagination
     }
 }
