@@ -179,5 +179,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Catalogs successfully Inactivated!", body);
         }
+
+        // The procedure profile admin team management: it opens on all the teams, and its quick search keeps the words and lists no
+        // team (the plain stand-in finds none).
+        [Test]
+        public void TheAdminTeamManagementOpensOnAllTeamsAndItsQuickSearchListsNoTeam()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureProfileAdminTeamManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("ALL Teams", body);
+            StringAssert.Contains("/QuickSearchAjax&#39;+&#39;?perspective=&#39;+&#39;All&#39;", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("ProcedureProfile/ProcedureProfileAdminTeamManagement/QuickSearchAjax?perspective=All&initAction=Index&allWords2Search=team&displayAdvancedParams=false&__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;team&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+        }
     }
 }

@@ -8,13 +8,6 @@ using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated;
 using System;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
-using Fenlalio.CommonLibrary.MetaModels.Groups;
-using Fenlalio.CommonLibrary.EntitiesBase.Sets;
-using Fenlalio.CommonLibrary.EntitiesBase.Maps;
-using Fenlalio.CommonLibrary.EntitiesBase.Xml;
-using Fenlalio.CommonLibrary.EntitiesBase.DataContracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Sets.MetaModel;
-using Fenlalio.CommonLibrary.EntitiesBase.Maps.MetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models 
 {

@@ -19,7 +19,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.ServiceProxy;
 	using Fenlalio.CommonLibrary.MvcLib.Translations;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -27,13 +26,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Enumerations;
 	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 	using AlneDex.Mvc.Marketplace.Controllers;
-	using Fenlalio.BI.ModelLib;
-	using Fenlalio.ReferenceData.Helpers;
 	using Fenlalio.CommonLibrary.Utils;
-	using AlneDex.CommonBusiness.Mvc.Client.Models;
 	using Fenlalio.CommonLibrary.Models;
     
 	public abstract partial class ProcedureProfileAdminTeamManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureProfileAdminTeamManagementModel>

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.Operations;
     using Fenlalio.CommonLibrary.Types;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
@@ -17,23 +16,14 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.DynamicAccessors;
-    using Fenlalio.CommonLibrary.Data.QueryModel;
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Lists;
-    using Fenlalio.CommonLibrary.GISDK;
     using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.Sorting;
     using Fenlalio.CommonLibrary.MetaModel;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-    using Fenlalio.CommonLibrary.SmartReports;
-    using Fenlalio.CommonLibrary.SmartReports.Model;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-    using AlneDex.Mvc.Marketplace.ProcedureTeams.Filters;
-    using AlneDex.Mvc.Marketplace.ProcedureTeams.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
     
     

@@ -5,8 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using System.Web;
 	using System.Web.UI;
 
-	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Resources.StaticObjects;
-	using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Exceptions;
 
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Providers;
@@ -15,48 +13,26 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Enumerations;
 	using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 	using Fenlalio.CommonLibrary.MvcBase.Expressions;
-	using Fenlalio.CommonLibrary.MvcBase.InputMessages;
 
 	using System.Web.Mvc;
 
 	using Fenlalio.CommonLibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.Common.Caching.Constants;
-	using Fenlalio.CommonLibrary.EntitiesBase.DataObjectInterfaces;
-	using Fenlalio.CommonLibrary.Services.Contracts.UIMetaModel;
 
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.StaticObjects;
-	using Fenlalio.CommonLibrary.Services.Contracts.FacadeMetaModel.Contracts;
 
 	using System.Web.UI.HtmlControls;
-	using Fenlalio.CommonLibrary.MvcBase.ActionFilters.Metadata;
-	using BusinessLineControllerBase = Controllers.BusinessLineControllerBase;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Common.GeneratedAddContent;
-	using Fenlalio.CommonLibrary.Common.Caching.Constants;
-	using Fenlalio.CommonLibrary.MvcLib.StaticObjects;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Enumerations;
-	using static Fenlalio.CommonLibrary.MvcLib.StaticObjects.MvcConstants;
-	using static AlneDex.ProcurementProcedureDocuments.MetaModel.StaticObjects.MetaModelConstants;
-	using static AlneDex.ProcurementProcedureDocuments.MetaModel.StaticObjects.FacadeMetaModelConstants;
-	using static AlneDex.ReferenceData.Mvc.Resources.StaticObjects.PathConstants;
-	using Fenlalio.CommonLibrary.Services.Contracts.ModuleMetaModel.Contracts.FunctionalObjects;
-	using Fenlalio.CommonLibrary.Services.Contracts.ModuleMetaModel.Contracts.Constants;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.MetaModels.FunctionalObjects;
 
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Services.Marketplace.Contracts.Resources.MetaModelConstants;
 
-	using AlneDex.Mvc.Marketplace.Constants;
 	using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 
 	using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
 	using System.Linq.Expressions;
-	using static AlneDex.Services.Marketplace.Contracts.ProcedureTeams.MetaModelConstants.ProcedureTeamIndexedSearchAllOrderParamDataContractConstants;
 	
 	
 
@@ -73,20 +49,20 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	/// </summary>
 	protected virtual void ProcessSaveSearchAjaxBoundArguments() {
 		// Bind Search Criteria
-		Model.SearchCriteria.Value.Value.AllWords2Search.Value = _saveSearchAjaxAllWords2Search;
+		Model.SearchCriteria.Value.AllWords2Search.Value = _saveSearchAjaxAllWords2Search;
 		// The page number, start and end indexes and paging style are bound independently. Nothing
 		// here checks that StartIdx is not greater than EndIdx or that they match PageNumber.
 		Model.PageNumber.Value = _saveSearchAjaxPageNumber;
-		Model.SearchCriteria.Value.Value.StartIdx.Value = _saveSearchAjaxStartIdx;
-		Model.SearchCriteria.Value.Value.EndIdx.Value = _saveSearchAjaxEndIdx;
+		Model.SearchCriteria.Value.StartIdx.Value = _saveSearchAjaxStartIdx;
+		Model.SearchCriteria.Value.EndIdx.Value = _saveSearchAjaxEndIdx;
 		Model.CurrentPagingStyle.Value = _saveSearchAjaxCurrentPagingStyle;
 		Model.DisplayAdvancedParams.Value = _saveSearchAjaxDisplayAdvancedParams;
-		Model.SearchCriteria.Value.Value.OrderParam.Value = _saveSearchAjaxOrderParam;
+		Model.SearchCriteria.Value.OrderParam.Value = _saveSearchAjaxOrderParam;
 		Model.SearchExecuted.Value = _saveSearchAjaxSearchExecuted;
-		Model.SearchCriteria.Value.Value.Name.Value = _saveSearchAjaxName;
-		Model.SearchCriteria.Value.Value.Description.Value = _saveSearchAjaxDescription;
-		Model.SearchCriteria.Value.Value.Reference.Value = _saveSearchAjaxReference;
-		Model.SearchCriteria.Value.Value.ProcedureUniqueName.Value = _saveSearchAjaxProcedureUniqueName;
+		Model.SearchCriteria.Value.Name.Value = _saveSearchAjaxName;
+		Model.SearchCriteria.Value.Description.Value = _saveSearchAjaxDescription;
+		Model.SearchCriteria.Value.Reference.Value = _saveSearchAjaxReference;
+		Model.SearchCriteria.Value.ProcedureUniqueName.Value = _saveSearchAjaxProcedureUniqueName;
 	}
 	
 
@@ -209,7 +185,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 /// </summary>
 	protected virtual void ProcessQuickSearchAjaxBoundArguments() {
 		// Bind Search Criteria
-		Model.SearchCriteria.Value.Value.AllWords2Search.Value = _quickSearchAjaxAllWords2Search;
+		Model.SearchCriteria.Value.AllWords2Search.Value = _quickSearchAjaxAllWords2Search;
 		// Quick search binds only the free-text words and the advanced-panel flag. Paging,
 		// ordering and the per-field criteria keep whatever the Model already holds.
 		Model.DisplayAdvancedParams.Value = _quickSearchAjaxDisplayAdvancedParams;
@@ -340,21 +316,21 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 /// </summary>
 	protected virtual void ProcessAdvancedSearchAjaxBoundArguments() {
 		// Bind Search Criteria
-		Model.SearchCriteria.Value.Value.AllWords2Search.Value = _advancedSearchAjaxAllWords2Search;
+		Model.SearchCriteria.Value.AllWords2Search.Value = _advancedSearchAjaxAllWords2Search;
 		// A missing page number or index is bound as null rather than a default value such as
 		// zero. The search code must handle a null paging value.
 		Model.PageNumber.Value = _advancedSearchAjaxPageNumber;
-		Model.SearchCriteria.Value.Value.StartIdx.Value = _advancedSearchAjaxStartIdx;
-		Model.SearchCriteria.Value.Value.EndIdx.Value = _advancedSearchAjaxEndIdx;
+		Model.SearchCriteria.Value.StartIdx.Value = _advancedSearchAjaxStartIdx;
+		Model.SearchCriteria.Value.EndIdx.Value = _advancedSearchAjaxEndIdx;
 		Model.CurrentPagingStyle.Value = _advancedSearchAjaxCurrentPagingStyle;
 		Model.DisplayAdvancedParams.Value = _advancedSearchAjaxDisplayAdvancedParams;
 		// A null order parameter leaves the search ordering unset in the criteria.
-		Model.SearchCriteria.Value.Value.OrderParam.Value = _advancedSearchAjaxOrderParam;
+		Model.SearchCriteria.Value.OrderParam.Value = _advancedSearchAjaxOrderParam;
 		Model.SearchExecuted.Value = _advancedSearchAjaxSearchExecuted;
-		Model.SearchCriteria.Value.Value.Name.Value = _advancedSearchAjaxName;
-		Model.SearchCriteria.Value.Value.Description.Value = _advancedSearchAjaxDescription;
-		Model.SearchCriteria.Value.Value.Reference.Value = _advancedSearchAjaxReference;
-		Model.SearchCriteria.Value.Value.ProcedureUniqueName.Value = _advancedSearchAjaxProcedureUniqueName;
+		Model.SearchCriteria.Value.Name.Value = _advancedSearchAjaxName;
+		Model.SearchCriteria.Value.Description.Value = _advancedSearchAjaxDescription;
+		Model.SearchCriteria.Value.Reference.Value = _advancedSearchAjaxReference;
+		Model.SearchCriteria.Value.ProcedureUniqueName.Value = _advancedSearchAjaxProcedureUniqueName;
 	}
 	
 

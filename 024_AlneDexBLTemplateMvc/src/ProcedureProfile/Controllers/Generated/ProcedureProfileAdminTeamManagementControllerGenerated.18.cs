@@ -10,11 +10,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MetaModels.GoldParser;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Dynamic;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -24,13 +22,11 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Simple;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-    using AlneDex.Mvc.Marketplace.ProcedureTeams.Controllers;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     
     

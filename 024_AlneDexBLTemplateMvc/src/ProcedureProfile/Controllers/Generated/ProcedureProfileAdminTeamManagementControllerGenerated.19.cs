@@ -1,29 +1,14 @@
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Extenders;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Services.Contracts.Indexing;
-using AlneDex.CommonBusiness.Mvc.CommercialLine.Managements.Generated;
-using AlneDex.CommonBusiness.Mvc.CommercialLine.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.ProcedureProfile.Extenders;
-using AlneDex.CommonBusiness.Services.Contracts.Indexing;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.BitMasks;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.MvcBase.Common.DataSheetManager;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.Chart;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.Document;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.DynamicForm;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Advanced;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
@@ -34,14 +19,11 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.MvcBase.Common.Extenders;
 using Fenlalio.CommonLibrary.MvcLib.Navigator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.CommonBusiness.Mvc.ProcedureProfile.Extenders.Generated;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Extenders.Generated;
 
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated

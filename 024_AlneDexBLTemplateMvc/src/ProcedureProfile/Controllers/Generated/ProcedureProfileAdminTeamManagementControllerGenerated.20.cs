@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Module;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 

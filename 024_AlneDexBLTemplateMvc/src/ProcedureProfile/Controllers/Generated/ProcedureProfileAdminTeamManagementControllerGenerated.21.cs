@@ -19,64 +19,21 @@ using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Converters;
 
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 
-using AlneDex.Mvc.Marketplace.ProcedureTeams.ViewModels.MainView; 
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels.MainView; 
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.ViewModels.MainView; 
-using AlneDex.Mvc.Marketplace.ProcedureTeams.ViewModels.Common.MemberWithProcTeam; 
-using AlneDex.Mvc.Marketplace.ProcedureTeams.ViewModels.ProcedureTeamsSearchGridView; 
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
-using AlneDex.Mvc.Marketplace.Common.ViewModels.Common;
-using AlneDex.Mvc.Marketplace.Common.ViewModels.Common.ListActions;
-using AlneDex.Mvc.Marketplace.Common.ViewModels.GenericModals;
-using AlneDex.Mvc.Marketplace.Common.ViewModels.ViewActions;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels.ProcedureProfileEditor;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels.Shared;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels.Shared.Components.ProcedureProfilesGrid;
-using AlneDex.Mvc.Marketplace.Common.ViewModels.Common.Actions;
 
 
-using AlneDex.Mvc.Community.SelfService.ViewModels.MainMenu;
 
-using Fenlalio.ReferenceData.Mvc.UserManagement.Models;
-using Fenlalio.BI.MvcLib.ViewElements.Container; 
 using Fenlalio.BI.MvcLib;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.ViewModels.MarketplaceRequestList;
-using AlneDex.BusinessItemLibrary.MVC.Models.CommonModels.CommonDataSheetBitlModels;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileAdminTeamManagement;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels.Common.PerspectiveWithFiltersSearchPanel;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileEditor;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels.ProcedureProfileLine.GridViewCells.DocHistory;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels.Common.DocumentConditionsSearchPanel;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels.Common.WorkflowStateControl;
-using Fenlalio.ReferenceData.Mvc.UserProfileHistory.Models.Common;
-using AlneDex.BusinessItemLibrary.MVC.Models.CommonModels.StatusLogModels;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels.ProfileSubmit;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileSubmit;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.ViewModels.ProcedureProfileLine;
-using AlneDex.Mvc.Marketplace.DocumentTemplateAdmin.Models.DocumentTemplatePicker;
-using AlneDex.Mvc.Marketplace.Common.Models.FormConfigurator;
-using AlneDex.Mvc.Marketplace.Common.ViewModels.Common.PreparationPhaseWithFiltersSearchPanel;
-using AlneDex.Mvc.Marketplace.Common.ViewModels.Common.PreparationPhaseSearchPanel;
-using AlneDex.BLTemplate.Mvc.DynamicProperties.Models;
-using AlneDex.Mvc.Marketplace.Common.ViewModels.Common.FieldsWithFiltersSearchPanel;
-using Fenlalio.ReferenceData.Mvc.UserManagement.Models.Log.Common;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels.ProcedureProfileLine.GridViewCells.DocHistory.Statistics;
-using AlneDex.Mvc.Marketplace.Common.ViewModels.Common.DocumentActions;
-using AlneDex.Mvc.Marketplace.Qualification.Models;
-using AlneDex.Mvc.Marketplace.Qualification.ViewModels.QualificationEditor;
-using AlneDex.Mvc.Marketplace.BestOption.ViewModels.Common.DocumentWorkflowTransition;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-	public abstract partial class ProcedureProfileAdminTeamManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.BusinessLineManagementControllerBase<ProcedureProfileAdminTeamManagementModel>
+	public abstract partial class ProcedureProfileAdminTeamManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<ProcedureProfileAdminTeamManagementModel>
 	{
 		/// <summary>
 		/// Copies the service's initial data into the screen model. Each copied node gets

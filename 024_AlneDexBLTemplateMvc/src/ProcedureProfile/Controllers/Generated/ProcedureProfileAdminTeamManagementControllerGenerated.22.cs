@@ -1,5 +1,5 @@
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated{
-public abstract partial class ProcedureProfileAdminTeamManagementControllerGenerated:Fenlalio.CommonLibrary.MvcLib.Common.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileAdminTeamManagementModel>{    
+public abstract partial class ProcedureProfileAdminTeamManagementControllerGenerated:AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileAdminTeamManagementModel>{    
     /// <summary>
     /// Each title span gets an empty wrapper, so the next render shows blank titles.
     /// </summary>

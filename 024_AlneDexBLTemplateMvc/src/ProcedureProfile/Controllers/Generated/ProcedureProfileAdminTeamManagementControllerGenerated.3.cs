@@ -2,14 +2,11 @@
 
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Services.Contracts.Client;
 using AlneDex.Services.Community.Contracts.Client;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.SecurityProviders;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.QueriableElements;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -17,23 +14,15 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MarkupElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SpecializedElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.InfoBlock;
 using Fenlalio.CommonLibrary.MvcLib.ViewResults;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using AlneDex.Archive.Azure.Storage.ArchiveService;
 using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.DocumentsManager.Container;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Models;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ListDisplay;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.TreeNode.AdvMenu;
 using Fenlalio.CommonLibrary.Collections;
 
 #endregion

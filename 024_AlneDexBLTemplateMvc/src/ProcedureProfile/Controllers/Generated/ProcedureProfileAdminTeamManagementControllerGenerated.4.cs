@@ -13,16 +13,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     /// <summary>
     /// BusinessLine.ProcedureProfile.Controllers.Generated._ProcedureProfileAdminTeamManagementControllerGenerated
     /// </summary>
-    public abstract class ProcedureProfileAdminTeamManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Controllers.BaseControllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileAdminTeamManagementModel>
+    public abstract partial class ProcedureProfileAdminTeamManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileAdminTeamManagementModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtName;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtDescription;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtReference;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selProcedureUniqueName;
-
 
         /// <summary>
         /// This method initializes the view element Name (txtName).
@@ -38,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             {
                 // initialize a new view element
                 StringValueWrapper f_aValue = new StringValueWrapper("");
-                var wViewElement = new MVCViewTextBox(name: "BusinessLine.ProcedureProfile.ProcedureProfileAdminTeamManagement.txtName");
+                var wViewElement = new MVCViewTextBox(sentenceCode: "BusinessLine.ProcedureProfile.ProcedureProfileAdminTeamManagement.txtName");
                 wViewElement.Controller = this;
                 wViewElement.Id = "txtName";
                 wViewElement.Name = "txtName";
@@ -59,7 +51,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 // it on the next call.
                 this._txtName = wViewElement;
                 MVCViewElementNodeIdentifier f_rNodeIdentifier = null;
-                f_rNodeIdentifier = new MVCViewElementNodeIdentifier(nodeValue: this.Model.SearchCriteria.Value.Name);
+                f_rNodeIdentifier = new MVCViewElementNodeIdentifier(node: this.Model.SearchCriteria.Value.Name);
                 f_rNodeIdentifier.Name = "txtName";
                 // Writing NodeId back onto the model node links the criteria value to this
                 // element, so code working from the model can find the element by the name
@@ -93,7 +85,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             {
                 // initialize a new view element
                 StringValueWrapper f_aValue = new StringValueWrapper("");
-                var wViewElement = new MVCViewTextBox(name: "BusinessLine.ProcedureProfile.ProcedureProfileAdminTeamManagement.txtDescription");
+                var wViewElement = new MVCViewTextBox(sentenceCode: "BusinessLine.ProcedureProfile.ProcedureProfileAdminTeamManagement.txtDescription");
                 wViewElement.Controller = this;
                 wViewElement.Id = "txtDescription";
                 wViewElement.Name = "txtDescription";
@@ -105,7 +97,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 MVCViewLabel f_rLabel0;
                 this._txtDescription = wViewElement;
                 MVCViewElementNodeIdentifier f_rNodeIdentifier = null;
-                f_rNodeIdentifier = new MVCViewElementNodeIdentifier(nodeValue: this.Model.SearchCriteria.Value.Description);
+                f_rNodeIdentifier = new MVCViewElementNodeIdentifier(node: this.Model.SearchCriteria.Value.Description);
                 f_rNodeIdentifier.Name = "txtDescription";
                 // Links the Description criteria node back to this element through its node
                 // identifier.
@@ -134,7 +126,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             {
                 // initialize a new view element
                 StringValueWrapper f_aValue = new StringValueWrapper("");
-                var wViewElement = new MVCViewTextBox(name: "BusinessLine.ProcedureProfile.ProcedureProfileAdminTeamManagement.txtReference");
+                var wViewElement = new MVCViewTextBox(sentenceCode: "BusinessLine.ProcedureProfile.ProcedureProfileAdminTeamManagement.txtReference");
                 wViewElement.Controller = this;
                 wViewElement.Id = "txtReference";
                 wViewElement.Name = "txtReference";
@@ -146,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 MVCViewLabel f_rLabel0;
                 this._txtReference = wViewElement;
                 MVCViewElementNodeIdentifier f_rNodeIdentifier = null;
-                f_rNodeIdentifier = new MVCViewElementNodeIdentifier(nodeValue: this.Model.SearchCriteria.Value.Reference);
+                f_rNodeIdentifier = new MVCViewElementNodeIdentifier(node: this.Model.SearchCriteria.Value.Reference);
                 f_rNodeIdentifier.Name = "txtReference";
                 // Links the Reference criteria node back to this element through its node
                 // identifier.
@@ -176,7 +168,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             {
                 // initialize a new view element
                 StringValueWrapper f_aValue = new StringValueWrapper("");
-                var wViewElement = new MVCViewSelect(name: "BusinessLine.ProcedureProfile.ProcedureProfileAdminTeamManagement.selProcedureUniqueName");
+                var wViewElement = new MVCViewSelect(sentenceCode: "BusinessLine.ProcedureProfile.ProcedureProfileAdminTeamManagement.selProcedureUniqueName");
                 wViewElement.Controller = this;
                 wViewElement.Id = "selProcedureUniqueName";
                 wViewElement.Name = "selProcedureUniqueName";
@@ -208,7 +200,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 MVCViewLabel f_rLabel0;
                 this._selProcedureUniqueName = wViewElement;
                 MVCViewElementNodeIdentifier f_rNodeIdentifier = null;
-                f_rNodeIdentifier = new MVCViewElementNodeIdentifier(nodeValue: this.Model.SearchCriteria.Value.ProcedureUniqueName);
+                f_rNodeIdentifier = new MVCViewElementNodeIdentifier(node: this.Model.SearchCriteria.Value.ProcedureUniqueName);
                 f_rNodeIdentifier.Name = "selProcedureUniqueName";
                 this.Model.SearchCriteria.Value.ProcedureUniqueName.NodeId = f_rNodeIdentifier;
                 // The label text is the raw node name "ProcedureUniqueName", not a spaced caption

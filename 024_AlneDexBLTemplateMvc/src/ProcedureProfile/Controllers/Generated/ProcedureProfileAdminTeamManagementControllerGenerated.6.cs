@@ -35,7 +35,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-public abstract partial class ProcedureProfileAdminTeamManagementControllerGenerated : AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileAdminTeamManagementModel>
+public abstract partial class ProcedureProfileAdminTeamManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileAdminTeamManagementModel>
 
 {
 

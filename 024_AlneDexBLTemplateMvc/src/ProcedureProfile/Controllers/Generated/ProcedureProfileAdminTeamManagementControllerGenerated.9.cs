@@ -8,14 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Reports;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.HelpLinks;
 
 using Fenlalio.ReferenceData.Mvc.Client.Models;
 
@@ -23,17 +21,11 @@ using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-using AlneDex.Services.Marketplace.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Client;
-using AlneDex.CommonBusiness.Service.Contracts;
-using AlneDex.CommonBusiness.Service.Contracts.DocumentsArchive;
 using AlneDex.Archive.Client;
-using AlneDex.DSManager.Services.Contracts;
-using AlneDex.DSManager.Services.Client;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ProcedureProfile.Engine.Mvc;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
@@ -296,7 +288,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 				//
 				// Get the latest result list
 				// 	
-				MVCViewGridRowCreator<ProcedureTeamIndexedSearchAllQueryResultSetModelValueNode> mvcViewResultListRowCreator = (rowIdxResultList, item) => {
+				MVCViewGridRowCreator<ProcedureTeamIndexedSearchAllQueryResultSetModelValueNode> mvcViewResultListRowCreator = new MVCViewGridRowCreator<ProcedureTeamIndexedSearchAllQueryResultSetModelValueNode>((rowIdxResultList, item) => {
 					MVCViewGridRow mvcViewResultListResultListRow = new MVCViewGridRow(this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList);
 					mvcViewResultListResultListRow.Controller = this;
 					// Each row shares the grid's visibility wrapper rather than taking a copy of
@@ -360,7 +352,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 					MVCViewLink mvcViewResultListResultListEditColEditColLinkLink = this.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListEditColEditColLinkElement(mvcViewResultListResultListEditColEditColLinkWrapColumn, item, rowIdxResultList);
 					mvcViewResultListResultListEditColEditColLinkWrapColumn.Elements.Add(mvcViewResultListResultListEditColEditColLinkLink);
 					return mvcViewResultListResultListRow;
-				};
+				});
 
 				// Rows are produced from the MatchingResult node each time the grid renders, not
 				// from a list captured here.

@@ -172,6 +172,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             if (dc == null)
                 return model;
             model.Name.Value = dc.Name;
+            model.Label.Value = dc.Label;
             model.UniqueName.Value = dc.UniqueName;
             model.State.Value = dc.State;
             model.CatalogVersion.Value = dc.CatalogVersion;
@@ -185,6 +186,18 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 builds.AddChildNode(new ProcedureProfileBuildModelValueNode(Transform(new ProcedureProfileBuildModel(), build)));
             model.PreviousBuilds.Value = builds;
             return model;
+        }
+
+        // A model per procedure profile catalog, added to the given list (a new list when none is given).
+        public static NodeBase<ProcedureProfileCatalogModelValueNode> Transform(NodeBase<ProcedureProfileCatalogModelValueNode> list, CustomListDataContract<ProcedureProfileCatalogDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureProfileCatalogModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureProfileCatalogDataContract dc in dcs)
+                list.AddChildNode(new ProcedureProfileCatalogModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
         }
 
         // The procedure profile catalog of the model as the service takes it (its previous builds are the service's own).

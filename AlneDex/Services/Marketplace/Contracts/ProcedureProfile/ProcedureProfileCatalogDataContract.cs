@@ -15,6 +15,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
         public string Name { get; set; }
 
         [DataMember]
+        public string Label { get; set; }
+
+        [DataMember]
         public string UniqueName { get; set; }
 
         [DataMember]

@@ -9,5 +9,31 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [DataContract]
     public class ProcedureTeamIndexedSearchAllQueryParametersDataContract
     {
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string ProcedureUniqueName { get; set; }
+
+        [DataMember]
+        public string OwnerCompany { get; set; }
+
+        [DataMember]
+        public ProcedureTeamIndexedSearchAllOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [MessageContract]
     public class ProcedureTeamIndexedSearchAllRequestMessage : RequestMessageDataContract
     {
+        public ProcedureTeamIndexedSearchAllRequestMessage()
+        {
+        }
+
+        /// <summary>A search of all procedure teams with the caller's context.</summary>
+        public ProcedureTeamIndexedSearchAllRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ProcedureTeamIndexedSearchAllQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [MessageContract]
     public class ProcedureTeamIndexedSearchAllResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of teams found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ProcedureTeamIndexedSearchAllQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

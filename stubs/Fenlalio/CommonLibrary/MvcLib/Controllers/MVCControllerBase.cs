@@ -304,6 +304,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(sentenceCode, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default, defaultText);
         }
 
+        // A label named by its text: its sentence in the request's language, else the text itself.
+        protected string GetLabel(string label)
+        {
+            return Translate(label, label);
+        }
+
         // An ajax answer that rendered an element changes it in the page: the page puts the element written in the answer in
         // place of the one of the same id, so nothing more is written for it.
         protected void WriteElementChangeInstructions(HtmlTextWriter writer, MVCViewElement element, bool replace, bool evaluateScripts, bool focus, bool scroll)

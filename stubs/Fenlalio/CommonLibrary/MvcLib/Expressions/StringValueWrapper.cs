@@ -4,8 +4,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     using System;
 
     [Serializable]
-    public class StringValueWrapper : ValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
+    public class StringValueWrapper : ValueWrapper<string>, IValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
     {
+        // The text read each time it is asked for (a label or a model's value as it is when the page is drawn), until a text is set.
+        [NonSerialized]
+        private Func<string> getter;
+
         // A wrapper of a fixed text (a generated screen's static label).
         public static StringValueWrapper StaticInstance(string value)
         {
@@ -20,6 +24,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
             Value = value;
         }
+
+        public StringValueWrapper(Func<string> getter)
+        {
+            this.getter = getter;
+        }
+
+        public new string Value
+        {
+            get { return getter != null ? getter() : base.Value; }
+            set { getter = null; base.Value = value; }
+        }
+
+        public new bool HasValue => Value != null;
 
         public override string ToString() => Value;
 

@@ -13,6 +13,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
         protected ProcedureProfileCatalogModelGenerated()
         {
             AddChildNode(Name = new StringValueNode());
+            AddChildNode(Label = new StringValueNode());
             AddChildNode(UniqueName = new StringValueNode());
             AddChildNode(State = new ProcedureProfileCatalogStateDataContractValueNode());
             AddChildNode(CatalogVersion = new Int32ValueNode());
@@ -25,6 +26,9 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
         }
 
         public StringValueNode Name { get; set; }
+
+        // The catalog's name as a list of catalogs shows it (part 024's admin team management offers them by it).
+        public StringValueNode Label { get; set; }
 
         public StringValueNode UniqueName { get; set; }
 

@@ -142,6 +142,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         DefaultPaginator = Pagination,
         // ... and the procedure profile catalog bulk action's: its 0 and its 1.
         Pages = Normal,
-        MoreButton = Pagination
+        MoreButton = Pagination,
+        // ... and the procedure profile admin team management screen's: its 0 (a slider) and its 1 (only the next page).
+        Slider = Normal,
+        NextOnly = Pagination
     }
 }

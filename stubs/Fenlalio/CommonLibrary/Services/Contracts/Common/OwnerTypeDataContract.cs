@@ -40,6 +40,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the user management screen's name of the folders shared in the company.
         MyCompany = Company,
         // ... and the company registry configuration management screen's name of the user's own folders (their owner code is the user's).
-        CommunityUser = User
+        CommunityUser = User,
+        // ... and the procedure profile admin team management screen's names of the user's and the company's folders.
+        UserType = User,
+        CompanyType = Company
     }
 }

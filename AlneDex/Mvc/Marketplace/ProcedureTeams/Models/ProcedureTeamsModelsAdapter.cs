@@ -1,0 +1,54 @@
+// Stand-in for the product's own code: the transforms between the procedure teams' data contracts and their models (part 024's procedure
+// profile admin team management).
+namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public static class ProcedureTeamsModelsAdapter
+    {
+        // A team found: its id, name, description, reference and procedure put into the model (a new model when none is given).
+        public static ProcedureTeamIndexedSearchAllQueryResultSetModel Transform(ProcedureTeamIndexedSearchAllQueryResultSetModel model, ProcedureTeamIndexedSearchAllQueryResultSetDataContract dc)
+        {
+            model = model ?? new ProcedureTeamIndexedSearchAllQueryResultSetModel();
+            if (dc == null)
+                return model;
+            model.Id.Value = dc.Id;
+            model.Name.Value = dc.Name;
+            model.Description.Value = dc.Description;
+            model.Reference.Value = dc.Reference;
+            model.ProcedureUniqueName.Value = dc.ProcedureUniqueName;
+            return model;
+        }
+
+        // A model per team found, added to the given list (a new list when none is given); the list says whether more follow.
+        public static NodeBase<ProcedureTeamIndexedSearchAllQueryResultSetModelValueNode> Transform(NodeBase<ProcedureTeamIndexedSearchAllQueryResultSetModelValueNode> list, CustomListDataContract<ProcedureTeamIndexedSearchAllQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureTeamIndexedSearchAllQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureTeamIndexedSearchAllQueryResultSetDataContract dc in dcs)
+                list.AddChildNode(new ProcedureTeamIndexedSearchAllQueryResultSetModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
+        }
+
+        // The criteria of the search of all teams put into the model (a new model when none is given).
+        public static ProcedureTeamIndexedSearchAllQueryParametersModel Transform(ProcedureTeamIndexedSearchAllQueryParametersModel model, ProcedureTeamIndexedSearchAllQueryParametersDataContract dc)
+        {
+            model = model ?? new ProcedureTeamIndexedSearchAllQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Name.Value = dc.Name;
+            model.Description.Value = dc.Description;
+            model.Reference.Value = dc.Reference;
+            model.ProcedureUniqueName.Value = dc.ProcedureUniqueName;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+    }
+}
