@@ -198,5 +198,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("SEARCH RESULTS FOR &#39;team&#39;", body);
             StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
         }
+
+        // The procedure profile catalog team management: it opens on a catalog's teams with its perspective folders, and its quick
+        // search keeps the words and lists no team (the plain stand-in finds none).
+        [Test]
+        public void TheCatalogTeamManagementOpensOnTheCatalogAndItsQuickSearchListsNoTeam()
+        {
+            HttpStatusCode status;
+            const string screen = "ProcedureProfile/ProcedureProfileCatalogTeamManagement/";
+            string body = WebApplication.Get(screen + "Index?CatalogName=PP-1&CatalogVersion=2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Buyer Side Team", body);
+            StringAssert.Contains("grdResultList_thOriginCol", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get(screen + "QuickSearchAjax?perspective=Default&catalogName=PP-1&catalogVersion=2&allWords2Search=buyers&displayAdvancedParams=false&__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;buyers&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+        }
     }
 }

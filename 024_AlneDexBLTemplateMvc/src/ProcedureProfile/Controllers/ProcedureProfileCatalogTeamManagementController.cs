@@ -17,17 +17,13 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Translation;
-using Fenlalio.Translator.Services.Contracts.Translation.Generated;
 
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfile.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfile.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated;
 using nw = AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
@@ -104,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
             // Every toolbar folder gets a new argument list, so any arguments it carried before
             // are replaced. These four values let a folder link rebuild the same perspective, init
             // action and catalog.
-            foreach (FolderDataContract toolbarItem in toolbar.Folders)
+            foreach (FolderDataContract toolbarItem in ((MVCViewToolBarWidget<PerpectiveFoldersEnum>)toolbar).Folders)
             {
                 toolbarItem.Arguments = new FolderArgumentCUDListDataContract();
                 toolbarItem.Arguments.NewEntities = new CustomListDataContract<FolderArgumentCreateDataContract>();

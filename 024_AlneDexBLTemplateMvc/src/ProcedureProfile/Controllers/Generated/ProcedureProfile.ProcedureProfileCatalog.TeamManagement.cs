@@ -7,28 +7,17 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 
-using AlneDex.BLTemplate.Deploy;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using ModelsAdapter = AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamsModelsAdapter;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.Translator.Providers;
-using Fenlalio.CommonLibrary.Common.Serializer;
-using Fenlalio.CommonLibrary.MvcBase.Framework.Controllers.ModelState;
-using Fenlalio.CommonLibrary.MvcBase.Framework.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Requests.Messages;
-using Fenlalio.CommonLibrary.MvcBase.BusinessLine.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Questionnaires.ConditioningFunctions;
 using Fenlalio.CommonLibrary.MetaModels.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.DataContract;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelRules;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidators;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidators.ValidatorModelItems;
 
 #endregion
 

@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
 	
 	
-    public abstract partial class ProcedureProfileCatalogTeamManagementControllerGenerated : AlneDex.Mvc.Marketplace.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementModel>
+    public abstract partial class ProcedureProfileCatalogTeamManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementModel>
 	{
 		/// <summary>
 		/// Builds the search button once per controller instance; later calls keep the existing
@@ -73,12 +73,12 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 								,
 								new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
 										Name = "catalogName",
-										Value = ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria._Value)).CatalogName
+										Value = ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).CatalogName
 								}
 								,
 								new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
 										Name = "catalogVersion",
-										Value = ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria._Value)).CatalogVersion
+										Value = ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).CatalogVersion
 								}
 								,
 								new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
@@ -117,7 +117,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 								,
 								new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
 										Name = "orderParam",
-										Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria._Value)).OrderParam.ToString())
+										Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).OrderParam.ToString())
 								}
 								,
 								new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {

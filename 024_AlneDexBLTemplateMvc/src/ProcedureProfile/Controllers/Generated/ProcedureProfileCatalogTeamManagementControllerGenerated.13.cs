@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Paging;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.TmpModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
@@ -21,18 +20,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Services.Contracts.Business;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MVCBase.ViewElements.ControlsTree;
-using Fenlalio.CommonLibrary.MvcBase.ViewEntities;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Trees;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

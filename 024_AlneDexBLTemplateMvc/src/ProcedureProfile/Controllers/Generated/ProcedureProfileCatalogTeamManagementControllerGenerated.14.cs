@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
 
-    public abstract partial class ProcedureProfileCatalogTeamManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementModel>
+    public abstract partial class ProcedureProfileCatalogTeamManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementModel>
     {
         /// <summary>
         /// Builds the grid's "Change paging style" link once and caches it in its field, so later

@@ -4,28 +4,19 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MobileFramework.Entities;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MobileFramework.Events;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ValidationRules;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MobileFramework.MetaModels;
-    using Fenlalio.CommonLibrary.MobileFramework.Globals;
-    using Fenlalio.CommonLibrary.MobileFramework.TreeModel;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-    using AlneDex.BLTemplate.Service.Contracts;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Controllers;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.Mvc.Marketplace.ProcedureTeams.Controllers;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.MobileFramework.Controllers;
     public abstract partial class ProcedureProfileCatalogTeamManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureProfileCatalogTeamManagementModel>
     {
         #region Automatic Initialization

@@ -1,6 +1,4 @@
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.CommonBusiness.Mvc.Main;
-using AlneDex.CommonBusiness.Mvc.Screen;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
@@ -15,17 +13,12 @@ using Fenlalio.CommonLibrary.MvcLib.Annotations;
 using AlneDex.Services.Marketplace.Contracts.Events;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExternalProvider;
 using Fenlalio.CommonLibrary.MvcLib.Fields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Services.Community.Contracts.Documents;
 using Fenlalio.CommonLibrary.Common.Log;
-using AlneDex.Services.Community.Contracts.ExtensibleAttributes;
-using AlneDex.Services.Community.Contracts.MetaInformation;
-using AlneDex.Services.Community.Contracts.MetaInformation.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.UI;
-using AlneDex.Services.Community.Contracts.Risks;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -37,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	/// <summary>
 	/// Controlador Mvc para el catálogo de gestión de equipos.
 	/// </summary>
-	public abstract partial class ProcedureProfileCatalogTeamManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementModel>
+	public abstract partial class ProcedureProfileCatalogTeamManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementModel>
 	{
 	
 	
@@ -759,7 +752,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			
 				// ProcessIndexBoundArguments is passed as the post-init step, so the request
 				// arguments are applied only after the model is built.
-				InitializeModel(init:true, postInit: ProcessIndexBoundArguments);
+				InitializeModel(true, ProcessIndexBoundArguments, null, null);
 				// The page name is set only on this path, not on the session-storage path above.
 				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Team Management"));
 			}

@@ -7,17 +7,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Decorators;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
-using AlneDex.BLTemplate.Mvc.Modules.CommonModule.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
 using Fenlalio.CommonLibrary.Services.Contracts.CommonData;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonDocuments;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Archive;
 

@@ -4,27 +4,18 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using System.Web.Mvc.Html;
-    using Fenlalio.CommonLibrary.MvcBase.EntitySerializers;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceExecutionHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Sessions;
     using Fenlalio.CommonLibrary.MvcLib.JavaScript;
     using Fenlalio.CommonLibrary.ReferenceData;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Location;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Fields;
-    using Fenlalio.CommonLibrary.MetaModels.Details;
-    using Fenlalio.CommonLibrary.MetaModels.Views;
     using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-    using AlneDex.Mvc.Marketplace.Users.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
     using Fenlalio.CommonLibrary.Services.Contracts.Tasks;
-    using Fenlalio.CommonLibrary.Services.Contracts.EntityAttachments;
-    using Fenlalio.CommonLibrary.Services.Contracts.Descriptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Concealment;
     using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
@@ -175,7 +166,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             string hl = null;
             // The link back to the list is built only when the model exists and was opened for
             // viewing. Any other init action, or a missing model, yields null.
-            if ((this.Model != null) && (this.Model.InitAction == AlneDex.Mvc.Marketplace.Users.Models.UserManagementInitActionEnum.View)) {
+            if ((this.Model != null) && (this.Model.InitAction == ProcedureProfileCatalogTeamManagementInitActionEnum.View)) {
                 hl = this.GetIndexHyperLink();
             }
             return hl;

@@ -3,9 +3,7 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Common; // For MetaAction..
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModel; // For NodeDataContract..
-using Fenlalio.CommonLibrary.Common.Proxy; // For ProxyHelper..
 using Fenlalio.CommonLibrary.MvcLib.Expressions; // For Node Value..
-using Fenlalio.CommonLibrary.MvcLib.Models.Popup; // For extensions
 using Fenlalio.CommonLibrary.Common.ExtensionMethods; // For Clone method..
 using Fenlalio.CommonLibrary.MvcLib.Helpers; // For CssStyleHelper
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

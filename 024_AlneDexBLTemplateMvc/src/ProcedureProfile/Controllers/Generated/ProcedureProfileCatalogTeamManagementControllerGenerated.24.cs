@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.MultiLanguage;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.Image;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.Common.Expressions;
@@ -14,8 +12,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary;
 using System;
 using System.Collections.Generic;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfiles;
-using Fenlalio.CommonLibrary.MvcLib.ContractProxy.Client;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -24,23 +20,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Error;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 #region dependencies
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.client;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Official;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Optional;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.ProcedureDocuments;
-using AlneDex.Services.Marketplace.Contracts.ProcedurePackages;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfileCatalog;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfiles;
-using Fenlalio.CommunityModule.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Categorization;
 #endregion dependencies
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

@@ -19,19 +19,10 @@ using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.BusinessLineEngine;
-using Fenlalio.CommonLibrary.MvcBase.BusinessLineEngine.MasterModelLine;
 using rt =  Fenlalio.CommonLibrary.Resources;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.MasterFiles.Components.CommunGlobalTaxonomyManagement;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureTeams;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.CommonBusiness.Services.Contracts.PurchasingCategories;
-using AlneDex.Mvc.Community.ProcedureProfileCatalogThesaurusManagement.Models;
-using AlneDex.Mvc.Community.CommonGlobalTaxonomyManagement.Models;
-using AlneDex.Mvc.Community.SupplierThesaurusRelationBrowserTreeView.Models;
-using AlneDex.CommonBusiness.Mvc.PurchasingCategories.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated

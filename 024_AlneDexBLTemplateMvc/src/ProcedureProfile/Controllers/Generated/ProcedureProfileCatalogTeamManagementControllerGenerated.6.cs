@@ -5,23 +5,9 @@ using System.Web.Mvc;
 
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ReportingModel;
-using Fenlalio.CommonLibrary.MvcLib.ClientContexts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.DataRoots.ModelRoot;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.DataDefinitionModel;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.UserInterfaceModel;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.TreeModel;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.DalModel;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.ReportingModel;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.WorkflowModel;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.SecurityModel;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.CommonModel;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.BusinessRule;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.RelationModel;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.DownloadableFileModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 
@@ -33,7 +19,6 @@ using System.ServiceModel;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Abstract;
 
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
@@ -283,15 +268,15 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 // The help text, tooltip and value are all resolved with the same "GridTitle" key,
                 // so renaming the key in one call and not the others would separate the tooltip
                 // from the displayed title.
-                HelpTextPlaceholder _mainTableRowMiddleCell1FormTitleRowCell1GridTitleHelpText = InitializePerspectivePlaceholderHelpText(@"GridTitle");
+                IValueWrapper<string> _mainTableRowMiddleCell1FormTitleRowCell1GridTitleHelpText = InitializePerspectivePlaceholderHelpText(@"GridTitle");
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.HelpText = _mainTableRowMiddleCell1FormTitleRowCell1GridTitleHelpText;
-                ToolTipPlaceholder _mainTableRowMiddleCell1FormTitleRowCell1GridTitleToolTip = InitializePerspectivePlaceholderToolTip(@"GridTitle");
+                IValueWrapper<string> _mainTableRowMiddleCell1FormTitleRowCell1GridTitleToolTip = InitializePerspectivePlaceholderToolTip(@"GridTitle");
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Title = _mainTableRowMiddleCell1FormTitleRowCell1GridTitleToolTip;
                 // The grid title has no IsVisible condition here, unlike its siblings. It stays in
                 // the sentence whether or not a search has run, and its text comes from the saved
                 // perspective under the "GridTitle" key rather than from a literal.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Text = InitializePerspectivePlaceholderValue(@"GridTitle", _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
-                StringValueWrapper _mainTableRowMiddleCell1FormTitleRowCell1GridTitleText = InitializePerspectivePlaceholderValue(@"GridTitle", _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
+                IValueWrapper<string> _mainTableRowMiddleCell1FormTitleRowCell1GridTitleText = InitializePerspectivePlaceholderValue(@"GridTitle", _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
             }
 
         }

@@ -4,18 +4,11 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DirectMailMarketing;
-using Fenlalio.CommonLibrary.Entities.PostBack;
-using Fenlalio.CommonLibrary.MvcBase.Models.References;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.SmartEditor;
 using Fenlalio.CommonLibrary.MvcLib.Config;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.EditorBehavior;
-using Fenlalio.CommonLibrary.MvcLib.Models.References;
-using Fenlalio.CommonLibrary.MvcLib.Support;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -23,10 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventHandler;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Support;
-using Fenlalio.ReferenceData.Framework.Generation.Mvc.ReferenceModel;
 using Fenlalio.ReferenceData.MetaModel;
-using Fenlalio.Translator.Services.Contracts.BO;
 
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
@@ -727,7 +717,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 				
                 #region Name column
                 // Order 
-				tdNameCol.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument
+				((MVCViewActionBaseTrigger)tdNameCol.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument
                     {
                         Name = "sort",
 						Value  = new MVCViewLiteralArgumentValue{Value = "" + "Name" + this.SwapSortOrder<ProcedureTeamIndexedSearchOrderParamDataContract>((Model.SearchCriteria.Value).OrderParam.Value)}
@@ -758,7 +748,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 
                 #region Description column
                 // Order 
-				tdDescriptionCol.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument
+				((MVCViewActionBaseTrigger)tdDescriptionCol.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument
                     {
                         Name = "sort",
 						Value  = new MVCViewLiteralArgumentValue{Value = "" + "Description" + this.SwapSortOrder<ProcedureTeamIndexedSearchOrderParamDataContract>((Model.SearchCriteria.Value).OrderParam.Value)}
@@ -784,7 +774,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 
                 #region State column
                 // Order 
-				tdStateCol.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument
+				((MVCViewActionBaseTrigger)tdStateCol.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument
                     {
                         Name = "sort",
 						Value  = new MVCViewLiteralArgumentValue{Value = "" + "ActivationState" + this.SwapSortOrder<ProcedureTeamIndexedSearchOrderParamDataContract>((Model.SearchCriteria.Value).OrderParam.Value)}
@@ -811,7 +801,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 
                 #region Origin column
                 // Order 
-				tdOriginCol.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument
+				((MVCViewActionBaseTrigger)tdOriginCol.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument
                     {
                         Name = "sort",
 						Value  = new MVCViewLiteralArgumentValue{Value = "" + "BelongsTo" + this.SwapSortOrder<ProcedureTeamIndexedSearchOrderParamDataContract>((Model.SearchCriteria.Value).OrderParam.Value)}
@@ -837,7 +827,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 
                 #region Default column
                 // Order 
-				tdDefaultCol.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument
+				((MVCViewActionBaseTrigger)tdDefaultCol.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument
                     {
                         Name = "sort",
 						Value  = new MVCViewLiteralArgumentValue{Value = "" + "Default" + this.SwapSortOrder<ProcedureTeamIndexedSearchOrderParamDataContract>((Model.SearchCriteria.Value).OrderParam.Value)}

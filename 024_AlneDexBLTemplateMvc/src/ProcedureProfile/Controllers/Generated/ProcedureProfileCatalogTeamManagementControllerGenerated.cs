@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.ServiceTools;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -162,7 +161,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         /// </summary>
         protected override void OnPageToolBarInitialize(MVCViewFolderWidget toolbar)
         {
-            foreach(FolderDataContract folder in toolbar.Folders)
+            foreach(FolderDataContract folder in ((MVCViewToolBarWidget<PerpectiveFoldersEnum>)toolbar).Folders)
             {
                 // A fresh CUD list per folder; the saved arguments are sent as new entities only.
                 folder.Arguments = new FolderArgumentCUDListDataContract();

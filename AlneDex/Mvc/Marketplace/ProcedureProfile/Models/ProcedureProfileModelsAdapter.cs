@@ -302,5 +302,16 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 list.AddChildNode(new ProcedureProfileCatalogStateDataContractValueNode(dc));
             return list;
         }
+
+        // A node per procedure side the service offers (the choices of the side drop-down), added to the given list (a new list when none is given).
+        public static NodeBase<ProcedureOriginSideValueNode> Transform(NodeBase<ProcedureOriginSideValueNode> list, CustomListDataContract<ProcedureOriginSideDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureOriginSideValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureOriginSideDataContract dc in dcs)
+                list.AddChildNode(new ProcedureOriginSideValueNode(dc));
+            return list;
+        }
     }
 }

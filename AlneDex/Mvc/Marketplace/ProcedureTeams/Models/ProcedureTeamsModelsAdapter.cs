@@ -2,6 +2,7 @@
 // profile admin team management).
 namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
 {
+    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
@@ -45,6 +46,57 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
             model.Description.Value = dc.Description;
             model.Reference.Value = dc.Reference;
             model.ProcedureUniqueName.Value = dc.ProcedureUniqueName;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
+        // A team of a catalog found: its id, name, description, state, side and whether it is the default put into the model (a new model when
+        // none is given).
+        public static ProcedureTeamIndexedSearchQueryResultSetModel Transform(ProcedureTeamIndexedSearchQueryResultSetModel model, ProcedureTeamIndexedSearchQueryResultSetDataContract dc)
+        {
+            model = model ?? new ProcedureTeamIndexedSearchQueryResultSetModel();
+            if (dc == null)
+                return model;
+            model.Id.Value = dc.Id;
+            model.Name.Value = dc.Name;
+            model.Description.Value = dc.Description;
+            model.State.Value = dc.State;
+            model.OriginSide.Value = dc.OriginSide;
+            model.Default.Value = dc.Default;
+            return model;
+        }
+
+        // A model per team of a catalog found, added to the given list (a new list when none is given); the list says whether more follow.
+        public static NodeBase<ProcedureTeamIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<ProcedureTeamIndexedSearchQueryResultSetModelValueNode> list, CustomListDataContract<ProcedureTeamIndexedSearchQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureTeamIndexedSearchQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureTeamIndexedSearchQueryResultSetDataContract dc in dcs)
+                list.AddChildNode(new ProcedureTeamIndexedSearchQueryResultSetModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
+        }
+
+        // The criteria of the search of a catalog's teams put into the model (a new model when none is given).
+        public static ProcedureTeamIndexedSearchQueryParametersModel Transform(ProcedureTeamIndexedSearchQueryParametersModel model, ProcedureTeamIndexedSearchQueryParametersDataContract dc)
+        {
+            model = model ?? new ProcedureTeamIndexedSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.ExactPhrase2Search.Value = dc.ExactPhrase2Search;
+            model.OneOrMoreWords2Search.Value = dc.OneOrMoreWords2Search;
+            model.WordsToExclude2Search.Value = dc.WordsToExclude2Search;
+            model.CatalogName.Value = dc.CatalogName;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.Name.Value = dc.Name;
+            model.Description.Value = dc.Description;
+            model.State.Value = dc.State;
+            model.OriginSide.Value = dc.OriginSide;
+            model.TeamDefault.Value = dc.TeamDefault;
             model.OrderParam.Value = dc.OrderParam;
             model.StartIdx.Value = dc.StartIdx;
             model.EndIdx.Value = dc.EndIdx;

@@ -11,5 +11,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/ProcedureTeams")]
     public interface IProcedureTeamsService : IService
     {
+        [OperationContract]
+        ProcedureTeamGetByIdResponseMessage ProcedureTeamGetById(ProcedureTeamGetByIdRequestMessage request);
     }
 }

@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [DataContract]
     public class ProcedureTeamDataContract
     {
+        // The procedure profile catalog the team belongs to: its unique name and version.
+        [DataMember]
+        public string ProcedureUniqueName { get; set; }
+
+        [DataMember]
+        public int? ProcedureVersion { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [MessageContract]
     public class ProcedureTeamIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public ProcedureTeamIndexedSearchRequestMessage()
+        {
+        }
+
+        /// <summary>A search of a catalog's procedure teams with the caller's context.</summary>
+        public ProcedureTeamIndexedSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ProcedureTeamIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

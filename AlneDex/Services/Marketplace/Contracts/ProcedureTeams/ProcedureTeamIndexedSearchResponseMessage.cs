@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [MessageContract]
     public class ProcedureTeamIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of teams found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ProcedureTeamIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

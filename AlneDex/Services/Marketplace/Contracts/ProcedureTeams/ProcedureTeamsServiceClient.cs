@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
         public ProcedureTeamsServiceClient()
         {
         }
+
+        public ProcedureTeamGetByIdResponseMessage ProcedureTeamGetById(ProcedureTeamGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.ProcedureTeams.ProcedureTeamGetById", request);
+                return Channel.Service.ProcedureTeamGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.ProcedureTeams.ProcedureTeamGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.ProcedureTeams.ProcedureTeamGetById", request);
+            }
+        }
     }
 }

@@ -145,6 +145,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         MoreButton = Pagination,
         // ... and the procedure profile admin team management screen's: its 0 (a slider) and its 1 (only the next page).
         Slider = Normal,
-        NextOnly = Pagination
+        NextOnly = Pagination,
+        // ... and the procedure profile catalog team management screen's: its 0 (hosted) and its 1 (integral).
+        HostedStyle = Normal,
+        IntegralStyle = Pagination
     }
 }

@@ -11,5 +11,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     {
         [DataMember]
         public List<FolderArgumentDataContract> Items { get; set; } = new List<FolderArgumentDataContract>();
+
+        // The arguments to create (a screen sets a folder's arguments anew).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<FolderArgumentCreateDataContract> NewEntities { get; set; }
     }
 }

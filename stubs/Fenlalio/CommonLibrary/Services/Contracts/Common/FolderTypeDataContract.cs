@@ -73,6 +73,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the ad campaign management screen's name of the query builder folder (the custom path).
         Customized = Custom,
         // ... and the procedure profile admin team management screen's name of the folder a user saves (the standard reset).
-        Personal = Search
+        Personal = Search,
+        // ... and the catalog team management screen's name of the folder a user saves (the standard reset).
+        Static = Search
     }
 }

@@ -108,6 +108,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the e-mail bulk actions' field texts (their delete confirmation and message).
         Fields,
         // The scope of the sentences of all screens (the folder filters' extra folder actions).
-        GLOBAL
+        GLOBAL,
+        // The scope of the words a page's forms share (the catalog team management's yes and no).
+        FormsOfWebPage
     }
 }
