@@ -15,14 +15,18 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return model;
         }
 
-        // A catalog found: its name and unique name put into the model (a new model when none is given).
+        // A catalog found: its id, name, unique name, versions and state put into the model (a new model when none is given).
         public static ProcedureProfileCatalogIndexedSearchQueryResultSetModel Transform(ProcedureProfileCatalogIndexedSearchQueryResultSetModel model, ProcedureProfileCatalogIndexedSearchQueryResultSetDataContract dc)
         {
             model = model ?? new ProcedureProfileCatalogIndexedSearchQueryResultSetModel();
             if (dc == null)
                 return model;
+            model.Id.Value = dc.Id;
             model.Name.Value = dc.Name;
             model.UniqueName.Value = dc.UniqueName;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.DocumentsCatalogVersion.Value = dc.DocumentsCatalogVersion;
+            model.State.Value = dc.State;
             return model;
         }
 
@@ -168,6 +172,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             if (dc == null)
                 return model;
             model.Name.Value = dc.Name;
+            model.Label.Value = dc.Label;
             model.UniqueName.Value = dc.UniqueName;
             model.State.Value = dc.State;
             model.CatalogVersion.Value = dc.CatalogVersion;
@@ -181,6 +186,18 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 builds.AddChildNode(new ProcedureProfileBuildModelValueNode(Transform(new ProcedureProfileBuildModel(), build)));
             model.PreviousBuilds.Value = builds;
             return model;
+        }
+
+        // A model per procedure profile catalog, added to the given list (a new list when none is given).
+        public static NodeBase<ProcedureProfileCatalogModelValueNode> Transform(NodeBase<ProcedureProfileCatalogModelValueNode> list, CustomListDataContract<ProcedureProfileCatalogDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureProfileCatalogModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureProfileCatalogDataContract dc in dcs)
+                list.AddChildNode(new ProcedureProfileCatalogModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
         }
 
         // The procedure profile catalog of the model as the service takes it (its previous builds are the service's own).
@@ -256,6 +273,25 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return model;
         }
 
+        // The criteria of the procedure profile catalog search put into the model (a new model when none is given).
+        public static ProcedureProfileCatalogIndexedSearchQueryParametersModel Transform(ProcedureProfileCatalogIndexedSearchQueryParametersModel model, ProcedureProfileCatalogIndexedSearchQueryParametersDataContract dc)
+        {
+            model = model ?? new ProcedureProfileCatalogIndexedSearchQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Name.Value = dc.Name;
+            model.State.Value = dc.State;
+            model.CatalogVersion.Value = dc.CatalogVersion;
+            model.DocumentsCatalogVersion.Value = dc.DocumentsCatalogVersion;
+            model.CreateDateFrom.Value = dc.CreateDateFrom;
+            model.CreateDateTo.Value = dc.CreateDateTo;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
+
         // A node per catalog state the service offers (the choices of the state drop-down), added to the given list (a new list when none is given).
         public static NodeBase<ProcedureProfileCatalogStateDataContractValueNode> Transform(NodeBase<ProcedureProfileCatalogStateDataContractValueNode> list, CustomListDataContract<ProcedureProfileCatalogStateDataContract> dcs)
         {
@@ -264,6 +300,17 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 return list;
             foreach (ProcedureProfileCatalogStateDataContract dc in dcs)
                 list.AddChildNode(new ProcedureProfileCatalogStateDataContractValueNode(dc));
+            return list;
+        }
+
+        // A node per procedure side the service offers (the choices of the side drop-down), added to the given list (a new list when none is given).
+        public static NodeBase<ProcedureOriginSideValueNode> Transform(NodeBase<ProcedureOriginSideValueNode> list, CustomListDataContract<ProcedureOriginSideDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureOriginSideValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureOriginSideDataContract dc in dcs)
+                list.AddChildNode(new ProcedureOriginSideValueNode(dc));
             return list;
         }
     }
