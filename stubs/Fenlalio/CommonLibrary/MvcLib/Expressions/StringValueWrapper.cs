@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     using System;
 
     [Serializable]
-    public class StringValueWrapper : ValueWrapper<string>, IValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
+    public class StringValueWrapper : ValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
     {
         // The text read each time it is asked for (a label or a model's value as it is when the page is drawn), until a text is set.
         [NonSerialized]
@@ -30,13 +30,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             this.getter = getter;
         }
 
-        public new string Value
+        public override string Value
         {
             get { return getter != null ? getter() : base.Value; }
             set { getter = null; base.Value = value; }
         }
-
-        public new bool HasValue => Value != null;
 
         public override string ToString() => Value;
 

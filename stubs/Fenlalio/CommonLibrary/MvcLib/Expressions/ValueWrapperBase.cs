@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public abstract class ValueWrapperBase<T> : IValueWrapper<T>
     {
-        public T Value { get; set; }
+        public virtual T Value { get; set; }
 
         public bool HasValue => Value != null;
     }
