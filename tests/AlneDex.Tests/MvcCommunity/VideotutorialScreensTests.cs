@@ -40,5 +40,26 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Please select a file to upload", body);
         }
+
+        // The management opens on its last modified folder with its folders and an empty grid (the Community Videotutorial service's
+        // plain stand-in holds no tutorial); its quick search and its Active folder answer their own result lists.
+        [Test]
+        public void TheManagementSearchesAndOpensItsFolders()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Videotutorial/VideoTutorialManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("LAST MODIFIED VIDEO TUTORIALS", page);
+            StringAssert.Contains("Folder?folderName=Active", page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string search = WebApplication.Post("Videotutorial/VideoTutorialManagement/QuickSearchAjax", key + "&allWords2Search=intro", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;intro&#39;", search);
+
+            string folder = WebApplication.Get("Videotutorial/VideoTutorialManagement/Folder?folderName=Active&folderCode=Folder&" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            StringAssert.Contains("ACTIVE VIDEO TUTORIALS", folder);
+        }
     }
 }

@@ -7,12 +7,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Repositories;
-using Fenlalio.CommonLibrary.Common.MetaModelValueTypes;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 using AlneDex.Services.Community.Contracts.Videotutorial;
-using AlneDex.Mvc.Community.Videotutorial.Models.Helpers;
 
 namespace AlneDex.Mvc.Community.Videotutorial.Models
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AlneDex.CommonBusiness.ServiceModels;
-using AlneDex.CommonBusiness.ServiceModels.Videotutorial;
 using AlneDex.Services.Community.Contracts.Videotutorial;
-using AlneDex.Services.Community.Contracts.Videotutorial.Cached;
-using AlneDex.Services.Community.Contracts.Videotutorial.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

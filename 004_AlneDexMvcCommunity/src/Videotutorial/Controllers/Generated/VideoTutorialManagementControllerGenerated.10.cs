@@ -13,10 +13,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using AlneDex.Mvc.Community.Videotutorial.Factories;
 	using Newtonsoft.Json;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.InterfaceContracts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Messages;
@@ -25,10 +23,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
     /// <summary>
     /// Builds the per-row elements of the result list on the video tutorial management screen.
     /// </summary>
-    public  abstract class VideoTutorialManagementControllerGenerated  : AlneDex.Mvc.Community.Base.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialManagementModel>
+    public  abstract partial class VideoTutorialManagementControllerGenerated  : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialManagementModel>
     {
-		
-		const string AREA_NAME = "Videotutorial";
 	
 		/// <summary>
 		/// Builds the PageId cell of one result row; the other cell builders below follow the same

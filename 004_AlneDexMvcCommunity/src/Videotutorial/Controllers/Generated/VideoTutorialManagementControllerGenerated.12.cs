@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
   using System.Web.Mvc;
   using AlneDex.Mvc.Community.Videotutorial.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
-  using Fenlalio.CommonLibrary.MvcLib.Modals.Models;
   using Fenlalio.CommonLibrary.MvcLib.Security;
   using Fenlalio.CommonLibrary.MvcLib.Services;
   using System.Web.Routing;
@@ -21,15 +20,12 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
   using Fenlalio.CommonLibrary.MvcBase.ViewElements;
   using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-  using Fenlalio.CommonLibrary.MvcBase.Customs.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Properties;
   using Fenlalio.CommonLibrary.Exceptions;
-  using Fenlalio.CommonLibrary.Exceptions.CommonExceptions;
   using Fenlalio.CommonLibrary.Helpers;
   using Fenlalio.CommonLibrary.Query;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Localization;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-  using Fenlalio.CommonLibrary.MvcLib.App.Models;
   
   public abstract partial class VideoTutorialManagementControllerGenerated : CommunityManagementControllerBase<VideoTutorialManagementModel>
   {

@@ -1,20 +1,13 @@
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModelAccessors;
-using Fenlalio.CommonLibrary.MvcLib.ModelAccessors.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using FilterParameters = Fenlalio.CommonLibrary.Data.FilterParameters;
-using KeyValuePair = Fenlalio.CommonLibrary.Collections.KeyValuePair;
-using KVPCollection = Fenlalio.CommonLibrary.Collections.KeyValuePairCollection;
-using FenlalioComponentAccessLevels = Fenlalio.CommonLibrary.Security.FenlalioComponentAccessLevels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Carriers.Communication;
 
 namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 {

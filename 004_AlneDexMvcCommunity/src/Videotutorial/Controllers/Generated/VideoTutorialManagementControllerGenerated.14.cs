@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.Security.AntiXss;
 using System.Dynamic;
 
-using c = AlneDex.CommonBusiness.Helpers.Constants;
 using s = System.String;
 using u = Fenlalio.CommonLibrary.Helpers.ObjectHelper;
 using Fenlalio.CommonLibrary.Helpers;
@@ -19,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Plugins;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewEntries;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DataTypes;
 using Fenlalio.CommonLibrary.Exceptions;
@@ -28,13 +26,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Logs;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.Notifications;
-using AlneDex.CertificateValidator.Client.Util;
-using Fenlalio.CommonLibrary.ServiceModelLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 
 

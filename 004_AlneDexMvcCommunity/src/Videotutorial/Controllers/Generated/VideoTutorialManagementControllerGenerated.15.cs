@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonNameSpace;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using AlneDex.Services.Community.Contracts.Videotutorial;
@@ -48,7 +47,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                 _lnkInactivePerspectiveBoxLink.HelpText = defaultValue;
                 _lnkInactivePerspectiveBoxLink.Title = defaultValue;
                 _lnkInactivePerspectiveBoxLink.Text = defaultValue;
-                _lnkInactivePerspectiveBoxLink.OpenInNewWindow = false;
+                _lnkInactivePerspectiveBoxLink.OpenInNewWindow = new DelegateValueWrapper<bool>(() => false);
 
                 // This branch runs only when the text is a format wrapper; with the plain
                 // "Inactive" text set just above it is skipped.
@@ -175,7 +174,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                 _lnkop1BoxLink.HelpText = defaultValue;
                 _lnkop1BoxLink.Title = defaultValue;
                 _lnkop1BoxLink.Text = defaultValue;
-                _lnkop1BoxLink.OpenInNewWindow = false;
+                _lnkop1BoxLink.OpenInNewWindow = new DelegateValueWrapper<bool>(() => false);
 
                 if (_lnkop1BoxLink.Text is StringFormatValueWrapper)
                 {

@@ -13,36 +13,23 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.DropDowns;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Validation;
-using Fenlalio.CommonLibrary.MvcLib.CommonConsts;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.HTML;
 using Fenlalio.CommonLibrary.MvcLib.Meta;
-using Fenlalio.CommonLibrary.MvcLib.Meta.ModesMigration;
-using Fenlalio.CommonLibrary.MvcLib.Meta.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MVC.CustomMetaAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Compilation;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using AlneDex.Mvc.Community.Videotutorial.Properties;
 ////Extension methods used in the controller: MVC.CustomMetaAttributes
-using Fenlalio.ReferenceData.Mvc.Configuration;
 using Fenlalio.ReferenceData.Mvc.Services;
-using Fenlalio.ReferenceData.Services.Contracts.Languages;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Videotutorial;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.ErrorMessageHelpers;
 using System.Collections.Concurrent;
 using System.Web.Mvc.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Validation;
 
 namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 {

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
     /// <summary>
     /// MvcViewControllerClass that is responsible for handling MVCs across different UseCases VideoTutorialManagements
     /// </summary>
-    public abstract partial class VideoTutorialManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialManagementModel>
+    public abstract partial class VideoTutorialManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialManagementModel>
     {
         
         /// <summary>

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Xam;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System;
 
@@ -19,7 +18,6 @@ using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts.Videotutorial;
 
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using AlneDex.Mvc.Community.Videotutorial.Helpers;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 
 

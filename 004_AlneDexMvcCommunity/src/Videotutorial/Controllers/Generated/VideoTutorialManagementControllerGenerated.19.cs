@@ -6,14 +6,12 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.MetaModel.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
@@ -97,7 +95,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
         protected virtual ActionResult SaveSearchAjaxInternal() {
             FolderEditModel popupData = GetModelInstance<FolderEditModel>(SaveSearchAjaxPopupModelKey);
             FolderModel folderModel = popupData.NewFolder.Value;
-            FolderOwnerModel owner = folderModel.Owner.Value;
+            OwnerModel owner = folderModel.Owner.Value;
             // The owner code depends on the owner type chosen in the popup: the user code for
             // personal folders, the current company code for company folders. Any other type
             // leaves the owner code unset, and a null owner type throws on .Value.

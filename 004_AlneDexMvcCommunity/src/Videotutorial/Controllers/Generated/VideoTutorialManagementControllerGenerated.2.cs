@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcBase.BreadCrumbs.ViewElements.Elements.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.AreaNames;
-using Fenlalio.CommonLibrary.MvcBase.Common.ControllerNames.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.AreaNames;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.ControllerNames;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.ViewElements.Elements.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.ViewElements.Widgets.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -18,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 

@@ -5,54 +5,25 @@ using System;
 
 #region Custom support
 using System.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Formatting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.Collections.Generic;
-using Fenlalio.Translator.Services.Contracts.Language;
-using Fenlalio.CommonLibrary.Common.Constants.Errors;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Constants.Parameters;
 using AlneDex.Services.Community.Contracts.Videotutorial;
 
 using AlneDex.Mvc.Community.Videotutorial.Models;
-using Fenlalio.CommonLibrary.BPCollections;
-using AlneDex.Mvc.Community.Videotutorial.Widget;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceDataWorker;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.Constants.Expressions;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts.Language;
-using Fenlalio.Translator.Mvc.Translation.Controllers;
-using Fenlalio.Receiver.Services.Contracts.Screen;
-using Fenlalio.CommonLibrary.Services.Contracts.IndividualSecurity;
-using Fenlalio.CommonLibrary.WcfLib;
-using AlneDex.CommonBusiness.Mvc.MultipleSelectableElements.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Constants.ViewLabels;
-using AlneDex.Mvc.Community.Videotutorial.Constants;
-using Fenlalio.ReferenceData.Services.Contracts.FORM;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Common.BPCollections;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.WcfLib.ErrorHandling.FaultManager;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.Common.Constants.Exceptions;
-using AlneDex.CommonBusiness.Mvc.MultipleSelectableElements;
-using Fenlalio.CommonLibrary.Common.Constants.Messages;
-using Fenlalio.CommonLibrary.BPErrorManagement.Exceptions;
-using Fenlalio.CommonLibrary.Common.Constants.ApplicationCodes;
 using AlneDex.Mvc.Community.Videotutorial;
-using AlneDex.Mvc.Community.Videotutorial.Constants.Parameters;
-using AlneDex.Mvc.Community.Videotutorial.Constants.Screens.VideoTutorialManagement;
-using AlneDex.Mvc.Community.Videotutorial.Constants.Screens;
-using AlneDex.Mvc.Community.Videotutorial.Properties;
-using Fenlalio.CommonLibrary.Translator.Constants;
 #endregion
 
 namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 {
-    public abstract partial class VideoTutorialManagementControllerGenerated: AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialManagementModel>
+    public abstract partial class VideoTutorialManagementControllerGenerated: AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialManagementModel>
     {
         private void ResetCustomFolderManagement() {
             // Perspective is taken from the folder before searching, because the search runs

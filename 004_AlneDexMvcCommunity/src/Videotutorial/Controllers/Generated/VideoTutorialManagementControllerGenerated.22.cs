@@ -17,14 +17,12 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated{
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.MvcHelpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.Querybuilder;
 	using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-	using Fenlalio.CommonLibrary.SOA.MVCManager.Exceptions;
-	public abstract partial class VideoTutorialManagementControllerGenerated : AlneDex.Mvc.Community.Videotutorial.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialManagementModel>{
+	public abstract partial class VideoTutorialManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialManagementModel>{
 		/// <summary>
 		/// 
 		///  Method controlling the video tutorial search in the service and the ui.

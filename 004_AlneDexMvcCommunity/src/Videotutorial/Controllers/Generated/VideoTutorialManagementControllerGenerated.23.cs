@@ -2,9 +2,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 {
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Configurations;
 	using Fenlalio.CommonLibrary.Common.Diagnostics;
-	using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Documents;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -5,39 +5,24 @@ using System.Web.Mvc;
 using System.Resources;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ClientServices;
-using Fenlalio.CommonLibrary.Common.ClientServices.TargetAction;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.Translator.Mvc.Translator.Translator;
 using Fenlalio.CommonLibrary.MvcLib.ControllerActions;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
-using Fenlalio.CommonLibrary.MvcLib.Factories.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Builders;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 using AlneDex.Mvc.Community.Videotutorial;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Settings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControllerAction;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControllerActionGroup;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid.DataGridBehaviors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSet;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Layouting;
-using Fenlalio.CommonLibrary.MvcLib.MetaModelExtensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Profiling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WidgetSettings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabbing;
 
     namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
     {

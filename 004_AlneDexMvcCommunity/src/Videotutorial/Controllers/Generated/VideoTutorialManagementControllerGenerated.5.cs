@@ -12,12 +12,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common.Enumerations;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ControllerFactory;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Factories;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Launchers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Layout;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
     

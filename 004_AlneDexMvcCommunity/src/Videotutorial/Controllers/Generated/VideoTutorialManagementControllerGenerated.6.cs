@@ -6,16 +6,12 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewActions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Common.QueryParams;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 using AlneDex.Mvc.Community.Videotutorial;
 using AlneDex.Mvc.Community.Videotutorial.Controllers;
-using AlneDex.ServiceExecutor.Community.Contracts;
-using AlneDex.ServiceTypes.Community;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using AlneDex.Archive.Client;
@@ -48,8 +44,6 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 					Controller = this, 
 					Id = "lnkAdvancedSearch", 
 					CssClass = "AdvancedSearchText", 
-					IsVisible = Model.AdvancedSearchTerms.AdvancedSearchComponent.IsVisible, 
-					IsEnabled = Model.AdvancedSearchTerms.AdvancedSearchComponent.IsEnabled, 
 					HelpText = wrapper, 
 					Title = wrapper, 
 					Text = wrapper, 

@@ -1,22 +1,17 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Environment;
 using AlneDex.Mvc.Community.Videotutorial.Controllers;
 using AlneDex.Mvc.Community.Videotutorial.Models;
-using Fenlalio.CommonLibrary.MvcLib.ComponentModel;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.StringLocalizationService;
-using Fenlalio.CommonLibrary.MvcLib.Encryption;
-using Fenlalio.CommonLibrary.MvcLib.FileManagers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 {	
-    public abstract partial class VideoTutorialManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialManagementModel>
+    public abstract partial class VideoTutorialManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialManagementModel>
     {        
         /// <summary>
         /// Element is visible if SearchExecuted is equal to True

@@ -39,7 +39,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
                         // Each value becomes a pair with an empty key. Values that have no value
                         // are sent as an empty string, so the list keeps one entry per format
                         // slot.
-                        sentenceValues.Add(new Fenlalio.CommonLibrary.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
                     }
                     // JSON is serialized for use inside an HTML attribute so the values can be
                     // embedded in the markup.

@@ -15,7 +15,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
     /// Builds the results grid for the video tutorial management screen: paging, sortable PageId
     /// and State headers, and per-row cells with edit and detail links.
     /// </summary>
-    public abstract class VideoTutorialManagementControllerGenerated : CommunityManagementControllerBase<VideoTutorialManagementModel>
+    public abstract partial class VideoTutorialManagementControllerGenerated : CommunityManagementControllerBase<VideoTutorialManagementModel>
     {
         /// <summary>
         /// Initializes the result grid once. Callers may call it repeatedly, but only the first
@@ -41,7 +41,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                     ValueNode = () => Model.MatchingResult,
                     IsVisible = new DelegateValueWrapper<bool?>(() => !Model.CustomSearchMode.Value.Value),
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
-                    HelpText = defaultWrapper, Title = defaultWrapper, TableCssClass = "VortalGrid", IsSelectable = false
+                    HelpText = defaultWrapper, Title = defaultWrapper, TableCssClass = "FenlalioGrid", IsSelectable = false
                 };
                 // Paginators and the paging-style button exist only when a result set is present.
                 // With no result, the grid renders without any paging controls and
@@ -401,7 +401,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                 // This is called once per result item with its row index. Each row reuses the
                 // grid's IsVisible wrapper, so rows are hidden together with the grid rather than
                 // tested one by one.
-                MVCViewGridRowCreator<VideoTutorialSearchQueryResultSetModelValueNode> ui_tblMainTableTrRowMiddleCell1FormGridRowCell1ResultListRowCreator = (rowIdxResultList, item) =>
+                MVCViewGridRowCreator<VideoTutorialSearchQueryResultSetModelValueNode> ui_tblMainTableTrRowMiddleCell1FormGridRowCell1ResultListRowCreator = new MVCViewGridRowCreator<VideoTutorialSearchQueryResultSetModelValueNode>((int rowIdxResultList, VideoTutorialSearchQueryResultSetModelValueNode item) =>
                 {
                     var row = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null)
                                   {
@@ -496,7 +496,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 
                     // The finished row holds six columns in header order.
                     return row;
-                };
+                });
 
                 // Rows are produced from Model.MatchingResult through the row creator above. An
                 // empty result set yields a grid with headers and no rows.

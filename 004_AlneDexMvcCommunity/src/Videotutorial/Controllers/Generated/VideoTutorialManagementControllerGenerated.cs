@@ -4,24 +4,15 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
     using System.Web;
     using System.Xml.Serialization;
 
-	using Fenlalio.CommonLibrary.Common.BaseDataContracts;
-    using Fenlalio.CommonLibrary.Common.Querybuilder;
-    using Fenlalio.CommonLibrary.Common.RelatedObjects;
     using Fenlalio.CommonLibrary.Common.Utilities;
-    using Fenlalio.CommonLibrary.Logging.Helpers;
-	using Fenlalio.CommonLibrary.Logging.Managers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcLib.AclProvider.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Managers;
-    using Fenlalio.CommonLibrary.MvcLib.MultiCallHelpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelConstructors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PagingStyle;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;

@@ -13,16 +13,12 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Logging;
-	using Fenlalio.CommonLibrary.MimeType;
 	using Fenlalio.CommonLibrary.MvcBase.Common;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Enums;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-	using Fenlalio.CommonLibrary.MvcBase.MVCQueryBuilder;
-	using Fenlalio.CommonLibrary.MvcBase.MVCQueryBuilder.Recrods;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-	using Fenlalio.CommonLibrary.MvcBase.XliffCE;
 	using Fenlalio.CommonLibrary.MvcLib.Binding;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -30,19 +26,14 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repeater;
-	using Fenlalio.CommonLibrary.Ontology.Interfaces;
-	using Fenlalio.CommonLibrary.ServiceInvoker;
-	using Fenlalio.CommonLibrary.ServiceInvoker.Contract;
 	using Fenlalio.ReferenceData.Mvc.Controllers;
 	using Fenlalio.Translator.Mvc.Controllers;
-	using FileContracts = Fenlalio.CommonLibrary.DocumentsManager.FileContracts;
 	using helios = Fenlalio.CommonLibrary.Common;
 
 	using AlneDex.CommonBusiness.Mvc.Common.Models;
+	using CommonModelsAdapter = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter;
 	using AlneDex.Mvc.Community.Videotutorial.Controllers;
 	using AlneDex.Mvc.Community.Videotutorial.Models;
-	using AlneDex.ReferenceData.Mvc.Extensions;
 	using AlneDex.Services.Community.Contracts.Videotutorial;
 	
 	public abstract partial class VideoTutorialManagementControllerGenerated : CommunityManagementControllerBase<VideoTutorialManagementModel> {

@@ -13,7 +13,6 @@ namespace AlneDex.Mvc.Community.Videotutorial.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Base;
 
 
 	/// <summary>

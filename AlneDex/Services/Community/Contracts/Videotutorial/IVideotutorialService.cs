@@ -6,7 +6,8 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
 
     /// <summary>
     /// The Community Videotutorial service: the operations that every service answers (<see cref="IService"/>, part 004's Ping
-    /// page), the video tutorial batch creation's model and the creation of the video tutorials a document lists.
+    /// page), the video tutorial batch creation's model and the creation of the video tutorials a document lists, the video tutorial
+    /// management's model and the video tutorial search.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Videotutorial")]
     public interface IVideotutorialService : IService
@@ -16,5 +17,11 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
 
         [OperationContract]
         CreateVideoTutorialByBatchResponseMessage CreateVideoTutorialByBatch(CreateVideoTutorialByBatchRequestMessage request);
+
+        [OperationContract]
+        InitVideoTutorialManagementModelResponseMessage InitVideoTutorialManagementModel(InitVideoTutorialManagementModelRequestMessage request);
+
+        [OperationContract]
+        VideoTutorialSearchResponseMessage VideoTutorialSearch(VideoTutorialSearchRequestMessage request);
     }
 }

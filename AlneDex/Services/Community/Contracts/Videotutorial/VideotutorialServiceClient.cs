@@ -45,5 +45,41 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
                 Channel.AfterRequest("Community.Videotutorial.CreateVideoTutorialByBatch", request);
             }
         }
+
+        public InitVideoTutorialManagementModelResponseMessage InitVideoTutorialManagementModel(InitVideoTutorialManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.InitVideoTutorialManagementModel", request);
+                return Channel.Service.InitVideoTutorialManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.InitVideoTutorialManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.InitVideoTutorialManagementModel", request);
+            }
+        }
+
+        public VideoTutorialSearchResponseMessage VideoTutorialSearch(VideoTutorialSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.VideoTutorialSearch", request);
+                return Channel.Service.VideoTutorialSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.VideoTutorialSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.VideoTutorialSearch", request);
+            }
+        }
     }
 }

@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return null;
         }
 
-        public virtual bool ModelStorageEnabled => true;
+        public override bool ModelStorageEnabled => true;
 
         // The model of a screen opened without an entry action (none for a screen that works on
         // its opener's model).

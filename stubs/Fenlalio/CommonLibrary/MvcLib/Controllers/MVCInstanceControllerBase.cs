@@ -4,5 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
     public abstract class MVCInstanceControllerBase : MVCControllerBase
     {
+        // Whether the screen's model is kept between requests (the video tutorial management's search reads it through this type).
+        public virtual bool ModelStorageEnabled => true;
     }
 }

@@ -139,6 +139,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PagerLinks = Normal,
         PagerImageLinks = Pagination,
         GoogleNext = Normal,
-        DefaultPaginator = Pagination
+        DefaultPaginator = Pagination,
+        // ... and the video tutorial management screen's 1.
+        LimitedTextLink = Pagination
     }
 }

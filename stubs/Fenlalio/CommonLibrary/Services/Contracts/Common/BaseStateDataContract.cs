@@ -32,5 +32,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the company type bulk action screen reads the inactive and active states under.
         Disabled = Inactive,
         Enabled = Active,
+        // The names the video tutorial management screen searches its active and inactive folders under.
+        VALID = Active,
+        INVALID = Inactive,
     }
 }

@@ -1,0 +1,20 @@
+// Stand-in for the product's own code: the data contract UserAcknowledgeQueryResultSetDataContract of the Community Videotutorial service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Videotutorial
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Videotutorial")]
+    public class UserAcknowledgeQueryResultSetDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string PageId { get; set; }
+
+        [DataMember]
+        public long? PortalId { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the product's own code: the data contract VideoTutorialAcknowledgeGetUserAcknowledgesQueryParametersDataContract of the Community Videotutorial service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Videotutorial
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Videotutorial")]
+    public class VideoTutorialAcknowledgeGetUserAcknowledgesQueryParametersDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string UserCode { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public VideoTutorialAcknowledgeGetUserAcknowledgesOrderParamDataContract? OrderParam { get; set; }
+    }
+}
