@@ -1,7 +1,16 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Collections.Specialized;
     using System.Net;
     using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.Mvc.Community.Videotutorial.Controllers;
+    using AlneDex.Mvc.Community.Videotutorial.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
     using NUnit.Framework;
 
     // Part 004's Videotutorial area in the web application.
@@ -60,6 +69,44 @@ namespace AlneDex.Tests.MvcCommunity
             string folder = WebApplication.Get("Videotutorial/VideoTutorialManagement/Folder?folderName=Active&folderCode=Folder&" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
             StringAssert.Contains("ACTIVE VIDEO TUTORIALS", folder);
+        }
+
+        // The bulk action opens on Delete with the tutorials that can be deleted; it deletes two selected rows and, with none
+        // selected, asks for one.
+        [Test]
+        public void TheBulkActionDeletesTwoSelectedTutorialsAndAsksForOneWhenNoneIsSelected()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Videotutorial/VideoTutorialManagementBulkAction/Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("VIDEOTUTORIALS THAT CAN BE DELETED", page);
+            const string Delete = "Videotutorial/VideoTutorialManagementBulkAction/DeleteVideoTutorials?perspective=Delete&currentInitAction=Delete";
+
+            string body = WebApplication.Post(Delete, "tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("VideoTutorial: the operation was successful.", body);
+
+            string none = WebApplication.Post(Delete, "tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), none);
+            StringAssert.Contains("VideoTutorial: select at least one to delete.", none);
+        }
+
+        // Under a credits rule on the bulk deletion that asks more than the company holds, the deletion is refused.
+        [Test]
+        public void TheBulkDeletionUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new VideoTutorialManagementBulkActionController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            string company = controller.CurrentUserContext.CurrentCompanyCode;
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".VideoTutorialManagementBulkAction.DeleteVideoTutorials", CreditManagementHelper.CompanyCredits(company) + 1);
+
+            controller.DeleteVideoTutorials(VideoTutorialManagementBulkActionPerspectiveEnum.Delete, VideoTutorialManagementBulkActionInitActionEnum.Delete, "11,12");
+
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
     }
 }

@@ -22,6 +22,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Warn = Warning,
         Notification = Information,
         CONFIRM = Success,
+        // The success of a bulk action, as the video tutorial bulk action names it.
+        Confirmation = Success,
         // A plain notice (a folder created ...).
         Normal = Information,
         // A plain notice, as the e-mail template management screen names it (a folder created ...).

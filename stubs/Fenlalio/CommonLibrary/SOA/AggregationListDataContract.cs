@@ -8,5 +8,8 @@ namespace Fenlalio.CommonLibrary.SOA
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
     public class AggregationListDataContract
     {
+        // The ids the aggregation holds (a video tutorial's portals).
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> ExistingAggregationIds { get; set; }
     }
 }

@@ -8,18 +8,12 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.RemotingHelper;
-using Fenlalio.CommonLibrary.Helpers.WebHelpers;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Exceptions;
 
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Model;
-using Fenlalio.CommonLibrary.MvcBase.Validators;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Repository;
-using Fenlalio.CommonLibrary.Common.DataMapping;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -30,25 +24,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.Services.Contracts.Model;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.DataMapping;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.Translator.Mvc.Helpers;
 
-using Fenlalio.CommonLibrary.Services.Common.Helpers;
 
-using AlneDex.Archive.Client.Api;
-using AlneDex.Archive.Services.Api;
 
-using Fenlalio.CommonLibrary.MvcLib.CustomControls;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.Receiver.Services.Contracts.Api;
 
 using AlneDex.Services.Community.Contracts.Videotutorial;
 using AlneDex.Services.Community.Contracts;

@@ -2,70 +2,33 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Mvc.Community.Videotutorial.Views.VideoTutorial.Management;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.StateView;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Mvc.Community.Videotutorial.Views.VideoTutorial;
-using AlneDex.Mvc.Community.Videotutorial.Views.VideoTutorial.Management.GridData;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Community.BusinessLayer;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Community.Attributes;
-using AlneDex.Mvc.Community.Library.DocumentHandling.Model;
-using AlneDex.Mvc.Community.Library.Contracts;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Library.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.Receiver.Libraryncessing;
 using Fenlalio.Receiver.Contracts;
-using Fenlalio.Receiver.BusinessLayer;
 using Fenlalio.Translator.Mvc.Models;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Model;
-using Fenlalio.ReferenceData.BusinessLayer;
-using Fenlalio.Translator.BusinessLayer;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.Trace;
-using Fenlalio.CommonLibrary.DataAccess.DbConnection;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Interfaces.MvcBase;
-using Fenlalio.CommonLibrary.Interfaces.MvcLibrary;
 using Fenlalio.CommonLibrary.Globalization;
-using AlneDex.Archive.Client.ArchiveRest;
-using AlneDex.Archive.Client.DocumentsManager;
-using AlneDex.ReferenceData.Mvc.Client.ArchiveRest;
-using Fenlalio.CommonLibrary.Messages.Sqlite;
-using Fenlalio.CommonLibrary.Message;
-using Fenlalio.ReferenceData.Model;
 using AlneDex.Archive.Client;
-using Fenlalio.StarterSTSLib;
 using Newtonsoft.Json;
 using AlneDex.Archive.Client.Models;
-using Fenlalio.MetaDataBusinessLayer;
-using Fenlalio.CrossSubSystemUILibrary;
-using Fenlalio.CLUtilityLibrary;
-using Fenlalio.Localization.Library;
-using Fenlalio.Localization.Common;
 using System.Web;
-using static AlneDex.Mvc.Community.Videotutorial.Controllers.VideoTutorialManagementBulkActionController;
-using A = AlneDex.Mvc.Community.Videotutorial.Controllers.VideoTutorialManagementBulkActionController;
-using static AlneDex.Mvc.Community.Videotutorial.Controllers.HelpDocumentController;
-using B = AlneDex.Mvc.Community.Videotutorial.Controllers.HelpDocumentController;
-using static AlneDex.Mvc.Community.Videotutorial.Controllers.VideoTutorialEditController;
-using C = AlneDex.Mvc.Community.Videotutorial.Controllers.VideoTutorialEditController;
-using static AlneDex.Mvc.Community.Controllers.ArchiveController;
-using D = AlneDex.Mvc.Community.Controllers.ArchiveController;
 using AlneDex.Mvc.Community.Videotutorial.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generator.Model;
 
 namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 {
@@ -73,9 +36,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
     /// Builds the cells of one result row in the bulk action grid. Each method is called once per
     /// row with that row's index, and the index becomes part of every element id.
     /// </summary>
-    public abstract class VideoTutorialManagementBulkActionControllerGenerated :  CommunityManagementControllerBase<VideoTutorialManagementBulkActionModel>
+    public abstract partial class VideoTutorialManagementBulkActionControllerGenerated :  CommunityManagementControllerBase<VideoTutorialManagementBulkActionModel>
     {
-        private const string AREA_NAME = "Videotutorial";
         /// <summary>
         /// Builds the page id label for one result row. It sets the span's text and, when the value
         /// is enabled, links the model node to the span by name.

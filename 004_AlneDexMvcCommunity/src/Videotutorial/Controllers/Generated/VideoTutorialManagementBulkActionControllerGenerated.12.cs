@@ -4,20 +4,15 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Helpers.UserInfo;
-using Fenlalio.CommonLibrary.Links;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ErrorExceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.WizardModels;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Sorting;
 
 using Newtonsoft.Json;
 using Res  = AlneDex.Mvc.Community.Resources.Resources;

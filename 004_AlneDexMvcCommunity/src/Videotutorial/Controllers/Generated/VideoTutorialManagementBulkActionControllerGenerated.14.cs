@@ -9,32 +9,18 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.DataAccess.Building.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Http.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ActionParameters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Images;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ViewsSelector;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SitemapElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.GridColumns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.tasksManagement;
-using Fenlalio.CommonLibrary.DataAccess.Building.Contracts.Validators.BaseValidators;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Mvc.Controllers;
-using Vortal.ReferenceData.Mvc.Models;
 
-using Vortal.Translator.Services.Contracts;
-using Vortal.Translator.Mvc.Controllers;
 
 
 using AlneDex.Services.Community;

@@ -2,14 +2,12 @@
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.IP;
 using AlneDex.Services.Community.Contracts.Videotutorial;
 using AlneDex.Services.Community;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Cryptography;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ServicesManagement;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Mvc.Community.Videotutorial.Models;

@@ -4,7 +4,6 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Util;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -23,22 +22,8 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Services.Contracts.Tag;
-using AlneDex.ReferenceData.Services.Contracts.Taxonomy;
-using AlneDex.ReferenceData.Services.Contracts.Tag.Client;
-using AlneDex.ReferenceData.Services.Contracts.Tag.Client.Helpers;
-using AlneDex.ReferenceData.Services.Contracts.Taxonomy.Client;
-using AlneDex.ReferenceData.Services.Contracts.Taxonomy.Client.Helpers;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Language;
-using AlneDex.Services.Community.Contracts.Language.Client;
-using AlneDex.Services.Community.Contracts.Language.Client.Helpers;
-using AlneDex.Services.Community.Contracts.Page;
-using AlneDex.Services.Community.Contracts.Page.Client;
-using AlneDex.Services.Community.Contracts.Page.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Videotutorial;
-using AlneDex.Services.Community.Contracts.Videotutorial.Client;
-using AlneDex.Services.Community.Contracts.Videotutorial.Client.Helpers;
 using Fenlalio.Translator.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community.Authentication;
@@ -111,8 +96,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                 // parameter is never read here, so the route, not the query string, fixes the
                 // action.
                 this.Model = new VideoTutorialManagementBulkActionModel(
-                    currentInitAction: VideoTutorialManagementBulkActionInitActionEnum.Deactivate,
-                    currentPerspective: _currentPerspective != null ? (VideoTutorialManagementBulkActionPerspectiveEnum)_currentPerspective : VideoTutorialManagementBulkActionPerspectiveEnum.Deactivate
+                    initAction: VideoTutorialManagementBulkActionInitActionEnum.Deactivate,
+                    initPerspective: _currentPerspective != null ? (VideoTutorialManagementBulkActionPerspectiveEnum)_currentPerspective : VideoTutorialManagementBulkActionPerspectiveEnum.Deactivate
                     );
                 AfterModelInstanciation();
                 this.InitializeModelAttributes();
@@ -369,8 +354,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                 // The init action is always Delete, and a missing perspective falls back to
                 // Delete.
                 this.Model = new VideoTutorialManagementBulkActionModel(
-                    currentInitAction: VideoTutorialManagementBulkActionInitActionEnum.Delete,
-                    currentPerspective: _currentPerspective != null ? (VideoTutorialManagementBulkActionPerspectiveEnum)_currentPerspective : VideoTutorialManagementBulkActionPerspectiveEnum.Delete
+                    initAction: VideoTutorialManagementBulkActionInitActionEnum.Delete,
+                    initPerspective: _currentPerspective != null ? (VideoTutorialManagementBulkActionPerspectiveEnum)_currentPerspective : VideoTutorialManagementBulkActionPerspectiveEnum.Delete
                     );
                 AfterModelInstanciation();
                 this.InitializeModelAttributes();

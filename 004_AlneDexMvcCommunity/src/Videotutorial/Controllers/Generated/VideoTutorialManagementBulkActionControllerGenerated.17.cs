@@ -5,7 +5,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Data;
-using AlneDex.Mvc.Community.Videotutorial.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 

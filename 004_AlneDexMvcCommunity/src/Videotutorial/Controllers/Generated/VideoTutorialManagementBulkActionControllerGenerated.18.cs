@@ -10,90 +10,34 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common.Security;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.SearchParams;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationConstraints;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Client.Proxies;
 	
-	using AlneDex.CommonBusiness.Mvc.Modal;
 	using AlneDex.CommonBusiness.Mvc;
 	
 	using AlneDex.Mvc.Community.Models;
-	using AlneDex.Mvc.Community.Globals;
 	using AlneDex.Mvc.Community.Helpers;
 	
 	using AlneDex.Mvc.Community.Videotutorial.Models;
-	using AlneDex.Mvc.Community.Videotutorial.Helpers;
 	
 	using AlneDex.Services.Community.Contracts.Videotutorial;
-	using AlneDex.Mvc.Community.Resources.Generated;
 	
 	/// <summary>
 	/// Base controller for the bulk-action screen. Each public action binds its arguments to
 	/// fields, builds the model when none exists, then checks credits and the pre-action rule
 	/// before running the matching Internal method and recording the charge.
 	/// </summary>
-	public abstract class VideoTutorialManagementBulkActionControllerGenerated : CommunityManagementControllerBase<VideoTutorialManagementBulkActionModel>
+	public abstract partial class VideoTutorialManagementBulkActionControllerGenerated : CommunityManagementControllerBase<VideoTutorialManagementBulkActionModel>
 	{
 		
-		private Nullable<VideoTutorialManagementBulkActionPerspectiveEnum> _currentPerspective;
-		private Nullable<VideoTutorialManagementBulkActionInitActionEnum> _currentInitAction;
-		
-		private string _resultListGoToPageAllWords2Search;
-		private Nullable<int> _resultListGoToPagePageNumber;
-		private Nullable<long> _resultListGoToPageStartIdx;
-		private Nullable<long> _resultListGoToPageEndIdx;
-		private Nullable<int> _resultListGoToPageCurrentPagingStyle;
-		private Nullable<bool> _resultListGoToPageDisplayAdvancedParams;
-		private Nullable<VideoTutorialSearchOrderParamDataContract> _resultListGoToPageOrderParam;
-		private Nullable<bool> _resultListGoToPageSearchExecuted;
-		private string _resultListGoToPagePageId;
-		private string _resultListGoToPageMessage;
-		private Nullable<BaseStateDataContract> _resultListGoToPageState;
-		private string _resultListGoToPageLanguage;
 		
 		
 		
 		
-		private string _saveSearchAjaxPopupModelKey;
-		private string _saveSearchAjaxAllWords2Search;
-		private Nullable<int> _saveSearchAjaxPageNumber;
-		private Nullable<long> _saveSearchAjaxStartIdx;
-		private Nullable<long> _saveSearchAjaxEndIdx;
-		private Nullable<int> _saveSearchAjaxCurrentPagingStyle;
-		private Nullable<bool> _saveSearchAjaxDisplayAdvancedParams;
-		private Nullable<VideoTutorialSearchOrderParamDataContract> _saveSearchAjaxOrderParam;
-		private Nullable<bool> _saveSearchAjaxSearchExecuted;
-		private string _saveSearchAjaxPageId;
-		private string _saveSearchAjaxMessage;
-		private Nullable<BaseStateDataContract> _saveSearchAjaxState;
-		private string _saveSearchAjaxLanguage;
 		
 		
 		
 		
-		private string _quickSearchAjaxAllWords2Search;
-		private Nullable<bool> _quickSearchAjaxDisplayAdvancedParams;
 		
-		public override string ViewName
-		{
-			get { return "~/Videotutorial/Views/Generated/VideoTutorialManagementBulkAction.cshtml"; }
-		}
-		
-		public override string ScreenCode
-		{
-			get { return "VideoTutorialManagementBulkAction"; }
-		}
-		
-		/// <summary>
-		/// Returning false routes every action through the InitializeModel branch below. The
-		/// ModelStorageEnabled blocks that bind arguments straight onto an existing Model are
-		/// skipped unless a subclass overrides this.
-		/// </summary>
-		public override bool ModelStorageEnabled
-		{
-			get { return false; }
-		}
 		
 		[AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
 		public ActionResult ResultListGoToPage(Nullable<VideoTutorialManagementBulkActionPerspectiveEnum> perspective, Nullable<VideoTutorialManagementBulkActionInitActionEnum> currentInitAction, string allWords2Search, Nullable<int> pageNumber, Nullable<long> startIdx, Nullable<long> endIdx, Nullable<int> currentPagingStyle, Nullable<bool> displayAdvancedParams, Nullable<VideoTutorialSearchOrderParamDataContract> orderParam, Nullable<bool> searchExecuted, string pageId, string message, Nullable<BaseStateDataContract> state, string language)

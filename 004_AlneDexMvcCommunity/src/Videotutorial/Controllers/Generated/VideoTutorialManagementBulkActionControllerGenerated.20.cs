@@ -9,9 +9,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
     using Newtonsoft.Json;
 
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.CommonBusiness.Mvc.Controls.MatchingResults;
     using AlneDex.Mvc.Community.Controllers;
-    using AlneDex.Mvc.Community.Videotutorial.CommandHandler;
     using AlneDex.Mvc.Community.Videotutorial.Controllers;
     using AlneDex.Mvc.Community.Videotutorial.Models;
     using AlneDex.Services.Community.Contracts.Common;
@@ -20,24 +18,18 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+    using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.EventBus;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlExtenders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementsLite;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
-    using Fenlalio.CommonLibrary.Services.Contracts.SecurityConstants.TreeModelAccessConstants.Community;
-    using Fenlalio.CommonLibrary.Services.Override;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.Translator.Mvc.Helpers.TranslatorValueListsSentences;
     
     /// <summary>
     /// Controller (Generated) for the Manage VideoTutorials Video Tutorials page extension.

@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Bussiness;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -12,12 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Newtonsoft.Json.Linq;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Community.Videotutorial.Configuration;
-using AlneDex.Mvc.Community.Videotutorial.ActionResults;
 using AlneDex.Mvc.Community.Videotutorial.Models;
-using AlneDex.Mvc.Community.Videotutorial.Translators;
 using AlneDex.Services.Community.Contracts.Videotutorial;
-using AlneDex.Services.Community.Contracts.Videotutorial.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -39,13 +34,9 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
         /// The four spans below make up the grid title row and are all reset together in
         /// SetUpGridTitle.
         /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
         #endregion
         #region Convert Controller Model : VideoTutorialManagementBulkActionModel <=> VideoTutorialManagementModel

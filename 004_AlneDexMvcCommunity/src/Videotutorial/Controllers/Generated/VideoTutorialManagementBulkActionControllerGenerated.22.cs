@@ -8,7 +8,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewSettings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.SOA;
@@ -19,11 +18,8 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 #endregion
 #region Namespaces : AlneDex
-using AlneDex.CommonBusiness.Mvc.Models.Shared;
-using AlneDex.Mvc.Community.Videotutorial.Services;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 using AlneDex.Services.Community.Contracts.Videotutorial;
-using AlneDex.Mvc.Community.Videotutorial.Configuration;
 using AlneDex.Archive.Client;
 #endregion
 

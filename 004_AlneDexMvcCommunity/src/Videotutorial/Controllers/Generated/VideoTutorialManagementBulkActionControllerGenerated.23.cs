@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
     using System.Linq;
     using AlneDex.Mvc.Community.Videotutorial.Models;
     using AlneDex.Services.Community.Contracts.Videotutorial;
-    using AlneDex.Services.Community.Contracts.Videotutorial.Generated;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Extensions;

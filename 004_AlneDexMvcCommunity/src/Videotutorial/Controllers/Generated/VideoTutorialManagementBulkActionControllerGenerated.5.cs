@@ -3,13 +3,9 @@ using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Infrastructure;
-using Fenlalio.CommonLibrary.MvcLib.Infrastructure.GlobalAjaxCommands;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewScreens;
-using Fenlalio.CommonLibrary.MvcLib.ViewScreens.Common;
 
 using AlneDex.Mvc.Community.Videotutorial.Models;
 

@@ -58,8 +58,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                     {
                         sentencevaluesList.Add(new 
                         {
-                            text = Constants.EmptyString,
-                            value = itemType.HasValue ? itemType.Value : Constants.EmptyString
+                            text = string.Empty,
+                            value = itemType.HasValue ? itemType.Value : string.Empty
                         });
                     }
                     _lnkAdvancedSearch.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentencevaluesList); 
@@ -250,8 +250,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                     {
                         sentencevaluesList.Add(new 
                         {
-                            text = Constants.EmptyString,
-                            value = itemType.HasValue ? itemType.Value : Constants.EmptyString
+                            text = string.Empty,
+                            value = itemType.HasValue ? itemType.Value : string.Empty
                         });
                     }
                     _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentencevaluesList); 
@@ -294,8 +294,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                     {
                         sentencevaluesList.Add(new 
                         {
-                            text = Constants.EmptyString,
-                            value = itemType.HasValue ? itemType.Value : Constants.EmptyString
+                            text = string.Empty,
+                            value = itemType.HasValue ? itemType.Value : string.Empty
                         });
                     }
                     _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentencevaluesList); 
@@ -338,8 +338,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                     {
                         sentencevaluesList.Add(new 
                         {
-                            text = Constants.EmptyString,
-                            value = itemType.HasValue ? itemType.Value : Constants.EmptyString
+                            text = string.Empty,
+                            value = itemType.HasValue ? itemType.Value : string.Empty
                         });
                     }
                     _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentencevaluesList); 

@@ -14,46 +14,19 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.Mapping;
-using Fenlalio.CommonLibrary.DocumentsManager.DataAccessObjects;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.EntityMapping;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Loggers;
-using Fenlalio.CommonLibrary.Common.ObjectsMapping;
-using Fenlalio.CommonLibrary.PaymentGateway;
-using Fenlalio.CommonLibrary.PaymentGateway.DataAccessObjects;
-using Fenlalio.CommonLibrary.PaymentGateway.Enums;
-using Fenlalio.CommonLibrary.Security.DataAccessObjects;
-using Fenlalio.CommonLibrary.Security.Secret.DataAccessObjects;
-using Fenlalio.CommonLibrary.SmartAlerts.DataAccessObjects;
-using Fenlalio.CommonLibrary.AlertManagement.DataAccessObjects;
-using Fenlalio.CommonLibrary.Security.Secret.Helpers;
-using Fenlalio.CommonLibrary.Security.Statistics.DataAccessObjects;
-using Fenlalio.CommonLibrary.Security.Authentication.DataAccessObjects;
-using Fenlalio.CommonLibrary.Security.Authentication.Helper;
 using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.Workflow;
-using Fenlalio.CommonLibrary.Owasp;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.DataAccessObjects;
 using Fenlalio.CommonLibrary.Services.Interfaces;
-using Fenlalio.CommonLibrary.SubscriberModule;
 using Fenlalio.CommonLibrary.Translations;
-using Fenlalio.CommonLibrary.WorkflowManager;
-using Fenlalio.CommonLibrary.Security.DataAccessObjects.Enums;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Xml.ComplexTypes;
 using Fenlalio.CommonLibrary.ContentManagement;
 using Fenlalio.CommonLibrary.Services.Proxy;
-using Fenlalio.CommonLibrary.NotificationManager.DataAccessObjects;
-using Fenlalio.CommonLibrary.DocumentsManager.DataAccessObjects.ComplexTypes;
-using Fenlalio.CommonLibrary.NotificationManager.DataAccessObjects.ComplexTypes;
-using Fenlalio.CommonLibrary.ConfigurationManager.DataAccessObjects;
-using Fenlalio.CommonLibrary.Fenlalio.Services.Proxy;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.AppLibBases;
 using Fenlalio.CommonLibrary.MvcLib.Builders;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Properties;
@@ -64,39 +37,15 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.FormSubmit;
-using Fenlalio.CommonLibrary.MvcLib.FormSubmit.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.SessionHandler.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeView;
-using Fenlalio.CommonLibrary.Services.Contracts.Guide.DataAccessObjects.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Content.DataAccessObjects;
-using Fenlalio.CommonLibrary.Services.Extension;
-using Fenlalio.CommonLibrary.Services.MessageTransformation.DataAccessObjects;
-using Fenlalio.CommonLibrary.Transactions;
-using Fenlalio.CommonLibrary.Workers;
-using Fenlalio.ReferenceData.Mvc.ViewModels;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.UI;
-using Fenlalio.ReferenceData.Services.Contracts.ViewModels;
 using Fenlalio.ReferenceData.Services.Contracts.Entities;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.ApplicationServices;
-using Fenlalio.Receiver.Mvc.ViewModels;
-using Fenlalio.Receiver.Mvc.Controllers;
-using Fenlalio.Workers.Services.Contracts.ViewModels;
-using Fenlalio.Requestor.Mvc.ViewModels;
-using Fenlalio.Requestor.Mvc.Controllers;
-using Fenlalio.TaskManagement.Mvc.ViewModels;
-using Fenlalio.Translator.Services.Contracts.ViewModels;
-using Fenlalio.Translator.Services.Contracts.Entities;
-using Fenlalio.Workers.Services.Contracts;
-using Fenlalio.TaskManagement.Mvc.Controllers;
-using Fenlalio.Translator.Mvc.ViewModels;
 using Fenlalio.Translator.Mvc.Controllers;
 using AlneDex.Mvc.Community.Videotutorial.Controllers;
 using AlneDex.Mvc.Community.Videotutorial.Models;
@@ -113,83 +62,49 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
         /// <summary>
         /// The name of the controler area.
         /// </summary>
-        private const string AREA_NAME = "Videotutorial";
         #endregion Controller Constants
 
         #region Controller Elements
         /// <summary>
         /// The tblMainTable_trRowMiddle_tdCell1_tblForm element field.
         /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         /// <summary>
         /// The txtAllWords2SearchAdvanced element field.
         /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         /// <summary>
         /// The txtPageId element field.
         /// </summary>
-        protected MVCViewTextBox _txtPageId;
         /// <summary>
         /// The txtMessage element field.
         /// </summary>
-        protected MVCViewTextBox _txtMessage;
         /// <summary>
         /// The selState element field.
         /// </summary>
-        protected MVCViewSelect _selState;
         /// <summary>
         /// The txtLanguage element field.
         /// </summary>
-        protected MVCViewTextBox _txtLanguage;
         /// <summary>
         /// The tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1_tdButtons element field.
         /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
         /// <summary>
         /// The tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1_tdButtons_lnkSaveSearch element field.
         /// </summary>
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
         /// <summary>
         /// The tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow element field.
         /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
         /// <summary>
         /// The tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1 element field.
         /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         /// <summary>
         /// The tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_lnkLinkChangePagingStyle element field.
         /// </summary>
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
         /// <summary>
         /// The tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList element field.
         /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         #endregion Controller Elements
 
         #region Controller Properties
-        /// <summary>
-        /// Gets the Name of the controller area.
-        /// </summary>
-        /// <value>
-        /// The area name.
-        /// </value>
-        public override string AreaName
-        {
-            // The same constant is used for the paging-style trigger and the save-search callback
-            // URL, so both target this controller's area.
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// Specify The Name of the Controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            // This literal also appears in the callback URL and in the trigger and configuration
-            // keys in this class. Renaming the controller means changing all of them together.
-            get{ return "VideoTutorialManagementBulkAction"; }
-        }
         #endregion Controller Properties
 
         #region Controller Members
@@ -226,7 +141,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                     List<object> lstSentenceValues = new List<object>();
                     StringFormatValueWrapper sfvFormat = this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch.Text as StringFormatValueWrapper;
                     foreach(IValueWrapper<string> value in sfvFormat.Values)
-                        lstSentenceValues.Add(new ListStringKeyValuePair<string>(string.Empty, value.HasValue? value.Value : string.Empty));
+                        lstSentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, value.HasValue? value.Value : string.Empty));
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(lstSentenceValues);
                 }
                 // Clicking the link opens the folder-creation action of the FolderEdit controller
@@ -244,10 +159,10 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                     ModalClose = true,
                     ShowTitle = false,
                     IframeScrollBar = true,
-                    AreaName = Common.Variables.AreaName,
+                    AreaName = "Common",
                     ControllerName = "FolderEdit",
                     ActionName = "Create",
-                    CallBackUrl = MVCHelper.CreateUrl(Model.ModelKey.Value, AREA_NAME, "VideoTutorialManagementBulkAction", "SaveSearchAjax", false),
+                    CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(Model.ModelKey.Value, AREA_NAME, "VideoTutorialManagementBulkAction", "SaveSearchAjax", false),
                     CallBackArguments = new MVCViewArgumentCollection(new[]{
                         new MVCViewArgument()
                         {
@@ -448,7 +363,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                     List<object> lstSentenceValues = new List<object>();
                     StringFormatValueWrapper sfvFormat = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle.Text as StringFormatValueWrapper;
                     foreach(IValueWrapper<string> value in sfvFormat.Values)
-                        lstSentenceValues.Add(new ListStringKeyValuePair<string>(string.Empty, value.HasValue? value.Value : string.Empty));
+                        lstSentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, value.HasValue? value.Value : string.Empty));
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(lstSentenceValues);
                 }
                 // The trigger posts to ChangePagingStyle on this same controller over Ajax, and
@@ -460,7 +375,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
                     ActionName = "ChangePagingStyle",
                     UseAjax = true,
                     BlockForm = true,
-                    Method = MVCActionAttribute.MVCHttpVerbs.AjaxPost,
+                    Method = HttpVerbs.Post,
                 });
                 // The key repeats the controller and action used by the trigger above. Keep the
                 // two in step when either one is renamed.

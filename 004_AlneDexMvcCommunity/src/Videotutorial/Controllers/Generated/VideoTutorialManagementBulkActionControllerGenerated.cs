@@ -9,8 +9,6 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Fetchers;
-	using Fenlalio.CommonLibrary.MvcLib.Mapping;
 	using Fenlalio.CommonLibrary.MvcLib.Tracing;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -20,20 +18,11 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 	using AlneDex.Mvc.Community.Videotutorial.Controllers;
 	using AlneDex.Mvc.Community.Videotutorial.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
-	using Fenlalio.CommonLibrary.MvcLib.App_LocalResources;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalPopups;
-	using Fenlalio.CommonLibrary.ModalPopupServices;
-	using Fenlalio.CommonLibrary.ModalPopupServices.ReferenceData;
 	using System.Diagnostics.Contracts;
 	using Fenlalio.CommonLibrary.ServiceContracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Authentication;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.Security.AccessControl;
-	using Fenlalio.CommonLibrary.ServiceReferences.Security.Authentication;
-	using Fenlalio.CommonLibrary.ServiceReferences.Security.AccessControl.AccessControl;
 	using AlneDex.Services.Community.Contracts.Videotutorial;
-	using AlneDex.CommonBusiness.ServiceReferences;
-	using AlneDex.CommonBusiness.Mvc.App_LocalResources;
 	
 	
 	public abstract partial class VideoTutorialManagementBulkActionControllerGenerated : CommunityManagementControllerBase<VideoTutorialManagementBulkActionModel>

@@ -7,7 +7,8 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
     /// <summary>
     /// The Community Videotutorial service: the operations that every service answers (<see cref="IService"/>, part 004's Ping
     /// page), the video tutorial batch creation's model and the creation of the video tutorials a document lists, the video tutorial
-    /// management's model and the video tutorial search.
+    /// management's and its bulk action's models, the video tutorial search, the search by portals, the read by id, the
+    /// activation, deactivation and deletion of video tutorials.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Videotutorial")]
     public interface IVideotutorialService : IService
@@ -23,5 +24,23 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
 
         [OperationContract]
         VideoTutorialSearchResponseMessage VideoTutorialSearch(VideoTutorialSearchRequestMessage request);
+
+        [OperationContract]
+        InitVideoTutorialManagementBulkActionModelResponseMessage InitVideoTutorialManagementBulkActionModel(InitVideoTutorialManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        VideoTutorialActivateResponseMessage VideoTutorialActivate(VideoTutorialActivateRequestMessage request);
+
+        [OperationContract]
+        VideoTutorialDeactivateResponseMessage VideoTutorialDeactivate(VideoTutorialDeactivateRequestMessage request);
+
+        [OperationContract]
+        CUDVideoTutorialResponseMessage CUDVideoTutorial(CUDVideoTutorialRequestMessage request);
+
+        [OperationContract]
+        VideoTutorialGetByIdResponseMessage VideoTutorialGetById(VideoTutorialGetByIdRequestMessage request);
+
+        [OperationContract]
+        VideoTutorialByPortalsSearchResponseMessage VideoTutorialByPortalsSearch(VideoTutorialByPortalsSearchRequestMessage request);
     }
 }

@@ -19,9 +19,10 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
         ActivationStateDesc,
 
         [EnumMember]
-        LastUpdateDateDescending,
+        CREATION_DATE_DESC,
 
+        // The bulk action's default order, which it names by its number (9): the management's default, the last updated first.
         [EnumMember]
-        CREATION_DATE_DESC
+        LastUpdateDateDescending = 9
     }
 }

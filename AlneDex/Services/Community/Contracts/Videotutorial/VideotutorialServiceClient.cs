@@ -81,5 +81,113 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
                 Channel.AfterRequest("Community.Videotutorial.VideoTutorialSearch", request);
             }
         }
+
+        public InitVideoTutorialManagementBulkActionModelResponseMessage InitVideoTutorialManagementBulkActionModel(InitVideoTutorialManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.InitVideoTutorialManagementBulkActionModel", request);
+                return Channel.Service.InitVideoTutorialManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.InitVideoTutorialManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.InitVideoTutorialManagementBulkActionModel", request);
+            }
+        }
+
+        public VideoTutorialActivateResponseMessage VideoTutorialActivate(VideoTutorialActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.VideoTutorialActivate", request);
+                return Channel.Service.VideoTutorialActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.VideoTutorialActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.VideoTutorialActivate", request);
+            }
+        }
+
+        public VideoTutorialDeactivateResponseMessage VideoTutorialDeactivate(VideoTutorialDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.VideoTutorialDeactivate", request);
+                return Channel.Service.VideoTutorialDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.VideoTutorialDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.VideoTutorialDeactivate", request);
+            }
+        }
+
+        public CUDVideoTutorialResponseMessage CUDVideoTutorial(CUDVideoTutorialRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.CUDVideoTutorial", request);
+                return Channel.Service.CUDVideoTutorial(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.CUDVideoTutorial", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.CUDVideoTutorial", request);
+            }
+        }
+
+        public VideoTutorialGetByIdResponseMessage VideoTutorialGetById(VideoTutorialGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.VideoTutorialGetById", request);
+                return Channel.Service.VideoTutorialGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.VideoTutorialGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.VideoTutorialGetById", request);
+            }
+        }
+
+        public VideoTutorialByPortalsSearchResponseMessage VideoTutorialByPortalsSearch(VideoTutorialByPortalsSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.VideoTutorialByPortalsSearch", request);
+                return Channel.Service.VideoTutorialByPortalsSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.VideoTutorialByPortalsSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.VideoTutorialByPortalsSearch", request);
+            }
+        }
     }
 }

@@ -141,6 +141,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         GoogleNext = Normal,
         DefaultPaginator = Pagination,
         // ... and the video tutorial management screen's 1.
-        LimitedTextLink = Pagination
+        LimitedTextLink = Pagination,
+        // ... and its bulk action's 0.
+        Clean = Normal
     }
 }

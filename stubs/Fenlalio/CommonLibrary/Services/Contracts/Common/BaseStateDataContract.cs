@@ -35,5 +35,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the video tutorial management screen searches its active and inactive folders under.
         VALID = Active,
         INVALID = Inactive,
+        // The name the video tutorial bulk action searches the tutorials not active yet under (to activate or delete them).
+        New = Inactive,
     }
 }

@@ -108,6 +108,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the e-mail bulk actions' field texts (their delete confirmation and message).
         Fields,
         // The scope of the sentences of all screens (the folder filters' extra folder actions).
-        GLOBAL
+        GLOBAL,
+        // The sentences of a page (the video tutorial bulk action's notifications).
+        PageSentence
     }
 }
