@@ -148,6 +148,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NextOnly = Pagination,
         // ... and the procedure profile catalog team management screen's: its 0 (hosted) and its 1 (integral).
         HostedStyle = Normal,
-        IntegralStyle = Pagination
+        IntegralStyle = Pagination,
+        // ... and the video tutorial management screen's 1.
+        LimitedTextLink = Pagination,
+        // ... and its bulk action's 0.
+        Clean = Normal
     }
 }

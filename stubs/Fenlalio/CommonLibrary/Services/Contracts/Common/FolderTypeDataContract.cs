@@ -75,6 +75,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the procedure profile admin team management screen's name of the folder a user saves (the standard reset).
         Personal = Search,
         // ... and the catalog team management screen's name of the folder a user saves (the standard reset).
-        Static = Search
+        Static = Search,
+        // ... and the video tutorial management screen's name of the folder its search resets to (the standard reset).
+        Builtin = Search
     }
 }

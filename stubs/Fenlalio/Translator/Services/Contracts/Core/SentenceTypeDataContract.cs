@@ -110,6 +110,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the sentences of all screens (the folder filters' extra folder actions).
         GLOBAL,
         // The scope of the words a page's forms share (the catalog team management's yes and no).
-        FormsOfWebPage
+        FormsOfWebPage,
+        // The sentences of a page (the video tutorial bulk action's notifications).
+        PageSentence
     }
 }
