@@ -151,5 +151,72 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("Please, upload the configuration file!", body);
             StringAssert.DoesNotContain("is required", body);
         }
+
+        // The procedure profile catalog bulk action, in its Inactivate perspective: the quick search keeps the words and lists no
+        // catalog (the plain stand-in finds none); Inactivate is refused with no ticked row and done for two.
+        [Test]
+        public void TheProcedureProfileCatalogBulkInactivationSearchesAndInactivatesTheTickedRows()
+        {
+            HttpStatusCode status;
+            const string screen = "ProcedureProfile/ProcedureProfileCatalogManagementBulkAction/";
+            string body = WebApplication.Get(screen + "Inactivate?perspective=Inactivate&initAction=Inactivate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/InactivateProcedureProfileCatalogs&#39;+&#39;?tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get(screen + "QuickSearchAjax?perspective=Inactivate&initAction=Inactivate&allWords2Search=profile&displayAdvancedParams=false&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;profile&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+
+            string inactivate = screen + "InactivateProcedureProfileCatalogs?perspective=Inactivate&initAction=Inactivate&__ModelKey=" + key + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            body = WebApplication.Get(inactivate, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please select a Catalog to Inactivate!", body);
+
+            body = WebApplication.Get(inactivate + "7,9", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Catalogs successfully Inactivated!", body);
+        }
+
+        // The procedure profile admin team management: it opens on all the teams, and its quick search keeps the words and lists no
+        // team (the plain stand-in finds none).
+        [Test]
+        public void TheAdminTeamManagementOpensOnAllTeamsAndItsQuickSearchListsNoTeam()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureProfileAdminTeamManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("ALL Teams", body);
+            StringAssert.Contains("/QuickSearchAjax&#39;+&#39;?perspective=&#39;+&#39;All&#39;", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("ProcedureProfile/ProcedureProfileAdminTeamManagement/QuickSearchAjax?perspective=All&initAction=Index&allWords2Search=team&displayAdvancedParams=false&__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;team&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+        }
+
+        // The procedure profile catalog team management: it opens on a catalog's teams with its perspective folders, and its quick
+        // search keeps the words and lists no team (the plain stand-in finds none).
+        [Test]
+        public void TheCatalogTeamManagementOpensOnTheCatalogAndItsQuickSearchListsNoTeam()
+        {
+            HttpStatusCode status;
+            const string screen = "ProcedureProfile/ProcedureProfileCatalogTeamManagement/";
+            string body = WebApplication.Get(screen + "Index?CatalogName=PP-1&CatalogVersion=2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Buyer Side Team", body);
+            StringAssert.Contains("grdResultList_thOriginCol", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get(screen + "QuickSearchAjax?perspective=Default&catalogName=PP-1&catalogVersion=2&allWords2Search=buyers&displayAdvancedParams=false&__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;buyers&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+        }
     }
 }

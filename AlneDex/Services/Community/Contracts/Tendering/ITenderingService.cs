@@ -36,6 +36,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         CUDHolidayResponseMessage CUDHoliday(CUDHolidayRequestMessage request);
 
         [OperationContract()]
+        CUDPublicContractDetailResponseMessage CUDPublicContractDetail(CUDPublicContractDetailRequestMessage request);
+
+        [OperationContract()]
         InitHolidayQuickPreviewModelResponseMessage InitHolidayQuickPreviewModel(InitHolidayQuickPreviewModelRequestMessage request);
 
         [OperationContract()]
@@ -103,5 +106,20 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         HolidayCalendarSearchResponseMessage HolidayCalendarSearch(HolidayCalendarSearchRequestMessage request);
+
+        [OperationContract()]
+        InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request);
+
+        [OperationContract()]
+        CUDContractExecutionPlanResponseMessage CUDContractExecutionPlan(CUDContractExecutionPlanRequestMessage request);
+
+        [OperationContract()]
+        ContractExecutionPlanGetByIdResponseMessage ContractExecutionPlanGetById(ContractExecutionPlanGetByIdRequestMessage request);
+
+        [OperationContract()]
+        CUDContractExecutionPlanItemLineResponseMessage CUDContractExecutionPlanItemLine(CUDContractExecutionPlanItemLineRequestMessage request);
+
+        [OperationContract()]
+        InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request);
     }
 }

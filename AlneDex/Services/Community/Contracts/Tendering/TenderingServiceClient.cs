@@ -169,6 +169,24 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             }
         }
 
+        public virtual CUDPublicContractDetailResponseMessage CUDPublicContractDetail(CUDPublicContractDetailRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDPublicContractDetail", request);
+                return this.Channel.Service.CUDPublicContractDetail(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDPublicContractDetail", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDPublicContractDetail", request);
+            }
+        }
+
         public virtual InitHolidayQuickPreviewModelResponseMessage InitHolidayQuickPreviewModel(InitHolidayQuickPreviewModelRequestMessage request)
         {
             try
@@ -580,6 +598,96 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Community.Tendering.HolidayCalendarSearch", request);
+            }
+        }
+
+        public virtual InitContractExecutionPlanEditByPercentageModelResponseMessage InitContractExecutionPlanEditByPercentageModel(InitContractExecutionPlanEditByPercentageModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitContractExecutionPlanEditByPercentageModel", request);
+                return this.Channel.Service.InitContractExecutionPlanEditByPercentageModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitContractExecutionPlanEditByPercentageModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitContractExecutionPlanEditByPercentageModel", request);
+            }
+        }
+
+        public virtual CUDContractExecutionPlanResponseMessage CUDContractExecutionPlan(CUDContractExecutionPlanRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDContractExecutionPlan", request);
+                return this.Channel.Service.CUDContractExecutionPlan(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDContractExecutionPlan", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDContractExecutionPlan", request);
+            }
+        }
+
+        public virtual ContractExecutionPlanGetByIdResponseMessage ContractExecutionPlanGetById(ContractExecutionPlanGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ContractExecutionPlanGetById", request);
+                return this.Channel.Service.ContractExecutionPlanGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ContractExecutionPlanGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ContractExecutionPlanGetById", request);
+            }
+        }
+
+        public virtual CUDContractExecutionPlanItemLineResponseMessage CUDContractExecutionPlanItemLine(CUDContractExecutionPlanItemLineRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDContractExecutionPlanItemLine", request);
+                return this.Channel.Service.CUDContractExecutionPlanItemLine(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDContractExecutionPlanItemLine", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDContractExecutionPlanItemLine", request);
+            }
+        }
+
+        public virtual InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitContractExecutionPlanEditModel", request);
+                return this.Channel.Service.InitContractExecutionPlanEditModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitContractExecutionPlanEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitContractExecutionPlanEditModel", request);
             }
         }
     }

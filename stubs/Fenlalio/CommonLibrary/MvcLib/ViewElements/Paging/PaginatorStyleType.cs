@@ -139,6 +139,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PagerLinks = Normal,
         PagerImageLinks = Pagination,
         GoogleNext = Normal,
-        DefaultPaginator = Pagination
+        DefaultPaginator = Pagination,
+        // ... and the procedure profile catalog bulk action's: its 0 and its 1.
+        Pages = Normal,
+        MoreButton = Pagination,
+        // ... and the procedure profile admin team management screen's: its 0 (a slider) and its 1 (only the next page).
+        Slider = Normal,
+        NextOnly = Pagination,
+        // ... and the procedure profile catalog team management screen's: its 0 (hosted) and its 1 (integral).
+        HostedStyle = Normal,
+        IntegralStyle = Pagination,
+        // ... and the video tutorial management screen's 1.
+        LimitedTextLink = Pagination,
+        // ... and its bulk action's 0.
+        Clean = Normal
     }
 }

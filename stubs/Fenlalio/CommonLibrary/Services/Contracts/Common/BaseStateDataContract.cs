@@ -32,5 +32,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the company type bulk action screen reads the inactive and active states under.
         Disabled = Inactive,
         Enabled = Active,
+        // The names the video tutorial management screen searches its active and inactive folders under.
+        VALID = Active,
+        INVALID = Inactive,
+        // The name the video tutorial bulk action searches the tutorials not active yet under (to activate or delete them).
+        New = Inactive,
     }
 }

@@ -109,6 +109,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Fields,
         // The scope of the sentences of all screens (the folder filters' extra folder actions).
         GLOBAL,
+        // The scope of the words a page's forms share (the catalog team management's yes and no).
+        FormsOfWebPage,
+        // The sentences of a page (the video tutorial bulk action's notifications).
+        PageSentence,
         // The scopes of part 024's clarifications widget: the names of a message's sender, the error of a clarification past its date.
         MESSAGE,
         GENERIC_ERROR,
