@@ -7,6 +7,8 @@
 // for; a detail it does not hold is refused with a fault.
 // The init of the tasks widget of a dossier: the dossiers and their tasks are kept by the marketplace backend, which no part ships, so
 // no dossier is held here: the widget's dossier answers no task, and no task can be created on it.
+// The init of the procedure request cancelation include: it is asked for no request (the request canceled is its opener's, which the
+// include calls back with the reason typed), so it answers a request with no reason yet, for the reason to be typed in.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -43,6 +45,12 @@ namespace ServiceHost.BLTemplate
                 IsBuyerSide = request.IsBuyerSide,
                 CanCreateTask = false
             };
+        }
+
+        /// <summary>Answers a request to cancel with no reason yet (the include names no request: the opener's is canceled).</summary>
+        public InitProcedureRequestCancelationIncludeModelResponseMessage InitProcedureRequestCancelationIncludeModel(InitProcedureRequestCancelationIncludeModelRequestMessage request)
+        {
+            return new InitProcedureRequestCancelationIncludeModelResponseMessage { CurrentRequest = new ProcedureRequestDataContract() };
         }
 
         /// <summary>Stores a detail of the group for each document given and answers the details created.</summary>

@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 024's Tendering screens P in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -68,6 +69,29 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.opener.location.reload()", body);
             StringAssert.Contains("window.close()", body);
+        }
+
+        // The procedure request cancelation include: it opens with its reason box; confirming without a reason is refused as a
+        // required field, confirming with one closes it and has its opener reload.
+        [Test]
+        public void TheRequestCancelationIsRefusedWithoutAReasonAndClosesWithOne()
+        {
+            const string Index = "Tendering/ProcedureRequestCancelationInclude/Index?callBackControllerName=ProcedureEdit&callBackModelKey=k1";
+            HttpStatusCode status;
+            string body = WebApplication.Get(Index, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txaInputText\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ProcedureRequestCancelationInclude/Confirm", "__ModelKey=" + key + "&txaInputText=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("txaInputText is required", body);
+            StringAssert.DoesNotContain("window.close()", body);
+
+            key = Regex.Match(WebApplication.Get(Index, out status), "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            body = WebApplication.Post("Tendering/ProcedureRequestCancelationInclude/Confirm", "__ModelKey=" + key + "&txaInputText=Budget+withdrawn", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
         }
     }
 }

@@ -16,7 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-    using AlneDex.Services.Community.Contracts.Marketplace.Organizations;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using System;

@@ -1,12 +1,11 @@
 // Stand-in for the product's own code: the model of a procedure request, as the screens' models hold it (part 024). It carries
-// the members its callers read; its data contract carries none yet.
+// the members its callers read (its generated base); its data contract carries none yet.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class ProcedureRequestModel : MVCEntityModelBase
+    public class ProcedureRequestModel : Generated.ProcedureRequestModelGenerated
     {
     }
 }

@@ -24,5 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public string GetArgumentScript() => "'" + System.Web.HttpUtility.JavaScriptStringEncode(System.Web.HttpUtility.UrlEncode(Value ?? string.Empty)) + "'";
 
         public override string ToString() => Value;
+
+        // As a model's call-back URL (MVCInstanceModelBase.CallBackUrl, a value node): the URL.
+        public static implicit operator Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(UrlValueWrapper url) => url?.Value;
     }
 }
