@@ -1,7 +1,15 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
+    using System.Collections.Specialized;
     using System.Net;
     using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
     using NUnit.Framework;
 
     // Part 024's Tendering screens P in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -92,6 +100,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Post("Tendering/ProcedureRequestCancelationInclude/Confirm", "__ModelKey=" + key + "&txaInputText=Budget+withdrawn", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.opener.location.reload()", body);
+        }
+
+        // Under a credits rule on confirming the cancelation, a company without the credits is refused with the insufficient-credits
+        // message (the include opened before the rule was set).
+        [Test]
+        public void TheRequestCancelationUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new ProcedureRequestCancelationIncludeController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Index("ProcedureEdit", "k1");
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ProcedureRequestCancelationInclude.ProcedureRequestCancelationInclude.Confirm",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.Confirm(new FormCollection { { "txaInputText", "Budget withdrawn" } }) as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
     }
 }
