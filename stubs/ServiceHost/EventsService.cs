@@ -5,7 +5,9 @@
 // the content of the id (none for Create) and the list of templates to choose from (so do the content management's and its bulk action's,
 // whose rows name their templates); the detail's answers the content of the id
 // with its template and no event subscriptions; the template detail's answers the template of the id and no alert groups (it keeps
-// none). A template or content it does not find is refused with a fault.
+// none). A template or content it does not find is refused with a fault. The alert management's init answers the alert configuration
+// kept in memory (a new one until the first save: CUDAlertConfiguration creates it with id 1 and updates it after), the days of the
+// month and of the week, the saved templates, and no alert group associations or alert groups.
 namespace ServiceHost.Community
 {
     using System.Collections.Generic;
@@ -19,6 +21,7 @@ namespace ServiceHost.Community
     public class EventsService
     {
         private static readonly Store store = new Store();
+        private static AlertConfigurationDataContract alertConfiguration;
 
         public InitEmailTemplateEditModelResponseMessage InitEmailTemplateEditModel(InitEmailTemplateEditModelRequestMessage request)
         {
@@ -61,6 +64,54 @@ namespace ServiceHost.Community
             {
                 EmailTemplatetoView = Template(request, request.Id ?? 0),
                 EmailAlertGroupList = new CustomListDataContract<EmailAlertGroupDataContract>()
+            };
+        }
+
+        public InitAlertManagementModelResponseMessage InitAlertManagementModel(InitAlertManagementModelRequestMessage request)
+        {
+            lock (store)
+            {
+                return new InitAlertManagementModelResponseMessage
+                {
+                    CurrentAlertConfig = Copy<AlertConfigurationDataContract>(alertConfiguration ?? new AlertConfigurationDataContract()),
+                    AllDays = new CustomListDataContract<MonthDaysDataContract>((MonthDaysDataContract[])System.Enum.GetValues(typeof(MonthDaysDataContract))),
+                    AllDaysOfWeek = new CustomListDataContract<WeekDaysDataContract>((WeekDaysDataContract[])System.Enum.GetValues(typeof(WeekDaysDataContract))),
+                    AllTemplates = new CustomListDataContract<EmailTemplateDataContract>(Templates(request))
+                };
+            }
+        }
+
+        public CUDAlertConfigurationResponseMessage CUDAlertConfiguration(CUDAlertConfigurationRequestMessage request)
+        {
+            lock (store)
+            {
+                var response = new CUDAlertConfigurationResponseMessage();
+                if (request.EntitiesToCreate != null && request.EntitiesToCreate.Count > 0)
+                {
+                    alertConfiguration = Copy<AlertConfigurationDataContract>(request.EntitiesToCreate.Items.First());
+                    alertConfiguration.Id = 1;
+                    response.CreatedEntities = new CustomListDataContract<AlertConfigurationCreateDataContract>(new[] { Copy<AlertConfigurationCreateDataContract>(alertConfiguration) });
+                }
+                if (request.EntitiesToUpdate != null && request.EntitiesToUpdate.Count > 0)
+                {
+                    alertConfiguration = Copy<AlertConfigurationDataContract>(request.EntitiesToUpdate.Items.First());
+                    alertConfiguration.VersionNumber++;
+                    response.UpdatedEntities = new CustomListDataContract<AlertConfigurationUpdateDataContract>(new[] { Copy<AlertConfigurationUpdateDataContract>(alertConfiguration) });
+                }
+                if (request.EntitiesToDelete != null && alertConfiguration != null && request.EntitiesToDelete.Items.Contains(alertConfiguration.Id))
+                    alertConfiguration = null;
+                return response;
+            }
+        }
+
+        private static T Copy<T>(AlertConfigurationDataContract dc) where T : AlertConfigurationDataContract, new()
+        {
+            return new T
+            {
+                Id = dc.Id, InternalUID = dc.InternalUID, VersionNumber = dc.VersionNumber,
+                DailyNotificationTime = dc.DailyNotificationTime, WeeklyNotificationDay = dc.WeeklyNotificationDay,
+                WeeklyNotificationTime = dc.WeeklyNotificationTime, MonthlyNotificationDay = dc.MonthlyNotificationDay,
+                MonthlyNotificationTime = dc.MonthlyNotificationTime, AlertGroupAssociationIds = dc.AlertGroupAssociationIds
             };
         }
 

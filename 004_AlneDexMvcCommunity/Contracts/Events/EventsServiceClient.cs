@@ -190,5 +190,77 @@ namespace AlneDex.Services.Community.Contracts.Events
                 Channel.AfterRequest("Community.Events.EmailAlertGroupGetById", request);
             }
         }
+
+        public InitAlertManagementModelResponseMessage InitAlertManagementModel(InitAlertManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitAlertManagementModel", request);
+                return Channel.Service.InitAlertManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitAlertManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitAlertManagementModel", request);
+            }
+        }
+
+        public CUDAlertConfigurationResponseMessage CUDAlertConfiguration(CUDAlertConfigurationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.CUDAlertConfiguration", request);
+                return Channel.Service.CUDAlertConfiguration(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.CUDAlertConfiguration", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.CUDAlertConfiguration", request);
+            }
+        }
+
+        public CUDEmailAlertGroupAssociationResponseMessage CUDEmailAlertGroupAssociation(CUDEmailAlertGroupAssociationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.CUDEmailAlertGroupAssociation", request);
+                return Channel.Service.CUDEmailAlertGroupAssociation(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.CUDEmailAlertGroupAssociation", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.CUDEmailAlertGroupAssociation", request);
+            }
+        }
+
+        public EmailAlertGroupAssociationGetByIdResponseMessage EmailAlertGroupAssociationGetById(EmailAlertGroupAssociationGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.EmailAlertGroupAssociationGetById", request);
+                return Channel.Service.EmailAlertGroupAssociationGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.EmailAlertGroupAssociationGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.EmailAlertGroupAssociationGetById", request);
+            }
+        }
     }
 }

@@ -26,6 +26,9 @@ namespace AlneDex.Services.Community.Contracts.Events
         InitEmailTemplateDetailModelResponseMessage InitEmailTemplateDetailModel(InitEmailTemplateDetailModelRequestMessage request);
 
         [OperationContract]
+        InitAlertManagementModelResponseMessage InitAlertManagementModel(InitAlertManagementModelRequestMessage request);
+
+        [OperationContract]
         InitEmailTemplateManagementModelResponseMessage InitEmailTemplateManagementModel(InitEmailTemplateManagementModelRequestMessage request);
 
         [OperationContract]
@@ -42,5 +45,14 @@ namespace AlneDex.Services.Community.Contracts.Events
 
         [OperationContract]
         EmailAlertGroupGetByIdResponseMessage EmailAlertGroupGetById(EmailAlertGroupGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDAlertConfigurationResponseMessage CUDAlertConfiguration(CUDAlertConfigurationRequestMessage request);
+
+        [OperationContract]
+        CUDEmailAlertGroupAssociationResponseMessage CUDEmailAlertGroupAssociation(CUDEmailAlertGroupAssociationRequestMessage request);
+
+        [OperationContract]
+        EmailAlertGroupAssociationGetByIdResponseMessage EmailAlertGroupAssociationGetById(EmailAlertGroupAssociationGetByIdRequestMessage request);
     }
 }

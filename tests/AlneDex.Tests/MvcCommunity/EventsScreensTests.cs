@@ -294,5 +294,27 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Please fill in the body of the template for the language en.", body);
         }
+
+        // The alert management opens on the alert configuration its Init answers (the host's stand-in keeps it in memory), refuses
+        // a Save with the times and days left empty, saves the posted ones and opens again on them.
+        [Test]
+        public void TheAlertManagementSavesTheNotificationTimes()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/AlertManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Weekly Notification Time", page);
+            string key = "__ModelKey=" + ModelKeyOf(page);
+
+            StringAssert.Contains("Weekly Notification Day is Required", WebApplication.Post("Events/AlertManagement/Save", key, out status));
+            string body = WebApplication.Post("Events/AlertManagement/Save", key + "&dtmbDailyTimeValue_txt=08:30&selWeeklyDayValue=2"
+                + "&dtmbWeeklyTimeValue_txt=09:30&selMonthlyDayValue=15&dtmbMonthlyTimeValue_txt=10:30", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Alert Configuration saved with success.", body);
+            page = WebApplication.Get("Events/AlertManagement/Index", out status);
+            StringAssert.Contains("<option value=\"2\" selected=\"selected\">", page);
+            StringAssert.Contains("<option value=\"15\" selected=\"selected\">", page);
+        }
     }
 }

@@ -6,8 +6,6 @@ namespace AlneDex.Mvc.Community.Events.Models
     using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Contracts.ErrorHandling;
-    using Fenlalio.CommonLibrary.Contracts.ErrorHandling.Logging;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

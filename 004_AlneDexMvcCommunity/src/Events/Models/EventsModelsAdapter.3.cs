@@ -8,16 +8,11 @@ namespace AlneDex.Mvc.Community.Events.Models
 	using System.Web.Mvc;
 	using System.Web.UI.WebControls;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.AutoForm;
-	using Fenlalio.CommonLibrary.MvcLib.Dependencies;
-	using Fenlalio.CommonLibrary.MvcLib.Form;
-	using Fenlalio.CommonLibrary.MvcLib.Modal;
 	using Fenlalio.CommonLibrary.MvcLib.Page;
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.ReferenceData.Models;
-	using Fenlalio.ReferenceData.SOA.ReferenceHandling.Services;
 	using Fenlalio.Translator.Mvc.Models;
 
 

@@ -6,9 +6,6 @@ namespace AlneDex.Mvc.Community.Events.Models
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extentions;
-    using Fenlalio.CommonLibrary.MvcLib.Infrastructure;
-    using AlneDex.CommonBusiness.Mvc.SOA;
     using AlneDex.Services.Community.Contracts.Events;
     using AlneDex.Services.Community.Contracts.Events.Generated;
     using Fenlalio.CommonLibrary.Collections;

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Tags;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Collections;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Base;
 
 using AlneDex.Mvc.Community.Events.Models.Generated;
 

@@ -13,28 +13,21 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.Html.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Html.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.State;
 using Fenlalio.CommonLibrary.MvcBase.Routing;
 using AlneDex.Mvc.Community.Events.Controllers;
 using AlneDex.Mvc.Community.Events;
-using Fenlalio.CommonLibrary.MvcLib.Html.Actions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Community.Events.Controllers.Generated;
 using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.SOA.WCF;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.CustomEvents;
-using AlneDex.CommonBusiness.Helpers;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
@@ -43,47 +36,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     ///to allow performing anything before and after the action execution. If you need
     ///to change anything in these actions, do it on the {AlertManagementController} class.
     /// </summary>
-	public abstract class AlertManagementControllerGenerated : CommunityControllerBase<AlertManagementModel>
+	public abstract partial class AlertManagementControllerGenerated : CommunityControllerBase<AlertManagementModel>
 	{
-		#region Properties
-        /// <summary>
-        /// Name of the view rendered by every action here, including the early returns when credits
-        /// are missing or the before-action rule fails.
-        /// </summary>
-        public override string ViewName
-        {
-            get
-            {
-                return "AlertManagement";
-            }
-        }
-        
-        /// <summary>
-        /// Screen code that prefixes the credit keys recorded after a successful action, for
-        /// example "event.AlertManagement.Index", and is used to look up the page label.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "event";
-            }
-        }
-        
-
-		#endregion		
-		
-		#region  Instance Fields
-		
-		/// <summary>
-		/// Never assigned in this class, so Index builds the model with the Index perspective
-		/// unless a derived class sets a value before the action runs.
-		/// </summary>
-		private AlertManagementPerspectiveEnum? _currentPerspective;
-		private long? _updateSelectedAssocationListId;
-		private string _onAssociationAddedPopupModelKey;
-		#endregion
-		
 
 		#region "Routing Action"
         /// <summary>
@@ -211,7 +165,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			
             if (Model != null)
 			{
-				if (Model.CurrentPerspective == AlertManagementPerspectiveEnum.IndexPerspective)
+				if (Model.CurrentPerspective == AlertManagementPerspectiveEnum.Default)
 				{
                     pageId = "12002968";
 				}
@@ -237,7 +191,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			
 			if (Model != null)
 			{		
-				if (Model.CurrentPerspective == AlertManagementPerspectiveEnum.IndexPerspective)
+				if (Model.CurrentPerspective == AlertManagementPerspectiveEnum.Default)
 				{
                     packageId = "events.12002968";
 				}

@@ -13,35 +13,22 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Core;
 	using Fenlalio.CommonLibrary.MvcLib.Controls;
-	using Fenlalio.CommonLibrary.MvcLib.ViewMetadataDesigner;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.DocumentsManager.Metadata;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Html.Attributes;
-	using Fenlalio.Receiver.Services.Contracts.GridLib;
 	using Newtonsoft.Json;
 	using AlneDex.Mvc.Community.Events.Models;
 	using AlneDex.Services.Community.Contracts.Events;
 	using AlneDex.Services.Archive.Contracts;
-	using AlneDex.Services.MyList.Contracts;
-	using AlneDex.Services.Messages.Contracts;
 	using AlneDex.CommonBusiness.Mvc.Security;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.CommonBusiness.Mvc;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.Receiver.Mvc.PdfGeneration;
-	using AlneDex.CommonBusiness.Services.Parameters.Contracts.Community;
-	using AlneDex.CommonBusiness.Services.Exceptions.Enums;
-	using AlneDex.Services.Archive.Contracts.Enums;
 	using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
-	using AlneDex.CommonBusiness.Mvc.Community.Models;
-	using Fenlalio.CommonLibrary.Common.ModelGenerator;
-	using Fenlalio.CommonLibrary.Services.Contracts.Exceptions.Enums;
 
-	public abstract class AlertManagementControllerGenerated : CommunityControllerBase<AlertManagementModel>
+	public abstract partial class AlertManagementControllerGenerated : CommunityControllerBase<AlertManagementModel>
 	{
 		/// <summary>
 		/// The numbers are given explicitly, so renumbering or reordering members changes which

@@ -8,14 +8,10 @@ using Fenlalio.Translator.Mvc.Helpers;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Templating;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Mvc;
-using Fenlalio.Translator.Mvc.DropDowns;
-using Fenlalio.ReferenceData.Mvc.DropDowns;
 
 
-using AlneDex.Mvc.Community.Events.Areas.Events.DropDowns;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

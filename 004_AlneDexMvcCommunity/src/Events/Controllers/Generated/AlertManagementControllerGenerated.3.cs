@@ -5,14 +5,10 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.EDocument;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MetaModels.Validation;
-using Fenlalio.CommonLibrary.MetaModels.Validation.DataType;
-using Fenlalio.CommonLibrary.MetaModels.Validation.Rules;
-using Fenlalio.CommonLibrary.MvcLib.ContentProvider;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -21,39 +17,16 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MenuElements;
-using Fenlalio.CommonLibrary.MvcLib.WebServices;
-using Fenlalio.CommonLibrary.MvcLib.Wops.WopCheckers;
-using Fenlalio.CommonLibrary.MvcLib.Wops.WopExtender;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DTO;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Upload;
 using Newtonsoft.Json.Linq;
-using Fenlalio.Translator.Services.Contracts.DTO;
-using Fenlalio.Receiver.Services.Contracts.DTO;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.DTO.Struct;
 using AlneDex.Mvc.Community.Events.Models;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
 	public abstract partial class AlertManagementControllerGenerated : CommunityControllerBase<AlertManagementModel>
 	{	
-		protected MVCViewDiv _frmMainFormDivMainDivDivFormDiv;
-		protected MVCViewFieldSet _fdsDailyNotificationFieldset;
-		protected MVCViewDiv _fdsDailyNotificationFieldsetDivDailyNotificationDiv;
-		protected MVCViewDiv _fdsDailyNotificationFieldsetDivDailyNotificationDivDivDailyTimeLabelDiv;
-		protected MVCViewLabel _lblDailyTimeLabel;
-		protected MVCViewDiv _fdsDailyNotificationFieldsetDivDailyNotificationDivDivDailyTimeValueDiv;
-		protected MVCViewDateTimeBox _dtmbDailyTimeValue;
-		protected MVCViewFieldSet _fdsWeeklyNotificationFieldset;
-		protected MVCViewDiv _fdsWeeklyNotificationFieldsetDivWeeklyNotificationDayDiv;
-		protected MVCViewDiv _fdsWeeklyNotificationFieldsetDivWeeklyNotificationDayDivDivWeeklyDayLabelDiv;
-		protected MVCViewLabel _lblWeeklyDayLabel;
-		protected MVCViewDiv _fdsWeeklyNotificationFieldsetDivWeeklyNotificationDayDivDivWeeklyDayValueDiv;
-		protected MVCViewSelect _selWeeklyDayValue;
-		protected MVCViewDiv _fdsWeeklyNotificationFieldsetDivWeeklyNotificationTimeDiv;
 		
 		/// <summary>
 		/// Builds the daily row: a full-width container holding a label cell and a value cell. Each

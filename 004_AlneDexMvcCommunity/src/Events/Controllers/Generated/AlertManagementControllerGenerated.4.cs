@@ -10,7 +10,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	using Fenlalio.CommonLibrary.Validators;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Tracking;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -19,25 +18,11 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ScreenMapping;
-	using Fenlalio.CommonLibrary.MvcLib.JsControllers;
-	using Fenlalio.CommonLibrary.MVC.Models;
-	using Fenlalio.CommonLibrary.MVC.Models.Menu;
-	using Fenlalio.CommonLibrary.MVC.Models.Authentication;
-	using Fenlalio.CommonLibrary.MVC.Contracts;
-	using Fenlalio.CommonLibrary.MVC.Controllers;
-	using Fenlalio.CommonLibrary.MVC.Models.Common;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.CommonLibrary.Models;
-	using Fenlalio.CommonLibrary.Models.Security;
-	using Fenlalio.CommonLibrary.Models.Security.Utilities;
-	using Fenlalio.CommonLibrary.MVC.Models.DataElements;
-	using Fenlalio.CommonLibrary.MVC.Utilities;
 	using AlneDex.Mvc.Community;
-	using AlneDex.Mvc.Community.Models.Common;
 	using AlneDex.Mvc.Community.Controllers;
 	using AlneDex.Mvc.Community.Events.Models;
-	using AlneDex.ReferenceData.Interfaces;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Events;
 	using AlneDex.Services.Community.Contracts.Common;
@@ -88,7 +73,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 				// Handling binding
 				if (Model.CurrentAlertConfig.HasValue)
 				{
-					if (Model.CurrentAlertConfig.Value.WeeklyNotificationDay != null && Model.CurrentAlertConfig.Value.WeeklyNotificationDay.IsEnabled)
+					if (Model.CurrentAlertConfig.Value.WeeklyNotificationDay is object && Model.CurrentAlertConfig.Value.WeeklyNotificationDay.IsEnabled)
 					{
 						var nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentAlertConfig.Value.WeeklyNotificationDay);
 						nodeIdentifier.Name = "selWeeklyDayValue";

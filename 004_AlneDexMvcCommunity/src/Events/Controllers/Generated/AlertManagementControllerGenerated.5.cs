@@ -14,19 +14,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	public abstract partial class AlertManagementControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Events.Models.AlertManagementModel>
 	{
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsMonthlyNotificationFieldset;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _fdsMonthlyNotificationFieldsetDivMonthlyNotificationDayDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _fdsMonthlyNotificationFieldsetDivMonthlyNotificationDayDivDivMonthlyDayLabelDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblMonthlyDayLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _fdsMonthlyNotificationFieldsetDivMonthlyNotificationDayDivDivMonthlyDayValueDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selMonthlyDayValue;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _fdsMonthlyNotificationFieldsetDivMonthlyNotificationDayDivDivMonthlyTimeDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _fdsMonthlyNotificationFieldsetDivMonthlyNotificationTimeDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _fdsMonthlyNotificationFieldsetDivMonthlyNotificationTimeDivDivMonthlyTimeLabelDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblMonthlyTimeLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _fdsMonthlyNotificationFieldsetDivMonthlyNotificationTimeDivDivMonthlyTimeValueDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbMonthlyTimeValue;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _fdsMonthlyNotificationFieldsetDivMonthlyNotificationTimeDivDivMonthlyTimeDiv;
         /// <summary>
         /// Builds the day row only once, because the null check makes repeated calls do nothing.
         /// Children are created and added in this order, label then value then validation div, and
@@ -181,7 +168,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // like the select, which lets later processing map that setting back to this
                 // input. If the config has no value or the setting is null or disabled, no
                 // identifier is set, so code that reads NodeId must allow for it being absent.
-                if (this.Model.CurrentAlertConfig.HasValue && (this.Model.CurrentAlertConfig.Value.MonthlyNotificationDay != null) && (this.Model.CurrentAlertConfig.Value.MonthlyNotificationDay.IsEnabled))
+                if (this.Model.CurrentAlertConfig.HasValue && (this.Model.CurrentAlertConfig.Value.MonthlyNotificationDay is object) && (this.Model.CurrentAlertConfig.Value.MonthlyNotificationDay.IsEnabled))
                 {
                     Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentAlertConfig.Value.MonthlyNotificationDay);
                     nodeIdentifier.Name = "selMonthlyDayValue";

@@ -7,20 +7,15 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Utils.ReflectionUtils;
-using Fenlalio.CommonLibrary.MvcLib.Security.ADAuthentication;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.App;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Events.Models;
-using StarterSTSLib.App;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.App;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
@@ -142,7 +137,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // Runs once per item in AllAssociations; the row index is passed to each cell
                 // initializer so element ids and bindings stay unique per row.
                 var __getRow =
-                    new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<EmailAlertGroupAssociationModelValueNode>((rowIdxAlertGroupAssocationGrid, item) =>
+                    new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<EmailAlertGroupAssociationModelValueNode>((rowIdxAlertGroupAssocationGrid, item) =>
                     {
                         // Rows copy the grid's visibility at creation time, so hiding the grid
                         // later does not hide rows already built.

@@ -7,35 +7,23 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.AccessRules;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Contracts.Models;
-using Fenlalio.CommonLibrary.Contracts.Models.AccessRules;
-using Fenlalio.CommonLibrary.Models.PortletEvents;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ViewProjections;
-using Fenlalio.CommonLibrary.MvcLib.ModelProjections;
-using Fenlalio.CommonLibrary.MvcLib.ModelProjections.RepeaterEvents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ModelMappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RepeaterElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Vortal.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.Customizer;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Core;
 using Fenlalio.CommonLibrary.MvcLib.Search;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated

@@ -3,8 +3,6 @@ namespace AlneDex.Mvc.Community.Events.Models.Generated
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Contracts.ErrorHandling;
-    using Fenlalio.CommonLibrary.Contracts.ErrorHandling.Logging;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;

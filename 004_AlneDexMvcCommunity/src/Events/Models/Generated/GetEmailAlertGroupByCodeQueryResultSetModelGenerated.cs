@@ -1,16 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
-using Fenlalio.CommonLibrary.MvcLib.Cultures;
-using Fenlalio.CommonLibrary.MvcLib.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.SortOptions;
-using Fenlalio.CommonLibrary.MvcLib.StateResources.HandlerResources;
-using Fenlalio.CommonLibrary.MvcLib.StateResources.ModelResources;
 using Fenlalio.CommonLibrary.MvcLib.Tags.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Base;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Collections;
 
 namespace AlneDex.Mvc.Community.Events.Models.Generated

@@ -33,6 +33,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         // A value that must equal another (the contact's e-mail and its confirmation); a value that does not match the pattern of its
         // field, with the message of the field's resource (the contact's rules).
         AreNotEqual,
-        RegexMatchWithResource
+        RegexMatchWithResource,
+        // The alert configuration model's rules.
+        GenericMessage
     }
 }

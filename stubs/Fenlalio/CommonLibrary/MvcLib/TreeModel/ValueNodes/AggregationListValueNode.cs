@@ -11,5 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         {
             OriginalValue = Value;
         }
+
+        // The ids taken out of the list since it was loaded (the alert management's removed associations); null until one is.
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> RemovedIds { get; set; }
     }
 }

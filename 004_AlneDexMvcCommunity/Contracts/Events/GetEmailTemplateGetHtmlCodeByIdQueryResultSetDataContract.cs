@@ -1,0 +1,23 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Events.GetEmailTemplateGetHtmlCodeByIdQueryResultSetDataContract; its members are those its callers read.
+namespace AlneDex.Services.Community.Contracts.Events
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract]
+    public class GetEmailTemplateGetHtmlCodeByIdQueryResultSetDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string LanguageCode { get; set; }
+
+        [DataMember]
+        public string HtmlCode { get; set; }
+    }
+}
