@@ -4,7 +4,7 @@ namespace AlneDex.Tests.MvcCommunity
     using NUnit.Framework;
 
     // Part 004's Certificatekb area in the web application: its test page (the ping of the Community Certificatekb service, whose backend is the
-    // service host's plain stand-in).
+    // service host's plain stand-in) and the EldeDex logging management.
     [TestFixture]
     public class CertificatekbScreensTests
     {
@@ -22,6 +22,26 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
+        }
+
+        // The logging management opens on its most recent logs; its quick search and its All folder answer with their titles (the
+        // stand-in backend keeps no logs, so the grid is empty).
+        [Test]
+        public void TheEldeDexManagementSearchesAndFolders()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/EldeDexManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtDocumentReference\"", page);
+            StringAssert.Contains("MOST RECENT LOGS", page);
+
+            string found = WebApplication.Get("Certificatekb/EldeDexManagement/QuickSearchAjax?perspective=MostRecent&initAction=Index&allWords2Search=revoke&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;revoke&#39;", found);
+
+            string all = WebApplication.Get("Certificatekb/EldeDexManagement/Folder?perspective=MostRecent&initAction=Index&folderName=All", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), all);
+            StringAssert.Contains("ALL LOGS", all);
         }
     }
 }

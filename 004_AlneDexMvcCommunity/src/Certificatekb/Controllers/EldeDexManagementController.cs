@@ -10,7 +10,6 @@ using System.Web;
 using System.Web.Mvc.Html;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Business.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -18,17 +17,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Mvc.Community.Certificatekb.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using System.Security.Principal;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Vts;
 using System.Resources;
 using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.Encoding;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
-using Fenlalio.CommonLibrary.MvcLib.Models.Json;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers
 {

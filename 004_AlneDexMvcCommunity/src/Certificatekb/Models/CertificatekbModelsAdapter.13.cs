@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using Fenlalio.CommonLibrary.MvcLib.Decorations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -11,7 +10,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
     /// <summary>
     /// Main class for transform MVC models to SOA contracts and other way around.
     /// </summary>
-    public static class CertificatekbModelsAdapter
+    public static partial class CertificatekbModelsAdapter
     {
         /// <summary>
         /// Builds a service contract from a page model. Returns null for a null model, so callers

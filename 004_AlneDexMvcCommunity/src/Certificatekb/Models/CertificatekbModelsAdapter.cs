@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Models
 {
-    public static class CertificatekbModelsAdapter
+    public static partial class CertificatekbModelsAdapter
     {
         /// <summary>
         /// Returns null for a null model; otherwise a new contract carrying InternalUID and every

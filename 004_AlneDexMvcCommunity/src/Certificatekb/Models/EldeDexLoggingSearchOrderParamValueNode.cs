@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Common.DataAnnotations;
     using AlneDex.Services.Community.Contracts.Certificatekb;
 
 

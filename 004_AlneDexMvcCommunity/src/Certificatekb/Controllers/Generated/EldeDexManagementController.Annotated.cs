@@ -16,13 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.AJAX;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataElements.Logic.PagingOption;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataElements.Logic.FilterConstraints;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataElements.Logic.FilterOption;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormElements.ControlOptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionItems;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Plugins;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -42,7 +36,6 @@ using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts.Models;
 using Fenlalio.Receiver.Services.Contracts.Queries;
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using AlneDex.CertificateValidator.Services.Contracts.Models;
 
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated

@@ -5,20 +5,15 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.UpLoadDownLoad;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Actions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding;
-using AlneDex.Mvc.Community.Certificatekb.Models.Generic;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Html;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -306,7 +301,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 
                 // Called once per result item with its row index. It returns a row with six cells
                 // in the same order as the six headers above.
-                MVCViewGridRowCreator<EldeDexLoggingSearchQueryResultSetModelValueNode> resultListRowCreator = (rowIdxResultList, item) =>
+                MVCViewGridRowCreator<EldeDexLoggingSearchQueryResultSetModelValueNode> resultListRowCreator = new MVCViewGridRowCreator<EldeDexLoggingSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                 {
                     var row = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList) {Controller = this};
                     // The row shares the grid's visibility wrapper, so rows hide together with the
@@ -365,7 +360,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     // Cell order must match HeaderColumns order, because the two are added
                     // independently.
                     return row;
-                };
+                });
 
                 // The rows creator enumerates Model.MatchingResult and calls the lambda above for
                 // each item.

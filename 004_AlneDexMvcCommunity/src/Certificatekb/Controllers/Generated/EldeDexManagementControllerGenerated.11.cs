@@ -1,7 +1,6 @@
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -67,11 +66,11 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             MVCViewSpan result;
             // This runs once per row, but AddIfNew keeps the label screen code in the list a
             // single time however many rows are rendered.
-            this.IncludedScreenCodes.AddIfNew("CommonLibrary.Vortalreceiver.DocumentType");
+            this.IncludedScreenCodes.AddIfNew("CommonLibrary.Fenlalioreceiver.DocumentType");
             // The translation key is the fixed prefix plus the document type value's ToString(),
-            // so a value of 3 gives "CommonLibrary.Vortalreceiver.DocumentType.3". That label only
+            // so a value of 3 gives "CommonLibrary.Fenlalioreceiver.DocumentType.3". That label only
             // resolves if the screen code registered above is loaded.
-            result = new MVCViewSpan("CommonLibrary.Vortalreceiver.DocumentType." + item.Value.DocumentType.Value.ToString());
+            result = new MVCViewSpan("CommonLibrary.Fenlalioreceiver.DocumentType." + item.Value.DocumentType.Value.ToString());
             result.Controller = this;
             result.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDocumentTypeCol_spnMatchingResultDocumentType_{0}", rowIdxResultList);
             result.ValueNode = () => item.Value.DocumentType;

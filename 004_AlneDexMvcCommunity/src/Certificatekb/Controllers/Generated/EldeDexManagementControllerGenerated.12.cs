@@ -10,27 +10,15 @@ using System.Net.Http.Headers;
 using System.Web;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.Modules.Membership.Authentication;
-using Fenlalio.CommonLibrary.DocumentsManager.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Grid.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.Core.DateTimeSorting;
-using Fenlalio.CommonLibrary.MvcLib.Core.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.Preferences.Grid.Columns;
-using Fenlalio.CommonLibrary.MvcLib.Preferences.Grid.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Preferences.Grid.Paging;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Datasources;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataSourceNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Graph.MetadataResponse;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
-    public abstract partial class EldeDexManagementControllerGenerated : AlneDex.Mvc.Community.Certificatekb.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.EldeDexManagementModel>
+    public abstract partial class EldeDexManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.EldeDexManagementModel>
     {
         public virtual MVCViewDateTimeBox InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListLogDateColMatchingResultLogDateElement(MVCViewElement logDateColColumn, AlneDex.Mvc.Community.Certificatekb.Models.EldeDexLoggingSearchQueryResultSetModelValueNode item, int rowIdxResultList)
         {

@@ -3,7 +3,6 @@ using System.Web.Mvc;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Encryption.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -19,18 +18,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
 
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonBusiness.Mvc.Context;
 
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 
-using Fenlalio.ReferenceData.Services.Contracts.Languages.Models;
 
-using Fenlalio.CommonLibrary.Mapping.Clients.Models;
 
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.ViewElements.Resources;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
   	/// <summary>
@@ -61,14 +56,14 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
         if (Model.CustomQueryResult.Value != null) {
           // Both paginators take the same child count and more-nodes flag. They post to the same
           // action with the same view arguments and differ only in paging style.
-          Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid paginatorNumberedPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+          Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid paginatorNumberedPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
           paginatorNumberedPaginatorGrid.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
           paginatorNumberedPaginatorGrid.PostBackTrigger.AreaName = AREA_NAME;
           paginatorNumberedPaginatorGrid.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
           paginatorNumberedPaginatorGrid.PostBackTrigger.ControllerName = "EldeDexManagement";
           paginatorNumberedPaginatorGrid.PostBackTrigger.Arguments = GetAllMvcViewArguments();
           _grdCustomQueryResultGrid.Paginators.Add(paginatorNumberedPaginatorGrid);
-          Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid paginatorGradualPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+          Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid paginatorGradualPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
           paginatorGradualPaginatorGrid.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
           paginatorGradualPaginatorGrid.PostBackTrigger.AreaName = AREA_NAME;
           paginatorGradualPaginatorGrid.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

@@ -1,6 +1,4 @@
-using AlneDex.ReferenceData.Meta;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Navigation;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MetaModels.MetaModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -14,15 +12,8 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.SessionServices.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Callbacks;
-using AlneDex.Mvc.Community.Certificatekb.Constants;
-using AlneDex.Mvc.Community.Certificatekb.Configuration;
 using AlneDex.Services.Community.Contracts.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Constants;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Auth.Services.Contracts;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated

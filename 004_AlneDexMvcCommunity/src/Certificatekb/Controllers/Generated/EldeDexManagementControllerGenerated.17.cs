@@ -6,36 +6,24 @@ using System.Web.Mvc;
 
 using System.Configuration;
 
-using AlneDex.Mvc.Community.Certificatekb.Translatables;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.CommonHeaders.Common.SearchParam;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.Translator.Mvc.Models;
 using Fenlalio.CommonLibrary.Common;
 
-using AlneDex.CommonBusiness.Mvc.Workflow.Elements;
-using AlneDex.CommonBusiness.Mvc.Utilities;
-using AlneDex.CommonBusiness.Mvc.Utilities.SearchNavigation;
-using AlneDex.CommonBusiness.Mvc.Workflow.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Workflow.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Handlers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Comments.Utilities;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Common.QueryDefinition;
-using Fenlalio.CommonLibrary.Widget.Mvc.Models.Buttons;
 using Fenlalio.ReferenceData.Mvc.Models;
 
 
 
 
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {

@@ -6,14 +6,13 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Community.Certificatekb.Models;
-    using AlneDex.Mvc.Community.Certificatekb.Models.Helpers;
     using System;
     using System.Linq;
     using System.Text;
     using System.Web;
     using System.Web.Mvc;
     
-    public abstract partial class EldeDexManagementControllerGenerated : AlneDex.Mvc.Community.Certificatekb.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.EldeDexManagementModel>
+    public abstract partial class EldeDexManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.EldeDexManagementModel>
     {
         /// <summary>
         ///  ProcessIndexBoundArguments
@@ -170,7 +169,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             string retValue = null;
             if (Model != null )
             {
-                if (Model.InitAction == InitActionEnum.Index)
+                if (Model.InitAction == EldeDexManagementInitActionEnum.Index)
                 {
                     retValue = GetIndexHyperLink();
                 }
@@ -189,7 +188,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             string retValue = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == EldeDexManagementPerspectiveEnum.Logging)
+                if (Model.CurrentPerspective == EldeDexManagementPerspectiveEnum.Default)
                 {
                     retValue = "12001659";
                 }
@@ -219,7 +218,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             string retValue = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == EldeDexManagementPerspectiveEnum.Logging)
+                if (Model.CurrentPerspective == EldeDexManagementPerspectiveEnum.Default)
                 {
                     retValue = "certificatekb.12001659";
                 }
@@ -239,7 +238,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
         ///  Action for changing the displayed paging style
         /// </summary>
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
-        public ActionResult ChangePagingStyle(EldeDexManagementPerspectiveEnum? perspective, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchOrderParamDataContract? orderParam, bool? searchExecuted, string userDisplayName, Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract? documentType, string documentReference, string documentUniqueIdentifier, string logDateFrom, string logDateTo, AlneDex.Services.Community.Contracts.Certificatekb.ActionTypeLoggingDataContract? actionType, string actionDescription)
+        public ActionResult ChangePagingStyle(EldeDexManagementPerspectiveEnum? perspective, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchOrderParamDataContract? orderParam, bool? searchExecuted, string userDisplayName, Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract? documentType, string documentReference, string documentUniqueIdentifier, string logDateFrom, string logDateTo, AlneDex.Services.Community.Contracts.Certificatekb.ActionTypeLoggingDataContract? actionType, string actionDescription)
         {
             // given arguments
             this._currentPerspective = perspective;

@@ -8,13 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Screens;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using SecurityParameters = Fenlalio.CommonLibrary.Services.Contracts.Security.SecurityParameters;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
-	public abstract partial class EldeDexManagementControllerGenerated : Fenlalio.Commons.Mvc.Base.Managements.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.EldeDexManagementModel>
+	public abstract partial class EldeDexManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.EldeDexManagementModel>
 	{ 
 	public System.Web.Mvc.ActionResult ChangePagingStyle()
 	{

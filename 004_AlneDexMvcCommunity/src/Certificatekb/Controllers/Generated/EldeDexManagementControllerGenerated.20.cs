@@ -8,12 +8,10 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.Services.Contracts.Core;
-  using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-  using Fenlalio.CommonLibrary.Services.ContractsTypeLists.Core;
+  using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
   using Fenlalio.Receiver.Services.Contracts;
   using Fenlalio.Translator.Mvc;
   using Fenlalio.Translator.Services.Contracts;
-  using Fenlalio.CommonLibrary.MvcBase.AutoComplete;
   using Fenlalio.ReferenceData.Mvc.Helpers;
   using Models = AlneDex.Mvc.Community.Certificatekb.Models;
   using ServiceContracts = AlneDex.Services.Community.Contracts;

@@ -6,52 +6,8 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	/// <summary>
 	/// Class EldeDexManagementControllerGenerated.
 	/// </summary>
-	public abstract class EldeDexManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.EldeDexManagementModel>
+	public abstract partial class EldeDexManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.EldeDexManagementModel>
 	{
-		/// <summary>
-		/// The _TblMainTable _TrRowTop _TdCell1 _tb_ PerpectiveFolders.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<EldeDexManagementControllerGenerated.PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-		/// <summary>
-		/// The _TblMainTable _TrRowBottom _TdCell1 _TblForm _TrBoxes _TdBoxFolders _CellBoxFolders.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
-		/// <summary>
-		/// Gets or sets the name of the folder folder.
-		/// </summary>
-		/// <value>The name of the folder folder.</value>
-		public string FolderFolderName
-		{
-			get; set;
-		}
-
-		/// <summary>
-		/// Gets or sets the folder folder code.
-		/// </summary>
-		/// <value>The folder folder code.</value>
-		public string FolderFolderCode
-		{
-			get; set;
-		}
-
-		/// <summary>
-		/// Gets or sets the name of the delete folder folder.
-		/// </summary>
-		/// <value>The name of the delete folder folder.</value>
-		public string DeleteFolderFolderName
-		{
-			get; set;
-		}
-
-		/// <summary>
-		/// Gets or sets the delete folder folder code.
-		/// </summary>
-		/// <value>The delete folder folder code.</value>
-		public string DeleteFolderFolderCode
-		{
-			get; set;
-		}
-
 		/// <summary>
 		/// Adds the extra folders.
 		/// </summary>

@@ -76,7 +76,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 {
                     // Enum.Parse throws on an unknown name; it also accepts a numeric string, even
                     // one that matches no defined member.
-                    base.Model.SearchCriteria.Value.DocumentType.Value = (Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract)  System.Enum.Parse(  typeof (   Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract),   argument.Value.Value.Value);
+                    base.Model.SearchCriteria.Value.DocumentType.Value = (Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract)  System.Enum.Parse(  typeof (   Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract),   argument.Value.Value.Value);
 
                 }
 

@@ -8,24 +8,19 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.Mvc.Community.Certificatekb.Models;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Help.Models;
-using Fenlalio.CommonLibrary.MvcBase.Framework.Models;
 using Fenlalio.CommonLibrary.MvcBase.Framework;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.Help;
 using AlneDex.Services.Community.Contracts.User;
 using System.Web.UI;
 using Newtonsoft.Json;
-using AlneDex.CommonBusiness.Mvc.Util;
-using AlneDex.CommonBusiness.Mvc.Helper;
 using AlneDex.Services.Community.Contracts.Community;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated

@@ -10,28 +10,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Notification;
 using Fenlalio.CommonLibrary.MvcLib.Command;
 
-using AlneDex.Mvc.Community.Certificatekb.Resources.Generated;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using AlneDex.Services.Community.Contracts.Certificatekb.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.Services.Contracts.Type;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LoadOnDemand;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Datacontracts.Export;
-using Fenlalio.CommonLibrary.Common.Books;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using StarterSTSLib;
-using Fenlalio.CommonLibrary.MvcLib.Reporting.Operations;
 using System.Configuration;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using AlneDex.Services.Community.Contracts.Certificatekb.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
@@ -40,19 +34,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     /// </summary>
     public abstract partial class EldeDexManagementControllerGenerated : CommunityManagementControllerBase<EldeDexManagementModel>
     {
-        /// <summary>
-        /// UI Widget placeholder for MVCViewGrid UI Widget
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        public override String ScreenCode
-        {
-            get
-            {
-                // This code is sent with the init request as ControllerScreenCode, so changing it
-                // changes which screen the server treats the request as coming from.
-                return "CAKBViewScr#ADMIN_2#{9D5CA28F-BB34-4B98-9D14-F4B27268B3F5}";
-            }
-        }
         /// <summary>
         /// method will fill model with init response data
         /// </summary>
@@ -122,7 +103,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             }
             if (((InitEldeDexManagementModelResponseMessageGenerated)resp).DocumentTypes != null && ((InitEldeDexManagementModelResponseMessageGenerated)resp).DocumentTypes.Count > 0)
             {
-                base.Model.DocumentTypes.Value = VortalreceiverModelsAdapter.Transform(base.Model.DocumentTypes.Value, ((InitEldeDexManagementModelResponseMessageGenerated)resp).DocumentTypes);
+                base.Model.DocumentTypes.Value = FenlalioreceiverModelsAdapter.Transform(base.Model.DocumentTypes.Value, ((InitEldeDexManagementModelResponseMessageGenerated)resp).DocumentTypes);
                 base.Model.DocumentTypes.OriginalValue = base.Model.DocumentTypes.Value;
             }
             if (((InitEldeDexManagementModelResponseMessageGenerated)resp).ActionTypeLoggings != null && ((InitEldeDexManagementModelResponseMessageGenerated)resp).ActionTypeLoggings.Count > 0)

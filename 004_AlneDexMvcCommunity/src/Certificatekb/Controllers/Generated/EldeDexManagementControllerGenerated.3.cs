@@ -35,7 +35,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                         // Each format argument becomes a pair with an empty key; an argument with
                         // no value is sent as an empty string, so the position of later arguments
                         // is kept.
-                        values.Add(new Fenlalio.CommonLibrary.Helpers.Json.KeyValue<string, string>(string.Empty, (val.HasValue ? val.Value : string.Empty)));
+                        values.Add(new Fenlalio.CommonLibrary.Common.KeyValue<string, string>(string.Empty, (val.HasValue ? val.Value : string.Empty)));
                     }
                     _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(values);
                 }
@@ -76,7 +76,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                     System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper wrapper = (_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> val in wrapper.Values) {
-                        values.Add(new Fenlalio.CommonLibrary.Helpers.Json.KeyValue<string, string>(string.Empty, (val.HasValue ? val.Value : string.Empty)));
+                        values.Add(new Fenlalio.CommonLibrary.Common.KeyValue<string, string>(string.Empty, (val.HasValue ? val.Value : string.Empty)));
                     }
                     _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(values);
                 }

@@ -9,8 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 
@@ -111,10 +111,10 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 			// text and the localisation key but not what is submitted. An option is selected only
 			// when the criteria hold a value equal to that item; if the criteria have no value,
 			// nothing is preselected.
-			_selDocumentType = new MVCViewSelect("Community.Certificatekb.EldeDexManagement.selDocumentType") { Controller = this, Id = "selDocumentType", Name = "selDocumentType", ValueNode = () => { return Model.SearchCriteria.Value.DocumentType; }, HelpText = elementHelp, Title = elementHelp, LoadMSDropdownScript = false, DropDownOrientation = MVCViewEnumDropDownOrientation.INSTANT_STATIC, ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<DocumentTypeValueNode, DocumentTypeDataContract?>(Model.DocumentTypes, (itemDocumentType) => {return new MVCViewOption("CommonLibrary.Vortalreceiver.DocumentType." + itemDocumentType.Value.ToString()) { Text = new StringValueWrapper(itemDocumentType.Value.ToString()), Value = new StringValueWrapper( ((int)itemDocumentType.Value).ToString()), Selected = Model.SearchCriteria.Value.DocumentType.HasValue && Model.SearchCriteria.Value.DocumentType.Value.Equals(itemDocumentType.Value) };}) };
+			_selDocumentType = new MVCViewSelect("Community.Certificatekb.EldeDexManagement.selDocumentType") { Controller = this, Id = "selDocumentType", Name = "selDocumentType", ValueNode = () => { return Model.SearchCriteria.Value.DocumentType; }, HelpText = elementHelp, Title = elementHelp, LoadMSDropdownScript = false, DropDownOrientation = MVCViewEnumDropDownOrientation.INSTANT_STATIC, ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<DocumentTypeValueNode, DocumentTypeDataContract?>(Model.DocumentTypes, (itemDocumentType) => {return new MVCViewOption("CommonLibrary.Fenlalioreceiver.DocumentType." + itemDocumentType.Value.ToString()) { Text = new StringValueWrapper(itemDocumentType.Value.ToString()), Value = new StringValueWrapper( ((int)itemDocumentType.Value).ToString()), Selected = Model.SearchCriteria.Value.DocumentType.HasValue && Model.SearchCriteria.Value.DocumentType.Value.Equals(itemDocumentType.Value) };}) };
 			// AddIfNew keeps the screen-code list free of duplicates, because the option keys
 			// built above use this prefix and this method may be called more than once.
-			IncludedScreenCodes.AddIfNew("CommonLibrary.Vortalreceiver.DocumentType");
+			IncludedScreenCodes.AddIfNew("CommonLibrary.Fenlalioreceiver.DocumentType");
 			
 			var nodeId = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.DocumentType) { Name = "selDocumentType" };
 			Model.SearchCriteria.Value.DocumentType.NodeId = nodeId;

@@ -3,34 +3,24 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Base.ConfigHandler;
     using Fenlalio.CommonLibrary.Common.ExceptionHandling;
     using Fenlalio.CommonLibrary.Common.Reflection;
-    using Fenlalio.CommonLibrary.MvcLib.BaseControllerClasses;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.RequestMessageHelper;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.UIMessaging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validator;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validator.ValidationMessage;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validator.FormValueValidation;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.JQGridHelper;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.JQGridHelper.Enums;
-    using AlneDex.CommonBusiness.ArchiveHelper;
     using AlneDex.ReferenceData.Mvc.Client;
     using Fenlalio.CommonLibrary.DocumentsManager;
 
-    using Fenlalio.Extension.Helpers;
     
     using AlneDex.Mvc.Community.Certificatekb.Models;
     using AlneDex.CommonBusiness.Mvc.Controllers;

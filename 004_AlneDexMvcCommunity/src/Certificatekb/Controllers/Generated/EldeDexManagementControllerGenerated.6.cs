@@ -10,20 +10,13 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewController;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.BackingService;
-    using Fenlalio.CommonLibrary.MvcLib.ClientDependencies;
-    using Fenlalio.CommonLibrary.MvcLib.ClientDependencies.Collections;
     using AlneDex.Mvc.Community.Certificatekb.Models;
-    using AlneDex.Mvc.Community.Certificatekb.Controllers.ViewController;
-    using Fenlalio.CommonLibrary.ServiceModel.Query;
-    using Fenlalio.CommonLibrary.ServiceModel.Command;
 
     
     
@@ -108,7 +101,7 @@ if (_lnkCollapseFields.Text is StringFormatValueWrapper)
                                                                                                                                                   });
 
                 // Checks The Configuration for All Event Handlers
-                var collapseFieldsElementEventHandlers = GetServiceActionConfiguration(
+                GetServiceActionConfiguration(
                     new string[] { "toggleadvancedsearch" }, _lnkCollapseFields);
 
                 // Stores The Elements Reference On The Controller's ViewData
@@ -173,7 +166,7 @@ if (_lnkAdvancedSearch.Text is StringFormatValueWrapper)
                                                                                                                                                   });
 
                 // Checks The Configuration for All Event Handlers
-                var advancedSearchElementEventHandlers = GetServiceActionConfiguration(
+                GetServiceActionConfiguration(
                     new string[] { "toggleadvancedsearch" }, _lnkAdvancedSearch);
 
                 // Stores The Elements Reference On The Controller's ViewData

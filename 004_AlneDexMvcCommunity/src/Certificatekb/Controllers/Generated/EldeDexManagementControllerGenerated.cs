@@ -8,17 +8,14 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Delegates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Encoding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Query.Builder;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Common.StarterSTS;
 using Fenlalio.CommonLibrary.Common.Utility;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -27,14 +24,12 @@ using Fenlalio.CommonLibrary.MvcLib.Base;
 
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Archive.Client.Classes;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community;
 
 using AlneDex.Mvc.Community.Certificatekb.Models;
 
-using AlneDex.Mvc.Community.Certificatekb.Providers.Services;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 // -------------------------------------------------------------
 // Generated Controller - Do not modify.
@@ -83,11 +78,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     protected MVCViewTextBox _txtUserDisplayName;
     protected MVCViewSelect _selDocumentType;
     protected MVCViewTextBox _txtDocumentReference;
-    protected MVCViewTextBox _txtDocumentUniqueIdentifier;
-    protected MVCViewDateTimeBox _dtmbLogDateFrom;
-    protected MVCViewDateTimeBox _dtmbLogDateTo;
-    protected MVCViewSelect _selActionType;
-    protected MVCViewTextBox _txtActionDescription;
     protected MVCViewButton _btnGoButton;
     protected MVCViewButton _btnSearchButton;
     protected MVCViewLink _lnkCollapseFields;

@@ -7,24 +7,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ValueNodes;
+	using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.ValueNodes;
-	using Fenlalio.ReferenceData.MvcBase.Organization.Models;
-	using Fenlalio.ReferenceData.MvcBase.Organization.Models.ValueNodes;
-	using Fenlalio.ReferenceData.MvcBase.Translations.Models;
-	using Fenlalio.ReferenceData.MvcBase.Translations.Models.ValueNodes;
-	using Fenlalio.ReferenceData.MvcBase.Metadata.Models;
-	using Fenlalio.ReferenceData.MvcBase.Metadata.Models.ValueNodes;
-	using Fenlalio.ReferenceData.MvcBase.Misc.Models;
-	using Fenlalio.ReferenceData.MvcBase.Misc.Models.ValueNodes;
-	using Fenlalio.ReferenceData.MvcBase.Security.Models;
-	using Fenlalio.ReferenceData.MvcBase.Security.Models.ValueNodes;
 	using Fenlalio.CommonLibrary.Common.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessLogic.Extensions;
-	using Fenlalio.Receiver.MvcBase.Common.Models.Enumerations;
-	using Fenlalio.Translator.MvcBase.Common.Models.Enumerations;
 	using AlneDex.Mvc.Community.Certificatekb.Models;
 
 	/// <summary>

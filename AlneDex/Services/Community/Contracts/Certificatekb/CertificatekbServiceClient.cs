@@ -9,5 +9,41 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
         public CertificatekbServiceClient()
         {
         }
+
+        public InitEldeDexManagementModelResponseMessage InitEldeDexManagementModel(InitEldeDexManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.InitEldeDexManagementModel", request);
+                return Channel.Service.InitEldeDexManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.InitEldeDexManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.InitEldeDexManagementModel", request);
+            }
+        }
+
+        public EldeDexLoggingSearchResponseMessage EldeDexLoggingSearch(EldeDexLoggingSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.EldeDexLoggingSearch", request);
+                return Channel.Service.EldeDexLoggingSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.EldeDexLoggingSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.EldeDexLoggingSearch", request);
+            }
+        }
     }
 }

@@ -11,5 +11,10 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Certificatekb")]
     public interface ICertificatekbService : IService
     {
+        [OperationContract]
+        InitEldeDexManagementModelResponseMessage InitEldeDexManagementModel(InitEldeDexManagementModelRequestMessage request);
+
+        [OperationContract]
+        EldeDexLoggingSearchResponseMessage EldeDexLoggingSearch(EldeDexLoggingSearchRequestMessage request);
     }
 }

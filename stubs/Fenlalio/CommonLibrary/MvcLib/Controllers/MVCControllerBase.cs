@@ -187,6 +187,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // ... and with no default text given, none.
         public string GetScreenLabelSentenceValue(string screenCode) => null;
 
+        // A multilingual resource's text in the request's culture; the translator holds none, so the resource's key (its text).
+        public string GetMultilingualResourceInCurrentCulture(string resourceKey) => Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(resourceKey) ?? resourceKey;
+
         // Rows of a grid page (the setting "DefaultGridPageSize").
         protected int DEFAULT_GRID_PAGE_SIZE => Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
 

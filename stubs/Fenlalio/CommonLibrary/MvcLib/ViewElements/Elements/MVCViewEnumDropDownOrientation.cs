@@ -41,6 +41,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Invisible = Default,
         // The user management bulk action's lists: below the field, aligned on its left.
         DownLeft = BottomLeft,
-        LeftAlign = BottomLeft
+        LeftAlign = BottomLeft,
+        // The EldeDex logging management's document type select (its default orientation).
+        INSTANT_STATIC = Default
     }
 }

@@ -139,6 +139,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PagerLinks = Normal,
         PagerImageLinks = Pagination,
         GoogleNext = Normal,
-        DefaultPaginator = Pagination
+        DefaultPaginator = Pagination,
+        // ... and the EldeDex logging management screen's: its 0 (the page numbers) and its 1.
+        NumericOnly = Normal,
+        PageSizeSelect = Pagination
     }
 }

@@ -40,6 +40,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the user management screen's name of the folders shared in the company.
         MyCompany = Company,
         // ... and the company registry configuration management screen's name of the user's own folders (their owner code is the user's).
-        CommunityUser = User
+        CommunityUser = User,
+        // ... and the EldeDex logging management screen's name of the folders shared in the company.
+        Admin = Company
     }
 }

@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the response message of the Community Certificatekb service's InitEldeDexManagementModel, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Certificatekb
+{
+    using System;
+    using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts.Certificatekb.Generated;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitEldeDexManagementModelResponseMessage : InitEldeDexManagementModelResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,38 @@
+// Stand-in for the product's own code: the enumeration RecognizedCertificateSearchQueryOrderParamDataContract of the Community Certificatekb service, which no part ships (the values of part 012's copy of the same contract).
+namespace AlneDex.Services.Community.Contracts.Certificatekb
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Certificatekb")]
+    public enum RecognizedCertificateSearchQueryOrderParamDataContract
+    {
+        [EnumMember]
+        ReferenceASC = 0,
+        [EnumMember]
+        ReferenceDESC = 1,
+        [EnumMember]
+        NameASC = 2,
+        [EnumMember]
+        NameDESC = 3,
+        [EnumMember]
+        Name_CZ_ASC = 4,
+        [EnumMember]
+        Name_CZ_DESC = 5,
+        [EnumMember]
+        CreateDateASC = 6,
+        [EnumMember]
+        CreateDateDESC = 7,
+        [EnumMember]
+        VersionDateASC = 8,
+        [EnumMember]
+        VersionDateDESC = 9,
+        [EnumMember]
+        CertificateTypeASC = 10,
+        [EnumMember]
+        CertificateTypeDESC = 11,
+        [EnumMember]
+        ActivationStateASC = 12,
+        [EnumMember]
+        ActivationStateDESC = 13,
+    }
+}
