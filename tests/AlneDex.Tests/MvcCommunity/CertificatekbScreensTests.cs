@@ -4,7 +4,7 @@ namespace AlneDex.Tests.MvcCommunity
     using NUnit.Framework;
 
     // Part 004's Certificatekb area in the web application: its test page (the ping of the Community Certificatekb service, whose backend is the
-    // service host's plain stand-in) and the EldeDex logging management.
+    // service host's plain stand-in), the EldeDex logging and the recognized certificate managements.
     [TestFixture]
     public class CertificatekbScreensTests
     {
@@ -42,6 +42,26 @@ namespace AlneDex.Tests.MvcCommunity
             string all = WebApplication.Get("Certificatekb/EldeDexManagement/Folder?perspective=MostRecent&initAction=Index&folderName=All", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), all);
             StringAssert.Contains("ALL LOGS", all);
+        }
+
+        // The recognized certificate management opens on the last modified certificates; its quick search and its Active folder answer
+        // with their titles (the stand-in backend keeps no certificates, so the grid is empty).
+        [Test]
+        public void TheRecognizedCertificateManagementSearchesAndFolders()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtReference\"", page);
+            StringAssert.Contains("LAST MODIFIED PROVIDERS", page);
+
+            string found = WebApplication.Get("Certificatekb/RecognizedCertificateManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=acme&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;acme&#39;", found);
+
+            string active = WebApplication.Get("Certificatekb/RecognizedCertificateManagement/Folder?perspective=LastModified&initAction=Index&folderName=Active", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("ACTIVE PROVIDERS", active);
         }
     }
 }

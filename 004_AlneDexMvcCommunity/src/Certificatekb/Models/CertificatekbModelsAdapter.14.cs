@@ -7,14 +7,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
  
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using CertificatekbServices = AlneDex.Services.Community.Contracts.Certificatekb;
-using AlneDex.Mvc.Community.Certificatekb.ViewModels;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 using AlneDex.Mvc.Community;
-using Fenlalio.CommonLibrary.Receiver.ResultMessageDataContract;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Certificatekb.Generated;
 

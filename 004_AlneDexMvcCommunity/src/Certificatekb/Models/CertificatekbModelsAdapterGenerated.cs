@@ -1,10 +1,8 @@
-using Fenlalio.CommonLibrary.MVCCore;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Entities.Enums;
 using Fenlalio.CommonLibrary.MetaModel;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Models

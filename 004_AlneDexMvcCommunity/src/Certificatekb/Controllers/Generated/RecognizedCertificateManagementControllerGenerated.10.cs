@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DocumentLib;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -14,19 +13,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.CommunicationBase;
 using Fenlalio.CommonLibrary.Services.Contracts.Request;
-using Fenlalio.CommonLibrary.Services.Contracts.Request.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Response;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.ApplicationLib.Controllers;
-using AlneDex.Mvc.Community.ApplicationLib.Security;
-using AlneDex.Mvc.Community.ApplicationLib.Models;
-using Fenlalio.CommonLibrary.ApplicationLib.Models;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
-    public abstract partial class RecognizedCertificateManagementControllerGenerated : AlneDex.Mvc.Community.ApplicationLib.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementModel>
+    public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementModel>
     {
         /// <summary>
         /// Builds the "Filtering over: " caption span once and keeps it in its field; later calls

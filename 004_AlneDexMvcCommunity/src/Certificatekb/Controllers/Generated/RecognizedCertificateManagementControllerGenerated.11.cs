@@ -2,37 +2,18 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.DateTimeHelpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.CommunityServices.Data.Models;
-using Fenlalio.CommonLibrary.Common.CommunityServices.WebService;
-using Fenlalio.CommonLibrary.Mvc.CommunityServices.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes.VSection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Services.Configuration;
-using Fenlalio.CommonLibrary.Metamodel.BaseModels.View;
-using Fenlalio.CommonLibrary.Metamodel.Constraints;
-using Fenlalio.CommonLibrary.MetaModels.AccessPolicy;
-using Fenlalio.CommonLibrary.MetaModels.InternalProcessingWorkFlow;
-using Fenlalio.CommonLibrary.MetaModels.WebServices.Common;
-using Fenlalio.CommonLibrary.MetaModels.WebServicesController;
-using Fenlalio.CommonLibrary.Services.Contracts.MVCClient;
-using Fenlalio.ReferenceData.Services.Contracts.MVCServices.Message;
-using Fenlalio.CommonLibrary.WorkFlowModels.Mvc;
-using Fenlalio.CommonLibrary.Common.CommunityWebServices.DataModels;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.CalendarServices;
 using Fenlalio.CommonLibrary.Common.Data.Entities;
-using Fenlalio.Translator.Services.Contracts.MVCServices;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 
 
@@ -41,25 +22,10 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     /// <summary>
     /// Defines the RecognizedCertificateManagementControllerGenerated type.
     /// </summary>
-    public abstract class RecognizedCertificateManagementControllerGenerated:
-      Fenlalio.CommonLibrary.Mvc.CommunityServices.Controllers.CommunityManagementControllerBase<Models.RecognizedCertificateManagementModel>
+    public abstract partial class RecognizedCertificateManagementControllerGenerated:
+      CommunityManagementControllerBase<Models.RecognizedCertificateManagementModel>
     {
-        private const string AREA_NAME = @"Certificatekb";
 
-        public override string AreaName
-        {
-            get {
-                // Registers the area for this web service controller and returns the area name
-                // used in routes.
-                return base.RegisterWebServiceArea("RecognizedCertificateManagement", AREA_NAME);
-            } }
-        public override string ControllerName
-        {
-            get {
-                return base.RegisterWebServiceController("RecognizedCertificateManagement", "RecognizedCertificateManagement");
-            } }
-        protected MVCViewTableCell  _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-        protected MVCViewLink  _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
 
 
         #region Initialization

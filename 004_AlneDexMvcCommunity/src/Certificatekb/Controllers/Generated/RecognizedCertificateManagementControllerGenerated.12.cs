@@ -52,7 +52,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                         // Each format value becomes a pair with an empty first item; a wrapper
                         // without a value contributes an empty string so the list keeps one entry
                         // per placeholder and positions stay aligned.
-                        listOfValues.Add(new b<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(file)).HasValue ? file.Value : string.Empty));
+                        listOfValues.Add(new Fenlalio.CommonLibrary.Common.KeyValue<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(file)).HasValue ? file.Value : string.Empty));
                     }
                     // Serialized for an HTML attribute so the JSON can sit inside the attribute
                     // without breaking the markup.

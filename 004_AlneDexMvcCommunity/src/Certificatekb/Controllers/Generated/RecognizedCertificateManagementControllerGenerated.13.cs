@@ -1,49 +1,29 @@
-using AlneDex.CommonBusiness.Entities.Service_Contracts;
-using AlneDex.CommonBusiness.References;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.FileManager;
 using Fenlalio.CommonLibrary.Common.MetaModels;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.DynamicMvcContent;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Scripts;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CallBack.Events;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.CallBack.Descriptors;
-using Fenlalio.CommonLibrary.MvcLib.CallBack.Events.ClientEvents.WindowEvents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Editors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ElementCreator;
-using AlneDex.CommonBusiness.Mvc.Controllers.GeneratedControllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Links;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListButton;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ToolTips;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.ErrorHandling;
-using Fenlalio.Receiver.Contract.Entity;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.Translator.Mvc.Models;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.CommonBusiness.Entities.Business_Entities;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Headers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expanders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs3;
-using AlneDex.CommonBusiness.Services.Contracts.Components;
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
     /// <summary>
@@ -51,14 +31,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     /// </summary>
     public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementModel>
     {
-        /// <summary>
-        /// Parent row of the cell built below; it is only read here, never assigned.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         //dynamic content for function CustomQueryResultGrid
-        protected Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid _grdCustomQueryResultGrid;
 
         /// <summary>
         /// Method intended for initializing the contents of the MVCViewElement named TblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1.

@@ -2,22 +2,17 @@ using System;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserMessages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Common.Structured;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Date;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using MvcNodes = Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using WebAuth = Fenlalio.CommonLibrary.MvcLib.TreeModel.WebAuthentication;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Conventions;
-using AlneDex.Mvc.Community.Certificatekb.ViewElements;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 
@@ -28,7 +23,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	/// grid. The class is abstract, so a derived controller is the one instantiated, and that
 	/// controller can override the virtual initializer.
 	/// </summary>
-	public abstract class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementModel>
+	public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementModel>
 	{
 		/// <summary>
 		/// Builds the result grid: paging when a result set exists, five sortable header columns,

@@ -8,19 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.Reporting.Client;
-using Fenlalio.CommonLibrary.Services.Wcf;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Services.Contracts.DynamicObjects;
-using Fenlalio.StarterSTS.Providers.STS.Services.Configurations;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Community.APSComponent;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Data;
-using AlneDex.Services.Community.Contracts.DynamicObjects;
-using AlneDex.Mvc.Community.Classes;
-using AlneDex.Mvc.Community.Classes.ReferencedData;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
@@ -44,12 +36,12 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 {
                     Controller = this, 
                     Id = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle", 
-					IsVisible = true,
+					IsVisible = new BooleanValueWrapper(true),
                     ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList,
                     HelpText = new StringValueWrapper(LocalizedStringForChangePagingStyle),
                     Title = new StringValueWrapper(LocalizedStringForChangePagingStyle),
                     Text = new StringValueWrapper(LocalizedStringForChangePagingStyle),
-                    OpenInNewWindow = false,
+                    OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
                 };
 
 				// Text is assigned a plain StringValueWrapper just above, so this branch runs only

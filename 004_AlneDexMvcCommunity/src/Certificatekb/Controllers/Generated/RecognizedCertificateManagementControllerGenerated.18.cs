@@ -5,17 +5,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Options;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Table;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filesystem;
 using Fenlalio.CommonLibrary.MvcLib.ModelState;
-using Fenlalio.CommonLibrary.MvcLib.NodeLocationIdentifiers;
-using Fenlalio.CommonLibrary.MvcLib.QueryBuilder;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -23,9 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.Community.Certificatekb.Enums;
-using Fenlalio.Community.Certificatekb.Rendering.Helpers;
-using Fenlalio.Translator.MVC.Helpers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
@@ -34,45 +25,18 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     /// Base controller for the recognized certificate management screen; sets up the grid that
     /// lists custom query results.
     /// </summary>
-    public abstract class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementModel>
+    public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementModel>
     {
         #region Area
-        /// <summary>
-        /// Name of the MVC Area.
-        /// </summary>
-        private const string AREA_NAME = "Certificatekb";
 
-        /// <summary>
-        /// Name of the MVC Area..
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         #endregion Area
 
-        /// <summary>
-        /// Name of the MVC Controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "RecognizedCertificateManagement";
-            }
-        }
 
 
         #region Members
         #region CustomQueryResultGrid
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
 
-        protected Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid _grdCustomQueryResultGrid;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 
         /// <summary>
         /// Builds the custom query result grid once; later calls leave the existing grid untouched.

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -25,19 +24,14 @@ using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Services.Community.Certificatekb.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Security;
 using AlneDex.CommonBusiness.Mvc.Utils;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Utils.EntityUpdatesCommunicationUtils;
-using AlneDex.CommonBusiness.Mvc.Utils.ExcelExportImportUtils;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
-using AlneDex.Services.Community.Certificatekb.Contracts.HelperClasses.ExcelExportImportUtils;
 using Fenlalio.CommonLibrary.Common.DataContracts;
 using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Community.Contracts.ProxyInterfaces;
 using AlneDex.ReferenceData.Mvc.Client;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated

@@ -8,48 +8,23 @@ using System.Web.Routing;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ExceptionManager;
-using Fenlalio.CommonLibrary.Common.OrderParameter;
-using Fenlalio.CommonLibrary.Common.SortedList;
-using Fenlalio.CommonLibrary.Common.UtilPackage.CustomExpression;
-using Fenlalio.CommonLibrary.Common.Util;
-using Fenlalio.CommonLibrary.Common.Standard;
-using Fenlalio.CommonLibrary.Common.PagingOptions;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.UtilPackage;
-using Fenlalio.CommonLibrary.Common.UtilPackage.Serialization;
-using Fenlalio.CommonLibrary.Common.OperationContext;
-using Fenlalio.CommonLibrary.Common.TransactionScope;
-using Fenlalio.CommonLibrary.Common.ExceptionManager.ExceptionTrace;
-using Fenlalio.CommonLibrary.Common.ModelKey;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewCommands.Argument;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Aggregate;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.KendoGrids;
 using Fenlalio.CommonLibrary.MvcLib.ViewRendering;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.CommandInterface;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Docx;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
-using Fenlalio.CommonLibrary.MvcLib.ServicesEntityBehavior;
-using Fenlalio.CommonLibrary.MvcLib.Entity.Constants;
-using Fenlalio.CommonLibrary.MvcLib.ConversionProducers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementsVB.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementsVB.Triggers.Actions;
 
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Mvc.Community.Certificatekb.Models.Generated;
-using __ControlModelKeys = AlneDex.Mvc.Community.Certificatekb.ControlModels.ControlModelKeys;
-using __ControlActionsKeys = AlneDex.Mvc.Community.Certificatekb.ControlModels.ControlActionsKeys;
 
 
 using System.Drawing.Imaging;

@@ -9,24 +9,19 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ControlExtensions.GlobalBaseControls;
 using Fenlalio.CommonLibrary.Exceptions.Base;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Common;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcBase.Resources;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridHandling;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ValidationFramework;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
@@ -34,12 +29,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using AlneDex.Mvc.Community.Certificatekb.Business;
-using AlneDex.Mvc.Community.Certificatekb.Common;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.Common.FrameworkExtensions.Generated;
-using AlneDex.Mvc.Community.Certificatekb.ModelStorageTypes;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
     public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementModel> {

@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.FeedBack;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Containers;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.Translator.Mvc.Helpers;
 using System.Web.Mvc;

@@ -20,18 +20,9 @@ using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.ReferenceData.Services.Contracts.Common;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.ModelDesc;
-using AlneDex.Mvc.Community.Certificatekb.Models.Detail;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelDesc;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Info;
 using Fenlalio.CommonLibrary.Services.Contracts.Info;
-using AlneDex.Mvc.Community.Certificatekb.Elements;
-using AlneDex.Mvc.Community.Certificatekb.Models.Elements.DetailView;
-using AlneDex.Mvc.Community.Certificatekb.Models.Elements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Components;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Container;
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
     public abstract partial class RecognizedCertificateManagementControllerGenerated
@@ -191,7 +182,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
         protected override string GetHyperLink()
         {
             string result = null;
-            if(this.Model != null && this.Model.InitAction == AlneDex.Mvc.Community.Certificatekb.Models.EnumDataType.EnumDataTypeForCertificatekbRecognizedCertificateManagementInitActionEnum.Index)
+            if(this.Model != null && this.Model.InitAction == AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementInitActionEnum.Index)
             {
                 result = GetIndexHyperLink();
             }
@@ -210,7 +201,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             string result = null;
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementPerspectiveEnum.Last50)
+                if (this.Model.CurrentPerspective == AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementPerspectiveEnum.Default)
                 {
                     result = "12001561";
                 }
@@ -247,7 +238,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             string result = null;
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementPerspectiveEnum.Last50)
+                if (this.Model.CurrentPerspective == AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementPerspectiveEnum.Default)
                 {
                     result = "certificatekb.12001561";
                 }

@@ -4,20 +4,12 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using AlneDex.CommonBusiness.Services.Contracts.Organization;
-using AlneDex.CommonBusiness.Services.Contracts.People;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Reflection.Cache;
-using Fenlalio.CommonLibrary.MvcLib.Models.PagerModel;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Security;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.EventSystem;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelContext;
-using Fenlalio.CommonLibrary.MvcLib.Models.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelState;
 using Fenlalio.Translator.Mvc.Helpers;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated

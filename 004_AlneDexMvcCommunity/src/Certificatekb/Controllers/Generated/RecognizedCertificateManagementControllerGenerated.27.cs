@@ -1,37 +1,23 @@
 using System;
-using Fenlalio.CommonLibrary.Messages.Finalization;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
-using Fenlalio.CommonLibrary.MvcLib.CommonEnum.ButtonMenuSettings;
-using Fenlalio.CommonLibrary.MvcLib.CommonEnum.DropdownListElementSettings;
-using Fenlalio.CommonLibrary.MvcLib.CommonEnum.FormElementSettings;
-using Fenlalio.CommonLibrary.MvcLib.CommonEnum.SearchWidgetSettings;
-using Fenlalio.CommonLibrary.MvcLib.CommonEnum.TableBoxSettings;
-using Fenlalio.CommonLibrary.SoftwareBusServices.AuxiliaryServices;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Adapters;
-using Fenlalio.CommonLibrary.MvcLib.CommonEnum.TabControlSettings;
-using Fenlalio.CommonLibrary.MvcLib.CommonEnum.TreeViewSettings;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.MVCTheme;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Driver;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
-using AlneDex.Mvc.Community.Certificatekb.Menus;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.Models.Dtos;
-using AlneDex.Mvc.Community.Certificatekb.ViewModels;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -206,9 +192,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 			//be sure it is quick search type
 			((BooleanValueNode)Model.DisplayAdvancedParams).Value = false;
 
-			((IntegerValueNode)Model.PageNumber).Value = 0;
-			((IntegerValueNode)Model.StartIndex).Value = 1;
-			((IntegerValueNode)Model.EndIndex).Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+			((Int32ValueNode)Model.PageNumber).Value = 0;
+			((Int32ValueNode)Model.StartIndex).Value = 1;
+			((Int32ValueNode)Model.EndIndex).Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
 			// Validation runs after the paging reset, so a rejected search still leaves the model
 			// on page 0. The warning message is filled with the configured minimum character
@@ -271,9 +257,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 
 			((BooleanValueNode)Model.DisplayAdvancedParams).Value = true;
 
-			((IntegerValueNode)Model.PageNumber).Value = 0;
-			((IntegerValueNode)Model.StartIndex).Value = 1;
-			((IntegerValueNode)Model.EndIndex).Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+			((Int32ValueNode)Model.PageNumber).Value = 0;
+			((Int32ValueNode)Model.StartIndex).Value = 1;
+			((Int32ValueNode)Model.EndIndex).Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
 
 			if(!ValidateSearchModel()) {

@@ -3,7 +3,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	/// <summary>
 	/// The generated controller for Recognized Certificate management.
 	/// </summary>
-	public abstract partial class RecognizedCertificateManagementControllerGenerated : AlneDex.Mvc.Community.Certificatekb.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementModel>
+	public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementModel>
 	{
 		/// <summary>
 		/// Internal ajax call for saving search parameters within a popup.

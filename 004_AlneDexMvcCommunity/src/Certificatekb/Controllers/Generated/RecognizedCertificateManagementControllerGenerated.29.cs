@@ -1,15 +1,11 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Interfaces.Messages;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
-using AlneDex.CommonBusiness.Mvc.ModelBinders;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.ValueNode;
 using System;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Navigators;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

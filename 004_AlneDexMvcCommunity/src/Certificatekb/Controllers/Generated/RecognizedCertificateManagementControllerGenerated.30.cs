@@ -4,7 +4,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
     
     
-    public abstract partial class RecognizedCertificateManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementModel>
+    public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementModel>
     {
         
         /// <summary>

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
-using XmlUtils = Fenlalio.CommonLibrary.Common.XmlNetUtils;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using UserClientContextModel = Fenlalio.CommonLibrary.MvcBase.UserContext.Models.UserClientContextModel;
-using FenlalioSTSConfig =  Fenlalio.CommonLibrary.MvcLib.STS.FenlalioSTSConfig;
 
 using AlneDex.Services.Community.Contracts.Certificatekb;
 
@@ -13,7 +10,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     /// Base controller for the recognised certificate screen: certificate search, saved custom
     /// queries, grid paging and search titles.
     /// </summary>
-    public abstract class RecognizedCertificateManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementModel>
+    public abstract partial class RecognizedCertificateManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementModel>
     {
         
         #region Constructors
@@ -25,31 +22,24 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
         #region tblMain
         
         #region tbl_Main_tr_row_middle_td_cell1_tblForm_tr_titleRow_td_cell1
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
         #endregion
 
         #region tbl_Main_tr_row_middle_td_cell1_tblForm_tr_titleRow_td_cell1_spn_advancedSearchTitle
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
         #endregion
 
         #region tbl_Main_tr_row_middle_td_cell1_tblForm_tr_titleRow_td_cell1_spn_quickSearchTitle
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
         #endregion
 
         #region tbl_Main_tr_row_middle_td_cell1_tblForm_tr_titleRow_td_cell1_spn_filteringOver
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
         #endregion
 
         #region tbl_Main_tr_row_middle_td_cell1_tblForm_tr_titleRow_td_cell1_spn_gridTitleEnd
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
         #endregion
 
         #region tbl_Main_tr_row_middle_td_cell1_tblForm_tr_searchFriendlyText
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
         #endregion
 
         #region tbl_Main_tr_row_middle_td_cell1_tblForm_tr_gridRow_td_cell1_grd_resultList
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         #endregion
         
         #endregion
@@ -58,7 +48,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
         
         #region Actions
         #region Other Actions
-        protected Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid _grdCustomQueryResultGrid;
 
         public virtual void SetGridState()
         {

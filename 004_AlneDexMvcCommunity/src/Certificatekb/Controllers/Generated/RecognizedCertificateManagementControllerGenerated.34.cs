@@ -21,14 +21,10 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.XmlFactory;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Xslt.MVCView;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using ResPublLib = AlneDex.Translations.CommunityDomain.Certificatekb;
-using ResSysLib=AlneDex.Translations.CommunityDomain.Community;
 #endregion
 
 

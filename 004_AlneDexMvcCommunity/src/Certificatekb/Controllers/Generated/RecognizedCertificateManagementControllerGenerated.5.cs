@@ -14,12 +14,8 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     /// one filter field on first call and registers it in ViewData under its element id, so callers
     /// may invoke them from any action without creating duplicates.
     /// </summary>
-    public abstract class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementModel>
+    public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementModel>
     {
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewSelect _selCertificateType;
-        protected MVCViewSelect _selRegisterCompany;
 
         /// <summary>
         /// Initializes a Reference Element with common initialization for all Actions

@@ -1,54 +1,27 @@
-using Microsoft.Practices.Unity;
-using Fenlalio.CommonLibrary.Common.KeyValuePairsLib;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.ModelContainers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControlState;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Logic;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Factory;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.MetaDataModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.UMContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers.Logic;
-using Fenlalio.CommonLibrary.MvcLib.WorkFlow;
-using Fenlalio.CommonLibrary.MvcLib.WorkFlow.AidInputControllerData;
-using Fenlalio.CommonLibrary.MvcLib.WorkFlow.InvoiceControllerData;
-using Fenlalio.CommonLibrary.MvcLib.WorkFlow.MultipleSelectControllerData;
 using Fenlalio.CommonLibrary.Security.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts.Audit;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Filters;
 using Fenlalio.Translator.Services.Contracts.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.WorkFlow;
-using AlneDex.CommonBusiness.Services.Contracts.MetaModel.Extensions;
-using AlneDex.CommonBusiness.Services.Contracts.MetaModel.Filters;
-using AlneDex.CommonBusiness.Services.Contracts.ModelFactories;
 using AlneDex.CommonBusiness.Services.Contracts.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Services;
-using AlneDex.CommonBusiness.Services.Contracts.Services.QueryParameterModels;
-using AlneDex.CommonBusiness.Services.Contracts.UMContext;
-using AlneDex.CommonBusiness.Services.Contracts.UMContext.Models;
 using AlneDex.Services.Community.Contracts.Models;
-using AlneDex.Services.Community.Contracts.Services.Interfaces;
-using AlneDex.Services.Community.Contracts.Services.QueryParameterModels.SearchQueries;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.ModelFactories;
-using AlneDex.Mvc.Community.Certificatekb.Relationships;
-using AlneDex.Mvc.Community.Certificatekb.Translator;
 using System;
 using System.Linq;
 using System.Resources;
@@ -56,14 +29,11 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.MetaValueObject;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Files;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueObjects.Validations;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
-    public abstract partial class RecognizedCertificateManagementControllerGenerated : AlneDex.CommonBusiness.Mvc.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementModel>
+    public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementModel>
     {
         /// <summary>
         /// Builds the yes/no select for SignDocumentsWithRepresentation in the search criteria,
@@ -191,7 +161,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     ValueNode = (() => { return this.Model.SearchCriteria.Value.LastChangeDateFrom; }),
                     HelpText = l_hintBoxHelperText,
                     Title = l_hintBoxHelperText,
-                    Value = (IValueWrapper<System.Nullable<System.DateTime>>)this.Model.SearchCriteria.Value.LastChangeDateFrom
+                    Value = this.Model.SearchCriteria.Value.LastChangeDateFrom
                 };
                 _dtmbLastChangeDateFrom = l_element;
                 // The working-hours flag is computed once, here at initialisation, and frozen in a
@@ -241,7 +211,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     ValueNode = (() => { return this.Model.SearchCriteria.Value.LastChangeDateTo; }),
                     HelpText = l_hintBoxHelperText,
                     Title = l_hintBoxHelperText,
-                    Value = (IValueWrapper<System.Nullable<System.DateTime>>)this.Model.SearchCriteria.Value.LastChangeDateTo
+                    Value = this.Model.SearchCriteria.Value.LastChangeDateTo
                 };
                 _dtmbLastChangeDateTo = l_element;
                 // Evaluated once with the LastChangeDateTo key and then stored as a fixed wrapper

@@ -5,31 +5,18 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.Mvc.Community.Certificatekb.Models;
     using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Exceptions.Base;
     using Fenlalio.CommonLibrary.Common.Log;
     using Fenlalio.CommonLibrary.Common.Utils;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataInputModels;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Framework.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.Framework.Owin;
-    using Fenlalio.CommonLibrary.MvcLib.Prototypes.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModelHelper;
-    using Fenlalio.CommonLibrary.MvcLib.UiAttributes;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.ViewValidationContext;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewModels.Base.Tree;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewModels.Core;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ViewModels.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.PermissionManagement;
-    using Fenlalio.ReferenceData.Services.Contracts.ColumnConfig;
 
     public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementModel>
     {

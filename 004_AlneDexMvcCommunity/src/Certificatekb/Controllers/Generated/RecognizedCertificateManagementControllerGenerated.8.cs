@@ -6,32 +6,19 @@ using Fenlalio.CommonLibrary;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb_en_GB.Models.Types;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Collections.DynamicTree;
-using Fenlalio.CommonLibrary.Business.Session;
 using Fenlalio.CommonLibrary.Business;
-using Fenlalio.CommonLibrary.Business.BusinessObjects;
-using Fenlalio.CommonLibrary.Helpers.Exceptions;
 using MVCFields = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Common;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MetaModels.Metaclasses;
 using MVCTree = Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Common.Paging;
-using Fenlalio.CommonLibrary.Services.Query.Impl.WebFramework;
-using Fenlalio.CommonLibrary.Business.Statistics;
 using Wcf = Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.ReferenceData.Mvc.Client.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.WebHooks;
-using Fenlalio.CommonLibrary.Helpers.Utils;
-using CV = AlneDex.Mvc.Community.Certificatekb.Validators.Generated;
 
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated

@@ -14,17 +14,11 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Appearance;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Reporting;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Authorization;
-    using Fenlalio.CommonLibrary.MvcBase.Authorization.Interfaces;
-    using Fenlalio.CommonLibrary.MvcBase.PerformanceCounters;
     using AlneDex.Mvc.Community.Certificatekb.Models;
-    using AlneDex.Mvc.Community.Certificatekb.TopMenu;
-    using AlneDex.Mvc.Community.Certificatekb.LeftPanelMenu;
     
     
     public abstract partial class RecognizedCertificateManagementControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementModel>

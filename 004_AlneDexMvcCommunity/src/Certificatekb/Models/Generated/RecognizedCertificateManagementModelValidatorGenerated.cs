@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.MvcLib.Models.ValidationModels;
-using AlneDex.Mvc.Community.Certificatekb.NodeValidators;
 
 
     namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated

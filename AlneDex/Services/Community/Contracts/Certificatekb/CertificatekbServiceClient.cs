@@ -45,5 +45,41 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
                 Channel.AfterRequest("Community.Certificatekb.EldeDexLoggingSearch", request);
             }
         }
+
+        public InitRecognizedCertificateManagementModelResponseMessage InitRecognizedCertificateManagementModel(InitRecognizedCertificateManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.InitRecognizedCertificateManagementModel", request);
+                return Channel.Service.InitRecognizedCertificateManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.InitRecognizedCertificateManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.InitRecognizedCertificateManagementModel", request);
+            }
+        }
+
+        public RecognizedCertificateSearchQueryResponseMessage RecognizedCertificateSearchQuery(RecognizedCertificateSearchQueryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.RecognizedCertificateSearchQuery", request);
+                return Channel.Service.RecognizedCertificateSearchQuery(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.RecognizedCertificateSearchQuery", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.RecognizedCertificateSearchQuery", request);
+            }
+        }
     }
 }

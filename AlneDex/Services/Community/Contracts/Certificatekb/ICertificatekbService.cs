@@ -16,5 +16,11 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 
         [OperationContract]
         EldeDexLoggingSearchResponseMessage EldeDexLoggingSearch(EldeDexLoggingSearchRequestMessage request);
+
+        [OperationContract]
+        InitRecognizedCertificateManagementModelResponseMessage InitRecognizedCertificateManagementModel(InitRecognizedCertificateManagementModelRequestMessage request);
+
+        [OperationContract]
+        RecognizedCertificateSearchQueryResponseMessage RecognizedCertificateSearchQuery(RecognizedCertificateSearchQueryRequestMessage request);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the enumeration RecognizedCertificateSearchQueryOrderParamDataContract of the Community Certificatekb service, which no part ships (the values of part 012's copy of the same contract).
+// Stand-in for the product's own code: the enumeration RecognizedCertificateSearchQueryOrderParamDataContract of the Community Certificatekb service, which no part ships (the values of part 012's copy of the same contract, then those the management screen names besides).
 namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using System.Runtime.Serialization;
@@ -34,5 +34,31 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
         ActivationStateASC = 12,
         [EnumMember]
         ActivationStateDESC = 13,
+        [EnumMember]
+        ReferenceAscending = 14,
+        [EnumMember]
+        ReferenceDescending = 15,
+        [EnumMember]
+        NameAscending = 16,
+        [EnumMember]
+        NameDescending = 17,
+        [EnumMember]
+        CertificateTypeAscending = 18,
+        [EnumMember]
+        CertificateTypeDescending = 19,
+        [EnumMember]
+        CreateDateAscending = 20,
+        [EnumMember]
+        CreateDateDescending = 21,
+        [EnumMember]
+        ActivationStateAscending = 22,
+        [EnumMember]
+        ActivationStateDescending = 23,
+        [EnumMember]
+        Modified = 24,
+        [EnumMember]
+        Recognized = 25,
+        [EnumMember]
+        LastModified = 26,
     }
 }

@@ -143,6 +143,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return TransformEnums(list, dcs, value => new BaseStateValueNode(value));
         }
 
+        public static NodeBase<BooleanTypeValueNode> Transform(NodeBase<BooleanTypeValueNode> list, CustomListDataContract<BooleanTypeDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new BooleanTypeValueNode(value));
+        }
+
         public static NodeBase<CreditPackTypeValueNode> Transform(NodeBase<CreditPackTypeValueNode> list, CustomListDataContract<CreditPackTypeDataContract> dcs)
         {
             return TransformEnums(list, dcs, value => new CreditPackTypeValueNode(value));

@@ -25,6 +25,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // Writes the values of the text's placeholders (a format text's) into the data-sentencevalues attribute, as the generated
+        // pieces write them inline, so that the page can fill the translated sentence; a plain text writes none.
+        public void GenerateSentenceLiteralsForDataAttributes()
+        {
+            var format = Text as StringFormatValueWrapper;
+            if (format == null)
+                return;
+            var values = new System.Collections.Generic.List<object>();
+            foreach (IValueWrapper<string> value in format.Values)
+                values.Add(new Fenlalio.CommonLibrary.Common.KeyValue<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+            Attributes[SentenceValuesAttributeName] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(values);
+        }
+
         // The button's alternative text (its tooltip for a reader).
         public IValueWrapper<string> Alt { get; set; }
 

@@ -43,6 +43,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DownLeft = BottomLeft,
         LeftAlign = BottomLeft,
         // The EldeDex logging management's document type select (its default orientation).
-        INSTANT_STATIC = Default
+        INSTANT_STATIC = Default,
+        // The recognized certificate management's selects: the side the list opens to is found as it opens.
+        AutoDetectOrientation = Auto
     }
 }

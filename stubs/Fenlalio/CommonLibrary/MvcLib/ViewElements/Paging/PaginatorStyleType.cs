@@ -142,6 +142,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         DefaultPaginator = Pagination,
         // ... and the EldeDex logging management screen's: its 0 (the page numbers) and its 1.
         NumericOnly = Normal,
-        PageSizeSelect = Pagination
+        PageSizeSelect = Pagination,
+        // ... and the recognized certificate management screen's 1 (its 0 is Standard).
+        SuperSpreader = Pagination
     }
 }

@@ -71,6 +71,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the holiday management screen's name of the folder a user saves (the standard reset).
         GENERAL = Search,
         // ... and the ad campaign management screen's name of the query builder folder (the custom path).
-        Customized = Custom
+        Customized = Custom,
+        // ... and the recognized certificate management screen's name of the query builder folder (the custom path).
+        System = Custom
     }
 }

@@ -1,0 +1,61 @@
+// Stand-in for the product's own code: the response message of the Community Certificatekb service's InitRecognizedCertificateManagementModel, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Certificatekb
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitRecognizedCertificateManagementModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<RecognizedCertificateSearchQueryQueryResultSetDataContract> MatchingResult { get; set; }
+
+        [MessageBodyMember]
+        public RecognizedCertificateSearchQueryQueryParametersDataContract SearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public bool? DisplayAdvancedParams { get; set; }
+
+        [MessageBodyMember]
+        public bool? SearchExecuted { get; set; }
+
+        [MessageBodyMember]
+        public int? PageNumber { get; set; }
+
+        [MessageBodyMember]
+        public int? StartIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? EndIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? CurrentPagingStyle { get; set; }
+
+        [MessageBodyMember]
+        public bool? CustomSearchMode { get; set; }
+
+        [MessageBodyMember]
+        public FolderDataContract SelectedFolder { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CertificateTypeDataContract> CertificateTypes { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<BooleanTypeDataContract> BooleanTypes { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<BaseStateDataContract> BaseStates { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<FolderDataContract> ExtraFolders { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns { get; set; }
+    }
+}
