@@ -1,10 +1,11 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 004's Certificatekb area in the web application: its test page (the ping of the Community Certificatekb service, whose backend is the
-    // service host's plain stand-in), the EldeDex logging and the recognized certificate managements.
+    // service host's plain stand-in), the EldeDex logging and the recognized certificate managements and the certificates' bulk action.
     [TestFixture]
     public class CertificatekbScreensTests
     {
@@ -62,6 +63,28 @@ namespace AlneDex.Tests.MvcCommunity
             string active = WebApplication.Get("Certificatekb/RecognizedCertificateManagement/Folder?perspective=LastModified&initAction=Index&folderName=Active", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
             StringAssert.Contains("ACTIVE PROVIDERS", active);
+        }
+
+        // The bulk action's Activate opens with its button; activating two selected certificates answers the screen's success message,
+        // and activating none is refused with its own warning.
+        [Test]
+        public void TheRecognizedCertificateBulkActivateRunsOnTheSelectedRows()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateManagementBulkAction/Activate?perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("AVAILABLE FOR ACTIVATION", page);
+            StringAssert.Contains("ActivateRecognizedCertificates", page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value + "&perspective=Activate";
+
+            string done = WebApplication.Post("Certificatekb/RecognizedCertificateManagementBulkAction/ActivateRecognizedCertificates", key + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11,12", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("RecognizedCertificate: the operation was successful.", done);
+
+            string refused = WebApplication.Post("Certificatekb/RecognizedCertificateManagementBulkAction/ActivateRecognizedCertificates", key + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("RecognizedCertificate: select at least one to activate.", refused);
+            StringAssert.DoesNotContain("the operation was successful", refused);
         }
     }
 }

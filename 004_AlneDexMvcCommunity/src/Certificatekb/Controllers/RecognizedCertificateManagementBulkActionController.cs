@@ -1,6 +1,5 @@
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers
 {
-    using Common.Administration.Mvc.Models;
     using AlneDex.Services.Community.Contracts.Certificatekb;
     using AlneDex.Mvc.Community.Certificatekb.Controllers.Generated;
     using AlneDex.Mvc.Community.Certificatekb.Models;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-using AlneDex.Mvc.Community.Certificatekb.Helpers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 using Fenlalio.CommonLibrary.Helpers;

@@ -15,21 +15,12 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selectors;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.Mvc.Controllers;
 	using Fenlalio.ReferenceData.Models;
-	using AlneDex.CommonBusiness.DataContracts.Models.KendoProperties;
-	using AlneDex.CommonBusiness.Managers;
-	using AlneDex.CommonBusiness.Mvc.Repositories.Generated;
 	using AlneDex.Mvc.Community;
 	using AlneDex.Mvc.Community.Certificatekb;
 	using AlneDex.Mvc.Community.Certificatekb.Models;
-	using AlneDex.Mvc.Community.Certificatekb.ViewElements;
 	using Fenlalio.CommonLibrary.Common.Constants;
 	using Fenlalio.CommonLibrary.Common.DataContracts;
-	using Fenlalio.CommonLibrary.Common.DataContracts.DataCollectionModel;
-	using Fenlalio.CommonLibrary.Common.DataContracts.FormValidations;
-	using Fenlalio.CommonLibrary.Common.DataContracts.ReferenceData;
-	using Fenlalio.CommonLibrary.Common.DataContracts.ServiceConfigurationProperties;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
 	
 	

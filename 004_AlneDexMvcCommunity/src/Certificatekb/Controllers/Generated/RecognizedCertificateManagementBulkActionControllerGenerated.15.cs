@@ -1,15 +1,10 @@
 using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using AlneDex.CommonBusiness.Mvc.Interfaces;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
-using AlneDex.Mvc.Community.Certificatekb.Controllers.Action;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.Models.Action;
-using AlneDex.Mvc.Community.Certificatekb.Models.Action.Headers;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using AlneDex.Services.Community.Contracts.Proxies.Certificatekb;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -18,11 +13,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModelElements.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebApp.Filters;
-using Fenlalio.ReferenceData.DataContracts;
 
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
@@ -1201,7 +1193,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 				// by whatever SwapSortOrder returns for the current OrderParam. The field name
 				// spelled here is sent apart from the columnId literal, and the two need not be
 				// equal.
-				colHeaderII.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument
+				((MVCViewElementCallActionTrigger)colHeaderII.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument
 				{
 					Name = @"sort",
 					Value = new MVCViewLiteralArgumentValue()
@@ -1228,7 +1220,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 						colHeaderII.OrderByButton.CssClass = "OrderByButton";
 					}
 				}
-				colHeaderIII.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument
+				((MVCViewElementCallActionTrigger)colHeaderIII.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument
 				{
 					Name = @"sort",
 					Value = new MVCViewLiteralArgumentValue()
@@ -1250,7 +1242,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 					}
 				}
 				// The Type column sends CertificateType as its sort field, with codes 10 and 11.
-				colHeaderIV.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument
+				((MVCViewElementCallActionTrigger)colHeaderIV.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument
 				{
 					Name = @"sort",
 					Value = new MVCViewLiteralArgumentValue()
@@ -1273,7 +1265,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 				}
 				// The Last Change Date column sends CreateDate as its sort field, with codes 6 and
 				// 7.
-				colHeaderV.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument
+				((MVCViewElementCallActionTrigger)colHeaderV.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument
 				{
 					Name = @"sort",
 					Value = new MVCViewLiteralArgumentValue()
@@ -1295,7 +1287,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 					}
 				}
 				// The State column sends ActivationState as its sort field, with codes 12 and 13.
-				colHeaderVI.OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument
+				((MVCViewElementCallActionTrigger)colHeaderVI.OrderByButton.OnClick[0]).Arguments.Add(new MVCViewArgument
 				{
 					Name = @"sort",
 					Value = new MVCViewLiteralArgumentValue()
@@ -1324,8 +1316,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 						// rows. No client-click handler is attached to the row itself.
 						var result = new MVCViewGridRow(
 						_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList,
-						rowIdxResultList,
-						onClientClick: null
+						rowIdxResultList
 						)
 						{ Controller = this, IsVisible = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.IsVisible };
 						// Selection cell that holds both the checkbox and the hidden Id field. It

@@ -1,5 +1,3 @@
-using AlneDex.CertificateValidator.Client;
-using AlneDex.Mvc.Community.Certificatekb.Helpers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts.Certificatekb;
@@ -8,39 +6,20 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Models.Criteria;
 using Fenlalio.CommonLibrary.Common.Models.Filters;
 using Fenlalio.CommonLibrary.Common.Models.Security;
-using Fenlalio.CommonLibrary.Common.Models.Security.Policies;
-using Fenlalio.CommonLibrary.Common.Sorting;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Pages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Messages.Models.Error;
-using Fenlalio.CommonLibrary.MvcLib.Models.StringOperators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiValue;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Screens;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StringOperators;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.DocumentsLibrary;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.InstitutionVisibility;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Lookups;
-using Fenlalio.CommonLibrary.Services.InstitutionVisibility;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Citizens;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Companies;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Credentials;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Establishments;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Partners;
-using static AlneDex.CommonBusiness.Mvc.Models.BaseTreeModel;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {

@@ -1,9 +1,6 @@
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
     using Newtonsoft.Json;
     using AlneDex.Archive.Client;
-    using AlneDex.Communication.DataContracts;
-    using AlneDex.CommunityServices.Contracts;
-    using AlneDex.CommunityServices.Contracts.DataContracts;
     using AlneDex.Mvc.Community.Certificatekb.Models;
     using System;
     using System.Collections.Generic;
@@ -21,12 +18,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.ManagementSupport;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.ViewElements.Components.Input.Text;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.ViewElements.FormComponents;
     using Fenlalio.CommonLibrary.Services;
-    using Vortal.Receiver.Services.DataContracts;
     
     
     public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementBulkActionModel> {

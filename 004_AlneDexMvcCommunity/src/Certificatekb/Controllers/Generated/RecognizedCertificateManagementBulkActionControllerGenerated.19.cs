@@ -93,7 +93,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                 this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => object.Equals(this.Model.CurrentPerspective, AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementBulkActionPerspectiveEnum.Activate));
                 this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate.ParentElement = this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate)).HelpText = trigger_helptext;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces.IMVCViewElementText)(this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate)).Text = trigger_helptext;
+                this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate.Text = trigger_helptext;
                 // Text was just set to a plain StringValueWrapper, so this branch runs only if
                 // Text hands back a StringFormatValueWrapper in its place. When it runs, each
                 // format value becomes a JSON entry with an empty translation key, and an unset
@@ -112,13 +112,13 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                 // when the button is built, not when it is clicked. A button kept from an earlier
                 // call therefore sends the values it captured then.
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger();
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewActionBaseTrigger)(tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick)).AreaName = AREA_NAME;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewActionBaseTrigger)(tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick)).ControllerName = "RecognizedCertificateManagementBulkAction";
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewActionBaseTrigger)(tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick)).ActionName = "ActivateRecognizedCertificates";
+                tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick.AreaName = AREA_NAME;
+                tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick.ControllerName = "RecognizedCertificateManagementBulkAction";
+                tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick.ActionName = "ActivateRecognizedCertificates";
                 // The click posts by Ajax and BlockForm is set, so the form is blocked while the
                 // call runs.
                 tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick.UseAjax = true;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewActionBaseTrigger)(tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick)).BlockForm = true;
+                tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick.BlockForm = true;
                 // The action is reached by POST only; a handler that accepts only GET would not
                 // get this request.
                 tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivateOnClick.Method = System.Web.Mvc.HttpVerbs.Post;
@@ -164,7 +164,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                 this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => object.Equals(this.Model.CurrentPerspective, AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementBulkActionPerspectiveEnum.Deactivate));
                 this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate.ParentElement = this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate)).HelpText = trigger_helptext;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces.IMVCViewElementText)(this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate)).Text = trigger_helptext;
+                this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate.Text = trigger_helptext;
                 // Same rule as the activate button: the branch runs only if Text is a
                 // StringFormatValueWrapper, and unset values become empty strings in
                 // data-sentencevalues.
@@ -179,11 +179,11 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                 // As with activate, perspective and initAction are fixed when this element is
                 // created, so they show the model as it was at that time.
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger();
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewActionBaseTrigger)(tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick)).AreaName = AREA_NAME;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewActionBaseTrigger)(tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick)).ControllerName = "RecognizedCertificateManagementBulkAction";
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewActionBaseTrigger)(tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick)).ActionName = "DeactivateRecognizedCertificates";
+                tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick.AreaName = AREA_NAME;
+                tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick.ControllerName = "RecognizedCertificateManagementBulkAction";
+                tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick.ActionName = "DeactivateRecognizedCertificates";
                 tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick.UseAjax = true;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewActionBaseTrigger)(tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick)).BlockForm = true;
+                tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick.BlockForm = true;
                 tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick.Method = System.Web.Mvc.HttpVerbs.Post;
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewActionBaseTrigger)(tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivateOnClick)).Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {
                             new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {

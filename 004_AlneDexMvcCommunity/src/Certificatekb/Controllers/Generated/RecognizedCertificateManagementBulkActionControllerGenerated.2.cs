@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Modal;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 
@@ -22,12 +20,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 // ----- SYST BLOCK : Include custom namespaces -----
 using System.Transactions;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.Translations;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Certificatekb.DataContracts;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.CommonBusiness.Mvc;
@@ -294,7 +290,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     Controller = this,
                     CssClass = "BreadCrumbLabel" // configure optional css class
                 };
-                ((MVCViewSpan)breadCrumbLabel).Text = new StringValueWrapper("Recognized Certificates Bulk Action");
+                breadCrumbLabel.Text = new StringValueWrapper("Recognized Certificates Bulk Action");
                 _breadcrumb._list.Add(breadCrumbLabel);
                 _breadcrumb._list.Add(new MVCViewLink("Community.Certificatekb.RecognizedCertificateManagement.BreadCrumb")
                 {

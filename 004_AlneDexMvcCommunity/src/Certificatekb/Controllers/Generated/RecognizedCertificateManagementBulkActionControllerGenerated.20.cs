@@ -4,64 +4,25 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.FolderModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HelperElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HelperElements.HelperTables;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Common.Graph;
-    using Fenlalio.CommonLibrary.Common.Graph.Values;
-    using Fenlalio.CommonLibrary.Common.Values;
-    using Fenlalio.CommonLibrary.Common.GridElements;
-    using Fenlalio.CommonLibrary.Common.FolderModel;
-    using Fenlalio.CommonLibrary.Services.ClientRequest;
     using Fenlalio.CommonLibrary.Services;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.MethodResults;
     using AlneDex.Mvc.Community.Certificatekb.Models;
 
     public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementBulkActionModel>
     {
-        /// <summary>
-        /// The same area name is used for both the delete post and the cancel fallback, so all the
-        /// routes stay inside this area.
-        /// </summary>
-        private const string AREA_NAME = "Certificatekb";
         #region Elements
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopActivate;
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeactivate;
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDelete;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
-        protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate;
-        protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate;
-        protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDelete;
-        protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp;
-        protected MVCViewLink _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack;
         #endregion Elements
         #region Properties and Constructors
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        public override string ControllerName
-        {
-            get
-            {
-                return "RecognizedCertificateManagementBulkAction";
-            }
-        }
         #endregion Properties and Constructors
         #region Methods
         /// <summary>

@@ -3,8 +3,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
   using System.Web.Mvc;
   using AlneDex.Services.Community.Contracts;
   using AlneDex.Services.Community.Contracts.Certificatekb;
-  using AlneDex.Services.Community.Contracts.Certificatekb.ValueNodes;
-  using AlneDex.Services.Receiver.Contracts;
   using AlneDex.Services.ReferenceData.Contracts;
   using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -15,7 +13,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcBase.Helpers;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using System.Configuration;
-  using Fenlalio.CommonLibrary.Common.CodeAnalysisAttributes;
   using Fenlalio.CommonLibrary.Common;
   
   using System.Resources;
@@ -302,9 +299,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 this._activateLastChangeDateTo = null;
             }
             this._activateState = state;
-            // A new model is built on each request only when model storage is off. With storage
-            // on, the stored model is used and these query arguments are not applied to it here.
-            if (!this.ModelStorageEnabled)
+            // With model storage on, the model is built anew from the action's arguments, as the
+            // deactivate and delete actions build theirs.
+            if (this.ModelStorageEnabled)
             {
                 this.BeforeModelInstanciation();
                 // When no perspective is given, perspective value 1 is used.

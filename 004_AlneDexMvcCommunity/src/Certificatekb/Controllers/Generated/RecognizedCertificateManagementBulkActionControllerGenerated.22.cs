@@ -9,27 +9,12 @@ using System.Web.UI.WebControls.WebParts;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Dashboards;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Dashboard;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Helpers.InputRegexHelper;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValues;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Fault;
-using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
-using Fenlalio.CommonLibrary.Services.Contracts.AssignTo;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Archive;
-using Fenlalio.CommonLibrary.Services.Contracts.Dashboard;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Helpers.PagingHelper;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Helpers.OrderingHelper;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Grid.Helpers;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
@@ -45,181 +30,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	/// </summary>
 	public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementBulkActionModel>
 	{
-		/// <summary>
-		/// Field containing value of RecognizedCertificateManagementBulkActionPerspectiveEnum value
-		/// during Deactivate
-		/// request processing
-		/// in order to determine current perspective or used in creation any external URLs.
-		/// </summary>
-		private RecognizedCertificateManagementBulkActionPerspectiveEnum? _currentPerspective;
 		
-		/// <summary>
-		/// Input parameter AllWords2Search expressed as string value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private string _deactivateAllWords2Search;
-		/// <summary>
-		/// Input parameter PageNumber expressed as System.Int32? value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private int? _deactivatePageNumber;
-		/// <summary>
-		/// Input parameter StartIdx expressed as System.Int64? value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private long? _deactivateStartIdx;
-		/// <summary>
-		/// Input parameter EndIdx expressed as System.Int64? value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private long? _deactivateEndIdx;
-		/// <summary>
-		/// Input parameter CurrentPagingStyle expressed as System.Int32? value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private int? _deactivateCurrentPagingStyle;
-		/// <summary>
-		/// Input parameter DisplayAdvancedParams expressed as System.Boolean? value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private bool? _deactivateDisplayAdvancedParams;
-		/// <summary>
-		/// Input parameter OrderParam expressed as AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryOrderParamDataContract value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryOrderParamDataContract? _deactivateOrderParam;
-		/// <summary>
-		/// Input parameter SearchExecuted expressed as System.Boolean? value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private bool? _deactivateSearchExecuted;
-		/// <summary>
-		/// Input parameter Reference expressed as string value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private string _deactivateReference;
-		/// <summary>
-		/// Input parameter Name expressed as string value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private string _deactivateName;
-		/// <summary>
-		/// Input parameter CertificateType expressed as AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract? _deactivateCertificateType;
-		/// <summary>
-		/// Input parameter RegisterCompany expressed as Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract? _deactivateRegisterCompany;
-		/// <summary>
-		/// Input parameter RegisterUser expressed as Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract? _deactivateRegisterUser;
-		/// <summary>
-		/// Input parameter AuthenticateUser expressed as Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract? _deactivateAuthenticateUser;
-		/// <summary>
-		/// Input parameter SignDocuments expressed as Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract? _deactivateSignDocuments;
-		/// <summary>
-		/// Input parameter SignDocumentsWithRepresentation expressed as Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract? _deactivateSignDocumentsWithRepresentation;
-		/// <summary>
-		/// Input parameter DataEncryption expressed as Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract? _deactivateDataEncryption;
-		/// <summary>
-		/// Input parameter LastChangeDateFrom expressed as System.DateTime? value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private DateTime? _deactivateLastChangeDateFrom;
-		/// <summary>
-		/// Input parameter LastChangeDateTo expressed as System.DateTime? value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private DateTime? _deactivateLastChangeDateTo;
-		/// <summary>
-		/// Input parameter State expressed as Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract value in order to allow
-		/// storage in current models context that should be executed in upcoming
-		/// Deactivate
-		/// request.
-		/// </summary>
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _deactivateState;
 		
-		/// <summary>
-		/// Gets View name returned if specified in controller/action/input combination that prevents redirect
-		/// towards preffered action.
-		/// </summary>
-		public override string ViewName
-		{
-			get
-			{
-				// This view path is used when a result needs to render the screen directly, as in
-				// the failure branches of Deactivate.
-				return "~/Views/Certificatekb/RecognizedCertificateManagementBulkAction/RecognizedCertificateManagementBulkAction.cshtml";
-			}
-		}
 		
-		/// <summary>
-		/// Gets screen code for which this controller is created.
-		/// </summary>
-		public override string ScreenCode
-		{
-			get
-			{
-				// ScreenCode is also the prefix of the credit key charged after a successful
-				// Deactivate, so changing it changes how the action is billed.
-				return "Certificatekb.RecognizedCertificateManagementBulkAction";
-			}
-		}
 		
 		
 		/// <summary>

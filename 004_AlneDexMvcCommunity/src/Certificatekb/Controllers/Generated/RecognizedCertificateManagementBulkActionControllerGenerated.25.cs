@@ -8,16 +8,12 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Common.Logging;
-    using Fenlalio.CommonLibrary.Services.Contracts.Filter;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Services.ReferenceData.ListRefData;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Logging;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Mvc.Community.Certificatekb.Models;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using AlneDex.Services.Community.Contracts.Certificatekb;
-    using AlneDex.Services.Community.Contracts.CommonServiceMethods;
     using AlneDex.Mvc.Community.Controllers;
 
     public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : 

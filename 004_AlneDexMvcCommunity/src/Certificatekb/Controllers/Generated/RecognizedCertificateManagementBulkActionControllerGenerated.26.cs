@@ -17,7 +17,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Services;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Attributes;
     /// <summary>
     /// Generated class for declaring base methods that are used in ActionController class
     /// </summary>
@@ -219,7 +218,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             string result = null;
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == RecognizedCertificateManagementBulkActionPerspectiveEnum.ActionSelection)
+                if (this.Model.CurrentPerspective == RecognizedCertificateManagementBulkActionPerspectiveEnum.Default)
                 {
                     result = "12001491";
                 }
@@ -254,7 +253,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             string result = null;
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == RecognizedCertificateManagementBulkActionPerspectiveEnum.ActionSelection)
+                if (this.Model.CurrentPerspective == RecognizedCertificateManagementBulkActionPerspectiveEnum.Default)
                 {
                     result = "certificatekb.12001491";
                 }

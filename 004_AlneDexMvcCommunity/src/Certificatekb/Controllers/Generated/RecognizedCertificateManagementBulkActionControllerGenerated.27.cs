@@ -9,30 +9,21 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Consts;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Bundling;
-using Fenlalio.CommonLibrary.MvcLib.Formatters;
-using Fenlalio.CommonLibrary.MvcLib.JavaScriptUtils;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.AsyncTask;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Consts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
-using RecognizedCertificateSearchQueryParametersDataContract = AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryParametersDataContract;
 using RecognizedCertificateManagementBulkActionModel = AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementBulkActionModel;
 using RecognizedCertificateSearchQueryQueryParametersModel = AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateSearchQueryQueryParametersModel;
-using RecognizedCertificateSearchResultModel = AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateSearchResultModel;
-using RecognizedCertificateSearchResultDataRowModel = AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateSearchResultDataRowModel;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using Fenlalio.CommonLibrary.Common.Entities.Search;
-using Fenlalio.CommonLibrary.MvcBase.Entities;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Guardian;
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
     public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementBulkActionModel>

@@ -12,11 +12,8 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.ReferenceData.Mvc.Controllers.Common;
-using AlneDex.Mvc.Community.Certificatekb.Data;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using AlneDex.Mvc.Community.Certificatekb.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using TreeExtNS = Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -25,7 +22,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     /// <summary>
     /// The controller class for the RecognizedCertificateManagementBulkAction model.
     /// </summary>
-	public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated: AlneDex.Mvc.Community.Base.Controllers.CommunityManagementControllerBase<RecognizedCertificateManagementBulkActionModel>
+	public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated: CommunityManagementControllerBase<RecognizedCertificateManagementBulkActionModel>
 	{
         #region Controller Actions
 

@@ -1,6 +1,5 @@
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using Fenlalio.CommonLibrary.MvcBase.Requests.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common;
@@ -12,7 +11,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MenuModel.Links;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -20,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using AlneDex.Mvc.Community.Certificatekb.Notifications;
 using AlneDex.Mvc.Community.Controllers;
 
 

@@ -6,46 +6,23 @@ using System.Data.SqlClient;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Attachments;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 
-using AlneDex.Services.Community.Certificatekb.Contracts.Certificatekb;
 
-using AlneDex.Services.Community.Certificatekb.Contracts.Certificatekb.DataTransferObjects;
-using AlneDex.Services.Community.Certificatekb.Contracts.Certificatekb.DataTransferObjects.HighLevelObjects;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.Models.DataTransferObjects;
-using AlneDex.Mvc.Community.Certificatekb.Models.DataTransferObjects.HighLevelObjects;
 
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Contracts.GarbageCollector;
-using Fenlalio.CommonLibrary.Services.Operative.Reflection;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Collections;
 
-using AlneDex.Mvc.Community.Certificatekb.Mvc.Certificatekb;
-using AlneDex.Mvc.Community.Certificatekb.Mvc.Certificatekb.DataTransferObjects.HighLevelObjects;
-using AlneDex.Services.Community.Certificatekb.Contracts.Certificatekb.DataTransferObjects.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.CommonBusiness.Contract.Validation;
-using AlneDex.CommonBusiness.Contract;
-using AlneDex.CommonBusiness.Contract.Behaviours;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Contract.Types;
-using AlneDex.Services.Community.Certificatekb.Contracts.Certificatekb.Integration;
-using AlneDex.Certificatekb.CertificateValidatorClient;
 using Newtonsoft.Json;
-using AlneDex.Services.Community.Certificatekb.Archivelib.Contracts;
-using AlneDex.Services.Community.Certificatekb.Archivelib;
-using AlneDex.Services.Community.Certificatekb.Archivelib.Contracts.DataTransferObjects;
 using AlneDex.Archive.Client;
-using AlneDex.Certificatekb.ReferenceDataClient;
 using Fenlalio.CommonLibrary.Xml;
-using Fenlalio.Module.Common.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.SignDocument;
 using System.ServiceModel.Channels;
 using Fenlalio.Translator.Services.Contracts;
 

@@ -1,6 +1,5 @@
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using AlneDex.Services.Community.Contracts.Certificatekb.Mappings;
 using System;
 using System.Collections.Generic;
 using System.Web;

@@ -14,7 +14,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 
 
 		using AlneDex.Services.Community.Contracts.Certificatekb;
-		using AlneDex.Services.Community.Contracts.Certificatekb.Endpoints;
 
   public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementBulkActionModel>
   {

@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using System.Web.UI;
-    using AlneDex.Mvc.Community.Certificatekb.Managers;
     using AlneDex.Mvc.Community.Certificatekb.Models;
     using AlneDex.Services.Community.Contracts.Certificatekb;
     using AlneDex.Services.Community.Contracts.Certificatekb.Generated;

@@ -17,7 +17,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Community.Contracts.Certificatekb;
     using AlneDex.Mvc.Community.Certificatekb.Models;    
-    using Fenlalio.CommonLibrary.MvcBase.Common.Models.Serialization.Json;
     
     
     
@@ -203,7 +202,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
              {
                 int pageSize = this.Model.PageNumber.Value.Value * int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
                     selectedIds.Add(this.Model.RecognizedCertificatesSelected.Value[i].Value.Value);
-                    remainingResults.RemoveChildNode(this.Model.MatchingResult.Value.FirstOrDefault(x => x.RecognizedCertificateId.Value == this.Model.RecognizedCertificatesSelected.Value[i].Value));
+                    remainingResults.RemoveChildNode(this.Model.MatchingResult.Value.FirstOrDefault(x => x.Value.Id.Value == this.Model.RecognizedCertificatesSelected.Value[i].Value));
              }
         }
 

@@ -1,29 +1,21 @@
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
-    using CommonBusiness.ReferenceData.Services.Contracts;
     using CommonBusiness.Services.Contracts;
-    using Common.Administration.Mvc.Models;
     using AlneDex.Services.Community.Contracts.Certificatekb;
-    using AlneDex.CertificateValidator.Client;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.Mvc.Community.Certificatekb.Models;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Certificatekb.Mock;
-    using AlneDex.Services.Common.Administration.Contracts;
-    using AlneDex.CommonBusiness.Mvc.TemplateControls;
     using System;
     using System.Linq;
     using System.ServiceModel;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.BPMN;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Collections;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Globalization;
-    using Fenlalio.CommonLibrary.MVCBase.TemplateControls;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Ajax;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -32,18 +24,13 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModelEntities;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.EnterprizeServiceBus.Npc.OperationSecurity;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.Receiver.Services.Contracts.DataRecords;
     using ServiceBrokerMessages = Fenlalio.ReferenceData.Services.Contracts.Messages;
     using ReceivedMessages = Fenlalio.Receiver.Services.Contracts.Messages;
-    using Fenlalio.Translator.Enumerations;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.MetaModels.TemplateControls;
 
     /// <summary>
     /// Class that represents the Presentation Logic for the AlneDex.Mvc.Community.Certificatekb.RecognizedCertificateManagementBulkActionModel

@@ -3,16 +3,14 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Archive.Client.Services;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Site;
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
 	/// <summary>
 	/// Instances of this class represent generated graphical controllers
 	/// for screen 'Recognized Certificate Management Bulk Action' at module 'Certificate kb'.
 	/// </summary>
-	public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Site.CommunityManagementControllerBase<RecognizedCertificateManagementBulkActionModel>
+	public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<RecognizedCertificateManagementBulkActionModel>
 	{
 		/// <summary>
 		/// Element 'txtAllWords2Search' initializer method.

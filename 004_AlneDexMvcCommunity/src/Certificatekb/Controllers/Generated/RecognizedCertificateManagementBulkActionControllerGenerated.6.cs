@@ -6,12 +6,9 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.Models.Proxy;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.JqGrid.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Community.Certificatekb;
-using AlneDex.Mvc.Community.Certificatekb.ViewElements.Elements.CertificatekbGenerated;
 using AlneDex.Mvc.Community;
 using System.Web.Configuration;
 using System.Dynamic;
@@ -19,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common;
 using AlneDex.CommonBusiness.Mvc.Constants;
 using AlneDex.CommonBusiness.Mvc;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Utils;
     
 

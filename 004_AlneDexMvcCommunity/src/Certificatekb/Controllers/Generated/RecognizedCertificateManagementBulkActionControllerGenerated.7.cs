@@ -1,7 +1,6 @@
 using System.Web.Mvc;
 
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.Presenter.Generated;
 
 using System;
 using System.Linq.Expressions;
@@ -13,71 +12,31 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Manipulation;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.AuxiliaryCore;
-using Fenlalio.CommonLibrary.MvcLib.AuxiliaryCore.Otitis;
-using Fenlalio.CommonLibrary.MvcLib.AuxiliaryCore.Otitis.JavaScript;
-using Fenlalio.CommonLibrary.MvcLib.AuxiliaryCore.ContextHandling;
-using Fenlalio.CommonLibrary.MvcLib.AuxiliaryCore.QueryStringAccess;
-using Fenlalio.CommonLibrary.MvcLib.AuxiliaryCore.EmbeddedContent;
-using Fenlalio.CommonLibrary.MvcLib.AuxiliaryCore.ReferenceResolver;
-using Fenlalio.CommonLibrary.MvcLib.AuxiliaryCore.Permissions;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Conversion;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.UserNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Visitors;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Properties;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Metadata.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Metadata.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Edition;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
-using Fenlalio.CommonLibrary.Services.Contracts.Notifications.Specialized; 
 
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
-using AlneDex.Mvc.Community.Certificatekb.Presenter;
-using AlneDex.Mvc.Community.Certificatekb.Binding.Processors.Generated;
-using AlneDex.Mvc.Community.Certificatekb.Binding;
-using AlneDex.Mvc.Community.Certificatekb.Models.Metadata;
-using AlneDex.Mvc.Community.Certificatekb.Models.Metadata.Generated;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Models;
-using AlneDex.Services.Community.Contracts.Models.Extended;
-using AlneDex.Services.Community.Contracts.Models.Extended.Converters;
-using AlneDex.Services.Community.Contracts.Models.Data;
 using AlneDex.Services.Community.Contracts.Services;
-using AlneDex.Services.Community.Contracts.CrudServices;
 using AlneDex.CommonBusiness.Services.Contracts.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Models.Extended;
-using AlneDex.CommonBusiness.Services.Contracts.Models.Extended.Converters;
-using AlneDex.CommonBusiness.Services.Contracts.Models.Data;
-using AlneDex.CommonBusiness.Services.Contracts.Services;
-using AlneDex.CommonBusiness.Services.Contracts.CrudServices;
-using AlneDex.Services.Community.Contracts.Domain;
 using AlneDex.Services.Community.Contracts.Commons;
 
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
-using AlneDex.CertificateValidator.Client;
-using Fenlalio.CommonLibrary.MvcLib.Middleware.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Middleware.Messages;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Block = Fenlalio.CommonLibrary.MvcLib.AuxiliaryCore.OtitisExtended.Javascript.Block;
-using static Fenlalio.CommonLibrary.MvcLib.Factories.ActionResultFactories.MVCResultFactory;
 using FileResult = System.Web.Mvc.FileResult;
 using RedirectToRouteResult = System.Web.Mvc.RedirectToRouteResult;
 using RedirectResult = System.Web.Mvc.RedirectResult;
-using Fenlalio.CommonLibrary.MvcBase.CommonModels;
-using AlneDex.Mvc.Community.Certificatekb.ViewModels;
 using System.Web;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
@@ -86,7 +45,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     {
         #region UI ELEMENTS
         
-        protected MVCViewSelect _selSignDocuments;
         
         /// <summary>
         /// Builds the select only once per controller instance. A later call does nothing, so the
@@ -144,11 +102,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// Holds the built select for representation signing. It stays null until the initialize
-        /// method below runs.
-        /// </summary>
-        protected MVCViewSelect _selSignDocumentsWithRepresentation;
         
         /// <summary>
         /// Same lazy, build-once pattern as the normal-document select, bound to
@@ -201,11 +154,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// Holds the built select for data encryption. It stays null until
-        /// InitializeDataEncryptionElement runs.
-        /// </summary>
-        protected MVCViewSelect _selDataEncryption;
         
         /// <summary>
         /// Builds the encryption filter once. Each option posts the enum's integer value and shows

@@ -3,7 +3,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     
     
     
-    public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementBulkActionModel>
+    public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementBulkActionModel>
     {
         
         /// <summary>

@@ -4,68 +4,30 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Models.Response;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using Fenlalio.Translator.Contracts.TermNode;
-using Fenlalio.Translator.Mvc.Domain;
 using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.Contracts.Base;
-using Fenlalio.CommonLibrary.Contracts.Nomenclature;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.ObjectPersistency;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Displayers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NomenclatureServices;
 using Fenlalio.CommonLibrary.DataTypes;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.MvcLib.Security.AntiXSS;
 
 
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
-	public abstract class RecognizedCertificateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementBulkActionModel>
+	public abstract partial class RecognizedCertificateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateManagementBulkActionModel>
 	{
-		private const string AREA_NAME = "Certificatekb";
 		
 		
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtReference;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewSelect _selCertificateType;
-		protected MVCViewSelect _selRegisterCompany;
-		protected MVCViewSelect _selRegisterUser;
-		protected MVCViewSelect _selAuthenticateUser;
-		protected MVCViewSelect _selSignDocuments;
-		protected MVCViewSelect _selSignDocumentsWithRepresentation;
-		protected MVCViewSelect _selDataEncryption;
-		protected MVCViewDateTimeBox _dtmbLastChangeDateFrom;
-		protected MVCViewDateTimeBox _dtmbLastChangeDateTo;
-		protected MVCViewSelect _selState;
-		protected MVCViewButton _btnSearchButton;
 		
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 		
-		public override string ControllerName
-		{
-			get
-			{
-				return "RecognizedCertificateManagementBulkAction";
-			}
-		}
 
 		/// <summary>
 		/// Builds the advanced-search "Go" button only while _btnSearchButton is null, so later

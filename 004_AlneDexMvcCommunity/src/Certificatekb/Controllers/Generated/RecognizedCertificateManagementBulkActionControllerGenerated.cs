@@ -9,27 +9,17 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	using AlneDex.Mvc.Community.Certificatekb.Models;
 	
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcLib.ContextHelpers;
-	using Fenlalio.CommonLibrary.MvcLib.HandlerHelpers;
-	using Fenlalio.CommonLibrary.MvcLib.Presentation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewHelperWrappers;
-	using Fenlalio.CommonLibrary.MvcLib.RouteRegistrations;
-	using Fenlalio.CommonLibrary.MvcLib.CallWrappers;
 	using Fenlalio.CommonLibrary.MvcLib.Translations;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Pagings;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.ValueTypes;
-	using Fenlalio.CommonLibrary.Services.Contracts.PagingStyles;
 	using Fenlalio.CommonLibrary.Services.Contracts.Security;
 	using Fenlalio.CommonLibrary.Services.Contracts.Tasks;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using Fenlalio.ReferenceData.Services.Contracts.State;
 	using Fenlalio.Receiver.Services.Contracts;
 	using AlneDex.ReferenceData.Mvc.Client;
 	using AlneDex.Services.Community.Contracts;

@@ -9,13 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcBase.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Common.SecurityPrincipal;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Mvc.Community.Certificatekb.Views;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
-using AlneDex.Mvc.Community.Certificatekb.ViewModels;
-using AlneDex.Mvc.Community.Certificatekb.Helpers;
 
 
 namespace AlneDex.Mvc.Community.Certificatekb.Views.Generated

@@ -81,5 +81,77 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
                 Channel.AfterRequest("Community.Certificatekb.RecognizedCertificateSearchQuery", request);
             }
         }
+
+        public InitRecognizedCertificateManagementBulkActionModelResponseMessage InitRecognizedCertificateManagementBulkActionModel(InitRecognizedCertificateManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.InitRecognizedCertificateManagementBulkActionModel", request);
+                return Channel.Service.InitRecognizedCertificateManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.InitRecognizedCertificateManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.InitRecognizedCertificateManagementBulkActionModel", request);
+            }
+        }
+
+        public RecognizedCertificateActivateResponseMessage RecognizedCertificateActivate(RecognizedCertificateActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.RecognizedCertificateActivate", request);
+                return Channel.Service.RecognizedCertificateActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.RecognizedCertificateActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.RecognizedCertificateActivate", request);
+            }
+        }
+
+        public RecognizedCertificateDeactivateResponseMessage RecognizedCertificateDeactivate(RecognizedCertificateDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.RecognizedCertificateDeactivate", request);
+                return Channel.Service.RecognizedCertificateDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.RecognizedCertificateDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.RecognizedCertificateDeactivate", request);
+            }
+        }
+
+        public CUDRecognizedCertificateResponseMessage CUDRecognizedCertificate(CUDRecognizedCertificateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.CUDRecognizedCertificate", request);
+                return Channel.Service.CUDRecognizedCertificate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.CUDRecognizedCertificate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.CUDRecognizedCertificate", request);
+            }
+        }
     }
 }

@@ -22,5 +22,17 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 
         [OperationContract]
         RecognizedCertificateSearchQueryResponseMessage RecognizedCertificateSearchQuery(RecognizedCertificateSearchQueryRequestMessage request);
+
+        [OperationContract]
+        InitRecognizedCertificateManagementBulkActionModelResponseMessage InitRecognizedCertificateManagementBulkActionModel(InitRecognizedCertificateManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        RecognizedCertificateActivateResponseMessage RecognizedCertificateActivate(RecognizedCertificateActivateRequestMessage request);
+
+        [OperationContract]
+        RecognizedCertificateDeactivateResponseMessage RecognizedCertificateDeactivate(RecognizedCertificateDeactivateRequestMessage request);
+
+        [OperationContract]
+        CUDRecognizedCertificateResponseMessage CUDRecognizedCertificate(CUDRecognizedCertificateRequestMessage request);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the enumeration RecognizedCertificateSearchQueryOrderParamDataContract of the Community Certificatekb service, which no part ships (the values of part 012's copy of the same contract, then those the management screen names besides).
+// Stand-in for the product's own code: the enumeration RecognizedCertificateSearchQueryOrderParamDataContract of the Community Certificatekb service, which no part ships (the values of part 012's copy of the same contract, then those the management screens name besides).
 namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using System.Runtime.Serialization;
@@ -60,5 +60,9 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
         Recognized = 25,
         [EnumMember]
         LastModified = 26,
+        [EnumMember]
+        IdDesc = 27,
+        [EnumMember]
+        SearchIndexMetaLastChangeDateDesc = 28,
     }
 }

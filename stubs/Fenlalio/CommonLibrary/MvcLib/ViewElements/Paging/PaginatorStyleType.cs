@@ -144,6 +144,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumericOnly = Normal,
         PageSizeSelect = Pagination,
         // ... and the recognized certificate management screen's 1 (its 0 is Standard).
-        SuperSpreader = Pagination
+        SuperSpreader = Pagination,
+        // ... and its bulk action's 0 (its 1 is CLASSIC).
+        RETRO = Normal
     }
 }

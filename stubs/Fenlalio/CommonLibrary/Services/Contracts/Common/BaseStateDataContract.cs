@@ -32,5 +32,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the company type bulk action screen reads the inactive and active states under.
         Disabled = Inactive,
         Enabled = Active,
+        // The name the recognized certificate bulk action screen reads the not yet active state under.
+        New = Inactive,
     }
 }

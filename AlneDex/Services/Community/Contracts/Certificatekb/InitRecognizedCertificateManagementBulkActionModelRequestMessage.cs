@@ -1,0 +1,34 @@
+// Stand-in for the product's own code: the request message of the Community Certificatekb service's InitRecognizedCertificateManagementBulkActionModel, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Certificatekb
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitRecognizedCertificateManagementBulkActionModelRequestMessage : RequestMessageDataContract
+    {
+        public InitRecognizedCertificateManagementBulkActionModelRequestMessage()
+        {
+        }
+
+        public InitRecognizedCertificateManagementBulkActionModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public RecognizedCertificateSearchQueryQueryParametersDataContract InitialSearchParameters { get; set; }
+
+        [MessageBodyMember]
+        public string PerpectiveName { get; set; }
+
+        [MessageBodyMember]
+        public string LoggedUserCode { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerScreenCode { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the product's own code: the response message of the Community Certificatekb service's InitRecognizedCertificateManagementBulkActionModel (the management's and the certificates selected), which no part ships.
+namespace AlneDex.Services.Community.Contracts.Certificatekb
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitRecognizedCertificateManagementBulkActionModelResponseMessage : InitRecognizedCertificateManagementModelResponseMessage
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<long> RecognizedCertificatesSelected { get; set; }
+    }
+}
