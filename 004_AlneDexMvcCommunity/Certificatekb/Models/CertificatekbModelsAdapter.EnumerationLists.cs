@@ -5,6 +5,7 @@
 namespace AlneDex.Mvc.Community.Certificatekb.Models
 {
     using AlneDex.Services.Community.Contracts.Certificatekb;
+    using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -12,25 +13,12 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
     {
         public static NodeBase<ActionTypeLoggingValueNode> Transform(NodeBase<ActionTypeLoggingValueNode> list, CustomListDataContract<ActionTypeLoggingDataContract> enumDcList)
         {
-            return TransformEnumerationList(list, enumDcList, dc => new ActionTypeLoggingValueNode(dc));
+            return ModelsAdapterHelper.TransformEnumList(list, enumDcList, dc => new ActionTypeLoggingValueNode(dc));
         }
 
         public static NodeBase<CertificateTypeValueNode> Transform(NodeBase<CertificateTypeValueNode> list, CustomListDataContract<CertificateTypeDataContract> enumDcList)
         {
-            return TransformEnumerationList(list, enumDcList, dc => new CertificateTypeValueNode(dc));
-        }
-
-        // A node per value of the response's list, in its order (the list as given when the response holds none).
-        private static NodeBase<TNode> TransformEnumerationList<TNode, TEnum>(NodeBase<TNode> list, CustomListDataContract<TEnum> enumDcList, System.Func<TEnum, TNode> node) where TNode : INode
-        {
-            list = list ?? new NodeBase<TNode>();
-            if (enumDcList == null || enumDcList.Count == 0)
-                return list;
-            list = new NodeBase<TNode>();
-            list.HasMoreChildNodes = enumDcList.HasMoreEntities;
-            foreach (TEnum dc in enumDcList.Items)
-                list.AddChildNode(node(dc));
-            return list;
+            return ModelsAdapterHelper.TransformEnumList(list, enumDcList, dc => new CertificateTypeValueNode(dc));
         }
     }
 }

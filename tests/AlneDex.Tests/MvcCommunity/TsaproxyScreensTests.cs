@@ -1,10 +1,13 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Linq;
     using System.Net;
+    using AlneDex.Services.Community.Contracts.Tsaproxy;
+    using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
 
     // Part 004's Tsaproxy area in the web application: its test page (the ping of the Community Tsaproxy service, whose backend is the
-    // service host's plain stand-in) and the TSA management screen.
+    // service host's plain stand-in), the TSA management screen and the TSA provider display.
     [TestFixture]
     public class TsaproxyScreensTests
     {
@@ -34,6 +37,25 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("/Tsaproxy/TSARulesManagement/Index", body);
             StringAssert.Contains("/Tsaproxy/TSAProviderManagement/Index", body);
+        }
+
+        // The provider display opens on a stored provider with its name, server and request policy.
+        [Test]
+        public void TheTsaProviderDisplayShowsAStoredProvider()
+        {
+            long id;
+            using (var client = new TsaproxyServiceClient())
+            {
+                var provider = new TSAProviderCreateDataContract { ProviderName = "Harbour Stamps", ServerURL = "http://127.0.0.1/harbour-tsa", TimeStampMode = TimeStampModesDataContract.ExternalTimeStamping, TimestampRequestPolicy = "1.3.6.1.4.1.601" };
+                id = client.CUDTSAProvider(new CUDTSAProviderRequestMessage { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>(new[] { provider }) }).CreatedEntities.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tsaproxy/TSAProviderDisplay/Index?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Harbour Stamps", page);
+            StringAssert.Contains("http://127.0.0.1/harbour-tsa", page);
+            StringAssert.Contains("1.3.6.1.4.1.601", page);
         }
     }
 }

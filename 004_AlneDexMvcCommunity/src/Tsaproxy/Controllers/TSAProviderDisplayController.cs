@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using System;
 

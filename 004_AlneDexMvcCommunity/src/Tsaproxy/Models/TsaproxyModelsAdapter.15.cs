@@ -1,12 +1,11 @@
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Utillities;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Models
 {
-	public static class TsaproxyModelsAdapter
+	public static partial class TsaproxyModelsAdapter
 	{
 		public static TSAProviderDataContract Transform(TSAProviderModel model) {
 			TSAProviderDataContract contract = null;

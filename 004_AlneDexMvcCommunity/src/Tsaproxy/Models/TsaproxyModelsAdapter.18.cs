@@ -1,5 +1,4 @@
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -16,7 +15,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Models
     /// Maps service data contracts for time-stamping providers onto editable models whose fields
     /// each track a current Value and an OriginalValue.
     /// </summary>
-    public static class TsaproxyModelsAdapter
+    public static partial class TsaproxyModelsAdapter
     {
         /// <summary>
         /// When dc is null the model is returned as given, which may be null; a new model is

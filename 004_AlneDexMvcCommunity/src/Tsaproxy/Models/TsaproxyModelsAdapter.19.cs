@@ -14,7 +14,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Models
     /// Maps provider data contracts onto form models, keeping each field's Value and OriginalValue
     /// in step.
     /// </summary>
-    public static class TsaproxyModelsAdapter
+    public static partial class TsaproxyModelsAdapter
     {
         /// <summary>
         /// Returns the given model updated from dc, or a new model when model is null; a null dc

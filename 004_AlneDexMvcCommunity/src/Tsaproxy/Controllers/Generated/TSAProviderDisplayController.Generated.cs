@@ -1,13 +1,11 @@
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
-    using AlneDex.Mvc.Community.Tsaproxy.Content;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Structures;
-    using Fenlalio.CommonLibrary.Common.Util;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

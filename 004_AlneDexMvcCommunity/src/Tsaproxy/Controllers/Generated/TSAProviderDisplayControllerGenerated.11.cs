@@ -1,57 +1,18 @@
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Controllers.Engine;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Facade;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts.ExportImport;
-    using Fenlalio.CommonLibrary.Services.Contracts.RulesEngine;
     using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.ViewModels;
-    using Fenlalio.CommonLibrary.WebConfig.Config;
-    using Fenlalio.ReferenceData.Contracts.Controllers;
-    using AlneDex.Mvc.Community.Affilitation.Controllers;
-    using AlneDex.Mvc.Community.Auction.Controllers;
-    using AlneDex.Mvc.Community.Captcha.Controllers;
-    using AlneDex.Mvc.Community.Certificates.Controllers;
-    using AlneDex.Mvc.Community.ClientManagement.Controllers;
     using AlneDex.Mvc.Community.Controllers;
-    using AlneDex.Mvc.Community.Delivery.Controllers;
-    using AlneDex.Mvc.Community.Embeddpackagecommerce.Controllers;
-    using AlneDex.Mvc.Community.Ext.General;
-    using AlneDex.Mvc.Community.Generation.Controllers;
     using AlneDex.Mvc.Community.Helper;
-    using AlneDex.Mvc.Community.Home.Controllers;
-    using AlneDex.Mvc.Community.Item.Controllers;
-    using AlneDex.Mvc.Community.Logistics.Controllers;
-    using AlneDex.Mvc.Community.Messages.Controllers;
-    using AlneDex.Mvc.Community.Notification.Controllers;
-    using AlneDex.Mvc.Community.Panel.Controllers;
-    using AlneDex.Mvc.Community.Payment.Controllers;
-    using AlneDex.Mvc.Community.PContract.Controllers;
-    using AlneDex.Mvc.Community.Placement.Controllers;
-    using AlneDex.Mvc.Community.Ports.Controllers;
-    using AlneDex.Mvc.Community.Posting.Controllers;
-    using AlneDex.Mvc.Community.Printing.Controllers;
-    using AlneDex.Mvc.Community.Reference.Controllers;
-    using AlneDex.Mvc.Community.Repository.Controllers;
-    using AlneDex.Mvc.Community.Resize.Controllers;
-    using AlneDex.Mvc.Community.Services.Favourites;
-    using AlneDex.Mvc.Community.Services.Search;
-    using AlneDex.Mvc.Community.Streaming.Controllers;
-    using AlneDex.Mvc.Community.Streaming.Servers.MediafilesMemoryServer.Controllers;
-    using AlneDex.Mvc.Community.Streaming.Third.VitecMovie.Controllers;
-    using AlneDex.Mvc.Community.Templates.Controllers;
     using AlneDex.Mvc.Community.Tsaproxy.Controllers;
     using AlneDex.Mvc.Community.Tsaproxy.Models;
-    using AlneDex.Mvc.Community.UIComponents.Controllers;
-    using AlneDex.Mvc.Community.Watermarks.Controllers;
-    using AlneDex.Mvc.Community.Xsl.Controllers;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -61,7 +22,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
     using AlneDex.CommonBusiness.Mvc.Extensions;
     using Newtonsoft.Json;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.ViewModels.Relations;
     
 
     /// <summary>

@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using System.Web.Configuration;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.PagerLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -24,7 +23,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     //Type:           TSAProviderDisplayControllerGenerated (class)
     //File:           TSAProviderDisplayControllerGenerated.cs
     //-----------------------------------------------------------------------------
-    public abstract partial class TSAProviderDisplayControllerGenerated : Fenlalio.Mvc.Community.Base.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderDisplayModel>
+    public abstract partial class TSAProviderDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderDisplayModel>
     {
         #region Methods
 

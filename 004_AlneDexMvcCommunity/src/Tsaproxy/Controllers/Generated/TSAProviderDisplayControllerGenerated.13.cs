@@ -6,20 +6,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.ReferenceData.Common.MVC;
-using AlneDex.Mvc.Community.Translator.Helpers;
 using AlneDex.Mvc.Community.ReferenceData.Helpers;
-using AlneDex.Mvc.Community.Archive.Helpers;
-using AlneDex.Mvc.Community.Receiver.Helpers;
-using AlneDex.Mvc.Community.DocumentsManager.Helpers;
-using AlneDex.Mvc.Community.Customer.Helpers;
-using AlneDex.Mvc.Community.Recipient.Helpers;
-using AlneDex.Mvc.Community.CertificateValidator.Helpers;
-using AlneDex.Mvc.Community.CommonBusiness.Helpers;
-using AlneDex.Common.Twin;
-using AlneDex.Common.Enums;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ServiceWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
@@ -28,22 +16,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
 	public abstract partial class TSAProviderDisplayControllerGenerated : CommunityControllerBase<TSAProviderDisplayModel>
 	{
-		protected MVCViewTable _fdsTSCFSP2GenTblTSCT;
-		protected MVCViewTableRow _fdsTSCFSP2GenTblTSCTTrTSCR2;
-		protected MVCViewTableCell _fdsTSCFSP2GenTblTSCTTrTSCR2TdTSCC5;
-		protected MVCViewSpan _fdsTSCFSP2GenTblTSCTTrTSCR2TdTSCC5SpnTSCCertAlias;
-		protected MVCViewTableCell _fdsTSCFSP2GenTblTSCTTrTSCR2TdTSCC6;
-		protected MVCViewTableRow _fdsTSCFSP2GenTblTSCTTrTSCR3;
-		protected MVCViewTableCell _fdsTSCFSP2GenTblTSCTTrTSCR3TdTSCC7;
-		protected MVCViewLabel _lblTSACertificateKeyAliasGen;
-		protected MVCViewTableCell _fdsTSCFSP2GenTblTSCTTrTSCR3TdTSCC8;
-		protected MVCViewSpan _fdsTSCFSP2GenTblTSCTTrTSCR3TdTSCC8SpnTSCKeyAlias;
-		protected MVCViewTableCell _fdsTSCFSP2GenTblTSCTTrTSCR3TdTSCC9;
-		protected MVCViewTableRow _fdsTSCFSP2GenTblTSCTTrTSCR4;
-		protected MVCViewTableCell _fdsTSCFSP2GenTblTSCTTrTSCR4TdTSCC10;
-		protected MVCViewLabel _lblTSACertificatePasswordGen;
-		protected MVCViewTableCell _fdsTSCFSP2GenTblTSCTTrTSCR4TdTSCC11;
-		protected MVCViewTableCell _fdsTSCFSP2GenTblTSCTTrTSCR4TdTSCC12;
 
 		/// <summary>
 		/// Builds the span that shows the certificate alias. Like every initializer here, it does

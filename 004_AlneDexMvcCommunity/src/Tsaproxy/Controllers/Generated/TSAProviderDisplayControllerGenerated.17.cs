@@ -13,22 +13,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     public abstract partial class TSAProviderDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderDisplayModel>
     {
         #region Protected Member Variables
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblMainTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsAOFSGenTblAOT;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsAOFSGenTblAOTTrTRPR1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAOFSGenTblAOTTrTRPR1TdTRPC1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblTimestampRequestPolicyLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAOFSGenTblAOTTrTRPR1TdTRPC2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _fdsAOFSGenTblAOTTrTRPR1TdTRPC2SpnTimestampRequestPolicy;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAOFSGenTblAOTTrTRPR1TdTRPC3;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsAOFSGenTblAOTTrCCDR1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAOFSGenTblAOTTrCCDR1TdCCDC1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkConcatenateCompanyData;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAOFSGenTblAOTTrCCDR1TdCCDC2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblConcatenateCompanyDataLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAOFSGenTblAOTTrCCDR1TdCCDC3;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainTableTrPTButtonLine;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainTableTrPTButtonLineTdPTBL;
         #endregion
 
         public virtual void InitializeAOFSGenAOTTRPR1TRPC1Element()

@@ -14,14 +14,14 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 					Id = "frmMainForm_tblMainTable_trPTButtonLine_tdPTBL",
 					CssClass = "VortalButtonLine",
 					ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)this._frmMainFormTblMainTableTrPTButtonLine,
-					ColumnSpan = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<int>>)new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3),
+					ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3),
 					ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(),
 				};
 				// The toolbar must be built before it is added, or a null child would be added to
 				// the cell.
 				this.InitializeMainFormMainTablePTButtonLinePTBLToolBarPlaceHolderElement();
 				this._frmMainFormTblMainTableTrPTButtonLineTdPTBL.ChildElements.Add((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)this._frmMainFormTblMainTableTrPTButtonLineTdPTBLTbToolBarPlaceHolder);
-				this._frmMainFormTblMainTableTrPTButtonLineTdPTBL.ColumnSpan = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<int>>)new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
+				this._frmMainFormTblMainTableTrPTButtonLineTdPTBL.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
 			}
 		}
 

@@ -8,10 +8,8 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Html;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Application;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Services;
-    using Fenlalio.CommonLibrary.MvcBase.CreditAssertPoints;
     using Fenlalio.CommonLibrary.MvcLib;
     using AlneDex.Mvc.Community.Tsaproxy.Models;
     using Fenlalio.CommonLibrary.MvcLib.Process;

@@ -18,19 +18,10 @@ using AlneDex.Mvc.Community.Controllers;
 
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ViewState;
-using XmlWrapper = Fenlalio.CommonLibrary.MvcLib.TextContentManager.XmlWrapper;
-using TabWrapper = Fenlalio.CommonLibrary.MvcLib.TextContentManager.TabWrapper;
-using Fenlalio.CommonLibrary.MvcLib.TextContentManager;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.GlobalActionsTrees;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions.dsCommon;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.ViewElementsStateDescriptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ViewState.Descriptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StateDescriptions;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {

@@ -2,15 +2,10 @@ using AlneDex.Mvc.Community.Tsaproxy.Models;
 using System;
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.FileBrowserHelper;
-using Fenlalio.CommonLibrary.MvcLib.FileBrowserHelper.Models;
 using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.MvcLib.CommonBusiness.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CommonBusiness.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated

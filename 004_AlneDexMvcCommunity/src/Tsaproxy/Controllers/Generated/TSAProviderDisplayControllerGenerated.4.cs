@@ -10,8 +10,6 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Criterion;
-using Fenlalio.CommonLibrary.Internationalization;
 using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -25,8 +23,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
-using Fenlalio.CommonLibrary.QueryLib;
-using Fenlalio.CommonLibrary.SecurityLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -36,7 +32,7 @@ using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
-	public abstract partial class TSAProviderDisplayControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderDisplayModel>
+	public abstract partial class TSAProviderDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderDisplayModel>
 	{
         
 		/// <summary>

@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HtmlRendering;
-using Resources=AlneDex.Mvc.Community.Resources.Tsaproxy;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using MVC=AlneDex.Mvc.Community;

@@ -5,20 +5,13 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DatabindingManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ServicesEngine;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageExecutions;
-using Fenlalio.CommonLibrary.MvcLib.ViewModuleService;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.ExceptionHandleService.DataContracts;
-using Fenlalio.CommonLibrary.Services.ExceptionHandleService.Exceptions;
-using Fenlalio.CommonLibrary.Services.ExceptionHandleService.FaultResolutionHandlers;
 
 #pragma warning disable 1591
 

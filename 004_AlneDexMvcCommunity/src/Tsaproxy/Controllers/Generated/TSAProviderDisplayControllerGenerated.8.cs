@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Locations;
 using Fenlalio.CommonLibrary.Mail;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -15,28 +14,15 @@ using Fenlalio.CommonLibrary.MvcLib.Client;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Other;
-using Fenlalio.CommonLibrary.MvcLib.ScreenOptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Persons;
-using Fenlalio.CommonLibrary.Services.Contracts.Preferences;
 using Fenlalio.CommonLibrary.Services.Contracts.Users;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Proxies;
-using Fenlalio.CommonLibrary.Services.Proxies.ModelBusiness;
-using Fenlalio.CommonLibrary.Services.Proxies.Persons;
-using Fenlalio.CommonLibrary.Services.Proxies.Users;
-using Fenlalio.CommonLibrary.Services.Proxies.Preferences;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.CBAction;
-using AlneDex.CommonBusiness.Services.Contracts.CBAttribute;
-using AlneDex.CommonBusiness.Services.Contracts.CommonElement;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using AlneDex.Services.Community.Tsaproxy.Contracts;
-using AlneDex.Services.Community.Tsaproxy.Contracts.TSAProvider;
-using AlneDex.Services.Proxies.Community.Tsaproxy.TSAProvider;
 
 #endregion
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.Mvc.Community.Tsaproxy.Models.Validations;
 using Fenlalio.CommonLibrary.Common.Request;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts;
@@ -16,15 +15,9 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MVCAttributes.Masterpage;
-using Fenlalio.CommonLibrary.MvcLib.MVCViewAttributes.Tree;
-using Fenlalio.CommonLibrary.MvcLib.MVCViewAttributes.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Tooltip;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Items;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
@@ -54,7 +47,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                     List<object> __SententeValues__ = new List<object>();
                     StringFormatValueWrapper __SententeText__ = _fdsUAFSP2GenTblUATTrUAR1TdUAC2SpnUAUserName.Text as StringFormatValueWrapper;
                     foreach(IValueWrapper<string> __SText__ in __SententeText__.Values) {
-                        __SententeValues__.Add(new Block<string,string>(string.Empty, __SText__.HasValue ? __SText__.Value : string.Empty));
+                        __SententeValues__.Add(new Fenlalio.CommonLibrary.Common.KeyValue<string,string>(string.Empty, __SText__.HasValue ? __SText__.Value : string.Empty));
                     }
                     _fdsUAFSP2GenTblUATTrUAR1TdUAC2SpnUAUserName.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(__SententeValues__);
                 }
@@ -118,7 +111,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                     List<object> __SententeValues__ = new List<object>();
                     StringFormatValueWrapper __SententeText__ = _lblPasswordGen.Text as StringFormatValueWrapper;
                     foreach(IValueWrapper<string> __SText__ in __SententeText__.Values) {
-                        __SententeValues__.Add(new Block<string,string>(string.Empty, __SText__.HasValue ? __SText__.Value : string.Empty));
+                        __SententeValues__.Add(new Fenlalio.CommonLibrary.Common.KeyValue<string,string>(string.Empty, __SText__.HasValue ? __SText__.Value : string.Empty));
                     }
                     _lblPasswordGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(__SententeValues__);
                 }
@@ -146,7 +139,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                     List<object> __SententeValues__ = new List<object>();
                     StringFormatValueWrapper __SententeText__ = _fdsUAFSP2GenTblUATTrUAR2TdUAC5SpnUAPassword.Text as StringFormatValueWrapper;
                     foreach(IValueWrapper<string> __SText__ in __SententeText__.Values) {
-                        __SententeValues__.Add(new Block<string,string>(string.Empty, __SText__.HasValue ? __SText__.Value : string.Empty));
+                        __SententeValues__.Add(new Fenlalio.CommonLibrary.Common.KeyValue<string,string>(string.Empty, __SText__.HasValue ? __SText__.Value : string.Empty));
                     }
                     _fdsUAFSP2GenTblUATTrUAR2TdUAC5SpnUAPassword.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(__SententeValues__);
                 }

@@ -9,32 +9,22 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using System.Text.RegularExpressions;
     using System.Xml.Serialization;
 
-    using AlneDex.Archive.Client.ArchiveClientBusiness;
-    using AlneDex.Archive.Client.ArchiveClientService;
     using AlneDex.CertificateValidator.Client;
-    using AlneDex.CertificateValidator.Client.Classes;
     using AlneDex.Mvc.Community.Tsaproxy.Controllers;
     using AlneDex.Mvc.Community.Tsaproxy.Models;
-    using AlneDex.Mvc.Community.Tsaproxy.Models.Popups;
-    using AlneDex.Mvc.Community.Tsaproxy.Models.Validators;
-    using AlneDex.ReferenceData.Mvc.Client.ClientBusiness;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Model;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Mvc.Base.Mvc;
-    using Fenlalio.CommonLibrary.Mvc.DocumentManagerWrapper;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Model;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.Translator.Services.Contracts;
 
-    using Enumerations = AlneDex.Mvc.Community.Tsaproxy.Models.Enumerations;
 
     #endregion
 

@@ -13,5 +13,14 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
     {
         [OperationContract]
         InitTSAManagementModelResponseMessage InitTSAManagementModel(InitTSAManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitTSAProviderDisplayModelResponseMessage InitTSAProviderDisplayModel(InitTSAProviderDisplayModelRequestMessage request);
+
+        [OperationContract]
+        CUDTSAProviderResponseMessage CUDTSAProvider(CUDTSAProviderRequestMessage request);
+
+        [OperationContract]
+        TSAProviderGetByIdResponseMessage TSAProviderGetById(TSAProviderGetByIdRequestMessage request);
     }
 }

@@ -27,5 +27,59 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
                 Channel.AfterRequest("Community.Tsaproxy.InitTSAManagementModel", request);
             }
         }
+
+        public InitTSAProviderDisplayModelResponseMessage InitTSAProviderDisplayModel(InitTSAProviderDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.InitTSAProviderDisplayModel", request);
+                return Channel.Service.InitTSAProviderDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.InitTSAProviderDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.InitTSAProviderDisplayModel", request);
+            }
+        }
+
+        public CUDTSAProviderResponseMessage CUDTSAProvider(CUDTSAProviderRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.CUDTSAProvider", request);
+                return Channel.Service.CUDTSAProvider(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.CUDTSAProvider", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.CUDTSAProvider", request);
+            }
+        }
+
+        public TSAProviderGetByIdResponseMessage TSAProviderGetById(TSAProviderGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.TSAProviderGetById", request);
+                return Channel.Service.TSAProviderGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.TSAProviderGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.TSAProviderGetById", request);
+            }
+        }
     }
 }

@@ -12,6 +12,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 
     public static class ModelsAdapterHelper
     {
+        // The values of an enumeration list of a service response as value nodes, in the response's order (the list as given,
+        // a new one for none, when the response holds no value).
+        public static NodeBase<TNode> TransformEnumList<TNode, TEnum>(NodeBase<TNode> list, Fenlalio.CommonLibrary.SOA.CustomListDataContract<TEnum> dcs, Func<TEnum, TNode> node) where TNode : INode
+        {
+            list = list ?? new NodeBase<TNode>();
+            if (dcs == null || dcs.Count == 0)
+                return list;
+            list = new NodeBase<TNode>();
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (TEnum dc in dcs.Items)
+                list.AddChildNode(node(dc));
+            return list;
+        }
+
         public static NodeBase<TNode> TransformLists<TCUD, TCreate, TUpdate, TNode, TModel>(
             TCUD dc, NodeBase<TNode> list, NodeBase<TNode> result,
             Func<TModel, TCreate, TModel> transformCreated, Func<TModel, TUpdate, TModel> transformUpdated)

@@ -10,14 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models
         // A node per document kind, in the response's order (the list as given when the response holds none).
         public static NodeBase<DocumentTypeValueNode> Transform(NodeBase<DocumentTypeValueNode> list, CustomListDataContract<DocumentTypeDataContract> dcs)
         {
-            list = list ?? new NodeBase<DocumentTypeValueNode>();
-            if (dcs == null || dcs.Count == 0)
-                return list;
-            list = new NodeBase<DocumentTypeValueNode>();
-            list.HasMoreChildNodes = dcs.HasMoreEntities;
-            foreach (DocumentTypeDataContract dc in dcs.Items)
-                list.AddChildNode(new DocumentTypeValueNode { Value = dc });
-            return list;
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformEnumList(list, dcs, dc => new DocumentTypeValueNode { Value = dc });
         }
     }
 }

@@ -1,0 +1,9 @@
+// The TSAProviderDisplay screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+    public enum TSAProviderDisplayPerspectiveEnum
+    {
+        Default,
+        CTResultsDisplay
+    }
+}
