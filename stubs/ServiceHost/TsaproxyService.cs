@@ -3,7 +3,9 @@
 // unique id), replaces an updated one and removes the deleted ids; a provider it does not hold is refused with a fault. The init of
 // the provider display model answers the stored provider of the id asked for (a fault for one it does not hold), whether its
 // time-stamp mode is the internal or the external one and whether it has a request policy, every stored provider (the backup
-// providers it may name) and the time-stamp modes. The other operations answer empty.
+// providers it may name) and the time-stamp modes; the init of the provider edit model the same (for a create a new provider, its
+// mode the first one and its flags off) and whether the provider is the default one, which the set default operation names (by the provider's name; a fault for a name no
+// provider has). The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -17,6 +19,8 @@ namespace ServiceHost.Community
     {
         private static readonly List<TSAProviderDataContract> providers = new List<TSAProviderDataContract>();
         private static long lastId;
+        // The name of the default provider (none until one is set).
+        private static string defaultProvider;
 
         public CUDTSAProviderResponseMessage CUDTSAProvider(CUDTSAProviderRequestMessage request)
         {
@@ -48,14 +52,49 @@ namespace ServiceHost.Community
                 TSAProviderDataContract provider = Find(request.Id ?? 0);
                 return new InitTSAProviderDisplayModelResponseMessage
                 {
-                    CurrentTSAProvider = provider,
+                    CurrentTSAProvider = provider, TimeStamps = Providers(), TimeStampModes = Modes(),
                     IsInternal = provider.TimeStampMode == TimeStampModesDataContract.InternalTimeStamping,
                     IsExternal = provider.TimeStampMode == TimeStampModesDataContract.ExternalTimeStamping,
                     HasTimestampRequestPolicy = !string.IsNullOrEmpty(provider.TimestampRequestPolicy),
-                    TimeStamps = new CustomListDataContract<TSAProviderDataContract>(providers.ToList()),
-                    TimeStampModes = new CustomListDataContract<TimeStampModesDataContract>((TimeStampModesDataContract[])Enum.GetValues(typeof(TimeStampModesDataContract))),
                 };
             }
+        }
+
+        public InitTSAProviderEditModelResponseMessage InitTSAProviderEditModel(InitTSAProviderEditModelRequestMessage request)
+        {
+            lock (providers)
+            {
+                TSAProviderDataContract provider = request.Id.HasValue ? Find(request.Id.Value) : new TSAProviderDataContract();
+                return new InitTSAProviderEditModelResponseMessage
+                {
+                    CurrentTSAProvider = provider, TimeStamps = Providers(), TimeStampModes = Modes(),
+                    IsInternal = provider.TimeStampMode == TimeStampModesDataContract.InternalTimeStamping,
+                    IsExternal = provider.TimeStampMode == TimeStampModesDataContract.ExternalTimeStamping,
+                    HasTimestampRequestPolicy = !string.IsNullOrEmpty(provider.TimestampRequestPolicy),
+                    IsDefaultProvider = provider.ProviderName != null && provider.ProviderName == defaultProvider,
+                };
+            }
+        }
+
+        public TSAProviderSetDefaultResponseMessage TSAProviderSetDefault(TSAProviderSetDefaultRequestMessage request)
+        {
+            lock (providers)
+            {
+                if (!providers.Any(p => p.ProviderName == request.TSAProviderName))
+                    throw new FaultException("No TSA provider " + request.TSAProviderName + ".");
+                defaultProvider = request.TSAProviderName;
+            }
+            return new TSAProviderSetDefaultResponseMessage();
+        }
+
+        private static CustomListDataContract<TSAProviderDataContract> Providers()
+        {
+            return new CustomListDataContract<TSAProviderDataContract>(providers.ToList());
+        }
+
+        private static CustomListDataContract<TimeStampModesDataContract> Modes()
+        {
+            return new CustomListDataContract<TimeStampModesDataContract>((TimeStampModesDataContract[])Enum.GetValues(typeof(TimeStampModesDataContract)));
         }
 
         private static TSAProviderDataContract Find(long id)

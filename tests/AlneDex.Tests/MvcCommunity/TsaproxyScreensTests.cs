@@ -2,12 +2,13 @@ namespace AlneDex.Tests.MvcCommunity
 {
     using System.Linq;
     using System.Net;
+    using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
     using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
 
     // Part 004's Tsaproxy area in the web application: its test page (the ping of the Community Tsaproxy service, whose backend is the
-    // service host's plain stand-in), the TSA management screen and the TSA provider display.
+    // service host's plain stand-in), the TSA management screen and the TSA provider display and edit.
     [TestFixture]
     public class TsaproxyScreensTests
     {
@@ -56,6 +57,44 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Harbour Stamps", page);
             StringAssert.Contains("http://127.0.0.1/harbour-tsa", page);
             StringAssert.Contains("1.3.6.1.4.1.601", page);
+        }
+
+        private static string ModelKey(string page)
+        {
+            return "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+        }
+
+        // The provider edit's Create with its required fields left empty is refused with the validator's messages; its Update of a
+        // stored provider saves the name changed, which the provider then holds.
+        [Test]
+        public void TheTsaProviderEditRefusesAnEmptyProviderAndSavesAnUpdate()
+        {
+            HttpStatusCode status;
+            string create = WebApplication.Get("Tsaproxy/TSAProviderEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), create);
+            string refused = WebApplication.Post("Tsaproxy/TSAProviderEdit/Save", ModelKey(create) + "&txtProviderName=&txtServerURL=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.ProviderName", refused);
+            StringAssert.Contains("Fix this node.NumberOfTries", refused);
+
+            long id;
+            using (var client = new TsaproxyServiceClient())
+            {
+                var provider = new TSAProviderCreateDataContract { ProviderName = "Quay Stamps", ProviderCountryCode = "PT", ProviderContactPerson = "Ana Lobo", NumberOfTries = 3, ServerURL = "http://127.0.0.1/quay-tsa", TimeStampMode = TimeStampModesDataContract.ExternalTimeStamping };
+                id = client.CUDTSAProvider(new CUDTSAProviderRequestMessage { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>(new[] { provider }) }).CreatedEntities.Single().Id;
+            }
+            string update = WebApplication.Get("Tsaproxy/TSAProviderEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), update);
+            StringAssert.Contains("Quay Stamps", update);
+            string saved = WebApplication.Post("Tsaproxy/TSAProviderEdit/Save", ModelKey(update) + "&txtProviderName=Quay+Stamps+North", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.DoesNotContain("Fix this node", saved);
+
+            StringAssert.Contains("TSA Provider: the operation was successful.", saved);
+
+            string reopened = WebApplication.Get("Tsaproxy/TSAProviderEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), reopened);
+            StringAssert.Contains("Quay Stamps North", reopened);
         }
     }
 }

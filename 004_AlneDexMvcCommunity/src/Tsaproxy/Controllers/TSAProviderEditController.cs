@@ -4,10 +4,8 @@
   using System.Web.UI;
   using AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated;
   using AlneDex.Mvc.Community.Tsaproxy.Models;
-  using AlneDex.Mvc.Community.Tsaproxy.ViewModels;
   using AlneDex.Services.Community.Contracts.Tsaproxy;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions;
   using Fenlalio.CommonLibrary.MvcLib.Template;
   
   namespace AlneDex.Mvc.Community.Tsaproxy.Controllers

@@ -2,7 +2,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Models
 {
     using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
-    using Vortal.ReferenceData.Mvc.Core.Models;
+    using Fenlalio.ReferenceData.Mvc.Core.Models;
 
     /// <summary>
     /// <para>

@@ -16,14 +16,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Filters;
-	using Fenlalio.CommonLibrary.ProcessManager;
-	using Fenlalio.CommonLibrary.Security.Helpers;
-	using Fenlalio.Contracts.Base;
 	using Fenlalio.ReferenceData.Mvc.Client;
-	using Fenlalio.ReferenceData.Mvc.Client.Helpers;
-	using Fenlalio.Translator.Communication;
-	using Fenlalio.Translator.Mvc.Client.Helpers;
 	using AlneDex.Mvc.Community.Tsaproxy.Models;
 	public abstract partial class TSAProviderEditControllerGenerated : CommunityControllerBase<TSAProviderEditModel>
 	{

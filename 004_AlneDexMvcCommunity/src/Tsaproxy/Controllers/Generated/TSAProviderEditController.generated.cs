@@ -7,10 +7,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Vortal.ReferenceData.Mvc.Documents;
-    using Vortal.ReferenceData.Mvc.Documents.Controllers;
-    using Vortal.ReferenceData.Mvc.Currencies;
-    using Vortal.ReferenceData.Mvc.Currencies.Controllers;
     using AlneDex.CommonBusiness.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
@@ -27,7 +23,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using System.Web.UI.WebControls;
     using System.Web.Mvc;
     using AlneDex.Mvc.Community.Tsaproxy.Models;
-    using Vortal.ReferenceData.Services.Contracts.Messages.Users.ExternalUsers;
     using AlneDex.CommonBusiness.Services.Contracts.Common;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Mvc.Community.Controllers;

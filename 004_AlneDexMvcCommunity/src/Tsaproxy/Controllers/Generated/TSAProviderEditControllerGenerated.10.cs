@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
 
-    using Fenlalio.CommonLibrary.Common.ModuleInitializationLib;
     using Fenlalio.CommonLibrary.Common;
 
     using Fenlalio.CommonLibrary.MvcLib;
@@ -12,24 +11,19 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationData;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingConstraints;
 
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Client;
 
-    using AlneDex.CommonBusiness.Common.PersistentList;
     using AlneDex.CommonBusiness.Common;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Controllers.Generated;
 
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.AppService;
-    using AlneDex.Services.Community.Contracts.AppService.DataContracts;
 
     using AlneDex.Mvc.Community.Tsaproxy.Controllers;
     using AlneDex.Mvc.Community.Tsaproxy.Models;

@@ -6,19 +6,11 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 	using System.Web.UI;
 	using System.Web.UI.WebControls;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Conditionals;
-	using Fenlalio.CommonLibrary.Conditionals.Expression;
-	using Fenlalio.CommonLibrary.Conditionals.Model;
 	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.DataModel;
 	using Fenlalio.CommonLibrary.Enums;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.LIP.Common;
-	using Fenlalio.CommonLibrary.LIP.FileManager;
-	using Fenlalio.CommonLibrary.LIP.FileManager.Data;
-	using Fenlalio.CommonLibrary.LIP.FileManager.Ioc;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Conversion;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -26,49 +18,16 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 	using Fenlalio.CommonLibrary.Types;
 	using Fenlalio.CommonLibrary.Common.Base;
-	using Fenlalio.CommonLibrary.Data.Enums;
-	using Fenlalio.CommonLibrary.Exceptions.Security;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.IO;
-	using Fenlalio.CommonLibrary.IO.Imaging;
-	using Fenlalio.CommonLibrary.IO.Renderings;
-	using Fenlalio.CommonLibrary.IO.Renderings.View;
-	using Fenlalio.CommonLibrary.MetaModels.View;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Authorization;
-	using Fenlalio.CommonLibrary.MvcLib.FacesLib;
-	using Fenlalio.CommonLibrary.MvcLib.FacesLib.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Notifications;
-	using Fenlalio.CommonLibrary.Processing;
-	using Fenlalio.CommonLibrary.Resumables;
-	using Fenlalio.CommonLibrary.Resumables.Stackables;
-	using Fenlalio.CommonLibrary.Services.Contracts.Processing;
-	using Fenlalio.CommonLibrary.Tasks;
-	using Fenlalio.CommonLibrary.Tasks.Common;
-	using Fenlalio.CommonLibrary.Types.Common;
-	using Fenlalio.Translator.Services.Contracts.Storage.Sql;
 	using Fenlalio.CommonLibrary.MvcLib.Converters;
 	using AlneDex.Mvc.Community.Tsaproxy.Models;
 	public abstract partial class TSAProviderEditControllerGenerated : CommunityControllerBase<TSAProviderEditModel>
 	{
-		protected MVCViewTable _fdsSIFSP2GenTblSIT;
-		protected MVCViewTable _fdsCAFSP2GenTblCAT;
-		protected MVCViewTableRow _fdsCAFSP2GenTblCATTrCAR1;
-		protected MVCViewLabel _lblDigitalCertificatePathGen;
-		protected MVCViewTableCell _fdsCAFSP2GenTblCATTrCAR1TdCAC2;
-		protected MVCViewTextBox _txtCAPath;
-		protected MVCViewTableCell _fdsCAFSP2GenTblCATTrCAR1TdCAC3;
-		protected MVCViewTableRow _fdsCAFSP2GenTblCATTrCAR2;
-		protected MVCViewTableCell _fdsCAFSP2GenTblCATTrCAR2TdCAC4;
-		protected MVCViewLabel _lblCertificatePasswordGen;
-		protected MVCViewTableCell _fdsCAFSP2GenTblCATTrCAR2TdCAC5;
-		protected MVCViewTextBox _txtCAPassword;
-		protected MVCViewTableCell _fdsCAFSP2GenTblCATTrCAR2TdCAC6;
-		protected MVCViewTableRow _fdsSIFSP2GenTblSITTrSIR8;
-		protected MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR8TdSIC18;
-		protected MVCViewFieldSet _fdsTSCFSP2Gen;
-		protected MVCViewTable _fdsTSCFSP2GenTblTSCT;
 		public virtual void InitializeCAPathElement()
 		{
 			// Every Initialize method returns early when its field is already set, so calling it

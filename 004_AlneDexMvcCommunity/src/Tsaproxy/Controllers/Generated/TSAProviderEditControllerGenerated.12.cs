@@ -12,21 +12,11 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 	using Fenlalio.CommonLibrary.Communication;
 	using Fenlalio.CommonLibrary.DataContracts;
 	using Fenlalio.CommonLibrary.ExceptionHandling;
-	using Fenlalio.CommonLibrary.SecurityModel.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.Communication;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EventArgs;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementModelViews;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.PublishingRequest;
-	using AlneDex.Mvc.Community.Tsaproxy.Helpers;
 	using AlneDex.Mvc.Community.Tsaproxy.Views;
-	using AlneDex.Mvc.Community.Tsaproxy.ReferenceData;
-	using AlneDex.Mvc.Community.Tsaproxy.Resources.Language;
-	using AlneDex.Mvc.Community.Tsaproxy.ExceptionHandling;
 	using AlneDex.Mvc.Community.Tsaproxy.Models;
-	using AlneDex.Mvc.Community.Tsaproxy.ViewElements;
-	using AlneDex.Mvc.Community.Tsaproxy.Views.Shared;
 	using Fenlalio.CommonLibrary.Helpers;
 	using AlneDex.Mvc.Community.Tsaproxy.Controllers;
     

@@ -1,4 +1,10 @@
-using System;using System.Collections.Generic;using System.Linq;using System.Text;using System.Web;using System.Web.Mvc;using System.Web.SessionState;using Fenlalio.CommonLibrary.MvcLib.TreeModel;using Fenlalio.CommonLibrary.MvcLib.Expressions;using Fenlalio.CommonLibrary.Classes;using Fenlalio.CommonLibrary.MvcLib;using Fenlalio.CommonLibrary.MvcLib.ViewElements;using Fenlalio.CommonLibrary.Services;using Fenlalio.CommonLibrary.MvcLib.Proxies;using AlneDex.Mvc.Community;using Fenlalio.CommonLibrary.Collections;using AlneDex.Mvc.Community.Tsaproxy.Models;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using System;
+using System.Collections.Generic;
+using AlneDex.Mvc.Community.Tsaproxy.Models;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
 public abstract partial class TSAProviderEditControllerGenerated : CommunityControllerBase<TSAProviderEditModel>

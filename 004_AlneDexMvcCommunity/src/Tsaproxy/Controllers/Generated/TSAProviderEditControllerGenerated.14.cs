@@ -5,14 +5,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Http;
-using Fenlalio.CommonLibrary.MvcLib.ViewElement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.Metamodels;
 using Fenlalio.CommonLibrary.ModelBase;
-using Fenlalio.CommonLibrary.Http;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.ReferenceData.Services.Client;
@@ -30,23 +27,19 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Numerics;
 using Fenlalio.CommonLibrary.Resources;
-using AlneDex.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 
 
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using AlneDex.Mvc.Community.Tsaproxy.Helpers;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
-using AlneDex.Mvc.Community.Tsaproxy.ViewElements;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Tsaproxy.JSCode;
 
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
-	public abstract partial class TSAProviderEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<global::AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderEditModel>
+	public abstract partial class TSAProviderEditControllerGenerated : CommunityControllerBase<global::AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderEditModel>
 	{
 
 		/// <summary>

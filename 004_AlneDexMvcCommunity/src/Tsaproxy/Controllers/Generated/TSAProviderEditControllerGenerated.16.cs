@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions.Party;
-using Fenlalio.CommonLibrary.Exceptions.Security;
-using Fenlalio.CommonLibrary.Exceptions.Service;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -6,7 +6,6 @@
   using Fenlalio.CommonLibrary.MvcLib.MetaModel;
   using Fenlalio.CommonLibrary.MvcLib.Template;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,17 +17,9 @@
   using AlneDex.Mvc.Community.Tsaproxy.Controllers;
   using Fenlalio.CommonLibrary.MetaModels.DataContracts;
   using Fenlalio.CommonLibrary.Messages;
-  using Fenlalio.CommonLibrary.MvcLib.MetaModel.Elements.ControlElements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ControlElements;
   using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-  using Fenlalio.CommonLibrary.ServiceUtils;
-  using Fenlalio.CommonLibrary.ServiceUtils.Generated;
   using Fenlalio.CommonLibrary.SOA;
-  using Fenlalio.CommonLibrary.XMLUtils;
-  using Fenlalio.ReferenceData.Mvc.Shared.CommonLibraryMvDC;
-  using Fenlalio.Translator.MV;
   using Fenlalio.Translator.Services.Contracts;
-  using AlneDex.Mvc.Community.Tsaproxy.ViewModels;
   using AlneDex.Mvc.Community.Tsaproxy.Models;
   using AlneDex.Services.Community.Contracts.Tsaproxy;
   

@@ -1,7 +1,6 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.DocumentsManager.Client.DocumentsManagerService;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

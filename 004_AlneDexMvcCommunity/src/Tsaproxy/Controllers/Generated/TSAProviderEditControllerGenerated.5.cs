@@ -7,13 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Binders;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.CommonBusiness.Configuration;
-using AlneDex.Mvc.Community.Tsaproxy.Helpers;
-using AlneDex.Services.Community.Contracts.Entities.Tsaproxy;
-using Fenlalio.CommonLibrary.Common.ServiceContext.Caching;
-using Fenlalio.ReferenceData.Services.Contracts.Entities.ReferenceData;
-using Fenlalio.CommonLibrary.Common.DataAccessors;
-using Fenlalio.CommonLibrary.Common.Entities.ReferenceData;
 using System.Web.Routing;
 using System.Web.Mvc;
 

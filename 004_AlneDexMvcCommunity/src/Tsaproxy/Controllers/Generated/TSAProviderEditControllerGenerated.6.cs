@@ -4,27 +4,21 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using AlneDex.CommonBusiness.Services.Contracts.List_Models;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.DataProtection;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.StateManagement.Adapters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structs;
 using Fenlalio.CommonLibrary.MvcLib.ViewRendering;
-using Fenlalio.CommonLibrary.MvcLib.Xml;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Services.Contracts.Document_List_Models;
 using Fenlalio.CommonLibrary.Helpers;
 
 
@@ -41,7 +35,6 @@ using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.CommonBusiness.Mvc.Controllers.EditCommon;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Archive.Client;
 

@@ -5,19 +5,13 @@ using System.Web;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.DataAccess.Paging;
 using Fenlalio.CommonLibrary.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Common.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewManager.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Atributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Dynamic.Primitive;
 
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 

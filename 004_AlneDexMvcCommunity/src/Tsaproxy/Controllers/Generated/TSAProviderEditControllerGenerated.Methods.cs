@@ -6,16 +6,12 @@ using System.Web.UI;
 using System.Dynamic;
 using System.Text;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.HelperClasses;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Class;
-using Fenlalio.CommonLibrary.MvcLib.CustomHelpers;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Tsaproxy;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using AlneDex.Mvc.Community.Tsaproxy.Helpers;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
@@ -249,7 +245,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         {
             // When model storage is off and no model was restored for this request, a fresh one is
             // built first, so the node updates below always have a target.
-            if (!MVCInstanceControllerBase.ModelStorageEnabled && Model == null)
+            if (!ModelStorageEnabled && Model == null)
             {
                 InitializeModel();
             }
@@ -320,7 +316,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         /// </summary>
         public ActionResult RefreshForm(FormCollection frmData)
         {
-            if (!MVCInstanceControllerBase.ModelStorageEnabled && Model == null)
+            if (!ModelStorageEnabled && Model == null)
             {
                 InitializeModel();
             }
@@ -382,7 +378,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         /// </summary>
         public ActionResult Save(FormCollection frmData)
         {
-            if (!MVCInstanceControllerBase.ModelStorageEnabled && Model == null)
+            if (!ModelStorageEnabled && Model == null)
             {
                 InitializeModel();
             }
@@ -555,7 +551,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             // With model storage enabled, a new Index model is always built, so state stored from
             // earlier requests is not reused. The instantiation hooks run around it, followed by
             // the attribute and default-value setup, in that order.
-            if (MVCInstanceControllerBase.ModelStorageEnabled)
+            if (ModelStorageEnabled)
             {
                 BeforeModelInstanciation();
                 Model = new Models.TSAProviderEditModel(Models.TSAProviderEditInitActionEnum.Index, (Models.TSAProviderEditPerspectiveEnum?)_currentPerspective);

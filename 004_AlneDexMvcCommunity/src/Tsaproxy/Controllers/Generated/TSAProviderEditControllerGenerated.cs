@@ -1,17 +1,10 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using ControllerProcLib = Fenlalio.CommonLibrary.MvcBase.ControllerProcLib;
-using DataAccessLib = Fenlalio.CommonLibrary.MvcLib.DataAccess;
 using ExpressionsLib = Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Generator = Fenlalio.CommonLibrary.MvcLib.Generator;
-using ModelLib = Fenlalio.CommonLibrary.MvcBase.ModelLib;
 using Fenlalio.CommonLibrary.Common.DataContracts;
-using Fenlalio.CommonLibrary.MvcBase.ModelLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Translator = Fenlalio.CommonLibrary.MvcLib.ViewElements.Translator;
-using AlneDex.CommonBusiness.Mvc.Source.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts.Entities;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Models;

@@ -1,5 +1,5 @@
 namespace AlneDex.Mvc.Community.Tsaproxy.Models.Generated {
-    using Vortal.ReferenceData.Mvc.Core.Models;
+    using Fenlalio.ReferenceData.Mvc.Core.Models;
 
     using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

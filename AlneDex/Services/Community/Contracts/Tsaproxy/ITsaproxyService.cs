@@ -22,5 +22,11 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [OperationContract]
         TSAProviderGetByIdResponseMessage TSAProviderGetById(TSAProviderGetByIdRequestMessage request);
+
+        [OperationContract]
+        InitTSAProviderEditModelResponseMessage InitTSAProviderEditModel(InitTSAProviderEditModelRequestMessage request);
+
+        [OperationContract]
+        TSAProviderSetDefaultResponseMessage TSAProviderSetDefault(TSAProviderSetDefaultRequestMessage request);
     }
 }

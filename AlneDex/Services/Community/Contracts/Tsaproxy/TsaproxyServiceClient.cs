@@ -81,5 +81,41 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
                 Channel.AfterRequest("Community.Tsaproxy.TSAProviderGetById", request);
             }
         }
+
+        public InitTSAProviderEditModelResponseMessage InitTSAProviderEditModel(InitTSAProviderEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.InitTSAProviderEditModel", request);
+                return Channel.Service.InitTSAProviderEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.InitTSAProviderEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.InitTSAProviderEditModel", request);
+            }
+        }
+
+        public TSAProviderSetDefaultResponseMessage TSAProviderSetDefault(TSAProviderSetDefaultRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.TSAProviderSetDefault", request);
+                return Channel.Service.TSAProviderSetDefault(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.TSAProviderSetDefault", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.TSAProviderSetDefault", request);
+            }
+        }
     }
 }

@@ -33,6 +33,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         // A value that must equal another (the contact's e-mail and its confirmation); a value that does not match the pattern of its
         // field, with the message of the field's resource (the contact's rules).
         AreNotEqual,
-        RegexMatchWithResource
+        RegexMatchWithResource,
+        // A required value missing (as the TSA provider edit's rules spell it), a file path, an e-mail address and a web address
+        // that are not valid (its rules).
+        RequiredPropery,
+        InvalidFilePath,
+        InvalidEmail,
+        InvalidURLAddress
     }
 }

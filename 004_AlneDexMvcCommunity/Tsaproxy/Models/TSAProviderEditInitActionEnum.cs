@@ -1,0 +1,10 @@
+// The TSAProviderEdit screen's actions that open it, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+    public enum TSAProviderEditInitActionEnum
+    {
+        Index,
+        Create,
+        Update
+    }
+}

@@ -1,0 +1,10 @@
+// The TSAProviderEdit screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+    public enum TSAProviderEditPerspectiveEnum
+    {
+        Default,
+        TSAProviderCreate,
+        TSAProviderUpdate
+    }
+}
