@@ -6,7 +6,9 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
 
     /// <summary>
     /// The Community Videotutorial service: the operations that every service answers (<see cref="IService"/>, part 004's Ping
-    /// page), the video tutorial batch creation's model and the creation of the video tutorials a document lists.
+    /// page), the video tutorial batch creation's model and the creation of the video tutorials a document lists, the video tutorial
+    /// management's and its bulk action's models, the video tutorial search, the search by portals, the read by id, the
+    /// activation, deactivation and deletion of video tutorials.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Videotutorial")]
     public interface IVideotutorialService : IService
@@ -16,5 +18,29 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
 
         [OperationContract]
         CreateVideoTutorialByBatchResponseMessage CreateVideoTutorialByBatch(CreateVideoTutorialByBatchRequestMessage request);
+
+        [OperationContract]
+        InitVideoTutorialManagementModelResponseMessage InitVideoTutorialManagementModel(InitVideoTutorialManagementModelRequestMessage request);
+
+        [OperationContract]
+        VideoTutorialSearchResponseMessage VideoTutorialSearch(VideoTutorialSearchRequestMessage request);
+
+        [OperationContract]
+        InitVideoTutorialManagementBulkActionModelResponseMessage InitVideoTutorialManagementBulkActionModel(InitVideoTutorialManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        VideoTutorialActivateResponseMessage VideoTutorialActivate(VideoTutorialActivateRequestMessage request);
+
+        [OperationContract]
+        VideoTutorialDeactivateResponseMessage VideoTutorialDeactivate(VideoTutorialDeactivateRequestMessage request);
+
+        [OperationContract]
+        CUDVideoTutorialResponseMessage CUDVideoTutorial(CUDVideoTutorialRequestMessage request);
+
+        [OperationContract]
+        VideoTutorialGetByIdResponseMessage VideoTutorialGetById(VideoTutorialGetByIdRequestMessage request);
+
+        [OperationContract]
+        VideoTutorialByPortalsSearchResponseMessage VideoTutorialByPortalsSearch(VideoTutorialByPortalsSearchRequestMessage request);
     }
 }

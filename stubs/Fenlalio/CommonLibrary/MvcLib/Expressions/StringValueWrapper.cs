@@ -6,6 +6,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class StringValueWrapper : ValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
     {
+        // The text read each time it is asked for (a label or a model's value as it is when the page is drawn), until a text is set.
+        [NonSerialized]
+        private Func<string> getter;
+
         // A wrapper of a fixed text (a generated screen's static label).
         public static StringValueWrapper StaticInstance(string value)
         {
@@ -19,6 +23,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public StringValueWrapper(string value)
         {
             Value = value;
+        }
+
+        public StringValueWrapper(Func<string> getter)
+        {
+            this.getter = getter;
+        }
+
+        public override string Value
+        {
+            get { return getter != null ? getter() : base.Value; }
+            set { getter = null; base.Value = value; }
         }
 
         public override string ToString() => Value;

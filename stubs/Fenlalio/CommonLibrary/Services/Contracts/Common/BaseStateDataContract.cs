@@ -32,7 +32,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the company type bulk action screen reads the inactive and active states under.
         Disabled = Inactive,
         Enabled = Active,
-        // The name the recognized certificate bulk action screen reads the not yet active state under.
+        // The names the video tutorial management screen searches its active and inactive folders under.
+        VALID = Active,
+        INVALID = Inactive,
+        // The name the video tutorial bulk action searches the tutorials not active yet under (to activate or delete them), and the
+        // recognized certificate bulk action screen reads them under.
         New = Inactive,
     }
 }
