@@ -389,6 +389,29 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Does.Contain("spnbilItemCode_1\">NUT-8<").And.Contain("spnbilItemUnit_1\">BAG<").And.Contain("name=\"cbxQuantityToReceiveValue_1\" value=\"10\""));
         }
 
+        // The opportunities widget of a widget code: the backend keeps no widget nor contract notice, so the widget opens on its
+        // scrolling list with no opportunity in it.
+        [Test]
+        public void TheOpportunitiesWidgetOpensEmpty()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/OpportunitiesWidget/Index?widgetCode=5d0c1f9e-8a51-4a5e-9d2a-1c3b4f6e7a80", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("verticalScroll(divscrollingDiv)").And.Contain("id=\"divscrollingDiv\""));
+            Assert.That(page, Does.Not.Contain("tdcellLogo_0"));
+        }
+
+        // The widget's redirect dialog sends the browser to the opportunity detail of the notice (its identifier escaped), as a
+        // popup view, with the widget's code.
+        [Test]
+        public void TheWidgetsRedirectDialogRedirectsToTheOpportunityDetail()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/RedirectSupportViewWidgetSupport/RedirectToOpportunityDetail?noticeUID=CN-2091%2F7%20A&widgetGuid=5d0c1f9e-8a51-4a5e-9d2a-1c3b4f6e7a80", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("window.location.replace('/Tendering/OpportunityDetail/Index?NoticeUID=CN-2091%2F7%20A&WidgetGuid=5d0c1f9e-8a51-4a5e-9d2a-1c3b4f6e7a80&asPopupView=true')"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

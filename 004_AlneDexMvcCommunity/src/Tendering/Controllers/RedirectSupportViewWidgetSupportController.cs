@@ -18,14 +18,11 @@ using System.Web.Helpers;
 using System.Web.Mvc;
 using System.Web.Security;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.CoreLib.Profiles;
-using Fenlalio.CommonLibrary.CoreLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.CoreLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
-using Fenlalio.CommonLibrary.CoreLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -46,7 +43,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers {
             // null becomes empty. A null WidgetGuid adds nothing after the equals sign. Example:
             // NoticeUID "A B&C" with no guid gives
             // "...?NoticeUID=A%20B%26C&WidgetGuid=&asPopupView=true".
-            var redirectUrl = ScreenResolver.GetScreenLink(@"Community.Tendering.OpportunityDetail", @"Index", null) + "?NoticeUID=" + Uri.EscapeDataString(RedirectToOpportunityDetailNoticeUID ?? string.Empty) + "&WidgetGuid="+ RedirectToOpportunityDetailWidgetGuid + "&asPopupView=true";
+            var redirectUrl = GetScreenLink(@"Community.Tendering.OpportunityDetail", @"Index", null) + "?NoticeUID=" + Uri.EscapeDataString(RedirectToOpportunityDetailNoticeUID ?? string.Empty) + "&WidgetGuid="+ RedirectToOpportunityDetailWidgetGuid + "&asPopupView=true";
             // The writer is disposed as soon as the redirect has been written.
             using (HtmlTextWriter _htmlwriterHtml = this.CreateHtmlTextWriter())
             {

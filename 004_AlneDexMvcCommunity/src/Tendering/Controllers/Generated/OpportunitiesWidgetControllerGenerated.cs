@@ -21,13 +21,11 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Translator.Services.Contracts.Response;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
@@ -1080,7 +1078,7 @@ Value = new StringValueWrapper(UserContext.CurrentUserContext.CultureCode)}
         InitOpportunitiesWidgetModelResponseMessage response = null;
         // The client is disposed when the using block ends, and only the response is used
         // afterwards. A fault from the call propagates before `FillModel` runs.
-        using (TenderingServiceClientGenerated client = new TenderingServiceClient())
+        using (TenderingServiceClient client = new TenderingServiceClient())
         {
         
         InitOpportunitiesWidgetModelRequestMessage request = new InitOpportunitiesWidgetModelRequestMessage(this.CurrentUserContext);

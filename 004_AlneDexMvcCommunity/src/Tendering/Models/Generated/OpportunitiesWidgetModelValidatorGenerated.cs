@@ -5,8 +5,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
     using System.ComponentModel.DataAnnotations;
     using AlneDex.Mvc.Community.Tendering;
-    using AlneDex.Mvc.Community.Tendering.Attributes;
-    using AlneDex.Mvc.Community.Tendering.Models.Validators;
 
 
     /// <summary>

@@ -118,5 +118,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request);
+
+        [OperationContract()]
+        InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request);
     }
 }

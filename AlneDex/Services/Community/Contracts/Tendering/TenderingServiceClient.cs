@@ -672,5 +672,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitContractExecutionPlanEditModel", request);
             }
         }
+
+        public virtual InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitOpportunitiesWidgetModel", request);
+                return this.Channel.Service.InitOpportunitiesWidgetModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitOpportunitiesWidgetModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitOpportunitiesWidgetModel", request);
+            }
+        }
     }
 }

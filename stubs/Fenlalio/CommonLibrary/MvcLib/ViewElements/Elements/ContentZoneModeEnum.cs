@@ -30,6 +30,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Include,
         // The names the procedure profile catalog edit gives the last one and a zone shown as an element (its user business cards).
         Async = Ajax,
-        ByMvcInstanceWidget = ElementZone
+        ByMvcInstanceWidget = ElementZone,
+        // The name the opportunities widget gives a zone its row's action answers (the buyer's company logo).
+        ActionContentZone = ElementZone
     }
 }

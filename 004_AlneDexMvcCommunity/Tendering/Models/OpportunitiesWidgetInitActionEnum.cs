@@ -1,0 +1,8 @@
+// The OpportunitiesWidget screen's init actions, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    public enum OpportunitiesWidgetInitActionEnum
+    {
+        Index
+    }
+}
