@@ -121,5 +121,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request);
+
+        [OperationContract()]
+        InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request);
     }
 }
