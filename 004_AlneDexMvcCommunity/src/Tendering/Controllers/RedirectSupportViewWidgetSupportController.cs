@@ -43,7 +43,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers {
             // null becomes empty. A null WidgetGuid adds nothing after the equals sign. Example:
             // NoticeUID "A B&C" with no guid gives
             // "...?NoticeUID=A%20B%26C&WidgetGuid=&asPopupView=true".
-            var redirectUrl = GetScreenLink(@"Community.Tendering.OpportunityDetail", @"Index", null) + "?NoticeUID=" + Uri.EscapeDataString(RedirectToOpportunityDetailNoticeUID ?? string.Empty) + "&WidgetGuid="+ RedirectToOpportunityDetailWidgetGuid + "&asPopupView=true";
+            var redirectUrl = ScreenResolver.GetScreenLink(@"Community.Tendering.OpportunityDetail", @"Index", null) + "?NoticeUID=" + Uri.EscapeDataString(RedirectToOpportunityDetailNoticeUID ?? string.Empty) + "&WidgetGuid="+ RedirectToOpportunityDetailWidgetGuid + "&asPopupView=true";
             // The writer is disposed as soon as the redirect has been written.
             using (HtmlTextWriter _htmlwriterHtml = this.CreateHtmlTextWriter())
             {

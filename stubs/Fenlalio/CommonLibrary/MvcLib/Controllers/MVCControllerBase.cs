@@ -178,12 +178,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The translated label of the screen; with no translation, the default text.
         public string GetScreenLabelSentenceValue(string screenCode, string defaultValue) => defaultValue;
 
-        // The URL of a screen's action; the code is "Release.Area.Controller". This web application answers the screens of every application.
+        // The URL of a screen's action; the code is "Release.Area.Controller".
         public string GetScreenLink(string screenCode, string action, Fenlalio.CommonLibrary.Common.ApplicationNamesEnum? application = null)
-        {
-            string[] names = screenCode.Split('.');
-            return VirtualPathUtility.ToAbsolute("~/" + names[names.Length - 2] + "/" + names[names.Length - 1] + "/" + action);
-        }
+            => Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetScreenLink(screenCode, action, application);
         // ... and with no default text given, none.
         public string GetScreenLabelSentenceValue(string screenCode) => null;
 
