@@ -218,5 +218,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("SEARCH RESULTS FOR &#39;buyers&#39;", body);
             StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
         }
+
+        // The procedure profile catalog management: it opens on the perspective its Index link names (the drafts), and its quick search
+        // keeps the words and lists no catalog (the plain stand-in finds none).
+        [Test]
+        public void TheCatalogManagementOpensOnTheNamedPerspectiveAndItsQuickSearchListsNoCatalog()
+        {
+            HttpStatusCode status;
+            const string screen = "ProcedureProfile/ProcedureProfileCatalogManagement/";
+            string body = WebApplication.Get(screen + "Index?Perspective=Draft", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("DRAFT CATALOGS", body);
+            StringAssert.Contains("grdResultList_thStateCol", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get(screen + "QuickSearchAjax?perspective=Draft&initAction=Index&allWords2Search=profile&displayAdvancedParams=false&__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;profile&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
+        }
     }
 }

@@ -46,6 +46,9 @@ namespace Fenlalio.CommonLibrary.Messages
         // A rule the input breaks, shown as an error (the ad campaign edit's dates).
         ValidationMessage = Error,
         // A done action's notice (the ad type management's folder created).
-        OK = Success
+        OK = Success,
+        // The procedure profile catalog management's names of a done action's notice and of the plain notice (a folder deleted, or not).
+        SUCCEEDED = Success,
+        INFORM = Information
     }
 }

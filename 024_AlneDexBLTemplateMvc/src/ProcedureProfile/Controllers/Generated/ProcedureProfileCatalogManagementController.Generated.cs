@@ -3,30 +3,16 @@ using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DIWeaving.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.TransitionHistory;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Action;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.DTOAdapter;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.BI.MvcLib.Diagnostics;
-using Fenlalio.CommonLibrary.EntitiesBase.Common.Session;
-using Fenlalio.CommonLibrary.MvcLib.Difference;
-using AlneDex.DataSheetManager.Services;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProcedureDocuments;
 using AlneDex.Services.Community.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Entities.Search.QueryParameters;
-using AlneDex.Services.Community.Contracts.Entities.Search.ResultContainers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProcedureDocuments;
-using Fenlalio.CommonLibrary.BaseTreeException;
-using AlneDex.BLTemplate.Client.Marketplace.ProcedureProfile.Helpers;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Catalogs.ProcedureProfile.Entitites;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -165,7 +151,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			// other than Index. Only Index has a link builder here.
 			string hyperLink = null;
 			if (Model != null) {
-				if (Model.InitAction == ProcedureProfileCatalogManagementInitAction.Index) {
+				if (Model.InitAction == ProcedureProfileCatalogManagementInitActionEnum.Index) {
 					hyperLink = GetIndexHyperLink();
 				}
 			}

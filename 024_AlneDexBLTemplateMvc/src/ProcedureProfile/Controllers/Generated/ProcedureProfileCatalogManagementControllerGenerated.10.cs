@@ -4,22 +4,18 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Enumerators;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.BusinessDataCustomizations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
@@ -713,10 +709,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				// one header gets a directional style.
 				switch(Model.SearchCriteria.Value.OrderParam.Value)
 				{
-					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.Name:
+					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.Name_ASC:
 						NameCol.OrderByButton.CssClass = "OrderByButtonASC";
 						break;
-					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.NameDescending:
+					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.Name_DESC:
 						NameCol.OrderByButton.CssClass = "OrderByButtonDESC";
 						break;
 					default:
@@ -738,10 +734,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				// to the current order.
 				switch(Model.SearchCriteria.Value.OrderParam.Value)
 				{
-					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.CatalogVersion:
+					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.CatalogVersion_ASC:
 						CatalogVersionCol.OrderByButton.CssClass = "OrderByButtonASC";
 						break;
-					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.CatalogVersionDescending:
+					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.CatalogVersion_DESC:
 						CatalogVersionCol.OrderByButton.CssClass = "OrderByButtonDESC";
 						break;
 					default:
@@ -763,10 +759,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				// according to the current order.
 				switch(Model.SearchCriteria.Value.OrderParam.Value)
 				{
-					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.DocumentsCatalogVersion:
+					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.DocumentsCatalogVersion_ASC:
 						DocumentsCatalogVersionCol.OrderByButton.CssClass = "OrderByButtonASC";
 						break;
-					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.DocumentsCatalogVersionDescending:
+					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.DocumentsCatalogVersion_DESC:
 						DocumentsCatalogVersionCol.OrderByButton.CssClass = "OrderByButtonDESC";
 						break;
 					default:
@@ -788,10 +784,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				// current order.
 				switch(Model.SearchCriteria.Value.OrderParam.Value)
 				{
-					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.State:
+					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.State_ASC:
 						StateCol.OrderByButton.CssClass = "OrderByButtonASC";
 						break;
-					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.StateDescending:
+					case AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileCatalogIndexedSearchOrderParamDataContract.State_DESC:
 						StateCol.OrderByButton.CssClass = "OrderByButtonDESC";
 						break;
 					default:

@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -19,14 +18,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-    using Fenlalio.CommonLibrary.MetaModels.ScreenDataNodes;
-    using Fenlalio.CommonLibrary.MetaModels.ScreenDataNodes.Enums;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
     
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated.Marketplace;
     
     public abstract partial class ProcedureProfileCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementModel>
     {

@@ -1,14 +1,9 @@
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Views;
-using AlneDex.BLTemplate.Services.Contracts.Factories;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileCatalogManagement;
-using AlneDex.CommonBusiness.Mvc.Layout;
-using AlneDex.Mvc.Marketplace.Marketplace.Views.Partials;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.DataGridImproved;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -27,7 +22,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using System.Web.Helpers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.Mvc.Community.CommunityCommon.Helpers;
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
     /// <summary>

@@ -1,57 +1,13 @@
-using AlneDex.Archive.Azure.Client.Generated;
-using AlneDex.Archive.Azure.Storage;
-using AlneDex.Archive.Azure.Storage.Generated;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Services.Contracts.Client.Generated;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Messages;
-using AlneDex.BusinessItemLibrary.Configuration;
 using AlneDex.CommonBusiness.Mvc.Resources;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Triggers;
-using AlneDex.CommonBusiness.Services.Contracts.CommonModels;
-using AlneDex.CommonBusiness.Services.Contracts.Dictionary.Enumerations;
-using AlneDex.CommonBusiness.Services.Contracts.Marketplace.Entities.Base;
-using AlneDex.DataSheetManager.DataSheets;
-using AlneDex.DataSheetManager.DataSheets.Schemas.Generated;
-using AlneDex.Mvc.Community.Notifications;
-using AlneDex.Mvc.Community.Notifications.Controllers;
-using AlneDex.Mvc.Marketplace.Application;
-using AlneDex.Mvc.Marketplace.ContextualHelp;
-using AlneDex.Mvc.Marketplace.Exceptions;
-using AlneDex.Mvc.Marketplace.Extensions;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.I18n.Messages;
-using AlneDex.Mvc.Marketplace.JavaScripts;
-using AlneDex.Mvc.Marketplace.Menus;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.Mvc.Marketplace.VM;
-using AlneDex.ProcurementProcedureProfile.Engine.ConfigurationForm.Extensions;
-using AlneDex.ProcurementProcedureProfile.Engine.ConfigurationForm.LocalDataStructures.Parser;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Base;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Configuration;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Extensions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.JavaScripts;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Progress;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Survey;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Resources;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Components;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Extensions;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Filters.GroupedDocuments;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Client.Generated;
-using AlneDex.Services.Marketplace.Contracts.Commands.ProcedureProfile.Generated;
-using AlneDex.Services.Marketplace.Contracts.DTO.ModelMap.Generated;
-using AlneDex.Services.Marketplace.Contracts.DTO.ModelMap.Generic;
-using AlneDex.Services.Marketplace.Contracts.Entities;
 using AlneDex.Services.Marketplace.Contracts.Enumerations;
-using AlneDex.Services.Marketplace.Contracts.EventArguments;
-using AlneDex.Services.Marketplace.Contracts.Extensions;
-using AlneDex.Services.Marketplace.Contracts.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Queries;
-using AlneDex.Services.Marketplace.Contracts.Queries.ProcedureProfile.Generated;
 using System.Net.Mail;
 using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
@@ -63,16 +19,7 @@ using System.Web.Mvc.Async;
 using System.Web.Security;
 using System.Web.SessionState;
 using System.Drawing.Imaging;
-using AlneDex.CommonBusiness.Services.Client.Generated;
-using ProcedureParticipantDTO = AlneDex.CommonBusiness.Services.Contracts.Marketplace.Entities.Base.ProcedureParticipantDTO;
-using ContractDTO = AlneDex.Services.Marketplace.Contracts.Entities.ContractDTO;
-using ContractTypeDTO = AlneDex.Services.Marketplace.Contracts.Entities.ContractTypeDTO;
-using ContractModelModelMemberMap = AlneDex.Services.Marketplace.Contracts.DTO.ModelMap.Generated.ContractModelModelMemberMap;
-using AlneDex.DataSheetManager.DataSheets.B2B.SubmitProposal.Generated;
-using AlneDex.DataSheetManager.DataSheets.Schemas.Navireo.Generated;
-using AlneDex.Mvc.Community.Notifications.Utils.Resources;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Resources;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -96,18 +43,18 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			{
 				// One wrapper holding the help resource serves as HelpText, Title and Text, so the
 				// link's caption, tooltip and help always show the same string.
-				Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper hp_grdCustomQueryResultGridLnkLinkChangePagingStyle = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(AlneDex.BLTemplate.Mvc.ProcedureProfile.Resources.ProcedureProfileCatalogManagementResources.Get_grdCustomQueryResultGridLnkLinkChangePagingStyleHelp(),true);
+				Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper hp_grdCustomQueryResultGridLnkLinkChangePagingStyle = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(AlneDex.BLTemplate.Mvc.ProcedureProfile.Resources.ProcedureProfileCatalogManagementResources.Get_grdCustomQueryResultGridLnkLinkChangePagingStyleHelp());
 				this._grdCustomQueryResultGridLnkLinkChangePagingStyle = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink("BusinessLine.ProcedureProfile.ProcedureProfileCatalogManagement.grdCustomQueryResultGrid_lnkLinkChangePagingStyle"
 							)
 				{
 					Controller = this,
 					Id = @"grdCustomQueryResultGrid_lnkLinkChangePagingStyle",
-					IsVisible = (Fenlalio.CommonLibrary.MvcLib.Expressions.VisibilityValueWrapper)(new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => {return (bool?)(true);})),
+					IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => {return (bool?)(true);}),
 					ParentElement = this._grdCustomQueryResultGrid,
 					HelpText = hp_grdCustomQueryResultGridLnkLinkChangePagingStyle,
 					Title = hp_grdCustomQueryResultGridLnkLinkChangePagingStyle,
 					Text = hp_grdCustomQueryResultGridLnkLinkChangePagingStyle,
-					OpenInNewWindow = (Fenlalio.CommonLibrary.MvcLib.Expressions.OpenElementInNewWindowValueWrapper)(new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() => {return (bool)(false);}))};
+					OpenInNewWindow = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() => {return (bool)(false);})};
 				if (this._grdCustomQueryResultGridLnkLinkChangePagingStyle.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
 				{
 					List<object> _inlineAttrSentenceValues = new List<object>();

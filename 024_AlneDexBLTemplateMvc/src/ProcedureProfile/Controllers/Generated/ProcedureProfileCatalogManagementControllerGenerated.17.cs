@@ -7,20 +7,14 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
-using Fenlalio.CommonLibrary.MvcLib.AutomatedActions;
-using Fenlalio.CommonLibrary.MvcLib.AutomatedActions.Action;
-using Fenlalio.CommonLibrary.MvcLib.AutomatedActions.Client;
-using Fenlalio.CommonLibrary.MvcLib.AutomatedActions.Entity;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mails;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datasources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Refresh;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
@@ -29,7 +23,6 @@ using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using Fenlalio.CommonLibrary.MetaModels.Views;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     public abstract partial class ProcedureProfileCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureProfileCatalogManagementModel>

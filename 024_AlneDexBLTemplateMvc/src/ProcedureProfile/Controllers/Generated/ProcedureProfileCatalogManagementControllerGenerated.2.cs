@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using CommonMvcTexts = Fenlalio.CommonLibrary.MvcLib.Properties.Texts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Messages;
 
-using Fenlalio.BI.MvcLib.Widgets;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
@@ -24,17 +23,10 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.ServiceContracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Enums;
-using AlneDex.BusinessItemLibrary.Extensions;
 
-using AlneDex.Mvc.Base.Extensions;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.Mvc.Marketplace.Models.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.DataSets;
 
-using AlneDex.ProcurementProcedureDocuments.Engine;
-using AlneDex.Mvc.Marketplace.DataSets.Extensions;
-using AlneDex.Mvc.Marketplace.DataSets.Documents;
 
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
@@ -97,13 +89,13 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 // Initial Namespace AdvanceSearchSelector
                 if (!_currentPerspective.HasValue)
                     _currentPerspective=perspective;
-                InitializeModel(processBoundArgs : ProcessFolderBoundArguments);
-                Model.CurrentPageName=new StringValueWrapper(GetScreenLabelSentenceValue(screenCode: ScreenCode, label: "Procurement Procedure Catalog Management"));
+                InitializeModel(ProcessFolderBoundArguments);
+                Model.CurrentPageName=new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Procurement Procedure Catalog Management"));
             }
             ActionResult vResult = new EmptyResult();
             // Credits are checked before anything runs; on failure a message is added and a full
             // view is returned only for non-Ajax requests, while Ajax calls get an empty result.
-            if(HasCreditsToPerformAction(serviceMethodToCheck: "ProcedureProfileCatalogManagement.Folder"))
+            if(HasCreditsToPerformAction("ProcedureProfileCatalogManagement.Folder"))
             {
                 // The before-action hook can veto the action; when it does, the internal action
                 // and the after hook are both skipped.
@@ -114,7 +106,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     // The view is credited only when the action reports success, so failed actions
                     // are not charged.
                     if(IsActionSuccesful())  
-                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(controller : this, screenAction : ScreenCode + ".ProcedureProfileCatalogManagement.Folder", modelName : "ProcedureProfileCatalogManagement", elementType : "BusinessLine");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".ProcedureProfileCatalogManagement.Folder", "ProcedureProfileCatalogManagement", "BusinessLine");
                 }
                 else
                 {
@@ -166,20 +158,20 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 // Initial Namespace AdvanceSearchSelector
                 if (!_currentPerspective.HasValue)
                     _currentPerspective=perspective;
-                InitializeModel(processBoundArgs : ProcessDeleteFolderBoundArguments);
-                Model.CurrentPageName=new StringValueWrapper(GetScreenLabelSentenceValue(screenCode: ScreenCode, label: "Procurement Procedure Catalog Management"));
+                InitializeModel(ProcessDeleteFolderBoundArguments);
+                Model.CurrentPageName=new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Procurement Procedure Catalog Management"));
             }
             ActionResult vResult = new EmptyResult();
             // Same credit, hook and crediting sequence as Folder, keyed on the DeleteFolder
             // service method and screen action.
-            if(HasCreditsToPerformAction(serviceMethodToCheck: "ProcedureProfileCatalogManagement.DeleteFolder"))
+            if(HasCreditsToPerformAction("ProcedureProfileCatalogManagement.DeleteFolder"))
             {
                 if(ExecuteBeforeActionMetaAction(actionName : "DeleteFolder"))
                 {
                     vResult = DeleteFolderInternal();
                     ExecuteAfterActionMetaAction(actionName : "DeleteFolder");
                     if(IsActionSuccesful())  
-                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(controller : this, screenAction : ScreenCode + ".ProcedureProfileCatalogManagement.DeleteFolder", modelName : "ProcedureProfileCatalogManagement", elementType : "BusinessLine");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".ProcedureProfileCatalogManagement.DeleteFolder", "ProcedureProfileCatalogManagement", "BusinessLine");
                 }
                 else
                 {
@@ -240,7 +232,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             // is queued and nothing is searched or rewritten.
             if(!ValidateSearchModel())
             {
-                AddMessageToPanel(messageType : MessageType.Warning, sentences : string.Format(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
+                AddMessageToPanel(MessageType.Warning, string.Format(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
                 return new EmptyResult();
             }
             // Searching runs before the fields and grid are rebuilt so both reflect the new
@@ -267,7 +259,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             if(!ValidateSearchModel())
             {
-                AddMessageToPanel(messageType : MessageType.Warning, sentences : string.Format(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
+                AddMessageToPanel(MessageType.Warning, string.Format(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
                 return new EmptyResult();
             }
             PerformSearch(false);

@@ -12,28 +12,17 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditBoxes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditBoxes.EditClasses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.TriggerFilters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.TriggerRenders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using Fenlalio.CommonLibrary.MvcLib.Controls.HtmlControlsExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.FileManager;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Model;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Specifications;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Data.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.References;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Client;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

@@ -3,31 +3,21 @@ using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using Fenlalio.CommonLibrary.Common.BaseEnvironment.Requests;
 using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.ComplexDesigns;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Logger;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Common.BaseEnvironment.Structs.Security;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Fields;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ServiceProxy;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Header;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Navigation;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Properties.Settings.ValueMvcNodeTypes;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ServiceInterfaces;
-using Vortal.BI.MVCLib.Models;
-using Vortal.BI.MVCLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
-	public abstract partial class ProcedureProfileCatalogManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementModel> {
+	public abstract partial class ProcedureProfileCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementModel> {
 
 		#region DeleteFolder
 

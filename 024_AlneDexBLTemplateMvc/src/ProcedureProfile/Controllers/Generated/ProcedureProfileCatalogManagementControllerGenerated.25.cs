@@ -6,17 +6,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.CatalogMaintenance;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.Search;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.CatalogEntryMetaModel;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Common;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
-using AlneDex.BLTemplate.Services.Contracts.Advertisement;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.Common.Models;
-using AlneDex.BLTemplate.Mvc.Advertisement.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Util;
@@ -25,16 +19,13 @@ using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.Common;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.UI.UIElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.DynamicComponent;
 
 #region import
 
 using System;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Common.EntitiesBase.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -42,12 +33,9 @@ using Fenlalio.CommonLibrary.MvcLib.Util;
 using System.Web.UI;
 using Newtonsoft.Json;
 
-using Fenlalio.CommonLibrary.Translator.Services.MVC.Contract.Transactions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.UI.UIElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.DynamicComponent;
 
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 
@@ -55,16 +43,10 @@ using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using System.Collections.Generic;
 
 using AlneDex.BLTemplate.Services.Contracts.Common;
-using AlneDex.BLTemplate.Mvc.Common.Models;
 using AlneDex.BLTemplate.Mvc.Common;
-using AlneDex.BLTemplate.Mvc.Common.Models.ViewElements;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Parameters;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using Fenlalio.CommonLibrary.MvcBase.NotificationService.Services.MVC.Contract;
 using System.Web.Security;
-using Fenlalio.CommonLibrary.MvcBase.UserManagement.UI.Application;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Common.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.ViewElements;
@@ -358,7 +340,7 @@ public abstract partial class ProcedureProfileCatalogManagementControllerGenerat
 				InitProcedureProfileCatalogManagementModelResponseMessage _response = null;
 
 				// init model
-				using (ProcedureProfileServiceClient _client = new ProcedureProfileServiceClient())
+				using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient _client = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
 				{
 					// creating request
 				InitProcedureProfileCatalogManagementModelRequestMessage _request = new InitProcedureProfileCatalogManagementModelRequestMessage(CurrentUserContext);

@@ -10,16 +10,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Generated;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Service.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-    public abstract class ProcedureProfileCatalogManagementControllerGenerated:BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementModel>
+    public abstract partial class ProcedureProfileCatalogManagementControllerGenerated:BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogManagementModel>
     {
         #region Declarations
         protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid _grdCustomQueryResultGrid;
         #endregion Declarations
         #region Properties
         /// <summary>

@@ -11,31 +11,22 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcLib.Converters;
-    using Fenlalio.CommonLibrary.MvcLib.MainFrame.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.MainFrame.Models;
     using System.Net.Mail;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.MainFrame.Custom.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MetaModels.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.MainFrame.MainMVCFactory;
     using System.Configuration;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
     using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-    using Fenlalio.CommonLibrary.Common.STS;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Views.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-    using ViewFormatters = Fenlalio.CommonLibrary.MvcBase.Common.Models.MvcBaseViewFormatters;
     
 #line hidden
     #endregion
@@ -72,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             // parameters or the call throws.
             this.Model.SearchExecuted.Value = true;
             
-            using(ProcedureProfileServiceClient client = new ProcedureProfileServiceClient())
+            using(AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient client = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
             {
                 
                 CustomListDataContract<ProcedureProfileCatalogIndexedSearchQueryResultSetDataContract> dcCustomListDataContract1 = null;

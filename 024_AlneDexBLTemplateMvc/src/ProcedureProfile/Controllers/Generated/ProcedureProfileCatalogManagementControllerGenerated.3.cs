@@ -1,6 +1,5 @@
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Models.Views;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -11,41 +10,15 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Operations;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationRules;
 
-using AlneDex.Mvc.Community.ProcurementProcedureEvaluationGrid.Models;
-using AlneDex.Mvc.Marketplace.GlobalSearch.Models;
-using AlneDex.Mvc.Marketplace.LifeCalendarEvent.Models;
-using AlneDex.Mvc.Marketplace.MarketplaceOpportunityProcedureLink.Models;
-using AlneDex.Mvc.Marketplace.Opportunity.Models;
-using AlneDex.Mvc.Marketplace.OpportunityInstitutionalUserLink.Models;
-using AlneDex.Mvc.Marketplace.OpportunityNote.Models;
-using AlneDex.Mvc.ProcurementProcedureExecution.ProcurementProcedureEvaluationGrid.Models;
-using AlneDex.Mvc.Marketplace.PortfolioFavoriteItem.Models;
-using AlneDex.Mvc.Marketplace.ProcedureOfDeveloperInterest.Models;
-using AlneDex.Mvc.Marketplace.ProcedureParticipationInterest.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfileCatalog.Models;
-using AlneDex.Mvc.ProcurementProcedureDocuments.ProcurementProcedureProposalDocument.Models;
-using AlneDex.Mvc.ProcurementProcedureDocuments.ProcurementProcedureProposalTechnicalComplianceAnalysis.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementProcedureForm.Models;
-using AlneDex.Mvc.ProcurementProcedureExecution.ProcurementProcedureProposal.Models;
-using AlneDex.Mvc.Community.StatisticalCriteria.Models;
-using AlneDex.Mvc.Community.StatisticalCriteriaProperty.Models;
-using AlneDex.Mvc.Marketplace.TenderPrequalification.Models;
 
-using AlneDex.Mvc.BusinessItemLibrary.Templates.Form.Models;
-using AlneDex.Mvc.BusinessItemLibrary.Templates.TemplateType.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfileCatalog.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureProfileCatalog.Models.Generated;
-using AlneDex.Mvc.ProcurementProcedureDocuments.ReviewerEvaluationProcess.Controllers.Generated;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.TenderDocumentsToken.MofidedDocuments.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -173,7 +146,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     Title = toolTipText,
 					LoadMSDropdownScript = false,
 					DropDownOrientation = MVCViewEnumDropDownOrientation.Horizontal,
-					ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogStateValueNode, ProcedureProfileCatalogStateDataContract?>(Model.ProcedureProfileCatalogStates, itemState => new MVCViewOption("Marketplace.ProcedureProfile.ProcedureProfileCatalogState." + itemState.Value.ToString()){Text = new StringValueWrapper(itemState.Value.ToString()) , Value = new StringValueWrapper(((int)itemState.Value).ToString()) , Selected = Model.SearchCriteria.Value.State.HasValue && ( Model.SearchCriteria.Value.State.Value.Equals(itemState.Value)) }  )					
+					ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileCatalogStateDataContractValueNode, ProcedureProfileCatalogStateDataContract?>(Model.ProcedureProfileCatalogStates, itemState => new MVCViewOption("Marketplace.ProcedureProfile.ProcedureProfileCatalogState." + itemState.Value.ToString()){Text = new StringValueWrapper(itemState.Value.ToString()) , Value = new StringValueWrapper(((int)itemState.Value).ToString()) , Selected = Model.SearchCriteria.Value.State.HasValue && ( Model.SearchCriteria.Value.State.Value.Equals(itemState.Value)) }  )					
                 };
 				
 					// Records the state screen code once, via AddIfNew, because each option is

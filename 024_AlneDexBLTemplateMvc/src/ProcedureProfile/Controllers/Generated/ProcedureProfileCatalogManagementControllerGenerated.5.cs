@@ -8,50 +8,26 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.Authorization.AccessFilters;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Authentication;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Sessions;
 using Fenlalio.CommonLibrary.Services.Proxies;
-using Fenlalio.CommonLibrary.Services.Proxies.Authentication;
-using Fenlalio.CommonLibrary.Services.Proxies.CommonServices;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.General;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AccessFilters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Responsiveness;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Operations.Queries;
 
 
-using AlneDex.CommonBusiness.Services.Contracts.Messages.Workflow.Queries;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Extensions;
-using AlneDex.Services.Marketplace.Contracts.Messages.Operations;
-using AlneDex.Services.Community.Contracts.Messages.Community;
-using AlneDex.Services.Marketplace.BusinessEntities;
-using AlneDex.Services.Community.BusinessEntities;
-using AlneDex.Services.Community.BusinessEntities.Community;
-using AlneDex.Mvc.MarketplaceHome;
-using AlneDex.Mvc.MarketplaceHome.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
-using AlneDex.Mvc.Marketplace.Shared.Extensions;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.MarketPlace.Extensions;
-using AlneDex.Services.Marketplace.BusinessEntities.Template;
-using AlneDex.Services.Marketplace.Contracts.Messages.Template;
-using AlneDex.Mvc.BusinessLineTemplate.ProcedureProfile.Models;
-using AlneDex.Mvc.BusinessLineTemplate.ProcedureProfile;
 using Newtonsoft.Json;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
@@ -185,7 +161,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				// and blocks the form while the call runs. The words to search are read from
 				// _txtAllWords2Search when the click happens, URI-encoded, and
 				// displayAdvancedParams is always sent as "false".
-				if ((_btnGoButton.Text) is StringFormatValueWrapper) { List<dynamic> _listFormat = new List<dynamic>(); StringFormatValueWrapper _tempBtnGoButtonText0 = (StringFormatValueWrapper)_btnGoButton.Text; foreach (IValueWrapper<string> _btnGoButtonTextFormatValue in _tempBtnGoButtonText0.Values) { _listFormat.Add(new { name = string.Empty, value = _btnGoButtonTextFormatValue.HasValue ? _btnGoButtonTextFormatValue.Value : string.Empty }); } ((MVCViewElement)_btnGoButton).Attributes.Add("data-sentencevalues", Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_listFormat)); } MVCViewElementTriggerCollection l = ((MVCViewElement)_btnGoButton).OnClick; MVCViewElementCallActionTrigger _l = new MVCViewElementCallActionTrigger(); _l.AreaName = AREA_NAME; _l.ControllerName = "ProcedureProfileCatalogManagement"; _l.ActionName = "QuickSearchAjax"; _l.UseAjax = true; _l.BlockForm = true; _l.Method = HttpVerbs.Post; MVCViewElementCallActionTrigger b = _l; b.Arguments = new MVCViewArgumentCollection();  b.Arguments.Add(new MVCViewArgument(){ Name =  "perspective", Value = new StringValueWrapper(((ProcedureProfileCatalogManagementModelGenerated)Model).CurrentPerspective.ToString())}); b.Arguments.Add(new MVCViewArgument(){ Name =  "initAction", Value = new StringValueWrapper(((ProcedureProfileCatalogManagementModelGenerated)Model).InitAction.ToString())}); b.Arguments.Add(new MVCViewArgument(){ Name =  "allWords2Search", Value = new MVCViewFormElementArgumentValue(){ Element =  () => _txtAllWords2Search , AddEncodeUri = true }}); b.Arguments.Add(new MVCViewArgument(){ Name =  "displayAdvancedParams", Value = new StringValueWrapper("false")});l.Add(b);
+				if ((_btnGoButton.Text) is StringFormatValueWrapper) { List<dynamic> _listFormat = new List<dynamic>(); StringFormatValueWrapper _tempBtnGoButtonText0 = (StringFormatValueWrapper)_btnGoButton.Text; foreach (IValueWrapper<string> _btnGoButtonTextFormatValue in _tempBtnGoButtonText0.Values) { _listFormat.Add(new { name = string.Empty, value = _btnGoButtonTextFormatValue.HasValue ? _btnGoButtonTextFormatValue.Value : string.Empty }); } ((MVCViewElement)_btnGoButton).Attributes.Add("data-sentencevalues", Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_listFormat)); } MVCViewElementTriggerCollection l = ((MVCViewElement)_btnGoButton).OnClick; MVCViewElementCallActionTrigger _l = new MVCViewElementCallActionTrigger(); _l.AreaName = AREA_NAME; _l.ControllerName = "ProcedureProfileCatalogManagement"; _l.ActionName = "QuickSearchAjax"; _l.UseAjax = true; _l.BlockForm = true; _l.Method = HttpVerbs.Post; MVCViewElementCallActionTrigger b = _l; b.Arguments = new MVCViewArgumentCollection();  b.Arguments.Add(new MVCViewArgument(){ Name =  "perspective", Value = new StringValueWrapper(((AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated.ProcedureProfileCatalogManagementModelGenerated)Model).CurrentPerspective.ToString())}); b.Arguments.Add(new MVCViewArgument(){ Name =  "initAction", Value = new StringValueWrapper(((AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated.ProcedureProfileCatalogManagementModelGenerated)Model).InitAction.ToString())}); b.Arguments.Add(new MVCViewArgument(){ Name =  "allWords2Search", Value = new MVCViewFormElementArgumentValue(){ Element =  () => _txtAllWords2Search , AddEncodeUri = true }}); b.Arguments.Add(new MVCViewArgument(){ Name =  "displayAdvancedParams", Value = new StringValueWrapper("false")});l.Add(b);
 				//#endregion
 				
 				ViewData["btnGoButton"] = _btnGoButton;

@@ -174,10 +174,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 						Controller = this,
 						CssClass = "BreadCrumbLabel"
 					};
-				// The label is used through its MVCViewSpan form so Text can be set on it; the
-				// cast assumes MVCViewLabel derives from MVCViewSpan and throws
-				// InvalidCastException otherwise.
-				var linkProcedureProfileCatalogManagementBreadCrumb = (MVCViewSpan) linkProcedureProfileCatalogManagementBreadCrumbLabel;
+				var linkProcedureProfileCatalogManagementBreadCrumb = linkProcedureProfileCatalogManagementBreadCrumbLabel;
 				linkProcedureProfileCatalogManagementBreadCrumb.Text = new StringValueWrapper("Procedure Profile Catalog Management");
 				_breadcrumb._list.Add(linkProcedureProfileCatalogManagementBreadCrumb);
 				

@@ -23,6 +23,13 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
         [EnumMember]
         State_ASC,
         [EnumMember]
-        State_DESC
+        State_DESC,
+        // The orders of the catalog management's folders: the last modified, the created and the published first.
+        [EnumMember]
+        LastModifiedOn,
+        [EnumMember]
+        CreatedOn,
+        [EnumMember]
+        PublishedOn
     }
 }

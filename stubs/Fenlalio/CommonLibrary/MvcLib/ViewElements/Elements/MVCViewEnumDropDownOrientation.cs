@@ -41,6 +41,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Invisible = Default,
         // The user management bulk action's lists: below the field, aligned on its left.
         DownLeft = BottomLeft,
-        LeftAlign = BottomLeft
+        LeftAlign = BottomLeft,
+        // The procedure profile catalog management's state list: its options side by side.
+        Horizontal
     }
 }

@@ -152,6 +152,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the video tutorial management screen's 1.
         LimitedTextLink = Pagination,
         // ... and its bulk action's 0.
-        Clean = Normal
+        Clean = Normal,
+        // ... and the procedure profile catalog management's: its 0 and its 1.
+        StandardPages = Normal,
+        PagingTokens = Pagination
     }
 }

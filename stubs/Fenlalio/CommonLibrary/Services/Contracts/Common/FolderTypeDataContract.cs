@@ -77,6 +77,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the catalog team management screen's name of the folder a user saves (the standard reset).
         Static = Search,
         // ... and the video tutorial management screen's name of the folder its search resets to (the standard reset).
-        Builtin = Search
+        Builtin = Search,
+        // ... and the procedure profile catalog management screen's names of the query builder folder (the custom path) and of the
+        // standard folder (its reset is the standard one).
+        ReportCustom = Custom,
+        ReportDefault = Search
     }
 }
