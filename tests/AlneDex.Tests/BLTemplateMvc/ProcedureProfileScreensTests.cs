@@ -238,5 +238,33 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("SEARCH RESULTS FOR &#39;profile&#39;", body);
             StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
         }
+
+        // The procedure profile catalog team bulk action, as the catalog team management's Activate link opens it: its search keeps the
+        // words, and activating is refused without a ticked team and done on two.
+        [Test]
+        public void TheCatalogTeamBulkActivationRefusesNoTickedTeamAndActivatesTwo()
+        {
+            HttpStatusCode status;
+            const string screen = "ProcedureProfile/ProcedureProfileCatalogTeamManagementBulkAction/";
+            const string catalog = "perspective=Activate&currentInitAction=Activate&catalogName=PP-1&catalogVersion=2";
+            string body = WebApplication.Get(screen + "Activate?" + catalog, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("PROCEDURETEAMS AVAILABLE FOR ACTIVATION", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get(screen + "QuickSearchAjax?" + catalog + "&allWords2Search=buyers&displayAdvancedParams=false&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;buyers&#39;", body);
+
+            string activate = screen + "ActivateProcedureTeams?" + catalog + "&__ModelKey=" + key + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            body = WebApplication.Get(activate, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("select at least one to activate", body);
+
+            body = WebApplication.Get(activate + "7,9", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("the operation was successful", body);
+        }
     }
 }

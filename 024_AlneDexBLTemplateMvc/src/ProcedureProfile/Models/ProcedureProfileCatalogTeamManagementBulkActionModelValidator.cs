@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.InternalAccess.Admin;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;

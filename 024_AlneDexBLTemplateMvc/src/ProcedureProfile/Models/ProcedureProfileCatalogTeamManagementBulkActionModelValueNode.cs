@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.InternalAccess.Admin;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 

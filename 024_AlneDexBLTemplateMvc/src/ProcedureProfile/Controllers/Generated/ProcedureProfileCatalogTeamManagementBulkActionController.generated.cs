@@ -1,31 +1,24 @@
-extern alias MVCBase;
 
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using MVCBase::Fenlalio.CommonLibrary.MvcLib.Controllers;
-using MVCBase::Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using MVCBase::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using MVCBase::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using MVCBase::Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using MVCBase::Fenlalio.CommonLibrary.Common;
-using MVCBase::Fenlalio.CommonLibrary.MvcLib.Attributes;
-using MVCBase::Fenlalio.CommonLibrary.MvcLib.Helper;
-using MVCBase::Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Helper;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.BI.MvcLib.CustomElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.EnumUtils;
-using Fenlalio.CommonLibrary.ControlsEvents.Utils;
-using Fenlalio.CommonLibrary.ControlsEvents.Utils.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcLib.TypeConverters;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataManagement;
 using Fenlalio.Translator.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated

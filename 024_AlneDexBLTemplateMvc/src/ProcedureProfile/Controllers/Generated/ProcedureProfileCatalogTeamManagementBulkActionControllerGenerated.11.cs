@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLineExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -16,7 +15,7 @@ using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
 	public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated :
-		Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineManagementControllerBase< AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel>
+		BusinessLineManagementControllerBase< AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel>
 	{
 		#region Element Initialization Methods
 

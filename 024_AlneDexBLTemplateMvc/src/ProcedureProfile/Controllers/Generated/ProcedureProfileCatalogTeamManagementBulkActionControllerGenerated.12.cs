@@ -10,28 +10,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.BI.Mvc.Controls.Chart.ViewElements;
-using Fenlalio.BI.Mvc.Controls.Dashboard.ViewElements;
-using Fenlalio.BI.Reporting.Mvc.ViewElements;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.Services;
 using AlneDex.Mvc.Marketplace.ProcedureTeams;
-using AlneDex.ProcedureProfileCatalogs.MetaModel;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ServiceContracts;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ServiceDefinitions;
-using AlneDex.ProcedureProfileCatalogs.Engine.Mvc.Models;
-using AlneDex.BusinessItemLibrary.Framework.Core.Context;
 using AlneDex.BusinessItemLibrary.MVC;
-using Fenlalio.ReferenceData.Mvc.Messages.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
@@ -1043,12 +1031,12 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				// suffix whichever column is sorted now. The class marks only the column that
 				// matches the current order: ascending gives "OrderByButtonASC", descending gives
 				// "OrderByButtonDESC", any other order gives the plain "OrderByButton".
-				if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.NameASC)
+				if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.Name_ASC)
 				{
 					// The name column is the current sort, ascending.
 					tdNameCol.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.NameDESC)
+				else if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.Name_DESC)
 				{
 					// The name column is the current sort, descending.
 					tdNameCol.OrderByButton.CssClass = "OrderByButtonDESC";					
@@ -1069,12 +1057,12 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				});
 				
 				// The description column uses the Description order values.
-				if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.DescriptionASC)
+				if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.Description_ASC)
 				{
 					// The description column is the current sort, ascending.
 					tdDescriptionCol.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.DescriptionDESC)
+				else if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.Description_DESC)
 				{
 					// The description column is the current sort, descending.
 					tdDescriptionCol.OrderByButton.CssClass = "OrderByButtonDESC";					
@@ -1096,12 +1084,12 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				
 				// The state column is keyed "ActivationState" for sorting, but its current
 				// direction is read from the IsActive order values.
-				if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.IsActiveASC)
+				if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.ActivationState_ASC)
 				{
 					// The state column is the current sort, ascending.
 					tdStateCol.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.IsActiveDESC)
+				else if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.ActivationState_DESC)
 				{
 					// The state column is the current sort, descending.
 					tdStateCol.OrderByButton.CssClass = "OrderByButtonDESC";					
@@ -1123,12 +1111,12 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				
 				// The origin column is keyed "BelongsTo" for sorting, but its direction is read
 				// from the Owner order values.
-				if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.OwnerASC)
+				if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.BelongsTo_ASC)
 				{
 					// The origin column is the current sort, ascending.
 					tdOriginCol.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.OwnerDESC)
+				else if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.BelongsTo_DESC)
 				{
 					// The origin column is the current sort, descending.
 					tdOriginCol.OrderByButton.CssClass = "OrderByButtonDESC";					
@@ -1150,12 +1138,12 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				
 				// The default column is keyed "Default" for sorting, and its direction is read
 				// from the IsDefault order values.
-				if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.IsDefaultASC)
+				if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.Default_ASC)
 				{
 					// The default column is the current sort, ascending.
 					tdDefaultCol.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.IsDefaultDESC)
+				else if (Model.SearchCriteria.Value.OrderParam.Value == ProcedureTeamIndexedSearchOrderParamDataContract.Default_DESC)
 				{
 					// The default column is the current sort, descending.
 					tdDefaultCol.OrderByButton.CssClass = "OrderByButtonDESC";					

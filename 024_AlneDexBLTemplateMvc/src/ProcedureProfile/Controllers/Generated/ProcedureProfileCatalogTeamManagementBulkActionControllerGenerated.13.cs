@@ -15,59 +15,30 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Resources;
     using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
-    using AlneDex.BusinessItemLibrary.MVC.BusinessListMVC;
-    using AlneDex.BusinessItemLibrary.MVC.BusinessListMVC.Models;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.BusinessListModel.DataContracts;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.BusinessListModel.DataContracts.Metamodel;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.BusinessListModel.Results;
-    using AlneDex.CommonBusiness.Mvc.AdvancedGrid;
-    using AlneDex.CommonBusiness.Mvc.AdvancedGrid.Models;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Configuration.Messages;
-    using AlneDex.CommonBusiness.Services.Contracts.Configuration.Metamodel;
-    using AlneDex.CommonBusiness.Services.Contracts.Properties.DataContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Properties.DataContracts.Metamodel;
-    using AlneDex.CommonBusiness.Services.Contracts.Properties.DataContracts.ProcurementDocuments;
-    using AlneDex.CommonBusiness.Services.Contracts.Properties.DataContracts.ProjectDocuments;
-    using AlneDex.CommonBusiness.Services.Contracts.Properties.DataContracts.Settings;
-    using AlneDex.CommonBusiness.Services.Contracts.Properties.Results;
-    using AlneDex.CommonBusiness.Services.Contracts.Tags.Selections.DataContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Toolbar.DataContracts;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Procurement.Structure;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Services.Community.Contracts.Generated;
-    using AlneDex.Services.Marketplace.Contracts.ParticipatingCompany.DataContracts.Generated;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.DataContracts.Generated;
     using Fenlalio.CommonLibrary.Common.Base;
     using Fenlalio.CommonLibrary.Common.Data;
-    using Fenlalio.CommonLibrary.DocumentsManager.DataContracts.Integration;
-    using Fenlalio.CommonLibrary.DocumentsManager.DataContracts.Integration.Results;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Extensions;
     using Fenlalio.CommonLibrary.MetaModels.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.Types;
     using Fenlalio.CommonLibrary.Models;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Enumerators;
-    using Fenlalio.CommonLibrary.MvcLib.ExportModel;
-    using Fenlalio.CommonLibrary.MvcLib.ExportModel.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ExportModel.Mapping;
-    using Fenlalio.CommonLibrary.MvcLib.ExportModel.Responses;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewTags;
     #pragma warning disable 1591
 
     /// <summary>
     /// bulk Management Controller Generated
     /// </summary>
     /// <version>1</version>
-    public abstract class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel> {
+    public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel> {
 
         /// <summary>
         /// Initializes <see cref="MVCViewSpan"/> element nameColMatchingResultNameElement.

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
 using System.Web.SessionState;
-using AlneDex.Services.Marketplace.Contracts.ProcedureEngine;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
@@ -13,10 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using AlneDex.Mvc.Marketplace.ProcedureEngine.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using AlneDex.Services.Community.Contracts.CompanyProfile;
 using Fenlalio.CommonLibrary.Common;
 
 

@@ -2,31 +2,20 @@ using System;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MayBe;
 using Fenlalio.CommonLibrary.DataContracts;
 using Fenlalio.CommonLibrary.Web;
-using Fenlalio.CommonLibrary.Tracing;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Translator.Contracts;
-using Fenlalio.CommonLibrary.Configuration.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Toolkit;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.Descriptors;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.AccessController;
-using Fenlalio.CommonLibrary.WorkflowView;
-using BusinessEnums = AlneDex.BusinessItemLibrary.Entities.Enumerations;
-using ComplexMetamodels = AlneDex.BusinessItemLibrary.ComplexItems.Metamodels;
 using ServicesContracts = AlneDex.ProcurementProcedureProfile.Engine.Contracts;
-using AlneDex.CommonBusiness.Mvc.Descriptors;
-using Fenlalio.CommonLibrary.TestingViews.Mvc.Descriptors;
 using NWContracts = AlneDex.ProcurementProcedureProfile.Engine.Contracts;
-using MPContracts = AlneDex.Mvc.Marketplace.ProcedureProfile.Contracts;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -36,19 +25,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.DrillDown.Descriptors;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Html;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Metamodels;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Contexts;
-using Fenlalio.CommonLibrary.Common.Navigation;
 using Newtonsoft.Json;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-	public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel>
+	public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel>
 	{
 		/// <summary>
 		/// Builds the result list's "Change paging style" link once; later calls return early

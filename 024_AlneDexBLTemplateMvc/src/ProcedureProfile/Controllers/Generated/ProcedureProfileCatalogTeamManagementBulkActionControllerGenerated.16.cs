@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Entities.Generation;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -14,9 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Properties;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-	using EXPRESS_EXTENSION = Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionExtensions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.SimpleData;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
 	using DataSources = Fenlalio.CommonLibrary.MvcLib.DataSources;
 	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;

@@ -5,15 +5,12 @@ using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsHandler;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using ScreenLabelResources = Fenlalio.CommonLibrary.MvcLib.Resources.ScreenLabels;
-using CommonValidationMessages = Fenlalio.CommonLibrary.Common.Resources.ValidationMessages;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-    public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel>
+    public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel>
     {
         #region Cleanup
 
@@ -107,7 +104,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             if (!Model.PageNumber.HasValue) Model.PageNumber.Value = 0;
             // Reads SearchCriteria.Value without a check, so InitializeModelAttributes must
             // already have created the search criteria object before this method runs.
-            if (!Model.SearchCriteria.Value.OrderParam.HasValue) Model.SearchCriteria.Value.OrderParam.Value = AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamIndexedSearchOrderParamDataContract.NAME;
+            if (!Model.SearchCriteria.Value.OrderParam.HasValue) Model.SearchCriteria.Value.OrderParam.Value = AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamIndexedSearchOrderParamDataContract.Name_ASC;
         }
 
         // pregătește pe model valorile necesare atribute de tip collection

@@ -10,21 +10,12 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.Common.Constants;
     using Fenlalio.CommonLibrary.DataContract;
-    using Fenlalio.BI.MvcLib.Components.Common.UIElements;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-    using Fenlalio.BI.MvcLib.Components.Common.Containers;
-    using Fenlalio.BI.MvcLib.Components.Common.BIPage;
-    using Fenlalio.BI.MvcLib.Components.Common;
     using Fenlalio.BI;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.BLTemplate.Mvc.Common.Controllers;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
-    using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.Metamodel;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Metamodel;
     using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-    using Fenlalio.BI.MvcLib.Components.ProgressBar.Models;
-    using Fenlalio.BI.MvcLib.Components.GridView.Models;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 

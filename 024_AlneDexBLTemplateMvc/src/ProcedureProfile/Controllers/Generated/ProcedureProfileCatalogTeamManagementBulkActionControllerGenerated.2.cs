@@ -2,41 +2,29 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using f = Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using g = AlneDex.BLTemplate.Mvc.ProcedureProfile.ModelsGenerated;
 using h = AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
-using v = Fenlalio.CommonLibrary.Validation.Generated;
 using vl = Fenlalio.CommonLibrary.Logger;
 using m = AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controls;
-using Fenlalio.CommonLibrary.Domain.Services.Criterias.Queries.Results;
 using Fenlalio.CommonLibrary.MvcBase.Controls;
-using Fenlalio.CommonLibrary.MvcBase.Models.ModelFilter;
 using Fenlalio.CommonLibrary.MvcBase.Routing;
 using Fenlalio.CommonLibrary.MvcBase.Session;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.ModelFilter;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Validation.Generated;
-using Fenlalio.ControllerBase.Controls;
 using Fenlalio.CommonLibrary.Data;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.ModelsGenerated;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.BusinessLine.Context;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Helpers;
-using Fenlalio.CommonLibrary.Domain.Services.Criterias.Queries.Results;
-using Fenlalio.BI.Mvc.Models.Common;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -189,7 +177,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 // Hides the back link when the browser history holds only this page, since there
                 // is nothing to go back to. The selector must stay in step with the back link's
                 // Id; renaming either one leaves the link always visible.
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement(null)
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement(null)
                 {
                     Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>"
                 });

@@ -6,23 +6,12 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.UserManagement;
-using Fenlalio.CommonLibrary.MvcLib.Objects.Generic.Nodes;
-using Fenlalio.CommonLibrary.MvcLib.Objects.Models;
-using Fenlalio.CommonLibrary.MVC.Persistence.Models;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.BIExpress.Definitions;
 using System.Web;
-using Fenlalio.BI.MvcLib.Models.ReportsHistory;
-using Fenlalio.BI.MvcLib.Helper;
-using Fenlalio.BI.MvcLib.Models.Running;
-using Fenlalio.BI.MvcLib.Providers;
 
 using WS =Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLayerControllers;
-using Fenlalio.BI.MvcLib.BusinessLayerControllers;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated { 
 	/// <summary>
@@ -197,7 +186,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             	// reads them when it creates the model.
             	_currentPerspective = _currentPerspective ?? ProcedureProfileCatalogTeamManagementBulkActionPerspectiveEnum.Delete;
             	_currentInitAction = ProcedureProfileCatalogTeamManagementBulkActionInitActionEnum.Delete;
-                InitializeModel(bind: true, bindingAction: ProcessDeleteBoundArguments);
+                InitializeModel(true, ProcessDeleteBoundArguments);
                 // The page title is resolved from the screen label for ScreenCode, with "Procedure
                 // Team Bulk Action" passed as the default text.
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Procedure Team Bulk Action"));

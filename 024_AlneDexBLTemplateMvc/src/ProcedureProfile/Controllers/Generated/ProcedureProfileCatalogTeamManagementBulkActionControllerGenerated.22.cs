@@ -4,39 +4,21 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.Translator.Services.Contracts.Dictionaries;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Methods;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Types;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Common.Core.Collections;
-using Fenlalio.CommonLibrary.Common.Entities.MessageManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Translations;
-using Fenlalio.CommonLibrary.Common.WorkPackages;
-using Fenlalio.CommonLibrary.Common.Engines;
-using Fenlalio.CommonLibrary.MetaModelManager.DynamicBehavior;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkPackages;
-using Fenlalio.CommonLibrary.Common.PerformanceMarks;
 using Fenlalio.CommonLibrary.Storage;
-using Fenlalio.CommonLibrary.ExtensionContainerLib.Contexts;
-using Fenlalio.CommonLibrary.Common.Dictionaries;
-using AlneDex.Services.Marketplace.Contracts.Proposals;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MessageManager.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Procedures;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.Mvc.Marketplace.BusinessDataBank;
-using AlneDex.BLTemplate.AccessCredits.MetaModel;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
-using Fenlalio.Translator.Services.Contracts.Entities;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
@@ -92,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     _currentPerspective = perspective;
                 }
                 _currentInitAction = currentInitAction;
-                InitializeModel(initProcess: false, assignArgumentsAction:new Action(ProcessChangePagingStyleBoundArguments));
+                InitializeModel(false, new Action(ProcessChangePagingStyleBoundArguments));
                 // The page name is set only on a freshly built model; a stored model keeps the
                 // name it already has.
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Procedure Team Bulk Action"));
@@ -264,7 +246,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 // before the model is built, so building the model for a page change skips the
                 // init transaction.
                 _currentInitAction = currentInitAction;AvoidCallingInitTransaction = true;
-                InitializeModel(initProcess: false, assignArgumentsAction:new Action(ProcessResultListGoToPageBoundArguments));
+                InitializeModel(false, new Action(ProcessResultListGoToPageBoundArguments));
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Procedure Team Bulk Action"));
             }
 
@@ -403,7 +385,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                     _currentPerspective = perspective;
                 }
                 _currentInitAction = currentInitAction;
-                InitializeModel(initProcess: false, assignArgumentsAction:new Action(ProcessResetSearchAjaxBoundArguments));
+                InitializeModel(false, new Action(ProcessResetSearchAjaxBoundArguments));
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Procedure Team Bulk Action"));
             }
 

@@ -2,12 +2,8 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
-using AlneDex.BLTemplate.Mvc.Models.Generated;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.CustomElements;
-using Fenlalio.CommonLibrary.MvcLib.CustomElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FaultHandler;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
@@ -18,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewList;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
@@ -148,7 +143,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
           {
           base.Model.SearchCriteria.Value = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamIndexedSearchQueryParametersModel();
           }
-         ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).OrderParam.Value = AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamIndexedSearchOrderParamDataContract.CreationDateDesc;
+         ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamIndexedSearchQueryParametersModel)base.Model.SearchCriteria.Value).OrderParam.Value = AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamIndexedSearchOrderParamDataContract.CUDDate;
           base.Model.PageNumber.Value = 0;
           base.Model.StartIndex.Value = 1;
           base.Model.EndIndex.Value = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);

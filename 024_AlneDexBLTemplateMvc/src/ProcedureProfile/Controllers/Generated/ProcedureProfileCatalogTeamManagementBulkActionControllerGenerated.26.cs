@@ -3,14 +3,11 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using System;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelMetadata;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.View;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Archive;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataSheet;
-    using Fenlalio.CommonLibrary.Services.Contracts.ProcedureProfileDocuments;
     using Fenlalio.CommonLibrary.Services.Contracts.Translator;
     using Fenlalio.CommonLibrary.SOA;
     using Newtonsoft.Json;
@@ -22,8 +19,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	/// Base for the bulk-action screen controller; subclasses supply the screen's actions and rely
 	/// on ResultListOrderByInternal and InitModelInternal here.
 	/// </summary>
-	public abstract class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : 
-			AlneDex.Mvc.Marketplace.ProcedureTeams.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel>	
+	public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : 
+			BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel>	
 	{
 		private AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionPerspectiveEnum? _currentPerspective;
 		private AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionInitActionEnum? _currentInitAction;

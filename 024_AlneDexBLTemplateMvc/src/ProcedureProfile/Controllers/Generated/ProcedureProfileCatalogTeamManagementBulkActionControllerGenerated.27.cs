@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     /// <summary>
     /// The ProcedureProfileCatalogTeamManagementBulkActionController Controller Generated class declaration.
     /// </summary>
-    public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel>
+    public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogTeamManagementBulkActionModel>
     {
         
         /// <summary>

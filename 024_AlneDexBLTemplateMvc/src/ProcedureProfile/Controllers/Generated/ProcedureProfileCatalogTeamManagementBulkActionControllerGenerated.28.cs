@@ -6,7 +6,6 @@ using System.Configuration;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MPTT;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcBase.Common;
@@ -30,17 +29,8 @@ using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.Security.Identity;
-using Fenlalio.CommonLibrary.MvcLib.Controls.SearchPage;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchResult;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StructuredTable;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.CpvCode;
-using AlneDex.Services.Marketplace.Contracts.NutsCode;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceTables;
-using AlneDex.Mvc.Marketplace.CpvCode.Models;
-using AlneDex.Mvc.Marketplace.NutsCode.Models;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -156,7 +146,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 		/// message panel. The result is always empty because output is written through the refresh
 		/// calls.
 		/// </summary>
-		protected virtual ActionResult InvokeMultipleProcedureTeamService(ServiceInvoker del, string successMsg, string warningMsg)
+		protected virtual ActionResult InvokeMultipleProcedureTeamService(ServiceInvoker<AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient, long> del, string successMsg, string warningMsg)
 		{
 			// If no selection holder is present, no service call is made and only the warning is
 			// shown.
@@ -166,7 +156,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				CustomList<long> selectedIds;
 				GetSelectedProcedureTeams(out selectedIds, out resultSetNode);
 				// The proxy is disposed right after the call, so del must not keep it.
-				using (ProcedureProfileServiceClient proxy = new ProcedureProfileServiceClient())
+				using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient proxy = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
 				{
 					del.Invoke(proxy, selectedIds);
 				}

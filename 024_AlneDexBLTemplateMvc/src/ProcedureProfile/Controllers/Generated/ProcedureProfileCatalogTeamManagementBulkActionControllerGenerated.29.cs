@@ -14,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.RouteMapping;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -26,31 +25,22 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.Utils.Expressions;
-    using Fenlalio.CommonLibrary.Direction.Enums;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Controllers;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Mail;
-    using Fenlalio.CommonLibrary.Scheduling.Obsolete;
-    using Fenlalio.CommonLibrary.Transactions.Obsolete;
 
     using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.ReferenceData.Mvc.ViewElements;
 
-    using AlneDex.Mvc.Community.Datasheets.Models;
     using Fenlalio.ReferenceData.Services.Contracts;
 
     using Fenlalio.Translator.Services.Contracts;
     
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.ModelDocuments;
 
-    using AlneDex.Services.Community.Contracts.Datasheets;
 
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
 
-    using Fenlalio.CommonLibrary.MetaModels.Filters;
-    using Fenlalio.CommonLibrary.SOA.CommonMethods;
     
 
     /// <summary>

@@ -10,9 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.Common; 
-    using Fenlalio.CommonLibrary.Authentication.MetaModel;
-    using AlneDex.BLTemplate.Mvc.Configuration;
-    using AlneDex.BLTemplate.Mvc.ClientServices;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;   
     
     public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<ProcedureProfileCatalogTeamManagementBulkActionModel>

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
@@ -12,13 +11,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewBuilders;
-using Fenlalio.CommonLibrary.MvcLib.ValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Strings;
 
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated

@@ -17,23 +17,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEventHandler;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.Base.BusinessLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ImageManagement;
 using Fenlalio.CommonLibrary.ServiceContracts;
 using Fenlalio.CommonLibrary.Types;
 
 
 // Custom Controller Namespace Imports
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using Fenlalio.CommonLibrary.Common.ListItemPages;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.BI.MvcLib;
@@ -47,31 +43,20 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEventHandler;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.Base.BusinessLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ImageManagement;
 using Fenlalio.CommonLibrary.ServiceContracts;
 using Fenlalio.CommonLibrary.Types;
 
 
 // Custom Controller Namespace Imports
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using Fenlalio.CommonLibrary.Common.ListItemPages;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ListModel.Search.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ListModel.Search.Elements.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ListModel.Search.TemplateElements;
-using Fenlalio.CommonLibrary.Common.ListModels;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.SYSModelTreeBase;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.SYSModelTreeBase.Generated;
 
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {	

@@ -18,12 +18,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Clientside;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.UIHooks;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Tools;
 
 
 
@@ -32,14 +29,9 @@ using Fenlalio.BI.MvcLib;
 
 
 
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Enums;
-using AlneDex.DataSheetManager.Core.Services.Contracts.Enums;
-using AlneDex.DataSheetManager.Core.Services.DataCollection;
-using AlneDex.DataSheetManager.Core.Services.DataCollection.Enums;
 
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Model.Catalog;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
 
 
@@ -48,10 +40,8 @@ using AlneDex.CommonBusiness.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Extensions;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Factories;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
-using AlneDex.Mvc.Community.Core.Controllers;
 using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary;
 

@@ -12,15 +12,11 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common.ObjectModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Common.Collections.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.BLTemplate.Services.Contracts.BLManagement.DTOs;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessRulesManagement;
-using Fenlalio.ReferenceData.Mvc.BusinessModel;
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
 	public abstract partial class ProcedureProfileCatalogTeamManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<ProcedureProfileCatalogTeamManagementBulkActionModel>

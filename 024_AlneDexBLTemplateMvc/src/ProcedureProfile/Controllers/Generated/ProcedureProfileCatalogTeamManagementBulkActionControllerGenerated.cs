@@ -58,7 +58,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 
 		protected override void OnPageToolBarInitialize(MVCViewFolderWidget toolbar)
 		{
-			foreach (var folder in toolbar.Folders)
+			foreach (var folder in ((MVCViewToolBarWidget<PerpectiveFoldersEnum>)toolbar).Folders)
 			{
 				// Each folder's arguments are replaced rather than appended to, so anything set on
 				// them before this point is lost.

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [MessageContract]
     public class CUDProcedureTeamRequestMessage : RequestMessageDataContract
     {
+        public CUDProcedureTeamRequestMessage()
+        {
+        }
+
+        public CUDProcedureTeamRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        // The ids of the teams to delete.
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
     }
 }

@@ -94,6 +94,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 InitModel();
         }
 
+        // As above, with the action's selection arguments (three of them) put into the model by processArguments.
+        protected void InitializeModel<T1, T2, T3>(bool callInitModel, Action processBoundArguments, Action<T1, T2, T3> processArguments, T1 arg1, T2 arg2, T3 arg3)
+        {
+            InitializeModel(callInitModel, processBoundArguments, _ => processArguments?.Invoke(arg1, arg2, arg3), null);
+        }
+
         // An empty model (emptyModelYn) is loaded from the services; the action's arguments are put into it.
         protected void InitializeModel(bool emptyModelYn, Action setModelPropertiesAction)
         {

@@ -155,6 +155,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Clean = Normal,
         // ... and the procedure profile catalog management's: its 0 and its 1.
         StandardPages = Normal,
-        PagingTokens = Pagination
+        PagingTokens = Pagination,
+        // ... and the procedure profile catalog team bulk action's: its 0 and its 1.
+        Numbered = Normal,
+        Infinity = Pagination
     }
 }

@@ -112,6 +112,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the words a page's forms share (the catalog team management's yes and no).
         FormsOfWebPage,
         // The sentences of a page (the video tutorial bulk action's notifications).
-        PageSentence
+        PageSentence,
+        // The catalog team bulk action's name of the scope of its yes and no.
+        ProcessWorkflowTask = FormsOfWebPage
     }
 }
