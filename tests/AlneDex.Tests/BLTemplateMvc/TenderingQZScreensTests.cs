@@ -256,5 +256,68 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.DoesNotContain("location", body);
         }
+
+        // The clarifications widget of a dossier: the business-line Tendering service's plain stand-in gives no clarification and no
+        // right to create one, so both sides show the widget's own empty message without a create button (the buyer keeps the reply
+        // button to the dossier's clarifications box); the buyer's create action is refused by its rule (no right to create).
+        [Test]
+        public void TheClarificationsWidgetShowsItsEmptyMessageAndRefusesABuyerClarificationWithoutTheRight()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/WidgetClarifications/SupplierView", "dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&supplierPPIUniqueIdentifier=SP1&buyerPPIUniqueIdentifier=BP1&isBuyerSide=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any clarification", body);
+            StringAssert.DoesNotContain("btnNew2Gen", body);
+
+            body = WebApplication.Post("Tendering/WidgetClarifications/BuyerView", "dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&buyerPPIUniqueIdentifier=BP1&isBuyerSide=true&canCreateMessage=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Tendering/BuyerDossierWorkAreaClarificationsMessageBox/Index&#39;+&#39;?docUniqueIdentifier=&#39;+&#39;D1", body);
+            StringAssert.DoesNotContain("btnNew8Gen", body);
+
+            WebApplication.Post("Tendering/WidgetClarifications/CreateBuyerClarification", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
+        }
+
+        // The objections widget of a dossier: the business-line Tendering service's plain stand-in gives no objection, so the widget
+        // shows its own empty message; creating an objection finds no message box past its due date (the stand-in holds none), so
+        // the message is created and the page goes to its edit screen (the stand-in's message id, 0), with the label asked for.
+        [Test]
+        public void TheObjectionsWidgetShowsItsEmptyMessageAndCreatesAnObjection()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetObjections/Index?dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&pPIUniqueIdentifier=P1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any objection", body);
+
+            body = WebApplication.Get("Tendering/WidgetObjections/CreateMessage?messageBoxName=Objections&uniqueIdentifier=D1&requestUniqueIdentifier=R1&pPI=SP1&prevCtxLbl=Dossier", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.location.href = '/Tendering/ProcedureMessage/Edit?Id=0&", body);
+            StringAssert.Contains("&PrevCtxLbl=Dossier&", body);
+        }
+
+        // The announcements widget of a dossier: the business-line Tendering service's plain stand-in gives no announcement, so the
+        // widget shows its own empty message (and no row offers an objection to an award).
+        [Test]
+        public void TheAnnouncementsWidgetShowsItsEmptyMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetAnnouncements/Index?dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&pPIUniqueIdentifier=P1&contractNoticeUniqueIdentifier=CN1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any anouncement", body);
+            StringAssert.DoesNotContain("SendObjection_", body);
+        }
+
+        // The receipts widget of a procedure profile instance: the business-line Tendering service's plain stand-in gives no receipt,
+        // so the widget shows its own empty message.
+        [Test]
+        public void TheReceiptsWidgetShowsItsEmptyMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetReceipts/Index?pPIUniqueIdentifier=P1&isBuyerSide=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any receipt", body);
+        }
     }
 }

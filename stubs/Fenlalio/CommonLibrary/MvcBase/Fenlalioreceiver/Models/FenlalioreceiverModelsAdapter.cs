@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models
 {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+    using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
     using Fenlalio.CommonLibrary.SOA;
 
     public static class FenlalioreceiverModelsAdapter
@@ -21,6 +22,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models
                 list.AddChildNode(new EnvelopeModelValueNode(model));
             }
             return list;
+        }
+
+        // A node per document kind, in the response's order (the list as given when the response holds none).
+        public static NodeBase<DocumentTypeValueNode> Transform(NodeBase<DocumentTypeValueNode> list, CustomListDataContract<DocumentTypeDataContract> dcs)
+        {
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformEnumList(list, dcs, dc => new DocumentTypeValueNode { Value = dc });
         }
     }
 }

@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         toRight,
         Top,
         BelowTitle,
-        Content
+        Content,
+        AboveSummaryWidget,
+        Left
     }
 }

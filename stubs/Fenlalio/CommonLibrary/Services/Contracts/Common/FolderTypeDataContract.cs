@@ -72,6 +72,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         GENERAL = Search,
         // ... and the ad campaign management screen's name of the query builder folder (the custom path).
         Customized = Custom,
+        // ... and the recognized certificate management screen's name of the query builder folder (the custom path).
+        System = Custom,
         // ... and the procedure profile admin team management screen's name of the folder a user saves (the standard reset).
         Personal = Search,
         // ... and the catalog team management screen's name of the folder a user saves (the standard reset).
