@@ -48,6 +48,9 @@ namespace Fenlalio.CommonLibrary.Messages
         // A done action's notice (the ad type management's folder created).
         OK = Success,
         // ... and the success, as the TSA provider edit names it.
-        success = Success
+        success = Success,
+        // The procedure profile catalog management's names of a done action's notice and of the plain notice (a folder deleted, or not).
+        SUCCEEDED = Success,
+        INFORM = Information
     }
 }
