@@ -1,10 +1,11 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 004's Certificatekb area in the web application: its test page (the ping of the Community Certificatekb service, whose backend is the
-    // service host's plain stand-in).
+    // service host's plain stand-in), the EldeDex logging and the recognized certificate managements and the certificates' bulk action.
     [TestFixture]
     public class CertificatekbScreensTests
     {
@@ -22,6 +23,68 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
+        }
+
+        // The logging management opens on its most recent logs; its quick search and its All folder answer with their titles (the
+        // stand-in backend keeps no logs, so the grid is empty).
+        [Test]
+        public void TheEldeDexManagementSearchesAndFolders()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/EldeDexManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtDocumentReference\"", page);
+            StringAssert.Contains("MOST RECENT LOGS", page);
+
+            string found = WebApplication.Get("Certificatekb/EldeDexManagement/QuickSearchAjax?perspective=MostRecent&initAction=Index&allWords2Search=revoke&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;revoke&#39;", found);
+
+            string all = WebApplication.Get("Certificatekb/EldeDexManagement/Folder?perspective=MostRecent&initAction=Index&folderName=All", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), all);
+            StringAssert.Contains("ALL LOGS", all);
+        }
+
+        // The recognized certificate management opens on the last modified certificates; its quick search and its Active folder answer
+        // with their titles (the stand-in backend keeps no certificates, so the grid is empty).
+        [Test]
+        public void TheRecognizedCertificateManagementSearchesAndFolders()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtReference\"", page);
+            StringAssert.Contains("LAST MODIFIED PROVIDERS", page);
+
+            string found = WebApplication.Get("Certificatekb/RecognizedCertificateManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=acme&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;acme&#39;", found);
+
+            string active = WebApplication.Get("Certificatekb/RecognizedCertificateManagement/Folder?perspective=LastModified&initAction=Index&folderName=Active", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("ACTIVE PROVIDERS", active);
+        }
+
+        // The bulk action's Activate opens with its button; activating two selected certificates answers the screen's success message,
+        // and activating none is refused with its own warning.
+        [Test]
+        public void TheRecognizedCertificateBulkActivateRunsOnTheSelectedRows()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateManagementBulkAction/Activate?perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("AVAILABLE FOR ACTIVATION", page);
+            StringAssert.Contains("ActivateRecognizedCertificates", page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value + "&perspective=Activate";
+
+            string done = WebApplication.Post("Certificatekb/RecognizedCertificateManagementBulkAction/ActivateRecognizedCertificates", key + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11,12", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("RecognizedCertificate: the operation was successful.", done);
+
+            string refused = WebApplication.Post("Certificatekb/RecognizedCertificateManagementBulkAction/ActivateRecognizedCertificates", key + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("RecognizedCertificate: select at least one to activate.", refused);
+            StringAssert.DoesNotContain("the operation was successful", refused);
         }
     }
 }

@@ -11,5 +11,28 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Certificatekb")]
     public interface ICertificatekbService : IService
     {
+        [OperationContract]
+        InitEldeDexManagementModelResponseMessage InitEldeDexManagementModel(InitEldeDexManagementModelRequestMessage request);
+
+        [OperationContract]
+        EldeDexLoggingSearchResponseMessage EldeDexLoggingSearch(EldeDexLoggingSearchRequestMessage request);
+
+        [OperationContract]
+        InitRecognizedCertificateManagementModelResponseMessage InitRecognizedCertificateManagementModel(InitRecognizedCertificateManagementModelRequestMessage request);
+
+        [OperationContract]
+        RecognizedCertificateSearchQueryResponseMessage RecognizedCertificateSearchQuery(RecognizedCertificateSearchQueryRequestMessage request);
+
+        [OperationContract]
+        InitRecognizedCertificateManagementBulkActionModelResponseMessage InitRecognizedCertificateManagementBulkActionModel(InitRecognizedCertificateManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        RecognizedCertificateActivateResponseMessage RecognizedCertificateActivate(RecognizedCertificateActivateRequestMessage request);
+
+        [OperationContract]
+        RecognizedCertificateDeactivateResponseMessage RecognizedCertificateDeactivate(RecognizedCertificateDeactivateRequestMessage request);
+
+        [OperationContract]
+        CUDRecognizedCertificateResponseMessage CUDRecognizedCertificate(CUDRecognizedCertificateRequestMessage request);
     }
 }

@@ -27,5 +27,95 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
                 Channel.AfterRequest("Community.Tsaproxy.InitTSAManagementModel", request);
             }
         }
+
+        public InitTSAProviderDisplayModelResponseMessage InitTSAProviderDisplayModel(InitTSAProviderDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.InitTSAProviderDisplayModel", request);
+                return Channel.Service.InitTSAProviderDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.InitTSAProviderDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.InitTSAProviderDisplayModel", request);
+            }
+        }
+
+        public CUDTSAProviderResponseMessage CUDTSAProvider(CUDTSAProviderRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.CUDTSAProvider", request);
+                return Channel.Service.CUDTSAProvider(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.CUDTSAProvider", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.CUDTSAProvider", request);
+            }
+        }
+
+        public TSAProviderGetByIdResponseMessage TSAProviderGetById(TSAProviderGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.TSAProviderGetById", request);
+                return Channel.Service.TSAProviderGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.TSAProviderGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.TSAProviderGetById", request);
+            }
+        }
+
+        public InitTSAProviderEditModelResponseMessage InitTSAProviderEditModel(InitTSAProviderEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.InitTSAProviderEditModel", request);
+                return Channel.Service.InitTSAProviderEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.InitTSAProviderEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.InitTSAProviderEditModel", request);
+            }
+        }
+
+        public TSAProviderSetDefaultResponseMessage TSAProviderSetDefault(TSAProviderSetDefaultRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.TSAProviderSetDefault", request);
+                return Channel.Service.TSAProviderSetDefault(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.TSAProviderSetDefault", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.TSAProviderSetDefault", request);
+            }
+        }
     }
 }

@@ -35,6 +35,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         AreNotEqual,
         RegexMatchWithResource,
         // The alert configuration model's rules.
-        GenericMessage
+        GenericMessage,
+        // A required value missing (as the TSA provider edit's rules spell it), a file path, an e-mail address and a web address
+        // that are not valid (its rules).
+        RequiredPropery,
+        InvalidFilePath,
+        InvalidEmail,
+        InvalidURLAddress
     }
 }

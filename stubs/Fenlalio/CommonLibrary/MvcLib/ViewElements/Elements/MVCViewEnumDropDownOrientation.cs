@@ -43,6 +43,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DownLeft = BottomLeft,
         LeftAlign = BottomLeft,
         // The alert management's month day list.
-        Vertical = Down
+        Vertical = Down,
+        // The EldeDex logging management's document type select (its default orientation).
+        INSTANT_STATIC = Default,
+        // The recognized certificate management's selects: the side the list opens to is found as it opens.
+        AutoDetectOrientation = Auto,
+        // The procedure profile catalog management's state list: its options side by side.
+        Horizontal
     }
 }

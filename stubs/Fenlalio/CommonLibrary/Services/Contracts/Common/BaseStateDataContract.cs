@@ -35,7 +35,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the video tutorial management screen searches its active and inactive folders under.
         VALID = Active,
         INVALID = Inactive,
-        // The name the video tutorial bulk action searches the tutorials not active yet under (to activate or delete them).
+        // The name the video tutorial bulk action searches the tutorials not active yet under (to activate or delete them), and the
+        // recognized certificate bulk action screen reads them under.
         New = Inactive,
     }
 }
