@@ -7,7 +7,8 @@
 // with its template and no event subscriptions; the template detail's answers the template of the id and no alert groups (it keeps
 // none). A template or content it does not find is refused with a fault. The alert management's init answers the alert configuration
 // kept in memory (a new one until the first save: CUDAlertConfiguration creates it with id 1 and updates it after), the days of the
-// month and of the week, the saved templates, and no alert group associations or alert groups.
+// month and of the week, the saved templates, the e-mail event types, the alert group associations that CUDEmailAlertGroupAssociation
+// keeps in memory (the alert group dialog's), and no alert groups.
 namespace ServiceHost.Community
 {
     using System.Collections.Generic;
@@ -22,6 +23,7 @@ namespace ServiceHost.Community
     {
         private static readonly Store store = new Store();
         private static AlertConfigurationDataContract alertConfiguration;
+        private static readonly List<EmailAlertGroupAssociationDataContract> associations = new List<EmailAlertGroupAssociationDataContract>();
 
         public InitEmailTemplateEditModelResponseMessage InitEmailTemplateEditModel(InitEmailTemplateEditModelRequestMessage request)
         {
@@ -76,7 +78,9 @@ namespace ServiceHost.Community
                     CurrentAlertConfig = Copy<AlertConfigurationDataContract>(alertConfiguration ?? new AlertConfigurationDataContract()),
                     AllDays = new CustomListDataContract<MonthDaysDataContract>((MonthDaysDataContract[])System.Enum.GetValues(typeof(MonthDaysDataContract))),
                     AllDaysOfWeek = new CustomListDataContract<WeekDaysDataContract>((WeekDaysDataContract[])System.Enum.GetValues(typeof(WeekDaysDataContract))),
-                    AllTemplates = new CustomListDataContract<EmailTemplateDataContract>(Templates(request))
+                    AllTemplates = new CustomListDataContract<EmailTemplateDataContract>(Templates(request)),
+                    AllEventTypes = new CustomListDataContract<EmailEventTypeDataContract>((EmailEventTypeDataContract[])System.Enum.GetValues(typeof(EmailEventTypeDataContract))),
+                    AllAssociations = new CustomListDataContract<EmailAlertGroupAssociationDataContract>(associations.Select(Copy<EmailAlertGroupAssociationDataContract>))
                 };
             }
         }
@@ -102,6 +106,39 @@ namespace ServiceHost.Community
                     alertConfiguration = null;
                 return response;
             }
+        }
+
+        public CUDEmailAlertGroupAssociationResponseMessage CUDEmailAlertGroupAssociation(CUDEmailAlertGroupAssociationRequestMessage request)
+        {
+            lock (store)
+            {
+                var response = new CUDEmailAlertGroupAssociationResponseMessage
+                {
+                    CreatedEntities = new CustomListDataContract<EmailAlertGroupAssociationCreateDataContract>(),
+                    UpdatedEntities = new CustomListDataContract<EmailAlertGroupAssociationUpdateDataContract>()
+                };
+                if (request.EntitiesToDelete != null)
+                    associations.RemoveAll(a => request.EntitiesToDelete.Items.Contains(a.Id));
+                foreach (var created in request.EntitiesToCreate?.Items ?? Enumerable.Empty<EmailAlertGroupAssociationCreateDataContract>())
+                {
+                    var association = Copy<EmailAlertGroupAssociationDataContract>(created);
+                    association.Id = associations.Count == 0 ? 1 : associations.Max(a => a.Id) + 1;
+                    associations.Add(association);
+                    response.CreatedEntities.Add(Copy<EmailAlertGroupAssociationCreateDataContract>(association));
+                }
+                foreach (var updated in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<EmailAlertGroupAssociationUpdateDataContract>())
+                {
+                    associations.RemoveAll(a => a.Id == updated.Id);
+                    associations.Add(Copy<EmailAlertGroupAssociationDataContract>(updated));
+                    response.UpdatedEntities.Add(Copy<EmailAlertGroupAssociationUpdateDataContract>(updated));
+                }
+                return response;
+            }
+        }
+
+        private static T Copy<T>(EmailAlertGroupAssociationDataContract dc) where T : EmailAlertGroupAssociationDataContract, new()
+        {
+            return new T { Id = dc.Id, InternalUID = dc.InternalUID, VersionNumber = dc.VersionNumber, Name = dc.Name, AlertGroupId = dc.AlertGroupId, EmailEventType = dc.EmailEventType };
         }
 
         private static T Copy<T>(AlertConfigurationDataContract dc) where T : AlertConfigurationDataContract, new()

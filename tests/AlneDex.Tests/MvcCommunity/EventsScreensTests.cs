@@ -316,5 +316,28 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("<option value=\"2\" selected=\"selected\">", page);
             StringAssert.Contains("<option value=\"15\" selected=\"selected\">", page);
         }
+
+        // The alert group dialog works on the alert management's model: Save refuses an association without its event type, stores
+        // one with it (the host's stand-in keeps it) and has the opener list it.
+        [Test]
+        public void TheAlertGroupDialogAddsAnAssociationToTheAlertManagement()
+        {
+            HttpStatusCode status;
+            string key = "__ModelKey=" + ModelKeyOf(WebApplication.Get("Events/AlertManagement/Index", out status));
+            string page = WebApplication.Get("Events/AlertGroupAssociationSupport/Create?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create New Event/Alert Association", page);
+            string name = "Alerts " + Guid.NewGuid().ToString("N");
+            string form = key + "&txtAssocationNameValue=" + name + "&selAlertGroupSelect=7";
+
+            StringAssert.Contains("Event Type is Required", WebApplication.Post("Events/AlertGroupAssociationSupport/Save", form, out status));
+            string body = WebApplication.Post("Events/AlertGroupAssociationSupport/Save", form + "&selEventTypeSelect=0", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Events/AlertManagement/OnAssociationAdded?" + key, body);
+            string grid = WebApplication.Get("Events/AlertManagement/OnAssociationAdded?" + key + "&PopupModelKey=" + ModelKeyOf(page), out status);
+            StringAssert.Contains(name, grid);
+            StringAssert.Contains(name, WebApplication.Get("Events/AlertManagement/Index", out status));
+        }
     }
 }

@@ -124,7 +124,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers
 
                 // Binds the edited event type node to the select's name only when that node exists
                 // and is enabled.
-                if (Model.AssociationInEdition.HasValue && Model.AssociationInEdition.Value.EmailEventType != null && Model.AssociationInEdition.Value.EmailEventType.IsEnabled)
+                if (Model.AssociationInEdition.HasValue && Model.AssociationInEdition.Value.EmailEventType is object && Model.AssociationInEdition.Value.EmailEventType.IsEnabled)
                 {
                     var nodeId = new MVCViewElementNodeIdentifier(Model.AssociationInEdition.Value.EmailEventType);
                     nodeId.Name = "selEventTypeSelect";

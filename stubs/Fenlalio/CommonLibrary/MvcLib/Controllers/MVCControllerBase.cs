@@ -666,6 +666,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return closeAndCallOpenerResult = Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
         }
 
+        // The same on the given model (the dialog's, which is its opener's), with the action's arguments: the opener calls the action in
+        // the background with them and the elements of its answer replace its own.
+        protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> parameters, bool newWindow)
+        {
+            string url = "/" + areaName + "/" + controllerName + "/" + actionName + "?__ModelKey=" + HttpUtility.UrlEncode(modelKey);
+            foreach (var parameter in parameters ?? new Dictionary<string, object>())
+                url += "&" + HttpUtility.UrlEncode(parameter.Key) + "=" + HttpUtility.UrlEncode(Convert.ToString(parameter.Value));
+            return closeAndCallOpenerResult = Content("<script>var o=window.opener;if(o&&o.document){new o.Function('u',\"var r=new XMLHttpRequest();r.open('GET',u);"
+                + "r.setRequestHeader('X-Requested-With','XMLHttpRequest');r.onload=function(){var d=document.createElement('div');d.innerHTML=r.responseText;"
+                + "Array.prototype.slice.call(d.children).forEach(function(e){var t=e.id&&document.getElementById(e.id);if(t)t.parentNode.replaceChild(e,t);});};r.send();\")('"
+                + HttpUtility.JavaScriptStringEncode(url) + "');}window.close();</script>", "text/html");
+        }
+
         // Whether the named action of the area's controller is declared for gets alone.
         private static bool OnlyGet(string areaName, string controllerName, string actionName)
         {

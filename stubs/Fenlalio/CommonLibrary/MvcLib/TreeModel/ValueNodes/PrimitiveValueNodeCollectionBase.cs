@@ -12,5 +12,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             Value = new NodeBase<TNode>();
             OriginalValue = Value;
         }
+
+        // Takes the nodes holding the value out of the list (the alert group dialog's event types already linked).
+        public void Remove(T value)
+        {
+            foreach (TNode node in System.Linq.Enumerable.ToList(Value))
+                if (Equals(node.Value, value))
+                    Value.RemoveChildNode(node);
+        }
     }
 }

@@ -119,6 +119,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of a web control's label (part 024's receipts widget: a receipt's document type and event).
         WebControlLabel,
         // The catalog team bulk action's name of the scope of its yes and no.
-        ProcessWorkflowTask = FormsOfWebPage
+        ProcessWorkflowTask = FormsOfWebPage,
+        // The alert group dialog's names of the help text and expression scopes.
+        HELP = HelpText,
+        EXPRESSION = Expression
     }
 }
