@@ -7,6 +7,9 @@
 // for; a detail it does not hold is refused with a fault.
 // The init of the tasks widget of a dossier: the dossiers and their tasks are kept by the marketplace backend, which no part ships, so
 // no dossier is held here: the widget's dossier answers no task, and no task can be created on it.
+// The init of the delivery panel of a dossier: the supplier's replies are kept by the marketplace backend, which no part ships, so the
+// dossier asked for answers no reply: none ready or in edition, none to submit, so the panel cannot submit (nor has it anything to
+// encrypt or timestamp).
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -31,6 +34,34 @@ namespace ServiceHost.BLTemplate
                 HasLots = false,
                 IsInBiddersRepliesList = false,
                 ProcessCodeBuyer = request.ProcessCodeBuyer
+            };
+        }
+
+        /// <summary>Answers the delivery panel of the dossier asked for, with no reply (no reply is held).</summary>
+        public InitDeliveryPanelModelResponseMessage InitDeliveryPanelModel(InitDeliveryPanelModelRequestMessage request)
+        {
+            return new InitDeliveryPanelModelResponseMessage
+            {
+                OpportunityDossierUniqueIdentifier = request.OpportunityDossierUniqueIdentifier,
+                ExternalProposalUniqueIdentifier = request.ExternalProposalUniqueIdentifier,
+                TimeZoneCode = request.TimeZoneCode,
+                TotalProposalsReadyToSubmit = 0,
+                TotalProposalsInEdition = 0,
+                ToSubmit = 0,
+                CanSubmit = false,
+                ContractNoticeCanSubmit = false,
+                DisclaimerAgreement = false,
+                IsExternalProposal = !string.IsNullOrEmpty(request.ExternalProposalUniqueIdentifier),
+                CanSubmitExternalProposal = false,
+                AllowVariantProposals = false,
+                DisplayVariantProposals = false,
+                HasAmendments = false,
+                EncryptionComplete = true,
+                LimitRepliesToSmallCompanies = false,
+                LotsRepliedAreLimitedToSmallCompanies = false,
+                CheckTimestampBalance = false,
+                TimestampBalance = 0,
+                TimestampsToUse = 0
             };
         }
 

@@ -121,6 +121,28 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The reply delivery panel of a dossier: it opens with the dossier's replies as the business-line Tendering service's init
+        // answers them (none here: no part keeps replies), so nothing is ready to submit and the notice is shown as past its due date;
+        // a Submit is refused by the action's authorization rule (the notice cannot be submitted), and Cancel closes the panel.
+        [Test]
+        public void TheDeliveryPanelOfADossierWithoutRepliesRefusesToSubmit()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/DeliveryPanel/Index?opportunityDossierUniqueIdentifier=OD1&timeZoneCode=UTC", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Ready to Submit: 0 | In Edition: 0", body);
+            StringAssert.Contains("Due Date Expired", body);
+            StringAssert.DoesNotContain("id=\"btnSubmitProposal\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            WebApplication.Post("Tendering/DeliveryPanel/Submit", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
+
+            body = WebApplication.Post("Tendering/DeliveryPanel/Cancel", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // The controller in a request with the given headers.
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {

@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataItens.Columns;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.SOA;
@@ -24,8 +23,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataItens;
     using TenderingMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
+    using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 
     public class DeliveryPanelController : DeliveryPanelControllerGenerated
     {

@@ -46,6 +46,7 @@ namespace Fenlalio.CommonLibrary.Messages
         // A rule the input breaks, shown as an error (the ad campaign edit's dates).
         ValidationMessage = Error,
         // A done action's notice (the ad type management's folder created).
-        OK = Success
+        OK = Success,
+        Danger = Error
     }
 }

@@ -3,20 +3,12 @@ using System.Web.Security;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Display;
-using Fenlalio.CommonLibrary.MvcBase.Display.Menu;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Configurators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.RequestModel;
-using Fenlalio.CommonLibrary.Transactions;
-using Fenlalio.Module.Analytics.SOA.Components.Contracts;
-using Fenlalio.ReferenceData.MetaModels.References;
-using Language = Fenlalio.ReferenceData.SOA.Languages.Language;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

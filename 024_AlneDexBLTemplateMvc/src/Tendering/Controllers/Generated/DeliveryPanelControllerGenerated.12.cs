@@ -6,36 +6,20 @@ using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Proposal;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-using FileModelEnum = AlneDex.Mvc.Marketplace.Models.FileModelEnum;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Services.Contracts.DataSheets;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive;
-using AlneDex.Common.Archive;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Sourcing;
-using AlneDex.Services.Marketplace.Contracts.Tendering.SharedDataStructures;
-using AlneDex.DataSheetManager.MvcLib.ViewElementModels;
-using AlneDex.Services.Common.Contracts.DataContracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Community;
-using AlneDex.Services.Community.Contracts.SharedDataStructures;
-using AlneDex.ViewElementModels;
 using AlneDex.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Modals;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Opportunity;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.List.Row;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.List;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Archive.MvcBase.Controllers.ControlInitiators;
-using Fenlalio.CommonLibrary.MvcBase.ViewInitiators;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -5,31 +5,17 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Contracts.Workflow;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Models.Workflow;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Models.Triggers;
-using AlneDex.BLTemplate.Services.Contracts.Types.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Types.Account;
 using AlneDex.CommonBusiness.Services;
-using AlneDex.CommonBusiness.Services.Contracts.Account;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Executables;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Commons.ItemGrids;
-using AlneDex.Mvc.Marketplace.Commons.ItemGrids.Filters;
-using AlneDex.Mvc.Marketplace.Commons.ItemGrids.Sorts;
-using AlneDex.Services.Marketplace.Contracts.Types;
 using AlneDex.Mvc.Marketplace.Services;
-using AlneDex.Mvc.Marketplace.Commons;
 using AlneDex.Mvc.Community.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
@@ -193,7 +179,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				Values = new CustomList<IValueWrapper<string>>(
 					new IValueWrapper<string>[] { item.Value.Reference })
 			};
-			var span1= new MVCViewSpan(SentenceCodes.BusinessLine_Tendering_DeliveryPanel_SpnProposalName)
+			var span1= new MVCViewSpan("BusinessLine.Tendering.DeliveryPanel.SpnProposalName")
 			{
 				Controller = this,
 				Id = string.Format(@"spnProposalName_{0}", rowIdxProposals),
@@ -229,7 +215,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				ActionName = @"CloseModalAndRedirect",
 				UseAjax = true,
 				BlockForm = true,
-				Method = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCHttpMethod.POST,
+				Method = System.Web.Mvc.HttpVerbs.Post,
 				Arguments = new MVCViewArgumentCollection(
 				new MVCViewArgument
 				{

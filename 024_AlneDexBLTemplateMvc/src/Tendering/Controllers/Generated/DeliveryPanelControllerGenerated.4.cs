@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using System;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -7,7 +8,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// DeliveryPanelController base class.
     /// </summary>
-    public abstract partial class DeliveryPanelControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.DeliveryPanelModel>
+    public abstract partial class DeliveryPanelControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.DeliveryPanelModel>
     {
         
         #region Element Initializers

@@ -7,36 +7,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.KeyValues;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Common.Services.ServiceFactory;
 using Fenlalio.CommonLibrary.MvcBase.Consts;
-using Fenlalio.CommonLibrary.MvcBase.Common.EntitiesType;
-using AlneDex.Mvc.Community.CommunityTextLibrary.Models;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Common;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 //AutomaticCodeGeneratorCommentStart
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.StatisticsPortlets.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Services.Marketplace.Contracts.Entities;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Account;
-using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.Tendering;
-using Fenlalio.BI.MvcLib.Controllers.Controls;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItems.Voucher.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.BusinessItemLibrary.MVC.Tendering.Models;
-using AlneDex.Mvc.Community.CommunityTextLibrary.Helpers;
 //AutomaticCodeGeneratorCommentEnd
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -52,12 +38,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             selSubmitAction.Controller = this;
             // A fixed Id is kept if one is already set; otherwise the row index makes it unique,
             // e.g. row 2 gives "selSubmitAction_2".
-            if (!(selSubmitAction.Id.HasValue && !selSubmitAction.Id.ValueIsEmpty()))
+            if (string.IsNullOrEmpty(selSubmitAction.Id))
             {
                 selSubmitAction.Id = String.Format("selSubmitAction_{0}", rowIdxProposals);
             }
             //Name
-            if (!(selSubmitAction.Name.HasValue && !selSubmitAction.Name.ValueIsEmpty()))
+            if (string.IsNullOrEmpty(selSubmitAction.Name))
             {
                 selSubmitAction.Name = String.Format("selSubmitAction_{0}", rowIdxProposals);
             }

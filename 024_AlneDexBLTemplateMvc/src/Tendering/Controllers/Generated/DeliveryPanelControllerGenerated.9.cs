@@ -5,12 +5,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
 
-    using AlneDex.BLTemplate.Mvc.Common.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
     using AlneDex.BLTemplate.Services.Contracts.Common;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Mvc.Common.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using System.Collections.Generic;
     using System.Linq;
@@ -20,18 +18,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.Common.Collections;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.MetaModels.Metaaction;
-    using Fenlalio.CommonLibrary.Services.Costs;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using AlneDex.BusinessItemLibrary.MVC.Filters;
     using AlneDex.CommonBusiness.Services.Contracts.Common;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.BusinessRules;
-    using Fenlalio.CommonLibrary.Common.Tree;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Library;
     using Fenlalio.CommonLibrary.MvcLib.Model;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -10,8 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
-using AlneDex.Mvc.Common.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated.DeliveryPanel;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -189,7 +187,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				MVCViewLabel lblLabel2 = new MVCViewLabel("BusinessLine.Tendering.DeliveryPanel.BreadCrumb");
 				lblLabel2.Controller = this;
 				lblLabel2.CssClass = "BreadCrumbLabel";
-				lblLabel2.Text = "Delivery Panel";
+				lblLabel2.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Delivery Panel");
 				_breadcrumb._list.Add(lblLabel2);
 				
 				// Both trails are checked independently, so a model carrying both identifiers gets
@@ -199,7 +197,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				{
 					MVCViewLink lnkLink2 = new MVCViewLink("BusinessLine.Tendering.OpportunityWorkArea.BreadCrumb");
 					lnkLink2.Controller = this;
-					lnkLink2.Text = "Opportunity Work Area";
+					lnkLink2.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Opportunity Work Area");
 					lnkLink2.CssClass = "BreadCrumbLink";
 					_breadcrumb._list.Add(lnkLink2);
 					MVCViewElementRedirectToActionTrigger redirectToActionTriggerJ = new MVCViewElementRedirectToActionTrigger
@@ -221,7 +219,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 					MVCViewLink lnkLink4 = new MVCViewLink("BusinessLine.Tendering.OpportunityDossierWorkspace.BreadCrumb");
 					lnkLink4.Controller = this;
-					lnkLink4.Text = "Opportunity Dossier Management";
+					lnkLink4.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Opportunity Dossier Management");
 					lnkLink4.CssClass = "BreadCrumbLink";
 					_breadcrumb._list.Add(lnkLink4);
 					MVCViewElementRedirectToActionTrigger redirectToActionTriggerE = new MVCViewElementRedirectToActionTrigger
@@ -237,7 +235,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 					MVCViewLink lnkLink5 = new MVCViewLink("Marketplace.Common.WorkArea.BreadCrumb");
 					lnkLink5.Controller = this;
-					lnkLink5.Text = " Work Area";
+					lnkLink5.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(" Work Area");
 					lnkLink5.CssClass = "BreadCrumbLink";
 					_breadcrumb._list.Add(lnkLink5);
 					MVCViewElementRedirectToActionTrigger redirectToActionTriggerP = new MVCViewElementRedirectToActionTrigger
@@ -258,7 +256,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				{
 					MVCViewLink lnkLink7 = new MVCViewLink("BusinessLine.Tendering.BuyerWorkArea.BreadCrumb");
 					lnkLink7.Controller = this;
-					lnkLink7.Text = "Buyer Work Area";
+					lnkLink7.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Buyer Work Area");
 					lnkLink7.CssClass = "BreadCrumbLink";
 					_breadcrumb._list.Add(lnkLink7);
 					MVCViewElementRedirectToActionTrigger redirectToActionTriggerT = new MVCViewElementRedirectToActionTrigger
@@ -277,7 +275,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 					MVCViewLink lnkLink9 = new MVCViewLink("BusinessLine.Tendering.BuyerDossierWorkspace.BreadCrumb");
 					lnkLink9.Controller = this;
-					lnkLink9.Text = "Buyer Dossier Workspace";
+					lnkLink9.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Buyer Dossier Workspace");
 					lnkLink9.CssClass = "BreadCrumbLink";
 					_breadcrumb._list.Add(lnkLink9);
 					MVCViewElementRedirectToActionTrigger redirectToActionTriggerBD = new MVCViewElementRedirectToActionTrigger
@@ -293,7 +291,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 					MVCViewLink lnkLink10 = new MVCViewLink("BusinessLine.Tendering.Marketplace.BreadCrumb");
 					lnkLink10.Controller = this;
-					lnkLink10.Text = "Configuration Manager";
+					lnkLink10.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Configuration Manager");
 					lnkLink10.CssClass = "BreadCrumbLink";
 					_breadcrumb._list.Add(lnkLink10);
 					MVCViewElementRedirectToActionTrigger redirectToActionTriggerDN = new MVCViewElementRedirectToActionTrigger
@@ -309,7 +307,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 					MVCViewLink lnkLink8 = new MVCViewLink("Marketplace.Common.WorkArea.BreadCrumb");
 					lnkLink8.Controller = this;
-					lnkLink8.Text = " Work Area";
+					lnkLink8.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(" Work Area");
 					lnkLink8.CssClass = "BreadCrumbLink";
 					_breadcrumb._list.Add(lnkLink8);
 					MVCViewElementRedirectToActionTrigger redirectToActionTriggerIN = new MVCViewElementRedirectToActionTrigger

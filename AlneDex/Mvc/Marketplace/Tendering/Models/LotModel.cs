@@ -17,6 +17,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(Name);
             SelectedMainCategory = new StringValueNode();
             AddChildNode(SelectedMainCategory);
+            LotReplied = new BooleanValueNode();
+            AddChildNode(LotReplied);
+            LimitRepliesToSmallCompanies = new BooleanValueNode();
+            AddChildNode(LimitRepliesToSmallCompanies);
         }
 
         public StringValueNode Identifier { get; set; }
@@ -24,5 +28,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public StringValueNode Name { get; set; }
 
         public StringValueNode SelectedMainCategory { get; set; }
+
+        // Whether the supplier's reply answers the lot, and whether the lot takes replies of small companies only.
+        public BooleanValueNode LotReplied { get; set; }
+
+        public BooleanValueNode LimitRepliesToSmallCompanies { get; set; }
     }
 }

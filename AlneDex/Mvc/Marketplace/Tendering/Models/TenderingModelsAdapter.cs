@@ -396,6 +396,75 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return model;
         }
 
+        // The replies of the delivery panel: a node per reply added to the given list (a new one when none is given), with its lots and
+        // the actions it offers.
+        public static NodeBase<ProposalDeliveryModelValueNode> Transform(NodeBase<ProposalDeliveryModelValueNode> models, CustomListDataContract<ProposalDeliveryDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<ProposalDeliveryModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (ProposalDeliveryDataContract dataContract in dataContracts)
+            {
+                ProposalDeliveryModel model = new ProposalDeliveryModel();
+                model.Id.Value = dataContract.Id;
+                model.Name.Value = dataContract.Name;
+                model.Reference.Value = dataContract.Reference;
+                model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+                model.ReplyType.Value = dataContract.ReplyType;
+                model.TotalValue.Value = dataContract.TotalValue;
+                model.State.Value = dataContract.State;
+                model.BaseState.Value = dataContract.BaseState;
+                model.SubmissionType.Value = dataContract.SubmissionType;
+                model.SubmissionDateTime.Value = dataContract.SubmissionDateTime;
+                model.ContractNoticeVersion.Value = dataContract.ContractNoticeVersion;
+                model.ReplyVersion.Value = dataContract.ReplyVersion;
+                model.StateLabel.Value = dataContract.StateLabel;
+                model.ActionsEnabled.Value = dataContract.ActionsEnabled;
+                model.SelectedAction.Value = dataContract.SelectedAction;
+                model.HasUnappliedAmendments.Value = dataContract.HasUnappliedAmendments;
+                model.Lots.Value = Transform(model.Lots.Value, dataContract.Lots);
+                if (dataContract.AvailableActions != null)
+                    foreach (DeliveryActionsDataContract action in dataContract.AvailableActions)
+                        model.AvailableActions.Value.AddChildNode(new DeliveryActionsValueNode(action));
+                models.AddChildNode(new ProposalDeliveryModelValueNode(model));
+            }
+            return models;
+        }
+
+        // The replies of the delivery panel as the service takes them back, each with the action chosen for it.
+        public static CustomListDataContract<ProposalDeliveryDataContract> Transform(NodeBase<ProposalDeliveryModelValueNode> models)
+        {
+            var dataContracts = new CustomListDataContract<ProposalDeliveryDataContract>();
+            if (models == null)
+                return dataContracts;
+            foreach (ProposalDeliveryModelValueNode node in models)
+            {
+                if (node.Value == null)
+                    continue;
+                dataContracts.Add(new ProposalDeliveryDataContract
+                {
+                    Id = node.Value.Id.Value,
+                    Name = node.Value.Name.Value,
+                    Reference = node.Value.Reference.Value,
+                    UniqueIdentifier = node.Value.UniqueIdentifier.Value,
+                    ReplyType = node.Value.ReplyType.Value,
+                    TotalValue = node.Value.TotalValue.Value,
+                    State = node.Value.State.Value,
+                    BaseState = node.Value.BaseState.Value,
+                    SubmissionType = node.Value.SubmissionType.Value,
+                    SubmissionDateTime = node.Value.SubmissionDateTime.Value,
+                    ContractNoticeVersion = node.Value.ContractNoticeVersion.Value,
+                    ReplyVersion = node.Value.ReplyVersion.Value,
+                    StateLabel = node.Value.StateLabel.Value,
+                    ActionsEnabled = node.Value.ActionsEnabled.Value,
+                    SelectedAction = node.Value.SelectedAction.Value,
+                    HasUnappliedAmendments = node.Value.HasUnappliedAmendments.Value
+                });
+            }
+            return dataContracts;
+        }
+
         // Lots: a node per lot added to the given list (a new one when none is given).
         public static NodeBase<LotModelValueNode> Transform(NodeBase<LotModelValueNode> models, CustomListDataContract<LotDataContract> dataContracts)
         {
@@ -409,6 +478,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model.Identifier.Value = dataContract.Identifier;
                 model.Name.Value = dataContract.Name;
                 model.SelectedMainCategory.Value = dataContract.SelectedMainCategory;
+                model.LotReplied.Value = dataContract.LotReplied;
+                model.LimitRepliesToSmallCompanies.Value = dataContract.LimitRepliesToSmallCompanies;
                 models.AddChildNode(new LotModelValueNode(model));
             }
             return models;

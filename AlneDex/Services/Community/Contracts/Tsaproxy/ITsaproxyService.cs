@@ -13,5 +13,8 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
     {
         [OperationContract]
         InitTSAManagementModelResponseMessage InitTSAManagementModel(InitTSAManagementModelRequestMessage request);
+
+        [OperationContract]
+        GetTimestampBalanceResponseMessage GetTimestampBalance(GetTimestampBalanceRequestMessage request);
     }
 }

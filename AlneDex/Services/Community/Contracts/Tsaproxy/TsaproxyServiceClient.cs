@@ -27,5 +27,23 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
                 Channel.AfterRequest("Community.Tsaproxy.InitTSAManagementModel", request);
             }
         }
+
+        public GetTimestampBalanceResponseMessage GetTimestampBalance(GetTimestampBalanceRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.GetTimestampBalance", request);
+                return Channel.Service.GetTimestampBalance(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.GetTimestampBalance", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.GetTimestampBalance", request);
+            }
+        }
     }
 }

@@ -17,5 +17,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string SelectedMainCategory { get; set; }
+
+        [DataMember]
+        public bool? LotReplied { get; set; }
+
+        [DataMember]
+        public bool? LimitRepliesToSmallCompanies { get; set; }
     }
 }

@@ -9,5 +9,40 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureReplyDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public ReplyTypeDataContract? ReplyType { get; set; }
+
+        [DataMember]
+        public decimal? TotalValue { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public ReplyStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.SubmissionTypeDataContract? SubmissionType { get; set; }
+
+        [DataMember]
+        public DateTime? SubmissionDateTime { get; set; }
+
+        [DataMember]
+        public int? ContractNoticeVersion { get; set; }
+
+        [DataMember]
+        public int? VersionNumber { get; set; }
     }
 }

@@ -34,6 +34,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             public static TranslatorValueWrapper SampleEmailSuccess => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SampleEmailSuccess", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.SampleEmailSuccess") };
         }
 
+        public static class MessagesMessages
+        {
+            // The notice that the company's timestamps do not cover a submission, and the link text to buy more (their texts answer
+            // the sentences' codes).
+            public static TranslatorValueWrapper TimestampsBalanceBuyMessage => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessage", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessage") };
+            public static TranslatorValueWrapper TimestampsBalanceBuyMessageHere => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessageHere", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessageHere") };
+        }
+
         public static class DocumentsMessages
         {
             // The notice of a download of all the documents when each of them is confidential (its text answers the sentence's code).

@@ -38,6 +38,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             return CompanyCredits(companyCode) >= cost;
         }
 
+        // True when the action is under no rule, or the company holds the credits of the given number of uses.
+        public static bool HasCredits(string companyCode, string actionCode, int uses)
+        {
+            int cost;
+            if (!costs.TryGetValue(actionCode, out cost))
+                return true;
+            return CompanyCredits(companyCode) >= cost * uses;
+        }
+
         // Charges the company for an action that has run.
         public static void CreditViewAction(MVCControllerBase controller, string actionCode, string viewName, string releaseName)
         {

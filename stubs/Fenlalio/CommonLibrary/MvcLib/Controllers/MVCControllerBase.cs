@@ -230,6 +230,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CreditManagementHelper.HasCredits(CurrentUserContext.CurrentCompanyCode, ScreenCode + "." + action);
         }
 
+        // The same for the given number of uses of the action (each costs its credits).
+        protected bool HasCreditsToPerformAction(string action, int uses)
+        {
+            return CreditManagementHelper.HasCredits(CurrentUserContext.CurrentCompanyCode, ScreenCode + "." + action, uses);
+        }
+
         // A message shown above the screen (an error or a warning).
         protected void AddMessageToPanel(MessageType type, string message)
         {
@@ -601,6 +607,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             string url = CreateUrl(null, areaName, controllerName, actionName);
             if (parameters != null && parameters.Count > 0)
                 url += (url.Contains("?") ? "&" : "?") + string.Join("&", parameters.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(Convert.ToString(p.Value))));
+            return Content("<script>var w=window.opener&&!window.opener.closed?window.opener:window;w.location.href='" + HttpUtility.JavaScriptStringEncode(url)
+                + "';if(w!==window){window.close();}</script>", "text/html");
+        }
+
+        // The same to a URL already built.
+        protected ActionResult CloseModalAndRedirectToAction(string url)
+        {
             return Content("<script>var w=window.opener&&!window.opener.closed?window.opener:window;w.location.href='" + HttpUtility.JavaScriptStringEncode(url)
                 + "';if(w!==window){window.close();}</script>", "text/html");
         }

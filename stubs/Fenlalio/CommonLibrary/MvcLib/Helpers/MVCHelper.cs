@@ -44,6 +44,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
+        // The same, not as script text.
+        public static string CreateFullUrl(string basePath, string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
+        {
+            return CreateFullUrl(basePath, modelKey, areaName, controllerName, actionName, arguments, false);
+        }
+
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
         {
             string url = CreateUrl(modelKey, areaName, controllerName, actionName);

@@ -197,6 +197,27 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return list;
         }
 
+        // A non-empty list of options replaces the node with a new one holding an option per item; a null or empty list leaves the
+        // node as it is (a new node when it is null).
+        public static NodeBase<SelectOptionModelModelValueNode> Transform(NodeBase<SelectOptionModelModelValueNode> list, CustomListDataContract<SelectOptionModelDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<SelectOptionModelModelValueNode>();
+            if (dcs != null && dcs.Count > 0)
+            {
+                list = new NodeBase<SelectOptionModelModelValueNode>();
+                foreach (SelectOptionModelDataContract dc in dcs.Items)
+                {
+                    var model = new SelectOptionModelModel();
+                    model.Text.Value = dc.Text;
+                    model.Value.Value = dc.Value;
+                    model.Icon.Value = dc.Icon;
+                    list.AddChildNode(new SelectOptionModelModelValueNode(model));
+                }
+            }
+            return list;
+        }
+
         // A non-empty list replaces the node with a new one holding an error per item; a null or empty list leaves the node as it
         // is (a new node when it is null).
         public static NodeBase<ErrorsImportModelValueNode> Transform(NodeBase<ErrorsImportModelValueNode> list, CustomListDataContract<ErrorsImportDataContract> dcs)

@@ -12,5 +12,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             Value = new NodeBase<TNode>();
             OriginalValue = Value;
         }
+
+        // True when one of the list's nodes holds the value.
+        public bool Contains(T value)
+        {
+            return Value != null && Value.Exists(node => Equals(node.Value, value));
+        }
     }
 }

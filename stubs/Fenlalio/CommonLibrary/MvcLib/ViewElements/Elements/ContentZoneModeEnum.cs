@@ -30,6 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Include,
         // The names the procedure profile catalog edit gives the last one and a zone shown as an element (its user business cards).
         Async = Ajax,
-        ByMvcInstanceWidget = ElementZone
+        ByMvcInstanceWidget = ElementZone,
+        Action = InvokeAction
     }
 }

@@ -26,7 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day alone, as part 024's tasks widget names it.
             DateDDMMYYYY = Default,
             // ... the default pattern with the time, as part 024's interested suppliers widget names it.
-            DefaultWithTime = DateTime
+            DefaultWithTime = DateTime,
+            // ... the day alone, as part 024's delivery panel names it.
+            Date = Default
         }
 
         public MVCViewDateBox()

@@ -35,6 +35,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The time zone the date is shown in (sent to the browser).
         public IValueWrapper<string> TimeZoneCode { get; set; }
 
+        // The space left of the box.
+        public System.Web.UI.WebControls.Unit PaddingLeft { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -48,6 +51,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute("data-validateworkinghours", "true");
             if (TimeZoneCode != null && TimeZoneCode.Value != null)
                 writer.AddAttribute("data-timezone", TimeZoneCode.Value);
+            if (!PaddingLeft.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.PaddingLeft, PaddingLeft.ToString());
             base.AddAttributesToRender(writer);
         }
     }

@@ -41,6 +41,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Invisible = Default,
         // The user management bulk action's lists: below the field, aligned on its left.
         DownLeft = BottomLeft,
-        LeftAlign = BottomLeft
+        LeftAlign = BottomLeft,
+        DEFAULT = Default
     }
 }

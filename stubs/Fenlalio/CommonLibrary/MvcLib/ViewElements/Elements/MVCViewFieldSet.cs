@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Legend { get; set; }
 
+        // The style class the fieldset takes while it is hidden.
+        public string InvisibleCssClass { get; set; }
+
         protected override string TagName => "fieldset";
 
         protected override void WriteChildren(HtmlTextWriter writer)

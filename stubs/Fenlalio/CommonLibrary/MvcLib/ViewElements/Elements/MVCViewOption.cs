@@ -22,11 +22,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool Selected { get; set; }
 
+        // The image shown beside the option's text (its address, sent to the browser).
+        public IValueWrapper<string> Icon { get; set; }
+
         protected override string TagName => "option";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Value, Triggers.MVCViewElementCallActionTrigger.ValueOf(Value));
+            if (Icon != null && Icon.HasValue)
+                writer.AddAttribute("data-icon", Icon.Value);
             if (Selected)
                 writer.AddAttribute(HtmlTextWriterAttribute.Selected, "selected");
             base.AddAttributesToRender(writer);

@@ -9,5 +9,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract]
     public class SelectOptionModelDataContract
     {
+        [DataMember]
+        public string Text { get; set; }
+
+        [DataMember]
+        public int? Value { get; set; }
+
+        [DataMember]
+        public string Icon { get; set; }
     }
 }
