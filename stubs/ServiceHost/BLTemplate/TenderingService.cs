@@ -10,6 +10,8 @@
 // The init of the delivery panel of a dossier: the supplier's replies are kept by the marketplace backend, which no part ships, so the
 // dossier asked for answers no reply: none ready or in edition, none to submit, so the panel cannot submit (nor has it anything to
 // encrypt or timestamp).
+// The init of the procedure request cancelation include: it is asked for no request (the request canceled is its opener's, which the
+// include calls back with the reason typed), so it answers a request with no reason yet, for the reason to be typed in.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -74,6 +76,12 @@ namespace ServiceHost.BLTemplate
                 IsBuyerSide = request.IsBuyerSide,
                 CanCreateTask = false
             };
+        }
+
+        /// <summary>Answers a request to cancel with no reason yet (the include names no request: the opener's is canceled).</summary>
+        public InitProcedureRequestCancelationIncludeModelResponseMessage InitProcedureRequestCancelationIncludeModel(InitProcedureRequestCancelationIncludeModelRequestMessage request)
+        {
+            return new InitProcedureRequestCancelationIncludeModelResponseMessage { CurrentRequest = new ProcedureRequestDataContract() };
         }
 
         /// <summary>Stores a detail of the group for each document given and answers the details created.</summary>

@@ -47,6 +47,9 @@ namespace Fenlalio.CommonLibrary.Messages
         ValidationMessage = Error,
         // A done action's notice (the ad type management's folder created).
         OK = Success,
+        // ... and the success, as the TSA provider edit names it.
+        success = Success,
+        // ... and the error, as part 024's delivery panel names it.
         Danger = Error
     }
 }

@@ -15,6 +15,21 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
         InitTSAManagementModelResponseMessage InitTSAManagementModel(InitTSAManagementModelRequestMessage request);
 
         [OperationContract]
+        InitTSAProviderDisplayModelResponseMessage InitTSAProviderDisplayModel(InitTSAProviderDisplayModelRequestMessage request);
+
+        [OperationContract]
+        CUDTSAProviderResponseMessage CUDTSAProvider(CUDTSAProviderRequestMessage request);
+
+        [OperationContract]
+        TSAProviderGetByIdResponseMessage TSAProviderGetById(TSAProviderGetByIdRequestMessage request);
+
+        [OperationContract]
+        InitTSAProviderEditModelResponseMessage InitTSAProviderEditModel(InitTSAProviderEditModelRequestMessage request);
+
+        [OperationContract]
+        TSAProviderSetDefaultResponseMessage TSAProviderSetDefault(TSAProviderSetDefaultRequestMessage request);
+
+        [OperationContract]
         GetTimestampBalanceResponseMessage GetTimestampBalance(GetTimestampBalanceRequestMessage request);
     }
 }

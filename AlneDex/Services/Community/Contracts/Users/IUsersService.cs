@@ -12,6 +12,12 @@ namespace AlneDex.Services.Community.Contracts.Users
     public interface IUsersService : IService
     {
         [OperationContract]
+        GetUserByUserCodeResponseMessage GetUserByUserCode(GetUserByUserCodeRequestMessage request);
+
+        [OperationContract]
+        LoadCommunityUserContextResponseMessage LoadCommunityUserContext(LoadCommunityUserContextRequestMessage request);
+
+        [OperationContract]
         GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request);
 
         [OperationContract]

@@ -10,6 +10,42 @@ namespace AlneDex.Services.Community.Contracts.Users
         {
         }
 
+        public GetUserByUserCodeResponseMessage GetUserByUserCode(GetUserByUserCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUserByUserCode", request);
+                return Channel.Service.GetUserByUserCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUserByUserCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUserByUserCode", request);
+            }
+        }
+
+        public LoadCommunityUserContextResponseMessage LoadCommunityUserContext(LoadCommunityUserContextRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.LoadCommunityUserContext", request);
+                return Channel.Service.LoadCommunityUserContext(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.LoadCommunityUserContext", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.LoadCommunityUserContext", request);
+            }
+        }
+
         public GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request)
         {
             try

@@ -27,8 +27,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateDDMMYYYY = Default,
             // ... the default pattern with the time, as part 024's interested suppliers widget names it.
             DefaultWithTime = DateTime,
-            // ... the day alone, as part 024's delivery panel names it.
-            Date = Default
+            // ... the day with its time, as part 024's clarifications widget names it.
+            DateTimeSeconds = DateTime,
+            // ... the day alone, as part 024's announcements widget names it.
+            Date = Default,
+            // ... the day with its time, as part 024's receipts widget names it.
+            DateAndTime = DateTime,
+            // ... and as part 024's objections widget names it.
+            WithSeconds = DateTime
         }
 
         public MVCViewDateBox()

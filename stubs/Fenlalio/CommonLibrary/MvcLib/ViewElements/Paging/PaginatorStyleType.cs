@@ -140,6 +140,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PagerImageLinks = Pagination,
         GoogleNext = Normal,
         DefaultPaginator = Pagination,
+        // ... and the EldeDex logging management screen's: its 0 (the page numbers) and its 1.
+        NumericOnly = Normal,
+        PageSizeSelect = Pagination,
+        // ... and the recognized certificate management screen's 1 (its 0 is Standard).
+        SuperSpreader = Pagination,
+        // ... and its bulk action's 0 (its 1 is CLASSIC).
+        RETRO = Normal,
         // ... and the procedure profile catalog bulk action's: its 0 and its 1.
         Pages = Normal,
         MoreButton = Pagination,

@@ -112,6 +112,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the words a page's forms share (the catalog team management's yes and no).
         FormsOfWebPage,
         // The sentences of a page (the video tutorial bulk action's notifications).
-        PageSentence
+        PageSentence,
+        // The scopes of part 024's clarifications widget: the names of a message's sender, the error of a clarification past its date.
+        MESSAGE,
+        GENERIC_ERROR,
+        // The scope of a web control's label (part 024's receipts widget: a receipt's document type and event).
+        WebControlLabel
     }
 }
