@@ -8,7 +8,11 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Routing;
     using System.Collections.Generic;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using DeliveryActionsDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.DeliveryActionsDataContract;
+    using ReplyStateDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.ReplyStateDataContract;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -141,6 +145,36 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Post("Tendering/DeliveryPanel/Cancel", "__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.close()", body);
+        }
+
+        // The delivery panel's Submit rule: the notice must take submissions, and a reply marked to accept its delivery must have its
+        // actions enabled and be neither rejected nor sent back for revision.
+        [Test]
+        public void TheDeliveryPanelSubmitRuleRefusesAcceptingTheDeliveryOfARejectedReply()
+        {
+            var controller = new DeliveryPanelController();
+            controller.Model = new DeliveryPanelModel(DeliveryPanelInitActionEnum.Index, DeliveryPanelPerspectiveEnum.Default);
+            controller.Model.ContractNoticeCanSubmit.Value = true;
+            var reply = new ProposalDeliveryModel();
+            reply.SelectedAction.Value = DeliveryActionsDataContract.AcceptDelivery;
+            reply.ActionsEnabled.Value = true;
+            reply.BaseState.Value = ReplyStateDataContract.Sent;
+            controller.Model.ProposalsList.Value.AddChildNode(new ProposalDeliveryModelValueNode(reply));
+            var context = new AuthorizationContext { Controller = controller };
+            var rule = new DeliveryPanelSubmitAuthorizationAttribute();
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.True);
+
+            reply.BaseState.Value = ReplyStateDataContract.Rejected;
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
+
+            reply.BaseState.Value = ReplyStateDataContract.RevisionRequested;
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
+
+            reply.SelectedAction.Value = DeliveryActionsDataContract.Submit;
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.True);
+
+            controller.Model.ContractNoticeCanSubmit.Value = false;
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
         }
 
         // The controller in a request with the given headers.
