@@ -50,6 +50,9 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the success, as the TSA provider edit names it.
         success = Success,
         // ... and the error, as part 024's delivery panel names it.
-        Danger = Error
+        Danger = Error,
+        // The procedure profile catalog management's names of a done action's notice and of the plain notice (a folder deleted, or not).
+        SUCCEEDED = Success,
+        INFORM = Information
     }
 }

@@ -34,6 +34,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         ReadOnly,
         ByMvcInstanceWidget = ElementZone,
         // The zone of part 024's delivery panel that invokes an action (its replying company's card).
-        Action = InvokeAction
+        Action = InvokeAction,
+        // The name the opportunities widget gives a zone its row's action answers (the buyer's company logo).
+        ActionContentZone = ElementZone
     }
 }

@@ -117,6 +117,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         MESSAGE,
         GENERIC_ERROR,
         // The scope of a web control's label (part 024's receipts widget: a receipt's document type and event).
-        WebControlLabel
+        WebControlLabel,
+        // The catalog team bulk action's name of the scope of its yes and no.
+        ProcessWorkflowTask = FormsOfWebPage
     }
 }
