@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using NUnit.Framework;
 
     // Part 024's Tendering screens C in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -25,6 +26,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"frmMainForm\"", body);
             StringAssert.Contains("grdOptionsP2Gen", body);
             StringAssert.DoesNotContain("spnReference_0", body);
+        }
+
+        // The reply assessment change dialog, opened from another screen than the comparative evaluation, shows its second message; its
+        // Confirm closes it and calls back the action of the screen that opened it, on that screen's model.
+        [Test]
+        public void TheReplyAssessmentChangeConfirmCallsBackItsOpener()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ChangeReplyAssessment/Index?callBackControllerName=ProcedureInboxEdit&callBackModelKey=MK1&callBackMethodName=OnChangeReplyAssessment", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.ChangeReplyAssessmentMessage2", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ChangeReplyAssessment/Confirm", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("f.action='/Tendering/ProcedureInboxEdit/OnChangeReplyAssessment?__ModelKey=MK1'", body);
+            StringAssert.Contains("window.close()", body);
         }
     }
 }

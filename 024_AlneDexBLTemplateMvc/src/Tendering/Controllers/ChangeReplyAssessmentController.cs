@@ -1,46 +1,24 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.ProcurementProcedureProfile.Fw.Resources;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Blocks.HelperBlocks;
 using Fenlalio.CommonLibrary.MvcLib.Client;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.ReferenceData.Mvc.References;
-using Fenlalio.ReferenceData.Mvc.Sample;
-using Fenlalio.ReferenceData.Services.Contracts.ServiceOperations;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.ProcurementProcedureProfile.Client;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureDocuments.ClientServices;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Actions.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Sample;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Actions;
-using AlneDex.CommonBusiness.Services.Contracts.DataInputTypes;
-using AlneDex.CommonBusiness.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.Actions.Translations;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-using Fenlalio.ProcurementProcedureDocuments.SintesysClient.Helper;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.SampleImpl;
-using Fenlalio.CommonLibrary.Services.Contracts.DataInputTypes;
-using AlneDex.CommonBusiness.Services.Contracts.DataInputTypes.Translations;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Services.Contracts.Archive;
-using AlneDex.ProcurementProcedureProfile.Resources;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
-using Fenlalio.CommonLibrary.MvcBase.Sample;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.EntityReferences;
 
 
     /// <summary>

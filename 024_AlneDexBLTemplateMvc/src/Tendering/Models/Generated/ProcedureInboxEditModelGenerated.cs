@@ -13,13 +13,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.XmlShared;
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Tracking;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     
     /// <summary>

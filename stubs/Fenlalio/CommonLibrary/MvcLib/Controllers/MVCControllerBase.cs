@@ -669,6 +669,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return closeAndCallOpenerResult = Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
         }
 
+        // The same, the opener's action called on the given model key with the given arguments (the callers' last flag is not read here:
+        // what the framework does with it is not known from them).
+        protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> parameters, bool flag)
+        {
+            string url = HttpUtility.JavaScriptStringEncode(Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName, false, false, parameters));
+            return closeAndCallOpenerResult = Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
+        }
+
         // Whether the named action of the area's controller is declared for gets alone.
         private static bool OnlyGet(string areaName, string controllerName, string actionName)
         {

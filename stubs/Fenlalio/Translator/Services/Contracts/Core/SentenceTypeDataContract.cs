@@ -117,6 +117,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         MESSAGE,
         GENERIC_ERROR,
         // The scope of a web control's label (part 024's receipts widget: a receipt's document type and event).
-        WebControlLabel
+        WebControlLabel,
+        // The scope of a controller's sentences (part 024's inbox model: the names of an opening phase's states).
+        Controller
     }
 }

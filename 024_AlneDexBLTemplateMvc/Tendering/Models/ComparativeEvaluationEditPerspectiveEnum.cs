@@ -1,0 +1,13 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the ComparativeEvaluationEdit screen, as its
+// generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum ComparativeEvaluationEditPerspectiveEnum
+    {
+        Default,
+        Main,
+        CreateComparativeEvaluation,
+        UpdateComparativeEvaluation,
+        ViewComparativeEvaluation
+    }
+}
