@@ -32,6 +32,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Async = Ajax,
         // Only the zone's own elements, shown as they are (the announcements widget's options of a row).
         ReadOnly,
-        ByMvcInstanceWidget = ElementZone
+        ByMvcInstanceWidget = ElementZone,
+        // The name the opportunities widget gives a zone its row's action answers (the buyer's company logo).
+        ActionContentZone = ElementZone
     }
 }
