@@ -45,6 +45,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The EldeDex logging management's document type select (its default orientation).
         INSTANT_STATIC = Default,
         // The recognized certificate management's selects: the side the list opens to is found as it opens.
-        AutoDetectOrientation = Auto
+        AutoDetectOrientation = Auto,
+        // The procedure profile catalog management's state list: its options side by side.
+        Horizontal
     }
 }

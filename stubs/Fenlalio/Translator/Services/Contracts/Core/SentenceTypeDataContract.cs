@@ -119,6 +119,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of a web control's label (part 024's receipts widget: a receipt's document type and event).
         WebControlLabel,
         // The scope of a controller's sentences (part 024's inbox model: the names of an opening phase's states).
-        Controller
+        Controller,
+        // The catalog team bulk action's name of the scope of its yes and no.
+        ProcessWorkflowTask = FormsOfWebPage
     }
 }
