@@ -176,6 +176,23 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("ACTIVE CAMPAIGNS", active);
         }
 
+        // The campaign edit's owner dialog opens on the edit's model; selecting a company closes it and has the edit refresh its
+        // companies.
+        [Test]
+        public void TheCampaignOwnerDialogSelectsACompany()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Advertising/AdCampaignEdit/Create", out status));
+            string dialog = WebApplication.Get("Advertising/CompanySelectionViewSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("grdCompaniesListP2Gen", dialog);
+
+            string selected = WebApplication.Get("Advertising/CompanySelectionViewSupport/SelectCompany?companyId=7&" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), selected);
+            StringAssert.Contains("/Advertising/AdCampaignEdit/RefreshCompanies", selected);
+        }
+
         // Create opens the empty form; Save with every required field left empty is refused with the validator's messages.
         [Test]
         public void SavingAnEmptyAdTypeIsRefused()

@@ -273,7 +273,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // Rows are built lazily through this delegate, one call per company, and
                 // rowIdxCompaniesList becomes the suffix of every per-row element Id so that Ids
                 // stay unique across the grid.
-                var _grdCompaniesListP2GenRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AdCampaignGetActiveCompaniesByTargetQueryResultSetModelValueNode>((rowIdxCompaniesList, item) =>
+                var _grdCompaniesListP2GenRowCreator = new MVCViewGridRowCreator<AdCampaignGetActiveCompaniesByTargetQueryResultSetModelValueNode>((rowIdxCompaniesList, item) =>
                 {
                     var row = new MVCViewGridRow(_grdCompaniesListP2Gen, rowIdxCompaniesList, null);
                     row.Controller = this;
