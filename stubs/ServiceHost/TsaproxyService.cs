@@ -5,13 +5,17 @@
 // time-stamp mode is the internal or the external one and whether it has a request policy, every stored provider (the backup
 // providers it may name) and the time-stamp modes; the init of the provider edit model the same (for a create a new provider, its
 // mode the first one and its flags off) and whether the provider is the default one, which the set default operation names (by the provider's name; a fault for a name no
-// provider has). The other operations answer empty.
+// provider has). The provider search answers the stored providers that match its criteria (every word typed in the name or server
+// address, the name's and address's patterns with % for any text, the mode, the state), by name when asked so and else the last
+// stored first, in the rows asked for (from 1); the init of the provider management model answers the search of its initial criteria,
+// the time-stamp modes and the default provider's name. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
+    using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -85,6 +89,46 @@ namespace ServiceHost.Community
                 defaultProvider = request.TSAProviderName;
             }
             return new TSAProviderSetDefaultResponseMessage();
+        }
+
+        public InitTSAProviderManagementModelResponseMessage InitTSAProviderManagementModel(InitTSAProviderManagementModelRequestMessage request)
+        {
+            lock (providers)
+                return new InitTSAProviderManagementModelResponseMessage
+                {
+                    MatchingResult = Rows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters, TimeStampModess = Modes(), Default = defaultProvider,
+                };
+        }
+
+        public TSAProviderIndexedSearchResponseMessage TSAProviderIndexedSearch(TSAProviderIndexedSearchRequestMessage request)
+        {
+            lock (providers)
+                return new TSAProviderIndexedSearchResponseMessage { QueryResult = Rows(request.QueryParameters) };
+        }
+
+        private static CustomListDataContract<TSAProviderIndexedSearchQueryResultSetDataContract> Rows(TSAProviderIndexedSearchQueryParametersDataContract c)
+        {
+            c = c ?? new TSAProviderIndexedSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            IEnumerable<TSAProviderDataContract> found = providers.Where(p => words.All(w => ((p.ProviderName ?? string.Empty) + " " + p.ServerURL).ToLowerInvariant().Contains(w))
+                && Like(p.ProviderName, c.ProviderName) && Like(p.ServerURL, c.ServerURL)
+                && (c.TimeStampMode == null || p.TimeStampMode == c.TimeStampMode) && (c.State == null || p.ActivationState == c.State));
+            string order = c.OrderParam.ToString();
+            List<TSAProviderDataContract> all = (order.StartsWith("ProviderName") || order.StartsWith("ORDER_BY_PROVIDERNAME")
+                ? (order.EndsWith("Desc") || order.EndsWith("DESC") ? found.OrderByDescending(p => p.ProviderName) : found.OrderBy(p => p.ProviderName))
+                : found.OrderByDescending(p => p.Id)).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<TSAProviderIndexedSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(p => new TSAProviderIndexedSearchQueryResultSetDataContract
+            {
+                InternalUID = p.InternalUID, Id = p.Id, ProviderName = p.ProviderName, ProviderCountryCode = p.ProviderCountryCode, ServerURL = p.ServerURL,
+                TimeStampMode = p.TimeStampMode, State = p.ActivationState, BackupProviderName1 = p.BackupProviderName1, BackupProviderName2 = p.BackupProviderName2,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        private static bool Like(string value, string pattern)
+        {
+            return pattern == null || Regex.IsMatch(value ?? string.Empty, "^" + string.Join(".*", pattern.Split('%').Select(Regex.Escape)) + "$", RegexOptions.IgnoreCase);
         }
 
         private static CustomListDataContract<TSAProviderDataContract> Providers()

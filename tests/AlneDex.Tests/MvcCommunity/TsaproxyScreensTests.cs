@@ -5,6 +5,7 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using NUnit.Framework;
 
     // Part 004's Tsaproxy area in the web application: its test page (the ping of the Community Tsaproxy service, whose backend is the
@@ -57,6 +58,41 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Harbour Stamps", page);
             StringAssert.Contains("http://127.0.0.1/harbour-tsa", page);
             StringAssert.Contains("1.3.6.1.4.1.601", page);
+        }
+
+        // The provider management opens on the stored providers; its quick search finds those with the word typed, its Active folder
+        // the active ones only.
+        [Test]
+        public void TheTsaProviderManagementSearchesAndFoldersTheStoredProviders()
+        {
+            using (var client = new TsaproxyServiceClient())
+            {
+                var providers = new[]
+                {
+                    new TSAProviderCreateDataContract { ProviderName = "Tidewater Stamps", ServerURL = "http://127.0.0.1/tidewater", ActivationState = BaseStateDataContract.Active },
+                    new TSAProviderCreateDataContract { ProviderName = "Tidewater Retired", ServerURL = "http://127.0.0.1/retired", ActivationState = BaseStateDataContract.Inactive },
+                    new TSAProviderCreateDataContract { ProviderName = "Inland Clock", ServerURL = "http://127.0.0.1/inland", ActivationState = BaseStateDataContract.Active },
+                };
+                client.CUDTSAProvider(new CUDTSAProviderRequestMessage { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>(providers) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tsaproxy/TSAProviderManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Inland Clock", page);
+
+            string found = WebApplication.Get("Tsaproxy/TSAProviderManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=tidewater&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Tidewater Stamps", found);
+            StringAssert.Contains("Tidewater Retired", found);
+            StringAssert.DoesNotContain("Inland Clock", found);
+
+            string active = WebApplication.Get("Tsaproxy/TSAProviderManagement/Folder?perspective=LastModified&initAction=Index&folderName=Active", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("Tidewater Stamps", active);
+            StringAssert.Contains("Inland Clock", active);
+            StringAssert.DoesNotContain("Tidewater Retired", active);
         }
 
         private static string ModelKey(string page)

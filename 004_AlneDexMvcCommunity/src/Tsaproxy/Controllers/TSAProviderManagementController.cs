@@ -1,9 +1,6 @@
-using AlneDex.CommonBusiness.Mvc.Selectors;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using AlneDex.ReferenceData.Mvc.Client.Selectors;
-using AlneDex.Services.Community.Contracts.ContractData.TSAProvider;
 using Fenlalio.CommonLibrary.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -13,7 +10,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 using AlneDex.Services.Community.Contracts.Constants;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Community.Contracts.Resources;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers
 {

@@ -9,7 +9,6 @@ using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using sc = AlneDex.Mvc.Community.Tsaproxy.Controllers.TSAProviderManagementController;
 using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.CustomDataContracts;
 using Fenlalio.CommonLibrary.DataContracts;
 using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.Messages;
@@ -22,18 +21,10 @@ using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeTypes.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeTypes.Custom;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeTypes.Form;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeTypes.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeTypes.Links;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeTypes.Miscellaneous;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeTypes.Tables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
 using Fenlalio.CommonLibrary.Querybuilder;
-using Fenlalio.CommonLibrary.Serialization.DataElements;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {

@@ -1,5 +1,4 @@
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Providers;
 using System.Collections.Generic;
 using System.Web.Mvc;
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
@@ -16,41 +15,26 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Providers;
 
-	using AspectInjector.Broker;
 	using AlneDex.CommonBusiness.Mvc;
-	using AlneDex.CommonBusiness.Mvc.Providers;
 	using AlneDex.CommonBusiness.Models;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using Fenlalio.CommonLibrary.Common.Data.EntityConversion;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Column;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TagBuilder;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interface;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.JqGrid;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filter;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ROF;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Search;
 	using Fenlalio.CommonLibrary.MvcLib.Localization;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using VCL.Versioning;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.CommonLibrary.Common.Security;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.Helpers;
-	using AspectInjector.Broker;
 	using AlneDex.CommonBusiness.Models;
 	using AlneDex.Services.Community.Contracts;
-	using Fenlalio.ReferenceData.Mvc.Providers;
 	using AlneDex.CommonBusiness.Models;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using AlneDex.CommonBusiness.Mvc.Providers;
 	using AlneDex.CommonBusiness.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Localization;
-	using Fenlalio.CommonLibrary.MvcLib.Memento;
 	using Fenlalio.CommonLibrary.MvcLib;
 
 

@@ -13,18 +13,16 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.ServiceModel.AdminData;
 using System.Web.Mvc;
 using System.IO;
-using Vortal.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Const;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Utils;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts;
-using Vortal.Receiver.Services.Contracts;
+using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Helpers;
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 #endregion
 
 

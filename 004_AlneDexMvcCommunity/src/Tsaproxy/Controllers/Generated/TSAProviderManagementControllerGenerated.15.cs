@@ -15,24 +15,15 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Powers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Powers.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Powers.Definitions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transformations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Mode;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.Basis;
     
     using Fenlalio.ReferenceData.Services.Contracts;
-    using ReferenceData.Services.Messages;
     
     using Fenlalio.Receiver.Services.Contracts;
-    using Receiver.Services.Messages;
     
     using AlneDex.Services.Community.Contracts;
-    using Community.Services.Messages;
     
     using AlneDex.Mvc.Community.Tsaproxy.Models;
     public abstract partial class TSAProviderManagementControllerGenerated : CommunityManagementControllerBase<TSAProviderManagementModel> 
@@ -72,7 +63,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                     var valuesList = new List<object>();
                     // The is check just above ensures this as cast is not null.
                     var txtValueWrapper = _lnkCreateTSAProviderBoxLink.Text as StringFormatValueWrapper;
-                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValGeneric<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
+                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValuePair<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
                     // The list is serialized into the data-sentencevalues HTML attribute, so it
                     // travels with the rendered link.
                     _lnkCreateTSAProviderBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
@@ -135,7 +126,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                     // becomes an empty string rather than being dropped.
                     var valuesList = new List<object>();
                     var txtValueWrapper = _lnkActivateBoxLink.Text as StringFormatValueWrapper;
-                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValGeneric<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
+                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValuePair<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
                     _lnkActivateBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
                 }
 				// Triggers / Transformations
@@ -206,7 +197,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                     // many entries as there are format values.
                     var valuesList = new List<object>();
                     var txtValueWrapper = _lnkDeactivateBoxLink.Text as StringFormatValueWrapper;
-                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValGeneric<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
+                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValuePair<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
                     _lnkDeactivateBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
                 }
 				// Triggers / Transformations
@@ -276,7 +267,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                     // empty strings.
                     var valuesList = new List<object>();
                     var txtValueWrapper = _lnkDeleteBoxLink.Text as StringFormatValueWrapper;
-                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValGeneric<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
+                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValuePair<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
                     _lnkDeleteBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
                 }
 				// Triggers / Transformations
@@ -343,7 +334,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                     // this block runs only if that type is a StringFormatValueWrapper.
                     var valuesList = new List<object>();
                     var txtValueWrapper = _lnkSetDefaultBoxLink.Text as StringFormatValueWrapper;
-                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValGeneric<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
+                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValuePair<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
                     _lnkSetDefaultBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
                 }
 				// Triggers / Transformations
@@ -415,7 +406,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                     // standing in for unset values.
                     var valuesList = new List<object>();
                     var txtValueWrapper = _lnkPrintBoxLink.Text as StringFormatValueWrapper;
-                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValGeneric<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
+                    foreach (var stringValueWrapper in txtValueWrapper.Values) valuesList.Add(new KeyValuePair<string, string>(string.Empty, stringValueWrapper.HasValue ? stringValueWrapper.Value : string.Empty));
                     // The attribute is written only when Text is a format wrapper. Otherwise the
                     // link has no data-sentencevalues attribute.
                     _lnkPrintBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);

@@ -5,23 +5,14 @@ using System.Web;
 using System.Web.UI;
 using System.Web.Mvc;
 using System.Xml.XPath;
-using Fenlalio.CommonLibrary.MvcLib.Bll;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.Collection;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.UpCastData.DefaultExpressions;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.Constants.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.Constants.Validation;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Messages;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.CoreXt;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Mvc.Community.Extensions;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
@@ -29,7 +20,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 	/// Base programmable partial class for controller TSAProviderManagementController
 	/// </summary>
 	public abstract partial class TSAProviderManagementControllerGenerated:
-		Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase<
+		AlneDex.Mvc.Community.CommunityManagementControllerBase<
       				AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementModel>
 	{
 		#region Meta Action Support
@@ -39,7 +30,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 		/// <returns>The initialized model.</returns>
 		protected override AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementModel CreateModel()
 		{
-			return new AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementModel(InitAction2Process:AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementInitActionEnum.Index, CurrentPerspective2Process: _currentPerspective);
+			return new AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementModel(initAction:AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementInitActionEnum.Index, initPerspective: _currentPerspective);
 		}
 		/// <summary>
 		/// Invokes Index action.
@@ -82,8 +73,8 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 				// model.
 				BeforeModelInstanciation();
 				Model = new AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementModel(
-					InitAction2Process: AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementInitActionEnum.Index, 
-					CurrentPerspective2Process: (AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementPerspectiveEnum?) (_currentPerspective.HasValue ? (Int32)_currentPerspective : (Int32)AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementPerspectiveEnum.LastModified));
+					initAction: AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementInitActionEnum.Index, 
+					initPerspective: (AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementPerspectiveEnum?) (_currentPerspective.HasValue ? (Int32)_currentPerspective : (Int32)AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementPerspectiveEnum.LastModified));
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessIndexBoundArguments();
@@ -99,7 +90,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 				} 
 				// Index starts flow control, while ChangePagingStyle passes false. Index is the
 				// entry point of the screen; ChangePagingStyle only adjusts an existing listing.
-				InitializeModel(startFlowControl: true, processBoundArguments: ProcessIndexBoundArguments, updateTicket: null, screenLabelDefault: null);
+				InitializeModel(callInitModel: true, processBoundArguments: ProcessIndexBoundArguments, processArguments: null, argument: null);
 				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, @"Time Stamping Providers"));
 			}
 			//Check if the action should be executed
@@ -402,7 +393,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 				} 
 				// Flow control is not started here, since this meta action only refreshes an
 				// existing listing.
-				InitializeModel(startFlowControl: false, processBoundArguments: ProcessChangePagingStyleBoundArguments, updateTicket: null, screenLabelDefault: null);
+				InitializeModel(callInitModel: false, processBoundArguments: ProcessChangePagingStyleBoundArguments, processArguments: null, argument: null);
 				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, @"Time Stamping Providers"));
 			}
 			//Check if the action should be executed

@@ -1,7 +1,5 @@
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
-    using AlneDex.Mvc.Community.Signture.Models;
-    using AlneDex.Mvc.Community.Tsaproxy.ModelBinders;
     using AlneDex.Mvc.Community.Tsaproxy.Models;
     using AlneDex.Services.Community.Contracts.Admin;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
@@ -11,11 +9,9 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using System.Web.Mvc.Ajax;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MetaModels.MetricRule.MVC;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.ContextData;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;

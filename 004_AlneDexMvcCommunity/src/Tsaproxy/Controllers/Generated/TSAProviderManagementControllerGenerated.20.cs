@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
-using AlneDex.Mvc.Community.Tsaproxy.ExpressionTree.BuildersByType.Helpers;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using System;
 using System.Configuration;
@@ -8,16 +7,12 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.ExpressionTree.BuildersByType;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionTree.BuilderByMember;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionTree.BuildersByType;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CompoundNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 

@@ -8,29 +8,19 @@ using Fenlalio.CommonLibrary.MvcLib.Menu;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ControllerRegistration;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Context;
-using Fenlalio.CommonLibrary.MvcLib.AdvancedSearch;
 using System.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Email;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Download;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Upload;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.AppInfo;
-using Fenlalio.CommonLibrary.MvcLib.Messages.Extended;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using Fenlalio.CommonLibrary.MvcLib.Spy;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
 	/// <summary>
 	/// TSAProviderManagementController generated code
 	/// </summary>
-	public abstract partial class TSAProviderManagementControllerGenerated : AlneDex.CommonBusiness.Mvc.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementModel>
+	public abstract partial class TSAProviderManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementModel>
 	{
 		#region "Searching"
 

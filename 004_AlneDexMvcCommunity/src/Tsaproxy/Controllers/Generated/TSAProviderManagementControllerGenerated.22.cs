@@ -7,26 +7,17 @@ using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Mvc.Community.Tsaproxy.Utils;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.Common.Utils.LocalizationUtils;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using AlneDex.ReferenceData.Mvc.Client.Utils;
 using System.Configuration;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Entry;
-using Fenlalio.CommonLibrary.MvcLib.App;
-using Fenlalio.CommonLibrary.MvcLib.Localization.LabelResolver;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.Mvc.DocumentsManager.Client.Utils;
-using Fenlalio.CommonLibrary.MvcLib.App.Alert;
-using Fenlalio.CommonLibrary.Common.Errors;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {

@@ -1,13 +1,7 @@
-using AlneDex.CommonBusiness.Mvc.Clients;
-using AlneDex.CommonBusiness.Mvc.Selectors;
-using AlneDex.CommonBusiness.Mvc.ViewModel;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Client.Selectors;
 using AlneDex.Services.Community.Contracts.Constants;
-using AlneDex.Services.Community.Contracts.ContractData.TSAProvider;
-using AlneDex.Services.Community.Contracts.Resources;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
@@ -23,7 +17,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     /// <summary>
     /// mvc API controller managing TSA providers
     /// </summary>
-    public abstract class TSAProviderManagementControllerGenerated : CommunityManagementControllerBase<TSAProviderManagementModel>
+    public abstract partial class TSAProviderManagementControllerGenerated : CommunityManagementControllerBase<TSAProviderManagementModel>
     {
         /// <summary>
         /// Navigation folders of this management page: going back, the create button at the top of
@@ -50,25 +44,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             ClosePopUp,
         }
 
-        /// <summary>
-        /// Search all words in search advanced
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-
-        /// <summary>
-        /// Provider Name
-        /// </summary>
-        protected MVCViewTextBox _txtProviderName;
-
-        /// <summary>
-        /// Server URL
-        /// </summary>
-        protected MVCViewTextBox _txtServerURL;
-
-        /// <summary>
-        /// Timestamp Mode
-        /// </summary>
-        protected MVCViewSelect _selTimeStampMode;
         /// <summary>
         /// Determines whether or not to look for a parent of an element
         /// </summary>

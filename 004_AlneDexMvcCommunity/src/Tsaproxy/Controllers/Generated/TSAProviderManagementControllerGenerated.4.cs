@@ -13,17 +13,10 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementGroups;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementLayout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationSystem;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationSystem.Providers;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationSystem.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationSystem.Messaging;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.Security.Contract.Enumerations;
     using AlneDex.Mvc.Community.Tsaproxy.Models;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
 

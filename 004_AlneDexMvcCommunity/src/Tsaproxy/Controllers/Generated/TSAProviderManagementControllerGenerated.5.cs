@@ -1,6 +1,4 @@
 using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Services.Community.Contracts.Community.Community;
-using AlneDex.Services.Community.Contracts.Community.Tsaproxy;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using System;
 using System.Collections.Generic;
@@ -9,34 +7,22 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Common.Provider;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.Cells;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.Functions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.Options;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ObjectCreationDefinitions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubElementModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Workflows;
-using Fenlalio.CommonLibrary.PropertyGroupMapping.Expressions;
 using Fenlalio.Translator.MvcLib;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.SubElementModels;
 using Fenlalio.Translator.Services.Contracts.Translator;
-using AlneDex.Mvc.Community.Tsaproxy.Controllers.Base;
-using SentenceValue = Fenlalio.CommonLibrary.MvcLib.Tuple<string, string>;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
@@ -83,7 +69,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 							// Each placeholder becomes a pair with an empty first part; a
 							// placeholder without a value is sent as an empty string rather than
 							// null, so the JSON array keeps one entry per placeholder.
-							extraValues.Add(new SentenceValue(string.Empty, stringValuer.HasValue ? stringValuer.Value : string.Empty));
+							extraValues.Add(new KeyValuePair<string, string>(string.Empty, stringValuer.HasValue ? stringValuer.Value : string.Empty));
 						}
 						
 						this._btnGoButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(extraValues);
@@ -171,7 +157,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 						foreach(IValueWrapper<string> stringValuer in safv.Values)
 						{
 							
-							extraValues.Add(new SentenceValue(string.Empty, stringValuer.HasValue ? stringValuer.Value : string.Empty));
+							extraValues.Add(new KeyValuePair<string, string>(string.Empty, stringValuer.HasValue ? stringValuer.Value : string.Empty));
 						}
 						
 						this._btnSearchButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(extraValues);
@@ -321,7 +307,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 						foreach(IValueWrapper<string> stringValuer in safv.Values)
 						{
 							
-							extraValues.Add(new SentenceValue(string.Empty, stringValuer.HasValue ? stringValuer.Value : string.Empty));
+							extraValues.Add(new KeyValuePair<string, string>(string.Empty, stringValuer.HasValue ? stringValuer.Value : string.Empty));
 						}
 						
 						this._lnkCollapseFields.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(extraValues);

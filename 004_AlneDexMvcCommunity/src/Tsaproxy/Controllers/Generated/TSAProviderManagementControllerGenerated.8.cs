@@ -4,40 +4,22 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.Security;
 using Newtonsoft.Json;
-using AlneDex.Mvc.Community.Tsaproxy.Integration;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Context;
-using Fenlalio.CommonLibrary.Common.Context.Identity;
-using Fenlalio.CommonLibrary.Common.Context.Identity.Defined;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Translator;
 using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Contracts.Documents;
-using Fenlalio.CommonLibrary.Data.CommonData;
-using Fenlalio.CommonLibrary.Data.CommonData.HashModel;
-using Fenlalio.CommonLibrary.Data.CommonData.Translations;
-using Fenlalio.CommonLibrary.Data.CommonData.Tuple;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Xml;
-using Fenlalio.CommonLibrary.MvcLib.Base.MasterMenu;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models.Base;
-using Fenlalio.CommonLibrary.MvcLib.Provider.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Provider.DataList.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Limitters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Proxy;
-using Fenlalio.CommonLibrary.Services.Context;
-using Fenlalio.Receiver.Contracts.Application.ApplicationStatusTrace.TracePartObjects;
-using Fenlalio.Receiver.ProxyRequestMessages.Application.ApplicationExchangeMessages;
-using Fenlalio.ReferenceData.Contracts.UI.UserType;
-using Fenlalio.ReferenceData.Data.CommonData.Lists.SubmitAction;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
@@ -257,9 +239,9 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                 // only once per controller instance, so a later change to Model.CurrentPerspective
                 // or Model.InitAction on the same instance is not seen by the posted request. The
                 // call goes to the ResetSearchAjax action on TSAProviderManagement as a POST.
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch.OnClick.Add(new MVCViewElementCallActionTrigger(this.AreaName, "TSAProviderManagement", "ResetSearchAjax", new MVCViewArgumentCollection(new MVCViewArgument[] {
-                                new MVCViewArgument(null, "perspective", new StringValueWrapper(this.Model.CurrentPerspective.ToString())),
-                                new MVCViewArgument(null, "initAction", new StringValueWrapper(this.Model.InitAction.ToString()))}), null, HttpVerbs.Post, false, true));
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch.OnClick.Add(new MVCViewElementCallActionTrigger(this.AreaName, "TSAProviderManagement", "ResetSearchAjax", true, false, HttpVerbs.Post, new MVCViewArgumentCollection(new MVCViewArgument[] {
+                                new MVCViewArgument { Name = "perspective", Value = new StringValueWrapper(this.Model.CurrentPerspective.ToString()) },
+                                new MVCViewArgument { Name = "initAction", Value = new StringValueWrapper(this.Model.InitAction.ToString()) }})));
                 // The key is the controller name and the action name of the OnClick trigger joined
                 // by a dot. If either name changes in the trigger, change it here as well.
                 this.GetServiceActionConfiguration(new List<String>() {

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Common.Serialization.Json;
 #pragma warning disable 109
 namespace AlneDex.Mvc.Community.Tsaproxy.Models.Generated
 {

@@ -2,20 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Serialization.Json;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueObjects;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.MetaModel.Events;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Security.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Generic.Custom.Models;
 
 
 #pragma warning disable 109

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Common.Serialization.Json;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.MetaModel;
 using Fenlalio.CommonLibrary.Common;

@@ -28,5 +28,11 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [OperationContract]
         TSAProviderSetDefaultResponseMessage TSAProviderSetDefault(TSAProviderSetDefaultRequestMessage request);
+
+        [OperationContract]
+        InitTSAProviderManagementModelResponseMessage InitTSAProviderManagementModel(InitTSAProviderManagementModelRequestMessage request);
+
+        [OperationContract]
+        TSAProviderIndexedSearchResponseMessage TSAProviderIndexedSearch(TSAProviderIndexedSearchRequestMessage request);
     }
 }

@@ -117,5 +117,41 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
                 Channel.AfterRequest("Community.Tsaproxy.TSAProviderSetDefault", request);
             }
         }
+
+        public InitTSAProviderManagementModelResponseMessage InitTSAProviderManagementModel(InitTSAProviderManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.InitTSAProviderManagementModel", request);
+                return Channel.Service.InitTSAProviderManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.InitTSAProviderManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.InitTSAProviderManagementModel", request);
+            }
+        }
+
+        public TSAProviderIndexedSearchResponseMessage TSAProviderIndexedSearch(TSAProviderIndexedSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.TSAProviderIndexedSearch", request);
+                return Channel.Service.TSAProviderIndexedSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.TSAProviderIndexedSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.TSAProviderIndexedSearch", request);
+            }
+        }
     }
 }

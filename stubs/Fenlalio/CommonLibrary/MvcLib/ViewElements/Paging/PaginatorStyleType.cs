@@ -159,6 +159,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the video tutorial management screen's 1.
         LimitedTextLink = Pagination,
         // ... and its bulk action's 0.
-        Clean = Normal
+        Clean = Normal,
+        // ... and the TSA provider management screen's 0 (its 1 is Extended).
+        Minimal = Normal
     }
 }

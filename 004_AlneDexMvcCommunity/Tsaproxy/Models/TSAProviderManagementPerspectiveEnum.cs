@@ -1,0 +1,12 @@
+// The TSAProviderManagement screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+    public enum TSAProviderManagementPerspectiveEnum
+    {
+        Default,
+        LastModified,
+        All,
+        Active,
+        Inactive
+    }
+}
