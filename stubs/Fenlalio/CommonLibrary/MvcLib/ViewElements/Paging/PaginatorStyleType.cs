@@ -160,6 +160,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         LimitedTextLink = Pagination,
         // ... and its bulk action's 0.
         Clean = Normal,
+        // ... and the procedure profile catalog management's: its 0 and its 1.
+        StandardPages = Normal,
+        PagingTokens = Pagination,
+        // ... and the procedure profile catalog team bulk action's: its 0 and its 1.
+        Numbered = Normal,
+        Infinity = Pagination,
         // ... and the TSA provider management screen's 0 (its 1 is Extended).
         Minimal = Normal
     }
