@@ -30,6 +30,12 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
         TSAProviderSetDefaultResponseMessage TSAProviderSetDefault(TSAProviderSetDefaultRequestMessage request);
 
         [OperationContract]
+        InitTSAProviderManagementModelResponseMessage InitTSAProviderManagementModel(InitTSAProviderManagementModelRequestMessage request);
+
+        [OperationContract]
+        TSAProviderIndexedSearchResponseMessage TSAProviderIndexedSearch(TSAProviderIndexedSearchRequestMessage request);
+
+        [OperationContract]
         GetTimestampBalanceResponseMessage GetTimestampBalance(GetTimestampBalanceRequestMessage request);
     }
 }

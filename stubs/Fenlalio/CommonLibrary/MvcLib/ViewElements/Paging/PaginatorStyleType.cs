@@ -165,6 +165,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PagingTokens = Pagination,
         // ... and the procedure profile catalog team bulk action's: its 0 and its 1.
         Numbered = Normal,
-        Infinity = Pagination
+        Infinity = Pagination,
+        // ... and the TSA provider management screen's 0 (its 1 is Extended).
+        Minimal = Normal
     }
 }
