@@ -1,5 +1,5 @@
 // Stand-in for the framework's reference data core service (Fenlalio.ReferenceData.Services.Contracts.Core.ICoreService), whose
-// backend no part ships: the currencies, time zones and cultures that part 004's edit dialogs save, kept in memory. A save stores
+// backend no part ships: the currencies, time zones, cultures and commercial terms that part 004's edit dialogs save, kept in memory. A save stores
 // the entry under its code in its kind's list (replacing the one of that code; a new entry gets the next id) and answers it as
 // stored; the activation of codes sets the entries of those codes active or not; the entries of a kind of list are those stored
 // for it, by code. The service's other operations answer empty.
@@ -18,6 +18,11 @@ namespace ServiceHost.ReferenceData
         public SaveReferenceDataCurrencyItemResponseMessage SaveReferenceDataCurrencyItem(SaveReferenceDataCurrencyItemRequestMessage request)
         {
             return new SaveReferenceDataCurrencyItemResponseMessage { SavedItem = Save(ReferenceDataTypeDataContract.Currency, request.ItemToSave) };
+        }
+
+        public SaveReferenceDataCommercialTermItemResponseMessage SaveReferenceDataCommercialTermItem(SaveReferenceDataCommercialTermItemRequestMessage request)
+        {
+            return new SaveReferenceDataCommercialTermItemResponseMessage { SavedItem = Save(ReferenceDataTypeDataContract.CommercialTerm, request.ItemToSave) };
         }
 
         public SaveReferenceDataTimeZoneItemResponseMessage SaveReferenceDataTimeZoneItem(SaveReferenceDataTimeZoneItemRequestMessage request)

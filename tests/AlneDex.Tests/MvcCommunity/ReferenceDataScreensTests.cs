@@ -146,6 +146,25 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Portuguese (Portugal)", list);
         }
 
+        // The commercial term edit dialog: a new term is saved with the charges checked, the edit screen's reloaded list shows it,
+        // and opened again by its code the dialog shows the charges as saved.
+        [Test]
+        public void TheCommercialTermEditDialogSavesATermWithItsCharges()
+        {
+            HttpStatusCode status;
+            string key = EditScreenKey("CommercialTerm");
+            WebApplication.Get("ReferenceData/EditCommercialTermRefDataSupport/Add?refenceDataType=CommercialTerm&" + key, out status);
+            string saved = WebApplication.Post("ReferenceData/EditCommercialTermRefDataSupport/Save", key + "&txtCodeElement=FOB&txaDescription=Free+on+board&txaHtmlCode=FOB&chkTransportToExporterPortElementCheckBox=true", out status);
+            StringAssert.Contains("/ReferenceData/ReferenceDataEdit/ReferenceDataSaved", saved);
+
+            string list = WebApplication.Get("ReferenceData/ReferenceDataEdit/ReferenceDataSaved?" + key, out status);
+            StringAssert.Contains("Free on board", list);
+            string dialog = WebApplication.Get("ReferenceData/EditCommercialTermRefDataSupport/Edit?refenceDataType=CommercialTerm&code=FOB&" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("name=\"chkTransportToExporterPortElementCheckBox\" value=\"true\" checked", dialog);
+            StringAssert.Contains("name=\"chkInsuranceCheckBox\" value=\"true\" id", dialog);
+        }
+
         // The edit screen activates the entries selected in its list (a new currency is saved inactive): the list shown again has it active.
         [Test]
         public void TheEditScreenActivatesTheSelectedEntries()

@@ -103,7 +103,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers
                 {
                     var messageSave = new SaveReferenceDataCommercialTermItemRequestMessage(this.CurrentUserContext)
                     {
-                        ItemToSave = Core.Models.CoreModelsAdapter.Transform(Model.CommercialTermRefDataItemBeingEdited.Value)
+                        ItemToSave = CoreModelsAdapter.Transform(Model.CommercialTermRefDataItemBeingEdited.Value)
                     };
 
                     recivedMessage = clt.SaveReferenceDataCommercialTermItem(messageSave);
@@ -123,19 +123,19 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers
                 {
                     // The saved item returned by the service is added to the in-memory list. This
                     // lets later duplicate checks see it without a reload.
-                    Model.CurrentReferenceDataList.Value.AddChildNode(new IReferenceDataModelValueNode(Core.Models.CoreModelsAdapter.Transform(null, recivedMessage.SavedItem)));
+                    Model.CurrentReferenceDataList.Value.AddChildNode(new IReferenceDataModelValueNode(CoreModelsAdapter.Transform(null, recivedMessage.SavedItem)));
                 }
-                return CloseAndCallOpenerAction("ReferenceDataEdit", nameof(Generated.ReferenceDataController.ReferenceDataSaved));
+                return CloseAndCallOpenerAction("ReferenceDataEdit", nameof(Generated.ReferenceDataEditControllerGenerated.ReferenceDataSaved));
             }
             else
             {
-                return CloseAndCallOpenerAction("ReferenceDataEdit", nameof(Generated.ReferenceDataController.ReferenceDataUpdated));
+                return CloseAndCallOpenerAction("ReferenceDataEdit", nameof(Generated.ReferenceDataEditControllerGenerated.ReferenceDataUpdated));
             }
         }
 
         protected override ActionResult CloseInternal()
         {
-            CloseAndCallOpenerAction("ReferenceDataEdit", nameof(Generated.ReferenceDataController.Close));
+            CloseAndCallOpenerAction("ReferenceDataEdit", nameof(Generated.ReferenceDataEditControllerGenerated.Close));
             return new EmptyResult();
         }
 

@@ -4,30 +4,18 @@ using System;
 using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Common.BaseSupportObjects;
-using Fenlalio.ReferenceData.Services.Contracts.Constants;
 
 using AlneDex.Mvc.Community.ReferenceData.Models;
-using Fenlalio.CommonLibrary.MvcBase.BaseSupportObjects;
-using AlneDex.Mvc.Community.ReferenceData.Resources;
 
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.BaseSupportObjects.Dispatcher;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllerResults;
-using Fenlalio.CommonLibrary.MvcLib.Enums.HTML;
-using Fenlalio.CommonLibrary.MvcLib.Logging.Core;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Core;
 using AlneDex.Mvc.Community.ReferenceData.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Common.BaseSupportObjects.ReferenceDataExtensions;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Services.Contracts.Constants.CommonLibrary.DocumentsManager;
 using System.Web.UI;
 
 

@@ -7,21 +7,16 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.DataLayer;
-using Fenlalio.CommonLibrary.DataLayer.Common;
-using Fenlalio.CommonLibrary.DataLayer.Translabler;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Parsing;
 
-using Fenlalio.CommonLibrary.ExpressionParser;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ValidationRules;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parsing;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
@@ -34,7 +29,6 @@ using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 
-using Fenlalio.ReferenceData.Mvc.Code.ViewHelpers;
 
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;

@@ -9,8 +9,6 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Core.Paging;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.UI;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     
@@ -18,34 +16,21 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewFilters;
     using Fenlalio.CommonLibrary.Common.Helpers;
     
     using AlneDex.Mvc.Community.ReferenceData.Controllers;
     using AlneDex.Mvc.Community.ReferenceData.Models;
     
-    using AlneDex.Mvc.Community.ReferenceData.Controllers.Ajax;
-    using AlneDex.Mvc.Community.ReferenceData.Controllers.Ajax.Generated;
     
-    using AlneDex.Services.Community.Contracts.Data.CommonBusiness;
-    using AlneDex.Services.Community.Contracts.Actions.CommonBusiness;
     using System.ServiceModel;
     
     using Fenlalio.ReferenceData.Services.Contracts.Core;
-    using Fenlalio.ReferenceData.Services.Contracts.Data.ReferenceData;
-    using Fenlalio.ReferenceData.Services.Contracts.Actions.ReferenceData;
     using System.ServiceModel;
     
-    using Fenlalio.Receiver.Services.Contracts.Data.Receiver;
-    using Fenlalio.Receiver.Services.Contracts.Actions.Receiver;
     using System.ServiceModel;
     
-    using Fenlalio.CommonLibrary.Services.Contracts.Data.CommonBusiness;
-    using Fenlalio.CommonLibrary.Services.Contracts.Actions.CommonBusiness;
     using System.ServiceModel;
     
-    using Fenlalio.Translator.Services.Contracts.Data.TranslationManager;
-    using Fenlalio.Translator.Services.Contracts.Actions.TranslationManager;
     using System.ServiceModel;
     
     public abstract partial class EditCommercialTermRefDataSupportControllerGenerated : AlneDexMVCSupportControllerBase<ReferenceDataEditModel>

@@ -1,10 +1,9 @@
-// Stand-in for the maker's framework: a label showing a text.
+// Stand-in for the maker's framework: a label showing a text (a span written as a label of a field).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MVCViewLabel : MVCViewElement
+    public class MVCViewLabel : MVCViewSpan
     {
         public MVCViewLabel()
         {
@@ -14,8 +13,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             : base(sentenceCode)
         {
         }
-
-        public IValueWrapper<string> Text { get; set; }
 
         // Id of the field the label is for.
         public string AssociatedElementId { get; set; }
@@ -27,13 +24,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (!string.IsNullOrEmpty(AssociatedElementId))
                 writer.AddAttribute(HtmlTextWriterAttribute.For, AssociatedElementId);
             base.AddAttributesToRender(writer);
-        }
-
-        protected override void WriteChildren(HtmlTextWriter writer)
-        {
-            string text = TextOf(Text);
-            if (text != null)
-                writer.WriteEncodedText(text);
         }
     }
 }

@@ -2,9 +2,10 @@
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
     using System;
+    using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 
     [Serializable]
-    public class CommercialTermRefDataModel : IReferenceDataModel
+    public class CommercialTermRefDataModel : CommercialTermRefDataModelGenerated
     {
     }
 }

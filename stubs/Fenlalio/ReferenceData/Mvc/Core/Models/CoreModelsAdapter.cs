@@ -103,15 +103,51 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
                 return Transform(model as TimeZoneRefDataModel, (TimeZoneRefDataDataContract)dc);
             if (dc is CultureRefDataDataContract)
                 return Transform(model as CultureRefDataModel, (CultureRefDataDataContract)dc);
+            if (dc is CommercialTermRefDataDataContract)
+                return Transform(model as CommercialTermRefDataModel, (CommercialTermRefDataDataContract)dc);
             model = model ?? new IReferenceDataModel();
             Fill(model, dc);
             return model;
         }
 
-        // The commercial term carries no member the model reads.
+        // A commercial term: its sign and the charges it puts on the seller.
         public static CommercialTermRefDataModel Transform(CommercialTermRefDataModel model, CommercialTermRefDataDataContract dc)
         {
-            return model ?? new CommercialTermRefDataModel();
+            model = model ?? new CommercialTermRefDataModel();
+            if (dc == null)
+                return model;
+            Fill(model, dc);
+            model.HtmlCode.Value = dc.HtmlCode;
+            model.TransportToExporterPort.Value = dc.TransportToExporterPort;
+            model.UnloadTruckAtPortOfOrigin.Value = dc.UnloadTruckAtPortOfOrigin;
+            model.ExportDutyPayment.Value = dc.ExportDutyPayment;
+            model.LandingChargesAtPortOfOrigin.Value = dc.LandingChargesAtPortOfOrigin;
+            model.LoadToTruck.Value = dc.LoadToTruck;
+            model.TransportToImporterPort.Value = dc.TransportToImporterPort;
+            model.Insurance.Value = dc.Insurance;
+            model.LandingChargesAtImporterPort.Value = dc.LandingChargesAtImporterPort;
+            model.UnloadToTruckFromImporterPort.Value = dc.UnloadToTruckFromImporterPort;
+            model.EntryCustomsClearance.Value = dc.EntryCustomsClearance;
+            model.EntryDutiesAndTaxes.Value = dc.EntryDutiesAndTaxes;
+            model.TransportToDestination.Value = dc.TransportToDestination;
+            return model;
+        }
+
+        // The commercial term to save.
+        public static CommercialTermRefDataDataContract Transform(CommercialTermRefDataModel model)
+        {
+            var dc = new CommercialTermRefDataDataContract
+            {
+                HtmlCode = model.HtmlCode.Value, TransportToExporterPort = model.TransportToExporterPort.Value,
+                UnloadTruckAtPortOfOrigin = model.UnloadTruckAtPortOfOrigin.Value, ExportDutyPayment = model.ExportDutyPayment.Value,
+                LandingChargesAtPortOfOrigin = model.LandingChargesAtPortOfOrigin.Value, LoadToTruck = model.LoadToTruck.Value,
+                TransportToImporterPort = model.TransportToImporterPort.Value, Insurance = model.Insurance.Value,
+                LandingChargesAtImporterPort = model.LandingChargesAtImporterPort.Value,
+                UnloadToTruckFromImporterPort = model.UnloadToTruckFromImporterPort.Value, EntryCustomsClearance = model.EntryCustomsClearance.Value,
+                EntryDutiesAndTaxes = model.EntryDutiesAndTaxes.Value, TransportToDestination = model.TransportToDestination.Value
+            };
+            Fill(dc, model);
+            return dc;
         }
 
         // The entries of a reference data list, added to the list given (a new list when none is given).
@@ -122,7 +158,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             if (dcs != null)
                 foreach (ReferenceDataItemDataContract dc in dcs)
                 {
-                    // A currency comes as the currency's model, a time zone and a culture as theirs (their edit dialogs read them as such).
+                    // A currency comes as the currency's model, a time zone, a culture and a commercial term as theirs (their edit dialogs read them as such).
                     list.AddChildNode(new IReferenceDataModelValueNode(Transform((IReferenceDataModel)null, dc)));
                 }
             return list;

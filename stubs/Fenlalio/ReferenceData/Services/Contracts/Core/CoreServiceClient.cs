@@ -118,6 +118,24 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
             }
         }
 
+        public SaveReferenceDataCommercialTermItemResponseMessage SaveReferenceDataCommercialTermItem(SaveReferenceDataCommercialTermItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("ReferenceData.Core.SaveReferenceDataCommercialTermItem", request);
+                return Channel.Service.SaveReferenceDataCommercialTermItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("ReferenceData.Core.SaveReferenceDataCommercialTermItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ReferenceData.Core.SaveReferenceDataCommercialTermItem", request);
+            }
+        }
+
         public SaveReferenceDataTimeZoneItemResponseMessage SaveReferenceDataTimeZoneItem(SaveReferenceDataTimeZoneItemRequestMessage request)
         {
             try

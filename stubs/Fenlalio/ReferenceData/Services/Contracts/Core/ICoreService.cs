@@ -31,6 +31,9 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
         SaveReferenceDataCurrencyItemResponseMessage SaveReferenceDataCurrencyItem(SaveReferenceDataCurrencyItemRequestMessage request);
 
         [OperationContract]
+        SaveReferenceDataCommercialTermItemResponseMessage SaveReferenceDataCommercialTermItem(SaveReferenceDataCommercialTermItemRequestMessage request);
+
+        [OperationContract]
         SaveReferenceDataTimeZoneItemResponseMessage SaveReferenceDataTimeZoneItem(SaveReferenceDataTimeZoneItemRequestMessage request);
 
         [OperationContract]

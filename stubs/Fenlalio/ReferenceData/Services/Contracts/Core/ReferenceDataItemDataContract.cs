@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: one entry of a reference data list, whatever its kind (a currency, a time zone and a culture are ones with their own members).
+// Stand-in for the maker's framework: one entry of a reference data list, whatever its kind (a currency, a time zone, a culture and a commercial term are ones with their own members).
 namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {
     using System;
@@ -9,6 +9,7 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     [KnownType(typeof(CurrencyRefDataDataContract))]
     [KnownType(typeof(TimeZoneRefDataDataContract))]
     [KnownType(typeof(CultureRefDataDataContract))]
+    [KnownType(typeof(CommercialTermRefDataDataContract))]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.ReferenceData.Services.Contracts.Core")]
     public class ReferenceDataItemDataContract
     {
