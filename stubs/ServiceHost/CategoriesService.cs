@@ -3,7 +3,8 @@
 // categorization system that groups follow (the setting CategoriesGroupsCategorizationSystem) and, for Edit and View, the stored
 // group (its name, id and virtual category); the save stores a new group (active, with the next id) or replaces the name and
 // virtual category of the group it names; a group it does not hold is refused with a fault. The groups search answers the groups
-// whose name holds the words searched (any case) and, when asked, the state. The backend's other operations answer empty.
+// whose name holds the words searched (any case) and, when asked, the state. The groups bulk action's activation and
+// deactivation set the state of the groups named, its deletion (CUD) removes them. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -64,6 +65,39 @@ namespace ServiceHost.Community
                                                                               && (!criteria.State.HasValue || g.ActivationState == criteria.State.Value)))
                     result.Add(new CategoriesGroupsSearchQueryResultSetDataContract { Id = group.Id, Name = group.Name, State = group.ActivationState });
             return new CategoriesGroupsSearchResponseMessage { QueryResult = result };
+        }
+
+        public ResponseMessageDataContract CategoriesGroupActivate(CategoriesGroupActivateRequestMessage request)
+        {
+            SetState(request.CategoriesGroupsToActivate, BaseStateDataContract.ACTIVE);
+            return new ResponseMessageDataContract();
+        }
+
+        public ResponseMessageDataContract CategoriesGroupDeactivate(CategoriesGroupDeactivateRequestMessage request)
+        {
+            SetState(request.CategoriesGroupsToDeactivate, BaseStateDataContract.INACTIVE);
+            return new ResponseMessageDataContract();
+        }
+
+        // The groups' deletion (the bulk action's); the creations and updates it may carry are not kept.
+        public CUDCategoriesGroupResponseMessage CUDCategoriesGroup(CUDCategoriesGroupRequestMessage request)
+        {
+            if (request.EntitiesToDelete != null)
+                lock (groups)
+                    groups.RemoveAll(g => request.EntitiesToDelete.Contains(g.Id));
+            return new CUDCategoriesGroupResponseMessage();
+        }
+
+        private static void SetState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            if (ids == null)
+                return;
+            lock (groups)
+                foreach (CategoriesGroupDataContract group in groups.Where(g => ids.Contains(g.Id)))
+                {
+                    group.ActivationState = state;
+                    group.Active = state == BaseStateDataContract.ACTIVE;
+                }
         }
 
         private static CategoriesGroupDataContract Find(long id)

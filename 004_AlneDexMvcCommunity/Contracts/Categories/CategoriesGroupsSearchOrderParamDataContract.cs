@@ -12,5 +12,12 @@ namespace AlneDex.Services.Community.Contracts.Categories
         [EnumMember] ActivationStateAsc,
         [EnumMember] ActivationStateDesc,
         [EnumMember] LAST_MODIFIED_DATE,
+        // The order by the group's id, newest first (the groups bulk action's order when none is chosen).
+        [EnumMember] DataItemId_DESC,
+        // The names the groups bulk action reads the orders by name and by state under.
+        NameAscending = NameAsc,
+        NameDescending = NameDesc,
+        ActivationStateAscending = ActivationStateAsc,
+        ActivationStateDescending = ActivationStateDesc,
     }
 }

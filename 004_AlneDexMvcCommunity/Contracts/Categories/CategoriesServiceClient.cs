@@ -28,6 +28,60 @@ namespace AlneDex.Services.Community.Contracts.Categories
             }
         }
 
+        public InitCategoriesGroupsManagementBulkActionModelResponseMessage InitCategoriesGroupsManagementBulkActionModel(InitCategoriesGroupsManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Categories.InitCategoriesGroupsManagementBulkActionModel", request);
+                return Channel.Service.InitCategoriesGroupsManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Categories.InitCategoriesGroupsManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Categories.InitCategoriesGroupsManagementBulkActionModel", request);
+            }
+        }
+
+        public ResponseMessageDataContract CategoriesGroupActivate(CategoriesGroupActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Categories.CategoriesGroupActivate", request);
+                return Channel.Service.CategoriesGroupActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Categories.CategoriesGroupActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Categories.CategoriesGroupActivate", request);
+            }
+        }
+
+        public ResponseMessageDataContract CategoriesGroupDeactivate(CategoriesGroupDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Categories.CategoriesGroupDeactivate", request);
+                return Channel.Service.CategoriesGroupDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Categories.CategoriesGroupDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Categories.CategoriesGroupDeactivate", request);
+            }
+        }
+
         public CategoriesGroupsSearchResponseMessage CategoriesGroupsSearch(CategoriesGroupsSearchRequestMessage request)
         {
             try

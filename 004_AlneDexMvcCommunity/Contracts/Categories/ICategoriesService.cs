@@ -16,6 +16,15 @@ namespace AlneDex.Services.Community.Contracts.Categories
         InitCategoriesGroupsManagementModelResponseMessage InitCategoriesGroupsManagementModel(InitCategoriesGroupsManagementModelRequestMessage request);
 
         [OperationContract]
+        ResponseMessageDataContract CategoriesGroupActivate(CategoriesGroupActivateRequestMessage request);
+
+        [OperationContract]
+        ResponseMessageDataContract CategoriesGroupDeactivate(CategoriesGroupDeactivateRequestMessage request);
+
+        [OperationContract]
+        InitCategoriesGroupsManagementBulkActionModelResponseMessage InitCategoriesGroupsManagementBulkActionModel(InitCategoriesGroupsManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
         CategoriesGroupsSearchResponseMessage CategoriesGroupsSearch(CategoriesGroupsSearchRequestMessage request);
 
         [OperationContract]

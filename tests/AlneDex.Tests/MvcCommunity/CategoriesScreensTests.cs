@@ -58,6 +58,31 @@ namespace AlneDex.Tests.MvcCommunity
             }
         }
 
+        // The groups bulk action in its Deactivate perspective lists the active groups searched; the selected group is deactivated,
+        // so the Activate perspective lists it then and the Deactivate one no more.
+        [Test]
+        public void TheGroupsBulkActionDeactivatesTheSelectedGroup()
+        {
+            long id = StoreGroup("Paper goods");
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Categories/CategoriesGroupsManagementBulkAction/Deactivate?perspective=Deactivate", out status);
+            string key = "__ModelKey=" + ModelKeyOf(page);
+            string found = WebApplication.Get("Categories/CategoriesGroupsManagementBulkAction/QuickSearchAjax?perspective=Deactivate&allWords2Search=paper&" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Paper goods", found);
+
+            string done = WebApplication.Post("Categories/CategoriesGroupsManagementBulkAction/DeactivateCategoriesGroups?perspective=Deactivate", key + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("CategoriesGroup: the operation was successful.", done);
+
+            string active = WebApplication.Get("Categories/CategoriesGroupsManagementBulkAction/QuickSearchAjax?perspective=Deactivate&allWords2Search=paper&" + key, out status);
+            StringAssert.DoesNotContain("Paper goods", active);
+            string activate = WebApplication.Get("Categories/CategoriesGroupsManagementBulkAction/Activate?perspective=Activate", out status);
+            string inactive = WebApplication.Get("Categories/CategoriesGroupsManagementBulkAction/QuickSearchAjax?perspective=Activate&allWords2Search=paper&__ModelKey=" + ModelKeyOf(activate), out status);
+            StringAssert.Contains("Paper goods", inactive);
+        }
+
         [Test]
         public void TheGroupsManagementScreenSearchesTheWordsTyped()
         {

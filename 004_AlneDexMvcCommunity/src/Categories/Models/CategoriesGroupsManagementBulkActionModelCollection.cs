@@ -4,7 +4,6 @@ using System;
 using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.WebBase.ProductExtension;
 
 namespace AlneDex.Mvc.Community.Categories.Models
 {

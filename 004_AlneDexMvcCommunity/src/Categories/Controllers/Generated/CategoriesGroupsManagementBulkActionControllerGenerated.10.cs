@@ -23,63 +23,24 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
-    using Fenlalio.CommonLibrary.Services.Contracts.UIManagement;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.ValueDataProviders;
-    using Fenlalio.ReferenceData.FenlalioReferenceDataServices.ValueDataProviders;
 
     /// <summary>
     /// Builds the grid cells for each result row and the paging-style link of the category group
     /// search page. Every per-row element Id ends with the row index, which keeps Ids unique across
     /// rows. The paging link is created once per controller instance and is reused after that.
     /// </summary>
-    public abstract class CategoriesGroupsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CategoriesGroupsManagementBulkActionModel>
+    public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CategoriesGroupsManagementBulkActionModel>
     {
         #region Constants
 
-        /// <summary>
-        /// Area used both for the detail link URL and for the paging-style action call. A change
-        /// here affects both routes.
-        /// </summary>
-        private const string AREA_NAME = "Categories";
 
         #endregion
 
         #region Controls fields
 
-        /// <summary>
-        /// The paging-style trigger reads these fields lazily through delegates, so it sends
-        /// whatever text boxes are assigned when the link is rendered, not when it is built.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced = null;
-        /// <summary>
-        /// Supplies the "name" argument of the paging-style call. It is read when the trigger
-        /// fires, so reassigning it later still takes effect.
-        /// </summary>
-        protected MVCViewTextBox _txtName = null;
-        /// <summary>
-        /// Parent of the paging-style link. It has to be set before that link is initialized, or
-        /// the link is attached to a null parent.
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
-        /// <summary>
-        /// Built lazily by the paging-style initializer. It stays null until that method runs, and
-        /// calling the method again adds no second OnClick trigger.
-        /// </summary>
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
         #endregion
 
         #region Properties
-        /// <summary>
-        /// Routes the paging link's trigger and the access-configuration keys. AREA_NAME and the
-        /// literal controller name must match the real MVC area and controller, or the AJAX call
-        /// fails.
-        /// </summary>
-        public override string AreaName => AREA_NAME;
-        /// <summary>
-        /// Must equal the "CategoriesGroupsManagementBulkAction" used in the OnClick trigger and in
-        /// the service keys.
-        /// </summary>
-        public override string ControllerName => "CategoriesGroupsManagementBulkAction";
 
         #endregion
 

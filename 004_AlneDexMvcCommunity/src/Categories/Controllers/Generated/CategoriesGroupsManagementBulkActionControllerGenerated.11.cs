@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.IoC;
 using Fenlalio.CommonLibrary.MvcLib.Translations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,13 +17,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 {
   using AlneDex.Mvc.Community.Categories.Models;
   using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-  using Fenlalio.CommonLibrary.MetaModels.EntityAccess;
 
   /// <summary>
   /// <para>Please note:</para>

@@ -15,7 +15,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
     /// This screen is used to execute bulk operations on CategoriesGroups, for the Categories function.
     /// </para>
     /// </summary>
-    public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase< AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionModel >
+    public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase< AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionModel >
     {
         /// <summary>
         /// Initializes the referenced HTML element bound to each of the screen components and children forms.
@@ -258,7 +258,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                 // With no perspective supplied, the model falls back to the Grid perspective.
                 Model = new AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionModel(
                         AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionInitActionEnum.Activate,
-                        (AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionPerspectiveEnum)(_currentPerspective.HasValue? (int)_currentPerspective.Value:(int)AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionPerspectiveEnum.Grid)
+                        (AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionPerspectiveEnum)(_currentPerspective.HasValue? (int)_currentPerspective.Value:(int)AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionPerspectiveEnum.Default)
                     );
                 AfterModelInstanciation();
                 // The order of these calls matters. Attributes must exist before the arguments are

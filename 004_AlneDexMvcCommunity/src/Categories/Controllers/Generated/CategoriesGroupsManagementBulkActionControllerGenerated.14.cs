@@ -7,12 +7,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.AttributeMappingAssist;
-using Fenlalio.CommonLibrary.MvcLib.AttributeMappingAssist.Validation;
 
 namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 {
-    public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionModel>
+    public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionModel>
     {
         protected virtual string GetActivateHyperLink()
         {

@@ -10,14 +10,6 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcBase.Helpers;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Helpers;
-  using Fenlalio.CommonLibrary.MvcLib.Displayers.TextDisplayers;
-  using Fenlalio.CommonLibrary.Services.Contracts.SearchData;
-  using AlneDex.Mvc.Community.RecommendationGroups.Displayers.PagingBar;
-  using Fenlalio.CommonLibrary.MvcBase.ValidationRules.Common;
-  using AlneDex.Mvc.Community.Categories.Displayers;
-  using AlneDex.Mvc.Community.Categories.Displayers.PagingBar;
-  using AlneDex.Mvc.Community.Categories.Displayers.SearchData.FieldsData;
-  using AlneDex.Mvc.Community.Categories.Displayers.SearchData.ControlData;
 
   public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CategoriesGroupsManagementBulkActionModel>
   {
@@ -142,7 +134,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
       string pageId = null;
       if(this.Model!=null)
       {
-        if(this.Model.CurrentPerspective==CategoriesGroupsManagementBulkActionPerspectiveEnum.None)
+        if(this.Model.CurrentPerspective==CategoriesGroupsManagementBulkActionPerspectiveEnum.Default)
         {
           pageId = "12001367";
         }
@@ -174,7 +166,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
       string packageId = null;
       if(this.Model!=null)
       {
-        if(this.Model.CurrentPerspective==CategoriesGroupsManagementBulkActionPerspectiveEnum.None)
+        if(this.Model.CurrentPerspective==CategoriesGroupsManagementBulkActionPerspectiveEnum.Default)
         {
           packageId = "categories.12001367";
         }

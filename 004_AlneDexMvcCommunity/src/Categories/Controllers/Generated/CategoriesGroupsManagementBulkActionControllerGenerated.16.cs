@@ -8,17 +8,13 @@ using Fenlalio.CommonLibrary.Common.SecurityModel;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Custom;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandler;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.Translator.Mvc.Constants;
 using Fenlalio.Translator.Services.Contracts.Constants;
 
 using AlneDex.CommonBusiness.Mvc.Constants;
-using AlneDex.CommonBusiness.Mvc.CustomBase;
-using AlneDex.CommonBusiness.Mvc.Validation;
 using AlneDex.Mvc.Community.Categories.Models;
 using AlneDex.Mvc.Community.Constants;
 using AlneDex.Services.Community.Contracts.Categories;

@@ -9,25 +9,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PagingControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AjaxControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataControls;
 using System.Linq.Expressions;
 using AlneDex.Mvc.Community.Categories.Models;
 using AlneDex.Mvc.Community.Categories.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Events;
 using AlneDex.Services.Community.Contracts.Categories;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Extensions;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Categories.Controllers;
 
 using AlneDex.Services.Community.Contracts.Categories.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Events;
 
 namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 {
@@ -35,18 +29,9 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
     /// Controller File: CategoriesGroupsManagementBulkActionControllerGenerated
     /// Description: Categories Group Bulk Action
     /// </summary>
-    public abstract class CategoriesGroupsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionModel>
+    public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionModel>
     {
 #pragma warning disable 0649
-        /// <summary>
-        /// Returns null here; subclasses can override it to supply a screen code for label lookups.
-        /// </summary>
-        public override string ScreenCode { get { return null; } }
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
         /// <summary>
         /// Loads the screen's starting data from the categories service and fills the model, then

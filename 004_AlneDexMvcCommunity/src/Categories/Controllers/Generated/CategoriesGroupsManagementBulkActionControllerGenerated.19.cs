@@ -6,22 +6,16 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.ActionStatus;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.ReferenceData;
-using Fenlalio.CommonLibrary.MvcBase.Common.ReferenceData.Models;
-using Fenlalio.CommonLibrary.MvcBase.Controls.Popups;
-using Fenlalio.CommonLibrary.MvcBase.Controls.Search;
-using Fenlalio.CommonLibrary.MvcBase.Controls.Search.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Html.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -30,10 +24,7 @@ using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.Mvc.Community.Categories.Controllers;
 using AlneDex.Mvc.Community.Categories.Models;
 using AlneDex.Services.Community.Contracts.Categories;
-using AlneDex.Services.Community.Contracts.Roles;
-using AlneDex.Mvc.Community.Categories.Documents;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.Categories.Resources;
 
 
 namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
@@ -407,7 +398,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                 // Ids are compared as strings against the row Id. If a selected id is not on the
                 // current page, FirstOrDefault returns null, and that null is what gets passed to
                 // RemoveChildNode.
-                remainingResults.RemoveChildNode(remainingResults.FirstOrDefault(x => x.Id == Model.CategoriesGroupsSelected.Value[i].Value.Value.ToString()));
+                remainingResults.RemoveChildNode(remainingResults.FirstOrDefault(x => x.Value.Id.Value.ToString() == Model.CategoriesGroupsSelected.Value[i].Value.Value.ToString()));
 
             }
         }

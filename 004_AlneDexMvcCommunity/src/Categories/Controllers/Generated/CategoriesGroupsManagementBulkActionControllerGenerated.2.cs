@@ -5,24 +5,15 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ModalPopUp;
 using AlneDex.Mvc.Community.Categories.Models;
-using AlneDex.Services.Community.Contracts.CategoriesGroupsManagementBulkAction;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Common.Serializer;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataBase;
-using Fenlalio.Translator.Common.Types;
-using Fenlalio.Translator.Services.Contracts.TranslatorPublic;
-using Fenlalio.Translator.Services.Contracts.TranslatorSecure;
-using Fenlalio.Receiver.Services.Contracts.ReceiverPublic;
-using Fenlalio.Receiver.Services.Contracts.ReceiverSecure;
 
 namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 {

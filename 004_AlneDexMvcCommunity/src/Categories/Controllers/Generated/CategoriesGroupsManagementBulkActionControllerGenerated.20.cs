@@ -19,11 +19,9 @@ using AlneDex.Services.Community.Contracts.Categories.Generated;
 #region Actions
 
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.SearchAction;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 
-using AlneDex.Mvc.Community.Categories.TreeModel.SearchQueryTreeModel;
 
 #endregion
 namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
@@ -31,7 +29,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 	/// <summary>
 	/// Controller methods for CategoriesGroupsManagementBulkAction representation
 	/// </summary>
-	public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionModel>
+	public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionModel>
 	{
 
 		#region Expressions
@@ -128,11 +126,6 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 		#endregion
 		#region Actions
 
-		/// <summary>
-		/// One invoker per action keeps request building apart from the shared flow that collects
-		/// the selected ids and owns the client.
-		/// </summary>
-		protected delegate void ServiceInvoker(CategoriesServiceClient client, CustomList<long> selectedIds);
 
 		/// <summary>
 		/// These names are the folders of the perspective; TopActivate, TopDeactivate and TopDelete

@@ -20,24 +20,11 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.DataModels;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DataModels.Elements;
-using Fenlalio.CommonLibrary.DataModels.Result;
-using Fenlalio.CommonLibrary.DescriptionProviders.Common;
-using Fenlalio.CommonLibrary.DataModels.FilterClauses;
-using Fenlalio.CommonLibrary.DataModels.Support;
-using Fenlalio.CommonLibrary.PieceExtractor.DocumentPieces;
-using Fenlalio.CommonLibrary.PieceExtractor.Validators;
-using Fenlalio.CommonLibrary.Clients;
-using Fenlalio.CommonLibrary.Exceptions.ClientExceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Metadata;
-using Fenlalio.CommonLibrary.Services.Contracts.Proto.Users.Dtos;
-using Fenlalio.CommonLibrary.Services.Contracts.Proto.Messages.Dtos;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.DataModels;
 using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
@@ -46,31 +33,22 @@ using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.KeyValue;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selection;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.View;
 
 using Fenlalio.Translator.Mvc.Controllers;
-using Fenlalio.Translator.Mvc.DataModels;
 using Fenlalio.Translator.Services.Contracts.Messages;
-using Fenlalio.Translator.Services.Contracts.Metadata;
 
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts.Metadata;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Services.Community.Contracts.Proto.CategoriesGroups.Dtos;
-using Fenlalio.CommonLibrary.Services.Contracts.Proto.Users.Dtos;
 
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Categories.DataModels;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Models.DataModels;
 
 
 /* MVC-GNR-9 */

@@ -10,28 +10,18 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 	using AlneDex.Mvc.Community.Categories.Models;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.MetaApplication.Operations;
-	using Fenlalio.CommonLibrary.MetaModels.Processors.Configurations;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.MVCStarterKit;
-	using Fenlalio.CommonLibrary.MvcLib.MVCStarterKit.Models;
-	using Fenlalio.CommonLibrary.MvcLib.MVCStarterKit.Managers;
-	using Fenlalio.CommonLibrary.MvcLib.StarterSTSProvider;
 	using Fenlalio.CommonLibrary.MvcLib.Structures;
-	using Fenlalio.CommonLibrary.MvcLib.Structures.Enumerations;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Utils;
 	using Fenlalio.CommonLibrary.Utils;
-	using Fenlalio.CommonLibrary.SecurityEncoding.Base64UrlEncoding;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.ReferenceData.Contracts.DataStructures;
-    using AlneDex.Services.Community.Contracts.DataStructures;
 
 	///<summary>
 	///Generated controller for CategoriesGroupsManagementBulkAction

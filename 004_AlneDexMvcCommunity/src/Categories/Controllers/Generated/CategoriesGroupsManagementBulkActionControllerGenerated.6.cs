@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.FileManagers;
-using Fenlalio.CommonLibrary.MvcLib.Brokers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Dataviews;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,50 +13,6 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 {
 	public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionModel>
 	{		
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblForm.
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow.
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1.
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.
-        /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.
-        /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.
-        /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.
-        /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.
-        /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText.
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1.
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
-        /// <summary>
-        /// Property backing Element tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable.
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
         /// <summary>
         /// Builds the title row once per controller instance. The null check makes repeated calls
         /// harmless. _tblMainTableTrRowMiddleTdCell1TblForm must already be built, because it is

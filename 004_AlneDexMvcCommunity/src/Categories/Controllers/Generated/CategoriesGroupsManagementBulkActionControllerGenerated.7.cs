@@ -4,35 +4,23 @@ using System.Web.Mvc;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Server;
 using DC = System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Business;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grouping;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormMassValidation;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.NavigationTree;
-using Fenlalio.CommonLibrary.MvcLib.AdvancedSettings;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.Binding;
-using Fenlalio.CommonLibrary.MetaModels.Conditions;
 using Fenlalio.CommonLibrary.MetaModels.Validation;
-using Fenlalio.CommonLibrary.MetaModels.BusinessLogic;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Categories.Models;
-using AlneDex.Services.Community.Contracts.Views;
 using C = AlneDex.Mvc.Community.Categories.Controllers;
 using AlneDex.Mvc.Community.Categories.Controllers.Generated;
 using AlneDex.Mvc.Community.Categories.Controllers;
-using AlneDex.Mvc.Community.Categories.ViewModels;
-using AlneDex.Mvc.Community.Categories.Executors;
-using AlneDex.Mvc.Community.Categories.ViewModels.ViewGenerated;
 
 namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 {

@@ -12,7 +12,6 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
   using Fenlalio.CommonLibrary.Common;
   using Fenlalio.CommonLibrary.Helpers;
   using Fenlalio.CommonLibrary.MvcLib;
-  using Fenlalio.CommonLibrary.MvcLib.Configurations.Elements;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Exceptions;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -139,7 +138,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
         viewArgument8.Value = (IMVCViewArgumentValue) literalArgumentValue;
         // Encoding is skipped so the jQuery expression reaches the page as script and is not
         // turned into a quoted literal.
-        viewArgument8.AvoidEncode = new bool?(true);
+        viewArgument8.AvoidEncode = true;
         MVCViewArgument mvcViewArgument8 = viewArgument8;
         viewArgumentArray1[index8] = mvcViewArgument8;
         int index9 = 8;
@@ -252,7 +251,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
       ((MVCViewActionBaseTrigger) viewElementCallActionTrigger).ActionName = "ChangePagingStyle";
       // Switching paging style posts by Ajax and blocks the form until the response arrives, so no
       // second submit runs while the grid is being rebuilt.
-      viewElementCallActionTrigger.UseAjax = new bool?(true);
+      viewElementCallActionTrigger.UseAjax = true;
       ((MVCViewActionBaseTrigger) viewElementCallActionTrigger).BlockForm = true;
       viewElementCallActionTrigger.Method = System.Web.Mvc.HttpVerbs.Post;
       onClickTriggerCollection.Add((MVCViewElementTrigger) viewElementCallActionTrigger);

@@ -12,9 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.ServicesBase.Contracts;
-using Fenlalio.Translator.Mvc.ModelProviders;
-using Fenlalio.Translator.Mvc.ViewElements.Elements;
 using AlneDex.Mvc.Community.Categories.Models;
 using AlneDex.Services.Community.Contracts.Categories;
 
@@ -25,7 +22,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 	/// <summary>
 	/// Categories Groups Management Bulk Action Controller Generated
 	/// </summary>
-	public abstract class CategoriesGroupsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CategoriesGroupsManagementBulkActionModel>
+	public abstract partial class CategoriesGroupsManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CategoriesGroupsManagementBulkActionModel>
 	{
 		/// <summary>
 		/// Initialize Main Table Row Middle Cell 1 Form Grid Row Cell 1 Result List Element
@@ -166,7 +163,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 				}
 				// The row creator runs once per result item; header ids on each cell must match
 				// the header column ids above or cells will not line up with their headers.
-				MVCViewGridRowCreator<CategoriesGroupsSearchQueryResultSetModelValueNode> resultListRowCreator = (rowIdxResultList, item) =>
+				MVCViewGridRowCreator<CategoriesGroupsSearchQueryResultSetModelValueNode> resultListRowCreator = new MVCViewGridRowCreator<CategoriesGroupsSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
 				                  			{
 				                  				var row = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null){Controller = this};
 				                  				// Rows copy the visibility of the grid so a hidden
@@ -199,7 +196,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 				                  				var detailColDetailColLink = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElement(tdDetailCol, item, rowIdxResultList);
 				                  				tdDetailCol.Elements.Add(detailColDetailColLink);
 				                  				return row;
-				                  			};
+				                  			});
 				// Rows are produced from the MatchingResult node through the row creator above,
 				// one row per child item.
 				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<CategoriesGroupsSearchQueryResultSetModelValueNode, CategoriesGroupsSearchQueryResultSetModel>(Model.MatchingResult, resultListRowCreator);

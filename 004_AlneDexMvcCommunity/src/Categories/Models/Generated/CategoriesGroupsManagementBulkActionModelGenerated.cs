@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Archive;
-using Fenlalio.CommonLibrary.WebBase;
 
 namespace AlneDex.Mvc.Community.Categories.Models.Generated
 {

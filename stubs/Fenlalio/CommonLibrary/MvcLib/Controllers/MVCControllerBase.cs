@@ -522,6 +522,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
         }
 
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseDataOperationsEnumDataContract operation)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
+        }
+
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Common.FormOperation operation)
         {
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
@@ -550,6 +555,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, int action)
         {
             return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)action);
+        }
+
+        // The same, with the operation as the bulk action's messages name it.
+        protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseDataOperationsEnumDataContract operation)
+        {
+            return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)operation);
         }
 
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).

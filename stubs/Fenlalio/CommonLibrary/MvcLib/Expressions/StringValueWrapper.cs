@@ -21,6 +21,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
+        // The key of the text in the texts file: no texts file is held, so without a text set the key stands as the text (as the
+        // translator's stand-in shows a sentence's code without its default).
+        public string TextKey
+        {
+            get { return textKey; }
+            set
+            {
+                textKey = value;
+                if (Value == null)
+                    Value = value;
+            }
+        }
+
+        private string textKey;
+
         public override string ToString() => Value;
 
         // As the argument of a trigger: the text, quoted and URL-encoded.

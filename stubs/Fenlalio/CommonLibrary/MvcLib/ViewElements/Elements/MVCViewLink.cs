@@ -54,6 +54,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The arguments of the action the link goes to (its code builds the Href from them).
         public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection Arguments { get; set; }
 
+        // The arguments as another generator version names them (the categories groups bulk action's detail link).
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection CustomArguments
+        {
+            get { return Arguments; }
+            set { Arguments = value; }
+        }
+
         protected override string TagName => "a";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -40,18 +40,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             Arguments = arguments;
         }
 
-        public string AreaName { get; set; }
-
-        public string ControllerName { get; set; }
-
-        public string ActionName { get; set; }
-
         public bool UseAjax { get; set; }
 
         // What kind of answer the action gives (the ad type management's folder links name it).
         public MVCActionHttpResultType HttpResultType { get; set; }
-
-        public bool BlockForm { get; set; }
 
         public HttpVerbs Method { get; set; } = HttpVerbs.Post;
 

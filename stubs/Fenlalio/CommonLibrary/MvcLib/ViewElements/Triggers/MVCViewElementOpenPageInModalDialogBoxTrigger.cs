@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     using System.Web;
     using System.Web.UI;
 
-    public class MVCViewElementOpenPageInModalDialogBoxTrigger : MVCViewElementCallActionTrigger
+    public class MVCViewElementOpenPageInModalDialogBoxTrigger : MVCViewElementOpenModalDialogCallActionBaseTrigger
     {
         public string ModalDialogId { get; set; }
 

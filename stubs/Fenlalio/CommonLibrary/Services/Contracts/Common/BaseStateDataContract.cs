@@ -32,5 +32,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the company type bulk action screen reads the inactive and active states under.
         Disabled = Inactive,
         Enabled = Active,
+        // The name the community categories groups bulk action screen reads the inactive state under.
+        ARCHIVE = Inactive,
     }
 }
