@@ -34,5 +34,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Enabled = Active,
         // The name the community categories groups bulk action screen reads the inactive state under.
         ARCHIVE = Inactive,
+        // The names the video tutorial management screen searches its active and inactive folders under.
+        VALID = Active,
+        INVALID = Inactive,
+        // The name the video tutorial bulk action searches the tutorials not active yet under (to activate or delete them).
+        New = Inactive,
     }
 }
