@@ -195,7 +195,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
             req.InitialSearchParameters = new CategoriesGroupsSearchQueryParametersDataContract();
                                     
             // The chosen action sets which state the initial search asks for: Activate and Delete
-            // both request ACTIVE, Deactivate requests ARCHIVE. Any other perspective leaves State
+            // both request ACTIVE, Deactivate requests INACTIVE. Any other perspective leaves State
             // unset on the new parameters object.
             if (Model.CurrentPerspective == AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionPerspectiveEnum.Activate)
             {
@@ -203,7 +203,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
             }
             else if (Model.CurrentPerspective == AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionPerspectiveEnum.Deactivate)
             {
-                req.InitialSearchParameters.State = BaseStateDataContract.ARCHIVE;
+                req.InitialSearchParameters.State = BaseStateDataContract.INACTIVE;
             }
             else if (Model.CurrentPerspective == AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionPerspectiveEnum.Delete)
             {

@@ -32,8 +32,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the company type bulk action screen reads the inactive and active states under.
         Disabled = Inactive,
         Enabled = Active,
-        // The name the community categories groups bulk action screen reads the inactive state under.
-        ARCHIVE = Inactive,
         // The names the video tutorial management screen searches its active and inactive folders under.
         VALID = Active,
         INVALID = Inactive,
