@@ -9,6 +9,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     public interface ITenderingService : IService
     {
         [OperationContract()]
+        GetContractNoticeDatesByContractUniqueIdentifierResponseMessage GetContractNoticeDatesByContractUniqueIdentifier(GetContractNoticeDatesByContractUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
         HasContractDetailForProcurementContractResponseMessage HasContractDetailForProcurementContract(HasContractDetailForProcurementContractRequestMessage request);
 
         [OperationContract()]
@@ -118,5 +121,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request);
+
+        [OperationContract()]
+        InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request);
     }
 }

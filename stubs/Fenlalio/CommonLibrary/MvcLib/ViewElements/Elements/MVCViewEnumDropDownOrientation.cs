@@ -41,6 +41,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Invisible = Default,
         // The user management bulk action's lists: below the field, aligned on its left.
         DownLeft = BottomLeft,
-        LeftAlign = BottomLeft
+        LeftAlign = BottomLeft,
+        // The EldeDex logging management's document type select (its default orientation).
+        INSTANT_STATIC = Default,
+        // The recognized certificate management's selects: the side the list opens to is found as it opens.
+        AutoDetectOrientation = Auto,
+        // The procedure profile catalog management's state list: its options side by side.
+        Horizontal
     }
 }

@@ -41,6 +41,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         MyCompany = Company,
         // ... and the company registry configuration management screen's name of the user's own folders (their owner code is the user's).
         CommunityUser = User,
+        // ... and the EldeDex logging management screen's name of the folders shared in the company.
+        Admin = Company,
         // ... and the procedure profile admin team management screen's names of the user's and the company's folders.
         UserType = User,
         CompanyType = Company
