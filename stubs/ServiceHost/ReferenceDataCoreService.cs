@@ -50,6 +50,11 @@ namespace ServiceHost.ReferenceData
             return new ActiveReferenceDataCultureByIdListResponseMessage { Success = Activate(ReferenceDataTypeDataContract.Culture, request.CodeList, request.IsActive) };
         }
 
+        public ActiveReferenceDataCommercialTermByIdListResponseMessage ActiveReferenceDataCommercialTermByIdList(ActiveReferenceDataCommercialTermByIdListRequestMessage request)
+        {
+            return new ActiveReferenceDataCommercialTermByIdListResponseMessage { Success = Activate(ReferenceDataTypeDataContract.CommercialTerm, request.CodeList?.Select(c => c.Code), request.IsActive) };
+        }
+
         public GetReferenceDataItemsResponseMessage GetReferenceDataItems(GetReferenceDataItemsRequestMessage request)
         {
             lock (lists)
