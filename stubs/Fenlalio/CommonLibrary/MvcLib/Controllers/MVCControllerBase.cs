@@ -230,6 +230,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CreditManagementHelper.HasCredits(CurrentUserContext.CurrentCompanyCode, ScreenCode + "." + action);
         }
 
+        // The same for the given number of uses of the action (each costs its credits).
+        protected bool HasCreditsToPerformAction(string action, int uses)
+        {
+            return CreditManagementHelper.HasCredits(CurrentUserContext.CurrentCompanyCode, ScreenCode + "." + action, uses);
+        }
+
         // A message shown above the screen (an error or a warning).
         protected void AddMessageToPanel(MessageType type, string message)
         {
@@ -528,6 +534,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
         }
 
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseDataOperationsEnumDataContract operation)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
+        }
+
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Common.FormOperation operation)
         {
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
@@ -556,6 +567,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, int action)
         {
             return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)action);
+        }
+
+        // The same, with the operation as the bulk action's messages name it.
+        protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseDataOperationsEnumDataContract operation)
+        {
+            return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)operation);
         }
 
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
@@ -601,6 +618,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             string url = CreateUrl(null, areaName, controllerName, actionName);
             if (parameters != null && parameters.Count > 0)
                 url += (url.Contains("?") ? "&" : "?") + string.Join("&", parameters.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(Convert.ToString(p.Value))));
+            return Content("<script>var w=window.opener&&!window.opener.closed?window.opener:window;w.location.href='" + HttpUtility.JavaScriptStringEncode(url)
+                + "';if(w!==window){window.close();}</script>", "text/html");
+        }
+
+        // The same to a URL already built.
+        protected ActionResult CloseModalAndRedirectToAction(string url)
+        {
             return Content("<script>var w=window.opener&&!window.opener.closed?window.opener:window;w.location.href='" + HttpUtility.JavaScriptStringEncode(url)
                 + "';if(w!==window){window.close();}</script>", "text/html");
         }
@@ -666,17 +690,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return closeAndCallOpenerResult = Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
         }
 
-        // The same on the given model (the dialog's, which is its opener's), with the action's arguments: the opener calls the action in
-        // the background with them and the elements of its answer replace its own.
-        protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> parameters, bool newWindow)
+        // The same, the opener's action called on the given model key with the given arguments (the callers' last flag is not read here:
+        // what the framework does with it is not known from them); an action declared for gets alone is called in the background, as above.
+        protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> parameters, bool flag)
         {
-            string url = "/" + areaName + "/" + controllerName + "/" + actionName + "?__ModelKey=" + HttpUtility.UrlEncode(modelKey);
-            foreach (var parameter in parameters ?? new Dictionary<string, object>())
-                url += "&" + HttpUtility.UrlEncode(parameter.Key) + "=" + HttpUtility.UrlEncode(Convert.ToString(parameter.Value));
-            return closeAndCallOpenerResult = Content("<script>var o=window.opener;if(o&&o.document){new o.Function('u',\"var r=new XMLHttpRequest();r.open('GET',u);"
-                + "r.setRequestHeader('X-Requested-With','XMLHttpRequest');r.onload=function(){var d=document.createElement('div');d.innerHTML=r.responseText;"
-                + "Array.prototype.slice.call(d.children).forEach(function(e){var t=e.id&&document.getElementById(e.id);if(t)t.parentNode.replaceChild(e,t);});};r.send();\")('"
-                + HttpUtility.JavaScriptStringEncode(url) + "');}window.close();</script>", "text/html");
+            string url = HttpUtility.JavaScriptStringEncode(Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName, false, false, parameters));
+            if (OnlyGet(areaName, controllerName, actionName))
+                return closeAndCallOpenerResult = Content("<script>var o=window.opener;if(o&&o.document){new o.Function('u',\"var r=new XMLHttpRequest();r.open('GET',u);"
+                    + "r.setRequestHeader('X-Requested-With','XMLHttpRequest');r.onload=function(){var d=document.createElement('div');d.innerHTML=r.responseText;"
+                    + "Array.prototype.slice.call(d.children).forEach(function(e){var t=e.id&&document.getElementById(e.id);if(t)t.parentNode.replaceChild(e,t);});};r.send();\")('"
+                    + url + "');}window.close();</script>", "text/html");
+            return closeAndCallOpenerResult = Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
         }
 
         // Whether the named action of the area's controller is declared for gets alone.

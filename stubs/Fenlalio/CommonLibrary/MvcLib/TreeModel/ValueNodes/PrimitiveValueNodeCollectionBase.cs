@@ -20,5 +20,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
                 if (Equals(node.Value, value))
                     Value.RemoveChildNode(node);
         }
+
+        // True when one of the list's nodes holds the value.
+        public bool Contains(T value)
+        {
+            return Value != null && Value.Exists(node => Equals(node.Value, value));
+        }
     }
 }

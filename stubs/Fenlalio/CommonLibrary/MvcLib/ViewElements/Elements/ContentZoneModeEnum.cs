@@ -33,6 +33,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Only the zone's own elements, shown as they are (the announcements widget's options of a row).
         ReadOnly,
         ByMvcInstanceWidget = ElementZone,
+        // The zone of part 024's delivery panel that invokes an action (its replying company's card).
+        Action = InvokeAction,
         // The name the opportunities widget gives a zone its row's action answers (the buyer's company logo).
         ActionContentZone = ElementZone
     }

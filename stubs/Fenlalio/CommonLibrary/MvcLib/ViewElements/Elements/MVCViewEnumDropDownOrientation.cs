@@ -49,6 +49,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The recognized certificate management's selects: the side the list opens to is found as it opens.
         AutoDetectOrientation = Auto,
         // The procedure profile catalog management's state list: its options side by side.
-        Horizontal
+        Horizontal,
+        // ... as part 024's delivery panel names it.
+        DEFAULT = Default
     }
 }
