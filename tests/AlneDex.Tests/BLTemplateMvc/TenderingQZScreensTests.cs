@@ -1,6 +1,10 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Net;
+    using System.Text.RegularExpressions;
+    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using NUnit.Framework;
 
     // Part 024's Tendering screens Q to Z in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -319,5 +323,44 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("You do not have any receipt", body);
         }
-    }
+    
+        // The terms and conditions dialog of the reply delivery panel works on the panel's model (found by its key): it opens on it
+        // (the plain stand-in gives no disclaimer: an empty text) with its Cancel button closing it on the client; Cancel on the server
+        // shows it again; without a model it closes at once.
+        [Test]
+        public void TheTermsAndConditionsDialogOpensOnTheDeliveryPanelsModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/DeliveryPanel/Index?opportunityDossierUniqueIdentifier=OD1&timeZoneCode=UTC", out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/TermsAndConditionsSupport/View?modelKey=" + key + "&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("value=\"" + key + "\"", body);
+            StringAssert.IsMatch("<div id=\"divTermsOfProposalDescriptionModal\" class=\"MainColor9\">\\s*</div>", body);
+            StringAssert.Contains("onclick=\"CloseModalSupportView();\"", body);
+
+            body = WebApplication.Get("Tendering/TermsAndConditionsSupport/Cancel?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"btnCancelButton\"", body);
+
+            body = WebApplication.Get("Tendering/TermsAndConditionsSupport/View", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The dialog shows the stored disclaimer decoded from its HTML encoding.
+        [Test]
+        public void TheTermsAndConditionsDialogDecodesTheStoredDisclaimer()
+        {
+            var controller = new TermsAndConditionsSupportController();
+            controller.Model = new DeliveryPanelModel(DeliveryPanelInitActionEnum.Index, DeliveryPanelPerspectiveEnum.Default);
+            controller.Model.LegalDisclaimerText.Value = "&lt;b&gt;Terms&lt;/b&gt;";
+            controller.InitializeElements();
+
+            var form = (MVCViewForm)controller.ViewData["frmform01"];
+            var literal = (MVCViewLiteral)form.ChildElements[0].ChildElements[0];
+            Assert.That(literal.Text.Value, Is.EqualTo("<b>Terms</b>"));
+        }
+}
 }

@@ -4,37 +4,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.TreeModel;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.CustomException;
     using Fenlalio.CommonLibrary.Common.DataExchange;
-    using Fenlalio.CommonLibrary.Common.DataExchange.Filters;
-    using Fenlalio.CommonLibrary.Common.ResourceManager;
-    using Fenlalio.CommonLibrary.Common.Wrappers;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.LogEntries;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.BusinessContext;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.FileManagement;
-    using Fenlalio.CommonLibrary.MvcLib.ImportExport;
-    using Fenlalio.CommonLibrary.MvcLib.ImportExport.Excel;
-    using Fenlalio.CommonLibrary.MvcLib.ImportExport.MetaData;
     using Fenlalio.CommonLibrary.MvcLib.Modals;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.DataGrids;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueSets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewEventArgs;
-    using CommonOperations = Fenlalio.CommonLibrary.Common.EventsAndOperationsReferences.CommonOperations;
-    using CommonOperationsType = Fenlalio.CommonLibrary.Common.Operation.CommonOperationsType;
 
     /// <summary>
     /// Abstract base for the support dialog that shows the legal terms for submitting a proposal;
