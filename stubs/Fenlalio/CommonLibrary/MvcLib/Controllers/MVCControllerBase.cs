@@ -534,6 +534,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
         }
 
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseDataOperationsEnumDataContract operation)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
+        }
+
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Common.FormOperation operation)
         {
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)operation);
@@ -562,6 +567,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, int action)
         {
             return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)action);
+        }
+
+        // The same, with the operation as the bulk action's messages name it.
+        protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseDataOperationsEnumDataContract operation)
+        {
+            return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)operation);
         }
 
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
@@ -676,6 +687,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                     + "r.open('GET',k?u+'?__ModelKey='+encodeURIComponent(k.value):u);r.setRequestHeader('X-Requested-With','XMLHttpRequest');"
                     + "r.onload=function(){var d=document.createElement('div');d.innerHTML=r.responseText;Array.prototype.slice.call(d.children).forEach(function(e){"
                     + "var t=e.id&&document.getElementById(e.id);if(t)t.parentNode.replaceChild(e,t);});};r.send();\")('" + url + "');}window.close();</script>", "text/html");
+            return closeAndCallOpenerResult = Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
+        }
+
+        // The same, the opener's action called on the given model key with the given arguments (the callers' last flag is not read here:
+        // what the framework does with it is not known from them).
+        protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> parameters, bool flag)
+        {
+            string url = HttpUtility.JavaScriptStringEncode(Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName, false, false, parameters));
             return closeAndCallOpenerResult = Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
         }
 
