@@ -1,5 +1,6 @@
 using System;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
+using Fenlalio.Translator.Repo;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {
