@@ -1,23 +1,10 @@
 namespace AlneDex.Mvc.Community.Administration.Models
 {
     using Common;
-	using Communities;
-	using Communities.Communities;
-	using Communities.Groups;
-	using Communities.Memberships;
-	using Communities.Messages;
-	using Reactions;
-	using Services.Administration;
-	using Services.Communities;
-	using Services.Communities.Communities;
-	using Services.Communities.Groups;
-	using Services.Communities.Memberships;
-	using Services.Communities.Messages;
 	using AlneDex.Services.Community.Contracts.Administration;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Base;
-    using Fenlalio.CommonLibrary.Services.Contracts.Base.Interfaces;
 
     public static partial class AdministrationModelsAdapter
     {

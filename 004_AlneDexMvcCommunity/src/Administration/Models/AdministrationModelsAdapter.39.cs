@@ -1,5 +1,4 @@
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.Administration.Generated;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Services.Community.Contracts.Administration;
 using CommonLibraryMvcLibModels = Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Services.Community.Contracts.Administration.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Community.Administration.Models

@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Administration.Models
     /// Adapts edited back-office lists into create/update/delete batches for the service, and
     /// merges the service reply back into those lists.
     /// </summary>
-    public static class AdministrationModelsAdapter
+    public static partial class AdministrationModelsAdapter
     {
         /// <summary>
         /// Returns null when the model is null or carries neither values nor removed ids, so

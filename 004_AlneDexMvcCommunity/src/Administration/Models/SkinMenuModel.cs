@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.SOA;
 using System.Linq;
 using System.Collections.Generic;
 using System;
-using AlneDex.Services.Community.Contracts.Administration.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.Mvc.Community.Administration.Models

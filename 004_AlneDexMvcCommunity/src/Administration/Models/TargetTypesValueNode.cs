@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using Drawing = System.Drawing;
-using Skin = Fenlalio.CommonLibrary.MvcLib.Models.GenericModels.SkinModel;
 
 using Fenlalio.CommonLibrary.MvcLib.License;
 using Fenlalio.CommonLibrary.MvcLib.Skins;

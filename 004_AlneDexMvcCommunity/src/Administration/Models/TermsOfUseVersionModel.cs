@@ -1,6 +1,5 @@
 using AlneDex.Mvc.Community.Administration.Models.Generated;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.Administration.Generated;
 
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.SOA
 
     [Serializable]
     [CollectionDataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public class MultiLanguageDataContractValueCollection<T> : List<MultiLanguageDataContractValue<T>>
+    public class MultiLanguageDataContractValueCollection<T> : Fenlalio.CommonLibrary.Collections.CustomList<MultiLanguageDataContractValue<T>>
     {
         // A single value: the value in the language of the request.
         public static implicit operator MultiLanguageDataContractValueCollection<T>(T value)

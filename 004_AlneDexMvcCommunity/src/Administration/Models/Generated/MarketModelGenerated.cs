@@ -4,13 +4,9 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 	using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.WebControls;
-	using Fenlalio.CommonLibrary.MvcLib.WebControls.BindingModels;
-    using Fenlalio.CommonLibrary.MvcLib.WebControls.Forms;
 	using Fenlalio.CommonLibrary.MvcLib.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;	
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueProviders;	
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;	
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;	
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;

@@ -1,8 +1,5 @@
 using System;
-using Fenlalio.CommonLibrary.Types.DescriptionAttributes;
-using Fenlalio.CommonLibrary.DataTransform.XmlAttributes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SharedContracts.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA.ServiceContracts;
 using Fenlalio.CommonLibrary.Types;

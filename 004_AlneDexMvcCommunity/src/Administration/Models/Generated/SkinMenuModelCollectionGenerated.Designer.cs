@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Objects;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.TreeRendererNet4;
 using AlneDex.Mvc.Community.Administration.Models;
 
 

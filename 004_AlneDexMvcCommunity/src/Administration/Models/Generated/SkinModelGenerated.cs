@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Base;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collection;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBuilders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Community.Administration.Models.Generated

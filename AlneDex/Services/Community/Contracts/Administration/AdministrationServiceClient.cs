@@ -153,5 +153,149 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("PortalSearch", request);
             }
         }
+
+        public CUDMarketResponseMessage CUDMarket(CUDMarketRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDMarket", request);
+            try
+            {
+                return Channel.Service.CUDMarket(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDMarket", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDMarket", request);
+            }
+        }
+
+        public CUDMarketplaceConfigurationResponseMessage CUDMarketplaceConfiguration(CUDMarketplaceConfigurationRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDMarketplaceConfiguration", request);
+            try
+            {
+                return Channel.Service.CUDMarketplaceConfiguration(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDMarketplaceConfiguration", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDMarketplaceConfiguration", request);
+            }
+        }
+
+        public CUDSkinMenuResponseMessage CUDSkinMenu(CUDSkinMenuRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDSkinMenu", request);
+            try
+            {
+                return Channel.Service.CUDSkinMenu(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDSkinMenu", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDSkinMenu", request);
+            }
+        }
+
+        public CUDTermsOfUseVersionResponseMessage CUDTermsOfUseVersion(CUDTermsOfUseVersionRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDTermsOfUseVersion", request);
+            try
+            {
+                return Channel.Service.CUDTermsOfUseVersion(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDTermsOfUseVersion", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDTermsOfUseVersion", request);
+            }
+        }
+
+        public MarketGetByIdResponseMessage MarketGetById(MarketGetByIdRequestMessage request)
+        {
+            Channel.BeforeRequest("MarketGetById", request);
+            try
+            {
+                return Channel.Service.MarketGetById(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("MarketGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("MarketGetById", request);
+            }
+        }
+
+        public MarketplaceConfigurationGetByIdResponseMessage MarketplaceConfigurationGetById(MarketplaceConfigurationGetByIdRequestMessage request)
+        {
+            Channel.BeforeRequest("MarketplaceConfigurationGetById", request);
+            try
+            {
+                return Channel.Service.MarketplaceConfigurationGetById(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("MarketplaceConfigurationGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("MarketplaceConfigurationGetById", request);
+            }
+        }
+
+        public TermsOfUseVersionGetByIdResponseMessage TermsOfUseVersionGetById(TermsOfUseVersionGetByIdRequestMessage request)
+        {
+            Channel.BeforeRequest("TermsOfUseVersionGetById", request);
+            try
+            {
+                return Channel.Service.TermsOfUseVersionGetById(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("TermsOfUseVersionGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("TermsOfUseVersionGetById", request);
+            }
+        }
+
+        public CUDSkinResponseMessage CUDSkin(CUDSkinRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDSkin", request);
+            try
+            {
+                return Channel.Service.CUDSkin(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDSkin", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDSkin", request);
+            }
+        }
     }
 }

@@ -38,5 +38,37 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Looks for the portals that match the search parameters.</summary>
         [OperationContract]
         PortalSearchResponseMessage PortalSearch(PortalSearchRequestMessage request);
+
+        /// <summary>Creates, changes and deletes markets.</summary>
+        [OperationContract]
+        CUDMarketResponseMessage CUDMarket(CUDMarketRequestMessage request);
+
+        /// <summary>Creates, changes and deletes marketplace configurations.</summary>
+        [OperationContract]
+        CUDMarketplaceConfigurationResponseMessage CUDMarketplaceConfiguration(CUDMarketplaceConfigurationRequestMessage request);
+
+        /// <summary>Creates, changes and deletes skin menu options.</summary>
+        [OperationContract]
+        CUDSkinMenuResponseMessage CUDSkinMenu(CUDSkinMenuRequestMessage request);
+
+        /// <summary>Creates, changes and deletes terms of use versions.</summary>
+        [OperationContract]
+        CUDTermsOfUseVersionResponseMessage CUDTermsOfUseVersion(CUDTermsOfUseVersionRequestMessage request);
+
+        /// <summary>Reads the market of an id.</summary>
+        [OperationContract]
+        MarketGetByIdResponseMessage MarketGetById(MarketGetByIdRequestMessage request);
+
+        /// <summary>Reads the marketplace configuration of an id.</summary>
+        [OperationContract]
+        MarketplaceConfigurationGetByIdResponseMessage MarketplaceConfigurationGetById(MarketplaceConfigurationGetByIdRequestMessage request);
+
+        /// <summary>Reads the terms of use version of an id.</summary>
+        [OperationContract]
+        TermsOfUseVersionGetByIdResponseMessage TermsOfUseVersionGetById(TermsOfUseVersionGetByIdRequestMessage request);
+
+        /// <summary>Creates, changes and deletes skins.</summary>
+        [OperationContract]
+        CUDSkinResponseMessage CUDSkin(CUDSkinRequestMessage request);
     }
 }

@@ -3,10 +3,20 @@ namespace AlneDex.Services.Community.Contracts.Administration
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Administration")]
-    public class MarketDropDownDataContract
+    public class MarketDropDownDataContract : EntityDataContract
     {
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

@@ -4,6 +4,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
     public enum ValidationMessagesTypeEnum
     {
         Default,
+        // An error, as the terms of use version validator names it.
+        ERROR,
         Error,
         Functional,
         General,

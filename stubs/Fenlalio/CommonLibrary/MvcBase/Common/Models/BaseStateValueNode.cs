@@ -16,5 +16,28 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             : base(value)
         {
         }
+
+        // A node equals a value's name (a node with no value equals only an empty text), as the generated models adapter compares it.
+        public static bool operator ==(BaseStateValueNode v1, string v2)
+        {
+            if ((object)v1 != null && v1.Value.HasValue)
+                return !string.IsNullOrWhiteSpace(v2) && v1.Value.Value.Equals((BaseStateDataContract)Enum.Parse(typeof(BaseStateDataContract), v2));
+            return string.IsNullOrWhiteSpace(v2);
+        }
+
+        public static bool operator !=(BaseStateValueNode v1, string v2)
+        {
+            return !(v1 == v2);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return base.Equals(obj);
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
     }
 }

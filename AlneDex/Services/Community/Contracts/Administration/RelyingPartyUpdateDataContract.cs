@@ -1,0 +1,28 @@
+// Stand-in for the product's own code: the data contract RelyingPartyUpdateDataContract of the Community administration service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Administration")]
+    public class RelyingPartyUpdateDataContract : EntityDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Realm { get; set; }
+
+        [DataMember]
+        public byte[] Certificate { get; set; }
+
+        [DataMember]
+        public bool? AlternativeIssue { get; set; }
+    }
+}
