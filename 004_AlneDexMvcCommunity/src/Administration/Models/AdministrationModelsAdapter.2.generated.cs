@@ -51,7 +51,7 @@ namespace AlneDex.Mvc.Community.Administration.Models
                 // converted and sent.
                 if (model.MarketsIds != null)
                 {
-                    result.MarketsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.MarketsIds);
+                    result.MarketsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.MarketsIds);
                 }
 
                 // Marketplaces are converted whenever the collection is present, so an empty
@@ -231,7 +231,7 @@ namespace AlneDex.Mvc.Community.Administration.Models
 
                 if (model.MarketsIds != null)
                 {
-                    result.MarketsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.MarketsIds);
+                    result.MarketsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.MarketsIds);
                 }
 
                 if (model.Marketplaces != null)

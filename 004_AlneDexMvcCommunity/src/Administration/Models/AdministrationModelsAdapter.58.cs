@@ -1,9 +1,6 @@
-using AlneDex.Mvc.CommunityComponents.Models.Administration;
-using AlneDex.Mvc.CommunityComponents.Models.Administration.Marketplace;
 using AlneDex.Services.Community.Contracts.Administration;
 using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Objects;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;

@@ -297,5 +297,23 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("CUDSkin", request);
             }
         }
+
+        public CUDPortalResponseMessage CUDPortal(CUDPortalRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDPortal", request);
+            try
+            {
+                return Channel.Service.CUDPortal(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDPortal", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDPortal", request);
+            }
+        }
     }
 }

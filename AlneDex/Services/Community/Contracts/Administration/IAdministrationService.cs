@@ -70,5 +70,9 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Creates, changes and deletes skins.</summary>
         [OperationContract]
         CUDSkinResponseMessage CUDSkin(CUDSkinRequestMessage request);
+
+        /// <summary>Creates, changes and deletes portals.</summary>
+        [OperationContract]
+        CUDPortalResponseMessage CUDPortal(CUDPortalRequestMessage request);
     }
 }

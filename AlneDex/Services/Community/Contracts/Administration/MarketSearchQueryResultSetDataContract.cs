@@ -23,6 +23,6 @@ namespace AlneDex.Services.Community.Contracts.Administration
         public string ResponsibleName { get; set; }
 
         [DataMember]
-        public BaseStateDataContract State { get; set; }
+        public BaseStateDataContract? State { get; set; }
     }
 }

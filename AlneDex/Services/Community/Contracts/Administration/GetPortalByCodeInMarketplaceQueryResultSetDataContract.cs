@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: the data contract GetPortalByCodeInMarketplaceQueryResultSetDataContract of the Community administration service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Administration")]
+    public class GetPortalByCodeInMarketplaceQueryResultSetDataContract : EntityDataContract
+    {
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+    }
+}
