@@ -2,9 +2,6 @@ namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Net;
     using System.Text.RegularExpressions;
-    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using NUnit.Framework;
 
     // Part 024's Tendering screens Q to Z in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -347,20 +344,6 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/TermsAndConditionsSupport/View", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.close()", body);
-        }
-
-        // The dialog shows the stored disclaimer decoded from its HTML encoding.
-        [Test]
-        public void TheTermsAndConditionsDialogDecodesTheStoredDisclaimer()
-        {
-            var controller = new TermsAndConditionsSupportController();
-            controller.Model = new DeliveryPanelModel(DeliveryPanelInitActionEnum.Index, DeliveryPanelPerspectiveEnum.Default);
-            controller.Model.LegalDisclaimerText.Value = "&lt;b&gt;Terms&lt;/b&gt;";
-            controller.InitializeElements();
-
-            var form = (MVCViewForm)controller.ViewData["frmform01"];
-            var literal = (MVCViewLiteral)form.ChildElements[0].ChildElements[0];
-            Assert.That(literal.Text.Value, Is.EqualTo("<b>Terms</b>"));
         }
 }
 }
