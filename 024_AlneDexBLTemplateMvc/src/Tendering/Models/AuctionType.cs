@@ -23,6 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum SelectBuyerCatalogPerspectiveEnum {
         
         Default = 0,
+        NoPerspective,
     }
     
     
@@ -69,6 +70,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum SelectEvaluationSystemPerspectiveEnum {
         
         Default = 0,
+        Gen,
     }
     
     
@@ -81,6 +83,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum SelectLotPerspectiveEnum {
         
         Default = 0,
+        Selection,
     }
     
     
@@ -400,6 +403,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetAnnouncementsPerspectiveEnum {
         
         Default = 0,
+        Announcements,
     }
     
     
@@ -492,6 +496,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetEventsPerspectiveEnum {
         
         Default = 0,
+        Full,
     }
     
     
@@ -535,6 +540,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetNegotiationNoticesPerspectiveEnum {
         
         Default = 0,
+        _CustomCombinationValue0,
     }
     
     
@@ -547,6 +553,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetObjectionsPerspectiveEnum {
         
         Default = 0,
+        Intervenient,
     }
     
     
@@ -583,6 +590,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetReceiptsPerspectiveEnum {
         
         Default = 0,
+        Self,
     }
     
     
