@@ -192,7 +192,7 @@ namespace AlneDex.BLTemplate.Mvc
           });
           // Links the button to the service action configuration for
           // ActivateProcedureProfileCatalogs.
-          GetServiceActionConfiguration(actionCodes: new[] { "ProcedureProfileCatalogManagementBulkAction.ActivateProcedureProfileCatalogs" }, element: _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate);
+          GetServiceActionConfiguration(ServiceActions: new[] { "ProcedureProfileCatalogManagementBulkAction.ActivateProcedureProfileCatalogs" }, controlElement: _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate);
         }
         }
         /// <summary>
@@ -241,7 +241,7 @@ namespace AlneDex.BLTemplate.Mvc
           });
           // Links this button to the service action configuration for
           // InactivateProcedureProfileCatalogs.
-          GetServiceActionConfiguration(actionCodes: new[] { "ProcedureProfileCatalogManagementBulkAction.InactivateProcedureProfileCatalogs" }, element: _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopInactivate);
+          GetServiceActionConfiguration(ServiceActions: new[] { "ProcedureProfileCatalogManagementBulkAction.InactivateProcedureProfileCatalogs" }, controlElement: _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopInactivate);
         }
         }
       }

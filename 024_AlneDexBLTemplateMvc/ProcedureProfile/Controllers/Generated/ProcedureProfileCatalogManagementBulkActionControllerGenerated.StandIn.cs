@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the pieces of the generated procedure profile catalog bulk action controller that hold its view
-// and release names, its element and action argument fields, its perspective folders, the selected folder, the service delegate of its
+// and release names, its StartNewProcedureProfile service action's name, its element and action argument fields, its perspective folders, the selected folder, the service delegate of its
 // bulk actions and the row initializer of its result grid, which the first commit's pieces name but do not hold.
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
@@ -29,6 +29,16 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             TopInactivate = 2,
             TopReactivate = 3,
             ClosePopUp = 4,
+        }
+
+        // The name of the StartNewProcedureProfile service action.
+        public class StartNewProcedureProfileServiceActionConfigurationName : Fenlalio.CommonLibrary.MvcLib.Controllers.ServiceActionConfigurationName
+        {
+            public StartNewProcedureProfileServiceActionConfigurationName()
+            {
+                ControllerName = "ProcedureProfileCatalogManagementBulkAction";
+                Name = "StartNewProcedureProfile";
+            }
         }
 
         public override string ReleaseName { get { return "BusinessLine"; } }

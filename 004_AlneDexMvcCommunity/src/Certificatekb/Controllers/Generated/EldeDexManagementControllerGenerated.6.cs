@@ -101,7 +101,7 @@ if (_lnkCollapseFields.Text is StringFormatValueWrapper)
                                                                                                                                                   });
 
                 // Checks The Configuration for All Event Handlers
-                GetServiceActionConfiguration(
+                var collapseFieldsElementEventHandlers = GetServiceActionConfiguration(
                     new string[] { "toggleadvancedsearch" }, _lnkCollapseFields);
 
                 // Stores The Elements Reference On The Controller's ViewData
@@ -166,7 +166,7 @@ if (_lnkAdvancedSearch.Text is StringFormatValueWrapper)
                                                                                                                                                   });
 
                 // Checks The Configuration for All Event Handlers
-                GetServiceActionConfiguration(
+                var advancedSearchElementEventHandlers = GetServiceActionConfiguration(
                     new string[] { "toggleadvancedsearch" }, _lnkAdvancedSearch);
 
                 // Stores The Elements Reference On The Controller's ViewData

@@ -161,24 +161,26 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateRCTopButton.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateRCTopButtonSentenceValues);
                 }
 
-                // The edit screen's Create (no service action configuration controller names
-                // another area, controller or action).
+                // Area, controller and action come from the service action configuration
+                // controller when it is of the expected type; otherwise they fall back to
+                // AREA_NAME, "RecognizedCertificateEdit" and "Create".
                 _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateRCTopButton.OnClick.Add(new MVCViewElementRedirectToActionTrigger
                 {
                     Controller = this,
-                    AreaName = AREA_NAME,
-                    ControllerName = "RecognizedCertificateEdit",
-                    ActionName = "Create",
+                    AreaName = (MVCServiceActionConfigurationsController as Certificatekb.Controllers.Generated.RecognizedCertificateManagementServiceActionConfigurationsControllerGenerated) != null ? (MVCServiceActionConfigurationsController as Certificatekb.Controllers.Generated.RecognizedCertificateManagementServiceActionConfigurationsControllerGenerated).AreaName : AREA_NAME,
+                    ControllerName = (MVCServiceActionConfigurationsController as Certificatekb.Controllers.Generated.RecognizedCertificateManagementServiceActionConfigurationsControllerGenerated) != null ? (MVCServiceActionConfigurationsController as Certificatekb.Controllers.Generated.RecognizedCertificateManagementServiceActionConfigurationsControllerGenerated).ControllerName : "RecognizedCertificateEdit",
+                    ActionName = (MVCServiceActionConfigurationsController as Certificatekb.Controllers.Generated.RecognizedCertificateManagementServiceActionConfigurationsControllerGenerated) != null ? (MVCServiceActionConfigurationsController as Certificatekb.Controllers.Generated.RecognizedCertificateManagementServiceActionConfigurationsControllerGenerated).Create.Name : "Create",
                     Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]
                     { 
                         new MVCViewArgument { Name = "prevCtxUrl", Value = Model.CurrentUrl },
                         new MVCViewArgument { Name = "prevCtxLbl", Value = Model.CurrentPageName },
-                    })
+                    }),
+                    RequestType = RequestTypeEnum.Get
                 }
                 );
                 // Applies the configured settings for the Create action to this button; it runs
                 // after the trigger is added, so it sees the finished button.
-                GetServiceActionConfiguration(new[] { "Create" }, _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateRCTopButton);
+                GetServiceActionConfiguration(_controller => _controller.Create, element: _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateRCTopButton);
             }
         }
 

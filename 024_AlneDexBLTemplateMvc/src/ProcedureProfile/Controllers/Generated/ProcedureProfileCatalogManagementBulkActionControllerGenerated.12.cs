@@ -127,7 +127,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			});
 			// Applies the service-action configuration for StartNewProcedureProfile to the button,
 			// after the click trigger has been attached.
-			this.GetServiceActionConfiguration(new[] { "ProcedureProfileCatalogManagementBulkAction.StartNewProcedureProfile" }, startStartElement);
+			this.GetServiceActionConfiguration(new ProcedureProfileCatalogManagementBulkActionController.StartNewProcedureProfileServiceActionConfigurationName{}, startStartElement);
 			return startStartElement;
 		}
 		
@@ -171,7 +171,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				detailColDetailColLinkElement.Href = new StringValueWrapper(MVCHelper.CreateUrl(null, AREA_NAME, "ProcedureProfileCatalogEdit", "View", Args));
 				// The view link uses the View configuration of the edit controller, not a
 				// configuration of this controller.
-				this.GetServiceActionConfiguration(new[] { "ProcedureProfileCatalogEdit.View" }, detailColDetailColLinkElement);
+				this.GetServiceActionConfiguration(new ProcedureProfileCatalogEditController.ViewServiceActionConfigurationName{}, detailColDetailColLinkElement);
 				return detailColDetailColLinkElement;
 			}
 		}

@@ -106,7 +106,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				this.ViewData[@"btnGoButton"] = this._btnGoButton;
 				// Service action configuration for QuickSearchAjax is applied to the button after
 				// it is registered in ViewData.
-				this.GetServiceActionConfiguration(actionCodes: new List<string>() { @"ProcedureProfileCatalogManagementBulkAction.QuickSearchAjax" }, element: this._btnGoButton);
+				this.GetServiceActionConfiguration(serviceActionNames: new List<string>() { @"ProcedureProfileCatalogManagementBulkAction.QuickSearchAjax" }, component: this._btnGoButton);
 			}
 		}
     }

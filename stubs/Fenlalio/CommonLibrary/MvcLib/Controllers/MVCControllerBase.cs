@@ -419,9 +419,31 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // Lets the configuration of the services' actions adjust an element (hide, disable ...);
-        // with no configuration service, the element stays as built.
-        protected void GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
+        // with no configuration service, the element stays as built. Answers the action codes.
+        protected string[] GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
         {
+            return actionCodes;
+        }
+
+        // The controller of the screen's service action configurations (the area, controller and action a configured button
+        // opens); the framework's configuration service is not here, so no screen has one.
+        protected object MVCServiceActionConfigurationsController { get; set; }
+
+        // The same for a service action named by a class of its own.
+        protected void GetServiceActionConfiguration(ServiceActionConfigurationName action, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(new[] { action.ControllerName + "." + action.Name }, element);
+        }
+
+        // The forms other versions of the generator call it in (their parameter names).
+        protected List<string> GetServiceActionConfiguration(IEnumerable<string> serviceActionNames, MVCViewElement component)
+        {
+            return GetServiceActionConfiguration(serviceActionNames.ToList(), component);
+        }
+
+        protected void GetServiceActionConfiguration(IReadOnlyList<string> ServiceActions, MVCViewElement controlElement)
+        {
+            GetServiceActionConfiguration(ServiceActions.ToArray(), controlElement);
         }
 
         // The trigger of a service action, as the configuration of the services' actions leaves it for the element.

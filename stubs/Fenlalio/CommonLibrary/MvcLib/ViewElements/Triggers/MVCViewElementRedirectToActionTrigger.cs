@@ -20,6 +20,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // The screen is shown as a modal window: the window that opened it goes to the action, and the modal closes.
         public bool? IsModal { get; set; }
 
+        // The request the action is called with (a GET unless set).
+        public RequestTypeEnum RequestType
+        {
+            get { return Method == HttpVerbs.Post ? RequestTypeEnum.Post : RequestTypeEnum.Get; }
+            set { Method = value == RequestTypeEnum.Post ? HttpVerbs.Post : HttpVerbs.Get; }
+        }
+
         public override string GetScript(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element)
         {
             if (IsModal != true)
