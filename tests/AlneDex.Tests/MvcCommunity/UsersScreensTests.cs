@@ -264,6 +264,33 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
         }
 
+        // No password policy is stored (the service host answers the users contract's init and search empty): the management opens on
+        // its last modified folder, its active folder shows its title, the quick search its words and the advanced search keeps the
+        // policy name asked in its grid's links, each over an empty grid.
+        [Test]
+        public void PasswordPolicyManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/PasswordPolicyManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">LAST MODIFIED PASSWORD POLICIES</span>", page);
+            StringAssert.Contains("href=\"/Users/PasswordPolicyManagement/Folder?folderName=Active&amp;folderCode=Folder\"", page);
+
+            string active = WebApplication.Post("Users/PasswordPolicyManagement/Folder?folderName=Active&folderCode=Folder", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains(">ACTIVE PASSWORD POLICIES</span>", active);
+
+            string quick = WebApplication.Post("Users/PasswordPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=strong", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), quick);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;strong&#39; (", quick);
+            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+
+            string advanced = WebApplication.Post("Users/PasswordPolicyManagement/AdvancedSearchAjax", ModelKey(page) + "&policyName=strong", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains("&amp;PolicyName=&#39;+&#39;strong&#39;", advanced);
+            StringAssert.DoesNotContain("<td", Regex.Match(advanced, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+        }
+
         // No certificate request is stored (the service host answers the users contract's search empty): the management opens on its
         // last modified folder, its pending folder and its quick search show their titles, and its reset goes back to the folder's list.
         [Test]

@@ -4,8 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ValidationAttributes;
-using Fenlalio.CommonLibrary.MvcLib.CustomDataTypes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 using AlneDex.Mvc.Community.Users.Models.Generated;

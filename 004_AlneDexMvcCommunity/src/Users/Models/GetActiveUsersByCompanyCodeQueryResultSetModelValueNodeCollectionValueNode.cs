@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Mvc.Community.Users.Models.Common;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {

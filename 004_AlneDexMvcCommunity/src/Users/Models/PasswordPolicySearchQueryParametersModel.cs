@@ -2,7 +2,6 @@ using System;
 using AlneDex.Mvc.Community.Users.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PropertyManagement;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {

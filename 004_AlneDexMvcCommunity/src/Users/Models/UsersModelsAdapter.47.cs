@@ -3,15 +3,15 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Linq;
-using Contracts = AlneDex.Services.Community.Contracts;
-
 namespace AlneDex.Mvc.Community.Users.Models
 {
+    using Contracts = AlneDex.Services.Community.Contracts;
+
     ///<summary>
     ///Facility class to quickly transform business model to client-side models and vice versa
     ///DO NOT CHANGE IT! WHEN RE-GENERATING IT WILL BE OVERRIDEN!
     ///</summary>
-    public static class UsersModelsAdapter
+    public static partial class UsersModelsAdapter
     {
         ///<summary>
         ///Single business entity data contract to client-side single model transform method.

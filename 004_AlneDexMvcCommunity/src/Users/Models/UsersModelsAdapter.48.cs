@@ -4,7 +4,6 @@ using System.Linq;
 
 #region Fenlalio Imports
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Transformation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.SOA;

@@ -7,7 +7,6 @@ using MC=AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueFormatter;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {

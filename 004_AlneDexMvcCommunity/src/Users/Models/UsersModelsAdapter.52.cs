@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using CL = Fenlalio.CommonLibrary.Collections;
-using CLC = Fenlalio.CommonLibrary.Collections.Generic;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {

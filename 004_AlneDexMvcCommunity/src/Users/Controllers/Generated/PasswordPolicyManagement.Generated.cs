@@ -1,29 +1,17 @@
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
-using StarterSTSLib.Contracts;
-using StarterSTSLib.Contracts.Constants;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.JSController.ClipBoard;
-using Fenlalio.CommonLibrary.Common.JSController.Scripting.Tags;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.SearchObject.BooleanWhereClause;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Scripting;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FileManagement;
-using Fenlalio.CommonLibrary.MvcLib.Guards;
-using Fenlalio.CommonLibrary.MvcLib.JavaScriptMetaData.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ModelStateConfiguration;
 using  Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Modules.MDUIIntegration.Classes;  
-using Fenlalio.CommonLibrary.MvcLib.Modules.Notifications.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
@@ -31,16 +19,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewPanels.GoogleMap;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Modals;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewPanels;
 using System.Security.Principal;
-using AlneDex.CommonBusiness.Contracts.Classes;
-using AlneDex.CommonBusiness.Contracts.Constants;
 using AlneDex.CommonBusiness.Contracts.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.MvcLib;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Model;
 using AlneDex.Mvc.Community.Users.Controllers;
@@ -54,32 +36,6 @@ using AlneDex.Mvc.Community.Users.Models;
     /// </summary>
     public  abstract  partial  class  PasswordPolicyManagementControllerGenerated : CommunityManagementControllerBase<PasswordPolicyManagementModel>
     {         
-        private const string AREA_NAME = "Users";
-        
-         protected MVCViewTableCell   _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        
-
-        protected MVCViewDynamicGrid   _grdCustomQueryResultGrid;
-       
-        
-        protected MVCViewLink   _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-        
-        
-     
-        
-        public  override  string   AreaName
-        {
-            get { return AREA_NAME;  }        
-        }                                    
-        
-        
-        
-        public  override  string   ControllerName
-        {
-            get { return "PasswordPolicyManagement";  }        
-        }                
-                
-        
         /// <summary>
         /// Builds the results grid only once; later calls find the field set and leave it
         /// unchanged, including its columns, rows and paginators.

@@ -8,84 +8,53 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Threading;
-    using Fenlalio.CommonLibrary.Common.Tokens;
-    using Fenlalio.CommonLibrary.ContentPublisher;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Contents;
-    using Fenlalio.CommonLibrary.Contents.Wrappers;
     using Fenlalio.CommonLibrary.Core;
     using Fenlalio.CommonLibrary.Diagnostics;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Language;
-    using Fenlalio.CommonLibrary.Language.Contracts;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Contracts;
-    using Fenlalio.CommonLibrary.MVC;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Contexts;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Models.SQLFilters;
-    using Fenlalio.CommonLibrary.MvcLib.AjaxManager;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Providers;
-    using Fenlalio.CommonLibrary.MvcLib.Inputs;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.ResourceFilter;
-    using Fenlalio.CommonLibrary.MvcLib.Output;
     using Fenlalio.CommonLibrary.MvcLib.Results;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Processors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Processors.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Processors.Notifications;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Processors.Models.Generators.Basic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-    using Fenlalio.CommonLibrary.Coder;
-    using Fenlalio.CommonLibrary.Coder.Contracts;
     using Fenlalio.CommonLibrary.Reflection;
     using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Security.ClientFingerPrint;
-    using Fenlalio.CommonLibrary.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.TreeModel;
     using Fenlalio.CommonLibrary.Validations;
-    using Fenlalio.CommonLibrary.Workers;
     using Newtonsoft.Json;
     using System.Web.Configuration;
     using AlneDex.Mvc.Community.Users;
     using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.Mvc.Community.Users.Models.Generated;
     using AlneDex.CommonBusiness.Mvc.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Resources.Configuration.Sections;
     using Fenlalio.CommonLibrary.MvcLib.Resources.Configuration;
-    using Fenlalio.CommonLibrary.TreeModel.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Contracts;
     using AlneDex.Services.Community.Contracts.Generated;
-    using AlneDex.Services.Community.Contracts.Commands;
     using AlneDex.Services.Community.Contracts.Users;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Generics;
-    using Fenlalio.CommonLibrary.MetaModels.Contracts.Bindings;
     using Fenlalio.CommonLibrary.MvcLib.Bindings;
-    using Fenlalio.CommonLibrary.Web.Services.Client;
-    using Fenlalio.CommonLibrary.Web.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.BusinessContracts;
-    using AlneDex.Mvc.Community.Users.Filters.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.SubTriggers;
     
     
     /// <summary>
     /// Generated base for the password policy management screen. It builds the view elements over
     /// PasswordPolicyManagementModel, and the concrete controller derives from it.
     /// </summary>
-    public abstract class PasswordPolicyManagementControllerGenerated : CommunityManagementControllerBase<PasswordPolicyManagementModel>
+    public abstract partial class PasswordPolicyManagementControllerGenerated : CommunityManagementControllerBase<PasswordPolicyManagementModel>
     {
         
         /// <summary>

@@ -6,13 +6,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using System.Collections.Generic;
     using AlneDex.Mvc.Community.Users.Models;
-    using System.Linq;    using Fenlalio.CommonLibrary.MvcLib.LocalizationLib;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileWorkflow;
-    using Fenlalio.CommonLibrary.Services.Contracts.Timestamping;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Entities;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Common;
+    using System.Linq;
 
-    public abstract partial class PasswordPolicyManagementControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyManagementModel>
+    public abstract partial class PasswordPolicyManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyManagementModel>
     {
         /// <summary>
         /// Initializes the 'spnMatchingResultName' element.

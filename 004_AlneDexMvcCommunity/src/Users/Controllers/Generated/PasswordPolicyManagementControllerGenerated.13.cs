@@ -5,27 +5,19 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using System.Web;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DecoratorElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Selectors;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.TreeUtil.Metadata;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Metadata.BaseTypes;
-	using Fenlalio.CommonLibrary.ReferenceData.Mvc.Forms.DataSources;
-	using Fenlalio.CommonLibrary.StarterSTSLib.StarterSTSClass;
 	using System.Web.Mvc;
-	using AlneDex.Mvc.Community.DataSources.Datasources;
 	using AlneDex.Mvc.Community.Helpers;
 	using AlneDex.Mvc.Community.Models;
 	using AlneDex.Mvc.Community.Users.Models;
 	using Fenlalio.CommonLibrary.Common.Services;
-	using HtmlAgilityPack;
-	using Fenlalio.CommonLibrary.StaticContent;
 
     /// <summary>
     /// This partial class contains the declaration of all elements for PasswordPolicyManagementController controller
@@ -56,7 +48,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				HelpText = txtText163,
 				Title = txtText163,
 				Text = txtText163,
-				OpenInNewWindow = (DelegateValueWrapper<bool>) (() => { return false; } ),
+				OpenInNewWindow = new DelegateValueWrapper<bool>(() => { return false; } ),
 			};
 
 			// Sentence attribute values
@@ -120,7 +112,7 @@ new MVCViewArgument{ Name = "id"  , Value = item.Value.Id }
 				HelpText = txtText164,
 				Title = txtText164,
 				Text = txtText164,
-				OpenInNewWindow = (DelegateValueWrapper<bool>) (() => { return false; } ),
+				OpenInNewWindow = new DelegateValueWrapper<bool>(() => { return false; } ),
 			};
 
 			// Sentence attribute values
@@ -178,12 +170,12 @@ new MVCViewArgument{ Name = "id"  , Value = item.Value.Id }
 				Controller = this,
 
 				Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle",
-				IsVisible = (DelegateValueWrapper<bool?>) (() => { return (bool)(new Func < bool? >(() => { return true; }))(); } ),
+				IsVisible = new DelegateValueWrapper<bool?>(() => { return (bool)(new Func < bool? >(() => { return true; }))(); } ),
 				ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList,
 				HelpText = txtText165,
 				Title = txtText165,
 				Text = txtText165,
-				OpenInNewWindow = (DelegateValueWrapper<bool>) (() => { return false; } ),
+				OpenInNewWindow = new DelegateValueWrapper<bool>(() => { return false; } ),
 			};
 
 			// Sentence attribute values

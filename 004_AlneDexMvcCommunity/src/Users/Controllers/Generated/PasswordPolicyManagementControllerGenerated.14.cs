@@ -4,25 +4,18 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FileStorage;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TreeNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Wizard;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.EnumLocalization;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.Translator.Mvc.Implementation.Translations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-using Fenlalio.CommonLibrary.OnlineState.Integration;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
@@ -84,7 +77,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 // user has typed but not yet searched is still sent.
 this._grdCustomQueryResultGridLnkLinkChangePagingStyle.OnClick.Add(new MVCViewElementCallActionTrigger()
 {
-  AreaName = MVCControllerBase.AREA_NAME,
+  AreaName = AREA_NAME,
   ControllerName = "PasswordPolicyManagement",
   ActionName = "ChangePagingStyle",
   UseAjax = true,

@@ -3,13 +3,8 @@ using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Services.Contracts.Delegates;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Actions;
-using Fenlalio.CommonLibrary.MetaModels.BusinessLogic;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -19,11 +14,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Mvc.Community.CommControllers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Models.ValidationModels;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Dtos;
 using Fenlalio.ReferenceData.Mvc.Contracts;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     public abstract partial class PasswordPolicyManagementControllerGenerated: CommunityManagementControllerBase<PasswordPolicyManagementModel> {

@@ -1,8 +1,4 @@
-using AlneDex.Mvc.Community.Users.ControllerActionParams;
-using AlneDex.Mvc.Community.Users.DataGridColumns;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.RouteValueProviders;
-using AlneDex.Mvc.Community.Users.Utilities;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;

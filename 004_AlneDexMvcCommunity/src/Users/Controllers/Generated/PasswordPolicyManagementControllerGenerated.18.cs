@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
-using Fenlalio.CommonLibrary.Common.Objects.Provider;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -164,7 +163,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             {
                 switch (this.Model.InitAction)
                 {
-                    case ViewResultType.Index:
+                    case PasswordPolicyManagementInitActionEnum.Index:
                         returnValue = this.GetIndexHyperLink();
                     break;
 					default:
@@ -316,7 +315,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 					_currentPerspective = perspective;
 				// Without storage, a fresh model is created here and the arguments are bound once
 				// through selfProcessOnce. This step is skipped when a model already exists.
-				base.InitializeModel(forceCreation: false, selfProcessOnce: this.ProcessChangePagingStyleBoundArguments, postProcess: null, companyTextId: null);
+				base.InitializeModel(false, new Action(this.ProcessChangePagingStyleBoundArguments), null, null);
                 // The page name comes from the screen label, with "Password Policies" as the
                 // fallback text.
                 this.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Password Policies"));

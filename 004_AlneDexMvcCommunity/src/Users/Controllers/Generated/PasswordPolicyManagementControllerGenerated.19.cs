@@ -12,11 +12,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcBase.Managers;
 using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.Common.Exceptions.BaseExceptions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Users;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.LoginOut;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

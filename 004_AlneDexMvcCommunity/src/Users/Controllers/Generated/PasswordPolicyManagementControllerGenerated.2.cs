@@ -25,8 +25,6 @@ using Fenlalio.CommonLibrary.MvcLib.Html;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using Fenlalio.Receiver.Services.Contracts.Declarative;
-using Fenlalio.Receiver.Services.Contracts.Declarative.Models;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Archive;
@@ -37,18 +35,9 @@ using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.Receiver.Services.Contracts;
-using ReceiverApi = Fenlalio.Receiver.Services.Contracts.Declarative;
-using Fenlalio.Receiver.Services.Contracts.EntitySchema;
-using Fenlalio.Receiver.Services.Contracts.Structs;
-using Fenlalio.Receiver.Services.Contracts.Declarative.Controls;
 
-using Fenlalio.Translator.Mvc.ViewElements.Widgets;
 using Fenlalio.Translator.Services.Contracts.Data;
-using VSite = Fenlalio.Translator.Services.Contracts.Data.Site;
-using VAdType = Fenlalio.Translator.Services.Contracts.Data.AdvertisementType;
-using SerializationHelper = Fenlalio.CommonLibrary.Common.SerializationHelper;
 
-using Fenlalio.CommonLibrary.Helpers.IO;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

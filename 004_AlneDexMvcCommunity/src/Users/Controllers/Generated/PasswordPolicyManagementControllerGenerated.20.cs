@@ -1,11 +1,9 @@
 #pragma warning disable
-using AlneDex.Mvc.Community.Documents.Models;
 
 using AlneDex.Mvc.Community.Users.Models;
 
 using AlneDex.Services.Community.Contracts.Users;
 
-using AlneDex.Services.Community.Facades;
 
 using System.Linq;
 using System.Web.Mvc;
@@ -13,13 +11,8 @@ using System.Web;
 
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
-using Fenlalio.CommonLibrary.MvcLib.Commands.Alerts;
-using Fenlalio.CommonLibrary.MvcLib.Commands.Revisions;
-using Fenlalio.CommonLibrary.MvcLib.Commands.Web;
-using Fenlalio.CommonLibrary.MvcLib.Commands.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Outputs;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.MetaActions;
 using Fenlalio.CommonLibrary.MvcLib.Model;
@@ -27,11 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.CommandLinks;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.CustomQuery;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Search;
-using Fenlalio.CommonLibrary.MvcLib.WebPage;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Authorization;
 
@@ -39,7 +27,6 @@ using Fenlalio.CommonLibrary.Common.Extensions;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Support.PartialViewModels;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Views;
 

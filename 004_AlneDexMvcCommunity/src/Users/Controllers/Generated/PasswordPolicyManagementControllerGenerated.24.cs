@@ -17,16 +17,10 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.TreeModel;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.TranslatorServices.Contracts;
-	using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
-	using Fenlalio.CommonLibrary.Receiver.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.STS;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.SiteMap;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serializator;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Utils;
 	using Web = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -43,34 +37,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
     public abstract partial class PasswordPolicyManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyManagementModel>
     {
-	    #region Protected members
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-
-		#endregion
-
-		#region Properties
-
-        public override string ScreenCode
-        {
-            get { return AlneDex.Services.Community.Contracts.Users.Generated.PasswordPolicyManagementContractsInfoGenerated.Instance.GetManagementModelInfo().ScreenCode; }
-        }
-		
-		#endregion
-
 		#region Methods
 
 		protected virtual void FillInitModelRequestMessage(AlneDex.Services.Community.Contracts.Users.InitPasswordPolicyManagementModelRequestMessage req)
@@ -217,12 +183,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 		{
 			// This assumes SelectedFolder holds a FolderModelGenerated whose Query is a
 			// CustomQueryModelGenerated. Any other type makes the cast throw.
-			this.Model.CustomQueryColumns.Value = ((CustomQueryModelGenerated)((FolderModelGenerated)this.Model.SelectedFolder.Value).Query.Value).ResultColumns.Value;
+			this.Model.CustomQueryColumns.Value = ((QueryModel)((FolderModelGenerated)this.Model.SelectedFolder.Value).Query.Value).ResultColumns.Value;
 			using(QuerybuilderServiceClient serviceProxy = new QuerybuilderServiceClient())
 			{
 				ExecuteQueryRequestMessage req = new ExecuteQueryRequestMessage(this.CurrentUserContext);
 				req.Columns = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryColumns.Value);
-				req.QueryText = ((CustomQueryModelGenerated)((FolderModelGenerated)this.Model.SelectedFolder.Value).Query.Value).QuerySQL.Value;
+				req.QueryText = ((QueryModel)((FolderModelGenerated)this.Model.SelectedFolder.Value).Query.Value).QuerySQL.Value;
 				req.HasPagingLogic = true;
 				// StartIndex and EndIndex must both be set before a custom search, because
 				// .Value.Value throws on a null index.

@@ -10,42 +10,27 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using System.Web.UI;
 	using AlneDex.Mvc.Community.Users.Models;
     using System.Configuration;
-	using Fenlalio.CommonLibrary.Services.Contracts.Searches;
-    using Fenlalio.CommonLibrary.Services.Contracts.Searches.Parameters;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementProperties;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Common.Http;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Common.Logging;
-    using Fenlalio.CommonLibrary.Common.Http.Cookies;
     using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.SOA.Exceptions;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common.Validation;
     using Fenlalio.CommonLibrary.SOA.Validation;
-    using Fenlalio.CommonLibrary.MvcBase.DesignPatterns.UndoRedo;
-	using Fenlalio.CommonLibrary.Common.Converters.Dates;
-    using AlneDex.Mvc.Community.Users.ViewElements.ElementProperties;
-	using AlneDex.Mvc.Community.Users.ViewElements.ElementProperties.Security;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using AlneDex.Services.Community.Contracts.Users;
-	using AlneDex.Mvc.Community.Users.Common.Extensions;
-	using AlneDex.Mvc.Community.Users.ViewLocalizations;
-	using AlneDex.Mvc.Community.Users.Services;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using AlneDex.Services.Community.Contracts.Users.Generated;
-	using AlneDex.Services.Community.Contracts.Users.Searches;
-	using AlneDex.Services.Community.Contracts.Users.Searches.Generated;
-	using AlneDex.Services.Community.Contracts.Users.Searches.Parameters;
-	using AlneDex.Services.Community.Contracts.Users.Searches.Parameters.Generated;
 	
 
     public abstract partial class PasswordPolicyManagementControllerGenerated : CommunityManagementControllerBase<PasswordPolicyManagementModel>

@@ -5,35 +5,22 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common.Context;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.Models.Collections;
-using Fenlalio.CommonLibrary.Common.ModelService.MenuManager.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Abstraction.Security.Services;
-using Fenlalio.CommonLibrary.MvcBase.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelService.ViewBinder;
-using Fenlalio.CommonLibrary.MvcLib.ModelService.ViewBuilder;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelService.Creators;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelService.Construction;
 using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.Daos;
-using Fenlalio.CommonLibrary.Services.Contracts.DataModels;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Mvc.Community.Users;
 using AlneDex.Mvc.Community.Users.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Controllers.Common;
-using AlneDex.Mvc.Controllers.Common.Models;
-using AlneDex.Mvc.Controllers.Models;
 
 #pragma warning disable
 

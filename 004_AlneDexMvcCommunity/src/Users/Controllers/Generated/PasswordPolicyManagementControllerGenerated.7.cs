@@ -6,22 +6,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.JavascriptCommons;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.StarterSTS;
-    using Fenlalio.CommonLibrary.Common.Code;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewSettings;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.ServiceModel;
-    using FenlalioTraceProvider;
     using Fenlalio.CommonLibrary.MvcLib.ModelState;
     using Fenlalio.CommonLibrary.Common;
     
     
-    public abstract partial class PasswordPolicyManagementControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyManagementModel>
+    public abstract partial class PasswordPolicyManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyManagementModel>
     {
         
         /// <summary>

@@ -10,15 +10,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.Authentication;
     using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.MetaInfo;
-    using Fenlalio.CommonLibrary.MvcLib.Actions.Communication;
     using Fenlalio.CommonLibrary.MvcLib.Authentication;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.Exceptions;
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.Common;
@@ -29,12 +25,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.ActionFilters;
-    using MVCRoute = Fenlalio.CommonLibrary.MvcLib.Navigation.MVCRoute;
-    using User = Fenlalio.CommonLibrary.Common.User;
-    using ViewEngines = Fenlalio.CommonLibrary.MvcLib.ViewEngines;
 
-    public abstract partial class PasswordPolicyManagementControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyManagementModel>
+    public abstract partial class PasswordPolicyManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyManagementModel>
     {
         public virtual void InitializeMainTableRowMiddleCell1FormTitleRowElement()
         {
@@ -86,7 +78,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 // Visibility is a delegate, so it is evaluated against the current Model each time
                 // it is read, not once here. The heading only shows when SearchExecuted compares
                 // equal to true.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(id: "Community.Users.PasswordPolicyManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle") { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle", IsVisible = new DelegateValueWrapper<Boolean?>(() => Equals(this.Model.SearchExecuted.Value.Value, true)), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1, HelpText = new StringValueWrapper("SEARCH RESULTS ("), Title = new StringValueWrapper("SEARCH RESULTS ("), Text = new StringValueWrapper("SEARCH RESULTS (") };
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Community.Users.PasswordPolicyManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle") { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle", IsVisible = new DelegateValueWrapper<Boolean?>(() => Equals(this.Model.SearchExecuted.Value.Value, true)), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1, HelpText = new StringValueWrapper("SEARCH RESULTS ("), Title = new StringValueWrapper("SEARCH RESULTS ("), Text = new StringValueWrapper("SEARCH RESULTS (") };
                 // This block runs only when Text is a StringFormatValueWrapper. It then writes a
                 // data-sentencevalues attribute with one entry per format value.
                 if (_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text is StringFormatValueWrapper)
@@ -113,7 +105,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             {
                 // Uses the same SearchExecuted condition as the advanced heading, so both headings
                 // appear or hide together. They differ only in their text.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(id: "Community.Users.PasswordPolicyManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle") { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle", IsVisible = new DelegateValueWrapper<Boolean?>(() => Equals(this.Model.SearchExecuted.Value.Value, true)), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1, HelpText = new StringValueWrapper("SEARCH RESULTS FOR"), Title = new StringValueWrapper("SEARCH RESULTS FOR"), Text = new StringValueWrapper("SEARCH RESULTS FOR") };
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Community.Users.PasswordPolicyManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle") { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle", IsVisible = new DelegateValueWrapper<Boolean?>(() => Equals(this.Model.SearchExecuted.Value.Value, true)), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1, HelpText = new StringValueWrapper("SEARCH RESULTS FOR"), Title = new StringValueWrapper("SEARCH RESULTS FOR"), Text = new StringValueWrapper("SEARCH RESULTS FOR") };
                 if (_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text is StringFormatValueWrapper)
                 {
                     List<object> sentenceValues = new List<object>();
@@ -133,7 +125,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             {
                 // The "FilteringOver" CSS class sets this span apart from the other title spans.
                 // It shows only after a search, like the headings.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(id: "Community.Users.PasswordPolicyManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver") { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver", CssClass = "FilteringOver", IsVisible = new DelegateValueWrapper<Boolean?>(() => Equals(this.Model.SearchExecuted.Value.Value, true)), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1, HelpText = new StringValueWrapper("Filtering over: "), Title = new StringValueWrapper("Filtering over: "), Text = new StringValueWrapper("Filtering over: ") };
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Community.Users.PasswordPolicyManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver") { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver", CssClass = "FilteringOver", IsVisible = new DelegateValueWrapper<Boolean?>(() => Equals(this.Model.SearchExecuted.Value.Value, true)), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1, HelpText = new StringValueWrapper("Filtering over: "), Title = new StringValueWrapper("Filtering over: "), Text = new StringValueWrapper("Filtering over: ") };
                 if (_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Text is StringFormatValueWrapper)
                 {
                     List<object> sentenceValues = new List<object>();

@@ -9,20 +9,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Enumerations;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.ConfigurationHandlers;
     using Fenlalio.CommonLibrary.MvcLib.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources.SearchEngineProviders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources.SearchEngineProvidersAttributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Description;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Web;
-    using Fenlalio.CommonLibrary.BreadcrumbNavigation;
     using Fenlalio.CommonLibrary.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.SearchEngine;
@@ -32,7 +26,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// <summary>
     /// Management controller for the PasswordPolicy entity
     /// </summary>
-    public abstract partial class PasswordPolicyManagementControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.CommunityManagementControllerBase<PasswordPolicyManagementModel>
+    public abstract partial class PasswordPolicyManagementControllerGenerated : CommunityManagementControllerBase<PasswordPolicyManagementModel>
     {
 
         /// <summary>
@@ -268,7 +262,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 }
 
                 // Create triggers for _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch
-                _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch.OnClick = new MVCViewElementTriggerCollection();
+                _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch.OnClick.Clear();
                 // Create call action trigger OnClickActionTrigger
                 MVCViewElementCallActionTrigger trigger_ResetSearchAjax = new MVCViewElementCallActionTrigger();
                 trigger_ResetSearchAjax.AreaName = "Users";

@@ -1,16 +1,10 @@
-using Archive.Client;
-using Archive.Client.Common;
-using Archive.Client.Common.Tree;
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Interfaces.Diagnostics;
-using Fenlalio.CommonLibrary.Interfaces.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.SiteMap;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Mvc.Community.Common.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Community.Users.Models.Generated

@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Security;
 using AlneDex.CommonBusiness.Security;
-using AlneDex.Mvc.Community.Users.Services;
-using AlneDex.Mvc.Community.Users.Services.Contracts;
 namespace AlneDex.Mvc.Community.Users.Models.Generated
 {
   /// <summary>

@@ -9,6 +9,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
     public class CompanyDataContract
     {
         [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
         public string Name { get; set; }
     }
 }

@@ -151,5 +151,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         UserAccessGetByIdResponseMessage UserAccessGetById(UserAccessGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDBlockingPolicyResponseMessage CUDBlockingPolicy(CUDBlockingPolicyRequestMessage request);
+
+        [OperationContract]
+        BlockingPolicyGetByIdResponseMessage BlockingPolicyGetById(BlockingPolicyGetByIdRequestMessage request);
+
+        [OperationContract]
+        InitPasswordPolicyManagementModelResponseMessage InitPasswordPolicyManagementModel(InitPasswordPolicyManagementModelRequestMessage request);
+
+        [OperationContract]
+        PasswordPolicySearchResponseMessage PasswordPolicySearch(PasswordPolicySearchRequestMessage request);
     }
 }

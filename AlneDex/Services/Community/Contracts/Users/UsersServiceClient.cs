@@ -855,5 +855,77 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.UserAccessGetById", request);
             }
         }
+
+        public CUDBlockingPolicyResponseMessage CUDBlockingPolicy(CUDBlockingPolicyRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDBlockingPolicy", request);
+                return Channel.Service.CUDBlockingPolicy(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDBlockingPolicy", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDBlockingPolicy", request);
+            }
+        }
+
+        public BlockingPolicyGetByIdResponseMessage BlockingPolicyGetById(BlockingPolicyGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.BlockingPolicyGetById", request);
+                return Channel.Service.BlockingPolicyGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.BlockingPolicyGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.BlockingPolicyGetById", request);
+            }
+        }
+
+        public InitPasswordPolicyManagementModelResponseMessage InitPasswordPolicyManagementModel(InitPasswordPolicyManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitPasswordPolicyManagementModel", request);
+                return Channel.Service.InitPasswordPolicyManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitPasswordPolicyManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitPasswordPolicyManagementModel", request);
+            }
+        }
+
+        public PasswordPolicySearchResponseMessage PasswordPolicySearch(PasswordPolicySearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordPolicySearch", request);
+                return Channel.Service.PasswordPolicySearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordPolicySearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordPolicySearch", request);
+            }
+        }
     }
 }

@@ -43,6 +43,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         RequiredPropery,
         InvalidFilePath,
         InvalidEmail,
-        InvalidURLAddress
+        InvalidURLAddress,
+        // A required value missing and an e-mail address that is not valid, as the blocking policy model's rules name them.
+        VALIDATION_FAILED_FIELD_REQUIRED = RequiredPropery,
+        VALIDATION_FAILED_INCORRECT_EMAIL = InvalidEmail
     }
 }

@@ -169,6 +169,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Numbered = Normal,
         Infinity = Pagination,
         // ... and the TSA provider management screen's 0 (its 1 is Extended).
-        Minimal = Normal
+        Minimal = Normal,
+        // ... and the password policy management screen's: its 0 and its 1.
+        NumberPaginator = Normal,
+        OnlyPrevNextPaginator = Pagination
     }
 }

@@ -2,6 +2,9 @@
 // change its tool bar once built (OnPageToolBarInitialize).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
     public abstract class MVCViewFolderWidget : MVCViewContainerElement
     {
         protected MVCViewFolderWidget()
@@ -12,5 +15,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             : base(sentenceCode)
         {
         }
+
+        // The folders, and the elements before and after them (a screen fills them through this type too).
+        public List<FolderDataContract> Folders { get; } = new List<FolderDataContract>();
+
+        public MVCViewElementCollection<MVCViewElement> LeftElements { get; set; }
+
+        public MVCViewElementCollection<MVCViewElement> RightElements { get; set; }
     }
 }

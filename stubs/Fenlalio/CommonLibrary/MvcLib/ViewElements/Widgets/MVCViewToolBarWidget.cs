@@ -50,12 +50,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         // The text of a folder from its name and label.
         public Func<string, string, IValueWrapper<string>> TranslatedTextFunction { get; set; }
 
-        public List<FolderDataContract> Folders { get; } = new List<FolderDataContract>();
-
-        public MVCViewElementCollection<MVCViewElement> LeftElements { get; set; }
-
-        public MVCViewElementCollection<MVCViewElement> RightElements { get; set; }
-
         // A saved (custom) folder of the user, after the screen's own folders.
         public void AddFolder(string name, string folderCode, FolderArgumentCUDListDataContract arguments)
         {

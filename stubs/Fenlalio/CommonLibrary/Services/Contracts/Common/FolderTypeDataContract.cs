@@ -83,6 +83,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the procedure profile catalog management screen's names of the query builder folder (the custom path) and of the
         // standard folder (its reset is the standard one).
         ReportCustom = Custom,
-        ReportDefault = Search
+        ReportDefault = Search,
+        // ... and the password policy management screen's names of the query builder folder (the custom path) and of the folder its
+        // quick search saves (the standard reset).
+        CustomContent = Custom,
+        ManagementQuickSearch = Search
     }
 }

@@ -1,0 +1,12 @@
+// The PasswordPolicyManagement screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum PasswordPolicyManagementPerspectiveEnum
+    {
+        Default,
+        All,
+        Active,
+        Inactive,
+        LastModified
+    }
+}

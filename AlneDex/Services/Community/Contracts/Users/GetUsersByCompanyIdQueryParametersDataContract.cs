@@ -1,0 +1,27 @@
+// Stand-in for the product's own code: the parameters of the search of a company's users, of the community users service (the members its screens read), which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public class GetUsersByCompanyIdQueryParametersDataContract
+    {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public GetUsersByCompanyIdOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+    }
+}
