@@ -353,6 +353,28 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("<li>BlockingPolicy: the operation was successful.</li>", deactivated);
         }
 
+        // The password policy management's bulk action runs its activation on two ticked rows (the service host's plain stand-in
+        // answers it empty); making a policy the default takes exactly one ticked row: two are refused with the screen's message.
+        [Test]
+        public void PasswordPolicyBulkActionActivatesTwoRowsAndSetsOneAsDefault()
+        {
+            HttpStatusCode status;
+            const string grid = "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            string page = WebApplication.Get("Users/PasswordPolicyManagementBulkAction/Activate?perspective=Activate&currentInitAction=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">PASSWORDPOLICYS AVAILABLE FOR ACTIVATION</span>", page);
+            string activated = WebApplication.Post("Users/PasswordPolicyManagementBulkAction/ActivatePasswordPolicys?perspective=Activate&currentInitAction=Activate" + grid + "11%2C12", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), activated);
+            StringAssert.Contains("<li>PasswordPolicy: the operation was successful.</li>", activated);
+
+            page = WebApplication.Get("Users/PasswordPolicyManagementBulkAction/SetDefault?perspective=SetDefault&currentInitAction=SetDefault", out status);
+            string two = WebApplication.Post("Users/PasswordPolicyManagementBulkAction/SetDefaultPasswordPolicys?perspective=SetDefault&currentInitAction=SetDefault" + grid + "11%2C12", ModelKey(page), out status);
+            StringAssert.Contains("<li>Select only one Password Policy</li>", two);
+            StringAssert.DoesNotContain("set as Default", two);
+            string one = WebApplication.Post("Users/PasswordPolicyManagementBulkAction/SetDefaultPasswordPolicys?perspective=SetDefault&currentInitAction=SetDefault" + grid + "11", ModelKey(page), out status);
+            StringAssert.Contains("<li>Password Policy set as Default</li>", one);
+        }
+
         // The user management's bulk action lists the users it can deactivate (or activate, a post) and runs the action on two
         // ticked rows (the service host's plain stand-in answers them empty).
         [Test]

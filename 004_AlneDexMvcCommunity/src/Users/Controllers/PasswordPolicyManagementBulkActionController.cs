@@ -2,7 +2,6 @@
 
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Memberships;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.SOA;
 using System.Collections.Generic;
@@ -14,36 +13,20 @@ using Fenlalio.CommonLibrary.MvcLib.Containers;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Error;
-using Fenlalio.CommonLibrary.MvcLib.ActionResultImp;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using AlneDex.Mvc.Community.Core;
 
-using AlneDex.Mvc.Community.Banners.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.Tracing;
-using Fenlalio.CommonLibrary.Common.Designer;
-using Fenlalio.CommonLibrary.Common.PopupLoader;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Common.Controllers;
-using Fenlalio.CommonLibrary.Common.HtmlGeneratorImplementers;
-using Fenlalio.CommonLibrary.Common.Providers.Filter;
-using Fenlalio.CommonLibrary.Common.Providers.Sort;
-using Fenlalio.CommonLibrary.Common.ResourceManager;
-using Fenlalio.CommonLibrary.Common.StateManagers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Modals;
-using Fenlalio.CommonLibrary.MvcLib.FormManipulation;
 using AlneDex.Mvc.Community.Helpers;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.CommonLibrary.Common.DataServiceBase.DataOperation;
-using AlneDex.Mvc.Community.Users.HtmlGeneratorImplementers.FormControllerGenerator.Generated;
 using AlneDex.Mvc.Community.Users.Controllers.Generated;
 
 #endregion

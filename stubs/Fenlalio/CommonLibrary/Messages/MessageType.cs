@@ -53,6 +53,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Danger = Error,
         // The procedure profile catalog management's names of a done action's notice and of the plain notice (a folder deleted, or not).
         SUCCEEDED = Success,
-        INFORM = Information
+        INFORM = Information,
+        // The password policy bulk action's name of a done action's notice.
+        Plain = Success
     }
 }

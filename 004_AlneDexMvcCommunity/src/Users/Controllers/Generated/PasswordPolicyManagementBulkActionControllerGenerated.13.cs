@@ -9,43 +9,24 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Array;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModalStructureModels;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.BaseSecondaryModels;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ControllerLogModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Factory;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Formats;
 using Fenlalio.CommonLibrary.MvcLib.Serializers;
 using Fenlalio.CommonLibrary.MvcLib.State;
-using Fenlalio.CommonLibrary.MvcLib.SystemWrappers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.InputAndValidators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utilities;
 
-using Fenlalio.CommonLibrary.Common.Utilities.Logging;
 
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.ReferenceData.Mvc.Services;
-using Fenlalio.CommonLibrary.Housekeep.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.RequestCfgMapping;
-using Fenlalio.CommonLibrary.Services.Contracts.PriorityResolver;
-using Fenlalio.CommonLibrary.MetaModels.DocumentationManagerMapping;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.Generation;
 using Fenlalio.CommonLibrary.MetaModels.MVC;
-using AlneDex.ReferenceData.Services.Client;
 using Fenlalio.ReferenceData.Services.Contracts.Common;
-using Fenlalio.Translator.Mvc.Controllers.Generated;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     public abstract partial class PasswordPolicyManagementBulkActionControllerGenerated

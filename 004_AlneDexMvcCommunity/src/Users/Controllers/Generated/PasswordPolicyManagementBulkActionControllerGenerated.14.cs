@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
@@ -34,8 +33,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 // this method runs. If it is still null, this line throws a
                 // NullReferenceException. The two toolbars therefore start on the same folder
                 // selection.
-                this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv = new MVCViewToolBarWidget<PerpectiveFoldersEnum>(this)
+                this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv = new MVCViewToolBarWidget<PerpectiveFoldersEnum>()
                 {
+                    Controller = this,
                     Id = "tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv",
                     CssClass = "ToolBarPlaceHolder",
                     ParentElement = _tblMainTableTrRowBottomTdCell1,
@@ -74,11 +74,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         {
             if ((_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate == null))
             {
-                this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate = new MVCViewButton(this, "Community.Users.PasswordPolicyManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopActivate")
+                this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate = new MVCViewButton("Community.Users.PasswordPolicyManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopActivate", this)
                 {
                     Id = "tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopActivate",
                     CssClass = "btn btn-secondary btn-sm",
-                    IsVisible = new DelegateValueWrapper<bool?>(_ =>  object.Equals(Model.CurrentPerspective, PasswordPolicyManagementBulkActionPerspectiveEnum.Activate)),
+                    IsVisible = new DelegateValueWrapper<bool?>(() =>  object.Equals(Model.CurrentPerspective, PasswordPolicyManagementBulkActionPerspectiveEnum.Activate)),
                     ParentElement = this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv,
                 };
                 this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate.Text = new StringValueWrapper("Activate");
@@ -129,11 +129,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         {
             if ((_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate == null))
             {
-                this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate = new MVCViewButton(this, "Community.Users.PasswordPolicyManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDeactivate")
+                this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate = new MVCViewButton("Community.Users.PasswordPolicyManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDeactivate", this)
                 {
                     Id = "tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopDeactivate",
                     CssClass = "btn btn-secondary btn-sm",
-                    IsVisible = new DelegateValueWrapper<bool?>(_ =>  object.Equals(Model.CurrentPerspective, PasswordPolicyManagementBulkActionPerspectiveEnum.Deactivate)),
+                    IsVisible = new DelegateValueWrapper<bool?>(() =>  object.Equals(Model.CurrentPerspective, PasswordPolicyManagementBulkActionPerspectiveEnum.Deactivate)),
                     ParentElement = this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv,
                 };
                 this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate.Text = new StringValueWrapper("Deactivate");
@@ -177,11 +177,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         {
             if ((_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopSetDefault == null))
             {
-                this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopSetDefault = new MVCViewButton(this, "Community.Users.PasswordPolicyManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopSetDefault")
+                this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopSetDefault = new MVCViewButton("Community.Users.PasswordPolicyManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopSetDefault", this)
                 {
                     Id = "tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnTopSetDefault",
                     CssClass = "btn btn-secondary btn-sm",
-                    IsVisible = new DelegateValueWrapper<bool?>(_ =>  object.Equals(Model.CurrentPerspective, PasswordPolicyManagementBulkActionPerspectiveEnum.SetDefault)),
+                    IsVisible = new DelegateValueWrapper<bool?>(() =>  object.Equals(Model.CurrentPerspective, PasswordPolicyManagementBulkActionPerspectiveEnum.SetDefault)),
                     ParentElement = this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv,
                 };
                 this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopSetDefault.Text = new StringValueWrapper("Set Default Policy");

@@ -17,15 +17,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.QueryParser.Execution.ContinuousQuery;
     using Fenlalio.CommonLibrary.Serializers;
-    using Fenlalio.ReferenceData.Mvc.App_LocalResources;
-    using Fenlalio.ReferenceData.Services.Contracts.MarketplaceManagement;
-    using Fenlalio.ReferenceData.Services.Contracts.PortalManagement;
-    using Fenlalio.ReferenceData.Services.Contracts.SearchCriteriaManagement;
-    using Fenlalio.Translator.Mvc.Constants;
     
     public abstract partial class PasswordPolicyManagementBulkActionControllerGenerated : CommunityManagementControllerBase<PasswordPolicyManagementBulkActionModel>
     {

@@ -6,33 +6,20 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Xml.Serialization;
     using System.Xml.Xsl;
     using System.Xml.XPath;
-    using AlneDex.Archive.Client.Repositories;
-    using AlneDex.Archive.Client.Documents;
-    using AlneDex.Archive.Client.Repositories.DocumentsManager;
     using AlneDex.CertificateValidator.Client;
     using AlneDex.CommonBusiness.Services.Contracts.General;
     using AlneDex.CommonBusiness.Mvc.Security;
-    using AlneDex.ReferenceData.Mvc.Utils;
-    using AlneDex.Mvc.Community.Masters;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Community.Client;
     using Newtonsoft.Json;
     using Fenlalio.CommonLibrary.MetaModels.CommonMetaModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.JsonResults;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeTreeHelpers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Services.Contracts.Logging;
     using AlneDex.Services.Community.Contracts.Common;
-    using AlneDex.Services.Community.Contracts.Common.TeventItems;
-    using AlneDex.Services.Community.Contracts.General;
     using AlneDex.Services.Community.Contracts.Users;
-    using Fenlalio.Translator.Services.Contracts.General;
-    using AlneDex.Services.Community.Contracts.Portals;
-    using Fenlalio.CommonLibrary.Common.ModelisationAttributes;
     using Fenlalio.CommonLibrary.Security;
 
     public abstract partial class PasswordPolicyManagementBulkActionControllerGenerated : CommunityManagementControllerBase<PasswordPolicyManagementBulkActionModel>
@@ -198,7 +185,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 this._currentInitAction = PasswordPolicyManagementBulkActionInitActionEnum.Activate;
                 // On the non-stored path, ProcessActivateBoundArguments is handed in as a callback
                 // so the arguments are applied during initialization rather than after it.
-                InitializeModel(onServerSession: true, controllerParamsAction: ProcessActivateBoundArguments);
+                InitializeModel(true, new Action(ProcessActivateBoundArguments), null, null);
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "PasswordPolicy Bulk Action"));
             }
             

@@ -10,17 +10,13 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Results.BasicActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Runtimes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Paging;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.TreeModel.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Users;
     

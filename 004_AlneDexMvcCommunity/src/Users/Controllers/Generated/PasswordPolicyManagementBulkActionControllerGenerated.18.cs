@@ -6,7 +6,6 @@ using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Information;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -14,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.General;
-using Fenlalio.CommonLibrary.Services.Contracts.General.References;
 using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -223,7 +221,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 // selected perspective.
                 Model = new PasswordPolicyManagementBulkActionModel(
                     initAction: PasswordPolicyManagementBulkActionInitActionEnum.SetDefault,
-                    selectedPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : PasswordPolicyManagementBulkActionPerspectiveEnum.SetDefault);
+                    initPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : PasswordPolicyManagementBulkActionPerspectiveEnum.SetDefault);
 
                 AfterModelInstanciation();
 

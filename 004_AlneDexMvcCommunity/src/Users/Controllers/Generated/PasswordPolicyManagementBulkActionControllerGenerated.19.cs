@@ -8,55 +8,32 @@ using System.Web.UI;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Data;
-using Fenlalio.CommonLibrary.Common.Data.MetaModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Elements.ActionColumns;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Headers;
-using Fenlalio.CommonLibrary.MvcLib.ElementSettings;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Generation;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.ReportingServices.Model;
-using Fenlalio.CommonLibrary.MvcLib.ReportingServices.ObjectManagement;
-using Fenlalio.CommonLibrary.MvcLib.ReportingServices.RenderingManagement;
-using Fenlalio.CommonLibrary.MvcLib.ReportingServices.RenderingManagement.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.Security.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Batch;
-using Fenlalio.CommonLibrary.Services.Contracts.Bookmarks;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Community.ProxyServicesLib;
-using AlneDex.Services.Community.Contracts.Users.Automation;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.ReferenceData.Mvc.Proxy;
-using AlneDex.CommonBusiness.Shared.Constants;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Administration;
 using System.Xml.Serialization;
-using AlneDex.CommonBusiness.Services.Contracts.Notifications;
-using AlneDex.CommonBusiness.Services.Contracts.Payment;
 using Fenlalio.Receiver.Services.Contracts;
-using AlneDex.Mvc.Community.Model;
 using AlneDex.ReferenceData.Mvc.Client;
 using Newtonsoft.Json;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.AdminController;
-using AlneDex.CommonBusiness.Mvc.Elements;
-using AlneDex.Mvc.Community.Workers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
@@ -299,7 +276,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 					this._currentPerspective = perspective;
 				}
 				this._currentInitAction = currentInitAction;
-				this.InitializeModel(takePlaceholderModelFirst: false, boundArgumentsScript: ProcessChangePagingStyleBoundArguments);
+				this.InitializeModel(false, new Action(ProcessChangePagingStyleBoundArguments), null, null);
 				this.Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "PasswordPolicy Bulk Action"));
 			}
 			// Ajax requests that fail the credit check or the before-action step get this empty
@@ -402,7 +379,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				// Unlike ChangePagingStyle, going to a page builds a new model without calling the
 				// init transaction.
 				AvoidCallingInitTransaction = true;
-				this.InitializeModel(takePlaceholderModelFirst: false, boundArgumentsScript: ProcessResultListGoToPageBoundArguments);
+				this.InitializeModel(false, new Action(ProcessResultListGoToPageBoundArguments), null, null);
 				this.Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "PasswordPolicy Bulk Action"));
 			}
 			var result = (ActionResult)new EmptyResult();

@@ -13,18 +13,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.DataMappers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
-	using Fenlalio.CommonLibrary.MvcLib.GridClasses;
-	using Fenlalio.CommonLibrary.MvcLib.HistoryManagement;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.GridTablesModel;
-	using Fenlalio.CommonLibrary.MvcLib.Models.TreeBoundModel;
-	using Fenlalio.CommonLibrary.MvcLib.PluginsInfo;
 	using Fenlalio.CommonLibrary.MvcLib.Results;
-	using Fenlalio.CommonLibrary.MvcLib.SitemapInfo;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -38,12 +31,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 	
 	using AlneDex.CommonBusiness.Mvc;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using AlneDex.CommonBusiness.Services.Contracts.CustomData;
 	using AlneDex.Services.Community.Contracts.Users;
-	using AlneDex.Mvc.Community.Users.Common.Managers.Generated;
 	using AlneDex.Mvc.Community.Users.Controllers;
 	using AlneDex.Mvc.Community.Users.Models;
-	using AlneDex.Mvc.Community.Users.ViewModels;
 	
 	#endregion
 	
@@ -55,25 +45,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 		
 		#region Private Members
 		
-		private PasswordPolicyManagementBulkActionPerspectiveEnum? _currentPerspective = null;
-		private PasswordPolicyManagementBulkActionInitActionEnum? _currentInitAction = null;
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		private System.String _advancedSearchAjaxAllWords2Search = null;
-		private System.Nullable<System.Int32> _advancedSearchAjaxPageNumber = null;
-		private System.Nullable<System.Int64> _advancedSearchAjaxStartIdx = null;
-		private System.Nullable<System.Int64> _advancedSearchAjaxEndIdx = null;
-		private System.Nullable<System.Int32> _advancedSearchAjaxCurrentPagingStyle = null;
-		private System.Nullable<System.Boolean> _advancedSearchAjaxDisplayAdvancedParams = null;
-		private System.Nullable<PasswordPolicySearchOrderParamDataContract> _advancedSearchAjaxOrderParam = null;
-		private System.Nullable<System.Boolean> _advancedSearchAjaxSearchExecuted = null;
-		private System.String _advancedSearchAjaxPolicyName = null;
-		private System.String _advancedSearchAjaxPortal = null;
-		private System.String _advancedSearchAjaxMarketplace = null;
-		private System.Nullable<System.Int64> _advancedSearchAjaxCompany = null;
-		private System.String _advancedSearchAjaxCompanyText = null;
-		private System.Nullable<BaseStateDataContract> _advancedSearchAjaxState = null;
 		
 
 		/// <summary>
@@ -101,28 +72,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 		
 		#region Controller Implementation
 		
-		public override string ViewName {
-			get {
-				return "~/Views/Community/Generated/PasswordPolicyManagementBulkAction.cshtml";
-			}
-		}
 		
-		public override string ScreenCode {
-			get {
-				return "Community.Authentication.PasswordPolicyManagement.PasswordPolicyManagementBulkAction";
-			}
-		}
 		
-		/// <summary>
-		/// Returning false means the model is not stored between requests; every action therefore
-		/// rebuilds it from the request arguments, and the ModelStorageEnabled branches in the
-		/// actions never run.
-		/// </summary>
-		public override bool ModelStorageEnabled {
-			get {
-				return false;
-			}
-		}
 		#region Actions for Activate.
 		
 		/// <summary>
@@ -364,7 +315,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 				return new EmptyResult();
 			}
 			if (!this.AvoidInitializingElements) {
-				base.InitializeElements();
+				this.InitializeElements();
 			}
 			
 			SetUpGridTitle();
@@ -384,7 +335,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 				return new EmptyResult();
 			}
 			if (!this.AvoidInitializingElements) {
-				base.InitializeElements();
+				this.InitializeElements();
 			}
 			
 			SetUpGridTitle();
@@ -402,7 +353,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 				return new EmptyResult();
 			}
 			if (!this.AvoidInitializingElements) {
-				base.InitializeElements();
+				this.InitializeElements();
 			}
 			
 			SetUpGridTitle();

@@ -1,10 +1,8 @@
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SDA;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.Mvc.Community.Users.Extensions;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Users;
@@ -15,6 +13,7 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcLib.STS;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

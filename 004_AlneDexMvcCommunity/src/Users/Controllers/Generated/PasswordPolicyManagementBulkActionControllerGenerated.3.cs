@@ -4,27 +4,18 @@ using System.Web;
 using System;
 
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.MVCApplication;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.MVCController;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.HttpExceptions;
-using Fenlalio.CommonLibrary.MvcLib.ThemeConfigurationElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModels.PropertyValuesProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Wrappers;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ReferenceData.Enums;
 using Fenlalio.CommonLibrary.ReferenceData;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -33,13 +24,8 @@ using System.Xml.Schema;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.Controllers.Utils.Extensions;
-using AlneDex.CommonBusiness.Mvc.ElementalModels.Tables;
-using AlneDex.CommonBusiness.Models.Bases;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Models;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.MVCApplicationTheme;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -13,14 +13,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using AlneDex.Common.MvcLib;
-    using AlneDex.Mvc.Common._Master.Controllers;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Users;
-    using Fenlalio.AccessController.Rendering.MvcBase;
     using AlneDex.Mvc.Community.Resources;
     using System.Web.Mvc;
-    using Fenlalio.ReferenceData.Mvc.Models.Services;
 
     public abstract partial class PasswordPolicyManagementBulkActionControllerGenerated : CommunityManagementControllerBase<PasswordPolicyManagementBulkActionModel>
     {

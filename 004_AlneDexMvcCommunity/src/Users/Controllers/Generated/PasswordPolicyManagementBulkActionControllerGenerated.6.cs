@@ -25,28 +25,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// </summary>
     public abstract partial class PasswordPolicyManagementBulkActionControllerGenerated : CommunityManagementControllerBase<PasswordPolicyManagementBulkActionModel>
     {
-        private const string AREA_NAME = "Users";
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selMarketplace;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpCompany;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnCompanyHidden;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtCompanyText;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnCompanyButton;
 
-        /// <summary>
-        /// Returns area name for this controller.
-        /// </summary>
-        public override string AreaName
-        {
-            get { return "Users"; }
-        }
 
-        /// <summary>
-        /// Returns controller name for this controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "PasswordPolicyManagementBulkAction"; }
-        }
 
         public virtual void InitializeMarketplaceElement()
         {

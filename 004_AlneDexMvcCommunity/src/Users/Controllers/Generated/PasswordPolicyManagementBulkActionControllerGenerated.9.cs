@@ -13,11 +13,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
-using Vortal.Translator.Mvc.Helpers;
+using Fenlalio.Translator.Mvc.Helpers;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Community.Roles.Models;
-using AlneDex.Mvc.Community.Roles.Controllers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

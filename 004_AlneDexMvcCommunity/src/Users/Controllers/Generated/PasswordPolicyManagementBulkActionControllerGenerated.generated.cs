@@ -1,71 +1,38 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Log;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Common.Localizations;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Validity;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components;
-using Fenlalio.CommonLibrary.MvcLib.Constrains;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.List;
-using Fenlalio.CommonLibrary.MvcLib.List.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.Rendering.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.Rendering.Generation;
-using Fenlalio.CommonLibrary.MvcLib.Rendering.Generation.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Communications;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Menu;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Paging;
 using Fenlalio.CommonLibrary.Services.Contracts.Cache;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Users.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Groups;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Values;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Fields;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Views;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Functions;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Functions.Comparison;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Functions.LogicalOperator;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Wrappers;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Parsing;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Structure;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.Sorting;
 using Fenlalio.CommonLibrary.MvcBase.Communications;
-using Fenlalio.CommonLibrary.MvcBase.Communications.Responses;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Constants;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Constants;
-using Fenlalio.CommonLibrary.TableLayoutConfigurator.Constants;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.TableLayout.Predicates;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Parsing;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Masking.Constants;
 using Fenlalio.Translator.Mvc.Helpers;
 using Fenlalio.Translator.Services.Contracts.Models;
 using AlneDex.Mvc.Community.Administration.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Components.List;
-using Fenlalio.CommonLibrary.TableLayoutConfigurator.DTO;
 
 using AlneDex.Mvc.Community.Users.Models;
 
 using AlneDex.Mvc.Community.Users.Models.Generated;
 
-using AlneDex.Mvc.Community.Users.ViewModels;
 
 using AlneDex.Mvc.Community.Administration.Models;
 
@@ -73,9 +40,7 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.Rendering.Generation.Entities;
 
-using Fenlalio.CommonLibrary.TableLayoutConfigurator.DTO.Generated;
 
 using AlneDex.Mvc.Community.Administration.Models.Generated;
 
@@ -89,21 +54,13 @@ using Fenlalio.ReferenceData.Mvc.Client;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Services.Contracts.File;
 
-using Fenlalio.CommonLibrary.Querybuilder.Iface.Models;
 
-using Fenlalio.CommonLibrary.Querybuilder.Iface;
 
-using Fenlalio.CommonLibrary.Querybuilder.Iface.Models.Components;
 
-using Fenlalio.CommonLibrary.Querybuilder.Iface.Models.Components.Views;
 
-using Fenlalio.CommonLibrary.Querybuilder.Iface.Models.Components.Values;
 
-using Fenlalio.CommonLibrary.Querybuilder.Iface.Models.Components.Functions;
 
-using Fenlalio.CommonLibrary.Querybuilder.Iface.Models.Components.Fields;
 
 using AlneDex.Services.Community.Contracts;
 

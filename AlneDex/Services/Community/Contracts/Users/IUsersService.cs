@@ -163,5 +163,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         PasswordPolicySearchResponseMessage PasswordPolicySearch(PasswordPolicySearchRequestMessage request);
+
+        [OperationContract]
+        InitPasswordPolicyManagementBulkActionModelResponseMessage InitPasswordPolicyManagementBulkActionModel(InitPasswordPolicyManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        PasswordPolicyActivateResponseMessage PasswordPolicyActivate(PasswordPolicyActivateRequestMessage request);
+
+        [OperationContract]
+        PasswordPolicyDeactivateResponseMessage PasswordPolicyDeactivate(PasswordPolicyDeactivateRequestMessage request);
+
+        [OperationContract]
+        PasswordPolicySetDefaultResponseMessage PasswordPolicySetDefault(PasswordPolicySetDefaultRequestMessage request);
     }
 }

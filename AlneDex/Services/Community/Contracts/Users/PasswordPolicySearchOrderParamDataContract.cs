@@ -22,6 +22,14 @@ namespace AlneDex.Services.Community.Contracts.Users
         StateASC,
 
         [EnumMember]
-        StateDESC
+        StateDESC,
+
+        // The names the password policy bulk action reads them under: its default order (by name) and its columns' orders.
+        PasswordPolicyName = NameASC,
+        PolicyNameAscending = NameASC,
+        NameAsc = NameASC,
+        NameDesc = NameDESC,
+        StateAsc = StateASC,
+        StateDesc = StateDESC
     }
 }

@@ -927,5 +927,77 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.PasswordPolicySearch", request);
             }
         }
+
+        public InitPasswordPolicyManagementBulkActionModelResponseMessage InitPasswordPolicyManagementBulkActionModel(InitPasswordPolicyManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitPasswordPolicyManagementBulkActionModel", request);
+                return Channel.Service.InitPasswordPolicyManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitPasswordPolicyManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitPasswordPolicyManagementBulkActionModel", request);
+            }
+        }
+
+        public PasswordPolicyActivateResponseMessage PasswordPolicyActivate(PasswordPolicyActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordPolicyActivate", request);
+                return Channel.Service.PasswordPolicyActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordPolicyActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordPolicyActivate", request);
+            }
+        }
+
+        public PasswordPolicyDeactivateResponseMessage PasswordPolicyDeactivate(PasswordPolicyDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordPolicyDeactivate", request);
+                return Channel.Service.PasswordPolicyDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordPolicyDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordPolicyDeactivate", request);
+            }
+        }
+
+        public PasswordPolicySetDefaultResponseMessage PasswordPolicySetDefault(PasswordPolicySetDefaultRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordPolicySetDefault", request);
+                return Channel.Service.PasswordPolicySetDefault(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordPolicySetDefault", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordPolicySetDefault", request);
+            }
+        }
     }
 }

@@ -184,6 +184,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // ... and with no default text given, none.
         public string GetScreenLabelSentenceValue(string screenCode) => null;
 
+        // The text of a tool bar's folder from its name and label (the tool bar's TranslatedTextFunction): its label, else its name.
+        public IValueWrapper<string> TranslatedName<TEnum>(string folderName, string folderLabel) where TEnum : struct
+            => new StringValueWrapper(folderLabel ?? folderName);
+
         // A multilingual resource's text in the request's culture; the translator holds none, so the resource's key (its text).
         public string GetMultilingualResourceInCurrentCulture(string resourceKey) => Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(resourceKey) ?? resourceKey;
 

@@ -53,6 +53,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // ... as part 024's delivery panel names it.
         DEFAULT = Default,
         // The password policy management's marketplace list: it opens upwards, widening to the right.
-        UpExpandRight
+        UpExpandRight,
+        // The password policy bulk action's state list: it opens centred under the field.
+        Center
     }
 }

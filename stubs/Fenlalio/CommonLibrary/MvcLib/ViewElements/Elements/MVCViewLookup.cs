@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-    public class MVCViewLookup : MVCViewElement
+    public class MVCViewLookup : MVCViewElement, MVCViewInputBase
     {
         public MVCViewLookup()
         {

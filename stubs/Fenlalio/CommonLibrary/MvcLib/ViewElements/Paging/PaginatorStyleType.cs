@@ -172,6 +172,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Minimal = Normal,
         // ... and the password policy management screen's: its 0 and its 1.
         NumberPaginator = Normal,
-        OnlyPrevNextPaginator = Pagination
+        OnlyPrevNextPaginator = Pagination,
+        // ... and its bulk action's 0 (its 1 is Advanced).
+        NextPrevious = Pagination
     }
 }

@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the response message PasswordPolicySetDefaultResponseMessage of the Community users service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The answer to the set default.</summary>
+    [MessageContract]
+    public class PasswordPolicySetDefaultResponseMessage : ResponseMessageDataContract
+    {
+    }
+}
