@@ -291,6 +291,31 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("<td", Regex.Match(advanced, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
         }
 
+        // No administrative user is stored (the service host answers the users contract's init and search empty): the management
+        // opens on its last modified folder with its grid's columns, its administrators folder shows its title, the quick search its
+        // words and the advanced search keeps the name asked in its field, each over an empty grid.
+        [Test]
+        public void MembershipAdministrativeUserManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/MembershipAdministrativeUserManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">LAST MODIFIED ADMINISTRATIVE USERS</span>", page);
+            StringAssert.Contains("_thAdministrativeUserCol\" style=\"width:10%;\">Administrative User", page);
+
+            string admins = WebApplication.Post("Users/MembershipAdministrativeUserManagement/Folder?folderName=IsAdministrator&folderCode=Folder", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), admins);
+            StringAssert.Contains(">ADMINISTRATIVE USERS</span>", admins);
+
+            string quick = WebApplication.Post("Users/MembershipAdministrativeUserManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=smith", out status);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;smith&#39; (", quick);
+            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+
+            string advanced = WebApplication.Post("Users/MembershipAdministrativeUserManagement/AdvancedSearchAjax", ModelKey(page) + "&name=smith&administrativeUser=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains("name=\"txtName\" maxlength=\"100\" value=\"smith\"", advanced);
+        }
+
         // No certificate request is stored (the service host answers the users contract's search empty): the management opens on its
         // last modified folder, its pending folder and its quick search show their titles, and its reset goes back to the folder's list.
         [Test]

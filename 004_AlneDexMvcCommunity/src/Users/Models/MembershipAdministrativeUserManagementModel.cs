@@ -5,11 +5,7 @@ namespace AlneDex.Mvc.Community.Users.Models
     using System.Web.Mvc;
     using System.ComponentModel.DataAnnotations;
     using AlneDex.Services.Community.Contracts.Users;
-    using AlneDex.Services.Community.Contracts.Administration.Organizations;
-    using AlneDex.Services.Translator.Contracts.Dictionary;
-    using AlneDex.Services.Translator.Contracts.Languages;
     using AlneDex.Services.Community.Contracts.Administration;
-    using AlneDex.Services.Community.Contracts.Administration.CustomDoctypes;
     using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.Common.Dependency;
-using Fenlalio.CommonLibrary.Common.Lifetime;
 using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.Mvc.Community.Users.Models

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.Common.Dependency;
-using Fenlalio.CommonLibrary.Common.Lifetime;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using AlneDex.Services.Community.Contracts.Users;
 

@@ -6,23 +6,16 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using System.Web.Mvc;
     using System.Xml.Serialization;
     using System.Web.UI.WebControls;
-    using AlneDex.ReferenceData.Mvc.Client.CaptchaService;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Expressions;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.Loggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.ElmahDE;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Links;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Criterias;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Results;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Results.Columns;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.Mvc.Community.Users.Models;
     

@@ -13,23 +13,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using System.ServiceModel.PeerResolvers;
 	using System.ServiceModel.Security;
 	using Fenlalio.CommonLibrary.Archive.Client;
-	using Fenlalio.CommonLibrary.BaseBusiness.Contracts;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.InformationTypes.Contracts;
-	using Fenlalio.CommonLibrary.Md5Lib;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers; 
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ContextBase;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ProjectBase;
-	using Fenlalio.CommonLibrary.MvcLib.SessionBase;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -39,50 +33,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 	using Fenlalio.CommonLibrary.Models;
-	using Fenlalio.CommonLibrary.Wcf.Configurator;
 	using System.Web.Security;
-	using Fenlalio.ReferenceData.Mvc.AuxClasses.ViewModels;
 	using Fenlalio.Receiver.Services.Contracts;
-	using Fenlalio.Receiver.Services.Contracts.Attributes;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.AltinnAuthentication.Token;
-	using AlneDex.CommonBusiness.Services.Contracts.AuthorisationValidationService;
-	using AlneDex.CommonBusiness.Services.Contracts.AuthorizationValidation;
-	using AlneDex.CommonBusiness.Services.Contracts.AuthorizationValidationService;
-	using AlneDex.CommonBusiness.Services.Contracts.CommunityAdministrationJournalFlows;
-	using AlneDex.CommonBusiness.Services.Contracts.CommunityAdministrationJournalFlows.dataModells;
-	using AlneDex.CommonBusiness.Services.Contracts.CommunityAdministrationJournalFlows.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.DataPanelService;
-	using AlneDex.CommonBusiness.Services.Contracts.DataPanelService.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.DataPanelService.Models.Responses;
-	using AlneDex.CommonBusiness.Services.Contracts.DocumentActionConfigurator.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.ExternalIntegration;
-	using AlneDex.CommonBusiness.Services.Contracts.ExternalIntegration.models;
-	using AlneDex.CommonBusiness.Services.Contracts.ExternalIntegration.models.DocumentTypesModels;
-	using AlneDex.CommonBusiness.Services.Contracts.GeneralQueryHandlerService;
-	using AlneDex.CommonBusiness.Services.Contracts.GeneralQueryHandlerService.models;
-	using AlneDex.CommonBusiness.Services.Contracts.GeneralQueryHandlerService.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.GraphQL;
-	using AlneDex.CommonBusiness.Services.Contracts.GraphQL.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.MobileApp;
-	using AlneDex.CommonBusiness.Services.Contracts.MobileApp.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.OtcNotificationJournal;
-	using AlneDex.CommonBusiness.Services.Contracts.OtcNotificationJournal.models;
-	using AlneDex.CommonBusiness.Services.Contracts.PdfRecoginitionService.Models.Contracts;
-	using AlneDex.CommonBusiness.Services.Contracts.ReportForm.Helpers;
-	using AlneDex.CommonBusiness.Services.Contracts.ReportForm.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.ReportForm.Models.ChartModells;
-	using AlneDex.CommonBusiness.Services.Contracts.ReportForm.Models.DocumentFilters;
-	using AlneDex.CommonBusiness.Services.Contracts.ReportForm.validationServices;
-	using AlneDex.CommonBusiness.Services.Contracts.ReportForm.validationServices.funktions;
-	using AlneDex.CommonBusiness.Services.Contracts.ReportFormManagement.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.Tasks.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.Timetable;
-	using AlneDex.CommonBusiness.Services.Contracts.Timetable.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.Timetable.Models.Responses;
-	using AlneDex.CommonBusiness.Services.Contracts.UserServices;
-	using AlneDex.CommunityServices.Models.Contracts;
-    using AlneDex.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.CommonLibrary.MvcLib.ViewElements;
     
     public abstract partial class MembershipAdministrativeUserManagementControllerGenerated : CommunityManagementControllerBase<MembershipAdministrativeUserManagementModel>
@@ -90,11 +43,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 		
 		#region Static Variables
 		
-		/// <summary>
-		/// Used both for AreaName and for the SaveSearchAjax callback URL, so the callback always
-		/// goes to the same area as this controller.
-		/// </summary>
-		private const string AREA_NAME = "Users";
 		
 		#endregion
 		
@@ -102,30 +50,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 		
 		#region Protected members 
 		
-		/// <summary>
-		/// These elements are built lazily by the Initialize methods. Null means the element has
-		/// not been built yet. Each method checks this before creating its element.
-		/// </summary>
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtCompanyName;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewRadioButtonGroup _rdbgAdministrativeUser;
-		protected MVCViewDateTimeBox _dtmbDateFrom;
-		protected MVCViewDateTimeBox _dtmbDateTo;
-		/// <summary>
-		/// Must be set before the save-search link is initialized, because the link copies this
-		/// field as its parent.
-		/// </summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		/// <summary>
-		/// Placed in the same cell as the result grid, right after it.
-		/// </summary>
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 		
 		#endregion
 		
@@ -133,21 +57,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 		
 		#region Public properties
 
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 
-		public override string ControllerName
-		{
-			get
-			{
-				return "MembershipAdministrativeUserManagement";
-			}
-		}
 		#endregion
 		
 		#region Generated initialization methods

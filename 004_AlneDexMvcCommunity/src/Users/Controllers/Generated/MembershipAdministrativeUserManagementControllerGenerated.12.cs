@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
-using System.Data.Objects;
 using System.Web.Mvc;
 using System.ServiceModel;
 using System.Text;
@@ -11,7 +10,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Ajax;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
@@ -19,8 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ActionRules;
-using Fenlalio.CommonLibrary.MvcLib.ActionPlayer;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Mvc.Community.Users.Models;
@@ -33,67 +29,15 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	/// </summary>
 	/// <remarks>MembershipAdministrativeUserManagement Description;
 	///A administrative users management screen with possibility to establish a administrative user</remarks>
-	public abstract class MembershipAdministrativeUserManagementControllerGenerated : CommunityManagementControllerBase<MembershipAdministrativeUserManagementModel>
+	public abstract partial class MembershipAdministrativeUserManagementControllerGenerated : CommunityManagementControllerBase<MembershipAdministrativeUserManagementModel>
 	{	
 	
 		#region Private Members
-		private MembershipAdministrativeUserManagementPerspectiveEnum? _currentPerspective;
-		private MembershipAdministrativeUserManagementPerspectiveEnum? _givenPerspective;
-		private String _indexAllWords2Search;
-		private int? _indexPageNumber;
-		private long? _indexStartIdx;
-		private long? _indexEndIdx;
-		private int? _indexCurrentPagingStyle;
-		private bool? _indexDisplayAdvancedParams;
-		private MembershipAdministrativeUserSearchOrderParamDataContract? _indexOrderParam;
-		private bool? _indexSearchExecuted;
-		private String _indexCompanyName;
-		private String _indexName;
-		private bool? _indexAdministrativeUser;
-		private DateTime? _indexDateFrom;
-		private DateTime? _indexDateTo;
 		#endregion Private Members
       
 #region Overrides
-		/// <summary>
-		/// Gets the name of the view.
-		/// </summary>
-		/// <value>The name of the view.</value>
-		public override string ViewName
-		{
-			get
-			{
-				return "MembershipAdministrativeUserManagement";
-			}
-		}
 
-		/// <summary>
-		/// Gets the code of the Screen.
-		/// </summary>
-		/// <value>The screen code.</value>
-		public override string ScreenCode
-		{
-          get
-          {
-				// This code is also the prefix of the credit action name in Index and is used to
-				// look up the screen label, so changing it affects both.
-				return "Users.CommunityManagement.12005017";
-          }
-		}
 
-		/// <summary>
-		/// Gets a value indicating whether [model storage enabled].
-		/// </summary>
-		/// <value><c>true</c> if [model storage enabled]; otherwise, <c>false</c>.</value>
-		public override bool ModelStorageEnabled
-		{
-			get
-			{
-				// Returning false means the model is rebuilt from the query arguments on each
-				// request instead of being restored from storage.
-				return false;
-			}
-		}
 #endregion
 	
 #region Actions

@@ -18,7 +18,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using AlneDex.Mvc.Community.Users.Controllers;
     
     
-    public abstract partial class MembershipAdministrativeUserManagementControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserManagementModel> {
+    public abstract partial class MembershipAdministrativeUserManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserManagementModel> {
 
         protected virtual System.Web.Mvc.ActionResult QuickSearchAjaxInternal() {
             // A quick search hides the advanced parameters and restarts at the first page.

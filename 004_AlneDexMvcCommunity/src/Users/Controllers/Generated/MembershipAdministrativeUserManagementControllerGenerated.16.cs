@@ -18,23 +18,15 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons.ButtonBars;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Boxes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlFields;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Labels;                  
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messaging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;                  
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.SystemConstants;    
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Users;
-    using AlneDex.ReferenceData.Mvc.Client.Controls.FileUpload;
     using AlneDex.ReferenceData.Mvc.Client.Controls;
     using AlneDex.Mvc.Community.Users;
     #endregion

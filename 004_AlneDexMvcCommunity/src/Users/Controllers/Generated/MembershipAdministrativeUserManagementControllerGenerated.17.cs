@@ -4,12 +4,10 @@ using System.Configuration;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.CommonBusiness.Mvc.Paging.Models.Generated;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Common.Translator;
-using Fenlalio.CommonLibrary.Common.XmlSerialization;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
@@ -19,10 +17,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Helpers;
-using Fenlalio.ReferenceData.Services.Contracts.Documents;
-using Fenlalio.Receiver.Services.Contracts.ReceivingChannels;
 using Fenlalio.Translator.Mvc.Controllers;
-using Fenlalio.Translator.Services.Contracts.GetSystemLabels;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -4,58 +4,16 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     /// <summary>
     /// Class MembershipAdministrativeUserManagement_ControllerGenerated.
     /// </summary>
-    public abstract class MembershipAdministrativeUserManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserManagementModel> {
+    public abstract partial class MembershipAdministrativeUserManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserManagementModel> {
         
-        /// <summary>
-        /// Title row - table cell 1.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 
-        /// <summary>
-        /// Advanced search title.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 
-        /// <summary>
-        /// Quick search title.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
-        /// <summary>
-        /// Filtering title.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 
-        /// <summary>
-        /// Result title ending.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
-        /// <summary>
-        /// Search friendly text row.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 
-        /// <summary>
-        /// Results list grid.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
-        /// <summary>
-        /// Custom seach result grid.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid _grdCustomQueryResultGrid;
         
-        /// <summary>
-        /// Gets the screen code.
-        /// </summary>
-        public override string ScreenCode {
-            get {
-                // This code is sent to the service as ControllerScreenCode when the init request
-                // is built.
-                return "Community.1.0.Users.Controllers.MembershipAdministrativeUserManagementController";
-            }
-        }
         
         /// <summary>
         /// Fills the model.

@@ -2,8 +2,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Services.Community.Contracts.Users.Data.Requests;
-using AlneDex.Services.Community.Contracts.Users.Data.Responses;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

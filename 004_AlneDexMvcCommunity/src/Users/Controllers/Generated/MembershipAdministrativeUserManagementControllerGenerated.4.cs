@@ -101,7 +101,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			// rather than in the initializer. The group offers exactly two choices bound to the
 			// AdministrativeUser node, shown as "Yes" for true and "No" for false, each with its
 			// own resource key.
-			this._rdbgAdministrativeUser.ItemCreator = (IMVCViewElementCreator<MVCViewRadioButton>)new MVCViewRadioButtonBooleanCreator(this._rdbgAdministrativeUser, this.Model.SearchCriteria.Value.AdministrativeUser, (IValueWrapper<string>)new StringValueWrapper("Yes"), (IValueWrapper<string>)new StringValueWrapper("No"), "Community.Users.MembershipAdministrativeUserManagement.rdbgAdministrativeUserTrueText", "Community.Users.MembershipAdministrativeUserManagement.rdbgAdministrativeUserFalseText");
+			this._rdbgAdministrativeUser.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgAdministrativeUser, this.Model.SearchCriteria.Value.AdministrativeUser, (IValueWrapper<string>)new StringValueWrapper("Yes"), (IValueWrapper<string>)new StringValueWrapper("No"), "Community.Users.MembershipAdministrativeUserManagement.rdbgAdministrativeUserTrueText", "Community.Users.MembershipAdministrativeUserManagement.rdbgAdministrativeUserFalseText");
 			MVCViewElementNodeIdentifier elementNodeIdentifier = (MVCViewElementNodeIdentifier)null;
 			elementNodeIdentifier = new MVCViewElementNodeIdentifier((INode)this.Model.SearchCriteria.Value.AdministrativeUser);
 			elementNodeIdentifier.Name = "rdbgAdministrativeUser";
@@ -133,7 +133,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				ValueNode = (Func<INode>)(() => (INode)this.Model.SearchCriteria.Value.DateFrom),
 				HelpText = (IValueWrapper<string>)helpText,
 				Title = (IValueWrapper<string>)helpText,
-				Value = (IValueWrapper<DateTime?>)this.Model.SearchCriteria.Value.DateFrom
+				Value = this.Model.SearchCriteria.Value.DateFrom
 			};
 			// The flag is computed once, here, and stored as a fixed wrapper. The string passed is
 			// the model path of the field, with dots written as underscores, and it differs from
@@ -167,7 +167,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				ValueNode = (Func<INode>)(() => (INode)this.Model.SearchCriteria.Value.DateTo),
 				HelpText = (IValueWrapper<string>)helpText,
 				Title = (IValueWrapper<string>)helpText,
-				Value = (IValueWrapper<DateTime?>)this.Model.SearchCriteria.Value.DateTo
+				Value = this.Model.SearchCriteria.Value.DateTo
 			};
 			// The flag is evaluated once at initialization, the same way as for DateFrom, using
 			// this field's own model path.

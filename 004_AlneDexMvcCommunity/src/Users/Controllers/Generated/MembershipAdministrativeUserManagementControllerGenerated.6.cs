@@ -16,7 +16,7 @@ using System.Linq.Expressions;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public abstract partial class MembershipAdministrativeUserManagementControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserManagementModel>
+    public abstract partial class MembershipAdministrativeUserManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserManagementModel>
     {
 
         #region lnkAdvancedSearch

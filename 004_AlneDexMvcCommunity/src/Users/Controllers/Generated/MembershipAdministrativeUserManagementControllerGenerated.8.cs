@@ -1,15 +1,6 @@
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     
     public abstract partial class MembershipAdministrativeUserManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserManagementModel> {
-        /// <summary>
-        /// This code is the fixed key the base class uses for the screen, and the date box key
-        /// below is built from it.
-        /// </summary>
-        public override string ScreenCode {
-            get {
-                return "Community.Users.MembershipAdministrativeUserManagement";
-            }
-        }
 
         /// <summary>
         /// Builds the read-only name span for one result row. The row index is appended to every

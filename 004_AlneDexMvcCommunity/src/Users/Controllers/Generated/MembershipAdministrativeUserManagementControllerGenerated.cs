@@ -8,8 +8,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Providers;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Providers.QueryBuilder;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -17,7 +15,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using AlneDex.Mvc.CommonBusiness.Controllers;
     using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.Services.Community.Contracts.Users;
     
@@ -25,7 +22,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// <summary>
     /// Generated controller for Fenlalio.Community.Users/MembershipAdministrativeUserManagement
     /// </summary>
-    public abstract partial class MembershipAdministrativeUserManagementControllerGenerated : AlneDex.Mvc.CommonBusiness.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserManagementModel>
+    public abstract partial class MembershipAdministrativeUserManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserManagementModel>
     {
         
         /// <summary>

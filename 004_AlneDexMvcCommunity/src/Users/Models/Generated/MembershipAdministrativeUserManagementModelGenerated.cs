@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using AlneDex.Mvc.Community.Users.Interceptors;
     using AlneDex.Mvc.Community.Administration.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Common;
 
 namespace AlneDex.Mvc.Community.Users.Models.Generated
 {

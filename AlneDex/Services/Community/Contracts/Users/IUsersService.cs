@@ -175,5 +175,11 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         PasswordPolicySetDefaultResponseMessage PasswordPolicySetDefault(PasswordPolicySetDefaultRequestMessage request);
+
+        [OperationContract]
+        InitMembershipAdministrativeUserManagementModelResponseMessage InitMembershipAdministrativeUserManagementModel(InitMembershipAdministrativeUserManagementModelRequestMessage request);
+
+        [OperationContract]
+        MembershipAdministrativeUserSearchResponseMessage MembershipAdministrativeUserSearch(MembershipAdministrativeUserSearchRequestMessage request);
     }
 }

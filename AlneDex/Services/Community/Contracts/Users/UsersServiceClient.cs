@@ -999,5 +999,41 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.PasswordPolicySetDefault", request);
             }
         }
+
+        public InitMembershipAdministrativeUserManagementModelResponseMessage InitMembershipAdministrativeUserManagementModel(InitMembershipAdministrativeUserManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitMembershipAdministrativeUserManagementModel", request);
+                return Channel.Service.InitMembershipAdministrativeUserManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitMembershipAdministrativeUserManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitMembershipAdministrativeUserManagementModel", request);
+            }
+        }
+
+        public MembershipAdministrativeUserSearchResponseMessage MembershipAdministrativeUserSearch(MembershipAdministrativeUserSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.MembershipAdministrativeUserSearch", request);
+                return Channel.Service.MembershipAdministrativeUserSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.MembershipAdministrativeUserSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.MembershipAdministrativeUserSearch", request);
+            }
+        }
     }
 }

@@ -174,6 +174,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumberPaginator = Normal,
         OnlyPrevNextPaginator = Pagination,
         // ... and its bulk action's 0 (its 1 is Advanced).
-        NextPrevious = Pagination
+        NextPrevious = Pagination,
+        // ... and the administrative users management screen's: its 0 and its 1.
+        PaginatorControl = Normal,
+        PagingBarWithPageSizeSelection = Pagination
     }
 }

@@ -87,6 +87,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the password policy management screen's names of the query builder folder (the custom path) and of the folder its
         // quick search saves (the standard reset).
         CustomContent = Custom,
-        ManagementQuickSearch = Search
+        ManagementQuickSearch = Search,
+        // ... and the administrative users management screen's name of the folder a user saves (the standard reset).
+        USER_FOLDER = Search
     }
 }

@@ -45,6 +45,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Admin = Company,
         // ... and the procedure profile admin team management screen's names of the user's and the company's folders.
         UserType = User,
-        CompanyType = Company
+        CompanyType = Company,
+        // ... and the administrative users management screen's name of the user's own folders.
+        NORMAL_USER = User
     }
 }

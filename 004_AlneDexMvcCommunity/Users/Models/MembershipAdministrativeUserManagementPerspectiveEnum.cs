@@ -1,0 +1,12 @@
+// The MembershipAdministrativeUserManagement screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum MembershipAdministrativeUserManagementPerspectiveEnum
+    {
+        Default,
+        All,
+        LastModified,
+        IsAdministrator,
+        NormalUsers
+    }
+}

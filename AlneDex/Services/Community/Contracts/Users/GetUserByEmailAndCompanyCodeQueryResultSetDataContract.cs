@@ -1,0 +1,21 @@
+// Stand-in for the product's own code: a user found by e-mail in a company, of the community users service (the members its screens read), which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public class GetUserByEmailAndCompanyCodeQueryResultSetDataContract
+    {
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+    }
+}

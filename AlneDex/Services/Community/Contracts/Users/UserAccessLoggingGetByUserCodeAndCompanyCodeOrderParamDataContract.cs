@@ -1,0 +1,10 @@
+// Stand-in for the product's own code: the orders of the access log search of a user in a company of the community users service (no screen names a value), which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public enum UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract
+    {
+    }
+}
