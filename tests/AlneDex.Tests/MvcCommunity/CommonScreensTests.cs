@@ -73,6 +73,20 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("prevCtxLbl=&#39;+&#39;PODashboard", body);
         }
 
+        // The configuration management lists the administration screens' links; its video tutorial links show only where the
+        // view data grants their access flags, which nothing sets for the signed-in user.
+        [Test]
+        public void TheConfigurationManagementLinksToTheAdministrationScreens()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Common/ConfigurationManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Services/ServiceEdit/Create", body);
+            StringAssert.Contains("/Advertising/AdCampaignManagement/Index", body);
+            StringAssert.DoesNotContain("lnkVideoTutorialsLink1", body);
+        }
+
         // A location of the signed-in company, stored in the backend.
         private static void StoreLocation(string companyCode, string streetAddress, string zipCode)
         {

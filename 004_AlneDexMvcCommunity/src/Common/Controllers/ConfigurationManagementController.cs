@@ -6,9 +6,7 @@ using AlneDex.Mvc.Community.Common.Controllers.Generated;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.Common.Extensions;
 using Newtonsoft.Json;
-using AlneDex.CommonBusiness.Routing.Context;
 
 #endregion
 

@@ -10,20 +10,11 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 	using StarterSTSLib;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Caching;
-	using Fenlalio.CommonLibrary.Common.Caching.Common;
-	using Fenlalio.CommonLibrary.Common.Caching.Enums;
-	using Fenlalio.CommonLibrary.Common.Colors;
-	using Fenlalio.CommonLibrary.Common.Configurations;
 	using Fenlalio.CommonLibrary.Common.Contexts;
 	using Fenlalio.CommonLibrary.Common.Data;
-	using Fenlalio.CommonLibrary.Common.Data.AdoNet;
-	using Fenlalio.CommonLibrary.Common.Data.Core.DataMarkers;
 	using Fenlalio.CommonLibrary.Common.Enums;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.Common.Exceptions.Base;
-	using Fenlalio.CommonLibrary.Common.Unity;
 	using Fenlalio.CommonLibrary.Common.Utilities;
-	using Fenlalio.CommonLibrary.Controls;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -31,111 +22,34 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
-	using Fenlalio.CommonLibrary.MvcLib.SiteMap;
 	using Fenlalio.CommonLibrary.MvcLib.Pages;
-	using Fenlalio.CommonLibrary.MvcLib.Pages.Base;
-	using Fenlalio.CommonLibrary.MvcLib.Templates;
-	using Fenlalio.CommonLibrary.MvcLib.Templates.Base;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConditionTriggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConditionTriggers.Base;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Config;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base.InnerContent;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Offline;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transformations;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Base;
 	using Fenlalio.CommonLibrary.MvcLib.Web;
-	using Fenlalio.CommonLibrary.MvcLib.Web.InfoStorage;
-	using Fenlalio.CommonLibrary.MvcLib.Web.InfoStorage.CookieStorage;
-	using Fenlalio.CommonLibrary.MvcLib.Web.InfoStorage.HttpContextStorage;
-	using Fenlalio.CommonLibrary.MvcLib.Web.InfoStorage.HttpContextStorage.Base;
-	using Fenlalio.CommonLibrary.MvcLib.Web.InfoStorage.HttpContextStorage.Modules.Dynamic;
-	using Fenlalio.CommonLibrary.MvcLib.Web.InfoStorage.SessionStateStorage;
-	using Fenlalio.CommonLibrary.MvcLib.Web.JSON;
-	using Fenlalio.CommonLibrary.MvcLib.Web.Results;
 	using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-	using Fenlalio.CommonLibrary.Services.Contracts.Identification;
 	using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-	using Fenlalio.CommonLibrary.Services.Contracts.Management;
 	using Fenlalio.CommonLibrary.Services.Contracts.MasterData;
 	using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
-	using Fenlalio.CommonLibrary.Services.Contracts.WebComponent;
-	using Fenlalio.CommonLibrary.Services.Contracts.WorkflowManagement;
-	using Fenlalio.ReferenceData.Mvc.Controllers.Base;
 	using Fenlalio.ReferenceData.Mvc.Helpers;
-	using Fenlalio.ReferenceData.Mvc.Helpers.ModalTabs;
 	using Fenlalio.ReferenceData.Mvc.Models;
-	using Fenlalio.ReferenceData.Mvc.Models.LinkedData;
 	using Fenlalio.ReferenceData.Services.Contracts.Enums;
-	using Fenlalio.ReferenceData.Services.Contracts.EventTypes;
-	using Fenlalio.ReferenceData.Services.Contracts.FolderLinks;
-	using Fenlalio.ReferenceData.Services.Contracts.Folders;
-	using Fenlalio.ReferenceData.Services.Contracts.FormTypes;
-	using Fenlalio.ReferenceData.Services.Contracts.Globals;
 	using Fenlalio.ReferenceData.Services.Contracts.MetaData;
-	using Fenlalio.ReferenceData.Services.Contracts.ProcedureCriteria;
-	using Fenlalio.ReferenceData.Services.Contracts.ProcedureCriterionLinks;
-	using Fenlalio.ReferenceData.Services.Contracts.ProcedureData;
-	using Fenlalio.ReferenceData.Services.Contracts.ProcedureLevels;
-	using Fenlalio.ReferenceData.Services.Contracts.ProcedureLots;
-	using Fenlalio.ReferenceData.Services.Contracts.ProcedureRoundNoticeLinks;
-	using Fenlalio.ReferenceData.Services.Contracts.ProcedureTopics;
-	using Fenlalio.ReferenceData.Services.Contracts.Procedures;
-	using Fenlalio.ReferenceData.Services.Contracts.ProdServParameters;
-	using Fenlalio.ReferenceData.Services.Contracts.RoundNoticeAttributes;
-	using Fenlalio.ReferenceData.Services.Contracts.RoundNoticeRefL1s;
-	using Fenlalio.ReferenceData.Services.Contracts.RoundNoticeRefL2s;
-	using Fenlalio.ReferenceData.Services.Contracts.RoundNotices;
 	using Fenlalio.Translator.Mvc.Helpers;
-	using Fenlalio.Translator.Services.Contracts.Commands;
-	using Fenlalio.Translator.Services.Contracts.Commands.ObjectRelations;
-	using Fenlalio.Translator.Services.Contracts.Commands.Text_Translations;
 	using Fenlalio.Translator.Services.Contracts.MetaData;
-	using AlneDex.CommonBusiness.Mvc.Components.AdvanceControls.GridCommentMatrix;
 	using AlneDex.CommonBusiness.Mvc.Controllers;
-	using AlneDex.CommonBusiness.Mvc.Dictionaries.Labels;
-	using AlneDex.CommonBusiness.Mvc.Handlers;
-	using AlneDex.CommonBusiness.Mvc.Localization.Utils;
-	using AlneDex.CommonBusiness.Mvc.Precompiled;
-	using AlneDex.CommonBusiness.Mvc.Providers;
-	using AlneDex.CommonBusiness.Mvc.Templates.Common;
-	using AlneDex.CommonBusiness.Mvc.WebControls.Pretty_Code;
-	using AlneDex.CommonBusiness.Mvc.WebControls.Pretty_Code.Translator;
-	using Fenlalio.ReferenceData.Services.Contracts.MasterData;
-	using Fenlalio.ReferenceData.Mvc.Helpers.Utils;
-	using AlneDex.ReferenceData.Mvc.Client.ReferenceData.Commands.Globals;
-	using AlneDex.ReferenceData.Mvc.Client.ReferenceData.Globals;
-	using AlneDex.ReferenceData.Mvc.Client.ReferenceData.Globals.Infrastructure;
-	using AlneDex.ReferenceData.Mvc.Client.ReferenceData.Global.Tenders;
-	using AlneDex.ReferenceData.Mvc.Client.ReferenceData.Procedures;
-	using AlneDex.CertificateValidator.Client.Client;
 	using AlneDex.Services.Community.Contracts.Enums;
 	using AlneDex.Services.Community.Contracts.MetaData;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.CommonBusiness.Mvc;
-	using AlneDex.CommonBusiness.Services.Contracts.Execution;
-	using AlneDex.Mvc.Community.Common.Configurations;
 	using AlneDex.Mvc.Community.Common.Models;
-	using AlneDex.Mvc.Community.Common.Models.Menu;
-	using AlneDex.Mvc.Community.Common.Models.Menu.OsMenu;
-	using AlneDex.Mvc.Community.Common.Models.Menu.OsMenu.Factory;
-	using AlneDex.Mvc.Community.Common.Models.Menu.Translator;
-	using AlneDex.Mvc.Community.Common.Models.Menu.Translator.Enums;
-	using AlneDex.Mvc.Community.Common.Models.Menu.Translator.Factory;
-	using AlneDex.Mvc.Community.Common.Models.Menu.UserGuide;
-	using AlneDex.Mvc.Community.Common.Models.Menu.UserGuide.Constants;
-	using AlneDex.Mvc.Community.Common.Models.Menu.UserGuide.Factory;
-	using AlneDex.CommonBusiness.Mvc.Components.AdvanceControls.DynamicCommentMatrix.Data;
-	using AlneDex.CommonBusiness.Mvc.Diagnostics;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions.Base;
 	using System.Web.UI;
 	using System.ServiceModel;
 	using System.Web.UI.WebControls;
@@ -167,15 +81,10 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             // which would throw on a duplicate key.
             if (this._lnkVideoTutorialsLink1 == null)
             {
-				var buildResults = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions.Base.ViewElementBuildCondition>();
-				var renderingResults = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions.Base.ViewElementRenderingCondition>();
 				// Help text, title and text are the same fixed literal.
 				StringValueWrapper helpText = new StringValueWrapper(@"Video Tutorials");
 				StringValueWrapper title = new StringValueWrapper(@"Video Tutorials");
 				StringValueWrapper text = new StringValueWrapper(@"Video Tutorials");
-				// No modal start-up info is set, so the link relies only on the redirect trigger
-				// added below.
-				ModalStartupInfo redirectInfo = null;
 				
 				
 				// The string passed to the constructor is the element's full key: area, controller
@@ -188,30 +97,19 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 					HelpText = helpText,
 					Title = title,
 					Text = text,
-					RedirectInfo = redirectInfo,
 					OpenInNewWindow = new DelegateValueWrapper<bool>(() => {
 						// The link always opens in the current window.
 						return false;					
 					}),					
-					Enabled = new DelegateValueWrapper<bool>(() => {					
-						// The list is empty, so Contains(false) is false and the link is always
-						// enabled. Adding a condition here makes it take part in the same
-						// all-must-be-true rule as Visible.
-						var conditions = new List<bool>();
-						return !conditions.Contains(false);
-					}),
-					Visible = new DelegateValueWrapper<bool>(() => {					
+					IsVisible = new DelegateValueWrapper<bool?>(() => {					
 						List<bool> conditions = new List<bool>();
 						// Visibility is worked out each time the delegate is read, not when the
 						// link is built. Both flags must be true for the link to show: any false
-						// in the list hides it. Each flag is read from the named ViewData entry,
-						// with the ConfigurationManagementController member given as the lambda.
-						conditions.Add(ViewData.HasValue("HasVideoTutorialsAccess", () => AlneDex.Mvc.Community.Common.Controllers.ConfigurationManagementController.HasVideoTutorialsAccess));
-						conditions.Add(ViewData.HasValue("IsPortalOperator", () => AlneDex.Mvc.Community.Common.Controllers.ConfigurationManagementController.IsPortalOperator));
+						// in the list hides it. Each flag is read from the named ViewData entry.
+						conditions.Add(true.Equals(ViewData["HasVideoTutorialsAccess"]));
+						conditions.Add(true.Equals(ViewData["IsPortalOperator"]));
 						return !conditions.Contains(false);
-					}),
-					BuildConditions = buildResults,
-					RenderingConditions = renderingResults								
+					})
 				};
 				
 				// This branch runs only when the link text is a format wrapper. Each format value
@@ -264,12 +162,9 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             // the duplicate-key Add below depends on it.
             if (this._lnkVideoTutorialsLink2 == null)
             {
-				var buildResults = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions.Base.ViewElementBuildCondition>();
-				var renderingResults = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions.Base.ViewElementRenderingCondition>();
 				StringValueWrapper helpText = new StringValueWrapper(@"Create new Video Tutorial");
 				StringValueWrapper title = new StringValueWrapper(@"Create new Video Tutorial");
 				StringValueWrapper text = new StringValueWrapper(@"Create new Video Tutorial");
-				ModalStartupInfo redirectInfo = null;
 				
 				
 				this._lnkVideoTutorialsLink2 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkVideoTutorialsLink2")
@@ -279,24 +174,16 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 					HelpText = helpText,
 					Title = title,
 					Text = text,
-					RedirectInfo = redirectInfo,
 					OpenInNewWindow = new DelegateValueWrapper<bool>(() => {
 						return false;					
 					}),					
-					Enabled = new DelegateValueWrapper<bool>(() => {					
-						// The list is empty, so the link is always enabled.
-						var conditions = new List<bool>();
-						return !conditions.Contains(false);
-					}),
-					Visible = new DelegateValueWrapper<bool>(() => {					
+					IsVisible = new DelegateValueWrapper<bool?>(() => {					
 						List<bool> conditions = new List<bool>();
 						// Only the edit-access flag is checked, so unlike the list link, a user
 						// does not also need the operator flag for this link to show.
-						conditions.Add(ViewData.HasValue("HasVideoTutorialEditAccess", () => AlneDex.Mvc.Community.Common.Controllers.ConfigurationManagementController.HasVideoTutorialEditAccess));
+						conditions.Add(true.Equals(ViewData["HasVideoTutorialEditAccess"]));
 						return !conditions.Contains(false);
-					}),
-					BuildConditions = buildResults,
-					RenderingConditions = renderingResults								
+					})
 				};
 				
 				// This runs only for format-wrapped text, and unset values become empty strings,
@@ -339,12 +226,9 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             // instance.
             if (this._lnkVideoTutorialsLink3 == null)
             {
-				var buildResults = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions.Base.ViewElementBuildCondition>();
-				var renderingResults = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions.Base.ViewElementRenderingCondition>();
 				StringValueWrapper helpText = new StringValueWrapper(@"Create new Video Tutorial with File Upload");
 				StringValueWrapper title = new StringValueWrapper(@"Create new Video Tutorial with File Upload");
 				StringValueWrapper text = new StringValueWrapper(@"Create new Video Tutorial with File Upload");
-				ModalStartupInfo redirectInfo = null;
 				
 				
 				this._lnkVideoTutorialsLink3 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkVideoTutorialsLink3")
@@ -354,24 +238,16 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 					HelpText = helpText,
 					Title = title,
 					Text = text,
-					RedirectInfo = redirectInfo,
 					OpenInNewWindow = new DelegateValueWrapper<bool>(() => {
 						return false;					
 					}),					
-					Enabled = new DelegateValueWrapper<bool>(() => {					
-						// The list is empty, so the link is always enabled.
-						var conditions = new List<bool>();
-						return !conditions.Contains(false);
-					}),
-					Visible = new DelegateValueWrapper<bool>(() => {					
+					IsVisible = new DelegateValueWrapper<bool?>(() => {					
 						List<bool> conditions = new List<bool>();
 						// This link uses the same edit-access flag as the second link, so the two
 						// are shown or hidden together.
-						conditions.Add(ViewData.HasValue("HasVideoTutorialEditAccess", () => AlneDex.Mvc.Community.Common.Controllers.ConfigurationManagementController.HasVideoTutorialEditAccess));
+						conditions.Add(true.Equals(ViewData["HasVideoTutorialEditAccess"]));
 						return !conditions.Contains(false);
-					}),
-					BuildConditions = buildResults,
-					RenderingConditions = renderingResults								
+					})
 				};
 				
 				if (this._lnkVideoTutorialsLink3.Text is StringFormatValueWrapper)

@@ -26,7 +26,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                 // once.
                 StringValueWrapper helpTextValueWrapper = new StringValueWrapper("Create new service");
                 // create and initialize element
-                this._lnkServicesLink2 = new MVCViewLink(uniqueName: "Community.Common.ConfigurationManagement.lnkServicesLink2") {
+                this._lnkServicesLink2 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkServicesLink2") {
                         Controller = this, 
                         Id = "lnkServicesLink2", 
                         HelpText = helpTextValueWrapper, 
@@ -49,7 +49,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                     // fetch new text value wrapper
                     StringFormatValueWrapper stringFormatValues = ((this._lnkServicesLink2.Text as StringFormatValueWrapper));
                     foreach (IValueWrapper<System.String> value in stringFormatValues.Values) {
-                        stringFormatValuePair.Add(new ValuePair<System.String, System.String>(string.Empty,
+                        stringFormatValuePair.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<System.String, System.String>(string.Empty,
                                     (value.HasValue ? value.Value : string.Empty)));
                     }
                     // The serialized list lands in the data-sentencevalues attribute, so the
@@ -89,7 +89,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                 // A single wrapper feeds help text, title and text, so the three stay identical.
                 StringValueWrapper helpTextValueWrapper = new StringValueWrapper("Role Templates");
                 // create and initialize element
-                this._lnkRoleTemplatesLink1 = new MVCViewLink(uniqueName: "Community.Common.ConfigurationManagement.lnkRoleTemplatesLink1") {
+                this._lnkRoleTemplatesLink1 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkRoleTemplatesLink1") {
                         Controller = this, 
                         Id = "lnkRoleTemplatesLink1", 
                         HelpText = helpTextValueWrapper, 
@@ -105,7 +105,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                     // fetch new text value wrapper
                     StringFormatValueWrapper stringFormatValues = ((this._lnkRoleTemplatesLink1.Text as StringFormatValueWrapper));
                     foreach (IValueWrapper<System.String> value in stringFormatValues.Values) {
-                        stringFormatValuePair.Add(new ValuePair<System.String, System.String>(string.Empty,
+                        stringFormatValuePair.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<System.String, System.String>(string.Empty,
                                     (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._lnkRoleTemplatesLink1.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(stringFormatValuePair);
@@ -138,7 +138,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                 // A single wrapper feeds help text, title and text, so the three stay identical.
                 StringValueWrapper helpTextValueWrapper = new StringValueWrapper("Create new role template");
                 // create and initialize element
-                this._lnkRoleTemplatesLink2 = new MVCViewLink(uniqueName: "Community.Common.ConfigurationManagement.lnkRoleTemplatesLink2") {
+                this._lnkRoleTemplatesLink2 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkRoleTemplatesLink2") {
                         Controller = this, 
                         Id = "lnkRoleTemplatesLink2", 
                         HelpText = helpTextValueWrapper, 
@@ -154,7 +154,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                     // fetch new text value wrapper
                     StringFormatValueWrapper stringFormatValues = ((this._lnkRoleTemplatesLink2.Text as StringFormatValueWrapper));
                     foreach (IValueWrapper<System.String> value in stringFormatValues.Values) {
-                        stringFormatValuePair.Add(new ValuePair<System.String, System.String>(string.Empty,
+                        stringFormatValuePair.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<System.String, System.String>(string.Empty,
                                     (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._lnkRoleTemplatesLink2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(stringFormatValuePair);
@@ -185,7 +185,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                 // A single wrapper feeds help text, title and text, so the three stay identical.
                 StringValueWrapper helpTextValueWrapper = new StringValueWrapper("Classification Systems");
                 // create and initialize element
-                this._lnkCategoriesLink1 = new MVCViewLink(uniqueName: "Community.Common.ConfigurationManagement.lnkCategoriesLink1") {
+                this._lnkCategoriesLink1 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkCategoriesLink1") {
                         Controller = this, 
                         Id = "lnkCategoriesLink1", 
                         HelpText = helpTextValueWrapper, 
@@ -201,7 +201,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                     // fetch new text value wrapper
                     StringFormatValueWrapper stringFormatValues = ((this._lnkCategoriesLink1.Text as StringFormatValueWrapper));
                     foreach (IValueWrapper<System.String> value in stringFormatValues.Values) {
-                        stringFormatValuePair.Add(new ValuePair<System.String, System.String>(string.Empty,
+                        stringFormatValuePair.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<System.String, System.String>(string.Empty,
                                     (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._lnkCategoriesLink1.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(stringFormatValuePair);
@@ -235,7 +235,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                 // A single wrapper feeds help text, title and text, so the three stay identical.
                 StringValueWrapper helpTextValueWrapper = new StringValueWrapper("Create new classification system");
                 // create and initialize element
-                this._lnkCategoriesLink2 = new MVCViewLink(uniqueName: "Community.Common.ConfigurationManagement.lnkCategoriesLink2") {
+                this._lnkCategoriesLink2 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkCategoriesLink2") {
                         Controller = this, 
                         Id = "lnkCategoriesLink2", 
                         HelpText = helpTextValueWrapper, 
@@ -251,7 +251,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                     // fetch new text value wrapper
                     StringFormatValueWrapper stringFormatValues = ((this._lnkCategoriesLink2.Text as StringFormatValueWrapper));
                     foreach (IValueWrapper<System.String> value in stringFormatValues.Values) {
-                        stringFormatValuePair.Add(new ValuePair<System.String, System.String>(string.Empty,
+                        stringFormatValuePair.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<System.String, System.String>(string.Empty,
                                     (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._lnkCategoriesLink2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(stringFormatValuePair);
@@ -282,7 +282,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                 // A single wrapper feeds help text, title and text, so the three stay identical.
                 StringValueWrapper helpTextValueWrapper = new StringValueWrapper("Languages");
                 // create and initialize element
-                this._lnkLanguagesLink1 = new MVCViewLink(uniqueName: "Community.Common.ConfigurationManagement.lnkLanguagesLink1") {
+                this._lnkLanguagesLink1 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkLanguagesLink1") {
                         Controller = this, 
                         Id = "lnkLanguagesLink1", 
                         HelpText = helpTextValueWrapper, 
@@ -298,7 +298,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                     // fetch new text value wrapper
                     StringFormatValueWrapper stringFormatValues = ((this._lnkLanguagesLink1.Text as StringFormatValueWrapper));
                     foreach (IValueWrapper<System.String> value in stringFormatValues.Values) {
-                        stringFormatValuePair.Add(new ValuePair<System.String, System.String>(string.Empty,
+                        stringFormatValuePair.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<System.String, System.String>(string.Empty,
                                     (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._lnkLanguagesLink1.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(stringFormatValuePair);
@@ -327,7 +327,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                 // A single wrapper feeds help text, title and text, so the three stay identical.
                 StringValueWrapper helpTextValueWrapper = new StringValueWrapper("Create new language");
                 // create and initialize element
-                this._lnkLanguagesLink2 = new MVCViewLink(uniqueName: "Community.Common.ConfigurationManagement.lnkLanguagesLink2") {
+                this._lnkLanguagesLink2 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkLanguagesLink2") {
                         Controller = this, 
                         Id = "lnkLanguagesLink2", 
                         HelpText = helpTextValueWrapper, 
@@ -343,7 +343,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                     // fetch new text value wrapper
                     StringFormatValueWrapper stringFormatValues = ((this._lnkLanguagesLink2.Text as StringFormatValueWrapper));
                     foreach (IValueWrapper<System.String> value in stringFormatValues.Values) {
-                        stringFormatValuePair.Add(new ValuePair<System.String, System.String>(string.Empty,
+                        stringFormatValuePair.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<System.String, System.String>(string.Empty,
                                     (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._lnkLanguagesLink2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(stringFormatValuePair);
@@ -374,7 +374,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                 // A single wrapper feeds help text, title and text, so the three stay identical.
                 StringValueWrapper helpTextValueWrapper = new StringValueWrapper("Users");
                 // create and initialize element
-                this._lnkUsersManagerLink1 = new MVCViewLink(uniqueName: "Community.Common.ConfigurationManagement.lnkUsersManagerLink1") {
+                this._lnkUsersManagerLink1 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkUsersManagerLink1") {
                         Controller = this, 
                         Id = "lnkUsersManagerLink1", 
                         HelpText = helpTextValueWrapper, 
@@ -390,7 +390,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                     // fetch new text value wrapper
                     StringFormatValueWrapper stringFormatValues = ((this._lnkUsersManagerLink1.Text as StringFormatValueWrapper));
                     foreach (IValueWrapper<System.String> value in stringFormatValues.Values) {
-                        stringFormatValuePair.Add(new ValuePair<System.String, System.String>(string.Empty,
+                        stringFormatValuePair.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<System.String, System.String>(string.Empty,
                                     (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._lnkUsersManagerLink1.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(stringFormatValuePair);
@@ -421,7 +421,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                 // A single wrapper feeds help text, title and text, so the three stay identical.
                 StringValueWrapper helpTextValueWrapper = new StringValueWrapper("Activate users");
                 // create and initialize element
-                this._lnkUsersManagerLink2 = new MVCViewLink(uniqueName: "Community.Common.ConfigurationManagement.lnkUsersManagerLink2") {
+                this._lnkUsersManagerLink2 = new MVCViewLink("Community.Common.ConfigurationManagement.lnkUsersManagerLink2") {
                         Controller = this, 
                         Id = "lnkUsersManagerLink2", 
                         HelpText = helpTextValueWrapper, 
@@ -437,7 +437,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                     // fetch new text value wrapper
                     StringFormatValueWrapper stringFormatValues = ((this._lnkUsersManagerLink2.Text as StringFormatValueWrapper));
                     foreach (IValueWrapper<System.String> value in stringFormatValues.Values) {
-                        stringFormatValuePair.Add(new ValuePair<System.String, System.String>(string.Empty,
+                        stringFormatValuePair.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<System.String, System.String>(string.Empty,
                                     (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._lnkUsersManagerLink2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(stringFormatValuePair);

@@ -5,12 +5,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TableElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.DocumentsManager.Managers;
-using Fenlalio.CommonLibrary.DocumentsManager.ViewElements;
-using Fenlalio.ReferenceData.Mvc.Client.ViewElements;
-using Fenlalio.ReferenceData.Mvc.Client.ViewElements.ContainerGroups;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Models;
 

@@ -1,11 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.TreeQueries;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EnumNodes;
 using AlneDex.Mvc.Community.Common.Models;
 
 namespace AlneDex.Mvc.Community.Common.Models.Generated {

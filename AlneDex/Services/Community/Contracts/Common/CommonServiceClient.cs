@@ -82,6 +82,24 @@ namespace AlneDex.Services.Community.Contracts.Common
             }
         }
 
+        public InitConfigurationManagementModelResponseMessage InitConfigurationManagementModel(InitConfigurationManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitConfigurationManagementModel", request);
+                return Channel.Service.InitConfigurationManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitConfigurationManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitConfigurationManagementModel", request);
+            }
+        }
+
         public InitLocationSelectViewModelResponseMessage InitLocationSelectViewModel(InitLocationSelectViewModelRequestMessage request)
         {
             try

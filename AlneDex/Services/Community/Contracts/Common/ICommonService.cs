@@ -24,6 +24,9 @@ namespace AlneDex.Services.Community.Contracts.Common
         InitAdminPODashboardModelResponseMessage InitAdminPODashboardModel(InitAdminPODashboardModelRequestMessage request);
 
         [OperationContract]
+        InitConfigurationManagementModelResponseMessage InitConfigurationManagementModel(InitConfigurationManagementModelRequestMessage request);
+
+        [OperationContract]
         InitLocationSelectViewModelResponseMessage InitLocationSelectViewModel(InitLocationSelectViewModelRequestMessage request);
 
         [OperationContract]
