@@ -7,9 +7,9 @@ namespace AlneDex.Tests.MvcCommunity
     using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
 
-    // Part 004's Common area in the web application: Help, credit management, the product operations dashboard, the location
-    // selection, the location edit and the file configuration edit; the Community Common backend is the service host's stand-in
-    // (in memory).
+    // Part 004's Common area in the web application: Help, credit management, the admin dashboard, the product operations
+    // dashboard, the configuration management, the location selection, the location edit and the file configuration edit; the
+    // Community Common backend is the service host's stand-in (in memory).
     [TestFixture]
     public class CommonScreensTests
     {
@@ -85,6 +85,19 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("/Services/ServiceEdit/Create", body);
             StringAssert.Contains("/Advertising/AdCampaignManagement/Index", body);
             StringAssert.DoesNotContain("lnkVideoTutorialsLink1", body);
+        }
+
+        // The admin dashboard links to the administration screens, each told to come back to the dashboard.
+        [Test]
+        public void TheAdminDashboardLinksToTheAdministrationScreens()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Common/AdminDashboard/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Common/FileBaseConfigurationsEdit/Display&#39;+&#39;?prevCtxUrl=", body);
+            StringAssert.Contains("/Common/AdminPODashboard/Index", body);
+            StringAssert.Contains("prevCtxLbl=&#39;+&#39;AdminDashboard", body);
         }
 
         // A location of the signed-in company, stored in the backend.

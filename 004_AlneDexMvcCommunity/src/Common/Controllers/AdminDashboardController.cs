@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Models.Generated;
 using AlneDex.Mvc.Community.Common.Controllers.Generated;
-using AlneDex.Mvc.Community.Common.Controllers.Attributes;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common.Generated;

@@ -8,14 +8,11 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.CommonBusiness.Services.Contracts.Common;
-    using AlneDex.Archive.Client.Proxies;
     using AlneDex.Mvc.Community.Common.Models;
-    using AlneDex.Mvc.Community.Common.Properties;
     using AlneDex.Services.Community.Contracts.Common;
     using Fenlalio.CommonLibrary.Common.Entities;
     using Fenlalio.CommonLibrary.Common.Managers;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ApplicationManagement.SMVC;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

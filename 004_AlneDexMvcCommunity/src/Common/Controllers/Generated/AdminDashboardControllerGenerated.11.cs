@@ -115,21 +115,15 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                                         }
                                 })
                         });
-                // Used is set before the configuration calls run against the link.
-                this._lnkAdCampaignLinkP3Gen.Used = true;
                 // The key "AdCampaignManagement.Index" is the same ControllerName.ActionName pair
                 // as the redirect above. If the trigger target changes, change this key and the
-                // one passed to GetAccessConfiguration as well.
+                // one passed to the second configuration call as well.
                 this.GetServiceActionConfiguration(new string[] {
                             "AdCampaignManagement.Index"
                         }, this._lnkAdCampaignLinkP3Gen);
                 this._lnkAdCampaignLinkP3Gen.ParentElement = this._tdProductManagement_MoreOptionsItemsCell;
-                // The style is set to default(Style), which is null for a class type, so no style
-                // configuration applies to this link.
-                this._lnkAdCampaignLinkP3Gen.Style = default(Fenlalio.CommonLibrary.MvcLib.StyleConfiguration.Style);
-                // This call comes last, after Used, ParentElement and Style are set, so it sees
-                // the finished link.
-                this.GetAccessConfiguration(new string[] {
+                // This call comes last, after ParentElement is set, so it sees the finished link.
+                this.GetServiceActionConfiguration(new string[] {
                             "AdCampaignManagement.Index"
                         }, this._lnkAdCampaignLinkP3Gen);
             }
@@ -194,14 +188,12 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                                         }
                                 })
                         });
-                this._lnkAdZoneManagementLinkP3Gen.Used = true;
                 // This key must match the trigger's ControllerName.ActionName above.
                 this.GetServiceActionConfiguration(new string[] {
                             "AdZoneManagement.Index"
                         }, this._lnkAdZoneManagementLinkP3Gen);
                 this._lnkAdZoneManagementLinkP3Gen.ParentElement = this._tdProductManagement_MoreOptionsItemsCell;
-                this._lnkAdZoneManagementLinkP3Gen.Style = default(Fenlalio.CommonLibrary.MvcLib.StyleConfiguration.Style);
-                this.GetAccessConfiguration(new string[] {
+                this.GetServiceActionConfiguration(new string[] {
                             "AdZoneManagement.Index"
                         }, this._lnkAdZoneManagementLinkP3Gen);
             }
@@ -266,14 +258,12 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                                         }
                                 })
                         });
-                this._lnkAdTypeManagementLinkP3Gen.Used = true;
                 // This key must match the trigger's ControllerName.ActionName above.
                 this.GetServiceActionConfiguration(new string[] {
                             "AdTypeManagement.Index"
                         }, this._lnkAdTypeManagementLinkP3Gen);
                 this._lnkAdTypeManagementLinkP3Gen.ParentElement = this._tdProductManagement_MoreOptionsItemsCell;
-                this._lnkAdTypeManagementLinkP3Gen.Style = default(Fenlalio.CommonLibrary.MvcLib.StyleConfiguration.Style);
-                this.GetAccessConfiguration(new string[] {
+                this.GetServiceActionConfiguration(new string[] {
                             "AdTypeManagement.Index"
                         }, this._lnkAdTypeManagementLinkP3Gen);
             }
@@ -338,14 +328,12 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                                         }
                                 })
                         });
-                this._lnkSkinManagementLinkP3Gen.Used = true;
                 // This key must match the trigger's ControllerName.ActionName above.
                 this.GetServiceActionConfiguration(new string[] {
                             "SkinManagement.Index"
                         }, this._lnkSkinManagementLinkP3Gen);
                 this._lnkSkinManagementLinkP3Gen.ParentElement = this._tdProductManagement_MoreOptionsItemsCell;
-                this._lnkSkinManagementLinkP3Gen.Style = default(Fenlalio.CommonLibrary.MvcLib.StyleConfiguration.Style);
-                this.GetAccessConfiguration(new string[] {
+                this.GetServiceActionConfiguration(new string[] {
                             "SkinManagement.Index"
                         }, this._lnkSkinManagementLinkP3Gen);
             }
@@ -410,14 +398,12 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                                         }
                                 })
                         });
-                this._lnkHelpManagerLinkP3Gen.Used = true;
                 // This key must match the trigger's ControllerName.ActionName above.
                 this.GetServiceActionConfiguration(new string[] {
                             "HelpManagerManagement.Index"
                         }, this._lnkHelpManagerLinkP3Gen);
                 this._lnkHelpManagerLinkP3Gen.ParentElement = this._tdProductManagement_MoreOptionsItemsCell;
-                this._lnkHelpManagerLinkP3Gen.Style = default(Fenlalio.CommonLibrary.MvcLib.StyleConfiguration.Style);
-                this.GetAccessConfiguration(new string[] {
+                this.GetServiceActionConfiguration(new string[] {
                             "HelpManagerManagement.Index"
                         }, this._lnkHelpManagerLinkP3Gen);
             }

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 	using Fenlalio.CommonLibrary.Attributes;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Ceis.Services.Security.Contracts;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MvcLib;
@@ -17,21 +16,12 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Catalog;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataInformation;
-	using Fenlalio.CommonLibrary.Services.Contracts.Folders;
-	using Fenlalio.CommonLibrary.Services.Contracts.Pagination;
 	using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
-	using Fenlalio.CommonLibrary.Services.Business.Contracts.User;
-	using Fenlalio.CommonLibrary.Services.Business.Contracts.Workflow;
 
     using AlneDex.Mvc.Community.Common;
     using AlneDex.Mvc.Community.Common.Models;
 
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.CommonBusiness.Mvc.Atomic;
-    using AlneDex.CommonBusiness.Mvc.Visitors;
-    using AlneDex.ReferenceData.Mvc.Contracts;
     using AlneDex.ReferenceData.Mvc.Client;
 
 

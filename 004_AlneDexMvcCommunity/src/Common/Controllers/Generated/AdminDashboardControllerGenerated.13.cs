@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Security.User;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -14,16 +13,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.Common.Mvc.FormExtensions;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Controllers;
 
 using AlneDex.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client;
 
-using AlneDex.Mvc.Community.Generated.ViewModels;
 
-using Fenlalio.CommonLibrary.MvcLib.ResourcesContent;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Common;
 

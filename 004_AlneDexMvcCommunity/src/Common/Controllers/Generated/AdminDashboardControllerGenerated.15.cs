@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     
-    public abstract partial class AdminDashboardControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Common.Models.AdminDashboardModel>
+    public abstract partial class AdminDashboardControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Common.Models.AdminDashboardModel>
     {
         /// <summary>
         /// Initializes the Security_GenELEMENT element.

@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Evaluators;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.Common;
@@ -19,13 +18,11 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 	using AlneDex.Mvc.Community.Common.Models;
 	using AlneDex.Mvc.Community.Common.Controllers;
 	
-	using Controls;
 	
 	using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Collections;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Configuration.Metadata;
 
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -66,7 +63,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 			StringValueWrapper textMultilingualStringElement00 = new StringValueWrapper("PET (Platform External Transactions)");
 			
 			
-			_lnkPETLinkP3Gen = new MVCViewLink(referenceName : "Community.Common.AdminDashboard.lnkPETLinkP3Gen"){
+			_lnkPETLinkP3Gen = new MVCViewLink("Community.Common.AdminDashboard.lnkPETLinkP3Gen"){
 						Controller = this,
 						Id = "lnkPETLinkP3Gen",
 						CssClass = "MoreOptionsLink",
@@ -147,7 +144,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 			StringValueWrapper textMultilingualStringElement00 = new StringValueWrapper("File Size Configuration");
 			
 			
-			_lnkFileBaseConfigurationsEdit = new MVCViewLink(referenceName : "Community.Common.AdminDashboard.lnkFileBaseConfigurationsEdit"){
+			_lnkFileBaseConfigurationsEdit = new MVCViewLink("Community.Common.AdminDashboard.lnkFileBaseConfigurationsEdit"){
 						Controller = this,
 						Id = "lnkFileBaseConfigurationsEdit",
 						CssClass = "MoreOptionsLink",
@@ -293,7 +290,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 			StringValueWrapper textMultilingualStringElement00 = new StringValueWrapper("Product Operations");
 			
 			
-			_lblPOGen = new MVCViewLabel(referenceName : "Community.Common.AdminDashboard.lblPOGen"){
+			_lblPOGen = new MVCViewLabel("Community.Common.AdminDashboard.lblPOGen"){
 						Controller = this,
 						Id = "lblPOGen",
 						CssClass = "MoreOptionsLabel",
@@ -381,7 +378,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 			StringValueWrapper textMultilingualStringElement00 = new StringValueWrapper("Product Operations Dashboard");
 			
 			
-			_lnkPODashboardP3Gen = new MVCViewLink(referenceName : "Community.Common.AdminDashboard.lnkPODashboardP3Gen"){
+			_lnkPODashboardP3Gen = new MVCViewLink("Community.Common.AdminDashboard.lnkPODashboardP3Gen"){
 						Controller = this,
 						Id = "lnkPODashboardP3Gen",
 						CssClass = "PODashboardLink",

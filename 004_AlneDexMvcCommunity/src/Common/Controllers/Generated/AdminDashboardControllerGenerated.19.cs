@@ -16,23 +16,19 @@ using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Templates;
-using Fenlalio.CommonLibrary.Communication.EmailTemplates.Enumerations;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Binding.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
-using Fenlalio.CommonLibrary.MvcLib.Instrumentation;
 
 using AlneDex.Mvc.Community.Common.Models;
 using Soa = AlneDex.Services.Community.Contracts.Common;
@@ -66,7 +62,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
         #pragma warning disable
 
 #line 33 "Common.AdminDashboard.lnkSupportToolsUsersManagementLinkP3Gen.jcs"
-        StringValueWrapper _2_Text1 = new StringValueWrapper(Locale.GetString("Common.AdminDashboard.lnkSupportToolsUsersManagementLinkP3Gen.Text", "Users Management"));
+        StringValueWrapper _2_Text1 = new StringValueWrapper(GetGlobalSentenceValue("Common.AdminDashboard.lnkSupportToolsUsersManagementLinkP3Gen.Text", "Users Management"));
 
 #line default
 #line hidden
@@ -254,7 +250,7 @@ return false;
         #pragma warning disable
 
 #line 338 "Common.AdminDashboard.lnkSupportToolsPublicityAmendmentManagerLink.jcs"
-        StringValueWrapper _2_Text1 = new StringValueWrapper(Locale.GetString("Common.AdminDashboard.lnkSupportToolsPublicityAmendmentManagerLink.Text", "Publicity Amendment Manager (CD)"));
+        StringValueWrapper _2_Text1 = new StringValueWrapper(GetGlobalSentenceValue("Common.AdminDashboard.lnkSupportToolsPublicityAmendmentManagerLink.Text", "Publicity Amendment Manager (CD)"));
 
 #line default
 #line hidden
@@ -829,10 +825,10 @@ return false;
     protected virtual string GetIndexHyperLink()
     {
       // The result is relative, with no leading slash, for example
-      // "Common/AdminDashboard/Index?Perspective=Admin".
+      // "Common/AdminDashboard/Index?Perspective=Default".
       StringBuilder _builder = new StringBuilder();
       _builder.Append("Common/AdminDashboard/Index");
-      // The perspective is written with its enum name, for example "Admin".
+      // The perspective is written with its enum name, for example "Default".
       _builder.AppendFormat("?{0}={1}", "Perspective", this.Model.CurrentPerspective);
       return _builder.ToString();
     }
@@ -863,12 +859,12 @@ return false;
     /// <returns>The page id.</returns>
     protected override string GetPageId()
     {
-      // With a model, only the Admin perspective gets a page id and other perspectives give null.
+      // With a model, only the Default perspective gets a page id and other perspectives give null.
       // Without a model, the id is returned anyway.
       string _pageId = null;
       if ((this.Model != null))
       {
-        if ((this.Model.CurrentPerspective == AdminDashboardPerspectiveEnum.Admin))
+        if ((this.Model.CurrentPerspective == AdminDashboardPerspectiveEnum.Default))
         {
           _pageId = "12001880";
         }
@@ -887,11 +883,11 @@ return false;
     protected override string GetPackageId()
     {
       // Unlike the page id, the package id is null when there is no model. It is set only for the
-      // Admin perspective.
+      // Default perspective.
       string _packageId = null;
       if ((this.Model != null))
       {
-        if ((this.Model.CurrentPerspective == AdminDashboardPerspectiveEnum.Admin))
+        if ((this.Model.CurrentPerspective == AdminDashboardPerspectiveEnum.Default))
         {
           _packageId = "common.12001880";
         }

@@ -230,7 +230,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                 if((this._spnFenlalioAdmin_MoreOptionsMenuArea.Text is global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
                     System.Collections.Generic.List<object> sentenceArgumentList = new List<object>();
                     global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatWrapping0 = ((global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._spnFenlalioAdmin_MoreOptionsMenuArea.Text));
-                    foreach(global::Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper _argumentList in stringFormatWrapping0.Values) {
+                    foreach(global::Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> _argumentList in stringFormatWrapping0.Values) {
                         // Each format argument becomes a pair of an empty string and its value, so
                         // the list keeps one entry per argument in order. An argument without a
                         // value becomes an empty string rather than being dropped. A value that is

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common.Generated;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.Controllers.Attributes;
 
 namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 {

@@ -8,8 +8,6 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.MetaModels.DataControls;
-using Fenlalio.CommonLibrary.MetaModels.DataModels;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -17,16 +15,13 @@ using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ZipFilesUtil;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 
 
 using AlneDex.Mvc;
 using AlneDex.Mvc.Controllers;
-using AlneDex.Mvc.ViewModels.Models;
 
 using AlneDex.Mvc.Community.Common.Controllers;
-using AlneDex.Mvc.Community.Common.ViewModels;
 using AlneDex.Mvc.Community.Common.Resources;
 
 using Fenlalio.CommonLibrary.Attributes;

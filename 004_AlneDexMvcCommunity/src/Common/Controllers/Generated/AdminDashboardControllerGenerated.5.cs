@@ -11,16 +11,12 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.EventArguments;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Common.Enumerations;
-	using Fenlalio.CommonLibrary.Common.Entities.DataStructures;
 
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.DocumentsManager.Enums;
 
-	using Fenlalio.CommonLibrary.MvcLib.Drawing;
 
 
 
@@ -29,14 +25,12 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 	using AlneDex.CommonBusiness.Mvc.Controllers;
 	using Controllers = AlneDex.Mvc.Community.Common.Controllers;
 	using Controllers2 = AlneDex.Mvc.Community.Common.Controllers.Generated;
-	using Controllers3 = Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
 	using Controllers4 = Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using DTOs = AlneDex.Services.Community.Contracts.DataTransferObjects;
 	using Entities = AlneDex.Services.Community.Contracts.Entities;
 	using Enums = AlneDex.Services.Community.Contracts.Enumerations;
 	using Models = AlneDex.Mvc.Community.Common.Models;
 	using Services = AlneDex.Services.Community.Contracts;
-	using ViewElements = AlneDex.Services.Community.Contracts.ViewElements;
 	using RefDataModels = Fenlalio.ReferenceData.Mvc.Models;		
 	
 	public abstract partial class AdminDashboardControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Common.Models.AdminDashboardModel>

@@ -8,27 +8,19 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ControllerProviders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FilesProvider;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Manual;
-using Fenlalio.CommonLibrary.MvcLib.MasterPageProviders;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SecurityEnums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Utils;
-using AlneDex.Mvc.Community.Common.CustomTypes;
 using AlneDex.Mvc.Community.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.CustomTypes;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Controllers.Generated;
 using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.Common.MasterPages;
 
 namespace AlneDex.Mvc.Community.Common.Controllers.Generated
 {
@@ -51,7 +43,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 StringValueWrapper linkText = new StringValueWrapper("Users Management");
                 // The link goes into _tdMarketplace_MoreOptionsItemsCell, so that cell must be
                 // initialized before this method runs. Otherwise ParentElement is set to null.
-                this._lnkUsersManagementLinkP3Gen = new MVCViewLink(viewElementId:"Community.Common.AdminDashboard.lnkUsersManagementLinkP3Gen") {Controller = this,Id = "lnkUsersManagementLinkP3Gen",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
+                this._lnkUsersManagementLinkP3Gen = new MVCViewLink("Community.Common.AdminDashboard.lnkUsersManagementLinkP3Gen") {Controller = this,Id = "lnkUsersManagementLinkP3Gen",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
             {
                     // The delegate always returns false, so the link opens in the same window.
                     return false;
@@ -105,7 +97,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             {
                 // Unlike the links, the breakline gets a null viewElementId and is identified only
                 // by Id. The Id must stay unique within the cell.
-                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId61 = new MVCViewBreakline(viewElementId:null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId61",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
+                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId61 = new MVCViewBreakline(null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId61",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
             }
         }
         
@@ -126,7 +118,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 StringValueWrapper linkText = new StringValueWrapper("Connect Users Management");
                 // The parent cell must already exist when this runs, or the link is attached to a
                 // null parent.
-                this._lnkConnectUsersManagementLink = new MVCViewLink(viewElementId:"Community.Common.AdminDashboard.lnkConnectUsersManagementLink") {Controller = this,Id = "lnkConnectUsersManagementLink",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
+                this._lnkConnectUsersManagementLink = new MVCViewLink("Community.Common.AdminDashboard.lnkConnectUsersManagementLink") {Controller = this,Id = "lnkConnectUsersManagementLink",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
             {
                     // The link always opens in the same window.
                     return false;
@@ -171,7 +163,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             {
                 // The Id includes the number 7 so it does not collide with the other breaklines in
                 // this cell.
-                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId7 = new MVCViewBreakline(viewElementId:null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId7",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
+                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId7 = new MVCViewBreakline(null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId7",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
             }
         }
         
@@ -191,7 +183,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 // The label "Directory Management" also serves as help text and title.
                 StringValueWrapper linkText = new StringValueWrapper("Directory Management");
                 // The parent cell must be initialized first.
-                this._lnkDirectoryManagementLinkP3Gen = new MVCViewLink(viewElementId:"Community.Common.AdminDashboard.lnkDirectoryManagementLinkP3Gen") {Controller = this,Id = "lnkDirectoryManagementLinkP3Gen",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
+                this._lnkDirectoryManagementLinkP3Gen = new MVCViewLink("Community.Common.AdminDashboard.lnkDirectoryManagementLinkP3Gen") {Controller = this,Id = "lnkDirectoryManagementLinkP3Gen",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
             {
                     // The link always opens in the same window.
                     return false;
@@ -234,7 +226,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             {
                 // The Id includes the number 8 so it stays distinct from the other breaklines in
                 // this cell.
-                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId8 = new MVCViewBreakline(viewElementId:null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId8",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
+                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId8 = new MVCViewBreakline(null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId8",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
             }
         }
         
@@ -253,7 +245,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 // One wrapper supplies help text, title and label.
                 StringValueWrapper linkText = new StringValueWrapper("Company Feedback Management");
                 // The parent cell must exist before this method runs.
-                this._lnkCompanyFeedbackManagementLink = new MVCViewLink(viewElementId:"Community.Common.AdminDashboard.lnkCompanyFeedbackManagementLink") {Controller = this,Id = "lnkCompanyFeedbackManagementLink",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
+                this._lnkCompanyFeedbackManagementLink = new MVCViewLink("Community.Common.AdminDashboard.lnkCompanyFeedbackManagementLink") {Controller = this,Id = "lnkCompanyFeedbackManagementLink",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
             {
                     // The link always opens in the same window.
                     return false;
@@ -294,7 +286,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             if (this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId9 == null)
             {
                 // The Id includes the number 9 to keep it unique within the cell.
-                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId9 = new MVCViewBreakline(viewElementId:null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId9",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
+                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId9 = new MVCViewBreakline(null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId9",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
             }
         }
         
@@ -314,7 +306,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 // controller use CompanyRegistryConfigManagement.
                 StringValueWrapper linkText = new StringValueWrapper("Company Registry Management");
                 // The parent cell must be initialized before this link.
-                this._lnkCompanyRegistryConfigManagementLink = new MVCViewLink(viewElementId:"Community.Common.AdminDashboard.lnkCompanyRegistryConfigManagementLink") {Controller = this,Id = "lnkCompanyRegistryConfigManagementLink",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
+                this._lnkCompanyRegistryConfigManagementLink = new MVCViewLink("Community.Common.AdminDashboard.lnkCompanyRegistryConfigManagementLink") {Controller = this,Id = "lnkCompanyRegistryConfigManagementLink",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
             {
                     // The link always opens in the same window.
                     return false;
@@ -356,7 +348,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             if (this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId15 == null)
             {
                 // The Id includes the number 15 to keep it unique within the cell.
-                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId15 = new MVCViewBreakline(viewElementId:null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId15",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
+                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId15 = new MVCViewBreakline(null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId15",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
             }
         }
         
@@ -376,7 +368,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 // One wrapper supplies help text, title and label.
                 StringValueWrapper linkText = new StringValueWrapper("Companies Management");
                 // The parent cell must already be initialized.
-                this._lnkCompaniesManagementLink = new MVCViewLink(viewElementId:"Community.Common.AdminDashboard.lnkCompaniesManagementLink") {Controller = this,Id = "lnkCompaniesManagementLink",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
+                this._lnkCompaniesManagementLink = new MVCViewLink("Community.Common.AdminDashboard.lnkCompaniesManagementLink") {Controller = this,Id = "lnkCompaniesManagementLink",CssClass = "MoreOptionsLink",ParentElement = this._tdMarketplace_MoreOptionsItemsCell,HelpText = ((IValueWrapper<System.String>)(linkText)),Title = ((IValueWrapper<System.String>)(linkText)),Text = ((IValueWrapper<System.String>)(linkText)),OpenInNewWindow = ((IValueWrapper<System.Boolean>)(new DelegateValueWrapper<System.Boolean>(() => 
             {
                     // The link always opens in the same window.
                     return false;
@@ -417,7 +409,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             if (this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId11 == null)
             {
                 // The Id includes the number 11 to keep it unique within the cell.
-                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId11 = new MVCViewBreakline(viewElementId:null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId11",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
+                this._tdMarketplace_MoreOptionsItemsCellBrkMarketplaceDummyId11 = new MVCViewBreakline(null) {Controller = this,Id = "tdMarketplace_MoreOptionsItemsCell_brkMarketplaceDummyId11",ParentElement = this._tdMarketplace_MoreOptionsItemsCell};
             }
         }
         #endregion

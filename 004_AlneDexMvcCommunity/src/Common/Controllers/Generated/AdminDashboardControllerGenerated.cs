@@ -12,18 +12,10 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcLib.DataItems;
     using Fenlalio.CommonLibrary.MvcLib.Fields;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Element_Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Element_Types;
-    using Fenlalio.CommonLibrary.MvcLib.WebResourcer;
     using Fenlalio.CommonLibrary.Services.Security;
-    using Fenlalio.ReferenceData.Services.Contracts.Reference_Data.Authentication_And_Access;
-    using Fenlalio.ReferenceData.Services.Contracts.Reference_Data.System_Management_Types;
-    using Messages = Fenlalio.CommonLibrary.Common.Messages;
-    using Msgs = Fenlalio.CommonLibrary.Common.Messages.Messages;
     using AlneDex.Mvc.Community.Common.Models;
     
     

@@ -100,6 +100,24 @@ namespace AlneDex.Services.Community.Contracts.Common
             }
         }
 
+        public InitAdminDashboardModelResponseMessage InitAdminDashboardModel(InitAdminDashboardModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.InitAdminDashboardModel", request);
+                return Channel.Service.InitAdminDashboardModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.InitAdminDashboardModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.InitAdminDashboardModel", request);
+            }
+        }
+
         public InitLocationSelectViewModelResponseMessage InitLocationSelectViewModel(InitLocationSelectViewModelRequestMessage request)
         {
             try

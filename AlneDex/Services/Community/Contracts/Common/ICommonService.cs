@@ -27,6 +27,9 @@ namespace AlneDex.Services.Community.Contracts.Common
         InitConfigurationManagementModelResponseMessage InitConfigurationManagementModel(InitConfigurationManagementModelRequestMessage request);
 
         [OperationContract]
+        InitAdminDashboardModelResponseMessage InitAdminDashboardModel(InitAdminDashboardModelRequestMessage request);
+
+        [OperationContract]
         InitLocationSelectViewModelResponseMessage InitLocationSelectViewModel(InitLocationSelectViewModelRequestMessage request);
 
         [OperationContract]

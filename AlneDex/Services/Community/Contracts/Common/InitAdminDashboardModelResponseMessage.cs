@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the response message InitAdminDashboardModelResponseMessage, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Common
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitAdminDashboardModelResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public long? Dummy { get; set; }
+    }
+}
