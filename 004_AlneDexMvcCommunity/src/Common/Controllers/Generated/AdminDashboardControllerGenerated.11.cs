@@ -117,13 +117,13 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                         });
                 // The key "AdCampaignManagement.Index" is the same ControllerName.ActionName pair
                 // as the redirect above. If the trigger target changes, change this key and the
-                // one passed to the second configuration call as well.
+                // one passed to GetAccessConfiguration as well.
                 this.GetServiceActionConfiguration(new string[] {
                             "AdCampaignManagement.Index"
                         }, this._lnkAdCampaignLinkP3Gen);
                 this._lnkAdCampaignLinkP3Gen.ParentElement = this._tdProductManagement_MoreOptionsItemsCell;
                 // This call comes last, after ParentElement is set, so it sees the finished link.
-                this.GetServiceActionConfiguration(new string[] {
+                this.GetAccessConfiguration(new string[] {
                             "AdCampaignManagement.Index"
                         }, this._lnkAdCampaignLinkP3Gen);
             }
@@ -193,7 +193,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                             "AdZoneManagement.Index"
                         }, this._lnkAdZoneManagementLinkP3Gen);
                 this._lnkAdZoneManagementLinkP3Gen.ParentElement = this._tdProductManagement_MoreOptionsItemsCell;
-                this.GetServiceActionConfiguration(new string[] {
+                this.GetAccessConfiguration(new string[] {
                             "AdZoneManagement.Index"
                         }, this._lnkAdZoneManagementLinkP3Gen);
             }
@@ -263,7 +263,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                             "AdTypeManagement.Index"
                         }, this._lnkAdTypeManagementLinkP3Gen);
                 this._lnkAdTypeManagementLinkP3Gen.ParentElement = this._tdProductManagement_MoreOptionsItemsCell;
-                this.GetServiceActionConfiguration(new string[] {
+                this.GetAccessConfiguration(new string[] {
                             "AdTypeManagement.Index"
                         }, this._lnkAdTypeManagementLinkP3Gen);
             }
@@ -333,7 +333,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                             "SkinManagement.Index"
                         }, this._lnkSkinManagementLinkP3Gen);
                 this._lnkSkinManagementLinkP3Gen.ParentElement = this._tdProductManagement_MoreOptionsItemsCell;
-                this.GetServiceActionConfiguration(new string[] {
+                this.GetAccessConfiguration(new string[] {
                             "SkinManagement.Index"
                         }, this._lnkSkinManagementLinkP3Gen);
             }
@@ -403,7 +403,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated {
                             "HelpManagerManagement.Index"
                         }, this._lnkHelpManagerLinkP3Gen);
                 this._lnkHelpManagerLinkP3Gen.ParentElement = this._tdProductManagement_MoreOptionsItemsCell;
-                this.GetServiceActionConfiguration(new string[] {
+                this.GetAccessConfiguration(new string[] {
                             "HelpManagerManagement.Index"
                         }, this._lnkHelpManagerLinkP3Gen);
             }

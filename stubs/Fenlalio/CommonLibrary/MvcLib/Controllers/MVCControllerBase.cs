@@ -425,6 +425,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return actionCodes;
         }
 
+        // The access configuration of an element by the actions it opens (the form another version of the generator calls after the
+        // service action configuration): with no configuration service, the element stays as built.
+        protected void GetAccessConfiguration(string[] actionCodes, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(actionCodes, element);
+        }
+
         // The controller of the screen's service action configurations (the area, controller and action a configured button
         // opens); the framework's configuration service is not here, so no screen has one.
         protected object MVCServiceActionConfigurationsController { get; set; }
