@@ -412,6 +412,25 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Does.Contain("window.location.replace('/Tendering/OpportunityDetail/Index?NoticeUID=CN-2091%2F7%20A&WidgetGuid=5d0c1f9e-8a51-4a5e-9d2a-1c3b4f6e7a80&asPopupView=true')"));
         }
 
+        // The opportunities widget management opens on its last modified widgets; its quick search and the All folder run (the
+        // backend keeps no widget, so none is listed).
+        [Test]
+        public void TheOpportunitiesWidgetManagementSearchesAndOpensItsFolders()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/OpportunitiesWidgetManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Opportunities Widget Management Page").And.Contain("LAST MODIFIED WIDGETS").And.Contain("/Tendering/OpportunitiesWidgetConfiguration/Create"));
+
+            string found = WebApplication.Post("Tendering/OpportunitiesWidgetManagement/QuickSearchAjax?perspective=All&initAction=Index&allWords2Search=harbour&displayAdvancedParams=false", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            Assert.That(found, Does.Contain("SEARCH RESULTS FOR &#39;harbour&#39;").And.Not.Contain("spnMatchingResultWidgetCode_0"));
+
+            string all = WebApplication.Get("Tendering/OpportunitiesWidgetManagement/Folder?folderName=All&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), all);
+            Assert.That(all, Does.Contain("ALL WIDGETS"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

@@ -16,60 +16,42 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Toolkit;
-using Fenlalio.CommonLibrary.MvcLib.Querying;
 using Fenlalio.CommonLibrary.MvcLib.State;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 using System.ServiceModel;
-using System.Structure;
-using Translator.Common.Services;
-using Translator.Common.DataContracts;
 using System.Web.Routing;
 
 using System.Xml.Serialization;
 using System.Configuration;
 
-using WebSecurityLib;
 
-using Roles = Fenlalio.CommonLibrary.Common.CTO.WebSecurity.Contracts.Static.Roles;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.ServicesCommon;
-using ServiceData = Services.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using OpportunitiesWidgetIndexedResultList = AlneDex.Services.Community.Contracts.Tendering.OpportunitiesWidgetIndexedSearchResultListDataContract;
 using ServicesCommon = AlneDex.Mvc.Community.Tendering.Models;
-using ServicesCommon_KeywordModels = Fenlalio.Commonlibrary.Mvc.KeywordArea.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using System.Web.Mvc.Ajax;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Common.Contracts;
 using Fenlalio.CommonLibrary.Common.Data;
 using ServicesDataCommon = AlneDex.Services.Community.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcBase.ModelCommon;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 
 
 using AlneDex.Mvc.Community.Tendering.Helpers;
 
-using ServicesDataContracts = Fenlalio.CommonLibrary.Services.DataContractsCommon;
-using ServicesDataContractsCommon = Fenlalio.CommonLibrary.Services.DataContractsCommon;
 
-using Fenlalio.CommonLibrary.MvcLib.DataContractsCommon.Request;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Kerberos.Contracts.Common.Data;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
-using Fenlalio.Commonlibrary.Mvc.KeywordArea.Models;
 
 
 using MvcBaseAttributes = Fenlalio.CommonLibrary.MvcBase.Attributes;

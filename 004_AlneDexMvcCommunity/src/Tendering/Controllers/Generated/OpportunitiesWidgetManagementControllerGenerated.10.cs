@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.CommonObjects;
 using System;
 using System.Xml.XPath;
 using System.Xml.Xsl;
@@ -13,50 +14,27 @@ using Fenlalio.CommonLibrary.MvcLib.Caching;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
-using Fenlalio.CommonLibrary.MvcLib.DataType;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.Queries;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.CommonLibrary.MvcLib.ModelBindHandlers;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfigurations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composites;
 
 
-using Fenlalio.CommonLibrary.Processes;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Processes.Contracts;
 
 using Fenlalio.CommonLibrary.Commands;
 using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.ModelBase;
-using Fenlalio.CommonLibrary.Commands.Contracts;
 
 using Fenlalio.CommonLibrary.DataAccess;
 
 
 using Fenlalio.CommonLibrary.ViewElements;
-using Fenlalio.CommonLibrary.ViewConfigurations;
 
-using Fenlalio.CommonLibrary.ViewElements.Composites;
-using Fenlalio.CommonLibrary.ViewElements.FilterElements;
-using Fenlalio.CommonLibrary.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.ViewElements.Triggers.Calls.Actions;
-using Fenlalio.CommonLibrary.ViewElements.Triggers.Calls.Constraints;
-using Fenlalio.CommonLibrary.ViewElements.Triggers.Calls.Operators;
-using Fenlalio.CommonLibrary.ViewElements.Triggers.Calls.Parameters;
-using Fenlalio.CommonLibrary.ViewElements.Triggers.Calls.Services;
-using Fenlalio.CommonLibrary.ViewElements.Triggers.Custom;
-using Fenlalio.CommonLibrary.ViewElements.ViewModes;
-using Fenlalio.CommonLibrary.ViewElements.ViewEvents;
-using Fenlalio.CommonLibrary.ViewElements.ViewEvents.Setters;
-using Fenlalio.CommonLibrary.ViewElements.ViewEvents.Getters;
-using Fenlalio.CommonLibrary.ViewElements.ViewEvents.Getters.Queries;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Security;

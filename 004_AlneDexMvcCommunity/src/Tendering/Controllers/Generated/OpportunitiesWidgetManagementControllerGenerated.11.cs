@@ -181,7 +181,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 						// Called once per result item with its row index; builds title, code and
 						// edit cells in that order, which has to match the order of the header
 						// columns.
-						MVCViewGridRowCreator<OpportunitiesWidgetIndexedSearchQueryResultSetModelValueNode> resultListRowCreator = (rowIdxResultList, item) =>
+						MVCViewGridRowCreator<OpportunitiesWidgetIndexedSearchQueryResultSetModelValueNode> resultListRowCreator = new MVCViewGridRowCreator<OpportunitiesWidgetIndexedSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
 							{
 								MVCViewGridRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTr_1;
 								MVCViewGridColumn _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTr_1_tdColWidgetTitle;
@@ -222,7 +222,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 								_TblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTr_1TdcolEditLinkMatchingResultOpportunitiesWidgetManagementPcDetailsLink = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListcolEditcolEditLinkElement(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTr_1_tdcolEdit, item, rowIdxResultList);
 								_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTr_1_tdcolEdit.Elements.Add(_TblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTr_1TdcolEditLinkMatchingResultOpportunitiesWidgetManagementPcDetailsLink);
 								return _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTr_1;
-							};
+							});
 						// Rows come from the MatchingResult collection node through the row
 						// creator; this is set even when the result value is null.
 						this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<OpportunitiesWidgetIndexedSearchQueryResultSetModelValueNode, OpportunitiesWidgetIndexedSearchQueryResultSetModel>(base.Model.MatchingResult, resultListRowCreator);

@@ -8,18 +8,14 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     
     using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Constants;
-    using Fenlalio.CommonLibrary.Contracts.Models;
     using Fenlalio.CommonLibrary.Enumerations;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Factories;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Interfaces.Services;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.CoreAttributes;
     using Fenlalio.CommonLibrary.MvcLib.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Results;
@@ -27,13 +23,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
     using Fenlalio.CommonLibrary.Mvc.Security;
-    using Fenlalio.CommonLibrary.Mvc.Security.Models;
-    using Fenlalio.CommonLibrary.Providers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Mvc.Settings;
     using Fenlalio.CommonLibrary.Services.Proxies;
-    using Fenlalio.CommonLibrary.Environments;
-    using Fenlalio.CommonLibrary.StateService.Contracts;
     using Fenlalio.CommonLibrary.TreeModel;
 
     using Fenlalio.Translator.Services.Contracts;
@@ -113,7 +104,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             };
             // The row value is read only when the row has one; a missing row or code leaves Text
             // null.
-            spnMatchingResultWidgetCode.Text = (item.HasValue && item.Value.WidgetCode.HasValue ? item.Value.WidgetCode : null);
+            spnMatchingResultWidgetCode.Text = (item.HasValue && item.Value.WidgetCode.HasValue ? new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(item.Value.WidgetCode.Value.ToString()) : null);
                         // Format-wrapped text gets the same "data-sentencevalues" attribute as the
                         // title column, with missing values sent as empty strings.
                         if (spnMatchingResultWidgetCode.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)

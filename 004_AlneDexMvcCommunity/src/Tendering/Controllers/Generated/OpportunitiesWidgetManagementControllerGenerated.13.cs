@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Pattern.Combinatorial;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;

@@ -6,17 +6,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Elements;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.CBSettings;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Tabs;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FileUpload;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TreeView;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.Data;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -23,15 +22,11 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using MVCControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase; // needed for the namespace resolution
-using MVCControllerInitializationArgs = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerInitializationArgs; // needed for the namespace resolution
 using Fenlalio.CommonLibrary.MetaModels.Core; // needed for the generated metamodel info
 using Fenlalio.CommonLibrary.MvcLib.Services;
 
-using AlneDex.Mvc.Community.Tendering.ViewHelpers;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Resources;
-using AlneDex.Mvc.Community.Common.ViewHelperExtensions;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -1,24 +1,18 @@
 using Fenlalio.CommonLibrary.MvcLib.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.ModelData;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.Rights;
-using Fenlalio.CommonLibrary.MvcBase.Environment;
 using Fenlalio.CommonLibrary.MvcBase.Menu;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using AlneDex.CommonBusiness.Mvc.Controllers.Management;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Enums;
-using Fenlalio.CommonLibrary.MvcBase.RequirementValidator;
+using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Vortal.ReferenceData.Models;
+using Fenlalio.ReferenceData.Models;
 using System;
 using System.Linq;
 using System.Text;
@@ -189,7 +183,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		protected override String GetHyperLink()
 		{
 			String hyperLink = null;
-			if (((Model != null)&&(Model.InitAction == OpportunitiesWidgetManagementInitActionsEnum.Index)))
+			if (((Model != null)&&(Model.InitAction == OpportunitiesWidgetManagementInitActionEnum.Index)))
 			{
 				hyperLink = GetIndexHyperLink();
 			}

@@ -9,22 +9,17 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.ActionInfo;
-    using Fenlalio.CommonLibrary.MvcBase.Extensions.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.PermissionHelper;
     using Fenlalio.CommonLibrary.MvcLib.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionInfo;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Dashboard;
     
     /// <summary>
     /// Class holding the control logic of MVC controller 'OpportunitiesWidgetManagement'.
     /// </summary>
-    public abstract partial class OpportunitiesWidgetManagementControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel>
+    public abstract partial class OpportunitiesWidgetManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel>
     {
         #region Actions implementation
         protected virtual System.Web.Mvc.ActionResult FolderInternal()

@@ -2,27 +2,16 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Ontology.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Ontology;
 using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.AutogenerationInfrastructure.Context;
-using Fenlalio.CommonLibrary.MvcBase.AutogenerationInfrastructure.Search;
-using Fenlalio.CommonLibrary.MvcBase.AutogenerationInfrastructure;
-using Fenlalio.CommonLibrary.MvcBase.UXInfrastructure.MVCGeneratedBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validators;
-using Fenlalio.CommonLibrary.MvcLib.valueattributes;
-using Fenlalio.CommonLibrary.MvcLib.HTMLRendering.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.HTMLRendering.Components;
-using Fenlalio.CommonLibrary.MvcLib.HTMLRenderingComponents.Components;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.UXInfrastructure.Resolvers;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using System.Web;
 
@@ -30,13 +19,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 public abstract partial class OpportunitiesWidgetManagementControllerGenerated : CommunityManagementControllerBase<OpportunitiesWidgetManagementModel>
 {
-	/// <summary>
-	/// This value is also sent to the service as ControllerScreenCode in the init request.
-	/// </summary>
-	public override string ScreenCode
-	{ 
-		get {return "OpportunitiesWidgetManagement"; } 
-	}
 		/// <summary>
 		/// Copies the service's initial data into the screen model, one field at a time, skipping
 		/// fields the service left empty.

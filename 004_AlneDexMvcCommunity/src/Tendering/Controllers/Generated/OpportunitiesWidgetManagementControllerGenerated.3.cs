@@ -2,29 +2,13 @@
 #region AlneDex.Mvc.Community.Tendering.Controllers.Generated.OpportunitiesWidgetManagementControllerGenerated
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using System.Collections.Generic;
 	using System.Web;
 	using System.Web.SessionState;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Contracts;
 	using Fenlalio.CommonLibrary.Filtering;
-	using AlneDex.Model.Community.Common.Contracts;
-	using AlneDex.Model.Community.Common;
-	using AlneDex.Model.Community.Contracts;
-	using AlneDex.Model.Community.CorporateWidget.Services.Contracts;
-	using AlneDex.Model.Community.Forum.Services.Contracts;
-	using AlneDex.Model.Community.IdealSearch.Services.Contracts;
-	using AlneDex.Model.Community.News.Services.Contracts;
-	using AlneDex.Model.Community.Notification.Services.Contracts;
-	using AlneDex.Model.Community.Platform.Contracts;
-	using AlneDex.Model.Community.Platform.Services.Contracts;
-	using AlneDex.Model.Community.Poll.Services.Contracts;
-	using AlneDex.Model.Community.Sourcing;
-	using AlneDex.Model.Community.SourcingIdeal;
-	using AlneDex.Model.Community.SourcingIdeal.Contracts;
-	using AlneDex.Model.Community.Survey.Services.Contracts;
-	using AlneDex.Model.Community.Tendering.Services.Contracts;
-	using AlneDex.Model.Community.WidgetExpression.Contracts;
 	using AlneDex.Mvc.Community.Common.Controllers;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -33,11 +17,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ServerScripts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.Services.DataContracts.TableFormatting;
-	using Fenlalio.ReferenceData.Model.Language.Services.Contracts;
 	public abstract partial class OpportunitiesWidgetManagementControllerGenerated: CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel>
 	{
 		#region Public Methods

@@ -2,40 +2,19 @@ using System.ComponentModel;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.Annotations;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataManager;
-using Fenlalio.CommonLibrary.Default;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Expressions.Serialization;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.StateObjects;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Types;
-using Fenlalio.CommonLibrary.MvcLib.Types.Context;
-using Fenlalio.CommonLibrary.MvcLib.Types.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSet;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSet.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSet.Containers.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSet.Containers.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSet.Containers.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSet.Painters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSet.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSet.Refreshers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Element.Refreshers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewState;
 using Fenlalio.CommonLibrary.Serialization;
 
 
@@ -44,10 +23,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class OpportunitiesWidgetManagementControllerGenerated:CommunityManagementControllerBase<OpportunitiesWidgetManagementModel>
     {
 
-        /// <summary>
-        /// A MvcViewElement for Community.Tendering.OpportunitiesWidgetManagement.txtAllWords2SearchAdvanced
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
         /// <summary>
         /// A method to initialize a MvcViewElement for Community.Tendering.OpportunitiesWidgetManagement.txtAllWords2SearchAdvanced
@@ -102,10 +77,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         }
 
 
-        /// <summary>
-        /// A MvcViewElement for Community.Tendering.OpportunitiesWidgetManagement.txtTitle
-        /// </summary>
-        protected MVCViewTextBox _txtTitle;
 
         /// <summary>
         /// A method to initialize a MvcViewElement for Community.Tendering.OpportunitiesWidgetManagement.txtTitle
@@ -148,10 +119,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         }
 
 
-        /// <summary>
-        /// A MvcViewElement for Community.Tendering.OpportunitiesWidgetManagement.txtDescription
-        /// </summary>
-        protected MVCViewTextBox _txtDescription;
 
         /// <summary>
         /// A method to initialize a MvcViewElement for Community.Tendering.OpportunitiesWidgetManagement.txtDescription
@@ -196,10 +163,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         }
 
 
-        /// <summary>
-        /// A MvcViewElement for Community.Tendering.OpportunitiesWidgetManagement.txtWidgetCode
-        /// </summary>
-        protected MVCViewTextBox _txtWidgetCode;
 
         /// <summary>
         /// A method to initialize a MvcViewElement for Community.Tendering.OpportunitiesWidgetManagement.txtWidgetCode

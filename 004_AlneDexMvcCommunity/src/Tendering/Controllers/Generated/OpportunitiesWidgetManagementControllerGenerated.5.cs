@@ -14,8 +14,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.AdvancedElements;
-using Fenlalio.CommonLibrary.MvcLib.AdvancedElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -29,43 +27,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <summary>
     /// Controller generated from MVC Controller editor with predefined actions
     /// </summary>
-    public abstract class OpportunitiesWidgetManagementControllerGenerated : CommunityManagementControllerBase<OpportunitiesWidgetManagementModel>
+    public abstract partial class OpportunitiesWidgetManagementControllerGenerated : CommunityManagementControllerBase<OpportunitiesWidgetManagementModel>
 	{
-		private const string AREA_NAME = "Tendering";
 		
 		#region Fields
-		
-        protected MVCViewLookup _lkpCompanyCode;
-        
-        protected MVCViewHidden _hdnCompanyCodeHidden;
-        
-        protected MVCViewTextBox _txtCompanyCodeText;
-        
-        protected MVCViewButton _btnCompanyCodeButton;
 
         #endregion
 
-		/// <summary>
-        /// Controller area name
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
-
-        /// <summary>
-        /// Controller name
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "OpportunitiesWidgetManagement";
-            }
-        }
         
         /// <summary>
         /// Builds the company lookup once per controller instance; later calls do nothing while

@@ -1,20 +1,12 @@
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BootstrapAlert;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BootstrapBreadCrumb;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BootstrapContextIcon;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BootstrapPagination;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BootstrapProgressBar;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BootstrapProgressBar.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BootstrapTable;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BootstrapTabView;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using System;
     using System.Collections.Generic;
     
-    public abstract partial class OpportunitiesWidgetManagementControllerGenerated : AlneDex.Mvc.Community.Core.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel>
+    public abstract partial class OpportunitiesWidgetManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel>
     {
 
         /// <summary>
@@ -164,7 +156,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     {
                         // A format value without a value is sent as an empty string rather than
                         // null, so the attribute always holds one entry per format value.
-                        SentenceValues.Add(new Fenlalio.CommonLibrary.Common.Tuple<string, string>("", (value.HasValue ? value.Value : "")));
+                        SentenceValues.Add(new Fenlalio.CommonLibrary.Tuple<string, string>("", (value.HasValue ? value.Value : "")));
                     }
                     this._btnGoButton.Attributes.Add("data-sentenceValues", Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(SentenceValues));
                 }

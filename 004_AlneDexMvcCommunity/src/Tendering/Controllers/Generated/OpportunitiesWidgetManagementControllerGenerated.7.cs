@@ -4,8 +4,6 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Ribbon;
-using Fenlalio.CommonLibrary.MvcLib.UserDefinedControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 

@@ -11,11 +11,8 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcBase.ViewEngines;
-using Fenlalio.CommonLibrary.MvcLib.FilterAttributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.HtmlControls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -31,8 +28,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Mvc.Community.Controllers.Context;
-using AlneDex.Mvc.Community.AppCache;
 using StarterSTSLib;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

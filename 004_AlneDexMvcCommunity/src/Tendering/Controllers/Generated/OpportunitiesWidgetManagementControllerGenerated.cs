@@ -5,26 +5,12 @@ using System.Collections.Generic;
 using System.Web.Security;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Objects;
-using Fenlalio.CommonLibrary.Services.Invocation;
-using Fenlalio.CommonLibrary.LifeCycle.Deployment;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.PageStructures;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Menus.StandardMenus;
-using Fenlalio.CommonLibrary.MvcLib.CodeGeneration;
-using Fenlalio.CommonLibrary.MvcLib.TransactionalInfo;
-using Fenlalio.CommonLibrary.MvcLib.QueryParameterCalculus;
-using Fenlalio.CommonLibrary.MvcLib.QueryParameterCalculus.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.ExportPanels;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.ReportButtons;
 
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Receiver.Mvc.Extensions;
 
 using AlneDex.Services.Community.Contracts;
-using ALNEDEX_BizTypes = Fenlalio.CommonLibrary.Common.BusinessTypes;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -34,11 +20,8 @@ using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ExtJs;
-using Fenlalio.CommonLibrary.MvcBase.Binding;
 using Fenlalio.CommonLibrary.MvcBase.MetaModel;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Trees.Annotation;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

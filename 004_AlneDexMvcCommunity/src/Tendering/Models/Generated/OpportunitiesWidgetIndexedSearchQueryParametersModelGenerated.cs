@@ -1,11 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.DateTimeHandling;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionIndexProviders;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionValidators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Community.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.Business.BusinessEntities;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 

@@ -1,30 +1,20 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntityFramework;
-using Fenlalio.CommonLibrary.EventManager;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
-using Fenlalio.CommonLibrary.MetaModels.WebControls;
-using Fenlalio.CommonLibrary.MetaModels.WebControls.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Internationalization;
 using System;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using Fenlalio.CommonLibrary.Communication;
 using Fenlalio.CommonLibrary.Configurations;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.WebControls.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationManagement;
 using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.WebControls.Editors;
-using MetaModelsStd = Fenlalio.CommonLibrary.MetaModels.StandardDataContracts;
 using Newtonsoft.Json.Linq;
 using Fenlalio.CommonLibrary;
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated

@@ -10,5 +10,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
     {
         [DataMember]
         public string Name { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
     }
 }

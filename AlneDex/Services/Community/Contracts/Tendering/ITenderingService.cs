@@ -124,5 +124,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request);
+
+        [OperationContract()]
+        OpportunitiesWidgetIndexedSearchResponseMessage OpportunitiesWidgetIndexedSearch(OpportunitiesWidgetIndexedSearchRequestMessage request);
+
+        [OperationContract()]
+        InitOpportunitiesWidgetManagementModelResponseMessage InitOpportunitiesWidgetManagementModel(InitOpportunitiesWidgetManagementModelRequestMessage request);
+
+        [OperationContract()]
+        CUDPPCatalogResponseMessage CUDPPCatalog(CUDPPCatalogRequestMessage request);
+
+        [OperationContract()]
+        PPCatalogGetByIdResponseMessage PPCatalogGetById(PPCatalogGetByIdRequestMessage request);
     }
 }

@@ -708,5 +708,77 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitOpportunitiesWidgetModel", request);
             }
         }
+
+        public virtual OpportunitiesWidgetIndexedSearchResponseMessage OpportunitiesWidgetIndexedSearch(OpportunitiesWidgetIndexedSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.OpportunitiesWidgetIndexedSearch", request);
+                return this.Channel.Service.OpportunitiesWidgetIndexedSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.OpportunitiesWidgetIndexedSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.OpportunitiesWidgetIndexedSearch", request);
+            }
+        }
+
+        public virtual InitOpportunitiesWidgetManagementModelResponseMessage InitOpportunitiesWidgetManagementModel(InitOpportunitiesWidgetManagementModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitOpportunitiesWidgetManagementModel", request);
+                return this.Channel.Service.InitOpportunitiesWidgetManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitOpportunitiesWidgetManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitOpportunitiesWidgetManagementModel", request);
+            }
+        }
+
+        public virtual CUDPPCatalogResponseMessage CUDPPCatalog(CUDPPCatalogRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDPPCatalog", request);
+                return this.Channel.Service.CUDPPCatalog(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDPPCatalog", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDPPCatalog", request);
+            }
+        }
+
+        public virtual PPCatalogGetByIdResponseMessage PPCatalogGetById(PPCatalogGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.PPCatalogGetById", request);
+                return this.Channel.Service.PPCatalogGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.PPCatalogGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.PPCatalogGetById", request);
+            }
+        }
     }
 }

@@ -169,6 +169,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Numbered = Normal,
         Infinity = Pagination,
         // ... and the TSA provider management screen's 0 (its 1 is Extended).
-        Minimal = Normal
+        Minimal = Normal,
+        // ... and the opportunities widget management screen's: its 0 and its 1.
+        NumericButtons = Normal,
+        NumberedSlider = Pagination
     }
 }

@@ -83,6 +83,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the procedure profile catalog management screen's names of the query builder folder (the custom path) and of the
         // standard folder (its reset is the standard one).
         ReportCustom = Custom,
-        ReportDefault = Search
+        ReportDefault = Search,
+        // ... and the opportunities widget management screen's name of the standard folder (its reset is the standard one).
+        Common = Search
     }
 }

@@ -1,0 +1,23 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Community.Contracts.Tendering.OpportunitiesWidgetIndexedSearchOrderParamDataContract.
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The orders of the opportunities widgets search (the values the screens name).</summary>
+    [DataContract]
+    public enum OpportunitiesWidgetIndexedSearchOrderParamDataContract
+    {
+        [EnumMember]
+        RankScoreDesc,
+        [EnumMember]
+        RevDateUpdateDesc,
+        [EnumMember]
+        WidgetTitleOrderAsc,
+        [EnumMember]
+        WidgetTitleOrderDesc,
+        [EnumMember]
+        WidgetCodeOrderAsc,
+        [EnumMember]
+        WidgetCodeOrderDesc
+    }
+}
