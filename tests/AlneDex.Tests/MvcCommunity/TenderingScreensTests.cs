@@ -431,6 +431,24 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(all, Does.Contain("ALL WIDGETS"));
         }
 
+        // The management's bulk delete opens on the widgets it may delete and searches them; a delete with no widget selected is
+        // refused with the screen's warning (the backend keeps no widget to select).
+        [Test]
+        public void TheOpportunitiesWidgetBulkActionAsksForAWidgetToDelete()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/OpportunitiesWidgetManagementBulkAction/Delete?perspective=Delete&initAction=Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("OPPORTUNITIESWIDGETCONFIGS THAT CAN BE DELETED"));
+
+            string found = WebApplication.Post("Tendering/OpportunitiesWidgetManagementBulkAction/QuickSearchAjax?perspective=Delete&allWords2Search=harbour&displayAdvancedParams=false", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(found, Does.Contain("SEARCH RESULTS FOR &#39;harbour&#39;"));
+
+            string body = WebApplication.Post("Tendering/OpportunitiesWidgetManagementBulkAction/DeleteOpportunitiesWidgetConfigs?perspective=Delete", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("OpportunitiesWidgetConfig: select at least one to delete."));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcLib.MVCAttributes;
-using Fenlalio.CommonLibrary.MvcLib.Test;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
@@ -12,9 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Convertor;
 
-using Fenlalio.CommonLibrary.MvcLib.JediDots;
 
 using Fenlalio.CommonLibrary.MvcLib.DataTable;
 
@@ -23,12 +19,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using AlneDex.Mvc.Community.Common.Controllers;
-using AlneDex.Mvc.Community.Toolbox;
-using AlneDex.Mvc.Community.Toolbox.Controllers;
 
-using AlneDex.Mvc.Community.Toolbox.Models;
-using AlneDex.Mvc.Community.Toolbox.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Displayers;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 

@@ -4,33 +4,22 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.Exceptions;
-    using AlneDex.CommonBusiness.Globals;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.Binders;
-    using Fenlalio.CommonLibrary.MapperLib;
-    using Fenlalio.CommonLibrary.Messaging;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.ActionsManager;
     using Fenlalio.CommonLibrary.MvcBase.Widgets;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Actions;
     using Fenlalio.CommonLibrary.MvcLib.Binders;
-    using Fenlalio.CommonLibrary.MvcLib.ClientActions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ModelValidator;
-    using Fenlalio.CommonLibrary.MvcLib.Modules.VxtLocalization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.AttributeBuilders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Multiple;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripting;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styling;
     using Fenlalio.CommonLibrary.MvcLib.ViewRenderer;
     using Fenlalio.CommonLibrary.MvcLib.Widgets;
@@ -40,9 +29,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Views;
     using Services_Community_Contracts = AlneDex.Services.Community.Contracts;
-    using Services_Community_DTO = AlneDex.Services.Community.Contracts.DTO;
 
-    public abstract partial class OpportunitiesWidgetManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementBulkActionModel>
+    public abstract partial class OpportunitiesWidgetManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the title span for one result-list row and links the row's Title field to it.
@@ -134,7 +122,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 
                 ParentElement = colWidgetCodeColumn,
             };
-            returnValue.Text = (item.HasValue && item.Value.WidgetCode.HasValue ? item.Value.WidgetCode : null);
+            returnValue.Text = (item.HasValue && item.Value.WidgetCode.HasValue ? new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(item.Value.WidgetCode.Value.ToString()) : null);
             if (returnValue.Text is StringFormatValueWrapper)
             {
                 var s7 = new List<object>();

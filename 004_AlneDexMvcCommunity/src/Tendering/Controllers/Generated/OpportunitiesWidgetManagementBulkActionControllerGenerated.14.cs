@@ -15,16 +15,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Biscuits;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.LocalActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Columns.SearchComponents;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Community.Tendering.Models;
 

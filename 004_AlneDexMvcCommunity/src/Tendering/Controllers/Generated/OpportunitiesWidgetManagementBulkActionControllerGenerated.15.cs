@@ -3,9 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Security;
 using System.Web.Mvc;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Common.CustomGeneratedCode;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Util;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.Extensions;
 using System.Web.Routing;
@@ -14,12 +12,9 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System.Web;
-using Fenlalio.CommonLibrary.DocumentsManager.Business;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
-using AlneDex.Mvc.Community.Tendering.Models.BaseModels;
 
-using AlneDex.Mvc.Community.Tendering.Models.Grid;
 
 #pragma warning disable CS0618
 

@@ -12,15 +12,11 @@ using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewDataModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.DataContracts;
-using Fenlalio.Translator.Services.Contracts.Enums;
-using Fenlalio.Translator.Services.Contracts.ValueMapping;
-using Fenlalio.Translator.Services.Contracts.ValueMapping.Base;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.CommonBusiness.Mvc;
@@ -156,7 +152,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         }
 
         /// <summary>
-        /// Only the Default init action gets a link. Any other init action, or a missing model,
+        /// Only the Delete init action (the screen's default) gets a link. Any other init action, or a missing model,
         /// returns null.
         /// </summary>
         protected  override string GetHyperLink()
@@ -165,7 +161,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             
             if (Model != null)
             {
-                if (Model.InitAction == InitActionEnum.Default)
+                if (Model.InitAction == OpportunitiesWidgetManagementBulkActionInitActionEnum.Delete)
                 {
                     hyperLink = GetDeleteHyperLink();
                 }

@@ -8,103 +8,15 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UiModel;
-using Fenlalio.CommonLibrary.MvcModel.Menu;
-using Fenlalio.CommonLibrary.MvcModel.Message;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcModel.Pagination;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunitiesWidgetManagementBulkActionControllerGenerated : CommunityManagementControllerBase<OpportunitiesWidgetManagementBulkActionModel>
     {
-        /// <summary>
-        /// Bound action arguments are kept in fields so the Process...BoundArguments methods, which
-        /// take no parameters, can copy them into the model. ASP.NET MVC creates a new controller
-        /// per request, so these values do not carry over between requests.
-        /// </summary>
-        private OpportunitiesWidgetManagementBulkActionPerspectiveEnum? _currentPerspective;
-        /// <summary>
-        /// The ResultListGoToPage group is read only by ProcessResultListGoToPageBoundArguments.
-        /// </summary>
-        private String _resultListGoToPageAllWords2Search;
-        private Int32? _resultListGoToPagePageNumber;
-        private Int64? _resultListGoToPageStartIdx;
-        private Int64? _resultListGoToPageEndIdx;
-        private Int32? _resultListGoToPageCurrentPagingStyle;
-        private Boolean? _resultListGoToPageDisplayAdvancedParams;
-        private OpportunitiesWidgetIndexedSearchOrderParamDataContract? _resultListGoToPageOrderParam;
-        private Boolean? _resultListGoToPageSearchExecuted;
-        private String _resultListGoToPageTitle;
-        private String _resultListGoToPageDescription;
-        private String _resultListGoToPageWidgetCode;
-        private String _resultListGoToPageCompanyCode;
-        private String _resultListGoToPageCompanyCodeText;
-        private String _resultListGoToPageMarketCode;
-        private String _resultListGoToPageProcedureProfileName;
-        /// <summary>
-        /// Set by SaveSearchAjax, but ProcessSaveSearchAjaxBoundArguments does not copy it into the
-        /// model.
-        /// </summary>
-        private String _saveSearchAjaxPopupModelKey;
-        private String _saveSearchAjaxAllWords2Search;
-        private Int32? _saveSearchAjaxPageNumber;
-        private Int64? _saveSearchAjaxStartIdx;
-        private Int64? _saveSearchAjaxEndIdx;
-        private Int32? _saveSearchAjaxCurrentPagingStyle;
-        private Boolean? _saveSearchAjaxDisplayAdvancedParams;
-        private OpportunitiesWidgetIndexedSearchOrderParamDataContract? _saveSearchAjaxOrderParam;
-        private Boolean? _saveSearchAjaxSearchExecuted;
-        private String _saveSearchAjaxTitle;
-        private String _saveSearchAjaxDescription;
-        private String _saveSearchAjaxWidgetCode;
-        private String _saveSearchAjaxCompanyCode;
-        private String _saveSearchAjaxCompanyCodeText;
-        private String _saveSearchAjaxMarketCode;
-        private String _saveSearchAjaxProcedureProfileName;
-        private String _quickSearchAjaxAllWords2Search;
-        private Boolean? _quickSearchAjaxDisplayAdvancedParams;
-        private String _advancedSearchAjaxAllWords2Search;
-        private Int32? _advancedSearchAjaxPageNumber;
-        private Int64? _advancedSearchAjaxStartIdx;
-        private Int64? _advancedSearchAjaxEndIdx;
-        private Int32? _advancedSearchAjaxCurrentPagingStyle;
-        private Boolean? _advancedSearchAjaxDisplayAdvancedParams;
-        private OpportunitiesWidgetIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-        private Boolean? _advancedSearchAjaxSearchExecuted;
-        private String _advancedSearchAjaxTitle;
-        private String _advancedSearchAjaxDescription;
-        private String _advancedSearchAjaxWidgetCode;
-        private String _advancedSearchAjaxCompanyCode;
-        private String _advancedSearchAjaxCompanyCodeText;
-        private String _advancedSearchAjaxMarketCode;
-        private String _advancedSearchAjaxProcedureProfileName;
-
-        /// <summary>
-        /// Full view path used whenever an action falls back to rendering the whole page.
-        /// </summary>
-        public override string ViewName
-        {
-            get
-            {
-                return "~/Tendering/Views/OpportunitiesWidgetManagementBulkAction.aspx";
-            }
-        }
-
-        /// <summary>
-        /// Gets the name of the screen in the system
-        /// </summary>
-        public override string ScreenCode
-        {
-            // Also used as the prefix of the credit key charged after a successful action.
-            get
-            {
-                return "OpportunitiesWidgetManagementBulkAction";
-            }
-        }
 
         /// <summary>
         /// Copies every bound value, including nulls, over the model. A missing argument clears the

@@ -139,7 +139,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         }
         PerformSearch(false);
         InitializeFieldsPartial();
-        RefreshMatchingResultsGrid();
+        RefreshMatchingResultsGrid(0);
         _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text = new StringValueWrapper();
         // The search text is added to the quick-search title after an opening parenthesis. The
         // closing part is left to later output.
@@ -165,7 +165,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         }
         PerformSearch(false);
         InitializeFieldsPartial();
-        RefreshMatchingResultsGrid();
+        RefreshMatchingResultsGrid(0);
         // The quick-search title is cleared so that only the advanced title applies after an
         // advanced search.
         _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
@@ -228,7 +228,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         Model.SearchExecuted.Value = false;
         InitializeFieldsPartial();
         ResetSearchWidget();
-        RefreshMatchingResultsGrid();
+        RefreshMatchingResultsGrid(0);
         SetUpGridTitle();
         WriteFieldsPartial();
         return new EmptyResult();
@@ -252,7 +252,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			client.CUDOpportunitiesWidgetConfig(CUDMessage);
         };
 
-        ActionResult result = InvokeMultipleOpportunitiesWidgetConfigService(serviceInvoker, BuildEntitiesSuccessMessages("Community.Tendering.OpportunitiesWidgetConfig", "OpportunitiesWidgetConfig", BuildEntitiesSuccessMessagesType.Delete), BuildBulkActionsWarningMessage("Community.Tendering.OpportunitiesWidgetConfig", "OpportunitiesWidgetConfig", BulkActionWarningMessageType.Delete));
+        ActionResult result = InvokeMultipleOpportunitiesWidgetConfigService(serviceInvoker, BuildEntitiesSuccessMessages("Community.Tendering.OpportunitiesWidgetConfig", "OpportunitiesWidgetConfig", Fenlalio.CommonLibrary.MvcLib.Controllers.ActionsTypesEnum.DELETE), BuildBulkActionsWarningMessage("Community.Tendering.OpportunitiesWidgetConfig", "OpportunitiesWidgetConfig", Fenlalio.CommonLibrary.MvcLib.Controllers.ActionsTypesEnum.DELETE));
         return result;
     }
     

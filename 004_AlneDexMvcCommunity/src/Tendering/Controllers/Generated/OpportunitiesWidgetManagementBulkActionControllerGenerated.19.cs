@@ -4,48 +4,29 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Base.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Methods;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CustomProperties;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.InstanceValidation;
 using Fenlalio.CommonLibrary.MvcLib.Modals;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Collections;
-using Fenlalio.CommonLibrary.ReferenceData.Contracts.Qualifiers;
-using Fenlalio.CommonLibrary.Resourcing.Messages;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Common;
-using Fenlalio.Translator.Mvc.Methods;
 using Fenlalio.Receiver.Common;
-using Fenlalio.Receiver.Services.Contracts.IntegrationMapper;
-using AlneDex.Archive.Common.Client;
 using AlneDex.Archive.Client.Helpers;
-using AlneDex.Archive.Util;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Contracts;
-using AlneDex.Archive.Contracts.Configuration;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Extensions.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Graph.Help;
-using AlneDex.ReferenceData.Mvc.Graph.Services;
-using AlneDex.ReferenceData.Mvc.Instances.Services;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CertificateValidator.Client.Helper;
-using AlneDex.CertificateValidator.Common.Exceptions;
 using AlneDex.Services.Community.Contracts.Tendering;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -57,30 +38,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// </summary> 
     public abstract partial class OpportunitiesWidgetManagementBulkActionControllerGenerated : CommunityManagementControllerBase<OpportunitiesWidgetManagementBulkActionModel>
     {
-        private OpportunitiesWidgetManagementBulkActionPerspectiveEnum? _currentPerspective;
-        private String _advancedSearchAjaxAllWords2Search;
-        private Int32? _advancedSearchAjaxPageNumber;
-        private Int64? _advancedSearchAjaxStartIdx;
-        private Int64? _advancedSearchAjaxEndIdx;
-        private Int32? _advancedSearchAjaxCurrentPagingStyle;
-        private Boolean? _advancedSearchAjaxDisplayAdvancedParams;
-        private OpportunitiesWidgetIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-        private Boolean? _advancedSearchAjaxSearchExecuted;
-        private String _advancedSearchAjaxTitle;
-        private String _advancedSearchAjaxDescription;
-        private String _advancedSearchAjaxWidgetCode;
-        private String _advancedSearchAjaxCompanyCode;
-        private String _advancedSearchAjaxCompanyCodeText;
-        private String _advancedSearchAjaxMarketCode;
-        private String _advancedSearchAjaxProcedureProfileName;
-    
-    
 		#region Fields and properties
-
-        public override string ScreenCode
-        {
-            get { return null; }
-        }
 	
         #endregion
     
@@ -126,7 +84,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 if (!_currentPerspective.HasValue)
                     _currentPerspective = perspective;
                 InitializeModel(false);
-				Model.CurrentPageName = GetScreenLabelSentenceValue(ScreenCode, "OpportunitiesWidgetConfig Bulk Action");
+				Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "OpportunitiesWidgetConfig Bulk Action"));
             } 
             // This runs before the sort block, so a non-blank sort has the final say over the
             // order param.
@@ -176,7 +134,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // The response is used only after the proxy's using block has ended.
                 FillModel(message);
 				// This is assigned after FillModel, so this label is the value left on the model.
-				Model.CurrentPageName = GetScreenLabelSentenceValue(ScreenCode, "OpportunitiesWidgetConfig Bulk Action");
+				Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "OpportunitiesWidgetConfig Bulk Action"));
             }			
 		}
         #endregion

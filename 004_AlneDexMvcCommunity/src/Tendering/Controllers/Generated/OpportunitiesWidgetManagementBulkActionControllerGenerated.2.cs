@@ -1,17 +1,14 @@
-using AlneDex.Mvc.Community.Presentation.Widgets;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Crud;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TypeAddOns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.Translator.Services.Contracts.DataContracts;
 using System.Web.Mvc;
@@ -21,59 +18,16 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Microkernel;
-using Fenlalio.CommonLibrary.Microkernel.Core;
-using Fenlalio.CommonLibrary.Pagination.Configuration;
 using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.Security;
 using AlneDex.CommonBusiness.Mvc;
 using System.Web;
-using AlneDex.CommonBusiness.Mvc.Models.Filters;
 using AlneDex.ReferenceData.Mvc.Client;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-	public abstract partial class OpportunitiesWidgetManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementBulkActionModel>
+	public abstract partial class OpportunitiesWidgetManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementBulkActionModel>
 	{
-		private const string AREA_NAME = "Tendering";
-		
-
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTable;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowTop;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowTopTdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDelete;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddle;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowBottom;
-
-		/// <summary>
-		/// Filled on first use and then reused.
-		/// </summary>
-		private List<String> availableScreenCodes;
-		public override string ReleaseName
-		{
-			get
-			{
-				return RELEASE_NAME;
-			}
-		}
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-		public override string ControllerName
-		{
-			get
-			{
-				return "OpportunitiesWidgetManagementBulkAction";
-			}
-		}
 
 		
 

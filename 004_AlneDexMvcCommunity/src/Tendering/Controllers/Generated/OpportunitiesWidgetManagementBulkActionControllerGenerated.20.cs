@@ -1,34 +1,20 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Querybuilder.Contracts;
-using Fenlalio.CommonLibrary.QueryBuilder.Models;
-using Fenlalio.CommonLibrary.ServiceModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.WidgetFramework;
-using Fenlalio.CommonLibrary.MvcBase.WidgetFramework.Controls;
-using Fenlalio.CommonLibrary.MvcBase.WidgetFramework.Controls.Buttons;
-using Fenlalio.CommonLibrary.MvcBase.WidgetFramework.Controls.Reporting;
-using Fenlalio.CommonLibrary.MvcBase.WidgetFramework.Controls.Reporting.Pagers;
-using Fenlalio.CommonLibrary.MvcBase.WidgetFramework.Models;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Details;
 
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Enums;
-using AlneDex.Services.Community.Contracts.Tendering.Requests;
-using AlneDex.Services.Community.Contracts.Tendering.Responses;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -6,28 +6,15 @@ using System.Web.Routing;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SOAHost;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPresentation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Group;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Images;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Linking;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuSitemap;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.New;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageLayout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scriptable;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Specialised;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewGroups.Dialog;
-using Repeater = Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPresentation.Repeater;
-using Fenlalio.CommonLibrary.MvcLib.Resolvable;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -37,15 +24,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class OpportunitiesWidgetManagementBulkActionControllerGenerated : CommunityManagementControllerBase<OpportunitiesWidgetManagementBulkActionModel>
     {
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         /// <summary>
         /// Builds the initial search from the same model criteria that later searches use, so the
         /// first load matches a manual search.
@@ -53,7 +31,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         protected virtual void FillInitModelRequestMessage(AlneDex.Services.Community.Contracts.Tendering.InitOpportunitiesWidgetManagementBulkActionModelRequestMessage req)
         {
             req.InitialSearchParameters = new AlneDex.Services.Community.Contracts.Tendering.OpportunitiesWidgetIndexedSearchQueryParametersDataContract();
-            string crntPerspective = Model.CurrentPerspective;
+            string crntPerspective = Model.CurrentPerspective.ToString();
             FillQueryParameters(req.InitialSearchParameters);
         }
 
@@ -253,7 +231,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     queryPrms.ProcedureProfileName = Model.SearchCriteria.Value.ProcedureProfileName.Value;
                 }
             }
-            string crntPers = Model.CurrentPerspective;
+            string crntPers = Model.CurrentPerspective.ToString();
             queryPrms.OrderParam = Model.SearchCriteria.Value.OrderParam.Value;
             // HasValue tells apart a bound that was never set, which gets a default, from one
             // explicitly nulled, which is sent as null.

@@ -15,112 +15,32 @@ using System.Net.Mail;
 using System.IO.Compression;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities;
 using Fenlalio.CommonLibrary.DocumentsManager.Services;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ControllerContext;
-using Fenlalio.CommonLibrary.MvcLib.ControllerLogicExtension;
-using Fenlalio.CommonLibrary.MvcLib.ControllerLogicSimulators;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.IndexedSearch;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.ServiceClientWrapper;
-using Fenlalio.CommonLibrary.MvcLib.StringMessages;
-using Fenlalio.CommonLibrary.MvcLib.Text;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeNodeValues;
 using Fenlalio.CommonLibrary.MvcLib.Urls;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlFactories.ControlFieldFactories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DisplayRuleExecuters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EnabledRuleExecuters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Presentation;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Catalog;
 using Fenlalio.Translator.Mvc.Attributes;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlFactories.CustomViewFactories.ModelBindingStatements.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlFactories.CustomViewFactories.ModelBindingStatements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlFactories.CustomViewFactories;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlFactories.DynamicViewFactories.CustomRendering;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlFactories.DynamicViewFactories.LayoutPartials;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlFactories.DynamicViewFactories;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlFactories;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.AjaxDynamicList;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.HTML.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.HTML.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.HTML;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataProviders.AjaxDynamicListDataProviderContainer;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataProviders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.ActionLinks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Media.MediaBrowsers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.AJAXPagedList;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Attributtes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.AutoComplete;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Buttons.Management;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Checks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.CustomView;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Date;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.DynamicView;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Editors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Graphics;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Grids.FileGrids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.ListManagement;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Miscelaneous;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Native;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Selects;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.StepWizard.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.StepWizard;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.SuggestionManagement;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.TabGroup;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Texts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.TreeView;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Widget.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.Widget;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Controls.WYSIWYG;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.DynamicControls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Layout;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.Rules;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.ViewContainers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.ViewModifiers.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.ViewModifiers.Rules;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.ViewModifiers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.ViewModifiers.ActionLinks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.ViewModifiers.Wizards;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definition.ViewModifiers.WYSIWYG;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewContainers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewContainers.Factories.Message;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewContainers.Factories.PartialView;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewContainers.Factories;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModifiers.ActionLinks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModifiers.Rules;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModifiers.Wizards;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModifiers.WYSIWYG;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DocumentView;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ListManagement.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ListManagement;
     public abstract partial class OpportunitiesWidgetManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementBulkActionModel >
     {
 #region Enums
@@ -519,7 +439,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
     /// <summary>
     /// Controller related to OpportunitiesWidgetManagementBulkActionController managment
     /// </summary>
-    public class OpportunitiesWidgetManagementBulkActionController : AlneDex.Mvc.Community.Tendering.Controllers.Generated.OpportunitiesWidgetManagementBulkActionControllerGenerated
+    public partial class OpportunitiesWidgetManagementBulkActionController : AlneDex.Mvc.Community.Tendering.Controllers.Generated.OpportunitiesWidgetManagementBulkActionControllerGenerated
     {
     }
 }

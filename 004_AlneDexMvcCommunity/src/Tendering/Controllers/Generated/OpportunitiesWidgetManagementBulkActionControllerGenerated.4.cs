@@ -1,21 +1,15 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Mappers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.JsonClasses;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mappers.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurators;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using StarterSTSLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs.ConfigurationObjects;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs.ResultObjects;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Patterns;
 using Newtonsoft.Json;
@@ -26,7 +20,6 @@ using System.Web;
 using System.Web.Routing;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
-using AlneDex.Services.Community.Tendering.DataContracts;
 
 
 

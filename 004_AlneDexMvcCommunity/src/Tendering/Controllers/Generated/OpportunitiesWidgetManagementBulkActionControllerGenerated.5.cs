@@ -6,17 +6,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.AppCheck;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.RequestHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.History;
-using Fenlalio.CommonLibrary.MvcLib.History.Service;
-using Fenlalio.CommonLibrary.Models.Validation;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -25,32 +20,20 @@ using Fenlalio.Receiver.Services.Contracts;
 
 using AlneDex.Services.Community.Contracts;
 
-using Fenlalio.CommonLibrary.MvcBase.History;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.ActivityAudit.Models;
 
 using AlneDex.CommonBusiness.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-	public abstract class OpportunitiesWidgetManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementBulkActionModel>
+	public abstract partial class OpportunitiesWidgetManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementBulkActionModel>
 	{
 		#region Name properties
-		
-					private const string AREA_NAME = "Tendering";
-
-		public override string AreaName { get { return "Tendering"; } }
-		public override string ControllerName { get { return "OpportunitiesWidgetManagementBulkAction"; } }
 		#endregion
-
 		#region Particular element route initialization methods
 		#region Element field declarations
-				protected MVCViewLookup _lkpCompanyCode;
-		protected MVCViewHidden _hdnCompanyCodeHidden;
-		protected MVCViewTextBox _txtCompanyCodeText;
-		protected MVCViewButton _btnCompanyCodeButton;
 		#endregion
 
 		#region Element lkpCompanyCode
@@ -130,8 +113,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					// These keys are named "HiddenValue" and "TextValue" to match the lookup's own
 					// HiddenValue and text properties; renaming them on one side only breaks that
 					// match.
-					column.DataKeyValues.Add("HiddenValue", ((Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.KeyValuePairModelGenerated)item.Value).Key);
-					column.DataKeyValues.Add("TextValue", ((Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.KeyValuePairModelGenerated)item.Value).Value);
+					column.DataKeyValues.Add("HiddenValue", ((Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModel)item.Value).Key);
+					column.DataKeyValues.Add("TextValue", ((Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModel)item.Value).Value);
         	row.Columns.Add(column);
 					#region Element spnOpportunitiesWidgetCompanyLookup
 					// The row index is passed on so that each suggestion span gets an id unique
@@ -286,7 +269,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					Controller = this, 
 					Id = string.Format("spnspnOpportunitiesWidgetCompanyLookup_{0}", rowIdxCompanyCodeAutoComplete),
 					ParentElement = parent,
-					Text = item.HasValue && ((Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.KeyValuePairModelGenerated)item.Value).Value.HasValue ? ((Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.KeyValuePairModelGenerated)item.Value).Value: null
+					Text = item.HasValue && ((Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModel)item.Value).Value.HasValue ? ((Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModel)item.Value).Value: null
 				};
 				if (spnOpportunitiesWidgetCompanyLookup.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatWrapper) 
         {

@@ -7,12 +7,8 @@ using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.Models.Structures;
 using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.Common.Types.Attributes.Common;
-using Fenlalio.CommonLibrary.Common.Types.Attributes.SearchCriteria;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MasterDataModel.Commons;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -20,8 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.DTO.Community.Commons.MasterData;
-using Fenlalio.CommonLibrary.Services.Contracts.Master_Data;
 
 #endregion
 

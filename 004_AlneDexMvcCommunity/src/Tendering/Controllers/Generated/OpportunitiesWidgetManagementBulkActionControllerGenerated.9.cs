@@ -12,9 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Generic;
-using Fenlalio.CommonLibrary.Services.Contracts.ServicesConfiguration;
-using Fenlalio.ReferenceData.Domain;
-using Fenlalio.ReferenceData.Domain.Fields.Common;
 using Fenlalio.ReferenceData.Mvc;
 
 

@@ -136,5 +136,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         PPCatalogGetByIdResponseMessage PPCatalogGetById(PPCatalogGetByIdRequestMessage request);
+
+        [OperationContract()]
+        InitOpportunitiesWidgetManagementBulkActionModelResponseMessage InitOpportunitiesWidgetManagementBulkActionModel(InitOpportunitiesWidgetManagementBulkActionModelRequestMessage request);
+
+        [OperationContract()]
+        CUDOpportunitiesWidgetConfigResponseMessage CUDOpportunitiesWidgetConfig(CUDOpportunitiesWidgetConfigRequestMessage request);
     }
 }

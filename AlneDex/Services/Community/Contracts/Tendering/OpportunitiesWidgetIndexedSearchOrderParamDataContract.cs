@@ -18,6 +18,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         WidgetCodeOrderAsc,
         [EnumMember]
-        WidgetCodeOrderDesc
+        WidgetCodeOrderDesc,
+        // The names the bulk action's grid headers post and read the same orders under ("Title" or "WidgetCode" and the direction).
+        titleAsc = WidgetTitleOrderAsc,
+        titleDesc = WidgetTitleOrderDesc,
+        widgetCodeAsc = WidgetCodeOrderAsc,
+        widgetCodeDesc = WidgetCodeOrderDesc
     }
 }

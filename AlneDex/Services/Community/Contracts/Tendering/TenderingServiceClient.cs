@@ -780,5 +780,41 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.PPCatalogGetById", request);
             }
         }
+
+        public virtual InitOpportunitiesWidgetManagementBulkActionModelResponseMessage InitOpportunitiesWidgetManagementBulkActionModel(InitOpportunitiesWidgetManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitOpportunitiesWidgetManagementBulkActionModel", request);
+                return this.Channel.Service.InitOpportunitiesWidgetManagementBulkActionModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitOpportunitiesWidgetManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitOpportunitiesWidgetManagementBulkActionModel", request);
+            }
+        }
+
+        public virtual CUDOpportunitiesWidgetConfigResponseMessage CUDOpportunitiesWidgetConfig(CUDOpportunitiesWidgetConfigRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDOpportunitiesWidgetConfig", request);
+                return this.Channel.Service.CUDOpportunitiesWidgetConfig(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDOpportunitiesWidgetConfig", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDOpportunitiesWidgetConfig", request);
+            }
+        }
     }
 }

@@ -172,6 +172,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Minimal = Normal,
         // ... and the opportunities widget management screen's: its 0 and its 1.
         NumericButtons = Normal,
-        NumberedSlider = Pagination
+        NumberedSlider = Pagination,
+        // ... and its bulk action's 0 (its 1 is Slider).
+        Digits = Normal
     }
 }

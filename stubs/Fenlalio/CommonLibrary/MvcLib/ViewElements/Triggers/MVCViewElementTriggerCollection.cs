@@ -10,5 +10,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
             return this[index];
         }
+
+        // Runs the action on each trigger of the type (e.g. adds an argument to the event's call action triggers).
+        public void Evaluate<T>(System.Action<T> action) where T : MVCViewElementTrigger
+        {
+            foreach (MVCViewElementTrigger trigger in this)
+                if (trigger is T)
+                    action((T)trigger);
+        }
     }
 }
