@@ -177,6 +177,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NextPrevious = Pagination,
         // ... and the administrative users management screen's: its 0 and its 1.
         PaginatorControl = Normal,
-        PagingBarWithPageSizeSelection = Pagination
+        PagingBarWithPageSizeSelection = Pagination,
+        // ... and the opportunities widget management screen's: its 0 and its 1.
+        NumericButtons = Normal,
+        NumberedSlider = Pagination,
+        // ... and its bulk action's 0 (its 1 is Slider).
+        Digits = Normal
     }
 }

@@ -89,6 +89,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         CustomContent = Custom,
         ManagementQuickSearch = Search,
         // ... and the administrative users management screen's name of the folder a user saves (the standard reset).
-        USER_FOLDER = Search
+        USER_FOLDER = Search,
+        // ... and the opportunities widget management screen's name of the standard folder (its reset is the standard one).
+        Common = Search
     }
 }
