@@ -5,7 +5,8 @@ namespace AlneDex.Tests.MvcCommunity
     using NUnit.Framework;
 
     // Part 004's Certificatekb area in the web application: its test page (the ping of the Community Certificatekb service, whose backend is the
-    // service host's plain stand-in), the EldeDex logging and the recognized certificate managements and the certificates' bulk action.
+    // service host's plain stand-in), the EldeDex logging and the recognized certificate managements, the certificates' bulk action
+    // and the generic data edit of a recognized certificate.
     [TestFixture]
     public class CertificatekbScreensTests
     {
@@ -85,6 +86,34 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("RecognizedCertificate: select at least one to activate.", refused);
             StringAssert.DoesNotContain("the operation was successful", refused);
+        }
+
+        // The generic data edit opens on a new certificate with the certificate types to choose; its Next refuses the empty form with
+        // the validator's own messages and takes a filled one (the form comes back with its values and no message).
+        [Test]
+        public void TheGenericDataEditValidatesTheCertificateOnNext()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateGenericDataEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create New Recognized Certificate - Generic Data", page);
+            StringAssert.Contains("<option value=\"1\">", page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            string refused = WebApplication.Post("Certificatekb/RecognizedCertificateGenericDataEdit/Next", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Reference", refused);
+            StringAssert.Contains("Fix this node.SignDocuments", refused);
+
+            string form = key + "&txtReference=RC-7&txtName=Acme+Root&selCertificateType=1";
+            foreach (string radio in new[] { "RegisterUser", "RegisterCompany", "AuthenticateUser", "SignDocuments", "SignDocumentsWithRepresentation", "DataEncryption" })
+                form += "&rdbg" + radio + "=true";
+            foreach (string check in new[] { "SecureEmail", "ClientAuthentication", "ServerAuthentication", "CodeSigning", "CertificateSigning", "OffLineCRLSigning", "CRLSigning", "DigitalSignature", "KeyAgreement", "NonRepudiation", "DocumentSigning", "KeyEncipherment" })
+                form += "&chk" + check + "=false";
+            string taken = WebApplication.Post("Certificatekb/RecognizedCertificateGenericDataEdit/Next", form, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), taken);
+            StringAssert.DoesNotContain("Fix this node", taken);
+            StringAssert.Contains("value=\"RC-7\"", taken);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
 	/// <summary>
 	/// Adapter to Models from ContractModels
 	/// </summary>
-	public static class CertificatekbModelsAdapter
+	public static partial class CertificatekbModelsAdapter
 	{ 
 	/// <summary>
 	/// Transforms EldeDexLoggingModelValueNodeCollectionValueNode to CUDList
@@ -87,7 +87,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
 	{
 		// The new NodeBase and the two Transform overloads are passed to the shared helper, which
 		// maps the returned change list back onto the page list.
-		return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<EldeDexLoggingModelValueNode>(), Transform, Transform);
+		return ModelsAdapterHelper.TransformLists<EldeDexLoggingCUDListDataContract, EldeDexLoggingCreateDataContract, EldeDexLoggingUpdateDataContract, EldeDexLoggingModelValueNode, EldeDexLoggingModel>(dc, list, new NodeBase<EldeDexLoggingModelValueNode>(), Transform, Transform);
 	}
 		/// <summary>
 	/// Transforms CertificateDriversModelValueNodeCollectionValueNode to CUDList
@@ -158,7 +158,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
 	/// <param name="dc"/>
 	public static NodeBase<CertificateDriversModelValueNode> Transform(NodeBase<CertificateDriversModelValueNode> list, CertificateDriversCUDListDataContract dc)
 	{
-		return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<CertificateDriversModelValueNode>(), Transform, Transform);
+		return ModelsAdapterHelper.TransformLists<CertificateDriversCUDListDataContract, CertificateDriversCreateDataContract, CertificateDriversUpdateDataContract, CertificateDriversModelValueNode, CertificateDriversModel>(dc, list, new NodeBase<CertificateDriversModelValueNode>(), Transform, Transform);
 	}
 		/// <summary>
 	/// Transforms RecognizedCertificateModelValueNodeCollectionValueNode to CUDList
@@ -229,7 +229,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
 	/// <param name="dc"/>
 	public static NodeBase<RecognizedCertificateModelValueNode> Transform(NodeBase<RecognizedCertificateModelValueNode> list, RecognizedCertificateCUDListDataContract dc)
 	{
-		return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<RecognizedCertificateModelValueNode>(), Transform, Transform);
+		return ModelsAdapterHelper.TransformLists<RecognizedCertificateCUDListDataContract, RecognizedCertificateCreateDataContract, RecognizedCertificateUpdateDataContract, RecognizedCertificateModelValueNode, RecognizedCertificateModel>(dc, list, new NodeBase<RecognizedCertificateModelValueNode>(), Transform, Transform);
 	}
 	
 		/// <summary>

@@ -8,7 +8,6 @@ using AlneDex.Services.Community.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MVCExt;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Models
 {

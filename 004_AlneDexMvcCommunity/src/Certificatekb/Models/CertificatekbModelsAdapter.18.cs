@@ -2,25 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Messages;
-using Fenlalio.CommonLibrary.Common.Messages.CommonMessages;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Criteria;
 using Fenlalio.CommonLibrary.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.ReferenceDataModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Definition;
-using Fenlalio.CommonLibrary.MvcLib.GridModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
-using Fenlalio.CommonLibrary.MvcLib.Request;
-using Fenlalio.CommonLibrary.MvcLib.Services.ModelServiceClient;
-using Fenlalio.CommonLibrary.MvcLib.Service.Response;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelWeb;
 
 using Fenlalio.CommonLibrary.SOA;
 

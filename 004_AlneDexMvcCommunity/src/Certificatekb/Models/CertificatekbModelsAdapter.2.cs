@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models{public static partial class
  if (model.CertificateValidationRules != null)
                      csoaModel.CertificateValidationRules = TransformToCUDList(model.CertificateValidationRules); if (model.Drivers != null)
                      csoaModel.Drivers = TransformToCUDList(model.Drivers); if (model.CertificateIssuers != null)
-                     csoaModel.CertificateIssuers = TransformToCUDList(model.CertificateIssuers);if(model.MarketsIds!=null) csoaModel.MarketsIds=Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.MarketsIds);if(model.PortalsIds!=null) csoaModel.PortalsIds=Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.PortalsIds);if(model.Id!=null&&model.Id.HasValue) csoaModel.Id = model.Id.Value.Value;if(model.ActivationState!=null&&model.ActivationState.HasValue) csoaModel.ActivationState = model.ActivationState.Value.Value;
+                     csoaModel.CertificateIssuers = TransformToCUDList(model.CertificateIssuers);if(model.MarketsIds!=null) csoaModel.MarketsIds=Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.MarketsIds);if(model.PortalsIds!=null) csoaModel.PortalsIds=Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.PortalsIds);if(model.Id!=null&&model.Id.HasValue) csoaModel.Id = model.Id.Value.Value;if(model.ActivationState!=null&&model.ActivationState.HasValue) csoaModel.ActivationState = model.ActivationState.Value.Value;
 
 // Audit data is filled after every field is mapped, so it is applied to the finished contract
 // before it is returned.

@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Mvc.CommonBusiness;
-using AlneDex.Mvc.CommonBusiness.Localization;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using AlneDex.Services.Community.Contracts.Certificatekb.Generated;

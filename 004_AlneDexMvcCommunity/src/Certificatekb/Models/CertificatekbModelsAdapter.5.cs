@@ -2,6 +2,7 @@ using AlneDex.Services.Community.Contracts.Certificatekb;
 using AlneDex.Services.Community.Contracts.Certificatekb.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Models
 {

@@ -1,5 +1,6 @@
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Models
 {

@@ -2,9 +2,9 @@ using AlneDex.Services.Community.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
+using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Interfaces;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Models
@@ -139,18 +139,18 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
 					// The nested rules are transformed into the existing rules value and that same
 					// result becomes the original value, so later edits to nested items may also
 					// show in the original value.
-					model.CertificateValidationRules.Value = model.CertificateValidationRules.Value.Transform(dc.CertificateValidationRules);
+					model.CertificateValidationRules.Value = Transform(model.CertificateValidationRules.Value, dc.CertificateValidationRules);
 					model.CertificateValidationRules.OriginalValue = model.CertificateValidationRules.Value;
 				}
 				if (dc.Drivers != null)
 				{
-					model.Drivers.Value = model.Drivers.Value.Transform(dc.Drivers);
+					model.Drivers.Value = Transform(model.Drivers.Value, dc.Drivers);
 					model.Drivers.OriginalValue = model.Drivers.Value;
 				}
 				// Unlike the other collections this copy has no null check, so a null issuer list
 				// is passed straight to Transform and whatever that yields becomes both value and
 				// original value.
-				model.CertificateIssuers.Value = model.CertificateIssuers.Value.Transform(dc.CertificateIssuers);
+				model.CertificateIssuers.Value = Transform(model.CertificateIssuers.Value, dc.CertificateIssuers);
 				model.CertificateIssuers.OriginalValue = model.CertificateIssuers.Value;
 				if (dc.MarketsIds != null)
 				{

@@ -5,8 +5,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using AlneDex.Mvc.Community.Certificatekb.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.DataSource.Queries;
-    using AlneDex.Services.Community.Contracts.Certificatekb.Data;
     using AlneDex.Services.Community.Contracts.Certificatekb;
 
 	/// <remarks>

@@ -1,11 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.BaseControllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Common.PagedReponse;
 using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 

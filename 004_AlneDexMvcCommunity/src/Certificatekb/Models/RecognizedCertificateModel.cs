@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Mvc.Community.Certificatekb.Models.Adapter;
-using Fenlalio.CommonLibrary.MvcLib.Models.View;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 

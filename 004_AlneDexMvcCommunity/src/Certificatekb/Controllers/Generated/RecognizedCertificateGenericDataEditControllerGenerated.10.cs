@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
-using AlneDex.Mvc.Community.Certificatekb.Forms;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using Newtonsoft.Json;
 using System.Text;
@@ -586,7 +585,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 			string pageId = null;
 			if ((Model != null))
 			{
-				if ((Model.CurrentPerspective == RecognizedCertificateGenericDataEditPerspectiveEnum.FillRecognizedCertificate))
+				if ((Model.CurrentPerspective == RecognizedCertificateGenericDataEditPerspectiveEnum.Default))
 				{
 					pageId = "12001534";
 				}
@@ -623,7 +622,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 			string packageId = null;
 			if ((Model != null))
 			{
-				if ((Model.CurrentPerspective == RecognizedCertificateGenericDataEditPerspectiveEnum.FillRecognizedCertificate))
+				if ((Model.CurrentPerspective == RecognizedCertificateGenericDataEditPerspectiveEnum.Default))
 				{
 					packageId = "certificatekb.12001534";
 				}

@@ -1,18 +1,12 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using AlneDex.Client.Community.Certificatekb;
 using AlneDex.Services.Community.Contracts.Certificatekb.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.Common.SecurityDefinitions;
-using Fenlalio.CommonLibrary.CommonContracts.Exceptions;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.CommonContracts;
 using AlneDex.Mvc.Community.Administration.Models;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.JsonModel;
-using Fenlalio.CommonLibrary.MvcLib.HttpServiceGateWayHandler;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
@@ -22,7 +16,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	/// Base for the create/edit screen: copies the service's init reply into the form model and
 	/// tells the service which init action the form uses.
 	/// </summary>
-	public abstract class RecognizedCertificateGenericDataEditControllerGenerated : CommunityControllerBase<RecognizedCertificateGenericDataEditModel>
+	public abstract partial class RecognizedCertificateGenericDataEditControllerGenerated : CommunityControllerBase<RecognizedCertificateGenericDataEditModel>
 	{
 		protected virtual void FillModel(InitRecognizedCertificateGenericDataEditModelResponseMessage resp)
 		{

@@ -5,19 +5,10 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Controls;
-using Fenlalio.CommonLibrary.Controls.Events;
-using Fenlalio.CommonLibrary.JavaScript;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ProcessElements;
-using Fenlalio.CommonLibrary.MinimalElements;
-using Fenlalio.CommonLibrary.MinimalElements.InputElements;
-using Fenlalio.CommonLibrary.MinimalElements.LabelElements;
-using Fenlalio.CommonLibrary.MinimalElements.WebElements;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Dialogs;
@@ -25,37 +16,18 @@ using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.MoonModules.MoonModelsLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MoonModules.MoonModelsLib.Models.Models;
-using Fenlalio.CommonLibrary.MvcLib.MoonModules.MoonModelsLib.Models.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Client;
-using Fenlalio.CommonLibrary.Services.Contracts.Arguments.Settings.Terms;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.CommonBusiness.Mvc.Managers;
-using AlneDex.CommonBusiness.Mvc.Models.ValueNodes;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
-using AlneDex.ReferenceData.Mvc.MoonModules.ReferenceDataLib.Managers;
-using AlneDex.ReferenceData.Mvc.MoonModules.ReferenceDataLib.ViewElements.Elements;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Arguments.Entities.RecognizedCertificates;
-using AlneDex.Services.Community.Contracts.Arguments.Entities.CertificateDrivers;
-using AlneDex.Services.Community.Contracts.Arguments.Entities.ServerMessages;
-using AlneDex.Services.Community.Contracts.Arguments.Entities.Users;
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.Arguments.DocumentMetadata.DocManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.Arguments.DocumentMetadata;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.Arguments.Signatures;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.Arguments.Streams;
 using AlneDex.Archive.Client;
-using AlneDex.ReferenceData.Mvc.JavaScript;
-using Vortal.Receiver.Services.Contracts;
-using Vortal.Receiver.Services.Contracts.Arguments.Entities.UserRecord;
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
     public abstract partial class RecognizedCertificateGenericDataEditControllerGenerated : CommunityControllerBase<RecognizedCertificateGenericDataEditModel>
@@ -64,9 +36,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 		#endregion	
 
 		#region Member Declarations
-		protected MVCViewTextBox _txtOCSPLocation;
-		protected MVCViewTextBox _txtCRLAddress;
-		protected MVCViewGrid _grdDrivers;
 		#endregion	
 
 		#region Element Initialization
@@ -184,7 +153,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 				// hidden-field Ids unique per row, for example grdDrivers_chkCheck_0 and
 				// grdDrivers_chkCheck_1.
 				MVCViewGridRowCreator<CertificateDriversModelValueNode> drowsCreator;
-				drowsCreator = (rowIdxDrivers, item) =>
+				drowsCreator = new MVCViewGridRowCreator<CertificateDriversModelValueNode>((rowIdxDrivers, item) =>
 				{
 
 					// The row takes the grid's visibility at the moment the row is created, so it
@@ -254,7 +223,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 					tdMpCol_Manual_Password.Elements.Add(Manual_Passworddsp);
 
 					return row;
-				};
+				});
 			
 				// Rows are produced from the Drivers collection node, so the grid shows exactly
 				// that collection's items in its order. An empty collection gives no rows.

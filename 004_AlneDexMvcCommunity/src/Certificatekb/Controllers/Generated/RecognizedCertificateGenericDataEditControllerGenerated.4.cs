@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services;
@@ -65,7 +66,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 				this._grdIssuers.HeaderColumns.Add(tdIssuerCol);
                 // The row creator runs once per issuer. Element Ids end in the row index to keep
                 // them unique on the page, for example grdIssuers_chkCheck_2 for the third row.
-                MVCViewGridRowCreator<RecognizedCertificateIssuersModelValueNode> gridRowCreator = (rowIdxIssuers, item) =>
+                MVCViewGridRowCreator<RecognizedCertificateIssuersModelValueNode> gridRowCreator = new MVCViewGridRowCreator<RecognizedCertificateIssuersModelValueNode>((rowIdxIssuers, item) =>
                 {
                     var row = new MVCViewGridRow(this._grdIssuers, rowIdxIssuers)
                     {
@@ -111,7 +112,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     row.Columns.Add(coltdIssuerCol);
 			        coltdIssuerCol.Elements.Add(this.InitializeIssuerColValueElement(coltdIssuerCol, item, rowIdxIssuers));
 return row;
-                };
+                });
 
                 // Rows are produced from the certificate's CertificateIssuers collection node, the
                 // same node that ValueNode returns.

@@ -3,23 +3,15 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.Services;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Files.DDF;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Dialogs;
     using Fenlalio.CommonLibrary.Services.Contracts.General;
-    using Fenlalio.CommonLibrary.Services.Contracts.InformationVersion;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileManagement;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Binders;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Tremol.HTTP;
-    using Fenlalio.CommonLibrary.Tremol.HTTP.Parameters;
-    using Fenlalio.CommonLibrary.Tremol.HTTP.Response;
     using AlneDex.Mvc;
     using AlneDex.Services.Community;
     public abstract partial class RecognizedCertificateGenericDataEditControllerGenerated : Community.CommunityControllerBase<Community.Certificatekb.Models.RecognizedCertificateGenericDataEditModel>

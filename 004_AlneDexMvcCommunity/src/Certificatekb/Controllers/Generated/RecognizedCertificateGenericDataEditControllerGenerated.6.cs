@@ -1,18 +1,14 @@
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Language;
-using Fenlalio.CommonLibrary.Services.Contracts.RequestContext;
 using Fenlalio.CommonLibrary.Services.Contracts.Sessions;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.ConfigurationProfiles;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Utils;
-using AlneDex.Mvc.Community.Certificatekb.RecognizedCertificateGenericDataEdit;
 
 
 

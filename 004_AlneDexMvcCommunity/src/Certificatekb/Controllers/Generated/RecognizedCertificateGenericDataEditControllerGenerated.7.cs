@@ -17,17 +17,11 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 /// Each element field stays null until its Initialize method runs; that null check
                 /// is the only guard against building the element twice in one controller instance.
                 /// </summary>
-                protected MVCViewRadioButtonGroup _rdbgRegisterUser;
 
-        protected MVCViewRadioButtonGroup _rdbgAuthenticateUser;
 
-        protected MVCViewRadioButtonGroup _rdbgSignDocuments;
 
-        protected MVCViewRadioButtonGroup _rdbgSignDocumentsWithRepresentation;
 
-        protected MVCViewRadioButtonGroup _rdbgDataEncryption;
 
-        protected MVCViewImage _imgActionsScopeIcon;
 
 
         #endregion

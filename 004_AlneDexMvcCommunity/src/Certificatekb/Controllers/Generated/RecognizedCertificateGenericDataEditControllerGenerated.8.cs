@@ -4,8 +4,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.PageParts;
-    using Fenlalio.CommonLibrary.MvcLib.PageParts.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -16,7 +14,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Translator = Fenlalio.Translator.Mvc;
     using Services = AlneDex.Mvc.Community;
 
-    using SecurityFramework = Fenlalio.CommonLibrary.Managers.Security;
 
     public abstract partial class RecognizedCertificateGenericDataEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateGenericDataEditModel>
     {

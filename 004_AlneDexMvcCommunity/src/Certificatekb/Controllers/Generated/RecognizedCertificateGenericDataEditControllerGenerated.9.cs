@@ -1,11 +1,13 @@
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
+    using System.Web.Mvc;
+
     /// <summary>
     /// Base for the recognised-certificate generic-data edit screen. Each Initialize*Element method
     /// builds one view element, stores it in its field and publishes it in ViewData under the same
     /// id, so views look elements up by that key.
     /// </summary>
-    public abstract class RecognizedCertificateGenericDataEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateGenericDataEditModel>
+    public abstract partial class RecognizedCertificateGenericDataEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateGenericDataEditModel>
     {
         /// <summary>
         /// Runs only while the field is null, so repeated calls within a request reuse the same

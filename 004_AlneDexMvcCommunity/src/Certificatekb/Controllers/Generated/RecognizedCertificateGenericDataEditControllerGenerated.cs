@@ -12,20 +12,12 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Validation.Rules;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.Mvc.Community.Certificatekb.Models;
     using AlneDex.Services.Community.Contracts.Certificatekb;
 
-    using ActionParamName = Fenlalio.CommonLibrary.MvcBase.MvcActionParamName;
-    using ActionName = Fenlalio.CommonLibrary.MvcBase.MvcActionName;
-    using PerspectiveFieldName = Fenlalio.CommonLibrary.MvcBase.MvcPerspectiveFieldName;
-    using PerspectiveClassName = Fenlalio.CommonLibrary.MvcBase.MvcPerspectiveClassName;
 
-    using EditDataContracts = Fenlalio.CommonLibrary.Services.Contracts.Edit;
     using SearchDataContracts = Fenlalio.CommonLibrary.Services.Contracts.Search;
-    using AlneDex.Mvc.Community.Certificatekb.Models.ViewBags;
-    using AlneDex.Mvc.Community.Certificatekb.Models.MetaDataBag;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -116,7 +108,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
         /// These are partial hooks. Any hook with no implementation in another part of the class is
         /// removed by the compiler along with its calls.
         /// </summary>
-        partial void OnInitActionRecognizedCertificateGenericDataEdit_Complete(Stack<MVCRedirectChainElement> redirectChain);
         partial void OnPrepareModelActionRecognizedCertificateGenericDataEdit();
         partial void OnPrepareViewDataBagActionRecognizedCertificateGenericDataEdit();
         partial void OnSubmitModelActionRecognizedCertificateGenericDataEdit();

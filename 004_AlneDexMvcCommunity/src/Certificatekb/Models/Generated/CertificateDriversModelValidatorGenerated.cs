@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 

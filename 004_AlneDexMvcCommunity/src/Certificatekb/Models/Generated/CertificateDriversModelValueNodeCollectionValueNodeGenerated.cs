@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionValidation;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated
 {

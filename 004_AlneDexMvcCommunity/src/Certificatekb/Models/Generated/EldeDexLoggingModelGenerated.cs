@@ -11,14 +11,11 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;   
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.DataSource;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Common.DataAnnotations;
-    using Fenlalio.CommonLibrary.MvcLib.Common.DataAnnotations.ValidationAttributes;
 	using Fenlalio.Translator.Mvc.Helpers;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;    
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;    
     
 
     /// <summary>

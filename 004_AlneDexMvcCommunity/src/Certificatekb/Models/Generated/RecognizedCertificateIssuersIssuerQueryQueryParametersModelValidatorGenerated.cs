@@ -1,7 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.MVC;
-using Fenlalio.Platform.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated

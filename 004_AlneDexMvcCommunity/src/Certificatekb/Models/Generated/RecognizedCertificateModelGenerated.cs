@@ -3,17 +3,12 @@
 using System;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using Fenlalio.CommonLibrary.Common.Location;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Mvc.Community.Certificatekb.Staff;
-using AlneDex.Services.Community.Contracts.Certificatekb.Parameters;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Price;
-using Fenlalio.CommonLibrary.Common.Time;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 #endregion

@@ -1,7 +1,6 @@
 namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using System;
-    using Fenlalio.CommonLibrary.Common.MultilingualValues;
     using AlneDex.Mvc.Community.Certificatekb.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
 

@@ -17,6 +17,12 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
         }
 
         [MessageBodyMember]
+        public CustomListDataContract<RecognizedCertificateCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<RecognizedCertificateUpdateDataContract> EntitiesToUpdate { get; set; }
+
+        [MessageBodyMember]
         public CustomListDataContract<long> EntitiesToDelete { get; set; }
     }
 }

@@ -8,5 +8,10 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
     [MessageContract]
     public class CUDRecognizedCertificateResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<RecognizedCertificateCreateDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<RecognizedCertificateUpdateDataContract> UpdatedEntities { get; set; }
     }
 }

@@ -153,5 +153,23 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
                 Channel.AfterRequest("Community.Certificatekb.CUDRecognizedCertificate", request);
             }
         }
+
+        public InitRecognizedCertificateGenericDataEditModelResponseMessage InitRecognizedCertificateGenericDataEditModel(InitRecognizedCertificateGenericDataEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.InitRecognizedCertificateGenericDataEditModel", request);
+                return Channel.Service.InitRecognizedCertificateGenericDataEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.InitRecognizedCertificateGenericDataEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.InitRecognizedCertificateGenericDataEditModel", request);
+            }
+        }
     }
 }

@@ -34,5 +34,8 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 
         [OperationContract]
         CUDRecognizedCertificateResponseMessage CUDRecognizedCertificate(CUDRecognizedCertificateRequestMessage request);
+
+        [OperationContract]
+        InitRecognizedCertificateGenericDataEditModelResponseMessage InitRecognizedCertificateGenericDataEditModel(InitRecognizedCertificateGenericDataEditModelRequestMessage request);
     }
 }

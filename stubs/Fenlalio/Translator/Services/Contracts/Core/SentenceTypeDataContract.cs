@@ -120,6 +120,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         WebControlLabel,
         // The scope of a controller's sentences (part 024's inbox model: the names of an opening phase's states).
         Controller,
+        // The certificate generic data edit's scopes of its yes/no labels and of its cancel button's confirmation.
+        LABEL_TEXT,
+        ConfirmationMessage,
         // The catalog team bulk action's name of the scope of its yes and no.
         ProcessWorkflowTask = FormsOfWebPage,
         // The alert group dialog's names of the help text and expression scopes.

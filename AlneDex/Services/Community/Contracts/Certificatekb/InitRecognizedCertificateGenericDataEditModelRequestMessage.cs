@@ -1,0 +1,22 @@
+// Stand-in for the product's own code: the request message of the Community Certificatekb service's InitRecognizedCertificateGenericDataEditModel, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Certificatekb
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitRecognizedCertificateGenericDataEditModelRequestMessage : RequestMessageDataContract
+    {
+        public InitRecognizedCertificateGenericDataEditModelRequestMessage()
+        {
+        }
+
+        public InitRecognizedCertificateGenericDataEditModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the product's own code: the data contract RecognizedCertificateIssuersIssuerQueryQueryParametersDataContract of the Community Certificatekb service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Certificatekb
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Certificatekb")]
+    public class RecognizedCertificateIssuersIssuerQueryQueryParametersDataContract : EntityDataContract
+    {
+        [DataMember]
+        public string Issuer { get; set; }
+    }
+}
