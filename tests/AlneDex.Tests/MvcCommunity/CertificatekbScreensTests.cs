@@ -6,7 +6,7 @@ namespace AlneDex.Tests.MvcCommunity
 
     // Part 004's Certificatekb area in the web application: its test page (the ping of the Community Certificatekb service, whose backend is the
     // service host's plain stand-in), the EldeDex logging and the recognized certificate managements, the certificates' bulk action
-    // and the generic data edit of a recognized certificate.
+    // and the generic data edit of a recognized certificate with its add driver and import dialogs.
     [TestFixture]
     public class CertificatekbScreensTests
     {
@@ -14,6 +14,11 @@ namespace AlneDex.Tests.MvcCommunity
         public void StartServiceHost()
         {
             ServiceHosting.EnsureStarted();
+        }
+
+        private static string ModelKey(string page)
+        {
+            return "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
         }
 
         [Test]
@@ -98,7 +103,7 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("Create New Recognized Certificate - Generic Data", page);
             StringAssert.Contains("<option value=\"1\">", page);
-            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            string key = ModelKey(page);
 
             string refused = WebApplication.Post("Certificatekb/RecognizedCertificateGenericDataEdit/Next", key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
@@ -114,6 +119,40 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), taken);
             StringAssert.DoesNotContain("Fix this node", taken);
             StringAssert.Contains("value=\"RC-7\"", taken);
+        }
+
+        // The add driver dialog opens on the generic data edit's model with the operating systems to choose; its Add takes the driver
+        // typed into that model (the dialog comes back with it). Opened with no model, it closes.
+        [Test]
+        public void TheAddDriverDialogTakesTheDriverIntoTheEditsModel()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateGenericDataEdit/Create", out status));
+            string dialog = WebApplication.Get("Certificatekb/AddDriverSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("name=\"txtDriverName\"", dialog);
+            StringAssert.Contains("Windows", dialog);
+
+            string added = WebApplication.Post("Certificatekb/AddDriverSupport/Add", key + "&txtDriverName=pkcs-driver&txtDriverLocation=/usr/lib/p11.so&selDriverOS=2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            StringAssert.Contains("value=\"pkcs-driver\"", added);
+
+            Assert.That(WebApplication.Get("Certificatekb/AddDriverSupport/Index", out status), Does.Not.Contain("txtDriverName"));
+        }
+
+        // The import dialog opens on the generic data edit's model; its Import takes the data typed into that model.
+        [Test]
+        public void TheImportDialogTakesTheDataIntoTheEditsModel()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateGenericDataEdit/Create", out status));
+            string dialog = WebApplication.Get("Certificatekb/ImportCertificateDataSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("Import Certificate Data", dialog);
+
+            string imported = WebApplication.Post("Certificatekb/ImportCertificateDataSupport/Import", key + "&txtImportData=MIIBkTCB", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), imported);
+            StringAssert.Contains("value=\"MIIBkTCB\"", imported);
         }
     }
 }

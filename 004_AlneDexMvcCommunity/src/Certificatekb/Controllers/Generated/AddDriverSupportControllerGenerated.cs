@@ -15,35 +15,17 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using AlneDex.Mvc.Community.Certificatekb.Models;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.AlneDexViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.DataTransform;
 	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.ViewBag;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generic;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModels;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewRelated.ConformationBox;
-	using Fenlalio.CommonLibrary.MvcLib.ViewRelated.Feedback;
-	using Fenlalio.CommonLibrary.MvcLib.ViewRelated.Security;
-	using Fenlalio.CommonLibrary.MvcLib.ViewRelated.Xaml;
-	using Fenlalio.CommonLibrary.Presentation;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Modals;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Feedback;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.AlneDexViewElements.Feedback;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.AlneDexViewElements.MetaModels;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.AlneDexViewElements.NotificationBar;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.AlneDexViewElements.Property;
-	using Fenlalio.ReferenceData.Mvc.CSharp.ViewMetaData;
-	using Fenlalio.ReferenceData.Mvc.ViewRelated;
-	using Fenlalio.Translator.Services.Contracts.Caching;
-	using Fenlalio.Translator.Services.Contracts.Dataobjects;
 	
 	
 	public abstract class AddDriverSupportControllerGenerated : AlneDexMVCSupportControllerBase<RecognizedCertificateGenericDataEditModel>
@@ -176,7 +158,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 					
 					foreach(var val in (this._spnTitle.Text as StringFormatValueWrapper).Values)
 					{
-						values.Add(new Tuple<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
+						values.Add(new System.Tuple<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
 					}
 					
 					this._spnTitle.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
@@ -323,7 +305,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 					
 					foreach(var val in (this._lblDriverOSText.Text as StringFormatValueWrapper).Values)
 					{
-						values.Add(new Tuple<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
+						values.Add(new System.Tuple<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
 					}
 					
 					this._lblDriverOSText.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
@@ -400,7 +382,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 					
 					foreach(var val in (this._btnAddButton.Text as StringFormatValueWrapper).Values)
 					{
-						values.Add(new Tuple<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
+						values.Add(new System.Tuple<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
 					}
 					
 					this._btnAddButton.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
@@ -447,7 +429,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 					
 					foreach(var val in (this._btnCancelButton.Text as StringFormatValueWrapper).Values)
 					{
-						values.Add(new Tuple<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
+						values.Add(new System.Tuple<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
 					}
 					
 					this._btnCancelButton.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
