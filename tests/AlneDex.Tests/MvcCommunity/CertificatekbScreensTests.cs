@@ -6,7 +6,7 @@ namespace AlneDex.Tests.MvcCommunity
 
     // Part 004's Certificatekb area in the web application: its test page (the ping of the Community Certificatekb service, whose backend is the
     // service host's plain stand-in), the EldeDex logging and the recognized certificate managements, the certificates' bulk action
-    // and the generic data edit of a recognized certificate with its add driver and import dialogs.
+    // and the generic data edit of a recognized certificate with its add driver, add issuer and import dialogs.
     [TestFixture]
     public class CertificatekbScreensTests
     {
@@ -153,6 +153,22 @@ namespace AlneDex.Tests.MvcCommunity
             string imported = WebApplication.Post("Certificatekb/ImportCertificateDataSupport/Import", key + "&txtImportData=MIIBkTCB", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), imported);
             StringAssert.Contains("value=\"MIIBkTCB\"", imported);
+        }
+
+        // The add issuer dialog opens on the generic data edit's model with its issuer box and certificate file box; its Add takes the
+        // issuer typed into that model.
+        [Test]
+        public void TheAddIssuerDialogTakesTheIssuerIntoTheEditsModel()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateGenericDataEdit/Create", out status));
+            string dialog = WebApplication.Get("Certificatekb/AddIssuerSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("<input type=\"file\" name=\"flIssuerCertificateValue\"", dialog);
+
+            string added = WebApplication.Post("Certificatekb/AddIssuerSupport/Add", key + "&txtIssuer=CN%3DAcme+Root+CA", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            StringAssert.Contains("value=\"CN=Acme Root CA\"", added);
         }
     }
 }

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.Mvc.Community.Certificatekb.Views.Generated;
 using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.SecurityPrincipal;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 
 

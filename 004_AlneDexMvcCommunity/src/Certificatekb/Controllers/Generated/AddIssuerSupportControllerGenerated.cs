@@ -154,7 +154,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     {
                         // Values without content are written as empty strings, so the attribute
                         // always has one entry per value.
-                        dataSentenceValues.Add(new Helpers.b<string, string>(string.Empty, (expressionfsade.HasValue ? expressionfsade.Value : string.Empty)));
+                        dataSentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (expressionfsade.HasValue ? expressionfsade.Value : string.Empty)));
                     }
                     
                     _spnTitle.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(dataSentenceValues);
@@ -220,7 +220,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper dataSentenceValuesSource = (_lblIssuerCertificate.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> expressionfsade in dataSentenceValuesSource.Values)
                     {
-                        dataSentenceValues.Add(new Helpers.b<string, string>(string.Empty, (expressionfsade.HasValue ? expressionfsade.Value : string.Empty)));
+                        dataSentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (expressionfsade.HasValue ? expressionfsade.Value : string.Empty)));
                     }
                     
                     _lblIssuerCertificate.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(dataSentenceValues);
@@ -269,7 +269,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper dataSentenceValuesSource = (_btnAddButton.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> expressionfsade in dataSentenceValuesSource.Values)
                     {
-                        dataSentenceValues.Add(new Helpers.b<string, string>(string.Empty, (expressionfsade.HasValue ? expressionfsade.Value : string.Empty)));
+                        dataSentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (expressionfsade.HasValue ? expressionfsade.Value : string.Empty)));
                     }
                     
                     _btnAddButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(dataSentenceValues);
@@ -315,7 +315,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper dataSentenceValuesSource = (_btnCancelButton.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> expressionfsade in dataSentenceValuesSource.Values)
                     {
-                        dataSentenceValues.Add(new Helpers.b<string, string>(string.Empty, (expressionfsade.HasValue ? expressionfsade.Value : string.Empty)));
+                        dataSentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (expressionfsade.HasValue ? expressionfsade.Value : string.Empty)));
                     }
                     
                     _btnCancelButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(dataSentenceValues);

@@ -12,7 +12,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Views.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Translator;
-	using Fenlalio.ReferenceData.Lib.Definition;
     using AlneDex.Mvc.Community;
 	using AlneDex.Mvc.Community.Certificatekb.Models;
 	using AlneDex.Mvc.Community.Certificatekb.Controllers;
