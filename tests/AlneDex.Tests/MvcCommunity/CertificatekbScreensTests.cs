@@ -1,12 +1,16 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System;
     using System.Net;
     using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.Certificatekb;
+    using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
 
     // Part 004's Certificatekb area in the web application: its test page (the ping of the Community Certificatekb service, whose backend is the
     // service host's plain stand-in), the EldeDex logging and the recognized certificate managements, the certificates' bulk action
-    // and the generic data edit of a recognized certificate with its add driver, add issuer and import dialogs.
+    // the generic data edit of a recognized certificate with its add driver, add issuer and import dialogs, and the display
+    // of a recognized certificate.
     [TestFixture]
     public class CertificatekbScreensTests
     {
@@ -169,6 +173,28 @@ namespace AlneDex.Tests.MvcCommunity
             string added = WebApplication.Post("Certificatekb/AddIssuerSupport/Add", key + "&txtIssuer=CN%3DAcme+Root+CA", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
             StringAssert.Contains("value=\"CN=Acme Root CA\"", added);
+        }
+
+        // The display shows a certificate that the Certificatekb backend stand-in holds; its Delete removes it there and goes back to
+        // the management.
+        [Test]
+        public void TheDisplayShowsACertificateAndDeletesIt()
+        {
+            long id;
+            var certificate = new RecognizedCertificateCreateDataContract { InternalUID = Guid.NewGuid(), Reference = "RC-9", Name = "Acme Qualified Root", CertificateType = CertificateTypeDataContract.CA, OCSPLocation = "http://ocsp.acme.test" };
+            using (var client = new CertificatekbServiceClient())
+                id = client.CUDRecognizedCertificate(new CUDRecognizedCertificateRequestMessage { EntitiesToCreate = new CustomListDataContract<RecognizedCertificateCreateDataContract>(new[] { certificate }) }).CreatedEntities.Items[0].Id;
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateDisplay/Index?Id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Acme Qualified Root", page);
+            StringAssert.Contains("http://ocsp.acme.test", page);
+
+            string deleted = WebApplication.Post("Certificatekb/RecognizedCertificateDisplay/Delete", ModelKey(page), out status);
+            Assert.That(deleted, Does.Contain("RecognizedCertificateManagement"));
+            WebApplication.Get("Certificatekb/RecognizedCertificateDisplay/Index?Id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
         }
     }
 }

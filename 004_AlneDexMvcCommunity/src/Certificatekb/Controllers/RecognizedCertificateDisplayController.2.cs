@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.Controller;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Mvc.Community.Certificatekb.Controllers.Generated;
@@ -15,7 +14,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using AlneDex.Mvc.Community.Services;
 using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers
@@ -23,7 +21,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
 	/// <summary>
     /// Manual implementations for controller RecognizedCertificateDisplayController is defined in this class. 
 	/// </summary>
-	public class RecognizedCertificateDisplayController : RecognizedCertificateDisplayControllerGenerated
+	public partial class RecognizedCertificateDisplayController : RecognizedCertificateDisplayControllerGenerated
 	{
 		protected override void FillInitModelRequestMessage(AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateDisplayModelRequestMessage req)
 		{
@@ -69,7 +67,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
 			recognizedCertificateModel.CertificateTypeList.Value = Model.CertificateTypeList.Value;
 			// A fresh GUID key stores the prepared create model so the Create action can find it
 			// through the route value.
-			recognizedCertificateModel.ModelKey = new StringValueWrapper();
+			recognizedCertificateModel.ModelKey = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
 			recognizedCertificateModel.ModelKey.Value = Guid.NewGuid().ToString();
 			AddModel(recognizedCertificateModel.ModelKey.Value, recognizedCertificateModel);
 			routerValues.Add("ModelKey", recognizedCertificateModel.ModelKey.Value);

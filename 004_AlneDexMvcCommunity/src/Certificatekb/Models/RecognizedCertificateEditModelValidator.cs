@@ -1,14 +1,10 @@
 using System;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.MVC;
-using Fenlalio.Platform.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using Fenlalio.CommonLibrary.MvcBase.Logging;
-using Fenlalio.Platform.Platform.MVC.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Navigation;
-using Fenlalio.Platform.Platform.Logging;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Models
 {

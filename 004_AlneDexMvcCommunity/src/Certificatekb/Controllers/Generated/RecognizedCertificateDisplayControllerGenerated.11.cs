@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.Translator.Mvc.ModelCreators;
 using Fenlalio.Translator.Services.Contracts.DataContracts;
 using Fenlalio.Receiver.Services.Contracts.DataContracts;
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
@@ -30,7 +29,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if (_divCertificateDriversDivTblCertificateDriversTableTrRow2 == null)
             {
                 var divCertificateDriversDivCertificateDriversTableRow2Element = 
-                    new MVCViewTableRow(Name: null)                    
+                    new MVCViewTableRow(null)                    
                     { 
                         Controller = this,
                         Id="divCertificateDriversDiv_tblCertificateDriversTable_trRow2",
@@ -52,7 +51,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if (_divCertificateDriversDivTblCertificateDriversTableTrRow2TdCell1 == null)
             {
                 var divCertificateDriversDivCertificateDriversTableRow2Cell1Element = 
-                    new MVCViewTableCell(Id:null)                    
+                    new MVCViewTableCell(null)                    
                     { 
                         Controller = this,
                         Id="divCertificateDriversDiv_tblCertificateDriversTable_trRow2_tdCell1",
@@ -80,7 +79,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 
                 var driversGenElement = 
                     //Normal label element:                    
-                    new MVCViewLabel(resourceKey:"Community.Certificatekb.RecognizedCertificateDisplay.lblDriversGen")                    
+                    new MVCViewLabel("Community.Certificatekb.RecognizedCertificateDisplay.lblDriversGen")                    
                     { 
                         Controller = this,
                         Id="lblDriversGen",
@@ -112,7 +111,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if (_divCertificateDriversDivTblCertificateDriversTableTrRow3 == null)
             {
                 var divCertificateDriversDivCertificateDriversTableRow3Element = 
-                    new MVCViewTableRow(Name: null)                    
+                    new MVCViewTableRow(null)                    
                     { 
                         Controller = this,
                         Id="divCertificateDriversDiv_tblCertificateDriversTable_trRow3",
@@ -132,7 +131,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if (_divCertificateDriversDivTblCertificateDriversTableTrRow3TdCell1 == null)
             {
                 var divCertificateDriversDivCertificateDriversTableRow3Cell1Element = 
-                    new MVCViewTableCell(Id:null)                    
+                    new MVCViewTableCell(null)                    
                     { 
                         Controller = this,
                         Id="divCertificateDriversDiv_tblCertificateDriversTable_trRow3_tdCell1",
@@ -160,7 +159,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 var driversElement = 
                     //Grid Element Handling
                     //Master grid header element:                    
-                    new MVCViewGrid(resourceKey:"Community.Certificatekb.RecognizedCertificateDisplay.grdDrivers")
+                    new MVCViewGrid("Community.Certificatekb.RecognizedCertificateDisplay.grdDrivers")
                     { 
                         Controller = this,
                         Id="grdDrivers",
@@ -175,15 +174,15 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 
                     // The first argument is a resource key ending in "@", and the English header
                     // text set right after it is the fallback.
-                    var driverNameGridCol = new MVCViewGridHeaderColumn(Text:"Community.Certificatekb.RecognizedCertificateDisplay.tdDriverNameColP2Gen@"){Id="grdDrivers_thDriverNameCol", Text = new StringValueWrapper("Driver"),DisplayOrderBy = false };
+                    var driverNameGridCol = new MVCViewGridHeaderColumn("Community.Certificatekb.RecognizedCertificateDisplay.tdDriverNameColP2Gen@"){Id="grdDrivers_thDriverNameCol", Text = new StringValueWrapper("Driver"),DisplayOrderBy = false };
                     driversElement.HeaderColumns.Add(driverNameGridCol);
-                    var locationGridCol = new MVCViewGridHeaderColumn(Text:"Community.Certificatekb.RecognizedCertificateDisplay.tdLocationColP2Gen@"){Id="grdDrivers_thLocationCol", Text = new StringValueWrapper("Location"),DisplayOrderBy = false };
+                    var locationGridCol = new MVCViewGridHeaderColumn("Community.Certificatekb.RecognizedCertificateDisplay.tdLocationColP2Gen@"){Id="grdDrivers_thLocationCol", Text = new StringValueWrapper("Location"),DisplayOrderBy = false };
                     driversElement.HeaderColumns.Add(locationGridCol);
-                    var oSGridCol = new MVCViewGridHeaderColumn(Text:"Community.Certificatekb.RecognizedCertificateDisplay.tdOSColP2Gen@"){Id="grdDrivers_thOSCol", Text = new StringValueWrapper("Operating System"),DisplayOrderBy = false };
+                    var oSGridCol = new MVCViewGridHeaderColumn("Community.Certificatekb.RecognizedCertificateDisplay.tdOSColP2Gen@"){Id="grdDrivers_thOSCol", Text = new StringValueWrapper("Operating System"),DisplayOrderBy = false };
                     driversElement.HeaderColumns.Add(oSGridCol);
-                    var mPGridCol = new MVCViewGridHeaderColumn(Text:"Community.Certificatekb.RecognizedCertificateDisplay.tdMPColP2Gen@"){Id="grdDrivers_thMPCol", Text = new StringValueWrapper("Manual Password"),DisplayOrderBy = false };
+                    var mPGridCol = new MVCViewGridHeaderColumn("Community.Certificatekb.RecognizedCertificateDisplay.tdMPColP2Gen@"){Id="grdDrivers_thMPCol", Text = new StringValueWrapper("Manual Password"),DisplayOrderBy = false };
                     driversElement.HeaderColumns.Add(mPGridCol);
-                    var pkcsGridCol = new MVCViewGridHeaderColumn(Text:"Community.Certificatekb.RecognizedCertificateDisplay.tdPkcsGen@"){Id="grdDrivers_thPkcsCol", Text = new StringValueWrapper("Use pkcs11"),DisplayOrderBy = false };
+                    var pkcsGridCol = new MVCViewGridHeaderColumn("Community.Certificatekb.RecognizedCertificateDisplay.tdPkcsGen@"){Id="grdDrivers_thPkcsCol", Text = new StringValueWrapper("Use pkcs11"),DisplayOrderBy = false };
                     driversElement.HeaderColumns.Add(pkcsGridCol);
 
                     // Builds one grid row per driver item. The columns are added in header order
@@ -192,7 +191,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     // reordered, the header list and this list have to change together.
                     MVCViewGridRowCreator<CertificateDriversModelValueNode> driversGridRowCreator = new MVCViewGridRowCreator<CertificateDriversModelValueNode>(
                         (rowIdxDrivers, item) => {
-                            var driversGridRow = new MVCViewGridRow(_grdDrivers, rowIdxDrivers, CssClass: null)
+                            var driversGridRow = new MVCViewGridRow(_grdDrivers, rowIdxDrivers, null)
                             {
                                 Controller = this,
                                 IsVisible = _grdDrivers.IsVisible
@@ -200,23 +199,23 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                             
                             // Every row reuses the same column Ids, so these Ids are not unique
                             // across rows. Only the value spans get a row index in their Id.
-                            var driverNameGridColumn = new MVCViewGridColumn(driversGridRow, CssClass: null) { Id="grdDriverstd_thDriverNameCol", HeaderId="grdDrivers_thDriverNameCol"};
+                            var driverNameGridColumn = new MVCViewGridColumn(driversGridRow, null) { Id="grdDriverstd_thDriverNameCol", HeaderId="grdDrivers_thDriverNameCol"};
                             driversGridRow.Columns.Add(driverNameGridColumn);
                             var driverNameGridColumnValueText = InitializeDriverNameColP2GenDriverNameColValueElement(driverNameGridColumn, item, rowIdxDrivers);
                             driverNameGridColumn.Elements.Add(driverNameGridColumnValueText );                        
-                            var locationGridColumn = new MVCViewGridColumn(driversGridRow, CssClass: null) { Id="grdDriverstd_thLocationCol", HeaderId="grdDrivers_thLocationCol"};
+                            var locationGridColumn = new MVCViewGridColumn(driversGridRow, null) { Id="grdDriverstd_thLocationCol", HeaderId="grdDrivers_thLocationCol"};
                             driversGridRow.Columns.Add(locationGridColumn);
                             var locationGridColumnValueText = InitializeLocationColP2GenLocationColValueElement(locationGridColumn, item, rowIdxDrivers);
                             locationGridColumn.Elements.Add(locationGridColumnValueText );                        
-                            var oSGridColumn = new MVCViewGridColumn(driversGridRow, CssClass: null) { Id="grdDriverstd_thOSCol", HeaderId="grdDrivers_thOSCol"};
+                            var oSGridColumn = new MVCViewGridColumn(driversGridRow, null) { Id="grdDriverstd_thOSCol", HeaderId="grdDrivers_thOSCol"};
                             driversGridRow.Columns.Add(oSGridColumn);
                             var oSGridColumnValueText = InitializeOSColP2GenOSColValueElement(oSGridColumn, item, rowIdxDrivers);
                             oSGridColumn.Elements.Add(oSGridColumnValueText );                        
-                            var mPGridColumn = new MVCViewGridColumn(driversGridRow, CssClass: null) { Id="grdDriverstd_thMPCol", HeaderId="grdDrivers_thMPCol"};
+                            var mPGridColumn = new MVCViewGridColumn(driversGridRow, null) { Id="grdDriverstd_thMPCol", HeaderId="grdDrivers_thMPCol"};
                             driversGridRow.Columns.Add(mPGridColumn);
                             var mPGridColumnValueText = InitializeMPColP2GenMPColValueElement(mPGridColumn, item, rowIdxDrivers);
                             mPGridColumn.Elements.Add(mPGridColumnValueText );                        
-                            var pkcsGridColumn = new MVCViewGridColumn(driversGridRow, CssClass: null) { Id="grdDriverstd_thPkcsCol", HeaderId="grdDrivers_thPkcsCol"};
+                            var pkcsGridColumn = new MVCViewGridColumn(driversGridRow, null) { Id="grdDriverstd_thPkcsCol", HeaderId="grdDrivers_thPkcsCol"};
                             driversGridRow.Columns.Add(pkcsGridColumn);
                             var pkcsGridColumnValueText = InitializePkcsGenPkcsColValueElement(pkcsGridColumn, item, rowIdxDrivers);
                             pkcsGridColumn.Elements.Add(pkcsGridColumnValueText );                        
@@ -253,7 +252,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
         public virtual MVCViewSpan InitializeDriverNameColP2GenDriverNameColValueElement(MVCViewElement driverNameColColumn, CertificateDriversModelValueNode item, int rowIdxDrivers)
         {
             var driverNameColP2GenGeneratedValueElemElement = 
-            new MVCViewSpan(resourceKey: null)
+            new MVCViewSpan(null)
                     { 
                         Controller = this,
                         Id = $"tdDriverNameColP2Gen_spnDriverNameColValue_{rowIdxDrivers}",

@@ -6,38 +6,24 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using System.Linq.Expressions;
-    using AlneDex.CommonBusiness.GlobalEvents;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Proxies;
     using AlneDex.Mvc.Community.Certificatekb.Models;
-    using AlneDex.CommonBusiness.ViewElements.Elements.MassModifierForm;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Log;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Forms.FormElements;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Pagers;
-    using Fenlalio.CommonLibrary.MvcLib.AttributeExtensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.HtmlExtensions;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlExtensions.ElementHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlExtensions.ModelHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-    using Fenlalio.CommonLibrary.MvcLib.Resources.Localization;
-    using Fenlalio.CommonLibrary.MvcLib.Service;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementsRenderer;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MassModifierForm;
-    using Fenlalio.CommonBusiness.Mvc.Models;
-    using Fenlalio.CommonBusiness.Mvc.ValidationAttributes;
     using Fenlalio.CommonLibrary.MvcBase.Extensions;
     using Fenlalio.Translator.Services.Contracts.Dtos;
     
@@ -53,27 +39,27 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
         
         // Form element fields
         
-        protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateIssuersFieldSetTblCertificateIssuersTable;
-        
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateIssuersFieldSetTblCertificateIssuersTableTrRow0;
-        
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateIssuersFieldSetTblCertificateIssuersTableTrRow0TdCell1;
-        
-        protected MVCViewDiv _divCertificateIssuersDiv;
-        
-        protected MVCViewTable _divCertificateIssuersDivTblCertificateIssuersTable;
-        
-        protected MVCViewTableRow _divCertificateIssuersDivTblCertificateIssuersTableTrRow2;
-        
-        protected MVCViewTableCell _divCertificateIssuersDivTblCertificateIssuersTableTrRow2TdCell1;
 
-        protected MVCViewLabel _lblIssuersGen;
         
-        protected MVCViewTableRow _divCertificateIssuersDivTblCertificateIssuersTableTrRow3;
-        
-        protected MVCViewTableCell _divCertificateIssuersDivTblCertificateIssuersTableTrRow3TdCell1;
 
-        protected MVCViewGrid _grdIssuers;
+        
+
+        
+
+        
+
+        
+
+        
+
+
+
+        
+
+        
+
+
+
         #endregion Elements Fields
 
         #region Elements initialization methods
@@ -229,7 +215,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 // on one property leaves the other two unchanged.
                 StringValueWrapper helpTextValue1 = new StringValueWrapper(@"Issuers:");
                 //Element is initialized and set
-                this._lblIssuersGen = new MVCViewLabel(helpTextKeyForElement: "Community.Certificatekb.RecognizedCertificateDisplay.lblIssuersGen")            
+                this._lblIssuersGen = new MVCViewLabel("Community.Certificatekb.RecognizedCertificateDisplay.lblIssuersGen")            
                 {
                     Controller = this,
                     Id = @"lblIssuersGen",
@@ -307,11 +293,11 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 // The grid's help text and title are empty strings.
                 StringValueWrapper helpTextValue1 = new StringValueWrapper(@"");
                 // Element is initialized and set 
-                this._grdIssuers = new MVCViewGrid(helpTextKeyForElement: "Community.Certificatekb.RecognizedCertificateDisplay.grdIssuers")            
+                this._grdIssuers = new MVCViewGrid("Community.Certificatekb.RecognizedCertificateDisplay.grdIssuers")            
                 {
                     Controller = this,
                     Id = @"grdIssuers",
-                    ValueNode = () => ((MVCModelValueNode<RecognizedCertificateModel>)this.Model.CurrentRecognizedCertificate).Value.CertificateIssuers,
+                    ValueNode = () => ((Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<RecognizedCertificateModel>)this.Model.CurrentRecognizedCertificate).Value.CertificateIssuers,
                     ParentElement = this._divCertificateIssuersDivTblCertificateIssuersTableTrRow3TdCell1,
                     HelpText = helpTextValue1,
                     Title = helpTextValue1,
@@ -319,7 +305,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     IsSelectable = false
                 };
                 
-                MVCViewGridHeaderColumn thIssuerColP0Gen = new MVCViewGridHeaderColumn(helpTextKeyForElement: "Community.Certificatekb.RecognizedCertificateDisplay.tdIssuerColP2Gen@") 
+                MVCViewGridHeaderColumn thIssuerColP0Gen = new MVCViewGridHeaderColumn("Community.Certificatekb.RecognizedCertificateDisplay.tdIssuerColP2Gen@") 
                 {
                     Id = @"grdIssuers_thIssuerCol",
                     Text = new StringValueWrapper("Issuer"),
@@ -331,7 +317,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 
                 // The row creator is called once for each issuer item, with that item's zero-based
                 // row index. It produces one row holding a single Issuer column.
-                MVCViewGridRowCreator<RecognizedCertificateIssuersModelValueNode> gridsRowCreator = (rowIdxIssuers, item) => {
+                MVCViewGridRowCreator<RecognizedCertificateIssuersModelValueNode> gridsRowCreator = new MVCViewGridRowCreator<RecognizedCertificateIssuersModelValueNode>((rowIdxIssuers, item) => {
                     MVCViewGridRow row = new MVCViewGridRow(_grdIssuers, rowIdxIssuers) { Controller = this };
                     // Visibility is copied from the grid when the row is created. If the grid's
                     // IsVisible changes later, rows that were already created keep the old value.
@@ -346,7 +332,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     MVCViewSpan tdIssuerColP0GenIssuerColValue = InitializeIssuerColP2GenIssuerColValueElement(td_thIssuerColP0Gen, item, rowIdxIssuers);
                     td_thIssuerColP0Gen.Elements.Add(tdIssuerColP0GenIssuerColValue);
                     return row;
-                };
+                });
                 // This reads Model.CurrentRecognizedCertificate.Value.CertificateIssuers right
                 // away, during initialization. So the model must already hold the current
                 // certificate before this method runs. The HasValue check below comes after this

@@ -12,31 +12,25 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Business;
     using Fenlalio.CommonLibrary.Data;
-    using Fenlalio.CommonLibrary.Business.ManagerAdapters;
-    using Fenlalio.CommonLibrary.Common.Security.Constants;
     using Fenlalio.CommonLibrary.Common.Security;
     using Fenlalio.CommonLibrary.Common.Constants;
     using Fenlalio.CommonLibrary.Common;
     using Expressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ModelHandling;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
     using Fenlalio.CommonLibrary.MvcLib.Sections;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Actions.ControllerActions;
     using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-    using AlneDex.CommonBusiness.Mvc.Controller;
     using AlneDex.CommonBusiness.Mvc;
     using Fenlalio.ReferenceData.Mvc;
     using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MetaModels.Generated;
     using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Logging.Loggers;
-    using Fenlalio.CommonLibrary.Receiver;
     #endregion
     
     using Models = AlneDex.Mvc.Community.Certificatekb.Models;

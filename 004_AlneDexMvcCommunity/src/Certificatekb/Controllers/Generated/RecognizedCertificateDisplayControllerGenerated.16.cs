@@ -7,14 +7,9 @@ using System.Web.Security;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Reporting.IOLogSystem;
 
-using Fenlalio.CommonLibrary.Entities.ReferenceData.Enums;
-using Fenlalio.CommonLibrary.Entities.ReferenceData.Interfaces;
-using Fenlalio.CommonLibrary.Entities.ReferenceData.EntityComponents;
 
 using Microsoft.Win32;
-using Fenlalio.CommonLibrary.Documents_Manager.CacheBase;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
@@ -23,34 +18,19 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ComplexControls;
-using Fenlalio.CommonLibrary.Entities.ReferenceData.ViewEntities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Common.Enums;
 
-using Fenlalio.CommonLibrary.Entities.Translator;
-using Fenlalio.CommonLibrary.Services.Attributes.Expose;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Attributes;
-using AlneDex.Community.Helper;
 using System.Drawing.Imaging;
 using drawing = System.Drawing;
 using Fenlalio.CommonLibrary.Services.Util;
-using Fenlalio.CommonLibrary.Documents_Manager;
-using Fenlalio.CommonLibrary.MvcBase.Models.ViewModels;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Clients;
-using AlneDex.Community.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Util.EntityAssembler;
 using System.Web.UI;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.Community.Fenlalio.Extensions;
-using AlneDex.Community.Configuration;
-using AlneDex.Community.Services.Requests.Companies;
-using AlneDex.Community.Services.Contracts.Requests.Companies;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Configuration;
 

@@ -3,21 +3,15 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Common.LogHelper;
-using AlneDex.Mvc.Community.Certificatekb.Facades;
-using Fenlalio.CommonLibrary.Helpers.StringVal;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HttpExtensions;
-using Fenlalio.CommonLibrary.MvcLib.JqueryRequests;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.SideBar;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewStateHelpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Enumerations;
@@ -25,52 +19,27 @@ using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Context;
-using Fenlalio.CommonLibrary.Context.ProtocolPost;
-using Fenlalio.CommonLibrary.Context.ProtocolSend;
-using Fenlalio.CommonLibrary.Context.Results;
-using Fenlalio.CommonLibrary.Context.SecureInformationData;
-using Fenlalio.CommonLibrary.Context.SystemConnection;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Enumerations;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.ServicesClient;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.DataAccess;
 using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.HelperClasses;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.ViewModels;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.Parameters;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Entities;
-using Fenlalio.Receiver.Services.Contracts.Parameters;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.FieldConfiguration;
-using AlneDex.Client.Archive;
-using AlneDex.CommonBusiness.Mvc.ArchiveService;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Services;
-using AlneDex.CommonBusiness.Mvc.WorkflowCommonManager;
-using AlneDex.CommonBusiness.Services.Contracts.ApplicationService;
-using AlneDex.CommonBusiness.Services.Contracts.ApplicationService.Parameters;
-using AlneDex.CommonBusiness.Services.Contracts.ArchiveService.Parameters;
-using AlneDex.CommonBusiness.Services.Contracts.ArchiveService.Results;
-using AlneDex.CommonBusiness.Services.Contracts.CommunityServices.Entities;
-using AlneDex.CommonBusiness.Services.Contracts.CommunityServices.Parameters;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Entities;
 using AlneDex.CertificateValidator.Client;
-using Fenlalio.CommonLibrary.ServicesHelpers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using Newtonsoft.Json;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
-    public abstract partial class RecognizedCertificateDisplayControllerGenerated : AlneDex.Mvc.Community.ControllerBases.CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateDisplayModel>
+    public abstract partial class RecognizedCertificateDisplayControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateDisplayModel>
     {
         ///<summary>
         ///Creating Label Control with ID = lblCRLSigningGen

@@ -4,51 +4,30 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Generic;
-using Fenlalio.CommonLibrary.Common.Records;
 using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.Common.Specifications;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Document;
 using Fenlalio.CommonLibrary.DataTypes;
 using Fenlalio.CommonLibrary.DocumentsManager.Services;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Workspace;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.Types;
-using Fenlalio.CommonLibrary.CollectionExtensions;
 using Fenlalio.CommonLibrary.DataPaging;
 using Fenlalio.ReferenceData.Services.Contracts.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.Search;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Entities;
-using Fenlalio.Receiver.Services.Contracts.Search;
-using Fenlalio.Translator.Services.Contracts.Entities;
-using Fenlalio.Translator.Services.Contracts.Search;
 using System.Web.Mvc;
 using AlneDex.Archive.Client.Entities;
-using AlneDex.Archive.Client.Search;
-using AlneDex.CommonBusiness.Mvc.PartnershipManager;
-using AlneDex.CommonBusiness.Mvc.Workspace;
-using AlneDex.CommonBusiness.Services.Contracts.Entities.Account;
 using AlneDex.CommonBusiness.Services.Contracts.Search;
 using AlneDex.Mvc.Community.Certificatekb;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.ReferenceData.Mvc.Client.AddressComponents;
 using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.ReferenceData.Mvc.Client.LayoutWebTestAutomation;
-using AlneDex.ReferenceData.Services.Contracts.Entities;
-using AlneDex.ReferenceData.Services.Contracts.Search;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Resources;
 using AlneDex.Services.Community.Contracts.Search;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
@@ -61,62 +40,62 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
         /// <summary>
 		/// Backing field for frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1.
 		/// </summary>
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1; 
+
 		
         /// <summary>
 		/// Backing field for divPurposeCertificateDiv_tblPurposeCertificate_trRow4.
 		/// </summary>
-		protected MVCViewTableRow _divPurposeCertificateDivTblPurposeCertificateTrRow4; 
+
 		
         /// <summary>
 		/// Backing field for divPurposeCertificateDiv_tblPurposeCertificate_trRow4_tdCell1.
 		/// </summary>
-		protected MVCViewTableCell _divPurposeCertificateDivTblPurposeCertificateTrRow4TdCell1; 
+
 		
         /// <summary>
 		/// Backing field for lblNonRepudiationGen.
 		/// </summary>
-		protected MVCViewLabel _lblNonRepudiationGen; 
+
 		
         /// <summary>
 		/// Backing field for divPurposeCertificateDiv_tblPurposeCertificate_trRow4_tdCell2.
 		/// </summary>
-		protected MVCViewTableCell _divPurposeCertificateDivTblPurposeCertificateTrRow4TdCell2; 
+
 		
         /// <summary>
 		/// Backing field for chkDocumentSigning.
 		/// </summary>
-		protected MVCViewCheckBox _chkDocumentSigning; 
+
 		
         /// <summary>
 		/// Backing field for lblNonRepudiation1Gen.
 		/// </summary>
-		protected MVCViewLabel _lblNonRepudiation1Gen; 
+
 		
         /// <summary>
 		/// Backing field for divPurposeCertificateDiv_tblPurposeCertificate_trRow4_tdCell3.
 		/// </summary>
-		protected MVCViewTableCell _divPurposeCertificateDivTblPurposeCertificateTrRow4TdCell3; 
+
 		
         /// <summary>
 		/// Backing field for chkKeyEncipherment.
 		/// </summary>
-		protected MVCViewCheckBox _chkKeyEncipherment; 
+
 		
         /// <summary>
 		/// Backing field for lblKeyEnciphermentGen.
 		/// </summary>
-		protected MVCViewLabel _lblKeyEnciphermentGen; 
+
 		
         /// <summary>
 		/// Backing field for frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet.
 		/// </summary>
-		protected MVCViewFieldSet _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSet; 
+
 		
         /// <summary>
 		/// Backing field for frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet_tblAllowedActionsTable.
 		/// </summary>
-		protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTable; 
+
 		
 				
         /// <summary>

@@ -11,10 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Translator.Mvc.Sentence;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
@@ -29,67 +27,67 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 		/// <summary>
         /// frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet_tblAllowedActionsTable element instance
         ///</summary>
-        protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTable;
+
 
         /// <summary>
         /// frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet_tblAllowedActionsTable_trRow1 element instance
         ///</summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow1;
+
 
         /// <summary>
         /// frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet_tblAllowedActionsTable_trRow1_tdCell1 element instance
         ///</summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow1TdCell1;
+
 
         /// <summary>
         /// lblRegisterUserLabel element instance
         ///</summary>
-        protected MVCViewLabel _lblRegisterUserLabel;
+
 
         /// <summary>
         /// frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet_tblAllowedActionsTable_trRow1_tdCell2 element instance
         ///</summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow1TdCell2;
+
 
         /// <summary>
         /// rdbgRegisterUser element instance
         ///</summary>
-        protected MVCViewRadioButtonGroup _rdbgRegisterUser;
+
 
         /// <summary>
         /// frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet_tblAllowedActionsTable_trRow1_tdCell3 element instance
         ///</summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow1TdCell3;
+
 
         /// <summary>
         /// frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet_tblAllowedActionsTable_trRow2 element instance
         ///</summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow2;
+
 
         /// <summary>
         /// frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet_tblAllowedActionsTable_trRow2_tdCell1 element instance
         ///</summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow2TdCell1;
+
 
         /// <summary>
         /// lblAuthenticateUserLabel element instance
         ///</summary>
-        protected MVCViewLabel _lblAuthenticateUserLabel;
+
 
         /// <summary>
         /// frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet_tblAllowedActionsTable_trRow2_tdCell2 element instance
         ///</summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow2TdCell2;
+
 
         /// <summary>
         /// rdbgAuthenticateUser element instance
         ///</summary>
-        protected MVCViewRadioButtonGroup _rdbgAuthenticateUser;
+
 
         /// <summary>
         /// frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsAllowedActionsFieldSet_tblAllowedActionsTable_trRow2_tdCell3 element instance
         ///</summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow2TdCell3;
+
 
         #endregion
 

@@ -1,10 +1,8 @@
 using System.Web.Mvc;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Api.MethodInvoke;
 using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllerViewData;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.Translations;

@@ -2,7 +2,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
     
     
-    public abstract partial class RecognizedCertificateDisplayControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateDisplayModel>
+    public abstract partial class RecognizedCertificateDisplayControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateDisplayModel>
     {
         
         /// <summary>

@@ -1,18 +1,11 @@
-using Fenlalio.CommonLibrary.Common.SentenceCodes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsRelations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ServiceResult;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using AlneDex.Services.Community.Contracts.PolicyMarketplace;
-using AlneDex.Services.Community.Contracts.Wizard;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Services.Contracts.Core.Model;
-using Fenlalio.Translator.Services.Contracts.Context;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -23,33 +16,13 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Services;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ControlBlocks;
-using Fenlalio.CommonLibrary.MvcLib.ControlBlocks.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ControlBlocks.Models.Captcha;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Sections;
-using Fenlalio.CommonLibrary.MvcLib.Sentences;
-using Fenlalio.CommonLibrary.MvcLib.Sentences.Locations;
-using Fenlalio.CommonLibrary.MvcLib.Sentences.StringManipulation;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Components;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImageBuilders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImageBuilders.CreateListElement;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImageBuilders.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Composites;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Composites.ArchivedAttachments;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Composites.Attachments;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Composites.Authentication;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Composites.DocumentViewer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Composites.FileDesignViewer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Composites.FileViewer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Composites.ListAssignment;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Composites.WizardModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Observers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Simple;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
@@ -59,8 +32,6 @@ using AlneDex.Archive.Client;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.ReferenceData.Services.Contracts.Financial.Model;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.LogicBlocks;
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
     public abstract partial class RecognizedCertificateDisplayControllerGenerated : CommunityControllerBase<RecognizedCertificateDisplayModel>
@@ -207,7 +178,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 {
                     Controller = this
                     , Id = "frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepDataRules_trRow2_tdCell1_fdsDataRulesFieldSet_tblDataRulesTable_trRow0_tdCell1"
-                    , ColumnSpan = ((global::Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<int>>)(new global::Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3)))
+                    , ColumnSpan = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3)
                     , ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepDataRulesTrRow2TdCell1FdsDataRulesFieldSetTblDataRulesTableTrRow0
                 }
                 ;
@@ -218,7 +189,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 this._frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepDataRulesTrRow2TdCell1FdsDataRulesFieldSetTblDataRulesTableTrRow0TdCell1.ChildElements.Add(this._divDataRulesDiv);
 				// ColumnSpan is set to 3 again after the children are built, overriding any value
 				// a child initializer or override may have set on this cell during that step.
-				this._frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepDataRulesTrRow2TdCell1FdsDataRulesFieldSetTblDataRulesTableTrRow0TdCell1.ColumnSpan = ((global::Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<int>>)(new global::Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3)));
+				this._frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepDataRulesTrRow2TdCell1FdsDataRulesFieldSetTblDataRulesTableTrRow0TdCell1.ColumnSpan = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
             }
             
         }

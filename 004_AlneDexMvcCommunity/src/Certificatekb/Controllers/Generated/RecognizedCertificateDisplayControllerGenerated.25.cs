@@ -6,17 +6,17 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 
         //------------------ Elements Fields ----------------------------------------------//
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _divDataRulesDivTblDataRulesTable;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _divDataRulesDivTblDataRulesTableTrRow3TdCell1;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblFieldsMappingGen;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _divDataRulesDivTblDataRulesTableTrRow4;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _divDataRulesDivTblDataRulesTableTrRow4TdCell1;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdRules;
+
+
+
+
+
+
 
         #endregion
 
@@ -185,7 +185,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 // creator built now, not a factory that runs later.
                 this._grdRules.RowCreator = new System.Func<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.IMVCViewGridRowsCreator>(() =>
                 {
-                    var rowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Certificatekb.Models.CertificateValidationRulesModelValueNode>((rowIdxRules, item) =>
+                    var rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Certificatekb.Models.CertificateValidationRulesModelValueNode>((rowIdxRules, item) =>
                     {
                         // rowIdxRules is the row's index in the grid, and it becomes the suffix of
                         // every cell element id in the row, so ids differ per row. For example,

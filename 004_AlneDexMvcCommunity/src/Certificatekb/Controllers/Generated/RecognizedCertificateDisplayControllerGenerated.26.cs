@@ -5,7 +5,6 @@ using System.Web.UI;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Collections.ChangeTracking;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.DataContract;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
@@ -18,8 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Services.Community.Contracts.Certificatekb;
-using AlneDex.Services.Community.Contracts.Certificatekb.Models;
-using AlneDex.Services.Community.Contracts.Certificatekb.Services;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {

@@ -2,43 +2,28 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
     using System;
     using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Collections;
     using System.Web;
     using System.ComponentModel.DataAnnotations;
-    using Fenlalio.CommonLibrary.Common.Message;
     using Fenlalio.CommonLibrary.Common.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.UIModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabStrip;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Attributes;
-    using AlneDex.Mvc.Community.Certificatekb.Properties;
-    using AlneDex.Mvc.Community.Certificatekb.Models.Filters;
     using AlneDex.Mvc.Community.Certificatekb.Models;
     using AlneDex.Mvc.Community.Certificatekb.Controllers;
     using AlneDex.Mvc.Community.Common.Controllers;
-    using AlneDex.Mvc.Community.Certificatekb.Controllers.Validators;
-    using AlneDex.Mvc.Community.Certificatekb.Security.Roles;
-    using AlneDex.Services.Community.Contracts.DataContracts.Certificatekb;
-    using StarterSTS.Authorizations.Common.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.MenuManager.MetaData;
-    using Fenlalio.CommonLibrary.MetaModels.FrameworkInterfaces;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using AlneDex.Mvc.Community.Certificatekb.Helpers;
-    using Fenlalio.Translator.Mvc.Helpers.TranslatorHelpers;
     using Fenlalio.ReferenceData.Mvc.Helpers;
-    using Fenlalio.Receiver.Services.Contracts.DataContracts.EmailClient;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BreadCrumb;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.Common.Helper;
-    using Fenlalio.CommonLibrary.MvcBase.Models.CommonPages;
 
     /// <summary>&lt;ul&gt;&lt;li&gt;Model Type:<see cref="RecognizedCertificateDisplayModel"/></li&gt;&lt;li&gt;Filter Model Type:<see cref="null"/></li&gt;&lt;li&gt;Controller Base:None&lt;/li&gt;&lt;li&gt;Controller Type:Display&lt;/li&gt;&lt;li&gt;Is versioned:False&lt;/li&gt;&lt;li&gt;Is Async Threaded:False&lt;/li&gt;&lt;li&gt;Is Template Controller:False&lt;/li&gt;&lt;li&gt;Database Procedures (Pre/Post Call):&lt;ul&gt;&lt;li&gt;Default Procedure:None (GetEntity)&lt;/li&gt;&lt;/ul&gt;&lt;/li&gt;&lt;/ul&gt;</summary>
     public abstract partial class RecognizedCertificateDisplayControllerGenerated : CommunityControllerBase<RecognizedCertificateDisplayModel>
@@ -69,7 +54,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     // Each format value becomes one component-id entry; a value without HasValue
                     // is sent as an empty string so the list keeps one entry per placeholder in
                     // the same order.
-                    frameworkJsonSentenceValues.Add(new JsonHelperObject<String, String>(Fenlalio.CommonLibrary.Common.UIModel.UIModelConstants.FORMAT_PARAM_COMPONENT_ID, value.HasValue ? value.Value : String.Empty));
+                    frameworkJsonSentenceValues.Add(new Fenlalio.CommonLibrary.Helpers.JsonHelper.Pair<String, String>(String.Empty, value.HasValue ? value.Value : String.Empty));
                 }
                     // The list is serialized into an HTML attribute so client script can fill the
                     // formatted sentence; it overwrites any earlier value under the same key.

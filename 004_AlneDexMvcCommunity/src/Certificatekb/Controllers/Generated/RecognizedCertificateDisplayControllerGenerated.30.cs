@@ -14,14 +14,10 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using VMT = Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using VSC = Fenlalio.CommonLibrary.Common;
     using VTG = Fenlalio.CommonLibrary.MvcLib.Grid;
-    using VTGCtrl = Fenlalio.CommonLibrary.MvcLib.Grid.Controller;
-    using VTR = Fenlalio.CommonLibrary.MvcLib.Reporting;
     using VTM = Fenlalio.Translator.Mvc;
-    using VTS = Fenlalio.Translator.Resources;
     using VTSCtrl = Fenlalio.Translator.Mvc.Controllers;
     using AlneDex.Services.Community.Contracts.Certificatekb;
     using AlneDex.Services.Community.Contracts.Certificatekb.Generated;
-    using AlneDex.Services.Community.Contracts.Certificatekb.Message;
     
     
     public abstract partial class RecognizedCertificateDisplayControllerGenerated : CommunityControllerBase<RecognizedCertificateDisplayModel>

@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Models;
-    using Fenlalio.CommonLibrary.Models.Search;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Security;
@@ -17,25 +16,14 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Wrappers;
-    using Fenlalio.CommonLibrary.Sentences;
-    using Fenlalio.CommonLibrary.Solvers;
     using AlneDex.Archive.Client.Controllers;
     using AlneDex.Mvc.Community.Certificatekb.Models;
     using AlneDex.Mvc.Community.Controllers;
-    using CommonBusiness.Mvc.References.Models;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.DataTransfer;
     using AlneDex.Services.Community.Contracts.Models;
-    using AlneDex.Services.Community.Contracts.Models.Community;
-    using AlneDex.Services.Community.Contracts.Models.Community.Certification;
-    using AlneDex.Services.Community.Contracts.MultiModuleEntityEnum;
     using Fenlalio.ReferenceData.Mvc.Controllers;
-    using Fenlalio.ReferenceData.Services.Contracts.MultiModuleEntityEnum;
-    using AlneDex.CommonBusiness.Services.Contracts.MultiModuleEntityEnum;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Common.ServicesDispatcher;
-    using Fenlalio.ReferenceData.Mvc.Shared;
 
     /// <summary>
     /// Represents the MVC controller RecognizedCertificateDisplayController which maps to the form RecognizedCertificateDisplay.

@@ -7,18 +7,14 @@ using System.Diagnostics.CodeAnalysis;
 using Fenlalio.CommonLibrary.MvcLib.Result;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Expressions.Complex;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Functions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HelperElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Taglibs;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using AlneDex.Mvc.Community.Certificatekb.Models;
@@ -29,7 +25,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	/// <summary>
 	/// Represents generated base class for MVC controller that is responsible for displaying recognized certificates.
 	/// </summary>
-	public abstract partial class RecognizedCertificateDisplayControllerGenerated: AlneDex.Mvc.Community.Certificatekb.CommunityControllerBase<RecognizedCertificateDisplayModel>
+	public abstract partial class RecognizedCertificateDisplayControllerGenerated: AlneDex.Mvc.Community.CommunityControllerBase<RecognizedCertificateDisplayModel>
 	{
 		/// <summary>
 		/// Initializes <see cref="RecognizedCertificateDisplayControllerGenerated"/> element identified as 'frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsCertificateInfoFieldSet_tblCertificateInfoTable_trRow1'.

@@ -88,7 +88,7 @@ public abstract partial class RecognizedCertificateDisplayControllerGenerated : 
                                                 ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow4TdCell1,
                                                 AssociatedElementId = "txtOCSPLocation",
                                             };
-           this._lblOCSPLocationLabel.Text = "OCSP Location:";
+           this._lblOCSPLocationLabel.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("OCSP Location:");
             // The plain string assigned above is passed to Text, and the data-sentencevalues
             // attribute is written only when Text ends up as a StringFormatValueWrapper. Each
             // format value becomes an entry with an empty Key, and a value that has none becomes
@@ -191,8 +191,8 @@ public abstract partial class RecognizedCertificateDisplayControllerGenerated : 
         {
            Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier OCSPLocationNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentRecognizedCertificate.Value.OCSPLocation);
            OCSPLocationNodeIdentifier.Name = this._txtOCSPLocation.Name;
-                       OCSPLocationNodeIdentifier.Label = "OCSP Location:";
-                                   OCSPLocationNodeIdentifier.SentenceCode = "Community.Certificatekb.RecognizedCertificateDisplay.txtOCSPLocation";
+                       OCSPLocationNodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("OCSP Location:");
+                                   OCSPLocationNodeIdentifier.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Community.Certificatekb.RecognizedCertificateDisplay.txtOCSPLocation");
                        this.Model.CurrentRecognizedCertificate.Value.OCSPLocation.NodeId = OCSPLocationNodeIdentifier;
         }
                 // This asks for the service action configuration under the key
@@ -294,7 +294,7 @@ public abstract partial class RecognizedCertificateDisplayControllerGenerated : 
                                                 ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow5TdCell1,
                                                 AssociatedElementId = "txtCRLAddress",
                                             };
-           this._lblCRLAddressLabel.Text = "CRL Address:";
+           this._lblCRLAddressLabel.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("CRL Address:");
             // This follows the same rule as the OCSP label: sentence values are written to the
             // data-sentencevalues attribute only when Text is a StringFormatValueWrapper, and a
             // value that has none becomes an empty string.
@@ -312,43 +312,6 @@ public abstract partial class RecognizedCertificateDisplayControllerGenerated : 
                     }
     }
     
-    /// <summary>
-    /// Cell 2 of row 5 carries the "Field" CSS class, and no child collection or child element is
-    /// added to it.
-    /// </summary>
-    public virtual void InitializeMainFormMainTableRow2Cell1ContentTableStepGeneralInformationRow2Cell1CertificateInfoFieldSetCertificateInfoTableRow5Cell2Element()
-    {
-        if (this._frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow5TdCell2 == null)
-         {
-            this._frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow5TdCell2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-                                                                                                  {
-                                                                                                        Controller = this,
-                                                                                                        Id = "frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsCertificateInfoFieldSet_tblCertificateInfoTable_trRow5_tdCell2",
-                                                                                                        CssClass = "Field",
-                                                                                                        ParentElement = _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow5,
-                                                                                                  };
-                                                                                                  
-                        }
-    }
-    
-    /// <summary>
-    /// Cell 3 of row 5 carries the "Validation" CSS class and is created with no child elements,
-    /// like cell 3 of row 4.
-    /// </summary>
-    public virtual void InitializeMainFormMainTableRow2Cell1ContentTableStepGeneralInformationRow2Cell1CertificateInfoFieldSetCertificateInfoTableRow5Cell3Element()
-    {
-        if (this._frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow5TdCell3 == null)
-         {
-            this._frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow5TdCell3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-                                                                                                  {
-                                                                                                        Controller = this,
-                                                                                                        Id = "frmMainForm_tblMainTable_trRow2_tdCell1_tblContentTableStepGeneralInformation_trRow2_tdCell1_fdsCertificateInfoFieldSet_tblCertificateInfoTable_trRow5_tdCell3",
-                                                                                                        CssClass = "Validation",
-                                                                                                        ParentElement = _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow5,
-                                                                                                  };
-                                                                                                  
-                        }
-    }
     #endregion
 
 }

@@ -1,15 +1,11 @@
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
     using System.Collections.Generic;
-    using AlneDex.CommonBusiness.Mvc.Models.Attachments;
     using AlneDex.Mvc.Community.Certificatekb.Models;
-    using AlneDex.Services.Community.ProgramObjects.Constants;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.ReferenceData.Mvc.ViewElements.Helpers;
-    using Fenlalio.Translator.Mvc.ViewElements.Helpers;
 
 
     public abstract partial class RecognizedCertificateDisplayControllerGenerated : CommunityControllerBase<RecognizedCertificateDisplayModel> {

@@ -5,20 +5,12 @@ using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exports;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.AutomappingConstraints;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.FilterData.Advanced;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.MessageContracts;
 using AlneDex.Mvc.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Automapper;
 using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.DataContracts.RequestContracts;
-using AlneDex.Services.Community.Contracts.DataContracts.ResponseContracts;
-using AlneDex.Services.Community.Contracts.FilterData;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated

@@ -2,39 +2,25 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Dictionary;
-using Fenlalio.CommonLibrary.Collections.Extensions;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Translator.Model;
-using Fenlalio.CommonLibrary.Client;
-using Fenlalio.CommonLibrary.Client.Extensions;
-using Fenlalio.CommonLibrary.Client.Helpers;
-using Fenlalio.CommonLibrary.Client.Data.Caches;
 using Fenlalio.CommonLibrary.Common.Interfaces;
-using Fenlalio.CommonLibrary.Common.Services.Factories;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.ServiceModel;
-using Fenlalio.CommonLibrary.ServiceModel.Client;
 using AlneDex.Services.Community.Client;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Security.Helpers;
 using Fenlalio.CommonLibrary.Security.Extensions;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.VTestProxy;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionEvaluator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups;
@@ -74,7 +60,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 result.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.Auto;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect tempResult2 = result;
                 AlneDex.Mvc.Community.Certificatekb.Models.CertificateTypeValueNodeCollection collection = this.Model.CertificateTypeList;
-                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionCreator<AlneDex.Mvc.Community.Certificatekb.Models.CertificateTypeValueNode> viewElementCreator = (AlneDex.Mvc.Community.Certificatekb.Models.CertificateTypeValueNode itemCertificateType) => { 
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionCreator<AlneDex.Mvc.Community.Certificatekb.Models.CertificateTypeValueNode> viewElementCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionCreator<AlneDex.Mvc.Community.Certificatekb.Models.CertificateTypeValueNode>((AlneDex.Mvc.Community.Certificatekb.Models.CertificateTypeValueNode itemCertificateType) => { 
                     // Each option gets its own sentence code built from the type name, so adding a
                     // member to the certificate type enumeration needs a matching entry under this
                     // code prefix for the option text to be translated.
@@ -85,7 +71,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                                 Selected = (this.Model.CurrentRecognizedCertificate.Value.CertificateType.HasValue 
                                     && this.Model.CurrentRecognizedCertificate.Value.CertificateType.Value.Equals(itemCertificateType.Value))
                             }; 
-                };
+                });
                 // Options are created from the model's CertificateTypeList through the creator
                 // above, one per list entry; an empty list yields a selector with no options.
                 tempResult2.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionPrimitiveValueNodeCollectionCreator<AlneDex.Mvc.Community.Certificatekb.Models.CertificateTypeValueNode, global::AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract?>(collection, viewElementCreator);

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Services;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Converters;
 
 
 namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated

@@ -1,9 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Engines;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Converters;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Development;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Services;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -171,5 +171,23 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
                 Channel.AfterRequest("Community.Certificatekb.InitRecognizedCertificateGenericDataEditModel", request);
             }
         }
+
+        public InitRecognizedCertificateDisplayModelResponseMessage InitRecognizedCertificateDisplayModel(InitRecognizedCertificateDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.InitRecognizedCertificateDisplayModel", request);
+                return Channel.Service.InitRecognizedCertificateDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.InitRecognizedCertificateDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.InitRecognizedCertificateDisplayModel", request);
+            }
+        }
     }
 }

@@ -37,5 +37,8 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 
         [OperationContract]
         InitRecognizedCertificateGenericDataEditModelResponseMessage InitRecognizedCertificateGenericDataEditModel(InitRecognizedCertificateGenericDataEditModelRequestMessage request);
+
+        [OperationContract]
+        InitRecognizedCertificateDisplayModelResponseMessage InitRecognizedCertificateDisplayModel(InitRecognizedCertificateDisplayModelRequestMessage request);
     }
 }

@@ -43,6 +43,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         RequiredPropery,
         InvalidFilePath,
         InvalidEmail,
-        InvalidURLAddress
+        InvalidURLAddress,
+        // An error, as the recognized certificate edit's rules name it.
+        ERROR_MESSAGE = Error
     }
 }

@@ -39,6 +39,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return null;
         }
 
+        // Keeps a model under its key for the screen that opens on it (another screen's model, prepared here).
+        public void AddModel(string modelKey, MVCInstanceModelBase model)
+        {
+            HttpContext.Cache.Insert(CacheKey(model.GetType(), modelKey), model, null, Cache.NoAbsoluteExpiration, ModelLifetime);
+        }
+
         public override bool ModelStorageEnabled => true;
 
         // The model of a screen opened without an entry action (none for a screen that works on

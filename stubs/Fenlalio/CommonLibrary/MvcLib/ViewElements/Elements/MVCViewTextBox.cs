@@ -42,12 +42,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName => "input";
 
+        // What runs when the text is changed.
+        public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             if (MaxLength > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
+            if (OnChange.Count > 0)
+                writer.AddAttribute("onchange", Triggers.MVCViewElementTrigger.Script(OnChange, this));
             string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text) ?? TextOf(otherValue);
             if (!string.IsNullOrEmpty(value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);

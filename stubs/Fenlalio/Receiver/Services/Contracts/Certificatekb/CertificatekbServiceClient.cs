@@ -28,5 +28,23 @@ namespace Fenlalio.Receiver.Services.Contracts.Certificatekb
                 Channel.AfterRequest("Receiver.Certificatekb.CUDBusinessCertificate", request);
             }
         }
+
+        public DeleteRecognizedCertificateResponseMessage DeleteRecognizedCertificate(DeleteRecognizedCertificateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Receiver.Certificatekb.DeleteRecognizedCertificate", request);
+                return Channel.Service.DeleteRecognizedCertificate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Receiver.Certificatekb.DeleteRecognizedCertificate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Receiver.Certificatekb.DeleteRecognizedCertificate", request);
+            }
+        }
     }
 }

@@ -123,6 +123,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The certificate generic data edit's scopes of its yes/no labels and of its cancel button's confirmation.
         LABEL_TEXT,
         ConfirmationMessage,
+        // The recognized certificate display's scopes of its yes/no texts, its title and its toolbar's tags.
+        ControlSentence,
+        UserInterface,
+        Tag,
         // The catalog team bulk action's name of the scope of its yes and no.
         ProcessWorkflowTask = FormsOfWebPage,
         // The alert group dialog's names of the help text and expression scopes.
