@@ -192,7 +192,7 @@ namespace AlneDex.Tests.MvcCommunity
             string body = WebApplication.Post("Credits/CreditPackBulkAction/DeactivateCreditPacks", "__ModelKey=" + ModelKeyOf(page) + "&grdMatchingResultsSelection=" + first + "," + second, out status);
 
             Assert.That(body, Does.Contain("Credit Packs deactivated successfully"));
-            Assert.That(Regex.Matches(body, ">(Jade|Onyx) pack<[^I]*INACTIVE<").Count, Is.EqualTo(2));
+            Assert.That(Regex.Matches(body, ">(Jade|Onyx) pack<(?:(?!</tr>).)*?>(" + InactiveStateNames() + ")<", RegexOptions.Singleline).Count, Is.EqualTo(2));
 
             page = WebApplication.Get("Credits/CreditPackBulkAction/Delete", out status);
             body = WebApplication.Post("Credits/CreditPackBulkAction/DeleteCreditPacks", "__ModelKey=" + ModelKeyOf(page) + "&grdMatchingResultsSelection=", out status);
@@ -214,11 +214,17 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Does.Contain("Credit rules deactivated successfully"));
-            Assert.That(Regex.Matches(body, ">6[12]<[^I]*INACTIVE<").Count, Is.EqualTo(2));
+            Assert.That(Regex.Matches(body, ">6[12]<(?:(?!</tr>).)*?>(" + InactiveStateNames() + ")<", RegexOptions.Singleline).Count, Is.EqualTo(2));
 
             page = WebApplication.Get("Credits/CreditsTransactionsRuleBulkAction/Delete", out status);
             body = WebApplication.Post("Credits/CreditsTransactionsRuleBulkAction/DeleteCreditRulePacks", "__ModelKey=" + ModelKeyOf(page) + "&grdMatchingResultsSelection=", out status);
             Assert.That(body, Does.Contain("Please select a credit rule to delete."));
+        }
+
+        // The names the inactive state is shown under (the state's aliases print as any one of them).
+        private static string InactiveStateNames()
+        {
+            return string.Join("|", System.Enum.GetNames(typeof(BaseStateDataContract)).Where(name => System.Enum.Parse(typeof(BaseStateDataContract), name).Equals(BaseStateDataContract.Inactive)));
         }
 
         private static long StoreRule(BaseStateDataContract state, int credits)
