@@ -34,5 +34,11 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 
         [OperationContract]
         CUDRecognizedCertificateResponseMessage CUDRecognizedCertificate(CUDRecognizedCertificateRequestMessage request);
+
+        [OperationContract]
+        InitRecognizedCertificateGenericDataEditModelResponseMessage InitRecognizedCertificateGenericDataEditModel(InitRecognizedCertificateGenericDataEditModelRequestMessage request);
+
+        [OperationContract]
+        InitRecognizedCertificateDisplayModelResponseMessage InitRecognizedCertificateDisplayModel(InitRecognizedCertificateDisplayModelRequestMessage request);
     }
 }

@@ -51,6 +51,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The procedure profile catalog management's state list: its options side by side.
         Horizontal,
         // ... as part 024's delivery panel names it.
-        DEFAULT = Default
+        DEFAULT = Default,
+        // The password policy management's marketplace list: it opens upwards, widening to the right.
+        UpExpandRight,
+        // The password policy bulk action's state list: it opens centred under the field.
+        Center
     }
 }
