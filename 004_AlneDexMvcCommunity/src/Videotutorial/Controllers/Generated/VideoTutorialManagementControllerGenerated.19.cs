@@ -95,7 +95,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
         protected virtual ActionResult SaveSearchAjaxInternal() {
             FolderEditModel popupData = GetModelInstance<FolderEditModel>(SaveSearchAjaxPopupModelKey);
             FolderModel folderModel = popupData.NewFolder.Value;
-            OwnerModel owner = folderModel.Owner.Value;
+            FolderOwnerModel owner = folderModel.Owner.Value;
             // The owner code depends on the owner type chosen in the popup: the user code for
             // personal folders, the current company code for company folders. Any other type
             // leaves the owner code unset, and a null owner type throws on .Value.

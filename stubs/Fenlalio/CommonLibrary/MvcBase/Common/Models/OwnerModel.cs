@@ -2,10 +2,9 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 
     [Serializable]
-    public class OwnerModel : FolderOwnerModelGenerated
+    public class OwnerModel : FolderOwnerModel
     {
         public OwnerModel()
         {
