@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: a check box showing its model node's yes/no; the posted
-// value goes back into the node.
+// value goes back into the node (no when the box is left unticked).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
@@ -30,6 +30,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public bool HasSelectAll { get; set; }
 
         protected override string TagName => "input";
+
+        // A box bound to a yes/no node is followed by a hidden field of its name holding "false", so that a box left unticked posts
+        // no (a ticked one posts "true,false", read as its first value).
+        protected override void RenderInternal(HtmlTextWriter writer)
+        {
+            base.RenderInternal(writer);
+            if (ValueNode == null)
+                return;
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, "false");
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
+        }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
