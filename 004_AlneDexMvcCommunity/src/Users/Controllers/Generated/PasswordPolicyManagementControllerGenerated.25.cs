@@ -86,7 +86,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             switch (Model.CurrentPerspective)
             {
                 case PasswordPolicyManagementPerspectiveEnum.Active:
-                    queryPrms.State = BaseStateDataContract.Registered;
+                    queryPrms.State = BaseStateDataContract.Active;
                     break;
                 case PasswordPolicyManagementPerspectiveEnum.Inactive:
                     queryPrms.State = BaseStateDataContract.Deactivated;
