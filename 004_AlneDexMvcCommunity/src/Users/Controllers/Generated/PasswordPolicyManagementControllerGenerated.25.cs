@@ -86,7 +86,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             switch (Model.CurrentPerspective)
             {
                 case PasswordPolicyManagementPerspectiveEnum.Active:
-                    queryPrms.State = BaseStateDataContract.Active;
+                    queryPrms.State = BaseStateDataContract.Registered;
                     break;
                 case PasswordPolicyManagementPerspectiveEnum.Inactive:
                     queryPrms.State = BaseStateDataContract.Deactivated;

@@ -38,5 +38,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The name the video tutorial bulk action searches the tutorials not active yet under (to activate or delete them), and the
         // recognized certificate bulk action screen reads them under.
         New = Inactive,
+        // The name the password policy management screen searches the active policies under.
+        Registered = Active
     }
 }
