@@ -20,7 +20,9 @@ namespace AlneDex.Mvc.Community.Operations.Models
        /// <summary>
        /// Default is the sole member and zero value, so operation type display has one perspective.
        /// </summary>
-       Default
+       Default,
+       // The name the generated controller gives the default perspective.
+       ByDefault = Default
     }
 
 }

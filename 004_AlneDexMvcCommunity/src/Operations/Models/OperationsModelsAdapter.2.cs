@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Community.Contracts.Operations;
-using AlneDex.Services.Community.Contracts.Operations.Generated;
 
 namespace AlneDex.Mvc.Community.Operations.Models
 {

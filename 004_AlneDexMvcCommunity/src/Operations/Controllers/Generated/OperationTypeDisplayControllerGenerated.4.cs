@@ -4,26 +4,17 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using System.Web.Routing;
-    using AlneDex.CommonBusiness.Mvc.Expressions;
-    using AlneDex.CommonBusiness.Mvc.TreeModel.ValueNodes;
     using AlneDex.Mvc.Community.Operations.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.FSM;
-    using Fenlalio.CommonLibrary.MetaModels.FSM.Catalogs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Localization.Resources;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridViews;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridViews.Columns;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridViews.Models;
-    using Resources = Fenlalio.CommonLibrary.Resources.Resources;
     using DataContracts = AlneDex.Services.Community.Contracts.DataContracts;
     public abstract partial class OperationTypeDisplayControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeDisplayModel>
     {

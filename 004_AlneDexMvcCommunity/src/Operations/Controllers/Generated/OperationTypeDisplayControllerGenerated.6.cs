@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
-    public abstract partial class OperationTypeDisplayControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeDisplayModel>
+    public abstract partial class OperationTypeDisplayControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeDisplayModel>
     {
         /// <summary>
         /// Lazily builds the label cell of row 3 in the general information header table; the null

@@ -14,16 +14,6 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {
   public abstract partial class OperationTypeDisplayControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<OperationTypeDisplayModel>
   {
-    protected MVCViewTable _fdsConfigurationOptionsP2GenTblHeaderTable;
-    protected MVCViewTableCell _fdsMarketsSelectionTableTblMarketsTableTrRow1TdCell1;
-    protected MVCViewAddRemoveList _arlMarkets;
-    protected MVCViewTableRow _fdsConfigurationOptionsP2GenTblHeaderTableTrRow2;
-    protected MVCViewTableCell _fdsConfigurationOptionsP2GenTblHeaderTableTrRow2TdCell1;
-    protected MVCViewFieldSet _fdsPortalsSelectionTable;
-    protected MVCViewTable _fdsPortalsSelectionTableTblPortalsTable;
-    protected MVCViewTableRow _fdsPortalsSelectionTableTblPortalsTableTrRow1;
-    protected MVCViewTableCell _fdsPortalsSelectionTableTblPortalsTableTrRow1TdCell1;
-    protected MVCViewAddRemoveList _arlPortals;
     
     /// <summary>
     /// Builds the markets add/remove list only once; later calls keep the existing instance. The

@@ -26,7 +26,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.Translator.Services;
 using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Mvc.Community.Operations.Helpers;
 using AlneDex.Mvc.Community.Administration.Models;
 
 using AlneDex.Services.Community.Contracts.Operations;

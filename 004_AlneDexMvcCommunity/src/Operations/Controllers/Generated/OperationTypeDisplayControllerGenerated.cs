@@ -9,33 +9,23 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI;
 
-    using Fenlalio.CommonLibrary.Biztalk.Contracts;
-    using Fenlalio.CommonLibrary.Channels;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Impl;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcBase.Request;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Impl;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewInformation;
-    using Fenlalio.CommonLibrary.NotificationBroker;
     using Fenlalio.CommonLibrary.Paging;
-    using Fenlalio.CommonLibrary.ServiceLocator;
-    using Fenlalio.CommonLibrary.ServiceModel.Contracts;
     using Fenlalio.CommonLibrary.Translator;
     using Fenlalio.CommonLibrary.Translator.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
 
-    using Fenlalio.ReferenceData.Services.Contracts.Filters;
     using Fenlalio.Receiver.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
 
@@ -44,10 +34,6 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Filters;
-    using AlneDex.Services.Community.Contracts.Objects;
-    using AlneDex.Services.Community.Contracts.Tracking;
-    using AlneDex.Mvc.Community.AdminList;
-    using AlneDex.Mvc.Community.Company;
     using AlneDex.Mvc.Community.Operations.Models;
 
     #endregion  Using Directives

@@ -4,12 +4,8 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Collections.Specialized.ViewState;
-using Fenlalio.CommonLibrary.MvcLib.Collections.Specialized.QueryString;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Utils;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

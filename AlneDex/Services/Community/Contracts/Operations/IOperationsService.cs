@@ -5,11 +5,20 @@ namespace AlneDex.Services.Community.Contracts.Operations
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community Operations service. Its callers (part 004's integration checks and Ping page) use only the operations
-    /// that every service answers (<see cref="IService"/>).
+    /// The Community Operations service: the operations that every service answers (<see cref="IService"/>, part 004's
+    /// integration checks and Ping page), the operation type display's model, the
+    /// creation, change, deletion and read by id of operation types.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Operations")]
     public interface IOperationsService : IService
     {
+        [OperationContract]
+        InitOperationTypeDisplayModelResponseMessage InitOperationTypeDisplayModel(InitOperationTypeDisplayModelRequestMessage request);
+
+        [OperationContract]
+        CUDOperationTypeResponseMessage CUDOperationType(CUDOperationTypeRequestMessage request);
+
+        [OperationContract]
+        OperationTypeGetByIdResponseMessage OperationTypeGetById(OperationTypeGetByIdRequestMessage request);
     }
 }

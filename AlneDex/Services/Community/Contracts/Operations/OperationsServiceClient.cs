@@ -9,5 +9,59 @@ namespace AlneDex.Services.Community.Contracts.Operations
         public OperationsServiceClient()
         {
         }
+
+        public InitOperationTypeDisplayModelResponseMessage InitOperationTypeDisplayModel(InitOperationTypeDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.InitOperationTypeDisplayModel", request);
+                return Channel.Service.InitOperationTypeDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.InitOperationTypeDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.InitOperationTypeDisplayModel", request);
+            }
+        }
+
+        public CUDOperationTypeResponseMessage CUDOperationType(CUDOperationTypeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.CUDOperationType", request);
+                return Channel.Service.CUDOperationType(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.CUDOperationType", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.CUDOperationType", request);
+            }
+        }
+
+        public OperationTypeGetByIdResponseMessage OperationTypeGetById(OperationTypeGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.OperationTypeGetById", request);
+                return Channel.Service.OperationTypeGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.OperationTypeGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.OperationTypeGetById", request);
+            }
+        }
     }
 }

@@ -48,6 +48,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             Value = values;
         }
 
+        // As a text (a field bound to the node shows it): the text in the desired language, else the first one.
+        public override string ToString() => GetValueFromCulture(true) ?? string.Empty;
+
         // Every text held, each with its language.
         public IEnumerable<LocalizedStringValueNode> GetAllValues()
         {

@@ -12,6 +12,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     {
         private readonly List<MVCViewStep> steps = new List<MVCViewStep>();
 
+        public MVCViewStepManager()
+        {
+        }
+
+        public MVCViewStepManager(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
         // The model's step manager: which step is current and which are passed over.
         public MVCStepManager RealManager { get; set; }
 

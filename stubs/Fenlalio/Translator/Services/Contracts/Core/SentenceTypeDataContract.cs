@@ -124,6 +124,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ProcessWorkflowTask = FormsOfWebPage,
         // The alert group dialog's names of the help text and expression scopes.
         HELP = HelpText,
-        EXPRESSION = Expression
+        EXPRESSION = Expression,
+        // The scopes of a screen step's description and of a text label (part 004's operation type display).
+        ScreenStepDescription,
+        TextLabel
     }
 }

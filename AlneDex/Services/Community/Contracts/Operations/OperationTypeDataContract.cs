@@ -1,0 +1,40 @@
+// Stand-in for the product's own code: the data contract OperationTypeDataContract of the Community Operations service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Operations
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Operations")]
+    public class OperationTypeDataContract : EntityDataContract
+    {
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Name { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Description { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<long> BusinessProcessesIds { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<long> MarketsIds { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<long> PortalsIds { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public BaseStateDataContract ActivationState { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
+    }
+}

@@ -1,0 +1,75 @@
+// Stand-in for the Community Operations backend (AlneDex.Services.Community.Contracts.Operations.IOperationsService), which no
+// part ships: the operation types of part 004's OperationTypeDisplay screen, kept in memory. The CUD stores a created operation
+// type under a new id, replaces an updated one and removes the deleted ids, answering them as stored; the read by id and the init
+// of the display model answer the operation type of the id asked for (an id it does not hold is refused with a fault), the
+// display with no markets or portals to choose from (the Administration backend's are not kept here). The other operations
+// answer empty.
+namespace ServiceHost.Community
+{
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts.Operations;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    public class OperationsService
+    {
+        private static readonly List<OperationTypeDataContract> operationTypes = new List<OperationTypeDataContract>();
+        private static long lastId;
+
+        public InitOperationTypeDisplayModelResponseMessage InitOperationTypeDisplayModel(InitOperationTypeDisplayModelRequestMessage request)
+        {
+            lock (operationTypes)
+                return new InitOperationTypeDisplayModelResponseMessage { OperationTypeToDisplay = Find(request.OperationTypeId) };
+        }
+
+        public OperationTypeGetByIdResponseMessage OperationTypeGetById(OperationTypeGetByIdRequestMessage request)
+        {
+            lock (operationTypes)
+                return new OperationTypeGetByIdResponseMessage { QueryResult = Find(request.Id) };
+        }
+
+        public CUDOperationTypeResponseMessage CUDOperationType(CUDOperationTypeRequestMessage request)
+        {
+            var response = new CUDOperationTypeResponseMessage { CreatedEntities = new CustomListDataContract<OperationTypeCreateDataContract>(), UpdatedEntities = new CustomListDataContract<OperationTypeUpdateDataContract>() };
+            lock (operationTypes)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    operationTypes.Remove(Find(id));
+                foreach (OperationTypeUpdateDataContract entry in request.EntitiesToUpdate ?? Enumerable.Empty<OperationTypeUpdateDataContract>())
+                {
+                    operationTypes[operationTypes.IndexOf(Find(entry.Id))] = Stored(entry.Id, entry.Code, entry.Name, entry.Description, entry.BusinessProcessesIds, entry.MarketsIds, entry.PortalsIds, entry.ActivationState, entry.DefaultLanguage, entry.VersionNumber);
+                    response.UpdatedEntities.Add(entry);
+                }
+                foreach (OperationTypeCreateDataContract entry in request.EntitiesToCreate ?? Enumerable.Empty<OperationTypeCreateDataContract>())
+                {
+                    entry.Id = ++lastId;
+                    operationTypes.Add(Stored(entry.Id, entry.Code, entry.Name, entry.Description, entry.BusinessProcessesIds, entry.MarketsIds, entry.PortalsIds, entry.ActivationState, entry.DefaultLanguage, entry.VersionNumber));
+                    response.CreatedEntities.Add(entry);
+                }
+            }
+            return response;
+        }
+
+        private static OperationTypeDataContract Stored(long id, string code, MultiLanguageDataContractValueCollection<string> name,
+            MultiLanguageDataContractValueCollection<string> description, CustomListDataContract<long> businessProcessesIds,
+            CustomListDataContract<long> marketsIds, CustomListDataContract<long> portalsIds, BaseStateDataContract activationState,
+            string defaultLanguage, int versionNumber)
+        {
+            return new OperationTypeDataContract
+            {
+                Id = id, Code = code, Name = name, Description = description, BusinessProcessesIds = businessProcessesIds, MarketsIds = marketsIds,
+                PortalsIds = portalsIds, ActivationState = activationState, DefaultLanguage = defaultLanguage, VersionNumber = versionNumber
+            };
+        }
+
+        private static OperationTypeDataContract Find(long id)
+        {
+            OperationTypeDataContract entry = operationTypes.FirstOrDefault(e => e.Id == id);
+            if (entry == null)
+                throw new FaultException("OperationType " + id + " does not exist.");
+            return entry;
+        }
+    }
+}
