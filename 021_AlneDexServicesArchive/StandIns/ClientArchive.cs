@@ -41,11 +41,15 @@ namespace AlneDex.Archive.Client
                 throw new InvalidOperationException("The archive did not take the temporary file " + fileName + " from " + ftpUrl + ".");
         }
 
-        /// <summary>Puts the bytes in the shared working folder under the name and has the archive keep them as a temporary file of the user and company.</summary>
-        public void StoreTempFileFromByteArr(string fileName, byte[] data, string userCode, string companyCode)
+        /// <summary>
+        /// Puts the bytes in the shared working folder under the name and has the archive keep them as a temporary file of the user
+        /// and company; returns the name the archive knows the temporary file by (its callers hand it on as the file's hash).
+        /// </summary>
+        public string StoreTempFileFromByteArr(string fileName, byte[] data, string userCode, string companyCode)
         {
             System.IO.File.WriteAllBytes(Path.Combine(ConfigurationManager.AppSettings["MagicBucket"], fileName), data);
             StoreTempFile(fileName, userCode, companyCode, false);
+            return fileName;
         }
 
         /// <summary>The parameters of the address under which the temporary file is downloaded with the given name.</summary>

@@ -1,9 +1,11 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Net;
+    using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.Directory;
     using NUnit.Framework;
 
-    // Part 004's Directory area in the web application.
+    // Part 004's Directory area in the web application (its service is the service host's in-memory stand-in, DirectoryService).
     [TestFixture]
     public class DirectoryScreensTests
     {
@@ -22,6 +24,37 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
+        }
+
+        // The directory management asks for a file before it imports; its Save refuses an e-mail for the notifications that is not
+        // one and stores the general configuration values posted, which the Directory service then answers.
+        [Test]
+        public void TheDirectoryManagementStoresTheConfigurationValuesAndAsksForAFileToImport()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Directory/ImportExport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Import Directory Company Data", page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Directory/ImportExport/Import", key, out status);
+            StringAssert.Contains("Please select file to import.", body);
+
+            string values = "&nbxContributionBaseControlTextBox=1250&nbxYoungGroupAgeLimit=30&txttxtIPNotificationsEmail=";
+            body = WebApplication.Post("Directory/ImportExport/Save", key + values + "not-an-email", out status);
+            StringAssert.DoesNotContain("Configurations saved successfully", body);
+            Assert.That(IPNotificationsEmail(), Is.Not.EqualTo("not-an-email"));
+
+            body = WebApplication.Post("Directory/ImportExport/Save", key + values + "ipn@example.org", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Configurations saved successfully", body);
+            Assert.That(IPNotificationsEmail(), Is.EqualTo("ipn@example.org"));
+        }
+
+        private static string IPNotificationsEmail()
+        {
+            using (var client = new DirectoryServiceClient())
+                return client.GetGeneralConfigurationValueByDescription(new GetGeneralConfigurationValueByDescriptionRequestMessage { Description = "IPNotificationsEmail" }).Value;
         }
     }
 }

@@ -263,11 +263,11 @@ namespace AlneDex.Mvc.Community.Common.Models
                 }
                 if (model.StartIdx != null && model.StartIdx.HasValue)
                 {
-                    dc.StartIdx = model.StartIdx.Value;
+                    dc.StartIdx = (int)model.StartIdx.Value;
                 }
                 if (model.EndIdx != null && model.EndIdx.HasValue)
                 {
-                    dc.EndIdx = model.EndIdx.Value;
+                    dc.EndIdx = (int)model.EndIdx.Value;
                 }
                 if (model.OrderParam != null && model.OrderParam.HasValue)
                 {

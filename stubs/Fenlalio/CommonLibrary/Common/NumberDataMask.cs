@@ -5,6 +5,8 @@ namespace Fenlalio.CommonLibrary.Common
     {
         /// <summary>The number as typed, without grouping or a fixed number of decimals.</summary>
         NoMask,
+        // Digits only: a whole number (the directory management's age limit).
+        Digits,
         BoundaryMoneyDataMask,
         Int,
         Numeric,

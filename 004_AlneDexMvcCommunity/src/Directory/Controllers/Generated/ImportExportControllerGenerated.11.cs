@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Community.Directory.Integration;
 using AlneDex.Mvc.Community.Directory.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

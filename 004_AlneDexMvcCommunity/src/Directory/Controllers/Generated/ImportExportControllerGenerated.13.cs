@@ -2,22 +2,17 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {
     using System.IO;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.LocalizableResources;
     using Fenlalio.CommonLibrary.MvcLib.FormFields;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Constraints;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Constraints.Generated;
     using AlneDex.Services.Community.Contracts.Directory;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.FormFields.Generated;
     using AlneDex.Mvc.Community.Directory.Models;
     using AlneDex.Mvc.Community.Controllers.Generated;
-    using AlneDex.Services.Community.Contracts.Directory.Generated;
     using AlneDex.Mvc.Community.Common.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TabbedControl;
 
 
 

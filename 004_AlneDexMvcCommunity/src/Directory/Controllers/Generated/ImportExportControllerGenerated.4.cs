@@ -6,9 +6,7 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcBase.Collections;
 
-using Fenlalio.CommonLibrary.MvcLib.DataViewManagers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.RouteManagers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -24,22 +22,14 @@ using Fenlalio.CommonLibrary.DocumentsManager.Client;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Base;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.HttpResults;
-using Fenlalio.CommonLibrary.MvcLib.RouteInfoProviders;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.Translator.MvcLib.Routing;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.MvcLib.Base;
 using Fenlalio.Translator.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Security.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Security.Forms.DataModel;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.ReferenceData.MvcLib;
-using Fenlalio.ReferenceData.Mvc.DataModel;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.CertificateValidator.Client;
 
@@ -48,12 +38,10 @@ using System.ServiceModel;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Base;
-using Fenlalio.CommonLibrary.MetaModels.Actions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Bindings;
 
 
 #endregion

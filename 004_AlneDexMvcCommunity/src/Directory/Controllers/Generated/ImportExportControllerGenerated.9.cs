@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Helpers.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -14,7 +13,6 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Parsers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
@@ -22,20 +20,10 @@ using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
 
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Directory.Settings;
 using AlneDex.Mvc.Community.Directory.Controllers;
-using AlneDex.Mvc.Community.Directory.Managers;
-using AlneDex.Mvc.Community.Directory.Exceptions;
 using AlneDex.Mvc.Community.Directory;
-using AlneDex.Mvc.Community.Directory.Business.Directory;
-using AlneDex.Mvc.Community.Directory.ModelsX;
-using AlneDex.Services.Community.Contracts.Dtos;
 using StarterSTSLib.Models;
-using StarterSTSLib.Models.Forms;
-using StarterSTSLib.Models.Forms.Components;
-using StarterSTSLib.Models.Search;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Mvc.Community.Directory.Texts;
 using StarterSTSLib;
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated{
 	/// <summary>

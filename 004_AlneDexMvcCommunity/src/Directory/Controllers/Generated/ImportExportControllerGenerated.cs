@@ -13,11 +13,8 @@ using System.Web.Mvc;
 using System.IO;
 using Newtonsoft.Json;
 
-using Fenlalio.CommonLibrary.Common.Operations;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Miscellaneous;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Nonce;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated

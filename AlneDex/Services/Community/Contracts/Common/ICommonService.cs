@@ -6,7 +6,8 @@ namespace AlneDex.Services.Community.Contracts.Common
 
     /// <summary>
     /// The Community Common service: the operations that every service answers (<see cref="IService"/>, part 004's integration
-    /// checks and Ping page call them) and those of part 004's Common screens (their models' inits, the location search and CUD).
+    /// checks and Ping page call them) and those of part 004's Common screens (their models' inits, the location search and CUD), and
+    /// the CUD and read by id that the custom setting, error message and external integration identifier models call.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Common")]
     public interface ICommonService : IService
@@ -64,5 +65,17 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         CUDContactResponseMessage CUDContact(CUDContactRequestMessage request);
+
+        [OperationContract]
+        CUDCustomSettingResponseMessage CUDCustomSetting(CUDCustomSettingRequestMessage request);
+
+        [OperationContract]
+        CustomSettingGetByIdResponseMessage CustomSettingGetById(CustomSettingGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDErrorMessageResponseMessage CUDErrorMessage(CUDErrorMessageRequestMessage request);
+
+        [OperationContract]
+        CUDExternalIntegrationIdentifierResponseMessage CUDExternalIntegrationIdentifier(CUDExternalIntegrationIdentifierRequestMessage request);
     }
 }

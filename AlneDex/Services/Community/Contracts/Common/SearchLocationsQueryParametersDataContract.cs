@@ -23,5 +23,18 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [DataMember]
         public int EndIdx { get; set; }
+
+        // The members the models adapter's piece 38 fills besides (part 004's directory management reads that piece).
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string LocationCode { get; set; }
+
+        [DataMember]
+        public SearchLocationsOrderParamDataContract OrderParam { get; set; }
+
+        [DataMember]
+        public bool? GetAuditFields { get; set; }
     }
 }

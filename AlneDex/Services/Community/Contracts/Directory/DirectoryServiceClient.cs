@@ -27,5 +27,77 @@ namespace AlneDex.Services.Community.Contracts.Directory
                 Channel.AfterRequest("Community.Directory.GetGeneralConfigurationValueByDescription", request);
             }
         }
+
+        public InitImportExportModelResponseMessage InitImportExportModel(InitImportExportModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.InitImportExportModel", request);
+                return Channel.Service.InitImportExportModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.InitImportExportModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.InitImportExportModel", request);
+            }
+        }
+
+        public ImportResponseMessage Import(ImportRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.Import", request);
+                return Channel.Service.Import(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.Import", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.Import", request);
+            }
+        }
+
+        public ExportResponseMessage Export(ExportRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.Export", request);
+                return Channel.Service.Export(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.Export", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.Export", request);
+            }
+        }
+
+        public UpdateGeneralConfigurationsValuesResponseMessage UpdateGeneralConfigurationsValues(UpdateGeneralConfigurationsValuesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.UpdateGeneralConfigurationsValues", request);
+                return Channel.Service.UpdateGeneralConfigurationsValues(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.UpdateGeneralConfigurationsValues", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.UpdateGeneralConfigurationsValues", request);
+            }
+        }
     }
 }

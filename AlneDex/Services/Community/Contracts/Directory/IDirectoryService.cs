@@ -5,14 +5,26 @@ namespace AlneDex.Services.Community.Contracts.Directory
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community Directory service. Its callers (part 004's integration checks and Ping page) use only the operations
-    /// that every service answers (<see cref="IService"/>).
+    /// The Community Directory service: the operations that every service answers (<see cref="IService"/>, part 004's
+    /// integration checks and Ping page), a general configuration value by its description, the directory management's
+    /// model, the storing of the general configuration values, the import and the export of the directory.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Directory")]
     public interface IDirectoryService : IService
     {
-
         [OperationContract]
         GetGeneralConfigurationValueByDescriptionResponseMessage GetGeneralConfigurationValueByDescription(GetGeneralConfigurationValueByDescriptionRequestMessage request);
+
+        [OperationContract]
+        InitImportExportModelResponseMessage InitImportExportModel(InitImportExportModelRequestMessage request);
+
+        [OperationContract]
+        ImportResponseMessage Import(ImportRequestMessage request);
+
+        [OperationContract]
+        ExportResponseMessage Export(ExportRequestMessage request);
+
+        [OperationContract]
+        UpdateGeneralConfigurationsValuesResponseMessage UpdateGeneralConfigurationsValues(UpdateGeneralConfigurationsValuesRequestMessage request);
     }
 }

@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using System;
 
     [Serializable]
-    public class Int16ValueNode : ValueNodeBase<short?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>
+    public class Int16ValueNode : ValueNodeBase<short?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper
     {
         public Int16ValueNode()
         {
@@ -14,6 +14,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             : base(value)
         {
         }
+
+        // The bounds of the number, for the numeric field that shows the node.
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper MinValue { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper MaxValue { get; set; }
 
         // As a text: the number (none when it has no value).
         string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value

@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        // The box's alternative text (what it decides, for a reader of the page).
+        public IValueWrapper<string> Alt { get; set; }
+
         // Whether the box stands in a grid's header cell (above the rows' boxes) rather than in a row.
         public bool InsideColumnHeader { get; set; }
 
@@ -36,6 +39,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             writer.AddAttribute(HtmlTextWriterAttribute.Value, "true");
+            if (TextOf(Alt) != null)
+                writer.AddAttribute(HtmlTextWriterAttribute.Alt, TextOf(Alt));
             if (IsChecked || (ValueNode != null && string.Equals(ValueNode()?.ToString(), "True", System.StringComparison.OrdinalIgnoreCase)))
                 writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
             if (InsideColumnHeader && HasSelectAll)

@@ -27,6 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DOWN_RIGHT,
         Right,
         AfterControl,
+        // The options shown as a list (the directory management's social security value).
+        List,
         // The list opens from the field's top left corner (the ad campaign edit's currency).
         TopLeftXToLeftY,
         // The list opens below the field (the plan management screen's drop-downs).

@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public NumberDataMask MaskType { get; set; }
 
+        // Whether a number below zero may be typed (the page's script refuses the minus sign otherwise).
+        public IValueWrapper<bool?> AllowNegativeValues { get; set; }
+
         public MVCViewLabel AssociatedLabel { get; set; }
 
         public int? MaxLength { get; set; }
@@ -60,6 +63,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute("data-decimaldigits", DecimalDigits.Value.ToString());
             if (UseThousandSeparator != null && UseThousandSeparator.HasValue)
                 writer.AddAttribute("data-thousandseparator", UseThousandSeparator.Value == true ? "true" : "false");
+            if (AllowNegativeValues != null && AllowNegativeValues.HasValue)
+                writer.AddAttribute("data-allownegative", AllowNegativeValues.Value == true ? "true" : "false");
             if (FixedDecimalDigits != null && FixedDecimalDigits.HasValue)
                 writer.AddAttribute("data-fixeddecimaldigits", FixedDecimalDigits.Value == true ? "true" : "false");
             base.AddAttributesToRender(writer);

@@ -1,0 +1,28 @@
+// Stand-in for the product's own code: the data contract CustomSettingCreateDataContract of the Community Common service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Common
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Common")]
+    public class CustomSettingCreateDataContract : EntityDataContract
+    {
+        [DataMember]
+        public CustomSettingPropertyDataContract Property { get; set; }
+
+        [DataMember]
+        public CustomSettingTypeDataContract Type { get; set; }
+
+        [DataMember]
+        public string Value { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public long? ContractNoticeCustomSettingsId { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the product's own code: the values SearchLocationsOrderParamDataContract of the Community Common service, which no part ships (the orders of the location search); no caller names a value.
+namespace AlneDex.Services.Community.Contracts.Common
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Common")]
+    public enum SearchLocationsOrderParamDataContract
+    {
+    }
+}
