@@ -25,6 +25,12 @@ namespace AlneDex.Services.Community.Contracts.Common
         InitAdminPODashboardModelResponseMessage InitAdminPODashboardModel(InitAdminPODashboardModelRequestMessage request);
 
         [OperationContract]
+        InitConfigurationManagementModelResponseMessage InitConfigurationManagementModel(InitConfigurationManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitAdminDashboardModelResponseMessage InitAdminDashboardModel(InitAdminDashboardModelRequestMessage request);
+
+        [OperationContract]
         InitLocationSelectViewModelResponseMessage InitLocationSelectViewModel(InitLocationSelectViewModelRequestMessage request);
 
         [OperationContract]
