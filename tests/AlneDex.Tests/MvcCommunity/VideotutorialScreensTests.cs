@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Collections.Specialized;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -8,6 +9,7 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Web.Routing;
     using AlneDex.Mvc.Community.Videotutorial.Controllers;
     using AlneDex.Mvc.Community.Videotutorial.Models;
+    using AlneDex.Services.Community.Contracts.Videotutorial;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Moq;
@@ -107,6 +109,38 @@ namespace AlneDex.Tests.MvcCommunity
             controller.DeleteVideoTutorials(VideoTutorialManagementBulkActionPerspectiveEnum.Delete, VideoTutorialManagementBulkActionInitActionEnum.Delete, "11,12");
 
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The edit opens on Create; its Save refuses a tutorial without its fields, creates one (its Detail then shows it read-only)
+        // and refuses a second tutorial for the same page and language.
+        [Test]
+        public void TheEditCreatesATutorialShowsItAndRefusesASecondForThePage()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Videotutorial/VideoTutorialEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create New Video Tutorial", page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string fields = "&txtMessage1Gen=Welcome+tour&txtPageId1Gen=PAGE-EDIT&rtxaPublishingCode1Gen=embed&nbxWidth1Gen=640&nbxHeight1Gen=360&txaDescription1Gen=First+steps&selLanguage=en";
+
+            string body = WebApplication.Post("Videotutorial/VideoTutorialEdit/Save", key, out status);
+            StringAssert.Contains("Fix this node.PageId", body);
+
+            body = WebApplication.Post("Videotutorial/VideoTutorialEdit/Save", key + fields, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Video Tutorial Saved Successfuly", body);
+
+            long id;
+            using (var client = new VideotutorialServiceClient())
+                id = Enumerable.Range(1, 20).First(i => client.VideoTutorialGetById(new VideoTutorialGetByIdRequestMessage { Id = i }).QueryResult?.PageId == "PAGE-EDIT");
+            string detail = WebApplication.Get("Videotutorial/VideoTutorialEdit/Detail?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), detail);
+            StringAssert.Contains("value=\"PAGE-EDIT\" id=\"txtPageId1Gen\" disabled=\"disabled\"", detail);
+
+            page = WebApplication.Get("Videotutorial/VideoTutorialEdit/Create", out status);
+            key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            body = WebApplication.Post("Videotutorial/VideoTutorialEdit/Save", key + fields, out status);
+            StringAssert.Contains("This pageId already has a video tutorial", body);
         }
     }
 }

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System;
-using Fenlalio.CommonLibrary.Common.Resources.ExceptionResources;
 using AlneDex.Mvc.Community.Videotutorial.Models.Generated;
 using AlneDex.Mvc.Community.Properties;
 

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 
-using Fenlalio.CommonLibrary.Common.Resources.ExceptionResources;
 
 using AlneDex.Mvc.Community.Videotutorial.Models.Generated;
 

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System;
 
-using Fenlalio.CommonLibrary.Common.Resources.ExceptionResources;
 
 using AlneDex.Mvc.Community.Videotutorial.Models.Generated;
 

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.QueryModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.UI.WebControls;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using AlneDex.Mvc.Community.Videotutorial.Models.Generated;
-using AlneDex.Mvc.Community.Videotutorial.Models.Serialization;
 using AlneDex.Services.Community.Contracts.Videotutorial;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -1,7 +1,6 @@
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Videotutorial;
 using AlneDex.Services.Community.Contracts.Common.Generated;
-using AlneDex.Services.Community.Contracts.Videotutorial.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;

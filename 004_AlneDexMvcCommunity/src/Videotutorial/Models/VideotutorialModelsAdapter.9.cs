@@ -173,7 +173,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Models {
         /// </summary>
         public static NodeBase<VideoTutorialModelValueNode>
          Transform(NodeBase<VideoTutorialModelValueNode> list, VideoTutorialCUDListDataContract dc) {
-            return ModelsAdapterHelper.TransformLists(dc,
+            return ModelsAdapterHelper.TransformLists<VideoTutorialCUDListDataContract, VideoTutorialCreateDataContract, VideoTutorialUpdateDataContract, VideoTutorialModelValueNode, VideoTutorialModel>(dc,
                                                         list,
                                                         new NodeBase<VideoTutorialModelValueNode>(),
                                                         Transform,
@@ -248,7 +248,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Models {
         /// </summary>
         public static NodeBase<VideoTutorialAcknowledgeModelValueNode>
          Transform(NodeBase<VideoTutorialAcknowledgeModelValueNode> list, VideoTutorialAcknowledgeCUDListDataContract dc) {
-            return ModelsAdapterHelper.TransformLists(dc,
+            return ModelsAdapterHelper.TransformLists<VideoTutorialAcknowledgeCUDListDataContract, VideoTutorialAcknowledgeCreateDataContract, VideoTutorialAcknowledgeUpdateDataContract, VideoTutorialAcknowledgeModelValueNode, VideoTutorialAcknowledgeModel>(dc,
                                                         list,
                                                         new NodeBase<VideoTutorialAcknowledgeModelValueNode>(),
                                                         Transform,

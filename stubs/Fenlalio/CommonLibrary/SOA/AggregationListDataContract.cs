@@ -11,5 +11,11 @@ namespace Fenlalio.CommonLibrary.SOA
         // The ids the aggregation holds (a video tutorial's portals).
         [DataMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<long> ExistingAggregationIds { get; set; }
+
+        // The aggregation of the ids of a list (what an adapter of the other generator version sends as the aggregation).
+        public static implicit operator AggregationListDataContract(CustomListDataContract<long> ids)
+        {
+            return ids == null ? null : new AggregationListDataContract { ExistingAggregationIds = ids.Items };
+        }
     }
 }

@@ -38,5 +38,11 @@ namespace Fenlalio.CommonLibrary.SOA
                     nodes.AddChildNode(new Int64ValueNode(id));
             return nodes;
         }
+
+        /// <summary>The ids an aggregation holds as value nodes; an empty list when it holds none.</summary>
+        public static NodeBase<Int64ValueNode> TransformToNodeCollectionBase(this AggregationListDataContract list)
+        {
+            return TransformToNodeCollectionBase(list == null ? null : new CustomListDataContract<long> { Items = list.ExistingAggregationIds });
+        }
     }
 }

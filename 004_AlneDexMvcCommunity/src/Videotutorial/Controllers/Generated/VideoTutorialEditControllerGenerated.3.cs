@@ -22,7 +22,6 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
-    using Fenlalio.CommonLibrary.MvcLib.ActionHandlers;
 
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
@@ -32,7 +31,6 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
 
-    using Fenlalio.CommonLibrary.Common.Filters;
 
     using Fenlalio.CommonLibrary.Common.Extensions;
 
@@ -42,75 +40,41 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib;
 
-    using Fenlalio.CommonLibrary.MvcLib.ActionHandlers.Attributes;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tokens;
 
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    using Fenlalio.CommonLibrary.MvcLib.Grabs;
 
     using Fenlalio.CommonLibrary.MvcLib.ModelState;
 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    using Fenlalio.CommonLibrary.MvcLib.X509Helpers;
 
     using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
 
-    using Vortal.Receiver.Services.Contracts;
-
-    using Vortal.Receiver.Services.Contracts.Models;
-
-    using Vortal.ReferenceData.Services.Contracts;
-
-    using Vortal.ReferenceData.Services.Contracts.Models;
-
-    using Vortal.ReferenceData.Mvc.ActionHandlers.Attributes;
-
-    using Vortal.ReferenceData.Mvc.ViewElements.Elements.Tokens;
-
-    using Vortal.ReferenceData.Mvc.ViewElements.Elements;
-
-    using Vortal.Translator.Services.Contracts;
-
-    using Vortal.Translator.Services.Contracts.Enums;
-
-    using Vortal.Translator.Services.Contracts.Models;
-
-    using Vortal.Translator.Services.Contracts.Models.Filters;
-
-    using Vortal.Translator.Services.Contracts.Models.Operations;  
-
-    using Vortal.Translator.Mvc.ViewElements.Elements;
-
-    using Vortal.Translator.Mvc.ViewElements.Elements.Tokens;
 
 
-    using StarterSTSLib.CryptoUtils;
 
-    using AlneDex.Mvc.Community.Videotutorial.ActionHandlers.Attributes;
-    using AlneDex.Mvc.Community.Videotutorial.ViewElements.Elements.Tokens;
-    using AlneDex.Mvc.Community.Videotutorial.ViewElements.Elements;
-    using AlneDex.Mvc.Community.Videotutorial.ActionHandlers;
+
+
+
+
+
+
+
+
+
+
+
+
+
     using AlneDex.Mvc.Community.Videotutorial.Controllers;
-    using AlneDex.Mvc.Community.Videotutorial.Grabs;
-    using AlneDex.Mvc.Community.Videotutorial.Properties;
     using AlneDex.Mvc.Community.Videotutorial.Models;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Attributes;
     using AlneDex.Services.Community.Contracts.Models;
-    using AlneDex.Services.Community.Contracts.Models.Operations;
-    using AlneDex.Services.Community.Contracts.Models.Filters;
     using CommunityModels = AlneDex.Services.Community.Contracts.Models;
-    using VortalModels = Vortal.Receiver.Services.Contracts.Models;
     using AlneDex.Services.Community.Contracts.Enums;
     using Fenlalio.CommonLibrary.Common.Globalization;
-    using Vortal.Translator.Services.Contracts.Enums;
-    using Vortal.Translator.Services.Contracts.Models;
-    using Vortal.Translator.Services.Contracts.Models.Enums;
-using Vortal.Translator.Services.Contracts.Models.Filters;
-using Vortal.Translator.Services.Contracts.Models.Operations;
 using Newtonsoft.Json;
 
     #endregion
@@ -123,51 +87,6 @@ using Newtonsoft.Json;
     public abstract partial class VideoTutorialEditControllerGenerated : CommunityControllerBase<VideoTutorialEditModel>
     {
         #region Protected Class Fields
-
-        /// <summary>
-        /// Fieldset that owns the details table; it must be assigned before
-        /// InitializeDetailsP2GenHeaderTableElement runs, because the table copies it as
-        /// ParentElement at construction.
-        /// </summary>
-        protected MVCViewFieldSet _fdsDetailsP2Gen;
-
-        protected MVCViewTable _fdsDetailsP2GenTblHeaderTable;
-
-        protected MVCViewTableRow _trRowMessage;
-
-        protected MVCViewTableCell _trRowMessageTdCell1;
-
-        protected MVCViewLabel _lblMessageGen;
-
-        protected MVCViewTableCell _trRowMessageTdCell2;
-
-        protected MVCViewTextBox _txtMessage1Gen;
-
-        protected MVCViewTableCell _trRowMessageTdCell3;
-
-        protected MVCViewTableRow _trRowPageId;
-
-        protected MVCViewTableCell _trRowPageIdTdCell1;
-
-        protected MVCViewLabel _lblPageIdGen;
-
-        protected MVCViewTableCell _trRowPageIdTdCell2;
-
-        protected MVCViewTextBox _txtPageId1Gen;
-
-        protected MVCViewTableCell _trRowPageIdTdCell3;
-
-        protected MVCViewTableRow _trRowPublishingCode;
-
-        protected MVCViewTableRow _trRowWidth;
-
-        protected MVCViewTableRow _trRowHeight;
-
-        protected MVCViewTableRow _trRowDescription;
-
-        protected MVCViewTableRow _trRowLanguage;
-
-        protected MVCViewTableRow _trRowPortal;
         #endregion
 
         #region Public Methods

@@ -24,7 +24,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
                     System.Collections.Generic.List<object> valuesForSentence = new System.Collections.Generic.List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatValueWrapper = (_btnRemoveGen.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> value in stringFormatValueWrapper.Values) {
-                        valuesForSentence.Add(new Fenlalio.CommonLibrary.Collections.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(value)).HasValue ? value.Value : string.Empty));
+                        valuesForSentence.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(value)).HasValue ? value.Value : string.Empty));
                     }
                     _btnRemoveGen.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(valuesForSentence);
                 }
@@ -158,7 +158,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
                     System.Collections.Generic.List<object> valuesForSentence = new System.Collections.Generic.List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatValueWrapper = (_tbToolbarPlaceHolderBtnClosePopUp.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> value in stringFormatValueWrapper.Values) {
-                        valuesForSentence.Add(new Fenlalio.CommonLibrary.Collections.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(value)).HasValue ? value.Value : string.Empty));
+                        valuesForSentence.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(value)).HasValue ? value.Value : string.Empty));
                     }
                     _tbToolbarPlaceHolderBtnClosePopUp.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(valuesForSentence);
                 }
@@ -183,7 +183,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
                     System.Collections.Generic.List<object> valuesForSentence = new System.Collections.Generic.List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatValueWrapper = (_tbToolbarPlaceHolderLnkBack.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> value in stringFormatValueWrapper.Values) {
-                        valuesForSentence.Add(new Fenlalio.CommonLibrary.Collections.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(value)).HasValue ? value.Value : string.Empty));
+                        valuesForSentence.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(value)).HasValue ? value.Value : string.Empty));
                     }
                     _tbToolbarPlaceHolderLnkBack.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(valuesForSentence);
                 }

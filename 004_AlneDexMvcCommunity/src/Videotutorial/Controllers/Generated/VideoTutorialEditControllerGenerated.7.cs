@@ -6,33 +6,20 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
     using System.Text;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.Controls;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Factories;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.MVCErrorHandling;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc.Managers;
-    using Fenlalio.CommonLibrary.MvcLib.MVClientIDGenerator;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.Security.Permissions;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.ActionBindingManager;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.Translator.Mvc.Helpers;
-    using Fenlalio.Translator.Mvc.Integration;
-    using Fenlalio.CommonLibrary.CommonCaching;
-    using Fenlalio.CommonLibrary.MvcLib.MetaArchitecture.Managers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.RequestsManagement;
-    using Fenlalio.CommonLibrary.MvcBase.RequestsManagement.Managers;
-    using Fenlalio.CommonLibrary.MvcBase.RequestsManagement.Requests;
     using System.IO;
     using AlneDex.Mvc.Community.Videotutorial.Models;
-    using AlneDex.Mvc.Community.Videotutorial.Controllers.Custom;
     
     
     /// <summary>
@@ -355,10 +342,10 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
             {
                 this.BeforeModelInstanciation();
                 
-                // With no perspective given, Create falls back to Default, Update to
+                // With no perspective given, Create falls back to CreateVideoTutorial, Update to
                 // UpdateVideoTutorial and Detail to DetailVideoTutorial. Each fallback decides the
                 // page id and package id below.
-                this.Model = new AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialEditModel(VideoTutorialEditInitActionEnum.Create, (this._currentPerspective ?? VideoTutorialEditPerspectiveEnum.Default));
+                this.Model = new AlneDex.Mvc.Community.Videotutorial.Models.VideoTutorialEditModel(VideoTutorialEditInitActionEnum.Create, (this._currentPerspective ?? VideoTutorialEditPerspectiveEnum.CreateVideoTutorial));
                 
                 this.AfterModelInstanciation();
             

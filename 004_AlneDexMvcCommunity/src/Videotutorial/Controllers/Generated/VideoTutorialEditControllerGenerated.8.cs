@@ -3,7 +3,6 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated {
     using System;
     using System.Web.Mvc;
     using AlneDex.Mvc.Common.Controllers;
-    using AlneDex.Mvc.Community.Basic.Controllers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Controls.DropDownList;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Views;
@@ -10,8 +9,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Services.Community.Contracts.Videotutorial;
-using Fenlalio.CommonLibrary.MvcLib.PageFlow;
-using Fenlalio.CommonLibrary.MvcLib.LookUps;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
 namespace AlneDex.Mvc.Community.Videotutorial.Models.Generated {

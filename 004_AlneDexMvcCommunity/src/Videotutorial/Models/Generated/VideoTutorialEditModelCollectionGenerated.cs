@@ -1,12 +1,9 @@
 using System;
 using AlneDex.Mvc.Community.Videotutorial.Models;
-using Fenlalio.CommonLibrary.Common.ErrorManagement;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Models;
-using Fenlalio.CommonLibrary.Services.Models.QueryModels;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.QueryModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.ErrorManagement;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 using Fenlalio.CommonLibrary.Services.Models;
 using Fenlalio.Translator.Mvc.Core.Models;

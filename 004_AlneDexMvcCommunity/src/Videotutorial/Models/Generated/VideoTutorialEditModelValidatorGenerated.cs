@@ -2,14 +2,11 @@ using AlneDex.Mvc.Community.Videotutorial.Models;
 using System;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ErrorManagement;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.QueryModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Models;
-using Fenlalio.CommonLibrary.Services.Models.QueryModels;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 

@@ -1,6 +1,5 @@
 using System;
 using AlneDex.Mvc.Community.Videotutorial.Models;
-using Fenlalio.CommonLibrary.Common.ErrorManagement;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

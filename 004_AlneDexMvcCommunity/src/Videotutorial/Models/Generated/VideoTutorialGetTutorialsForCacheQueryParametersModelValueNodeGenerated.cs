@@ -1,6 +1,5 @@
 using System;
 using AlneDex.Mvc.Community.Videotutorial.Models;
-using Fenlalio.CommonLibrary.Common.ErrorManagement;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Services.Community.Contracts.Videotutorial;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

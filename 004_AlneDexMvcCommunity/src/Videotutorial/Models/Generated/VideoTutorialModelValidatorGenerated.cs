@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Videotutorial.Models;
-using AlneDex.Mvc.Community.Videotutorial.Models.Serialization;
 using System.Linq.Expressions;
 
 

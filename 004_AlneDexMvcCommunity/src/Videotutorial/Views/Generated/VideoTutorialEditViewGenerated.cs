@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.Main;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ClientScript;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
@@ -26,9 +25,6 @@ using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.MetaModels.TableProperties;
-using Fenlalio.CommonLibrary.MetaModels.DataTypes;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using AlneDex.Mvc.Community.Videotutorial.Models;
 namespace AlneDex.Mvc.Community.Videotutorial.Views.Generated
 {

@@ -17,6 +17,12 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
         }
 
         [MessageBodyMember]
+        public CustomListDataContract<VideoTutorialCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<VideoTutorialUpdateDataContract> EntitiesToUpdate { get; set; }
+
+        [MessageBodyMember]
         public CustomListDataContract<long> EntitiesToDelete { get; set; }
     }
 }

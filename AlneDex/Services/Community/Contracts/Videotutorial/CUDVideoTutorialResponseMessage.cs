@@ -8,5 +8,10 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
     [MessageContract]
     public class CUDVideoTutorialResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<VideoTutorialCreateDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<VideoTutorialUpdateDataContract> UpdatedEntities { get; set; }
     }
 }

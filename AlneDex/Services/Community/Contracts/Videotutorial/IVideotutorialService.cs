@@ -8,7 +8,8 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
     /// The Community Videotutorial service: the operations that every service answers (<see cref="IService"/>, part 004's Ping
     /// page), the video tutorial batch creation's model and the creation of the video tutorials a document lists, the video tutorial
     /// management's and its bulk action's models, the video tutorial search, the search by portals, the read by id, the
-    /// activation, deactivation and deletion of video tutorials.
+    /// activation, deactivation and deletion of video tutorials,
+    /// the video tutorial edit's model, the creation of a video tutorial and the CUD of acknowledges.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Videotutorial")]
     public interface IVideotutorialService : IService
@@ -42,5 +43,14 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
 
         [OperationContract]
         VideoTutorialByPortalsSearchResponseMessage VideoTutorialByPortalsSearch(VideoTutorialByPortalsSearchRequestMessage request);
+
+        [OperationContract]
+        InitVideoTutorialEditModelResponseMessage InitVideoTutorialEditModel(InitVideoTutorialEditModelRequestMessage request);
+
+        [OperationContract]
+        CreateVideoTutorialResponseMessage CreateVideoTutorial(CreateVideoTutorialRequestMessage request);
+
+        [OperationContract]
+        CUDVideoTutorialAcknowledgeResponseMessage CUDVideoTutorialAcknowledge(CUDVideoTutorialAcknowledgeRequestMessage request);
     }
 }

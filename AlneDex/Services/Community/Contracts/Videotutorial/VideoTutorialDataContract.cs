@@ -7,8 +7,29 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Videotutorial")]
-    public class VideoTutorialDataContract
+    public class VideoTutorialDataContract : EntityDataContract
     {
+        [DataMember]
+        public string Message { get; set; }
+
+        [DataMember]
+        public string PublishingCode { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public int Width { get; set; }
+
+        [DataMember]
+        public int Height { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract ActivationState { get; set; }
+
         [DataMember]
         public string PageId { get; set; }
 

@@ -189,5 +189,59 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
                 Channel.AfterRequest("Community.Videotutorial.VideoTutorialByPortalsSearch", request);
             }
         }
+
+        public InitVideoTutorialEditModelResponseMessage InitVideoTutorialEditModel(InitVideoTutorialEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.InitVideoTutorialEditModel", request);
+                return Channel.Service.InitVideoTutorialEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.InitVideoTutorialEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.InitVideoTutorialEditModel", request);
+            }
+        }
+
+        public CreateVideoTutorialResponseMessage CreateVideoTutorial(CreateVideoTutorialRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.CreateVideoTutorial", request);
+                return Channel.Service.CreateVideoTutorial(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.CreateVideoTutorial", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.CreateVideoTutorial", request);
+            }
+        }
+
+        public CUDVideoTutorialAcknowledgeResponseMessage CUDVideoTutorialAcknowledge(CUDVideoTutorialAcknowledgeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Videotutorial.CUDVideoTutorialAcknowledge", request);
+                return Channel.Service.CUDVideoTutorialAcknowledge(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Videotutorial.CUDVideoTutorialAcknowledge", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Videotutorial.CUDVideoTutorialAcknowledge", request);
+            }
+        }
     }
 }

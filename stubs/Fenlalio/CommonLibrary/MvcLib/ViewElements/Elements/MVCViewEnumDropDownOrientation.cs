@@ -29,6 +29,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AfterControl,
         // The options shown as a list (the directory management's social security value).
         List,
+        // The list opens from the field's left towards its right (the video tutorial edit's language).
+        LeftToRight,
         // The list opens from the field's top left corner (the ad campaign edit's currency).
         TopLeftXToLeftY,
         // The list opens below the field (the plan management screen's drop-downs).

@@ -5,6 +5,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     {
         Basic,
         Email,
-        Rich
+        Rich,
+        // The editor with all its tools (the video tutorial edit's publishing code).
+        AdvancedMode
     }
 }

@@ -2,6 +2,9 @@
 // model.
 namespace Fenlalio.Translator.Mvc.Core.Models
 {
+    using System.Linq;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.Translator.Services.Contracts.Core;
 
     public static class CoreModelsAdapter
@@ -18,6 +21,23 @@ namespace Fenlalio.Translator.Mvc.Core.Models
                 model.Description.Value = dc.Description;
             }
             return model;
+        }
+
+        // The vertical languages of the list (a new list when none is given): a language already held (by its code) takes the name
+        // answered, another is added.
+        public static NodeBase<GetVerticalLanguagesQueryResultSetModelValueNode> Transform(NodeBase<GetVerticalLanguagesQueryResultSetModelValueNode> list, CustomListDataContract<GetVerticalLanguagesQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<GetVerticalLanguagesQueryResultSetModelValueNode>();
+            foreach (GetVerticalLanguagesQueryResultSetDataContract dc in dcs?.Items ?? Enumerable.Empty<GetVerticalLanguagesQueryResultSetDataContract>())
+            {
+                GetVerticalLanguagesQueryResultSetModelValueNode held = list.ChildNodes.FirstOrDefault(n => n.Value != null && n.Value.Code.Value == dc.Code);
+                GetVerticalLanguagesQueryResultSetModel model = held != null ? held.Value : new GetVerticalLanguagesQueryResultSetModel();
+                model.Code.Value = dc.Code;
+                model.Name.Value = dc.Name;
+                if (held == null)
+                    list.AddChildNode(new GetVerticalLanguagesQueryResultSetModelValueNode(model));
+            }
+            return list;
         }
     }
 }

@@ -127,6 +127,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         EXPRESSION = Expression,
         // The scopes of a screen step's description and of a text label (part 004's operation type display).
         ScreenStepDescription,
-        TextLabel
+        TextLabel,
+        // The scope of the business sentences (the video tutorial edit's messages).
+        BUSINESS
     }
 }
