@@ -855,5 +855,185 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.UserAccessGetById", request);
             }
         }
+
+        public CUDBlockingPolicyResponseMessage CUDBlockingPolicy(CUDBlockingPolicyRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDBlockingPolicy", request);
+                return Channel.Service.CUDBlockingPolicy(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDBlockingPolicy", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDBlockingPolicy", request);
+            }
+        }
+
+        public BlockingPolicyGetByIdResponseMessage BlockingPolicyGetById(BlockingPolicyGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.BlockingPolicyGetById", request);
+                return Channel.Service.BlockingPolicyGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.BlockingPolicyGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.BlockingPolicyGetById", request);
+            }
+        }
+
+        public InitPasswordPolicyManagementModelResponseMessage InitPasswordPolicyManagementModel(InitPasswordPolicyManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitPasswordPolicyManagementModel", request);
+                return Channel.Service.InitPasswordPolicyManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitPasswordPolicyManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitPasswordPolicyManagementModel", request);
+            }
+        }
+
+        public PasswordPolicySearchResponseMessage PasswordPolicySearch(PasswordPolicySearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordPolicySearch", request);
+                return Channel.Service.PasswordPolicySearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordPolicySearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordPolicySearch", request);
+            }
+        }
+
+        public InitPasswordPolicyManagementBulkActionModelResponseMessage InitPasswordPolicyManagementBulkActionModel(InitPasswordPolicyManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitPasswordPolicyManagementBulkActionModel", request);
+                return Channel.Service.InitPasswordPolicyManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitPasswordPolicyManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitPasswordPolicyManagementBulkActionModel", request);
+            }
+        }
+
+        public PasswordPolicyActivateResponseMessage PasswordPolicyActivate(PasswordPolicyActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordPolicyActivate", request);
+                return Channel.Service.PasswordPolicyActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordPolicyActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordPolicyActivate", request);
+            }
+        }
+
+        public PasswordPolicyDeactivateResponseMessage PasswordPolicyDeactivate(PasswordPolicyDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordPolicyDeactivate", request);
+                return Channel.Service.PasswordPolicyDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordPolicyDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordPolicyDeactivate", request);
+            }
+        }
+
+        public PasswordPolicySetDefaultResponseMessage PasswordPolicySetDefault(PasswordPolicySetDefaultRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordPolicySetDefault", request);
+                return Channel.Service.PasswordPolicySetDefault(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordPolicySetDefault", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordPolicySetDefault", request);
+            }
+        }
+
+        public InitMembershipAdministrativeUserManagementModelResponseMessage InitMembershipAdministrativeUserManagementModel(InitMembershipAdministrativeUserManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitMembershipAdministrativeUserManagementModel", request);
+                return Channel.Service.InitMembershipAdministrativeUserManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitMembershipAdministrativeUserManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitMembershipAdministrativeUserManagementModel", request);
+            }
+        }
+
+        public MembershipAdministrativeUserSearchResponseMessage MembershipAdministrativeUserSearch(MembershipAdministrativeUserSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.MembershipAdministrativeUserSearch", request);
+                return Channel.Service.MembershipAdministrativeUserSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.MembershipAdministrativeUserSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.MembershipAdministrativeUserSearch", request);
+            }
+        }
     }
 }

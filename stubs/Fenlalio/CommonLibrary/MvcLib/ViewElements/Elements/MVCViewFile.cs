@@ -1,15 +1,10 @@
-// Stand-in for the maker's framework: a file field; the file chosen is posted under its name (the controller reads it from
-// Request.Files).
+// Stand-in for the maker's framework: a file box, the browser's choice of a file to upload with its form.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
 
     public class MVCViewFile : MVCViewElement
     {
-        public MVCViewFile()
-        {
-        }
-
         public MVCViewFile(string sentenceCode)
             : base(sentenceCode)
         {
