@@ -11,10 +11,10 @@ namespace AlneDex.Services.Community.Contracts.Common
     public class CustomSettingCreateDataContract : EntityDataContract
     {
         [DataMember]
-        public CustomSettingPropertyDataContract Property { get; set; }
+        public CustomSettingPropertyDataContract? Property { get; set; }
 
         [DataMember]
-        public CustomSettingTypeDataContract Type { get; set; }
+        public CustomSettingTypeDataContract? Type { get; set; }
 
         [DataMember]
         public string Value { get; set; }

@@ -44,7 +44,7 @@ namespace AlneDex.Services.Community.Contracts.Common
         public DateTime? IntegrationDate { get; set; }
 
         [DataMember]
-        public IntegrationStateEnumDataContract IntegrationState { get; set; }
+        public IntegrationStateEnumDataContract? IntegrationState { get; set; }
 
         [DataMember]
         public long Id { get; set; }

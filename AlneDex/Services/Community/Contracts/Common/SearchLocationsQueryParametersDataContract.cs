@@ -32,7 +32,7 @@ namespace AlneDex.Services.Community.Contracts.Common
         public string LocationCode { get; set; }
 
         [DataMember]
-        public SearchLocationsOrderParamDataContract OrderParam { get; set; }
+        public SearchLocationsOrderParamDataContract? OrderParam { get; set; }
 
         [DataMember]
         public bool? GetAuditFields { get; set; }

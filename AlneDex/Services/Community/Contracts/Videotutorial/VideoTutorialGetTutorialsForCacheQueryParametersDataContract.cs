@@ -17,6 +17,6 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
         public long? EndIdx { get; set; }
 
         [DataMember]
-        public VideoTutorialGetTutorialsForCacheOrderParamDataContract OrderParam { get; set; }
+        public VideoTutorialGetTutorialsForCacheOrderParamDataContract? OrderParam { get; set; }
     }
 }

@@ -120,6 +120,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         WebControlLabel,
         // The scope of a controller's sentences (part 024's inbox model: the names of an opening phase's states).
         Controller,
+        // The scopes of a screen step's description and of a text label (part 004's operation type display).
+        ScreenStepDescription,
+        TextLabel,
+        // The scope of the business sentences (the video tutorial edit's messages).
+        BUSINESS,
         // The certificate generic data edit's scopes of its yes/no labels and of its cancel button's confirmation.
         LABEL_TEXT,
         ConfirmationMessage,
@@ -131,11 +136,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ProcessWorkflowTask = FormsOfWebPage,
         // The alert group dialog's names of the help text and expression scopes.
         HELP = HelpText,
-        EXPRESSION = Expression,
-        // The scopes of a screen step's description and of a text label (part 004's operation type display).
-        ScreenStepDescription,
-        TextLabel,
-        // The scope of the business sentences (the video tutorial edit's messages).
-        BUSINESS
+        EXPRESSION = Expression
     }
 }
