@@ -1,7 +1,10 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System;
     using System.Net;
     using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.App;
+    using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
 
     // Part 004's App area in the web application: its test page (the ping of the Community App service) and the acquisition's
@@ -72,6 +75,33 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
             StringAssert.Contains("<div id=\"grdGridAcquisitionsNeeds\">", grid);
             StringAssert.Contains("Estimated begin date", grid);
+            Assert.That(Regex.Matches(grid, "<tr").Count, Is.EqualTo(1), grid);
+        }
+
+        // The plan edit screen, opened on a plan the App backend holds, shows the plan in its steps; a search of its acquisitions
+        // with words typed answers the acquisitions grid, empty since the stand-in backend holds no acquisition.
+        [Test]
+        public void ThePlanEditScreenShowsAStoredPlanAndSearchesItsAcquisitions()
+        {
+            var plan = new AnnualPurchasingPlanSupplierCreateDataContract { InternalUID = Guid.NewGuid(), Year = 2026, MissionVision = "Cleaner hospitals", ContactName = "Ana Lima", APPCreateAuthorName = "Ana Lima" };
+            long id;
+            using (var client = new AppServiceClient())
+                id = client.CUDAnnualPurchasingPlanSupplier(new CUDAnnualPurchasingPlanSupplierRequestMessage { EntitiesToCreate = new CustomListDataContract<AnnualPurchasingPlanSupplierCreateDataContract> { plan } }).CreatedEntities.Items[0].Id;
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("View Annual Purchasing Plan", page);
+            StringAssert.Contains("Cleaner hospitals", page);
+            StringAssert.Contains("Creator: Ana Lima", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            string grid = WebApplication.Post("App/AnnualPurchasingPlanEditPublic/SearchAcquisitions", "__ModelKey=" + key + "&txtSearchAcquisition=Hospital", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("<div id=\"grdTempAcqGrid\"", grid);
+            StringAssert.Contains("Planned acquisitions (0)", grid);
             Assert.That(Regex.Matches(grid, "<tr").Count, Is.EqualTo(1), grid);
         }
     }

@@ -6,14 +6,11 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.App.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.MetaModels.Templates;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Jqx.ControlProperties;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Jqx.Elements;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Mvc.Community.App.Controllers

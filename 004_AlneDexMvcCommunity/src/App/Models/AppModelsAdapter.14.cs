@@ -10,7 +10,6 @@ using AlneDex.Services.Community.Contracts.Administration.Business;
 
 
 
-using Fenlalio.CommonLibrary.Services.Contracts.Metamodels;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -17,7 +17,7 @@ using AlneDex.Mvc.Community.Models.Generated;
 namespace AlneDex.Mvc.Community.App.Models
 {
     #region Create
-    public static class AppModelsAdapter
+    public static partial class AppModelsAdapter
     {
         /// <summary>
         /// Builds the create contract from a web form model, copying only the fields the user set.

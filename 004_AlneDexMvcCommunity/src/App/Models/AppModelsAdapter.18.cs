@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common.TreeModel.Nodes;
 using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.TreeModel.Nodes.SimpleItemNodes;
 
-using OutDataContracts = Fenlalio.CommonLibrary.MvcLib.Models.WCFOutDataContractsMvc;
 using Fenlalio.Receiver.Services.Contracts.Interface.Common;
 
 namespace AlneDex.Mvc.Community.App.Models {

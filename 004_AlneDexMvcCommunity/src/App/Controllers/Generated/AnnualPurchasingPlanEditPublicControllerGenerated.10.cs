@@ -8,39 +8,21 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.DataServices;
-    using Fenlalio.CommonLibrary.Deployment;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.DocumentsManager.DataSerialization;
-    using Fenlalio.CommonLibrary.DocumentsManager.Importer;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Components;
-    using Fenlalio.CommonLibrary.MvcLib.Components.DataTransform;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ExpressionsEvaluation;
-    using Fenlalio.CommonLibrary.MvcLib.ExpressionsEvaluation.RedirectOptions;
-    using Fenlalio.CommonLibrary.MvcLib.FileHandling;
-    using Fenlalio.CommonLibrary.MvcLib.ModelStateBuilding;
     using Fenlalio.CommonLibrary.MvcLib.Notifications;
-    using Fenlalio.CommonLibrary.MvcLib.SemanticValues;
-    using Fenlalio.CommonLibrary.MvcLib.SemanticValues.SemanticTypeConversion;
-    using Fenlalio.CommonLibrary.MvcLib.StateModel;
-    using Fenlalio.CommonLibrary.MvcLib.StateModel.ViewStateModelLoading;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ValueEvaluation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.WindowDecorations;
-    using Fenlalio.CommonLibrary.Security.Services.Client;
     using AlneDex.Mvc.Community.App.Controllers;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.ReferenceData.Common;
     using AlneDex.CommonBusiness.Mvc.Models;
-    using AlneDex.Mvc.Community.App.Messages;
     using AlneDex.Services.Community.Contracts.ServiceContracts;
-    using AlneDex.Services.GenericData.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib.Menu;
     
     using AlneDex.Mvc.Community.App.Models;
@@ -49,7 +31,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     /// builds one view element lazily and links it to its parent through ParentElement, so a
     /// parent's field must already be set when a child is created, or the child gets a null parent.
     /// </summary>
-    public abstract class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AnnualPurchasingPlanEditPublicModel>
+    public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AnnualPurchasingPlanEditPublicModel>
     {
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpGeneralInfoStep;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsBudgetInfoTblBudgetInfoTableTrRow2;

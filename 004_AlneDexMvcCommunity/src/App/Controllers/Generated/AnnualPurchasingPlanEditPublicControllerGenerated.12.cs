@@ -32,7 +32,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 			
 			if(_tblSearchAcquisitionTableTrRow1TdCell1 == null)
 			{
-				_tblSearchAcquisitionTableTrRow1TdCell1 = new MVCViewTableCell(name: null)
+				_tblSearchAcquisitionTableTrRow1TdCell1 = new MVCViewTableCell(null)
 				{
 					Controller = this,
 					Id = "tblSearchAcquisitionTable_trRow1_tdCell1",
@@ -89,7 +89,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 			
 			if(_tblSearchAcquisitionTableTrRow1TdCell2 == null)
 			{
-				_tblSearchAcquisitionTableTrRow1TdCell2 = new MVCViewTableCell(name: null)
+				_tblSearchAcquisitionTableTrRow1TdCell2 = new MVCViewTableCell(null)
 				{
 					Controller = this,
 					Id = "tblSearchAcquisitionTable_trRow1_tdCell2",
@@ -110,7 +110,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 		{
 			if(_tblTblCategoryAcqFilterTag == null)
 			{
-				_tblTblCategoryAcqFilterTag = new MVCViewTable(name: null)
+				_tblTblCategoryAcqFilterTag = new MVCViewTable(null)
 				{
 					Controller= this,
 					Id = "tblTblCategoryAcqFilterTag",
@@ -129,7 +129,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 		{
 			if(_trtrCategoryAcqFilterTag == null)
 			{
-				_trtrCategoryAcqFilterTag = new MVCViewTableRow(name: null)
+				_trtrCategoryAcqFilterTag = new MVCViewTableRow(null)
 				{
 					Controller= this,
 					Id = "trtrCategoryAcqFilterTag",
@@ -145,7 +145,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 		{
 			if(_tdtdCategoryAcqFilterTag == null)
 			{
-				_tdtdCategoryAcqFilterTag = new MVCViewTableCell(name: null)
+				_tdtdCategoryAcqFilterTag = new MVCViewTableCell(null)
 				{
 					Controller= this,
 					Id = "tdtdCategoryAcqFilterTag",
@@ -211,7 +211,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 		{
 			if(_trtrCategoryAcqFilterAdd == null)
 			{
-				_trtrCategoryAcqFilterAdd = new MVCViewTableRow(name: null)
+				_trtrCategoryAcqFilterAdd = new MVCViewTableRow(null)
 				{
 					Controller= this,
 					Id = "trtrCategoryAcqFilterAdd",
@@ -227,7 +227,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 		{
 			if(_tdtdCategoryAcqFilterAdd == null)
 			{
-				_tdtdCategoryAcqFilterAdd = new MVCViewTableCell(name: null)
+				_tdtdCategoryAcqFilterAdd = new MVCViewTableCell(null)
 				{
 					Controller= this,
 					Id = "tdtdCategoryAcqFilterAdd",
@@ -343,7 +343,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 			
 			if(_tblSearchAcquisitionTableTrRow1TdCell3 == null)
 			{
-				_tblSearchAcquisitionTableTrRow1TdCell3 = new MVCViewTableCell(name: null)
+				_tblSearchAcquisitionTableTrRow1TdCell3 = new MVCViewTableCell(null)
 				{
 					Controller = this,
 					Id = "tblSearchAcquisitionTable_trRow1_tdCell3",
@@ -362,7 +362,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 			
 			if(_tblSearchAcquisitionTableTrRow2 == null)
 			{
-				_tblSearchAcquisitionTableTrRow2 = new MVCViewTableRow(name: null)
+				_tblSearchAcquisitionTableTrRow2 = new MVCViewTableRow(null)
 				{
 					Controller = this,
 					Id = "tblSearchAcquisitionTable_trRow2",

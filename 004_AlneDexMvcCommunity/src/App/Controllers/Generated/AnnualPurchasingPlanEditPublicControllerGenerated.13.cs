@@ -5,7 +5,6 @@ using System.Web.Security;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.RequestValidation;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -15,22 +14,18 @@ using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Community.App.Controllers.Support;
-using AlneDex.Services.Community.Contracts.CommunityService;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Action.Parameters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeModelViewNode;
 namespace AlneDex.Mvc.Community.App.Controllers.Generated {
     /// <summary>
     /// Controller: AnnualPurchasingPlanEditPublicControllerGenerated
     /// Url: AnnualPurchasingPlanEditPublic
     /// </summary>
-    public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : AlneDex.Mvc.Community.App.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditPublicModel> {
+    public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditPublicModel> {
         
         /// <summary>
         /// Builds the label cell of the type row. Like every Initialize method here, it runs its

@@ -14,7 +14,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     /// supply the per-cell Initialize...Element builders, the parent table cell and the grid field
     /// used below.
     /// </summary>
-    public abstract class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditPublicModel>
+    public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditPublicModel>
     {
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 				// HasMoreChildNodes as they stand now. Those counts are not re-read later, so a
 				// result loaded after this point keeps the old page numbers until the grid is
 				// rebuilt.
-				var grdTempAcqGrid_MobilePaginator_Paginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.AcquisitionsSearchResult.Value.ChildNodesCount, this.Model.AcquisitionsSearchResult.Value.HasMoreChildNodes, _grdTempAcqGrid){
+				var grdTempAcqGrid_MobilePaginator_Paginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.AcquisitionsSearchResult.Value.ChildNodesCount, this.Model.AcquisitionsSearchResult.Value.HasMoreChildNodes, _grdTempAcqGrid){
                 PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger()
                 }; 
 // These three values route each page click to the TempAcqGridGoToPage action on the
@@ -198,7 +198,7 @@ _grdTempAcqGrid.ActivePaginator = grdTempAcqGrid_MobilePaginator_Paginator;
 // item. Cells are added to the row in the same sequence as the header columns above; adding,
 // removing or reordering a header needs the same change here to keep the columns aligned.
 _grdTempAcqGrid.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.App.Models.AcquisitionsSupplierSearchQueryResultSetModelValueNode,AlneDex.Mvc.Community.App.Models.AcquisitionsSupplierSearchQueryResultSetModel>(this.Model.@AcquisitionsSearchResult,
-new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.App.Models.AcquisitionsSupplierSearchQueryResultSetModelValueNode>((rowIdxTempAcqGrid, item) =>
+new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.App.Models.AcquisitionsSupplierSearchQueryResultSetModelValueNode>((rowIdxTempAcqGrid, item) =>
     {
 		var grdTempAcqGrid_row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdTempAcqGrid, rowIdxTempAcqGrid){
 			Controller = this

@@ -8,11 +8,9 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllerContext.Request;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelsWrapper;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -24,16 +22,11 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Users;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-using Fenlalio.CommonLibrary.Services.Contracts.LOV;
 using Fenlalio.CommonLibrary.MvcLib.WorkingContext;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using System.Web.Security;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Error;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceContract;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Exceptions;
-using Fenlalio.CommonLibrary.MVC.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Community.App.Controllers.Generated

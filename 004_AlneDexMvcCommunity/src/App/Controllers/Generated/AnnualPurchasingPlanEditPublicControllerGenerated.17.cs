@@ -1,14 +1,13 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.References;
-using Fenlalio.CommonLibrary.Controls;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ModelPropertySettingsMapTables;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Models;
@@ -16,42 +15,22 @@ using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelTemplates;
-using Fenlalio.CommonLibrary.MvcLib.Rules.Generic.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.ContextSecurity;
-using Fenlalio.CommonLibrary.Services.Contracts.FaultExceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewDef;
-using Fenlalio.CommonLibrary.MvcLib.ViewDef.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewDef.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.ViewDef.Helpers;
-using Fenlalio.CommonLibrary.Naming;
-using CommonLibrary.Common.Services.Contracts.ContextSecurity;
 using AlneDex.Mvc.Community.App.Models;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Dto;
-using AlneDex.Services.Community.Contracts.FaultExceptions;
-using AlneDex.Services.Community.Contracts.ServiceInterfaces;
-using Fenlalio.CommonLibrary.Services.Contracts.FaultExceptions;
-using Fenlalio.Translator.Services.Contracts.FaultExceptions;
-using Fenlalio.ReferenceData.Services.Contracts.Dto;
-using Fenlalio.ReferenceData.Services.Contracts.FaultExceptions;
-using Fenlalio.ReferenceData.Mvc.CommonModels;
-using Fenlalio.Receiver.Services.Contracts.Dto;
-using Fenlalio.Receiver.Services.Contracts.FaultExceptions;
-using Fenlalio.Receiver.Services.Contracts.ServiceFaultExceptions;
 
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {
     /// <summary>
     /// Front Public Annual Purchasing Plan Edit Controller.
     /// </summary>
-    public abstract class AnnualPurchasingPlanEditPublicControllerGenerated : AlneDex.Mvc.Community.App.Controllers.CommunityControllerBase<AnnualPurchasingPlanEditPublicModel>
+    public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AnnualPurchasingPlanEditPublicModel>
     {
         /// <summary>
         /// Factory Method, used for building the view model element with Id "Community.App.AnnualPurchasingPlanEditPublic.spnGridAcqDueDateSpan1@".

@@ -2,18 +2,13 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcIntegration.Html;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ClientValidation;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewTemplates;
-	using Fenlalio.CommonLibrary.MvcLib.ViewTemplates.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewTemplates.Sections;
-	using AlneDex.Mvc.Community.App.Model;
 	using AlneDex.Mvc.Community.App.Models;
 	
 

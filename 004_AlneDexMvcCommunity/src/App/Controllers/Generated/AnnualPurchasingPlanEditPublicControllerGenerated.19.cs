@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Archive.Contracts.Core;
-using Fenlalio.CommonLibrary.BusinessBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
@@ -13,32 +11,22 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ModelState;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.Routing.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.Routing.ModelStateMapping;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.Translator.Mvc.ValueWrappers;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Community.App.Controllers;
-using AlneDex.Mvc.Community.App.Controllers.Results;
-using AlneDex.Mvc.Community.App.Models.ComplexModels.AnnualPurchasingPlanEditPublic;
-using AlneDex.Mvc.Community.App.Models.CommonModels.AnnualPurchasingPlanEditPublic;
-using AlneDex.Mvc.Community.App.Models.CommonModels.AnnualPurchasingPlanEditPublicBaseModels;
-using AlneDex.Mvc.Community.App.Models.MainMenu;
-using AlneDex.Mvc.Community.App.Models.MyAnnualPurchasingPlans;
-using AlneDex.Services.Community.Contracts.Models.AnnualPurchasingPlanEditPublic;
 
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {
     using m = AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditPublicModel;
     
-    public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : AlneDex.Mvc.Community.App.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditPublicModel>
+    public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditPublicModel>
     {
         /// <summary>
         /// Builds the read-only currency box that shows a row's current-budget value. Ids and names

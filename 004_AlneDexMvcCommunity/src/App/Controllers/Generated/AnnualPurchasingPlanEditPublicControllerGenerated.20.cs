@@ -13,25 +13,15 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Services;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.TransportDocuments;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 	using Fenlalio.CommonLibrary.Services.Contracts.CommonBase;
-	using Fenlalio.CommonLibrary.Services.Contracts.Import;
-	using Fenlalio.CommonLibrary.Services.Contracts.Managers;
-	using Fenlalio.CommonLibrary.Services.Contracts.ObjectTrackWorkflow;
-	using Fenlalio.CommonLibrary.Services.Contracts.Plans;
 	using Fenlalio.CommonLibrary.Services.Contracts.Reports;
 	using Fenlalio.CommonLibrary.Services.Contracts.Security;
 	using Fenlalio.CommonLibrary.Services.Contracts.Utility;
-    using Fenlalio.CommonLibrary.Services.Contracts.Import.Plans;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.TransportDocuments.Queries;
-    using Fenlalio.CommonBusiness.Mvc.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using System.Web.Mvc.Filters;
-    using Fenlalio.CommonBusiness.Mvc.AcquisitionDetail.Models;
-    using Fenlalio.CommonBusiness.Internal.Utils;
     using Utils = Fenlalio.CommonLibrary.Common.Utils;
 
     public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated: CommunityControllerBase<AnnualPurchasingPlanEditPublicModel>

@@ -4,7 +4,6 @@ using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Lib;
 using Fenlalio.CommonLibrary.MetaModels.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -12,9 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.App.Models;
-using AlneDex.Mvc.Community.App.Executors;
-using AlneDex.Mvc.Community.Lib;
-using AlneDex.Mvc.Community.Lib.Conditions;
 
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {

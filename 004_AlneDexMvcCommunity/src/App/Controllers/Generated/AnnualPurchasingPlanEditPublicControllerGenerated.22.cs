@@ -5,13 +5,9 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 	using System.ComponentModel;
 	using System.Web;
 	using AlneDex.Mvc.Community.App.Models.Generated;
-	using AlneDex.Mvc.Community.App.Resources.Screens;
-	using AlneDex.Mvc.Community.App.ViewModels.Generated;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Attributes;
 	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-	using Fenlalio.CommonLibrary.MvcBase.Views.GridSources;
-	using Fenlalio.CommonLibrary.MvcLib.Proxy;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -22,7 +18,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Models.Search;
 
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.Translator.Services.Contracts.Proxies;
 
 	using AlneDex.Services.Community.Contracts.Proxies;
 

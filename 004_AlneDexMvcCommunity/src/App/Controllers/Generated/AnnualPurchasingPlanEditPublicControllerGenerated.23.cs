@@ -4,23 +4,15 @@ using System.Linq.Expressions;
 using System.Dynamic;
 using System.Web;
 
-using StarterSTSLib.Controllers;
-using StarterSTSLib.Servers;
-using StarterSTSLib.Models.Base;
 using StarterSTSLib.Models;
-using StarterSTSLib.Models.Dictionaries;
-using StarterSTSLib.Models.Interfaces;
-using StarterSTSLib.Helpers.QueryBuilder;
-using StarterSTSLib.Helpers.QueryBuilder.Query;
-using StarterSTSLib.Helpers.QueryBuilder.Filter;
 using StarterSTSLib.Helpers;
-using StarterSTSLib.Filters;
-using StarterSTSLib.Attributes;
-using StarterSTSLib.Helpers.Ajax;
-using StarterSTSLib.Contracts;
-using StarterSTSLib.Contracts.Result;
 
-using Fenlalio.CommonBusiness.Mvc.Controllers;
+
+
+
+
+
+
 using AlneDex.Mvc.Community.App.Models;
 using System.ServiceModel;
 
@@ -38,9 +30,7 @@ using Fenlalio.Translator.Mvc;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.ViewModelBuilders;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Configuration;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -54,14 +44,9 @@ using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Operations;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonOperations;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.Extensions.Validations;
-using Fenlalio.CommonLibrary.Extensions.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using Fenlalio.ReferenceData.Services.Contracts.Operations;
 
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Creators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUpload;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -21,11 +19,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Core.Models.CommonTypes;
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {
     
-    public abstract class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditPublicModel> 
+    public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditPublicModel> 
 	{
 		
 		/// <summary>
@@ -60,15 +57,9 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         
         protected MVCViewTableCell _tblSearchNeedTableTrRow1TdCell3;
 		
-		public override string AreaName
-        {
-            get { return  "App"; }
-        }
 		
-        public override string ControllerName 
-		{
-            get { return "AnnualPurchasingPlanEditPublic"; }
-        }
+		
+        
 		
         /// <summary>
         /// Builds the category row once, with three cells in order: label, tag list with the add
@@ -372,11 +363,11 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                     ParentElement = _tdtdCategoryNeedFilterAdd,
                     
                     OpenInNewWindow = new DelegateValueWrapper<Boolean>(() => false),
-                    HelpText = Translate("Community.App.AnnualPurchasingPlanEditPublic.lnkCategoryCodesNeed.HelpText", @"Add Categories"),
+                    HelpText = new StringValueWrapper(Translate("Community.App.AnnualPurchasingPlanEditPublic.lnkCategoryCodesNeed.HelpText", @"Add Categories")),
                     
-                    Title = Translate("Community.App.AnnualPurchasingPlanEditPublic.lnkCategoryCodesNeed.Title", @"Add Categories"),
+                    Title = new StringValueWrapper(Translate("Community.App.AnnualPurchasingPlanEditPublic.lnkCategoryCodesNeed.Title", @"Add Categories")),
                     
-                    Text = Translate("Community.App.AnnualPurchasingPlanEditPublic.lnkCategoryCodesNeed.Text", @"Add Categories"),
+                    Text = new StringValueWrapper(Translate("Community.App.AnnualPurchasingPlanEditPublic.lnkCategoryCodesNeed.Text", @"Add Categories")),
                     
                     Dynamic = false
                 };

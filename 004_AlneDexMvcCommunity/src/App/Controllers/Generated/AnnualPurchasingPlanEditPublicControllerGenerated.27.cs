@@ -4,21 +4,15 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.AspLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Builder;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Loc;
-using Fenlalio.CommonLibrary.MvcLib.Loc.Expressions;
 using Fenlalio.Translator.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Mvc.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Http;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -33,7 +27,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 		/// <summary>
 		/// The controller area name
 		/// </summary>
-		private const string AREA_NAME = "App";
 
 		#endregion
 
@@ -56,17 +49,9 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 		/// <summary>
 		/// Returns the same value as AREA_NAME; both must change together.
 		/// </summary>
-		public override string AreaName
-		{
-			get { return "App"; }
-		}
+		
 
-		public override string ControllerName
-		{
-			// The same name is written literally into the paging trigger, so it must be updated
-			// there too.
-			get { return "AnnualPurchasingPlanEditPublic"; }
-		}
+		
 
 		#endregion
 
@@ -100,7 +85,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 				// ChildNodesCount and HasMoreChildNodes, so when the value is null the grid has no
 				// active paginator and no page links.
 				if (Model.NeedsSearchResult.Value != null) {
-					Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid paginatorgrdTempNeedsGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.NeedsSearchResult.Value.ChildNodesCount, Model.NeedsSearchResult.Value.HasMoreChildNodes, this._grdTempNeedsGrid);
+					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid paginatorgrdTempNeedsGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.NeedsSearchResult.Value.ChildNodesCount, Model.NeedsSearchResult.Value.HasMoreChildNodes, this._grdTempNeedsGrid);
 					// Page changes post back to the TempNeedsGridGoToPage action. The area and
 					// controller names here must match AREA_NAME and ControllerName, or the paging
 					// request will not reach this controller.
@@ -162,7 +147,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 
 				// Runs once per item with that item's row index and builds one row of seven cells.
 				// The cell order here must follow the header order above.
-				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.App.Models.NeedsSupplierSearchQueryResultSetModelValueNode> rowCreatorGenerateTempNeedsGrid = (rowIdxTempNeedsGrid, item) =>
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.App.Models.NeedsSupplierSearchQueryResultSetModelValueNode> rowCreatorGenerateTempNeedsGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.App.Models.NeedsSupplierSearchQueryResultSetModelValueNode>((rowIdxTempNeedsGrid, item) =>
 				{
 					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow _rowTempNeedsGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdTempNeedsGrid, rowIdxTempNeedsGrid, null) { Controller = this };
 						// The row takes the grid's visibility at creation time. Hiding the grid
@@ -251,7 +236,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 						_tdGridNeedHasItemsNotRelatedColumn.Elements.Add(_span36);
 
 					return _rowTempNeedsGrid;
-				};
+				});
 
 				// Unlike ValueNode, the row creator receives the NeedsSearchResult node as it is
 				// at this moment. Replacing Model.NeedsSearchResult afterwards does not change the

@@ -12,11 +12,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.ScreamIds;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using Fenlalio.ReferenceData.Services.Contracts.Managers;
-	using Fenlalio.ReferenceData.Mvc.ReferencesHelpers;
-	using Fenlalio.CommonLibrary.MvcBase.ViewData;	
 	
 	using AlneDex.Mvc.Community.App.Models;
 	
@@ -161,7 +157,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 			StringValueWrapper _displayExpression_spnGridNeedResponsableContactsSpan2_Title = new StringValueWrapper("-");
 			MVCViewSpan result = new MVCViewSpan
 			(
-				translationKey: "Community.App.AnnualPurchasingPlanEditPublic.spnGridNeedResponsableContactsSpan2@"
+				"Community.App.AnnualPurchasingPlanEditPublic.spnGridNeedResponsableContactsSpan2@"
 			)
 			{
 				Controller = this,

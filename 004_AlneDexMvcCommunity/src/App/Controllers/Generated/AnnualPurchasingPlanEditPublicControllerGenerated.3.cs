@@ -12,14 +12,12 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// The area for current controller
         /// </summary>
-        private const string AREA_NAME = "App";
 
         //Elements
         protected MVCViewForm _frmStepsForm;
 
         protected MVCViewStepManager _frmStepsFormStpmStepManager;
 
-        protected MVCViewStep _stpGeneralInfoStep;
 
         protected MVCViewDiv _divInfoHeader;
 
@@ -41,33 +39,14 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 
         protected MVCViewFieldSet _fdsBudgetInfo;
 
-        protected MVCViewDiv _divFooterInfo;
 
         protected MVCViewStepsPlaceHolder _stphStepPlace;
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
+        
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "AnnualPurchasingPlanEditPublic";
-            }
-        }
+        
 
-        public override string ScreenCode
-        {
-            get
-            {
-                return "Community.App.AnnualPurchasingPlanEditPublic";
-            }
-        }
+        
 
         public virtual void InitializeStepsFormStepManagerElement()
         {

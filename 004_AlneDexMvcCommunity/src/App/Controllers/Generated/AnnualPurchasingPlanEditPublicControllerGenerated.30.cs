@@ -4,10 +4,7 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 
-using Fenlalio.CommonLibrary.Common.Enums.Login;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.Domain;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contract;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Common;
@@ -15,57 +12,37 @@ using Fenlalio.CommonLibrary.MvcLib.Common;
 
 
 using AlneDex.Common.Constants;
-using AlneDex.Mvc.Community.Enums;
 
-using AlneDex.Services.Community.Contracts.Generated.Filters;
-using AlneDex.Services.Community.Contracts.Generated.WCFContracts;
 using AlneDex.Services.Community.Contracts.Generated;
-using AlneDex.Services.Community.Contracts.Generated.WCFClients;
 
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.WCFFilters;
 
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Services.Contracts.WCFFilters;
 
 
-using is3000.SenseBase.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Gateways;
 using Fenlalio.Translator.Mvc.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
 
-using Fenlalio.CommonLibrary.Error.Interfaces;
 
-using is3000.SenseBase;
-using is3000.SenseBase.Cto.ExtendedAttributeDomainItems;
 using Fenlalio.CommonLibrary.Common;
-using Enumerables = is3000.SenseBase.Cto.Enums;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Filters;
 using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.MvcLib.Action;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.WCFClients;
-using GeneratedForms = AlneDex.Mvc.Community.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ViewElementExtensions;
 
 
 
-using AlneDex.Mvc.Community.Actions.Generated;
 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Schema;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Community.Security.Generated;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Mvc;
 using Fenlalio.ReferenceData.Mvc;
 
-using is3000.SenseBase.Cto.ExportServices.Definitions.ExportDefinitions;
 using AlneDex.Archive.Client;
-using static AlneDex.Common.Constants.BusinessConstants;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 

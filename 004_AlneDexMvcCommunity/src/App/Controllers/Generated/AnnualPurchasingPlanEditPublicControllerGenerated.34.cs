@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Controllers.Base;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
@@ -6,31 +5,16 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Controllers.Base.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModels.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Core.BusinessBase.Entities;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
 using AlneDex.Mvc.Community.App.Models;
-using AlneDex.Community.Services.Contracts.DataContracts;
-using AlneDex.Community.Services.Contracts.DataContracts.ReferenceData;
-using AlneDex.Community.Services.Contracts.DataContracts.BusinessData;
-using AlneDex.Community.Services.Contracts.DataContracts.Views;
-using AlneDex.Community.Services.Contracts.Interfaces.Services;
-using Fenlalio.CommonLibrary.Common.BusinessLogicWrapper;
-using AlneDex.ReferenceData.Services.Contracts.DataContracts;
-using AlneDex.Community.Services.Contracts.DataContracts.BusinessData.Enums;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Base;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.FileActionResult;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Search;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.ActionResults.FileActionResult;
 
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {

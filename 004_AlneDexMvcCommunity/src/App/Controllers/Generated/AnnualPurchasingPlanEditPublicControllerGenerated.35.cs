@@ -8,16 +8,11 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 	using System.Web.Mvc;
 	using System.Web.Routing;
 	using System.Web.UI;
-	using Fenlalio.CommonLibrary.Common.UtilityFactory;
-	using Fenlalio.CommonLibrary.Common.UtilityFactory.Interfaces;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.DTO;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Buttons;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.UtilityFactory.Command.CommandFactory;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using global::AlneDex.Mvc.Community;
@@ -26,7 +21,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 
 	#endregion
 
-	public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AnnualPurchasingPlanEditPublicModel>
+	public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AnnualPurchasingPlanEditPublicModel>
 	{
 		#region Partial Methods
 

@@ -1,43 +1,18 @@
 /* Generated code. Please do not modify. */
 using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.BaseClasses;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.DataContracts;
-using Fenlalio.CommonLibrary.DataContracts.Entities;
-using Fenlalio.CommonLibrary.Common.MetaModels.Models;
-using Fenlalio.CommonLibrary.Common.MetaModels.Execution.Pipeline;
-using Fenlalio.CommonLibrary.Common.MetaModels.Execution.Constants;
-using Fenlalio.CommonLibrary.Common.MetaModels.Execution.Helpers;
-using Fenlalio.CommonLibrary.Models.MetaModels.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.Mvc;
 using System.Text;
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.MetaModels.Utilities;
-using Fenlalio.CommonLibrary.Models.MetaModels.Execution.GroovyExecution;
 using System.Security.Authentication;
-using Fenlalio.CommonLibrary.Common.MetaModels.Services.Execution.Groovy;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Community.App.Controllers;
-using AlneDex.CommonBusiness.Services.ServiceSeedwork;
-using Fenlalio.CommonLibrary.Services.ServiceSeedwork;
-using AlneDex.Mvc.Community.App.Controls;
-using Fenlalio.CommonLibrary.Reporting.Interfaces;
-using Fenlalio.CommonLibrary.Reporting.Data;
-using Fenlalio.CommonLibrary.Reporting.JasperReports.Impl;
-using AlneDex.Common.Modules;
-using AlneDex.Mvc.Community.App.Model.StepManager;
-using Resources = Fenlalio.Translator.Common.Translation.Resources;
-using Fenlalio.Translator.Common.Translation;
-using Fenlalio.Translator.Web.MvcLib;
-using Fenlalio.Translator.Common.Data;
-using Translations = AlneDex.Common.Translations;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.EmbededForms;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcBase.Data.Attributes;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
 using System.ServiceModel;
@@ -263,9 +238,9 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 					{				
 						BeforeModelInstanciation();
 					
-						// A null perspective falls back to Default, so the page always opens in a
-						// defined perspective.
-						Model = new AnnualPurchasingPlanEditPublicModel(AnnualPurchasingPlanEditPublicInitActionEnum.View, _currentPerspective.HasValue ? (AnnualPurchasingPlanEditPublicPerspectiveEnum)_currentPerspective : AnnualPurchasingPlanEditPublicPerspectiveEnum.Default);
+						// A null perspective falls back to ViewAPP (the viewing perspective, whose title the
+						// breadcrumb shows), as the related notices screen's View falls back to its View.
+						Model = new AnnualPurchasingPlanEditPublicModel(AnnualPurchasingPlanEditPublicInitActionEnum.View, _currentPerspective.HasValue ? (AnnualPurchasingPlanEditPublicPerspectiveEnum)_currentPerspective : AnnualPurchasingPlanEditPublicPerspectiveEnum.ViewAPP);
 					
 						AfterModelInstanciation();
 						

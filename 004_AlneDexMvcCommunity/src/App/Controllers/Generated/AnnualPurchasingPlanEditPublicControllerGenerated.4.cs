@@ -10,7 +10,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.Translator.Mvc.App.Controllers;
 
 	public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<App.Models.AnnualPurchasingPlanEditPublicModel>
 	{

@@ -3,27 +3,21 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     using System;
     using System.Web.Mvc;
 
-    using global::Vortal.Translator.Mvc.Translation;
+    using global::Fenlalio.Translator.Mvc.Translation;
     using global::Fenlalio.CommonLibrary.Collections;
     using global::Fenlalio.CommonLibrary.Common.Enumerations;
     using global::Fenlalio.CommonLibrary.Helpers;
     using global::Fenlalio.CommonLibrary.MvcBase.Mvc;
-    using global::Fenlalio.CommonLibrary.MvcLib.ActiveCalendar;
-    using global::Fenlalio.CommonLibrary.MvcLib.AutocompleteList;
     using global::Fenlalio.CommonLibrary.MvcLib.Base;
     using global::Fenlalio.CommonLibrary.MvcLib.Configuration;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using global::Fenlalio.CommonLibrary.MvcLib.FileHandler;
     using global::Fenlalio.CommonLibrary.MvcLib.Html;
     using global::Fenlalio.CommonLibrary.MvcLib.Http;
-    using global::Fenlalio.CommonLibrary.MvcLib.MagicGrid;
     using global::Fenlalio.CommonLibrary.MvcLib.Messages;
     using global::Fenlalio.CommonLibrary.MvcLib.Mvc;
     using global::Fenlalio.CommonLibrary.MvcLib.Security;
-    using global::Fenlalio.CommonLibrary.MvcLib.Security.Forms;
     using global::Fenlalio.CommonLibrary.MvcLib.STS;
-    using global::Fenlalio.CommonLibrary.MvcLib.STS.Cryptography;
     using global::Fenlalio.CommonLibrary.MvcLib.Translation;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel.Base;

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MetaModels.Schema;
 
     public abstract partial class AnnualPurchasingPlanEditPublicControllerGenerated : CommunityControllerBase<AnnualPurchasingPlanEditPublicModel>
     {
@@ -52,9 +51,9 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                     Controller = this,
                     Id = "fdsGeneralInfo_tblGeneralInfoTable_trRow1BrMV_tdCell1_spnSpanBrMV",
                     ParentElement = this._fdsGeneralInfoTblGeneralInfoTableTrRow1BrMVTdCell1,
-                    HelpText = HELP_TEXT,
-                    Title = TITLE,
-                    Text = TEXT
+                    HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(HELP_TEXT),
+                    Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(TITLE),
+                    Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(TEXT)
                 };
                 // The span text here is a plain string, so this branch runs only if Text is turned
                 // into a StringFormatValueWrapper; then each format value is written into a
@@ -149,9 +148,9 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                     Controller = this,
                     Id = "lblStrategicPerspectiveLabel",
                     ParentElement = this._fdsGeneralInfoTblGeneralInfoTableTrRow2TdCell1,
-                    HelpText = HELP_TEXT,
-                    Title = TITLE,
-                    Text = TEXT
+                    HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(HELP_TEXT),
+                    Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(TITLE),
+                    Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(TEXT)
                 };
                 // Same sentence-value export as the span above; the label's text is a fixed
                 // string, so the attribute is written only when Text holds a
@@ -210,8 +209,8 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                     ValueNode = () => { return this.Model.CurrentAnnualPurchasingPlan.Value.StrategicPerspective; },
                     IsEnabled = false,
                     ParentElement = this._fdsGeneralInfoTblGeneralInfoTableTrRow2TdCell2,
-                    HelpText = HELP_TEXT,
-                    Title = TITLE
+                    HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(HELP_TEXT),
+                    Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(TITLE)
                 };
                 // Value is read eagerly here, unlike ValueNode above, which is a delegate
                 // evaluated later; this line dereferences CurrentAnnualPurchasingPlan.Value at
@@ -271,7 +270,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                 };
                 // The legend is a fixed caption, and the sentence code set alongside it matches
                 // the key passed to the constructor.
-                _fdsContactInfo.Legend = LEGEND;
+                _fdsContactInfo.Legend = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(LEGEND);
                 _fdsContactInfo.SentenceCode = "Community.App.AnnualPurchasingPlanEditPublic.fdsContactInfo";
                 _fdsContactInfo.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeContactInfoContactInfoTableElement();

@@ -10,15 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.App.Controllers;
 using AlneDex.Mvc.Community.App.Models;
-using AlneDex.Mvc.Community.App.Models.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Atributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using System.Dynamic;
 
-using Fenlalio.CommonLibrary.Common.WCFServices;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.Mvc;
@@ -28,12 +25,12 @@ using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Objects;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeSelectors;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidations;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewActionsBar.Objects;
 
-using AlneDex.Mvc.Community.App.Controllers.Base;
+
+
+
+
 
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {

@@ -17,7 +17,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.Filters;
 
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.Mvc.Community.App.Models;

@@ -10,25 +10,17 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 	using System.Linq;
 	using System.Web;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Annotations;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common.Validation;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.DateTimeExtendedServices;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.CommunicateLayer;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.OutputFormats;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Enums;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Resources.Mvc.Community.App.Controllers;
 	using AlneDex.Mvc.Community.App.Controllers;
-	using AlneDex.Mvc.Community.App.Helpers;
 	using AlneDex.Mvc.Community.App.Models;
 	
 	/// <summary>

@@ -8,51 +8,16 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using System.Web.SessionState;
-    using Fenlalio.CommonLibrary.Defaults;
-    using Fenlalio.CommonLibrary.MetamodelDefinitions.Application;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ContentEditors;
-    using Fenlalio.CommonLibrary.MvcLib.ContentEditors.Builder;
-    using Fenlalio.CommonLibrary.MvcLib.Defaults;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.Widgets.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.Widgets.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Widgets.ToolBar;
-    using Fenlalio.CommonLibrary.MvcLib.Widgets.ToolBar.ToolBarItems;
-    using Fenlalio.CommonLibrary.Services.Contracts.CommonEntities;
-    using Fenlalio.CommonLibrary.Services.Contracts.Encryption;
     using Fenlalio.CommonLibrary.Services.Contracts.Services;
-    using Fenlalio.CommonLibrary.Services.Contracts.Synchronization;
-    using Fenlalio.Receiver.Services.Contracts.CommonEntities;
-    using Fenlalio.Receiver.Services.Contracts.ContentManagement;
-    using Fenlalio.Receiver.Services.Contracts.MetaModelEntities;
-    using Fenlalio.Receiver.Services.Contracts.Publication;
-    using Fenlalio.Receiver.Services.Contracts.RepeaterManagement;
-    using Fenlalio.Receiver.Services.Contracts.SearchParams;
-    using Fenlalio.Receiver.Services.Contracts.Security;
-    using Fenlalio.Receiver.Services.Contracts.Services;
-    using Fenlalio.Receiver.Services.Contracts.ValidationRules;
-    using Fenlalio.ReferenceData.Mvc.Widgets.Filters;
-    using Fenlalio.ReferenceData.Services.Contracts.CommonEntities;
-    using Fenlalio.ReferenceData.Services.Contracts.MetaModelEntities;
-    using Fenlalio.ReferenceData.Services.Contracts.Security;
-    using Fenlalio.Translator.Services.Contracts.MetaModelEntities;
     using AlneDex.CertificateValidator.Client;
     using AlneDex.CommonBusiness.Services.Contracts.CommonData;
     using System.Web.Mvc.Html;
-    using Fenlalio.CommonLibrary.MetamodelDefinitions.CommonData;
-    using AlneDex.ReferenceData.Mvc.Entities;
-    using AlneDex.ReferenceData.Mvc.Entities.RelationWrappers;
-    using Fenlalio.Receiver.Services.Contracts.ExportManagement;
-    using Fenlalio.CommonLibrary.Services.ServiceFramework.Services;
-    using Fenlalio.Receiver.Services.Contracts.DocumentManagement;
-    using Fenlalio.CommonLibrary.MetamodelDefinitions.Common.Provider;
-    using Fenlalio.Receiver.Services.Contracts.FileExport;
-    using AlneDex.Mvc.Community.Services.FileExport;
     
     /// <summary>
     /// GENERATED CODE!! DO NOT MODIFY!! The class acts as a base class for <see
@@ -64,7 +29,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Name of the Area.
         /// </summary>
-        private const string AREA_NAME = "App";
         /// <summary>
         /// Name of the Controller.
         /// </summary>
@@ -76,7 +40,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Defines current view perspective.
         /// </summary>
-        private AnnualPurchasingPlanEditPublicPerspectiveEnum? _currentPerspective;
         /// <summary>
         /// Access to the control DivPostItContainer of the view.
         /// </summary>
@@ -148,47 +111,36 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Access to the control FrmStepsForm of the view.
         /// </summary>
-        protected MVCViewForm _frmStepsForm;
         /// <summary>
         /// Access to the control StpmStepManager of the view.
         /// </summary>
-        protected MVCViewStepManager _frmStepsFormStpmStepManager;
         /// <summary>
         /// Access to the control StpGeneralInfoStep of the view.
         /// </summary>
-        protected MVCViewStep _stpGeneralInfoStep;
         /// <summary>
         /// Access to the control DivInfoHeader of the view.
         /// </summary>
-        protected MVCViewDiv _divInfoHeader;
         /// <summary>
         /// Access to the control TblInfoHeaderTable of the view.
         /// </summary>
-        protected MVCViewTable _divInfoHeaderTblInfoHeaderTable;
         /// <summary>
         /// Access to the control TblInfoHeaderTableTrRow1 of the view.
         /// </summary>
-        protected MVCViewTableRow _divInfoHeaderTblInfoHeaderTableTrRow1;
         /// <summary>
         /// Access to the control TblInfoHeaderTableTrRow1TdCell1 of the view.
         /// </summary>
-        protected MVCViewTableCell _divInfoHeaderTblInfoHeaderTableTrRow1TdCell1;
         /// <summary>
         /// Access to the control ImgInfoHeaderTableTrRow1TdCell1ImgImgInfo of the view.
         /// </summary>
-        protected MVCViewImage _divInfoHeaderTblInfoHeaderTableTrRow1TdCell1ImgImgInfo;
         /// <summary>
         /// Access to the control TblInfoHeaderTableTrRow1TdCell2 of the view.
         /// </summary>
-        protected MVCViewTableCell _divInfoHeaderTblInfoHeaderTableTrRow1TdCell2;
         /// <summary>
         /// Access to the control SpnInfoHeaderText of the view.
         /// </summary>
-        protected MVCViewSpan _spnInfoHeaderText;
         /// <summary>
         /// Access to the control FdsGeneralInfo of the view.
         /// </summary>
-        protected MVCViewFieldSet _fdsGeneralInfo;
         /// <summary>
         /// Access to the control TblGeneralInfoTable of the view.
         /// </summary>
@@ -316,7 +268,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Access to the control FdsContactInfo of the view.
         /// </summary>
-        protected MVCViewFieldSet _fdsContactInfo;
         /// <summary>
         /// Access to the control TblContactInfoTable of the view.
         /// </summary>
@@ -396,7 +347,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Access to the control FdsBudgetInfo of the view.
         /// </summary>
-        protected MVCViewFieldSet _fdsBudgetInfo;
         /// <summary>
         /// Access to the control TblBudgetInfoTable of the view.
         /// </summary>
@@ -460,7 +410,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Access to the control TrRow2 of the view.
         /// </summary>
-        protected MVCViewTableRow _fdsBudgetInfoTblBudgetInfoTableTrRow2;
         /// <summary>
         /// Access to the control TrRow2TdCell1 of the view.
         /// </summary>
@@ -472,47 +421,36 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Access to the control TrRow2TdCell2 of the view.
         /// </summary>
-        protected MVCViewTableCell _fdsBudgetInfoTblBudgetInfoTableTrRow2TdCell2;
         /// <summary>
         /// Access to the control CbxBudgetMinimaQuantia of the view.
         /// </summary>
-        protected MvcViewCurrencyBox _cbxBudgetMinimaQuantia;
         /// <summary>
         /// Access to the control SpnBudgetMinimaQuantiaCurrency of the view.
         /// </summary>
-        protected MVCViewSpan _spnBudgetMinimaQuantiaCurrency;
         /// <summary>
         /// Access to the control TrRow2TdCell3 of the view.
         /// </summary>
-        protected MVCViewTableCell _fdsBudgetInfoTblBudgetInfoTableTrRow2TdCell3;
         /// <summary>
         /// Access to the control DivFooterInfo of the view.
         /// </summary>
-        protected MVCViewDiv _divFooterInfo;
         /// <summary>
         /// Access to the control TblFooterInfoTable of the view.
         /// </summary>
-        protected MVCViewTable _divFooterInfoTblFooterInfoTable;
         /// <summary>
         /// Access to the control TblFooterInfoTableTrRow1 of the view.
         /// </summary>
-        protected MVCViewTableRow _divFooterInfoTblFooterInfoTableTrRow1;
         /// <summary>
         /// Access to the control TblFooterInfoTableTrRow1TdCell1 of the view.
         /// </summary>
-        protected MVCViewTableCell _divFooterInfoTblFooterInfoTableTrRow1TdCell1;
         /// <summary>
         /// Access to the control ImgFooterInfoTableTrRow1TdCell1ImgImgInfo of the view.
         /// </summary>
-        protected MVCViewImage _divFooterInfoTblFooterInfoTableTrRow1TdCell1ImgImgInfo;
         /// <summary>
         /// Access to the control TblFooterInfoTableTrRow1TdCell2 of the view.
         /// </summary>
-        protected MVCViewTableCell _divFooterInfoTblFooterInfoTableTrRow1TdCell2;
         /// <summary>
         /// Access to the control SpnFooterInfoText of the view.
         /// </summary>
-        protected MVCViewSpan _spnFooterInfoText;
         /// <summary>
         /// Access to the control StpAcquisitions of the view.
         /// </summary>
@@ -724,7 +662,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Access to the control TblSearchNeedTable of the view.
         /// </summary>
-        protected MVCViewTable _tblSearchNeedTable;
         /// <summary>
         /// Access to the control TblSearchNeedTableTrRow0 of the view.
         /// </summary>
@@ -760,51 +697,39 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Access to the control TblSearchNeedTableTrRow1 of the view.
         /// </summary>
-        protected MVCViewTableRow _tblSearchNeedTableTrRow1;
         /// <summary>
         /// Access to the control TblSearchNeedTableTrRow1TdCell1 of the view.
         /// </summary>
-        protected MVCViewTableCell _tblSearchNeedTableTrRow1TdCell1;
         /// <summary>
         /// Access to the control LblCategoryCodesNeedLabel of the view.
         /// </summary>
-        protected MVCViewLabel _lblCategoryCodesNeedLabel;
         /// <summary>
         /// Access to the control TblSearchNeedTableTrRow1TdCell2 of the view.
         /// </summary>
-        protected MVCViewTableCell _tblSearchNeedTableTrRow1TdCell2;
         /// <summary>
         /// Access to the control TblTblCategoryNeedFilterTag of the view.
         /// </summary>
-        protected MVCViewTable _tblTblCategoryNeedFilterTag;
         /// <summary>
         /// Access to the control TrrowCategoryNeedFilterTag of the view.
         /// </summary>
-        protected MVCViewTableRow _trtrCategoryNeedFilterTag;
         /// <summary>
         /// Access to the control TdtdCategoryNeedFilterTag of the view.
         /// </summary>
-        protected MVCViewTableCell _tdtdCategoryNeedFilterTag;
         /// <summary>
         /// Access to the control TagCategoryNeedFilterTag of the view.
         /// </summary>
-        protected MVCViewTag _tagCategoryNeedFilterTag;
         /// <summary>
         /// Access to the control TrrowCategoryNeedFilterAdd of the view.
         /// </summary>
-        protected MVCViewTableRow _trtrCategoryNeedFilterAdd;
         /// <summary>
         /// Access to the control TdtdCategoryNeedFilterAdd of the view.
         /// </summary>
-        protected MVCViewTableCell _tdtdCategoryNeedFilterAdd;
         /// <summary>
         /// Access to the control LnkCategoryCodesNeed of the view.
         /// </summary>
-        protected MVCViewLink _lnkCategoryCodesNeed;
         /// <summary>
         /// Access to the control TblSearchNeedTableTrRow1TdCell3 of the view.
         /// </summary>
-        protected MVCViewTableCell _tblSearchNeedTableTrRow1TdCell3;
         /// <summary>
         /// Access to the control TblSearchNeedTableTrRow2 of the view.
         /// </summary>
@@ -848,11 +773,9 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Access to the control TblNeedGridTrrow1Tdcell1 of the view.
         /// </summary>
-        protected MVCViewTableCell _tblNeedGridTrrow1Tdcell1;
         /// <summary>
         /// Access to the control GrdTempNeedsGrid of the view.
         /// </summary>
-        protected MVCViewGrid _grdTempNeedsGrid;
         /// <summary>
         /// Access to the control DivDivExportNeeds of the view.
         /// </summary>
@@ -940,7 +863,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Access to the control StphStepPlace of the view.
         /// </summary>
-        protected MVCViewStepsPlaceHolder _stphStepPlace;
         /// <summary>
         /// Access to the control TblMainTableTrRow4 of the view.
         /// </summary>
@@ -984,39 +906,30 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         /// <summary>
         /// Stores id of AsyncRequestDto for which export is being done.
         /// </summary>
-        private System.Nullable<long> _checkIfExportHasFinishedAsyncRequestId;
         /// <summary>
         /// Stores id of PurchasingNeedPublicPotModel which is selected to be updated.
         /// </summary>
-        private System.Nullable<long> _updateSelectedAcquisitionsId;
         /// <summary>
         /// Stores value to be updated on selected PurchasingNeedPublicPotModel.
         /// </summary>
-        private System.Nullable<bool> _updateSelectedAcquisitionsValue;
         /// <summary>
         /// Stores id of PurchasingNeedPublicPotModel which is selected to be updated.
         /// </summary>
-        private System.Nullable<long> _updateSelectedNeedsId;
         /// <summary>
         /// Stores value to be updated on selected PurchasingNeedPublicPotModel.
         /// </summary>
-        private System.Nullable<bool> _updateSelectedNeedsValue;
         /// <summary>
         /// Store code of the CategoryAcqFilterTag which will be removed.
         /// </summary>
-        private string _deleteCategoryAcqFilterTagSelected;
         /// <summary>
         /// Store code of the CategoryNeedFilterTag which will be removed.
         /// </summary>
-        private string _deleteCategoryNeedFilterTagSelected;
         /// <summary>
         /// Stores Popup ModelKey on which Selection was triggered.
         /// </summary>
-        private string _selectCategoryAcqFilterPopupModelKey;
         /// <summary>
         /// Stores Popup ModelKey on which Selection was triggered.
         /// </summary>
-        private string _selectCategoryNeedFilterPopupModelKey;
         /// <summary>
         /// Stores available ScreenCodes.
         /// </summary>

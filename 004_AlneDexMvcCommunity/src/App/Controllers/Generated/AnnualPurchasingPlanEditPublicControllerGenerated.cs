@@ -5,79 +5,44 @@ using System.Web;
 using System.Web.Mvc;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using AlneDex.Archive.Client.Proxies;
-using AlneDex.CertificateValidator.Client.Proxies;
-using AlneDex.CertificateValidator.Expressions;
-using AlneDex.CommonBusiness.Common.Enums;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Proxies;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client.Common;
-using AlneDex.ReferenceData.Mvc.Client.Elements;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.ReferenceData.Mvc.Client.ViewElements;
 using AlneDex.Services.Community.Contracts;
-using StarterSTSLib.Mvc.Helpers;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.XPath;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.CustomQueries.Filtering.CustomPredicates;
-using Fenlalio.CommonLibrary.Common.CustomQueries.Filtering.Predicates;
-using Fenlalio.CommonLibrary.Common.CustomQueries.Sorting;
-using Fenlalio.CommonLibrary.Common.CustomQueries.Paging;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Expressions.Dynamic;
-using Fenlalio.CommonLibrary.Expressions.Dynamic.Selector;
-using Fenlalio.CommonLibrary.Expressions.Formats.LongJson;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ModelFields;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Ajax;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Caching;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Filters.OutputCache;
-using Fenlalio.CommonLibrary.MvcLib.HttpErrors;
-using Fenlalio.CommonLibrary.MvcLib.HttpErrors.ErrorResults;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Proxies.DocumentState;
-using Fenlalio.CommonLibrary.MvcLib.Proxies.AbstractDocumentDataVersionItems;
-using Fenlalio.CommonLibrary.MvcLib.Proxies.AbstractDocumentDataVersioning;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Login;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.AsyncCalls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Html5.Audio;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Html5.Video;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Media;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Default;
 using Fenlalio.CommonLibrary.MvcLib.ViewResults;
-using Fenlalio.Common.Library.MVC.Lib.ViewElements;
-using Fenlalio.Common.Library.MVC.Lib.ViewElements.Widgets;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Models.LongJson.Leaves;
 using Fenlalio.CommonLibrary.Rules;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.Validations.Rules;
-using Fenlalio.CommonLibrary.Validations.Rules.Fields;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Criterias;
 using AlneDex.Mvc.Community.App.Models;
 
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
@@ -136,13 +101,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 	        }
 	    }
 
-	    public override string ScreenCode
-	    {
-	        get
-	        {
-	            return "Community.App.AnnualPurchasingPlanEditPublic";
-	        }
-	    }
+	    
 
 	    /// <summary>
 	    /// The page renders inside the "PublicDefaultPostIt" master page.

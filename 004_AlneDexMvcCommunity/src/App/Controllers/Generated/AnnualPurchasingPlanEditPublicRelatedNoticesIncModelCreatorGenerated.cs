@@ -5,8 +5,6 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.Common.Serialization.Readers;
-    using Fenlalio.CommonLibrary.Common.Serialization.Writers;
     using Fenlalio.CommonLibrary.Common.Parameters;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.App.Models;
-using AlneDex.Mvc.Community.Tendering.Models.ModelProviders;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
@@ -663,7 +662,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                 nameColumn.Text = new StringValueWrapper("Results");
                 nameColumn.DisplayOrderBy = false;
                 _grdProceduresSearchMatchingResults.HeaderColumns.Add(nameColumn);
-                MVCViewGridRowCreator<PPCatalogModelValueNode> rowCreationFunctionProceduresSearchMatchingResults = (rowIdxProceduresSearchMatchingResults, item) =>
+                MVCViewGridRowCreator<PPCatalogModelValueNode> rowCreationFunctionProceduresSearchMatchingResults = new MVCViewGridRowCreator<PPCatalogModelValueNode>((rowIdxProceduresSearchMatchingResults, item) =>
                 {
                     var newItem = new MVCViewGridRow(_grdProceduresSearchMatchingResults, rowIdxProceduresSearchMatchingResults);
                     newItem.Controller = this;
@@ -708,7 +707,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
                     var namelblProcedureNameElement = InitializeNamelblProcedureNameElement(nameCellFunctionProceduresSearchMatchingResults, item, rowIdxProceduresSearchMatchingResults);
                     nameCellFunctionProceduresSearchMatchingResults.Elements.Add(namelblProcedureNameElement);
                     return newItem;
-                };
+                });
                 // Rows are created from the result list node through the delegate above, once per
                 // item. The row index passed in feeds the per-row element Ids.
                 _grdProceduresSearchMatchingResults.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<PPCatalogModelValueNode, PPCatalogModel>(Model.ProcedureProfileCatalogSearchResultList, rowCreationFunctionProceduresSearchMatchingResults);

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.App.Models.Generated
 	using Fenlalio.CommonLibrary.Common.Reflection;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 
-	using MvcBaseResources = Fenlalio.CommonLibrary.MvcBase.Common.Resources.Resources;
 
 	/// <summary>
 	/// Row collection base; the constructor is protected, so only a concrete subclass can be

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.App.Models.Generated
 	using Fenlalio.CommonLibrary.Common.Reflection;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 
-	using MvcBaseResources = Fenlalio.CommonLibrary.MvcBase.Common.Resources.Resources;
 
 	/// <summary>
 	/// Result row for acquisitions linked to a contract notice; it carries only the acquisition Id.

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.App.Models.Generated
     using Fenlalio.CommonLibrary.Common.Reflection;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 
-	using MvcBaseResources = Fenlalio.CommonLibrary.MvcBase.Common.Resources.Resources;
 
 	[Serializable]
 	public abstract class GetContractNoticeRelatedAcquisitionsByPPIByAcquisitionUniqueIdentifierQueryResultSetModelValidatorGenerated : NodeValidator<GetContractNoticeRelatedAcquisitionsByPPIByAcquisitionUniqueIdentifierQueryResultSetModel>

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.App.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 
-	using MvcBaseResources = Fenlalio.CommonLibrary.MvcBase.Common.Resources.Resources;
 
 	/// <summary>
 	/// Wraps one Id row model as a single value node; both constructors pass straight to the base.

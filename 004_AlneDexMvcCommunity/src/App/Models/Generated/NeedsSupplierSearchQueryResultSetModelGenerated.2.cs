@@ -22,52 +22,6 @@ namespace AlneDex.Mvc.Community.App.Models.Generated
     /// <summary>
     /// Model to represent the results of a query NeedsSupplierSearchQuery
     /// </summary>
-    [Serializable()]
-    public abstract class NeedsSupplierSearchQueryResultSetModelGenerated : MVCModelBase
-    {
-
-		/// <summary>
-        /// Set of all the results
-        /// </summary>
-        public virtual NeedSearchDataContractCollectionValueNode QueryResult {
-            get => _queryResult;
-			protected set => _queryResult = value;
-        }
-		#region Fields
-
-		private NeedSearchDataContractCollectionValueNode _queryResult;
-		#endregion
-		#region Property Changed Checkers
-
-		/// <summary>
-        /// Declare if the models has unsaved changes
-        /// </summary>
-		public override bool IsDirty {
-            // The model counts as changed when either its own base state or the result collection
-            // reports a change, so edits inside the results make the whole model dirty.
-            get => base.IsDirty || _queryResult.IsDirty;
-        }
-		#endregion
-
-		/// <summary>
-        /// Default constructor
-        /// </summary>
-		public NeedsSupplierSearchQueryResultSetModelGenerated() {
-            // The node must be created before it is registered, because AddChildNode receives the
-            // property's current value; registering first would pass null.
-            QueryResult = new NeedSearchDataContractCollectionValueNode();
-            // Registering the node as a child is what ties it into the tree the base model walks;
-            // the IsDirty override reads the field directly and would throw if the constructor
-            // left it null.
-            AddChildNode(QueryResult);
-            // The validator is set last, after every child node exists, so validation never meets
-            // an unregistered node.
-            Validator = new NeedsSupplierSearchQueryResultSetModelValidator();
-        }
-
-	}
-
-
 	/// <summary>
     /// Validator for NeedsSupplierSearchQueryResultSetModel
     /// </summary>

@@ -333,5 +333,149 @@ namespace AlneDex.Services.Community.Contracts.App
                 Channel.AfterRequest("Community.App.CheckIfImportExportAPPHasFinishedSupplier", request);
             }
         }
+
+        public InitAnnualPurchasingPlanEditPublicModelResponseMessage InitAnnualPurchasingPlanEditPublicModel(InitAnnualPurchasingPlanEditPublicModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.InitAnnualPurchasingPlanEditPublicModel", request);
+                return Channel.Service.InitAnnualPurchasingPlanEditPublicModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.InitAnnualPurchasingPlanEditPublicModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.InitAnnualPurchasingPlanEditPublicModel", request);
+            }
+        }
+
+        public AcquisitionsSupplierSearchResponseMessage AcquisitionsSupplierSearch(AcquisitionsSupplierSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.AcquisitionsSupplierSearch", request);
+                return Channel.Service.AcquisitionsSupplierSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.AcquisitionsSupplierSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.AcquisitionsSupplierSearch", request);
+            }
+        }
+
+        public SupplierAcquisitionsSearchTotalRowsResponseMessage SupplierAcquisitionsSearchTotalRows(SupplierAcquisitionsSearchTotalRowsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.SupplierAcquisitionsSearchTotalRows", request);
+                return Channel.Service.SupplierAcquisitionsSearchTotalRows(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.SupplierAcquisitionsSearchTotalRows", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.SupplierAcquisitionsSearchTotalRows", request);
+            }
+        }
+
+        public GetAcquisitionRelatedNoticesResponseMessage GetAcquisitionRelatedNotices(GetAcquisitionRelatedNoticesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.GetAcquisitionRelatedNotices", request);
+                return Channel.Service.GetAcquisitionRelatedNotices(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.GetAcquisitionRelatedNotices", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.GetAcquisitionRelatedNotices", request);
+            }
+        }
+
+        public NeedsSupplierSearchResponseMessage NeedsSupplierSearch(NeedsSupplierSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.NeedsSupplierSearch", request);
+                return Channel.Service.NeedsSupplierSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.NeedsSupplierSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.NeedsSupplierSearch", request);
+            }
+        }
+
+        public SupplierNeedsSearchTotalRowsResponseMessage SupplierNeedsSearchTotalRows(SupplierNeedsSearchTotalRowsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.SupplierNeedsSearchTotalRows", request);
+                return Channel.Service.SupplierNeedsSearchTotalRows(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.SupplierNeedsSearchTotalRows", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.SupplierNeedsSearchTotalRows", request);
+            }
+        }
+
+        public CUDAnnualPurchasingPlanNASupplierResponseMessage CUDAnnualPurchasingPlanNASupplier(CUDAnnualPurchasingPlanNASupplierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.CUDAnnualPurchasingPlanNASupplier", request);
+                return Channel.Service.CUDAnnualPurchasingPlanNASupplier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.CUDAnnualPurchasingPlanNASupplier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.CUDAnnualPurchasingPlanNASupplier", request);
+            }
+        }
+
+        public AnnualPurchasingPlanNASupplierGetByIdResponseMessage AnnualPurchasingPlanNASupplierGetById(AnnualPurchasingPlanNASupplierGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.App.AnnualPurchasingPlanNASupplierGetById", request);
+                return Channel.Service.AnnualPurchasingPlanNASupplierGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.App.AnnualPurchasingPlanNASupplierGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.App.AnnualPurchasingPlanNASupplierGetById", request);
+            }
+        }
     }
 }

@@ -62,5 +62,29 @@ namespace AlneDex.Services.Community.Contracts.App
 
         [OperationContract]
         CheckIfImportExportAPPHasFinishedSupplierResponseMessage CheckIfImportExportAPPHasFinishedSupplier(CheckIfImportExportAPPHasFinishedSupplierRequestMessage request);
+
+        [OperationContract]
+        InitAnnualPurchasingPlanEditPublicModelResponseMessage InitAnnualPurchasingPlanEditPublicModel(InitAnnualPurchasingPlanEditPublicModelRequestMessage request);
+
+        [OperationContract]
+        AcquisitionsSupplierSearchResponseMessage AcquisitionsSupplierSearch(AcquisitionsSupplierSearchRequestMessage request);
+
+        [OperationContract]
+        SupplierAcquisitionsSearchTotalRowsResponseMessage SupplierAcquisitionsSearchTotalRows(SupplierAcquisitionsSearchTotalRowsRequestMessage request);
+
+        [OperationContract]
+        GetAcquisitionRelatedNoticesResponseMessage GetAcquisitionRelatedNotices(GetAcquisitionRelatedNoticesRequestMessage request);
+
+        [OperationContract]
+        NeedsSupplierSearchResponseMessage NeedsSupplierSearch(NeedsSupplierSearchRequestMessage request);
+
+        [OperationContract]
+        SupplierNeedsSearchTotalRowsResponseMessage SupplierNeedsSearchTotalRows(SupplierNeedsSearchTotalRowsRequestMessage request);
+
+        [OperationContract]
+        CUDAnnualPurchasingPlanNASupplierResponseMessage CUDAnnualPurchasingPlanNASupplier(CUDAnnualPurchasingPlanNASupplierRequestMessage request);
+
+        [OperationContract]
+        AnnualPurchasingPlanNASupplierGetByIdResponseMessage AnnualPurchasingPlanNASupplierGetById(AnnualPurchasingPlanNASupplierGetByIdRequestMessage request);
     }
 }

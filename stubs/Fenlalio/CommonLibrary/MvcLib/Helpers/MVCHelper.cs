@@ -36,6 +36,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
+        // The same, as the plan edit's export poll asks for it (its last flag: the parameters encoded, as they always are).
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool absolute, bool asScriptText, System.Collections.Generic.IDictionary<string, object> parameters, bool encodeParameters)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, absolute, asScriptText, parameters);
+        }
+
         // The action's URL with the arguments in its query string.
         // The URL of an action of the application whose base path is given (UrlResolver.GetApplicationBasePath).
         public static string CreateFullUrl(string basePath, string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText)

@@ -9,6 +9,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         Text,
         DynamicEscape,
         NodeValueOnly,
-        FormattedEditMode
+        FormattedEditMode,
+        // The plan edit's spans' modes: the text with its raw data, and the text alone.
+        WithRawData,
+        TextOnly = Text
     }
 }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     [Serializable]
-    public abstract class MVCModelValueNodeCollectionBase<TNode, T> : ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>>
+    public abstract class MVCModelValueNodeCollectionBase<TNode, T> : Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeCollectionBase<TNode, T>
         where TNode : MVCModelValueNodeBase<T>
         where T : IMVCModel
     {

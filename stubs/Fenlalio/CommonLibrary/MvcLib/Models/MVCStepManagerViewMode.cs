@@ -7,6 +7,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         Wizard,
         Summary,
         PARTIAL,
-        Contiguous
+        Contiguous,
+        // The plan edit's name of the wizard (its steps as a trail above the step shown).
+        Breadcrumb = Wizard
     }
 }

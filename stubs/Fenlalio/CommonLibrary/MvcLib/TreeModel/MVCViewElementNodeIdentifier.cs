@@ -12,6 +12,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             Owner = node;
         }
 
+        // An element's identity among the screen's sentences (the plan edit's buttons: its code, screen, scope and parent).
+        public MVCViewElementNodeIdentifier()
+        {
+        }
+
+        public string CodeIdentifier { get; set; }
+
+        public string ScreenCode { get; set; }
+
+        public string SentenceType { get; set; }
+
+        public MVCViewElementNodeIdentifier ParentId { get; set; }
+
         // The label of the node's field and its sentence code, which its validation messages name.
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
 

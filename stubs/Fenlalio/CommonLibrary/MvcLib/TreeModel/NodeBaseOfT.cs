@@ -29,6 +29,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // Whether the node is offered (an option of a list the screen shows, ...).
         public bool IsVisible { get; set; } = true;
 
+        // A numeric node's bounds, as the plan edit's grids read them through the node's base (a decimal node's own bounds).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper MinValue => ((object)this as ValueNodes.DecimalValueNode)?.MinValue;
+
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper MaxValue => ((object)this as ValueNodes.DecimalValueNode)?.MaxValue;
+
         public List<T> ChildNodes => childNodes;
 
         public int ChildNodesCount => childNodes.Count;

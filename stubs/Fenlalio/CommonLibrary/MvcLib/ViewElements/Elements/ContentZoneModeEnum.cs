@@ -36,6 +36,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The zone of part 024's delivery panel that invokes an action (its replying company's card).
         Action = InvokeAction,
         // The name the opportunities widget gives a zone its row's action answers (the buyer's company logo).
-        ActionContentZone = ElementZone
+        ActionContentZone = ElementZone,
+        // The plan edit's name of a zone loaded at once by invoking its action (the plan's company business card).
+        LoadNow = InvokeAction
     }
 }

@@ -34,7 +34,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day with its time, as part 024's receipts widget names it.
             DateAndTime = DateTime,
             // ... and as part 024's objections widget names it.
-            WithSeconds = DateTime
+            WithSeconds = DateTime,
+        // ... and as the plan edit's previous versions names it.
+        DateTimeWithSecond = DateTime
         }
 
         public MVCViewDateBox()

@@ -35,6 +35,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<bool> OpenInNewWindow { get; set; }
 
+        // Whether the link is made on the client (the plan edit names it); kept only.
+        public bool Dynamic { get; set; }
+
         // The CSS class and the address as another generator version names them (the ad type management's folder links).
         public string Class
         {

@@ -20,6 +20,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The alternative text of the span (a folder link's name), written as its alt attribute.
         public IValueWrapper<string> Alt { get; set; }
 
+        // How the text is rendered (the plan edit's grids name it); kept only: the text is written encoded.
+        public Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode TextMode { get; set; }
+
         // The colour of the text (a CSS colour).
         public string FontColor { get; set; }
 

@@ -14,8 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        // Longer texts are cut to this many characters, followed by EllipsisSymbol (0: not cut).
-        public int NumberOfCharactersToDisplay { get; set; }
+        // Longer texts are cut to this many characters, followed by EllipsisSymbol (0 or none: not cut; the plan edit gives it as an int?).
+        public int? NumberOfCharactersToDisplay { get; set; }
 
         public string EllipsisSymbol { get; set; }
 
@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             {
                 writer.AddAttribute(HtmlTextWriterAttribute.Title, text);
                 writer.RenderBeginTag(HtmlTextWriterTag.Span);
-                writer.WriteEncodedText(text.Substring(0, NumberOfCharactersToDisplay) + EllipsisSymbol);
+                writer.WriteEncodedText(text.Substring(0, NumberOfCharactersToDisplay.Value) + EllipsisSymbol);
                 writer.RenderEndTag();
                 return;
             }

@@ -8,12 +8,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public class MVCViewTagItemValueNodeCollectionCreator<TNode, T> : IMVCViewTagItemsCreator where TNode : ValueNodeBase<T, INode>
     {
         private readonly ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> collection;
-        private readonly MVCViewTagItemValueNodeCreator<TNode, T> creator;
+        private readonly MVCViewElementValueNodeCreator<TNode, T, MVCViewTagItem> creator;
 
         public MVCViewTagItemValueNodeCollectionCreator(ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> collection, MVCViewTagItemValueNodeCreator<TNode, T> creator)
         {
             this.collection = collection;
             this.creator = creator;
+        }
+
+        // The same, with the parameter names of the plan edit's tag lists (the creator given as the element creator it is).
+        public MVCViewTagItemValueNodeCollectionCreator(ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> valueNodeCollection, MVCViewElementValueNodeCreator<TNode, T, MVCViewTagItem> elementSelectorRoutine)
+        {
+            this.collection = valueNodeCollection;
+            this.creator = elementSelectorRoutine;
         }
 
         public IEnumerable<MVCViewTagItem> CreateItems()

@@ -3,18 +3,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System;
 
-    public class MVCViewTagItemValueNodeCreator<TNode, T>
+    public class MVCViewTagItemValueNodeCreator<TNode, T> : MVCViewElementValueNodeCreator<TNode, T, MVCViewTagItem>
     {
-        private readonly Func<TNode, MVCViewTagItem> creator;
-
         public MVCViewTagItemValueNodeCreator(Func<TNode, MVCViewTagItem> creator)
+            : base(creator)
         {
-            this.creator = creator;
-        }
-
-        public MVCViewTagItem Create(TNode node)
-        {
-            return creator(node);
         }
     }
 }

@@ -174,6 +174,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumericButtons = Normal,
         NumberedSlider = Pagination,
         // ... and its bulk action's 0 (its 1 is Slider).
-        Digits = Normal
+        Digits = Normal,
+        // ... and the plan edit's grids' (their pages in the browser).
+        ClientSide = Normal
     }
 }

@@ -120,6 +120,16 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         WebControlLabel,
         // The scope of a controller's sentences (part 024's inbox model: the names of an opening phase's states).
         Controller,
+        // The scopes of the plan edit's sentences (its resource and procedure profile messages, its package fields, its codes, its
+        // screen fields, the procedure profiles' labels, its pages) and of its procedure type filter's messages.
+        ResourceMessage,
+        ProcedureProfileConfigMessage,
+        PackageField,
+        Code,
+        SCREEN_FIELD,
+        ProfileVisualElementsLabelNameMapping,
+        Pages,
+        MessageTranslator,
         // The catalog team bulk action's name of the scope of its yes and no.
         ProcessWorkflowTask = FormsOfWebPage,
         // The alert group dialog's names of the help text and expression scopes.

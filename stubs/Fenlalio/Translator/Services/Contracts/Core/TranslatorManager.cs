@@ -11,6 +11,12 @@ namespace Fenlalio.Translator.Services.Contracts.Core
             return null;
         }
 
+        /// <summary>The same, in the sentence type's own scope (the plan edit's published state).</summary>
+        public static string GetSpecificSentenceValue(string sentenceCode, string languageCode, SentenceTypeDataContract sentenceType)
+        {
+            return GetSpecificSentenceValue(sentenceCode, languageCode, sentenceType, null);
+        }
+
         /// <summary>The sentence's text in the request's language; null when the translator holds none.</summary>
         public static string GetSentenceValue(string sentenceCode, SentenceTypeDataContract sentenceType)
         {

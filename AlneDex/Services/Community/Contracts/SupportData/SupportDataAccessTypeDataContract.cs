@@ -1,0 +1,15 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>Who a support data entry is for (the portal's, or a company's own), as the screens name it.</summary>
+    [DataContract]
+    public enum SupportDataAccessTypeDataContract
+    {
+        [EnumMember]
+        Portal,
+        [EnumMember]
+        Company
+    }
+}

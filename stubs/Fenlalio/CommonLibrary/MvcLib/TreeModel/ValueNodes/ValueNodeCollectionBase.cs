@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: the base of the nodes whose value is a list of value nodes of one kind (lists of plain
+// values and lists of models); the plan edit takes an item out of its lists through it.
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    using System;
+
+    [Serializable]
+    public abstract class ValueNodeCollectionBase<TNode, T> : ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> where TNode : ValueNodeBase<T, INode>
+    {
+        // Takes the nodes holding the value out of the list.
+        public void Remove(T value)
+        {
+            foreach (TNode node in System.Linq.Enumerable.ToList(Value))
+                if (Equals(node.Value, value))
+                    Value.RemoveChildNode(node);
+        }
+    }
+}
