@@ -83,13 +83,8 @@ namespace AlneDex.Tests.MvcCommunity
         [Test]
         public void ThePlanEditScreenShowsAStoredPlanAndSearchesItsAcquisitions()
         {
-            var plan = new AnnualPurchasingPlanSupplierCreateDataContract { InternalUID = Guid.NewGuid(), Year = 2026, MissionVision = "Cleaner hospitals", ContactName = "Ana Lima", APPCreateAuthorName = "Ana Lima" };
-            long id;
-            using (var client = new AppServiceClient())
-                id = client.CUDAnnualPurchasingPlanSupplier(new CUDAnnualPurchasingPlanSupplierRequestMessage { EntitiesToCreate = new CustomListDataContract<AnnualPurchasingPlanSupplierCreateDataContract> { plan } }).CreatedEntities.Items[0].Id;
-
             HttpStatusCode status;
-            string page = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + id, out status);
+            string page = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + StorePlan(), out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("View Annual Purchasing Plan", page);
@@ -103,6 +98,35 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("<div id=\"grdTempAcqGrid\"", grid);
             StringAssert.Contains("Planned acquisitions (0)", grid);
             Assert.That(Regex.Matches(grid, "<tr").Count, Is.EqualTo(1), grid);
+        }
+
+        // The procedure type filter dialog opens on the plan edit's model (its key), with its search box; confirming it with no type
+        // selected is refused with the dialog's warning.
+        [Test]
+        public void TheProcedureTypeFilterRefusesAnEmptySelection()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + StorePlan(), out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            string dialog = WebApplication.Get("App/FilterProcedureTypePublicSupport/Search?__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("Select Type", dialog);
+            StringAssert.Contains("name=\"txtQuickSearch\"", dialog);
+
+            string refused = WebApplication.Post("App/FilterProcedureTypePublicSupport/SelectProceduresTypes", "__ModelKey=" + key + "&grdProceduresSearchMatchingResultsSelection=", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Please select at least one type.", refused);
+        }
+
+        // A plan stored in the stand-in App backend; its id.
+        private static long StorePlan()
+        {
+            var plan = new AnnualPurchasingPlanSupplierCreateDataContract { InternalUID = Guid.NewGuid(), Year = 2026, MissionVision = "Cleaner hospitals", ContactName = "Ana Lima", APPCreateAuthorName = "Ana Lima" };
+            using (var client = new AppServiceClient())
+                return client.CUDAnnualPurchasingPlanSupplier(new CUDAnnualPurchasingPlanSupplierRequestMessage { EntitiesToCreate = new CustomListDataContract<AnnualPurchasingPlanSupplierCreateDataContract> { plan } }).CreatedEntities.Items[0].Id;
         }
     }
 }
