@@ -7,7 +7,10 @@
 // its criteria; an id it does not hold is refused with a fault. The portals are the portal management's, which no part holds: the
 // stand-in knows a portal by the portal criteria that name it (its code, and the name of its latest criterion; none left: no portal), numbered from 1 in
 // the order the codes first came, all active; the portal search answers those whose name matches the pattern given (SQL LIKE: % any
-// text, _ one character, ignoring case) and state, rows StartIdx to EndIdx (from 1) when given. The other operations answer empty.
+// text, _ one character, ignoring case) and state, rows StartIdx to EndIdx (from 1) when given. The markets are kept in memory through
+// the market CUD (a created market stored under a new id, an updated one replaced, the deleted ids removed); the market search answers
+// those whose name matches its quick search and name patterns, rows StartIdx to EndIdx (from 1) when given, telling whether more follow;
+// the active markets are those whose activation state is active. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -28,6 +31,7 @@ namespace ServiceHost.Community
         // The codes of the portals, in the order they first came (a portal's id is its place, from 1).
         private static readonly List<string> portals = new List<string>();
         private static long lastId;
+        private static readonly List<MarketDataContract> markets = new List<MarketDataContract>();
 
         public InitScopeDisplayModelResponseMessage InitScopeDisplayModel(InitScopeDisplayModelRequestMessage request)
         {
@@ -97,12 +101,75 @@ namespace ServiceHost.Community
                     .Where(p => p.Criterion != null).Select(p => new PortalSearchQueryResultSetDataContract
                 {
                     InternalUID = Guid.NewGuid(), Id = p.Id, Code = p.Criterion.Code, Name = p.Criterion.Name, State = BaseStateDataContract.Active,
-                }).Where(p => (q.State == null || p.State == q.State) && (q.Name == null || (p.Name != null
-                    && Regex.IsMatch(p.Name, "^" + Regex.Escape(q.Name).Replace("%", ".*").Replace("_", ".") + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline))));
+                }).Where(p => (q.State == null || p.State == q.State) && Like(p.Name, q.Name));
                 if (q.StartIdx != null && q.EndIdx != null)
                     found = found.Skip((int)q.StartIdx.Value - 1).Take((int)(q.EndIdx.Value - q.StartIdx.Value + 1));
                 return new PortalSearchResponseMessage { QueryResult = new CustomListDataContract<PortalSearchQueryResultSetDataContract>(found.ToList()) };
             }
+        }
+
+        public CUDMarketResponseMessage CUDMarket(CUDMarketRequestMessage request)
+        {
+            var response = new CUDMarketResponseMessage { CreatedEntities = new CustomListDataContract<MarketCreateDataContract>(), UpdatedEntities = new CustomListDataContract<MarketUpdateDataContract>() };
+            lock (markets)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    markets.Remove(FindMarket(id));
+                foreach (MarketUpdateDataContract entry in request.EntitiesToUpdate ?? Enumerable.Empty<MarketUpdateDataContract>())
+                {
+                    markets[markets.IndexOf(FindMarket(entry.Id))] = Market(entry.Id, entry.Code, entry.Name, entry.ActivationState);
+                    response.UpdatedEntities.Add(entry);
+                }
+                foreach (MarketCreateDataContract entry in request.EntitiesToCreate ?? Enumerable.Empty<MarketCreateDataContract>())
+                {
+                    entry.Id = ++lastId;
+                    markets.Add(Market(entry.Id, entry.Code, entry.Name, entry.ActivationState));
+                    response.CreatedEntities.Add(entry);
+                }
+            }
+
+            return response;
+        }
+
+        public MarketSearchQueryResponseMessage MarketSearchQuery(MarketSearchQueryRequestMessage request)
+        {
+            MarketSearchQueryQueryParametersDataContract q = request.QueryParameters ?? new MarketSearchQueryQueryParametersDataContract();
+            lock (markets)
+            {
+                List<MarketDataContract> found = markets.Where(m => Like(m.Name, q.QuickSearch) && Like(m.Name, q.Name)).ToList();
+                int skip = (int)(q.StartIdx ?? 1) - 1, take = q.EndIdx == null ? found.Count : (int)q.EndIdx.Value - skip;
+                var rows = found.Skip(skip).Take(take).Select(m => new MarketSearchQueryQueryResultSetDataContract { InternalUID = m.InternalUID, MarketId = m.Id, Name = m.Name });
+                return new MarketSearchQueryResponseMessage { QueryResult = new CustomListDataContract<MarketSearchQueryQueryResultSetDataContract>(rows.ToList()) { HasMoreEntities = found.Count > skip + take } };
+            }
+        }
+
+        public MarketGetActiveMarketsResponseMessage MarketGetActiveMarkets(MarketGetActiveMarketsRequestMessage request)
+        {
+            lock (markets)
+            {
+                var rows = markets.Where(m => m.ActivationState == BaseStateDataContract.Active).Select(m => new MarketGetActiveMarketsQueryResultSetDataContract { InternalUID = m.InternalUID, MarketId = m.Id, MarketCode = m.Code, MarketName = m.Name });
+                return new MarketGetActiveMarketsResponseMessage { QueryResult = new CustomListDataContract<MarketGetActiveMarketsQueryResultSetDataContract>(rows.ToList()) };
+            }
+        }
+
+        private static MarketDataContract Market(long id, string code, string name, BaseStateDataContract state)
+        {
+            return new MarketDataContract { InternalUID = Guid.NewGuid(), Id = id, Code = code, Name = name, ActivationState = state };
+        }
+
+        private static MarketDataContract FindMarket(long id)
+        {
+            MarketDataContract market = markets.FirstOrDefault(m => m.Id == id);
+            if (market == null)
+                throw new FaultException("Market " + id + " does not exist.");
+            return market;
+        }
+
+        // Whether a value matches an SQL LIKE pattern (% any text, _ one character, ignoring case); no pattern matches every value.
+        private static bool Like(string value, string pattern)
+        {
+            return pattern == null || (value != null
+                && Regex.IsMatch(value, "^" + Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline));
         }
 
         private static void KnowPortal(ScopeCriteriaTypeDataContract type, string code)

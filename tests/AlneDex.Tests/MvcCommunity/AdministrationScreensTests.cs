@@ -5,6 +5,7 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Administration;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using NUnit.Framework;
 
     // Part 004's Administration area in the web application (its service is the service host's in-memory stand-in,
@@ -92,6 +93,71 @@ namespace AlneDex.Tests.MvcCommunity
 
             body = WebApplication.Get("Administration/PortalLookup/Cancel?__ModelKey=" + key, out status);
             StringAssert.Contains("window.close();", body);
+        }
+
+        // Markets stored through the market CUD (the stand-in keeps them), named after the word given; the market codes.
+        private static string[] AddMarkets(string word, params BaseStateDataContract[] states)
+        {
+            using (var client = new AdministrationServiceClient())
+            {
+                var request = new CUDMarketRequestMessage { EntitiesToCreate = new CustomListDataContract<MarketCreateDataContract>() };
+                for (int i = 0; i < states.Length; i++)
+                    request.EntitiesToCreate.Add(new MarketCreateDataContract { Code = word + i, Name = word + " market " + i, ActivationState = states[i] });
+                client.CUDMarket(request);
+            }
+            return states.Select((state, i) => word + i).ToArray();
+        }
+
+        // The market search lists the markets whose name holds the text typed, and its SelectSingle on a listed market calls the
+        // opener back.
+        [Test]
+        public void TheMarketSearchFindsMarketsByNameAndSelectsOne()
+        {
+            string word = "M" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            AddMarkets(word, BaseStateDataContract.Active);
+            AddMarkets("Other", BaseStateDataContract.Active);
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/MarketSearchView/Single", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string grid = WebApplication.Get("Administration/MarketSearchView/Search?__ModelKey=" + key + "&searchInputText=" + word.ToLower() + "+market", out status);
+            StringAssert.Contains(">" + word + " market 0<", grid);
+            StringAssert.DoesNotContain("Other market", grid);
+
+            string body = WebApplication.Get("Administration/MarketSearchView/SelectSingle?__ModelKey=" + key + "&elementNAme=" + word + "+market+0", out status);
+            StringAssert.Contains("window.opener", body);
+        }
+
+        // The market search opened from an event subscription edit adds the chosen active markets to the subscription's
+        // conditions by their code, once each; a market that is not active is not added.
+        [Test]
+        public void TheMarketSearchAddsTheChosenActiveMarketsToTheEventSubscription()
+        {
+            string word = "E" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            string[] codes = AddMarkets(word, BaseStateDataContract.Active, BaseStateDataContract.Inactive);
+
+            HttpStatusCode status;
+            string edit = WebApplication.Get("Events/EventSubscriptionEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), edit);
+            string editKey = Regex.Match(edit, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            for (int round = 0; round < 2; round++)
+            {
+                string page = WebApplication.Get("Administration/MarketSearchView/MultipleFiltered?parentModelKey=" + editKey, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+                string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+                string grid = WebApplication.Get("Administration/MarketSearchView/Search?__ModelKey=" + key + "&searchInputText=" + word, out status);
+                StringAssert.Contains(">" + word + " market 1<", grid);
+
+                string body = WebApplication.Post("Administration/MarketSearchView/SelectMultiple", "__ModelKey=" + key + "&grdMultipleSelectResultsSelection=" + word + "+market+0," + word + "+market+1", out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            }
+
+            string conditions = WebApplication.Get("Events/EventSubscriptionEdit/AddMarkets?__ModelKey=" + editKey, out status);
+            Assert.That(Regex.Matches(conditions, ">" + codes[0] + "<").Count, Is.EqualTo(1), conditions);
+            StringAssert.DoesNotContain(codes[1], conditions);
         }
     }
 }

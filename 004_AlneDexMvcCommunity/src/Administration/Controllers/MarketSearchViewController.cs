@@ -4,19 +4,16 @@ using AlneDex.Services.Community.Contracts.Administration;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ReferenceData.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.LayoutElements;
 using System.Configuration;
 using System.Web.Security;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.Extensions;
 using System.Web.UI;
-using AlneDex.Services.Contracts.BackOffice;
 using AlneDex.Mvc.Community.Administration.Models;
-using Fenlalio.CommonLibrary.MvcLib.LayoutElements.Web;
 using AlneDex.Mvc.Community.Administration.Models.Generated;
 using AlneDex.Mvc.Community.Administration.Controllers.Generated;
-using AlneDex.Services.Community.Contracts.Administration.Generated;
 
 
 namespace AlneDex.Mvc.Community.Administration.Controllers

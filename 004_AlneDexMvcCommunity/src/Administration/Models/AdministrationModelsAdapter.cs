@@ -2,7 +2,6 @@ using AlneDex.Services.Community.Contracts.Administration;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.BaseEntityWeb;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Administration;

@@ -315,5 +315,59 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("CUDPortal", request);
             }
         }
+
+        public InitMarketSearchViewModelResponseMessage InitMarketSearchViewModel(InitMarketSearchViewModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitMarketSearchViewModel", request);
+            try
+            {
+                return Channel.Service.InitMarketSearchViewModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitMarketSearchViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitMarketSearchViewModel", request);
+            }
+        }
+
+        public MarketSearchQueryResponseMessage MarketSearchQuery(MarketSearchQueryRequestMessage request)
+        {
+            Channel.BeforeRequest("MarketSearchQuery", request);
+            try
+            {
+                return Channel.Service.MarketSearchQuery(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("MarketSearchQuery", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("MarketSearchQuery", request);
+            }
+        }
+
+        public MarketGetActiveMarketsResponseMessage MarketGetActiveMarkets(MarketGetActiveMarketsRequestMessage request)
+        {
+            Channel.BeforeRequest("MarketGetActiveMarkets", request);
+            try
+            {
+                return Channel.Service.MarketGetActiveMarkets(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("MarketGetActiveMarkets", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("MarketGetActiveMarkets", request);
+            }
+        }
     }
 }

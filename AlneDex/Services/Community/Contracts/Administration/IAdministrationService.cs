@@ -74,5 +74,17 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Creates, changes and deletes portals.</summary>
         [OperationContract]
         CUDPortalResponseMessage CUDPortal(CUDPortalRequestMessage request);
+
+        /// <summary>The MarketSearchView dialog's init.</summary>
+        [OperationContract]
+        InitMarketSearchViewModelResponseMessage InitMarketSearchViewModel(InitMarketSearchViewModelRequestMessage request);
+
+        /// <summary>Looks for the markets whose name matches a text.</summary>
+        [OperationContract]
+        MarketSearchQueryResponseMessage MarketSearchQuery(MarketSearchQueryRequestMessage request);
+
+        /// <summary>Lists the active markets.</summary>
+        [OperationContract]
+        MarketGetActiveMarketsResponseMessage MarketGetActiveMarkets(MarketGetActiveMarketsRequestMessage request);
     }
 }

@@ -25,7 +25,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             if (Model != null && Model.ModelKey?.Value == modelKey)
                 return Model as TModel;
-            return HttpContext.Cache[CacheKey(typeof(TModel), modelKey)] as TModel;
+            // Asked under a base type (MVCInstanceModelBase ...), the model kept under its own type.
+            return HttpContext.Cache[CacheKey(typeof(TModel), modelKey)] as TModel ?? GetModelInstance(modelKey) as TModel;
         }
 
         // A model kept under its key, whatever its type (a dialog's model that its opener reads).

@@ -15,6 +15,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         {
         }
 
+        /// <summary>Whether the node holds the value given.</summary>
+        public bool Equal(string value) => Value == value;
+
         public static implicit operator string(StringValueNode node) => node?.Value;
 
         public static implicit operator StringValueNode(string value) => new StringValueNode(value);
