@@ -3,7 +3,9 @@
 // screens, kept in memory. The CUD stores a created template under a new id, replaces an updated one and removes the deleted ids,
 // answering the templates as stored; the read by id answers the stored template (none for an id it does not hold); the init of the
 // edit model answers the stored template of the id asked for (none for a create; an id it does not hold is refused with a fault). The
-// other operations (the display's init among them) answer empty.
+// administrative document templates are kept the same way (their CUD, the read by id); the init of the document template display
+// answers the stored template of the id asked for (an id it does not hold is refused with a fault) with the dossier templates, time
+// measurements and nationalities to show it among. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -17,6 +19,7 @@ namespace ServiceHost.Community
     {
         private static readonly List<AdministrativeDossierTemplateDataContract> dossiers = new List<AdministrativeDossierTemplateDataContract>();
         private static long lastId;
+        private static readonly List<AdministrativeDocumentTemplateDataContract> documents = new List<AdministrativeDocumentTemplateDataContract>();
 
         public InitAdministrativeDossierTemplateEditModelResponseMessage InitAdministrativeDossierTemplateEditModel(InitAdministrativeDossierTemplateEditModelRequestMessage request)
         {
@@ -59,6 +62,66 @@ namespace ServiceHost.Community
             }
 
             return response;
+        }
+
+        public InitAdministrativeDocumentTemplateDisplayModelResponseMessage InitAdministrativeDocumentTemplateDisplayModel(InitAdministrativeDocumentTemplateDisplayModelRequestMessage request)
+        {
+            lock (dossiers)
+                return new InitAdministrativeDocumentTemplateDisplayModelResponseMessage
+                {
+                    CurrentAdministrativeDocumentTemplate = FindDocument(request.AdministrativeDocumentTemplateId ?? 0),
+                    Dossiers = new CustomListDataContract<AdministrativeDossierTemplateDataContract>(dossiers.ToList()),
+                    TimeMeasurementList = new CustomListDataContract<TimeMeasurementDataContract>((TimeMeasurementDataContract[])Enum.GetValues(typeof(TimeMeasurementDataContract))),
+                    NationalityType = new CustomListDataContract<NationalityDataContract>((NationalityDataContract[])Enum.GetValues(typeof(NationalityDataContract))),
+                };
+        }
+
+        public AdministrativeDocumentTemplateGetByIdResponseMessage AdministrativeDocumentTemplateGetById(AdministrativeDocumentTemplateGetByIdRequestMessage request)
+        {
+            lock (dossiers)
+                return new AdministrativeDocumentTemplateGetByIdResponseMessage { QueryResult = documents.FirstOrDefault(d => d.Id == request.Id) };
+        }
+
+        public CUDAdministrativeDocumentTemplateResponseMessage CUDAdministrativeDocumentTemplate(CUDAdministrativeDocumentTemplateRequestMessage request)
+        {
+            var response = new CUDAdministrativeDocumentTemplateResponseMessage { CreatedEntities = new CustomListDataContract<AdministrativeDocumentTemplateCreateDataContract>(), UpdatedEntities = new CustomListDataContract<AdministrativeDocumentTemplateUpdateDataContract>() };
+            lock (dossiers)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    documents.Remove(FindDocument(id));
+                foreach (AdministrativeDocumentTemplateUpdateDataContract document in request.EntitiesToUpdate ?? Enumerable.Empty<AdministrativeDocumentTemplateUpdateDataContract>())
+                {
+                    document.VersionNumber++;
+                    documents[documents.IndexOf(FindDocument(document.Id ?? 0))] = Stored(document);
+                    response.UpdatedEntities.Add(document);
+                }
+                foreach (AdministrativeDocumentTemplateCreateDataContract document in request.EntitiesToCreate ?? Enumerable.Empty<AdministrativeDocumentTemplateCreateDataContract>())
+                {
+                    document.Id = ++lastId;
+                    documents.Add(Stored(document));
+                    response.CreatedEntities.Add(document);
+                }
+            }
+
+            return response;
+        }
+
+        // The template as stored: the values of the created or changed one, under a new identity.
+        private static AdministrativeDocumentTemplateDataContract Stored(object document)
+        {
+            var stored = new AdministrativeDocumentTemplateDataContract();
+            foreach (var property in typeof(AdministrativeDocumentTemplateDataContract).GetProperties())
+                if (property.Name != "InternalUID")
+                    property.SetValue(stored, document.GetType().GetProperty(property.Name).GetValue(document));
+            return stored;
+        }
+
+        private static AdministrativeDocumentTemplateDataContract FindDocument(long id)
+        {
+            AdministrativeDocumentTemplateDataContract document = documents.FirstOrDefault(d => d.Id == id);
+            if (document == null)
+                throw new FaultException("AdministrativeDocumentTemplate " + id + " does not exist.");
+            return document;
         }
 
         private static AdministrativeDossierTemplateDataContract Find(long id)

@@ -75,5 +75,31 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"DOSES\"", page);
             StringAssert.Contains("value=\"Supplier dossier\"", page);
         }
+
+        // The document template display on a stored template shows its code and name, its dossier template among the stored ones,
+        // and its parameters.
+        [Test]
+        public void TheDocumentTemplateDisplayShowsTheStoredTemplate()
+        {
+            long dossier = CreateDossierTemplate("DOSDT", "Dossier for documents", "Documents");
+            long id;
+            using (var client = new AdministrativedocumentsServiceClient())
+            {
+                var parameters = new ParameterTemplateCUDListDataContract { NewEntities = new CustomListDataContract<ParameterTemplateCreateDataContract>() };
+                parameters.NewEntities.Add(new ParameterTemplateCreateDataContract { Code = "VALIDTO", Description = "Valid until", Required = true });
+                var request = new CUDAdministrativeDocumentTemplateRequestMessage { EntitiesToCreate = new CustomListDataContract<AdministrativeDocumentTemplateCreateDataContract>() };
+                request.EntitiesToCreate.Add(new AdministrativeDocumentTemplateCreateDataContract { Code = "DOCTAX", Name = "Tax clearance", AdministrativeDossierTemplateId = dossier, AllCountries = true, AllMarketsAndPortals = true, DocumentType = NationalityDataContract.National, CompanyType = NationalityDataContract.National, ParameterTemplates = parameters });
+                id = client.CUDAdministrativeDocumentTemplate(request).CreatedEntities.Single().Id.Value;
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateDisplay/Index?administrativeDocumentTemplateID=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"DOCTAX\"", page);
+            StringAssert.Contains("value=\"Tax clearance\"", page);
+            StringAssert.Contains("Dossier for documents", page);
+            StringAssert.Contains("Valid until", page);
+        }
     }
 }

@@ -6,10 +6,27 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models
     public enum AdministrativeDocumentTemplateDisplayInitActionEnum
     {
         /// <summary>
-        /// Index is the only member, so every value of this init action type is Index, the zero
-        /// value.
+        /// Index is the first member, the zero value.
         /// </summary>
-        Index
+        Index,
+        New,
+        AddCountry,
+        AddRelated,
+        AddRelatedEnd,
+        AddCountryEnd,
+        UpdateRelatedFamily,
+        AddParameterType,
+        AddParameterTypeEnd,
+        EditRelated,
+        RemoveRelated,
+        RemoveAllRelated,
+        Create,
+        Edit,
+        EditCountry,
+        EditCountryEnd,
+        Save,
+        Cancel,
+        ClearFromSession
     }
 
     /// <summary>

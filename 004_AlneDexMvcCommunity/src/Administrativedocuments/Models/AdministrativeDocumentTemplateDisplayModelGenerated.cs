@@ -15,33 +15,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models
         [Serializable()]
         public abstract class AdministrativeDocumentTemplateDisplayModelGenerated : MVCInstanceModelBase
         {
-            /// <summary>
-            /// Screen actions the admin display handles. Adding, renaming or reordering values
-            /// changes what existing callers and stored models map to, because enum values are
-            /// matched by name and number.
-            /// </summary>
-            public enum AdministrativeDocumentTemplateDisplayInitActionEnum
-            {
-                Index,
-                New,
-                AddCountry,
-                AddRelated,
-                AddRelatedEnd,
-                AddCountryEnd,
-                UpdateRelatedFamily,
-                AddParameterType,
-                AddParameterTypeEnd,
-                EditRelated,
-                RemoveRelated,
-                RemoveAllRelated,
-                Create,
-                Edit,
-                EditCountry,
-                EditCountryEnd,
-                Save,
-                Cancel,
-                ClearFromSession
-            }
             private AdministrativeDocumentTemplateDisplayInitActionEnum? _initAction;
             /// <summary>
             /// Declared here but never read or written in this class.
@@ -68,13 +41,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models
                 {
                     _initAction = (AdministrativeDocumentTemplateDisplayInitActionEnum?)(value);
                 }
-            }
-            /// <summary>
-            /// Default is the only perspective.
-            /// </summary>
-            public enum AdministrativeDocumentTemplateDisplayPerspectiveEnum
-            {
-                Default
             }
             private AdministrativeDocumentTemplateDisplayPerspectiveEnum? _enumCurrentPerspective = default(AdministrativeDocumentTemplateDisplayPerspectiveEnum?);
 

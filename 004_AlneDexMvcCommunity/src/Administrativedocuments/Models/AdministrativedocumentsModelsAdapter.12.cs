@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Metamodels;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 

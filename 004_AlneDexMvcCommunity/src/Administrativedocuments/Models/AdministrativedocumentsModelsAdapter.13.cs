@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.MetaModelBind;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Includes;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Models
 {

@@ -1,5 +1,4 @@
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
@@ -8,7 +7,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Models
 {
-  public static class AdministrativedocumentsModelsAdapter
+  public static partial class AdministrativedocumentsModelsAdapter
   {
 
     /// <summary>

@@ -50,7 +50,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models
                 model.AllMarketsAndPortals.OriginalValue = model.AllMarketsAndPortals.Value;
                 if (dc.MarketsIds != null)
                 {
-                    model.MarketsIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.MarketsIds);
+                    model.MarketsIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.MarketsIds);
                     model.MarketsIds.OriginalValue = model.MarketsIds.Value;
                     // For node collections the saved state of the nodes themselves is reset as
                     // well, not only the Value/OriginalValue pair.
@@ -58,7 +58,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models
                 }
                 if (dc.PortalsIds != null)
                 {
-                    model.PortalsIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.PortalsIds);
+                    model.PortalsIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.PortalsIds);
                     model.PortalsIds.OriginalValue = model.PortalsIds.Value;
                     model.PortalsIds.MarkAsSaved();
                 }
@@ -77,7 +77,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models
                 }
                 if (dc.DocumentRelationIds != null)
                 {
-                    model.DocumentRelationIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.DocumentRelationIds);
+                    model.DocumentRelationIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.DocumentRelationIds);
                     model.DocumentRelationIds.OriginalValue = model.DocumentRelationIds.Value;
                     model.DocumentRelationIds.MarkAsSaved();
                 }

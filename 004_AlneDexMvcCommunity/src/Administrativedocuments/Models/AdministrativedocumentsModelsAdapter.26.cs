@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,19 +5,9 @@ using Fenlalio.CommonLibrary.SOA;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Application;
-using Fenlalio.CommonLibrary.MvcLib.GridFilter;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Scopes;
-using Fenlalio.CommonLibrary.MvcLib.LookupModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.Lookup;
-using AlneDex.Services.Community.Contracts.Lookups;
-using AlneDex.Services.Community.Contracts.Structures;
-using AlneDex.Services.Community.Contracts.Usage;
-using AlneDex.Services.Community.Contracts.Codecontrol;
-using AlneDex.Services.Community.Contracts.Geography;
-using Fenlalio.CommonLibrary.Converters;
 namespace AlneDex.Mvc.Community.Administrativedocuments.Models
 {
     public static partial class AdministrativedocumentsModelsAdapter

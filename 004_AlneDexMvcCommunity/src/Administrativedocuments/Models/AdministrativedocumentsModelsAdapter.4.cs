@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Models
 {

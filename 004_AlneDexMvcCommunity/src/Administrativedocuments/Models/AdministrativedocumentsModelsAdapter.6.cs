@@ -1,7 +1,6 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.SOA.Validators;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Common;

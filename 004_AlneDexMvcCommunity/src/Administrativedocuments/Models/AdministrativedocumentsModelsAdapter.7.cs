@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Models
 {

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.ImportExport;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {

@@ -2,16 +2,10 @@ using System.Collections.Concurrent;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
-using AlneDex.Mvc.Community.Administrativedocuments.Helpers;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.ViewModels;
-using AlneDex.Mvc.Community.Administrativedocuments.Services;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
-using AlneDex.Mvc.Community.Administrativedocuments.ViewModels;
-using AlneDex.Mvc.Community.Administrativedocuments.ViewModels.Generated;
-using AlneDex.Mvc.Community.Administrativedocuments.Services;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
@@ -22,7 +16,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Paging;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -34,66 +27,28 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewNavigationPath;
-using Fenlalio.CommonLibrary.MvcTree;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Newtonsoft.Json;
-using Fenlalio.Translator.Mvc.Core.Controllers;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.ViewModels;
-using Fenlalio.CommonLibrary.Audit.Events;
-using Fenlalio.CommonLibrary.Audit.Events.Generated;
-using Fenlalio.CommonLibrary.Audit.Log;
 using Fenlalio.CommonLibrary.Controllers;
-using Fenlalio.CommonLibrary.Equality;
-using Fenlalio.CommonLibrary.Equality.Generated;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.Generated;
-using Fenlalio.CommonLibrary.Interceptors;
-using Fenlalio.CommonLibrary.Interceptors.Generated;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Generated;
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Models.Generated;
-using Fenlalio.CommonLibrary.Object;
-using Fenlalio.CommonLibrary.Object.Generated;
-using Fenlalio.CommonLibrary.PropertyExpressionHelper;
-using Fenlalio.CommonLibrary.PropertyExpressionHelper.Generated;
 using Fenlalio.CommonLibrary.ViewModel;
-using Fenlalio.CommonLibrary.ViewModel.Generated;
-using Fenlalio.Translator.DtoServices;
-using Fenlalio.Translator.Helpers;
-using Fenlalio.Translator.Helpers.Generated;
 using Fenlalio.Translator.Models;
-using Fenlalio.Translator.Models.Generated;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.Translator.Mvc.Core.Controllers;
-using Fenlalio.Translator.Mvc.Core.Controllers.Generated;
-using Fenlalio.Translator.Mvc.Core.Helpers;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;
-using Fenlalio.Translator.Mvc.Core.Models.Collections;
-using Fenlalio.Translator.Mvc.Core.Models.Data;
-using Fenlalio.Translator.Mvc.Core.Models.Data.Generated;
-using Fenlalio.Translator.Mvc.Core.Models.ModelTree;
-using Fenlalio.Translator.Mvc.Core.Models.ModelTree.Generated;
-using Fenlalio.Translator.Mvc.Core.Models.Tree;
-using Fenlalio.Translator.Mvc.Core.Models.Tree.Generated;
-using Fenlalio.Translator.Mvc.Core.Sitemap;
-using Fenlalio.Translator.Mvc.Core.Translation;
-using Fenlalio.Translator.Mvc.Core.Translation.Generated;
-using Fenlalio.Translator.Mvc.Core.ViewModel;
 using Fenlalio.Translator.Services;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Generated;
-using Fenlalio.CommonLibrary.Audit.Events.Caching;
-using AlneDex.Mvc.Community.REA.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.ReferenceData.Mvc.Core.Dto.Generated;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 
@@ -305,7 +260,7 @@ _grdRelatedDocumentsGrid.HeaderColumns.Add(tdDocumentNameColP2Gen);
 // Called once per item of the collection with its zero-based row index. It returns a row with a
 // single name column.
 MVCViewGridRowCreator<AdministrativeDocumentTemplateModelValueNode> gridRowCreator =
-  (int rowIdxRelatedDocumentsGrid, AdministrativeDocumentTemplateModelValueNode item) =>
+  new MVCViewGridRowCreator<AdministrativeDocumentTemplateModelValueNode>((int rowIdxRelatedDocumentsGrid, AdministrativeDocumentTemplateModelValueNode item) =>
   {
     MVCViewGridRow row = new MVCViewGridRow(_grdRelatedDocumentsGrid, rowIdxRelatedDocumentsGrid);
     row.Controller = this;
@@ -321,7 +276,7 @@ MVCViewGridRowCreator<AdministrativeDocumentTemplateModelValueNode> gridRowCreat
     MVCViewSpan matchingResultDocumentNameP3Gen = InitializeDocumentNameColP2GenMatchingResultDocumentNameElement(documentNameColP3Gen, item, rowIdxRelatedDocumentsGrid);
     documentNameColP3Gen.Elements.Add(matchingResultDocumentNameP3Gen);
     return row;
-  };
+  });
 // Rows are produced from the collection as it is referenced here. If
 // Model.RelatedDocumentsToDisplay is replaced afterwards, the creator still holds the earlier
 // collection.

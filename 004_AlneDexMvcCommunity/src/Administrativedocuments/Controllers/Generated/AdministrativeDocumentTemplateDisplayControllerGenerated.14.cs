@@ -4,26 +4,17 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.Commands.GroupOperations;
-using Fenlalio.CommonLibrary.Common.Flags;
-using Fenlalio.CommonLibrary.Common.Identification;
-using Fenlalio.CommonLibrary.Common.Serialization.Files;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Modal.Models;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.ModelBuilder;
-using AlneDex.Mvc.Community.Administrativedocuments.Controllers.Resources;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
-using AlneDex.Mvc.Community.Administrativedocuments.Controllers.Extensions;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Mvc.Community.Controllers.CommunityControllers;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
     public abstract partial class AdministrativeDocumentTemplateDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateDisplayModel> {

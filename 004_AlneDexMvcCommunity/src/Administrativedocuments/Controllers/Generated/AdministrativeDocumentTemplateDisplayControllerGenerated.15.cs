@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateDisplayData;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
@@ -57,7 +56,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 // every cell element Id, so ids stay unique across rows. For example, row 2 gets
                 // "..._spnMatchingResultParameterDescription_2".
                 MVCViewGridRowCreator<ParameterTemplateModelValueNode> gridRowCreatordoParametersGridrptParameterTemplates =
-                    (rowIdxParametersGrid, item) =>
+                    new MVCViewGridRowCreator<ParameterTemplateModelValueNode>((rowIdxParametersGrid, item) =>
                     {
                         var gridDataRow = new MVCViewGridRow(_grdParametersGrid, rowIdxParametersGrid, null) { Controller = (MVCControllerBase)this };
                         // Each row takes the grid's visibility at the moment the row is built. A
@@ -84,7 +83,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 
 
                         return gridDataRow;
-                    };
+                    });
                 // Rows come from the ParameterTemplates collection node. When the collection is
                 // empty, no rows are produced.
                 _grdParametersGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ParameterTemplateModelValueNode, ParameterTemplateModel>(

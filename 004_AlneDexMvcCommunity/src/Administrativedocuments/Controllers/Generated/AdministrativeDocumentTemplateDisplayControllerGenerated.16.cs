@@ -10,18 +10,12 @@ using System.Web.Routing;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Community.Administrativedocuments.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
-using AlneDex.Mvc.Community.Administrativedocuments.Controls;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.Models.EntityModels;
 
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Messages;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.DTO;
-using Fenlalio.CommonLibrary.MvcLib.Extenders;
 using Fenlalio.CommonLibrary.MvcBase.Controls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
@@ -463,7 +457,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             // perspective other than Index, null is returned.
             if (base.Model != null)
             {
-                if (base.Model.CurrentPerspective == AdministrativeDocumentTemplateDisplayPerspectiveEnum.Index)
+                if (base.Model.CurrentPerspective == AdministrativeDocumentTemplateDisplayPerspectiveEnum.Default)
                 {
                     pageId = "12000483";
                 }
@@ -484,7 +478,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             string packageid = null;
 		
             // Unlike GetPageId, a null model yields no package ID here.
-            if (base.Model != null && base.Model.CurrentPerspective == AdministrativeDocumentTemplateDisplayPerspectiveEnum.Index)
+            if (base.Model != null && base.Model.CurrentPerspective == AdministrativeDocumentTemplateDisplayPerspectiveEnum.Default)
             {
                 packageid = "administrativedocuments.12000483";
             }

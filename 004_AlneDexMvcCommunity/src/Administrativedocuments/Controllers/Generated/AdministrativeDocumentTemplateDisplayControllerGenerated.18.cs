@@ -7,18 +7,13 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces.Responsibilities;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models._PublicModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.ToolBar;
-using Fenlalio.CommonLibrary.MvcLib.Models.ViewResponse;
-using Fenlalio.CommonLibrary.MvcLib.Responsibility;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
 #region Mvc (ASP.NET MVC) Generated
 
-public abstract partial class AdministrativeDocumentTemplateDisplayControllerGenerated : AlneDex.Mvc.Community.Base.Controllers.CommunityControllerBase<AdministrativeDocumentTemplateDisplayModel>
+public abstract partial class AdministrativeDocumentTemplateDisplayControllerGenerated : CommunityControllerBase<AdministrativeDocumentTemplateDisplayModel>
 {
     protected AdministrativeDocumentTemplateDisplayControllerGenerated()
     {

@@ -1,27 +1,17 @@
 using Newtonsoft.Json;
-using AlneDex.Archive.DataContracts;
-using AlneDex.Community.DataContracts;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.ViewMappers;
-using AlneDex.Mvc.Community.ViewMappers;
-using AlneDex.Multimedia.DataContracts;
-using AlneDex.PersonalData.DataContracts;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.DataContracts.Criteria;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Pager;
 
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated

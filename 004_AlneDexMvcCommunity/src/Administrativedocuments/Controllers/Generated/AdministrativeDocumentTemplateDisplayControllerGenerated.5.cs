@@ -4,9 +4,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
     using System.Web;
     using System.Web.Security;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
-    using AlneDex.Mvc.Community.Administrativedocuments.Models.Validation;
-    using AlneDex.Mvc.Community.Administrativedocuments.Resources;
-    using AlneDex.Mvc.Community.Core.Controllers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;

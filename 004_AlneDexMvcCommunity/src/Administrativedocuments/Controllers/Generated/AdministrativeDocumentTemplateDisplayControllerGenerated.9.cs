@@ -18,16 +18,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
 public abstract partial class AdministrativeDocumentTemplateDisplayControllerGenerated : CommunityControllerBase<AdministrativeDocumentTemplateDisplayModel>
 {
-	protected MVCViewTable _divMNPD1TblMNPT1 ;
-	protected MVCViewTableCell _divMNPD1TblMNPT1TrMNPR3TdMNPC4 ;
-	protected MVCViewAddRemoveList _arlSelectMarkets;
-	protected MVCViewTableRow _divMNPD1TblMNPT1TrMNPR4 ;
-	protected MVCViewTableCell _divMNPD1TblMNPT1TrMNPR4TdMNPC5 ;
-	protected MVCViewLabel _lblPortalsGen;
-	protected MVCViewTableCell _divMNPD1TblMNPT1TrMNPR4TdMNPC6 ;
-	protected MVCViewTableRow _divMNPD1TblMNPT1TrMNPR5 ;
-	protected MVCViewTableCell _divMNPD1TblMNPT1TrMNPR5TdMNPC7 ;
-	protected MVCViewAddRemoveList _arlSelectPortals;
 	/// <summary>
 	/// Builds the markets add/remove list once; later calls leave the existing list in place.
 	/// </summary>

@@ -3,11 +3,30 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     /// <summary>The administrative document template family on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class AdministrativeDocumentTemplateFamilyDataContract
+    public class AdministrativeDocumentTemplateFamilyDataContract : EntityDataContract
     {
+        [DataMember]
+        public string UniqueName { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
+
+        [DataMember]
+        public long? Id { get; set; }
     }
 }

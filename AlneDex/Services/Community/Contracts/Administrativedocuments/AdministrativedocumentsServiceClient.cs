@@ -81,5 +81,59 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
                 Channel.AfterRequest("Community.Administrativedocuments.InitAdministrativeDossierTemplateEditModel", request);
             }
         }
+
+        public InitAdministrativeDocumentTemplateDisplayModelResponseMessage InitAdministrativeDocumentTemplateDisplayModel(InitAdministrativeDocumentTemplateDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.InitAdministrativeDocumentTemplateDisplayModel", request);
+                return Channel.Service.InitAdministrativeDocumentTemplateDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.InitAdministrativeDocumentTemplateDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.InitAdministrativeDocumentTemplateDisplayModel", request);
+            }
+        }
+
+        public AdministrativeDocumentTemplateGetByIdResponseMessage AdministrativeDocumentTemplateGetById(AdministrativeDocumentTemplateGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateGetById", request);
+                return Channel.Service.AdministrativeDocumentTemplateGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.AdministrativeDocumentTemplateGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateGetById", request);
+            }
+        }
+
+        public CUDAdministrativeDocumentTemplateResponseMessage CUDAdministrativeDocumentTemplate(CUDAdministrativeDocumentTemplateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.CUDAdministrativeDocumentTemplate", request);
+                return Channel.Service.CUDAdministrativeDocumentTemplate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.CUDAdministrativeDocumentTemplate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.CUDAdministrativeDocumentTemplate", request);
+            }
+        }
     }
 }

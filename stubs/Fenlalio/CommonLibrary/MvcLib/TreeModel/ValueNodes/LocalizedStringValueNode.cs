@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using System;
 
     [Serializable]
-    public class LocalizedStringValueNode : ValueNodeBase<string, INode>
+    public class LocalizedStringValueNode : ValueNodeBase<string>
     {
         public LocalizedStringValueNode(string value, string language)
             : base(value)

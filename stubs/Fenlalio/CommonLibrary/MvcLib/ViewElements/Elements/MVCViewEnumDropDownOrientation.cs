@@ -51,6 +51,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The procedure profile catalog management's state list: its options side by side.
         Horizontal,
         // ... as part 024's delivery panel names it.
-        DEFAULT = Default
+        DEFAULT = Default,
+        // The document template display's selects: the list opens below the field.
+        OpenDownDirection = Down
     }
 }

@@ -24,6 +24,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.falseSentenceCode = falseSentenceCode;
         }
 
+        // The same, its texts named trueString and falseString (as the document template display passes them).
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, string trueSentenceCode, string falseSentenceCode, IValueWrapper<string> trueString, IValueWrapper<string> falseString)
+            : this(group, node, trueString, falseString, trueSentenceCode, falseSentenceCode)
+        {
+        }
+
         public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
         {
             yield return Button(true, trueText, trueSentenceCode);

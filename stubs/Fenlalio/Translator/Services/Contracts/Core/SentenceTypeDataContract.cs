@@ -124,6 +124,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ProcessWorkflowTask = FormsOfWebPage,
         // The alert group dialog's names of the help text and expression scopes.
         HELP = HelpText,
-        EXPRESSION = Expression
+        EXPRESSION = Expression,
+        // The scopes of the buttons' and captions' sentences (the document template display's Yes and No, its grids' headers).
+        Buttons,
+        Caption
     }
 }
