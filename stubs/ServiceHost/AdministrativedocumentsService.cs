@@ -5,7 +5,10 @@
 // edit model answers the stored template of the id asked for (none for a create; an id it does not hold is refused with a fault). The
 // administrative document templates are kept the same way (their CUD, the read by id); the init of the document template display
 // answers the stored template of the id asked for (an id it does not hold is refused with a fault) with the dossier templates, time
-// measurements and nationalities to show it among. The other operations answer empty.
+// measurements and nationalities to show it among; the init of the document template edit answers the same (for a create, a new
+// template: a national document for national companies, not for all markets and portals);
+// the search by code answers the stored templates of that code other than the template of the id given. The other operations answer
+// empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -73,6 +76,31 @@ namespace ServiceHost.Community
                     Dossiers = new CustomListDataContract<AdministrativeDossierTemplateDataContract>(dossiers.ToList()),
                     TimeMeasurementList = new CustomListDataContract<TimeMeasurementDataContract>((TimeMeasurementDataContract[])Enum.GetValues(typeof(TimeMeasurementDataContract))),
                     NationalityType = new CustomListDataContract<NationalityDataContract>((NationalityDataContract[])Enum.GetValues(typeof(NationalityDataContract))),
+                };
+        }
+
+        public InitAdministrativeDocumentTemplateEditModelResponseMessage InitAdministrativeDocumentTemplateEditModel(InitAdministrativeDocumentTemplateEditModelRequestMessage request)
+        {
+            lock (dossiers)
+                return new InitAdministrativeDocumentTemplateEditModelResponseMessage
+                {
+                    CurrentAdministrativeDocumentTemplate = request.AdministrativeDocumentTemplateId == null
+                        ? new AdministrativeDocumentTemplateDataContract { DocumentType = NationalityDataContract.National, CompanyType = NationalityDataContract.National, AllMarketsAndPortals = false }
+                        : FindDocument(request.AdministrativeDocumentTemplateId.Value),
+                    Dossiers = new CustomListDataContract<AdministrativeDossierTemplateDataContract>(dossiers.ToList()),
+                    TimeMeasurementList = new CustomListDataContract<TimeMeasurementDataContract>((TimeMeasurementDataContract[])Enum.GetValues(typeof(TimeMeasurementDataContract))),
+                    NationalityType = new CustomListDataContract<NationalityDataContract>((NationalityDataContract[])Enum.GetValues(typeof(NationalityDataContract))),
+                };
+        }
+
+        public AdministrativeDocumentTemplateByCodeResponseMessage AdministrativeDocumentTemplateByCode(AdministrativeDocumentTemplateByCodeRequestMessage request)
+        {
+            lock (dossiers)
+                return new AdministrativeDocumentTemplateByCodeResponseMessage
+                {
+                    QueryResult = new CustomListDataContract<AdministrativeDocumentTemplateByCodeQueryResultSetDataContract>(documents
+                        .Where(d => d.Code == request.QueryParameters.Code && d.Id != request.QueryParameters.TemplateID)
+                        .Select(d => new AdministrativeDocumentTemplateByCodeQueryResultSetDataContract { Id = d.Id, Code = d.Code, Name = d.Name }).ToList())
                 };
         }
 

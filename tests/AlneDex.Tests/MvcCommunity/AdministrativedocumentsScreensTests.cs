@@ -101,5 +101,43 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Dossier for documents", page);
             StringAssert.Contains("Valid until", page);
         }
+
+        // The document template edit's Create refuses a template without its name, code, dossier template and family with the
+        // validator's messages, saves one with them (the stand-in then holds it, its Update opens it), and refuses another template of
+        // the same code.
+        [Test]
+        public void TheDocumentTemplateEditSavesANewTemplateOnceACode()
+        {
+            long dossier = CreateDossierTemplate("DOSED", "Dossier for edits", "Edits");
+            string code = "DOC" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            string form = "&selAdministrativeDossier=" + dossier + "&txtDocumentName=Tax+clearance&txtDocumentTemplateCode=" + code + "&selFamily=3"
+                + "&rdbgSpecificLanguage=false&rdbgValidationTime=false&rdbgPeriodicity=false&chkApplyToAllMarkets=true&rdbgDocumentType=0&rdbgCompanyType=0";
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string body = WebApplication.Post("Administrativedocuments/AdministrativeDocumentTemplateEdit/Save", "__ModelKey=" + key, out status);
+            StringAssert.Contains("<li>Fix this node.Name</li>", body);
+            StringAssert.Contains("<li>Fix this node.AdministrativeDossierTemplateId</li>", body);
+            StringAssert.Contains("<li>Fix this node.FamilyId</li>", body);
+
+            body = WebApplication.Post("Administrativedocuments/AdministrativeDocumentTemplateEdit/Save", "__ModelKey=" + key + form, out status);
+            StringAssert.Contains("the operation was successful", body);
+            long? id;
+            using (var client = new AdministrativedocumentsServiceClient())
+            {
+                var found = client.AdministrativeDocumentTemplateByCode(new AdministrativeDocumentTemplateByCodeRequestMessage { QueryParameters = new AdministrativeDocumentTemplateByCodeQueryParametersDataContract { Code = code } });
+                Assert.That(found.QueryResult.Items.Single().Name, Is.EqualTo("Tax clearance"));
+                id = found.QueryResult.Items.Single().Id;
+            }
+            page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/Update?administrativeDocumentTemplateID=" + id, out status);
+            StringAssert.Contains("value=\"" + code + "\"", page);
+
+            page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/Create", out status);
+            key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            body = WebApplication.Post("Administrativedocuments/AdministrativeDocumentTemplateEdit/Save", "__ModelKey=" + key + form, out status);
+            StringAssert.Contains("<li>There is already a Document Template with that code.</li>", body);
+        }
     }
 }

@@ -1,15 +1,10 @@
 using System;
 using System.Linq;
 
-using Fenlalio.CommonLibrary.MetaModels.UIModel.Patterns;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MetaModels.UIModel;
-using Fenlalio.CommonLibrary.MVC.Models;
 using Fenlalio.CommonLibrary.MvcLib.ControllerActions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.CSSClasses;
-using Fenlalio.CommonLibrary.MVC.ViewHelpers.Models;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated;
@@ -97,7 +92,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers
                 foreach (var country in Model.CountriesSelected.Value)
                 {
                     // Matching is by id; an id missing from either list is skipped without error.
-                    var dbObject = Model.CurrentAdministrativeDocumentTemplate.Value.ForeignCountries.Value.FirstOrDefault(c => c.Id.Value == country.Value.Value);
+                    var dbObject = Model.CurrentAdministrativeDocumentTemplate.Value.ForeignCountries.Value.FirstOrDefault(c => c.Value.Id.Value == country.Value.Value);
                     if (dbObject != null)
                     {
                         Model.CurrentAdministrativeDocumentTemplate.Value.ForeignCountries.Value.RemoveChildNode(dbObject);

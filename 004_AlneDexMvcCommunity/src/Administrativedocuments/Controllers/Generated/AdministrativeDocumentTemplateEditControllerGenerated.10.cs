@@ -10,10 +10,8 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Asynchronous;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Configuration;
-    using Fenlalio.CommonLibrary.Drawing;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.IO;
     using Fenlalio.CommonLibrary.Logging;
@@ -22,15 +20,11 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controls;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Security.Airlock;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation.MasterPages;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation.MenuBars;
-    using Fenlalio.CommonLibrary.MvcLib.Navigation.ToolBars;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -38,30 +32,20 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
     using Fenlalio.CommonLibrary.Notifications;
     using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Services.Requests;
-    using Fenlalio.CommonLibrary.Services.Responses;
     using Fenlalio.CommonLibrary.Services.Client;
-    using Fenlalio.CommonLibrary.Services.Client.Core;
-    using Fenlalio.CommonLibrary.Services.Client.Web;
     using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
-    using Fenlalio.ReferenceData.Services.Contracts.RequestResponse;
-    using Fenlalio.CommonLibrary.Services.Host;
-    using Fenlalio.CommonLibrary.Soa;
 
 
-    using Fenlalio.CommonLibrary.Collections.Expressions;
 
 
     using Fenlalio.CommonLibrary.Models;
 
 
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Expressions;
 
 
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 
-    using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Expressions;
 
 
     using AlneDex.Mvc.Community.Administrativedocuments;
@@ -115,7 +99,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Services;
 
 
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -126,7 +109,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
 
-    using Fenlalio.CommonLibrary.IoC;
 
 
     public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AdministrativeDocumentTemplateEditModel>

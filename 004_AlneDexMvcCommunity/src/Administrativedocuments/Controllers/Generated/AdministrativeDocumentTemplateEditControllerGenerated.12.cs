@@ -15,15 +15,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.MvcLib.Services.Actions.Http.Generic;
 
-using Fenlalio.CommonLibrary.MvcLib.Services.Sitemap;
 
-using Fenlalio.CommonLibrary.MvcLib.Services.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.Services.Actions.Http.Model;
 
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 
@@ -31,13 +27,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.CommonLibrary.MvcLib.Services.Actions;
 
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.Translator.Services.Contracts.Models;
 
-using AlneDex.CommonBusiness.Contracts.LoginManagement;
 
 using AlneDex.ReferenceData.Mvc.Client;
 
@@ -50,34 +44,26 @@ using System.ServiceModel.Configuration;
 
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 
-using AlneDex.Services.Community.Contracts.Administrativedocuments.ViewModelContracts;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Composite;
 
-using Fenlalio.CommonLibrary.Common.Generic.StarterSTS;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LazyListManagement;
 
 using Fenlalio.CommonLibrary.MvcLib.Command;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bootstrap;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.Cache;
 
-using AlneDex.Mvc.Community.Administrativedocuments.Controllers.AdministrativeDocumentTemplateEditService;
-
-using AlneDex.Mvc.Community.Administrativedocuments.Models.Provided;
-
-using AlneDex.Mvc.Community.Administrativedocuments.Api;
 
 
-using Fenlalio.CommonLibrary.Common.Extended.GenericTwoParams;
+
+
 
 using Fenlalio.CommonLibrary.Globalization;
 

@@ -11,18 +11,15 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Documents;
-    using NGS.CoreLibrary.HTMLPurifier;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Infrastructure;
     using Fenlalio.CommonLibrary.MvcLib.Client;
     using AlneDex.Mvc.Community.Administrativedocuments;
     using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.PostProcessor;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

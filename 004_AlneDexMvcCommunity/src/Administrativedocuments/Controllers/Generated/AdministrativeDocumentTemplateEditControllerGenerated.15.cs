@@ -20,14 +20,11 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Common;
-using AlneDex.Archive.Contracts.ExternalDataAccess;
-using AlneDex.Archive.Client.ExternalDataAccess;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Models;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Cookies;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
@@ -84,7 +81,7 @@ public virtual void InitializeRelatedDocumentsGridElement()
         // Called once for each item in RelatedDocumentsToDisplay with its row index. The index
         // makes the checkbox, hidden field and span ids unique, for example
         // grdRelatedDocumentsGrid_chkCheck_0 for the first row.
-        MVCViewGridRowCreator<AdministrativeDocumentTemplateModelValueNode> populateDelegate = delegate(int rowIdxRelatedDocumentsGrid, AdministrativeDocumentTemplateModelValueNode item)
+        MVCViewGridRowCreator<AdministrativeDocumentTemplateModelValueNode> populateDelegate = new MVCViewGridRowCreator<AdministrativeDocumentTemplateModelValueNode>(delegate(int rowIdxRelatedDocumentsGrid, AdministrativeDocumentTemplateModelValueNode item)
         {
             // Each row follows the grid's visibility at the time it is created.
             MVCViewGridRow mvcRow = new MVCViewGridRow(_grdRelatedDocumentsGrid, rowIdxRelatedDocumentsGrid, null)
@@ -139,7 +136,7 @@ public virtual void InitializeRelatedDocumentsGridElement()
                 (documentNameColMatchingResultDocumentName = InitializeDocumentNameColP2GenMatchingResultDocumentNameElement(thDocumentNameColtd, item, rowIdxRelatedDocumentsGrid)));
         
             return mvcRow;
-        };
+        });
         
         // The row creator is given the collection held at this moment; if
         // Model.RelatedDocumentsToDisplay is replaced later, this grid still builds its rows from

@@ -4,20 +4,15 @@ using System.Collections.Generic;
 using StarterSTS;
 
 // Modules
-using Fenlalio.CommonLibrary.SecurityLib;
 using Fenlalio.CommonLibrary.General;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.BaseServiceHost;
-using Fenlalio.CommonLibrary.TranslatorLib;
 using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Proxies;
 using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.ServiceViewBus;
 using Fenlalio.CommonLibrary.Context;
 
 // Common Models
@@ -26,8 +21,6 @@ using Fenlalio.CommonLibrary.Common.ObjectModel;
 
 // Server Models
 using Fenlalio.ReferenceData.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Contracts.Models;
-using Fenlalio.CommonLibrary.Contracts.ModelViews;
 using Fenlalio.Receiver.Services.Contracts.Models;
 
 // UI Modules
@@ -38,13 +31,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.CustomElements.Editors;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TargetRoute;
 using Fenlalio.CommonLibrary.MvcLib.Action;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.SupportView;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
 using Fenlalio.CommonLibrary.MvcLib;

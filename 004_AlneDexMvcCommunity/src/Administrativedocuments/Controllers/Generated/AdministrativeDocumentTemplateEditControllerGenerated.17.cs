@@ -40,7 +40,7 @@ public abstract partial class AdministrativeDocumentTemplateEditControllerGenera
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn _thParameterTypeCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("Community.Administrativedocuments.AdministrativeDocumentTemplateEdit.tdParameterTypeColP2Gen@")
             {Id = "grdParametersGrid_thParameterTypeCol", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Type"), DisplayOrderBy = false};
             this._grdParametersGrid.HeaderColumns.Add(_thParameterTypeCol);
-            MVCViewGridRowCreator<AlneDex.Mvc.Community.Administrativedocuments.Models.ParameterTemplateModelValueNode> rowCreator = (rowIdxParametersGrid, item) =>
+            MVCViewGridRowCreator<AlneDex.Mvc.Community.Administrativedocuments.Models.ParameterTemplateModelValueNode> rowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Administrativedocuments.Models.ParameterTemplateModelValueNode>((rowIdxParametersGrid, item) =>
             {
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdParametersGrid, rowIdxParametersGrid)
                 {Controller = this, IsVisible = this._grdParametersGrid.IsVisible};
@@ -72,7 +72,7 @@ public abstract partial class AdministrativeDocumentTemplateEditControllerGenera
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnMatchingResultParameterTypeCol = this.InitializeParameterTypeColP2GenMatchingResultParameterTypeElement(_tdMatchingResultParameterTypeCol, item, rowIdxParametersGrid);
                 _tdMatchingResultParameterTypeCol.Elements.Add(_spnMatchingResultParameterTypeCol);
                 return row;
-            };
+            });
             // Rows are produced from the same ParameterTemplates collection that ValueNode
             // returns, so the row count and order follow that collection; rowCreator is invoked
             // with each row's index and item.

@@ -1,17 +1,9 @@
-using AlneDex.Mvc.Community.Architecture;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
-using AlneDex.Mvc.Community.Administrativedocuments.SessionData;
-using AlneDex.Services.Community.Contracts.Applications.QueryModels;
-using AlneDex.Mvc.Community.ReferenceData.SessionData;
 using AlneDex.Services.Community.Contracts.Applications;
-using AlneDex.Services.Community.Contracts.Architecture;
-using AlneDex.Mvc.Community.Architecture.SessionData;
-using AlneDex.Services.Community.Contracts.Support;
 using AlneDex.Mvc.Community.ReferenceData.Models;
 using AlneDex.Services.Community.Contracts.ReferenceData;
-using AlneDex.Services.Community.Contracts.ReferenceData.Common;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -27,10 +19,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Newtonsoft.Json;
-using AlneDex.CommonBusiness.Mvc.ValueWrappers;
-using AlneDex.Mvc.Community.Constants.ValueWrappers;
-using AlneDex.CommonBusiness.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.RenderEngines;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {

@@ -5,24 +5,9 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
     using System.Web.Mvc;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.ObjectStorage;
-    using Fenlalio.CommonLibrary.Common.Permissions;
-    using Fenlalio.CommonLibrary.Common.Tree;
-    using Fenlalio.CommonLibrary.Common.Tree.ExtendedData;
-    using Fenlalio.CommonLibrary.Common.Tree.Extentions;
-    using Fenlalio.CommonLibrary.Common.Tree.Persistency;
-    using Fenlalio.CommonLibrary.Common.Tree.Querying;
-    using Fenlalio.CommonLibrary.Common.Tree.Querying.AttributeVisibility;
-    using Fenlalio.CommonLibrary.Common.Tree.Querying.Extensions;
-    using Fenlalio.CommonLibrary.Common.Tree.Querying.Helpers;
-    using Fenlalio.CommonLibrary.Common.Tree.Querying.LazyLoadStrategies;
-    using Fenlalio.CommonLibrary.Common.Tree.Querying.Results;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.EntityAttribute;
-    using Fenlalio.CommonLibrary.IOManagerHelper;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.MassiveEditing;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -31,8 +16,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomEvents;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomEvents.ExpressionBindEvents;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : CommunityControllerBase<AdministrativeDocumentTemplateEditModel> {
         public virtual void InitializeMainFormMainTableMTR4MTC4ToolBarPlaceHolderBackElement() {

@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.Logging.Errors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 

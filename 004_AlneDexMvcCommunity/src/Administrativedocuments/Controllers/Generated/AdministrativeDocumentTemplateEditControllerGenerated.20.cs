@@ -11,16 +11,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.MetaActions;
-using Fenlalio.CommonLibrary.MetaModels.MetaNodes;
-using Fenlalio.CommonLibrary.Common.ModelAttributes;
 using Fenlalio.CommonLibrary.MvcLib.ActionModel;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using System.Web.Mvc.Html;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web.Configuration;
-using Fenlalio.CommonLibrary.Common.Services.Contracts.Caching;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Community.Owf;
 using System.ServiceModel;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
@@ -28,26 +24,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     /// <summary>
     ///Admin documents - Dossier templates - View and update a document template.
     /// </summary>
-    public abstract class AdministrativeDocumentTemplateEditControllerGenerated : CommunityControllerBase<AdministrativeDocumentTemplateEditModel>
+    public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : CommunityControllerBase<AdministrativeDocumentTemplateEditModel>
     { 
 
         #region Fields / Properties
-
-        private AdministrativeDocumentTemplateEditPerspectiveEnum? _currentPerspective = null;
-
-        private AdministrativeDocumentTemplateEditInitActionEnum? _currentInitAction = null;
-
-        private long? _updateAdministrativeDocumentTemplateID = null;
-
-        public override string ViewName
-        {
-            get { return "~/Scripts/Projects/Community/Administrativedocuments/Views/AdministrativeDocumentTemplateEdit.aspx"; }
-        }
-
-        public override string ScreenCode
-        {
-            get { return "12000510"; }
-        }
         #endregion
 
         #region Actions
@@ -430,7 +410,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 BeforeModelInstanciation();
                 // Falls back to the Create perspective when no perspective was set for this
                 // request.
-                Model = new AdministrativeDocumentTemplateEditModel(AdministrativeDocumentTemplateEditInitActionEnum.Create, Perspective: _currentPerspective ?? AdministrativeDocumentTemplateEditPerspectiveEnum.CreateAdministrativeDocumentTemplate);
+                Model = new AdministrativeDocumentTemplateEditModel(AdministrativeDocumentTemplateEditInitActionEnum.Create, initPerspective: _currentPerspective ?? AdministrativeDocumentTemplateEditPerspectiveEnum.CreateAdministrativeDocumentTemplate);
                 AfterModelInstanciation();
 
                 InitializeModelAttributes();
@@ -523,7 +503,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 BeforeModelInstanciation();
                 // Falls back to the Update perspective when no perspective was set for this
                 // request.
-                Model = new AdministrativeDocumentTemplateEditModel(AdministrativeDocumentTemplateEditInitActionEnum.Update, Perspective: _currentPerspective ?? AdministrativeDocumentTemplateEditPerspectiveEnum.UpdateAdministrativeDocumentTemplate);
+                Model = new AdministrativeDocumentTemplateEditModel(AdministrativeDocumentTemplateEditInitActionEnum.Update, initPerspective: _currentPerspective ?? AdministrativeDocumentTemplateEditPerspectiveEnum.UpdateAdministrativeDocumentTemplate);
                 AfterModelInstanciation();
 
                 InitializeModelAttributes();
@@ -638,7 +618,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 				// the same page id as the All perspective.
 				switch (Model.CurrentPerspective)
                 {
-                    case AdministrativeDocumentTemplateEditPerspectiveEnum.All:
+                    case AdministrativeDocumentTemplateEditPerspectiveEnum.Default:
                         retVal = "12000492";
                         break;
 

@@ -14,10 +14,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Meta;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Model.Import;
-    using MenuItem = Fenlalio.CommonLibrary.MvcLib.TreeModel.Menus.MenuItem;
     using System.Xml.Serialization;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
     using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
@@ -30,31 +27,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     
     public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : CommunityControllerBase<AdministrativeDocumentTemplateEditModel>
     {
-      /// <summary>
-      /// Path of the Razor view that every action on this screen renders. Failure paths and the
-      /// default Internal methods all pass it to View.
-      /// </summary>
-      public override string ViewName
-       {
-             get
-             {
-                 return "~/Areas/Community/Views/Administrativedocuments/AdministrativeDocumentTemplateEdit.cshtml";
-             }
-       }
 
-      /// <summary>
-      /// The screen code is prefixed to the credit keys passed to CreditViewAction. With
-      /// "12000492", RemoveCountries is charged as
-      /// "12000492.AdministrativeDocumentTemplateEdit.RemoveCountries". It is also used to look up
-      /// the page-name label in InitModelInternal.
-      /// </summary>
-      public override string ScreenCode 
-      {
-         get
-         {
-               return "12000492";
-         }
-      }
         
 
 
@@ -69,7 +42,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             if (this.Model != null)
 			{
 
-				if (this.Model.CurrentPerspective == AdministrativeDocumentTemplateEditPerspectiveEnum.AdministrativeDocumentTemplateEdit)
+				if (this.Model.CurrentPerspective == AdministrativeDocumentTemplateEditPerspectiveEnum.Default)
 				{
 						packageId="administrativedocuments.12000492";
 			

@@ -1,21 +1,11 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Alert;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.ReferenceData.Mvc.Controllers.Designer.Form.Controls.ListBox.ListBoxSelect;
-using Fenlalio.ReferenceData.Mvc.Controllers.Designer.Form.Controls.ListBox.ListBoxSelect.Multi;
-using Fenlalio.ReferenceData.Mvc.Controllers.Designer.Form.Controls.ListBox.ListBoxSelect.Single;
-using Fenlalio.ReferenceData.Mvc.Controllers.Designer.Form.Controls.Tree.TreeEdit;
-using Fenlalio.ReferenceData.Mvc.Models.Combo;
-using Fenlalio.ReferenceData.Mvc.Models.Filter;
-using Fenlalio.ReferenceData.Mvc.Models.Sort;
-using Fenlalio.ReferenceData.Mvc.Models.Tree;
-using Fenlalio.ReferenceData.Mvc.Models.Validation;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Community.Controllers;
@@ -24,7 +14,7 @@ using AlneDex.Services.Community.Contracts.Administrativedocuments;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
-    public abstract class AdministrativeDocumentTemplateEditControllerGenerated : CommunityControllerBase<AdministrativeDocumentTemplateEditModel>
+    public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : CommunityControllerBase<AdministrativeDocumentTemplateEditModel>
     {
         #region Protected Methods
         protected virtual void FillInitModelRequestMessage(InitAdministrativeDocumentTemplateEditModelRequestMessage req)
@@ -33,8 +23,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             // ControllerInitActionName keeps whatever value the request already carries.
             if (Model.InitAction == AdministrativeDocumentTemplateEditInitActionEnum.Update)
             {
-                ((Services.Community.Contracts.Administrativedocuments.Generated.InitAdministrativeDocumentTemplateEditModelRequestMessageGenerated)req)
-                   .ControllerInitActionName = AdministrativeDocumentTemplateEditInitActionEnum.Update.ToString();
+                req.ControllerInitActionName = AdministrativeDocumentTemplateEditInitActionEnum.Update.ToString();
             }
         }
         #endregion Protected Methods

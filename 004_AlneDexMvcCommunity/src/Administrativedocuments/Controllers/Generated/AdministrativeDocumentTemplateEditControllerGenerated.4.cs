@@ -1,5 +1,4 @@
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.Models.ModelNodes;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -15,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Web.Core;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.EventArguments;
-    using Fenlalio.CommonLibrary.MvcLib.EventArguments.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -14,41 +13,11 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewFeatures.KendoControls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.MasterPageModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.SiteMapModels;
-    using AdministrativeDocumentTemplateEdit;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
     
     
     public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateEditModel> {
-        
-        protected MVCViewTable _tdCTC1FdsGeneralInformationFieldSetTblGeneralInformationTable;
-        
-        protected MVCViewTableRow _tdCTC1FdsGeneralInformationFieldSetTblGeneralInformationTableTrRow2;
-        
-        protected MVCViewTableCell _tdCTC1FdsGeneralInformationFieldSetTblGeneralInformationTableTrRow2TdCell1;
-        
-        protected MVCViewLabel _lblDocumentTemplateCodeLabel;
-        
-        protected MVCViewTableCell _tdCTC1FdsGeneralInformationFieldSetTblGeneralInformationTableTrRow2TdCell2;
-        
-        protected MVCViewTextBox _txtDocumentTemplateCode;
-        
-        protected MVCViewTableCell _tdCTC1FdsGeneralInformationFieldSetTblGeneralInformationTableTrRow2TdCell3;
-        
-        protected MVCViewTableRow _tdCTC1FdsGeneralInformationFieldSetTblGeneralInformationTableTrRow3;
-        
-        protected MVCViewTableCell _tdCTC1FdsGeneralInformationFieldSetTblGeneralInformationTableTrRow3TdCell1;
-        
-        protected MVCViewLabel _lblFamilyLabel;
-        
-        protected MVCViewTableCell _tdCTC1FdsGeneralInformationFieldSetTblGeneralInformationTableTrRow3TdCell2;
-        
-        protected MVCViewSelect _selFamily;
-        
-        protected MVCViewTableCell _tdCTC1FdsGeneralInformationFieldSetTblGeneralInformationTableTrRow3TdCell3;
         
         /// <summary>
         /// Each Initialize method builds its element once: the null check makes repeat calls

@@ -2,19 +2,12 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Commands;
-    using Fenlalio.CommonLibrary.Services.Utils;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase.Extensions;
-    using Fenlalio.CommonLibrary.MvcBase.Scripting;
-    using Fenlalio.CommonLibrary.MvcBase.Toolkit.Scripts;
-    using Fenlalio.CommonLibrary.MvcBase.Toolkit.RowBuilders;
     using Fenlalio.CommonLibrary.Metamodels;
-    using Fenlalio.CommonLibrary.Metamodels.Models.Structures;
-    using Fenlalio.CommonLibrary.Metamodels.Models.Flow;
-    using Fenlalio.CommonLibrary.Metamodels.Models.Data;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -25,7 +18,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Translations;
     using Fenlalio.CommonLibrary.Helpers;
-    using AlneDex.CommonBusiness.Commands.Community.Administrativedocuments;
     using Fenlalio.CommonLibrary.MvcLib.Clients;
 
     public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : CommunityControllerBase<global::AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateEditModel> {

@@ -14,7 +14,7 @@ using AlneDex.Mvc.Community.Administration.Models;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
-    public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AdministrativeDocumentTemplateEditModel>
+    public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : CommunityControllerBase<AdministrativeDocumentTemplateEditModel>
     {
         #region Init Methods Declarations
 

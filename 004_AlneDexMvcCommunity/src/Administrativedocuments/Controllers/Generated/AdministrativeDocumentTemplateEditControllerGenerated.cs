@@ -6,27 +6,19 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ModelState;
-using Fenlalio.CommonLibrary.MvcLib.ReleaseChooseStrategies;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridColumns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewResults;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Forms;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Authentication;
 
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Services.Community.Contracts.DTO;
-using AlneDex.Services.Community.Contracts.Repositories;
-using AlneDex.Services.Community.Contracts.Facades;
 #endregion Using Directives
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated

@@ -10,27 +10,9 @@ using Newtonsoft.Json;
 using StarterSTSLib;
 using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ComponentModels;
-using Fenlalio.CommonLibrary.ComponentModels.Contracts;
-using Fenlalio.CommonLibrary.Contracts.Contracts.MvcBase.Model;
-using Fenlalio.CommonLibrary.Contracts.Contracts.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.Contracts.Contracts.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Contracts.Contracts.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Contracts.Contracts.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Contracts.Contracts.MvcLib.ViewElements.Contracts.Triggers;
-using Fenlalio.CommonLibrary.Contracts.Contracts.MvcLib.ViewElements.Contracts.Triggers.MvcSpecialElement;
-using Fenlalio.CommonLibrary.Contracts.Contracts.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Contracts.Contracts.MvcLib.ViewElements.Enumerations;
-using Fenlalio.CommonLibrary.Contracts.Contracts.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Model.Enumerations;
-using Fenlalio.CommonLibrary.Model.Model.Common;
-using Fenlalio.CommonLibrary.Model.Model.UserManagement;
-using Fenlalio.CommonLibrary.MvcBase.CustomMvcElements.Support;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.MemberTypes;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.ModelElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -38,11 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Implementations;
-using Fenlalio.Costum.CommonBusiness.Mvc.Contracts;
-using Fenlalio.Costum.CommonBusiness.Mvc.Contracts.Controllers;
-using Fenlalio.Costum.CommonBusiness.Mvc.ViewElements.Elements.Factories.Contracts;
-using Fenlalio.Costum.CommonBusiness.Mvc.ViewElements.Triggers.MvcSpecialElement;
 using Fenlalio.Translator.Mvc.Extensions;
 using Fenlalio.Translator.Services.Contracts;
 
@@ -53,7 +30,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     /// <summary>
     /// The AdministrativeDocumentTemplateEdit Controller.
     /// </summary>
-    public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : AlneDex.Mvc.Community.Administrativedocuments.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateEditModel>
+    public abstract partial class AdministrativeDocumentTemplateEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateEditModel>
     {
         #region InitializeFCD1FCT1Methods
 

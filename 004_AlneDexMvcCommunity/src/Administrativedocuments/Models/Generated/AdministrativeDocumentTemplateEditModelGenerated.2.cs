@@ -2,7 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Vortal.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
 {

@@ -135,5 +135,41 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
                 Channel.AfterRequest("Community.Administrativedocuments.CUDAdministrativeDocumentTemplate", request);
             }
         }
+
+        public InitAdministrativeDocumentTemplateEditModelResponseMessage InitAdministrativeDocumentTemplateEditModel(InitAdministrativeDocumentTemplateEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.InitAdministrativeDocumentTemplateEditModel", request);
+                return Channel.Service.InitAdministrativeDocumentTemplateEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.InitAdministrativeDocumentTemplateEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.InitAdministrativeDocumentTemplateEditModel", request);
+            }
+        }
+
+        public AdministrativeDocumentTemplateByCodeResponseMessage AdministrativeDocumentTemplateByCode(AdministrativeDocumentTemplateByCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateByCode", request);
+                return Channel.Service.AdministrativeDocumentTemplateByCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.AdministrativeDocumentTemplateByCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateByCode", request);
+            }
+        }
     }
 }

@@ -31,5 +31,11 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 
         [OperationContract]
         CUDAdministrativeDocumentTemplateResponseMessage CUDAdministrativeDocumentTemplate(CUDAdministrativeDocumentTemplateRequestMessage request);
+
+        [OperationContract]
+        InitAdministrativeDocumentTemplateEditModelResponseMessage InitAdministrativeDocumentTemplateEditModel(InitAdministrativeDocumentTemplateEditModelRequestMessage request);
+
+        [OperationContract]
+        AdministrativeDocumentTemplateByCodeResponseMessage AdministrativeDocumentTemplateByCode(AdministrativeDocumentTemplateByCodeRequestMessage request);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds); a property read by its name; a text as a value wrapper.
+// Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds); a property read by its name; a text as a value wrapper; a value as one (AsValue).
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     public static class ObjectExtensions
@@ -19,6 +19,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public static StringValueWrapper ToStringValueWrapper(this string value)
         {
             return new StringValueWrapper(value);
+        }
+
+        /// <summary>The value as a value wrapper (a fixed text, a column span ...).</summary>
+        public static IValueWrapper<T> AsValue<T>(this T value)
+        {
+            return new ValueWrapper<T> { Value = value };
         }
     }
 }

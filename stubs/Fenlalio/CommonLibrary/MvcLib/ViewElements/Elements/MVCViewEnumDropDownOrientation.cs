@@ -53,6 +53,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // ... as part 024's delivery panel names it.
         DEFAULT = Default,
         // The document template display's selects: the list opens below the field.
-        OpenDownDirection = Down
+        OpenDownDirection = Down,
+        // The document template edit's family select: the list shown in the page's flow.
+        Inline = Default
     }
 }

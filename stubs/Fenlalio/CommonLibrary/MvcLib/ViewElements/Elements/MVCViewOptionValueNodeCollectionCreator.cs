@@ -21,6 +21,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, its arguments named valueNodeCollection and itemCreator (as the document template edit passes them).
+        public MVCViewOptionValueNodeCollectionCreator(MVCViewOptionValueNodeCreator<TNode, T> itemCreator, MVCModelValueNodeCollectionBase<TNode, T> valueNodeCollection)
+            : this(valueNodeCollection, itemCreator)
+        {
+        }
+
         public IEnumerable<MVCViewOption> CreateOptions()
         {
             if (collection == null || collection.Value == null)

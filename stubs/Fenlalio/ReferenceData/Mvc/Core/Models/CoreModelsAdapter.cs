@@ -222,6 +222,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             {
                 var model = new LocationRefDataModel();
                 model.Code.Value = dc.Code;
+                model.Id.Value = dc.Id;
                 model.ParentCode.Value = dc.ParentCode;
                 model.Level.Value = dc.Level;
                 list.AddChildNode(new LocationRefDataModelValueNode(model));

@@ -12,6 +12,9 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
     {
         public StringValueNode Code { get; set; } = new StringValueNode();
 
+        // The location's id (the document template edit's countries are told apart by it).
+        public Int64ValueNode Id { get; set; } = new Int64ValueNode();
+
         public StringValueNode ParentCode { get; set; } = new StringValueNode();
 
         public StringValueNode HtmlCode { get; set; } = new StringValueNode();

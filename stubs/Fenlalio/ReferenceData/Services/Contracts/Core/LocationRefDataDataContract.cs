@@ -13,6 +13,9 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
         public string Code { get; set; }
 
         [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
         public string ParentCode { get; set; }
 
         [DataMember]

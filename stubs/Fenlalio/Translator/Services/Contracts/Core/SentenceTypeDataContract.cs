@@ -127,6 +127,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         EXPRESSION = Expression,
         // The scopes of the buttons' and captions' sentences (the document template display's Yes and No, its grids' headers).
         Buttons,
-        Caption
+        Caption,
+        // The scope of plain text sentences (the document template edit's Yes and No).
+        StringValue
     }
 }
