@@ -6,9 +6,9 @@
 // administrative document templates are kept the same way (their CUD, the read by id); the init of the document template display
 // answers the stored template of the id asked for (an id it does not hold is refused with a fault) with the dossier templates, time
 // measurements and nationalities to show it among; the init of the document template edit answers the same (for a create, a new
-// template: a national document for national companies, not for all markets and portals);
-// the search by code answers the stored templates of that code other than the template of the id given. The other operations answer
-// empty.
+// template: a national document for national companies, not for all markets and portals), with the other stored templates it can
+// be related to; the search by code answers the stored templates of that code other than the template of the id given. The other
+// operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -88,6 +88,7 @@ namespace ServiceHost.Community
                         ? new AdministrativeDocumentTemplateDataContract { DocumentType = NationalityDataContract.National, CompanyType = NationalityDataContract.National, AllMarketsAndPortals = false }
                         : FindDocument(request.AdministrativeDocumentTemplateId.Value),
                     Dossiers = new CustomListDataContract<AdministrativeDossierTemplateDataContract>(dossiers.ToList()),
+                    AllDocumentTemplates = new CustomListDataContract<AdministrativeDocumentTemplateDataContract>(documents.Where(d => d.Id != request.AdministrativeDocumentTemplateId).ToList()),
                     TimeMeasurementList = new CustomListDataContract<TimeMeasurementDataContract>((TimeMeasurementDataContract[])Enum.GetValues(typeof(TimeMeasurementDataContract))),
                     NationalityType = new CustomListDataContract<NationalityDataContract>((NationalityDataContract[])Enum.GetValues(typeof(NationalityDataContract))),
                 };

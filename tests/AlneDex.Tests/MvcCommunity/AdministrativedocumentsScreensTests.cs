@@ -139,5 +139,40 @@ namespace AlneDex.Tests.MvcCommunity
             body = WebApplication.Post("Administrativedocuments/AdministrativeDocumentTemplateEdit/Save", "__ModelKey=" + key + form, out status);
             StringAssert.Contains("<li>There is already a Document Template with that code.</li>", body);
         }
+
+        // The document template edit's dialogs on a new template: the parameter dialog refuses a parameter without its code, description
+        // and type; the related document dialog adds a stored template to the edit's related documents, once.
+        [Test]
+        public void TheDocumentTemplateDialogsEditTheTemplateInTheEdit()
+        {
+            string name = "Related " + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            long id;
+            using (var client = new AdministrativedocumentsServiceClient())
+            {
+                var request = new CUDAdministrativeDocumentTemplateRequestMessage { EntitiesToCreate = new CustomListDataContract<AdministrativeDocumentTemplateCreateDataContract>() };
+                request.EntitiesToCreate.Add(new AdministrativeDocumentTemplateCreateDataContract { Code = "REL", Name = name, DocumentType = NationalityDataContract.National, CompanyType = NationalityDataContract.National });
+                id = client.CUDAdministrativeDocumentTemplate(request).CreatedEntities.Single().Id.Value;
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/Create", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string dialog = WebApplication.Get("Administrativedocuments/AddParameterSupportViewSupport/Add?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            string body = WebApplication.Post("Administrativedocuments/AddParameterSupportViewSupport/AddParameter", "__ModelKey=" + key, out status);
+            StringAssert.Contains("<li>Fix this node.Code</li>", body);
+            StringAssert.Contains("<li>Fix this node.ParameterType</li>", body);
+
+            for (int i = 0; i < 2; i++)
+            {
+                dialog = WebApplication.Get("Administrativedocuments/AddRelatedDocumentSupportViewSupport/Add?__ModelKey=" + key, out status);
+                StringAssert.Contains(name, dialog);
+                body = WebApplication.Post("Administrativedocuments/AddRelatedDocumentSupportViewSupport/AddRelatedDocument", "__ModelKey=" + key + "&selDocumentTemplateSelect=" + id, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            }
+            string grid = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/RefreshRelatedDocumentGrid?__ModelKey=" + key, out status);
+            Assert.That(Regex.Matches(grid, ">" + name + "<").Count, Is.EqualTo(1), grid);
+        }
     }
 }

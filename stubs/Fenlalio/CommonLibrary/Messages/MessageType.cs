@@ -53,6 +53,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Danger = Error,
         // The procedure profile catalog management's names of a done action's notice and of the plain notice (a folder deleted, or not).
         SUCCEEDED = Success,
-        INFORM = Information
+        INFORM = Information,
+        // ... and the error of a rule the input breaks, as the document template's dialogs name it.
+        Validation = Error
     }
 }

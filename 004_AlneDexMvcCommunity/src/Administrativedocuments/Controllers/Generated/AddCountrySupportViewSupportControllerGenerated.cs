@@ -2,7 +2,6 @@
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
-    using ReferenceData.Mvc.Client.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using System;
     using System.Collections.Generic;
@@ -11,7 +10,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewSupport;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -885,10 +883,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 // Version and Norm are taken from the cached reference entry for the selected
                 // code. That keeps the stored country tied to the exact reference version the user
                 // picked from.
-                Model.CurrentCountry.Value.Version.Value = LocationRefDataCache.Instance.Get(Model.CurrentCountry.Value.Code.Value).Version.Value;
+                Model.CurrentCountry.Value.Version.Value = AlneDex.ReferenceData.Mvc.Client.Helpers.LocationRefDataCache.Instance.Get(Model.CurrentCountry.Value.Code.Value).Version.Value;
                 // This is a second cache lookup with the same code. If the cache can change
                 // between the two calls, Version and Norm may come from different entries.
-                Model.CurrentCountry.Value.Norm.Value = LocationRefDataCache.Instance.Get(Model.CurrentCountry.Value.Code.Value).Norm.Value;
+                Model.CurrentCountry.Value.Norm.Value = AlneDex.ReferenceData.Mvc.Client.Helpers.LocationRefDataCache.Instance.Get(Model.CurrentCountry.Value.Code.Value).Norm.Value;
             }
         }
 

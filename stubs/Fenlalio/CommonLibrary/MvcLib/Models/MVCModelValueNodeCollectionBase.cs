@@ -22,6 +22,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // The number of items of the list (as its count of child nodes).
         public int Count() => ChildNodesCount;
 
+        // Whether an item of the list holds the model (the document template's parameter dialog adds one once).
+        public bool Contains(T model)
+        {
+            if (Value != null)
+                foreach (TNode node in Value)
+                    if (Equals(node.Value, model))
+                        return true;
+            return false;
+        }
+
         public event Action<TNode> AddedValueItem;
 
         public event Action<TNode> RemovedValueItem;

@@ -55,6 +55,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The document template display's selects: the list opens below the field.
         OpenDownDirection = Down,
         // The document template edit's family select: the list shown in the page's flow.
-        Inline = Default
+        Inline = Default,
+        // The document template's country dialog: the side the list opens to is found as it opens.
+        auto = Auto
     }
 }
