@@ -264,6 +264,58 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
         }
 
+        // No password policy is stored (the service host answers the users contract's init and search empty): the management opens on
+        // its last modified folder, its active folder shows its title, the quick search its words and the advanced search keeps the
+        // policy name asked in its grid's links, each over an empty grid.
+        [Test]
+        public void PasswordPolicyManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/PasswordPolicyManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">LAST MODIFIED PASSWORD POLICIES</span>", page);
+            StringAssert.Contains("href=\"/Users/PasswordPolicyManagement/Folder?folderName=Active&amp;folderCode=Folder\"", page);
+
+            string active = WebApplication.Post("Users/PasswordPolicyManagement/Folder?folderName=Active&folderCode=Folder", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains(">ACTIVE PASSWORD POLICIES</span>", active);
+
+            string quick = WebApplication.Post("Users/PasswordPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=strong", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), quick);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;strong&#39; (", quick);
+            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+
+            string advanced = WebApplication.Post("Users/PasswordPolicyManagement/AdvancedSearchAjax", ModelKey(page) + "&policyName=strong", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains("&amp;PolicyName=&#39;+&#39;strong&#39;", advanced);
+            StringAssert.DoesNotContain("<td", Regex.Match(advanced, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+        }
+
+        // No administrative user is stored (the service host answers the users contract's init and search empty): the management
+        // opens on its last modified folder with its grid's columns, its administrators folder shows its title, the quick search its
+        // words and the advanced search keeps the name asked in its field, each over an empty grid.
+        [Test]
+        public void MembershipAdministrativeUserManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/MembershipAdministrativeUserManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">LAST MODIFIED ADMINISTRATIVE USERS</span>", page);
+            StringAssert.Contains("_thAdministrativeUserCol\" style=\"width:10%;\">Administrative User", page);
+
+            string admins = WebApplication.Post("Users/MembershipAdministrativeUserManagement/Folder?folderName=IsAdministrator&folderCode=Folder", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), admins);
+            StringAssert.Contains(">ADMINISTRATIVE USERS</span>", admins);
+
+            string quick = WebApplication.Post("Users/MembershipAdministrativeUserManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=smith", out status);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;smith&#39; (", quick);
+            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+
+            string advanced = WebApplication.Post("Users/MembershipAdministrativeUserManagement/AdvancedSearchAjax", ModelKey(page) + "&name=smith&administrativeUser=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains("name=\"txtName\" maxlength=\"100\" value=\"smith\"", advanced);
+        }
+
         // No certificate request is stored (the service host answers the users contract's search empty): the management opens on its
         // last modified folder, its pending folder and its quick search show their titles, and its reset goes back to the folder's list.
         [Test]
@@ -324,6 +376,28 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains(">BLOCKINGPOLICYS AVAILABLE FOR DEACTIVATION</span>", page);
             string deactivated = WebApplication.Post("Users/BlockingPolicyManagementBulkAction/DeactivateBlockingPolicys?perspective=Deactivate&currentInitAction=Deactivate" + selection, ModelKey(page), out status);
             StringAssert.Contains("<li>BlockingPolicy: the operation was successful.</li>", deactivated);
+        }
+
+        // The password policy management's bulk action runs its activation on two ticked rows (the service host's plain stand-in
+        // answers it empty); making a policy the default takes exactly one ticked row: two are refused with the screen's message.
+        [Test]
+        public void PasswordPolicyBulkActionActivatesTwoRowsAndSetsOneAsDefault()
+        {
+            HttpStatusCode status;
+            const string grid = "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            string page = WebApplication.Get("Users/PasswordPolicyManagementBulkAction/Activate?perspective=Activate&currentInitAction=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">PASSWORDPOLICYS AVAILABLE FOR ACTIVATION</span>", page);
+            string activated = WebApplication.Post("Users/PasswordPolicyManagementBulkAction/ActivatePasswordPolicys?perspective=Activate&currentInitAction=Activate" + grid + "11%2C12", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), activated);
+            StringAssert.Contains("<li>PasswordPolicy: the operation was successful.</li>", activated);
+
+            page = WebApplication.Get("Users/PasswordPolicyManagementBulkAction/SetDefault?perspective=SetDefault&currentInitAction=SetDefault", out status);
+            string two = WebApplication.Post("Users/PasswordPolicyManagementBulkAction/SetDefaultPasswordPolicys?perspective=SetDefault&currentInitAction=SetDefault" + grid + "11%2C12", ModelKey(page), out status);
+            StringAssert.Contains("<li>Select only one Password Policy</li>", two);
+            StringAssert.DoesNotContain("set as Default", two);
+            string one = WebApplication.Post("Users/PasswordPolicyManagementBulkAction/SetDefaultPasswordPolicys?perspective=SetDefault&currentInitAction=SetDefault" + grid + "11", ModelKey(page), out status);
+            StringAssert.Contains("<li>Password Policy set as Default</li>", one);
         }
 
         // The user management's bulk action lists the users it can deactivate (or activate, a post) and runs the action on two

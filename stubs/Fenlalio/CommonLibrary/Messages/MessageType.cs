@@ -55,6 +55,8 @@ namespace Fenlalio.CommonLibrary.Messages
         SUCCEEDED = Success,
         INFORM = Information,
         // ... and the error of a rule the input breaks, as the document template's dialogs name it.
-        Validation = Error
+        Validation = Error,
+        // The password policy bulk action's name of a done action's notice.
+        Plain = Success
     }
 }

@@ -151,5 +151,35 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         UserAccessGetByIdResponseMessage UserAccessGetById(UserAccessGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDBlockingPolicyResponseMessage CUDBlockingPolicy(CUDBlockingPolicyRequestMessage request);
+
+        [OperationContract]
+        BlockingPolicyGetByIdResponseMessage BlockingPolicyGetById(BlockingPolicyGetByIdRequestMessage request);
+
+        [OperationContract]
+        InitPasswordPolicyManagementModelResponseMessage InitPasswordPolicyManagementModel(InitPasswordPolicyManagementModelRequestMessage request);
+
+        [OperationContract]
+        PasswordPolicySearchResponseMessage PasswordPolicySearch(PasswordPolicySearchRequestMessage request);
+
+        [OperationContract]
+        InitPasswordPolicyManagementBulkActionModelResponseMessage InitPasswordPolicyManagementBulkActionModel(InitPasswordPolicyManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        PasswordPolicyActivateResponseMessage PasswordPolicyActivate(PasswordPolicyActivateRequestMessage request);
+
+        [OperationContract]
+        PasswordPolicyDeactivateResponseMessage PasswordPolicyDeactivate(PasswordPolicyDeactivateRequestMessage request);
+
+        [OperationContract]
+        PasswordPolicySetDefaultResponseMessage PasswordPolicySetDefault(PasswordPolicySetDefaultRequestMessage request);
+
+        [OperationContract]
+        InitMembershipAdministrativeUserManagementModelResponseMessage InitMembershipAdministrativeUserManagementModel(InitMembershipAdministrativeUserManagementModelRequestMessage request);
+
+        [OperationContract]
+        MembershipAdministrativeUserSearchResponseMessage MembershipAdministrativeUserSearch(MembershipAdministrativeUserSearchRequestMessage request);
     }
 }

@@ -57,6 +57,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The document template edit's family select: the list shown in the page's flow.
         Inline = Default,
         // The document template's country dialog: the side the list opens to is found as it opens.
-        auto = Auto
+        auto = Auto,
+        // The password policy management's marketplace list: it opens upwards, widening to the right.
+        UpExpandRight,
+        // The password policy bulk action's state list: it opens centred under the field.
+        Center
     }
 }

@@ -169,6 +169,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Numbered = Normal,
         Infinity = Pagination,
         // ... and the TSA provider management screen's 0 (its 1 is Extended).
-        Minimal = Normal
+        Minimal = Normal,
+        // ... and the password policy management screen's: its 0 and its 1.
+        NumberPaginator = Normal,
+        OnlyPrevNextPaginator = Pagination,
+        // ... and its bulk action's 0 (its 1 is Advanced).
+        NextPrevious = Pagination,
+        // ... and the administrative users management screen's: its 0 and its 1.
+        PaginatorControl = Normal,
+        PagingBarWithPageSizeSelection = Pagination,
+        // ... and the opportunities widget management screen's: its 0 and its 1.
+        NumericButtons = Normal,
+        NumberedSlider = Pagination,
+        // ... and its bulk action's 0 (its 1 is Slider).
+        Digits = Normal
     }
 }
