@@ -10,7 +10,10 @@
 // text, _ one character, ignoring case) and state, rows StartIdx to EndIdx (from 1) when given. The markets are kept in memory through
 // the market CUD (a created market stored under a new id, an updated one replaced, the deleted ids removed); the market search answers
 // those whose name matches its quick search and name patterns, rows StartIdx to EndIdx (from 1) when given, telling whether more follow;
-// the active markets are those whose activation state is active. The other operations answer empty.
+// the active markets are those whose activation state is active. The terms of use are kept in memory through their CUD, each created
+// version of them under a new id (answered in the created version); the init of the terms of use version display answers the version of the id asked for (an id it
+// does not hold is refused with a fault) and the terms of use that hold it; the check of a terms of use identifier answers whether
+// other terms of use of the same target hold it. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -32,6 +35,8 @@ namespace ServiceHost.Community
         private static readonly List<string> portals = new List<string>();
         private static long lastId;
         private static readonly List<MarketDataContract> markets = new List<MarketDataContract>();
+        private static readonly List<TermsOfUseDataContract> terms = new List<TermsOfUseDataContract>();
+        private static readonly List<TermsOfUseVersionDataContract> versions = new List<TermsOfUseVersionDataContract>();
 
         public InitScopeDisplayModelResponseMessage InitScopeDisplayModel(InitScopeDisplayModelRequestMessage request)
         {
@@ -150,6 +155,67 @@ namespace ServiceHost.Community
                 var rows = markets.Where(m => m.ActivationState == BaseStateDataContract.Active).Select(m => new MarketGetActiveMarketsQueryResultSetDataContract { InternalUID = m.InternalUID, MarketId = m.Id, MarketCode = m.Code, MarketName = m.Name });
                 return new MarketGetActiveMarketsResponseMessage { QueryResult = new CustomListDataContract<MarketGetActiveMarketsQueryResultSetDataContract>(rows.ToList()) };
             }
+        }
+
+        public CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request)
+        {
+            var response = new CUDTermsOfUseResponseMessage { CreatedEntities = new CustomListDataContract<TermsOfUseCreateDataContract>(), UpdatedEntities = new CustomListDataContract<TermsOfUseUpdateDataContract>() };
+            lock (terms)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    terms.RemoveAll(t => t.Id == id);
+                foreach (TermsOfUseUpdateDataContract entry in request.EntitiesToUpdate ?? Enumerable.Empty<TermsOfUseUpdateDataContract>())
+                {
+                    terms[terms.FindIndex(t => t.Id == entry.Id)] = Terms(entry.Id.Value, entry);
+                    response.UpdatedEntities.Add(entry);
+                }
+                foreach (TermsOfUseCreateDataContract entry in request.EntitiesToCreate ?? Enumerable.Empty<TermsOfUseCreateDataContract>())
+                {
+                    entry.Id = ++lastId;
+                    terms.Add(Terms(entry.Id.Value, entry));
+                    response.CreatedEntities.Add(entry);
+                }
+            }
+
+            return response;
+        }
+
+        public InitTermsOfUseVersionDisplayModelResponseMessage InitTermsOfUseVersionDisplayModel(InitTermsOfUseVersionDisplayModelRequestMessage request)
+        {
+            lock (terms)
+            {
+                TermsOfUseVersionDataContract version = versions.FirstOrDefault(v => v.Id == request.VersionId);
+                if (version == null)
+                    throw new FaultException("TermsOfUseVersion " + request.VersionId + " does not exist.");
+                return new InitTermsOfUseVersionDisplayModelResponseMessage { TermsOfUseVersion = version, TermsOfUse = terms.FirstOrDefault(t => t.Id == version.TermsOfUseVersionsId) };
+            }
+        }
+
+        public TermsOfUseExistsResponseMessage TermsOfUseExists(TermsOfUseExistsRequestMessage request)
+        {
+            TermsOfUseExistsQueryParametersDataContract q = request.QueryParameters;
+            lock (terms)
+                return new TermsOfUseExistsResponseMessage { QueryResult = new TermsOfUseExistsQueryResultSetDataContract { TermsOfUseExists = q.UniqueIdentifier != null && terms.Any(t => t.Id != q.IdInEdition && t.Target == q.TermsTarget && t.UniqueIdentifier == q.UniqueIdentifier) } };
+        }
+
+        // The terms of use as stored, with the versions created with them stored under new ids.
+        private static TermsOfUseDataContract Terms(long id, object entry)
+        {
+            var stored = new TermsOfUseDataContract();
+            foreach (var property in typeof(TermsOfUseDataContract).GetProperties())
+                if (property.Name != "InternalUID" && property.Name != "Versions")
+                    property.SetValue(stored, entry.GetType().GetProperty(property.Name).GetValue(entry));
+            TermsOfUseVersionCUDListDataContract list = (TermsOfUseVersionCUDListDataContract)entry.GetType().GetProperty("Versions").GetValue(entry);
+            foreach (TermsOfUseVersionCreateDataContract created in list?.NewEntities ?? Enumerable.Empty<TermsOfUseVersionCreateDataContract>())
+            {
+                var version = new TermsOfUseVersionDataContract { Id = ++lastId, TermsOfUseVersionsId = id };
+                foreach (var property in typeof(TermsOfUseVersionDataContract).GetProperties())
+                    if (property.Name != "InternalUID" && property.Name != "Id" && property.Name != "TermsOfUseVersionsId")
+                        property.SetValue(version, typeof(TermsOfUseVersionCreateDataContract).GetProperty(property.Name).GetValue(created));
+                created.Id = version.Id;
+                versions.Add(version);
+            }
+            return stored;
         }
 
         private static MarketDataContract Market(long id, string code, string name, BaseStateDataContract state)

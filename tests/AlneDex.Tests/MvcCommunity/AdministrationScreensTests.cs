@@ -159,5 +159,31 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(Regex.Matches(conditions, ">" + codes[0] + "<").Count, Is.EqualTo(1), conditions);
             StringAssert.DoesNotContain(codes[1], conditions);
         }
+
+        // The terms of use version display on a stored version shows the version's number and its content in the language chosen.
+        [Test]
+        public void TheTermsOfUseVersionDisplayShowsTheStoredVersion()
+        {
+            string identifier = "TOU" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            long version;
+            using (var client = new AdministrationServiceClient())
+            {
+                var versions = new TermsOfUseVersionCUDListDataContract { NewEntities = new CustomListDataContract<TermsOfUseVersionCreateDataContract>() };
+                versions.NewEntities.Add(new TermsOfUseVersionCreateDataContract { Name = 1, Content = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = "Suppliers keep their offers open for 90 days." } }, DefaultLanguage = "en" });
+                var request = new CUDTermsOfUseRequestMessage { EntitiesToCreate = new CustomListDataContract<TermsOfUseCreateDataContract>() };
+                request.EntitiesToCreate.Add(new TermsOfUseCreateDataContract { Name = "Supplier terms", UniqueIdentifier = identifier, DefaultLanguage = "en", Versions = versions });
+                version = client.CUDTermsOfUse(request).CreatedEntities.Single().Versions.NewEntities.Single().Id;
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/TermsOfUseVersionDisplay/Public?versionId=" + version, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"1\"", page);
+            StringAssert.Contains("Suppliers keep their offers open for 90 days.", page);
+
+            string content = WebApplication.Post("Administration/TermsOfUseVersionDisplay/MultiLanguageChange", "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + "&selMultiLanguageSelect=en", out status);
+            StringAssert.Contains("Suppliers keep their offers open for 90 days.", content);
+        }
     }
 }

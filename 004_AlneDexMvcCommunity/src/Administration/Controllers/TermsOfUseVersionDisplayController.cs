@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Services;
 using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Administration.Controllers.Generated;
-using Fenlalio.CommonLibrary.Common.ConfigurationManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityMessages;
 using AlneDex.Services.Community.Contracts.Administration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web;

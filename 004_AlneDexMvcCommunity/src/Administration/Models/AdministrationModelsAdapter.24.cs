@@ -1,7 +1,5 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Community.HelperClasses.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.HelperModels;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Administration;
 using Fenlalio.CommonLibrary.SOA;

@@ -2,7 +2,6 @@ using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Community.Contracts.Administration;
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.Collections.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.Administration.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using AlneDex.Services.Community.Contracts.Administration.Generated;
   
     /// <summary>
     /// Represents models transformer that transforms 

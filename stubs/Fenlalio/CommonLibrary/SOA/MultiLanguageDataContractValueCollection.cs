@@ -9,6 +9,9 @@ namespace Fenlalio.CommonLibrary.SOA
     [CollectionDataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
     public class MultiLanguageDataContractValueCollection<T> : Fenlalio.CommonLibrary.Collections.CustomList<MultiLanguageDataContractValue<T>>
     {
+        // The values, one per language (as the models adapters read them).
+        public IEnumerable<MultiLanguageDataContractValue<T>> Items => this;
+
         // A single value: the value in the language of the request.
         public static implicit operator MultiLanguageDataContractValueCollection<T>(T value)
         {

@@ -19,9 +19,7 @@ using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.Mvc.Community.Administration.Controllers;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.CommonLibrary.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.CommonLibrary.Mvc.Controllers;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {

@@ -369,5 +369,77 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("MarketGetActiveMarkets", request);
             }
         }
+
+        public InitTermsOfUseVersionDisplayModelResponseMessage InitTermsOfUseVersionDisplayModel(InitTermsOfUseVersionDisplayModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitTermsOfUseVersionDisplayModel", request);
+            try
+            {
+                return Channel.Service.InitTermsOfUseVersionDisplayModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitTermsOfUseVersionDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitTermsOfUseVersionDisplayModel", request);
+            }
+        }
+
+        public CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDTermsOfUse", request);
+            try
+            {
+                return Channel.Service.CUDTermsOfUse(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDTermsOfUse", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDTermsOfUse", request);
+            }
+        }
+
+        public TermsOfUseGetByIdResponseMessage TermsOfUseGetById(TermsOfUseGetByIdRequestMessage request)
+        {
+            Channel.BeforeRequest("TermsOfUseGetById", request);
+            try
+            {
+                return Channel.Service.TermsOfUseGetById(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("TermsOfUseGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("TermsOfUseGetById", request);
+            }
+        }
+
+        public TermsOfUseExistsResponseMessage TermsOfUseExists(TermsOfUseExistsRequestMessage request)
+        {
+            Channel.BeforeRequest("TermsOfUseExists", request);
+            try
+            {
+                return Channel.Service.TermsOfUseExists(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("TermsOfUseExists", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("TermsOfUseExists", request);
+            }
+        }
     }
 }

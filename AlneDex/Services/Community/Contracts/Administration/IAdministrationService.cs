@@ -86,5 +86,21 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Lists the active markets.</summary>
         [OperationContract]
         MarketGetActiveMarketsResponseMessage MarketGetActiveMarkets(MarketGetActiveMarketsRequestMessage request);
+
+        /// <summary>The TermsOfUseVersionDisplay screen's init.</summary>
+        [OperationContract]
+        InitTermsOfUseVersionDisplayModelResponseMessage InitTermsOfUseVersionDisplayModel(InitTermsOfUseVersionDisplayModelRequestMessage request);
+
+        /// <summary>Creates, changes and deletes terms of use.</summary>
+        [OperationContract]
+        CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request);
+
+        /// <summary>Reads the terms of use of an id.</summary>
+        [OperationContract]
+        TermsOfUseGetByIdResponseMessage TermsOfUseGetById(TermsOfUseGetByIdRequestMessage request);
+
+        /// <summary>Asks whether other terms of use of the same target hold a unique identifier.</summary>
+        [OperationContract]
+        TermsOfUseExistsResponseMessage TermsOfUseExists(TermsOfUseExistsRequestMessage request);
     }
 }

@@ -58,6 +58,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Inline = Default,
         // The document template's country dialog: the side the list opens to is found as it opens.
         auto = Auto,
+        // The terms of use version display's language list: its options one under the other.
+        VL = Down,
         // The password policy management's marketplace list: it opens upwards, widening to the right.
         UpExpandRight,
         // The password policy bulk action's state list: it opens centred under the field.
