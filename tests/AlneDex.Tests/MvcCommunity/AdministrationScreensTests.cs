@@ -5,6 +5,7 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Administration;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using NUnit.Framework;
 
     // Part 004's Administration area in the web application (its service is the service host's in-memory stand-in,
@@ -92,6 +93,97 @@ namespace AlneDex.Tests.MvcCommunity
 
             body = WebApplication.Get("Administration/PortalLookup/Cancel?__ModelKey=" + key, out status);
             StringAssert.Contains("window.close();", body);
+        }
+
+        // Markets stored through the market CUD (the stand-in keeps them), named after the word given; the market codes.
+        private static string[] AddMarkets(string word, params BaseStateDataContract[] states)
+        {
+            using (var client = new AdministrationServiceClient())
+            {
+                var request = new CUDMarketRequestMessage { EntitiesToCreate = new CustomListDataContract<MarketCreateDataContract>() };
+                for (int i = 0; i < states.Length; i++)
+                    request.EntitiesToCreate.Add(new MarketCreateDataContract { Code = word + i, Name = word + " market " + i, ActivationState = states[i] });
+                client.CUDMarket(request);
+            }
+            return states.Select((state, i) => word + i).ToArray();
+        }
+
+        // The market search lists the markets whose name holds the text typed, and its SelectSingle on a listed market calls the
+        // opener back.
+        [Test]
+        public void TheMarketSearchFindsMarketsByNameAndSelectsOne()
+        {
+            string word = "M" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            AddMarkets(word, BaseStateDataContract.Active);
+            AddMarkets("Other", BaseStateDataContract.Active);
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/MarketSearchView/Single", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string grid = WebApplication.Get("Administration/MarketSearchView/Search?__ModelKey=" + key + "&searchInputText=" + word.ToLower() + "+market", out status);
+            StringAssert.Contains(">" + word + " market 0<", grid);
+            StringAssert.DoesNotContain("Other market", grid);
+
+            string body = WebApplication.Get("Administration/MarketSearchView/SelectSingle?__ModelKey=" + key + "&elementNAme=" + word + "+market+0", out status);
+            StringAssert.Contains("window.opener", body);
+        }
+
+        // The market search opened from an event subscription edit adds the chosen active markets to the subscription's
+        // conditions by their code, once each; a market that is not active is not added.
+        [Test]
+        public void TheMarketSearchAddsTheChosenActiveMarketsToTheEventSubscription()
+        {
+            string word = "E" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            string[] codes = AddMarkets(word, BaseStateDataContract.Active, BaseStateDataContract.Inactive);
+
+            HttpStatusCode status;
+            string edit = WebApplication.Get("Events/EventSubscriptionEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), edit);
+            string editKey = Regex.Match(edit, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            for (int round = 0; round < 2; round++)
+            {
+                string page = WebApplication.Get("Administration/MarketSearchView/MultipleFiltered?parentModelKey=" + editKey, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+                string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+                string grid = WebApplication.Get("Administration/MarketSearchView/Search?__ModelKey=" + key + "&searchInputText=" + word, out status);
+                StringAssert.Contains(">" + word + " market 1<", grid);
+
+                string body = WebApplication.Post("Administration/MarketSearchView/SelectMultiple", "__ModelKey=" + key + "&grdMultipleSelectResultsSelection=" + word + "+market+0," + word + "+market+1", out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            }
+
+            string conditions = WebApplication.Get("Events/EventSubscriptionEdit/AddMarkets?__ModelKey=" + editKey, out status);
+            Assert.That(Regex.Matches(conditions, ">" + codes[0] + "<").Count, Is.EqualTo(1), conditions);
+            StringAssert.DoesNotContain(codes[1], conditions);
+        }
+
+        // The terms of use version display on a stored version shows the version's number and its content in the language chosen.
+        [Test]
+        public void TheTermsOfUseVersionDisplayShowsTheStoredVersion()
+        {
+            string identifier = "TOU" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            long version;
+            using (var client = new AdministrationServiceClient())
+            {
+                var versions = new TermsOfUseVersionCUDListDataContract { NewEntities = new CustomListDataContract<TermsOfUseVersionCreateDataContract>() };
+                versions.NewEntities.Add(new TermsOfUseVersionCreateDataContract { Name = 1, Content = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = "Suppliers keep their offers open for 90 days." } }, DefaultLanguage = "en" });
+                var request = new CUDTermsOfUseRequestMessage { EntitiesToCreate = new CustomListDataContract<TermsOfUseCreateDataContract>() };
+                request.EntitiesToCreate.Add(new TermsOfUseCreateDataContract { Name = "Supplier terms", UniqueIdentifier = identifier, DefaultLanguage = "en", Versions = versions });
+                version = client.CUDTermsOfUse(request).CreatedEntities.Single().Versions.NewEntities.Single().Id;
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/TermsOfUseVersionDisplay/Public?versionId=" + version, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"1\"", page);
+            StringAssert.Contains("Suppliers keep their offers open for 90 days.", page);
+
+            string content = WebApplication.Post("Administration/TermsOfUseVersionDisplay/MultiLanguageChange", "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + "&selMultiLanguageSelect=en", out status);
+            StringAssert.Contains("Suppliers keep their offers open for 90 days.", content);
         }
     }
 }

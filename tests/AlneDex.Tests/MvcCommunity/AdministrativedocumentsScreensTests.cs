@@ -75,5 +75,104 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"DOSES\"", page);
             StringAssert.Contains("value=\"Supplier dossier\"", page);
         }
+
+        // The document template display on a stored template shows its code and name, its dossier template among the stored ones,
+        // and its parameters.
+        [Test]
+        public void TheDocumentTemplateDisplayShowsTheStoredTemplate()
+        {
+            long dossier = CreateDossierTemplate("DOSDT", "Dossier for documents", "Documents");
+            long id;
+            using (var client = new AdministrativedocumentsServiceClient())
+            {
+                var parameters = new ParameterTemplateCUDListDataContract { NewEntities = new CustomListDataContract<ParameterTemplateCreateDataContract>() };
+                parameters.NewEntities.Add(new ParameterTemplateCreateDataContract { Code = "VALIDTO", Description = "Valid until", Required = true });
+                var request = new CUDAdministrativeDocumentTemplateRequestMessage { EntitiesToCreate = new CustomListDataContract<AdministrativeDocumentTemplateCreateDataContract>() };
+                request.EntitiesToCreate.Add(new AdministrativeDocumentTemplateCreateDataContract { Code = "DOCTAX", Name = "Tax clearance", AdministrativeDossierTemplateId = dossier, AllCountries = true, AllMarketsAndPortals = true, DocumentType = NationalityDataContract.National, CompanyType = NationalityDataContract.National, ParameterTemplates = parameters });
+                id = client.CUDAdministrativeDocumentTemplate(request).CreatedEntities.Single().Id.Value;
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateDisplay/Index?administrativeDocumentTemplateID=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"DOCTAX\"", page);
+            StringAssert.Contains("value=\"Tax clearance\"", page);
+            StringAssert.Contains("Dossier for documents", page);
+            StringAssert.Contains("Valid until", page);
+        }
+
+        // The document template edit's Create refuses a template without its name, code, dossier template and family with the
+        // validator's messages, saves one with them (the stand-in then holds it, its Update opens it), and refuses another template of
+        // the same code.
+        [Test]
+        public void TheDocumentTemplateEditSavesANewTemplateOnceACode()
+        {
+            long dossier = CreateDossierTemplate("DOSED", "Dossier for edits", "Edits");
+            string code = "DOC" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            string form = "&selAdministrativeDossier=" + dossier + "&txtDocumentName=Tax+clearance&txtDocumentTemplateCode=" + code + "&selFamily=3"
+                + "&rdbgSpecificLanguage=false&rdbgValidationTime=false&rdbgPeriodicity=false&chkApplyToAllMarkets=true&rdbgDocumentType=0&rdbgCompanyType=0";
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string body = WebApplication.Post("Administrativedocuments/AdministrativeDocumentTemplateEdit/Save", "__ModelKey=" + key, out status);
+            StringAssert.Contains("<li>Fix this node.Name</li>", body);
+            StringAssert.Contains("<li>Fix this node.AdministrativeDossierTemplateId</li>", body);
+            StringAssert.Contains("<li>Fix this node.FamilyId</li>", body);
+
+            body = WebApplication.Post("Administrativedocuments/AdministrativeDocumentTemplateEdit/Save", "__ModelKey=" + key + form, out status);
+            StringAssert.Contains("the operation was successful", body);
+            long? id;
+            using (var client = new AdministrativedocumentsServiceClient())
+            {
+                var found = client.AdministrativeDocumentTemplateByCode(new AdministrativeDocumentTemplateByCodeRequestMessage { QueryParameters = new AdministrativeDocumentTemplateByCodeQueryParametersDataContract { Code = code } });
+                Assert.That(found.QueryResult.Items.Single().Name, Is.EqualTo("Tax clearance"));
+                id = found.QueryResult.Items.Single().Id;
+            }
+            page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/Update?administrativeDocumentTemplateID=" + id, out status);
+            StringAssert.Contains("value=\"" + code + "\"", page);
+
+            page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/Create", out status);
+            key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            body = WebApplication.Post("Administrativedocuments/AdministrativeDocumentTemplateEdit/Save", "__ModelKey=" + key + form, out status);
+            StringAssert.Contains("<li>There is already a Document Template with that code.</li>", body);
+        }
+
+        // The document template edit's dialogs on a new template: the parameter dialog refuses a parameter without its code, description
+        // and type; the related document dialog adds a stored template to the edit's related documents, once.
+        [Test]
+        public void TheDocumentTemplateDialogsEditTheTemplateInTheEdit()
+        {
+            string name = "Related " + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            long id;
+            using (var client = new AdministrativedocumentsServiceClient())
+            {
+                var request = new CUDAdministrativeDocumentTemplateRequestMessage { EntitiesToCreate = new CustomListDataContract<AdministrativeDocumentTemplateCreateDataContract>() };
+                request.EntitiesToCreate.Add(new AdministrativeDocumentTemplateCreateDataContract { Code = "REL", Name = name, DocumentType = NationalityDataContract.National, CompanyType = NationalityDataContract.National });
+                id = client.CUDAdministrativeDocumentTemplate(request).CreatedEntities.Single().Id.Value;
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/Create", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string dialog = WebApplication.Get("Administrativedocuments/AddParameterSupportViewSupport/Add?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            string body = WebApplication.Post("Administrativedocuments/AddParameterSupportViewSupport/AddParameter", "__ModelKey=" + key, out status);
+            StringAssert.Contains("<li>Fix this node.Code</li>", body);
+            StringAssert.Contains("<li>Fix this node.ParameterType</li>", body);
+
+            for (int i = 0; i < 2; i++)
+            {
+                dialog = WebApplication.Get("Administrativedocuments/AddRelatedDocumentSupportViewSupport/Add?__ModelKey=" + key, out status);
+                StringAssert.Contains(name, dialog);
+                body = WebApplication.Post("Administrativedocuments/AddRelatedDocumentSupportViewSupport/AddRelatedDocument", "__ModelKey=" + key + "&selDocumentTemplateSelect=" + id, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            }
+            string grid = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/RefreshRelatedDocumentGrid?__ModelKey=" + key, out status);
+            Assert.That(Regex.Matches(grid, ">" + name + "<").Count, Is.EqualTo(1), grid);
+        }
     }
 }

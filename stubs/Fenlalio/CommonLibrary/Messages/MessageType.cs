@@ -54,6 +54,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // The procedure profile catalog management's names of a done action's notice and of the plain notice (a folder deleted, or not).
         SUCCEEDED = Success,
         INFORM = Information,
+        // ... and the error of a rule the input breaks, as the document template's dialogs name it.
+        Validation = Error,
         // The password policy bulk action's name of a done action's notice.
         Plain = Success
     }

@@ -315,5 +315,131 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("CUDPortal", request);
             }
         }
+
+        public InitMarketSearchViewModelResponseMessage InitMarketSearchViewModel(InitMarketSearchViewModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitMarketSearchViewModel", request);
+            try
+            {
+                return Channel.Service.InitMarketSearchViewModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitMarketSearchViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitMarketSearchViewModel", request);
+            }
+        }
+
+        public MarketSearchQueryResponseMessage MarketSearchQuery(MarketSearchQueryRequestMessage request)
+        {
+            Channel.BeforeRequest("MarketSearchQuery", request);
+            try
+            {
+                return Channel.Service.MarketSearchQuery(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("MarketSearchQuery", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("MarketSearchQuery", request);
+            }
+        }
+
+        public MarketGetActiveMarketsResponseMessage MarketGetActiveMarkets(MarketGetActiveMarketsRequestMessage request)
+        {
+            Channel.BeforeRequest("MarketGetActiveMarkets", request);
+            try
+            {
+                return Channel.Service.MarketGetActiveMarkets(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("MarketGetActiveMarkets", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("MarketGetActiveMarkets", request);
+            }
+        }
+
+        public InitTermsOfUseVersionDisplayModelResponseMessage InitTermsOfUseVersionDisplayModel(InitTermsOfUseVersionDisplayModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitTermsOfUseVersionDisplayModel", request);
+            try
+            {
+                return Channel.Service.InitTermsOfUseVersionDisplayModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitTermsOfUseVersionDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitTermsOfUseVersionDisplayModel", request);
+            }
+        }
+
+        public CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDTermsOfUse", request);
+            try
+            {
+                return Channel.Service.CUDTermsOfUse(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDTermsOfUse", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDTermsOfUse", request);
+            }
+        }
+
+        public TermsOfUseGetByIdResponseMessage TermsOfUseGetById(TermsOfUseGetByIdRequestMessage request)
+        {
+            Channel.BeforeRequest("TermsOfUseGetById", request);
+            try
+            {
+                return Channel.Service.TermsOfUseGetById(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("TermsOfUseGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("TermsOfUseGetById", request);
+            }
+        }
+
+        public TermsOfUseExistsResponseMessage TermsOfUseExists(TermsOfUseExistsRequestMessage request)
+        {
+            Channel.BeforeRequest("TermsOfUseExists", request);
+            try
+            {
+                return Channel.Service.TermsOfUseExists(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("TermsOfUseExists", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("TermsOfUseExists", request);
+            }
+        }
     }
 }
