@@ -74,6 +74,28 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("spnLotOrderSpan_0", body);
         }
 
+        // The documents of a buyer catalogue: the plain stand-in gives the catalogue no document, so the grid opens empty; removing with
+        // nothing selected is refused with the screen's warning, and a call back from a selection dialog whose model is gone adds nothing.
+        [Test]
+        public void TheBuyerCatalogDocumentsOpenEmptyAndRefuseToRemoveNothing()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerCatalogDocuments/Index?buyerCatalogUID=C1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<th id=\"grdGridDocumentList_thColumnDocumentName\">", body);
+            StringAssert.DoesNotContain("grdGridDocumentListtd_", body);
+            StringAssert.Contains("id=\"btnRemoveSelectedGen\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/BuyerCatalogDocuments/RemoveDocuments", "__ModelKey=" + key + "&grdGridDocumentListSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>" + BusinessLineSentences.TenderingMessages.BuyerDossierEditNoDocumentsSelectedToRemoveWarningMessage.Value + "</li>", body);
+
+            body = WebApplication.Get("Tendering/BuyerCatalogDocuments/OnCompanyDocsAdded?__ModelKey=" + key + "&popupModelKey=gone", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.Empty);
+        }
+
         // A reply's detail: the Community backend that keeps the replies is in no part, so the reply has no field and no document; the
         // download of all its documents, with none that is not confidential, is refused with its message and asks no service.
         [Test]

@@ -24,7 +24,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 
         protected abstract MVCViewCompositeElement<MVCViewElement> ApprovalArea { get; }
 
-        public abstract CustomList<MVCViewElement> PrintElements { get; }
+        // The elements the screen prints (none unless the screen names them).
+        public virtual CustomList<MVCViewElement> PrintElements => new CustomList<MVCViewElement>();
 
         public abstract string GetInitActionName();
 

@@ -9,13 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.ColumnElements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using Fenlalio.CommonLibrary.EntitiesBase.PersistanceLayer;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.System.Commons;
 using System.Web.Security;
 using System.Web.Mvc;
 using System.Dynamic;
@@ -23,14 +20,9 @@ using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Client;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Databases;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Services;
-using AlneDex.BLTemplate.Mvc.Tendering.Client;
 using System.Web.UI;
-using AlneDex.DataSheetManager.Models;
-using AlneDex.DataSheetManager.Mvc;
-using AlneDex.Archive.Client.GenericClasses;
 using Archive = AlneDex.Archive.Client;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated

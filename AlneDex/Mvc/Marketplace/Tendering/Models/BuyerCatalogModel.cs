@@ -1,13 +1,15 @@
 // Stand-in for the product's own code: the model of a buyer catalogue, as part 024's screens hold it: its id and identifier, its
-// reference, title, type and main category, the company that created it, its lots and its suppliers.
+// reference, title, type and main category, the company that created it, its lots, its suppliers and the ids of its documents; a
+// procedure document (its documents screen is on the procedure profile engine's base).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
     [Serializable]
-    public class BuyerCatalogModel : MVCEntityModelBase
+    public class BuyerCatalogModel : MVCEntityModelBase, IProcedureDocumentModel
     {
         public BuyerCatalogModel()
         {
@@ -29,6 +31,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(Lots);
             CatalogSupplierData = new CatalogSupplierDataModelValueNodeCollectionValueNode();
             AddChildNode(CatalogSupplierData);
+            DocumentListIds = new Int64ValueNodeCollection();
+            AddChildNode(DocumentListIds);
         }
 
         public Int64ValueNode Id { get; set; }
@@ -48,5 +52,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public LotModelValueNodeCollectionValueNode Lots { get; set; }
 
         public CatalogSupplierDataModelValueNodeCollectionValueNode CatalogSupplierData { get; set; }
+
+        public Int64ValueNodeCollection DocumentListIds { get; set; }
     }
 }

@@ -47,6 +47,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public override bool ModelStorageEnabled => true;
 
+        // The model's node at a path ("Model_<Attribute>") that the screen names; a screen answers its own paths, none here.
+        public virtual INode GetModelAttributeByPath(string modelAttributePath, bool searchInsideIncludes = true) => null;
+
         // The model of a screen opened without an entry action (none for a screen that works on
         // its opener's model).
         protected virtual T CreateModel() => null;

@@ -27,6 +27,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             return new DocumentDataContract { Id = model.Id.Value ?? 0, Name = model.Name.Value, Description = model.Description.Value };
         }
 
+        // The documents of the models (for a service request).
+        public static CustomListDataContract<DocumentDataContract> Transform(NodeBase<DocumentModelValueNode> list)
+        {
+            CustomListDataContract<DocumentDataContract> dcs = new CustomListDataContract<DocumentDataContract>();
+            if (list != null)
+                foreach (DocumentModelValueNode node in list)
+                    dcs.Add(Transform(node.Value));
+            return dcs;
+        }
+
         // A model per document (a new list when none is given).
         public static NodeBase<DocumentModelValueNode> Transform(NodeBase<DocumentModelValueNode> list, CustomListDataContract<DocumentDataContract> dcs)
         {
