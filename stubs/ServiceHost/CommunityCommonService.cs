@@ -60,8 +60,8 @@ namespace ServiceHost.Community
             List<LocationDataContract> found;
             lock (locations)
                 found = locations.Where(l => l.CompanyCode == criteria.CompanyCode && Like(l.StreetAddress, criteria.Address) && Like(l.ZipCode, criteria.ZipCode)).ToList();
-            int first = Math.Max(criteria.StartIdx, 1);
-            int count = Math.Max(0, criteria.EndIdx - first + 1);
+            int first = (int)Math.Max(criteria.StartIdx ?? 0, 1);
+            int count = (int)Math.Max(0, (criteria.EndIdx ?? 0) - first + 1);
             return new SearchLocationsResponseMessage
             {
                 QueryResult = new CustomListDataContract<LocationDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count }

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Common.Models {
 	using Fenlalio.CommonLibrary.SOA;
 	using AlneDex.Services.Community.Contracts.Common;
 	using Mapper = Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper;
-	using ModelsMapper = Fenlalio.CommonLibrary.MvcLib.Helpers.ModelMapperHelper;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 	public static partial class CommonModelsAdapter {

@@ -4,7 +4,6 @@ using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.IRQL;
 
 namespace AlneDex.Mvc.Community.Common.Models
 {

@@ -1,11 +1,10 @@
-using AlneDex.Mvc.Community.Application.ViewModels;
 using AlneDex.Services.Community.Contracts.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Community.Common.Models
 {
-    public static class CommonModelsAdapter
+    public static partial class CommonModelsAdapter
     {
         /// <summary>
         /// Transforms the DataContract to the MVC model.

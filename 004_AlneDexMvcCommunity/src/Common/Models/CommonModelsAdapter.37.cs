@@ -4,27 +4,15 @@ using System.Linq;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.CommonBusiness.Services.Contracts.Common.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.Common.Operation;
-using AlneDex.CommonBusiness.Services.Contracts.Constants;
 using AlneDex.CommonBusiness.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Converters;
-using Fenlalio.CommonLibrary.Monitoring;
-using Fenlalio.CommonLibrary.Monitoring.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOAPI;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Validation.Utils;
 using Fenlalio.CommonLibrary.Web;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Caching;
-using Fenlalio.Translator.Services.Contracts.Caching.Generated;
 using Fenlalio.Translator.Services.Contracts.Constants;
 using Fenlalio.Translator.Services.Contracts.Generated;
-using Fenlalio.Translator.Services.Contracts.Operation;
-using Fenlalio.Translator.Services.Contracts.ReferenceData;
-using Fenlalio.Translator.Services.Contracts.ReferenceData.Generated;
 
 namespace AlneDex.Mvc.Community.Common.Models
 {

@@ -1,8 +1,6 @@
-using AlneDex.Mvc.Community.Model.Common;
 using AlneDex.Services.Community.Contracts.Common;
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Common.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ComboBox;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using System;
@@ -187,7 +185,7 @@ namespace AlneDex.Mvc.Community.Common.Models
         /// </summary>
         public static NodeBase<ContactModelValueNode> Transform(NodeBase<ContactModelValueNode> list, ContactCUDListDataContract dc)
         {
-            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<ContactModelValueNode>(), Transform, Transform);
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformLists<ContactCUDListDataContract, ContactCreateDataContract, ContactUpdateDataContract, ContactModelValueNode, ContactModel>(dc, list, new NodeBase<ContactModelValueNode>(), Transform, Transform);
         }
         /// <summary>
         /// Same rules as the contact version: Ids of zero or below, or no Id, mean create; a
@@ -263,7 +261,7 @@ namespace AlneDex.Mvc.Community.Common.Models
         /// </summary>
         public static NodeBase<SiteConfigurationModelValueNode> Transform(NodeBase<SiteConfigurationModelValueNode> list, SiteConfigurationCUDListDataContract dc)
         {
-            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<SiteConfigurationModelValueNode>(), Transform, Transform);
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformLists<SiteConfigurationCUDListDataContract, SiteConfigurationCreateDataContract, SiteConfigurationUpdateDataContract, SiteConfigurationModelValueNode, SiteConfigurationModel>(dc, list, new NodeBase<SiteConfigurationModelValueNode>(), Transform, Transform);
         }
     }
 }

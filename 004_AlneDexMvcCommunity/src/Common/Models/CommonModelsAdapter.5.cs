@@ -1,5 +1,4 @@
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.BTM.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,12 +5,9 @@ using GENERATED_DataContracts = AlneDex.Services.Community.Contracts.Common.Gene
 using GENERATED_Models = AlneDex.Mvc.Community.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Metadata.Common;
-using Fenlalio.CommonLibrary.Metadata.Contracts;
 using DCs = AlneDex.Services.Community.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.Common.Models

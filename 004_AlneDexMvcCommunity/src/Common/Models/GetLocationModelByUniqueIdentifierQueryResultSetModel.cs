@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Common.Models
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.SpecialEvents;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Mvc.Community.Common.Models;
     

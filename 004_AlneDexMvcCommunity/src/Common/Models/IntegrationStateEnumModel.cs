@@ -4,12 +4,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.AttributedModels;
-using Fenlalio.CommonLibrary.MvcLib.AttributedModels.Code;
-using Fenlalio.CommonLibrary.MvcLib.AttributedModels.Header;
-using Fenlalio.CommonLibrary.MvcLib.AttributedModels.Cells;
-using Fenlalio.CommonLibrary.MvcLib.AttributedModels.Arguments;
-using Fenlalio.CommonLibrary.MvcLib.AttributedModels.Validators;
 using AlneDex.Services.Community.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.Common.Models

@@ -39,12 +39,9 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 
 
-using Fenlalio.CommonLibrary.MvcLib.ModelElements;
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.Receiver.Services.Contracts.Descriptors;
 
-using Fenlalio.Receiver.Services.Contracts.Messages.FileStorage;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -55,9 +52,7 @@ using Fenlalio.CommonLibrary.Common.UI;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 
 
-using Fenlalio.CommonLibrary.MvcLib.AlertManagement;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.UndoSaveService;
 
 using AlneDex.Services.Community.Contracts.Common;
 

@@ -1,5 +1,6 @@
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
+using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;

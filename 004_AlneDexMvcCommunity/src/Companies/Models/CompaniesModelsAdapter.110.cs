@@ -3,7 +3,6 @@ namespace AlneDex.Mvc.Community.Companies.Models
 using System;
 using System.Web;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

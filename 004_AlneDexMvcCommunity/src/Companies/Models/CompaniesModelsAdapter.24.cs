@@ -17,7 +17,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
 	/// <summary>
 	/// Auto generated file!
 	/// </summary>
-	public static class CompaniesModelsAdapter
+	public static partial class CompaniesModelsAdapter
 	{
 		public static GetCompanyNameByCodeQueryResultSetModel Transform(GetCompanyNameByCodeQueryResultSetModel model, GetCompanyNameByCodeQueryResultSetDataContract dc)
         {

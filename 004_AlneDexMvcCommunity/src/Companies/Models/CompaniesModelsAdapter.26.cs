@@ -8,12 +8,10 @@ using Fenlalio.CommonLibrary.MetaModels.Documents;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelOptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.SOA;
 
 using Fenlalio.CommonLibrary.SOA.Exceptions;
 using AlneDex.Services.Community.Contracts.Companies;

@@ -1,34 +1,18 @@
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.CertificateValidatorClient;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DocumentManagerClient;
-using Fenlalio.CommonLibrary.LogService.Core;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.ReferenceDataServiceClient;
-using Fenlalio.CommonLibrary.ReceiverClient;
-using Fenlalio.CommonLibrary.ReportingLib.Models;
-using Fenlalio.CommonLibrary.ReportingLib.SystemWideMetadata;
-using Fenlalio.CommonLibrary.ReportingLib.UI.Managers;
-using Fenlalio.CommonLibrary.ReportingLib.UI.Models;
-using Fenlalio.CommonLibrary.ReportingLib.UI.Session;
-using Fenlalio.CommonLibrary.ReportingLib.UI.ViewModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.ServiceExceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceExceptions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.WebServicesClient;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Common.ServiceExceptions;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 
-using CommonLibrary.WebServicesClient;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 
 
@@ -78,19 +62,19 @@ namespace AlneDex.Mvc.Community.Companies.Models
 					// Value and OriginalValue end up holding the same collection, and MarkAsSaved
 					// then records it as the saved state, so the field starts out with no pending
 					// change.
-					model.WantToDOsIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.WantToDOsIds);
+					model.WantToDOsIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.WantToDOsIds);
 					model.WantToDOsIds.OriginalValue = model.WantToDOsIds.Value;
 					model.WantToDOsIds.MarkAsSaved();
 				}
 				if (dc.ScopesIds != null)
 				{
-					model.ScopesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.ScopesIds);
+					model.ScopesIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.ScopesIds);
 					model.ScopesIds.OriginalValue = model.ScopesIds.Value;
 					model.ScopesIds.MarkAsSaved();
 				}
 				if (dc.AllowedCountriesIds != null)
 				{
-					model.AllowedCountriesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.AllowedCountriesIds);
+					model.AllowedCountriesIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.AllowedCountriesIds);
 					model.AllowedCountriesIds.OriginalValue = model.AllowedCountriesIds.Value;
 					model.AllowedCountriesIds.MarkAsSaved();
 				}
@@ -183,19 +167,19 @@ namespace AlneDex.Mvc.Community.Companies.Models
 				}
 				if (dc.WantToDOsIds != null)
 				{
-					model.WantToDOsIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.WantToDOsIds);
+					model.WantToDOsIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.WantToDOsIds);
 					model.WantToDOsIds.OriginalValue = model.WantToDOsIds.Value;
 					model.WantToDOsIds.MarkAsSaved();
 				}
 				if (dc.ScopesIds != null)
 				{
-					model.ScopesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.ScopesIds);
+					model.ScopesIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.ScopesIds);
 					model.ScopesIds.OriginalValue = model.ScopesIds.Value;
 					model.ScopesIds.MarkAsSaved();
 				}
 				if (dc.AllowedCountriesIds != null)
 				{
-					model.AllowedCountriesIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.AllowedCountriesIds);
+					model.AllowedCountriesIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.AllowedCountriesIds);
 					model.AllowedCountriesIds.OriginalValue = model.AllowedCountriesIds.Value;
 					model.AllowedCountriesIds.MarkAsSaved();
 				}

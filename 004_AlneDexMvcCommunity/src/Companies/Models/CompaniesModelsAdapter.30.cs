@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Security.Principal;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ReferenceData.Mvc.Client.SOA;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {

@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Companies.Models {
-    public static class CompaniesModelsAdapter {
+    public static partial class CompaniesModelsAdapter {
         /// <summary>
         /// Builds an update request holding only the fields the model carries a value for; a null
         /// model gives a null request.

@@ -134,7 +134,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 
                 // VersionNumber is copied only for updates and only when it holds a value,
                 // otherwise the contract keeps its default.
-                if (model.VersionNumber != null && model.VersionNumber.HasValue) dc.VersionNumber = model.VersionNumber.Value;
+                if (model.VersionNumber != null && model.VersionNumber.HasValue) dc.VersionNumber = model.VersionNumber.Value.Value;
                 
             }
 

@@ -313,18 +313,18 @@ namespace AlneDex.Mvc.Community.Companies.Models
         // converted and sent.
         if (model.WantToDOsIds != null)
         {
-            dc.WantToDOsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.WantToDOsIds);
+            dc.WantToDOsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.WantToDOsIds);
         }
                 
 
         if (model.ScopesIds != null)
         {
-            dc.ScopesIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.ScopesIds);
+            dc.ScopesIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.ScopesIds);
         }
                 
         if (model.AllowedCountriesIds != null)
         {
-            dc.AllowedCountriesIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.AllowedCountriesIds);
+            dc.AllowedCountriesIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.AllowedCountriesIds);
         }
                 		
         if (model.Id != null && model.Id.HasValue)

@@ -1,6 +1,5 @@
 using System; 
 using Fenlalio.CommonLibrary.MvcLib.Models; 
-using PagedSearchModel = Fenlalio.CommonLibrary.MvcLib.Models.PagedSearchModel;
 using ModelHelper = Fenlalio.CommonLibrary.MvcBase.Helpers.ModelHelper;
 
 using Fenlalio.CommonLibrary.Common;

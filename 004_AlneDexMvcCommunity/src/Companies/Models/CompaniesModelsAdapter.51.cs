@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
-using Vortal.Translator.Mvc.Extentions;
 using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Collections.Generic;

@@ -95,14 +95,14 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 }
                 // Id lists are assigned only when present. A null list in the model leaves the
                 // contract's default in place.
-                if (model.WantToDOsIds != null) dc.WantToDOsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.WantToDOsIds);
-                if (model.ScopesIds != null) dc.ScopesIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.ScopesIds);
-                if (model.MarketsIds != null) dc.MarketsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.MarketsIds);
-                if (model.PortalsIds != null) dc.PortalsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.PortalsIds);
+                if (model.WantToDOsIds != null) dc.WantToDOsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.WantToDOsIds);
+                if (model.ScopesIds != null) dc.ScopesIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.ScopesIds);
+                if (model.MarketsIds != null) dc.MarketsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.MarketsIds);
+                if (model.PortalsIds != null) dc.PortalsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.PortalsIds);
                 if (model.CompanyTypeProfileId != null && model.CompanyTypeProfileId.HasValue) dc.CompanyTypeProfileId = model.CompanyTypeProfileId.Value;
                 if (model.FillAllowedCompanies != null && model.FillAllowedCompanies.HasValue) dc.FillAllowedCompanies = model.FillAllowedCompanies.Value;
-                if (model.AllowedCountriesIds != null) dc.AllowedCountriesIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.AllowedCountriesIds);
-                if (model.NotAllowedCountriesIds != null) dc.NotAllowedCountriesIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.NotAllowedCountriesIds);
+                if (model.AllowedCountriesIds != null) dc.AllowedCountriesIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.AllowedCountriesIds);
+                if (model.NotAllowedCountriesIds != null) dc.NotAllowedCountriesIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.NotAllowedCountriesIds);
                 // Id and ActivationState are unwrapped twice: once from the model wrapper, then
                 // from the value it holds.
                 if (model.Id != null && model.Id.HasValue) dc.Id = model.Id.Value.Value;
@@ -215,14 +215,14 @@ namespace AlneDex.Mvc.Community.Companies.Models
                         dc.Description.Add(new MultiLanguageDataContractValue<string>() { Language = item.Language, Value = item.Value });
                     }
                 }
-                if (model.WantToDOsIds != null) dc.WantToDOsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.WantToDOsIds);
-                if (model.ScopesIds != null) dc.ScopesIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.ScopesIds);
-                if (model.MarketsIds != null) dc.MarketsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.MarketsIds);
-                if (model.PortalsIds != null) dc.PortalsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.PortalsIds);
+                if (model.WantToDOsIds != null) dc.WantToDOsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.WantToDOsIds);
+                if (model.ScopesIds != null) dc.ScopesIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.ScopesIds);
+                if (model.MarketsIds != null) dc.MarketsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.MarketsIds);
+                if (model.PortalsIds != null) dc.PortalsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.PortalsIds);
                 if (model.CompanyTypeProfileId != null && model.CompanyTypeProfileId.HasValue) dc.CompanyTypeProfileId = model.CompanyTypeProfileId.Value;
                 if (model.FillAllowedCompanies != null && model.FillAllowedCompanies.HasValue) dc.FillAllowedCompanies = model.FillAllowedCompanies.Value;
-                if (model.AllowedCountriesIds != null) dc.AllowedCountriesIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.AllowedCountriesIds);
-                if (model.NotAllowedCountriesIds != null) dc.NotAllowedCountriesIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.NotAllowedCountriesIds);
+                if (model.AllowedCountriesIds != null) dc.AllowedCountriesIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.AllowedCountriesIds);
+                if (model.NotAllowedCountriesIds != null) dc.NotAllowedCountriesIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.NotAllowedCountriesIds);
                 if (model.Id != null && model.Id.HasValue) dc.Id = model.Id.Value.Value;
                 if (model.ActivationState != null && model.ActivationState.HasValue) dc.ActivationState = model.ActivationState.Value.Value;
                 if (model.DefaultLanguage != null && model.DefaultLanguage.HasValue) dc.DefaultLanguage = model.DefaultLanguage.Value;

@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
     /// Maps company-type records both ways between the editable screen models and the service
     /// contracts; every method returns null or the input unchanged when there is nothing to map.
     /// </summary>
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     {
         /// <summary>
         /// Copies only the model fields that hold a value, so fields left unset stay at their

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.DAL.DataServicesSelectors;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
@@ -18,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.SOA;
 
 using Fenlalio.CommonLibrary.SOA;
 
-using Fenlalio.CommonLibrary.Translator.Configuration;
 
 using Fenlalio.CommonLibrary.Translator.DataContracts;
 

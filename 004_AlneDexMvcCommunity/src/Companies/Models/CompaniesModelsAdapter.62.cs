@@ -8,9 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Analytics;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.QueryParams;
 using Fenlalio.CommonLibrary.MetaModels;
 
     using NWBiz = AlneDex.CommonBusiness.Mvc;
@@ -18,7 +16,7 @@ using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     {
         #region Public Methods
 

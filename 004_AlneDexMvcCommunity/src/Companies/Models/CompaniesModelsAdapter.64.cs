@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     {
         #region CompanyGroupMemberApprovalInfoModel
 

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.StarterSTS.Models;
 using System.Linq;
 
 namespace AlneDex.Mvc.Community.Companies.Models

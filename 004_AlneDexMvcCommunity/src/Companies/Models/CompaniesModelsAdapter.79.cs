@@ -11,18 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.CommonLibrary.Services.CommonData.Contracts.CiUserOptions;
 using Fenlalio.CommonLibrary.Services.Contracts.User;
-using Fenlalio.CommonLibrary.Collections.ComponentModelDescriptor;
-using Fenlalio.CommonLibrary.Contracts.User;
 using Fenlalio.ReferenceData.Services.Contracts.RefData;
-using Fenlalio.ReferenceData.Services.Contracts.LocationData;
-using Fenlalio.ReferenceData.Services.Contracts.PermissionsData;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Common.MeasurementUnits;
-using AlneDex.Services.Community.Contracts.Common.Office;
-using Fenlalio.CommonLibrary.MetaModels.LocalizationService.Contracts.Language;
-using Fenlalio.CommonLibrary.Contracts.MenuManager;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {

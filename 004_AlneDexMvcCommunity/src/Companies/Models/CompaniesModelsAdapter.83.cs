@@ -20,13 +20,10 @@ namespace AlneDex.Mvc.Community.Companies.Models
     using System.Collections.Generic;
     using System;
     
-    using GenerationSchema.Validation;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.AnnotationValidation.Validators;
     using AlneDex.CommonBusiness.Mvc;
     using Fenlalio.CommonLibrary.MetaModels;
 
-    using AlneDex.Mvc.Community.Controls;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Extensions;
 

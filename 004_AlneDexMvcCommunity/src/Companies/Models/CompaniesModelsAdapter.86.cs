@@ -2,12 +2,10 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.EditorCollections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Properties;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Contracts.ReferenceTables;
 
 using AlneDex.Services.Community.Contracts.Companies;
 

@@ -4,10 +4,8 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.CommonLibrary.MvcLib.Adapters.Controllers;
 using AlneDex.CommonBusiness.Mvc.Constants;
 using AlneDex.CommonBusiness.Resources;
-using SI = AlneDex.CommonBusiness.Resources.SharedConstants;
 
 
 namespace AlneDex.Mvc.Community.Companies.Models{

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     {
         public static CompanyCreateDataContract TransformToCreate(CompanyModel model)
         {

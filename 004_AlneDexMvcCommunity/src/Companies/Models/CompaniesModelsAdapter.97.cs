@@ -52,7 +52,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 // so an empty list is sent as an empty list and is not skipped the way an unset
                 // scalar is. Only a null list leaves the message field untouched.
                 if (model.GroupCompanies != null)
-                    ks.GroupCompanies = model.GroupCompanies.TransformToCUDList();
+                    ks.GroupCompanies = CompaniesModelsAdapter.TransformToCUDList(model.GroupCompanies);
                 if (model.MainCategorizationSystem != null && model.MainCategorizationSystem.HasValue)
                     ks.MainCategorizationSystem = model.MainCategorizationSystem.Value;
                 if (model.DefaultLanguageCode != null && model.DefaultLanguageCode.HasValue)
@@ -63,7 +63,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 // Transform instead of a direct copy. It is converted only when it is set, and
                 // only after the null check on its wrapper.
                 if (model.Contact != null && model.Contact.HasValue)
-                    ks.Contact = model.Contact.Value.Transform();
+                    ks.Contact = CommonModelsAdapter.Transform(model.Contact.Value);
                 if (model.WebAddress != null && model.WebAddress.HasValue)
                     ks.WebAddress = model.WebAddress.Value;
                 if (model.VAT != null && model.VAT.HasValue)
@@ -73,7 +73,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 if (model.LogoImageName != null && model.LogoImageName.HasValue)
                     ks.LogoImageName = model.LogoImageName.Value;
                 if (model.ResizedLogoImages != null)
-                    ks.ResizedLogoImages = model.ResizedLogoImages.TransformToCUDList();
+                    ks.ResizedLogoImages = CommonModelsAdapter.TransformToCUDList(model.ResizedLogoImages);
                 if (model.DUNS != null && model.DUNS.HasValue)
                     ks.DUNS = model.DUNS.Value;
                 if (model.FacebookUrl != null && model.FacebookUrl.HasValue)
@@ -93,9 +93,9 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 if (model.Incorporation != null && model.Incorporation.HasValue)
                     ks.Incorporation = model.Incorporation.Value;
                 if (model.CALVALIOMainCategory != null)
-                    ks.CALVALIOMainCategory = model.CALVALIOMainCategory.TransformToCUDList();
+                    ks.CALVALIOMainCategory = TenderingModelsAdapter.TransformToCUDList(model.CALVALIOMainCategory);
                 if (model.FinancialRecords != null)
-                    ks.FinancialRecords = model.FinancialRecords.TransformToCUDList();
+                    ks.FinancialRecords = CompaniesModelsAdapter.TransformToCUDList(model.FinancialRecords);
                 if (model.DescriptionContractOrder != null && model.DescriptionContractOrder.HasValue)
                     ks.DescriptionContractOrder = model.DescriptionContractOrder.Value;
                 if (model.StartDateContractOrder != null && model.StartDateContractOrder.HasValue)
@@ -113,9 +113,9 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 if (model.IBAN != null && model.IBAN.HasValue)
                     ks.IBAN = model.IBAN.Value;
                 if (model.PortalsIds != null)
-                    ks.PortalsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.PortalsIds);
+                    ks.PortalsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.PortalsIds);
                 if (model.AdditionalContacts != null)
-                    ks.AdditionalContacts = model.AdditionalContacts.TransformToCUDList();
+                    ks.AdditionalContacts = CommonModelsAdapter.TransformToCUDList(model.AdditionalContacts);
                 if (model.CompanyTypeId != null && model.CompanyTypeId.HasValue)
                     ks.CompanyTypeId = model.CompanyTypeId.Value.Value;
                 if (model.SuggestedCompany != null && model.SuggestedCompany.HasValue)
@@ -193,7 +193,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 if (model.ContactPersonWorkingPosition != null && model.ContactPersonWorkingPosition.HasValue)
                     ks.ContactPersonWorkingPosition = model.ContactPersonWorkingPosition.Value;
                 if (model.MainSubjectOfActivityIds != null)
-                    ks.MainSubjectOfActivityIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.MainSubjectOfActivityIds);
+                    ks.MainSubjectOfActivityIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.MainSubjectOfActivityIds);
                 if (model.OtherMainSubjectsOfActivity != null && model.OtherMainSubjectsOfActivity.HasValue)
                     ks.OtherMainSubjectsOfActivity = model.OtherMainSubjectsOfActivity.Value;
                 if (model.RegisterNumber != null && model.RegisterNumber.HasValue)
@@ -217,7 +217,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 if (model.IsSmallCompany != null && model.IsSmallCompany.HasValue)
                     ks.IsSmallCompany = model.IsSmallCompany.Value;
                 if (model.ExtraAttributes != null)
-                    ks.ExtraAttributes = model.ExtraAttributes.TransformToCUDList();
+                    ks.ExtraAttributes = CompaniesModelsAdapter.TransformToCUDList(model.ExtraAttributes);
                 if (model.PCICode != null && model.PCICode.HasValue)
                     ks.PCICode = model.PCICode.Value;
                 if (model.CompanySectorCode != null && model.CompanySectorCode.HasValue)
@@ -231,13 +231,13 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 if (model.ParentCompanyId != null && model.ParentCompanyId.HasValue)
                     ks.ParentCompanyId = model.ParentCompanyId.Value;
                 if (model.IndustrialClassifications != null)
-                    ks.IndustrialClassifications = model.IndustrialClassifications.TransformToCUDList();
+                    ks.IndustrialClassifications = CompaniesModelsAdapter.TransformToCUDList(model.IndustrialClassifications);
                 if (model.PartnerCompanies != null)
-                    ks.PartnerCompanies = model.PartnerCompanies.TransformToCUDList();
+                    ks.PartnerCompanies = CompaniesModelsAdapter.TransformToCUDList(model.PartnerCompanies);
                 if (model.CreationType != null && model.CreationType.HasValue)
                     ks.CreationType = model.CreationType.Value.Value;
                 if (model.RelatedDocumentsIds != null)
-                    ks.RelatedDocumentsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.RelatedDocumentsIds);
+                    ks.RelatedDocumentsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.RelatedDocumentsIds);
                 if (model.ExportFormat != null && model.ExportFormat.HasValue)
                     ks.ExportFormat = model.ExportFormat.Value.Value;
                 if (model.MainActivity != null && model.MainActivity.HasValue)
@@ -259,7 +259,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 if (model.LGUNumber != null && model.LGUNumber.HasValue)
                     ks.LGUNumber = model.LGUNumber.Value;
                 if (model.CentralPurchasingBodiesIds != null)
-                    ks.CentralPurchasingBodiesIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.CentralPurchasingBodiesIds);
+                    ks.CentralPurchasingBodiesIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.CentralPurchasingBodiesIds);
                 if (model.Origin != null && model.Origin.HasValue)
                     ks.Origin = model.Origin.Value;
                 if (model.TypeOfDocumentId != null && model.TypeOfDocumentId.HasValue)
@@ -267,7 +267,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 if (model.CompanySize != null && model.CompanySize.HasValue)
                     ks.CompanySize = model.CompanySize.Value.Value;
                 if (model.Details != null)
-                    ks.Details = model.Details.TransformToCUDList();
+                    ks.Details = CompaniesModelsAdapter.TransformToCUDList(model.Details);
                 if (model.BelongsToEthnicGroup != null && model.BelongsToEthnicGroup.HasValue)
                     ks.BelongsToEthnicGroup = model.BelongsToEthnicGroup.Value;
                 if (model.NARP != null && model.NARP.HasValue)
@@ -285,7 +285,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 if (model.HasDisabilities != null && model.HasDisabilities.HasValue)
                     ks.HasDisabilities = model.HasDisabilities.Value;
                 if (model.Disabilities != null && model.Disabilities.HasValue)
-                    ks.Disabilities = model.Disabilities.Value.Transform();
+                    ks.Disabilities = CommonModelsAdapter.Transform(model.Disabilities.Value);
                 if (model.Id != null && model.Id.HasValue)
                     ks.Id = model.Id.Value.Value;
                 if (model.DefaultCurrencyCode != null && model.DefaultCurrencyCode.HasValue)

@@ -9,27 +9,17 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib;
 using StarterSTSLib;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.SavedSearches.Models;
 #region using LibraryData using 
 
-using Fenlalio.CommonLibrary.MvcLib.ModelAssembler;
 
-using Fenlalio.CommonLibrary.MvcLib.EntityActions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-using Fenlalio.CommonLibrary.DocumentsManager.RepositoryStates;
 
-using Fenlalio.CommonLibrary.DocumentsManager.Events;
 
 using Fenlalio.CommonLibrary.MvcLib.SOA;
-using Fenlalio.CommonLibrary.Services.Options.Invokers.Contracts;
-using Fenlalio.CommonLibrary.Services.Options.Repositories.Contracts;
-using Fenlalio.CommonLibrary.Services.Options.Contracts;
-using IdentityRequestDataContract = Fenlalio.Receiver.Services.Contracts.Common.IdentityRequestDataContract;
-using Fenlalio.CommonLibrary.Services.Contracts.Environment;
 
 #endregion using
 
@@ -54,14 +44,13 @@ using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common.Generated;
 using Fenlalio.Receiver.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.CommonDataContracts;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 #region CompanyModel
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     { 
         #region CompanyModel
 

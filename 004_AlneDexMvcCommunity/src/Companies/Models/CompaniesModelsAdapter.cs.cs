@@ -14,7 +14,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
     /// Static converters between the community service data contracts and the MVC screen models, in
     /// both directions, for company financial records and group member approval decisions.
     /// </summary>
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     {
         /// <summary>
         /// Fills a financial model from a service record and makes each copied value its own

@@ -5,9 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Container.SDK;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.ReferenceData.RDLib;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Services.Community.Contracts.Companies;
 

@@ -33,13 +33,13 @@ namespace AlneDex.Mvc.Community.Companies.Models
             {
                 cudCompanyRegistryFieldOptionRequestMessage.EntitiesToCreate = new CustomListDataContract<CompanyRegistryFieldOptionCreateDataContract>();
                 cudCompanyRegistryFieldOptionRequestMessage.EntitiesToCreate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<CompanyRegistryFieldOptionCreateDataContract>();
-                cudCompanyRegistryFieldOptionRequestMessage.EntitiesToCreate.Items.Add(this.TransformToCreate());
+                cudCompanyRegistryFieldOptionRequestMessage.EntitiesToCreate.Items.Add(CompaniesModelsAdapter.TransformToCreate(this));
             }
             else
             {
                 cudCompanyRegistryFieldOptionRequestMessage.EntitiesToUpdate = new CustomListDataContract<CompanyRegistryFieldOptionUpdateDataContract>();
                 cudCompanyRegistryFieldOptionRequestMessage.EntitiesToUpdate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<CompanyRegistryFieldOptionUpdateDataContract>();
-                cudCompanyRegistryFieldOptionRequestMessage.EntitiesToUpdate.Items.Add(this.TransformToUpdate());
+                cudCompanyRegistryFieldOptionRequestMessage.EntitiesToUpdate.Items.Add(CompaniesModelsAdapter.TransformToUpdate(this));
             }
 
             CUDCompanyRegistryFieldOptionResponseMessage cudCompanyRegistryFieldOptionResponseMessage = null;
@@ -56,11 +56,11 @@ namespace AlneDex.Mvc.Community.Companies.Models
             {
                 // First() throws when the reply holds no created entity, so an empty reply fails
                 // loudly instead of leaving the model unchanged.
-                this.Transform(cudCompanyRegistryFieldOptionResponseMessage.CreatedEntities.Items.First());
+                CompaniesModelsAdapter.Transform(this, cudCompanyRegistryFieldOptionResponseMessage.CreatedEntities.Items.First());
             }
             else
             {
-                this.Transform(cudCompanyRegistryFieldOptionResponseMessage.UpdatedEntities.Items.First());
+                CompaniesModelsAdapter.Transform(this, cudCompanyRegistryFieldOptionResponseMessage.UpdatedEntities.Items.First());
             }
         }
 
@@ -116,7 +116,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 companyRegistryFieldOptionGetByIdResponseMessage = companiesClient.CompanyRegistryFieldOptionGetById(companyRegistryFieldOptionGetByIdRequestMessage);                
             }
 
-            return new CompanyRegistryFieldOptionModel().Transform(companyRegistryFieldOptionGetByIdResponseMessage.QueryResult);
+            return CompaniesModelsAdapter.Transform(new CompanyRegistryFieldOptionModel(), companyRegistryFieldOptionGetByIdResponseMessage.QueryResult);
         }
    }
 

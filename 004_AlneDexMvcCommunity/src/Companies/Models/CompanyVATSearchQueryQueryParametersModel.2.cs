@@ -1,7 +1,6 @@
 using System;
 
 using System.Xml.XPath;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ParameterNodes;
 
 #region custom usings PUT CUSTOM USINGS HERE
 
@@ -12,8 +11,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
     /// <summary>
     /// Concrete parameter model with no additions; all nodes come from the generated base.
     /// </summary>
-    [System.SerializableAttribute()]
-    public class CompanyVATSearchQueryQueryParametersModel : Generated.CompanyVATSearchQueryQueryParametersModelGenerated
+    public partial class CompanyVATSearchQueryQueryParametersModel : Generated.CompanyVATSearchQueryQueryParametersModelGenerated
     {
     }
 

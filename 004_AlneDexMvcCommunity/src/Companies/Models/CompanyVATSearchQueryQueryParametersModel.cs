@@ -9,7 +9,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
 	/// Concrete parameter model; all fields are built by the generated base constructor.
 	/// </summary>
 	[System.Serializable]
-	public class CompanyVATSearchQueryQueryParametersModel : CompanyVATSearchQueryQueryParametersModelGenerated
+	public partial class CompanyVATSearchQueryQueryParametersModel : CompanyVATSearchQueryQueryParametersModelGenerated
 	{
             public CompanyVATSearchQueryQueryParametersModel() : base()
             { } 

@@ -1,6 +1,5 @@
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ParameterNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 using System.Xml.XPath;

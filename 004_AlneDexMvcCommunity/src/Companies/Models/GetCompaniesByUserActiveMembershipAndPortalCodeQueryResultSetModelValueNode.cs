@@ -1,6 +1,5 @@
 using System;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
-using Fenlalio.Translator.Repo;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {

@@ -14,7 +14,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	/// Maps between editable tree models and service data contracts; each direction copies only
 	/// fields that are set, so an unset model field leaves the contract at its default.
 	/// </summary>
-	public static class TenderingModelsAdapter
+	public static partial class TenderingModelsAdapter
 	{
 		/// <summary>
 		/// Builds the general contract and is the only model-to-contract direction that copies

@@ -14,7 +14,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	/// <summary>
 	/// Transforms data between the Model below and its corresponding Data Contracts [DCs]
 	/// </summary>
-	public static class TenderingModelsAdapter
+	public static partial class TenderingModelsAdapter
 	{
 
 		#region AuctionDescriptionUserAttribute

@@ -1,8 +1,6 @@
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Input;
-using AlneDex.Services.Community.Contracts.Tendering.Result;
 using System;
 using System.Linq;
 using System.Web.Mvc;
@@ -10,11 +8,10 @@ using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Mvc.ViewModels;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
-	public static class TenderingModelsAdapter
+	public static partial class TenderingModelsAdapter
 	{
 		/// <summary>
 		/// Copies a contract onto a model and creates the model when none is given. A null contract

@@ -25,6 +25,12 @@ namespace Fenlalio.CommonLibrary.SOA
             return values.CurrentValue?.ToString();
         }
 
+        // Read as a text node (a registry document's custom name shown as its name): a node holding that text.
+        public static explicit operator Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(MultiLanguageDataContractValueCollection<T> values)
+        {
+            return values == null ? null : new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode((string)values);
+        }
+
         // The value in the signed-in user's language (the first value there is when it has none in that language; none when empty).
         public T CurrentValue
         {

@@ -38,5 +38,17 @@ namespace Fenlalio.CommonLibrary.SOA
                     nodes.AddChildNode(new Int64ValueNode(id));
             return nodes;
         }
+
+        /// <summary>The ids of a contract list as value nodes of the given list and node types; an empty list when the contract holds none.</summary>
+        public static TList TransformToNodeCollectionBase<TList, TNode>(this CustomListDataContract<long> list)
+            where TList : NodeBase<TNode>, new()
+            where TNode : Int64ValueNode, new()
+        {
+            var nodes = new TList();
+            if (list != null && list.Items != null)
+                foreach (long id in list.Items)
+                    nodes.AddChildNode(new TNode { Value = id });
+            return nodes;
+        }
     }
 }

@@ -3,8 +3,6 @@ using System.Linq;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EnumerationValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValidationMessages;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Repository;

@@ -1,6 +1,5 @@
 using System;
 
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValidationMessages;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Community.Contracts.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {

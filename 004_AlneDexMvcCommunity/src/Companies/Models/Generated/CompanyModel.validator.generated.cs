@@ -50,7 +50,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				isValid = false;
 				// The message is a plain StringValueWrapper, so the cast in the block below yields
 				// null and tempValues stays empty; the same holds for every rule in this method.
-				var result = new StringValueWrapper ("Name is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Name is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					// Copies format arguments into tempValues only when the wrapper is a
@@ -67,7 +67,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.LegalName.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Legal Name is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Legal Name is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -79,7 +79,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.CommercialName.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Commercial Name is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Commercial Name is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -91,7 +91,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.MainMarketId.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Market is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Market is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -103,7 +103,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.DefaultCurrencyCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Currency is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Currency is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -115,7 +115,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.CountryOriginCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Country is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Country is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -127,7 +127,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.DefaultLanguageCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Language is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Language is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -139,7 +139,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.CultureCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Culture is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Culture is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -151,7 +151,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.WebAddress.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Web address is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Web address is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -175,7 +175,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 						isValid = false;
 						// The message speaks of a document number while the field and key are VAT;
 						// the key is what ties this message to the VAT field.
-						var result = new StringValueWrapper ("Document Number is mandatory.");
+						IValueWrapper<string> result = new StringValueWrapper ("Document Number is mandatory.");
 						var tempValues = new System.Collections.Generic.List<System.Object>();
 						{
 							var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -189,7 +189,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.LogoImageKey.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Logo is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Logo is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -201,7 +201,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.DUNS.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("DUNS is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("DUNS is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -213,7 +213,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.FacebookUrl.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Facebook Url is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Facebook Url is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -225,7 +225,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.LinkedinUrl.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Linkedin Url is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Linkedin Url is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -237,7 +237,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.YouTubeUrl.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("YouTube Url is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("YouTube Url is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -249,7 +249,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.TwitterUrl.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Twitter Url is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Twitter Url is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -261,7 +261,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.NotificationsEmailAddress.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Notifications e-mail address is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Notifications e-mail address is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -273,7 +273,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.MainCategoryCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Category is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Category is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -285,7 +285,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.IBAN.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("IBAN is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("IBAN is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -297,7 +297,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.TypeOfDocumentId.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Type of Document is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Type of Document is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -309,7 +309,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.CompanyTypeId.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Company Type is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Company Type is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -321,7 +321,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.TimeZoneRefDataCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("TimeZone is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("TimeZone is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -333,7 +333,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.SocialSecurityNumber.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Social Security Number is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Social Security Number is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -345,7 +345,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.RegisterNumber.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Register Number is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Register Number is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -357,7 +357,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.MainCategorizationSystem.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Categorization System is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Categorization System is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -369,7 +369,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.IndependentWorker.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Is Independent Worker is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Is Independent Worker is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -381,7 +381,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.Code.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Code is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Code is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -393,7 +393,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.Incorporation.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Incorporation is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Incorporation is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -405,7 +405,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.AccountName.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Account Name is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Account Name is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -417,7 +417,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.AccountBankName.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Account Bank Name is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Account Bank Name is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -429,7 +429,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.AccountBankCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Account Bank Code is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Account Bank Code is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -441,7 +441,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.AccountNumberPrefix.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Account Number Prefix is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Account Number Prefix is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -453,7 +453,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.AccountSWIFT.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Account SWIFT is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Account SWIFT is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -465,7 +465,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.AccountNumber.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Account Number is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Account Number is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -477,7 +477,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.IsSmallCompany.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Is small company is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Is small company is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -489,7 +489,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.CompanySectorCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Company sector is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Company sector is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -501,7 +501,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.CompanyBranchCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Company branch is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Company branch is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -513,7 +513,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.ScopeOfInfluenceCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Scope of influence is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Scope of influence is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -525,7 +525,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.TaxSystemCode.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Tax system is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Tax system is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -537,7 +537,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.ParentCompanyId.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Parent company is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Parent company is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -557,7 +557,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				if (Regex.IsMatch(node.WebAddress.Value ?? string.Empty, RegexExpressions.Url) == false)
 				{
 					isValid = false;
-					var result = new StringValueWrapper ("Web Address is not a valid url");
+					IValueWrapper<string> result = new StringValueWrapper ("Web Address is not a valid url");
 					var tempValues = new System.Collections.Generic.List<System.Object>();
 					{
 						var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -575,7 +575,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				if (Regex.IsMatch(node.FacebookUrl.Value ?? string.Empty, RegexExpressions.Url) == false)
 				{
 					isValid = false;
-					var result = new StringValueWrapper ("Facebook Url is not a valid url");
+					IValueWrapper<string> result = new StringValueWrapper ("Facebook Url is not a valid url");
 					var tempValues = new System.Collections.Generic.List<System.Object>();
 					{
 						var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -590,7 +590,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				if (Regex.IsMatch(node.LinkedinUrl.Value ?? string.Empty, RegexExpressions.Url) == false)
 				{
 					isValid = false;
-					var result = new StringValueWrapper ("Linkedin Url is not a valid url");
+					IValueWrapper<string> result = new StringValueWrapper ("Linkedin Url is not a valid url");
 					var tempValues = new System.Collections.Generic.List<System.Object>();
 					{
 						var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -605,7 +605,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				if (Regex.IsMatch(node.YouTubeUrl.Value ?? string.Empty, RegexExpressions.Url) == false)
 				{
 					isValid = false;
-					var result = new StringValueWrapper ("YouTube Url is not a valid url");
+					IValueWrapper<string> result = new StringValueWrapper ("YouTube Url is not a valid url");
 					var tempValues = new System.Collections.Generic.List<System.Object>();
 					{
 						var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -620,7 +620,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				if (Regex.IsMatch(node.TwitterUrl.Value ?? string.Empty, RegexExpressions.Url) == false)
 				{
 					isValid = false;
-					var result = new StringValueWrapper ("Twitter Url is not a valid url");
+					IValueWrapper<string> result = new StringValueWrapper ("Twitter Url is not a valid url");
 					var tempValues = new System.Collections.Generic.List<System.Object>();
 					{
 						var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -637,7 +637,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				if (Regex.IsMatch(node.NotificationsEmailAddress.Value ?? string.Empty, RegexExpressions.Email) == false)
 				{
 					isValid = false;
-					var result = new StringValueWrapper ("Notification e-mail address is not a valid e-mail address.");
+					IValueWrapper<string> result = new StringValueWrapper ("Notification e-mail address is not a valid e-mail address.");
 					var tempValues = new System.Collections.Generic.List<System.Object>();
 					{
 						var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -663,7 +663,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				if (node.NotificationsEmailAddressConfirmation.ShouldValidateNodeRule("equalsEmails") && node.NotificationsEmailAddressConfirmation.HasValue && node.NotificationsEmailAddress.HasValue && !Equals(node.NotificationsEmailAddressConfirmation.Value, node.NotificationsEmailAddress.Value))
 				{
 					isValid = false;
-					var result = new StringValueWrapper ("Notification Email and Notification Email Validation don't match.");
+					IValueWrapper<string> result = new StringValueWrapper ("Notification Email and Notification Email Validation don't match.");
 					var tempValues = new System.Collections.Generic.List<System.Object>();
 					{
 						var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -678,7 +678,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.BelongsToEthnicGroup.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Belongs to ethnic group is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Belongs to ethnic group is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -690,7 +690,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.SpecialConditions.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Special conditions is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Special conditions is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -706,7 +706,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				if (node.HasDisabilities.ShouldValidateNodeRule("requiredHasDisabilities")  && !node.HasDisabilities.HasValue)
 				{
 					isValid = false;
-					var result = new StringValueWrapper ("HasDisabilities is mandatory.");
+					IValueWrapper<string> result = new StringValueWrapper ("HasDisabilities is mandatory.");
 					var tempValues = new System.Collections.Generic.List<System.Object>();
 					{
 						var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -747,7 +747,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 														// Reported as ClientValidation on the
 														// HasDisabilities node, not on the individual
 														// categories.
-														var result = new StringValueWrapper ("Please select 'Yes' in at least one of the fields after “Do you have any incapacities?”.");
+														IValueWrapper<string> result = new StringValueWrapper ("Please select 'Yes' in at least one of the fields after “Do you have any incapacities?”.");
 														var tempValues = new System.Collections.Generic.List<System.Object>();
 														{
 															var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -775,7 +775,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.Disabilities.Value.Auditory.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Has Auditory disability is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Has Auditory disability is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -791,7 +791,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				isValid = false;
 				// The text says "Physical Name" while the other categories say "disability"; the
 				// translation key is what identifies the rule.
-				var result = new StringValueWrapper ("Has Physical Name is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Has Physical Name is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -805,7 +805,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.Disabilities.Value.Intellectual.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Has Intellectual disability is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Has Intellectual disability is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -819,7 +819,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.Disabilities.Value.Multiple.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Has Multiple disability is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Has Multiple disability is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -833,7 +833,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.Disabilities.Value.Psychosocial.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Has Psychosocial disability is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Has Psychosocial disability is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -847,7 +847,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.Disabilities.Value.Deafblindness.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Has Deafblindness disability is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Has Deafblindness disability is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }
@@ -861,7 +861,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				&& !node.Disabilities.Value.Visual.HasValue)
 			{
 				isValid = false;
-				var result = new StringValueWrapper ("Has Visual disability is mandatory.");
+				IValueWrapper<string> result = new StringValueWrapper ("Has Visual disability is mandatory.");
 				var tempValues = new System.Collections.Generic.List<System.Object>();
 				{
 					var stringFormatResult = result as StringFormatValueWrapper; if(!ReferenceEquals(stringFormatResult, null)) { stringFormatResult.Values.ForEach(v => tempValues.Add(new { Name = string.Empty, Value= (System.String)v.Value })); }

@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Fenlalio.CommonLibrary.Common.DataContracts.Attributes;
     using AlneDex.Mvc.Community.Common.Models;
 
     /// <summary>

@@ -6,9 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.ReferenceData.Container.SDK;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.ReferenceData.RDLib;
 using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated

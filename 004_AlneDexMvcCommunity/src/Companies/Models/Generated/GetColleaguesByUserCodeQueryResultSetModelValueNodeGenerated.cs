@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation.ValueNodes;
-using Fenlalio.Translator.Repo;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {

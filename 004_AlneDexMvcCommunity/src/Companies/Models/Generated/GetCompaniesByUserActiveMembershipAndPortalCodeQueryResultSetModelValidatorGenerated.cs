@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation.ValueNodes;
-using Fenlalio.Translator.Repo;
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 

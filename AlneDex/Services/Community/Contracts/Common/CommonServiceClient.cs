@@ -333,5 +333,77 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.CUDContact", request);
             }
         }
+
+        public CUDErrorMessageResponseMessage CUDErrorMessage(CUDErrorMessageRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CUDErrorMessage", request);
+                return Channel.Service.CUDErrorMessage(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CUDErrorMessage", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CUDErrorMessage", request);
+            }
+        }
+
+        public CUDCustomSettingResponseMessage CUDCustomSetting(CUDCustomSettingRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CUDCustomSetting", request);
+                return Channel.Service.CUDCustomSetting(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CUDCustomSetting", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CUDCustomSetting", request);
+            }
+        }
+
+        public CUDExternalIntegrationIdentifierResponseMessage CUDExternalIntegrationIdentifier(CUDExternalIntegrationIdentifierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CUDExternalIntegrationIdentifier", request);
+                return Channel.Service.CUDExternalIntegrationIdentifier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CUDExternalIntegrationIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CUDExternalIntegrationIdentifier", request);
+            }
+        }
+
+        public CustomSettingGetByIdResponseMessage CustomSettingGetById(CustomSettingGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CustomSettingGetById", request);
+                return Channel.Service.CustomSettingGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CustomSettingGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CustomSettingGetById", request);
+            }
+        }
     }
 }

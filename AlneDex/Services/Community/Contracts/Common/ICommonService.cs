@@ -64,5 +64,17 @@ namespace AlneDex.Services.Community.Contracts.Common
 
         [OperationContract]
         CUDContactResponseMessage CUDContact(CUDContactRequestMessage request);
+
+        [OperationContract]
+        CUDErrorMessageResponseMessage CUDErrorMessage(CUDErrorMessageRequestMessage request);
+
+        [OperationContract]
+        CUDCustomSettingResponseMessage CUDCustomSetting(CUDCustomSettingRequestMessage request);
+
+        [OperationContract]
+        CUDExternalIntegrationIdentifierResponseMessage CUDExternalIntegrationIdentifier(CUDExternalIntegrationIdentifierRequestMessage request);
+
+        [OperationContract]
+        CustomSettingGetByIdResponseMessage CustomSettingGetById(CustomSettingGetByIdRequestMessage request);
     }
 }

@@ -19,9 +19,21 @@ namespace AlneDex.Services.Community.Contracts.Common
         public string ZipCode { get; set; }
 
         [DataMember]
-        public int StartIdx { get; set; }
+        public long? StartIdx { get; set; }
 
         [DataMember]
-        public int EndIdx { get; set; }
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string LocationCode { get; set; }
+
+        [DataMember]
+        public SearchLocationsOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public bool? GetAuditFields { get; set; }
     }
 }

@@ -19,5 +19,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [MessageBodyMember]
         public CustomListDataContract<long> EntitiesToDelete { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CompanyTypeCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CompanyTypeUpdateDataContract> EntitiesToUpdate { get; set; }
     }
 }

@@ -9,5 +9,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [MessageContract]
     public class CUDCompanyTypeResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<CompanyTypeDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CompanyTypeDataContract> UpdatedEntities { get; set; }
     }
 }

@@ -568,5 +568,311 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.GetCompanyByCode", request);
             }
         }
+
+        public CUDCompanyResponseMessage CUDCompany(CUDCompanyRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompany", request);
+                return Channel.Service.CUDCompany(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompany", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompany", request);
+            }
+        }
+
+        public CompanyGetByIdResponseMessage CompanyGetById(CompanyGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyGetById", request);
+                return Channel.Service.CompanyGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyGetById", request);
+            }
+        }
+
+        public CUDCompanyAttributeResponseMessage CUDCompanyAttribute(CUDCompanyAttributeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyAttribute", request);
+                return Channel.Service.CUDCompanyAttribute(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyAttribute", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyAttribute", request);
+            }
+        }
+
+        public CompanyAttributeGetByIdResponseMessage CompanyAttributeGetById(CompanyAttributeGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyAttributeGetById", request);
+                return Channel.Service.CompanyAttributeGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyAttributeGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyAttributeGetById", request);
+            }
+        }
+
+        public CUDCompanyRegistrationConfirmationResponseMessage CUDCompanyRegistrationConfirmation(CUDCompanyRegistrationConfirmationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyRegistrationConfirmation", request);
+                return Channel.Service.CUDCompanyRegistrationConfirmation(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyRegistrationConfirmation", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyRegistrationConfirmation", request);
+            }
+        }
+
+        public CompanyRegistrationConfirmationGetByIdResponseMessage CompanyRegistrationConfirmationGetById(CompanyRegistrationConfirmationGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyRegistrationConfirmationGetById", request);
+                return Channel.Service.CompanyRegistrationConfirmationGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyRegistrationConfirmationGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyRegistrationConfirmationGetById", request);
+            }
+        }
+
+        public CUDCompanyTypeCountryResponseMessage CUDCompanyTypeCountry(CUDCompanyTypeCountryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyTypeCountry", request);
+                return Channel.Service.CUDCompanyTypeCountry(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyTypeCountry", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyTypeCountry", request);
+            }
+        }
+
+        public CompanyTypeCountryGetByIdResponseMessage CompanyTypeCountryGetById(CompanyTypeCountryGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeCountryGetById", request);
+                return Channel.Service.CompanyTypeCountryGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeCountryGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeCountryGetById", request);
+            }
+        }
+
+        public CUDCompanyTypeScopeResponseMessage CUDCompanyTypeScope(CUDCompanyTypeScopeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyTypeScope", request);
+                return Channel.Service.CUDCompanyTypeScope(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyTypeScope", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyTypeScope", request);
+            }
+        }
+
+        public CompanyTypeScopeGetByIdResponseMessage CompanyTypeScopeGetById(CompanyTypeScopeGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeScopeGetById", request);
+                return Channel.Service.CompanyTypeScopeGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeScopeGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeScopeGetById", request);
+            }
+        }
+
+        public CUDFenlalioConnectCompanySettingsResponseMessage CUDFenlalioConnectCompanySettings(CUDFenlalioConnectCompanySettingsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDFenlalioConnectCompanySettings", request);
+                return Channel.Service.CUDFenlalioConnectCompanySettings(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDFenlalioConnectCompanySettings", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDFenlalioConnectCompanySettings", request);
+            }
+        }
+
+        public FenlalioConnectCompanySettingsGetByIdResponseMessage FenlalioConnectCompanySettingsGetById(FenlalioConnectCompanySettingsGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.FenlalioConnectCompanySettingsGetById", request);
+                return Channel.Service.FenlalioConnectCompanySettingsGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.FenlalioConnectCompanySettingsGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.FenlalioConnectCompanySettingsGetById", request);
+            }
+        }
+
+        public CompanyTypeGetByIdResponseMessage CompanyTypeGetById(CompanyTypeGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyTypeGetById", request);
+                return Channel.Service.CompanyTypeGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyTypeGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyTypeGetById", request);
+            }
+        }
+
+        public CUDCompanyRegistryConfigResponseMessage CUDCompanyRegistryConfig(CUDCompanyRegistryConfigRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyRegistryConfig", request);
+                return Channel.Service.CUDCompanyRegistryConfig(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyRegistryConfig", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyRegistryConfig", request);
+            }
+        }
+
+        public CUDCompanyRegistryFieldOptionResponseMessage CUDCompanyRegistryFieldOption(CUDCompanyRegistryFieldOptionRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyRegistryFieldOption", request);
+                return Channel.Service.CUDCompanyRegistryFieldOption(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyRegistryFieldOption", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyRegistryFieldOption", request);
+            }
+        }
+
+        public CompanyRegistryFieldOptionGetByIdResponseMessage CompanyRegistryFieldOptionGetById(CompanyRegistryFieldOptionGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyRegistryFieldOptionGetById", request);
+                return Channel.Service.CompanyRegistryFieldOptionGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyRegistryFieldOptionGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyRegistryFieldOptionGetById", request);
+            }
+        }
+
+        public CUDCompanyMarketplaceConfigurationsResponseMessage CUDCompanyMarketplaceConfigurations(CUDCompanyMarketplaceConfigurationsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CUDCompanyMarketplaceConfigurations", request);
+                return Channel.Service.CUDCompanyMarketplaceConfigurations(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CUDCompanyMarketplaceConfigurations", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CUDCompanyMarketplaceConfigurations", request);
+            }
+        }
     }
 }

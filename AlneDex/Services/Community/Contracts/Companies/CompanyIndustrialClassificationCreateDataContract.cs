@@ -7,27 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
-    public class CompanyIndustrialClassificationCreateDataContract
+    public class CompanyIndustrialClassificationCreateDataContract : CompanyIndustrialClassificationDataContract
     {
-        [DataMember]
-        public Guid InternalUID { get; set; }
-
-        [DataMember]
-        public long Id { get; set; }
-
-        [DataMember]
-        public string IndClassificationCode { get; set; }
-
-        [DataMember]
-        public string IndClassificationVersion { get; set; }
-
-        [DataMember]
-        public string IndClassificationNorm { get; set; }
-
-        [DataMember]
-        public string Code { get; set; }
-
-        [DataMember]
-        public long? CompanyId { get; set; }
     }
 }

@@ -29,5 +29,32 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [DataMember]
         public long? EndIdx { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateFrom { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateTo { get; set; }
+
+        [DataMember]
+        public bool? Group { get; set; }
+
+        [DataMember]
+        public string IBAN { get; set; }
+
+        [DataMember]
+        public StringListDataRecord InAdminModeFilterCompanyCodes { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string NameVAT { get; set; }
+
+        [DataMember]
+        public CompanySearchQueryOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public string VAT { get; set; }
     }
 }

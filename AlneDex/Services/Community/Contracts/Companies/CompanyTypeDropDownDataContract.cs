@@ -8,5 +8,16 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
     public class CompanyTypeDropDownDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> Name { get; set; }
     }
 }

@@ -8,11 +8,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
-    public class CompanyTypeProfileCreateDataContract
+    public class CompanyTypeProfileCreateDataContract : EntityDataContract
     {
-        [DataMember]
-        public Guid InternalUID { get; set; }
-
         [DataMember]
         public string Reference { get; set; }
 

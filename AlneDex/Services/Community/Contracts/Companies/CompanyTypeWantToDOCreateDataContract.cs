@@ -8,11 +8,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
-    public class CompanyTypeWantToDOCreateDataContract
+    public class CompanyTypeWantToDOCreateDataContract : EntityDataContract
     {
-        [DataMember]
-        public Guid InternalUID { get; set; }
-
         [DataMember]
         public WantToDODataContract? WantToDO { get; set; }
 

@@ -12,9 +12,15 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public string Words2Search { get; set; }
 
         [DataMember]
-        public int? StartIdx { get; set; }
+        public long? StartIdx { get; set; }
 
         [DataMember]
-        public int? EndIdx { get; set; }
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public CompanyVATSearchQueryOrderParamDataContract? OrderParam { get; set; }
     }
 }

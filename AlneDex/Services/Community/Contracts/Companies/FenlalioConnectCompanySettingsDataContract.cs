@@ -3,11 +3,47 @@ namespace AlneDex.Services.Community.Contracts.Companies
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The fenlalio connect company settings on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class FenlalioConnectCompanySettingsDataContract
+    public class FenlalioConnectCompanySettingsDataContract : EntityDataContract
     {
+        [DataMember]
+        public bool BlockActionsAfterValidationErrors { get; set; }
+
+        [DataMember]
+        public long? CompanyFenlalioConnectSettingsId { get; set; }
+
+        [DataMember]
+        public bool DisableQuantityEditing { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public bool RefuseContractIfDeliveryDateIsInThePast { get; set; }
+
+        [DataMember]
+        public bool ShowSuppliersGlobalEvaluation { get; set; }
+
+        [DataMember]
+        public bool ValidateAlternativeItemsQuantity { get; set; }
+
+        [DataMember]
+        public bool ValidateAwardedQuantity { get; set; }
+
+        [DataMember]
+        public bool ValidateIfDeliveryDateIsInFuture { get; set; }
+
+        [DataMember]
+        public bool ValidateInternalCode { get; set; }
+
+        [DataMember]
+        public bool ValidateMatchBetweenInternalCodeAndMeasurementUnit { get; set; }
+
+        [DataMember]
+        public bool ValidateMeasurementUnit { get; set; }
     }
 }

@@ -9,5 +9,34 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract]
     public class FenlalioConnectCompanySettingsMapInfoDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public bool BlockActionsAfterValidationErrors { get; set; }
+
+        [DataMember]
+        public bool DisableQuantityEditing { get; set; }
+
+        [DataMember]
+        public bool ShowSuppliersGlobalEvaluation { get; set; }
+
+        [DataMember]
+        public bool ValidateAlternativeItemsQuantity { get; set; }
+
+        [DataMember]
+        public bool ValidateAwardedQuantity { get; set; }
+
+        [DataMember]
+        public bool ValidateInternalCode { get; set; }
+
+        [DataMember]
+        public bool ValidateMatchBetweenInternalCodeAndMeasurementUnit { get; set; }
+
+        [DataMember]
+        public bool ValidateMeasurementUnit { get; set; }
     }
 }

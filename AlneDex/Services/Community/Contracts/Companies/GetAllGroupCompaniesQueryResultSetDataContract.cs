@@ -9,5 +9,16 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract]
     public class GetAllGroupCompaniesQueryResultSetDataContract
     {
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

@@ -20,5 +20,17 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [DataMember]
         public string MainMarketCode { get; set; }
+
+        [DataMember]
+        public string CountryOriginCode { get; set; }
+
+        [DataMember]
+        public string CountryTenderCode { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string TimeZoneRefDataCode { get; set; }
     }
 }

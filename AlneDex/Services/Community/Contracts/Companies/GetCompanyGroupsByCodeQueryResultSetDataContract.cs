@@ -9,5 +9,25 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract]
     public class GetCompanyGroupsByCodeQueryResultSetDataContract
     {
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public long? CompanyId { get; set; }
+
+        [DataMember]
+        public string IBAN { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public DateTime? RegistrationDate { get; set; }
+
+        [DataMember]
+        public string VAT { get; set; }
     }
 }

@@ -104,5 +104,56 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         GetCompanyByCodeResponseMessage GetCompanyByCode(GetCompanyByCodeRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyResponseMessage CUDCompany(CUDCompanyRequestMessage request);
+
+        [OperationContract]
+        CompanyGetByIdResponseMessage CompanyGetById(CompanyGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyAttributeResponseMessage CUDCompanyAttribute(CUDCompanyAttributeRequestMessage request);
+
+        [OperationContract]
+        CompanyAttributeGetByIdResponseMessage CompanyAttributeGetById(CompanyAttributeGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyRegistrationConfirmationResponseMessage CUDCompanyRegistrationConfirmation(CUDCompanyRegistrationConfirmationRequestMessage request);
+
+        [OperationContract]
+        CompanyRegistrationConfirmationGetByIdResponseMessage CompanyRegistrationConfirmationGetById(CompanyRegistrationConfirmationGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyTypeCountryResponseMessage CUDCompanyTypeCountry(CUDCompanyTypeCountryRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeCountryGetByIdResponseMessage CompanyTypeCountryGetById(CompanyTypeCountryGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyTypeScopeResponseMessage CUDCompanyTypeScope(CUDCompanyTypeScopeRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeScopeGetByIdResponseMessage CompanyTypeScopeGetById(CompanyTypeScopeGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDFenlalioConnectCompanySettingsResponseMessage CUDFenlalioConnectCompanySettings(CUDFenlalioConnectCompanySettingsRequestMessage request);
+
+        [OperationContract]
+        FenlalioConnectCompanySettingsGetByIdResponseMessage FenlalioConnectCompanySettingsGetById(FenlalioConnectCompanySettingsGetByIdRequestMessage request);
+
+        [OperationContract]
+        CompanyTypeGetByIdResponseMessage CompanyTypeGetById(CompanyTypeGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyRegistryConfigResponseMessage CUDCompanyRegistryConfig(CUDCompanyRegistryConfigRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyRegistryFieldOptionResponseMessage CUDCompanyRegistryFieldOption(CUDCompanyRegistryFieldOptionRequestMessage request);
+
+        [OperationContract]
+        CompanyRegistryFieldOptionGetByIdResponseMessage CompanyRegistryFieldOptionGetById(CompanyRegistryFieldOptionGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyMarketplaceConfigurationsResponseMessage CUDCompanyMarketplaceConfigurations(CUDCompanyMarketplaceConfigurationsRequestMessage request);
     }
 }

@@ -3,10 +3,17 @@ namespace AlneDex.Services.Community.Contracts.Companies
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
-    public class MainSubjectOfActivityDataContract
+    public class MainSubjectOfActivityDataContract : EntityDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public MainSubjectOfActivityValuesDataContract? Value { get; set; }
+
     }
 }

@@ -8,5 +8,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
     public class TypeOfDocumentItemDataContract
     {
+        [DataMember]
+        public string ExternalID { get; set; }
     }
 }

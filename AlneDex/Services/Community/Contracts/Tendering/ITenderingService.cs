@@ -124,5 +124,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request);
+
+        [OperationContract]
+        CUDAuctionDescriptionUserAttributeResponseMessage CUDAuctionDescriptionUserAttribute(CUDAuctionDescriptionUserAttributeRequestMessage request);
+
+        [OperationContract]
+        AuctionDescriptionUserAttributeGetByIdResponseMessage AuctionDescriptionUserAttributeGetById(AuctionDescriptionUserAttributeGetByIdRequestMessage request);
     }
 }

@@ -708,5 +708,41 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitOpportunitiesWidgetModel", request);
             }
         }
+
+        public CUDAuctionDescriptionUserAttributeResponseMessage CUDAuctionDescriptionUserAttribute(CUDAuctionDescriptionUserAttributeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAuctionDescriptionUserAttribute", request);
+                return Channel.Service.CUDAuctionDescriptionUserAttribute(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAuctionDescriptionUserAttribute", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAuctionDescriptionUserAttribute", request);
+            }
+        }
+
+        public AuctionDescriptionUserAttributeGetByIdResponseMessage AuctionDescriptionUserAttributeGetById(AuctionDescriptionUserAttributeGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.AuctionDescriptionUserAttributeGetById", request);
+                return Channel.Service.AuctionDescriptionUserAttributeGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.AuctionDescriptionUserAttributeGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.AuctionDescriptionUserAttributeGetById", request);
+            }
+        }
     }
 }

@@ -1,7 +1,11 @@
 // Stand-in for the maker's framework: attaches validation messages to the nodes of a model tree.
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 {
+    using System;
     using System.Collections.Generic;
+    using System.Linq;
+    using System.Text.RegularExpressions;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     public static class ValidationHelper
@@ -44,6 +48,73 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         public static void AddValidationErrorMessage(INode node, string message)
         {
             AddValidationErrorMessage(node, ValidationMessagesTypeEnum.Error, message);
+        }
+
+        // A list with nothing in it, or none at all (the validators' messages).
+        public static bool IsNullOrEmpty<T>(this IEnumerable<T> values)
+        {
+            return values == null || !values.Any();
+        }
+
+        // An IBAN: a country code, two check digits and up to 30 letters and digits (spaces ignored), whose ISO 13616 remainder
+        // (mod 97 of the digits with the first four characters moved to the end, letters as 10 to 35) is 1.
+        public static List<string> ValidateIBAN(string iban)
+        {
+            var messages = new List<string>();
+            string value = (iban ?? string.Empty).Replace(" ", string.Empty).ToUpperInvariant();
+            if (!Regex.IsMatch(value, "^[A-Z]{2}[0-9]{2}[A-Z0-9]{11,30}$"))
+            {
+                messages.Add("The IBAN is not valid.");
+                return messages;
+            }
+            int remainder = 0;
+            foreach (char c in value.Substring(4) + value.Substring(0, 4))
+            {
+                int digit = char.IsDigit(c) ? c - '0' : c - 'A' + 10;
+                remainder = (digit > 9 ? remainder * 100 + digit : remainder * 10 + digit) % 97;
+            }
+            if (remainder != 1)
+                messages.Add("The IBAN is not valid.");
+            return messages;
+        }
+
+        // A company's fiscal id in its country: a Portuguese one (PT) has nine digits, the last a mod 11 check digit of the others;
+        // other countries' ids are not checked here. The company's code and commercial name only identify the company checked.
+        public static List<string> ValidateFiscalIDAndCommercialName(string fiscalId, string countryCode, string companyCode, string commercialName, bool validateFiscalId)
+        {
+            var messages = new List<string>();
+            if (!validateFiscalId || !string.Equals(countryCode, "PT", StringComparison.OrdinalIgnoreCase))
+                return messages;
+            string value = (fiscalId ?? string.Empty).Trim();
+            if (value.StartsWith("PT", StringComparison.OrdinalIgnoreCase))
+                value = value.Substring(2);
+            if (!Regex.IsMatch(value, "^[0-9]{9}$"))
+            {
+                messages.Add("The fiscal id is not valid.");
+                return messages;
+            }
+            int sum = 0;
+            for (int i = 0; i < 8; i++)
+                sum += (value[i] - '0') * (9 - i);
+            int check = 11 - sum % 11;
+            if ((check >= 10 ? 0 : check) != value[8] - '0')
+                messages.Add("The fiscal id is not valid.");
+            return messages;
+        }
+
+        // A company's permanent certificate code in its country: a Portuguese one (PT) is three groups of four digits
+        // (dddd-dddd-dddd); the message when it is not, none when it is or the country has no such rule.
+        public static StringValueWrapper ValidatePCI(string countryCode, string code)
+        {
+            if (!string.Equals(countryCode, "PT", StringComparison.OrdinalIgnoreCase))
+                return null;
+            return Regex.IsMatch((code ?? string.Empty).Trim(), "^[0-9]{4}-[0-9]{4}-[0-9]{4}$") ? null : new StringValueWrapper("The permanent certificate code is not valid.");
+        }
+
+        // The permanent certificate code of a company's registration in the social security register, checked as the PCI is.
+        public static StringValueWrapper ValidateSGRPCI(string countryCode, string code)
+        {
+            return ValidatePCI(countryCode, code);
         }
     }
 }

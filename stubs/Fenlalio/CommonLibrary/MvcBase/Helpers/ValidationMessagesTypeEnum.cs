@@ -43,6 +43,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         RequiredPropery,
         InvalidFilePath,
         InvalidEmail,
-        InvalidURLAddress
+        InvalidURLAddress,
+        // A field's own format checked on the page (a web address), a value compared with another (an e-mail and its confirmation), a
+        // check of one account's own (a bank account), and a plain error message (the company and registry configuration models' rules).
+        ClientValidation,
+        CompareValidation,
+        AccountSpecificValidation,
+        ErrorMessage
     }
 }

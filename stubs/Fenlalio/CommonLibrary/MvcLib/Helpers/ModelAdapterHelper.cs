@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 
     public static class ModelAdapterHelper
     {
-        public static void FillModelAudit(MVCEntityModelBase model, EntityDataContract dc)
+        public static void FillModelAudit(this MVCEntityModelBase model, EntityDataContract dc)
         {
             if (model == null || dc == null)
                 return;

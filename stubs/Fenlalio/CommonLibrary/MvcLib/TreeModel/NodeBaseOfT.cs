@@ -70,6 +70,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             childNodes.Add(node);
         }
 
+        // A child given as one of its bases (some adapters cast the node up before adding it): added as the list's own node type.
+        public void AddChildNode(INode node)
+        {
+            AddChildNode((T)node);
+        }
+
         public virtual void RemoveChildNode(T node)
         {
             if (childNodes.Remove(node) && node != null)

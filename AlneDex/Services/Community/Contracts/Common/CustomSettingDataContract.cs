@@ -1,0 +1,27 @@
+// Stand-in for the product's own code: the data contract CustomSettingDataContract of the Community common service, which no part ships (the members the models adapter names).
+namespace AlneDex.Services.Community.Contracts.Common
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Common")]
+    public class CustomSettingDataContract : EntityDataContract
+    {
+        [DataMember]
+        public long? ContractNoticeCustomSettingsId { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public CustomSettingPropertyDataContract Property { get; set; }
+
+        [DataMember]
+        public CustomSettingTypeDataContract Type { get; set; }
+
+        [DataMember]
+        public string Value { get; set; }
+    }
+}

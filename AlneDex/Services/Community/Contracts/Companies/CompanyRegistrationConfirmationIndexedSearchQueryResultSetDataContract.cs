@@ -1,0 +1,32 @@
+// Stand-in for the product's own code: the data contract CompanyRegistrationConfirmationIndexedSearchQueryResultSetDataContract of the Community companies service, which no part ships (the members the models adapter names).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public class CompanyRegistrationConfirmationIndexedSearchQueryResultSetDataContract
+    {
+        [DataMember]
+        public DateTime CreateDate { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract State { get; set; }
+
+        [DataMember]
+        public DateTime? VersionDate { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the data contract CompanyRegistryFieldDocDataContract of the Community companies service, which no part ships (its members stand in its generated base).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public class CompanyRegistryFieldDocDataContract : CompanyRegistryFieldDocDataContractGenerated
+    {
+    }
+}

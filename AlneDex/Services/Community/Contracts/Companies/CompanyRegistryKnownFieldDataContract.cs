@@ -1,0 +1,39 @@
+// Stand-in for the product's own code: the values CompanyRegistryKnownFieldDataContract, which no part ships (the values the callers name).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public enum CompanyRegistryKnownFieldDataContract
+    {
+        [EnumMember]
+        CompanyName,
+
+        [EnumMember]
+        EmblazonCode,
+
+        [EnumMember]
+        Address,
+
+        [EnumMember]
+        City,
+
+        [EnumMember]
+        Country,
+
+        [EnumMember]
+        ShortName,
+
+        [EnumMember]
+        FullName,
+
+        [EnumMember]
+        Phone,
+
+        [EnumMember]
+        Email,
+
+        [EnumMember]
+        LegalPerson
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the data contract CompanyTypeCountryCreateDataContract of the Community companies service, which no part ships (the members the models adapter names).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public class CompanyTypeCountryCreateDataContract : EntityDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string TypeCountryCode { get; set; }
+
+        [DataMember]
+        public string TypeCountryNorm { get; set; }
+
+        [DataMember]
+        public string TypeCountryVersion { get; set; }
+    }
+}

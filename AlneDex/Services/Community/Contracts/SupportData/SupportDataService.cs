@@ -1,0 +1,20 @@
+// Stand-in for the product's own code: the callers' way into the Community support data service (its reference lists), which no
+// part ships; only the reads its callers name.
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using Fenlalio.CommonLibrary.SOA;
+
+    public static class SupportDataService
+    {
+        /// <summary>The type of document with the given id, read for the caller; none when the service knows no such type.</summary>
+        public static TypeOfDocumentItemDataContract GetTypeOfDocumentById(IRequestCaller caller, long id)
+        {
+            var request = new GetTypeOfDocumentByIdRequestMessage(caller) { Id = id };
+            using (var client = new SupportDataServiceClient())
+            {
+                GetTypeOfDocumentByIdResponseMessage response = client.GetTypeOfDocumentById(request);
+                return response == null ? null : response.QueryResult;
+            }
+        }
+    }
+}

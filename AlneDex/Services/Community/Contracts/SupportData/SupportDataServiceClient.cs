@@ -1,0 +1,31 @@
+// Stand-in for the product's own code: the client of the Community support data service.
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The client of <see cref="ISupportDataService"/>; the endpoint comes from the configuration.</summary>
+    public class SupportDataServiceClient : ServiceClientBase<ISupportDataService>, ISupportDataService
+    {
+        public SupportDataServiceClient()
+        {
+        }
+
+        public GetTypeOfDocumentByIdResponseMessage GetTypeOfDocumentById(GetTypeOfDocumentByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetTypeOfDocumentById", request);
+                return Channel.Service.GetTypeOfDocumentById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetTypeOfDocumentById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetTypeOfDocumentById", request);
+            }
+        }
+    }
+}
