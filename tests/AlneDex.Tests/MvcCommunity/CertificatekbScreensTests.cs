@@ -1,11 +1,16 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System;
     using System.Net;
     using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.Certificatekb;
+    using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
 
     // Part 004's Certificatekb area in the web application: its test page (the ping of the Community Certificatekb service, whose backend is the
-    // service host's plain stand-in), the EldeDex logging and the recognized certificate managements and the certificates' bulk action.
+    // service host's plain stand-in), the EldeDex logging and the recognized certificate managements, the certificates' bulk action
+    // the generic data edit of a recognized certificate with its add driver, add issuer and import dialogs, and the display
+    // of a recognized certificate.
     [TestFixture]
     public class CertificatekbScreensTests
     {
@@ -13,6 +18,11 @@ namespace AlneDex.Tests.MvcCommunity
         public void StartServiceHost()
         {
             ServiceHosting.EnsureStarted();
+        }
+
+        private static string ModelKey(string page)
+        {
+            return "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
         }
 
         [Test]
@@ -85,6 +95,106 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("RecognizedCertificate: select at least one to activate.", refused);
             StringAssert.DoesNotContain("the operation was successful", refused);
+        }
+
+        // The generic data edit opens on a new certificate with the certificate types to choose; its Next refuses the empty form with
+        // the validator's own messages and takes a filled one (the form comes back with its values and no message).
+        [Test]
+        public void TheGenericDataEditValidatesTheCertificateOnNext()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateGenericDataEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create New Recognized Certificate - Generic Data", page);
+            StringAssert.Contains("<option value=\"1\">", page);
+            string key = ModelKey(page);
+
+            string refused = WebApplication.Post("Certificatekb/RecognizedCertificateGenericDataEdit/Next", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Reference", refused);
+            StringAssert.Contains("Fix this node.SignDocuments", refused);
+
+            string form = key + "&txtReference=RC-7&txtName=Acme+Root&selCertificateType=1";
+            foreach (string radio in new[] { "RegisterUser", "RegisterCompany", "AuthenticateUser", "SignDocuments", "SignDocumentsWithRepresentation", "DataEncryption" })
+                form += "&rdbg" + radio + "=true";
+            foreach (string check in new[] { "SecureEmail", "ClientAuthentication", "ServerAuthentication", "CodeSigning", "CertificateSigning", "OffLineCRLSigning", "CRLSigning", "DigitalSignature", "KeyAgreement", "NonRepudiation", "DocumentSigning", "KeyEncipherment" })
+                form += "&chk" + check + "=false";
+            string taken = WebApplication.Post("Certificatekb/RecognizedCertificateGenericDataEdit/Next", form, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), taken);
+            StringAssert.DoesNotContain("Fix this node", taken);
+            StringAssert.Contains("value=\"RC-7\"", taken);
+        }
+
+        // The add driver dialog opens on the generic data edit's model with the operating systems to choose; its Add takes the driver
+        // typed into that model (the dialog comes back with it). Opened with no model, it closes.
+        [Test]
+        public void TheAddDriverDialogTakesTheDriverIntoTheEditsModel()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateGenericDataEdit/Create", out status));
+            string dialog = WebApplication.Get("Certificatekb/AddDriverSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("name=\"txtDriverName\"", dialog);
+            StringAssert.Contains("Windows", dialog);
+
+            string added = WebApplication.Post("Certificatekb/AddDriverSupport/Add", key + "&txtDriverName=pkcs-driver&txtDriverLocation=/usr/lib/p11.so&selDriverOS=2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            StringAssert.Contains("value=\"pkcs-driver\"", added);
+
+            Assert.That(WebApplication.Get("Certificatekb/AddDriverSupport/Index", out status), Does.Not.Contain("txtDriverName"));
+        }
+
+        // The import dialog opens on the generic data edit's model; its Import takes the data typed into that model.
+        [Test]
+        public void TheImportDialogTakesTheDataIntoTheEditsModel()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateGenericDataEdit/Create", out status));
+            string dialog = WebApplication.Get("Certificatekb/ImportCertificateDataSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("Import Certificate Data", dialog);
+
+            string imported = WebApplication.Post("Certificatekb/ImportCertificateDataSupport/Import", key + "&txtImportData=MIIBkTCB", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), imported);
+            StringAssert.Contains("value=\"MIIBkTCB\"", imported);
+        }
+
+        // The add issuer dialog opens on the generic data edit's model with its issuer box and certificate file box; its Add takes the
+        // issuer typed into that model.
+        [Test]
+        public void TheAddIssuerDialogTakesTheIssuerIntoTheEditsModel()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateGenericDataEdit/Create", out status));
+            string dialog = WebApplication.Get("Certificatekb/AddIssuerSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("<input type=\"file\" name=\"flIssuerCertificateValue\"", dialog);
+
+            string added = WebApplication.Post("Certificatekb/AddIssuerSupport/Add", key + "&txtIssuer=CN%3DAcme+Root+CA", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            StringAssert.Contains("value=\"CN=Acme Root CA\"", added);
+        }
+
+        // The display shows a certificate that the Certificatekb backend stand-in holds; its Delete removes it there and goes back to
+        // the management.
+        [Test]
+        public void TheDisplayShowsACertificateAndDeletesIt()
+        {
+            long id;
+            var certificate = new RecognizedCertificateCreateDataContract { InternalUID = Guid.NewGuid(), Reference = "RC-9", Name = "Acme Qualified Root", CertificateType = CertificateTypeDataContract.CA, OCSPLocation = "http://ocsp.acme.test" };
+            using (var client = new CertificatekbServiceClient())
+                id = client.CUDRecognizedCertificate(new CUDRecognizedCertificateRequestMessage { EntitiesToCreate = new CustomListDataContract<RecognizedCertificateCreateDataContract>(new[] { certificate }) }).CreatedEntities.Items[0].Id;
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateDisplay/Index?Id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Acme Qualified Root", page);
+            StringAssert.Contains("http://ocsp.acme.test", page);
+
+            string deleted = WebApplication.Post("Certificatekb/RecognizedCertificateDisplay/Delete", ModelKey(page), out status);
+            Assert.That(deleted, Does.Contain("RecognizedCertificateManagement"));
+            WebApplication.Get("Certificatekb/RecognizedCertificateDisplay/Index?Id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
         }
     }
 }

@@ -11,9 +11,13 @@ namespace AlneDex.Services.Community.Contracts.Companies
     public class CompanyDataContract : EntityDataContract
     {
         [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
         public string Name { get; set; }
 
         [DataMember]
+<<<<<<< HEAD
         public MembershipOptionDataContract MembershipOption { get; set; }
 
         [DataMember]
@@ -434,6 +438,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public string TimeZoneRefDataCode { get; set; }
 
         [DataMember]
+=======
+>>>>>>> main
         public string Code { get; set; }
     }
 }

@@ -125,10 +125,30 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [OperationContract()]
         InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request);
 
+<<<<<<< HEAD
         [OperationContract]
         CUDAuctionDescriptionUserAttributeResponseMessage CUDAuctionDescriptionUserAttribute(CUDAuctionDescriptionUserAttributeRequestMessage request);
 
         [OperationContract]
         AuctionDescriptionUserAttributeGetByIdResponseMessage AuctionDescriptionUserAttributeGetById(AuctionDescriptionUserAttributeGetByIdRequestMessage request);
+=======
+        [OperationContract()]
+        OpportunitiesWidgetIndexedSearchResponseMessage OpportunitiesWidgetIndexedSearch(OpportunitiesWidgetIndexedSearchRequestMessage request);
+
+        [OperationContract()]
+        InitOpportunitiesWidgetManagementModelResponseMessage InitOpportunitiesWidgetManagementModel(InitOpportunitiesWidgetManagementModelRequestMessage request);
+
+        [OperationContract()]
+        CUDPPCatalogResponseMessage CUDPPCatalog(CUDPPCatalogRequestMessage request);
+
+        [OperationContract()]
+        PPCatalogGetByIdResponseMessage PPCatalogGetById(PPCatalogGetByIdRequestMessage request);
+
+        [OperationContract()]
+        InitOpportunitiesWidgetManagementBulkActionModelResponseMessage InitOpportunitiesWidgetManagementBulkActionModel(InitOpportunitiesWidgetManagementBulkActionModelRequestMessage request);
+
+        [OperationContract()]
+        CUDOpportunitiesWidgetConfigResponseMessage CUDOpportunitiesWidgetConfig(CUDOpportunitiesWidgetConfigRequestMessage request);
+>>>>>>> main
     }
 }

@@ -184,6 +184,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // ... and with no default text given, none.
         public string GetScreenLabelSentenceValue(string screenCode) => null;
 
+        // The text of a tool bar's folder from its name and label (the tool bar's TranslatedTextFunction): its label, else its name.
+        public IValueWrapper<string> TranslatedName<TEnum>(string folderName, string folderLabel) where TEnum : struct
+            => new StringValueWrapper(folderLabel ?? folderName);
+
         // A multilingual resource's text in the request's culture; the translator holds none, so the resource's key (its text).
         public string GetMultilingualResourceInCurrentCulture(string resourceKey) => Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(resourceKey) ?? resourceKey;
 
@@ -419,9 +423,38 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // Lets the configuration of the services' actions adjust an element (hide, disable ...);
-        // with no configuration service, the element stays as built.
-        protected void GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
+        // with no configuration service, the element stays as built. Answers the action codes.
+        protected string[] GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
         {
+            return actionCodes;
+        }
+
+        // The access configuration of an element by the actions it opens (the form another version of the generator calls after the
+        // service action configuration): with no configuration service, the element stays as built.
+        protected void GetAccessConfiguration(string[] actionCodes, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(actionCodes, element);
+        }
+
+        // The controller of the screen's service action configurations (the area, controller and action a configured button
+        // opens); the framework's configuration service is not here, so no screen has one.
+        protected object MVCServiceActionConfigurationsController { get; set; }
+
+        // The same for a service action named by a class of its own.
+        protected void GetServiceActionConfiguration(ServiceActionConfigurationName action, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(new[] { action.ControllerName + "." + action.Name }, element);
+        }
+
+        // The forms other versions of the generator call it in (their parameter names).
+        protected List<string> GetServiceActionConfiguration(IEnumerable<string> serviceActionNames, MVCViewElement component)
+        {
+            return GetServiceActionConfiguration(serviceActionNames.ToList(), component);
+        }
+
+        protected void GetServiceActionConfiguration(IReadOnlyList<string> ServiceActions, MVCViewElement controlElement)
+        {
+            GetServiceActionConfiguration(ServiceActions.ToArray(), controlElement);
         }
 
         // The trigger of a service action, as the configuration of the services' actions leaves it for the element.
