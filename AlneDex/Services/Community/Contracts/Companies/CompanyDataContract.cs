@@ -17,7 +17,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public string Name { get; set; }
 
         [DataMember]
-<<<<<<< HEAD
         public MembershipOptionDataContract MembershipOption { get; set; }
 
         [DataMember]
@@ -390,9 +389,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public AlneDex.Services.Community.Contracts.Common.DisabilitiesDataContract Disabilities { get; set; }
 
         [DataMember]
-        public long Id { get; set; }
-
-        [DataMember]
         public string DefaultCurrencyCode { get; set; }
 
         [DataMember]
@@ -438,8 +434,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public string TimeZoneRefDataCode { get; set; }
 
         [DataMember]
-=======
->>>>>>> main
         public string Code { get; set; }
     }
 }

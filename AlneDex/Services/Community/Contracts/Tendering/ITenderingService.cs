@@ -125,13 +125,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [OperationContract()]
         InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request);
 
-<<<<<<< HEAD
         [OperationContract]
         CUDAuctionDescriptionUserAttributeResponseMessage CUDAuctionDescriptionUserAttribute(CUDAuctionDescriptionUserAttributeRequestMessage request);
 
         [OperationContract]
         AuctionDescriptionUserAttributeGetByIdResponseMessage AuctionDescriptionUserAttributeGetById(AuctionDescriptionUserAttributeGetByIdRequestMessage request);
-=======
+
         [OperationContract()]
         OpportunitiesWidgetIndexedSearchResponseMessage OpportunitiesWidgetIndexedSearch(OpportunitiesWidgetIndexedSearchRequestMessage request);
 
@@ -149,6 +148,5 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         CUDOpportunitiesWidgetConfigResponseMessage CUDOpportunitiesWidgetConfig(CUDOpportunitiesWidgetConfigRequestMessage request);
->>>>>>> main
     }
 }
