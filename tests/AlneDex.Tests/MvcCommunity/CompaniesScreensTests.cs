@@ -159,6 +159,20 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        [Test]
+        public void TheCompanySearchDialogSearchesAndShowsNoCompanyFromTheEmptyBackend()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanySearchView/Single?businessCardType=standard", out status);
+            Assert.That(page, Does.Contain("grdSingleSelectResults_thSSRSelectCol"));
+
+            string grid = WebApplication.Get("Companies/CompanySearchView/Search?__ModelKey=" + ModelKeyOf(page) + "&inputText=Acme", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            Assert.That(grid, Does.Contain("grdSingleSelectResults_thBusinessCardSSRNameCol"));
+            Assert.That(grid, Does.Not.Contain("lnkSelectItemP3Gen_0"));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;

@@ -17,7 +17,6 @@ using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Development;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Reporting;
 
@@ -25,11 +24,8 @@ using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Tips;
-using Fenlalio.CommonLibrary.MvcLib.ModalBackground;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.PortalBus;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
@@ -462,7 +458,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 MVCViewGridRowCreator<CompanySearchQueryQueryResultSetModelValueNode> fxRows = null;
                 // Called once per result row. The row index makes the element ids unique per row,
                 // for example "lnkSelectItemP3Gen_0" and "lnkSelectItemP3Gen_1".
-                fxRows = delegate(int rowIdxSingleSelectResults, CompanySearchQueryQueryResultSetModelValueNode item)
+                fxRows = new MVCViewGridRowCreator<CompanySearchQueryQueryResultSetModelValueNode>(delegate(int rowIdxSingleSelectResults, CompanySearchQueryQueryResultSetModelValueNode item)
                 {
                     // Rows share the grid's visibility wrapper, so hiding the grid hides every row
                     // with it.
@@ -486,7 +482,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     var selectItemP3Gen = InitializeSelectItemP3GenElement(tdSSRSelectColSSRNameColP2Gen, item, rowIdxSingleSelectResults);
                     tdSSRSelectColSSRNameColP2Gen.Elements.Add(selectItemP3Gen);
                     return rwSSRP3Gen;
-                };
+                });
 
                 MVCViewGridRowCreator<CompanySearchQueryQueryResultSetModelValueNode> rowCreator = fxRows;
                 _grdSingleSelectResults.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<CompanySearchQueryQueryResultSetModelValueNode, CompanySearchQueryQueryResultSetModel>(Model.Companies, rowCreator);
@@ -641,7 +637,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
                 _grdMultipleSelectResults.HeaderColumns.Add(tdMSRVATColP2GenHeaderColumn);
                 MVCViewGridRowCreator<CompanySearchQueryQueryResultSetModelValueNode> fxRows = null;
-                fxRows = delegate(int rowIdxMultipleSelectResults, CompanySearchQueryQueryResultSetModelValueNode item)
+                fxRows = new MVCViewGridRowCreator<CompanySearchQueryQueryResultSetModelValueNode>(delegate(int rowIdxMultipleSelectResults, CompanySearchQueryQueryResultSetModelValueNode item)
                 {
                     var rwMSRP3Gen = new MVCViewGridRow(_grdMultipleSelectResults, rowIdxMultipleSelectResults) { Controller = this, IsVisible = _grdMultipleSelectResults.IsVisible };
 
@@ -674,7 +670,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     var spnMSRVATColP2Gen = InitializeMSRVATColP2GenMSRVATElement(tdMSRVATColP2Gen, item, rowIdxMultipleSelectResults);
                     tdMSRVATColP2Gen.Elements.Add(spnMSRVATColP2Gen);
                     return rwMSRP3Gen;
-                };
+                });
 
                 MVCViewGridRowCreator<CompanySearchQueryQueryResultSetModelValueNode> rowCreator = fxRows;
                 // The row creator walks Model.Companies and calls fxRows for each child node with
@@ -1532,6 +1528,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             }
             return SingleSelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
+        protected virtual ActionResult SingleSelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
         #endregion
 
         #region SingleSelectResultsGridOrder
@@ -1565,6 +1565,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             // pages can be restored from SelectedItems.
             Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdMultipleSelectResultsSelection));
             return MultipleSelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
+        }
+        protected virtual ActionResult MultipleSelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
         }
         #endregion
 

@@ -874,5 +874,23 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.CUDCompanyMarketplaceConfigurations", request);
             }
         }
+
+        public InitCompanySearchViewModelResponseMessage InitCompanySearchViewModel(InitCompanySearchViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanySearchViewModel", request);
+                return Channel.Service.InitCompanySearchViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanySearchViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanySearchViewModel", request);
+            }
+        }
     }
 }

@@ -155,5 +155,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CUDCompanyMarketplaceConfigurationsResponseMessage CUDCompanyMarketplaceConfigurations(CUDCompanyMarketplaceConfigurationsRequestMessage request);
+
+        [OperationContract]
+        InitCompanySearchViewModelResponseMessage InitCompanySearchViewModel(InitCompanySearchViewModelRequestMessage request);
     }
 }
