@@ -2,14 +2,74 @@
 // part ships: a company's data for the events (GetCompanyEventDataByCode, which part 006's notifications read) from the
 // company references kept in the "Marketplace" database (CompanyRef.Repository): its name; the marketplace, language and main
 // market that the backend keeps of a company are not kept there and stay empty. A code no reference has answers no data.
-// The backend's other operations answer empty.
+// Company types (CUDCompanyType) are kept in memory while the host runs: a created type gets the next id, an update replaces
+// the stored type, a delete removes it; the company type display's init (InitCompanyTypeDisplayModel) answers the stored type
+// of its id (none for an id not stored). The backend's other operations answer empty.
 namespace ServiceHost
 {
+    using System.Collections.Generic;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Services.Community.Contracts.Companies;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
 
     public class CompaniesService
     {
+        private static readonly Dictionary<long, CompanyTypeDataContract> companyTypes = new Dictionary<long, CompanyTypeDataContract>();
+        private static long lastCompanyTypeId;
+
+        public CUDCompanyTypeResponseMessage CUDCompanyType(CUDCompanyTypeRequestMessage request)
+        {
+            var response = new CUDCompanyTypeResponseMessage
+            {
+                CreatedEntities = new CustomListDataContract<CompanyTypeDataContract> { Items = new CustomList<CompanyTypeDataContract>() },
+                UpdatedEntities = new CustomListDataContract<CompanyTypeDataContract> { Items = new CustomList<CompanyTypeDataContract>() },
+            };
+            lock (companyTypes)
+            {
+                if (request.EntitiesToCreate != null && request.EntitiesToCreate.Items != null)
+                    foreach (CompanyTypeCreateDataContract created in request.EntitiesToCreate.Items)
+                    {
+                        CompanyTypeDataContract stored = CopyOf(created);
+                        stored.Id = ++lastCompanyTypeId;
+                        companyTypes[stored.Id.Value] = stored;
+                        response.CreatedEntities.Items.Add(stored);
+                    }
+                if (request.EntitiesToUpdate != null && request.EntitiesToUpdate.Items != null)
+                    foreach (CompanyTypeUpdateDataContract updated in request.EntitiesToUpdate.Items)
+                        if (updated.Id.HasValue && companyTypes.ContainsKey(updated.Id.Value))
+                        {
+                            CompanyTypeDataContract stored = CopyOf(updated);
+                            stored.VersionNumber = companyTypes[updated.Id.Value].VersionNumber + 1;
+                            companyTypes[updated.Id.Value] = stored;
+                            response.UpdatedEntities.Items.Add(stored);
+                        }
+                if (request.EntitiesToDelete != null && request.EntitiesToDelete.Items != null)
+                    foreach (long id in request.EntitiesToDelete.Items)
+                        companyTypes.Remove(id);
+            }
+            return response;
+        }
+
+        public InitCompanyTypeDisplayModelResponseMessage InitCompanyTypeDisplayModel(InitCompanyTypeDisplayModelRequestMessage request)
+        {
+            CompanyTypeDataContract stored = null;
+            lock (companyTypes)
+                if (request.CompanyTypeId.HasValue)
+                    companyTypes.TryGetValue(request.CompanyTypeId.Value, out stored);
+            return new InitCompanyTypeDisplayModelResponseMessage { CompanyTypeToDisplay = stored };
+        }
+
+        // The stored form of a type: its members as a plain company type contract.
+        private static CompanyTypeDataContract CopyOf(CompanyTypeDataContract source)
+        {
+            var copy = new CompanyTypeDataContract();
+            foreach (var property in typeof(CompanyTypeDataContract).GetProperties())
+                if (property.CanWrite)
+                    property.SetValue(copy, property.GetValue(source));
+            return copy;
+        }
+
         public GetCompanyEventDataByCodeResponseMessage GetCompanyEventDataByCode(GetCompanyEventDataByCodeRequestMessage request)
         {
             CompanyRef company = CompanyRef.Repository.GetCompanyRefByCode(request.CompanyCode);

@@ -2,14 +2,18 @@ namespace AlneDex.Tests.MvcCommunity
 {
     using System.Collections.Specialized;
     using System.Net;
+    using System.ServiceModel;
     using System.Text.RegularExpressions;
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Routing;
     using AlneDex.Mvc.Community.Companies.Controllers;
     using AlneDex.Mvc.Community.Companies.Models;
+    using AlneDex.Services.Community.Contracts.Companies;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.SOA;
     using Moq;
     using NUnit.Framework;
 
@@ -171,6 +175,24 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
             Assert.That(grid, Does.Contain("grdSingleSelectResults_thBusinessCardSSRNameCol"));
             Assert.That(grid, Does.Not.Contain("lnkSelectItemP3Gen_0"));
+        }
+
+        [Test]
+        public void TheCompanyTypeDisplayShowsAStoredTypeAndAnswersErrorForAnIdNotStored()
+        {
+            var type = new CompanyTypeCreateDataContract { Reference = "CT-SUP", Name = "Suppliers", DefaultLanguage = "en" };
+            var request = new CUDCompanyTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<CompanyTypeCreateDataContract> { Items = new CustomList<CompanyTypeCreateDataContract> { type } } };
+            var factory = new ChannelFactory<ICompaniesService>(new BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Companies.ICompaniesService");
+            long id = factory.CreateChannel().CUDCompanyType(request).CreatedEntities.Items[0].Id.Value;
+            factory.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyTypeDisplay/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("CT-SUP"));
+
+            WebApplication.Get("Companies/CompanyTypeDisplay/Index?id=" + (id + 1000), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
         }
 
         private static string ModelKeyOf(string page)

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
 	using AlneDex.Mvc.Community.Companies.Controllers.Generated;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Generated.JSModelsMvcLib;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Collections;
@@ -15,7 +14,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.STS;
 	using Fenlalio.CommonLibrary.Messages;
-	using Fenlalio.CommonLibrary.ValueTypes;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.ReferenceData.Mvc.Client.Helpers;
 	using Fenlalio.ReferenceData.Mvc.Core.Models;

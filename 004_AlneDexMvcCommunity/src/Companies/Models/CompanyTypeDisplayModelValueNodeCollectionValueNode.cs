@@ -1,8 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.IO.MultiValue;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.IO.Null;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.IO.Obfuscated;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.IO.WriteConstraints;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using System;
 

@@ -12,12 +12,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.PagedModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Units;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
@@ -187,8 +185,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                    }
                 // breadcrumb_lnkAdminDashboard
                 {
-                   var element = new MVCViewLink("Community.Common.AdminDashboard.BreadCrumb") { Controller = this, Text = new StringValueWrapper("Admin Dashboard"), CssClass = "BreadCrumbLink" };
-                   _breadcrumb._list.Add(element);
+                   var dashboardElement = new MVCViewLink("Community.Common.AdminDashboard.BreadCrumb") { Controller = this, Text = new StringValueWrapper("Admin Dashboard"), CssClass = "BreadCrumbLink" };
+                   _breadcrumb._list.Add(dashboardElement);
                    // OnClick
                    {
                       MVCViewElementRedirectToActionTrigger trigger = new MVCViewElementRedirectToActionTrigger()
@@ -200,7 +198,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                          ReleaseName = "Community"
                       };
 
-                      element.OnClick.Add(trigger);
+                      dashboardElement.OnClick.Add(trigger);
                       _breadcrumb.ScreenCodes.Add("Community.Common.AdminDashboard");
                    }
                       ViewData["breadcrumbKey"] = _breadcrumb;

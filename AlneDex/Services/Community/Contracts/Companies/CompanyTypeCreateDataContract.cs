@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the data contract CompanyTypeCreateDataContract of the Community companies service, which no part ships (the members the models adapter names).
+// Stand-in for the product's own code: the data contract CompanyTypeCreateDataContract of the Community companies service, which no part ships (it carries the members of the CompanyTypeDataContract, from which it derives).
 namespace AlneDex.Services.Community.Contracts.Companies
 {
     using System;
@@ -7,48 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
-    public class CompanyTypeCreateDataContract : EntityDataContract
+    public class CompanyTypeCreateDataContract : CompanyTypeDataContract
     {
-        [DataMember]
-        public Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? ActivationState { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> AllowedCountriesIds { get; set; }
-
-        [DataMember]
-        public long? CompanyTypeProfileId { get; set; }
-
-        [DataMember]
-        public string DefaultLanguage { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> Description { get; set; }
-
-        [DataMember]
-        public bool? FillAllowedCompanies { get; set; }
-
-        [DataMember]
-        public long? Id { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> MarketsIds { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> Name { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> NotAllowedCountriesIds { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> PortalsIds { get; set; }
-
-        [DataMember]
-        public string Reference { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> ScopesIds { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> WantToDOsIds { get; set; }
     }
 }

@@ -158,5 +158,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         InitCompanySearchViewModelResponseMessage InitCompanySearchViewModel(InitCompanySearchViewModelRequestMessage request);
+
+        [OperationContract]
+        InitCompanyTypeDisplayModelResponseMessage InitCompanyTypeDisplayModel(InitCompanyTypeDisplayModelRequestMessage request);
     }
 }

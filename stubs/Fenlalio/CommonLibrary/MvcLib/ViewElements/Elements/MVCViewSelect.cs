@@ -30,6 +30,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Whether an empty option (no choice) comes first.
         public bool AddDefaultOption { get; set; }
 
+        // Several options may be chosen (the list is rendered as a multiple select).
+        public bool AllowMultiple { get; set; }
+
         // What runs when another option is chosen.
         public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
 
@@ -38,6 +41,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            if (AllowMultiple)
+                writer.AddAttribute(HtmlTextWriterAttribute.Multiple, "multiple");
             if (OnChange.Count > 0)
                 writer.AddAttribute("onchange", Triggers.MVCViewElementTrigger.Script(OnChange, this));
             base.AddAttributesToRender(writer);

@@ -131,6 +131,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ProcessWorkflowTask = FormsOfWebPage,
         // The alert group dialog's names of the help text and expression scopes.
         HELP = HelpText,
-        EXPRESSION = Expression
+        EXPRESSION = Expression,
+        // The company type display's scope of its confirmation messages.
+        System
     }
 }
