@@ -15,15 +15,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
             if (model != null)
             {
                 dc = new CompanyRegistryFieldGroupCreateDataContract();
-                dc.InternalUID = model.InternalUID;
-                if (model.Id != null && model.Id.HasValue) dc.Id = model.Id.Value.Value;
-                if (model.GroupName != null && model.GroupName.HasValue) dc.GroupName = ToContract(model.GroupName);
-                if (model.IsCurrentlyVisible != null && model.IsCurrentlyVisible.HasValue) dc.IsCurrentlyVisible = model.IsCurrentlyVisible.Value;
-                if (model.WarningMessage != null && model.WarningMessage.HasValue) dc.WarningMessage = ToContract(model.WarningMessage);
-                if (model.Position != null && model.Position.HasValue) dc.Position = model.Position.Value;
-                if (model.Fields != null) dc.Fields = TransformToCUDList(model.Fields);
-                if (model.CompanyRegistryConfigFieldGroupsId != null && model.CompanyRegistryConfigFieldGroupsId.HasValue) dc.CompanyRegistryConfigFieldGroupsId = model.CompanyRegistryConfigFieldGroupsId.Value;
-                if (model.DefaultLanguage != null && model.DefaultLanguage.HasValue) dc.DefaultLanguage = model.DefaultLanguage.Value;
+                CopyTo(model, dc);
             }
             return dc;
         }
@@ -34,18 +26,24 @@ namespace AlneDex.Mvc.Community.Companies.Models
             if (model != null)
             {
                 dc = new CompanyRegistryFieldGroupUpdateDataContract();
-                dc.InternalUID = model.InternalUID;
-                if (model.Id != null && model.Id.HasValue) dc.Id = model.Id.Value.Value;
-                if (model.GroupName != null && model.GroupName.HasValue) dc.GroupName = ToContract(model.GroupName);
-                if (model.IsCurrentlyVisible != null && model.IsCurrentlyVisible.HasValue) dc.IsCurrentlyVisible = model.IsCurrentlyVisible.Value;
-                if (model.WarningMessage != null && model.WarningMessage.HasValue) dc.WarningMessage = ToContract(model.WarningMessage);
-                if (model.Position != null && model.Position.HasValue) dc.Position = model.Position.Value;
-                if (model.Fields != null) dc.Fields = TransformToCUDList(model.Fields);
-                if (model.CompanyRegistryConfigFieldGroupsId != null && model.CompanyRegistryConfigFieldGroupsId.HasValue) dc.CompanyRegistryConfigFieldGroupsId = model.CompanyRegistryConfigFieldGroupsId.Value;
-                if (model.DefaultLanguage != null && model.DefaultLanguage.HasValue) dc.DefaultLanguage = model.DefaultLanguage.Value;
+                CopyTo(model, dc);
                 if (model.VersionNumber != null && model.VersionNumber.HasValue) dc.VersionNumber = model.VersionNumber.Value.Value;
             }
             return dc;
+        }
+
+        // The fields that the model holds a value for, to the contract.
+        private static void CopyTo(CompanyRegistryFieldGroupModel model, CompanyRegistryFieldGroupDataContract dc)
+        {
+            dc.InternalUID = model.InternalUID;
+            if (model.Id != null && model.Id.HasValue) dc.Id = model.Id.Value.Value;
+            if (model.GroupName != null && model.GroupName.HasValue) dc.GroupName = ToContract(model.GroupName);
+            if (model.IsCurrentlyVisible != null && model.IsCurrentlyVisible.HasValue) dc.IsCurrentlyVisible = model.IsCurrentlyVisible.Value;
+            if (model.WarningMessage != null && model.WarningMessage.HasValue) dc.WarningMessage = ToContract(model.WarningMessage);
+            if (model.Position != null && model.Position.HasValue) dc.Position = model.Position.Value;
+            if (model.Fields != null) dc.Fields = TransformToCUDList(model.Fields);
+            if (model.CompanyRegistryConfigFieldGroupsId != null && model.CompanyRegistryConfigFieldGroupsId.HasValue) dc.CompanyRegistryConfigFieldGroupsId = model.CompanyRegistryConfigFieldGroupsId.Value;
+            if (model.DefaultLanguage != null && model.DefaultLanguage.HasValue) dc.DefaultLanguage = model.DefaultLanguage.Value;
         }
 
         // A text in each of its languages, as the contract carries it.

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the data contract CompanyRegistryFieldGroupCreateDataContract of the Community companies service, which no part ships (the members the models adapter names).
+// Stand-in for the product's own code: the data contract CompanyRegistryFieldGroupCreateDataContract of the Community companies service, which no part ships (it carries the members of the CompanyRegistryFieldGroupDataContract, from which it derives).
 namespace AlneDex.Services.Community.Contracts.Companies
 {
     using System;
@@ -7,30 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
-    public class CompanyRegistryFieldGroupCreateDataContract : EntityDataContract
+    public class CompanyRegistryFieldGroupCreateDataContract : CompanyRegistryFieldGroupDataContract
     {
-        [DataMember]
-        public long? CompanyRegistryConfigFieldGroupsId { get; set; }
-
-        [DataMember]
-        public string DefaultLanguage { get; set; }
-
-        [DataMember]
-        public CompanyRegistryFieldCUDListDataContract Fields { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> GroupName { get; set; }
-
-        [DataMember]
-        public long Id { get; set; }
-
-        [DataMember]
-        public bool? IsCurrentlyVisible { get; set; }
-
-        [DataMember]
-        public int? Position { get; set; }
-
-        [DataMember]
-        public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> WarningMessage { get; set; }
     }
 }
