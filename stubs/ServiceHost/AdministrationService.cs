@@ -7,7 +7,13 @@
 // its criteria; an id it does not hold is refused with a fault. The portals are the portal management's, which no part holds: the
 // stand-in knows a portal by the portal criteria that name it (its code, and the name of its latest criterion; none left: no portal), numbered from 1 in
 // the order the codes first came, all active; the portal search answers those whose name matches the pattern given (SQL LIKE: % any
-// text, _ one character, ignoring case) and state, rows StartIdx to EndIdx (from 1) when given. The other operations answer empty.
+// text, _ one character, ignoring case) and state, rows StartIdx to EndIdx (from 1) when given. The markets are kept in memory through
+// the market CUD (a created market stored under a new id, an updated one replaced, the deleted ids removed); the market search answers
+// those whose name matches its quick search and name patterns, rows StartIdx to EndIdx (from 1) when given, telling whether more follow;
+// the active markets are those whose activation state is active. The terms of use are kept in memory through their CUD, each created
+// version of them under a new id (answered in the created version); the init of the terms of use version display answers the version of the id asked for (an id it
+// does not hold is refused with a fault) and the terms of use that hold it; the check of a terms of use identifier answers whether
+// other terms of use of the same target hold it. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -28,6 +34,9 @@ namespace ServiceHost.Community
         // The codes of the portals, in the order they first came (a portal's id is its place, from 1).
         private static readonly List<string> portals = new List<string>();
         private static long lastId;
+        private static readonly List<MarketDataContract> markets = new List<MarketDataContract>();
+        private static readonly List<TermsOfUseDataContract> terms = new List<TermsOfUseDataContract>();
+        private static readonly List<TermsOfUseVersionDataContract> versions = new List<TermsOfUseVersionDataContract>();
 
         public InitScopeDisplayModelResponseMessage InitScopeDisplayModel(InitScopeDisplayModelRequestMessage request)
         {
@@ -97,12 +106,136 @@ namespace ServiceHost.Community
                     .Where(p => p.Criterion != null).Select(p => new PortalSearchQueryResultSetDataContract
                 {
                     InternalUID = Guid.NewGuid(), Id = p.Id, Code = p.Criterion.Code, Name = p.Criterion.Name, State = BaseStateDataContract.Active,
-                }).Where(p => (q.State == null || p.State == q.State) && (q.Name == null || (p.Name != null
-                    && Regex.IsMatch(p.Name, "^" + Regex.Escape(q.Name).Replace("%", ".*").Replace("_", ".") + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline))));
+                }).Where(p => (q.State == null || p.State == q.State) && Like(p.Name, q.Name));
                 if (q.StartIdx != null && q.EndIdx != null)
                     found = found.Skip((int)q.StartIdx.Value - 1).Take((int)(q.EndIdx.Value - q.StartIdx.Value + 1));
                 return new PortalSearchResponseMessage { QueryResult = new CustomListDataContract<PortalSearchQueryResultSetDataContract>(found.ToList()) };
             }
+        }
+
+        public CUDMarketResponseMessage CUDMarket(CUDMarketRequestMessage request)
+        {
+            var response = new CUDMarketResponseMessage { CreatedEntities = new CustomListDataContract<MarketCreateDataContract>(), UpdatedEntities = new CustomListDataContract<MarketUpdateDataContract>() };
+            lock (markets)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    markets.Remove(FindMarket(id));
+                foreach (MarketUpdateDataContract entry in request.EntitiesToUpdate ?? Enumerable.Empty<MarketUpdateDataContract>())
+                {
+                    markets[markets.IndexOf(FindMarket(entry.Id))] = Market(entry.Id, entry.Code, entry.Name, entry.ActivationState);
+                    response.UpdatedEntities.Add(entry);
+                }
+                foreach (MarketCreateDataContract entry in request.EntitiesToCreate ?? Enumerable.Empty<MarketCreateDataContract>())
+                {
+                    entry.Id = ++lastId;
+                    markets.Add(Market(entry.Id, entry.Code, entry.Name, entry.ActivationState));
+                    response.CreatedEntities.Add(entry);
+                }
+            }
+
+            return response;
+        }
+
+        public MarketSearchQueryResponseMessage MarketSearchQuery(MarketSearchQueryRequestMessage request)
+        {
+            MarketSearchQueryQueryParametersDataContract q = request.QueryParameters ?? new MarketSearchQueryQueryParametersDataContract();
+            lock (markets)
+            {
+                List<MarketDataContract> found = markets.Where(m => Like(m.Name, q.QuickSearch) && Like(m.Name, q.Name)).ToList();
+                int skip = (int)(q.StartIdx ?? 1) - 1, take = q.EndIdx == null ? found.Count : (int)q.EndIdx.Value - skip;
+                var rows = found.Skip(skip).Take(take).Select(m => new MarketSearchQueryQueryResultSetDataContract { InternalUID = m.InternalUID, MarketId = m.Id, Name = m.Name });
+                return new MarketSearchQueryResponseMessage { QueryResult = new CustomListDataContract<MarketSearchQueryQueryResultSetDataContract>(rows.ToList()) { HasMoreEntities = found.Count > skip + take } };
+            }
+        }
+
+        public MarketGetActiveMarketsResponseMessage MarketGetActiveMarkets(MarketGetActiveMarketsRequestMessage request)
+        {
+            lock (markets)
+            {
+                var rows = markets.Where(m => m.ActivationState == BaseStateDataContract.Active).Select(m => new MarketGetActiveMarketsQueryResultSetDataContract { InternalUID = m.InternalUID, MarketId = m.Id, MarketCode = m.Code, MarketName = m.Name });
+                return new MarketGetActiveMarketsResponseMessage { QueryResult = new CustomListDataContract<MarketGetActiveMarketsQueryResultSetDataContract>(rows.ToList()) };
+            }
+        }
+
+        public CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request)
+        {
+            var response = new CUDTermsOfUseResponseMessage { CreatedEntities = new CustomListDataContract<TermsOfUseCreateDataContract>(), UpdatedEntities = new CustomListDataContract<TermsOfUseUpdateDataContract>() };
+            lock (terms)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    terms.RemoveAll(t => t.Id == id);
+                foreach (TermsOfUseUpdateDataContract entry in request.EntitiesToUpdate ?? Enumerable.Empty<TermsOfUseUpdateDataContract>())
+                {
+                    terms[terms.FindIndex(t => t.Id == entry.Id)] = Terms(entry.Id.Value, entry);
+                    response.UpdatedEntities.Add(entry);
+                }
+                foreach (TermsOfUseCreateDataContract entry in request.EntitiesToCreate ?? Enumerable.Empty<TermsOfUseCreateDataContract>())
+                {
+                    entry.Id = ++lastId;
+                    terms.Add(Terms(entry.Id.Value, entry));
+                    response.CreatedEntities.Add(entry);
+                }
+            }
+
+            return response;
+        }
+
+        public InitTermsOfUseVersionDisplayModelResponseMessage InitTermsOfUseVersionDisplayModel(InitTermsOfUseVersionDisplayModelRequestMessage request)
+        {
+            lock (terms)
+            {
+                TermsOfUseVersionDataContract version = versions.FirstOrDefault(v => v.Id == request.VersionId);
+                if (version == null)
+                    throw new FaultException("TermsOfUseVersion " + request.VersionId + " does not exist.");
+                return new InitTermsOfUseVersionDisplayModelResponseMessage { TermsOfUseVersion = version, TermsOfUse = terms.FirstOrDefault(t => t.Id == version.TermsOfUseVersionsId) };
+            }
+        }
+
+        public TermsOfUseExistsResponseMessage TermsOfUseExists(TermsOfUseExistsRequestMessage request)
+        {
+            TermsOfUseExistsQueryParametersDataContract q = request.QueryParameters;
+            lock (terms)
+                return new TermsOfUseExistsResponseMessage { QueryResult = new TermsOfUseExistsQueryResultSetDataContract { TermsOfUseExists = q.UniqueIdentifier != null && terms.Any(t => t.Id != q.IdInEdition && t.Target == q.TermsTarget && t.UniqueIdentifier == q.UniqueIdentifier) } };
+        }
+
+        // The terms of use as stored, with the versions created with them stored under new ids.
+        private static TermsOfUseDataContract Terms(long id, object entry)
+        {
+            var stored = new TermsOfUseDataContract();
+            foreach (var property in typeof(TermsOfUseDataContract).GetProperties())
+                if (property.Name != "InternalUID" && property.Name != "Versions")
+                    property.SetValue(stored, entry.GetType().GetProperty(property.Name).GetValue(entry));
+            TermsOfUseVersionCUDListDataContract list = (TermsOfUseVersionCUDListDataContract)entry.GetType().GetProperty("Versions").GetValue(entry);
+            foreach (TermsOfUseVersionCreateDataContract created in list?.NewEntities ?? Enumerable.Empty<TermsOfUseVersionCreateDataContract>())
+            {
+                var version = new TermsOfUseVersionDataContract { Id = ++lastId, TermsOfUseVersionsId = id };
+                foreach (var property in typeof(TermsOfUseVersionDataContract).GetProperties())
+                    if (property.Name != "InternalUID" && property.Name != "Id" && property.Name != "TermsOfUseVersionsId")
+                        property.SetValue(version, typeof(TermsOfUseVersionCreateDataContract).GetProperty(property.Name).GetValue(created));
+                created.Id = version.Id;
+                versions.Add(version);
+            }
+            return stored;
+        }
+
+        private static MarketDataContract Market(long id, string code, string name, BaseStateDataContract state)
+        {
+            return new MarketDataContract { InternalUID = Guid.NewGuid(), Id = id, Code = code, Name = name, ActivationState = state };
+        }
+
+        private static MarketDataContract FindMarket(long id)
+        {
+            MarketDataContract market = markets.FirstOrDefault(m => m.Id == id);
+            if (market == null)
+                throw new FaultException("Market " + id + " does not exist.");
+            return market;
+        }
+
+        // Whether a value matches an SQL LIKE pattern (% any text, _ one character, ignoring case); no pattern matches every value.
+        private static bool Like(string value, string pattern)
+        {
+            return pattern == null || (value != null
+                && Regex.IsMatch(value, "^" + Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline));
         }
 
         private static void KnowPortal(ScopeCriteriaTypeDataContract type, string code)

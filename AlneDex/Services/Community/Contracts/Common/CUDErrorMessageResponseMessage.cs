@@ -1,18 +1,17 @@
-// Stand-in for the product's own code: the response message CUDErrorMessageResponseMessage of the Community common service, which no part ships.
+// Stand-in for the product's own code: the response message CUDErrorMessageResponseMessage of the Community Common service, which no part ships.
 namespace AlneDex.Services.Community.Contracts.Common
 {
-    using System;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The ErrorMessage entities created and updated.</summary>
+    /// <summary>The error messages created and changed, as stored.</summary>
     [MessageContract]
     public class CUDErrorMessageResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public CustomListDataContract<ErrorMessageDataContract> CreatedEntities { get; set; }
+        public CustomListDataContract<ErrorMessageCreateDataContract> CreatedEntities { get; set; }
 
         [MessageBodyMember]
-        public CustomListDataContract<ErrorMessageDataContract> UpdatedEntities { get; set; }
+        public CustomListDataContract<ErrorMessageUpdateDataContract> UpdatedEntities { get; set; }
     }
 }

@@ -1,11 +1,10 @@
-// Stand-in for the product's own code: the request message CUDExternalIntegrationIdentifierRequestMessage of the Community common service, which no part ships.
+// Stand-in for the product's own code: the request message CUDExternalIntegrationIdentifierRequestMessage of the Community Common service, which no part ships.
 namespace AlneDex.Services.Community.Contracts.Common
 {
-    using System;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>Creates, updates and deletes ExternalIntegrationIdentifier entities.</summary>
+    /// <summary>Creates, changes and deletes external integration identifiers.</summary>
     [MessageContract]
     public class CUDExternalIntegrationIdentifierRequestMessage : RequestMessageDataContract
     {

@@ -370,24 +370,6 @@ namespace AlneDex.Services.Community.Contracts.Common
             }
         }
 
-        public CUDErrorMessageResponseMessage CUDErrorMessage(CUDErrorMessageRequestMessage request)
-        {
-            try
-            {
-                Channel.BeforeRequest("Community.Common.CUDErrorMessage", request);
-                return Channel.Service.CUDErrorMessage(request);
-            }
-            catch (System.Exception e)
-            {
-                Channel.OnError("Community.Common.CUDErrorMessage", request, e);
-                throw;
-            }
-            finally
-            {
-                Channel.AfterRequest("Community.Common.CUDErrorMessage", request);
-            }
-        }
-
         public CUDCustomSettingResponseMessage CUDCustomSetting(CUDCustomSettingRequestMessage request)
         {
             try
@@ -406,24 +388,6 @@ namespace AlneDex.Services.Community.Contracts.Common
             }
         }
 
-        public CUDExternalIntegrationIdentifierResponseMessage CUDExternalIntegrationIdentifier(CUDExternalIntegrationIdentifierRequestMessage request)
-        {
-            try
-            {
-                Channel.BeforeRequest("Community.Common.CUDExternalIntegrationIdentifier", request);
-                return Channel.Service.CUDExternalIntegrationIdentifier(request);
-            }
-            catch (System.Exception e)
-            {
-                Channel.OnError("Community.Common.CUDExternalIntegrationIdentifier", request, e);
-                throw;
-            }
-            finally
-            {
-                Channel.AfterRequest("Community.Common.CUDExternalIntegrationIdentifier", request);
-            }
-        }
-
         public CustomSettingGetByIdResponseMessage CustomSettingGetById(CustomSettingGetByIdRequestMessage request)
         {
             try
@@ -439,6 +403,42 @@ namespace AlneDex.Services.Community.Contracts.Common
             finally
             {
                 Channel.AfterRequest("Community.Common.CustomSettingGetById", request);
+            }
+        }
+
+        public CUDErrorMessageResponseMessage CUDErrorMessage(CUDErrorMessageRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CUDErrorMessage", request);
+                return Channel.Service.CUDErrorMessage(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CUDErrorMessage", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CUDErrorMessage", request);
+            }
+        }
+
+        public CUDExternalIntegrationIdentifierResponseMessage CUDExternalIntegrationIdentifier(CUDExternalIntegrationIdentifierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.CUDExternalIntegrationIdentifier", request);
+                return Channel.Service.CUDExternalIntegrationIdentifier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.CUDExternalIntegrationIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.CUDExternalIntegrationIdentifier", request);
             }
         }
     }

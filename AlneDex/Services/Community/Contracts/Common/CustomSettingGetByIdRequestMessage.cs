@@ -1,11 +1,10 @@
-// Stand-in for the product's own code: the request message CustomSettingGetByIdRequestMessage of the Community common service, which no part ships.
+// Stand-in for the product's own code: the request message CustomSettingGetByIdRequestMessage of the Community Common service, which no part ships.
 namespace AlneDex.Services.Community.Contracts.Common
 {
-    using System;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>Reads one CustomSetting by its id.</summary>
+    /// <summary>Reads the custom setting of an id.</summary>
     [MessageContract]
     public class CustomSettingGetByIdRequestMessage : RequestMessageDataContract
     {

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the values CustomSettingTypeDataContract, which no part ships (the values the callers name).
+// Stand-in for the product's own code: the values CustomSettingTypeDataContract of the Community Common service, which no part ships (the types of a custom setting); no caller names a value.
 namespace AlneDex.Services.Community.Contracts.Common
 {
     using System.Runtime.Serialization;

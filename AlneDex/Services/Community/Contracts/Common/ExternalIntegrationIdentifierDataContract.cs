@@ -11,19 +11,34 @@ namespace AlneDex.Services.Community.Contracts.Common
     public class ExternalIntegrationIdentifierDataContract : EntityDataContract
     {
         [DataMember]
-        public string Details { get; set; }
+        public string InternalUniqueIdentifier { get; set; }
 
         [DataMember]
-        public string ExternalTransactionUniqueIdentifier { get; set; }
+        public string InternalIdentifierType { get; set; }
+
+        [DataMember]
+        public string MarketplaceName { get; set; }
 
         [DataMember]
         public string ExternalUniqueIdentifier { get; set; }
 
         [DataMember]
-        public long Id { get; set; }
+        public string ParentExternalUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string IntegrationType { get; set; }
+
+        [DataMember]
+        public string OperationType { get; set; }
+
+        [DataMember]
+        public string Details { get; set; }
 
         [DataMember]
         public bool? Integrated { get; set; }
+
+        [DataMember]
+        public string ExternalTransactionUniqueIdentifier { get; set; }
 
         [DataMember]
         public DateTime? IntegrationDate { get; set; }
@@ -32,21 +47,6 @@ namespace AlneDex.Services.Community.Contracts.Common
         public IntegrationStateEnumDataContract? IntegrationState { get; set; }
 
         [DataMember]
-        public string IntegrationType { get; set; }
-
-        [DataMember]
-        public string InternalIdentifierType { get; set; }
-
-        [DataMember]
-        public string InternalUniqueIdentifier { get; set; }
-
-        [DataMember]
-        public string MarketplaceName { get; set; }
-
-        [DataMember]
-        public string OperationType { get; set; }
-
-        [DataMember]
-        public string ParentExternalUniqueIdentifier { get; set; }
+        public long Id { get; set; }
     }
 }

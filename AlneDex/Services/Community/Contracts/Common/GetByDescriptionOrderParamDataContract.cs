@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the values GetByDescriptionOrderParamDataContract, which no part ships (the values the callers name).
+// Stand-in for the product's own code: the values GetByDescriptionOrderParamDataContract of the Community Common service, which no part ships (the orders of the search by description); no caller names a value.
 namespace AlneDex.Services.Community.Contracts.Common
 {
     using System.Runtime.Serialization;

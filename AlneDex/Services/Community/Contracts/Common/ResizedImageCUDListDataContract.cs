@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the data contract ResizedImageCUDListDataContract of the Community common service, which no part ships (the lists the models adapter fills for one save call).
+// Stand-in for the product's own code: the data contract ResizedImageCUDListDataContract of the Community Common service, which no part ships (the lists the screens' models adapter fills for one save call).
 namespace AlneDex.Services.Community.Contracts.Common
 {
     using System;

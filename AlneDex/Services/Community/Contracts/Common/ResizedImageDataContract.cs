@@ -1,16 +1,17 @@
-// Stand-in for the product's own code: the data contract ResizedImageDataContract of the Community common service, which no part ships (the members the models adapter names).
+// Stand-in for the product's own code: the data contract ResizedImageDataContract of the Community Common service, which no part ships (the members the screens' models adapter names).
 namespace AlneDex.Services.Community.Contracts.Common
 {
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Common")]
     public class ResizedImageDataContract : EntityDataContract
     {
         [DataMember]
-        public long Id { get; set; }
+        public string Location { get; set; }
 
         [DataMember]
         public string ImageKey { get; set; }
@@ -19,7 +20,7 @@ namespace AlneDex.Services.Community.Contracts.Common
         public string ImageName { get; set; }
 
         [DataMember]
-        public string Location { get; set; }
+        public long Id { get; set; }
 
         [DataMember]
         public long? OwnerCompanyId { get; set; }

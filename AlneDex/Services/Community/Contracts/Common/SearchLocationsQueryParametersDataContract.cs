@@ -19,11 +19,12 @@ namespace AlneDex.Services.Community.Contracts.Common
         public string ZipCode { get; set; }
 
         [DataMember]
-        public long? StartIdx { get; set; }
+        public int? StartIdx { get; set; }
 
         [DataMember]
-        public long? EndIdx { get; set; }
+        public int? EndIdx { get; set; }
 
+        // The members the models adapter's piece 38 fills besides (part 004's directory management reads that piece).
         [DataMember]
         public Guid InternalUID { get; set; }
 

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     [Serializable]
-    public abstract class MVCModelValueNodeCollectionBase<TNode, T> : ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>>
+    public abstract class MVCModelValueNodeCollectionBase<TNode, T> : Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeCollectionBase<TNode, T>
         where TNode : MVCModelValueNodeBase<T>
         where T : IMVCModel
     {
@@ -21,6 +21,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         // The number of items of the list (as its count of child nodes).
         public int Count() => ChildNodesCount;
+
+        // Whether an item of the list holds the model (the document template's parameter dialog adds one once).
+        public bool Contains(T model)
+        {
+            if (Value != null)
+                foreach (TNode node in Value)
+                    if (Equals(node.Value, model))
+                        return true;
+            return false;
+        }
 
         public event Action<TNode> AddedValueItem;
 

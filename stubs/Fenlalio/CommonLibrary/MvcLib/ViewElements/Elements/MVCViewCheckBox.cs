@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: a check box showing its model node's yes/no; the posted
-// value goes back into the node.
+// value goes back into the node (no when the box is left unticked).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        // The box's alternative text (what it decides, for a reader of the page).
+        public IValueWrapper<string> Alt { get; set; }
+
         // Whether the box stands in a grid's header cell (above the rows' boxes) rather than in a row.
         public bool InsideColumnHeader { get; set; }
 
@@ -31,11 +34,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName => "input";
 
+        // A box bound to a yes/no node is followed by a hidden field of its name holding "false", so that a box left unticked posts
+        // no (a ticked one posts "true,false", read as its first value).
+        protected override void RenderInternal(HtmlTextWriter writer)
+        {
+            base.RenderInternal(writer);
+            if (ValueNode == null)
+                return;
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, "false");
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
+        }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             writer.AddAttribute(HtmlTextWriterAttribute.Value, "true");
+            if (TextOf(Alt) != null)
+                writer.AddAttribute(HtmlTextWriterAttribute.Alt, TextOf(Alt));
             if (IsChecked || (ValueNode != null && string.Equals(ValueNode()?.ToString(), "True", System.StringComparison.OrdinalIgnoreCase)))
                 writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
             if (InsideColumnHeader && HasSelectAll)

@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public MVCViewLabel AssociatedLabel { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -120,6 +120,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         WebControlLabel,
         // The scope of a controller's sentences (part 024's inbox model: the names of an opening phase's states).
         Controller,
+        // The scopes of a screen step's description and of a text label (part 004's operation type display).
+        ScreenStepDescription,
+        TextLabel,
+        // The scope of the business sentences (the video tutorial edit's messages).
+        BUSINESS,
         // The certificate generic data edit's scopes of its yes/no labels and of its cancel button's confirmation.
         LABEL_TEXT,
         ConfirmationMessage,
@@ -127,12 +132,27 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ControlSentence,
         UserInterface,
         Tag,
+        // The scopes of the plan edit's sentences (its resource and procedure profile messages, its package fields, its codes, its
+        // screen fields, the procedure profiles' labels, its pages) and of its procedure type filter's messages.
+        ResourceMessage,
+        ProcedureProfileConfigMessage,
+        PackageField,
+        Code,
+        SCREEN_FIELD,
+        ProfileVisualElementsLabelNameMapping,
+        Pages,
+        MessageTranslator,
         // The catalog team bulk action's name of the scope of its yes and no.
         ProcessWorkflowTask = FormsOfWebPage,
         // The alert group dialog's names of the help text and expression scopes.
         HELP = HelpText,
         EXPRESSION = Expression,
         // The company type display's scope of its confirmation messages.
-        System
+        System,
+        // The scopes of the buttons' and captions' sentences (the document template display's Yes and No, its grids' headers).
+        Buttons,
+        Caption,
+        // The scope of plain text sentences (the document template edit's Yes and No).
+        StringValue
     }
 }
