@@ -7,7 +7,9 @@
 // updates and deletes them, GetAdminIpsByIds answers those of the ids given, and the admin IPs search (and the management's and its
 // bulk action's inits, on their opening search) finds those whose IP or name holds every word typed and whose IP holds the advanced
 // search's IP, in the order and page asked. The certificate association screen's init answers a new business certificate (none
-// uploaded yet) and no users to choose from. The backend's other operations answer empty.
+// uploaded yet) and no users to choose from. The blocking policies are kept in memory by id: the blocking policy display's init
+// answers the one of its id (none for an id not stored), its companies' ids and the units a blocking period can have. The backend's
+// other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -21,6 +23,7 @@ namespace ServiceHost.Community
         private static readonly object gate = new object();
         private static PasswordSecuritySettingsDataContract passwordSecuritySettings;
         private static readonly List<AdminIpsSearchQueryResultSetDataContract> adminIps = new List<AdminIpsSearchQueryResultSetDataContract>();
+        private static readonly Dictionary<long, BlockingPolicyDataContract> blockingPolicies = new Dictionary<long, BlockingPolicyDataContract>();
 
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
@@ -116,6 +119,20 @@ namespace ServiceHost.Community
         public InitCertificateAssociateModelResponseMessage InitCertificateAssociateModel(InitCertificateAssociateModelRequestMessage request)
         {
             return new InitCertificateAssociateModelResponseMessage { BusinessCertificate = new Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract() };
+        }
+
+        public InitBlockingPolicyDisplayModelResponseMessage InitBlockingPolicyDisplayModel(InitBlockingPolicyDisplayModelRequestMessage request)
+        {
+            BlockingPolicyDataContract policy = null;
+            lock (gate)
+                if (request.Id.HasValue)
+                    blockingPolicies.TryGetValue(request.Id.Value, out policy);
+            return new InitBlockingPolicyDisplayModelResponseMessage
+            {
+                CurrentBlockingPolicy = policy,
+                CompanyIds = policy?.CompaniesIds,
+                BlockingPeriodTypes = new CustomListDataContract<BlockingPeriodDataContract>(Enum.GetValues(typeof(BlockingPeriodDataContract)).Cast<BlockingPeriodDataContract>()),
+            };
         }
 
         // A new admin IP (id 0) gets the next id; one of a known id is replaced. Either is registered now.

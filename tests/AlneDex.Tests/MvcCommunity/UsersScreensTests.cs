@@ -358,6 +358,20 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
         }
 
+        // The blocking policy display on an id the service host's stand-in does not hold shows the screen's empty policy, read-only,
+        // with the units a blocking period can have, and its Edit button leads to the edit screen.
+        [Test]
+        public void BlockingPolicyDisplayOpensOnAnIdItDoesNotHold()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/BlockingPolicyDisplay/Index?id=404", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Blocking Policy Detail", page);
+            StringAssert.Contains("<select name=\"selBlockingPeriodType\" id=\"selBlockingPeriodType\" class=\"MVCViewDropDown\" disabled=\"disabled\"", page);
+            StringAssert.Contains("<option value=\"Weeks\">", page);
+            StringAssert.Contains("/Users/BlockingPolicyEdit/Update&#39;+&#39;?id=", page);
+        }
+
         // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on
         // two ticked rows (the service host's plain stand-in answers the activation and the deactivation empty).
         [Test]

@@ -4,12 +4,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.ReferenceData.Models.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.CustomValidators;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.ConfigurationService;
-using Fenlalio.CommonLibrary.MvcLib.SessionLib;
 using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.Mvc.Community.Users.Models

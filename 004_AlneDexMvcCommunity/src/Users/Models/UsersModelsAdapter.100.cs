@@ -8,8 +8,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.MarketplaceSearchTags;
-using AlneDex.Services.Community.Contracts.SystemLocations;
 using Fenlalio.CommonLibrary.DocumentsManager.DataContracts;
 
 namespace AlneDex.Mvc.Community.Users.Models
@@ -22,7 +20,7 @@ namespace AlneDex.Mvc.Community.Users.Models
     ///             
     /// </summary>
     ///     
-    static public class UsersModelsAdapter
+    static public partial class UsersModelsAdapter
     {
         #region Transform(...) : NodeBase<UserMarketplaceSearchOrderParamValueNode>
         /// 

@@ -3,24 +3,15 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Common;
-    using Fenlalio.CommonLibrary.MetaModels.EntityPickers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Rules;
-    using Fenlalio.CommonLibrary.MvcLib.RuleEngine.Modes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventManager;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Managers;
-    using Fenlalio.CommonLibrary.MvcLib.Web.HtmlTreeModel;
     using Fenlalio.Receiver.Services.Contracts;
-    using AlneDex.CommonBusiness.Mvc.Restrictions;
-    using AlneDex.ReferenceData.Mvc.Client.Restrictions;
-    using AlneDex.Mvc.Community.Users.InputTransferObjects;
-    using AlneDex.Mvc.Community.Users.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
     using System;
     using System.Collections.Generic;
@@ -28,8 +19,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Web.Mvc;
     using System.Xml.Serialization;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Community.Users.ViewModels;
-    using AlneDex.Mvc.Community.Users.ControllerModels;
     
     
     public abstract partial class BlockingPolicyDisplayControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase <AlneDex.Mvc.Community.Users.Models.BlockingPolicyDisplayModel>

@@ -1,17 +1,14 @@
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Contexts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.EventHandlers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelInitialization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.UI;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Security.Policies;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;

@@ -7,36 +7,28 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using System.Web.Mvc;
 	
 	using AlneDex.Mvc.Community.Companies.Models;
-	using AlneDex.Mvc.Community.Users.Filters;
-	using AlneDex.Mvc.Community.Users.ModelBinders;
 	using AlneDex.Mvc.Community.Users.Models;
-	using AlneDex.Mvc.Community.Users.Models.Factories;
 	using AlneDex.Mvc.Community.Users.Views;
 	using AlneDex.Services.Community.Contracts;
 	
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.MetaModels;
-	using Fenlalio.CommonLibrary.Common.MetaModels.Attributes;
 	using Fenlalio.CommonLibrary.Contracts;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.DocumentsManager.Models;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.CommonLibrary.Services.Configuration;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-	using Fenlalio.CommonLibrary.MvcLib.Processors;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-	using Fenlalio.CommonLibrary.MvcLib.ViewProcessor;
-	using Fenlalio.CommonLibrary.MvcLib.ViewProcessor.StaticHelpers;
 	using Fenlalio.ReferenceData.Services.Client;
 	#endregion
 	
@@ -47,19 +39,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	/// </summary>
 	public abstract partial class BlockingPolicyDisplayControllerGenerated : CommunityControllerBase<BlockingPolicyDisplayModel>
 	{
-		#region Fields
-		protected MVCViewTableCell _frmMainFormTblMainTableTrMainRTdMainCTblContentTTrCTR3TdCTC3;
-		protected MVCViewFieldSet _fdsPACFSP2Gen;
-		protected MVCViewTable _fdsPACFSP2GenTblPACT;
-		protected MVCViewTableRow _fdsPACFSP2GenTblPACTTrPACR1;
-		protected MVCViewTableCell _fdsPACFSP2GenTblPACTTrPACR1TdPACC1;
-		protected MVCViewImage _imgInfoCompany;
-		protected MVCViewLabel _lblTheSelectedCompaniesAreWhereThGen;
-		protected MVCViewTableRow _fdsPACFSP2GenTblPACTTrPACR3;
-		protected MVCViewTableCell _fdsPACFSP2GenTblPACTTrPACR3TdPACC3;
-		protected MVCViewGrid _grdCompanies;
-		#endregion
-		
 		#region InitializePACFSP2GenElement
 		public virtual void InitializePACFSP2GenElement()
 		{

@@ -377,7 +377,7 @@ ReleaseName="Community",TranslatedTextFunction= (folderName, folderLabel) => new
        // A new model starts with the Index init action and the controller's current perspective.
        return new BlockingPolicyDisplayModel(
           initAction: BlockingPolicyDisplayInitActionEnum.Index
-        , value: _currentPerspective);
+        , initPerspective: _currentPerspective);
         }
         #endregion
     }

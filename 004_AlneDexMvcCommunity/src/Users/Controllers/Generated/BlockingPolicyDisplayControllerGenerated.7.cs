@@ -10,7 +10,6 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityRef;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -18,15 +17,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Error;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
-using Fenlalio.CommonLibrary.MvcLib.Binders.ValueManagers;
-using Fenlalio.CommonLibrary.MvcLib.Binders.ConvertablePair;
-using Fenlalio.CommonLibrary.MvcLib.Discriminators;
 using Fenlalio.CommonLibrary.Common;
 
 using System.Linq.Expressions;

@@ -3,13 +3,11 @@
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serializer;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using Fenlalio.Log;
     using DomainWrapper = AlneDex.Mvc.Community.Users.Models;
 
     namespace AlneDex.Mvc.Community.Users.Controllers.Generated

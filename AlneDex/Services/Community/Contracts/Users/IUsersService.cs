@@ -159,6 +159,9 @@ namespace AlneDex.Services.Community.Contracts.Users
         BlockingPolicyGetByIdResponseMessage BlockingPolicyGetById(BlockingPolicyGetByIdRequestMessage request);
 
         [OperationContract]
+        InitBlockingPolicyDisplayModelResponseMessage InitBlockingPolicyDisplayModel(InitBlockingPolicyDisplayModelRequestMessage request);
+
+        [OperationContract]
         InitPasswordPolicyManagementModelResponseMessage InitPasswordPolicyManagementModel(InitPasswordPolicyManagementModelRequestMessage request);
 
         [OperationContract]

@@ -892,6 +892,24 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public InitBlockingPolicyDisplayModelResponseMessage InitBlockingPolicyDisplayModel(InitBlockingPolicyDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitBlockingPolicyDisplayModel", request);
+                return Channel.Service.InitBlockingPolicyDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitBlockingPolicyDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitBlockingPolicyDisplayModel", request);
+            }
+        }
+
         public InitPasswordPolicyManagementModelResponseMessage InitPasswordPolicyManagementModel(InitPasswordPolicyManagementModelRequestMessage request)
         {
             try
