@@ -7,9 +7,10 @@
 // updates and deletes them, GetAdminIpsByIds answers those of the ids given, and the admin IPs search (and the management's and its
 // bulk action's inits, on their opening search) finds those whose IP or name holds every word typed and whose IP holds the advanced
 // search's IP, in the order and page asked. The certificate association screen's init answers a new business certificate (none
-// uploaded yet) and no users to choose from. The blocking policies are kept in memory by id: the blocking policy display's init
-// answers the one of its id (none for an id not stored), its companies' ids and the units a blocking period can have. The backend's
-// other operations answer empty.
+// uploaded yet) and no users to choose from. The blocking policies are kept in memory by id: their CUD stores a created one under
+// the next id, replaces an updated one and forgets those deleted, answering each as stored; the blocking policy display's and
+// edit's inits answer the one of their id (none for an id not stored, or on Create), its companies' ids and the units a blocking
+// period can have. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -123,16 +124,60 @@ namespace ServiceHost.Community
 
         public InitBlockingPolicyDisplayModelResponseMessage InitBlockingPolicyDisplayModel(InitBlockingPolicyDisplayModelRequestMessage request)
         {
+            BlockingPolicyDataContract policy = StoredBlockingPolicy(request.Id);
+            return new InitBlockingPolicyDisplayModelResponseMessage { CurrentBlockingPolicy = policy, CompanyIds = policy?.CompaniesIds, BlockingPeriodTypes = BlockingPeriodTypes() };
+        }
+
+        public InitBlockingPolicyEditModelResponseMessage InitBlockingPolicyEditModel(InitBlockingPolicyEditModelRequestMessage request)
+        {
+            BlockingPolicyDataContract policy = StoredBlockingPolicy(request.Id);
+            return new InitBlockingPolicyEditModelResponseMessage { CurrentBlockingPolicy = policy, CompanyIds = policy?.CompaniesIds, BlockingPeriodTypes = BlockingPeriodTypes() };
+        }
+
+        public CUDBlockingPolicyResponseMessage CUDBlockingPolicy(CUDBlockingPolicyRequestMessage request)
+        {
+            var response = new CUDBlockingPolicyResponseMessage { CreatedEntities = new CustomListDataContract<BlockingPolicyCreateDataContract>(), UpdatedEntities = new CustomListDataContract<BlockingPolicyDataContract>() };
+            lock (gate)
+            {
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    blockingPolicies.Remove(id);
+                foreach (BlockingPolicyCreateDataContract policy in request.EntitiesToCreate?.Items ?? Enumerable.Empty<BlockingPolicyCreateDataContract>())
+                {
+                    policy.Id = blockingPolicies.Count == 0 ? 1 : blockingPolicies.Keys.Max() + 1;
+                    blockingPolicies[policy.Id] = CopyOf<BlockingPolicyDataContract>(policy);
+                    response.CreatedEntities.Add(policy);
+                }
+                foreach (BlockingPolicyUpdateDataContract policy in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<BlockingPolicyUpdateDataContract>())
+                    response.UpdatedEntities.Add(blockingPolicies[policy.Id] = CopyOf<BlockingPolicyDataContract>(policy));
+            }
+            return response;
+        }
+
+        private static BlockingPolicyDataContract StoredBlockingPolicy(long? id)
+        {
             BlockingPolicyDataContract policy = null;
             lock (gate)
-                if (request.Id.HasValue)
-                    blockingPolicies.TryGetValue(request.Id.Value, out policy);
-            return new InitBlockingPolicyDisplayModelResponseMessage
+                if (id.HasValue)
+                    blockingPolicies.TryGetValue(id.Value, out policy);
+            return policy;
+        }
+
+        private static CustomListDataContract<BlockingPeriodDataContract> BlockingPeriodTypes()
+        {
+            return new CustomListDataContract<BlockingPeriodDataContract>(Enum.GetValues(typeof(BlockingPeriodDataContract)).Cast<BlockingPeriodDataContract>());
+        }
+
+        // The members of one contract copied into a new contract of another type, by name.
+        private static T CopyOf<T>(object source) where T : new()
+        {
+            var copy = new T();
+            foreach (var property in typeof(T).GetProperties().Where(p => p.CanWrite))
             {
-                CurrentBlockingPolicy = policy,
-                CompanyIds = policy?.CompaniesIds,
-                BlockingPeriodTypes = new CustomListDataContract<BlockingPeriodDataContract>(Enum.GetValues(typeof(BlockingPeriodDataContract)).Cast<BlockingPeriodDataContract>()),
-            };
+                var from = source.GetType().GetProperty(property.Name);
+                if (from != null)
+                    property.SetValue(copy, from.GetValue(source));
+            }
+            return copy;
         }
 
         // A new admin IP (id 0) gets the next id; one of a known id is replaced. Either is registered now.

@@ -372,6 +372,22 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("/Users/BlockingPolicyEdit/Update&#39;+&#39;?id=", page);
         }
 
+        // The blocking policy edit opens on Create and refuses a Save that leaves its required fields empty, each with the model
+        // validator's own message.
+        [Test]
+        public void BlockingPolicyEditRefusesASaveWithItsRequiredFieldsEmpty()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/BlockingPolicyEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create New Blocking Policy", page);
+
+            string refused = WebApplication.Post("Users/BlockingPolicyEdit/Save", ModelKey(page) + "&txtPolicyName=&nbxBlockingPeriod=&txtEmailToUnblockUser=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("<li>node.Name</li><li>node.BlockingPeriod</li><li>Blocking Period Type</li><li>node.EmailToUnblockUser</li>", refused);
+            StringAssert.Contains("Create New Blocking Policy", refused);
+        }
+
         // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on
         // two ticked rows (the service host's plain stand-in answers the activation and the deactivation empty).
         [Test]

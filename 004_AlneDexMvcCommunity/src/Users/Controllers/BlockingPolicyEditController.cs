@@ -9,7 +9,6 @@ using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.ExceptionLog;
 using AlneDex.Mvc.Community.Users.Models;
 
 namespace AlneDex.Mvc.Community.Users.Controllers

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Adapters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -12,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Users.Controllers.Generated;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
-using Fenlalio.CommonLibrary.Common.Hierarchy;
 using AlneDex.Mvc.Community.Common.Models;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

@@ -7,9 +7,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Downloads;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MasterPages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -18,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.CommonBusiness.Mvc.Services;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     #region class BlockingPolicyEditControllerGenerated
@@ -29,89 +26,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     public abstract partial class BlockingPolicyEditControllerGenerated: CommunityControllerBase<BlockingPolicyEditModel>
     {
         #region Controls
-        #region Fields
-
-        /// <summary>
-        /// Field which stores the MVCViewTable instance
-        /// </summary>
-        protected MVCViewTable _frmMainFormTblMainTableTrMainRTdMainCTblContentT;
-        /// <summary>
-        /// Field which stores the MVCViewTableCell instance
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrMainRTdMainCTblContentTTrCTR1TdCTC1;
-        /// <summary>
-        /// Field which stores the MVCViewFieldSet instance
-        /// </summary>
-        protected MVCViewFieldSet _fdsPIFSP2Gen;
-        /// <summary>
-        /// Field which stores the MVCViewTable instance
-        /// </summary>
-        protected MVCViewTable _fdsPIFSP2GenTblPIT;
-        /// <summary>
-        /// Field which stores the MVCViewTableRow instance
-        /// </summary>
-        protected MVCViewTableRow _fdsPIFSP2GenTblPITTrPIR1;
-        /// <summary>
-        /// Field which stores the MVCViewTableCell instance
-        /// </summary>
-        protected MVCViewTableCell _fdsPIFSP2GenTblPITTrPIR1TdPIC1;
-        /// <summary>
-        /// Field which stores the MVCViewLabel instance
-        /// </summary>
-        protected MVCViewLabel _lblPolicyNameGen;
-        /// <summary>
-        /// Field which stores the MVCViewTableCell instance
-        /// </summary>
-        protected MVCViewTableCell _fdsPIFSP2GenTblPITTrPIR1TdPIC2;
-        /// <summary>
-        /// Field which stores the MVCViewTextBox instance
-        /// </summary>
-        protected MVCViewTextBox _txtPolicyName;
-        /// <summary>
-        /// Field which stores the MVCViewTableCell instance
-        /// </summary>
-        protected MVCViewTableCell _fdsPIFSP2GenTblPITTrPIR1TdPIC3;
-        /// <summary>
-        /// Field which stores the MVCViewTableRow instance
-        /// </summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrMainRTdMainCTblContentTTrCTR2;
-        /// <summary>
-        /// Field which stores the MVCViewTableCell instance
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrMainRTdMainCTblContentTTrCTR2TdCTC2;
-        /// <summary>
-        /// Field which stores the MVCViewFieldSet instance
-        /// </summary>
-        protected MVCViewFieldSet _fdsSIFSP2Gen;
-        /// <summary>
-        /// Field which stores the MVCViewTable instance
-        /// </summary>
-        protected MVCViewTable _fdsSIFSP2GenTblSIT;
-        /// <summary>
-        /// Field which stores the MVCViewTableRow instance
-        /// </summary>
-        protected MVCViewTableRow _fdsSIFSP2GenTblSITTrSIR2;
-        /// <summary>
-        /// Field which stores the MVCViewTableCell instance
-        /// </summary>
-        protected MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR2TdSIC4;
-        /// <summary>
-        /// Field which stores the MVCViewLabel instance
-        /// </summary>
-        protected MVCViewLabel _lblBlockingPeriodGen;
-        /// <summary>
-        /// Field which stores the MVCViewTableCell instance
-        /// </summary>
-        protected MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR2TdSIC5;
-        /// <summary>
-        /// Field which stores the MVCViewTableCell instance
-        /// </summary>
-        protected MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR2TdSIC6;
-        /// <summary>
-        /// Field which stores the MVCViewTableRow instance
-        /// </summary>
-        protected MVCViewTableRow _fdsSIFSP2GenTblSITTrEmailToUnblockUserRow;
-        #endregion
 
         #region Initialization
 

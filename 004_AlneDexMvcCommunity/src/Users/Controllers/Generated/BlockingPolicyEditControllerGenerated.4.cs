@@ -2,48 +2,22 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Controls.Dates;
-    using Fenlalio.CommonLibrary.Controls.Identifiers;
-    using Fenlalio.CommonLibrary.Controls.Identifiers.SectionEditTargets;
-    using Fenlalio.CommonLibrary.Controls.Menu;
-    using Fenlalio.CommonLibrary.Controls.MessageBar;
-    using Fenlalio.CommonLibrary.CurrentProcessInfo.MVC;
     using Fenlalio.CommonLibrary.Documents;
-    using Fenlalio.CommonLibrary.Documents.CommonModels;
-    using Fenlalio.CommonLibrary.Documents.CommonModels.RecipientResults;
-    using Fenlalio.CommonLibrary.Documents.CommonModels.SigningResults;
-    using Fenlalio.CommonLibrary.Documents.UploadModels;
-    using Fenlalio.CommonLibrary.Documents.UploadModels.ClientUpload;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.LibLogger;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ListModel;
-    using Fenlalio.CommonLibrary.MvcLib.MailSenders;
-    using Fenlalio.CommonLibrary.MvcLib.Members.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.Messages;
     using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationRules;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationRules.Bindable;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationRules.Bindable.Common;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationRules.BindingModel;
-    using Fenlalio.CommonLibrary.MvcLib.NavigationRules.BindingModel.Common;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UploadModels;
-    using Fenlalio.CommonLibrary.MvcLib.VersioningModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BindingInterfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridChart;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Pickers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using Fenlalio.CommonLibrary.Permissions;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Models;
-    using Fenlalio.CommonLibrary.Services.PublishService.Contract;
     using MVC = Fenlalio.CommonLibrary.MvcLib;
     using AlneDex.Mvc.Community.Users.Models;
     
@@ -51,27 +25,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     public abstract partial class BlockingPolicyEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.BlockingPolicyEditModel>
     {
         
-        protected MVC.ViewElements.Elements.MVCViewTableRow _fdsSIFSP2GenTblSITTrSIR2;
-
-        protected MVC.ViewElements.Elements.MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR2TdSIC4;
-	
-        protected MVC.ViewElements.Elements.MVCViewLabel _lblBlockingPeriodGen;
-
-        protected MVC.ViewElements.Elements.MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR2TdSIC5;
-
-        protected MVC.ViewElements.Elements.MVCViewTable _fdsSIFSP2GenTblSITTrSIR2TdSIC5TblSICT1;
-
-        protected MVC.ViewElements.Elements.MVCViewTableRow _fdsSIFSP2GenTblSITTrSIR2TdSIC5TblSICT1TrSICTR1;
-
-        protected MVC.ViewElements.Elements.MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR2TdSIC5TblSICT1TrSICTR1TdSICTC1;
-
-        protected MVC.ViewElements.Elements.MvcViewNumericBox _nbxBlockingPeriod;
-
-        protected MVC.ViewElements.Elements.MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR2TdSIC5TblSICT1TrSICTR1TdSICTC2;
-
-        protected MVC.ViewElements.Elements.MVCViewLabel _lblBlockingnPeriodTypeLabel;
-
-        protected MVC.ViewElements.Elements.MVCViewSelect _selBlockingPeriodType;
 
         /// <summary>
         /// Creates all visual element under blockingPeriodGen element

@@ -17,7 +17,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Base;
-	using Fenlalio.CommonLibrary.Base.Interfaces;
 	using Fenlalio.CommonLibrary.Contracts;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib;
@@ -29,12 +28,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Json.JsonResults;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.CommandValidators.Predefined;
 
 	using Constants = Fenlalio.CommonLibrary.Common.Constants;
-	using IMVCViewElementCreator = Fenlalio.CommonLibrary.MvcLib.ViewElements.IMVCViewElementCreator;
 
 	using AlneDex.CommonBusiness.Services.Contracts.Users;
 

@@ -2,25 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Users.Models;
-using Resources=Fenlalio.CommonLibrary.MvcLib.CommonLibraryApplicationResources;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.SqlQueryObject;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Grids.Base;
-using Fenlalio.CommonLibrary.MvcLib.Grids.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ReactGrids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BootStrap.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BootStrap.ToolTips;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.ServiceCall;
-using Fenlalio.ReferenceData.Services.Contracts.Data;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

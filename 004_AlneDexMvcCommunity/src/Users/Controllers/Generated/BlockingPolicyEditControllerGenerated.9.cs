@@ -23,7 +23,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Services.Common;
 
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -44,41 +43,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// the before hook, run the virtual *Internal method, run the after hook, then charge credits
     /// on success.
     /// </summary>
-    public abstract class BlockingPolicyEditControllerGenerated : CommunityControllerBase<BlockingPolicyEditModel>
+    public abstract partial class BlockingPolicyEditControllerGenerated : CommunityControllerBase<BlockingPolicyEditModel>
     {
-        #region Enumerators
-
-        private BlockingPolicyEditPerspectiveEnum? _currentPerspective;
-
-        private BlockingPolicyEditInitActionEnum? _currentInitAction;
-
-        #endregion
-
-        #region Id Members
         
-        private long? _updateId;
-
-        #endregion
-
-        #region Properties
-
-        public override string ViewName
-        {
-            get
-            {
-                return "BlockingPolicyEdit";
-            }
-        }
-
-        public override string ScreenCode
-        {
-            get
-            {
-                return "12005178";
-            }
-        }
-
-        #endregion
 
         #region Save Action
 

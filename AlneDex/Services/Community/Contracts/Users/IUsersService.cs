@@ -162,6 +162,9 @@ namespace AlneDex.Services.Community.Contracts.Users
         InitBlockingPolicyDisplayModelResponseMessage InitBlockingPolicyDisplayModel(InitBlockingPolicyDisplayModelRequestMessage request);
 
         [OperationContract]
+        InitBlockingPolicyEditModelResponseMessage InitBlockingPolicyEditModel(InitBlockingPolicyEditModelRequestMessage request);
+
+        [OperationContract]
         InitPasswordPolicyManagementModelResponseMessage InitPasswordPolicyManagementModel(InitPasswordPolicyManagementModelRequestMessage request);
 
         [OperationContract]

@@ -910,6 +910,24 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public InitBlockingPolicyEditModelResponseMessage InitBlockingPolicyEditModel(InitBlockingPolicyEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitBlockingPolicyEditModel", request);
+                return Channel.Service.InitBlockingPolicyEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitBlockingPolicyEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitBlockingPolicyEditModel", request);
+            }
+        }
+
         public InitPasswordPolicyManagementModelResponseMessage InitPasswordPolicyManagementModel(InitPasswordPolicyManagementModelRequestMessage request)
         {
             try
