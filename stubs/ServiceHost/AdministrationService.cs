@@ -13,7 +13,10 @@
 // the active markets are those whose activation state is active. The terms of use are kept in memory through their CUD, each created
 // version of them under a new id (answered in the created version); the init of the terms of use version display answers the version of the id asked for (an id it
 // does not hold is refused with a fault) and the terms of use that hold it; the check of a terms of use identifier answers whether
-// other terms of use of the same target hold it. The other operations answer empty.
+// other terms of use of the same target hold it. The terms of use edit's init answers new terms of use (or the stored ones of the id
+// asked for, with their versions) and every target; the read by id answers the stored terms of use with their versions (an id it
+// does not hold is refused with a fault), the list all of them; the title check answers whether other terms of use hold the title
+// given (the same text in the same language) and whether one of them is of the target given. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -196,6 +199,42 @@ namespace ServiceHost.Community
             TermsOfUseExistsQueryParametersDataContract q = request.QueryParameters;
             lock (terms)
                 return new TermsOfUseExistsResponseMessage { QueryResult = new TermsOfUseExistsQueryResultSetDataContract { TermsOfUseExists = q.UniqueIdentifier != null && terms.Any(t => t.Id != q.IdInEdition && t.Target == q.TermsTarget && t.UniqueIdentifier == q.UniqueIdentifier) } };
+        }
+
+        public InitTermsOfUseEditModelResponseMessage InitTermsOfUseEditModel(InitTermsOfUseEditModelRequestMessage request)
+        {
+            var response = new InitTermsOfUseEditModelResponseMessage { TermsOfUse = new TermsOfUseDataContract { Id = 0 }, TermsOfUseTargetTypes = new CustomListDataContract<TargetTypesDataContract>(((TargetTypesDataContract[])Enum.GetValues(typeof(TargetTypesDataContract))).ToList()) };
+            if (request.Id.HasValue)
+                response.TermsOfUse = TermsOfUseGetById(new TermsOfUseGetByIdRequestMessage { Id = request.Id.Value }).QueryResult;
+            return response;
+        }
+
+        public TermsOfUseGetByIdResponseMessage TermsOfUseGetById(TermsOfUseGetByIdRequestMessage request)
+        {
+            lock (terms)
+            {
+                TermsOfUseDataContract stored = terms.FirstOrDefault(t => t.Id == request.Id);
+                if (stored == null)
+                    throw new FaultException("TermsOfUse " + request.Id + " does not exist.");
+                var held = versions.Where(v => v.TermsOfUseVersionsId == request.Id).Select(v => new TermsOfUseVersionUpdateDataContract { Id = v.Id, Name = v.Name, PublishDate = v.PublishDate, Status = v.Status, Content = v.Content, UniqueIdentifier = v.UniqueIdentifier, TermsOfUseVersionsId = v.TermsOfUseVersionsId, DefaultLanguage = v.DefaultLanguage });
+                stored.Versions = new TermsOfUseVersionCUDListDataContract { ExistingEntities = new CustomListDataContract<TermsOfUseVersionUpdateDataContract>(held.ToList()) };
+                return new TermsOfUseGetByIdResponseMessage { QueryResult = stored };
+            }
+        }
+
+        public TermsOfUseGetAllResponseMessage TermsOfUseGetAll(TermsOfUseGetAllRequestMessage request)
+        {
+            lock (terms)
+                return new TermsOfUseGetAllResponseMessage { QueryResult = new CustomListDataContract<TermsOfUseDataContract>(terms.ToList()) };
+        }
+
+        public ValidateTermsOfUseResponseMessage ValidateTermsOfUse(ValidateTermsOfUseRequestMessage request)
+        {
+            lock (terms)
+            {
+                var named = terms.Where(t => t.Id != request.TermsOfUseId && t.Name != null && request.TermsOfUseTitle != null && t.Name.Any(n => request.TermsOfUseTitle.Any(r => r.Language == n.Language && r.Value == n.Value))).ToList();
+                return new ValidateTermsOfUseResponseMessage { TermsOfUseExists = named.Count > 0, TermsOfUseTargetExists = named.Any(t => t.Target == request.TermsOfUseTarget) };
+            }
         }
 
         // The terms of use as stored, with the versions created with them stored under new ids.

@@ -185,5 +185,52 @@ namespace AlneDex.Tests.MvcCommunity
             string content = WebApplication.Post("Administration/TermsOfUseVersionDisplay/MultiLanguageChange", "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + "&selMultiLanguageSelect=en", out status);
             StringAssert.Contains("Suppliers keep their offers open for 90 days.", content);
         }
+
+        // The terms of use edit: new terms of use are saved; stored terms of use open on their id, a title and target that other
+        // terms of use hold are refused with the screen's warning, and a changed title is saved.
+        [Test]
+        public void TheTermsOfUseEditSavesNewAndChangedTermsOfUse()
+        {
+            string suffix = System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            long first = StoreTermsOfUse("Buyer terms " + suffix);
+            StoreTermsOfUse("Tender terms " + suffix);
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/TermsOfUseEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string content = WebApplication.Post("Administration/TermsOfUseEdit/Save", Key(page) + "&txtTermsTitle=New+terms+" + suffix + "&selTermsTarget=1", out status);
+            StringAssert.Contains("TermsOfUseManagement", content);
+
+            page = WebApplication.Get("Administration/TermsOfUseEdit/Update?id=" + first, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"Buyer terms " + suffix + "\"", page);
+            content = WebApplication.Post("Administration/TermsOfUseEdit/Save", Key(page) + "&txtTermsTitle=Tender+terms+" + suffix + "&selTermsTarget=1", out status);
+            StringAssert.Contains("An Equal Target and Name Pair already Exists!", content);
+            content = WebApplication.Post("Administration/TermsOfUseEdit/Save", Key(page) + "&txtTermsTitle=Purchase+terms+" + suffix + "&selTermsTarget=1", out status);
+            StringAssert.Contains("TermsOfUseManagement", content);
+
+            using (var client = new AdministrationServiceClient())
+            {
+                var titles = client.TermsOfUseGetAll(new TermsOfUseGetAllRequestMessage()).QueryResult.Items.ToDictionary(t => t.Id.Value, t => t.Name.Single().Value);
+                Assert.That(titles[first], Is.EqualTo("Purchase terms " + suffix));
+                Assert.That(titles.Values, Has.Member("New terms " + suffix));
+            }
+        }
+
+        // Terms of use of the target Entity, with one version, stored through the service.
+        private static long StoreTermsOfUse(string title)
+        {
+            var versions = new TermsOfUseVersionCUDListDataContract { NewEntities = new CustomListDataContract<TermsOfUseVersionCreateDataContract>() };
+            versions.NewEntities.Add(new TermsOfUseVersionCreateDataContract { Name = 1, Content = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = "Buyers pay within 30 days." } }, DefaultLanguage = "en" });
+            var request = new CUDTermsOfUseRequestMessage { EntitiesToCreate = new CustomListDataContract<TermsOfUseCreateDataContract>() };
+            request.EntitiesToCreate.Add(new TermsOfUseCreateDataContract { Name = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = title } }, Target = TargetTypesDataContract.Entity, DefaultLanguage = "en", Versions = versions });
+            using (var client = new AdministrationServiceClient())
+                return client.CUDTermsOfUse(request).CreatedEntities.Single().Id.Value;
+        }
+
+        private static string Key(string page)
+        {
+            return "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+        }
     }
 }

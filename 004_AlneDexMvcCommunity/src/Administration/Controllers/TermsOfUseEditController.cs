@@ -1,5 +1,4 @@
 using AlneDex.CommonBusiness.Mvc.Attributes;
-using AlneDex.CommonBusiness.Mvc.Generated.Attributes;
 using AlneDex.Mvc.Community.Administration.Controllers.Generated;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;

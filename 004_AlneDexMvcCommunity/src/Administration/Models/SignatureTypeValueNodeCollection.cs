@@ -1,5 +1,5 @@
 using System;
-using AlneDex.Services.Community.Contracts.Administration.Generated;
+using AlneDex.Services.Community.Contracts.Administration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

@@ -57,6 +57,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the error of a rule the input breaks, as the document template's dialogs name it.
         Validation = Error,
         // The password policy bulk action's name of a done action's notice.
-        Plain = Success
+        Plain = Success,
+        // ... and the warning, as the terms of use edit names it.
+        WarningMessage = Warning
     }
 }

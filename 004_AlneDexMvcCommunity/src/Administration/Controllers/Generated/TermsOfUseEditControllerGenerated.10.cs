@@ -6,19 +6,15 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using System.Web.Mvc;
 
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.SOAClient;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.SOA.Adapter;
-	using Fenlalio.CommonLibrary.Common.Adapter;
 
 	using AlneDex.Mvc.Community.Administration.Controllers;
 	using AlneDex.Mvc.Community.Administration.Models;
 	
 	
 	using AlneDex.Services.Community.Contracts.Administration;
-	using AlneDex.Services.Community.Contracts.Administration.Generated;
 	using System.Linq.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -8,13 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.WebBase;
-using Fenlalio.CommonLibrary.MvcLib.WebBase.DependencyResolution;
 using Fenlalio.CommonLibrary.Validation;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
-	public abstract partial class TermsOfUseEditControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.TermsOfUseEditModel>
+	public abstract partial class TermsOfUseEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.TermsOfUseEditModel>
 	{
 		
 		/// <summary>

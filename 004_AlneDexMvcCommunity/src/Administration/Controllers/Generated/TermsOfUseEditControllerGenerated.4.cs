@@ -38,7 +38,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 // Caps input at 50 characters; any storage limit for the identifier has to stay in
                 // step with this value.
                 this._txtTermsUniqueIdentifier.MaxLength = 50;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewInputBase)(this._txtTermsUniqueIdentifier)).AssociatedLabel = this._lblTermsUniqueIdentifierLabel;
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInputBase)(this._txtTermsUniqueIdentifier)).AssociatedLabel = this._lblTermsUniqueIdentifierLabel;
                 // The node identifier is attached only when the terms are present and carry a
                 // UniqueIdentifier; on a model with no terms this step is skipped and the text box
                 // is still built.
@@ -157,13 +157,13 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow0TdCell1.Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsVersionsSectionFieldSet_tblVersionsSectionTable_trRow0_tdCell1";
                 this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow0TdCell1.ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow0;
                 // Spans 3 columns so the single cell covers the full width of the section table.
-                this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow0TdCell1.ColumnSpan = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<int>>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3)));
+                this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow0TdCell1.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
                 this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow0TdCell1.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeVersionsButtonsElement();
                 this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow0TdCell1.ChildElements.Add(this._divVersionsButtons);
                 // ColumnSpan is set again with the same value of 3; both assignments must change
                 // together to keep the cell span consistent.
-                this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow0TdCell1.ColumnSpan = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<int>>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3)));
+                this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow0TdCell1.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
             }
             
         }
@@ -273,13 +273,13 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow1TdCell1.Controller = this;
                 this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow1TdCell1.Id = "frmMainForm_tblMainTable_trRow3_tdCell1_fdsVersionsSectionFieldSet_tblVersionsSectionTable_trRow1_tdCell1";
                 this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow1TdCell1.ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow1;
-                this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow1TdCell1.ColumnSpan = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<int>>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3)));
+                this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow1TdCell1.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
                 this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow1TdCell1.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeVersionsGridDivElement();
                 this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow1TdCell1.ChildElements.Add(this._divVersionsGridDiv);
                 // As in the button row, the span of 3 is set twice, and both assignments must
                 // change together.
-                this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow1TdCell1.ColumnSpan = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<int>>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3)));
+                this._frmMainFormTblMainTableTrRow3TdCell1FdsVersionsSectionFieldSetTblVersionsSectionTableTrRow1TdCell1.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
             }
             
         }

@@ -10,7 +10,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using AlneDex.Mvc.Community.Administration.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Logic;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     
     
@@ -52,10 +51,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 // no paginators and no active paginator.
                 if ((base.Model.TermsOfUse.Value.Versions.Value != null))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid grdVersionsGridPaginatorVersionsGridNum;
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid grdVersionsGridPaginatorVersionsGridNum;
                     // The numbered paginator takes the child count and the more-children flag of
                     // the versions collection, plus the grid it pages.
-                    grdVersionsGridPaginatorVersionsGridNum = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(base.Model.TermsOfUse.Value.Versions.Value.ChildNodesCount, base.Model.TermsOfUse.Value.Versions.Value.HasMoreChildNodes, this._grdVersionsGrid);
+                    grdVersionsGridPaginatorVersionsGridNum = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(base.Model.TermsOfUse.Value.Versions.Value.ChildNodesCount, base.Model.TermsOfUse.Value.Versions.Value.HasMoreChildNodes, this._grdVersionsGrid);
                     // Page changes post back to the VersionsGridGoToPage action on the
                     // TermsOfUseEdit controller in this area; the action name must match an action
                     // of that name or paging requests will not be routed.
@@ -65,10 +64,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                     grdVersionsGridPaginatorVersionsGridNum.PostBackTrigger.ControllerName = "TermsOfUseEdit";
                     this._grdVersionsGrid.Paginators.Add(grdVersionsGridPaginatorVersionsGridNum);
                     this._grdVersionsGrid.ActivePaginator = grdVersionsGridPaginatorVersionsGridNum;
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid grdVersionsGridPaginatorVersionsGridGr;
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid grdVersionsGridPaginatorVersionsGridGr;
                     // Built from the same count, flag and grid as the numbered paginator, and
                     // posts back to the same action, so both paginators drive one paging handler.
-                    grdVersionsGridPaginatorVersionsGridGr = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(base.Model.TermsOfUse.Value.Versions.Value.ChildNodesCount, base.Model.TermsOfUse.Value.Versions.Value.HasMoreChildNodes, this._grdVersionsGrid);
+                    grdVersionsGridPaginatorVersionsGridGr = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(base.Model.TermsOfUse.Value.Versions.Value.ChildNodesCount, base.Model.TermsOfUse.Value.Versions.Value.HasMoreChildNodes, this._grdVersionsGrid);
                     grdVersionsGridPaginatorVersionsGridGr.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     grdVersionsGridPaginatorVersionsGridGr.PostBackTrigger.AreaName = AREA_NAME;
                     grdVersionsGridPaginatorVersionsGridGr.PostBackTrigger.ActionName = "VersionsGridGoToPage";
@@ -128,8 +127,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 this._grdVersionsGrid.HeaderColumns.Add(_grdVersionsGrid_thCDetail);
                 // The row creator is called once per version item with its row index; it builds a
                 // fresh row and fresh cells each time, so no row shares elements with another.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Administration.Models.TermsOfUseVersionModelValueNode> createRowForVersionsGridElement;
-                createRowForVersionsGridElement = delegate (int rowIdxVersionsGrid, AlneDex.Mvc.Community.Administration.Models.TermsOfUseVersionModelValueNode item)
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Administration.Models.TermsOfUseVersionModelValueNode> createRowForVersionsGridElement;
+                createRowForVersionsGridElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Administration.Models.TermsOfUseVersionModelValueNode>(delegate (int rowIdxVersionsGrid, AlneDex.Mvc.Community.Administration.Models.TermsOfUseVersionModelValueNode item)
                 {
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow rowVersionsGrid;
                     rowVersionsGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdVersionsGrid, rowIdxVersionsGrid, null);
@@ -200,7 +199,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                     n_VersionsGridClDetailInitializeDetailLinkP3GenElement = this.InitializeDetailLinkP3GenElement(clDetail, item, rowIdxVersionsGrid);
                     clDetail.Elements.Add(n_VersionsGridClDetailInitializeDetailLinkP3GenElement);
                     return rowVersionsGrid;
-                };
+                });
                 // Rows come from the versions node of the model, read at this moment, and each
                 // item is turned into a row by the creator above.
                 this._grdVersionsGrid.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Administration.Models.TermsOfUseVersionModelValueNode, AlneDex.Mvc.Community.Administration.Models.TermsOfUseVersionModel>(base.Model.TermsOfUse.Value.Versions, createRowForVersionsGridElement);

@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CompositeViewElements;
     using System.Collections.Generic;
     using System.Linq;
     using System.Web.Mvc;

@@ -6,31 +6,23 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Administration.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cards;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewHelpers;
-using Fenlalio.CommonLibrary.MvcLib.ReportingTool;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Clipboards;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 
-using AlneDex.Mvc.Community.Administration.Workflows;
 using AlneDex.Services.ReferenceData.Contracts;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Common.Contracts;
-using Fenlalio.CommonLibrary.Common.Serialization.ReflectionBased;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Serialization.WcfContracts;
-using Fenlalio.CommonLibrary.Common.Serialization.PropertyAccess;
 using AlneDex.Mvc.Community.Administration;
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {

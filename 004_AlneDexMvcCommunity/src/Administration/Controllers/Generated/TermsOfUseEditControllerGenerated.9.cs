@@ -20,31 +20,17 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Images;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Labels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Links;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Multimedia;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Notifications;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.RadioButtons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selects;    
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabstrips;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Textboxes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Timepickers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EPanels;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.AppTheme.Config;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.DataTransferObjects;
-    using Fenlalio.CommonLibrary.MvcBase.RouteInfo;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Navigation;
     using Fenlalio.CommonLibrary.MvcBase.Menu;
     using System.IO;
 
-    using Fenlalio.Translator.Mvc.Elements;
-    using Fenlalio.ReferenceData.Mvc.Elements.Selects;
 
     using AlneDex.Mvc.Community.Administration.Models;
     #endregion
@@ -54,27 +40,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// </summary>
     public abstract partial class TermsOfUseEditControllerGenerated : CommunityControllerBase<TermsOfUseEditModel>
     {
-        private TermsOfUseEditPerspectiveEnum? _currentPerspective = null;
-        private TermsOfUseEditInitActionEnum? _currentInitAction = null;
-        protected MVCViewTextBox _txtTermsTitle;
-        private long? _updateId = null;
-        private long? _publishVersionId = null;
-        private long? _removeDraftId = null;
-
-        public override string ViewName
-        {
-            get
-            {
-                return "~/Administration/Views/TermsOfUseEdit/TermsOfUseEdit.cshtml";
-            }
-        }
-        public override string ScreenCode
-        {
-            get
-            {
-                return "administration.TermsOfUseEdit";
-            }
-        }
         public ActionResult Save(FormCollection frmData)
         {
             // The model is only rebuilt here when storage is disabled and none exists. With

@@ -380,7 +380,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 // entry, so there is no earlier page to return to. The selector is a literal id
                 // string, so it must be kept in step with the id the back link is given if that
                 // element or this toolbar is renamed.
-                this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement(default(string))
+                this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement(default(string))
                 {
                     Content = "<script> if(history.length == 1) $(\'#frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_lnkBack\').hide(); </script>"
                 });

@@ -441,5 +441,77 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("TermsOfUseExists", request);
             }
         }
+
+        public InitTermsOfUseEditModelResponseMessage InitTermsOfUseEditModel(InitTermsOfUseEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitTermsOfUseEditModel", request);
+            try
+            {
+                return Channel.Service.InitTermsOfUseEditModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitTermsOfUseEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitTermsOfUseEditModel", request);
+            }
+        }
+
+        public TermsOfUsePublishVersionResponseMessage TermsOfUsePublishVersion(TermsOfUsePublishVersionRequestMessage request)
+        {
+            Channel.BeforeRequest("TermsOfUsePublishVersion", request);
+            try
+            {
+                return Channel.Service.TermsOfUsePublishVersion(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("TermsOfUsePublishVersion", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("TermsOfUsePublishVersion", request);
+            }
+        }
+
+        public TermsOfUseGetAllResponseMessage TermsOfUseGetAll(TermsOfUseGetAllRequestMessage request)
+        {
+            Channel.BeforeRequest("TermsOfUseGetAll", request);
+            try
+            {
+                return Channel.Service.TermsOfUseGetAll(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("TermsOfUseGetAll", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("TermsOfUseGetAll", request);
+            }
+        }
+
+        public ValidateTermsOfUseResponseMessage ValidateTermsOfUse(ValidateTermsOfUseRequestMessage request)
+        {
+            Channel.BeforeRequest("ValidateTermsOfUse", request);
+            try
+            {
+                return Channel.Service.ValidateTermsOfUse(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("ValidateTermsOfUse", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ValidateTermsOfUse", request);
+            }
+        }
     }
 }

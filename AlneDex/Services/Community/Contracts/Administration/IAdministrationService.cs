@@ -102,5 +102,21 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Asks whether other terms of use of the same target hold a unique identifier.</summary>
         [OperationContract]
         TermsOfUseExistsResponseMessage TermsOfUseExists(TermsOfUseExistsRequestMessage request);
+
+        /// <summary>The TermsOfUseEdit screen's init.</summary>
+        [OperationContract]
+        InitTermsOfUseEditModelResponseMessage InitTermsOfUseEditModel(InitTermsOfUseEditModelRequestMessage request);
+
+        /// <summary>Publishes a draft version of terms of use.</summary>
+        [OperationContract]
+        TermsOfUsePublishVersionResponseMessage TermsOfUsePublishVersion(TermsOfUsePublishVersionRequestMessage request);
+
+        /// <summary>Lists every terms of use.</summary>
+        [OperationContract]
+        TermsOfUseGetAllResponseMessage TermsOfUseGetAll(TermsOfUseGetAllRequestMessage request);
+
+        /// <summary>Asks whether other terms of use hold a title (for a target).</summary>
+        [OperationContract]
+        ValidateTermsOfUseResponseMessage ValidateTermsOfUse(ValidateTermsOfUseRequestMessage request);
     }
 }

@@ -326,6 +326,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // ... the same, in the form with the flags left to their defaults.
+        protected void WriteElementChangeInstructions(HtmlTextWriter writer, MVCViewElement element)
+        {
+        }
+
         // An ajax answer that shows or hides an element of the page by its id (a row of a form).
         protected void WriteElementChangeInstructions(HtmlTextWriter writer, string elementId, bool visible)
         {
