@@ -16,7 +16,8 @@
 // other terms of use of the same target hold it. The terms of use edit's init answers new terms of use (or the stored ones of the id
 // asked for, with their versions) and every target; the read by id answers the stored terms of use with their versions (an id it
 // does not hold is refused with a fault), the list all of them; the title check answers whether other terms of use hold the title
-// given (the same text in the same language) and whether one of them is of the target given. The other operations answer empty.
+// given (the same text in the same language) and whether one of them is of the target given. The terms of use version edit's init
+// answers the stored terms of use of the id asked for (with their versions) and their stored version of the id asked for. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -206,6 +207,16 @@ namespace ServiceHost.Community
             var response = new InitTermsOfUseEditModelResponseMessage { TermsOfUse = new TermsOfUseDataContract { Id = 0 }, TermsOfUseTargetTypes = new CustomListDataContract<TargetTypesDataContract>(((TargetTypesDataContract[])Enum.GetValues(typeof(TargetTypesDataContract))).ToList()) };
             if (request.Id.HasValue)
                 response.TermsOfUse = TermsOfUseGetById(new TermsOfUseGetByIdRequestMessage { Id = request.Id.Value }).QueryResult;
+            return response;
+        }
+
+        public InitTermsOfUseVersionEditModelResponseMessage InitTermsOfUseVersionEditModel(InitTermsOfUseVersionEditModelRequestMessage request)
+        {
+            var response = new InitTermsOfUseVersionEditModelResponseMessage();
+            if (request.TermsId.HasValue)
+                response.TermsOfUse = TermsOfUseGetById(new TermsOfUseGetByIdRequestMessage { Id = request.TermsId.Value }).QueryResult;
+            lock (terms)
+                response.TermsOfUseVersion = versions.FirstOrDefault(v => v.Id == request.VersionId);
             return response;
         }
 

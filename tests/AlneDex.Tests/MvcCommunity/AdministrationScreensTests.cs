@@ -217,6 +217,27 @@ namespace AlneDex.Tests.MvcCommunity
             }
         }
 
+        // The terms of use version edit opens on stored terms of use with the next version's number (one more than the versions
+        // they hold) and on their stored version with its content.
+        [Test]
+        public void TheTermsOfUseVersionEditNumbersTheNewVersion()
+        {
+            long terms = StoreTermsOfUse("Version terms " + System.Guid.NewGuid().ToString("N").Substring(0, 6));
+            long version;
+            using (var client = new AdministrationServiceClient())
+                version = client.TermsOfUseGetById(new TermsOfUseGetByIdRequestMessage { Id = terms }).QueryResult.Versions.ExistingEntities.Single().Id;
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/TermsOfUseVersionEdit/Create?termsId=" + terms, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtVersionName\" value=\"2\"", page);
+
+            page = WebApplication.Get("Administration/TermsOfUseVersionEdit/Update?termsId=" + terms + "&versionId=" + version, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtVersionName\" value=\"1\"", page);
+            StringAssert.Contains("Buyers pay within 30 days.", page);
+        }
+
         // Terms of use of the target Entity, with one version, stored through the service.
         private static long StoreTermsOfUse(string title)
         {

@@ -8,7 +8,6 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Queries.Specifications;
 using Fenlalio.CommonLibrary.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Translation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -513,5 +513,22 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("ValidateTermsOfUse", request);
             }
         }
+        public InitTermsOfUseVersionEditModelResponseMessage InitTermsOfUseVersionEditModel(InitTermsOfUseVersionEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitTermsOfUseVersionEditModel", request);
+            try
+            {
+                return Channel.Service.InitTermsOfUseVersionEditModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitTermsOfUseVersionEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitTermsOfUseVersionEditModel", request);
+            }
+        }
     }
 }

@@ -118,5 +118,9 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Asks whether other terms of use hold a title (for a target).</summary>
         [OperationContract]
         ValidateTermsOfUseResponseMessage ValidateTermsOfUse(ValidateTermsOfUseRequestMessage request);
+
+        /// <summary>The TermsOfUseVersionEdit dialog's init.</summary>
+        [OperationContract]
+        InitTermsOfUseVersionEditModelResponseMessage InitTermsOfUseVersionEditModel(InitTermsOfUseVersionEditModelRequestMessage request);
     }
 }

@@ -51,13 +51,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         // As a text (a field bound to the node shows it): the text in the desired language, else the first one.
         public override string ToString() => GetValueFromCulture(true) ?? string.Empty;
 
-        // Every text held, each with its language.
-        public IEnumerable<LocalizedStringValueNode> GetAllValues()
+        // Every text held, each with its language (a node list of them, as the terms of use version edit reads it).
+        public NodeBase<LocalizedStringValueNode> GetAllValues()
         {
-            if (Value == null)
-                yield break;
-            foreach (MultiLanguageDataContractValue<string> value in Value)
-                yield return new LocalizedStringValueNode(value.Value, value.Language);
+            var values = new NodeBase<LocalizedStringValueNode>();
+            foreach (MultiLanguageDataContractValue<string> value in Value ?? Enumerable.Empty<MultiLanguageDataContractValue<string>>())
+                values.AddChildNode(new LocalizedStringValueNode(value.Value, value.Language));
+            return values;
         }
     }
 }

@@ -7,6 +7,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Email,
         Rich,
         // The editor with all its tools (the video tutorial edit's publishing code).
-        AdvancedMode
+        AdvancedMode,
+        // The editor's usual tools (the terms of use version edit's content).
+        Default
     }
 }
