@@ -77,6 +77,23 @@ namespace AlneDex.Archive.Client
             return Call(archive => archive.RetrievePublicFileURI(fileHashName, fileName));
         }
 
+        /// <summary>Whether the archive holds the file in the location of the given key ("Public", "File" ...).</summary>
+        public bool FileExists(string fileHashName, string keyLocation)
+        {
+            return Call(archive => archive.FileExists(fileHashName, keyLocation));
+        }
+
+        /// <summary>
+        /// The contents of a file of the archive's "Public" location: the archive puts it on the FTP server of ArchiveFtpUrl
+        /// (the shared working folder), whence it is read.
+        /// </summary>
+        public byte[] RetrievePublicFileData(string fileHashName)
+        {
+            if (!Call(archive => archive.RetrievePublicFileData(fileHashName, ConfigurationManager.AppSettings["ArchiveFtpUrl"])))
+                throw new InvalidOperationException("The archive did not hand over the public file " + fileHashName + ".");
+            return System.IO.File.ReadAllBytes(Path.Combine(ConfigurationManager.AppSettings["MagicBucket"], fileHashName));
+        }
+
         /// <summary>The hash of a file of the archive's "File" location, as the archive computes it.</summary>
         public string GetFileHash(string fileId, SignatureHelperHashType hashType)
         {

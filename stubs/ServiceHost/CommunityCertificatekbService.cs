@@ -4,7 +4,9 @@
 // it does not hold is refused with a fault. The init of the recognized certificate display model answers the stored certificate of
 // the id asked for (a fault for one it does not hold) with every certificate type. The init of the generic data edit model answers a
 // new recognized certificate to fill (its request names the init action alone, no certificate), with the certificate types and
-// operating systems to choose from (every value of their enumerations). The other operations answer empty.
+// operating systems to choose from (every value of their enumerations). The init of the recognized certificate edit model answers
+// the stored certificate of the id asked for (a fault for one it does not hold), or a new one to fill when the request names none,
+// with the same lists. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -64,6 +66,17 @@ namespace ServiceHost.Community
                 CertificateTypeList = Values<CertificateTypeDataContract>(),
                 OSList = Values<OperatingSystemDataContract>(),
             };
+        }
+
+        public InitRecognizedCertificateEditModelResponseMessage InitRecognizedCertificateEditModel(InitRecognizedCertificateEditModelRequestMessage request)
+        {
+            lock (certificates)
+                return new InitRecognizedCertificateEditModelResponseMessage
+                {
+                    CurrentRecognizedCertificate = request.RecognizedCertificateId.HasValue ? Stored(request.RecognizedCertificateId.Value) : new RecognizedCertificateDataContract { InternalUID = Guid.NewGuid() },
+                    CertificateTypeList = Values<CertificateTypeDataContract>(),
+                    OSList = Values<OperatingSystemDataContract>(),
+                };
         }
 
         private static RecognizedCertificateDataContract Stored(long id)

@@ -9,8 +9,8 @@ namespace AlneDex.Tests.MvcCommunity
 
     // Part 004's Certificatekb area in the web application: its test page (the ping of the Community Certificatekb service, whose backend is the
     // service host's plain stand-in), the EldeDex logging and the recognized certificate managements, the certificates' bulk action
-    // the generic data edit of a recognized certificate with its add driver, add issuer and import dialogs, and the display
-    // of a recognized certificate.
+    // the generic data edit of a recognized certificate with its add driver, add issuer and import dialogs, the display
+    // and the edit of a recognized certificate.
     [TestFixture]
     public class CertificatekbScreensTests
     {
@@ -173,6 +173,37 @@ namespace AlneDex.Tests.MvcCommunity
             string added = WebApplication.Post("Certificatekb/AddIssuerSupport/Add", key + "&txtIssuer=CN%3DAcme+Root+CA", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
             StringAssert.Contains("value=\"CN=Acme Root CA\"", added);
+        }
+
+        // The edit opens on a new certificate with the certificate types to choose; its Create refuses the empty form with the validator's
+        // messages and a filled one without issuers with the issuers' message. Its Update opens on a certificate that the backend holds.
+        [Test]
+        public void TheEditRefusesACertificateWithoutIssuersAndOpensOneToUpdate()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("<option value=\"1\" id=\"CA\">", page);
+            string key = ModelKey(page);
+
+            string refused = WebApplication.Post("Certificatekb/RecognizedCertificateEdit/Create", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Reference", refused);
+
+            string form = key + "&txtReference=RC-8&txtName=Acme+Root&selCertificateType=1";
+            foreach (string radio in new[] { "RegisterUser", "RegisterCompany", "AuthenticateUser", "SignDocuments", "SignDocumentsWithRepresentation", "DataEncryption" })
+                form += "&rdbg" + radio + "=true";
+            string withoutIssuers = WebApplication.Post("Certificatekb/RecognizedCertificateEdit/Create", form, out status);
+            StringAssert.DoesNotContain("Fix this node", withoutIssuers);
+            StringAssert.Contains("<li>Issuers</li>", withoutIssuers);
+
+            long id;
+            var certificate = new RecognizedCertificateCreateDataContract { InternalUID = Guid.NewGuid(), Reference = "RC-10", Name = "Acme Issuing CA", CertificateType = CertificateTypeDataContract.CA };
+            using (var client = new CertificatekbServiceClient())
+                id = client.CUDRecognizedCertificate(new CUDRecognizedCertificateRequestMessage { EntitiesToCreate = new CustomListDataContract<RecognizedCertificateCreateDataContract>(new[] { certificate }) }).CreatedEntities.Items[0].Id;
+            string update = WebApplication.Get("Certificatekb/RecognizedCertificateEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), update);
+            StringAssert.Contains("value=\"Acme Issuing CA\"", update);
         }
 
         // The display shows a certificate that the Certificatekb backend stand-in holds; its Delete removes it there and goes back to

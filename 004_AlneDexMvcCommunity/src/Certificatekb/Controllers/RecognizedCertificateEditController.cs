@@ -11,7 +11,6 @@ using AlneDex.Mvc.Community.Certificatekb.Controllers.Generated;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -21,9 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.Mvc.Community.Helpers;
 using System.Web.UI;
-using Fenlalio.Translator.Utility;
 using System.Configuration;
-using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Security.Cryptography.X509Certificates;
 using Fenlalio.Receiver.Services.Contracts;
@@ -530,15 +527,15 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
             string ocspLocation = CertificateHelper.GetOCSP(certificate);
             string crlLocation = CertificateHelper.GetCRL(certificate);
 
-            // A certificate authority is classed as IdentityProvider and anything else as
-            // RecipientIssuer. The test uses the leaf returned by SortCertificates, not the root.
+            // A certificate authority is classed as CA and anything else as
+            // Normal. The test uses the leaf returned by SortCertificates, not the root.
             if (CertificateHelper.IsCA(certificate))
             {
-                Model.CurrentRecognizedCertificate.Value.CertificateType.Value = CertificateTypeDataContract.IdentityProvider;
+                Model.CurrentRecognizedCertificate.Value.CertificateType.Value = CertificateTypeDataContract.CA;
             }
             else
             {
-                Model.CurrentRecognizedCertificate.Value.CertificateType.Value = CertificateTypeDataContract.RecipientIssuer;
+                Model.CurrentRecognizedCertificate.Value.CertificateType.Value = CertificateTypeDataContract.Normal;
             }
 
             // Set validation addresses

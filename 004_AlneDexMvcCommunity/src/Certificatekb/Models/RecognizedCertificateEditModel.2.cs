@@ -19,6 +19,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
         /// Default is zero; the create and update perspectives carry the certificate name, unlike
         /// the init actions.
         /// </summary>
-        Default, CreateRecognizedCertificate, UpdateRecognizedCertificate
+        Default, CreateRecognizedCertificate, UpdateRecognizedCertificate, Edit, EditRules
     }
 }

@@ -63,6 +63,75 @@ namespace Fenlalio.CommonLibrary.Helpers
             return Attribute(new X509Name(certificate.IssuerName.Name), name);
         }
 
+        /// <summary>The certificates of a PKCS#7 bundle (a .p7b file, DER or PEM).</summary>
+        public static X509Certificate2Collection GetCertificatesFromP7B(byte[] data)
+        {
+            var certificates = new X509Certificate2Collection();
+            foreach (var certificate in new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificates(data))
+                certificates.Add(new X509Certificate2(certificate.GetEncoded()));
+            return certificates;
+        }
+
+        /// <summary>The address of the certificate's OCSP responder (its authority information access; "" without one).</summary>
+        public static string GetOCSP(X509Certificate2 certificate)
+        {
+            var access = Extension(certificate, X509Extensions.AuthorityInfoAccess);
+            if (access != null)
+                foreach (AccessDescription description in AuthorityInformationAccess.GetInstance(access).GetAccessDescriptions())
+                    if (description.AccessMethod.Equals(AccessDescription.IdADOcsp) && description.AccessLocation.TagNo == GeneralName.UniformResourceIdentifier)
+                        return description.AccessLocation.Name.ToString();
+            return string.Empty;
+        }
+
+        /// <summary>The first address of the certificate's CRL distribution points ("" without one).</summary>
+        public static string GetCRL(X509Certificate2 certificate)
+        {
+            var points = Extension(certificate, X509Extensions.CrlDistributionPoints);
+            if (points != null)
+                foreach (DistributionPoint point in CrlDistPoint.GetInstance(points).GetDistributionPoints())
+                    if (point.DistributionPointName != null && point.DistributionPointName.Type == DistributionPointName.FullName)
+                        foreach (GeneralName name in GeneralNames.GetInstance(point.DistributionPointName.Name).GetNames())
+                            if (name.TagNo == GeneralName.UniformResourceIdentifier)
+                                return name.Name.ToString();
+            return string.Empty;
+        }
+
+        /// <summary>Whether the certificate is a certificate authority's (its basic constraints say so).</summary>
+        public static bool IsCA(X509Certificate2 certificate)
+        {
+            foreach (System.Security.Cryptography.X509Certificates.X509Extension extension in certificate.Extensions)
+            {
+                var constraints = extension as X509BasicConstraintsExtension;
+                if (constraints != null)
+                    return constraints.CertificateAuthority;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The certificate's key usages and extended key usages by name, comma separated (e.g. "DigitalSignature, NonRepudiation,
+        /// ClientAuthentication, EmailProtection").
+        /// </summary>
+        public static string GetKeyUsageToString(X509Certificate2 certificate)
+        {
+            var names = new List<string> { GetKeyUsage(certificate).ToString() };
+            var extended = Extension(certificate, X509Extensions.ExtendedKeyUsage);
+            if (extended != null)
+                foreach (var purpose in ExtendedKeyUsage.GetInstance(extended).GetAllUsages())
+                {
+                    string id = purpose.ToString();
+                    names.Add(id == KeyPurposeID.id_kp_serverAuth.Id ? "ServerAuthentication" : id == KeyPurposeID.id_kp_clientAuth.Id ? "ClientAuthentication"
+                        : id == KeyPurposeID.id_kp_codeSigning.Id ? "CodeSigning" : id == KeyPurposeID.id_kp_emailProtection.Id ? "EmailProtection" : id);
+                }
+            return string.Join(", ", names);
+        }
+
+        private static Org.BouncyCastle.Asn1.Asn1Object Extension(X509Certificate2 certificate, Org.BouncyCastle.Asn1.DerObjectIdentifier oid)
+        {
+            var value = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(certificate.RawData).GetExtensionValue(oid);
+            return value == null ? null : Org.BouncyCastle.X509.Extension.X509ExtensionUtilities.FromExtensionValue(value);
+        }
+
         private static string Attribute(X509Name distinguishedName, DomainNames name)
         {
             IList<string> values = distinguishedName.GetValueList(name == DomainNames.CN ? X509Name.CN : X509Name.O);

@@ -10,7 +10,7 @@ using AlneDex.Mvc.Community.Certificatekb.Models;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
-    public abstract partial class RecognizedCertificateEditControllerGenerated : AlneDex.Mvc.Community.Assist.Controllers.CommunityControllerBase<RecognizedCertificateEditModel>
+    public abstract partial class RecognizedCertificateEditControllerGenerated : CommunityControllerBase<RecognizedCertificateEditModel>
     {
 
         public virtual void InitializeActionScopeDivActionScopeTableRow2Element()

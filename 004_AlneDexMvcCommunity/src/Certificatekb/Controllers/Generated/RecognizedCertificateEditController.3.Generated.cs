@@ -9,7 +9,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
-	public abstract partial class RecognizedCertificateEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateEditModel>
+	public abstract partial class RecognizedCertificateEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateEditModel>
 	{
 		#region InitializeMethods
 

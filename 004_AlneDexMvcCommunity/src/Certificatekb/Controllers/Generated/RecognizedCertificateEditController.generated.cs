@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Basic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateProviders;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -26,10 +24,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Newtonsoft.Json;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.Common.Authentication;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Validation;
-using Fenlalio.CommonLibrary.Common.Messages.Validations;
-using AlneDex.Mvc.Community.Certificatekb.Models.DataTransfer;
-using Fenlalio.CommonLibrary.MvcLib.Results.ClientSideActions;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.General;
     using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.Common.Paging;
     using Fenlalio.CommonLibrary.Common.Resources;
@@ -13,27 +12,17 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels.Enums;
     using Fenlalio.CommonLibrary.Mvc.Security;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerViews;
     using Fenlalio.CommonLibrary.MvcLib.Data;
     using Fenlalio.CommonLibrary.MvcLib.Events;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelCreation;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Sorting;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Changes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.CommunicationInterfaces;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.UtilityElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.ReferenceData.Mvc.Data;
-    using Fenlalio.ReferenceData.Services.Contracts.Libraries;
-    using Fenlalio.Translator.Mvc.Data;
-    using AlneDex.Mvc.Community.Certificatekb.Controls;
     using AlneDex.Mvc.Community.Certificatekb.Models;
-    using AlneDex.Mvc.Community.Certificatekb.Services;
 
 
     /// <summary>

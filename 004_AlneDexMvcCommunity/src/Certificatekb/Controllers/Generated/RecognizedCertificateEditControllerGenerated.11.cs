@@ -8,14 +8,11 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Serialization;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DebugInfoService;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ValueLists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -24,10 +21,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.StarterSite.StarterSTSLib.Authentication;
-using AlneDex.Common.Business;
-using AlneDex.Common.Business.Retrievers;
-using AlneDex.Common.Business.Services.Contracts;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
@@ -127,7 +120,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 // AssociatedElementId must match the Id given to the text box, "txtOCSPLocation",
                 // so the label points at that input.
                 _lblOCSPLocationLabel.AssociatedElementId = "txtOCSPLocation";
-                _lblOCSPLocationLabel.Text = "OCSP Location:";
+                _lblOCSPLocationLabel.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("OCSP Location:");
 				{
 				// The sentence values stay null unless the label text is a
 				// StringFormatValueWrapper, in which case no data-sentencevalues attribute is
@@ -226,8 +219,8 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 {
                     MVCViewElementNodeIdentifier mVCViewElementNodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentRecognizedCertificate.Value.OCSPLocation);
                     mVCViewElementNodeIdentifier.Name = "txtOCSPLocation";
-                    mVCViewElementNodeIdentifier.Label = "OCSP Location:";
-                    mVCViewElementNodeIdentifier.SentenceCode = "Community.Certificatekb.RecognizedCertificateEdit.txtOCSPLocation";
+                    mVCViewElementNodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("OCSP Location:");
+                    mVCViewElementNodeIdentifier.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Community.Certificatekb.RecognizedCertificateEdit.txtOCSPLocation");
                     Model.CurrentRecognizedCertificate.Value.OCSPLocation.NodeId = mVCViewElementNodeIdentifier;
                 }
                 // The configuration key names the same ChangedAddress action the trigger above

@@ -3,27 +3,15 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using System.Web.Routing;
 
     using Fenlalio.CommonLibrary.MetaModels.Base;
-    using Fenlalio.CommonLibrary.MetaModels.Expressions;
-    using Fenlalio.CommonLibrary.MetaModels.MetaClasses;
-    using Fenlalio.CommonLibrary.MetaModels.MetaComplexItems;
-    using Fenlalio.CommonLibrary.MetaModels.MetaProperties;
-    using Fenlalio.CommonLibrary.MetaModels.SpecialItems;
-    using Fenlalio.CommonLibrary.MetaModels.References;
-    using Fenlalio.CommonLibrary.MetaModels.Resolvers;
 
 
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Script;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Graphics;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Programming;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.Views.MVCViewBase;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Workflow;
 
     using AlneDex.Mvc.Community.Certificatekb.Models;
 

@@ -5,13 +5,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementEvaluators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using Fenlalio.Services.Community.Contracts.Helpers;
 
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Controls.Rendering.CustomRenderer;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
@@ -20,17 +19,15 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	/// <summary>
 	/// A generared class of the <see cref="AlneDex.Mvc.Community.Certificatekb.Controllers.RecognizedCertificateEditController"/> controller
 	/// </summary>
-	public abstract partial class RecognizedCertificateEditControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controller.CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateEditModel>
+	public abstract partial class RecognizedCertificateEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateEditModel>
 	{
 		#region Control fields
 		/// <summary>
 		/// The table cell holding the Drivers element
 		/// </summary>
-		protected MVCViewTableCell _divCertificateDriversDivTblCertificateDriversTableTrRow3TdCell1;
 		/// <summary>
 		/// The Drivers element
 		/// </summary>
-		protected MVCViewGrid _grdDrivers;
 		#endregion
 		#region Initialize elements
 		/// <summary>

@@ -16,28 +16,12 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using global::AlneDex.CommonBusiness.Mvc.Mvc;
     using global::AlneDex.Mvc.Community.Certificatekb.Controllers;
     using Vm = global::AlneDex.Mvc.Community.Certificatekb.Models;
     using global::AlneDex.Services.Community.Contracts.Certificatekb;
-    using global::AlneDex.Services.Community.Contracts.Services.CertificateManagement;
 
     public abstract partial class RecognizedCertificateEditControllerGenerated : CommunityControllerBase<Vm.RecognizedCertificateEditModel>
     {
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1;
-        protected MVCViewFieldSet _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateIssuersFieldSet;
-        protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateIssuersFieldSetTblCertificateIssuersTable;
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateIssuersFieldSetTblCertificateIssuersTableTrRow0;
-
-        /// <exclude />
-        public override string ScreenCode
-        {
-            get
-            {
-                return "Community.Certificatekb.RecognizedCertificateEdit";
-            }
-        }
-
         /// <summary>
         /// Builds the location span for one driver row. rowIdxDrivers is appended to the Id, e.g.
         /// row 3 gives "tdLocationColP2Gen_spnLocationColValue_3", so it must be unique per row or

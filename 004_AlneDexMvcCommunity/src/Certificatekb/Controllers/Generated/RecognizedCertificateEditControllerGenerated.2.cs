@@ -1,32 +1,20 @@
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Base.Component;
-using Fenlalio.CommonLibrary.Base.Component.Managers;
-using Fenlalio.CommonLibrary.Base.Component.Services;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels.Models;
-using Fenlalio.CommonLibrary.MvcLib.Assemblers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ModelData;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.UI.WebGrids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Style;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JqueryViewElements.JqueryWidgets;
 
-using Fenlalio.CommonLibrary.MvcLib.UI.Menus;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JqueryViewElements.JqueryUI.JQueryMenus;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MvcMetaViewElements.MetaTables;
 
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated

@@ -1,14 +1,12 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Evaluators;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
@@ -19,31 +17,19 @@ using Fenlalio.CommonLibrary.MvcBase.Filters;
 using Fenlalio.ReferenceData.Mvc.Filters;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.Models.FilterCondition;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.ReferenceData.Mvc.ViewModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Services.Contracts.DataModel.FileStorages;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using AlneDex.Services.Community.Contracts.Manager;
-using AlneDex.Services.Community.Contracts.DataModel;
-using AlneDex.Services.Community.Contracts.Filter;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.Filters;
-using AlneDex.CommonBusiness.Mvc.Bundles;
-using AlneDex.CommonBusiness.Mvc.Bundles.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
-using AlneDex.Mvc.Community.Certificatekb.ViewModels;
-using AlneDex.Services.Community.Contracts.DataModel.FilterCondition;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.Services.Community.Contracts.DataModel.Filters;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using Fenlalio.CommonLibrary.Common.Models.Filters;
-using AlneDex.Services.Community.Contracts.DataModel.Models;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {

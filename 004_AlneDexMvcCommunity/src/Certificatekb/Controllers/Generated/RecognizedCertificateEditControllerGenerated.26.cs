@@ -5,26 +5,15 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Strings;
-using Fenlalio.CommonLibrary.Services.DataAccessObjects.Objects;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewEventArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.ViewElements;
-using Fenlalio.ReferenceData.Services.Contracts.Constants;
-using Fenlalio.ReferenceData.Services.Contracts.Objects;
 using Fenlalio.ReferenceData.Services.Contracts.Services;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using Fenlalio.CommonLibrary.MvcLib.Components.Login.ViewElements;
-using AlneDex.Mvc.Community.Certificatekb.Models.ViewModels;
-using AlneDex.Mvc.Community.Certificatekb.Models.ViewEventArgs;
-using AlneDex.Mvc.Community.CommunityCertificate.Controllers;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {

@@ -19,22 +19,13 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.SecurityMetaModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts.DesignerSPDOAspectContracts;
-using Fenlalio.CommonLibrary.Contracts.MenuServiceContracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Impl;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Client.Impl.DesignerSPDOAspectClient;
-using Fenlalio.CommonLibrary.Client.Impl.Instrumentation;
-using Fenlalio.DataAccess.Client.ServerFormDataAdapterClient;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.StatusHandler;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Services;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {

@@ -3,32 +3,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     public abstract partial class RecognizedCertificateEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateEditModel>
     {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTable;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow4;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow4TdCell1;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblSignDocumentsWithRepresentationLabel;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow4TdCell2;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgSignDocumentsWithRepresentation;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow4TdCell3;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow5;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow5TdCell1;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDataEncryptionLabel;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow5TdCell2;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgDataEncryption;
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsAllowedActionsFieldSetTblAllowedActionsTableTrRow5TdCell3;
-        
         public virtual void InitializeSignDocumentsWithRepresentationLabelElement()
         {
             // Each initializer builds its element once; later calls leave an existing instance and
@@ -37,7 +11,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             {
                 // AddIfNew keeps the screen code list free of duplicates, since every label
                 // initializer on this screen adds the same code.
-                System.Collections.Generic.CollectionExtensions.AddIfNew<string>(this.IncludedScreenCodes, "Community.Certificatekb.RecognizedCertificateEdit");
+                Fenlalio.CommonLibrary.MvcLib.Controllers.CollectionExtensions.AddIfNew<string>(this.IncludedScreenCodes, "Community.Certificatekb.RecognizedCertificateEdit");
                 // The sentence code passed here is the radio group's code, not the label's Id, so
                 // the label text is looked up under the group's code.
                 this._lblSignDocumentsWithRepresentationLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(("Community.Certificatekb.RecognizedCertificateEdit.rdbgSignDocumentsWithRepresentation"))
@@ -215,7 +189,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             {
                 // Registers this screen's sentence codes; repeat calls from other labels add
                 // nothing.
-                System.Collections.Generic.CollectionExtensions.AddIfNew<string>(this.IncludedScreenCodes, "Community.Certificatekb.RecognizedCertificateEdit");
+                Fenlalio.CommonLibrary.MvcLib.Controllers.CollectionExtensions.AddIfNew<string>(this.IncludedScreenCodes, "Community.Certificatekb.RecognizedCertificateEdit");
                 // Same pattern as the signing label: the sentence code names the radio group
                 // "rdbgDataEncryption", and AssociatedElementId must match that group's Id.
                 this._lblDataEncryptionLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(("Community.Certificatekb.RecognizedCertificateEdit.rdbgDataEncryption"))

@@ -10,15 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
-using Fenlalio.ReferenceData.Mvc.Grid.Controllers;
-using Fenlalio.ReferenceData.Mvc.Grid.Models;
 using System.Collections.Generic;
-using AlneDex.CommonBusiness.Mvc.Fields.Controllers;
-using AlneDex.CommonBusiness.Mvc.Fields.Models;
-using AlneDex.CommonBusiness.Mvc.Cascades.Models;
-using AlneDex.CommonBusiness.Mvc.Cascades.Controllers;
-using Fenlalio.ReferenceData.Mvc.Translation.Controllers;
-using Fenlalio.ReferenceData.Mvc.Translation.Models;
 
 
 #endregion
@@ -527,7 +519,6 @@ StringValueWrapper _lblFieldsMappingGenText = new StringValueWrapper(
         /// This cell field is declared here, so subclasses of this partial class can read it or
         /// replace it before initialization runs.
         /// </summary>
-        protected MVCViewTableCell _divDataRulesDivTblDataRulesTableTrRow4TdCell1 = null;
         /// <summary>
         /// Builds the grid cell. InitializeRulesElement must assign _grdRules before the Add call,
         /// or the cell gets whatever that field holds at that moment.

@@ -104,7 +104,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 // Builds one row per validation rule; rowIdxRules is folded into every per-row
                 // element id so ids stay unique across rows, while Name stays shared so the posted
                 // values arrive as lists.
-                rowCreator = (rowIdxRules, item) =>
+                rowCreator = new MVCViewGridRowCreator<CertificateValidationRulesModelValueNode>((rowIdxRules, item) =>
                 {
                     var result = new MVCViewGridRow(_grdRules, rowIdxRules, null)
                         {
@@ -236,7 +236,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                     #endregion
 
                     return result;
-                };
+                });
 
                 // Rows are produced from the same CertificateValidationRules collection the grid's
                 // ValueNode points at, one call of rowCreator per item.

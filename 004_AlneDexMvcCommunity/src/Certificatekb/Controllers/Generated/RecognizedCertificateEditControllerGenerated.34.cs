@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.Receiver.Services.Contracts.WCF;  
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.Translator.Services.Contracts;
 
@@ -30,17 +29,12 @@ using AlneDex.CommonBusiness.Services.Contracts;
 
 // References added for the code
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
-using AlneDex.Mvc.Community.Certificatekb.Controllers.Actions;
 using AlneDex.Mvc.Community.Certificatekb.Models;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
     public abstract partial class RecognizedCertificateEditControllerGenerated: CommunityControllerBase<RecognizedCertificateEditModel>
     {
-         protected MVCViewTableCell _divDataRulesDivTblDataRulesTableTrRow5TdCell1;
-         
-         protected MVCViewTextArea _txaThumbprintsGen;
-         
          public virtual void InitializeThumbprintsGenElement()
         {
         // Lazy, one-time setup: once the field is set, later calls return at once and keep the

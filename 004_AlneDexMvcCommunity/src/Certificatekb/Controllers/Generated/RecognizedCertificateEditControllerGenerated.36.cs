@@ -11,22 +11,8 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	/// before-hook, do the work, run the after-hook, then charge credits on success. Subclasses
 	/// change behaviour through the virtual Internal methods.
 	/// </summary>
-	public abstract class RecognizedCertificateEditControllerGenerated : CommunityControllerBase<RecognizedCertificateEditModel>
+	public abstract partial class RecognizedCertificateEditControllerGenerated : CommunityControllerBase<RecognizedCertificateEditModel>
 	{
-		/// <summary>
-		/// The view name and the screen code are the same literal string. ScreenCode is also the
-		/// prefix of every credit charge key, so changing it changes what is charged.
-		/// </summary>
-		public override string ViewName
-		{
-			get { return "RecognizedCertificateEdit"; }
-		}
-
-		public override string ScreenCode
-		{
-			get { return "RecognizedCertificateEdit"; }
-		}
-
 		/// <summary>
 		/// This is intentionally empty. The model keeps the defaults from the base class.
 		/// </summary>

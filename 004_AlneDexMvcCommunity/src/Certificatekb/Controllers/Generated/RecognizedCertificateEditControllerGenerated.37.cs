@@ -7,10 +7,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Callbacks;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.Receiver.Services.Contracts.Types.Request;
-	using Fenlalio.Receiver.Services.Contracts.Types.Response;
 	using AlneDex.Services.Community.Contracts.Types;
 	using System.IO;
 	using System.Xml.Xsl;
@@ -20,15 +17,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	using AlneDex.CommonBusiness.Common;
 	using AlneDex.CommonBusiness.Mvc.Controllers;
 	using AlneDex.Mvc.Community.Certificatekb.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCColumnBase;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCCells;
 	using Fenlalio.Translator.Mvc.Helpers;
 	using System.Security.Cryptography;
 	using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-	using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Extensions;
-	using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Types;
-	using Fenlalio.CommonLibrary.MvcBase.Models.SignIn;
-	using Globalization = Fenlalio.CommonLibrary.Common.Extensions.Globalization;
 	
 	public abstract partial class RecognizedCertificateEditControllerGenerated : CommunityControllerBase<RecognizedCertificateEditModel>
 	{

@@ -5,12 +5,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using AlneDex.Services.Community.Contracts.Certificatekb;
     using AlneDex.Services.Community.Contracts.Certificatekb.Generated;
     using Fenlalio.CommonLibrary.Mvc.Controllers;
-    using Fenlalio.CommonLibrary.Mvc.Exceptions;
-    using Fenlalio.CommonLibrary.Mvc.FileLib;
-    using Fenlalio.CommonLibrary.Mvc.Messaging;
     using Fenlalio.CommonLibrary.Mvc.Models;
-    using Fenlalio.CommonLibrary.Mvc.Resources;
-    using Fenlalio.CommonLibrary.Mvc.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,16 +1,7 @@
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Contracts.Download;
-using AlneDex.CommonBusiness.Contracts.Exceptions;
-using AlneDex.CommonBusiness.Mvc.LookupManagers;
-using AlneDex.CommonBusiness.Mvc.Sorting;
-using AlneDex.CommonBusiness.Mvc.TranslateValues;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Mvc.Community.Certificatekb.MetaModels;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Document.Models;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.MetaModels.Folder;
-using AlneDex.ReferenceData.Mvc.TranslateValues;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using AlneDex.Services.Community.Contracts.Certificatekb.Generated;
 using Fenlalio.CommonLibrary.Common;
@@ -19,23 +10,10 @@ using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.ReflectionEmit;
-using Fenlalio.CommonLibrary.MvcLib.ReflectionEmit.Interface;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewHelpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Base;
-using Fenlalio.CommonLibrary.Services.Contracts.Base.Message;
-using Fenlalio.CommonLibrary.Services.Contracts.Base.Message.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Base.Message.Interface;
-using Fenlalio.CommonLibrary.Services.Contracts.Base.Presentation;
-using Fenlalio.CommonLibrary.Services.Contracts.Base.Validation;
-using Fenlalio.CommonLibrary.Services.Contracts.Base.Validation.Interface;
-using Fenlalio.ReferenceData.Mvc.TranslateValues.Generated;
-using Fenlalio.ReferenceData.Services.Contracts.BusinessInterfaces;
-using Fenlalio.ReferenceData.Services.Contracts.BusinessObjects;
-using Fenlalio.ReferenceData.Services.Contracts.ValueObjects;
-using Fenlalio.Translator.Mvc.TranslateValues.Generated;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {
@@ -43,7 +21,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     /// Abstract base for the recognized-certificate edit screen; the model type is fixed to
     /// RecognizedCertificateEditModel, so every helper below reads that model.
     /// </summary>
-    public abstract class RecognizedCertificateEditControllerGenerated :  CommunityControllerBase<RecognizedCertificateEditModel> {
+    public abstract partial class RecognizedCertificateEditControllerGenerated :  CommunityControllerBase<RecognizedCertificateEditModel> {
 
           /// <summary>
           /// The enum member order follows the toolbar order; members are mapped by name, so

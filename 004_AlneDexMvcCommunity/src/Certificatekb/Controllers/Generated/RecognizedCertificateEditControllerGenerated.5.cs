@@ -2,13 +2,9 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Contracts.DataParameters;
-using Fenlalio.CommonLibrary.Configuration.Web;
 using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.ExceptionHandling.Json;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.Json;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,35 +12,20 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
-using Fenlalio.CommonLibrary.DocumentsManager.DataParameters.Archive;
-using AlneDex.Archive.Client.Services.Documents;
 
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Configuration;
 
 using Fenlalio.ReferenceData.Mvc.Security;
-using Fenlalio.ReferenceData.Services.Contracts.DataParameters.Security;
-using Fenlalio.ReferenceData.Services.Contracts.Services.Security;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using System.Security.Cryptography.X509Certificates;
 
-using Community.Certificatekb.Models.Dictionaries;
-using Community.Certificatekb.Filters.Dictionaries;
 
-using Fenlalio.ReceiverManager.Mvc.Controllers;
 
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.CertificateKB.Services.Community.Contracts.DataParameters.KB.Certificates;				 
-using AlneDex.CertificateKB.Services.Community.Contracts;
-using AlneDex.CertificateKB.Services.Community.Parameters.KB.Certificates;
-using AlneDex.CertificateKB.Services.Community.Contracts.Services.Certificates;
-using AlneDex.CertificateKB.Services.Community.Contracts.DataParameters.Service;
-using AlneDex.CertificateKB.Services.Community.Contracts.Services.Service;
-using AlneDex.CertificateKB.Services.Community.Parameters.Service;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 {

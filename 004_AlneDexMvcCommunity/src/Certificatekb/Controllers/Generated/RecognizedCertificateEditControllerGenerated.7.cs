@@ -13,7 +13,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Html;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.AsyncHandlers;
 
     public abstract partial class RecognizedCertificateEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Certificatekb.Models.RecognizedCertificateEditModel>
     {

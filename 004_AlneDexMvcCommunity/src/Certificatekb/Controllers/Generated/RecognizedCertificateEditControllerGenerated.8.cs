@@ -6,26 +6,18 @@ using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinder.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTransfer;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Populators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.List;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.DataTransfer;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Messages.AjaxMessages;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.DocumentsManager.ClientStorage;
 using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Common.DigitalSignature;
-using Fenlalio.CommonLibrary.Common.DigitalSignature.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated

@@ -7,9 +7,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using AlneDex.CommonBusiness.Common;
-    using AlneDex.CommonBusiness.Constants.Globalizer;
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.CommonBusiness.Mvc.ViewResult;
     using AlneDex.Mvc.Community.Certificatekb.Models;
 
     /// <summary>

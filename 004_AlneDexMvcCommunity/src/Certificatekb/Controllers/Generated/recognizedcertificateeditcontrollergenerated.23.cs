@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.ClientProxies;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Configuration;
@@ -21,19 +20,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.DataObjects;
-using Fenlalio.ReferenceData.DataObjects;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Services.Contracts.DataObjects;
-using AlneDex.CommonBusiness.Services.Contracts.DataObjects;
 using AlneDex.Mvc.Community.Certificatekb.Controllers;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.ViewElements.Elements;
-using Fenlalio.Receiver.Services.Contracts.EventModels;
-using Fenlalio.CommonLibrary.ModuleEvents;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Components.GridDataProvider;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
     public abstract partial class RecognizedCertificateEditControllerGenerated : CommunityControllerBase<RecognizedCertificateEditModel>

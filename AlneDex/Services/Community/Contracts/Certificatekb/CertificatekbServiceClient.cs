@@ -189,5 +189,23 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
                 Channel.AfterRequest("Community.Certificatekb.InitRecognizedCertificateDisplayModel", request);
             }
         }
+
+        public InitRecognizedCertificateEditModelResponseMessage InitRecognizedCertificateEditModel(InitRecognizedCertificateEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Certificatekb.InitRecognizedCertificateEditModel", request);
+                return Channel.Service.InitRecognizedCertificateEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Certificatekb.InitRecognizedCertificateEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Certificatekb.InitRecognizedCertificateEditModel", request);
+            }
+        }
     }
 }

@@ -40,5 +40,8 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 
         [OperationContract]
         InitRecognizedCertificateDisplayModelResponseMessage InitRecognizedCertificateDisplayModel(InitRecognizedCertificateDisplayModelRequestMessage request);
+
+        [OperationContract]
+        InitRecognizedCertificateEditModelResponseMessage InitRecognizedCertificateEditModel(InitRecognizedCertificateEditModelRequestMessage request);
     }
 }

@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The other generator version's form: the sentence code and the option's id.
+        public MVCViewOption(string sentenceCode, string id)
+            : base(sentenceCode)
+        {
+            Id = id;
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         // The value posted: a text or a wrapper (a model node holding an id ...).

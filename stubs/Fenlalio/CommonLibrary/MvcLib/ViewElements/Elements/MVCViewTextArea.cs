@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<short?> Rows { get; set; }
 
+        public IValueWrapper<short?> Cols { get; set; }
+
         public int MaxLength { get; set; }
 
         public bool IsReadOnly { get; set; }
@@ -42,6 +44,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             if (Rows != null && Rows.HasValue)
                 writer.AddAttribute(HtmlTextWriterAttribute.Rows, Rows.Value.ToString());
+            if (Cols != null && Cols.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Cols, Cols.Value.ToString());
             if (MaxLength > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
             if (IsReadOnly)

@@ -151,6 +151,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Buttons,
         Caption,
         // The scope of plain text sentences (the document template edit's Yes and No).
-        StringValue
+        StringValue,
+        // The scopes of a wizard step's title and of shared captions (the recognized certificate edit's).
+        Step,
+        CommonCaption
     }
 }
