@@ -206,6 +206,51 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"Acme Issuing CA\"", update);
         }
 
+        // The edit's add driver dialog opens on the edit's model with the operating systems to choose; its Add refuses an empty driver
+        // with the validator's messages.
+        [Test]
+        public void TheEditsAddDriverDialogRefusesAnEmptyDriver()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateEdit/Create", out status));
+            string dialog = WebApplication.Get("Certificatekb/AddDriverInRCSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("name=\"txtDriverName\"", dialog);
+            StringAssert.Contains("Windows", dialog);
+
+            string refused = WebApplication.Post("Certificatekb/AddDriverInRCSupport/Add", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("node.Driver.Value.Name", refused);
+        }
+
+        // The edit's add field dialog opens on the edit's model; its Add refuses a field without its expression rule.
+        [Test]
+        public void TheEditsAddFieldDialogRefusesAFieldWithoutItsRule()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateEdit/Create", out status));
+            string dialog = WebApplication.Get("Certificatekb/AddFieldInRCSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("name=\"txtFieldName\"", dialog);
+
+            string refused = WebApplication.Post("Certificatekb/AddFieldInRCSupport/Add", key + "&txtFieldName=SerialNumber", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("node.Field.Value.ExpressionRule", refused);
+            StringAssert.DoesNotContain("node.Field.Value.Name", refused);
+        }
+
+        // The edit's add issuer dialog opens on the edit's model with its certificate upload.
+        [Test]
+        public void TheEditsAddIssuerDialogOpensOnTheEditsModel()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateEdit/Create", out status));
+            string dialog = WebApplication.Get("Certificatekb/AddIssuerInRCSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("Select/Upload Certificate", dialog);
+            StringAssert.Contains("name=\"hdnImportFileId\"", dialog);
+        }
+
         // The display shows a certificate that the Certificatekb backend stand-in holds; its Delete removes it there and goes back to
         // the management.
         [Test]

@@ -3,24 +3,19 @@ using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Interface;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.TextBinding;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Json;
-using Fenlalio.CommonLibrary.MvcLib.CommandQuery;
 using Fenlalio.CommonLibrary.MvcLib.Command;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary.MvcLib.UIElements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Template;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.ViewModels;
 using AlneDex.Mvc.Community.Certificatekb.Controllers.Generated;
 using AlneDex.Mvc.Community.Certificatekb.Models.Generated;
-using AlneDex.Mvc.Community.Certificatekb.ViewModels.Generated;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers 
 {

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Certificatekb.Models;
-using AlneDex.Mvc.Community.Certificatekb.ViewModels;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Delegates;
-using Fenlalio.CommonLibrary.Exceptions.Models;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -19,17 +16,14 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Questions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewServices;
 using Fenlalio.CommonLibrary.Objects;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Validation.Exceptions;
-using Fenlalio.CommonLibrary.Validation.Managers;
 
 namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
     /// <summary>
@@ -420,7 +414,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                     StringFormatValueWrapper stringFormatValueWrapper = ((StringFormatValueWrapper)(this._lblAddIssuerGen.Text));
                     foreach (IValueWrapper<string> item in stringFormatValueWrapper.Values) {
                         string value = ((item.HasValue ? item.Value : string.Empty));
-                        SentenceValues.Add(new KeyValuePair<string, string>(string.Empty, value));
+                        SentenceValues.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(string.Empty, value));
                     }
                     this._lblAddIssuerGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(SentenceValues);
                 }
@@ -591,7 +585,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                     StringFormatValueWrapper stringFormatValueWrapper = ((StringFormatValueWrapper)(this._lblSelectTheIssuersDigitalCertifiGen.Text));
                     foreach (IValueWrapper<string> item in stringFormatValueWrapper.Values) {
                         string value = ((item.HasValue ? item.Value : string.Empty));
-                        SentenceValues.Add(new KeyValuePair<string, string>(string.Empty, value));
+                        SentenceValues.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(string.Empty, value));
                     }
                     this._lblSelectTheIssuersDigitalCertifiGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(SentenceValues);
                 }
@@ -725,7 +719,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                     StringFormatValueWrapper stringFormatValueWrapper = ((StringFormatValueWrapper)(this._lblIssuerValueLabel.Text));
                     foreach (IValueWrapper<string> item in stringFormatValueWrapper.Values) {
                         string value = ((item.HasValue ? item.Value : string.Empty));
-                        SentenceValues.Add(new KeyValuePair<string, string>(string.Empty, value));
+                        SentenceValues.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(string.Empty, value));
                     }
                     this._lblIssuerValueLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(SentenceValues);
                 }
@@ -866,7 +860,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                     StringFormatValueWrapper stringFormatValueWrapper = ((StringFormatValueWrapper)(this._btnButtonAddIssuer.Text));
                     foreach (IValueWrapper<string> item in stringFormatValueWrapper.Values) {
                         string value = ((item.HasValue ? item.Value : string.Empty));
-                        SentenceValues.Add(new KeyValuePair<string, string>(string.Empty, value));
+                        SentenceValues.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(string.Empty, value));
                     }
                     this._btnButtonAddIssuer.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(SentenceValues);
                 }
@@ -957,7 +951,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                     StringFormatValueWrapper stringFormatValueWrapper = ((StringFormatValueWrapper)(this._btnAdd3Gen.Text));
                     foreach (IValueWrapper<string> item in stringFormatValueWrapper.Values) {
                         string value = ((item.HasValue ? item.Value : string.Empty));
-                        SentenceValues.Add(new KeyValuePair<string, string>(string.Empty, value));
+                        SentenceValues.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(string.Empty, value));
                     }
                     this._btnAdd3Gen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(SentenceValues);
                 }
@@ -996,7 +990,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated {
                     StringFormatValueWrapper stringFormatValueWrapper = ((StringFormatValueWrapper)(this._btnCancelGen.Text));
                     foreach (IValueWrapper<string> item in stringFormatValueWrapper.Values) {
                         string value = ((item.HasValue ? item.Value : string.Empty));
-                        SentenceValues.Add(new KeyValuePair<string, string>(string.Empty, value));
+                        SentenceValues.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(string.Empty, value));
                     }
                     this._btnCancelGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(SentenceValues);
                 }

@@ -52,6 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         INSTANT_STATIC = Default,
         // The recognized certificate management's selects: the side the list opens to is found as it opens.
         AutoDetectOrientation = Auto,
+        AutoDetect = Auto,
         // The procedure profile catalog management's state list: its options side by side.
         Horizontal,
         // ... as part 024's delivery panel names it.

@@ -42,13 +42,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName => "input";
 
+        // Whether the box's value stays out of the model: the box is then written without a name, so no post binds it.
+        public IValueWrapper<bool?> AvoidValueBinding { get; set; }
+
         // What runs when the text is changed.
         public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            if (AvoidValueBinding == null || AvoidValueBinding.Value != true)
+                writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             if (MaxLength > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
             if (OnChange.Count > 0)
