@@ -39,6 +39,18 @@ namespace Fenlalio.CommonLibrary.SOA
             return nodes;
         }
 
+        /// <summary>The ids of a contract list as value nodes of the given list and node types; an empty list when the contract holds none.</summary>
+        public static TList TransformToNodeCollectionBase<TList, TNode>(this CustomListDataContract<long> list)
+            where TList : NodeBase<TNode>, new()
+            where TNode : Int64ValueNode, new()
+        {
+            var nodes = new TList();
+            if (list != null && list.Items != null)
+                foreach (long id in list.Items)
+                    nodes.AddChildNode(new TNode { Value = id });
+            return nodes;
+        }
+
         /// <summary>The ids an aggregation holds as value nodes; an empty list when it holds none.</summary>
         public static NodeBase<Int64ValueNode> TransformToNodeCollectionBase(this AggregationListDataContract list)
         {

@@ -19,10 +19,10 @@ namespace AlneDex.Services.Community.Contracts.Common
         public string ZipCode { get; set; }
 
         [DataMember]
-        public int StartIdx { get; set; }
+        public int? StartIdx { get; set; }
 
         [DataMember]
-        public int EndIdx { get; set; }
+        public int? EndIdx { get; set; }
 
         // The members the models adapter's piece 38 fills besides (part 004's directory management reads that piece).
         [DataMember]

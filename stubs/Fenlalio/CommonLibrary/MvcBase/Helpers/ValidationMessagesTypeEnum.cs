@@ -44,6 +44,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         InvalidFilePath,
         InvalidEmail,
         InvalidURLAddress,
+        // A field's own format checked on the page (a web address), a value compared with another (an e-mail and its confirmation), a
+        // check of one account's own (a bank account), and a plain error message (the company and registry configuration models' rules).
+        ClientValidation,
+        CompareValidation,
+        AccountSpecificValidation,
+        ErrorMessage,
         // A required value missing and an e-mail address that is not valid, as the blocking policy model's rules name them.
         VALIDATION_FAILED_FIELD_REQUIRED = RequiredPropery,
         VALIDATION_FAILED_INCORRECT_EMAIL = InvalidEmail,

@@ -147,6 +147,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The alert group dialog's names of the help text and expression scopes.
         HELP = HelpText,
         EXPRESSION = Expression,
+        // The company type display's scope of its confirmation messages.
+        System,
         // The scopes of the buttons' and captions' sentences (the document template display's Yes and No, its grids' headers).
         Buttons,
         Caption,
