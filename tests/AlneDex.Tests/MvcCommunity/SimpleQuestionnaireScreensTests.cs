@@ -23,5 +23,18 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
         }
+
+        // The questionnaire viewer opens on Detail with the groups its Init answers: the service host's plain stand-in
+        // answers none, so the questionnaire's container is empty.
+        [Test]
+        public void TheQuestionnaireViewerOpensOnDetail()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("SimpleQuestionnaire/QuestionnaireViewer/Detail", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("id=\"frmQuestManagerMainForm\""));
+            Assert.That(body, Does.Match("<div id=\"divManagerPreviewContainer\">\\s*</div>"));
+        }
     }
 }

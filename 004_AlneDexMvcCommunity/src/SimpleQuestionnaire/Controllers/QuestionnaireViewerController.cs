@@ -6,41 +6,27 @@ using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.Authorization.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
 using Fenlalio.CommonLibrary.Services.Exceptions;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA.Attributes;					
-using ExceptionsClient = Fenlalio.CommonLibrary.Services.Exceptions.Contracts.ExceptionsServiceClient;							
 using Fenlalio.CommonLibrary.Services.Exceptions.Contracts;							
 using Fenlalio.CommonLibrary.SOA.Exceptions;
 using System.ServiceModel;	
 using StarterSTSLib;																																								
 using Fenlalio.CommonLibrary.Threading;																																								
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
-using Vortal.ReferenceData.Mvc.CommonViewsControllersModelsEvents.Controllers.Generated;
-using Vortal.ReferenceData.Services.Contracts.Events;
-using AlneDex.ReferenceData.Mvc.Client.CommonViewsControllersModelsEvents.Controllers.Generated; 
 using Fenlalio.CommonLibrary.Common.Mail;
-using Fenlalio.CommonLibrary.Common.Mail.ViewElements; 
-using Vortal.ReferenceData.Mvc.CustomAccounts.Controller.Generated;
-using Vortal.ReferenceData.Services.Contracts.Accounts;
-using AlneDex.ReferenceData.Mvc.Client.CustomAccounts.Controller.Generated;
 
 
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
-using AlneDex.ReferenceData.Mvc.Client.CommonViewsControllersModelsEvents.Events;										
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers;		
-using Vortal.Receiver.Mvc.Common;
 using AlneDex.Mvc.Community.SimpleQuestionnaire;
-using AlneDex.Mvc.Community.SimpleQuestionnaire.MvcLib.Controllers; 
 
 
 

@@ -8,9 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.LocalizationManager;
-using Fenlalio.CommonLibrary.MvcLib.Structures.TreeModel.Common;
-using Fenlalio.CommonLibrary.MvcLib.Structures.TreeModel.Common.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 

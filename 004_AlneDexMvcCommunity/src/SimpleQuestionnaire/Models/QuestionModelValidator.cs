@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.LocalizationTools;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

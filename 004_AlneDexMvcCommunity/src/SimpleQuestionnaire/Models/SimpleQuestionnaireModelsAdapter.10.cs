@@ -1,7 +1,6 @@
 namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
 {
 	using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
-	using AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Generated;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcLib;
@@ -83,7 +82,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
 				// object exists, including when it is empty.
 				if (model.QuestionAnswers != null)
 				{
-					dto.QuestionAnswers = TransformToCUDList(model.QuestionAnswers);
+					dto.QuestionAnswers = Transform(model.QuestionAnswers.Value);
 				}
 				if (model.State != null && model.State.HasValue)
 				{

@@ -15,11 +15,9 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
     
     using Fenlalio.CommonLibrary.MetaModels.Model;
     
-    using Fenlalio.CommonLibrary.MvcLib.Ajax.Models.Entities;
     
     using AlneDex.CommonBusiness.Model;
     
-    using AlneDex.CommonBusiness.Model.CommonAddress;
 
     /// <summary>
     /// Helper class used to adapt the Data Contract types into MVC friendly types.  

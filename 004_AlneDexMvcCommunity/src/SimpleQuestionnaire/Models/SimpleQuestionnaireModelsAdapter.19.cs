@@ -95,15 +95,13 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
                 {
                     dataContract.EnableOtherOption = model.EnableOtherOption.Value.Value;
                 }
-                // Lines and Options are checked only for null, not HasValue, so an existing but
-                // empty collection is still handed to TransformToCUDList.
                 if (model.Lines != null)
                 {
-                    dataContract.Lines = model.Lines.TransformToCUDList();
+                    dataContract.Lines = Transform(model.Lines.Value);
                 }
                 if (model.Options != null)
                 {
-                    dataContract.Options = model.Options.TransformToCUDList();
+                    dataContract.Options = Transform(model.Options.Value);
                 }
                 if ((model.QuestionAnswer != null) && (model.QuestionAnswer.HasValue == true))
                 {

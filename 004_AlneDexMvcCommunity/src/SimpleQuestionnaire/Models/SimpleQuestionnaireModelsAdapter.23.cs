@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.SOA.Queries;
 
 namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
 {

@@ -218,7 +218,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
 				// empty.
 				if (model.Questions != null)
 				{
-					dc.Questions = TransformToCUDList(model.Questions);
+					dc.Questions = Transform(model.Questions.Value);
 				}
 				if (model.Id != null && model.Id.HasValue)
 				{

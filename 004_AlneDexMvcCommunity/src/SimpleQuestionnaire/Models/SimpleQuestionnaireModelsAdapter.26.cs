@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models {
 	/// an existing model or list fill it in place and return it; they create a new one only when
 	/// null is passed.
 	/// </summary>
-	public static class SimpleQuestionnaireModelsAdapter {
+	public static partial class SimpleQuestionnaireModelsAdapter {
 		public static QuestionGroupModel Transform(QuestionGroupModel model, QuestionGroupCreateDataContract dc) {
 			if(dc != null) {
 				if(model == null) {

@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
 	/// Maps search-filter models from the MVC layer onto the service query contracts; fields left
 	/// empty in the model stay at the contract's defaults.
 	/// </summary>
-	public static class SimpleQuestionnaireModelsAdapter
+	public static partial class SimpleQuestionnaireModelsAdapter
     {
 		/// <summary>
 		/// Returns null for a null model, so callers must check before sending the contract.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.SOA.ServiceContracts.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using Fenlalio.CommonLibrary.Collections;
@@ -11,14 +10,9 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.MvcLib.Search.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.ReferenceData.Models;
-using Fenlalio.CommonLibrary.MvcLib.Select;
 using Fenlalio.CommonLibrary.MvcLib.TreeView;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Preferences.Service;
-using Fenlalio.CommonLibrary.MvcLib.Preferences;
 
 namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
 {

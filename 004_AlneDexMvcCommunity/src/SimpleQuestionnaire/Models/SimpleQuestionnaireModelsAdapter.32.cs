@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Mvc.Community.SimpleQuestionnaire.Resources;
-using AlneDex.Mvc.CommonBusiness.Arm.Models;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 #endregion

@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
 		/// contract and each of its lists are created only when a first entry of that kind appears;
 		/// a list that stays empty is left null rather than sent empty.
 		/// </summary>
-		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineCUDListDataContract TransformToCUDList(QuestionLineModelValueNodeCollectionValueNode model)
+		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineCUDListDataContract TransformToCUDList(this QuestionLineModelValueNodeCollectionValueNode model)
         {
             AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineCUDListDataContract changes = null;
             if (model != null)

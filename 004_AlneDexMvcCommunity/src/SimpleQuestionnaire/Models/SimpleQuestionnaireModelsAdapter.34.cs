@@ -139,7 +139,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models{
 		/// Same split as the answer batch, here for options. Returns null when there is nothing to
 		/// send.
 		/// </summary>
-		public static QuestionOptionCUDListDataContract TransformToCUDList(QuestionOptionModelValueNodeCollectionValueNode model)
+		public static QuestionOptionCUDListDataContract TransformToCUDList(this QuestionOptionModelValueNodeCollectionValueNode model)
 		{
 			QuestionOptionCUDListDataContract dc = null;
 

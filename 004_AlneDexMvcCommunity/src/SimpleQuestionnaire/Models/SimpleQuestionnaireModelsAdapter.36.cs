@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
     /// Custom Adapters responsible for transforming <see cref="CustomListDataContract"/> instances 
     ///  into <see cref="NodeBase"/> instances and back
     /// </summary> 
-    public static class SimpleQuestionnaireModelsAdapter
+    public static partial class SimpleQuestionnaireModelsAdapter
     {
         /// <summary>
         /// Builds a tree node list of sort options from a service result list, copying the has-more

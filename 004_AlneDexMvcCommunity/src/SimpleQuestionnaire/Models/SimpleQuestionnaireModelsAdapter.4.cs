@@ -1,5 +1,4 @@
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
-using AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Generated;
 using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
@@ -272,11 +271,8 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
                     dc.Scope = model.Scope.Value.Value;
                 if (model.EnableNotes != null && model.EnableNotes.HasValue)
                     dc.EnableNotes = model.EnableNotes.Value.Value;
-                // QuestionGroups is converted even when empty, with TransformToCUDList, so that
-                // created, updated and deleted groups are passed on rather than only the current
-                // items.
                 if (model.QuestionGroups != null)
-                    dc.QuestionGroups = TransformToCUDList(model.QuestionGroups);
+                    dc.QuestionGroups = Transform(model.QuestionGroups.Value);
                 if (model.EvaluationDocument != null && model.EvaluationDocument.HasValue)
                     dc.EvaluationDocument = model.EvaluationDocument.Value.Value;
                 if (model.Id != null && model.Id.HasValue)

@@ -3,7 +3,6 @@ using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.HelperClasses;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 

@@ -127,7 +127,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
         /// </summary>
         /// <param name="model"></param>
         /// <returns></returns>
-        public static QuestionAnswerDataContract Transform(QuestionAnswerModel model)
+        public static QuestionAnswerDataContract Transform(this QuestionAnswerModel model)
         {
             QuestionAnswerDataContract dc = null;
             if (model != null)
@@ -162,7 +162,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
                 }
                 if (model.SelectedOptions != null)
                 {
-                    dc.SelectedOptions = TransformToCUDList(model.SelectedOptions);
+                    dc.SelectedOptions = Transform(model.SelectedOptions.Value);
                 }
                 if (model.IsValid != null && model.IsValid.HasValue)
                 {

@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
     using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
 
     using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
-    using AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Generated;
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;

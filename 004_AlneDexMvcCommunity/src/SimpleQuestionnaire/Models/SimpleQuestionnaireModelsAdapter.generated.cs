@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
-using AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Generated;
 
 namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
 {

@@ -11,11 +11,9 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeExpression;
     using System.Collections.Generic;
     
     using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
-    using AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Manual;
 
     public abstract partial class QuestionnaireViewerControllerGenerated : CommunityControllerBase<QuestionnaireViewerModel>
     {

@@ -8,16 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.MvcLib.IncludeScope;
-using Fenlalio.CommonLibrary.MvcLib.Transfers.IColumnInterfaces;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MVCViewModel.ModelFramework;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Index;
-using AlneDex.Community.Mvc.Code.Generated;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Views;
-using Fenlalio.Receiver.Services.Contracts.QueryParameters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
@@ -26,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
-using Fenlalio.Common.TreeModel;
 
 
 //-----------------------------------------------------------------

@@ -2,14 +2,11 @@
 
 #pragma warning disable 618
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers;
-using AlneDex.Mvc.Community.SimpleQuestionnaire.Resources;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Envelopes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -18,11 +15,9 @@ using System.Collections.Generic;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Exceptions;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
-using Fenlalio.CommonLibrary.MvcLib.ComplexMVCElements.PopupWindow;
 using System.Linq;
 
 #pragma warning restore 618

@@ -10,9 +10,6 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.ApplicationXml;
-    using Fenlalio.CommonLibrary.ApplicationXml.Conditions;
-    using Fenlalio.CommonLibrary.ApplicationXml.GroupExpander;
     using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Base;
@@ -21,11 +18,10 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.Layout.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     
     
-    public abstract partial class QuestionnaireViewerControllerGenerated : AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.SimpleQuestionnaire.Models.QuestionnaireViewerModel>
+    public abstract partial class QuestionnaireViewerControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.SimpleQuestionnaire.Models.QuestionnaireViewerModel>
     {
         
         /// <summary>

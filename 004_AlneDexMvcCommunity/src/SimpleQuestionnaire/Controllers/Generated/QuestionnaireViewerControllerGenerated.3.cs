@@ -12,7 +12,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers.Generated
     /// /!\ WARNING: DO NOT MODIFY THIS FILE THIS IS GENERATED CODE /!\
     /// All modification on this file should be applied on {@link AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers.QuestionnaireViewerController}
     /// </remarks>
-    public abstract partial class QuestionnaireViewerControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.SimpleQuestionnaire.Models.QuestionnaireViewerModel>
+    public abstract partial class QuestionnaireViewerControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.SimpleQuestionnaire.Models.QuestionnaireViewerModel>
 	{
         /// <summary>
         /// Initializes the nbxNumberQuestionAnswer element

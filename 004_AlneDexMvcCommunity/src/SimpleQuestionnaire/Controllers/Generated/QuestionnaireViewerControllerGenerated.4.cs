@@ -3,54 +3,26 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataEntryLogic.Controls;
-using Fenlalio.CommonLibrary.Common.JobScheduler;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.UserManager.PropertyManager;
-using Fenlalio.CommonLibrary.UserManager.PropertyManager.BussinessEntities;
-using Fenlalio.CommonLibrary.UserManager.PropertyManager.UserProfile;
-using Fenlalio.CommonLibrary.UserManager.PropertyManager.Ranking;
-using Fenlalio.CommonLibrary.UserManager.PropertyManager.Gamification;
-using Fenlalio.CommonLibrary.UserManager.PropertyManager.WalletIntegration;
-using Fenlalio.CommonLibrary.UserManager.BusinessEntities;
-using Fenlalio.CommonLibrary.UserManager.BusinessEntities.UserActivityLog;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Vortal.MetadataManager.Mvc.BusinessModels;
-using Fenlalio.CommonLibrary.MvcLib.HTMLRenders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinder;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Communication;
-using Fenlalio.CommonLibrary.MvcLib.ClientScriptPart;
-using Fenlalio.CommonLibrary.MvcLib.ClientScriptPart.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Vortal.MetadataManager.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.UserManager.Services.Contracts;
-using Fenlalio.CommonLibrary.UserManager.Services.Contracts.Gamification;
-using Fenlalio.CommonLibrary.UserManager.Services.Contracts.UserProfile;
-using Fenlalio.CommonLibrary.UserManager.Services.Contracts.Ranking;
-using Fenlalio.CommonLibrary.UserManager.Services.Contracts.CrmIntegration;
-using Fenlalio.CommonLibrary.UserManager.Services.Contracts.WalletIntegration;
-using Fenlalio.CommonLibrary.UserManager.Services.Contracts.UserActivityLog;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts.DocumentLab;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
 using AlneDex.Services.Community.Contracts;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.SimpleQuestionnaire.HTMLRenders;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using System.ServiceModel;
 using System.Web.Security;
 using System.Linq.Expressions;
-using Vortal.Receiver.Services.Contracts.Classes;
 using System.Security.Cryptography;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers;
 
@@ -178,7 +150,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers.Generated
 				List<object> sentenceValues = new List<object>
 				{
 					new { name = string.Empty, value = questionsItem.Value.Position.HasValue ? questionsItem.Value.Position.Value.ToString() : string.Empty },
-					new { name = string.Empty, value = questionsItem.Value.Text.HasValue ? questionsItem.Value.Text.Value : string.Empty }
+					new { name = string.Empty, value = questionsItem.Value.Text.HasValue ? (string)questionsItem.Value.Text.Value : string.Empty }
 				};
 				// The values are serialized for an HTML attribute, so the client can read the
 				// sentence parts without parsing the rendered label.

@@ -5,17 +5,14 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers.Generated
 	using System;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Collections.EventArguments.CollectionChange;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewActions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewActions.CommandRequests;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewActions.Commands;
 	
 	
 	/// <summary>

@@ -12,24 +12,15 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.ExtensionMethods;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.Resource;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-using Fenlalio.CommonLibrary.Services.Data;
-using Fenlalio.CommonLibrary.Services.AddIns;
 using AlneDex.Services.Community.Contracts.Community;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.Messages.DebugMessages;
-using Fenlalio.CommonLibrary.Logging.Messages.WarningMessages;
-using Fenlalio.CommonLibrary.Logging.Notifications.IncompleteMethod;
-using Fenlalio.CommonLibrary.Logging.Notifications.UIAccess;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Logging.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.Notification;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -38,9 +29,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Identification;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
-using AlneDex.Mvc.Community.SimpleQuestionnaire.Descriptors;
 
 
 
@@ -50,7 +39,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers.Generated
     /// <summary>
     /// Generated class for Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.
     /// </summary>
-    public abstract partial class QuestionnaireViewerControllerGenerated : AlneDex.Mvc.Community.MvcBase.Controllers.CommunityControllerBase<QuestionnaireViewerModel>
+    public abstract partial class QuestionnaireViewerControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<QuestionnaireViewerModel>
     {
         /// <summary>
         /// Constant representing the Area name.

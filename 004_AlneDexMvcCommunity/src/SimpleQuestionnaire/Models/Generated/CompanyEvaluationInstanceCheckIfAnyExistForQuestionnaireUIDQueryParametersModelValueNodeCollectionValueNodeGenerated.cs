@@ -4,11 +4,9 @@ using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ObjectSearch;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.MetaModels;
 
 
 	namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated {

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
 {
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Structures.TreeModel.Common;
 
 	using System;
 	/// <summary>

@@ -11,7 +11,6 @@ using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Vortal.Receiver.Mvc.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated

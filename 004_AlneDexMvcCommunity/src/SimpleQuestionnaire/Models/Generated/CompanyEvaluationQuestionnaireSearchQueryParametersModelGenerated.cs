@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
-using AlneDex.Mvc.CommonBusiness.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated 

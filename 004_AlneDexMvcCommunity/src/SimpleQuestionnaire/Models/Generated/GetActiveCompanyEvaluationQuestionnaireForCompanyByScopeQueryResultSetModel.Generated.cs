@@ -15,7 +15,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
     /// reference, and the id and unique identifier of its active version.
     /// </summary>
     [Serializable]
-    public abstract class GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeQueryResultSetModelGenerated : MVCModelBase
+    public abstract partial class GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeQueryResultSetModelGenerated : MVCModelBase
     {
         private Int64ValueNode _id;
         private StringValueNode _uniqueIdentifier;
@@ -108,7 +108,7 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
             {
                 // Each child is dereferenced without a null check, so the protected setters must
                 // never leave a child null once the constructor has run.
-                return base.IsDirty || _id.IsDirty || _uniqueIdentifier.IsDirty || _scope.IsDirty || _reference.IsDirty || _companyQuestionnaireActiveVersionId.IsDirty || _companyQuestionnaireActiveVersionUniqueIdentifier.IsDirty;
+                return base.IsDirty || _id.IsDirty || _uniqueIdentifier.IsDirty || _scope.IsDirty || _reference.IsDirty || _companyQuestionnaireActiveVersionId.IsDirty || _companyQuestionnaireActiveVersionUniqueIdentifier.IsDirty || _evaluationDocument.IsDirty;
             }
         }
         
@@ -132,6 +132,8 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
             AddChildNode(CompanyQuestionnaireActiveVersionId);
             CompanyQuestionnaireActiveVersionUniqueIdentifier = new StringValueNode();
             AddChildNode(CompanyQuestionnaireActiveVersionUniqueIdentifier);
+            EvaluationDocument = new QuestionnaireEvaluationDocumentValueNode();
+            AddChildNode(EvaluationDocument);
             // The validator is set last, after all children exist.
             Validator = new GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeQueryResultSetModelValidator();
         }

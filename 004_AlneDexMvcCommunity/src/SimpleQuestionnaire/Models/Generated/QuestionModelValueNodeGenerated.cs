@@ -2,12 +2,10 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
 {
 	using System;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Properties;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Util;
-	using Fenlalio.CommonLibrary.MvcLib.Util.CompositeViewEngine;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.BASE;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,13 +1,43 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierQueryResultSetDataContract.
+// Stand-in for the product's own code: the data contract GetCompanyEvaluationInstanceByDocumentUniqueIdentifierQueryResultSetDataContract of the Community SimpleQuestionnaire service, which no part ships (the members the models adapter names).
 namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-    /// <summary>The get company evaluation instance by document unique identifier query result set on the wire.</summary>
     [Serializable]
-    [DataContract]
-    public class GetCompanyEvaluationInstanceByDocumentUniqueIdentifierQueryResultSetDataContract
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SimpleQuestionnaire")]
+    public class GetCompanyEvaluationInstanceByDocumentUniqueIdentifierQueryResultSetDataContract : EntityDataContract
     {
+        [DataMember]
+        public string DocumentReference { get; set; }
+
+        [DataMember]
+        public string EvaluatedCompany { get; set; }
+
+        [DataMember]
+        public string EvaluatedCompanyName { get; set; }
+
+        [DataMember]
+        public QuestionnaireEvaluationDocumentDataContract? EvaluationDocument { get; set; }
+
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public System.DateTime? LastChangeDate { get; set; }
+
+        [DataMember]
+        public System.DateTime? PublishDate { get; set; }
+
+        [DataMember]
+        public string RequestReference { get; set; }
+
+        [DataMember]
+        public CompanyEvaluationInstanceStateDataContract? State { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
     }
 }

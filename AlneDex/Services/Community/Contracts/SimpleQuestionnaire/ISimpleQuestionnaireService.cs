@@ -5,11 +5,55 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community SimpleQuestionnaire service. Its callers (part 004's integration checks and Ping page) use only the operations
-    /// that every service answers (<see cref="IService"/>).
+    /// The Community SimpleQuestionnaire service. Its callers: part 004's integration checks and Ping page, and the
+    /// questionnaire viewer's init and its models' create, update, delete and read by id.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/SimpleQuestionnaire")]
     public interface ISimpleQuestionnaireService : IService
     {
+        [OperationContract]
+        InitQuestionnaireViewerModelResponseMessage InitQuestionnaireViewerModel(InitQuestionnaireViewerModelRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyEvaluationInstanceResponseMessage CUDCompanyEvaluationInstance(CUDCompanyEvaluationInstanceRequestMessage request);
+
+        [OperationContract]
+        CompanyEvaluationInstanceGetByIdResponseMessage CompanyEvaluationInstanceGetById(CompanyEvaluationInstanceGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyEvaluationQuestionnaireResponseMessage CUDCompanyEvaluationQuestionnaire(CUDCompanyEvaluationQuestionnaireRequestMessage request);
+
+        [OperationContract]
+        CompanyEvaluationQuestionnaireGetByIdResponseMessage CompanyEvaluationQuestionnaireGetById(CompanyEvaluationQuestionnaireGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDQuestionResponseMessage CUDQuestion(CUDQuestionRequestMessage request);
+
+        [OperationContract]
+        QuestionGetByIdResponseMessage QuestionGetById(QuestionGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDQuestionGroupResponseMessage CUDQuestionGroup(CUDQuestionGroupRequestMessage request);
+
+        [OperationContract]
+        QuestionGroupGetByIdResponseMessage QuestionGroupGetById(QuestionGroupGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDQuestionLineResponseMessage CUDQuestionLine(CUDQuestionLineRequestMessage request);
+
+        [OperationContract]
+        QuestionLineGetByIdResponseMessage QuestionLineGetById(QuestionLineGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDQuestionOptionResponseMessage CUDQuestionOption(CUDQuestionOptionRequestMessage request);
+
+        [OperationContract]
+        QuestionOptionGetByIdResponseMessage QuestionOptionGetById(QuestionOptionGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDSelectedOptionResponseMessage CUDSelectedOption(CUDSelectedOptionRequestMessage request);
+
+        [OperationContract]
+        SelectedOptionGetByIdResponseMessage SelectedOptionGetById(SelectedOptionGetByIdRequestMessage request);
     }
 }

@@ -66,6 +66,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public Unit Width { get; set; }
 
+        // When true the element only shows its value: it is written without the name its posted value
+        // would be bound back to the model under.
+        public IValueWrapper<bool?> AvoidValueBinding { get; set; }
+
         // The model node the element shows (and, for an input, binds the posted value to).
         public Func<INode> ValueNode { get; set; }
 

@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // The format of the value the field takes.
+        public MVCViewDataFormatEnum DataFormat { get; set; }
+
         private IValueWrapper otherValue;
 
         // The value shown (the name other versions of the generated code give Text); a value node of another
@@ -48,7 +51,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            if (AvoidValueBinding == null || AvoidValueBinding.Value != true)
+                writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             if (MaxLength > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
             if (OnChange.Count > 0)

@@ -1,0 +1,17 @@
+// Stand-in for the product's own code: the response message CUDQuestionGroupResponseMessage of the Community SimpleQuestionnaire service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The answer to the create, update and delete.</summary>
+    [MessageContract]
+    public class CUDQuestionGroupResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<QuestionGroupDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QuestionGroupDataContract> UpdatedEntities { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the product's own code: the response message CUDQuestionOptionResponseMessage of the Community SimpleQuestionnaire service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The answer to the create, update and delete.</summary>
+    [MessageContract]
+    public class CUDQuestionOptionResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<QuestionOptionDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QuestionOptionDataContract> UpdatedEntities { get; set; }
+    }
+}

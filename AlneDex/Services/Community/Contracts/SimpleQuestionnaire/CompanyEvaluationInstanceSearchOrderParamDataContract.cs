@@ -1,0 +1,10 @@
+// Stand-in for the product's own code: the values CompanyEvaluationInstanceSearchOrderParamDataContract of the Community SimpleQuestionnaire service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SimpleQuestionnaire")]
+    public enum CompanyEvaluationInstanceSearchOrderParamDataContract
+    {
+    }
+}

@@ -1,0 +1,43 @@
+// Stand-in for the product's own code: the data contract CompanyEvaluationInstanceSearchQueryResultSetDataContract of the Community SimpleQuestionnaire service, which no part ships (the members the models adapter names).
+namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SimpleQuestionnaire")]
+    public class CompanyEvaluationInstanceSearchQueryResultSetDataContract : EntityDataContract
+    {
+        [DataMember]
+        public string DocumentReference { get; set; }
+
+        [DataMember]
+        public string EvaluatedCompanyName { get; set; }
+
+        [DataMember]
+        public QuestionnaireEvaluationDocumentDataContract? EvaluationDocument { get; set; }
+
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public System.DateTime? LastChangeDate { get; set; }
+
+        [DataMember]
+        public System.DateTime? PublishDate { get; set; }
+
+        [DataMember]
+        public string RequestReference { get; set; }
+
+        [DataMember]
+        public QuestionnaireEvaluationSideDataContract? Side { get; set; }
+
+        [DataMember]
+        public CompanyEvaluationInstanceStateDataContract? State { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+    }
+}

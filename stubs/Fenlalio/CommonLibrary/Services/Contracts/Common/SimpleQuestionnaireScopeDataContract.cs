@@ -1,0 +1,10 @@
+// Stand-in for the maker's framework: the scopes of a simple questionnaire; no caller names a value.
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
+    public enum SimpleQuestionnaireScopeDataContract
+    {
+    }
+}
