@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // The format of the value the field takes.
+        public MVCViewDataFormatEnum DataFormat { get; set; }
+
         private IValueWrapper otherValue;
 
         // The value shown (the name other versions of the generated code give Text); a value node of another
