@@ -527,15 +527,15 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
             string ocspLocation = CertificateHelper.GetOCSP(certificate);
             string crlLocation = CertificateHelper.GetCRL(certificate);
 
-            // A certificate authority is classed as CA and anything else as
-            // Normal. The test uses the leaf returned by SortCertificates, not the root.
+            // A certificate authority is classed as IdentityProvider and anything else as
+            // RecipientIssuer. The test uses the leaf returned by SortCertificates, not the root.
             if (CertificateHelper.IsCA(certificate))
             {
-                Model.CurrentRecognizedCertificate.Value.CertificateType.Value = CertificateTypeDataContract.CA;
+                Model.CurrentRecognizedCertificate.Value.CertificateType.Value = CertificateTypeDataContract.IdentityProvider;
             }
             else
             {
-                Model.CurrentRecognizedCertificate.Value.CertificateType.Value = CertificateTypeDataContract.Normal;
+                Model.CurrentRecognizedCertificate.Value.CertificateType.Value = CertificateTypeDataContract.RecipientIssuer;
             }
 
             // Set validation addresses

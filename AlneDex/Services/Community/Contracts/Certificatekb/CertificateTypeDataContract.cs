@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the enumeration CertificateTypeDataContract of the Community Certificatekb service, which no part ships (the values of part 012's copy of the same contract).
+// Stand-in for the product's own code: the enumeration CertificateTypeDataContract of the Community Certificatekb service, which no part ships (the values of part 012's copy of the same contract, and the two the recognized certificate edit names).
 namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using System.Runtime.Serialization;
@@ -10,5 +10,10 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
         Normal = 0,
         [EnumMember]
         CA = 1,
+        // The types the recognized certificate edit gives an issuer read from an uploaded certificate (an authority's, another's).
+        [EnumMember]
+        IdentityProvider = 2,
+        [EnumMember]
+        RecipientIssuer = 3,
     }
 }
