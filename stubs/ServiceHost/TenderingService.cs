@@ -22,7 +22,8 @@
 // the get by id answers the plan of the id, and the init of the plan by percentage view the plan of the id (or, without one, of the
 // unique identifier) given, with its dates, percentages, reference and observations, or none; the plan edit's init the plan so
 // found with its dates and observations and, as the item lines it receives, the stored item lines of that plan (their CUD stores
-// them as the plans'), each with the plan's dates and observations. The backend's other operations answer empty.
+// them as the plans'), each with the plan's dates and observations. The opportunities widget configuration's init answers a new
+// widget for Create (the backend keeps no widget: an id is refused with a fault). The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -533,6 +534,13 @@ namespace ServiceHost.Community
                 }
             }
             return response;
+        }
+
+        public InitOpportunitiesWidgetConfigurationModelResponseMessage InitOpportunitiesWidgetConfigurationModel(InitOpportunitiesWidgetConfigurationModelRequestMessage request)
+        {
+            if (request.Id.HasValue)
+                throw new FaultException("No opportunities widget " + request.Id);
+            return new InitOpportunitiesWidgetConfigurationModelResponseMessage { OpportunityWidgetConfig = new OpportunitiesWidgetConfigDataContract { InternalUID = Guid.NewGuid() } };
         }
 
         public InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(InitContractExecutionPlanEditModelRequestMessage request)

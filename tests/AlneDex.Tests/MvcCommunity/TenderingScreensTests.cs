@@ -412,6 +412,33 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Does.Contain("window.location.replace('/Tendering/OpportunityDetail/Index?NoticeUID=CN-2091%2F7%20A&WidgetGuid=5d0c1f9e-8a51-4a5e-9d2a-1c3b4f6e7a80&asPopupView=true')"));
         }
 
+        // The widget configuration opens on a new widget (the management's Create link); its Create with no information chosen to
+        // show is refused with the model's message.
+        [Test]
+        public void TheWidgetConfigurationRefusesAWidgetShowingNothing()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/OpportunitiesWidgetConfiguration/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Opportunities Widget Config").And.Contain("txttxtTitleValue").And.Contain("chkchkBuyerNameValue"));
+
+            string body = WebApplication.Post("Tendering/OpportunitiesWidgetConfiguration/CreateAndReturn", "__ModelKey=" + ModelKeyOf(page) + "&txttxtTitleValue=Harbour+works", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("It is mandatory to select at least one information to be visible in the widget."));
+        }
+
+        // The configuration's redirect dialog, opened on the configuration's model, sends the browser to the company profile of the
+        // code given, as a popup view.
+        [Test]
+        public void TheConfigurationsRedirectDialogRedirectsToTheCompanyProfile()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/OpportunitiesWidgetConfiguration/Create", out status);
+            string body = WebApplication.Get("Tendering/RedirectSupportViewSupport/RedirectToCompanies?companyCode=PT-501442&__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("?CompanyCode=PT-501442&PopupView=true"));
+        }
+
         // The opportunities widget management opens on its last modified widgets; its quick search and the All folder run (the
         // backend keeps no widget, so none is listed).
         [Test]

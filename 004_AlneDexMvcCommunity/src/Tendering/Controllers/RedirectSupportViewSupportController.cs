@@ -4,13 +4,10 @@ using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Base;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Mapping;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Constants;
-using WebUtils = Fenlalio.CommonLibrary.Common.Utilities.WebUtils;
 using Fenlalio.ReferenceData.Mvc.Client;
-using StarterKitMVC.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community;
 

@@ -9,7 +9,6 @@ using System.Web.Mvc;
 
 using AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.RM.DataHub.Client;
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
@@ -20,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
-using Fenlalio.CommonLibrary.Service.ContractsLib.DataContracts;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers

@@ -5,13 +5,8 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Client.Models;
-using Fenlalio.ReferenceData.Client.Models.InternationalOrganizations;
-using Fenlalio.ReferenceData.Client.Models.Ubl;
-using Fenlalio.Translator.Client.BaseClasses;
 
 
-using AlneDex.Mvc.Community.Common.Models.Tendering.Generated;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;

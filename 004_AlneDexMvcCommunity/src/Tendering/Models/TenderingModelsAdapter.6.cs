@@ -167,7 +167,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 				// than keeping its default.
 				if (model.MarketsIds != null)
 				{
-					dataContract.MarketsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.MarketsIds);
+					dataContract.MarketsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.MarketsIds);
 				}
 				if (model.FilterByCompany != null && model.FilterByCompany.HasValue)
 				{	
@@ -175,7 +175,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 				}
 				if (model.CompanyIds != null)
 				{
-					dataContract.CompanyIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.CompanyIds);
+					dataContract.CompanyIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.CompanyIds);
 				}
 				if (model.FilterByProcedureProfile != null && model.FilterByProcedureProfile.HasValue)
 				{	
@@ -183,7 +183,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 				}
 				if (model.PPCatalogIds != null)
 				{
-					dataContract.PPCatalogIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.PPCatalogIds);
+					dataContract.PPCatalogIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.PPCatalogIds);
 				}
 				if (model.Id != null && model.Id.HasValue)
 				{	

@@ -2,13 +2,10 @@ using System;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.UIController;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
-using AlneDex.Mvc.Community.Tendering.UIController;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Tendering.TreeModelValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Community.Tendering.Models

@@ -108,7 +108,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
                 {
                     // The original is assigned the same converted collection as the value.
                     // MarkAsSaved follows, so the list loads in a saved state.
-                    model.MarketsIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.MarketsIds);
+                    model.MarketsIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.MarketsIds);
                     model.MarketsIds.OriginalValue = model.MarketsIds.Value;
                     model.MarketsIds.MarkAsSaved();
                 }
@@ -118,7 +118,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
                 {
                     // Same rule as the markets list: only a non-null list is converted, given its
                     // original and marked as saved.
-                    model.CompanyIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.CompanyIds);
+                    model.CompanyIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.CompanyIds);
                     model.CompanyIds.OriginalValue = model.CompanyIds.Value;
                     model.CompanyIds.MarkAsSaved();
                 }
@@ -127,7 +127,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
                 if(dc.PPCatalogIds != null)
                 {
                     // Same rule as the markets list, applied to the procedure-profile catalog ids.
-                    model.PPCatalogIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.PPCatalogIds);
+                    model.PPCatalogIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.PPCatalogIds);
                     model.PPCatalogIds.OriginalValue = model.PPCatalogIds.Value;
                     model.PPCatalogIds.MarkAsSaved();
                 }

@@ -6,9 +6,6 @@ using AlneDex.Mvc.Community.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using FISSource.Mvc;
-using Fenlalio.CommonLibrary.ApplicationRuntime;
-using Fenlalio.CommonLibrary.MvcLib.ModelBindingContext;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Core;
@@ -25,29 +22,14 @@ using Fenlalio.CommonLibrary.Collections;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Types;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.ApplicationRuntime.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Types.Naming.Structure;
-using Fenlalio.CommonLibrary.Types.Converters;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.OrganizationModel.Services.Contracts;
-using Fenlalio.CommonLibrary.FaultManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.Caching;
-using Fenlalio.CommonLibrary.FaultManagement.Exceptions;
-using Fenlalio.CommonLibrary.Types.Descriptors;
-using Fenlalio.CommonLibrary.SynchronizationOperator.Services.Contracts.Models;
-using Fenlalio.Translator.ClientAPI.Reader;
-using Fenlalio.CommonLibrary.SymbolicString;
-using Fenlalio.CommonLibrary.DataBroker.EntityServices.Mapping.Models;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.CommonBusiness.Mvc.Services;
-using AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetConfiguration;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-	using AlneDex.Mvc.Community.Tendering.Controllers.OpportunitiesWidgetConfiguration.Validation;
 
 	using AlneDex.Mvc.Community.Tendering.Controllers;
 

@@ -3,32 +3,22 @@ using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.AdditionalInformation;
-using Fenlalio.CommonLibrary.MvcLib.ContentElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.AdditionalInformation.TreeElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Filtration.RelationExpressions;
-using AlneDex.Services.Community.Contracts.Assemblers;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ContentElements.InvokeMethodsBundle;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.FlashMessages;
-using Fenlalio.CommonLibrary.MvcLib.Engines;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.DataElementRequestModel;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ContentElements.Enums;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class OpportunitiesWidgetConfigurationControllerGenerated: AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetConfigurationModel>
+    public abstract partial class OpportunitiesWidgetConfigurationControllerGenerated: AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetConfigurationModel>
     {    
         
                 

@@ -42,7 +42,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                         // Each argument becomes a pair with an empty first part. An argument with
                         // no value is sent as an empty string rather than null, so the list length
                         // always matches the number of format values.
-                        sentenceValues.Add(new Fenlalio.CommonLibrary.Common.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
                     }
                     // The list is serialized for an HTML attribute, so it can be embedded in the
                     // span markup as data-sentencevalues.
@@ -209,7 +209,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     {
                         // Arguments without a value become empty strings, keeping one entry per
                         // format value.
-                        sentenceValues.Add(new Fenlalio.CommonLibrary.Common.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._spnspnSReplySubmissionDeadlineDateLabel.Attributes[@"data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(sentenceValues);
                 }
@@ -366,7 +366,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     {
                         // Missing argument values are sent as empty strings, one pair per format
                         // value.
-                        sentenceValues.Add(new Fenlalio.CommonLibrary.Common.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._spnspnShowContractDocumentsLabel.Attributes[@"data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(sentenceValues);
                 }

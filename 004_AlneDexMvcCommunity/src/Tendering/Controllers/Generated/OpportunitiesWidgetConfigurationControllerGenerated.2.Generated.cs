@@ -4,13 +4,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using AlneDex.Mvc.Community.Tendering.Controllers;
-    using AlneDex.Mvc.Community.Tendering.Elements;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Proxies.Filters;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Filters;
-    using Fenlalio.CommonLibrary.Common.Containers;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.CommonObjects;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Filters;
@@ -22,8 +20,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-    using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData.Paths;
-    using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData.Projections;
     using Fenlalio.Receiver.Services.Contracts;
     
     /// <summary>

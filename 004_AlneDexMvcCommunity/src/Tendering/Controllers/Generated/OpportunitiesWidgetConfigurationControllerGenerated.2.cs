@@ -17,13 +17,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
   using Fenlalio.CommonLibrary.Services.Contracts;
   using Fenlalio.CommonLibrary.Types;
   using Fenlalio.CommonLibrary.Common.Entities;
-  using Fenlalio.CommonLibrary.Mvc.Configuration;
   using Fenlalio.CommonLibrary.Mvc.Models;
   using Fenlalio.CommonLibrary.ServiceModel;
-  using AlneDex.Services.Community.Contracts.Procedures;
-  using Fenlalio.CommonLibrary.Services.Contracts.Procedures;
-  using Fenlalio.CommonLibrary.Login.Procedures;
-  using Fenlalio.CommonLibrary.Common.Procedures;
   using Fenlalio.CommonLibrary.Mvc;
   using AlneDex.Mvc.Community.Tendering.Models;
   using Fenlalio.ReferenceData.Mvc.Controllers;

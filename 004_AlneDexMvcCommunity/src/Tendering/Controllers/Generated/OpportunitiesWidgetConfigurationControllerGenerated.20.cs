@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.CommonBusiness.Services.Contracts.Core.Search;
 using AlneDex.Mvc.Community.Base.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -18,19 +17,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.ReferenceData;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.SecurityCore.Users;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.MvcLib.GeneratedMvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Receiver.Services.Contracts.Contracts.Core;
-using AlneDex.CommonBusiness.Services.Contracts.Contracts.Core.Company;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Core.Company;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.SecurityCore;
 using AlneDex.Common.Extensions;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {

@@ -10,18 +10,11 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Traits;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.AssemblyResources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.SiteMap.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewSettings;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.LabelValidations;
-using Fenlalio.CommonLibrary.MvcLib.Selection;
-using Fenlalio.CommonLibrary.MvcLib.Sorting;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
@@ -97,7 +90,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 #region grdMarketplaceConfigurationsGrid Row Creator
 
                 MVCViewGridRowCreator<MarketModelValueNode> grdMarketplaceConfigurationsGridRowCreator =
-                    (rowIdxMarketplaceConfigurationsGrid, item) =>
+                    new MVCViewGridRowCreator<MarketModelValueNode>((rowIdxMarketplaceConfigurationsGrid, item) =>
                     {
                         MVCViewGridRow grdMarketplaceConfigurationsGridRow = new MVCViewGridRow(this._grdMarketplaceConfigurationsGrid, rowIdxMarketplaceConfigurationsGrid);
 
@@ -174,7 +167,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     #endregion
 
                         return grdMarketplaceConfigurationsGridRow;
-                    };
+                    });
 
                 #endregion
 

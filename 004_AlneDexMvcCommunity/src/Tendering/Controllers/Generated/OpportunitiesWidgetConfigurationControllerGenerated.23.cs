@@ -5,9 +5,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Mvc.Community.Companies.Controllers;
     using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Companies.Services;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Services;
 
     using System;
     using System.Web;

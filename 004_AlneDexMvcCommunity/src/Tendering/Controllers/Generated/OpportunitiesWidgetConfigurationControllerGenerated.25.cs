@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Common.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
@@ -22,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.ViewElements;
-using AlneDex.Mvc.Community.Tendering.Providers;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -1,92 +1,36 @@
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Filters;
-using Fenlalio.ReferenceData.Business.Entities;
-using Fenlalio.ReferenceData.Business.Entities.Filters;
-using Fenlalio.ReferenceData.Business.Enums;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Delegations;
-using Fenlalio.ReferenceData.Mvc.Delegations.Filters;
-using Fenlalio.ReferenceData.Mvc.Models.Filters;
-using Fenlalio.ReferenceData.Mvc.ModelsGenerated;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
 
 using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Mvc.Controllers;
-using Fenlalio.Translator.Mvc.Controllers.Generated;
 using Fenlalio.Translator.Mvc.Models;
-using Fenlalio.Translator.Mvc.ModelsGenerated;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ModelsGenerated;
-using AlneDex.Mvc.Community.Tendering.Models.Pickers;
-using AlneDex.Mvc.Community.Tendering.Models.Filters;
-using AlneDex.Mvc.Community.Tendering.Models.Pickers.Filters;
-using AlneDex.Mvc.Community.Tendering.Models.Delegations;
-using AlneDex.Mvc.Community.Tendering.Delegations;
-using AlneDex.Mvc.Community.Tendering.Delegations.Factories;
-using AlneDex.Mvc.Community.MatchingOpportunities.Controllers;
-using AlneDex.Mvc.Community.MatchingOpportunities.Models;
-using AlneDex.Mvc.Community.MatchingOpportunities.ModelsGenerated;
-using AlneDex.Mvc.Community.MatchingOpportunities.Models.Pickers;
-using AlneDex.Mvc.Community.MatchingOpportunities.Models.Filters;
-using AlneDex.Mvc.Community.MatchingOpportunities.Models.Pickers.Filters;
-using AlneDex.Mvc.Community.MatchingOpportunities.Models.Delegations;
-using AlneDex.Mvc.Community.MatchingOpportunities.Delegations;
-using AlneDex.Mvc.Community.MatchingOpportunities.Delegations.Factories;
-using AlneDex.Mvc.Community.Discussions.Controllers;
-using AlneDex.Mvc.Community.Discussions.Models;
-using AlneDex.Mvc.Community.Discussions.ModelsGenerated;
-using AlneDex.Mvc.Community.Discussions.Models.Pickers;
-using AlneDex.Mvc.Community.Discussions.Models.Filters;
-using AlneDex.Mvc.Community.Discussions.Models.Pickers.Filters;
-using AlneDex.Mvc.Community.Discussions.Models.Delegations;
-using AlneDex.Mvc.Community.Discussions.Delegations;
-using AlneDex.Mvc.Community.Discussions.Delegations.Factories;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.ModelsGenerated;
-using AlneDex.Mvc.Community.Common.Models.Pickers;
-using AlneDex.Mvc.Community.Common.Models.Filters;
-using AlneDex.Mvc.Community.Common.Models.Pickers.Filters;
-using AlneDex.Mvc.Community.Common.Models.Delegations;
-using AlneDex.Mvc.Community.Common.Delegations;
-using AlneDex.Mvc.Community.Common.Delegations.Factories;
-using Fenlalio.Receiver.Business.Entities;
 using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Entities.Fields;
-using Fenlalio.CommonLibrary.Common.Entities.Fields.Types;
-using Fenlalio.CommonLibrary.Common.Entities.Filters;
-using Fenlalio.CommonLibrary.Common.Repositories;
-using Fenlalio.CommonLibrary.Services.Route;
-using Fenlalio.CommonLibrary.Business.Services;
-using Fenlalio.CommonLibrary.Common.Filters;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Mvc.UserRights.Enums;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.LogicalFlows;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MenuTreeModel;
-using Fenlalio.CommonLibrary.MvcLib.MenuTreeModel.MenuNodes;
-using Fenlalio.CommonLibrary.MvcLib.ObjectPath;
 using Enum = System.Enum;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class OpportunitiesWidgetConfigurationControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetConfigurationModel>
+    public abstract partial class OpportunitiesWidgetConfigurationControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetConfigurationModel>
     {
 
 		/// <summary>

@@ -14,19 +14,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Definition;
-    using Fenlalio.CommonLibrary.MvcLib2;
-    using Fenlalio.CommonLibrary.MvcLib2.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormFactories;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Factories;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.ElementStyling;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Interface;
-    using Fenlalio.CommonLibrary.MvcLib.ResourcesExtensions;
-    using Fenlalio.CommonLibrary.MvcLib.JavaScriptWriter;
-    using Fenlalio.CommonLibrary.MvcLib2.Demos.DoubleGridSelectionElement;
-    using Fenlalio.CommonLibrary.MvcLib2.ViewElements.Elements;
     using System.IO;
-    using Fenlalio.CommonLibrary.MvcLib.Logs;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using System.Web;
     using System.Web.Routing;
@@ -36,8 +25,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.Receiver.Services.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib.Widgets;
-    using ASSpecifications = Fenlalio.CommonLibrary.MvcLib.ViewElements.Specifications;
-    using Fenlalio.CommonLibrary.MvcLib2;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
     #endregion
     

@@ -1,16 +1,12 @@
 using AlneDex.Mvc.Community.Tendering.Models;
 using System;
-using Fenlalio.CommonLibrary.MvcBase.ActionWrapper;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.MVC;
 using Fenlalio.CommonLibrary.MvcLib.ViewManager;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Mvc.Attributes;
-using AlneDex.CommonBusiness.Mvc.RouteModel;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Mvc.Community.Base.TagHelpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Events;

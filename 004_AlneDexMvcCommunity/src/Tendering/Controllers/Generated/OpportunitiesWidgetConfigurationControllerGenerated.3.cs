@@ -40,7 +40,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				_tbToolBarCreate.LeftElements.Add(_tbToolBarCreateLnkBack);
 				// When the browser history holds a single entry, there is no page to go back to,
 				// so this client-side script hides the back link.
-				_tbToolBarCreate.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement() { Content = "<script> if(history.length == 1) $('#tbToolBarCreate_lnkBack').hide(); </script>" });
+				_tbToolBarCreate.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement() { Content = "<script> if(history.length == 1) $('#tbToolBarCreate_lnkBack').hide(); </script>" });
 				// The order of these Adds is the left-to-right order of the right-side controls:
 				// create first, then close.
 				this._tbToolBarCreate.RightElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();

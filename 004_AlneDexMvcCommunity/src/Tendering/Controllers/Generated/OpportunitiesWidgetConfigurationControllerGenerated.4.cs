@@ -8,17 +8,10 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.Web.WebControls.MVCUIControls;
-using Fenlalio.CommonLibrary.Operations.ReturnTypes;
-using Fenlalio.CommonLibrary.Metamodels.Validator;
-using Fenlalio.ReferenceData.Common.Services.Interfaces;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Tendering.Service;
-using AlneDex.Services.Community.Contracts.Tendering.DataObjects;
 
 
-using Fenlalio.CommonLibrary.Mvc.Web.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Mvc.Services;
 using Fenlalio.ReferenceData.Mvc.Helpers;
@@ -33,12 +26,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Plugins;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Serializer;
 using Fenlalio.CommonLibrary.Configuration;
-using AlneDex.Services.Clients.ArchiveManagement;
-using Fenlalio.ReferenceData.Mvc.DataObjects;
-using AlneDex.Services.Clients.SecureService;
-using AlneDex.CommonBusiness.Mvc.Services;
 using Fenlalio.Receiver.Services.Contracts.Service;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

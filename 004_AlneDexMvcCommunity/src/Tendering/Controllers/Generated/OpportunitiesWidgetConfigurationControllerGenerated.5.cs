@@ -10,45 +10,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     
     public abstract partial class OpportunitiesWidgetConfigurationControllerGenerated : CommunityControllerBase<OpportunitiesWidgetConfigurationModel>
     {
-        protected MVCViewFieldSet _fdsfsInformationContext;
-        
-        protected MVCViewTable _tbltblInformationContext;
-        
-        protected MVCViewTableRow _trrowTitle;
-        
-        protected MVCViewTableCell _tdcellTitleValue;
-        
-        protected MVCViewTextBox _txttxtTitleValue;
-        
-        protected MVCViewTableCell _trrowTitleTdcellValidationTitle;
-        
-        protected MVCViewTableRow _trrowDescription;
-        
-        protected MVCViewTableCell _tdcellDescriptionLabel;
-        
-        protected MVCViewSpan _spnspnDescriptionLabel;
-        
-        protected MVCViewTableCell _tdcellDescriptionValue;
-        
-        protected MVCViewTextArea _txataDescriptionValue;
-        
-        protected MVCViewTableCell _trrowDescriptionTdcellValidationDescription;
-        
-        protected MVCViewTableRow _tbltblInformationContextTrRow1;
-        
-        protected MVCViewTableCell _tbltblInformationContextTrRow1TdCell11;
-        
-        protected MVCViewTable _tbltblIC21;
-        
-        protected MVCViewTableRow _trrowTextInfo1;
-        
-        protected MVCViewTableCell _tdcellTextInfo1;
-        
-        protected MVCViewImage _imgInfoImgTextInfo1P2Gen;
-        
-        protected MVCViewLabel _lbllblTextInfo1;
-        
-        protected MVCViewTableCell _tdValidationCellInformation;
         
         /// <summary>
         /// Method that initializes _txttxtTitleValue.

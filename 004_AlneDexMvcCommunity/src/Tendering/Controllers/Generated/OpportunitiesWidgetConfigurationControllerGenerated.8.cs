@@ -12,35 +12,23 @@ using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Instrumentation;
 using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
 using Fenlalio.CommonLibrary.MvcLib.Caching;
-using Fenlalio.CommonLibrary.MvcLib.Caching.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.Caching.Util;
 using Fenlalio.CommonLibrary.MvcLib.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.RequestServices;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers.Model;
-using Fenlalio.CommonLibrary.Services.Contracts.TimeoutPolicy;
-using Fenlalio.CommonLibrary.Services.WcfInterceptors.TimeoutPolicy;
-using Fenlalio.CommonLibrary.Store;
 using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.Mvc.Community.Controllers.Security;
-using AlneDex.Mvc.Community.Security;
 using Fenlalio.Receiver.Services.Contracts;
 using Newtonsoft.Json;
-using AlneDex.Mvc.Community.Tendering.Controllers.Subcontrollers;
-using AlneDex.Mvc.Community.Tendering.Localization;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -53,25 +41,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         
         #region Element Fields
 
-#pragma warning disable 649
-        protected MVCViewTable _tbltblIC2;
-        protected MVCViewTableRow _trrowContractLocationCountryFlag;
-        protected MVCViewTableCell _tdcellContractLocationCountryFlagValue;
-        protected MVCViewCheckBox _chkchkContractLocationCountryFlagValue;
-        protected MVCViewTableCell _tdcellContractLocationCountryFlagLabel;
-        protected MVCViewSpan _spnspnContractLocationCountryFlagLabel;
-        protected MVCViewTableRow _trrowRequestName;
-        protected MVCViewTableCell _tdcellEmptyRequestName;
-        protected MVCViewTableCell _tdcellRequestNameValue;
-        protected MVCViewCheckBox _chkchkRequestNameValue;
-        protected MVCViewTableCell _tdcellRequestNameLabel;
-        protected MVCViewSpan _spnspnRequestNameLabel;
-        protected MVCViewTableRow _trrowRequestPublishDate;
-        protected MVCViewTableCell _tdcellEmptyRequestPublishDate;
-        protected MVCViewTableCell _tdcellRequestPublishDateValue;
-        protected MVCViewCheckBox _chkchkRequestPublishDateValue;
-        protected MVCViewTableCell _tdcellRequestPublishDateLabel;
-#pragma warning restore 649
 
         #endregion
 

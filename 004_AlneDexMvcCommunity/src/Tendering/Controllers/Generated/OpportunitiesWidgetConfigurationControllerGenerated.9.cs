@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <summary>
     /// Defines the <see cref="AlneDex.Mvc.Community.Tendering.Controllers.Generated.OpportunitiesWidgetConfigurationControllerGenerated" />.
     /// </summary>
-    public abstract partial class OpportunitiesWidgetConfigurationControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetConfigurationModel>
+    public abstract partial class OpportunitiesWidgetConfigurationControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetConfigurationModel>
     {
         /// <summary>
         /// Builds the publish-date checkbox only once per controller instance. Later calls return

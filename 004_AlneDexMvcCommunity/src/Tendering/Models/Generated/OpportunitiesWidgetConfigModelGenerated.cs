@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
-using CodeGeneration.InfrastructureAttributes;
 using System;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 

@@ -4,9 +4,14 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The answer to the opportunities widgets' delete (the bulk action reads nothing of it).</summary>
+    /// <summary>The widgets created and updated, as stored (the bulk action's delete reads nothing of it).</summary>
     [MessageContract]
     public class CUDOpportunitiesWidgetConfigResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<OpportunitiesWidgetConfigDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<OpportunitiesWidgetConfigDataContract> UpdatedEntities { get; set; }
     }
 }

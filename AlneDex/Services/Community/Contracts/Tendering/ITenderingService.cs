@@ -148,5 +148,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         CUDOpportunitiesWidgetConfigResponseMessage CUDOpportunitiesWidgetConfig(CUDOpportunitiesWidgetConfigRequestMessage request);
+
+        [OperationContract()]
+        InitOpportunitiesWidgetConfigurationModelResponseMessage InitOpportunitiesWidgetConfigurationModel(InitOpportunitiesWidgetConfigurationModelRequestMessage request);
     }
 }

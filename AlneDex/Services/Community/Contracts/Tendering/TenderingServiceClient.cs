@@ -817,6 +817,24 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             }
         }
 
+        public virtual InitOpportunitiesWidgetConfigurationModelResponseMessage InitOpportunitiesWidgetConfigurationModel(InitOpportunitiesWidgetConfigurationModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitOpportunitiesWidgetConfigurationModel", request);
+                return this.Channel.Service.InitOpportunitiesWidgetConfigurationModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitOpportunitiesWidgetConfigurationModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitOpportunitiesWidgetConfigurationModel", request);
+            }
+        }
+
         public CUDAuctionDescriptionUserAttributeResponseMessage CUDAuctionDescriptionUserAttribute(CUDAuctionDescriptionUserAttributeRequestMessage request)
         {
             try

@@ -44,6 +44,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public bool HasChildNodes => childNodes.Count > 0;
 
+        // Whether the node is among the children: the node itself, or an id node of the same id (the opportunities widget
+        // configuration's lists of market and company ids).
+        public bool HasChildNode(T node)
+        {
+            return childNodes.Any(child => ReferenceEquals(child, node)
+                || (child is IValueNode<long?> id && node is IValueNode<long?> other && id.HasValue && id.Value == other.Value));
+        }
+
         // True when the source holds more items than this page of them.
         public bool HasMoreChildNodes { get; set; }
 

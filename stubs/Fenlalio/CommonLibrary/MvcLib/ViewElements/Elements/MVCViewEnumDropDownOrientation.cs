@@ -67,6 +67,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The password policy management's marketplace list: it opens upwards, widening to the right.
         UpExpandRight,
         // The password policy bulk action's state list: it opens centred under the field.
-        Center
+        Center,
+        // The opportunities widget configuration's lists: shown as a drop-down box.
+        DropDownBox
     }
 }

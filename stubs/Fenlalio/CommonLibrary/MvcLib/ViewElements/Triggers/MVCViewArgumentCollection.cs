@@ -18,5 +18,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             : base(arguments)
         {
         }
+
+        // The arguments written as an array (the opportunities widget configuration's triggers).
+        public static implicit operator MVCViewArgumentCollection(MVCViewArgument[] arguments)
+        {
+            return arguments == null ? null : new MVCViewArgumentCollection(arguments);
+        }
     }
 }

@@ -9,6 +9,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     {
         public string ModalDialogId { get; set; }
 
+        public MVCViewElementOpenPageInModalDialogBoxTrigger()
+        {
+        }
+
+        // The dialog named by its id (the opportunities widget configuration's company dialog).
+        public MVCViewElementOpenPageInModalDialogBoxTrigger(string modalDialogId)
+        {
+            ModalDialogId = modalDialogId;
+        }
+
         public bool IframeScrollBar { get; set; }
 
         public bool ShowTitle { get; set; }

@@ -153,6 +153,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Buttons,
         Caption,
         // The scope of plain text sentences (the document template edit's Yes and No).
-        StringValue
+        StringValue,
+        // The scope of a screen's constant texts (the opportunities widget configuration's separators).
+        Constant
     }
 }

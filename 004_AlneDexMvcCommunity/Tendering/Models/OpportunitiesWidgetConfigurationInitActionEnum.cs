@@ -1,0 +1,10 @@
+// The OpportunitiesWidgetConfiguration screen's actions that open it, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    public enum OpportunitiesWidgetConfigurationInitActionEnum
+    {
+        Create,
+        Edit,
+        Detail
+    }
+}

@@ -1,0 +1,12 @@
+// The OpportunitiesWidgetConfiguration screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    public enum OpportunitiesWidgetConfigurationPerspectiveEnum
+    {
+        Default,
+        Create,
+        Edit,
+        Detail,
+        None
+    }
+}
