@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // The format of the value the field takes.
+        public MVCViewDataFormatEnum DataFormat { get; set; }
+
         private IValueWrapper otherValue;
 
         // The value shown (the name other versions of the generated code give Text); a value node of another
@@ -42,13 +45,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName => "input";
 
+        // Whether the box's value stays out of the model: the box is then written without a name, so no post binds it.
+        public IValueWrapper<bool?> AvoidValueBinding { get; set; }
+
         // What runs when the text is changed.
         public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            if (AvoidValueBinding == null || AvoidValueBinding.Value != true)
+                writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             if (MaxLength > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
             if (OnChange.Count > 0)

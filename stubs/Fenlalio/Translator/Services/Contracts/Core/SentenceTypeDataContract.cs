@@ -154,6 +154,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Caption,
         // The scope of plain text sentences (the document template edit's Yes and No).
         StringValue,
+        // The scopes of a wizard step's title and of shared captions (the recognized certificate edit's).
+        Step,
+        CommonCaption,
         // The scope of a screen's constant texts (the opportunities widget configuration's separators).
         Constant
     }
