@@ -156,6 +156,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         StringValue,
         // The scopes of a wizard step's title and of shared captions (the recognized certificate edit's).
         Step,
-        CommonCaption
+        CommonCaption,
+        // The scope of a screen's constant texts (the opportunities widget configuration's separators).
+        Constant
     }
 }
