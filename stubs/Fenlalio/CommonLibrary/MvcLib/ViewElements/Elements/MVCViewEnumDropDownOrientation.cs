@@ -52,6 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         INSTANT_STATIC = Default,
         // The recognized certificate management's selects: the side the list opens to is found as it opens.
         AutoDetectOrientation = Auto,
+        AutoDetect = Auto,
         // The procedure profile catalog management's state list: its options side by side.
         Horizontal,
         // ... as part 024's delivery panel names it.
@@ -67,6 +68,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The password policy management's marketplace list: it opens upwards, widening to the right.
         UpExpandRight,
         // The password policy bulk action's state list: it opens centred under the field.
-        Center
+        Center,
+        // The opportunities widget configuration's lists: shown as a drop-down box.
+        DropDownBox
     }
 }
