@@ -41,7 +41,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Generated Controller for BusinessLine: Tendering, UseCaseObject: TenderingManagement
     /// </summary>
-    public abstract class TenderingManagementControllerGenerated : BusinessLineControllerBase<TenderingManagementModel>
+    public abstract partial class TenderingManagementControllerGenerated : BusinessLineControllerBase<TenderingManagementModel>
     {
         /// <summary>
         /// Builds the task grid once per controller instance, adds its paginators, four sortable
@@ -242,7 +242,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _grdTaskList.HeaderColumns.Add(EditHeader);
             // Invoked once per task item with its row index; the index is passed on to each
             // element initializer so generated element identifiers stay distinct per row.
-            Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<UserTaskSearchQueryResultSetModelValueNode> __UserTaskSearchQueryResultSetModelValueNodeCreator = delegate( int rowIdxTaskList, UserTaskSearchQueryResultSetModelValueNode item )
+            MVCViewGridRowCreator<UserTaskSearchQueryResultSetModelValueNode> __UserTaskSearchQueryResultSetModelValueNodeCreator = new MVCViewGridRowCreator<UserTaskSearchQueryResultSetModelValueNode>(delegate( int rowIdxTaskList, UserTaskSearchQueryResultSetModelValueNode item )
             {
                 MVCViewGridRow row = new MVCViewGridRow(_grdTaskList, rowIdxTaskList, null);
                 row.Controller = this;
@@ -287,7 +287,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 MVCViewLink dcDcLink6 = InitializeEditLinkElement(col5, item, rowIdxTaskList);
                 col5.Elements.Add( dcDcLink6 );
                 return row;
-            };
+            });
             // The rows creator holds the MyTasks node itself, so rows come from the collection,
             // not from a snapshot taken here.
             _grdTaskList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<UserTaskSearchQueryResultSetModelValueNode, UserTaskSearchQueryResultSetModel>(Model.MyTasks, __UserTaskSearchQueryResultSetModelValueNodeCreator);

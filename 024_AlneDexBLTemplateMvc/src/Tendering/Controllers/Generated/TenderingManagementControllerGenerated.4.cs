@@ -108,7 +108,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     } });
     // The gradual-bind paginator was added last, so it starts as the active one; reordering the
     // two Add calls changes the default paging style.
-    _grdProcessList.ActivePaginator = (IMVCViewPaginator) _grdProcessList.Paginators.Items.Last();
+    _grdProcessList.ActivePaginator = _grdProcessList.Paginators.Last();
     // The change-paging-style link is read from its field as it stands now, so it must be
     // initialized before this method runs or the grid gets no switch button.
     _grdProcessList.ChangePagingStyleButton = _lnkProcessChangePagingStyle;
@@ -243,7 +243,7 @@ _grdProcessList.HeaderColumns.Add(elementHeaderColumn);
 
         // Called once per result item with its row index; each of the four cells gets its element
         // from an Initialize*Element method that receives the cell, the item and the index.
-        MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcessInstanceSearchQueryResultSetModelValueNode> elementRow1Creator = delegate(int rowIdxProcessList, AlneDex.Mvc.Marketplace.Tendering.Models.ProcessInstanceSearchQueryResultSetModelValueNode item)
+        MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcessInstanceSearchQueryResultSetModelValueNode> elementRow1Creator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcessInstanceSearchQueryResultSetModelValueNode>(delegate(int rowIdxProcessList, AlneDex.Mvc.Marketplace.Tendering.Models.ProcessInstanceSearchQueryResultSetModelValueNode item)
         {
  // A row is shown or hidden together with the grid, taking the grid's visibility at the time the
  // row is created.
@@ -284,7 +284,7 @@ var elementRow1Column4ElementsElement1 = InitializeStartDateElement(elementRow1C
 elementRow1Column4.Elements.Add(elementRow1Column4ElementsElement1);
 
         return elementRow1;
-        };
+        });
         // Rows are produced from Model.MyProcesses through this creator, so the grid shows
         // whatever that collection node holds when it is bound.
         _grdProcessList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcessInstanceSearchQueryResultSetModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.ProcessInstanceSearchQueryResultSetModel>(Model.MyProcesses, elementRow1Creator);

@@ -520,5 +520,52 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             }
             return models;
         }
+
+        // The user's tasks of a page of the user task search: added to the given list (a new one when none is given).
+        public static NodeBase<UserTaskSearchQueryResultSetModelValueNode> Transform(
+            NodeBase<UserTaskSearchQueryResultSetModelValueNode> models,
+            CustomListDataContract<UserTaskSearchQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<UserTaskSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (UserTaskSearchQueryResultSetDataContract dataContract in dataContracts)
+            {
+                UserTaskSearchQueryResultSetModel model = new UserTaskSearchQueryResultSetModel();
+                model.TaskCode.Value = dataContract.TaskCode;
+                model.Subject.Value = dataContract.Subject;
+                model.TaskState.Value = dataContract.TaskState;
+                model.LimitDate.Value = dataContract.LimitDate;
+                model.EditorType.Value = dataContract.EditorType;
+                model.Url.Value = dataContract.Url;
+                models.AddChildNode(new UserTaskSearchQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        // The user's processes of a page of the process instance search (the start date as the current culture writes it): added to
+        // the given list (a new one when none is given).
+        public static NodeBase<ProcessInstanceSearchQueryResultSetModelValueNode> Transform(
+            NodeBase<ProcessInstanceSearchQueryResultSetModelValueNode> models,
+            CustomListDataContract<ProcessInstanceSearchQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<ProcessInstanceSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (ProcessInstanceSearchQueryResultSetDataContract dataContract in dataContracts)
+            {
+                ProcessInstanceSearchQueryResultSetModel model = new ProcessInstanceSearchQueryResultSetModel();
+                model.ProcessCode.Value = dataContract.ProcessCode;
+                model.ProcessName.Value = dataContract.ProcessName;
+                model.ProcessState.Value = dataContract.ProcessState;
+                model.StartDate.Value = dataContract.StartDate?.ToString("g", System.Globalization.CultureInfo.CurrentCulture);
+                models.AddChildNode(new ProcessInstanceSearchQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
     }
 }

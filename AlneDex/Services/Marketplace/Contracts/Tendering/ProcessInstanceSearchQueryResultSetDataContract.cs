@@ -9,5 +9,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcessInstanceSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public string ProcessCode { get; set; }
+
+        [DataMember]
+        public string ProcessName { get; set; }
+
+        // The process's state, as the text that part 024's tendering management translates ("Marketplace.Tendering.ProcessInstanceState." + it).
+        [DataMember]
+        public string ProcessState { get; set; }
+
+        [DataMember]
+        public DateTime? StartDate { get; set; }
     }
 }
