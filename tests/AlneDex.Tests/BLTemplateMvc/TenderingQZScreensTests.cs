@@ -1,7 +1,15 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
+    using System.Collections.Specialized;
     using System.Net;
     using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
     using NUnit.Framework;
 
     // Part 024's Tendering screens Q to Z in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -344,6 +352,38 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/TermsAndConditionsSupport/View", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.close()", body);
+        }
+
+        // The tendering management ("My Control Panel"): it opens on the user's tasks and processes as the business-line Tendering
+        // service's init answers them (its plain stand-in: none, so both grids hold their headers only).
+        [Test]
+        public void TheTenderingManagementOpensOnTheUsersTasksAndProcesses()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/TenderingManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("My Control Panel", body);
+            StringAssert.IsMatch("<th id=\"grdTaskList_thEdit\"[^>]*></th>\\s*</tr>\\s*</table>", body);
+            StringAssert.IsMatch("<th id=\"grdProcessList_thStartDateCol\".*?</th>\\s*</tr>\\s*</table>", body);
+        }
+
+        // Under a credits rule on opening the tendering management, a company without the credits is refused with the
+        // insufficient-credits message (an ajax open answers nothing else).
+        [Test]
+        public void TheTenderingManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = new TenderingManagementController();
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.TenderingManagement.TenderingManagement.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.Index(null), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 }
 }
