@@ -7,6 +7,8 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Mvc;
     using System.Web.Routing;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Moq;
@@ -373,17 +375,40 @@ namespace AlneDex.Tests.BLTemplateMvc
         [Test]
         public void TheTenderingManagementUnderACreditsRuleIsRefusedWithoutCredits()
         {
-            var controller = new TenderingManagementController();
-            var request = new Mock<HttpRequestBase>();
-            request.Setup(r => r.Headers).Returns(new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
-            var context = new Mock<HttpContextBase>();
-            context.Setup(c => c.Request).Returns(request.Object);
-            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            var controller = InRequest(new TenderingManagementController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
             CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.TenderingManagement.TenderingManagement.Index",
                 CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
 
             Assert.That(controller.Index(null), Is.InstanceOf<EmptyResult>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The envelope history dialog works on its opener's model (a procedure inbox's): it opens on the chosen envelope's actions as
+        // the marketplace Tendering service gives them (its plain stand-in: none), and a row of it says which role made the action.
+        [Test]
+        public void TheEnvelopeHistoryOpensOnTheEnvelopesActions()
+        {
+            var controller = InRequest(new ViewEnvelopeHistorySupportController(), new NameValueCollection());
+            controller.Model = new ProcedureInboxEditModel(null, null);
+
+            Assert.That(controller.Index(5, 0, 1), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.SelectedEnvelopeId.Value, Is.EqualTo(5));
+            Assert.That(controller.Model.AllActionLogs.Value.ChildNodesCount, Is.EqualTo(0));
+
+            var action = new InboxEnvelopeActionModel();
+            action.RoleName.Value = "Jury";
+            var span = controller.InitializeMadeAnActionGenElement(null, new InboxEnvelopeActionModelValueNode(action), 0);
+            Assert.That(span.Title.Value, Is.EqualTo("Jury made an action"));
+        }
+
+        private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(headers);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            return controller;
         }
 }
 }

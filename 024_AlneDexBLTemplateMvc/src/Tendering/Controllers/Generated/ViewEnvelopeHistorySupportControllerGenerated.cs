@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.BLTemplate.Mvc.Mvc.Razor.Partial;
 
 
     using System;
@@ -121,7 +120,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels.Mapping.Field;
     using Fenlalio.CommonLibrary.MetaModels.Mapping;
     using AlneDex.Services.Community.Contracts.Responses.Exception;
-    using Metatype = AlneDex.BLTemplate.Mvc.Global.Models.Metatype;
     using Fenlalio.CommonLibrary.DataAccessQueries;
     using Fenlalio.CommonLibrary.DataAccessQueries.QueryParams;
     using Fenlalio.CommonLibrary.MvcLib.Expressions.ComparisonOperator;

@@ -567,5 +567,26 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
             return models;
         }
+
+        // The actions made on an inbox envelope: added to the given list (a new one when none is given).
+        public static NodeBase<InboxEnvelopeActionModelValueNode> Transform(
+            NodeBase<InboxEnvelopeActionModelValueNode> models,
+            CustomListDataContract<InboxEnvelopeActionDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<InboxEnvelopeActionModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (InboxEnvelopeActionDataContract dataContract in dataContracts)
+            {
+                InboxEnvelopeActionModel model = new InboxEnvelopeActionModel();
+                model.EffectiveDateTime.Value = dataContract.EffectiveDateTime;
+                model.RoleName.Value = dataContract.RoleName;
+                model.Description.Value = dataContract.Description;
+                models.AddChildNode(new InboxEnvelopeActionModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
     }
 }

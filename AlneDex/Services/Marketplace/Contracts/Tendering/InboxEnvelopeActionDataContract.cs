@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class InboxEnvelopeActionDataContract
     {
+        [DataMember]
+        public DateTime? EffectiveDateTime { get; set; }
+
+        [DataMember]
+        public string RoleName { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
     }
 }

@@ -158,6 +158,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Step,
         CommonCaption,
         // The scope of a screen's constant texts (the opportunities widget configuration's separators).
-        Constant
+        Constant,
+        // The scope of the help texts of a solution's screens (the envelope history's "made an action").
+        SolutionHelp
     }
 }
