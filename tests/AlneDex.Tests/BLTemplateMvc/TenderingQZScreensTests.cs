@@ -9,6 +9,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Moq;
@@ -381,6 +382,31 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(controller.Index(null), Is.InstanceOf<EmptyResult>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // A task's edit link in the tendering management goes by the application that edits the task: an Action editor's address is
+        // under the application's path, a Community editor's under the site's root, a Tendering editor's is the task's address as it is;
+        // a task of no editor type gets no address.
+        [Test]
+        public void ATasksEditLinkGoesByItsEditorType()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.ApplicationPath).Returns("/app");
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new TenderingManagementController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            var task = new UserTaskSearchQueryResultSetModel();
+            task.Url.Value = "tasks/5";
+            System.Func<string> href = () => controller.InitializeEditLinkElement(null, new UserTaskSearchQueryResultSetModelValueNode(task), 0).Href?.Value;
+
+            Assert.That(href(), Is.Null);
+            task.EditorType.Value = EditorTypeDataContract.Action;
+            Assert.That(href(), Is.EqualTo("/app/tasks/5"));
+            task.EditorType.Value = EditorTypeDataContract.Community;
+            Assert.That(href(), Is.EqualTo("/tasks/5"));
+            task.EditorType.Value = EditorTypeDataContract.Tendering;
+            Assert.That(href(), Is.EqualTo("tasks/5"));
         }
 
         // The envelope history dialog works on its opener's model (a procedure inbox's): it opens on the chosen envelope's actions as
