@@ -108,7 +108,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     } });
     // The gradual-bind paginator was added last, so it starts as the active one; reordering the
     // two Add calls changes the default paging style.
-    _grdProcessList.ActivePaginator = _grdProcessList.Paginators.Last();
+    _grdProcessList.ActivePaginator = (IMVCViewPaginator) _grdProcessList.Paginators.Items.Last();
     // The change-paging-style link is read from its field as it stands now, so it must be
     // initialized before this method runs or the grid gets no switch button.
     _grdProcessList.ChangePagingStyleButton = _lnkProcessChangePagingStyle;

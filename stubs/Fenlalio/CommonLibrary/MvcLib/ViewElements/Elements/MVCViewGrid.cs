@@ -30,9 +30,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public List<MVCViewGridHeaderColumn> HeaderColumns { get; } = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewGridHeaderColumn>();
 
-        public List<MVCViewPaginatorGrid> Paginators { get; } = new List<MVCViewPaginatorGrid>();
+        public MVCViewPaginatorCollection Paginators { get; } = new MVCViewPaginatorCollection();
 
-        public MVCViewPaginatorGrid ActivePaginator { get; set; }
+        public IMVCViewPaginator ActivePaginator { get; set; }
 
         public IMVCViewGridRowsCreator RowCreator { get; set; }
 
@@ -41,7 +41,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public void SetCurrentPagingStyle(PaginatorStyleType style)
         {
-            foreach (MVCViewPaginatorGrid paginator in Paginators)
+            foreach (MVCViewPaginatorGrid paginator in System.Linq.Enumerable.OfType<MVCViewPaginatorGrid>(Paginators))
                 paginator.Style = style;
         }
 

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-    public abstract class MVCViewPaginatorGrid
+    public abstract class MVCViewPaginatorGrid : IMVCViewPaginator
     {
         protected MVCViewPaginatorGrid(int rowCount, bool hasMoreRows, MVCViewGrid grid)
         {
