@@ -15,26 +15,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-    public abstract class ComparativeEvaluationManagementControllerGenerated : BusinessLineManagementControllerBase<ComparativeEvaluationManagementModel>
+    public abstract partial class ComparativeEvaluationManagementControllerGenerated : BusinessLineManagementControllerBase<ComparativeEvaluationManagementModel>
     {
-        private const string AREA_NAME = "Tendering";
-
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-
-        protected MVCViewTextBox _txtUniqueIdentifier;
-
-        protected MVCViewTextBox _txtName;
-
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
-
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
-
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-        public override string AreaName => AREA_NAME;
-
-        public override string ControllerName => "ComparativeEvaluationManagement";
 
 
             #region InitializeViewElements Methods

@@ -79,7 +79,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Engine.Tendering.Advanced;
     using AlneDex.CommonBusinessManager.MetaModels.Models;
     using Fenlalio.BI.MvcLib.Components;
-    using static AlneDex.BLTemplate.Engine.Services.Constants;
 
     /// <summary>
     /// Abstract class ComparativeEvaluationManagementControllerGenerated. Generated class for all perspectives on ComparativeEvaluationManagement

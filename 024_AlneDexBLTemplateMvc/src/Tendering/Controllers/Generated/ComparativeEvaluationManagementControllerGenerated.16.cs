@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Models.HTML;
+    using Fenlalio.CommonLibrary.MvcLib.Models.Html;
     using Fenlalio.CommonLibrary.MvcLib.Models.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;

@@ -3,7 +3,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	
 	
-	public abstract partial class ComparativeEvaluationManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.Instances.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationManagementModel> {
+	public abstract partial class ComparativeEvaluationManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationManagementModel> {
 		
 		/// <summary>
 		/// Gets the index hyper-link
@@ -85,7 +85,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 			string hyperlink = null;
 			// A link is produced only for the Index init action; any other init action, or no
 			// model at all, yields null.
-			if (this.Model!=null && this.Model.InitAction == Fenlalio.CommonLibrary.MvcBase.Models.InitActionType.Index) {
+			if (this.Model!=null && this.Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationManagementInitActionEnum.Index) {
 				hyperlink = this.GetIndexHyperLink();
 			}
 			return hyperlink;

@@ -2,6 +2,7 @@
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
+    using System.Web.Mvc;
 	
 	
 	/// <summary>
@@ -12,7 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Extend the descendant class if needed, not this one!
 	/// Just do not inherit it if you want to create own MVC Controller.
 	/// </remarks>
-	public abstract partial class ComparativeEvaluationManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationManagementModel>
+	public abstract partial class ComparativeEvaluationManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationManagementModel>
 	{
 
 		[System.Web.Mvc.AcceptVerbs(System.Web.Mvc.HttpVerbs.Get | System.Web.Mvc.HttpVerbs.Post)]

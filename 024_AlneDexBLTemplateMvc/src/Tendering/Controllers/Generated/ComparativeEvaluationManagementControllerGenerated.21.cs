@@ -63,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// MVC Controler base element.
     /// </summary>
-    public abstract partial class ComparativeEvaluationManagementControllerGenerated : AlneDex.Mvc.Marketplace.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationManagementModel> {
+    public abstract partial class ComparativeEvaluationManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationManagementModel> {
         
         /// <summary>
         /// Delete Folder filter based on request parameters.

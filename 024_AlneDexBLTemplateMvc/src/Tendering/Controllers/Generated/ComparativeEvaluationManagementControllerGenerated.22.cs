@@ -140,7 +140,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					{
 						_currentPerspective = perspective;
 					}
-					InitializeModel(initializeMakers: false, externalInitFill: null);
+					InitializeModel(false, null);
 					Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Procedure Evaluation Management"));
 				}
 			  ProcessAdvancedSearchAjaxBoundArguments();
@@ -191,7 +191,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             InitComparativeEvaluationManagementModelResponseMessage response = null;
 				// The client is disposed before FillModel, so the response must carry everything
 				// needed to fill the model.
-				using (TenderingServiceClient client = new TenderingServiceClient())
+				using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 				{
 					InitComparativeEvaluationManagementModelRequestMessage request = new InitComparativeEvaluationManagementModelRequestMessage(CurrentUserContext);
 					FillInitModelRequestMessage(request);

@@ -15,139 +15,34 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 using EntitiesBase = Fenlalio.CommonLibrary.EntitiesBase;
-using GlobalBase = Fenlalio.CommonLibrary.GlobalBase;
 using MetaModels = Fenlalio.CommonLibrary.MetaModels;
 using Services = Fenlalio.CommonLibrary.Services;
 using Xml = Fenlalio.CommonLibrary.Xml;
-using UtilitiesSerializersXml = Fenlalio.CommonLibrary.Utilities.Serializers.Xml;
 
-using FrameworkConstants = Fenlalio.CommonLibrary.Common.Constants.FrameworkConstants;
-using CatalogConstants = Fenlalio.CommonLibrary.Common.Constants.CatalogConstants;
-using InnerLogLevel = Fenlalio.CommonLibrary.Common.Enums.LoggingEnums.InnerLogLevel;
-using ProcessMode = Fenlalio.CommonLibrary.Common.Enums.CatalogEnums.ProcessMode;
 
-using NWAssemblyConstants = AlneDex.Constants.NWAssemblyConstants;
-using NWFrameworkConstants = AlneDex.Constants.NWFrameworkConstants;
-using NWCatalogConstants = AlneDex.Constants.NWCatalogConstants;
 
-using ActionContext = Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionContext;
-using AfterExecuteActionHandler = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.AfterExecuteActionHandler;
-using AfterFinishGetResponseHandler = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.AfterFinishGetResponseHandler;
-using BeforeExecuteActionHandler = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.BeforeExecuteActionHandler;
-using BeforeGetResponsePropertyHandler = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.BeforeGetResponsePropertyHandler;
-using BeforeSenderConfigurationHandler = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.BeforeSenderConfigurationHandler;
-using ChildActionType = Fenlalio.CommonLibrary.Common.Enums.WorkflowEnums.ChildActionType;
-using ComponentRenderer = Fenlalio.CommonLibrary.MvcLib.ViewElements.ComponentRenderer;
 using ConfigurationManager = System.Configuration.ConfigurationManager;
-using ContainerManager = Fenlalio.CommonLibrary.Container.ContainerManager;
-using ContainerServiceDescription = Fenlalio.CommonLibrary.Container.ContainerServiceDescription;
-using ControllerContext = Fenlalio.CommonLibrary.MvcLib.Controller.ControllerContext;
-using ControllerLogic = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.ControllerLogic;
-using DataKeys = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.DataKeys;
-using DisplayMode = Fenlalio.CommonLibrary.MvcBase.LanguageSupport.Enums.DisplayMode;
-using Dump = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.Dump;
-using EncodingMode = Fenlalio.CommonLibrary.MvcBase.Common.Enums.EncodingMode;
-using Expression = Fenlalio.CommonLibrary.Expressions.ExpressionBase;
-using ExpressionTree = Fenlalio.CommonLibrary.Expressions.ExpressionTree;
-using FieldMode = Fenlalio.CommonLibrary.MvcBase.Common.Enums.FieldMode;
-using FaultContainer = Fenlalio.CommonLibrary.Application.FaultContainer;
-using File = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.File;
-using FormElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement;
-using GenerateControlDelegate = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.GenerateControlDelegate;
-using GenericException = Fenlalio.CommonLibrary.Application.GenericException;
-using GetSessionValueDelegate = Fenlalio.CommonLibrary.MvcLib.ViewElements.GetSessionValueDelegate;
-using ID = Fenlalio.CommonLibrary.Common.Enums.InitializationEnums.ID;
-using IMVCViewControl = Fenlalio.CommonLibrary.MvcLib.Common.Controls.IMVCViewControl;
-using InitActionType = Fenlalio.CommonLibrary.Common.Enums.WorkflowEnums.InitActionType;
-using InputMode = Fenlalio.CommonLibrary.MvcLib.ViewElements.InputElements.InputMode;
-using Keyword = Fenlalio.CommonLibrary.Common.Enums.WorkflowEnums.Keyword;
-using LogContext = Fenlalio.CommonLibrary.Logging.LogContext;
-using LogManager = Fenlalio.CommonLibrary.Logging.LogManager;
-using LogMessage = Fenlalio.CommonLibrary.Logging.LogMessage;
-using LogReferenceMode = Fenlalio.CommonLibrary.Logging.LogReferenceMode;
-using LogTitle = Fenlalio.CommonLibrary.Logging.LogTitle;
-using LogTitleFactory = Fenlalio.CommonLibrary.Logging.LogTitleFactory;
-using MainRequestResult = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.MainRequestResult;
-using Method = Fenlalio.CommonLibrary.Common.Enums.HttpEnums.Method;
 using MVCViewTableCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell;
 using MVCViewElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
-using MVCViewHyperlink = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHyperlink;
-using MVCViewInputElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewInputElement;
-using MVCViewDropdownList = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDropdownList;
-using MVCViewHtmlElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewHtmlElement;
-using MVCViewInputDropDown = Fenlalio.CommonLibrary.MvcLib.ViewElements.InputElements.MVCViewInputDropDown;
-using MVCViewFormElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFormElement;
 using MVCViewGrid = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid;
 using MVCViewGridColumn = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn;
-using MVCViewGridImageColumn = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridImageColumn;
-using MVCViewGridHyperlinkColumn = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHyperlinkColumn;
-using MVCViewGridStringColumn = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridStringColumn;
-using MVCViewHiddenField = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHiddenField;
-using MVCViewInputDateTime = Fenlalio.CommonLibrary.MvcBase.LanguageSupport.Controls.MVCViewInputDateTime;
-using MVCViewInputFile = Fenlalio.CommonLibrary.MvcLib.ViewElements.InputElements.MVCViewInputFile;
-using MVCViewInputSubmit = Fenlalio.CommonLibrary.MvcLib.ViewElements.InputElements.MVCViewInputSubmit;
-using MVCViewPageElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewPageElement;
 using MVCViewSpan = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan;
-using MVCViewSweet2AlertBoxType = Fenlalio.CommonLibrary.MvcLib.ViewElements.JS.MVCViewSweet2AlertBox.MVCViewSweet2AlertBoxType;
 using MVCViewTable = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable;
 using MVCViewTableRow = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow;
-using Name = Fenlalio.CommonLibrary.Common.Enums.InitializationEnums.Name;
 using NodeBase = Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase;
-using ObjectValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ObjectValueNode;
-using OrderDirection = Fenlalio.CommonLibrary.Common.Enums.CatalogEnums.OrderDirection;
-using Pair = Fenlalio.CommonLibrary.Common.Pair;
-using Parameter = Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameter;
-using ParseField = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.ParseField;
 using PaginatorStyleType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType;
-using EnforcementMode =  Fenlalio.CommonLibrary.MvcBase.MultiLanguageSupport.Enums.EnforcementMode;
-using Perspective = Fenlalio.CommonLibrary.Common.Enums.CatalogEnums.PerspectiveType;
 
-using Request = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.Request;
-using Response = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.Response;
-using SendClient = Fenlalio.CommonLibrary.MvcLib.ServiceProxy.SendClient;
-using SessionParameterItem = Fenlalio.CommonLibrary.MvcLib.ViewElements.SessionParameterItem;
-using SessionParameterItemCollection = Fenlalio.CommonLibrary.MvcLib.ViewElements.SessionParameterItemCollection;
 using Strings = Fenlalio.CommonLibrary.Common.Strings;
-using StringComparer = Fenlalio.CommonLibrary.Utilities.StringComparer;
 using StringValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper;
-using TableMode = Fenlalio.CommonLibrary.MvcLib.ViewElements.InputElements.TableMode;
-using Thread = Fenlalio.CommonLibrary.Threading.Thread;
-using Utilities = Fenlalio.CommonLibrary.MvcLib.Common.Utilities;
-using UtilitiesXml = Fenlalio.CommonLibrary.MvcLib.Utilities.XML;
-using ValueNodeBase = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase;
-using ValidatorBase = Fenlalio.CommonLibrary.Validators.ValidatorBase;
-using Values = Fenlalio.CommonLibrary.Common.Constants.Values;
-using ValueType = Fenlalio.CommonLibrary.Common.Enums.DatatypeEnums.ValueType;
-using FenlalioFileStream = Fenlalio.CommonLibrary.Common.FenlalioFileStream;
-using WebFormViewElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewWebFormViewElement;
-using WorkflowMode = Fenlalio.CommonLibrary.Common.Enums.WorkflowEnums.WorkflowMode;
-using WorkflowStateType = Fenlalio.CommonLibrary.Common.Enums.WorkflowEnums.WorkflowStateType;
 using XmlNode = System.Xml.XmlNode;
-using XmlSerializers = Fenlalio.CommonLibrary.Utilities.Serializers.Xml;
 
-using Picker = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Picker;
-using JQUICalendarInputDate =  Fenlalio.CommonLibrary.MvcLib.ViewElements.JQuery.JQUICalendarInputDate;
-using JQUICalendarInputControl = Fenlalio.CommonLibrary.MvcLib.ViewElements.JQuery.JQUICalendarInputControl;
-using MVCViewInputField = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewInputField;
 
 using FenlalioEnums =  Fenlalio.CommonLibrary.Common.Enums;
-using AjaxMethod =  Fenlalio.CommonLibrary.Common.Enums.HttpEnums.AjaxMethod;
-using ResultCode =  Fenlalio.CommonLibrary.Common.Enums.CatalogEnums.ResultCode;
-using FaultType =  Fenlalio.CommonLibrary.EntitiesBase.Enums.FaultType;
-using LogSource = Fenlalio.CommonLibrary.Logging.Enums.LogSource;
 using EventLogEntryType = System.Diagnostics.EventLogEntryType;
-using ParsingAndValidationMode = Fenlalio.CommonLibrary.Common.Enums.CatalogEnums.ParsingAndValidationMode;
 
 using MVCViewDynamicGrid =  Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid;
-using InspectionType =  Fenlalio.CommonLibrary.EntitiesBase.Enums.InspectionType;
-using PriorityType =  Fenlalio.CommonLibrary.EntitiesBase.Enums.PriorityType;
 
-using IWorkflowCommand = Fenlalio.CommonLibrary.Common.Interfaces.IWorkflowCommand;
-using WorkflowCommand = Fenlalio.CommonLibrary.Common.WorkflowCommand;
-using DisplayType = Fenlalio.CommonLibrary.Common.Enums.InitializationEnums.DisplayType;
 
-using App = Fenlalio.CommonLibrary.Application.App;
-using CurrentUser = Fenlalio.CommonLibrary.Common.CurrentUser;
 using NWConstants = AlneDex.Mvc.Community.Constants;
 using CommonConstants = Fenlalio.CommonLibrary.Common.Constants;
 
@@ -155,22 +50,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ComparativeEvaluationManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationManagementModel>
 	{
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-
-        /// <summary>
-        /// Screen code sent to the service as ControllerScreenCode in the initial request.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get { return NWConstants.USERACTIONSCREENCODE_TENDERING_COMPARATIVEEVALUATIONINDEX_PAGE; }
-        }
 		
 		
 		/// <summary>

@@ -73,7 +73,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // The flag is set before validation, so it reads true even when the search is rejected
             // and no service call is made.
             this.Model.SearchExecuted.Value = new bool? (true);
-            using (TenderingServiceClient client4 = new TenderingServiceClient()) {
+            using (AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient client4 = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient()) {
 
                 CustomListDataContract<ComparativeEvaluationIndexedSearchQueryResultSetDataContract> queryResult = null;
                 ComparativeEvaluationIndexedSearchRequestMessage message4 = new ComparativeEvaluationIndexedSearchRequestMessage(UserContext.CurrentUserContext);

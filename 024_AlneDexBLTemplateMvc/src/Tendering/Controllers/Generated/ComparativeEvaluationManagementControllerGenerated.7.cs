@@ -45,7 +45,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	// Controller ComparativeEvaluationManagementController Namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated Base Class BusinessLineManagementControllerBase Templates {}
-	public abstract partial class ComparativeEvaluationManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationManagementModel>
+	public abstract partial class ComparativeEvaluationManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationManagementModel>
 	{
 
 		public virtual void InitializeMainTableRowMiddleCell1FormTitleRowCell1FilteringOverElement()

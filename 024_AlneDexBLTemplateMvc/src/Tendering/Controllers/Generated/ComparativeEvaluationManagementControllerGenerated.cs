@@ -63,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Models.SearchFriendlyText;
     using Fenlalio.CommonLibrary.MVCLib;
-    using Fenlalio.CommonLibrary.MVCLib.ClientProxies;
+    using Fenlalio.CommonLibrary.MvcLib.ClientProxies;
     using Fenlalio.CommonLibrary.MVCLib.Controllers;
     using Fenlalio.CommonLibrary.MVCLib.Controls;
     using Fenlalio.CommonLibrary.MVCLib.Controls.Binders;

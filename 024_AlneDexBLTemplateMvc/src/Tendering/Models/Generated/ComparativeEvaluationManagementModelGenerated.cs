@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using i18n = Fenlalio.Translator.Client.i18n.I18nMessages;
 using Fenlalio.CommonLibrary.MvcLib.Grid.Models ;
 using System.Collections.Generic;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

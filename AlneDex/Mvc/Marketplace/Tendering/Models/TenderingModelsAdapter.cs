@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: puts the tendering data contracts of the sales contract
-// integration search into the screens' models (part 022).
+// integration search into the screens' models (part 022), and those of the other searches and
+// lists the screens of part 024 read (the comparative evaluation search among them).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System.Linq;
@@ -519,6 +520,48 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 models.AddChildNode(new LotModelValueNode(model));
             }
             return models;
+        }
+
+        // The comparative evaluations found by the search: a node each added to the given list (a new one when none is given); the
+        // list says whether the service holds more.
+        public static NodeBase<ComparativeEvaluationIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<ComparativeEvaluationIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<ComparativeEvaluationIndexedSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<ComparativeEvaluationIndexedSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (ComparativeEvaluationIndexedSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new ComparativeEvaluationIndexedSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static ComparativeEvaluationIndexedSearchQueryResultSetModel Transform(ComparativeEvaluationIndexedSearchQueryResultSetModel model, ComparativeEvaluationIndexedSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new ComparativeEvaluationIndexedSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Name.Value = dataContract.Name;
+            model.BaseState.Value = dataContract.BaseState;
+            model.PPI.Value = dataContract.PPI;
+            return model;
+        }
+
+        // The criteria of the comparative evaluation search put into the model (a new model when none is given).
+        public static ComparativeEvaluationIndexedSearchQueryParametersModel Transform(ComparativeEvaluationIndexedSearchQueryParametersModel model, ComparativeEvaluationIndexedSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new ComparativeEvaluationIndexedSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Name.Value = dataContract.Name;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
         }
     }
 }

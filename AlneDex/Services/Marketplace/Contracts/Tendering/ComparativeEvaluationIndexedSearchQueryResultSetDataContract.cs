@@ -4,10 +4,21 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The comparative evaluation indexed search query result set on the wire.</summary>
+    /// <summary>A comparative evaluation found by the indexed search, on the wire.</summary>
     [Serializable]
     [DataContract]
     public class ComparativeEvaluationIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string BaseState { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class ComparativeEvaluationIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public ComparativeEvaluationIndexedSearchRequestMessage()
+        {
+        }
+
+        public ComparativeEvaluationIndexedSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ComparativeEvaluationIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

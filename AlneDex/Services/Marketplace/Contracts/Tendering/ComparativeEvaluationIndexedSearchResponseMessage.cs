@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class ComparativeEvaluationIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of comparative evaluations found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ComparativeEvaluationIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

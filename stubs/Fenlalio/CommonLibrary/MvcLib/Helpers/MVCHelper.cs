@@ -65,6 +65,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return url;
         }
 
+        // The same under the parameter names the comparative evaluation management's links pass (AreaName: the model key, null
+        // for a link to another screen).
+        public static string CreateUrl(object AreaName, string AreaNameArgument, string ControllerNameArgument, string ActionNameArgument, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection ArgumentCollection)
+        {
+            return CreateUrl(AreaName as string, AreaNameArgument, ControllerNameArgument, ActionNameArgument, ArgumentCollection);
+        }
+
         // The same under the parameter names the ad campaign management screen passes; the stand-in keeps no URL cache, so
         // useCache changes nothing.
         public static string CreateUrl(string modelKey, string controller, string action, string area, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool useCache)

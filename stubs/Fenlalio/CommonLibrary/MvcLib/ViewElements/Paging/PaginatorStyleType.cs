@@ -184,6 +184,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and its bulk action's 0 (its 1 is Slider).
         Digits = Normal,
         // ... and the plan edit's grids' (their pages in the browser).
-        ClientSide = Normal
+        ClientSide = Normal,
+        // ... and the comparative evaluation management's: its page navigation and its "load more".
+        PageNavigation = Normal,
+        LoadMore = Pagination
     }
 }
