@@ -47,5 +47,38 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("f.action='/Tendering/ProcedureInboxEdit/OnChangeReplyAssessment?__ModelKey=MK1'", body);
             StringAssert.Contains("window.close()", body);
         }
+
+        // The comparative evaluation management: a quick search with words typed keeps the words and shows the marketplace search's
+        // empty result (the plain stand-in finds no evaluation).
+        [Test]
+        public void TheComparativeEvaluationQuickSearchKeepsTheWordsAndListsNoEvaluation()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ComparativeEvaluationManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Search for Comparative Evaluation", body);
+
+            body = WebApplication.Get("Tendering/ComparativeEvaluationManagement/QuickSearchAjax?perspective=Default&initAction=Index&allWords2Search=evaluation&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thStateCol", body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;evaluation&#39;", body);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol_spnMatchingResultName_0", body);
+        }
+
+        // Its folders order the search as the screen says: the last modified evaluations by their last change, the newest first, and
+        // all the evaluations by their code.
+        [Test]
+        public void TheComparativeEvaluationFoldersOrderTheSearchByTheirOwnOrder()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ComparativeEvaluationManagement/Index", out status);
+            StringAssert.Contains("&amp;OrderParam=&#39;+&#39;LastModifiedDateDesc&#39;", body);
+
+            body = WebApplication.Get("Tendering/ComparativeEvaluationManagement/Folder?folderName=AllComparativeEvaluations&folderCode=Folder", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("&amp;OrderParam=&#39;+&#39;CodeAsc&#39;", body);
+        }
     }
 }
