@@ -12,6 +12,7 @@
 // encrypt or timestamp).
 // The init of the procedure request cancelation include: it is asked for no request (the request canceled is its opener's, which the
 // include calls back with the reason typed), so it answers a request with no reason yet, for the reason to be typed in.
+// The init of the company creation without responsible: a new company with its contact, for the user to fill in.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -82,6 +83,15 @@ namespace ServiceHost.BLTemplate
         public InitProcedureRequestCancelationIncludeModelResponseMessage InitProcedureRequestCancelationIncludeModel(InitProcedureRequestCancelationIncludeModelRequestMessage request)
         {
             return new InitProcedureRequestCancelationIncludeModelResponseMessage { CurrentRequest = new ProcedureRequestDataContract() };
+        }
+
+        /// <summary>Answers a new company, with its contact, for the company creation to fill in (nothing filled).</summary>
+        public InitCompanyCreateWithoutResponsibleModelResponseMessage InitCompanyCreateWithoutResponsibleModel(InitCompanyCreateWithoutResponsibleModelRequestMessage request)
+        {
+            return new InitCompanyCreateWithoutResponsibleModelResponseMessage
+            {
+                Company = new AlneDex.Services.Community.Contracts.Companies.CompanyDataContract { Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract() }
+            };
         }
 
         /// <summary>Stores a detail of the group for each document given and answers the details created.</summary>

@@ -80,5 +80,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("&amp;OrderParam=&#39;+&#39;CodeAsc&#39;", body);
         }
+
+        // The company creation without responsible opens on a new company (the business-line Tendering stand-in's init); its Save with
+        // every field left empty is refused with the screen's own messages, and the dialog stays open.
+        [Test]
+        public void TheCompanyCreationSaveIsRefusedWhileItsRequiredFieldsAreEmpty()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/CompanyCreateWithoutResponsible/Create", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("name=\"txtCompanyVat\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/CompanyCreateWithoutResponsible/Save", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Name is mandatory.", body);
+            StringAssert.Contains("Type of Document is mandatory.", body);
+            StringAssert.DoesNotContain("window.close()", body);
+        }
     }
 }

@@ -56,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Base class for controller CompanyCreateWithoutResponsibleController
 	/// </summary>
-	public abstract class CompanyCreateWithoutResponsibleControllerGenerated : BusinessLineControllerBase<CompanyCreateWithoutResponsibleModel>
+	public abstract partial class CompanyCreateWithoutResponsibleControllerGenerated : BusinessLineControllerBase<CompanyCreateWithoutResponsibleModel>
 	{
 		/// <summary>
 		/// Controller '%ControllerName%' element cell: frmMainFormTblContentTrMainTdCell1

@@ -55,6 +55,20 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return entries.Where(e => Matches(e.Code.Value, searchText) || (e.Description.Value != null && e.Description.Value.Any(d => Matches(d.Value, searchText)))).ToList();
         }
 
+        // The entries under the given one (a country: its regions, their towns ... at any depth) whose code or text contains the search text.
+        public List<LocationRefDataModel> SearchTreeNodesInParent(string parentCode, string searchText)
+        {
+            return SearchTreeNodes(searchText).Where(e => IsUnder(e, parentCode)).ToList();
+        }
+
+        private bool IsUnder(LocationRefDataModel entry, string parentCode)
+        {
+            for (var parent = Get(entry.ParentCode.Value); parent != null; parent = parent == null ? null : Get(parent.ParentCode.Value))
+                if (parent.Code.Value == parentCode)
+                    return true;
+            return false;
+        }
+
         private static bool Matches(string text, string searchText)
         {
             return text != null && searchText != null && text.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) >= 0;

@@ -910,5 +910,41 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.InitCompanyTypeDisplayModel", request);
             }
         }
+
+        public GetCompanyByVATOrNameAndCountryResponseMessage GetCompanyByVATOrNameAndCountry(GetCompanyByVATOrNameAndCountryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompanyByVATOrNameAndCountry", request);
+                return Channel.Service.GetCompanyByVATOrNameAndCountry(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompanyByVATOrNameAndCountry", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompanyByVATOrNameAndCountry", request);
+            }
+        }
+
+        public GetCompanyByVATAndCountryResponseMessage GetCompanyByVATAndCountry(GetCompanyByVATAndCountryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompanyByVATAndCountry", request);
+                return Channel.Service.GetCompanyByVATAndCountry(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompanyByVATAndCountry", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompanyByVATAndCountry", request);
+            }
+        }
     }
 }

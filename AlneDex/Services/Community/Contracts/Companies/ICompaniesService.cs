@@ -161,5 +161,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         InitCompanyTypeDisplayModelResponseMessage InitCompanyTypeDisplayModel(InitCompanyTypeDisplayModelRequestMessage request);
+
+        [OperationContract]
+        GetCompanyByVATOrNameAndCountryResponseMessage GetCompanyByVATOrNameAndCountry(GetCompanyByVATOrNameAndCountryRequestMessage request);
+
+        [OperationContract]
+        GetCompanyByVATAndCountryResponseMessage GetCompanyByVATAndCountry(GetCompanyByVATAndCountryRequestMessage request);
     }
 }

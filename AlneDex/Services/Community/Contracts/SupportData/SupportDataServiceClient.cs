@@ -27,5 +27,41 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 Channel.AfterRequest("Community.SupportData.GetTypeOfDocumentById", request);
             }
         }
+
+        public CUDTypeOfDocumentItemResponseMessage CUDTypeOfDocumentItem(CUDTypeOfDocumentItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.CUDTypeOfDocumentItem", request);
+                return Channel.Service.CUDTypeOfDocumentItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.CUDTypeOfDocumentItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.CUDTypeOfDocumentItem", request);
+            }
+        }
+
+        public TypeOfDocumentItemGetByIdResponseMessage TypeOfDocumentItemGetById(TypeOfDocumentItemGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.TypeOfDocumentItemGetById", request);
+                return Channel.Service.TypeOfDocumentItemGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.TypeOfDocumentItemGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.TypeOfDocumentItemGetById", request);
+            }
+        }
     }
 }

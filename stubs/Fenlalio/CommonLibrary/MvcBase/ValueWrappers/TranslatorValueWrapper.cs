@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ValueWrappers
     using Fenlalio.Translator.Services.Contracts.Core;
 
     [Serializable]
-    public class TranslatorValueWrapper : IValueWrapper<string>
+    public class TranslatorValueWrapper : ValueWrapperBase<string>
     {
         public string ScreenCode { get; set; }
 
@@ -22,13 +22,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.ValueWrappers
         public IValueWrapper<string> DefaultValue { get; set; }
 
         // Set: the text set is the sentence's text from then on.
-        public string Value
+        public override string Value
         {
             get { return DefaultValue != null && DefaultValue.HasValue ? DefaultValue.Value : ScreenCode; }
             set { DefaultValue = new StringValueWrapper(value); }
         }
-
-        public bool HasValue => Value != null;
 
         public override string ToString() => Value;
 

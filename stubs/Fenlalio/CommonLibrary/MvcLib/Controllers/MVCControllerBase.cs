@@ -282,7 +282,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             Messages.Clear();
         }
 
-        private string MessagesPanelHtml()
+        internal string MessagesPanelHtml()
         {
             var panel = new System.IO.StringWriter();
             using (var writer = new HtmlTextWriter(panel))

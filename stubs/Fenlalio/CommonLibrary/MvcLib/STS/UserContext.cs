@@ -31,6 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
                         {
                             UserCode = ConfigurationManager.AppSettings["SignedInUserCode"],
                             CurrentCompanyCode = ConfigurationManager.AppSettings["SignedInCompanyCode"],
+                            CurrentCompanyName = ConfigurationManager.AppSettings["SignedInCompanyName"],
                             LanguageCode = ConfigurationManager.AppSettings["SignedInLanguageCode"],
                             UserTimeZoneCode = ConfigurationManager.AppSettings["SignedInTimeZoneCode"],
                             AuthenticationMethod = PasswordAuthentication
@@ -44,6 +45,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         public string UserCode { get; private set; }
 
         public string CurrentCompanyCode { get; private set; }
+
+        /// <summary>The name of the company the user signed in for (the setting "SignedInCompanyName"; none when not set).</summary>
+        public string CurrentCompanyName { get; private set; }
 
         public string UserTimeZoneCode { get; private set; }
 

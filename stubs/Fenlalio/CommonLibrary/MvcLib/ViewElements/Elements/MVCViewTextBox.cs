@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MVCViewTextBox : MVCViewElement, MVCViewInputBase
+    public class MVCViewTextBox : MVCViewTextBoxBase<IValueWrapper<string>>, MVCViewInputBase
     {
         // How the value is written (the box writes it encoded in every mode).
         public Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode ValueMode { get; set; }
@@ -28,9 +28,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // The value shown (the name other versions of the generated code give Text); a value node of another
         // type shows its value.
-        public IValueWrapper Value
+        // The value given through the base of the boxes (as some versions of the generated code give it) is shown when none is set here.
+        public new IValueWrapper Value
         {
-            get { return (IValueWrapper)Text ?? otherValue; }
+            get { return (IValueWrapper)Text ?? otherValue ?? base.Value; }
             set
             {
                 Text = value as IValueWrapper<string>;
@@ -39,9 +40,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
 
         public MVCViewLabel AssociatedLabel { get; set; }
-
-        // Most characters the field takes (none when null).
-        public int? MaxLength { get; set; }
 
         protected override string TagName => "input";
 

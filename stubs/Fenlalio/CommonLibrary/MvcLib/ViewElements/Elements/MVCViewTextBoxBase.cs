@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public abstract class MVCViewTextBoxBase<T> : MVCViewElement where T : IValueWrapper
+    public abstract class MVCViewTextBoxBase<T> : MVCViewTextBoxBase where T : IValueWrapper
     {
         protected MVCViewTextBoxBase()
         {

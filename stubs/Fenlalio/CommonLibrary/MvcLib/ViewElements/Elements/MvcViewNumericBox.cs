@@ -32,8 +32,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
-        public int? MaxLength { get; set; }
-
         // The colour of the typed text (a CSS colour).
         public string FontColor { get; set; }
 

@@ -158,6 +158,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Step,
         CommonCaption,
         // The scope of a screen's constant texts (the opportunities widget configuration's separators).
-        Constant
+        Constant,
+        // The scope of a module's sentences (the company creation's messages).
+        Module
     }
 }

@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: an item of a support data list (a type of document, of contract ...), as part 004's support
+// data item models implement it: each can be copied, the copy marked new or not.
+namespace AlneDex.Mvc.Community.SupportData.Models
+{
+    public interface ISupportDataItemModel
+    {
+        ISupportDataItemModel Clone();
+
+        ISupportDataItemModel Clone(bool markAsNew);
+    }
+}

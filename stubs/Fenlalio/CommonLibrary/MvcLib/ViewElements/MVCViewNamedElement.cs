@@ -1,0 +1,15 @@
+// Stand-in for the maker's framework: an element posted under a name of its own (the fields one types or picks a value in).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    public abstract class MVCViewNamedElement : MVCViewElement
+    {
+        protected MVCViewNamedElement()
+        {
+        }
+
+        protected MVCViewNamedElement(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+    }
+}
