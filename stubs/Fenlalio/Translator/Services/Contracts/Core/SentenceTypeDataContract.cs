@@ -160,6 +160,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of a screen's constant texts (the opportunities widget configuration's separators).
         Constant,
         // The scope of the help texts of a solution's screens (the envelope history's "made an action").
-        SolutionHelp
+        SolutionHelp,
+        // The scope of a module's sentences (the company creation's messages).
+        Module
     }
 }
