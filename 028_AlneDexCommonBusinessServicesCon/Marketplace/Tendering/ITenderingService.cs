@@ -1,6 +1,6 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
 // the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection and interested suppliers widget screens, its
-// buyer catalogue summary and its dossier workspaces' models call, written from those callers (beside part 028: they carry its categorization contract).
+// buyer catalogue summary, its dossier workspaces' models and its inbox envelope notes and non-compliances dialogs call, written from those callers (beside part 028: they carry its categorization contract).
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -54,5 +54,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [OperationContract()]
         OpportunityDossierWorkspaceSearchResponseMessage OpportunityDossierWorkspaceSearch(OpportunityDossierWorkspaceSearchRequestMessage request);
+
+        [OperationContract()]
+        GetInboxEnvelopeNotesByEnvelopeIdResponseMessage GetInboxEnvelopeNotesByEnvelopeId(GetInboxEnvelopeNotesByEnvelopeIdRequestMessage request);
+
+        [OperationContract()]
+        GetInboxEnvelopeNonCompliancesByEnvelopeIdResponseMessage GetInboxEnvelopeNonCompliancesByEnvelopeId(GetInboxEnvelopeNonCompliancesByEnvelopeIdRequestMessage request);
     }
 }

@@ -271,5 +271,41 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.OpportunityDossierWorkspaceSearch", request);
             }
         }
+
+        public virtual GetInboxEnvelopeNotesByEnvelopeIdResponseMessage GetInboxEnvelopeNotesByEnvelopeId(GetInboxEnvelopeNotesByEnvelopeIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeNotesByEnvelopeId", request);
+                return this.Channel.Service.GetInboxEnvelopeNotesByEnvelopeId(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetInboxEnvelopeNotesByEnvelopeId", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetInboxEnvelopeNotesByEnvelopeId", request);
+            }
+        }
+
+        public virtual GetInboxEnvelopeNonCompliancesByEnvelopeIdResponseMessage GetInboxEnvelopeNonCompliancesByEnvelopeId(GetInboxEnvelopeNonCompliancesByEnvelopeIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeNonCompliancesByEnvelopeId", request);
+                return this.Channel.Service.GetInboxEnvelopeNonCompliancesByEnvelopeId(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetInboxEnvelopeNonCompliancesByEnvelopeId", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetInboxEnvelopeNonCompliancesByEnvelopeId", request);
+            }
+        }
     }
 }

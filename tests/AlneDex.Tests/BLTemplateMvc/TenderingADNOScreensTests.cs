@@ -7,6 +7,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Mvc;
     using System.Web.Routing;
     using System.Collections.Generic;
+    using System.Linq;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -175,6 +176,84 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             controller.Model.ContractNoticeCanSubmit.Value = false;
             Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
+        }
+
+        // The procedure inbox's envelope dialogs work on the inbox's model (its screen is out of the build): without it, their Cancel
+        // closes them (their entry actions set the envelope on that model unchecked).
+        [Test]
+        public void TheInboxEnvelopeDialogsCloseWithoutTheInboxModel()
+        {
+            foreach (string dialog in new[] { "AccepEnvelopeAfterOpeningSupport", "ActOverEnvelopeSupport", "AddNoteToEnvelopeSupport", "AddNonComplianceToEnvelopeSupport" })
+            {
+                HttpStatusCode status;
+                string body = WebApplication.Get("Tendering/" + dialog + "/Cancel", out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog + body);
+                StringAssert.Contains("window.close()", body, dialog);
+            }
+        }
+
+        // Accepting a refused envelope needs a justification; with one, the inbox is called back on the envelope's action.
+        [Test]
+        public void AcceptingARefusedEnvelopeNeedsAJustification()
+        {
+            var controller = OnInbox(new AccepEnvelopeAfterOpeningSupportController());
+            controller.Index(11, 0, 22, 1);
+
+            Assert.That(controller.Confirm(new FormCollection { { "txaJustification", "" } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.JustificationIsMandatory.Value));
+
+            var result = (ContentResult)controller.Confirm(new FormCollection { { "txaJustification", "Opened by mistake" } });
+            StringAssert.Contains("/Tendering/ProcedureInboxEdit/OnEnvelopeActionMade?__ModelKey=" + controller.Model.ModelKey.Value + "&PhaseId=22&EnvelopeId=11&EnvelopeIndex=0", result.Content);
+            Assert.That(controller.Model.EnvelopeAction.Value, Is.EqualTo("ACCEPT_AFTER_REFUSE"));
+        }
+
+        // Refusing an envelope calls the inbox back on it; refusing all of a phase's envelopes names none.
+        [Test]
+        public void RefusingEnvelopesCallsTheInboxBack()
+        {
+            var controller = OnInbox(new ActOverEnvelopeSupportController());
+            controller.Refuse(11, 0, 22, 1);
+            var result = (ContentResult)controller.Confirm(new FormCollection());
+            StringAssert.Contains("OnEnvelopeActionMade?__ModelKey=" + controller.Model.ModelKey.Value + "&PhaseId=22&EnvelopeId=11&EnvelopeIndex=0", result.Content);
+            Assert.That(controller.Model.EnvelopeAction.Value, Is.EqualTo("REFUSE"));
+
+            controller.RefuseAll(22, 1);
+            result = (ContentResult)controller.Confirm(new FormCollection());
+            StringAssert.Contains("&PhaseId=22&EnvelopeId=&EnvelopeIndex=", result.Content);
+            Assert.That(controller.Model.EnvelopeAction.Value, Is.EqualTo("REFUSE_ALL"));
+        }
+
+        // The notes and non-compliances dialogs open on an envelope with what the marketplace backend holds of it (none here), and
+        // close when the backend keeps nothing of what is confirmed; a non-compliance needs its type and notes, and one of type Other its text.
+        [Test]
+        public void TheEnvelopeNotesAndNonCompliancesDialogsOpenOnAnEnvelope()
+        {
+            var notes = OnInbox(new AddNoteToEnvelopeSupportController());
+            Assert.That(notes.AddNote(11, 0, 1), Is.InstanceOf<ViewResult>());
+            Assert.That(notes.Model.AllNotes.Value.ChildNodesCount, Is.EqualTo(0));
+            StringAssert.Contains("window.close()", ((ContentResult)notes.Confirm("Seal broken")).Content);
+
+            var findings = OnInbox(new AddNonComplianceToEnvelopeSupportController());
+            Assert.That(findings.Add(11, 0, 1), Is.InstanceOf<ViewResult>());
+            Assert.That(findings.Model.NonComplianceInEdition.Value.NonComplianceType.HasValue, Is.False);
+            Assert.That(findings.Model.AllNonCompliances.Value.ChildNodesCount, Is.EqualTo(0));
+            Assert.That(findings.Confirm(new FormCollection()), Is.InstanceOf<ViewResult>());
+            Assert.That(findings.Model.AllValidationMessages.Select(m => m.Message), Is.EquivalentTo(new[] { "The field selNonComplianceType is required.", "The field txaNotes2Gen is required." }));
+
+            var form = new FormCollection { { "selNonComplianceType", "1" }, { "txaNotes2Gen", "Unsigned annex" } };
+            Assert.That(findings.Confirm(form), Is.InstanceOf<ViewResult>());
+            Assert.That(findings.Model.AllValidationMessages.Select(m => m.Message), Is.EquivalentTo(new[] { "The field txaOtherType1Gen is required." }));
+
+            form.Add("txaOtherType1Gen", "Annex not signed");
+            StringAssert.Contains("window.close()", ((ContentResult)findings.Confirm(form)).Content);
+        }
+
+        // The controller in a request, on an inbox's model.
+        private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
+        {
+            InRequest(controller, new NameValueCollection());
+            controller.Model = new ProcedureInboxEditModel(null, null);
+            return controller;
         }
 
         // The controller in a request with the given headers.

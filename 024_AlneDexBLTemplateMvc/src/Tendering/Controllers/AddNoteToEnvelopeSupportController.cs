@@ -1,16 +1,8 @@
-using AlneDex.BLTemplate.Mvc.ProjectConfig;
-using AlneDex.BLTemplate.Mvc.ProjectConfig.CustomMvcActionInvoker;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.NotificationTypes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SupportObjects;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GenericElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FormsElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DynamicElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ModalView;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using System;
@@ -19,25 +11,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Generated.MessageContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated.RequestTypes;
-using AlneDex.Services.Marketplace.Contracts.Catalogue;
-using Fenlalio.CommonLibrary.EntitiesBase.DbEntities;
-using AlneDex.MarketplaceDatabase.EntitiesBase.DbEntities;
-using Fenlalio.NewIdGenerator.Client;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.ApplicationBase.Structures;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.ApplicationBase;
-using AlneDex.Mvc.Community.Enumerations;
 using AlneDex.Mvc.Community.Models;
 using System.Data.SqlClient;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Database.Helpers;
-using Fenlalio.CommonLibrary.Database.DataAccessLayer.QueryHandler;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.BLTemplate.Services.Contracts.Rtc;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ReferenceData.Mvc.PhysicalReferenceData;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -1,19 +1,13 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.CommonLibrary.Common.Containers;
-    using Fenlalio.CommonLibrary.Common.DataProcessors;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Services;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.DataManagement;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.MultiRelease;
-    using Fenlalio.CommonLibrary.MvcBase.ViewActions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Data;

@@ -10,9 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Jobs;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsConfigurations.Generated;
-using Fenlalio.CommonLibrary.MvcLib.DocumentEntries;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

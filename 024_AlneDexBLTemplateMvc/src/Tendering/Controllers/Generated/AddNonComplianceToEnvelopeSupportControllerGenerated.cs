@@ -4,64 +4,32 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mappers;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
 using Fenlalio.CommonLibrary.MvcLib.Notifications;
-using Fenlalio.CommonLibrary.MvcLib.Object;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Media;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
-using Fenlalio.CommonLibrary.ReferenceManagement.MetaData;
-using Fenlalio.CommonLibrary.ReferenceManagement.References;
-using Fenlalio.CommonLibrary.ReferenceManagement.Translator;
-using Fenlalio.CommonLibrary.ServiceInterface.Controllers;
-using Fenlalio.CommonLibrary.ServiceInterface.Model;
 using Fenlalio.CommonLibrary.Services.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataSheetManager;
-using Fenlalio.CommonLibrary.Utilities.Actions;
-using Fenlalio.CommonLibrary.Utilities.Converters;
-using Fenlalio.CommonLibrary.Utilities.Deployment;
-using Fenlalio.CommonLibrary.Utilities.Sorters;
-using Fenlalio.ReferenceData.Mvc.Wrappers;
 using Fenlalio.ReferenceData.Services.Contracts.Common;
 using AlneDex.BLTemplate.Mvc.Marketplace;
-using AlneDex.BLTemplate.Mvc.Marketplace.Actions.Grapple;
-using AlneDex.BLTemplate.Mvc.Marketplace.ActionsHandling;
-using AlneDex.BLTemplate.Mvc.Marketplace.ActionsHandling.Actions;
-using AlneDex.BLTemplate.Mvc.Marketplace.MenuMapping;
-using AlneDex.BLTemplate.Mvc.Marketplace.MenuMapping.MenuNames;
-using AlneDex.BLTemplate.Mvc.Marketplace.ViewElements.Elements;
-using AlneDex.BLTemplate.Mvc.Community;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.BusinessItemSupport;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.DocumentGeneration;
-using AlneDex.Mvc.Marketplace.ElementExtensions;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ExtendedModels;
-using AlneDex.Mvc.Marketplace.Tendering.Reports;
-using AlneDex.Mvc.Marketplace.Wrappers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Mvc.Marketplace.Wrappers.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Actions;
-using AlneDex.Services.Marketplace.Contracts.Common.ObjectModel;
 using AlneDex.Services.Marketplace.Contracts.Products;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Logic.Tendering.Validation;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class AddNonComplianceToEnvelopeSupportControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureInboxEditModel>
+    public abstract partial class AddNonComplianceToEnvelopeSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureInboxEditModel>
     {
         /// <summary>
         /// This is the base part of the add-non-compliance screen. It builds a tree of view

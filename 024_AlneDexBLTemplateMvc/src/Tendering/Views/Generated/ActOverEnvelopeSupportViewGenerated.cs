@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.MVC;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

@@ -520,5 +520,76 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             }
             return models;
         }
+
+        // An envelope's notes: a node per note added to the given list (a new one when none is given).
+        public static NodeBase<InboxEnvelopeNoteModelValueNode> Transform(NodeBase<InboxEnvelopeNoteModelValueNode> models, CustomListDataContract<InboxEnvelopeNoteDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<InboxEnvelopeNoteModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (InboxEnvelopeNoteDataContract dataContract in dataContracts)
+                models.AddChildNode(new InboxEnvelopeNoteModelValueNode(Transform((InboxEnvelopeNoteModel)null, dataContract)));
+            return models;
+        }
+
+        // A note of an envelope: into the given model (a new one when none is given).
+        public static InboxEnvelopeNoteModel Transform(InboxEnvelopeNoteModel model, InboxEnvelopeNoteDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            if (model == null)
+                model = new InboxEnvelopeNoteModel();
+            model.Id.Value = dataContract.Id;
+            model.InboxEnvelopeNotesId.Value = dataContract.InboxEnvelopeNotesId;
+            model.Content.Value = dataContract.Content;
+            model.EffectiveDateTime.Value = dataContract.EffectiveDateTime;
+            model.RoleName.Value = dataContract.RoleName;
+            return model;
+        }
+
+        // An envelope's non-compliances: a node per non-compliance added to the given list (a new one when none is given).
+        public static NodeBase<InboxEnvelopeNonComplianceModelValueNode> Transform(NodeBase<InboxEnvelopeNonComplianceModelValueNode> models, CustomListDataContract<InboxEnvelopeNonComplianceDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<InboxEnvelopeNonComplianceModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (InboxEnvelopeNonComplianceDataContract dataContract in dataContracts)
+                models.AddChildNode(new InboxEnvelopeNonComplianceModelValueNode(Transform((InboxEnvelopeNonComplianceModel)null, dataContract)));
+            return models;
+        }
+
+        // A non-compliance of an envelope: into the given model (a new one when none is given).
+        public static InboxEnvelopeNonComplianceModel Transform(InboxEnvelopeNonComplianceModel model, InboxEnvelopeNonComplianceDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            if (model == null)
+                model = new InboxEnvelopeNonComplianceModel();
+            model.Id.Value = dataContract.Id;
+            model.InboxEnvelopeNonCompliancesId.Value = dataContract.InboxEnvelopeNonCompliancesId;
+            model.NonComplianceType.Value = dataContract.NonComplianceType;
+            model.OtherNonCompliance.Value = dataContract.OtherNonCompliance;
+            model.Notes.Value = dataContract.Notes;
+            model.UserCode.Value = dataContract.UserCode;
+            return model;
+        }
+
+        // A non-compliance of an envelope, as the service takes it (none for no model).
+        public static InboxEnvelopeNonComplianceDataContract Transform(InboxEnvelopeNonComplianceModel model)
+        {
+            if (model == null)
+                return null;
+            return new InboxEnvelopeNonComplianceDataContract
+            {
+                Id = model.Id.Value ?? 0,
+                InboxEnvelopeNonCompliancesId = model.InboxEnvelopeNonCompliancesId.Value,
+                NonComplianceType = model.NonComplianceType.Value,
+                OtherNonCompliance = model.OtherNonCompliance.Value,
+                Notes = model.Notes.Value,
+                UserCode = model.UserCode.Value
+            };
+        }
     }
 }

@@ -9,5 +9,25 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class InboxEnvelopeNonComplianceDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        // The envelope the non-compliance is on.
+        [DataMember]
+        public long? InboxEnvelopeNonCompliancesId { get; set; }
+
+        [DataMember]
+        public InboxEnvelopeNonComplianceTypeDataContract? NonComplianceType { get; set; }
+
+        // The non-compliance written out when its type is Other.
+        [DataMember]
+        public string OtherNonCompliance { get; set; }
+
+        [DataMember]
+        public string Notes { get; set; }
+
+        // The user who registered it (none for one the platform found).
+        [DataMember]
+        public string UserCode { get; set; }
     }
 }

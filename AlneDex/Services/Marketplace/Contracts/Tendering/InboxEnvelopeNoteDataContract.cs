@@ -9,5 +9,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class InboxEnvelopeNoteDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        // The envelope the note is on.
+        [DataMember]
+        public long? InboxEnvelopeNotesId { get; set; }
+
+        [DataMember]
+        public string Content { get; set; }
+
+        [DataMember]
+        public DateTime? EffectiveDateTime { get; set; }
+
+        [DataMember]
+        public string RoleName { get; set; }
     }
 }

@@ -500,6 +500,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 row.Render(writer);
         }
 
+        // An ajax answer's removal of an element of the page by its id (a row of a list).
+        protected void WriteRemoveElement(HtmlTextWriter writer, string elementId)
+        {
+            writer.Write("<script>var e=document.getElementById('" + HttpUtility.JavaScriptStringEncode(elementId) + "');if(e){e.parentNode.removeChild(e);}</script>");
+        }
+
         // The values a grid's selection field posts: comma separated.
         protected List<string> ParseGridSelection(string selection)
         {
@@ -739,6 +745,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                     + "Array.prototype.slice.call(d.children).forEach(function(e){var t=e.id&&document.getElementById(e.id);if(t)t.parentNode.replaceChild(e,t);});};r.send();\")('"
                     + url + "');}window.close();</script>", "text/html");
             return closeAndCallOpenerResult = Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}window.close();</script>", "text/html");
+        }
+
+        // The modal stays open and its opener calls the given action of its own screen on the given model key with the given arguments
+        // (none for null): in the background for an action declared for gets alone, else by posting the opener's form to it.
+        protected ActionResult CallOpenerActionFromModal(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> parameters)
+        {
+            string url = HttpUtility.JavaScriptStringEncode(Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName, false, false, parameters));
+            if (OnlyGet(areaName, controllerName, actionName))
+                return Content("<script>var o=window.opener;if(o&&o.document){new o.Function('u',\"var r=new XMLHttpRequest();r.open('GET',u);"
+                    + "r.setRequestHeader('X-Requested-With','XMLHttpRequest');r.onload=function(){var d=document.createElement('div');d.innerHTML=r.responseText;"
+                    + "Array.prototype.slice.call(d.children).forEach(function(e){var t=e.id&&document.getElementById(e.id);if(t)t.parentNode.replaceChild(e,t);});};r.send();\")('"
+                    + url + "');}</script>", "text/html");
+            return Content("<script>if(window.opener&&window.opener.location){var f=window.opener.document.forms[0];if(f){f.action='" + url + "';f.submit();}else{window.opener.location.href='" + url + "';}}</script>", "text/html");
         }
 
         // Whether the named action of the area's controller is declared for gets alone.

@@ -16,6 +16,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(OtherNonCompliance);
             Notes = new StringValueNode();
             AddChildNode(Notes);
+            Index = new Int32ValueNode();
+            AddChildNode(Index);
+            InboxEnvelopeNonCompliancesId = new Int64ValueNode();
+            AddChildNode(InboxEnvelopeNonCompliancesId);
+            UserCode = new StringValueNode();
+            AddChildNode(UserCode);
         }
 
         public InboxEnvelopeNonComplianceTypeValueNode NonComplianceType { get; set; }
@@ -24,5 +30,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode OtherNonCompliance { get; set; }
 
         public StringValueNode Notes { get; set; }
+
+        // The non-compliance's place in the envelope's list (its row).
+        public Int32ValueNode Index { get; set; }
+
+        // The envelope the non-compliance is on.
+        public Int64ValueNode InboxEnvelopeNonCompliancesId { get; set; }
+
+        // The user who registered it (none for one the platform found).
+        public StringValueNode UserCode { get; set; }
     }
 }

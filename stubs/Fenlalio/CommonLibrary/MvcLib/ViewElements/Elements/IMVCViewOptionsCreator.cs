@@ -3,7 +3,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Collections.Generic;
 
-    public interface IMVCViewOptionsCreator
+    // An options creator is an element creator of options (a select takes either).
+    public interface IMVCViewOptionsCreator : IMVCViewElementCreator<MVCViewOption>
     {
         IEnumerable<MVCViewOption> CreateOptions();
     }

@@ -31,6 +31,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateTimeSeconds = DateTime,
             // ... the day alone, as part 024's announcements widget names it.
             Date = Default,
+            // ... the day with its time, as part 024's envelope notes dialog names it.
+            InternationalDateWithTime = DateTime,
             // ... the day with its time, as part 024's receipts widget names it.
             DateAndTime = DateTime,
             // ... and as part 024's objections widget names it.

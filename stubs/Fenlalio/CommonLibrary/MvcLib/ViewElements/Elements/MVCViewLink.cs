@@ -35,6 +35,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<bool> OpenInNewWindow { get; set; }
 
+        // The link's alternative text (read out for it; a link button shows it as its tooltip).
+        public IValueWrapper<string> Alt { get; set; }
+
         // Whether the link is made on the client (the plan edit names it); kept only.
         public bool Dynamic { get; set; }
 
@@ -71,6 +74,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Href, TextOf(NavigateUrl) ?? "#");
             if (OpenInNewWindow != null && OpenInNewWindow.Value)
                 writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
+            if (!string.IsNullOrEmpty(TextOf(Alt)))
+                writer.AddAttribute("aria-label", TextOf(Alt));
             base.AddAttributesToRender(writer);
         }
 

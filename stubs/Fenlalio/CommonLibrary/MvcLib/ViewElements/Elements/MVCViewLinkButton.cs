@@ -16,9 +16,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        // The text of the link's image (shown as its tooltip).
-        public IValueWrapper<string> Alt { get; set; }
-
         // The address the link carries instead of a post back ("" for none).
         public string NoPostBackUrl { get; set; }
 

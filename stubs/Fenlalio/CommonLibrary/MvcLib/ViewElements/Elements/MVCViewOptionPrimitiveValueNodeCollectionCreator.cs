@@ -30,5 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 if (node.IsVisible)
                     yield return creator(node);
         }
+
+        public IEnumerable<MVCViewOption> CreateElements() => CreateOptions();
     }
 }

@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public MVCViewElementCollection<MVCViewOption> Options { get; set; }
 
         // Makes the options from the model when the drop-down renders, after those of Options.
-        public IMVCViewOptionsCreator ItemCreator { get; set; }
+        public IMVCViewElementCreator<MVCViewOption> ItemCreator { get; set; }
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
@@ -56,7 +56,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 foreach (MVCViewOption option in Options)
                     option?.Render(writer);
             if (ItemCreator != null)
-                foreach (MVCViewOption option in ItemCreator.CreateOptions())
+                foreach (MVCViewOption option in ItemCreator.CreateElements())
                     option?.Render(writer);
         }
     }

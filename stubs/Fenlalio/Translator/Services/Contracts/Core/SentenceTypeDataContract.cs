@@ -158,6 +158,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Step,
         CommonCaption,
         // The scope of a screen's constant texts (the opportunities widget configuration's separators).
-        Constant
+        Constant,
+        // The scope of the descriptions of an enum's values (part 024's non-compliance types).
+        Description
     }
 }
