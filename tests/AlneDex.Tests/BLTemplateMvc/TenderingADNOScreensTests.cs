@@ -12,6 +12,8 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using DeliveryActionsDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.DeliveryActionsDataContract;
     using ReplyStateDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.ReplyStateDataContract;
     using Fenlalio.CommonLibrary.SOA;
@@ -246,6 +248,43 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             form.Add("txaOtherType1Gen", "Annex not signed");
             StringAssert.Contains("window.close()", ((ContentResult)findings.Confirm(form)).Content);
+        }
+
+        // The evaluation input dialog works on the comparative evaluation edit's model (its screen is out of the build): without it, it
+        // closes; on it, it shows the input of the criterion (found among the sub-criteria too) in the evaluation asked for.
+        [Test]
+        public void TheEvaluationInputDialogShowsTheInputOfTheEvaluationAskedFor()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/EditEvaluationItemInputSupport/View?inputId=10&criteriaId=C1&replyEvaluationId=2", out status));
+
+            var controller = InRequest(new EditEvaluationItemInputSupportController(), new NameValueCollection());
+            controller.Model = new ComparativeEvaluationEditModel(null, null);
+            controller.Model.Evaluations.Value = new NodeBase<ReplyEvaluationModelValueNode>();
+            foreach (long id in new long[] { 1, 2 })
+            {
+                var input = new ReplyEvaluationItemInputModel();
+                input.Id.Value = 10;
+                input.InputText.Value = "reply " + id;
+                var criterion = new ReplyEvaluationItemModel();
+                criterion.CriteriaIdentifier.Value = "C1";
+                criterion.Inputs.Value = new NodeBase<ReplyEvaluationItemInputModelValueNode>();
+                criterion.Inputs.Value.AddChildNode(new ReplyEvaluationItemInputModelValueNode(input));
+                var group = new ReplyEvaluationItemModel();
+                group.CriteriaIdentifier.Value = "C0";
+                group.SubItems.Value = new NodeBase<ReplyEvaluationItemModelValueNode>();
+                group.SubItems.Value.AddChildNode(new ReplyEvaluationItemModelValueNode(criterion));
+                var evaluation = new ReplyEvaluationModel();
+                evaluation.Id.Value = id;
+                evaluation.Items.Value = new NodeBase<ReplyEvaluationItemModelValueNode>();
+                evaluation.Items.Value.AddChildNode(new ReplyEvaluationItemModelValueNode(group));
+                controller.Model.Evaluations.Value.AddChildNode(new ReplyEvaluationModelValueNode(evaluation));
+            }
+
+            Assert.That(controller.View(10, "C1", 2), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.InputInEdition.Value.InputText.Value, Is.EqualTo("reply 2"));
+            Assert.That(controller.Update(10, "C1", 1), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.InputInEdition.Value.InputText.Value, Is.EqualTo("reply 1"));
         }
 
         // The controller in a request, on an inbox's model.

@@ -40,5 +40,7 @@ namespace Fenlalio.CommonLibrary.Common
         Decimal,
         // A number with its thousands grouped (the contract execution plan's real percentage).
         Grouping,
+        // A money amount, with two decimals (part 024's evaluation input dialog's scores).
+        Currency,
     }
 }

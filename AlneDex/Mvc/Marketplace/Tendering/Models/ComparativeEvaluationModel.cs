@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(Reference);
             EvaluationConfigItemId = new Int64ValueNode();
             AddChildNode(EvaluationConfigItemId);
+            QualificationItems = new AwardQualificationItemModelValueNodeCollectionValueNode();
+            AddChildNode(QualificationItems);
         }
 
         public StringValueNode Name { get; set; }
@@ -24,5 +26,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The evaluation configuration item the evaluation follows.
         public Int64ValueNode EvaluationConfigItemId { get; set; }
+
+        // The qualification items of the evaluation.
+        public AwardQualificationItemModelValueNodeCollectionValueNode QualificationItems { get; set; }
     }
 }

@@ -1,11 +1,49 @@
-// Stand-in for the product's own code: the marketplace reply evaluation item input, as the screens' models hold it (part 024).
+// Stand-in for the product's own code: the marketplace reply evaluation item input, as the screens' models hold it (part 024): what
+// the reply gave for an input of a criterion (a text, a number, a date or a yes/no) and its score, computed or given by hand.
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class ReplyEvaluationItemInputModel : MVCEntityModelBase
     {
+        public ReplyEvaluationItemInputModel()
+        {
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            InputText = new StringValueNode();
+            AddChildNode(InputText);
+            InputNumber = new DecimalValueNode();
+            AddChildNode(InputNumber);
+            InputDate = new DateTimeValueNode();
+            AddChildNode(InputDate);
+            InputBoolean = new BooleanValueNode();
+            AddChildNode(InputBoolean);
+            GiveManualScore = new BooleanValueNode();
+            AddChildNode(GiveManualScore);
+            AutoScore = new DecimalValueNode();
+            AddChildNode(AutoScore);
+            GivenScore = new DecimalValueNode();
+            AddChildNode(GivenScore);
+        }
+
+        public StringValueNode Description { get; set; }
+
+        public StringValueNode InputText { get; set; }
+
+        public DecimalValueNode InputNumber { get; set; }
+
+        public DateTimeValueNode InputDate { get; set; }
+
+        public BooleanValueNode InputBoolean { get; set; }
+
+        // Whether the score is given by hand (GivenScore) rather than computed from the input (AutoScore).
+        public BooleanValueNode GiveManualScore { get; set; }
+
+        public DecimalValueNode AutoScore { get; set; }
+
+        public DecimalValueNode GivenScore { get; set; }
     }
 }

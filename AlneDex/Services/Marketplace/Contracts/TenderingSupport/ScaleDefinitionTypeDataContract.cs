@@ -10,5 +10,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] Qualitative,
         [EnumMember] Variable,
         [EnumMember] VMURATEABLE,
+        // A scale given as a table of values and scores (drawn as bars).
+        [EnumMember] Table,
     }
 }

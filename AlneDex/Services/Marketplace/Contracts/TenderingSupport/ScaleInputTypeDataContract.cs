@@ -21,5 +21,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] PAIRWISE,
         [EnumMember] Text,
         [EnumMember] VariableOption,
+        // Inputs given as a percentage or as characters (their scales drawn as bars).
+        [EnumMember] Percentage,
+        [EnumMember] Characters,
     }
 }

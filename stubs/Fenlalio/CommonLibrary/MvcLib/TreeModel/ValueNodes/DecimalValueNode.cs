@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using System;
 
     [Serializable]
-    public class DecimalValueNode : ValueNodeBase<decimal?, INode>
+    public class DecimalValueNode : ValueNodeBase<decimal?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>
     {
         public DecimalValueNode()
         {
@@ -19,5 +19,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> MinValue { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> MaxValue { get; set; }
+
+        // The number as a text (shown in a span: part 024's evaluation input dialog).
+        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value
+        {
+            get { return Value?.ToString(System.Globalization.CultureInfo.InvariantCulture); }
+            set { Value = string.IsNullOrEmpty(value) ? (decimal?)null : decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
+        }
     }
 }

@@ -160,6 +160,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of a screen's constant texts (the opportunities widget configuration's separators).
         Constant,
         // The scope of the descriptions of an enum's values (part 024's non-compliance types).
-        Description
+        Description,
+        // The scope of the generic sentences (part 024's evaluation input dialog's yes and no).
+        Generic
     }
 }

@@ -1,0 +1,17 @@
+// Stand-in for the maker's framework: a value as a value wrapper (the generated code's literal values: a radio button's value, a
+// cell's row span).
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    public static class ValueWrapperExtensions
+    {
+        public static BooleanValueWrapper ToValueWrapper(this bool value)
+        {
+            return new BooleanValueWrapper(value);
+        }
+
+        public static IntValueWrapper ToValueWrapper(this int value)
+        {
+            return new IntValueWrapper(value);
+        }
+    }
+}
