@@ -287,6 +287,36 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.InputInEdition.Value.InputText.Value, Is.EqualTo("reply 1"));
         }
 
+        // The justification dialog of the procedure choice works on the choice's model (its screen is out of the build): without it, its
+        // Cancel closes it; on it, a procedure that asks for a justification is refused without one, and with one it is made ready to
+        // select and the choice's grid is called back.
+        [Test]
+        public void ChoosingAProcedureNeedsItsJustification()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddJustificationSupport/Cancel", out status));
+
+            var controller = InRequest(new AddJustificationSupportController(), new NameValueCollection());
+            controller.Model = new ChooseProcedureEditModel(null, null);
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            var procedure = new ProcedureToSelectModel();
+            procedure.UniqueIdentifier.Value = "P1";
+            procedure.AddJustification.Value = true;
+            controller.Model.ProceduresAvailable.Value = new NodeBase<ProcedureToSelectModelValueNode>();
+            controller.Model.ProceduresAvailable.Value.AddChildNode(new ProcedureToSelectModelValueNode(procedure));
+            Assert.That(controller.Index("P1"), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.ConfirmAndSelect(new FormCollection { { "txaJustificationTxt", "" } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ChooseProcedureProfileJustificationMandatory.Value));
+            Assert.That(procedure.ReadyToSelect.Value, Is.Not.True);
+
+            var result = (ContentResult)controller.ConfirmAndSelect(new FormCollection { { "txaJustificationTxt", "Sole supplier" } });
+            StringAssert.Contains("/Tendering/ChooseProcedureEdit/RefreshProceduresToChooseGrid", result.Content);
+            Assert.That(procedure.Justification.Value, Is.EqualTo("Sole supplier"));
+            Assert.That(procedure.ReadyToSelect.Value, Is.True);
+            Assert.That(procedure.AddJustification.Value, Is.False);
+        }
+
         // The controller in a request, on an inbox's model.
         private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
         {

@@ -1,5 +1,4 @@
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Runtime;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Views;
@@ -7,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Common;
-using WebResources;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Views.Generated;

@@ -6,9 +6,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.EntityReferences;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-    using AlneDex.ProcurementProcedureProfile.Engine.ProcedureProfileObjects;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 
     /// <summary>

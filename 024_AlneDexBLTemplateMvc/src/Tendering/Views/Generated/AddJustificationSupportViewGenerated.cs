@@ -1,6 +1,5 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Runtime;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Views;

@@ -12,8 +12,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             UniqueIdentifier = new StringValueNode();
             AddChildNode(UniqueIdentifier);
+            Justification = new StringValueNode();
+            AddChildNode(Justification);
+            AddJustification = new BooleanValueNode();
+            AddChildNode(AddJustification);
+            ReadyToSelect = new BooleanValueNode();
+            AddChildNode(ReadyToSelect);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
+
+        // Why the procedure is chosen, when choosing it needs a justification (AddJustification) before it is ready to select.
+        public StringValueNode Justification { get; set; }
+
+        public BooleanValueNode AddJustification { get; set; }
+
+        public BooleanValueNode ReadyToSelect { get; set; }
     }
 }

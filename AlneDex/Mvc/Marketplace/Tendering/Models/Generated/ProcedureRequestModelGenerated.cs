@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: the generated base of a procedure request's model, with the members its callers read (part 024's
-// procedure request cancelation include: the reason given for canceling it).
+// procedure request cancelation include: the reason given for canceling it; the procedure choice's justification dialog: the
+// justification of the procedure chosen).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     using System;
@@ -13,9 +14,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         {
             CancelReason = new StringValueNode();
             AddChildNode(CancelReason);
+            Justification = new StringValueNode();
+            AddChildNode(Justification);
         }
 
         // The reason the buyer gives for canceling the request.
         public StringValueNode CancelReason { get; set; }
+
+        // Why the procedure chosen for the request was chosen (asked for a procedure that needs one).
+        public StringValueNode Justification { get; set; }
     }
 }

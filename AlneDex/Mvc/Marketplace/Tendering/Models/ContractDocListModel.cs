@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the marketplace list of contract documents, as the screens' models hold it (part 024).
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class ContractDocListModel : MVCEntityModelBase
+    {
+    }
+}
