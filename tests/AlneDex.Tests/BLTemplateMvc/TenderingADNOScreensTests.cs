@@ -317,6 +317,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(procedure.AddJustification.Value, Is.False);
         }
 
+        // The budgets deletion dialog works on the budgets widget's model (the widget is out of the build): without it, Close closes it; on
+        // it, a delete with no budget selected is refused with the dialog's warning, and two selected go to the opportunity budget
+        // service, whose plain stand-in reports no success (the dialog then shows its message as an error and stays open).
+        [Test]
+        public void DeletingBudgetsNeedsASelection()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/DeleteBudgetsSupport/Close", out status));
+
+            var controller = InRequest(new DeleteBudgetsSupportController(), new NameValueCollection());
+            controller.Model = new WidgetBudgetsModel(null, null);
+            Assert.That(controller.Delete(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.DeleteBudgetsWarning.Value }));
+
+            Assert.That(controller.Delete("B1,B2"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.SelectedIds.Value.Select(id => id.Value), Is.EqualTo(new[] { "B1", "B2" }));
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.DeleteBudgetsSuccess.Value));
+        }
+
         // The controller in a request, on an inbox's model.
         private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
         {

@@ -11,14 +11,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Documents;
-using Fenlalio.CommonLibrary.MetaModels.Paging;
-using Fenlalio.CommonLibrary.MetaModels.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerTypes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.GridModels;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModalModels;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -30,20 +25,14 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.Services.Types;
-using Fenlalio.CommonLibrary.Services.Types.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Provenience;
 
-using Fenlalio.ReferenceData.MvcLib.Dictionaries.ReferenceDataEntryDictionary;
 
-using Fenlalio.DocumentsManager.Client;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.Models.Generated;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {   
@@ -414,7 +403,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 								
 								_grdDeleteMyBudgetsGrid.HeaderColumns.Add(tdBudgetBudgetValueColCol);
 					
-					MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetSearchQueryResultSetModelValueNode> grdDeleteMyBudgetsGridRowCreator = (rowIdxDeleteMyBudgetsGrid, item) => 
+					MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetSearchQueryResultSetModelValueNode> grdDeleteMyBudgetsGridRowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetSearchQueryResultSetModelValueNode>((rowIdxDeleteMyBudgetsGrid, item) => 
 				{
 					var row = new MVCViewGridRow(_grdDeleteMyBudgetsGrid , rowIdxDeleteMyBudgetsGrid)
 					{
@@ -537,7 +526,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					#endregion
 			
 					return row;
-				};
+				});
 				
 				
 				// The row creator is bound to the BudgetListDelete node that exists at this

@@ -7,6 +7,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     [Serializable]
     public abstract class ValueNodeCollectionBase<TNode, T> : ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> where TNode : ValueNodeBase<T, INode>
     {
+        // The nodes of the list it holds (part 024's budgets deletion counts the budgets selected so).
+        public new int ChildNodesCount => Value?.ChildNodesCount ?? 0;
+
         // Takes the nodes holding the value out of the list.
         public void Remove(T value)
         {
