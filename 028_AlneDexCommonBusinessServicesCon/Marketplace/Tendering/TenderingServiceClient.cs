@@ -1,5 +1,5 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
-// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection, interested suppliers widget and envelope history screens, its comparative evaluation management, its buyer catalogue summary and its dossier workspaces' models call, written from those callers (beside part 028: they carry its categorization contract).
+// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection, interested suppliers widget and envelope history screens, its comparative evaluation management, its buyer catalogue summary, its dossier workspaces' models and its inbox envelope notes and non-compliances dialogs call, written from those callers (beside part 028: they carry its categorization contract).
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -305,6 +305,42 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Marketplace.Tendering.ComparativeEvaluationIndexedSearch", request);
+            }
+        }
+
+        public virtual GetInboxEnvelopeNotesByEnvelopeIdResponseMessage GetInboxEnvelopeNotesByEnvelopeId(GetInboxEnvelopeNotesByEnvelopeIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeNotesByEnvelopeId", request);
+                return this.Channel.Service.GetInboxEnvelopeNotesByEnvelopeId(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetInboxEnvelopeNotesByEnvelopeId", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetInboxEnvelopeNotesByEnvelopeId", request);
+            }
+        }
+
+        public virtual GetInboxEnvelopeNonCompliancesByEnvelopeIdResponseMessage GetInboxEnvelopeNonCompliancesByEnvelopeId(GetInboxEnvelopeNonCompliancesByEnvelopeIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeNonCompliancesByEnvelopeId", request);
+                return this.Channel.Service.GetInboxEnvelopeNonCompliancesByEnvelopeId(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetInboxEnvelopeNonCompliancesByEnvelopeId", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetInboxEnvelopeNonCompliancesByEnvelopeId", request);
             }
         }
     }

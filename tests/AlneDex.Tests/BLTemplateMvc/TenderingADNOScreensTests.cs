@@ -7,10 +7,13 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Mvc;
     using System.Web.Routing;
     using System.Collections.Generic;
+    using System.Linq;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using DeliveryActionsDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.DeliveryActionsDataContract;
     using ReplyStateDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.ReplyStateDataContract;
     using Fenlalio.CommonLibrary.SOA;
@@ -175,6 +178,170 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             controller.Model.ContractNoticeCanSubmit.Value = false;
             Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
+        }
+
+        // The procedure inbox's envelope dialogs work on the inbox's model (its screen is out of the build): without it, their Cancel
+        // closes them (their entry actions set the envelope on that model unchecked).
+        [Test]
+        public void TheInboxEnvelopeDialogsCloseWithoutTheInboxModel()
+        {
+            foreach (string dialog in new[] { "AccepEnvelopeAfterOpeningSupport", "ActOverEnvelopeSupport", "AddNoteToEnvelopeSupport", "AddNonComplianceToEnvelopeSupport" })
+            {
+                HttpStatusCode status;
+                string body = WebApplication.Get("Tendering/" + dialog + "/Cancel", out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog + body);
+                StringAssert.Contains("window.close()", body, dialog);
+            }
+        }
+
+        // Accepting a refused envelope needs a justification; with one, the inbox is called back on the envelope's action.
+        [Test]
+        public void AcceptingARefusedEnvelopeNeedsAJustification()
+        {
+            var controller = OnInbox(new AccepEnvelopeAfterOpeningSupportController());
+            controller.Index(11, 0, 22, 1);
+
+            Assert.That(controller.Confirm(new FormCollection { { "txaJustification", "" } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.JustificationIsMandatory.Value));
+
+            var result = (ContentResult)controller.Confirm(new FormCollection { { "txaJustification", "Opened by mistake" } });
+            StringAssert.Contains("/Tendering/ProcedureInboxEdit/OnEnvelopeActionMade?__ModelKey=" + controller.Model.ModelKey.Value + "&PhaseId=22&EnvelopeId=11&EnvelopeIndex=0", result.Content);
+            Assert.That(controller.Model.EnvelopeAction.Value, Is.EqualTo("ACCEPT_AFTER_REFUSE"));
+        }
+
+        // Refusing an envelope calls the inbox back on it; refusing all of a phase's envelopes names none.
+        [Test]
+        public void RefusingEnvelopesCallsTheInboxBack()
+        {
+            var controller = OnInbox(new ActOverEnvelopeSupportController());
+            controller.Refuse(11, 0, 22, 1);
+            var result = (ContentResult)controller.Confirm(new FormCollection());
+            StringAssert.Contains("OnEnvelopeActionMade?__ModelKey=" + controller.Model.ModelKey.Value + "&PhaseId=22&EnvelopeId=11&EnvelopeIndex=0", result.Content);
+            Assert.That(controller.Model.EnvelopeAction.Value, Is.EqualTo("REFUSE"));
+
+            controller.RefuseAll(22, 1);
+            result = (ContentResult)controller.Confirm(new FormCollection());
+            StringAssert.Contains("&PhaseId=22&EnvelopeId=&EnvelopeIndex=", result.Content);
+            Assert.That(controller.Model.EnvelopeAction.Value, Is.EqualTo("REFUSE_ALL"));
+        }
+
+        // The notes and non-compliances dialogs open on an envelope with what the marketplace backend holds of it (none here), and
+        // close when the backend keeps nothing of what is confirmed; a non-compliance needs its type and notes, and one of type Other its text.
+        [Test]
+        public void TheEnvelopeNotesAndNonCompliancesDialogsOpenOnAnEnvelope()
+        {
+            var notes = OnInbox(new AddNoteToEnvelopeSupportController());
+            Assert.That(notes.AddNote(11, 0, 1), Is.InstanceOf<ViewResult>());
+            Assert.That(notes.Model.AllNotes.Value.ChildNodesCount, Is.EqualTo(0));
+            StringAssert.Contains("window.close()", ((ContentResult)notes.Confirm("Seal broken")).Content);
+
+            var findings = OnInbox(new AddNonComplianceToEnvelopeSupportController());
+            Assert.That(findings.Add(11, 0, 1), Is.InstanceOf<ViewResult>());
+            Assert.That(findings.Model.NonComplianceInEdition.Value.NonComplianceType.HasValue, Is.False);
+            Assert.That(findings.Model.AllNonCompliances.Value.ChildNodesCount, Is.EqualTo(0));
+            Assert.That(findings.Confirm(new FormCollection()), Is.InstanceOf<ViewResult>());
+            Assert.That(findings.Model.AllValidationMessages.Select(m => m.Message), Is.EquivalentTo(new[] { "The field selNonComplianceType is required.", "The field txaNotes2Gen is required." }));
+
+            var form = new FormCollection { { "selNonComplianceType", "1" }, { "txaNotes2Gen", "Unsigned annex" } };
+            Assert.That(findings.Confirm(form), Is.InstanceOf<ViewResult>());
+            Assert.That(findings.Model.AllValidationMessages.Select(m => m.Message), Is.EquivalentTo(new[] { "The field txaOtherType1Gen is required." }));
+
+            form.Add("txaOtherType1Gen", "Annex not signed");
+            StringAssert.Contains("window.close()", ((ContentResult)findings.Confirm(form)).Content);
+        }
+
+        // The evaluation input dialog works on the comparative evaluation edit's model (its screen is out of the build): without it, it
+        // closes; on it, it shows the input of the criterion (found among the sub-criteria too) in the evaluation asked for.
+        [Test]
+        public void TheEvaluationInputDialogShowsTheInputOfTheEvaluationAskedFor()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/EditEvaluationItemInputSupport/View?inputId=10&criteriaId=C1&replyEvaluationId=2", out status));
+
+            var controller = InRequest(new EditEvaluationItemInputSupportController(), new NameValueCollection());
+            controller.Model = new ComparativeEvaluationEditModel(null, null);
+            controller.Model.Evaluations.Value = new NodeBase<ReplyEvaluationModelValueNode>();
+            foreach (long id in new long[] { 1, 2 })
+            {
+                var input = new ReplyEvaluationItemInputModel();
+                input.Id.Value = 10;
+                input.InputText.Value = "reply " + id;
+                var criterion = new ReplyEvaluationItemModel();
+                criterion.CriteriaIdentifier.Value = "C1";
+                criterion.Inputs.Value = new NodeBase<ReplyEvaluationItemInputModelValueNode>();
+                criterion.Inputs.Value.AddChildNode(new ReplyEvaluationItemInputModelValueNode(input));
+                var group = new ReplyEvaluationItemModel();
+                group.CriteriaIdentifier.Value = "C0";
+                group.SubItems.Value = new NodeBase<ReplyEvaluationItemModelValueNode>();
+                group.SubItems.Value.AddChildNode(new ReplyEvaluationItemModelValueNode(criterion));
+                var evaluation = new ReplyEvaluationModel();
+                evaluation.Id.Value = id;
+                evaluation.Items.Value = new NodeBase<ReplyEvaluationItemModelValueNode>();
+                evaluation.Items.Value.AddChildNode(new ReplyEvaluationItemModelValueNode(group));
+                controller.Model.Evaluations.Value.AddChildNode(new ReplyEvaluationModelValueNode(evaluation));
+            }
+
+            Assert.That(controller.View(10, "C1", 2), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.InputInEdition.Value.InputText.Value, Is.EqualTo("reply 2"));
+            Assert.That(controller.Update(10, "C1", 1), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.InputInEdition.Value.InputText.Value, Is.EqualTo("reply 1"));
+        }
+
+        // The justification dialog of the procedure choice works on the choice's model (its screen is out of the build): without it, its
+        // Cancel closes it; on it, a procedure that asks for a justification is refused without one, and with one it is made ready to
+        // select and the choice's grid is called back.
+        [Test]
+        public void ChoosingAProcedureNeedsItsJustification()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddJustificationSupport/Cancel", out status));
+
+            var controller = InRequest(new AddJustificationSupportController(), new NameValueCollection());
+            controller.Model = new ChooseProcedureEditModel(null, null);
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            var procedure = new ProcedureToSelectModel();
+            procedure.UniqueIdentifier.Value = "P1";
+            procedure.AddJustification.Value = true;
+            controller.Model.ProceduresAvailable.Value = new NodeBase<ProcedureToSelectModelValueNode>();
+            controller.Model.ProceduresAvailable.Value.AddChildNode(new ProcedureToSelectModelValueNode(procedure));
+            Assert.That(controller.Index("P1"), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.ConfirmAndSelect(new FormCollection { { "txaJustificationTxt", "" } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ChooseProcedureProfileJustificationMandatory.Value));
+            Assert.That(procedure.ReadyToSelect.Value, Is.Not.True);
+
+            var result = (ContentResult)controller.ConfirmAndSelect(new FormCollection { { "txaJustificationTxt", "Sole supplier" } });
+            StringAssert.Contains("/Tendering/ChooseProcedureEdit/RefreshProceduresToChooseGrid", result.Content);
+            Assert.That(procedure.Justification.Value, Is.EqualTo("Sole supplier"));
+            Assert.That(procedure.ReadyToSelect.Value, Is.True);
+            Assert.That(procedure.AddJustification.Value, Is.False);
+        }
+
+        // The budgets deletion dialog works on the budgets widget's model (the widget is out of the build): without it, Close closes it; on
+        // it, a delete with no budget selected is refused with the dialog's warning, and two selected go to the opportunity budget
+        // service, whose plain stand-in reports no success (the dialog then shows its message as an error and stays open).
+        [Test]
+        public void DeletingBudgetsNeedsASelection()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/DeleteBudgetsSupport/Close", out status));
+
+            var controller = InRequest(new DeleteBudgetsSupportController(), new NameValueCollection());
+            controller.Model = new WidgetBudgetsModel(null, null);
+            Assert.That(controller.Delete(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.DeleteBudgetsWarning.Value }));
+
+            Assert.That(controller.Delete("B1,B2"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.SelectedIds.Value.Select(id => id.Value), Is.EqualTo(new[] { "B1", "B2" }));
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.DeleteBudgetsSuccess.Value));
+        }
+
+        // The controller in a request, on an inbox's model.
+        private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
+        {
+            InRequest(controller, new NameValueCollection());
+            controller.Model = new ProcedureInboxEditModel(null, null);
+            return controller;
         }
 
         // The controller in a request with the given headers.

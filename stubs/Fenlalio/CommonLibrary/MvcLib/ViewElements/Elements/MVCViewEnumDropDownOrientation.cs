@@ -72,6 +72,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The opportunities widget configuration's lists: shown as a drop-down box.
         DropDownBox,
         // The company creation's lists: they open downwards.
-        Downwards = Down
+        Downwards = Down,
+        // Part 024's non-compliance dialog: no orientation set, the select's default.
+        NotSet = Default
     }
 }
