@@ -373,19 +373,29 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The blocking policy edit opens on Create and refuses a Save that leaves its required fields empty, each with the model
-        // validator's own message.
+        // validator's own message; filled under the names its fields render (the period unit chosen in its select), the Save
+        // stores the policy, which its display then shows.
         [Test]
-        public void BlockingPolicyEditRefusesASaveWithItsRequiredFieldsEmpty()
+        public void BlockingPolicyEditRefusesEmptyRequiredFieldsAndStoresAFilledPolicy()
         {
             HttpStatusCode status;
             string page = WebApplication.Get("Users/BlockingPolicyEdit/Create", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("Create New Blocking Policy", page);
 
-            string refused = WebApplication.Post("Users/BlockingPolicyEdit/Save", ModelKey(page) + "&txtPolicyName=&nbxBlockingPeriod=&txtEmailToUnblockUser=", out status);
+            string refused = WebApplication.Post("Users/BlockingPolicyEdit/Save", ModelKey(page) + "&PolicyName=&BlockingPeriod=&EmailToUnblockUser=", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("<li>node.Name</li><li>node.BlockingPeriod</li><li>Blocking Period Type</li><li>node.EmailToUnblockUser</li>", refused);
             StringAssert.Contains("Create New Blocking Policy", refused);
+
+            string saved = WebApplication.Post("Users/BlockingPolicyEdit/Save", ModelKey(page) + "&PolicyName=Night+lock&BlockingPeriod=3&selBlockingPeriodType=Weeks&EmailToUnblockUser=unblock%40example.com", out status);
+            StringAssert.Contains("<li>Blocking Policy: the operation was successful.</li>", saved);
+            StringAssert.Contains("'/Users/BlockingPolicyManagement/Index'", saved);
+            string display = WebApplication.Get("Users/BlockingPolicyDisplay/Index?id=1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), display);
+            StringAssert.Contains("value=\"Night lock\"", display);
+            StringAssert.Contains("value=\"3\"", display);
+            StringAssert.Contains("<option value=\"Weeks\" selected=\"selected\">", display);
         }
 
         // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on

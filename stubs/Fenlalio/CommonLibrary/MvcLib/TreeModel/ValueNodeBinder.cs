@@ -1,6 +1,8 @@
 // Stand-in for the maker's framework: puts posted form values into the value nodes of a model
 // tree that are linked to a field (MVCViewElementNodeIdentifier); an empty field clears the value; a list of ids takes the ids chosen. A text in several languages
-// takes the posted text in the language its field shows (DesiredLanguage).
+// takes the posted text in the language its field shows (DesiredLanguage). A node is found under the name its identifier gives, or
+// else under the name its field was last rendered with (a field may be named otherwise than its node's identifier, or its node may
+// have none).
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 {
     using System;
@@ -9,9 +11,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     using System.ComponentModel;
     using System.Globalization;
     using System.Reflection;
+    using System.Runtime.CompilerServices;
 
     public static class ValueNodeBinder
     {
+        // The name under which each node's field was last rendered (kept as long as the node lives).
+        private static readonly ConditionalWeakTable<INode, string> renderedNames = new ConditionalWeakTable<INode, string>();
+
+        // A field shows the node and posts its value under the name given.
+        internal static void RenderedUnder(INode node, string name)
+        {
+            lock (renderedNames)
+            {
+                renderedNames.Remove(node);
+                renderedNames.Add(node, name);
+            }
+        }
+
         public static void Bind(INode root, NameValueCollection form)
         {
             Bind(root, form, new HashSet<INode>());
@@ -22,8 +38,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             if (node == null || !seen.Add(node))
                 return;
             var id = node.NodeId as MVCViewElementNodeIdentifier;
-            if (id != null && id.Name != null && form[id.Name] != null)
-                SetValue(node, form[id.Name]);
+            string text = id != null && id.Name != null ? form[id.Name] : null;
+            string rendered;
+            if (text == null && renderedNames.TryGetValue(node, out rendered))
+                text = form[rendered];
+            if (text != null)
+                SetValue(node, text);
             foreach (INode child in node.Children)
                 Bind(child, form, seen);
         }

@@ -134,6 +134,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             writer.RenderEndTag();
         }
 
+        // The name an input posts its value under; the binder puts what is posted under it into the node the input shows.
+        protected string PostedName(string name)
+        {
+            INode node = null;
+            try
+            {
+                node = ValueNode?.Invoke();
+            }
+            catch (NullReferenceException)
+            {
+                // the node's owner is not there (yet): nothing to bind
+            }
+            if (node != null && name != null)
+                ValueNodeBinder.RenderedUnder(node, name);
+            return name;
+        }
+
         protected virtual void AddAttributesToRender(HtmlTextWriter writer)
         {
             if (!string.IsNullOrEmpty(Id))

@@ -42,7 +42,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (ValueNode == null)
                 return;
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             writer.AddAttribute(HtmlTextWriterAttribute.Value, "false");
             writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
@@ -51,7 +51,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             writer.AddAttribute(HtmlTextWriterAttribute.Value, "true");
             if (TextOf(Alt) != null)
                 writer.AddAttribute(HtmlTextWriterAttribute.Alt, TextOf(Alt));

@@ -43,7 +43,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             var node = Value ?? ValueNode?.Invoke() as DateTimeValueNode;
             if (node != null && node.Value.HasValue)
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern == MVCViewDateBox.DatePattern.YearMonthDay ? DateFormat : "yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture));

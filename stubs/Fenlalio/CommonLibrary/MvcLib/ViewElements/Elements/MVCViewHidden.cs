@@ -23,7 +23,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             string value = ValueNode != null ? ValueNode()?.ToString() : (Value != null && Value.HasValue ? Triggers.MVCViewElementCallActionTrigger.ValueOf(Value) : null);
             writer.AddAttribute(HtmlTextWriterAttribute.Value, value ?? string.Empty);
             base.AddAttributesToRender(writer);

@@ -40,7 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             if (AllowMultiple)
                 writer.AddAttribute(HtmlTextWriterAttribute.Multiple, "multiple");
             if (OnChange.Count > 0)

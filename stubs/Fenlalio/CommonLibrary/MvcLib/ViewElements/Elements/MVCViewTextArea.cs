@@ -41,7 +41,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             if (Rows != null && Rows.HasValue)
                 writer.AddAttribute(HtmlTextWriterAttribute.Rows, Rows.Value.ToString());
             if (Cols != null && Cols.HasValue)

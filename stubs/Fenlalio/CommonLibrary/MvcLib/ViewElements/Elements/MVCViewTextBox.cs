@@ -55,7 +55,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
             if (AvoidValueBinding == null || AvoidValueBinding.Value != true)
-                writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+                writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             if (MaxLength > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
             if (OnChange.Count > 0)
