@@ -16,7 +16,7 @@ namespace AlneDex.Mvc.Community.Users.Models
     /// <summary>
     /// Adapter that helps to transform from model to entity and vice versa.
     /// </summary>
-    public static class UsersModelsAdapter
+    public static partial class UsersModelsAdapter
     {
         /// <summary>
         /// This method transforms the specified entry model to entity data contract.

@@ -26,56 +26,44 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// <summary>
     /// Defines the base class for PasswordPolicyDisplay controller.
     /// </summary>
-    public abstract partial class PasswordPolicyDisplayControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyDisplayModel>
+    public abstract partial class PasswordPolicyDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyDisplayModel>
     {
         /// <summary>
         /// The _tr Location Row Td AFPC7.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trLocationRowTdAFPC7;
         /// <summary>
         /// The _fds PAMFSP2Gen_tbl PAMT_tr PAMR2_td PAMC2.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsPAMFSP2GenTblPAMTTrPAMR2TdPAMC2;
         /// <summary>
         /// The _fds PAMFSP2Gen_tbl PAMT_tr PAMR2_td PAMC2_arl Marketplaces.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAddRemoveList _fdsPAMFSP2GenTblPAMTTrPAMR2TdPAMC2ArlMarketplaces;
         /// <summary>
         /// The _fds PACFSP2Gen.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsPACFSP2Gen;
         /// <summary>
         /// The _fds PACFSP2Gen_tbl PACT.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsPACFSP2GenTblPACT;
         /// <summary>
         /// The _fds PACFSP2Gen_tbl PACT_tr PACR1.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsPACFSP2GenTblPACTTrPACR1;
         /// <summary>
         /// The _fds PACFSP2Gen_tbl PACT_tr PACR1_td PACC1.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsPACFSP2GenTblPACTTrPACR1TdPACC1;
         /// <summary>
         /// The _img Info Company.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage _imgInfoCompany;
         /// <summary>
         /// The _lbl The Selected Companies Are Where Th Gen.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblTheSelectedCompaniesAreWhereThGen;
         /// <summary>
         /// The _fds PACFSP2Gen_tbl PACT_tr PACR3.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsPACFSP2GenTblPACTTrPACR3;
         /// <summary>
         /// The _fds PACFSP2Gen_tbl PACT_tr PACR3_td PACC3.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsPACFSP2GenTblPACTTrPACR3TdPACC3;
         /// <summary>
         /// The _grd Companies.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdCompanies;
         /// <summary>
         /// This method initializes the Marketplaces element.
         /// </summary>

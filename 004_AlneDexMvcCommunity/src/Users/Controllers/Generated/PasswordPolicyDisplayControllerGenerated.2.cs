@@ -22,11 +22,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     public abstract partial class PasswordPolicyDisplayControllerGenerated: CommunityControllerBase<PasswordPolicyDisplayModel>
     {
         #region Toolbar
-        /// <summary>
-        /// Values the toolbar can select. Edit is the only one and is also the DefaultSelected
-        /// value.
-        /// </summary>
-        public enum ToolbarEnum { Edit }
         #endregion
         /// <summary>
         /// Builds the cell that holds the top toolbar, spanning 3 columns. Each Initialize* method

@@ -26,7 +26,6 @@ using Fenlalio.CommonLibrary.Services.Proxy;
 using Fenlalio.CommonLibrary.ServiceValueDeterminator;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
-using static AlneDex.Mvc.Community.Users.Resources.PasswordPolicyDisplayResources;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -24,15 +24,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// display: a nested table whose single row holds a numeric box in the first cell and a unit
     /// selector in the second.
     /// </summary>
-    public abstract class PasswordPolicyDisplayControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyDisplayModel>     {
-        protected MVCViewLabel _lblPasswordRecoveryBlockingPeriodLabelGen;
-        protected MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR2BLOCKINGPERIODTdSIC5PasswordRecoveryBlockingPeriod;
-        protected MVCViewTable _fdsSIFSP2GenTblSITTrSIR2BLOCKINGPERIODTdSIC5PasswordRecoveryBlockingPeriodTblSICT1PasswordRecoveryBlockingPeriod;
-        protected MVCViewTableRow _fdsSIFSP2GenTblSITTrSIR2BLOCKINGPERIODTdSIC5PasswordRecoveryBlockingPeriodTblSICT1PasswordRecoveryBlockingPeriodTrSICTR1PasswordRecoveryBlockingPeriod;
-        protected MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR2BLOCKINGPERIODTdSIC5PasswordRecoveryBlockingPeriodTblSICT1PasswordRecoveryBlockingPeriodTrSICTR1PasswordRecoveryBlockingPeriodTdSICTC1PasswordRecoveryBlockingPeriod;
-        protected MvcViewNumericBox _nbxPasswordRecoveryBlockingPeriod;
-        protected MVCViewTableCell _fdsSIFSP2GenTblSITTrSIR2BLOCKINGPERIODTdSIC5PasswordRecoveryBlockingPeriodTblSICT1PasswordRecoveryBlockingPeriodTrSICTR1PasswordRecoveryBlockingPeriodTdSICTC2PasswordRecoveryBlockingPeriod;
-        protected MVCViewSelect _selPasswordRecoveryBlockingPeriodType;
+    public abstract partial class PasswordPolicyDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.PasswordPolicyDisplayModel>     {
         /// <summary>
         /// Each Initialize method builds its element once; the null check makes repeat calls
         /// no-ops, so fields already set by a derived class are kept as they are.

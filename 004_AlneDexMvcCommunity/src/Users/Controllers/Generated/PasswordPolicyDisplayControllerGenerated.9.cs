@@ -23,7 +23,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Requests;
-	using CommunityControllers = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RouteControllerActionNames;
 
 	using AlneDex.CommonBusiness.Mvc.Constants;
 	using CommunityResources = AlneDex.Mvc.Community.Resources.Resources;

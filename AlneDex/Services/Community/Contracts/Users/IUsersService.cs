@@ -162,6 +162,9 @@ namespace AlneDex.Services.Community.Contracts.Users
         InitBlockingPolicyDisplayModelResponseMessage InitBlockingPolicyDisplayModel(InitBlockingPolicyDisplayModelRequestMessage request);
 
         [OperationContract]
+        InitPasswordPolicyDisplayModelResponseMessage InitPasswordPolicyDisplayModel(InitPasswordPolicyDisplayModelRequestMessage request);
+
+        [OperationContract]
         InitBlockingPolicyEditModelResponseMessage InitBlockingPolicyEditModel(InitBlockingPolicyEditModelRequestMessage request);
 
         [OperationContract]

@@ -910,6 +910,24 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public InitPasswordPolicyDisplayModelResponseMessage InitPasswordPolicyDisplayModel(InitPasswordPolicyDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitPasswordPolicyDisplayModel", request);
+                return Channel.Service.InitPasswordPolicyDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitPasswordPolicyDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitPasswordPolicyDisplayModel", request);
+            }
+        }
+
         public InitBlockingPolicyEditModelResponseMessage InitBlockingPolicyEditModel(InitBlockingPolicyEditModelRequestMessage request)
         {
             try
