@@ -10,7 +10,9 @@
 // uploaded yet) and no users to choose from. The blocking policies are kept in memory by id: their CUD stores a created one under
 // the next id, replaces an updated one and forgets those deleted, answering each as stored; the blocking policy display's and
 // edit's inits answer the one of their id (none for an id not stored, or on Create), its companies' ids and the units a blocking
-// period can have. The backend's other operations answer empty.
+// period can have. The password policies are kept in memory by id the same way (their CUD, get by id); their total counts the
+// default ones, and the password policy display's init answers the one of its id, its companies' ids and the units its periods can
+// have. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -25,6 +27,7 @@ namespace ServiceHost.Community
         private static PasswordSecuritySettingsDataContract passwordSecuritySettings;
         private static readonly List<AdminIpsSearchQueryResultSetDataContract> adminIps = new List<AdminIpsSearchQueryResultSetDataContract>();
         private static readonly Dictionary<long, BlockingPolicyDataContract> blockingPolicies = new Dictionary<long, BlockingPolicyDataContract>();
+        private static readonly Dictionary<long, PasswordPolicyDataContract> passwordPolicies = new Dictionary<long, PasswordPolicyDataContract>();
 
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
@@ -151,6 +154,56 @@ namespace ServiceHost.Community
                     response.UpdatedEntities.Add(blockingPolicies[policy.Id] = CopyOf<BlockingPolicyDataContract>(policy));
             }
             return response;
+        }
+
+        public InitPasswordPolicyDisplayModelResponseMessage InitPasswordPolicyDisplayModel(InitPasswordPolicyDisplayModelRequestMessage request)
+        {
+            PasswordPolicyDataContract policy = null;
+            lock (gate)
+                if (request.Id.HasValue)
+                    passwordPolicies.TryGetValue(request.Id.Value, out policy);
+            return new InitPasswordPolicyDisplayModelResponseMessage
+            {
+                CurrentPasswordPolicy = policy,
+                CompanyIds = policy?.CompaniesIds,
+                PasswordValidationPeriodTypes = new CustomListDataContract<ValidationPeriodDataContract>(Enum.GetValues(typeof(ValidationPeriodDataContract)).Cast<ValidationPeriodDataContract>()),
+                RecoveryTimeBlockedType = new CustomListDataContract<RecoveryTimeBlockedTypeDataContract>(Enum.GetValues(typeof(RecoveryTimeBlockedTypeDataContract)).Cast<RecoveryTimeBlockedTypeDataContract>())
+            };
+        }
+
+        public CUDPasswordPolicyResponseMessage CUDPasswordPolicy(CUDPasswordPolicyRequestMessage request)
+        {
+            var response = new CUDPasswordPolicyResponseMessage { CreatedEntities = new CustomListDataContract<PasswordPolicyCreateDataContract>(), UpdatedEntities = new CustomListDataContract<PasswordPolicyDataContract>() };
+            lock (gate)
+            {
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    passwordPolicies.Remove(id);
+                foreach (PasswordPolicyCreateDataContract policy in request.EntitiesToCreate?.Items ?? Enumerable.Empty<PasswordPolicyCreateDataContract>())
+                {
+                    policy.Id = passwordPolicies.Count == 0 ? 1 : passwordPolicies.Keys.Max() + 1;
+                    passwordPolicies[policy.Id] = CopyOf<PasswordPolicyDataContract>(policy);
+                    response.CreatedEntities.Add(policy);
+                }
+                foreach (PasswordPolicyUpdateDataContract policy in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<PasswordPolicyUpdateDataContract>())
+                    response.UpdatedEntities.Add(passwordPolicies[policy.Id] = CopyOf<PasswordPolicyDataContract>(policy));
+            }
+            return response;
+        }
+
+        public PasswordPolicyGetByIdResponseMessage PasswordPolicyGetById(PasswordPolicyGetByIdRequestMessage request)
+        {
+            PasswordPolicyDataContract policy;
+            lock (gate)
+                passwordPolicies.TryGetValue(request.Id, out policy);
+            return new PasswordPolicyGetByIdResponseMessage { QueryResult = policy };
+        }
+
+        public PasswordPolicyGetTotalResponseMessage PasswordPolicyGetTotal(PasswordPolicyGetTotalRequestMessage request)
+        {
+            int total;
+            lock (gate)
+                total = passwordPolicies.Values.Count(p => p.DefaultPolicy);
+            return new PasswordPolicyGetTotalResponseMessage { QueryResult = new CustomListDataContract<PasswordPolicyGetTotalQueryResultSetDataContract>(new[] { new PasswordPolicyGetTotalQueryResultSetDataContract { Total = total } }) };
         }
 
         private static BlockingPolicyDataContract StoredBlockingPolicy(long? id)

@@ -398,6 +398,27 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("<option value=\"Weeks\" selected=\"selected\">", display);
         }
 
+        // The password policy display on the id of a policy stored in the users service shows its name, its rules and its
+        // password configuration, read-only.
+        [Test]
+        public void PasswordPolicyDisplayShowsAStoredPolicy()
+        {
+            long id;
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var request = new AlneDex.Services.Community.Contracts.Users.CUDPasswordPolicyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract { Name = "Strong passwords", PasswordLength = 14, PasswordValidationPeriod = 90, ContainNumbers = true, RecoveryAttemptsLimit = 3, RecoveryTimeBlocked = 30 });
+            id = users.CreateChannel().CUDPasswordPolicy(request).CreatedEntities.Items.Single().Id;
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/PasswordPolicyDisplay/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Password Policy Detail", page);
+            StringAssert.Contains("value=\"Strong passwords\"", page);
+            StringAssert.Contains("value=\"14\"", page);
+            StringAssert.Contains("value=\"90\"", page);
+        }
+
         // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on
         // two ticked rows (the service host's plain stand-in answers the activation and the deactivation empty).
         [Test]

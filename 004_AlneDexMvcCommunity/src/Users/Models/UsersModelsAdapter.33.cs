@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.TreeModel.ValueNodes;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.SOA;

@@ -252,7 +252,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormat12 = ((this._lblTheSelectedCompaniesAreWhereThGen.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> valueWrapper in stringFormat12.Values)
                     {
-                        values9.Add(new Fenlalio.CommonLibrary.Common.Tuple<string, string>(string.Empty, ((valueWrapper.HasValue) ? valueWrapper.Value : string.Empty)));
+                        values9.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, ((valueWrapper.HasValue) ? valueWrapper.Value : string.Empty)));
                     }
                     this._lblTheSelectedCompaniesAreWhereThGen.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(values9);
                 }

@@ -53,7 +53,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 				_grdCompanies.HeaderColumns.Add(tdDetailColP2GenColumn);
 
 				//Initialize data rows
-				MVCViewGridRowCreator<CompanyModelValueNode> CompaniesRowCreator = (int rowIdxCompanies, CompanyModelValueNode item) => 
+				MVCViewGridRowCreator<CompanyModelValueNode> CompaniesRowCreator = new MVCViewGridRowCreator<CompanyModelValueNode>((int rowIdxCompanies, CompanyModelValueNode item) => 
 				{
 					MVCViewGridRow gridRow = new MVCViewGridRow(_grdCompanies, rowIdxCompanies, (string) null){Controller = this};
 					// Visibility is copied from the grid when each row is created. Hiding the grid
@@ -77,7 +77,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 					MVCViewLink detailColElement = InitializeCDetailElement(grdCompanies_tdDetailColP2GenColumn, item, rowIdxCompanies);
 					grdCompanies_tdDetailColP2GenColumn.Elements.Add(detailColElement);
 					return gridRow;
-				};
+				});
 				// One row is created for each item in CurrentCompanies, and each row gets its
 				// zero-based index as rowIdxCompanies. Every per-row element id is built from that
 				// index.

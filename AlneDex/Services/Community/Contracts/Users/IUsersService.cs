@@ -165,6 +165,15 @@ namespace AlneDex.Services.Community.Contracts.Users
         InitPasswordPolicyDisplayModelResponseMessage InitPasswordPolicyDisplayModel(InitPasswordPolicyDisplayModelRequestMessage request);
 
         [OperationContract]
+        CUDPasswordPolicyResponseMessage CUDPasswordPolicy(CUDPasswordPolicyRequestMessage request);
+
+        [OperationContract]
+        PasswordPolicyGetByIdResponseMessage PasswordPolicyGetById(PasswordPolicyGetByIdRequestMessage request);
+
+        [OperationContract]
+        PasswordPolicyGetTotalResponseMessage PasswordPolicyGetTotal(PasswordPolicyGetTotalRequestMessage request);
+
+        [OperationContract]
         InitBlockingPolicyEditModelResponseMessage InitBlockingPolicyEditModel(InitBlockingPolicyEditModelRequestMessage request);
 
         [OperationContract]

@@ -26,7 +26,7 @@ namespace AlneDex.Services.Community.Contracts.Users
         public int PasswordValidationPeriod { get; set; }
 
         [DataMember]
-        public ValidationPeriodDataContract PasswordValidationPeriodType { get; set; }
+        public ValidationPeriodDataContract? PasswordValidationPeriodType { get; set; }
 
         [DataMember]
         public bool ContainLetters { get; set; }

@@ -928,6 +928,60 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public CUDPasswordPolicyResponseMessage CUDPasswordPolicy(CUDPasswordPolicyRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDPasswordPolicy", request);
+                return Channel.Service.CUDPasswordPolicy(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDPasswordPolicy", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDPasswordPolicy", request);
+            }
+        }
+
+        public PasswordPolicyGetByIdResponseMessage PasswordPolicyGetById(PasswordPolicyGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordPolicyGetById", request);
+                return Channel.Service.PasswordPolicyGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordPolicyGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordPolicyGetById", request);
+            }
+        }
+
+        public PasswordPolicyGetTotalResponseMessage PasswordPolicyGetTotal(PasswordPolicyGetTotalRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordPolicyGetTotal", request);
+                return Channel.Service.PasswordPolicyGetTotal(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordPolicyGetTotal", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordPolicyGetTotal", request);
+            }
+        }
+
         public InitBlockingPolicyEditModelResponseMessage InitBlockingPolicyEditModel(InitBlockingPolicyEditModelRequestMessage request)
         {
             try

@@ -30,6 +30,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public abstract string ReleaseName { get; }
 
+        // The model's attributes made ready and its default values set, as the screen's controller does them (a generated
+        // piece may call them on this base).
+        public void InitializeModelAttributes() => InitializeModelAttributesOfScreen();
+
+        public void SetModelDefaultValues() => SetModelDefaultValuesOfScreen();
+
+        internal virtual void InitializeModelAttributesOfScreen()
+        {
+        }
+
+        internal virtual void SetModelDefaultValuesOfScreen()
+        {
+        }
+
         // The area and the controller of the request (a screen's generated controller names its own).
         public virtual string AreaName => RouteData == null ? null : RouteData.DataTokens["area"] as string;
 

@@ -63,13 +63,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
-        protected virtual void InitializeModelAttributes()
+        protected new virtual void InitializeModelAttributes()
         {
         }
 
-        protected virtual void SetModelDefaultValues()
+        protected new virtual void SetModelDefaultValues()
         {
         }
+
+        internal override void InitializeModelAttributesOfScreen() => InitializeModelAttributes();
+
+        internal override void SetModelDefaultValuesOfScreen() => SetModelDefaultValues();
 
         protected virtual void OnAfterFillModel()
         {

@@ -70,6 +70,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The password policy bulk action's state list: it opens centred under the field.
         Center,
         // The opportunities widget configuration's lists: shown as a drop-down box.
-        DropDownBox
+        DropDownBox,
+        // The password policy display's recovery blocking unit: the list opens below the field.
+        DropDownDown = Down
     }
 }
