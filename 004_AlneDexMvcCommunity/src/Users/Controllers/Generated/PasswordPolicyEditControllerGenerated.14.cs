@@ -53,13 +53,5 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
         private static IValueWrapper<string> GetFolderLabel(string folderName, string folderLabel) {
             return new StringValueWrapper(folderLabel);
         }
-        /// <summary>
-        /// Actions offered on the page toolbar.
-        /// </summary>
-        protected enum ToolbarEnum {
-            Back,
-            Save,
-            ClosePopUp
-        }
     }
 }

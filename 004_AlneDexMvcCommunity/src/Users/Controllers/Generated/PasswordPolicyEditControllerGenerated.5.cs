@@ -23,12 +23,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-	using Application.Common;
-	using Application.Common.Controllers;
 
 	using AlneDex.Mvc.Community.Users.Models;
 	using AlneDex.Mvc.Community.Users.Preprocessing;
-	using ReferenceData = Fenlalio.CommonLibrary.Services.ReferenceDataInfo;
 
 	#endregion
 	

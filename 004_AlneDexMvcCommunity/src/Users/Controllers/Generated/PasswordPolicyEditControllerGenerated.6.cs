@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MVCModels;
 using Fenlalio.CommonLibrary.MvcModels;
-using Fenlalio.CommonLibrary.MVCModels.Models;
 using Fenlalio.CommonLibrary.MvcModels.Models;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Utils;

@@ -24,9 +24,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using AlneDex.CommonBusiness.Services.Contracts.Model;
     using AlneDex.Services.Community.Contracts.UserManagementService.PasswordPolicyService.Models;
     using AlneDex.Services.Community.Contracts.UserManagementService.PasswordPolicyTargetService.Models;
-    using ServiceException = Fenlalio.CommonLibrary.Services.Contracts.ServiceException;
-	using MemberModel = AlneDex.Services.Community.Contracts.UserManagementService.MemberManagementService.Models.MemberModel;
-	using PropertyModel = Fenlalio.CommonLibrary.Services.Contracts.Property.Models.PropertyModel;
 	
 
 	

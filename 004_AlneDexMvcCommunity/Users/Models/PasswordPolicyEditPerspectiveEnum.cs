@@ -1,0 +1,13 @@
+// The PasswordPolicyEdit screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum PasswordPolicyEditPerspectiveEnum
+    {
+        Default,
+        PasswordPolicyIndex,
+        PasswordPolicyCreate,
+        PasswordPolicyUpdate,
+        Add,
+        Updt
+    }
+}
