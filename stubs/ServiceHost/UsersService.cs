@@ -11,8 +11,8 @@
 // the next id, replaces an updated one and forgets those deleted, answering each as stored; the blocking policy display's and
 // edit's inits answer the one of their id (none for an id not stored, or on Create), its companies' ids and the units a blocking
 // period can have. The password policies are kept in memory by id the same way (their CUD, get by id); their total counts the
-// default ones, and the password policy display's init answers the one of its id, its companies' ids and the units its periods can
-// have. The backend's other operations answer empty.
+// default ones, and the password policy display's and edit's inits answer the one of their id, its companies' ids and the units its
+// periods can have. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -169,6 +169,12 @@ namespace ServiceHost.Community
                 PasswordValidationPeriodTypes = new CustomListDataContract<ValidationPeriodDataContract>(Enum.GetValues(typeof(ValidationPeriodDataContract)).Cast<ValidationPeriodDataContract>()),
                 RecoveryTimeBlockedType = new CustomListDataContract<RecoveryTimeBlockedTypeDataContract>(Enum.GetValues(typeof(RecoveryTimeBlockedTypeDataContract)).Cast<RecoveryTimeBlockedTypeDataContract>())
             };
+        }
+
+        public InitPasswordPolicyEditModelResponseMessage InitPasswordPolicyEditModel(InitPasswordPolicyEditModelRequestMessage request)
+        {
+            InitPasswordPolicyDisplayModelResponseMessage shown = InitPasswordPolicyDisplayModel(new InitPasswordPolicyDisplayModelRequestMessage { Id = request.Id });
+            return new InitPasswordPolicyEditModelResponseMessage { CurrentPasswordPolicy = shown.CurrentPasswordPolicy, CompanyIds = shown.CompanyIds, PasswordValidationPeriodTypes = shown.PasswordValidationPeriodTypes, RecoveryTimeBlockedType = shown.RecoveryTimeBlockedType };
         }
 
         public CUDPasswordPolicyResponseMessage CUDPasswordPolicy(CUDPasswordPolicyRequestMessage request)

@@ -419,6 +419,30 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"90\"", page);
         }
 
+        // The password policy edit opens on Create and refuses a Save that leaves its required fields empty, each with the model
+        // validator's own message (a password must contain letters, numbers or special characters); Update opens on a stored policy.
+        [Test]
+        public void PasswordPolicyEditRefusesEmptyRequiredFieldsAndOpensAStoredPolicy()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/PasswordPolicyEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"PolicyName\"", page);
+
+            string refused = WebApplication.Post("Users/PasswordPolicyEdit/Save", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("<li>node.Name</li><li>node.PasswordLength</li><li>node.PasswordValidationPeriod</li><li>node.PasswordValidationPeriodType</li><li>node.ContainLetters</li>", refused);
+
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var request = new AlneDex.Services.Community.Contracts.Users.CUDPasswordPolicyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract { Name = "Editable policy", PasswordLength = 10 });
+            long id = users.CreateChannel().CUDPasswordPolicy(request).CreatedEntities.Items.Single().Id;
+            users.Close();
+            page = WebApplication.Get("Users/PasswordPolicyEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"Editable policy\"", page);
+        }
+
         // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on
         // two ticked rows (the service host's plain stand-in answers the activation and the deactivation empty).
         [Test]

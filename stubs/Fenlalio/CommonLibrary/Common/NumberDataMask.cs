@@ -40,5 +40,7 @@ namespace Fenlalio.CommonLibrary.Common
         Decimal,
         // A number with its thousands grouped (the contract execution plan's real percentage).
         Grouping,
+        // Digits only, as the password policy edit names it (its lengths and periods).
+        NumberOnly = Digits
     }
 }

@@ -59,6 +59,9 @@ namespace Fenlalio.CommonLibrary.Messages
         // The password policy bulk action's name of a done action's notice.
         Plain = Success,
         // ... and the warning, as the terms of use edit names it.
-        WarningMessage = Warning
+        WarningMessage = Warning,
+        // The password policy edit's success and warnings, by the short names it gives them.
+        Suc = Success,
+        War = Warning
     }
 }

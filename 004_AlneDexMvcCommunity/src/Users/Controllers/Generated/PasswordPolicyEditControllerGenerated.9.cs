@@ -168,7 +168,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
 				foreach(var value in fmtVw.Values)
 				{
-					sentenceValues.Add(new Fenlalio.CommonLibrary.MvcLib.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+					sentenceValues.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
 				}
 
 				_lblTheSelectedPortalsAreWhereThisGen.Attributes[ "data-sentencevalues"] = 
@@ -255,7 +255,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 							{
 								Text = (item as AlneDex.Mvc.Community.Administration.Models.PortalModelValueNode).Value.Name,
 								Value = (item as AlneDex.Mvc.Community.Administration.Models.PortalModelValueNode).Value.Id,
-								Selected = (Model.CurrentPasswordPolicy.Value as AlneDex.Mvc.Community.Users.Models.PasswordPolicyModel).Value.PortalsIds.HasValue && (Model.CurrentPasswordPolicy.Value as AlneDex.Mvc.Community.Users.Models.PasswordPolicyModel).Value.PortalsIds.Value.Exists(inNode => inNode.Value.Value.Equals((item as AlneDex.Mvc.Community.Administration.Models.PortalModelValueNode).Value.Id.Value)),
+								Selected = (Model.CurrentPasswordPolicy.Value as AlneDex.Mvc.Community.Users.Models.PasswordPolicyModel).PortalsIds.HasValue && (Model.CurrentPasswordPolicy.Value as AlneDex.Mvc.Community.Users.Models.PasswordPolicyModel).PortalsIds.Value.Exists(inNode => inNode.Value.Value.Equals((item as AlneDex.Mvc.Community.Administration.Models.PortalModelValueNode).Value.Id.Value)),
 							};
 						}
 					),
@@ -273,7 +273,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			// Binds the list to the policy's portal-ids node only when a policy is loaded, its
 			// PortalsIds node is not null and is enabled. Otherwise NodeId stays unset and the
 			// list has no node identifier for binding.
-			if(Model.CurrentPasswordPolicy.HasValue && Model.CurrentPasswordPolicy.Value.PortalsIds != null && (Model.CurrentPasswordPolicy.Value as AlneDex.Mvc.Community.Users.Models.PasswordPolicyModel).Value.PortalsIds.IsEnabled)
+			if(Model.CurrentPasswordPolicy.HasValue && Model.CurrentPasswordPolicy.Value.PortalsIds != null && (Model.CurrentPasswordPolicy.Value as AlneDex.Mvc.Community.Users.Models.PasswordPolicyModel).PortalsIds.IsEnabled)
 			{
 				var sIVWtempVar_NodeId_2 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.CurrentPasswordPolicy.Value.PortalsIds as Fenlalio.CommonLibrary.MvcLib.TreeModel.INode);
 				sIVWtempVar_NodeId_2.Name = "fdsPAPFSP2Gen_tblPAPT_trPAPR2_tdPAPC2_arlPortals";

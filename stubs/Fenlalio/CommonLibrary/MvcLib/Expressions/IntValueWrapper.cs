@@ -1,10 +1,11 @@
-// Stand-in for the maker's framework: a fixed integer (shown as its digits where a text is asked for).
+// Stand-in for the maker's framework: a fixed integer (shown as its digits where a text is asked for, and taken where a number that
+// may be missing is asked for).
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     using System;
 
     [Serializable]
-    public class IntValueWrapper : IValueWrapper<int>, IValueWrapper<string>
+    public class IntValueWrapper : IValueWrapper<int>, IValueWrapper<int?>, IValueWrapper<string>
     {
         public IntValueWrapper(int value)
         {
@@ -14,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public int Value { get; set; }
 
         public bool HasValue => true;
+
+        // As a nullable number (a cell's column span ...): always the number.
+        int? IValueWrapper<int?>.Value
+        {
+            get { return Value; }
+            set { Value = value.GetValueOrDefault(); }
+        }
 
         string IValueWrapper<string>.Value
         {

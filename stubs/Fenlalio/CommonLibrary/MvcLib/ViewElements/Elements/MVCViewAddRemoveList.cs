@@ -26,6 +26,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             writer.AddAttribute(HtmlTextWriterAttribute.Multiple, "multiple");
+            if (OnChange.Count > 0)
+                writer.AddAttribute("onchange", Triggers.MVCViewElementTrigger.Script(OnChange, this));
             base.AddAttributesToRender(writer);
         }
 

@@ -72,6 +72,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The opportunities widget configuration's lists: shown as a drop-down box.
         DropDownBox,
         // The password policy display's recovery blocking unit: the list opens below the field.
-        DropDownDown = Down
+        DropDownDown = Down,
+        // The password policy edit's lists: opening to the right, and below the field.
+        RIGHT = Right,
+        DowardDirection = Down
     }
 }

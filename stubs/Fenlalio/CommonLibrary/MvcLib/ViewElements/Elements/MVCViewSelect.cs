@@ -33,8 +33,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Several options may be chosen (the list is rendered as a multiple select).
         public bool AllowMultiple { get; set; }
 
-        // What runs when another option is chosen.
-        public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
 
         protected override string TagName => "select";
 

@@ -22,7 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Controller = controller;
         }
 
-        public IValueWrapper<int> ColumnSpan { get; set; }
+        // The number of columns the cell spans: a whole number, or one that may be missing (the screens give either).
+        public IValueWrapper ColumnSpan { get; set; }
 
         public IValueWrapper<int> RowSpan { get; set; }
 
@@ -32,8 +33,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            if (ColumnSpan != null && ColumnSpan.HasValue)
-                writer.AddAttribute(HtmlTextWriterAttribute.Colspan, ColumnSpan.Value.ToString());
+            int? columnSpan = ColumnSpan == null || !ColumnSpan.HasValue ? null : (ColumnSpan as IValueWrapper<int>)?.Value ?? (ColumnSpan as IValueWrapper<int?>)?.Value;
+            if (columnSpan.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Colspan, columnSpan.Value.ToString());
             if (RowSpan != null && RowSpan.HasValue)
                 writer.AddAttribute(HtmlTextWriterAttribute.Rowspan, RowSpan.Value.ToString());
             if (!Height.IsEmpty)

@@ -48,8 +48,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Whether the box's value stays out of the model: the box is then written without a name, so no post binds it.
         public IValueWrapper<bool?> AvoidValueBinding { get; set; }
 
-        // What runs when the text is changed.
-        public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
