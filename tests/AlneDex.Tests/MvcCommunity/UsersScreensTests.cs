@@ -373,19 +373,74 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The blocking policy edit opens on Create and refuses a Save that leaves its required fields empty, each with the model
-        // validator's own message.
+        // validator's own message; filled under the names its fields render (the period unit chosen in its select), the Save
+        // stores the policy, which its display then shows.
         [Test]
-        public void BlockingPolicyEditRefusesASaveWithItsRequiredFieldsEmpty()
+        public void BlockingPolicyEditRefusesEmptyRequiredFieldsAndStoresAFilledPolicy()
         {
             HttpStatusCode status;
             string page = WebApplication.Get("Users/BlockingPolicyEdit/Create", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("Create New Blocking Policy", page);
 
-            string refused = WebApplication.Post("Users/BlockingPolicyEdit/Save", ModelKey(page) + "&txtPolicyName=&nbxBlockingPeriod=&txtEmailToUnblockUser=", out status);
+            string refused = WebApplication.Post("Users/BlockingPolicyEdit/Save", ModelKey(page) + "&PolicyName=&BlockingPeriod=&EmailToUnblockUser=", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("<li>node.Name</li><li>node.BlockingPeriod</li><li>Blocking Period Type</li><li>node.EmailToUnblockUser</li>", refused);
             StringAssert.Contains("Create New Blocking Policy", refused);
+
+            string saved = WebApplication.Post("Users/BlockingPolicyEdit/Save", ModelKey(page) + "&PolicyName=Night+lock&BlockingPeriod=3&selBlockingPeriodType=Weeks&EmailToUnblockUser=unblock%40example.com", out status);
+            StringAssert.Contains("<li>Blocking Policy: the operation was successful.</li>", saved);
+            StringAssert.Contains("'/Users/BlockingPolicyManagement/Index'", saved);
+            string display = WebApplication.Get("Users/BlockingPolicyDisplay/Index?id=1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), display);
+            StringAssert.Contains("value=\"Night lock\"", display);
+            StringAssert.Contains("value=\"3\"", display);
+            StringAssert.Contains("<option value=\"Weeks\" selected=\"selected\">", display);
+        }
+
+        // The password policy display on the id of a policy stored in the users service shows its name, its rules and its
+        // password configuration, read-only.
+        [Test]
+        public void PasswordPolicyDisplayShowsAStoredPolicy()
+        {
+            long id;
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var request = new AlneDex.Services.Community.Contracts.Users.CUDPasswordPolicyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract { Name = "Strong passwords", PasswordLength = 14, PasswordValidationPeriod = 90, ContainNumbers = true, RecoveryAttemptsLimit = 3, RecoveryTimeBlocked = 30 });
+            id = users.CreateChannel().CUDPasswordPolicy(request).CreatedEntities.Items.Single().Id;
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/PasswordPolicyDisplay/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Password Policy Detail", page);
+            StringAssert.Contains("value=\"Strong passwords\"", page);
+            StringAssert.Contains("value=\"14\"", page);
+            StringAssert.Contains("value=\"90\"", page);
+        }
+
+        // The password policy edit opens on Create and refuses a Save that leaves its required fields empty, each with the model
+        // validator's own message (a password must contain letters, numbers or special characters); Update opens on a stored policy.
+        [Test]
+        public void PasswordPolicyEditRefusesEmptyRequiredFieldsAndOpensAStoredPolicy()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/PasswordPolicyEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"PolicyName\"", page);
+
+            string refused = WebApplication.Post("Users/PasswordPolicyEdit/Save", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("<li>node.Name</li><li>node.PasswordLength</li><li>node.PasswordValidationPeriod</li><li>node.PasswordValidationPeriodType</li><li>node.ContainLetters</li>", refused);
+
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var request = new AlneDex.Services.Community.Contracts.Users.CUDPasswordPolicyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract { Name = "Editable policy", PasswordLength = 10 });
+            long id = users.CreateChannel().CUDPasswordPolicy(request).CreatedEntities.Items.Single().Id;
+            users.Close();
+            page = WebApplication.Get("Users/PasswordPolicyEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"Editable policy\"", page);
         }
 
         // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on

@@ -42,5 +42,7 @@ namespace Fenlalio.CommonLibrary.Common
         Grouping,
         // A money amount, with two decimals (part 024's evaluation input dialog's scores).
         Currency,
+        // Digits only, as the password policy edit names it (its lengths and periods).
+        NumberOnly = Digits
     }
 }

@@ -82,6 +82,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public MVCViewElementTriggerCollection OnKeyPress => onKeyPress ?? (onKeyPress = new MVCViewElementTriggerCollection());
 
+        // What runs when the value of an input (a text box, a select, a list) is changed.
+        public System.Collections.Generic.List<MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<MVCViewElementTrigger>();
+
         // Run when the pointer comes over the element (a quick preview ...).
         public MVCViewElementTriggerCollection OnMouseHover => onMouseHover ?? (onMouseHover = new MVCViewElementTriggerCollection());
 
@@ -132,6 +135,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             writer.RenderBeginTag(TagName);
             WriteChildren(writer);
             writer.RenderEndTag();
+        }
+
+        // The name an input posts its value under; the binder puts what is posted under it into the node the input shows.
+        protected string PostedName(string name)
+        {
+            INode node = null;
+            try
+            {
+                node = ValueNode?.Invoke();
+            }
+            catch (NullReferenceException)
+            {
+                // the node's owner is not there (yet): nothing to bind
+            }
+            if (node != null && name != null)
+                ValueNodeBinder.RenderedUnder(node, name);
+            return name;
         }
 
         protected virtual void AddAttributesToRender(HtmlTextWriter writer)

@@ -74,6 +74,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The company creation's lists: they open downwards.
         Downwards = Down,
         // Part 024's non-compliance dialog: no orientation set, the select's default.
-        NotSet = Default
+        NotSet = Default,
+        // The password policy display's recovery blocking unit: the list opens below the field.
+        DropDownDown = Down,
+        // The password policy edit's lists: opening to the right, and below the field.
+        RIGHT = Right,
+        DowardDirection = Down
     }
 }

@@ -33,14 +33,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Several options may be chosen (the list is rendered as a multiple select).
         public bool AllowMultiple { get; set; }
 
-        // What runs when another option is chosen.
-        public System.Collections.Generic.List<Triggers.MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<Triggers.MVCViewElementTrigger>();
 
         protected override string TagName => "select";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             if (AllowMultiple)
                 writer.AddAttribute(HtmlTextWriterAttribute.Multiple, "multiple");
             if (OnChange.Count > 0)
