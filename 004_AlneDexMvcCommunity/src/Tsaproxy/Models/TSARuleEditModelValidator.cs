@@ -7,7 +7,7 @@ using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Helpers.CommunitySentences;
+using static AlneDex.Mvc.Community.Helpers.CommunitySentences;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Administration;

@@ -25,7 +25,6 @@ using Fenlalio.CommonLibrary.Shared.AsyncFileUpload;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Javascript;
 using Fenlalio.CommonLibrary.Paging;
 using Fenlalio.CommonLibrary.ReceiverAndIntegrationServices;
 using Fenlalio.Receiver.Client;

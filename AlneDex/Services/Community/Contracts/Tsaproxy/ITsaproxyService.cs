@@ -37,5 +37,14 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [OperationContract]
         GetTimestampBalanceResponseMessage GetTimestampBalance(GetTimestampBalanceRequestMessage request);
+
+        [OperationContract]
+        TSAEventSearchResponseMessage TSAEventSearch(TSAEventSearchRequestMessage request);
+
+        [OperationContract]
+        TSAProviderSearchResponseMessage TSAProviderSearch(TSAProviderSearchRequestMessage request);
+
+        [OperationContract]
+        CUDTSARuleResponseMessage CUDTSARule(CUDTSARuleRequestMessage request);
     }
 }

@@ -171,5 +171,59 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
                 Channel.AfterRequest("Community.Tsaproxy.GetTimestampBalance", request);
             }
         }
+
+        public TSAEventSearchResponseMessage TSAEventSearch(TSAEventSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.TSAEventSearch", request);
+                return Channel.Service.TSAEventSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.TSAEventSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.TSAEventSearch", request);
+            }
+        }
+
+        public TSAProviderSearchResponseMessage TSAProviderSearch(TSAProviderSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.TSAProviderSearch", request);
+                return Channel.Service.TSAProviderSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.TSAProviderSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.TSAProviderSearch", request);
+            }
+        }
+
+        public CUDTSARuleResponseMessage CUDTSARule(CUDTSARuleRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.CUDTSARule", request);
+                return Channel.Service.CUDTSARule(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.CUDTSARule", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.CUDTSARule", request);
+            }
+        }
     }
 }

@@ -50,6 +50,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         CompareValidation,
         AccountSpecificValidation,
         ErrorMessage,
+        // A check of the model's own that failed, and a value that is not valid (the TSA rule model's rules).
+        CheckFailed,
+        ValueInvalid,
         // A required value missing and an e-mail address that is not valid, as the blocking policy model's rules name them.
         VALIDATION_FAILED_FIELD_REQUIRED = RequiredPropery,
         VALIDATION_FAILED_INCORRECT_EMAIL = InvalidEmail,

@@ -17,6 +17,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         IEnumerable<INode> Children { get; }
 
+        // Whether the node has nodes below it, and the one at an index (0: first), in the order of Children (a value node's own
+        // children, then the model or collection it holds: the rule model's check reads the parameters' collection so).
+        bool HasChildNodes { get; }
+
+        INode GetChildNodeAt(int index);
+
         // Runs the validators of this node and of the nodes below it.
         bool Validate();
 

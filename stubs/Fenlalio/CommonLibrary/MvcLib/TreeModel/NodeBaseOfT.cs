@@ -57,6 +57,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         IEnumerable<INode> INode.Children => Children;
 
+        bool INode.HasChildNodes => Children.Any();
+
+        INode INode.GetChildNodeAt(int index) => Children.ElementAt(index);
+
         // The nodes below this one that validation and form binding walk through.
         protected virtual IEnumerable<INode> Children => childNodes.Cast<INode>();
 

@@ -1,0 +1,11 @@
+// The TSARuleEdit screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+    public enum TSARuleEditPerspectiveEnum
+    {
+        Default,
+        TSARuleIndex,
+        TSARuleCreate,
+        TSARuleUpdate
+    }
+}

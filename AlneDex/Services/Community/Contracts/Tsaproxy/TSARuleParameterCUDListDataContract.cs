@@ -1,0 +1,14 @@
+// Stand-in for the product's own code: the data contract TSARuleParameterCUDListDataContract of the Community Tsaproxy service, which no part ships (the parameters of a rule to create, update and delete in its save).
+namespace AlneDex.Services.Community.Contracts.Tsaproxy
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Tsaproxy")]
+    public class TSARuleParameterCUDListDataContract : CUDListDataContract<TSARuleParameterCreateDataContract, TSARuleParameterUpdateDataContract>
+    {
+    }
+}
