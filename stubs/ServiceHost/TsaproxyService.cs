@@ -8,7 +8,13 @@
 // provider has). The provider search answers the stored providers that match its criteria (every word typed in the name or server
 // address, the name's and address's patterns with % for any text, the mode, the state), by name when asked so and else the last
 // stored first, in the rows asked for (from 1); the init of the provider management model answers the search of its initial criteria,
-// the time-stamp modes and the default provider's name. The other operations answer empty.
+// the time-stamp modes and the default provider's name. The provider search of the rule edit's lookup answers the active (or asked)
+// stored providers whose name or server address holds its words (% for any text), in the rows asked for. The TSA rules are kept
+// in memory too: the CUD of rules stores a created one (a new id) with its parameters (each a new id), updates a stored one (the
+// values it sends, its parameters created, updated and deleted) and removes the deleted ids (a fault for a rule it does not
+// hold); the init of the rule edit model answers the stored rule of the id asked for (a fault for one it does not hold; none for
+// a new rule), the stored providers and the default one (which the rule's parameters use while there is one). The other operations (the TSA events, which no screen stores, among
+// them) answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -25,6 +31,9 @@ namespace ServiceHost.Community
         private static long lastId;
         // The name of the default provider (none until one is set).
         private static string defaultProvider;
+        private static readonly List<TSARuleDataContract> rules = new List<TSARuleDataContract>();
+        private static long lastRuleId;
+        private static long lastParameterId;
 
         public CUDTSAProviderResponseMessage CUDTSAProvider(CUDTSAProviderRequestMessage request)
         {
@@ -104,6 +113,111 @@ namespace ServiceHost.Community
         {
             lock (providers)
                 return new TSAProviderIndexedSearchResponseMessage { QueryResult = Rows(request.QueryParameters) };
+        }
+
+        public TSAProviderSearchResponseMessage TSAProviderSearch(TSAProviderSearchRequestMessage request)
+        {
+            TSAProviderSearchQueryParametersDataContract c = request.QueryParameters ?? new TSAProviderSearchQueryParametersDataContract();
+            string pattern = (c.AllWords2Search ?? "%").Trim();
+            lock (providers)
+            {
+                List<TSAProviderDataContract> all = providers.Where(p => (c.State == null || p.ActivationState == c.State)
+                    && (Like(p.ProviderName, pattern) || Like(p.ServerURL, pattern))).OrderBy(p => p.ProviderName).ToList();
+                int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+                int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+                return new TSAProviderSearchResponseMessage
+                {
+                    QueryResult = new CustomListDataContract<TSAProviderSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(p => new TSAProviderSearchQueryResultSetDataContract
+                    {
+                        InternalUID = p.InternalUID, Id = p.Id, ProviderName = p.ProviderName, ProviderCountryCode = p.ProviderCountryCode, ServerURL = p.ServerURL,
+                        TimeStampMode = p.TimeStampMode, State = p.ActivationState, BackupProviderName1 = p.BackupProviderName1, BackupProviderName2 = p.BackupProviderName2,
+                    })) { HasMoreEntities = all.Count > first - 1 + count },
+                };
+            }
+        }
+
+        public InitTSARuleEditModelResponseMessage InitTSARuleEditModel(InitTSARuleEditModelRequestMessage request)
+        {
+            var response = new InitTSARuleEditModelResponseMessage();
+            lock (rules)
+                if (request.Id.HasValue)
+                    response.CurrentTSARule = FindRule(request.Id.Value);
+            lock (providers)
+                response.DefualtProvider = providers.FirstOrDefault(p => defaultProvider != null && p.ProviderName == defaultProvider);
+            // A new parameter takes the default provider while there is one, else the provider the dialog looks up.
+            response.UseDefault = response.DefualtProvider != null;
+            response.TSAProviders = TSAProviderSearch(new TSAProviderSearchRequestMessage()).QueryResult;
+            return response;
+        }
+
+        public CUDTSARuleResponseMessage CUDTSARule(CUDTSARuleRequestMessage request)
+        {
+            var response = new CUDTSARuleResponseMessage { CreatedEntities = new CustomListDataContract<TSARuleCreateDataContract>(), UpdatedEntities = new CustomListDataContract<TSARuleUpdateDataContract>() };
+            lock (rules)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    rules.Remove(FindRule(id));
+                foreach (TSARuleUpdateDataContract r in request.EntitiesToUpdate ?? Enumerable.Empty<TSARuleUpdateDataContract>())
+                {
+                    TSARuleDataContract stored = FindRule(r.Id);
+                    r.TSARuleParameters = Parameters(stored.TSARuleParameters, r.TSARuleParameters, r.Id);
+                    Copy(r, stored);
+                    response.UpdatedEntities.Add(r);
+                }
+                foreach (TSARuleCreateDataContract r in request.EntitiesToCreate ?? Enumerable.Empty<TSARuleCreateDataContract>())
+                {
+                    r.Id = ++lastRuleId;
+                    r.TSARuleParameters = Parameters(null, r.TSARuleParameters, r.Id);
+                    var stored = new TSARuleDataContract { InternalUID = Guid.NewGuid() };
+                    Copy(r, stored);
+                    rules.Add(stored);
+                    response.CreatedEntities.Add(r);
+                }
+            }
+            return response;
+        }
+
+        // The parameters of a rule after a save: the stored ones less the deleted ids, with the updated ones' values, and the new
+        // ones with new ids; all of them then stored ones (the list's existing entities).
+        private static TSARuleParameterCUDListDataContract Parameters(TSARuleParameterCUDListDataContract stored, TSARuleParameterCUDListDataContract changes, long ruleId)
+        {
+            var kept = (stored?.ExistingEntities?.Items ?? new List<TSARuleParameterUpdateDataContract>())
+                .Where(p => changes?.DeletedEntities?.Items == null || !changes.DeletedEntities.Items.Contains(p.Id)).ToList();
+            foreach (TSARuleParameterUpdateDataContract p in changes?.ExistingEntities?.Items ?? new List<TSARuleParameterUpdateDataContract>())
+            {
+                int index = kept.FindIndex(k => k.Id == p.Id);
+                if (index >= 0)
+                    kept[index] = p;
+            }
+            foreach (TSARuleParameterCreateDataContract p in changes?.NewEntities?.Items ?? new List<TSARuleParameterCreateDataContract>())
+            {
+                p.Id = ++lastParameterId;
+                kept.Add(new TSARuleParameterUpdateDataContract
+                {
+                    InternalUID = p.InternalUID, Id = p.Id, EventUniqueId = p.EventUniqueId, EventDescription = p.EventDescription,
+                    TSAProviderName = p.TSAProviderName, TSARuleTSARuleParametersId = ruleId,
+                });
+            }
+            return new TSARuleParameterCUDListDataContract { ExistingEntities = new CustomListDataContract<TSARuleParameterUpdateDataContract>(kept) };
+        }
+
+        private static TSARuleDataContract FindRule(long id)
+        {
+            TSARuleDataContract rule = rules.FirstOrDefault(r => r.Id == id);
+            if (rule == null)
+                throw new FaultException("No TSA rule " + id + ".");
+            return rule;
+        }
+
+        // Copies the values a create or update contract sends (those it leaves unset keep the stored ones).
+        private static void Copy(EntityDataContract values, EntityDataContract stored)
+        {
+            foreach (var member in stored.GetType().GetProperties().Where(m => m.Name != "InternalUID" && m.CanWrite))
+            {
+                object value = values.GetType().GetProperty(member.Name)?.GetValue(values);
+                if (value != null)
+                    member.SetValue(stored, value);
+            }
         }
 
         private static CustomListDataContract<TSAProviderIndexedSearchQueryResultSetDataContract> Rows(TSAProviderIndexedSearchQueryParametersDataContract c)

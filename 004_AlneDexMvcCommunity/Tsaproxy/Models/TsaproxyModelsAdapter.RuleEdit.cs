@@ -1,8 +1,8 @@
 // The transforms the rule edit's model chain and its add rule parameter dialog call, which stand in the pieces that hold them
-// (TsaproxyModelsAdapter.5.cs, .27.cs and .34.cs): those pieces also transform the receipt, message, procedure reply and document
+// (TsaproxyModelsAdapter.5.cs, .9.cs, .27.cs and .34.cs): those pieces also transform the receipt, message, procedure reply and document
 // timestamp balance objects and the contract notice providers, whose models are not in the build. The event and provider search
 // results found by the dialog's lookups, and the rule's parameters as the rule's save sends them (new ones, kept ones and the ids
-// removed) and as the service answers them. A result already in the list (by its InternalUID) is refreshed in place, a new one
+// removed) and as the service answers them, and the event the rule edit's init answers. A result already in the list (by its InternalUID) is refreshed in place, a new one
 // appended.
 namespace AlneDex.Mvc.Community.Tsaproxy.Models
 {
@@ -47,6 +47,19 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Models
                 models.Add(dc.InternalUID, model);
             }
             return list;
+        }
+
+        public static TSAEventModel Transform(TSAEventModel model, TSAEventDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = model ?? new TSAEventModel();
+            model.InternalUID = dc.InternalUID;
+            model.Id.OriginalValue = model.Id.Value = dc.Id;
+            model.Description.OriginalValue = model.Description.Value = dc.Description;
+            model.UniqueIdentifier.OriginalValue = model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            ModelAdapterHelper.FillModelAudit(model, dc);
+            return model;
         }
 
         public static TSAProviderSearchQueryResultSetModel Transform(TSAProviderSearchQueryResultSetModel model, TSAProviderSearchQueryResultSetDataContract dc)

@@ -9,7 +9,8 @@ namespace AlneDex.Tests.MvcCommunity
     using NUnit.Framework;
 
     // Part 004's Tsaproxy area in the web application: its test page (the ping of the Community Tsaproxy service, whose backend is the
-    // service host's plain stand-in), the TSA management screen and the TSA provider display and edit.
+    // service host's plain stand-in), the TSA management screen, the TSA provider display and edit, and the TSA rule edit with its add
+    // rule parameter dialog.
     [TestFixture]
     public class TsaproxyScreensTests
     {
@@ -131,6 +132,65 @@ namespace AlneDex.Tests.MvcCommunity
             string reopened = WebApplication.Get("Tsaproxy/TSAProviderEdit/Update?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), reopened);
             StringAssert.Contains("Quay Stamps North", reopened);
+        }
+
+        // The rule edit's Create with nothing filled is refused with its validators' messages (name, parameters, scope); its Update
+        // opens on a stored rule with its parameters.
+        [Test]
+        public void TheTsaRuleEditRefusesAnEmptyRuleAndOpensAStoredOne()
+        {
+            HttpStatusCode status;
+            string create = WebApplication.Get("Tsaproxy/TSARuleEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), create);
+            string refused = WebApplication.Post("Tsaproxy/TSARuleEdit/Save", ModelKey(create) + "&txtName=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("<li>node.Name</li>", refused);
+            StringAssert.Contains("<li>node.TSARuleParameters</li>", refused);
+            StringAssert.Contains("<li>node.PortalId</li>", refused);
+
+            long id;
+            using (var client = new TsaproxyServiceClient())
+            {
+                var parameter = new TSARuleParameterCreateDataContract { EventUniqueId = "CN-PUBLISH", EventDescription = "Contract notice published", TSAProviderName = "Harbour Stamps" };
+                var rule = new TSARuleCreateDataContract { Name = "Notices of the north portal", PortalId = 7, ActivationState = BaseStateDataContract.Active, TSARuleParameters = new TSARuleParameterCUDListDataContract { NewEntities = new CustomListDataContract<TSARuleParameterCreateDataContract>(new[] { parameter }) } };
+                id = client.CUDTSARule(new CUDTSARuleRequestMessage { EntitiesToCreate = new CustomListDataContract<TSARuleCreateDataContract>(new[] { rule }) }).CreatedEntities.Single().Id;
+            }
+            string update = WebApplication.Get("Tsaproxy/TSARuleEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), update);
+            StringAssert.Contains("Notices of the north portal", update);
+            StringAssert.Contains("CN-PUBLISH", update);
+            StringAssert.Contains("Harbour Stamps", update);
+        }
+
+        // The add rule parameter dialog opens on the rule edit's model; its provider lookup offers the active stored providers whose
+        // name holds the text typed; an Add after an event lookup that found nothing is refused with the dialog's message.
+        [Test]
+        public void TheAddRuleParameterDialogLooksUpProvidersAndRefusesAnAddWithoutEvent()
+        {
+            using (var client = new TsaproxyServiceClient())
+            {
+                var providers = new[]
+                {
+                    new TSAProviderCreateDataContract { ProviderName = "Lighthouse Stamps", ServerURL = "http://127.0.0.1/lighthouse", ActivationState = BaseStateDataContract.Active },
+                    new TSAProviderCreateDataContract { ProviderName = "Lighthouse Retired", ServerURL = "http://127.0.0.1/lighthouse-old", ActivationState = BaseStateDataContract.Inactive },
+                };
+                client.CUDTSAProvider(new CUDTSAProviderRequestMessage { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>(providers) });
+            }
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Tsaproxy/TSARuleEdit/Create", out status));
+            string dialog = WebApplication.Get("Tsaproxy/AddRuleParameterSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("/Tsaproxy/AddRuleParameterSupport/AddRP", dialog);
+
+            string found = WebApplication.Get("Tsaproxy/AddRuleParameterSupport/LookupProvider?" + key + "&InputText=lighthouse", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Lighthouse Stamps", found);
+            StringAssert.DoesNotContain("Lighthouse Retired", found);
+
+            WebApplication.Get("Tsaproxy/AddRuleParameterSupport/LookupEvent?" + key + "&InputText=nothing", out status);
+            string refused = WebApplication.Post("Tsaproxy/AddRuleParameterSupport/AddRP", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Select a TSA Event", refused);
         }
     }
 }

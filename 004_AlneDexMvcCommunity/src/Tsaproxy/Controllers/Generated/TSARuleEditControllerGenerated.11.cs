@@ -72,7 +72,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 
                 // Called once per parameter with its zero-based row index, which keeps the per-row
                 // element ids distinct.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tsaproxy.Models.TSARuleParameterModelValueNode> rowCreator418 = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tsaproxy.Models.TSARuleParameterModelValueNode>((rowIdxRuleParameters, item) => {
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tsaproxy.Models.TSARuleParameterModelValueNode> rowCreator418 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tsaproxy.Models.TSARuleParameterModelValueNode>((rowIdxRuleParameters, item) => {
                     // The row takes the grid's visibility at the moment the row is built, so
                     // hiding the grid hides every row.
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow gridRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdRuleParameters, rowIdxRuleParameters, ((string)(null))) {

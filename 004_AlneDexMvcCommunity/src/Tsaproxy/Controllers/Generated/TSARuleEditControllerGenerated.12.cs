@@ -34,7 +34,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Permissions.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Permissions.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PopUps;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.WSHandling;

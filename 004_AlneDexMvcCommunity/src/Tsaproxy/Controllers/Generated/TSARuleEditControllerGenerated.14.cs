@@ -19,24 +19,8 @@ using Fenlalio.Receiver.Services.Contracts.Constants;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
-	public abstract class TSARuleEditControllerGenerated : CommunityControllerBase<TSARuleEditModel>
+	public abstract partial class TSARuleEditControllerGenerated : CommunityControllerBase<TSARuleEditModel>
 	{
-		private TSARuleEditPerspectiveEnum? _currentPerspective;
-
-		private TSARuleEditInitActionEnum? _currentInitAction;
-
-		private long? _updateId;
-
-		private string _lookupPortalInputText;
-
-		private string _lookupMarketInputText;
-
-		private string _lookupCompanyInputText;
-
-		public override string ViewName => $"{base.ViewName}/TSARuleEdit";
-
-		public override string ScreenCode => "12004404";
-
 		public ActionResult Save(FormCollection frmData)
 		{
 			if (!base.ModelStorageEnabled && base.Model == null)

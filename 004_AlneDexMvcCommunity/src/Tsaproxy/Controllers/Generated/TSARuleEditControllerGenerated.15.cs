@@ -18,30 +18,11 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     /// Screen-specific base controller; custom behaviour belongs in the overridable Internal and
     /// Process methods of a derived class.
     /// </summary>
-    public abstract class TSARuleEditControllerGenerated : CommunityControllerBase<TSARuleEditModel>
+    public abstract partial class TSARuleEditControllerGenerated : CommunityControllerBase<TSARuleEditModel>
     {
         #region Fields
-        /// <summary>
-        /// A field that holds the parameter passed to the LookupPPCatalog action.
-        /// </summary>
-        private string _lookupPPCatalogInputText;
         #endregion // Fields
         #region Properties
-            /// <summary>
-            /// Gets the view name of the screen.
-            /// </summary>
-            public override string ViewName
-            {
-                get { return @"~/Views/Tsaproxy/Screens/TSARuleEdit/TSARuleEdit.cshtml"; }
-            }
-
-            /// <summary>
-            /// Gets the screen code.
-            /// </summary>
-            public override string ScreenCode
-            {
-                get { return @"TSARuleEdit"; }
-            }
 
 
         #endregion

@@ -25,59 +25,15 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     /// <summary>
     /// Generated base controller for the TSA rule edit view; element initialization can be overridden in an inherited class.
     /// </summary>
-    public abstract class TSARuleEditControllerGenerated : CommunityControllerBase<TSARuleEditModel>
+    public abstract partial class TSARuleEditControllerGenerated : CommunityControllerBase<TSARuleEditModel>
     {
         #region Global, Fields and Constructor
 
-        /// <summary>
-        /// Area name.
-        /// </summary>
-        private const string AREA_NAME = "Tsaproxy";
-
-        /// <summary>
-        /// Element "fdsRTFSP2GenTblRTTTrRTR2TdRTC5".
-        /// </summary>
-        protected MVCViewTableCell _fdsRTFSP2GenTblRTTTrRTR2TdRTC5;
-
-        /// <summary>
-        /// Element "lkpPortal".
-        /// </summary>
-        protected MVCViewLookup _lkpPortal;
-
-        /// <summary>
-        /// Element "hdnPortalHidden".
-        /// </summary>
-        protected MVCViewHidden _hdnPortalHidden;
-
-        /// <summary>
-        /// Element "txtPortalText".
-        /// </summary>
-        protected MVCViewTextBox _txtPortalText;
-
-        /// <summary>
-        /// Element "btnPortalButton".
-        /// </summary>
-        protected MVCViewButton _btnPortalButton;
 
         #endregion
 
         #region Properties
 
-        /// <summary>
-        /// Area name.
-        /// </summary>        
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        /// <summary>
-        /// Controller name.
-        /// </summary>        
-        public override string ControllerName
-        {
-            get { return "TSARuleEdit"; }
-        }
 
         #endregion
 

@@ -530,5 +530,23 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("InitTermsOfUseVersionEditModel", request);
             }
         }
+
+        public MarketSearchResponseMessage MarketSearch(MarketSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administration.MarketSearch", request);
+                return Channel.Service.MarketSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administration.MarketSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administration.MarketSearch", request);
+            }
+        }
     }
 }

@@ -122,5 +122,8 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>The TermsOfUseVersionEdit dialog's init.</summary>
         [OperationContract]
         InitTermsOfUseVersionEditModelResponseMessage InitTermsOfUseVersionEditModel(InitTermsOfUseVersionEditModelRequestMessage request);
+
+        [OperationContract]
+        MarketSearchResponseMessage MarketSearch(MarketSearchRequestMessage request);
     }
 }

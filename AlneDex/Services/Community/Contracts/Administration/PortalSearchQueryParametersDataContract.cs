@@ -13,6 +13,10 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [DataMember]
         public string Name { get; set; }
 
+        // The words to look for anywhere (a LIKE pattern), as the TSA rule edit's portal lookup sends them.
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
         [DataMember]
         public BaseStateDataContract? State { get; set; }
 

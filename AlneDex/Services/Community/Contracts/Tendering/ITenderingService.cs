@@ -151,5 +151,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitOpportunitiesWidgetConfigurationModelResponseMessage InitOpportunitiesWidgetConfigurationModel(InitOpportunitiesWidgetConfigurationModelRequestMessage request);
+
+        [OperationContract]
+        PPCatalogSearchResponseMessage PPCatalogSearch(PPCatalogSearchRequestMessage request);
     }
 }

@@ -870,5 +870,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 Channel.AfterRequest("Community.Tendering.AuctionDescriptionUserAttributeGetById", request);
             }
         }
+
+        public PPCatalogSearchResponseMessage PPCatalogSearch(PPCatalogSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.PPCatalogSearch", request);
+                return Channel.Service.PPCatalogSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.PPCatalogSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.PPCatalogSearch", request);
+            }
+        }
     }
 }

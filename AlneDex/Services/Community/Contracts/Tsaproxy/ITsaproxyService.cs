@@ -46,5 +46,8 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [OperationContract]
         CUDTSARuleResponseMessage CUDTSARule(CUDTSARuleRequestMessage request);
+
+        [OperationContract]
+        InitTSARuleEditModelResponseMessage InitTSARuleEditModel(InitTSARuleEditModelRequestMessage request);
     }
 }

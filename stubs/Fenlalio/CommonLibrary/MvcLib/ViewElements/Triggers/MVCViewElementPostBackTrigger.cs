@@ -14,6 +14,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // Posts to the action without the fields of the screen's form.
         public bool BypassFormSubmit { get; set; }
 
+        // Posts without first asking whether to leave the screen's unsaved changes (the pages of this stand-in never ask).
+        public bool BypassDirty { get; set; }
+
         // A value the action reads as the controller's PostBackArguments (the step a step link goes to ...).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> CommandArguments { get; set; }
 
