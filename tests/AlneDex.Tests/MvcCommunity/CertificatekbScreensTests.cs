@@ -206,8 +206,8 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"Acme Issuing CA\"", update);
         }
 
-        // The edit's add driver dialog opens on the edit's model with the operating systems to choose; its Add refuses an empty driver
-        // with the validator's messages.
+        // The edit's add driver dialog opens on the edit's model with the operating systems to choose; its Add refuses a driver without
+        // name with the validator's message, the operating system chosen being taken.
         [Test]
         public void TheEditsAddDriverDialogRefusesAnEmptyDriver()
         {
@@ -218,9 +218,10 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("name=\"txtDriverName\"", dialog);
             StringAssert.Contains("Windows", dialog);
 
-            string refused = WebApplication.Post("Certificatekb/AddDriverInRCSupport/Add", key, out status);
+            string refused = WebApplication.Post("Certificatekb/AddDriverInRCSupport/Add", key + "&selDriverOS=1", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("node.Driver.Value.Name", refused);
+            StringAssert.DoesNotContain("node.Driver.Value.OperatingSystem", refused);
         }
 
         // The edit's add field dialog opens on the edit's model; its Add refuses a field without its expression rule.

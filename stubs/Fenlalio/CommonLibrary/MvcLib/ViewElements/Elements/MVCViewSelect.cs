@@ -40,12 +40,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
+            BindToValueNode();
             writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? Id);
             if (AllowMultiple)
                 writer.AddAttribute(HtmlTextWriterAttribute.Multiple, "multiple");
             if (OnChange.Count > 0)
                 writer.AddAttribute("onchange", Triggers.MVCViewElementTrigger.Script(OnChange, this));
             base.AddAttributesToRender(writer);
+        }
+
+        // The drop-down ties its field to the node it shows when the screen has named no field for that node, so the option posted
+        // under its name goes back into the node: the screens name an enumeration's node only when `node != null`, which the
+        // enumeration nodes' own comparison with a text answers false while they hold no value (the recognized certificate edit's
+        // dialogs' operating system and expression rule).
+        private void BindToValueNode()
+        {
+            if (ValueNode == null || string.IsNullOrEmpty(Name) || (AvoidValueBinding != null && AvoidValueBinding.HasValue && AvoidValueBinding.Value == true))
+                return;
+            Fenlalio.CommonLibrary.MvcLib.TreeModel.INode node = ValueNode();
+            if (node != null && node.NodeId == null)
+                node.NodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(node) { Name = Name };
         }
 
         protected override void WriteChildren(HtmlTextWriter writer)
