@@ -13,7 +13,8 @@
 // in memory too: the CUD of rules stores a created one (a new id) with its parameters (each a new id), updates a stored one (the
 // values it sends, its parameters created, updated and deleted) and removes the deleted ids (a fault for a rule it does not
 // hold); the init of the rule edit model answers the stored rule of the id asked for (a fault for one it does not hold; none for
-// a new rule), the stored providers and the default one (which the rule's parameters use while there is one). The other operations (the TSA events, which no screen stores, among
+// a new rule), the stored providers and the default one (which the rule's parameters use while there is one); the init of the
+// rule display model the stored rule of the id asked for (a fault for one it does not hold) and the default provider. The other operations (the TSA events, which no screen stores, among
 // them) answer empty.
 namespace ServiceHost.Community
 {
@@ -147,6 +148,17 @@ namespace ServiceHost.Community
             // A new parameter takes the default provider while there is one, else the provider the dialog looks up.
             response.UseDefault = response.DefualtProvider != null;
             response.TSAProviders = TSAProviderSearch(new TSAProviderSearchRequestMessage()).QueryResult;
+            return response;
+        }
+
+        public InitTSARuleDisplayModelResponseMessage InitTSARuleDisplayModel(InitTSARuleDisplayModelRequestMessage request)
+        {
+            var response = new InitTSARuleDisplayModelResponseMessage();
+            lock (rules)
+                response.CurrentTSARule = FindRule(request.Id ?? 0);
+            lock (providers)
+                response.DefualtProvider = providers.FirstOrDefault(p => defaultProvider != null && p.ProviderName == defaultProvider);
+            response.UseDefault = response.DefualtProvider != null;
             return response;
         }
 

@@ -9,8 +9,8 @@ namespace AlneDex.Tests.MvcCommunity
     using NUnit.Framework;
 
     // Part 004's Tsaproxy area in the web application: its test page (the ping of the Community Tsaproxy service, whose backend is the
-    // service host's plain stand-in), the TSA management screen, the TSA provider display and edit, and the TSA rule edit with its add
-    // rule parameter dialog.
+    // service host's plain stand-in), the TSA management screen, the TSA provider display and edit, the TSA rule edit with its add
+    // rule parameter and lookups dialogs, and the TSA rule display.
     [TestFixture]
     public class TsaproxyScreensTests
     {
@@ -191,6 +191,59 @@ namespace AlneDex.Tests.MvcCommunity
             string refused = WebApplication.Post("Tsaproxy/AddRuleParameterSupport/AddRP", key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("Select a TSA Event", refused);
+        }
+
+        // The rule edit's lookups dialog opens on the edit's model in the perspective of the lookup asked for; in the providers one its
+        // search offers the active stored providers with the text typed, and its Select of one hands it to the add parameter dialog.
+        [Test]
+        public void TheRuleLookupsDialogSearchesAndSelectsAProvider()
+        {
+            long id;
+            using (var client = new TsaproxyServiceClient())
+            {
+                var providers = new[]
+                {
+                    new TSAProviderCreateDataContract { ProviderName = "Beacon Stamps", ServerURL = "http://127.0.0.1/beacon", ActivationState = BaseStateDataContract.Active },
+                    new TSAProviderCreateDataContract { ProviderName = "Beacon Retired", ServerURL = "http://127.0.0.1/beacon-old", ActivationState = BaseStateDataContract.Inactive },
+                };
+                id = client.CUDTSAProvider(new CUDTSAProviderRequestMessage { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>(providers) }).CreatedEntities.First().Id;
+            }
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Tsaproxy/TSARuleEdit/Create", out status));
+            string portals = WebApplication.Get("Tsaproxy/SelectTSARuleLookupsSupport/Portal?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), portals);
+            StringAssert.Contains("grdPortals", portals);
+            string dialog = WebApplication.Get("Tsaproxy/SelectTSARuleLookupsSupport/Provider?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("grdProviders", dialog);
+
+            string found = WebApplication.Get("Tsaproxy/SelectTSARuleLookupsSupport/Search?" + key + "&inputText=beacon", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Beacon Stamps", found);
+            StringAssert.DoesNotContain("Beacon Retired", found);
+
+            string selected = WebApplication.Get("Tsaproxy/SelectTSARuleLookupsSupport/Select?" + key + "&elementId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), selected);
+            StringAssert.Contains("/Tsaproxy/AddRuleParameterSupport/SetLookupProvider", selected);
+        }
+
+        // The rule display shows a stored rule with its parameters.
+        [Test]
+        public void TheTsaRuleDisplayShowsAStoredRule()
+        {
+            long id;
+            using (var client = new TsaproxyServiceClient())
+            {
+                var parameter = new TSARuleParameterCreateDataContract { EventUniqueId = "OFFER-SUBMIT", EventDescription = "Offer submitted", TSAProviderName = "Quay Stamps" };
+                var rule = new TSARuleCreateDataContract { Name = "Offers of the south market", MarketId = 3, ActivationState = BaseStateDataContract.Active, TSARuleParameters = new TSARuleParameterCUDListDataContract { NewEntities = new CustomListDataContract<TSARuleParameterCreateDataContract>(new[] { parameter }) } };
+                id = client.CUDTSARule(new CUDTSARuleRequestMessage { EntitiesToCreate = new CustomListDataContract<TSARuleCreateDataContract>(new[] { rule }) }).CreatedEntities.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tsaproxy/TSARuleDisplay/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Offers of the south market", page);
+            StringAssert.Contains("Offer submitted", page);
+            StringAssert.Contains("Quay Stamps", page);
         }
     }
 }

@@ -65,7 +65,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             this._grdEvents.TableCssClass = "FenlalioGrid";
             this._grdEvents.IsSelectable = false;
             
-            AlneDex.Mvc.Community.Tsaproxy.Models.TSAEventSearchQueryResultSetModelCollection itemValueEvents = this.Model.TSAEvents.Value;
+            var itemValueEvents = this.Model.TSAEvents.Value;
             
             MVCViewGridHeaderColumn _grdEventstd_thEventNameColumnHeader = new MVCViewGridHeaderColumn(@"Community.Tsaproxy.SelectTSARuleLookups.tdEventNameColP2Gen@");
             _grdEventstd_thEventNameColumnHeader.Id = "grdEvents_thEventNameCol";
@@ -82,7 +82,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             _grdEventstd_thSelectEventColumnHeader.Width = new Unit("10%");
             this._grdEvents.HeaderColumns.Add(_grdEventstd_thSelectEventColumnHeader);
             
-            MVCViewGridRowCreator<AlneDex.Mvc.Community.Tsaproxy.Models.TSAEventSearchQueryResultSetModelValueNode> _grdEventsMVCViewGridRowCreator = ((int rowIdxEvents, AlneDex.Mvc.Community.Tsaproxy.Models.TSAEventSearchQueryResultSetModelValueNode item)=>
+            MVCViewGridRowCreator<AlneDex.Mvc.Community.Tsaproxy.Models.TSAEventSearchQueryResultSetModelValueNode> _grdEventsMVCViewGridRowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Tsaproxy.Models.TSAEventSearchQueryResultSetModelValueNode>((int rowIdxEvents, AlneDex.Mvc.Community.Tsaproxy.Models.TSAEventSearchQueryResultSetModelValueNode item)=>
             {
                 MVCViewGridRow subElement = new MVCViewGridRow(_grdEvents, rowIdxEvents, null);
                 subElement.Controller = this;
@@ -212,7 +212,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             _grdProvidersstd_thSelectProviderColumnHeader.Width = new Unit("10%");
             this._grdProviders.HeaderColumns.Add(_grdProvidersstd_thSelectProviderColumnHeader);
             
-            MVCViewGridRowCreator<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderSearchQueryResultSetModelValueNode> _grdProvidersMVCViewGridRowCreator = ((int rowIdxProviders, AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderSearchQueryResultSetModelValueNode item)=>
+            MVCViewGridRowCreator<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderSearchQueryResultSetModelValueNode> _grdProvidersMVCViewGridRowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderSearchQueryResultSetModelValueNode>((int rowIdxProviders, AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderSearchQueryResultSetModelValueNode item)=>
             {
                 MVCViewGridRow subElement = new MVCViewGridRow(_grdProviders, rowIdxProviders, null);
                 subElement.Controller = this;

@@ -8,57 +8,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 /// </summary>	
 public abstract partial class TSARuleDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSARuleDisplayModel>
 {				
-  #region ViewElements
-	
-  /// <summary>
-  ///  Gets or Sets reference for the fieldset fdsRTFSP2Gen.
-  ///  The reference can be null.
-  /// </summary>	
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsRTFSP2Gen;
-		
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsRTFSP2GenTblRTT;
 
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsRTFSP2GenTblRTTTrRTR1;
-
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsRTFSP2GenTblRTTTrRTR1TdRTC1;
-
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblNameGen;
-
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsRTFSP2GenTblRTTTrRTR1TdRTC2;
-
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _fdsRTFSP2GenTblRTTTrRTR1TdRTC2SpnName;
-
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsRTFSP2GenTblRTTTrRTR1TdRTC3;
-
-	
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsRTFSP2GenTblRTTTrRTR2;
-
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsRTFSP2GenTblRTTTrRTR2TdRTC4;
-
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblPortalGen;
-
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsRTFSP2GenTblRTTTrRTR2TdRTC5;
-
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _fdsRTFSP2GenTblRTTTrRTR2TdRTC5SpnPortal;
-
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsRTFSP2GenTblRTTTrRTR2TdRTC6;
-
-  
-  
-  	
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsRTFSP2GenTblRTTTrRTR3;
-
-	
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsRTFSP2GenTblRTTTrRTR31;
-
-	
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsRTFSP2GenTblRTTTrRTR4;
-
-	
-	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsRTFSP2GenTblRTTTrRTR5;
-
-	
-	#endregion
 	
 	/// <summary>
   /// Initializes ViewElement RTFSP2Gen_tblRTT

@@ -386,7 +386,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                 {
                     // The lambda is called once per parameter, with the row index and the item,
                     // and returns a finished row holding three label columns.
-                    grdRuleParametersRowCreator = (rowIdxRuleParameters, item) =>
+                    grdRuleParametersRowCreator = new MVCViewGridRowCreator<TSARuleParameterModelValueNode>((rowIdxRuleParameters, item) =>
                     { 
                         var gridRow = new MVCViewGridRow(_grdRuleParameters, rowIdxRuleParameters, null)
                         {
@@ -432,7 +432,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                         MVCViewLabel providerP2GenProviderLabel = InitializeProviderP2GenProviderLabelElement(providerGridColumn, item, rowIdxRuleParameters);
                         providerGridColumn.Elements.Add(providerP2GenProviderLabel);
                         return gridRow;
-                    };
+                    });
                 }
                 // The row creator is bound to the parameter collection as it stands when the grid
                 // is built, and each row is made by the lambda above. Unlike the block below, this

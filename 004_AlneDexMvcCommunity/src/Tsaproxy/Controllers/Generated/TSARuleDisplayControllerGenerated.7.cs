@@ -31,7 +31,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
     /// <summary>
     /// Controller Class TSARuleDisplayControllerGenerated.
     /// </summary>
-    public abstract partial class TSARuleDisplayControllerGenerated : AlneDex.Mvc.Community.Base.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSARuleDisplayModel> {
+    public abstract partial class TSARuleDisplayControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSARuleDisplayModel> {
 
 		#region Element Initializers
 

@@ -49,5 +49,8 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [OperationContract]
         InitTSARuleEditModelResponseMessage InitTSARuleEditModel(InitTSARuleEditModelRequestMessage request);
+
+        [OperationContract]
+        InitTSARuleDisplayModelResponseMessage InitTSARuleDisplayModel(InitTSARuleDisplayModelRequestMessage request);
     }
 }
