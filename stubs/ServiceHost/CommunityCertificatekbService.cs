@@ -6,7 +6,9 @@
 // new recognized certificate to fill (its request names the init action alone, no certificate), with the certificate types and
 // operating systems to choose from (every value of their enumerations). The init of the recognized certificate edit model answers
 // the stored certificate of the id asked for (a fault for one it does not hold), or a new one to fill when the request names none,
-// with the same lists. The other operations answer empty.
+// with the same lists and the expression rules (every value of their enumeration). The init of the data rules edit model answers the
+// stored certificate of the id asked for (a fault for one it does not hold), or a new one when the request names none, a new
+// rule to fill (its thumbprints) and the expression rules. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -76,6 +78,18 @@ namespace ServiceHost.Community
                     CurrentRecognizedCertificate = request.RecognizedCertificateId.HasValue ? Stored(request.RecognizedCertificateId.Value) : new RecognizedCertificateDataContract { InternalUID = Guid.NewGuid() },
                     CertificateTypeList = Values<CertificateTypeDataContract>(),
                     OSList = Values<OperatingSystemDataContract>(),
+                    ExpressionRuleList = Values<ExpressionRuleDataContract>(),
+                };
+        }
+
+        public InitRecognizedCertificateDataRulesEditModelResponseMessage InitRecognizedCertificateDataRulesEditModel(InitRecognizedCertificateDataRulesEditModelRequestMessage request)
+        {
+            lock (certificates)
+                return new InitRecognizedCertificateDataRulesEditModelResponseMessage
+                {
+                    CurrentRecognizedCertificate = request.Id.HasValue ? Stored(request.Id.Value) : new RecognizedCertificateDataContract { InternalUID = Guid.NewGuid() },
+                    Thumbprints = new CertificateValidationRulesDataContract { InternalUID = Guid.NewGuid() },
+                    ExpressionRuleList = Values<ExpressionRuleDataContract>(),
                 };
         }
 

@@ -273,5 +273,29 @@ namespace AlneDex.Tests.MvcCommunity
             WebApplication.Get("Certificatekb/RecognizedCertificateDisplay/Index?Id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
         }
+
+        // The data rules edit opens on a new certificate with its rules grid; its Create of the certificate left empty is refused with
+        // the certificate validator's messages. Its add field dialog offers the expression rules and keeps the field and rule chosen.
+        [Test]
+        public void TheDataRulesEditRefusesAnEmptyCertificateAndItsAddFieldDialogKeepsTheRuleChosen()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateDataRulesEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("grdRules", page);
+            string key = ModelKey(page);
+            string refused = WebApplication.Post("Certificatekb/RecognizedCertificateDataRulesEdit/Create", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Reference", refused);
+            StringAssert.Contains("Fix this node.Name", refused);
+
+            string dialog = WebApplication.Get("Certificatekb/AddFieldSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("QualifiedCertificateStatements", dialog);
+            string added = WebApplication.Post("Certificatekb/AddFieldSupport/Add", key + "&txtFieldName=SerialNumber&selExpressionRule=42", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            StringAssert.Contains("value=\"SerialNumber\"", added);
+            StringAssert.IsMatch("<option value=\"42\" selected=\"selected\"", added);
+        }
     }
 }

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.DependencyInjection;
     using Fenlalio.CommonLibrary.MvcLib.DependencyInjection.Autofac;
-    using AlneDex.Mvc.Community.Certificatekb.Services;
     using Fenlalio.CommonLibrary.MvcLib.BaseObjects;
     using Fenlalio.CommonLibrary.MvcLib.BaseObjects.Sessions;
     using Fenlalio.CommonLibrary.MvcLib.BaseObjects.Sessions.Errors;

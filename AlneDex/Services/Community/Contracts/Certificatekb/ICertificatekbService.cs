@@ -43,5 +43,8 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 
         [OperationContract]
         InitRecognizedCertificateEditModelResponseMessage InitRecognizedCertificateEditModel(InitRecognizedCertificateEditModelRequestMessage request);
+
+        [OperationContract]
+        InitRecognizedCertificateDataRulesEditModelResponseMessage InitRecognizedCertificateDataRulesEditModel(InitRecognizedCertificateDataRulesEditModelRequestMessage request);
     }
 }
