@@ -206,8 +206,8 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"Acme Issuing CA\"", update);
         }
 
-        // The edit's add driver dialog opens on the edit's model with the operating systems to choose; its Add refuses an empty driver
-        // with the validator's messages.
+        // The edit's add driver dialog opens on the edit's model with the operating systems to choose; its Add refuses a driver without
+        // name with the validator's message, the operating system chosen being taken.
         [Test]
         public void TheEditsAddDriverDialogRefusesAnEmptyDriver()
         {
@@ -218,9 +218,10 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("name=\"txtDriverName\"", dialog);
             StringAssert.Contains("Windows", dialog);
 
-            string refused = WebApplication.Post("Certificatekb/AddDriverInRCSupport/Add", key, out status);
+            string refused = WebApplication.Post("Certificatekb/AddDriverInRCSupport/Add", key + "&selDriverOS=1", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("node.Driver.Value.Name", refused);
+            StringAssert.DoesNotContain("node.Driver.Value.OperatingSystem", refused);
         }
 
         // The edit's add field dialog opens on the edit's model; its Add refuses a field without its expression rule.
@@ -271,6 +272,30 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(deleted, Does.Contain("RecognizedCertificateManagement"));
             WebApplication.Get("Certificatekb/RecognizedCertificateDisplay/Index?Id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+        }
+
+        // The data rules edit opens on a new certificate with its rules grid; its Create of the certificate left empty is refused with
+        // the certificate validator's messages. Its add field dialog offers the expression rules and keeps the field and rule chosen.
+        [Test]
+        public void TheDataRulesEditRefusesAnEmptyCertificateAndItsAddFieldDialogKeepsTheRuleChosen()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateDataRulesEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("grdRules", page);
+            string key = ModelKey(page);
+            string refused = WebApplication.Post("Certificatekb/RecognizedCertificateDataRulesEdit/Create", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Reference", refused);
+            StringAssert.Contains("Fix this node.Name", refused);
+
+            string dialog = WebApplication.Get("Certificatekb/AddFieldSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("QualifiedCertificateStatements", dialog);
+            string added = WebApplication.Post("Certificatekb/AddFieldSupport/Add", key + "&txtFieldName=SerialNumber&selExpressionRule=42", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            StringAssert.Contains("value=\"SerialNumber\"", added);
+            StringAssert.IsMatch("<option value=\"42\" selected=\"selected\"", added);
         }
     }
 }
