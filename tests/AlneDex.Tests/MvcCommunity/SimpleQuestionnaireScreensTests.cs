@@ -1,6 +1,10 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Net;
+    using System.Text.RegularExpressions;
+    using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
 
     // Part 004's SimpleQuestionnaire area in the web application.
@@ -35,6 +39,61 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Does.Contain("id=\"frmQuestManagerMainForm\""));
             Assert.That(body, Does.Match("<div id=\"divManagerPreviewContainer\">\\s*</div>"));
+        }
+
+        // The company evaluation instance view opens (POST ViewSupplier, ViewBuyer) on an instance that the SimpleQuestionnaire
+        // service holds, with its questionnaire (one group, one question) read-only: the instance's identifier, evaluated company,
+        // request and document references and notes, the question with the instance's answer to it chosen; Cancel closes it.
+        // An identifier the service does not hold is refused.
+        [Test]
+        public void TheCompanyEvaluationInstanceViewShowsTheStoredInstance()
+        {
+            string instance;
+            using (var client = new SimpleQuestionnaireServiceClient())
+            {
+                var question = new QuestionCreateDataContract
+                {
+                    UniqueIdentifier = "Q-DELIVERY", Type = SimpleQuestionnaireQuestionTypeDataContract.Logical, Position = 1,
+                    Text = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = "Delivered within the term?" } },
+                };
+                var group = new QuestionGroupCreateDataContract { Position = 1, Questions = new QuestionCUDListDataContract { NewEntities = new CustomListDataContract<QuestionCreateDataContract>() } };
+                group.Questions.NewEntities.Add(question);
+                var questionnaire = new CompanyEvaluationQuestionnaireCreateDataContract { Reference = "QST-SUPPLY", QuestionGroups = new QuestionGroupCUDListDataContract { NewEntities = new CustomListDataContract<QuestionGroupCreateDataContract>() } };
+                questionnaire.QuestionGroups.NewEntities.Add(group);
+                var request = new CUDCompanyEvaluationQuestionnaireRequestMessage { EntitiesToCreate = new CustomListDataContract<CompanyEvaluationQuestionnaireCreateDataContract>() };
+                request.EntitiesToCreate.Add(questionnaire);
+                string questionnaireId = client.CUDCompanyEvaluationQuestionnaire(request).CreatedEntities.Items[0].UniqueIdentifier;
+
+                var answers = new QuestionAnswerCUDListDataContract { NewEntities = new CustomListDataContract<QuestionAnswerCreateDataContract>() };
+                answers.NewEntities.Add(new QuestionAnswerCreateDataContract { QuestionUniqueIdentifier = "Q-DELIVERY", BinValue = true });
+                var instances = new CUDCompanyEvaluationInstanceRequestMessage { EntitiesToCreate = new CustomListDataContract<CompanyEvaluationInstanceCreateDataContract>() };
+                instances.EntitiesToCreate.Add(new CompanyEvaluationInstanceCreateDataContract
+                {
+                    QuestionnaireUniqueIdentifier = questionnaireId, EvaluatedCompanyName = "Northwind Supplies", RequestReference = "REQ-2026-17",
+                    EvaluationDocument = QuestionnaireEvaluationDocumentDataContract.OnDocument, DocumentReference = "DOC-880", Notes = "Delivered on time", QuestionAnswers = answers,
+                });
+                instance = client.CUDCompanyEvaluationInstance(instances).CreatedEntities.Items[0].UniqueIdentifier;
+            }
+
+            HttpStatusCode status;
+            foreach (string action in new[] { "ViewSupplier", "ViewBuyer" })
+            {
+                string page = WebApplication.Post("SimpleQuestionnaire/CompanyEvaluationInstanceView/" + action, "instUniqueIdentifier=" + instance, out status);
+
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+                StringAssert.Contains(instance, page);
+                StringAssert.Contains("Northwind Supplies", page);
+                StringAssert.Contains("REQ-2026-17", page);
+                StringAssert.Contains("DOC-880", page);
+                StringAssert.Contains("Delivered on time", page);
+                StringAssert.Contains("Delivered within the term?", page);
+                StringAssert.Contains("value=\"true\" checked=\"checked\" />Yes", page);
+                string key = Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+                StringAssert.Contains("window.close()", WebApplication.Post("SimpleQuestionnaire/CompanyEvaluationInstanceView/Cancel", "__ModelKey=" + key, out status));
+            }
+
+            WebApplication.Post("SimpleQuestionnaire/CompanyEvaluationInstanceView/ViewSupplier", "instUniqueIdentifier=unknown", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
         }
     }
 }

@@ -2,10 +2,7 @@ using AlneDex.CommonBusiness.Mvc.Controllers;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common.Query;
-using Fenlalio.CommonLibrary.Common.SharedQueryTypes;
-using Fenlalio.CommonLibrary.MvcBase.FilterElementObjects;
 using Fenlalio.CommonLibrary.MvcLib.HelperClasses;
-using Fenlalio.CommonLibrary.MvcLib.UrlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Linq.Expressions;
@@ -19,11 +16,8 @@ using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.FilterElementObjects;
 using Fenlalio.CommonLibrary.MvcLib.Base;
-using Fenlalio.CommonLibrary.Common.ListFilters;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Common.RootQueryTypes;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers.Generated;
 
 namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers

@@ -4,9 +4,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Common.LogManagement;
-using Fenlalio.CommonLibrary.MvcBase.AuthorizationEnativas;
-using Fenlalio.CommonLibrary.MvcBase.ClientMessages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -14,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.XsltLib;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
@@ -22,7 +18,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModel;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.PreviewMode;
 
 
 

@@ -10,13 +10,11 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using System.Security.Principal;
 using AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContentBinders;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.UiMetaData;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using Fenlalio.Receiver.Services.Contracts;
 

@@ -6,13 +6,16 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
 
     /// <summary>
     /// The Community SimpleQuestionnaire service. Its callers: part 004's integration checks and Ping page, and the
-    /// questionnaire viewer's init and its models' create, update, delete and read by id.
+    /// questionnaire viewer's and company evaluation instance view's inits and its models' create, update, delete and read by id.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/SimpleQuestionnaire")]
     public interface ISimpleQuestionnaireService : IService
     {
         [OperationContract]
         InitQuestionnaireViewerModelResponseMessage InitQuestionnaireViewerModel(InitQuestionnaireViewerModelRequestMessage request);
+
+        [OperationContract]
+        InitCompanyEvaluationInstanceViewModelResponseMessage InitCompanyEvaluationInstanceViewModel(InitCompanyEvaluationInstanceViewModelRequestMessage request);
 
         [OperationContract]
         CUDCompanyEvaluationInstanceResponseMessage CUDCompanyEvaluationInstance(CUDCompanyEvaluationInstanceRequestMessage request);

@@ -28,6 +28,24 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
             }
         }
 
+        public InitCompanyEvaluationInstanceViewModelResponseMessage InitCompanyEvaluationInstanceViewModel(InitCompanyEvaluationInstanceViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SimpleQuestionnaire.InitCompanyEvaluationInstanceViewModel", request);
+                return Channel.Service.InitCompanyEvaluationInstanceViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SimpleQuestionnaire.InitCompanyEvaluationInstanceViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SimpleQuestionnaire.InitCompanyEvaluationInstanceViewModel", request);
+            }
+        }
+
         public CUDCompanyEvaluationInstanceResponseMessage CUDCompanyEvaluationInstance(CUDCompanyEvaluationInstanceRequestMessage request)
         {
             try

@@ -650,6 +650,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Content("<script>window.close();</script>", "text/html");
         }
 
+        // CloseModal's other name.
+        protected ActionResult CloseModalDialog()
+        {
+            return CloseModal();
+        }
+
         // A modal screen closes and the page that opened it goes to an action with its route values (alone, the screen goes there itself).
         protected ActionResult CloseModalAndRedirectToAction(string areaName, string controllerName, string actionName, IDictionary<string, object> parameters)
         {
