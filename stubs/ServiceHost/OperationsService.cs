@@ -2,13 +2,16 @@
 // part ships: the operation types of part 004's OperationTypeDisplay screen, kept in memory. The CUD stores a created operation
 // type under a new id, replaces an updated one and removes the deleted ids, answering them as stored; the read by id and the init
 // of the display model answer the operation type of the id asked for (an id it does not hold is refused with a fault), the
-// display with no markets or portals to choose from (the Administration backend's are not kept here). The other operations
-// answer empty.
+// display with no markets or portals to choose from (the Administration backend's are not kept here). The public operations of
+// the PublicOperationEdit screen are kept the same way: the save stores a new one (no id) under a new id and replaces one with an
+// id, answering it as stored; the edit's Init answers the public operation of the id asked for (none on Create) and the caller's
+// company code and its main location (the one it names, else a new one of the caller's company), no companies or locations found. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Operations;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -16,7 +19,46 @@ namespace ServiceHost.Community
     public class OperationsService
     {
         private static readonly List<OperationTypeDataContract> operationTypes = new List<OperationTypeDataContract>();
+        private static readonly List<PublicOperationDataContract> publicOperations = new List<PublicOperationDataContract>();
         private static long lastId;
+
+        public InitPublicOperationEditModelResponseMessage InitPublicOperationEditModel(InitPublicOperationEditModelRequestMessage request)
+        {
+            var response = new InitPublicOperationEditModelResponseMessage { CurrentCompanyCode = request.Info == null ? null : request.Info.CompanyCode };
+            lock (operationTypes)
+                if (request.Id.HasValue)
+                    response.PublicOperationToSave = FindPublicOperation(request.Id.Value);
+            // The main location: the one the public operation names, else a new one of the caller's company.
+            PublicOperationDataContract operation = response.PublicOperationToSave;
+            response.POMainLocation = operation != null && operation.LocationId.HasValue
+                ? new LocationDataContract { Id = operation.LocationId, UniqueIdentifier = operation.LocationUniqueIdentifier }
+                : new LocationDataContract { CompanyCode = response.CurrentCompanyCode };
+            return response;
+        }
+
+        public SavePublicOperationResponseMessage SavePublicOperation(SavePublicOperationRequestMessage request)
+        {
+            PublicOperationDataContract entry = request.PublicOperation;
+            lock (operationTypes)
+            {
+                if (entry.Id == 0)
+                {
+                    entry.Id = ++lastId;
+                    publicOperations.Add(entry);
+                }
+                else
+                    publicOperations[publicOperations.IndexOf(FindPublicOperation(entry.Id))] = entry;
+            }
+            return new SavePublicOperationResponseMessage { SavedPublicOperation = entry };
+        }
+
+        private static PublicOperationDataContract FindPublicOperation(long id)
+        {
+            PublicOperationDataContract entry = publicOperations.FirstOrDefault(e => e.Id == id);
+            if (entry == null)
+                throw new FaultException("PublicOperation " + id + " does not exist.");
+            return entry;
+        }
 
         public InitOperationTypeDisplayModelResponseMessage InitOperationTypeDisplayModel(InitOperationTypeDisplayModelRequestMessage request)
         {

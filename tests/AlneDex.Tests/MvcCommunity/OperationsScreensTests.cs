@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.MvcCommunity
 {
     using System.Net;
+    using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Operations;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
@@ -54,6 +55,57 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Supervision of public works", page);
 
             WebApplication.Get("Operations/OperationTypeDisplay/Index?id=" + (id + 1000), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+        }
+
+        // The public operation edit opens on Create with its general data, owner company and location sections; Save refuses an
+        // empty public operation field by field, and with its name, reference and description posted still refuses it without the
+        // owner company and location that its lookups fill.
+        [Test]
+        public void ThePublicOperationEditRefusesAnIncompleteSave()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Operations/PublicOperationEdit/Create", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create Public Operation", page);
+            StringAssert.Contains("name=\"txtPublicOperationName\"", page);
+            StringAssert.Contains("Owner Company", page);
+            StringAssert.Contains("Operation Address", page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            page = WebApplication.Post("Operations/PublicOperationEdit/Save", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Fix this node.Name", page);
+            StringAssert.Contains("Fix this node.Reference", page);
+
+            page = WebApplication.Post("Operations/PublicOperationEdit/Save", key + "&txtPublicOperationName=Harbour+works&txtPublicOperationReference=PO-2026-4&txaPublicOperationDescription=Quay+rebuild", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.DoesNotContain("Fix this node.Name", page);
+            StringAssert.Contains("value=\"Harbour works\"", page);
+            StringAssert.Contains("Fix this node.LocationDescription", page);
+            StringAssert.Contains("Fix this node.OwnerCompanyName", page);
+        }
+
+        // The public operation edit on View shows a stored public operation read-only (its fields disabled); an id the service does
+        // not hold is refused.
+        [Test]
+        public void ThePublicOperationEditViewShowsTheStoredOperation()
+        {
+            long id;
+            using (var client = new OperationsServiceClient())
+                id = client.SavePublicOperation(new SavePublicOperationRequestMessage { PublicOperation = new PublicOperationDataContract { Name = "Harbour works", Reference = "PO-2026-4", Description = "Quay rebuild", OwnerCompanyName = "Northwind" } }).SavedPublicOperation.Id;
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Operations/PublicOperationEdit/View?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Harbour works", page);
+            StringAssert.Contains("PO-2026-4", page);
+            StringAssert.Contains("Quay rebuild", page);
+            StringAssert.Contains("disabled=\"disabled\"", page);
+
+            WebApplication.Get("Operations/PublicOperationEdit/View?id=" + (id + 1000), out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
         }
     }

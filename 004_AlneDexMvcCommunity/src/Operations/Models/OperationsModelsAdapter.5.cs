@@ -1,7 +1,6 @@
 using AlneDex.Mvc.Community.Operations.Models.Generated;
 using AlneDex.Services.Community.Contracts.Operations;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.Services.Community.Contracts.Operations.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;

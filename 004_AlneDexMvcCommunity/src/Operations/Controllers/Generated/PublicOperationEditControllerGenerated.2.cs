@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;	
-	using Fenlalio.CommonLibrary.MvcLib.ControllerServices;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,7 +17,6 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 	#region Using Directives
 
 	using Models;
-	using Fenlalio.CommonLibrary.MvcLib.Results.Menus;
 	using System.Linq.Expressions;
 
 	#endregion

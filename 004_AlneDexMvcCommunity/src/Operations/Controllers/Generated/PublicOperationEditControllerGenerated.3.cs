@@ -6,37 +6,26 @@ using System.Security;
 using System.Security.Permissions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Permissions;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.ValueTypes;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Operations;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logs;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.LogLib;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.ViewResults;
-using Fenlalio.CommonLibrary.MvcLib.SentenceXmlHandler;
-using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.FileHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Interactions;
-using Fenlalio.CommonLibrary.MvcLib.LinkHandler;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.Translator.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 using System.Web.Configuration;
 using ElmahMVCLib = Fenlalio.CommonLibrary.MvcLib.Logger;
-using Fenlalio.CommonLibrary.Logs.ExceptionManagement;
 using Fenlalio.CommonLibrary.MvcLib;
 
 using AlneDex.Mvc.Community.Operations.Models;
@@ -48,22 +37,9 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 	/// <summary>
 	///  Generated base class for PublicOperationEditController
 	/// </summary>
-	public abstract partial class PublicOperationEditControllerGenerated : AlneDex.Mvc.Community.Operations.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Operations.Models.PublicOperationEditModel>
+	public abstract partial class PublicOperationEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Operations.Models.PublicOperationEditModel>
 	{	
 		
-		protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1FdsPublicOperationIdentidicationFieldSetTblPublicOperationIdentidicationTable;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1FdsPublicOperationIdentidicationFieldSetTblPublicOperationIdentidicationTableTrRow0;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPublicOperationIdentidicationFieldSetTblPublicOperationIdentidicationTableTrRow0TdCell1;
-		protected MVCViewLabel _lblPublicOperationNameLabel;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPublicOperationIdentidicationFieldSetTblPublicOperationIdentidicationTableTrRow0TdCell2;
-		protected MVCViewTextBox _txtPublicOperationName;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPublicOperationIdentidicationFieldSetTblPublicOperationIdentidicationTableTrRow0TdCell3;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1FdsPublicOperationIdentidicationFieldSetTblPublicOperationIdentidicationTableTrRow1;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPublicOperationIdentidicationFieldSetTblPublicOperationIdentidicationTableTrRow1TdCell1;
-		protected MVCViewLabel _lblPublicOperationReferenceLabel;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPublicOperationIdentidicationFieldSetTblPublicOperationIdentidicationTableTrRow1TdCell2;
-		protected MVCViewTextBox _txtPublicOperationReference;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1FdsPublicOperationIdentidicationFieldSetTblPublicOperationIdentidicationTableTrRow1TdCell3;
 	
 	
 	

@@ -1,30 +1,23 @@
 using System;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Collections.Extensions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.DefaultSerializers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelSerializers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Operations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Operations;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.MenuModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.StatisticProfile;
 using Fenlalio.CommonLibrary.Services.Models;
 
-using AlneDex.Mvc.Community.Operations.Controllers.Operation.Models;
 using AlneDex.Mvc.Community.Operations.Models;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated

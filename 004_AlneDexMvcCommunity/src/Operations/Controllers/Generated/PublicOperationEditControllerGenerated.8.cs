@@ -13,7 +13,6 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.Translator.Mvc.Helpers;
 	using Fenlalio.CommonLibrary.Common.Utils;
-	using Fenlalio.CommonLibrary.Common.Utils.Extensions;
 	using Fenlalio.CommonLibrary.DocumentsManager;
     
 	/// <summary>
@@ -642,7 +641,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 			string pageId = null;
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == PublicOperationEditPerspectiveEnum.Main)
+				if (this.Model.CurrentPerspective == PublicOperationEditPerspectiveEnum.Default)
 				{
 					pageId = "12003408";
 				}
@@ -675,7 +674,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 			string packageId = null;
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == PublicOperationEditPerspectiveEnum.Main)
+				if (this.Model.CurrentPerspective == PublicOperationEditPerspectiveEnum.Default)
 				{
 					packageId = "operations.12003408";
 				}

@@ -2,7 +2,6 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.DocumentsManager;
 using Fenlalio.CommonLibrary.Common.OperationResult;
 using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Types;
@@ -13,20 +12,13 @@ using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.HtmlMetamodelEditorElements;
-using Fenlalio.CommonLibrary.MvcLib.HtmlMetamodelEditorElements.Base;
-using Fenlalio.CommonLibrary.MvcLib.HtmlMetamodelEditorElements.Internal;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Configuration;
-using Fenlalio.CommonLibrary.Types.OperationResult;
 
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 
-using AlneDex.Common.Mvc.Controllers;
-using AlneDex.Common.Mvc.Models;
 using AlneDex.Common.Mvc;
 using AlneDex.Services.Community.Contracts;
 using Newtonsoft.Json;

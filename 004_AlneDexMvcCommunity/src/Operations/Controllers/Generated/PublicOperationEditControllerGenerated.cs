@@ -14,12 +14,10 @@ using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 
-using Fenlalio.CommonLibrary.MetaModels.ModelsAtributes;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.PagedList;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -33,13 +31,11 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
-using Fenlalio.CommonLibrary.MvcLib.Services.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 
 using System.Transactions;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours.TableDef;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
 

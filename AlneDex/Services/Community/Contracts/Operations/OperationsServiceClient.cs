@@ -28,6 +28,42 @@ namespace AlneDex.Services.Community.Contracts.Operations
             }
         }
 
+        public InitPublicOperationEditModelResponseMessage InitPublicOperationEditModel(InitPublicOperationEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.InitPublicOperationEditModel", request);
+                return Channel.Service.InitPublicOperationEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.InitPublicOperationEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.InitPublicOperationEditModel", request);
+            }
+        }
+
+        public SavePublicOperationResponseMessage SavePublicOperation(SavePublicOperationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.SavePublicOperation", request);
+                return Channel.Service.SavePublicOperation(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.SavePublicOperation", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.SavePublicOperation", request);
+            }
+        }
+
         public CUDOperationTypeResponseMessage CUDOperationType(CUDOperationTypeRequestMessage request)
         {
             try

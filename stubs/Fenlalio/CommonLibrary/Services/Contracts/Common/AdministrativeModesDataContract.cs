@@ -12,6 +12,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         InAdminMode,
         [EnumMember]
         User,
+        // An administrator acting for a party (the company it chose).
+        [EnumMember]
+        AdministratorForParty,
         // The community administrator's mode: acting for the company it chooses.
         COMMUNITY = InAdminMode
     }
