@@ -44,7 +44,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Post("Tendering/ChangeReplyAssessment/Confirm", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            StringAssert.Contains("f.action='/Tendering/ProcedureInboxEdit/OnChangeReplyAssessment?__ModelKey=MK1'", body);
+            StringAssert.Contains("f.action='/Tendering/ProcedureInboxEdit/OnChangeReplyAssessment?mkey=MK1'", body);
             StringAssert.Contains("window.close()", body);
         }
     }

@@ -99,7 +99,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             key = Regex.Match(WebApplication.Get(Index, out status), "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
             body = WebApplication.Post("Tendering/ProcedureRequestCancelationInclude/Confirm", "__ModelKey=" + key + "&txaInputText=Budget+withdrawn", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            StringAssert.Contains("window.opener.location.reload()", body);
+            StringAssert.Contains("f.action='/Tendering/ProcedureEdit/CancelRequest?mkey=k1'", body);
         }
 
         // Under a credits rule on confirming the cancelation, a company without the credits is refused with the insufficient-credits

@@ -238,6 +238,30 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Buyers pay within 30 days.", page);
         }
 
+        // The version edit opened from stored terms of use calls the edit back by its model's key: its Save adds the new version to the
+        // edit's model, and the call-back stores it with the terms of use, whose edit then lists it.
+        [Test]
+        public void TheTermsOfUseVersionEditSavesTheVersionIntoItsTerms()
+        {
+            long terms = StoreTermsOfUse("Saved version terms " + System.Guid.NewGuid().ToString("N").Substring(0, 6));
+            HttpStatusCode status;
+            string edit = WebApplication.Get("Administration/TermsOfUseEdit/Update?id=" + terms, out status);
+            string callBack = Regex.Match(edit, "CallBackUrl=([%0-9A-Za-z]+)").Groups[1].Value;
+            StringAssert.EndsWith("mkey%3d" + Key(edit).Substring(11), callBack);
+
+            string page = WebApplication.Get("Administration/TermsOfUseVersionEdit/Create?termsId=" + terms + "&CallBackUrl=" + callBack, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string body = WebApplication.Post("Administration/TermsOfUseVersionEdit/Save", Key(page) + "&rtxaVersionContentGen=Sellers+ship+within+5+days.&selMultiLanguageSelect=en", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains(WebUtility.UrlDecode(callBack), body);
+
+            body = WebApplication.Get(WebUtility.UrlDecode(callBack).Substring(1), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            using (var client = new AdministrationServiceClient())
+                Assert.That(client.TermsOfUseGetById(new TermsOfUseGetByIdRequestMessage { Id = terms }).QueryResult.Versions.ExistingEntities.Select(v => v.Name), Is.EquivalentTo(new[] { 1, 2 }));
+            StringAssert.Contains(">2<", WebApplication.Get("Administration/TermsOfUseEdit/Update?id=" + terms, out status));
+        }
+
         // Terms of use of the target Entity, with one version, stored through the service.
         private static long StoreTermsOfUse(string title)
         {

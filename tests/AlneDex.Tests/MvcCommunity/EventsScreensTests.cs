@@ -334,7 +334,7 @@ namespace AlneDex.Tests.MvcCommunity
             string body = WebApplication.Post("Events/AlertGroupAssociationSupport/Save", form + "&selEventTypeSelect=0", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            StringAssert.Contains("/Events/AlertManagement/OnAssociationAdded?" + key, body);
+            StringAssert.Contains("/Events/AlertManagement/OnAssociationAdded?" + key.Replace("__ModelKey", "mkey"), body);
             string grid = WebApplication.Get("Events/AlertManagement/OnAssociationAdded?" + key + "&PopupModelKey=" + ModelKeyOf(page), out status);
             StringAssert.Contains(name, grid);
             StringAssert.Contains(name, WebApplication.Get("Events/AlertManagement/Index", out status));

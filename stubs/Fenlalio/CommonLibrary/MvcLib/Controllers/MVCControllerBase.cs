@@ -76,6 +76,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The key under which the screen's model is kept between requests.
         public virtual string CurrentModelKey => null;
 
+        // The URL the screen's model names to call its opener back by (its CallBackUrl).
+        protected virtual string CurrentCallBackUrl => null;
+
         // The key of the screen's model; setting it takes the model kept under that key (an include's model restored).
         public IValueWrapper<string> ModelKey
         {
@@ -667,8 +670,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 + "';if(w!==window){window.close();}</script>", "text/html");
         }
 
+        // A dialog closes and its opener calls the call-back URL of the dialog's model (an action of the opener's screen, on its
+        // model by the URL's "mkey"), as below; with no such URL the opener reloads.
         protected ActionResult CloseModalAndCallOpenerCallBackAction()
         {
+            string url = CurrentCallBackUrl;
+            if (!string.IsNullOrEmpty(url) && url.StartsWith("/", StringComparison.Ordinal))
+            {
+                string[] path = url.Split('?')[0].Trim('/').Split('/');
+                if (path.Length == 3)
+                    return CallOpener(path[0], path[1], path[2], HttpUtility.JavaScriptStringEncode(url));
+            }
             return Content("<script>if(window.opener&&window.opener.location){window.opener.location.reload();}window.close();</script>", "text/html");
         }
 
@@ -733,6 +745,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> parameters, bool flag)
         {
             string url = HttpUtility.JavaScriptStringEncode(Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName, false, false, parameters));
+            return CallOpener(areaName, controllerName, actionName, url);
+        }
+
+        // The script that closes the dialog after its opener called the action at the (script-encoded) url.
+        private ActionResult CallOpener(string areaName, string controllerName, string actionName, string url)
+        {
             if (OnlyGet(areaName, controllerName, actionName))
                 return closeAndCallOpenerResult = Content("<script>var o=window.opener;if(o&&o.document){new o.Function('u',\"var r=new XMLHttpRequest();r.open('GET',u);"
                     + "r.setRequestHeader('X-Requested-With','XMLHttpRequest');r.onload=function(){var d=document.createElement('div');d.innerHTML=r.responseText;"

@@ -1,6 +1,7 @@
 // Stand-in for the maker's framework: the base of a screen's controller with its model. The
 // entry actions create the model; it is kept between the requests of the screen under its key
-// (posted back by the view in the field "__ModelKey"), and the in-page actions find it again.
+// (posted back by the view in the field "__ModelKey", or given by a URL as "mkey"), and the in-page actions find it again.
+// A screen opened as a dialog keeps the call-back URL its opener's trigger gives it (CallBackUrlField) as its model's CallBackUrl.
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
     using System;
@@ -13,6 +14,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     {
         public const string ModelKeyField = "__ModelKey";
 
+        // The model key in an action's URL (MVCHelper.CreateUrl).
+        public const string UrlModelKeyField = "mkey";
+
+        // The call-back URL a dialog's trigger gives the screen it opens.
+        public const string CallBackUrlField = "CallBackUrl";
+
+        // The model key the request named (none: the action makes a new model).
+        private string requestModelKey;
+
         private static readonly TimeSpan ModelLifetime = TimeSpan.FromMinutes(30);
 
         public T Model { get; set; }
@@ -20,6 +30,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public override object GetElementData(string key) => Model?.GetElementData(key);
 
         public override string CurrentModelKey => Model?.ModelKey?.Value;
+
+        protected override string CurrentCallBackUrl => Model?.CallBackUrl?.Value;
 
         public override TModel GetModelInstance<TModel>(string modelKey)
         {
@@ -164,7 +176,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected override void OnActionExecuting(ActionExecutingContext filterContext)
         {
-            string key = Request.Form[ModelKeyField] ?? Request.QueryString[ModelKeyField];
+            string key = Request.Form[ModelKeyField] ?? Request.QueryString[ModelKeyField] ?? Request.QueryString[UrlModelKeyField];
+            requestModelKey = key;
             if (!string.IsNullOrEmpty(key))
                 Model = HttpContext.Cache[CacheKey(typeof(T), key)] as T;
             // A screen that keeps no model between requests builds it in its actions, from their arguments.
@@ -183,6 +196,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected override void OnActionExecuted(ActionExecutedContext filterContext)
         {
             base.OnActionExecuted(filterContext);
+            // A model made by this request (a dialog's entry action) keeps the call-back URL it was opened with.
+            string callBackUrl = Request.QueryString[CallBackUrlField];
+            if (Model != null && Model.ModelKey.Value != requestModelKey && !string.IsNullOrEmpty(callBackUrl) && Model.CallBackUrl != null && !Model.CallBackUrl.HasValue)
+                Model.CallBackUrl.Value = callBackUrl;
             if (Model != null && ModelStorageEnabled)
                 HttpContext.Cache.Insert(CacheKey(typeof(T), Model.ModelKey.Value), Model, null, Cache.NoAbsoluteExpiration, ModelLifetime);
         }

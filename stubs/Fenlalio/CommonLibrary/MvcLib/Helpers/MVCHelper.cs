@@ -16,13 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The resource code of a link built for a file: the link takes it as its sentence code (its address is its Href).
         public static string CreateDownloadUrl(string resourceCode) => resourceCode;
 
-        // "/Area/Controller/Action?__ModelKey=key" (the action finds the screen's model by its key);
-        // as a quoted script text when asScriptText.
+        // "/Area/Controller/Action?mkey=key" (the action finds the screen's model by its key, as a dialog finds its opener's
+        // model by the "mkey" of its call-back URL); as a quoted script text when asScriptText.
         public static string CreateUrl(this string modelKey, string areaName, string controllerName, string actionName, bool asScriptText = false)
         {
             string url = "/" + areaName + "/" + controllerName + "/" + actionName;
             if (!string.IsNullOrEmpty(modelKey))
-                url += "?__ModelKey=" + HttpUtility.UrlEncode(modelKey);
+                url += "?mkey=" + HttpUtility.UrlEncode(modelKey);
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewActions
             JsonArguments = jsonArguments;
         }
 
-        // "/Area/Controller/Action?__ModelKey=..."
+        // "/Area/Controller/Action?mkey=..."
         public string ActionUrl { get; }
 
         public string JsonArguments { get; }

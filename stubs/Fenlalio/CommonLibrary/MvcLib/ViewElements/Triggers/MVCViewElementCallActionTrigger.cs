@@ -68,6 +68,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             return url + "+'?" + string.Join("+'&", Arguments.Select(a => HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(a.Name)) + "='+" + ArgumentScript(a))) ;
         }
 
+        // The same, for a dialog: with the URL its screen calls its opener back by (its model's CallBackUrl) when one is given.
+        protected string UrlScript(string callBackUrl)
+        {
+            string url = UrlScript();
+            if (string.IsNullOrEmpty(callBackUrl))
+                return url;
+            return url + "+'" + (Arguments != null && Arguments.Count > 0 ? "&" : "?") + "CallBackUrl="
+                + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(callBackUrl)) + "'";
+        }
+
         internal static string ArgumentScript(MVCViewArgument argument)
         {
             var scripted = argument.Value as IMVCViewArgumentValue;

@@ -47,7 +47,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             string features = DialogWidth > 0 ? "width=" + DialogWidth + (IframeScrollBar || ScrollBar ? ",scrollbars=yes" : string.Empty) : string.Empty;
             if (DialogHeight > 0)
                 features += (features.Length > 0 ? "," : string.Empty) + "height=" + DialogHeight;
-            string open = "window.open(" + UrlScript() + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "')";
+            string open = "window.open(" + UrlScript(CallBackUrl) + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "')";
             if (ShowTitle && !string.IsNullOrEmpty(Title))
                 return "var w=" + open + "; w.addEventListener('load', function(){ w.document.title='" + HttpUtility.JavaScriptStringEncode(Title) + "'; }); return false;";
             return open + "; return false;";

@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                 features += ",width=" + PopupWidth;
             if (PopupHeight > 0)
                 features += ",height=" + PopupHeight;
-            return "window.open(" + UrlScript() + ", '" + HttpUtility.JavaScriptStringEncode(PopupWindowName ?? "_blank") + "', '" + features + "'); return false;";
+            return "window.open(" + UrlScript(CallBackUrl) + ", '" + HttpUtility.JavaScriptStringEncode(PopupWindowName ?? "_blank") + "', '" + features + "'); return false;";
         }
     }
 }
