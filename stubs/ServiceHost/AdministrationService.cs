@@ -17,7 +17,9 @@
 // asked for, with their versions) and every target; the read by id answers the stored terms of use with their versions (an id it
 // does not hold is refused with a fault), the list all of them; the title check answers whether other terms of use hold the title
 // given (the same text in the same language) and whether one of them is of the target given. The terms of use version edit's init
-// answers the stored terms of use of the id asked for (with their versions) and their stored version of the id asked for. The other operations answer empty.
+// answers the stored terms of use of the id asked for (with their versions) and their stored version of the id asked for; the terms of
+// use display's init the stored terms of use of the id asked for (an id it does not hold is refused with a fault), every target and
+// the list of their versions. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -207,6 +209,13 @@ namespace ServiceHost.Community
             var response = new InitTermsOfUseEditModelResponseMessage { TermsOfUse = new TermsOfUseDataContract { Id = 0 }, TermsOfUseTargetTypes = new CustomListDataContract<TargetTypesDataContract>(((TargetTypesDataContract[])Enum.GetValues(typeof(TargetTypesDataContract))).ToList()) };
             if (request.Id.HasValue)
                 response.TermsOfUse = TermsOfUseGetById(new TermsOfUseGetByIdRequestMessage { Id = request.Id.Value }).QueryResult;
+            return response;
+        }
+
+        public InitTermsOfUseDisplayModelResponseMessage InitTermsOfUseDisplayModel(InitTermsOfUseDisplayModelRequestMessage request)
+        {
+            var response = new InitTermsOfUseDisplayModelResponseMessage { TermsOfUse = TermsOfUseGetById(new TermsOfUseGetByIdRequestMessage { Id = request.Id ?? 0 }).QueryResult, TermsOfUseTargetTypes = new CustomListDataContract<TargetTypesDataContract>(((TargetTypesDataContract[])Enum.GetValues(typeof(TargetTypesDataContract))).ToList()), ShowVersions = true };
+            response.TermsVersions = new CustomListDataContract<TermsOfUseGetVersionsByIdQueryResultSetDataContract>(response.TermsOfUse.Versions.ExistingEntities.Select(v => new TermsOfUseGetVersionsByIdQueryResultSetDataContract { InternalUID = Guid.NewGuid(), Id = v.Id, Name = v.Name, PublishDate = v.PublishDate, Status = v.Status }).ToList());
             return response;
         }
 

@@ -262,6 +262,21 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains(">2<", WebApplication.Get("Administration/TermsOfUseEdit/Update?id=" + terms, out status));
         }
 
+        // The terms of use display on stored terms of use shows their title and lists their versions.
+        [Test]
+        public void TheTermsOfUseDisplayShowsTheTermsAndTheirVersions()
+        {
+            string title = "Displayed terms " + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            long terms = StoreTermsOfUse(title);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/TermsOfUseDisplay/Index?id=" + terms, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(title, page);
+            StringAssert.Contains("id=\"tdCNameP2Gen_spnSName_0\">1<", page);
+            StringAssert.Contains("/Administration/TermsOfUseVersionDisplay/Index", page);
+        }
+
         // Terms of use of the target Entity, with one version, stored through the service.
         private static long StoreTermsOfUse(string title)
         {

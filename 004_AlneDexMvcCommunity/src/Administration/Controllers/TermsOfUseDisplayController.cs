@@ -1,13 +1,11 @@
 using System;
 using Fenlalio.Translator.Common;
 using System.Web;
-using Fenlalio.ReferenceData.SOA.Query;
 using System.Configuration;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using System.Linq;
 using Fenlalio.Translator.SOA;
-using Fenlalio.ReferenceData.SOA;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,18 +15,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ParameterQuery;
 using AlneDex.Mvc.Community.Administration.Controllers;
 using AlneDex.Mvc.Community;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Tabs;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Mvc.Community.BusinessMvc.Models.Common;
-using AlneDex.Mvc.Community.BusinessMvc.Models.Security;
 using AlneDex.Mvc.Community.Models;
-using Fenlalio.CommonLibrary.MvcLib.UIToolkit.GridTreeModel.Bindings;
 using AlneDex.Common.Mvc;
-using AlneDex.Common.Resources;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers
 {

@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.Mvc.Community.Administration.Models
 {
-    public static class AdministrationModelsAdapter
+    public static partial class AdministrationModelsAdapter
     {
         #region "[ RegionalSkin ]"
 

@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Administration.Models
 {
     using AlneDex.Mvc.Community;
     using AlneDex.Services.Community.Contracts.Administration;
-    using Fenlalio.CommonLibrary.MvcBase.Operation;
     using System;
     using System.Collections.Generic;
     using System.Linq;

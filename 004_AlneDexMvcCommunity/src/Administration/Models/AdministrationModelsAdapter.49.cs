@@ -1,5 +1,4 @@
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.Administration.Generated;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;

@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Administration.Models {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Community.Contracts.Administration;
-    using AlneDex.Services.Community.Contracts.Administration.Generated;
     using System;
     using System.Collections.Generic;
     using System.Linq;

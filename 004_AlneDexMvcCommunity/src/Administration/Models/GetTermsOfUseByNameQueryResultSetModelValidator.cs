@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation.ObjectModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.NodeValidation;
 
 namespace AlneDex.Mvc.Community.Administration.Models
 {

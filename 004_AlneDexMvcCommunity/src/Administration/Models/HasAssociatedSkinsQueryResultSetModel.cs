@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Generated;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using AlneDex.Services.Community.Contracts.Administration.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.CuratorJob;
 using AlneDex.Mvc.Community.Administration.Models.Generated;
 using AlneDex.Services.Community.Contracts.Administration;
 

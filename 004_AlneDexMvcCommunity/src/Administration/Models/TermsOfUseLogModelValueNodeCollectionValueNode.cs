@@ -12,7 +12,6 @@ namespace AlneDex.Mvc.Community.Administration.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.ErrorHandling;
     #endregion Using Directives
 
     ///<summary>

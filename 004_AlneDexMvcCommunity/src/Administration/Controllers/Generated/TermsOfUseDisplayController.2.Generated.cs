@@ -7,18 +7,14 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ExcelExports;
-using Fenlalio.CommonLibrary.MvcLib.ExcelExports.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.LanguageFacility;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using System.Net.Configuration;
 using Fenlalio.CommonLibrary.Common.Types;
@@ -26,19 +22,10 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Community.Administration.Localization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.DataAccessLayer.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.DecoratorAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinding.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Restrictions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewState;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeView;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Roles;
-using Fenlalio.CommonLibrary.MvcLib.SessionState;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UploadControl;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.TriggerHandlers;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {

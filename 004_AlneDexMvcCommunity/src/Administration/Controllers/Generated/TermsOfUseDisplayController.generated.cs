@@ -7,23 +7,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
 
-using Fenlalio.CommonLibrary.MvcLib.HelpTexts;
-using Fenlalio.CommonLibrary.MvcLib.ToolTips;
 
 using Fenlalio.CommonLibrary.MvcLib.FileUpload;
 using Fenlalio.CommonLibrary.MvcLib.Process;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.RightsTreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Simulation;
-using Fenlalio.CommonLibrary.MvcLib.Simulation.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 
-using AlneDex.CommonBusiness.Services.Contracts.DataModels;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Services.Community.Contracts.DataModels;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {

@@ -3,12 +3,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     using System.Collections.Generic;
     using AlneDex.Mvc.Community.Administration.Models;
     using AlneDex.Services.Community.Contracts.Administration;
-    using AlneDex.Services.Community.Contracts.Common.Lookups;
-    using AlneDex.Services.Community.Contracts.Common.ValueNodes;
-    using AlneDex.Services.Community.Contracts.Membership;
-    using Fenlalio.CommonLibrary.Collections.Extensions;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.DocumentsManager.BL;
     using Fenlalio.CommonLibrary.DocumentsManager.Model;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
@@ -16,7 +11,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Vortal.Translator.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts;
     
     public abstract partial class TermsOfUseDisplayControllerGenerated : CommunityControllerBase<TermsOfUseDisplayModel> {
 

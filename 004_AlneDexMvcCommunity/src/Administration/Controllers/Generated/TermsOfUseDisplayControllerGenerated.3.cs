@@ -2,8 +2,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
     using System.Web;
     using System.Web.Mvc;
-    using Vortal.Translator.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Operands;
+    using Fenlalio.Translator.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -1,5 +1,4 @@
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
-    using AlneDex.Mvc.Community.Administration.Constants;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -8,9 +7,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Icons;
-    using Fenlalio.CommonLibrary.Common.Structure.Users.Roles.Base;
-    using Fenlalio.CommonLibrary.Common.Structure.Users.Roles.Filters.Base;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Json;
@@ -19,20 +15,15 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Page.Base;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Results;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Results.Modals;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rows;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-    using Fenlalio.ReferenceData.Mvc.DisplayMode;
     using Newtonsoft.Json;
-    using AlneDex.Mvc.Community.Administration.Base;
     using AlneDex.Mvc.Community.Administration.Models;
     
     

@@ -1,12 +1,10 @@
 using System;
 using Fenlalio.Translator.Common;
 using System.Web;
-using Fenlalio.ReferenceData.SOA.Query;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using System.Linq;
 using Fenlalio.Translator.SOA;
-using Fenlalio.ReferenceData.SOA;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,18 +14,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ParameterQuery;
 using AlneDex.Mvc.Community.Administration.Controllers;
 using AlneDex.Mvc.Community;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Tabs;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Mvc.Community.BusinessMvc.Models.Common;
-using AlneDex.Mvc.Community.BusinessMvc.Models.Security;
 using AlneDex.Mvc.Community.Models;
-using Fenlalio.CommonLibrary.MvcLib.UIToolkit.GridTreeModel.Bindings;
 using AlneDex.Common.Mvc;
-using AlneDex.Common.Resources;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
@@ -40,17 +32,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         #region Controller constants
         #endregion
 
-        /// <summary>
-        /// Gets the value of the screen code of the controller
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                // This screen code is also used to look up the page's screen labels.
-                return "AdminTrmOfUsePage";
-            }
-        }
         
         #region Controller Actions
         
@@ -219,14 +200,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         #endregion
         
         #region Private Methods declaration
-        
-        /// <summary>
-        /// The toolbar item is nullable, so null means no toolbar item was selected.
-        /// </summary>
-        private Nullable<TermsOfUseDisplayControllerGenerated.ToolBarEnum> GetSelectedToolBarItem()
-        {
-            return GetToolBarSelectedItem<Nullable<TermsOfUseDisplayControllerGenerated.ToolBarEnum>>();
-        }
         
         private static IValueWrapper<string> GetFolderLabelValue(string folderName, string folderLabel)
         {

@@ -2,7 +2,6 @@ using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeEventUtils;
 
 namespace AlneDex.Mvc.Community.Administration.Models.Generated
 {

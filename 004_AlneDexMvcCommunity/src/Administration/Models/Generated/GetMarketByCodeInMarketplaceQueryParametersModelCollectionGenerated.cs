@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.TypeUtility;
 using AlneDex.Mvc.Community.Administration.Models;
-using Fenlalio.CommonLibrary.GenericList;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
 
 using System.Xml.Serialization;

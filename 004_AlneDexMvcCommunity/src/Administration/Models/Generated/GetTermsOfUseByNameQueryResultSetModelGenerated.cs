@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ObjectNodes;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using AlneDex.Services.Community.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ObjectNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
 using AlneDex.Services.Community.Contracts.Models;

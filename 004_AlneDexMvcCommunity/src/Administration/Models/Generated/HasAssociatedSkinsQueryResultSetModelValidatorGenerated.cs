@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Administration.Models.Generated
 {

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 {
     using System;
     using System.Web;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;

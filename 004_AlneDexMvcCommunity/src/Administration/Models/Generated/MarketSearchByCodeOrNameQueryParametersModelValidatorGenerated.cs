@@ -1,7 +1,6 @@
 namespace AlneDex.Mvc.Community.Administration.Models.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     

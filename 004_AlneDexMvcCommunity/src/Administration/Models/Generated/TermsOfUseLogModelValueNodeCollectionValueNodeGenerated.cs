@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.ErrorHandling;
     #endregion Using Directives
 
     ///<summary>

@@ -388,6 +388,60 @@ namespace AlneDex.Services.Community.Contracts.Administration
             }
         }
 
+        public InitTermsOfUseDisplayModelResponseMessage InitTermsOfUseDisplayModel(InitTermsOfUseDisplayModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitTermsOfUseDisplayModel", request);
+            try
+            {
+                return Channel.Service.InitTermsOfUseDisplayModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitTermsOfUseDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitTermsOfUseDisplayModel", request);
+            }
+        }
+
+        public CUDTermsOfUseLogResponseMessage CUDTermsOfUseLog(CUDTermsOfUseLogRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDTermsOfUseLog", request);
+            try
+            {
+                return Channel.Service.CUDTermsOfUseLog(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDTermsOfUseLog", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDTermsOfUseLog", request);
+            }
+        }
+
+        public CUDSkinContactsResponseMessage CUDSkinContacts(CUDSkinContactsRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDSkinContacts", request);
+            try
+            {
+                return Channel.Service.CUDSkinContacts(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDSkinContacts", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDSkinContacts", request);
+            }
+        }
+
         public CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request)
         {
             Channel.BeforeRequest("CUDTermsOfUse", request);

@@ -91,6 +91,18 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [OperationContract]
         InitTermsOfUseVersionDisplayModelResponseMessage InitTermsOfUseVersionDisplayModel(InitTermsOfUseVersionDisplayModelRequestMessage request);
 
+        /// <summary>The TermsOfUseDisplay screen's init.</summary>
+        [OperationContract]
+        InitTermsOfUseDisplayModelResponseMessage InitTermsOfUseDisplayModel(InitTermsOfUseDisplayModelRequestMessage request);
+
+        /// <summary>Creates, changes and deletes the records of users accepting terms of use.</summary>
+        [OperationContract]
+        CUDTermsOfUseLogResponseMessage CUDTermsOfUseLog(CUDTermsOfUseLogRequestMessage request);
+
+        /// <summary>Creates, changes and deletes the contacts of skins.</summary>
+        [OperationContract]
+        CUDSkinContactsResponseMessage CUDSkinContacts(CUDSkinContactsRequestMessage request);
+
         /// <summary>Creates, changes and deletes terms of use.</summary>
         [OperationContract]
         CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request);

@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the data contract GetTermsOfUseByNameQueryResultSetDataContract of the Community administration service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Administration")]
+    public class GetTermsOfUseByNameQueryResultSetDataContract : EntityDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public TargetTypesDataContract? Target { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+// Stand-in for the product's own code: the data contract SkinContactsCreateDataContract of the Community administration service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Administration")]
+    public class SkinContactsCreateDataContract : EntityDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string PhoneNumber { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Email { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> ScheduleInfo { get; set; }
+
+        [DataMember]
+        public SkinDataContract Skin { get; set; }
+
+        [DataMember]
+        public BaseStateDataContract ActivationState { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
+    }
+}

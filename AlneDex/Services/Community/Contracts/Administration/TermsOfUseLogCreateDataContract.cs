@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the data contract TermsOfUseLogCreateDataContract of the Community administration service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Administration")]
+    public class TermsOfUseLogCreateDataContract : EntityDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public long VersionId { get; set; }
+
+        [DataMember]
+        public string UserCode { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+    }
+}
