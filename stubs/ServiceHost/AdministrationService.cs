@@ -19,7 +19,10 @@
 // given (the same text in the same language) and whether one of them is of the target given. The terms of use version edit's init
 // answers the stored terms of use of the id asked for (with their versions) and their stored version of the id asked for; the terms of
 // use display's init the stored terms of use of the id asked for (an id it does not hold is refused with a fault), every target and
-// the list of their versions. The other operations answer empty.
+// the list of their versions; the terms of use search answers those whose title (its first text) matches the name pattern, holds
+// every word searched for and is of the target asked for (none is published: a published version or publication date asked for
+// matches none), in the order asked for
+// (the latest stored first for the latest-modified orders), rows StartIdx to EndIdx (from 1) when given, telling whether more follow. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -217,6 +220,40 @@ namespace ServiceHost.Community
             var response = new InitTermsOfUseDisplayModelResponseMessage { TermsOfUse = TermsOfUseGetById(new TermsOfUseGetByIdRequestMessage { Id = request.Id ?? 0 }).QueryResult, TermsOfUseTargetTypes = new CustomListDataContract<TargetTypesDataContract>(((TargetTypesDataContract[])Enum.GetValues(typeof(TargetTypesDataContract))).ToList()), ShowVersions = true };
             response.TermsVersions = new CustomListDataContract<TermsOfUseGetVersionsByIdQueryResultSetDataContract>(response.TermsOfUse.Versions.ExistingEntities.Select(v => new TermsOfUseGetVersionsByIdQueryResultSetDataContract { InternalUID = Guid.NewGuid(), Id = v.Id, Name = v.Name, PublishDate = v.PublishDate, Status = v.Status }).ToList());
             return response;
+        }
+
+        public TermsOfUseSearchResponseMessage TermsOfUseSearch(TermsOfUseSearchRequestMessage request)
+        {
+            TermsOfUseSearchQueryParametersDataContract q = request.QueryParameters ?? new TermsOfUseSearchQueryParametersDataContract();
+            string[] words = (q.AllWords2Search ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            lock (terms)
+            {
+                var rows = terms.Select(t =>
+                {
+                    // No version is published here (the version statuses the code names are Draft alone): none is given.
+                    string name = t.Name == null ? null : t.Name.Select(n => n.Value).FirstOrDefault(n => n != null);
+                    return new TermsOfUseSearchQueryResultSetDataContract { InternalUID = Guid.NewGuid(), Id = t.Id ?? 0, Name = name, Target = t.Target };
+                }).Where(r => Like(r.Name, q.Name) && (q.Target == null || r.Target == q.Target) && (q.PublishedVersion == null || r.PublishedVersion == q.PublishedVersion)
+                    && (q.PublicationDateFrom == null || r.PublishedVersionDate >= q.PublicationDateFrom) && (q.PublicationDateTo == null || r.PublishedVersionDate <= q.PublicationDateTo)
+                    && words.All(w => r.Name != null && r.Name.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0));
+                switch (q.OrderParam)
+                {
+                    case TermsOfUseSearchOrderParamDataContract.NameAsc: case TermsOfUseSearchOrderParamDataContract.NameASC: rows = rows.OrderBy(r => r.Name); break;
+                    case TermsOfUseSearchOrderParamDataContract.NameDesc: rows = rows.OrderByDescending(r => r.Name); break;
+                    case TermsOfUseSearchOrderParamDataContract.TargetAsc: rows = rows.OrderBy(r => r.Target); break;
+                    case TermsOfUseSearchOrderParamDataContract.TargetDesc: rows = rows.OrderByDescending(r => r.Target); break;
+                    case TermsOfUseSearchOrderParamDataContract.PublishDateAsc: rows = rows.OrderBy(r => r.PublishedVersionDate); break;
+                    case TermsOfUseSearchOrderParamDataContract.PublishDateDesc: rows = rows.OrderByDescending(r => r.PublishedVersionDate); break;
+                    case TermsOfUseSearchOrderParamDataContract.LastModifyingUserNameDESC: case TermsOfUseSearchOrderParamDataContract.by_ModifiedDate: rows = rows.Reverse(); break;
+                }
+                var list = rows.ToList();
+                if (q.StartIdx != null && q.EndIdx != null)
+                {
+                    var page = list.Skip((int)q.StartIdx.Value - 1).Take((int)(q.EndIdx.Value - q.StartIdx.Value + 1)).ToList();
+                    return new TermsOfUseSearchResponseMessage { QueryResult = new CustomListDataContract<TermsOfUseSearchQueryResultSetDataContract>(page) { HasMoreEntities = list.Count > q.EndIdx.Value } };
+                }
+                return new TermsOfUseSearchResponseMessage { QueryResult = new CustomListDataContract<TermsOfUseSearchQueryResultSetDataContract>(list) };
+            }
         }
 
         public InitTermsOfUseVersionEditModelResponseMessage InitTermsOfUseVersionEditModel(InitTermsOfUseVersionEditModelRequestMessage request)

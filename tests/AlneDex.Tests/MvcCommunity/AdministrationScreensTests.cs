@@ -277,6 +277,28 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("/Administration/TermsOfUseVersionDisplay/Index", page);
         }
 
+        // The terms of use management opens on its folders; its quick search finds the terms of use whose title holds the words typed,
+        // its advanced search those whose title holds the name given.
+        [Test]
+        public void TheTermsOfUseManagementFindsTheTermsByTheirTitle()
+        {
+            string word = "W" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            StoreTermsOfUse("Seller " + word);
+            StoreTermsOfUse("Buyer " + word);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/TermsOfUseManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            page = WebApplication.Get("Administration/TermsOfUseManagement/QuickSearchAjax?perspective=All&initAction=Index&allWords2Search=" + word + "&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Seller " + word, page);
+            StringAssert.Contains("Buyer " + word, page);
+
+            page = WebApplication.Get("Administration/TermsOfUseManagement/AdvancedSearchAjax?perspective=All&initAction=Index&startIndex=1&endIndex=20&displayAdvancedParams=true&name=seller+" + word, out status);
+            StringAssert.Contains("Seller " + word, page);
+            StringAssert.DoesNotContain("Buyer " + word, page);
+        }
+
         // Terms of use of the target Entity, with one version, stored through the service.
         private static long StoreTermsOfUse(string title)
         {

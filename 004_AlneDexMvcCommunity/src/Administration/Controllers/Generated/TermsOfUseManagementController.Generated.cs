@@ -8,21 +8,16 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Translator.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Declarations;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.RootTemplates;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelBindings;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.QueryBuilder;
-	using Fenlalio.Translator.Services.DataContracts;
 	using AlneDex.Mvc.Community.Administration.Models;
 	using AlneDex.Services.Community.Contracts.Administration;
 	using Newtonsoft.Json;
@@ -47,27 +42,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 			{
 				return false;
 			}
-		}
-	
-		/// <summary/>
-		public string FolderFolderName
-		{
-			get;
-			set;
-		}
-	
-		/// <summary/>
-		public string DeleteFolderFolderName
-		{
-			get;
-			set;
-		}
-	
-		/// <summary/>
-		public string DeleteFolderFolderCode
-		{
-			get;
-			set;
 		}
 	
 		/// <summary/>

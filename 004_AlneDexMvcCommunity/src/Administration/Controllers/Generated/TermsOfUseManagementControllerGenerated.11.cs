@@ -8,25 +8,16 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using System.Web.Mvc;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.Messages;
-	using Fenlalio.CommonLibrary.ApplicationFramework;
 	using Fenlalio.CommonLibrary.Common.Base;
 	using Fenlalio.CommonLibrary.Common.Caching;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Configurations;
-	using Fenlalio.CommonLibrary.Crypto;
-	using Fenlalio.CommonLibrary.DocumentConverter;
 	using Fenlalio.CommonLibrary.Help;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.IoC;
 	using Fenlalio.CommonLibrary.Log;
 	using Fenlalio.CommonLibrary.Security;
-	using Fenlalio.CommonLibrary.ServiceContracts.QFactor;
 	using Fenlalio.CommonLibrary.ServiceContracts;
-	using Fenlalio.CommonLibrary.ServiceProxy;
 	using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.CommonLibrary.TreeModel.ModelTypes;
-	using Fenlalio.CommonLibrary.MvcBase.Log;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Bussiness;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -36,11 +27,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Base;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pagination;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Newtonsoft.Json;
 	using AlneDex.Mvc.Community.Administration.Models;
-	using AlneDex.Mvc.Community.Administration.Locale;
 	
 	/// <summary>
 	/// The generated TermsOfUseManagementControllerGenerated.

@@ -3,29 +3,20 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ServiceContracts.Exceptions;
 
-using Fenlalio.CommonLibrary.ServiceContracts.Builders;
-using Fenlalio.CommonLibrary.ServiceContracts.Models;
-using Fenlalio.CommonLibrary.ServiceContracts.Security;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WindowElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.WindowElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcBase.Dialogs.Models;
 
 using System.Data;
 using Fenlalio.CommonLibrary.Helpers;
@@ -36,13 +27,9 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.Translator.Mvc;
 using System.Security;
 using Fenlalio.Receiver.Mvc;
-using Fenlalio.CommonLibrary.ServiceContracts.Models.Instructions;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Common.Convertors;
-using System.Data.Entity.Spatial;
 using System.Web;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.ServiceContracts.Models.Criteria;
 
 
 
@@ -52,8 +39,6 @@ using AlneDex.Mvc.Community.Models;
 
 using AlneDex.Mvc.Community.Business;
 using AlneDex.Services.Community.Contracts.Models;
-using AlneDex.Services.Community.Contracts.Provider;
-using AlneDex.Services.Community.Contracts.Models.Instructions;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
 	/// <summary>Partial view controller definition.</summary>

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results.Data;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Xml.Data;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Services;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.Mvc;
@@ -20,18 +17,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results.Json;
 
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.Translator.Base.TranslationKey;
-using AlneDex.ServiceConfigurator.TermsOfUse.TranslationKeys;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Community.Common;
-using AlneDex.Community.Common.PageTitle;
-using AlneDex.CommunityBusiness.TermsOfUse.Data;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
 
@@ -214,7 +203,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 					{
 						foreach (var value in sentenceExpression.Values)
 						{
-							sentenceValues.Add(new Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+							sentenceValues.Add(new System.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
 						}
 						_lnkCreateTermsOfUseBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 					}
@@ -341,7 +330,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 					{
 						foreach (var value in sentenceExpression.Values)
 						{
-							sentenceValues.Add(new Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+							sentenceValues.Add(new System.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
 						}
 						_lnkLastModifiedPerspectiveBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 					}

@@ -1,5 +1,4 @@
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Administration.ViewModels;
 using AlneDex.Services.Community.Contracts.Administration;
 using System;
 using System.Collections.Generic;
@@ -9,18 +8,16 @@ using System.Web.Configuration;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Abstract;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.QueryModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.Translator.MVC;
 using AlneDex.Mvc.Community.Administration;
 using AlneDex.Mvc.Community;
 using AlneDex.CommonBusiness.Mvc.Controllers;
@@ -30,7 +27,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
-    public abstract partial class TermsOfUseManagementControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel>
+    public abstract partial class TermsOfUseManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel>
     {
     
         public virtual void InitializeAllPerspectiveBoxLinkElement()

@@ -2,16 +2,13 @@ using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;
 using System;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Administration.Models.Events;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.PropertyGrid;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.ServiceShared.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 

@@ -5,7 +5,6 @@ using System;
  using System.Configuration;
  
  using Fenlalio.CommonLibrary.Common.Serialization;
- using Fenlalio.CommonLibrary.EntityCoding;
  using Fenlalio.CommonLibrary.MvcBase.Helpers;
  using Fenlalio.CommonLibrary.MvcLib.Controllers;
  using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -18,16 +17,10 @@ using System;
  using Fenlalio.CommonLibrary;
  using Fenlalio.CommonLibrary.Messages;
  
- using AlneDex.Common.Entities;
- using AlneDex.Common.Enumerations;
  using AlneDex.CommonBusiness.Mvc.Helpers;
- using AlneDex.Mvc.Community.Administration.ViewElements.Widgets;
- using AlneDex.Mvc.Community.Administration.ViewElements.Elements;
- using AlneDex.Mvc.Community.Administration.ViewElements.Layouts;
  using AlneDex.Mvc.Community.Administration.Models;
   	using AlneDex.Services.Community.Contracts.Administration;
  using AlneDex.Mvc.Community.Administration;
- using AlneDex.Mvc.Community.Administration.Helpers;
  
  namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
  {

@@ -22,18 +22,12 @@ using Fenlalio.CommonLibrary.MvcLib.Ajax;
 
 using _CM = AlneDex.Mvc.Community.Administration.Models;
 using _CSL = Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.SessionInfo;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
-using Fenlalio.CommonLibrary.MvcLib.Messaging.NotificationMessages;
-using Fenlalio.CommonLibrary.MvcLib.Messaging.MessageBoxes;
-using Fenlalio.CommonLibrary.MvcLib.Messaging.NotificationMessages.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MmUtilities;
 using Fenlalio.CommonLibrary.MvcLib.DataExport;
 using AlneDex.Mvc.Community.Administration;
 using Fenlalio.CommonLibrary.MvcLib.Pages;
-using Fenlalio.CommonLibrary.MvcLib.Pages.Events;
 using Fenlalio.CommonLibrary.MvcLib.Urls;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
@@ -42,7 +36,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// Represents the generated base class of controller for view TermsOfUseManagementView
     /// Implements the ajax and normal functionality
     /// </summary>
-    public abstract partial class TermsOfUseManagementControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel>
+    public abstract partial class TermsOfUseManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel>
     {
         /// <summary>
         /// Implementation of reset search action of AjaxMVC invocation

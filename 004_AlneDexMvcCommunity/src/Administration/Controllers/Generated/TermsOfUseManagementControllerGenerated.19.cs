@@ -9,7 +9,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// <summary>
     /// Controller class for Views Terms & Conditions.
     /// </summary>
-    public abstract partial class TermsOfUseManagementControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel>
+    public abstract partial class TermsOfUseManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel>
     {
         
         /// <summary>
@@ -177,7 +177,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 AlneDex.Services.Community.Contracts.Administration.InitTermsOfUseManagementModelResponseMessage ___response = null;
                 // The using block disposes the client once the call returns. FillModel runs after
                 // disposal, so it must depend only on the response.
-                using (AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClientGenerated ___serviceClient = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient())
+                using (AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient ___serviceClient = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient())
                 {
                     AlneDex.Services.Community.Contracts.Administration.InitTermsOfUseManagementModelRequestMessage ___request = new AlneDex.Services.Community.Contracts.Administration.InitTermsOfUseManagementModelRequestMessage(this.CurrentUserContext);
                     // This hook lets partial or derived code add fields to the request after the

@@ -5,11 +5,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.AutoCompleteInterfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ConventionAttributes;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsManagerWrapper;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsManagerWrapper.CommonDM;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
@@ -17,11 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.ColumnFiltering;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Conditional;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Storage;
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
 	public abstract partial class TermsOfUseManagementControllerGenerated : CommunityManagementControllerBase<TermsOfUseManagementModel>

@@ -6,27 +6,21 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.UserContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Indicators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Misc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.Services.Concrete;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Callbacks;
 using System.Web.UI;
 using System.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.Administration.Generated;
 using System.Web.UI.WebControls;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated

@@ -4,8 +4,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using System;
     using System.Security.Principal;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.TranslatableTerms;
-    using Fenlalio.CommonLibrary.STS;
     using Fenlalio.CommonLibrary.SOA;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -13,22 +11,16 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.Actions;
     using System.Web.UI;
-    using Fenlalio.CommonLibrary.MvcLib.AlertPopup;
-    using Fenlalio.CommonLibrary.MvcLib.ConnectorViews;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Parameters;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.TableCombobox;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bundles;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Community.Administration.Models;
 
-    using AlneDex.Mvc.CommunityCommonBusiness.Fields;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;

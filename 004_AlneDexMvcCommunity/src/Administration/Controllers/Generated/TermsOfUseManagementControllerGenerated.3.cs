@@ -6,28 +6,21 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MimeTypes;
 using Fenlalio.CommonLibrary.MvcBase.Controller;
-using Fenlalio.CommonLibrary.MvcBase.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MVCExceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Websecurity;
 using Fenlalio.CommonLibrary.Net;
-using Fenlalio.CommonLibrary.ServiceClient;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Administration.Helpers;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Mvc.Community.Controllers;
 // BEGIN EXTRA NAMESPACE REQUIREMENTS //
 using AlneDex.Mvc.Helpers;
-using AlneDex.Mvc.Shared.Common;
 // END EXTRA NAMESPACE REQUIREMENTS //
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
@@ -36,7 +29,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
 		protected MVCViewToolBarWidget<TermsOfUseManagementControllerGenerated.PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
 		protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
 		protected MVCViewTableRow _tblMainTableTrRowMiddle;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
@@ -96,7 +88,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
 					_locTmpValueWrapper3=(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Text as StringFormatValueWrapper);
 					foreach(IValueWrapper<String> _locTmpParam4 in _locTmpValueWrapper3.Values) {
 
-						_locTmpParams2.Add(new Pair<String,String>(String.Empty,_locTmpParam4.HasValue?_locTmpParam4.Value:String.Empty));
+						_locTmpParams2.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<String,String>(String.Empty,_locTmpParam4.HasValue?_locTmpParam4.Value:String.Empty));
 					}
 					this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Attributes["data-sentencevalues"]=JsonHelper.SerializeToHtmlAttribute(_locTmpParams2);
 				}

@@ -2,10 +2,8 @@ using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;
 using System;
 using System.Web.Mvc;
-using Fenlalio.ApplicationLibrary.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.MVCViews.MVCExpressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -13,8 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pages.Forms;
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
     /// <summary>
@@ -22,26 +18,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// </summary>
     public abstract partial class TermsOfUseManagementControllerGenerated : CommunityManagementControllerBase<TermsOfUseManagementModel>
     {
-        /// <summary>
-        /// Member field of view element _txtAllWords2SearchAdvanced.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        /// <summary>
-        /// Member field of view element _txtName.
-        /// </summary>
-        protected MVCViewTextBox _txtName;
-        /// <summary>
-        /// Member field of view element _selTarget.
-        /// </summary>
-        protected MVCViewSelect _selTarget;
-        /// <summary>
-        /// Member field of view element _txtPublishedVersion.
-        /// </summary>
-        protected MVCViewTextBox _txtPublishedVersion;
-        /// <summary>
-        /// Member field of view element _dtmbPublicationDateFrom.
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbPublicationDateFrom;
         /// <summary>
         /// This method initializes element  'AllWords2SearchAdvanced', if it's not already available.
         /// </summary>

@@ -13,39 +13,25 @@ using System.Web;
 using System.Security.Cryptography;
 
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.Principals;
-using Fenlalio.CommonLibrary.MvcBase.Expressions.ViewTokens;
 
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.MvcLib.Models.Headers;
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
-using Fenlalio.CommonLibrary.CommonMvcLib.Models;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Objects;
 using Fenlalio.ReferenceData.Services.Contracts.Messages;
 
 using AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Community.Contracts.Messages;
 
-using Fenlalio.CommonLibrary.Business.Helpers;
-using Fenlalio.CommonLibrary.Business.Entities;
-using Fenlalio.CommonLibrary.Business.Objects;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.CommonBusiness.Objects;
-using AlneDex.CommonBusiness.Objects.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Execution;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Services.Community.Contracts.SecurityEnums;
-using AlneDex.Mvc.Community.Objects.Definitions;
 
 using Fenlalio.Translator.Mvc;
 using Fenlalio.ReferenceData.Mvc.Models;
@@ -54,9 +40,7 @@ using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
 using AlneDex.Mvc.Community.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcBase.Expressions.ViewTree.Components;
 using Fenlalio.Translator.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.JsTree;
 using AlneDex.Services.Community.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 

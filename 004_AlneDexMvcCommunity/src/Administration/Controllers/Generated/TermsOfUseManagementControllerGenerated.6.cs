@@ -2,8 +2,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
 	using System;
     using System.Collections.Generic;
     
-    using Fenlalio.CommonLibrary.Common.Data.Types;
-	using Fenlalio.CommonLibrary.Mvc.Data.Types;
 	
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Common;
@@ -13,36 +11,19 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Forms.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.PopEdit;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Collections.Collections;
-	using Fenlalio.CommonLibrary.Services.Data.Types;
-	using Fenlalio.CommonLibrary.Services.Querying;
-	using AlneDex.CommonBusiness.Mvc.Models.FilteringLists;
 	using Fenlalio.CommonLibrary.Common.Expressions;
 	using Fenlalio.CommonLibrary.Common.Log;
-	using Fenlalio.CommonLibrary.Common.TypeTransformation;
-	using AlneDex.Mvc.Community.Administration.DataAccess.ServiceAccess;
-	using AlneDex.Mvc.Community.Administration.DataAccess.ServiceAccess.CommonBusiness;
-	using AlneDex.Mvc.Community.Administration.DataAccess.ServiceAccess.Community;
 	using AlneDex.Mvc.Community.Administration.Models;
-	using AlneDex.Mvc.Community.Administration.Models.Forms;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Models;
-	using AlneDex.Services.Community.Contracts.ServiceAccessActions.TermsOfUseManagement;
 	using AlneDex.Mvc.Community;
 	using AlneDex.Mvc.Community.Administration;
 	using AlneDex.Mvc.Community.Administration.Controllers;
-	using AlneDex.Services.Community.Contracts.Forms;
 	using AlneDex.Services.Community.Contracts.Reporting;
-	using AlneDex.Services.Community.Contracts.Forms.Actions;
-	using AlneDex.Services.Community.Contracts.CriteriaForms;
 	using AlneDex.Services.Community.Contracts.Filters;
 	using AlneDex.CommonBusiness.Mvc.Models;
-	using AlneDex.CommonBusiness.Mvc.DataAccess.ServiceAccess.CommonBusiness;
-    using AlneDex.CommonBusiness.Mvc.DataAccess.ServiceAccess.Community;
     
 	public abstract partial class TermsOfUseManagementControllerGenerated : CommunityManagementControllerBase<TermsOfUseManagementModel> {
 		

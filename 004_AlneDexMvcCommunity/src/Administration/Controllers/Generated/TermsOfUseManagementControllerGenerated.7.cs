@@ -1,16 +1,11 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Abstractions;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Classes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModalFramework.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ModalFramework.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.TimeExecution;
-using Fenlalio.CommonLibrary.ViewEngines;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -19,12 +14,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Model = AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel;
 using ContextModel = AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel;
-using Fenlalio.CommonLibrary.Extension.Helpers;
 
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
-    public abstract partial class TermsOfUseManagementControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel>
+    public abstract partial class TermsOfUseManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.TermsOfUseManagementModel>
     {
 		/// <summary>
 		/// Builds the closing ")" of the grid title once and reuses it on later calls. Its

@@ -3,7 +3,6 @@
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.Common.Support;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -8,33 +8,20 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.KeyMapping;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Script;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebForms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
-using Fenlalio.CommonLibrary.MvcLib.XmlView;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Format;
-using Fenlalio.CommonLibrary.ReferenceData.DataContracts;
-using Fenlalio.CommonLibrary.Translation.DataContracts;
 using Fenlalio.ReferenceData.Mvc.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Models;
 using AlneDex.Mvc.Community.Administration.Controllers;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.TermsOfUse;
-using static Fenlalio.CommonLibrary.ViewElements.CommonTranslationCodes.CommonViewElementCodes;
-using static Fenlalio.CommonLibrary.ViewElements.ApplicationTranslationCodes.TooltipTranslationKeys;
-using static Fenlalio.CommonLibrary.ViewElements.ApplicationTranslationCodes.PlaceholderTranslationNode;
-using static Fenlalio.CommonLibrary.ViewElements.ApplicationTranslationCodes.FormElementLabelsTranslationKeys;
 using Fenlalio.Translator.Services.Contracts.Translation;
 using Fenlalio.Translator.Mvc.Controllers;
-using Fenlalio.Translator.Mvc.ViewElements.Elements.Common.Specific;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {

@@ -14,22 +14,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 
-using ReadyToRelease;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Proxies;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.ActionInterface;
-using AlneDex.CommonBusiness.Services.Contracts.ErrorMessage;
-using AlneDex.CommonBusiness.Mvc.AgendaEvents;
-using AlneDex.CommonBusiness.Mvc.AgendaEvents.Action;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 
 
 
 using AlneDex.Mvc.Community.Administration.Controllers;
 using AlneDex.Mvc.Community.Administration.Models.Generated;
-using AlneDex.Mvc.Community.Administration.ViewElements;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
@@ -47,39 +41,16 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         #region Element fields
 
         protected MVCViewForm _frmMainForm;
-        protected MVCViewTable _tblMainTable;
         protected MVCViewTableRow _tblMainTableTrRowTop;
         protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
         protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTermsOfUseTopButton;
         protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-        protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewSelect _selTarget;
-        protected MVCViewTextBox _txtPublishedVersion;
-        protected MVCViewDateTimeBox _dtmbPublicationDateFrom;
-        protected MVCViewButton _btnGoButton;
-        protected MVCViewButton _btnSearchButton;
-        protected MVCViewLink _lnkCollapseFields;
-        protected MVCViewLink _lnkAdvancedSearch;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
         protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
@@ -88,13 +59,11 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
         protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
         protected MVCViewTableRow _tblMainTableTrRowBottom;
         protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
@@ -105,7 +74,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         protected MVCViewLink _lnkCreateTermsOfUseBoxLink;
         protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1;
         protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell;
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
         protected MVCViewLink _lnkLastModifiedPerspectiveBoxLink;
         protected MVCViewLink _lnkAllPerspectiveBoxLink;
         protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2;
@@ -135,43 +103,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         private TargetTypesDataContract? _indexTarget;
         private int? _indexPublishedVersion;
         private DateTime? _indexPublicationDateFrom;
-        private string _changePagingStyleAllWords2Search;
-        private int? _changePagingStylePageNumber;
-        private long? _changePagingStyleStartIdx;
-        private long? _changePagingStyleEndIdx;
-        private int? _changePagingStyleCurrentPagingStyle;
-        private bool? _changePagingStyleDisplayAdvancedParams;
-        private TermsOfUseSearchOrderParamDataContract? _changePagingStyleOrderParam;
-        private bool? _changePagingStyleSearchExecuted;
-        private string _changePagingStyleName;
-        private TargetTypesDataContract? _changePagingStyleTarget;
-        private int? _changePagingStylePublishedVersion;
-        private DateTime? _changePagingStylePublicationDateFrom;
-        private string _resultListGoToPageAllWords2Search;
-        private int? _resultListGoToPagePageNumber;
-        private long? _resultListGoToPageStartIdx;
-        private long? _resultListGoToPageEndIdx;
-        private int? _resultListGoToPageCurrentPagingStyle;
-        private bool? _resultListGoToPageDisplayAdvancedParams;
-        private TermsOfUseSearchOrderParamDataContract? _resultListGoToPageOrderParam;
-        private bool? _resultListGoToPageSearchExecuted;
-        private string _resultListGoToPageName;
-        private TargetTypesDataContract? _resultListGoToPageTarget;
-        private int? _resultListGoToPagePublishedVersion;
-        private DateTime? _resultListGoToPagePublicationDateFrom;
         private string _saveSearchAjaxPopupModelKey;
-        private string _saveSearchAjaxAllWords2Search;
-        private int? _saveSearchAjaxPageNumber;
-        private long? _saveSearchAjaxStartIdx;
-        private long? _saveSearchAjaxEndIdx;
-        private int? _saveSearchAjaxCurrentPagingStyle;
-        private bool? _saveSearchAjaxDisplayAdvancedParams;
-        private TermsOfUseSearchOrderParamDataContract? _saveSearchAjaxOrderParam;
-        private bool? _saveSearchAjaxSearchExecuted;
-        private string _saveSearchAjaxName;
-        private TargetTypesDataContract? _saveSearchAjaxTarget;
-        private int? _saveSearchAjaxPublishedVersion;
-        private DateTime? _saveSearchAjaxPublicationDateFrom;
         private string _quickSearchAjaxAllWords2Search;
         private bool? _quickSearchAjaxDisplayAdvancedParams;
         private string _advancedSearchAjaxAllWords2Search;
@@ -222,7 +154,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         /// Returning false turns off model storage for this screen, so the model is not kept
         /// between requests by the base class.
         /// </summary>
-        public override bool ModelStorageEnabled { get { return false; } }
 
         private MVCViewArgumentCollection GetAllMvcViewArguments()
         {

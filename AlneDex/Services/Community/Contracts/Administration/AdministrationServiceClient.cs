@@ -442,6 +442,42 @@ namespace AlneDex.Services.Community.Contracts.Administration
             }
         }
 
+        public InitTermsOfUseManagementModelResponseMessage InitTermsOfUseManagementModel(InitTermsOfUseManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitTermsOfUseManagementModel", request);
+            try
+            {
+                return Channel.Service.InitTermsOfUseManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitTermsOfUseManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitTermsOfUseManagementModel", request);
+            }
+        }
+
+        public TermsOfUseSearchResponseMessage TermsOfUseSearch(TermsOfUseSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("TermsOfUseSearch", request);
+            try
+            {
+                return Channel.Service.TermsOfUseSearch(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("TermsOfUseSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("TermsOfUseSearch", request);
+            }
+        }
+
         public CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request)
         {
             Channel.BeforeRequest("CUDTermsOfUse", request);

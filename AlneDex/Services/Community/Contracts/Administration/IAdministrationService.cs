@@ -103,6 +103,14 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [OperationContract]
         CUDSkinContactsResponseMessage CUDSkinContacts(CUDSkinContactsRequestMessage request);
 
+        /// <summary>The TermsOfUseManagement screen's init (its search on the criteria given).</summary>
+        [OperationContract]
+        InitTermsOfUseManagementModelResponseMessage InitTermsOfUseManagementModel(InitTermsOfUseManagementModelRequestMessage request);
+
+        /// <summary>Searches the terms of use on the parameters given.</summary>
+        [OperationContract]
+        TermsOfUseSearchResponseMessage TermsOfUseSearch(TermsOfUseSearchRequestMessage request);
+
         /// <summary>Creates, changes and deletes terms of use.</summary>
         [OperationContract]
         CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request);

@@ -70,6 +70,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The password policy bulk action's state list: it opens centred under the field.
         Center,
         // The opportunities widget configuration's lists: shown as a drop-down box.
-        DropDownBox
+        DropDownBox,
+        // The terms of use management's target select: the list written from left to right.
+        Ltr = LeftToRight
     }
 }

@@ -8,6 +8,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AllResultsOneGrid,
         // The names the procedure profile catalog bulk action switches between: its pages (0) and all its results at once (1).
         ShowPaged = AllResultsTabbed,
-        ShowAll = AllResultsOneGrid
+        ShowAll = AllResultsOneGrid,
+        // The names the terms of use management switches between: from its 0 to Paging (1) and back to LoadMore (0).
+        Paging = AllResultsOneGrid,
+        LoadMore = AllResultsTabbed
     }
 }

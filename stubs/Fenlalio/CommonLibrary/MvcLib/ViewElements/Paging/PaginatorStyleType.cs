@@ -184,6 +184,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and its bulk action's 0 (its 1 is Slider).
         Digits = Normal,
         // ... and the plan edit's grids' (their pages in the browser).
-        ClientSide = Normal
+        ClientSide = Normal,
+        // ... and the terms of use management screen's: its 0 (the page numbers) and its 1 (the page numbers with a box to type one).
+        Number = Normal,
+        NumberWithInput = Pagination
     }
 }

@@ -4,8 +4,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     public abstract class MVCViewActionBaseTrigger : MVCViewElementTrigger
     {
-        public MVCViewArgumentCollection Arguments { get; set; }
-
         public string AreaName { get; set; }
 
         public string ControllerName { get; set; }

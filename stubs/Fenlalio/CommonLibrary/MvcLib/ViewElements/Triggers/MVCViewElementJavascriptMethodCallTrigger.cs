@@ -8,8 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     {
         public string MethodName { get; set; }
 
-        public MVCViewArgumentCollection Arguments { get; set; }
-
         // The element clicked (the script's "this") goes to the function before the arguments.
         public bool InsertThisLiteralAsFirstArgument { get; set; }
 

@@ -91,6 +91,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the administrative users management screen's name of the folder a user saves (the standard reset).
         USER_FOLDER = Search,
         // ... and the opportunities widget management screen's name of the standard folder (its reset is the standard one).
-        Common = Search
+        Common = Search,
+        // ... and the terms of use management screen's names of the saved search (the standard reset) and of the folder of the custom path.
+        Dynamic = Search,
+        Ajax = Custom
     }
 }
