@@ -19,7 +19,8 @@
 // given (the same text in the same language) and whether one of them is of the target given. The terms of use version edit's init
 // answers the stored terms of use of the id asked for (with their versions) and their stored version of the id asked for; the terms of
 // use display's init the stored terms of use of the id asked for (an id it does not hold is refused with a fault), every target and
-// the list of their versions; the terms of use search answers those whose title (its first text) matches the name pattern, holds
+// the list of their versions; the scope edit's init the language and criteria as the display's, with the stored markets and the
+// portals known (the companies are the companies backend's, which is not rebuilt: none); the terms of use search answers those whose title (its first text) matches the name pattern, holds
 // every word searched for and is of the target asked for (none is published: a published version or publication date asked for
 // matches none), in the order asked for
 // (the latest stored first for the latest-modified orders), rows StartIdx to EndIdx (from 1) when given, telling whether more follow. The other operations answer empty.
@@ -72,6 +73,21 @@ namespace ServiceHost.Community
                 }
                 return response;
             }
+        }
+
+        public InitScopeEditModelResponseMessage InitScopeEditModel(InitScopeEditModelRequestMessage request)
+        {
+            InitScopeDisplayModelResponseMessage shown = InitScopeDisplayModel(new InitScopeDisplayModelRequestMessage { HorizontalLanguageId = request.HorizontalLanguageId });
+            var response = new InitScopeEditModelResponseMessage
+            {
+                HorizontalLanguageToConfigure = shown.HorizontalLanguageToDisplay, SelectedMarket = shown.SelectedMarket, SelectedPortal = shown.SelectedPortal,
+                SelectedCompany = shown.SelectedCompany, ScopeCriteriaResults = shown.ScopeCriteriaResults
+            };
+            lock (markets)
+                response.AllMarkets = new CustomListDataContract<MarketDataContract>(markets.ToList());
+            response.AllPortals = new CustomListDataContract<PortalDataContract>(PortalSearch(new PortalSearchRequestMessage()).QueryResult
+                .Select(p => new PortalDataContract { InternalUID = Guid.NewGuid(), Id = p.Id ?? 0, Code = p.Code, Name = p.Name }).ToList());
+            return response;
         }
 
         public CUDScopeCriteriaResponseMessage CUDScopeCriteria(CUDScopeCriteriaRequestMessage request)

@@ -42,6 +42,34 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"MARKET3\"", page);
         }
 
+        // The scope edit on a horizontal language offers the stored markets and the known portals; its Save stores the market chosen as
+        // the language's market criterion beside its portal criterion, as the scope display then shows.
+        [Test]
+        public void TheScopeEditSavesTheMarketChosen()
+        {
+            string language = "HL" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            string market = AddMarkets("S" + language, BaseStateDataContract.Active)[0];
+            long id;
+            using (var client = new AdministrationServiceClient())
+            {
+                var request = new CUDScopeCriteriaRequestMessage { EntitiesToCreate = new CustomListDataContract<ScopeCriteriaCreateDataContract>() };
+                request.EntitiesToCreate.Add(new ScopeCriteriaCreateDataContract { HorizontalLanguageCode = language, Code = "P" + language, Name = "Portal of " + language, ScopeCriteriaType = ScopeCriteriaTypeDataContract.PortalCriteria });
+                client.CUDScopeCriteria(request);
+                id = Enumerable.Range(1, 50).First(i => client.InitScopeDisplayModel(new InitScopeDisplayModelRequestMessage { HorizontalLanguageId = i }).HorizontalLanguageToDisplay.Code == language);
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/ScopeEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"" + market + "\"", page);
+            string body = WebApplication.Post("Administration/ScopeEdit/Save", Key(page) + "&selMarket=" + market + "&selPortal=P" + language, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+
+            page = WebApplication.Get("Administration/ScopeDisplay/Index?id=" + id, out status);
+            StringAssert.Contains("value=\"" + market + "\"", page);
+            StringAssert.Contains("value=\"P" + language + "\"", page);
+        }
+
         // The skin logo dialog opens with no logo; its check of an upload shows that it validates and calls the next try, gives up after
         // the tenth try that reads no image, and its Confirm closes the dialog.
         [Test]

@@ -478,6 +478,24 @@ namespace AlneDex.Services.Community.Contracts.Administration
             }
         }
 
+        public InitScopeEditModelResponseMessage InitScopeEditModel(InitScopeEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitScopeEditModel", request);
+            try
+            {
+                return Channel.Service.InitScopeEditModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitScopeEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitScopeEditModel", request);
+            }
+        }
+
         public CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request)
         {
             Channel.BeforeRequest("CUDTermsOfUse", request);

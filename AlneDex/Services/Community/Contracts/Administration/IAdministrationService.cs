@@ -111,6 +111,10 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [OperationContract]
         TermsOfUseSearchResponseMessage TermsOfUseSearch(TermsOfUseSearchRequestMessage request);
 
+        /// <summary>The ScopeEdit screen's init.</summary>
+        [OperationContract]
+        InitScopeEditModelResponseMessage InitScopeEditModel(InitScopeEditModelRequestMessage request);
+
         /// <summary>Creates, changes and deletes terms of use.</summary>
         [OperationContract]
         CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request);

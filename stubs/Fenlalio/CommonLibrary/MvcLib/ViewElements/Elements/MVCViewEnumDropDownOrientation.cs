@@ -72,6 +72,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The opportunities widget configuration's lists: shown as a drop-down box.
         DropDownBox,
         // The terms of use management's target select: the list written from left to right.
-        Ltr = LeftToRight
+        Ltr = LeftToRight,
+        // The scope edit's market, portal and company selects (their default orientation).
+        Generic = Default
     }
 }
