@@ -1,7 +1,18 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
+    using System.Collections.Specialized;
     using System.Net;
     using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
     using NUnit.Framework;
 
     // Part 024's Tendering screens Q to Z in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -344,6 +355,86 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/TermsAndConditionsSupport/View", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.close()", body);
+        }
+
+        // The tendering management ("My Control Panel"): it opens on the user's tasks and processes as the business-line Tendering
+        // service's init answers them (its plain stand-in: none, so both grids hold their headers only).
+        [Test]
+        public void TheTenderingManagementOpensOnTheUsersTasksAndProcesses()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/TenderingManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("My Control Panel", body);
+            StringAssert.IsMatch("<th id=\"grdTaskList_thEdit\"[^>]*></th>\\s*</tr>\\s*</table>", body);
+            StringAssert.IsMatch("<th id=\"grdProcessList_thStartDateCol\".*?</th>\\s*</tr>\\s*</table>", body);
+        }
+
+        // Under a credits rule on opening the tendering management, a company without the credits is refused with the
+        // insufficient-credits message (an ajax open answers nothing else).
+        [Test]
+        public void TheTenderingManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new TenderingManagementController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.TenderingManagement.TenderingManagement.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.Index(null), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // A task's edit link in the tendering management goes by the application that edits the task: an Action editor's address is
+        // under the application's path, a Community editor's under the site's root, a Tendering editor's is the task's address as it is;
+        // a task of no editor type gets no address.
+        [Test]
+        public void ATasksEditLinkGoesByItsEditorType()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.ApplicationPath).Returns("/app");
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new TenderingManagementController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            var task = new UserTaskSearchQueryResultSetModel();
+            task.Url.Value = "tasks/5";
+            System.Func<string> href = () => controller.InitializeEditLinkElement(null, new UserTaskSearchQueryResultSetModelValueNode(task), 0).Href?.Value;
+
+            Assert.That(href(), Is.Null);
+            task.EditorType.Value = EditorTypeDataContract.Action;
+            Assert.That(href(), Is.EqualTo("/app/tasks/5"));
+            task.EditorType.Value = EditorTypeDataContract.Community;
+            Assert.That(href(), Is.EqualTo("/tasks/5"));
+            task.EditorType.Value = EditorTypeDataContract.Tendering;
+            Assert.That(href(), Is.EqualTo("tasks/5"));
+        }
+
+        // The envelope history dialog works on its opener's model (a procedure inbox's): it opens on the chosen envelope's actions as
+        // the marketplace Tendering service gives them (its plain stand-in: none), and a row of it says which role made the action.
+        [Test]
+        public void TheEnvelopeHistoryOpensOnTheEnvelopesActions()
+        {
+            var controller = InRequest(new ViewEnvelopeHistorySupportController(), new NameValueCollection());
+            controller.Model = new ProcedureInboxEditModel(null, null);
+
+            Assert.That(controller.Index(5, 0, 1), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.SelectedEnvelopeId.Value, Is.EqualTo(5));
+            Assert.That(controller.Model.AllActionLogs.Value.ChildNodesCount, Is.EqualTo(0));
+
+            var action = new InboxEnvelopeActionModel();
+            action.RoleName.Value = "Jury";
+            var span = controller.InitializeMadeAnActionGenElement(null, new InboxEnvelopeActionModelValueNode(action), 0);
+            Assert.That(span.Title.Value, Is.EqualTo("Jury made an action"));
+        }
+
+        private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(headers);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            return controller;
         }
 }
 }

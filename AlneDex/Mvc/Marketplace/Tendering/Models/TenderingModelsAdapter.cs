@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: puts the tendering data contracts of the sales contract
-// integration search into the screens' models (part 022).
+// integration search into the screens' models (part 022), and those of the other searches and
+// lists the screens of part 024 read (the comparative evaluation search among them).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System.Linq;
@@ -519,6 +520,187 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 models.AddChildNode(new LotModelValueNode(model));
             }
             return models;
+        }
+
+        // An envelope's notes: a node per note added to the given list (a new one when none is given).
+        public static NodeBase<InboxEnvelopeNoteModelValueNode> Transform(NodeBase<InboxEnvelopeNoteModelValueNode> models, CustomListDataContract<InboxEnvelopeNoteDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<InboxEnvelopeNoteModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (InboxEnvelopeNoteDataContract dataContract in dataContracts)
+                models.AddChildNode(new InboxEnvelopeNoteModelValueNode(Transform((InboxEnvelopeNoteModel)null, dataContract)));
+            return models;
+        }
+
+        // A note of an envelope: into the given model (a new one when none is given).
+        public static InboxEnvelopeNoteModel Transform(InboxEnvelopeNoteModel model, InboxEnvelopeNoteDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            if (model == null)
+                model = new InboxEnvelopeNoteModel();
+            model.Id.Value = dataContract.Id;
+            model.InboxEnvelopeNotesId.Value = dataContract.InboxEnvelopeNotesId;
+            model.Content.Value = dataContract.Content;
+            model.EffectiveDateTime.Value = dataContract.EffectiveDateTime;
+            model.RoleName.Value = dataContract.RoleName;
+            return model;
+        }
+
+        // An envelope's non-compliances: a node per non-compliance added to the given list (a new one when none is given).
+        public static NodeBase<InboxEnvelopeNonComplianceModelValueNode> Transform(NodeBase<InboxEnvelopeNonComplianceModelValueNode> models, CustomListDataContract<InboxEnvelopeNonComplianceDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<InboxEnvelopeNonComplianceModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (InboxEnvelopeNonComplianceDataContract dataContract in dataContracts)
+                models.AddChildNode(new InboxEnvelopeNonComplianceModelValueNode(Transform((InboxEnvelopeNonComplianceModel)null, dataContract)));
+            return models;
+        }
+
+        // A non-compliance of an envelope: into the given model (a new one when none is given).
+        public static InboxEnvelopeNonComplianceModel Transform(InboxEnvelopeNonComplianceModel model, InboxEnvelopeNonComplianceDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            if (model == null)
+                model = new InboxEnvelopeNonComplianceModel();
+            model.Id.Value = dataContract.Id;
+            model.InboxEnvelopeNonCompliancesId.Value = dataContract.InboxEnvelopeNonCompliancesId;
+            model.NonComplianceType.Value = dataContract.NonComplianceType;
+            model.OtherNonCompliance.Value = dataContract.OtherNonCompliance;
+            model.Notes.Value = dataContract.Notes;
+            model.UserCode.Value = dataContract.UserCode;
+            return model;
+        }
+
+        // A non-compliance of an envelope, as the service takes it (none for no model).
+        public static InboxEnvelopeNonComplianceDataContract Transform(InboxEnvelopeNonComplianceModel model)
+        {
+            if (model == null)
+                return null;
+            return new InboxEnvelopeNonComplianceDataContract
+            {
+                Id = model.Id.Value ?? 0,
+                InboxEnvelopeNonCompliancesId = model.InboxEnvelopeNonCompliancesId.Value,
+                NonComplianceType = model.NonComplianceType.Value,
+                OtherNonCompliance = model.OtherNonCompliance.Value,
+                Notes = model.Notes.Value,
+                UserCode = model.UserCode.Value
+            };
+        }
+
+        // The user's tasks of a page of the user task search: added to the given list (a new one when none is given).
+        public static NodeBase<UserTaskSearchQueryResultSetModelValueNode> Transform(
+            NodeBase<UserTaskSearchQueryResultSetModelValueNode> models,
+            CustomListDataContract<UserTaskSearchQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<UserTaskSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (UserTaskSearchQueryResultSetDataContract dataContract in dataContracts)
+            {
+                UserTaskSearchQueryResultSetModel model = new UserTaskSearchQueryResultSetModel();
+                model.TaskCode.Value = dataContract.TaskCode;
+                model.Subject.Value = dataContract.Subject;
+                model.TaskState.Value = dataContract.TaskState;
+                model.LimitDate.Value = dataContract.LimitDate;
+                model.EditorType.Value = dataContract.EditorType;
+                model.Url.Value = dataContract.Url;
+                models.AddChildNode(new UserTaskSearchQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        // The user's processes of a page of the process instance search (the start date as the current culture writes it): added to
+        // the given list (a new one when none is given).
+        public static NodeBase<ProcessInstanceSearchQueryResultSetModelValueNode> Transform(
+            NodeBase<ProcessInstanceSearchQueryResultSetModelValueNode> models,
+            CustomListDataContract<ProcessInstanceSearchQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<ProcessInstanceSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (ProcessInstanceSearchQueryResultSetDataContract dataContract in dataContracts)
+            {
+                ProcessInstanceSearchQueryResultSetModel model = new ProcessInstanceSearchQueryResultSetModel();
+                model.ProcessCode.Value = dataContract.ProcessCode;
+                model.ProcessName.Value = dataContract.ProcessName;
+                model.ProcessState.Value = dataContract.ProcessState;
+                model.StartDate.Value = dataContract.StartDate?.ToString("g", System.Globalization.CultureInfo.CurrentCulture);
+                models.AddChildNode(new ProcessInstanceSearchQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        // The actions made on an inbox envelope: added to the given list (a new one when none is given).
+        public static NodeBase<InboxEnvelopeActionModelValueNode> Transform(
+            NodeBase<InboxEnvelopeActionModelValueNode> models,
+            CustomListDataContract<InboxEnvelopeActionDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<InboxEnvelopeActionModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (InboxEnvelopeActionDataContract dataContract in dataContracts)
+            {
+                InboxEnvelopeActionModel model = new InboxEnvelopeActionModel();
+                model.EffectiveDateTime.Value = dataContract.EffectiveDateTime;
+                model.RoleName.Value = dataContract.RoleName;
+                model.Description.Value = dataContract.Description;
+                models.AddChildNode(new InboxEnvelopeActionModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        // The comparative evaluations found by the search: a node each added to the given list (a new one when none is given); the
+        // list says whether the service holds more.
+        public static NodeBase<ComparativeEvaluationIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<ComparativeEvaluationIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<ComparativeEvaluationIndexedSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<ComparativeEvaluationIndexedSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (ComparativeEvaluationIndexedSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new ComparativeEvaluationIndexedSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static ComparativeEvaluationIndexedSearchQueryResultSetModel Transform(ComparativeEvaluationIndexedSearchQueryResultSetModel model, ComparativeEvaluationIndexedSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new ComparativeEvaluationIndexedSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Name.Value = dataContract.Name;
+            model.BaseState.Value = dataContract.BaseState;
+            model.PPI.Value = dataContract.PPI;
+            return model;
+        }
+
+        // The criteria of the comparative evaluation search put into the model (a new model when none is given).
+        public static ComparativeEvaluationIndexedSearchQueryParametersModel Transform(ComparativeEvaluationIndexedSearchQueryParametersModel model, ComparativeEvaluationIndexedSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new ComparativeEvaluationIndexedSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Name.Value = dataContract.Name;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
         }
     }
 }

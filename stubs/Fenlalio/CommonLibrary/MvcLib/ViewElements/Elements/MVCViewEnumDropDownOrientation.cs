@@ -74,6 +74,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The terms of use management's target select: the list written from left to right.
         Ltr = LeftToRight,
         // The scope edit's market, portal and company selects (their default orientation).
-        Generic = Default
+        Generic = Default,
+        // The company creation's lists: they open downwards.
+        Downwards = Down,
+        // Part 024's non-compliance dialog: no orientation set, the select's default.
+        NotSet = Default
     }
 }

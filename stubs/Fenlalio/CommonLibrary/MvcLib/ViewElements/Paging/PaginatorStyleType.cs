@@ -187,6 +187,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ClientSide = Normal,
         // ... and the terms of use management screen's: its 0 (the page numbers) and its 1 (the page numbers with a box to type one).
         Number = Normal,
-        NumberWithInput = Pagination
+        NumberWithInput = Pagination,
+        // ... and the comparative evaluation management's: its page navigation and its "load more".
+        PageNavigation = Normal,
+        LoadMore = Pagination
     }
 }

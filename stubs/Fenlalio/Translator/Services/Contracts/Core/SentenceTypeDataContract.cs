@@ -158,6 +158,14 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Step,
         CommonCaption,
         // The scope of a screen's constant texts (the opportunities widget configuration's separators).
-        Constant
+        Constant,
+        // The scope of the help texts of a solution's screens (the envelope history's "made an action").
+        SolutionHelp,
+        // The scope of a module's sentences (the company creation's messages).
+        Module,
+        // The scope of the descriptions of an enum's values (part 024's non-compliance types).
+        Description,
+        // The scope of the generic sentences (part 024's evaluation input dialog's yes and no).
+        Generic
     }
 }
