@@ -205,7 +205,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.JustificationIsMandatory.Value));
 
             var result = (ContentResult)controller.Confirm(new FormCollection { { "txaJustification", "Opened by mistake" } });
-            StringAssert.Contains("/Tendering/ProcedureInboxEdit/OnEnvelopeActionMade?__ModelKey=" + controller.Model.ModelKey.Value + "&PhaseId=22&EnvelopeId=11&EnvelopeIndex=0", result.Content);
+            StringAssert.Contains("/Tendering/ProcedureInboxEdit/OnEnvelopeActionMade?mkey=" + controller.Model.ModelKey.Value + "&PhaseId=22&EnvelopeId=11&EnvelopeIndex=0", result.Content);
             Assert.That(controller.Model.EnvelopeAction.Value, Is.EqualTo("ACCEPT_AFTER_REFUSE"));
         }
 
@@ -216,7 +216,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             var controller = OnInbox(new ActOverEnvelopeSupportController());
             controller.Refuse(11, 0, 22, 1);
             var result = (ContentResult)controller.Confirm(new FormCollection());
-            StringAssert.Contains("OnEnvelopeActionMade?__ModelKey=" + controller.Model.ModelKey.Value + "&PhaseId=22&EnvelopeId=11&EnvelopeIndex=0", result.Content);
+            StringAssert.Contains("OnEnvelopeActionMade?mkey=" + controller.Model.ModelKey.Value + "&PhaseId=22&EnvelopeId=11&EnvelopeIndex=0", result.Content);
             Assert.That(controller.Model.EnvelopeAction.Value, Is.EqualTo("REFUSE"));
 
             controller.RefuseAll(22, 1);

@@ -42,6 +42,34 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"MARKET3\"", page);
         }
 
+        // The scope edit on a horizontal language offers the stored markets and the known portals; its Save stores the market chosen as
+        // the language's market criterion beside its portal criterion, as the scope display then shows.
+        [Test]
+        public void TheScopeEditSavesTheMarketChosen()
+        {
+            string language = "HL" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            string market = AddMarkets("S" + language, BaseStateDataContract.Active)[0];
+            long id;
+            using (var client = new AdministrationServiceClient())
+            {
+                var request = new CUDScopeCriteriaRequestMessage { EntitiesToCreate = new CustomListDataContract<ScopeCriteriaCreateDataContract>() };
+                request.EntitiesToCreate.Add(new ScopeCriteriaCreateDataContract { HorizontalLanguageCode = language, Code = "P" + language, Name = "Portal of " + language, ScopeCriteriaType = ScopeCriteriaTypeDataContract.PortalCriteria });
+                client.CUDScopeCriteria(request);
+                id = Enumerable.Range(1, 50).First(i => client.InitScopeDisplayModel(new InitScopeDisplayModelRequestMessage { HorizontalLanguageId = i }).HorizontalLanguageToDisplay.Code == language);
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/ScopeEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"" + market + "\"", page);
+            string body = WebApplication.Post("Administration/ScopeEdit/Save", Key(page) + "&selMarket=" + market + "&selPortal=P" + language, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+
+            page = WebApplication.Get("Administration/ScopeDisplay/Index?id=" + id, out status);
+            StringAssert.Contains("value=\"" + market + "\"", page);
+            StringAssert.Contains("value=\"P" + language + "\"", page);
+        }
+
         // The skin logo dialog opens with no logo; its check of an upload shows that it validates and calls the next try, gives up after
         // the tenth try that reads no image, and its Confirm closes the dialog.
         [Test]
@@ -236,6 +264,67 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("name=\"txtVersionName\" value=\"1\"", page);
             StringAssert.Contains("Buyers pay within 30 days.", page);
+        }
+
+        // The version edit opened from stored terms of use calls the edit back by its model's key: its Save adds the new version to the
+        // edit's model, and the call-back stores it with the terms of use, whose edit then lists it.
+        [Test]
+        public void TheTermsOfUseVersionEditSavesTheVersionIntoItsTerms()
+        {
+            long terms = StoreTermsOfUse("Saved version terms " + System.Guid.NewGuid().ToString("N").Substring(0, 6));
+            HttpStatusCode status;
+            string edit = WebApplication.Get("Administration/TermsOfUseEdit/Update?id=" + terms, out status);
+            string callBack = Regex.Match(edit, "CallBackUrl=([%0-9A-Za-z]+)").Groups[1].Value;
+            StringAssert.EndsWith("mkey%3d" + Key(edit).Substring(11), callBack);
+
+            string page = WebApplication.Get("Administration/TermsOfUseVersionEdit/Create?termsId=" + terms + "&CallBackUrl=" + callBack, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string body = WebApplication.Post("Administration/TermsOfUseVersionEdit/Save", Key(page) + "&rtxaVersionContentGen=Sellers+ship+within+5+days.&selMultiLanguageSelect=en", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains(WebUtility.UrlDecode(callBack), body);
+
+            body = WebApplication.Get(WebUtility.UrlDecode(callBack).Substring(1), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            using (var client = new AdministrationServiceClient())
+                Assert.That(client.TermsOfUseGetById(new TermsOfUseGetByIdRequestMessage { Id = terms }).QueryResult.Versions.ExistingEntities.Select(v => v.Name), Is.EquivalentTo(new[] { 1, 2 }));
+            StringAssert.Contains(">2<", WebApplication.Get("Administration/TermsOfUseEdit/Update?id=" + terms, out status));
+        }
+
+        // The terms of use display on stored terms of use shows their title and lists their versions.
+        [Test]
+        public void TheTermsOfUseDisplayShowsTheTermsAndTheirVersions()
+        {
+            string title = "Displayed terms " + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            long terms = StoreTermsOfUse(title);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/TermsOfUseDisplay/Index?id=" + terms, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(title, page);
+            StringAssert.Contains("id=\"tdCNameP2Gen_spnSName_0\">1<", page);
+            StringAssert.Contains("/Administration/TermsOfUseVersionDisplay/Index", page);
+        }
+
+        // The terms of use management opens on its folders; its quick search finds the terms of use whose title holds the words typed,
+        // its advanced search those whose title holds the name given.
+        [Test]
+        public void TheTermsOfUseManagementFindsTheTermsByTheirTitle()
+        {
+            string word = "W" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            StoreTermsOfUse("Seller " + word);
+            StoreTermsOfUse("Buyer " + word);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/TermsOfUseManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            page = WebApplication.Get("Administration/TermsOfUseManagement/QuickSearchAjax?perspective=All&initAction=Index&allWords2Search=" + word + "&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Seller " + word, page);
+            StringAssert.Contains("Buyer " + word, page);
+
+            page = WebApplication.Get("Administration/TermsOfUseManagement/AdvancedSearchAjax?perspective=All&initAction=Index&startIndex=1&endIndex=20&displayAdvancedParams=true&name=seller+" + word, out status);
+            StringAssert.Contains("Seller " + word, page);
+            StringAssert.DoesNotContain("Buyer " + word, page);
         }
 
         // Terms of use of the target Entity, with one version, stored through the service.

@@ -388,6 +388,114 @@ namespace AlneDex.Services.Community.Contracts.Administration
             }
         }
 
+        public InitTermsOfUseDisplayModelResponseMessage InitTermsOfUseDisplayModel(InitTermsOfUseDisplayModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitTermsOfUseDisplayModel", request);
+            try
+            {
+                return Channel.Service.InitTermsOfUseDisplayModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitTermsOfUseDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitTermsOfUseDisplayModel", request);
+            }
+        }
+
+        public CUDTermsOfUseLogResponseMessage CUDTermsOfUseLog(CUDTermsOfUseLogRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDTermsOfUseLog", request);
+            try
+            {
+                return Channel.Service.CUDTermsOfUseLog(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDTermsOfUseLog", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDTermsOfUseLog", request);
+            }
+        }
+
+        public CUDSkinContactsResponseMessage CUDSkinContacts(CUDSkinContactsRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDSkinContacts", request);
+            try
+            {
+                return Channel.Service.CUDSkinContacts(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDSkinContacts", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDSkinContacts", request);
+            }
+        }
+
+        public InitTermsOfUseManagementModelResponseMessage InitTermsOfUseManagementModel(InitTermsOfUseManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitTermsOfUseManagementModel", request);
+            try
+            {
+                return Channel.Service.InitTermsOfUseManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitTermsOfUseManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitTermsOfUseManagementModel", request);
+            }
+        }
+
+        public TermsOfUseSearchResponseMessage TermsOfUseSearch(TermsOfUseSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("TermsOfUseSearch", request);
+            try
+            {
+                return Channel.Service.TermsOfUseSearch(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("TermsOfUseSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("TermsOfUseSearch", request);
+            }
+        }
+
+        public InitScopeEditModelResponseMessage InitScopeEditModel(InitScopeEditModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitScopeEditModel", request);
+            try
+            {
+                return Channel.Service.InitScopeEditModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitScopeEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitScopeEditModel", request);
+            }
+        }
+
         public CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request)
         {
             Channel.BeforeRequest("CUDTermsOfUse", request);

@@ -91,6 +91,30 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [OperationContract]
         InitTermsOfUseVersionDisplayModelResponseMessage InitTermsOfUseVersionDisplayModel(InitTermsOfUseVersionDisplayModelRequestMessage request);
 
+        /// <summary>The TermsOfUseDisplay screen's init.</summary>
+        [OperationContract]
+        InitTermsOfUseDisplayModelResponseMessage InitTermsOfUseDisplayModel(InitTermsOfUseDisplayModelRequestMessage request);
+
+        /// <summary>Creates, changes and deletes the records of users accepting terms of use.</summary>
+        [OperationContract]
+        CUDTermsOfUseLogResponseMessage CUDTermsOfUseLog(CUDTermsOfUseLogRequestMessage request);
+
+        /// <summary>Creates, changes and deletes the contacts of skins.</summary>
+        [OperationContract]
+        CUDSkinContactsResponseMessage CUDSkinContacts(CUDSkinContactsRequestMessage request);
+
+        /// <summary>The TermsOfUseManagement screen's init (its search on the criteria given).</summary>
+        [OperationContract]
+        InitTermsOfUseManagementModelResponseMessage InitTermsOfUseManagementModel(InitTermsOfUseManagementModelRequestMessage request);
+
+        /// <summary>Searches the terms of use on the parameters given.</summary>
+        [OperationContract]
+        TermsOfUseSearchResponseMessage TermsOfUseSearch(TermsOfUseSearchRequestMessage request);
+
+        /// <summary>The ScopeEdit screen's init.</summary>
+        [OperationContract]
+        InitScopeEditModelResponseMessage InitScopeEditModel(InitScopeEditModelRequestMessage request);
+
         /// <summary>Creates, changes and deletes terms of use.</summary>
         [OperationContract]
         CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request);

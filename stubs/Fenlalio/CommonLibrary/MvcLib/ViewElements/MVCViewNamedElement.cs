@@ -1,4 +1,5 @@
-// Stand-in for the maker's framework: an element posted under a name of its own (the fields one types or picks a value in).
+// Stand-in for the maker's framework: an element posted or shown under a name of its own (the fields one types or picks a value in,
+// a label, a span ...); the name is the element's (MVCViewElement.Name).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
     public abstract class MVCViewNamedElement : MVCViewElement

@@ -71,6 +71,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Center,
         // The opportunities widget configuration's lists: shown as a drop-down box.
         DropDownBox,
+        // The terms of use management's target select: the list written from left to right.
+        Ltr = LeftToRight,
+        // The scope edit's market, portal and company selects (their default orientation).
+        Generic = Default,
         // The company creation's lists: they open downwards.
         Downwards = Down,
         // Part 024's non-compliance dialog: no orientation set, the select's default.
