@@ -4,7 +4,9 @@
 // market that the backend keeps of a company are not kept there and stay empty. A code no reference has answers no data.
 // Company types (CUDCompanyType) are kept in memory while the host runs: a created type gets the next id, an update replaces
 // the stored type, a delete removes it; the company type display's init (InitCompanyTypeDisplayModel) answers the stored type
-// of its id (none for an id not stored). The backend's other operations answer empty.
+// of its id (none for an id not stored). The company type edit's create (CreateCompanyType) stores a type under the next id, its
+// update (UpdateCompanyType) replaces the stored type of its id (an id not stored is answered without success), and its init
+// (InitCompanyTypeEditModel) answers the stored type of the id updated or copied. The backend's other operations answer empty.
 namespace ServiceHost
 {
     using System.Collections.Generic;
@@ -58,6 +60,39 @@ namespace ServiceHost
                 if (request.CompanyTypeId.HasValue)
                     companyTypes.TryGetValue(request.CompanyTypeId.Value, out stored);
             return new InitCompanyTypeDisplayModelResponseMessage { CompanyTypeToDisplay = stored };
+        }
+
+        public InitCompanyTypeEditModelResponseMessage InitCompanyTypeEditModel(InitCompanyTypeEditModelRequestMessage request)
+        {
+            CompanyTypeDataContract stored = null;
+            lock (companyTypes)
+                if (request.CompanyTypeId.HasValue)
+                    companyTypes.TryGetValue(request.CompanyTypeId.Value, out stored);
+            return new InitCompanyTypeEditModelResponseMessage { CompanyType = stored };
+        }
+
+        public CreateCompanyTypeResponseMessage CreateCompanyType(CreateCompanyTypeRequestMessage request)
+        {
+            CompanyTypeDataContract stored = CopyOf(request.CompanyType);
+            lock (companyTypes)
+            {
+                stored.Id = ++lastCompanyTypeId;
+                companyTypes[stored.Id.Value] = stored;
+            }
+            return new CreateCompanyTypeResponseMessage { Success = true, CompanyTypeUpdated = stored };
+        }
+
+        public UpdateCompanyTypeResponseMessage UpdateCompanyType(UpdateCompanyTypeRequestMessage request)
+        {
+            CompanyTypeDataContract stored = CopyOf(request.CompanyType);
+            lock (companyTypes)
+            {
+                if (!stored.Id.HasValue || !companyTypes.ContainsKey(stored.Id.Value))
+                    return new UpdateCompanyTypeResponseMessage { Success = false, ErrorMessage = "The company type does not exist." };
+                stored.VersionNumber = companyTypes[stored.Id.Value].VersionNumber + 1;
+                companyTypes[stored.Id.Value] = stored;
+            }
+            return new UpdateCompanyTypeResponseMessage { Success = true, CompanyTypeUpdated = stored };
         }
 
         // The stored form of a type: its members as a plain company type contract.

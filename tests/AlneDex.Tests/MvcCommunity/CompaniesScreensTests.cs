@@ -195,6 +195,27 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
         }
 
+        [Test]
+        public void TheCompanyTypeEditRefusesEmptyFieldsThenCreatesAndUpdatesAType()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyTypeEdit/Create", out status);
+            string refused = WebApplication.Post("Companies/CompanyTypeEdit/Save", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(refused, Does.Contain("Fix this node.Reference").And.Contain("Fix this node.CompanyTypeProfileId"));
+
+            string saved = WebApplication.Post("Companies/CompanyTypeEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtCompanyTypeReference=CT-EDIT&txtCompanyTypeName=Buyers&txtCompanyTypeDescription=Public+buyers&selCompanyTypeProfile=7&chkAllowedCountriesCheckbox=false", out status);
+            Assert.That(saved, Does.Contain("Company Type Saved Successfuly").And.Contain("/Companies/CompanyTypeManagement/Index"));
+
+            int id = 1;
+            while (!WebApplication.Get("Companies/CompanyTypeDisplay/Index?id=" + id, out status).Contains("CT-EDIT") && id < 20)
+                id++;
+            string update = WebApplication.Get("Companies/CompanyTypeEdit/Update?id=" + id, out status);
+            Assert.That(update, Does.Contain("value=\"CT-EDIT\"").And.Contain("btnCopy"));
+            string updated = WebApplication.Post("Companies/CompanyTypeEdit/Save", "__ModelKey=" + ModelKeyOf(update) + "&txtCompanyTypeReference=CT-EDIT&txtCompanyTypeName=Public+buyers&txtCompanyTypeDescription=Buyers&selCompanyTypeProfile=7&chkAllowedCountriesCheckbox=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), updated);
+            Assert.That(WebApplication.Get("Companies/CompanyTypeDisplay/Index?id=" + id, out status), Does.Contain("Public buyers"));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;

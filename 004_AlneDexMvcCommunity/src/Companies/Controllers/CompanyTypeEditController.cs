@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.AgaveMessages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
@@ -325,8 +324,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                     {
                         WriteRedirectToAction(
                         writer: htmlWriter,
-                        controller: "Companies",
-                        area: "CompanyTypeManagement",
+                        controller: "CompanyTypeManagement",
+                        area: "Companies",
                         action: "Index",
                         parameters: null
                         );

@@ -3,9 +3,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
 	using System;
 
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcBase.BaseModels;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MetaModels.MetaModels.V1;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -17,7 +15,6 @@ namespace AlneDex.Mvc.Community.Companies.Models
 	using Fenlalio.Receiver.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
-	using Fenlalio.ReferenceData.Mvc.Client.Services;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Models;
 	using AlneDex.CommonBusiness.Services.Contracts;

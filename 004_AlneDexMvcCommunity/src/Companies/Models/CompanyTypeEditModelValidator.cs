@@ -2,10 +2,8 @@ namespace AlneDex.Mvc.Community.Companies.Models
 {
 	using System;
 	using Fenlalio.CommonLibrary.DocumentsManager.Models;
-	using Fenlalio.CommonLibrary.MetaModels.MetaModels.V1;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcBase.BaseModels;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -15,7 +13,6 @@ namespace AlneDex.Mvc.Community.Companies.Models
 	using Fenlalio.Receiver.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
-	using Fenlalio.ReferenceData.Mvc.Client.Services;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Models;
 	using AlneDex.CommonBusiness.Services.Contracts;

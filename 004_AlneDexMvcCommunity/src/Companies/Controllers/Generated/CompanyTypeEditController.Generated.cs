@@ -27,9 +27,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.HtmlTextEditor;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.StarRating;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Calendar;
 using System.Web.Routing;
 using Telerik.Web.Mvc;
 using Telerik.Web.Mvc.UI;
@@ -47,27 +44,19 @@ using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan;
 using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea;
 using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInputBase;
 using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTreeViewNode;
 using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadio;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFileUpload;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInput;
 using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAddRemove;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioGroup;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewListBox;
 using static AlneDex.Mvc.Community.Companies.Models.Generated.CompanyTypeEditModelGenerated;
 using static AlneDex.Mvc.Community.Companies.Models.CompanyTypeEditModel;
 using static Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
-using Fenlalio.Receiver.Services.Contracts.Receivers;
-using Fenlalio.Receiver.Services.Contracts.Commands;
 using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using AlneDex.CommonBusiness.Common;
 using Fenlalio.CommonLibrary;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.ActionFlow.Generated;
 using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Mvc.Community.Administration.Models;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.Exceptions;
 using static AlneDex.Mvc.Community.Companies.Models.CompanyTypeEditModel;
 
@@ -362,7 +351,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                             _breadcrumb._list.Add(link2);
                             {
 
-                                MVCViewElementRedirectToActionTrigger trigger = new MVCViewElementRedirectToActionTrigger()
+                                MVCViewElementRedirectToActionTrigger trigger2 = new MVCViewElementRedirectToActionTrigger()
                                 {
                                     Controller = this,
                                     ActionName = "Index",
@@ -370,7 +359,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                                     ControllerName = "AdminDashboard",
                                     ReleaseName = "Community"
                                 };
-                                link2.OnClick.Add(trigger);
+                                link2.OnClick.Add(trigger2);
                                 _breadcrumb.ScreenCodes.Add("Community.Common.AdminDashboard");
                             }
 

@@ -3,12 +3,10 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 	using System;
 	using Fenlalio.CommonLibrary.Common;
 	
-	using Fenlalio.CommonLibrary.MetaModels.MetaModels.V1;
 	using AlneDex.Mvc.Community.Companies.Models;
 	
 	using System.Linq.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcBase.BaseModels;
 	using Fenlalio.CommonLibrary.MvcBase.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	
@@ -18,7 +16,6 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 	using Fenlalio.Receiver.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
-	using Fenlalio.ReferenceData.Mvc.Client.Services;
 	
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Models;

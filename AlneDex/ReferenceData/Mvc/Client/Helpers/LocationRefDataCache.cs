@@ -20,6 +20,12 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return entries.FirstOrDefault(e => e.Code.Value == code);
         }
 
+        // The entry of the code as read in a language: an entry keeps its texts in every language, so the language picks none out.
+        public LocationRefDataModel Get(string code, string languageCode)
+        {
+            return Get(code);
+        }
+
         // The entries of the given codes (the top of the tree).
         public IEnumerable<LocationRefDataModel> GetLocationRoots(string[] codes)
         {

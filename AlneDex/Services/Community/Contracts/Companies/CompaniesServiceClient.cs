@@ -551,6 +551,60 @@ namespace AlneDex.Services.Community.Contracts.Companies
             }
         }
 
+        public InitCompanyTypeEditModelResponseMessage InitCompanyTypeEditModel(InitCompanyTypeEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyTypeEditModel", request);
+                return Channel.Service.InitCompanyTypeEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyTypeEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyTypeEditModel", request);
+            }
+        }
+
+        public CreateCompanyTypeResponseMessage CreateCompanyType(CreateCompanyTypeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CreateCompanyType", request);
+                return Channel.Service.CreateCompanyType(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CreateCompanyType", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CreateCompanyType", request);
+            }
+        }
+
+        public UpdateCompanyTypeResponseMessage UpdateCompanyType(UpdateCompanyTypeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.UpdateCompanyType", request);
+                return Channel.Service.UpdateCompanyType(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.UpdateCompanyType", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.UpdateCompanyType", request);
+            }
+        }
+
         public GetCompanyByCodeResponseMessage GetCompanyByCode(GetCompanyByCodeRequestMessage request)
         {
             try

@@ -103,6 +103,15 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CUDCompanyTypeResponseMessage CUDCompanyType(CUDCompanyTypeRequestMessage request);
 
         [OperationContract]
+        InitCompanyTypeEditModelResponseMessage InitCompanyTypeEditModel(InitCompanyTypeEditModelRequestMessage request);
+
+        [OperationContract]
+        CreateCompanyTypeResponseMessage CreateCompanyType(CreateCompanyTypeRequestMessage request);
+
+        [OperationContract]
+        UpdateCompanyTypeResponseMessage UpdateCompanyType(UpdateCompanyTypeRequestMessage request);
+
+        [OperationContract]
         GetCompanyByCodeResponseMessage GetCompanyByCode(GetCompanyByCodeRequestMessage request);
 
         [OperationContract]

@@ -356,9 +356,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 WriteRedirectToUrl(writer, url);
         }
 
-        protected void WriteRedirectToAction(HtmlTextWriter writer, string areaName, string controllerName, string actionName, IDictionary<string, object> parameters)
+        protected void WriteRedirectToAction(HtmlTextWriter writer, string area, string controller, string action, IDictionary<string, object> parameters)
         {
-            WriteRedirectToAction(writer, areaName, controllerName, actionName, parameters, false);
+            WriteRedirectToAction(writer, area, controller, action, parameters, false);
         }
 
         // Whether an action answered nothing of its own (no result, or an empty one).

@@ -155,7 +155,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // Puts the posted values into the nodes of the model that the view's fields show; the values are not validated yet, so an
         // action that saves validates them again (a save refused for an empty field is not refused again once the field is filled).
-        protected void UpdateValueNodes(FormCollection formData)
+        public virtual void UpdateValueNodes(FormCollection formData)
         {
             Model.IsValid = true;
             ValueNodeBinder.Bind(Model, formData);

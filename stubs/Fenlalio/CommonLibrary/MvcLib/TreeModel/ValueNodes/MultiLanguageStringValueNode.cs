@@ -48,6 +48,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             Value = values;
         }
 
+        // The text in the desired language; none (null) takes that language's text away (no value when none is left).
+        public void SetValue(string text)
+        {
+            if (text != null)
+            {
+                SetValueFromCulture(DesiredLanguage, text);
+                return;
+            }
+            if (Value == null)
+                return;
+            Value.RemoveAll(v => string.Equals(v.Language, DesiredLanguage, StringComparison.OrdinalIgnoreCase));
+            if (Value.Count == 0)
+                Value = null;
+        }
+
         // As a text (a field bound to the node shows it): the text in the desired language, else the first one.
         public override string ToString() => GetValueFromCulture(true) ?? string.Empty;
 

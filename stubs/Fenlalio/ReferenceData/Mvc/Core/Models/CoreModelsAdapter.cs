@@ -256,5 +256,13 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
         {
             return model ?? new LocationRefDataModel();
         }
+
+        // The location on the wire: its code, id, the code of the entry above it and its depth (none for no location).
+        public static LocationRefDataDataContract Transform(LocationRefDataModel model)
+        {
+            if (model == null)
+                return null;
+            return new LocationRefDataDataContract { Code = model.Code.Value, Id = model.Id.Value, ParentCode = model.ParentCode.Value, Level = model.Level.Value };
+        }
     }
 }

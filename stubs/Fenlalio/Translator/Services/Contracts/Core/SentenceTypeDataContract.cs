@@ -4,6 +4,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     public enum SentenceTypeDataContract
     {
         Action,
+        // The scope of a screen's plain sentences (a confirmation message).
+        Sentence,
         Button,
         Categorization,
         CategorizationSystem,
