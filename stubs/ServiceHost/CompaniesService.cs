@@ -6,7 +6,10 @@
 // the stored type, a delete removes it; the company type display's init (InitCompanyTypeDisplayModel) answers the stored type
 // of its id (none for an id not stored). The company type edit's create (CreateCompanyType) stores a type under the next id, its
 // update (UpdateCompanyType) replaces the stored type of its id (an id not stored is answered without success), and its init
-// (InitCompanyTypeEditModel) answers the stored type of the id updated or copied. The backend's other operations answer empty.
+// (InitCompanyTypeEditModel) answers the stored type of the id updated or copied. Companies (CUDCompany) are kept in memory the
+// same way (a created company gets the next id), and the company display's init (InitCompanyDisplayModel) answers the stored
+// company of its id (none for an id not stored) with no primary contact (the users backend is not rebuilt). The backend's other
+// operations answer empty.
 namespace ServiceHost
 {
     using System.Collections.Generic;
@@ -93,6 +96,64 @@ namespace ServiceHost
                 companyTypes[stored.Id.Value] = stored;
             }
             return new UpdateCompanyTypeResponseMessage { Success = true, CompanyTypeUpdated = stored };
+        }
+
+        private static readonly Dictionary<long, CompanyDataContract> companies = new Dictionary<long, CompanyDataContract>();
+        private static long lastCompanyId;
+
+        public CUDCompanyResponseMessage CUDCompany(CUDCompanyRequestMessage request)
+        {
+            var response = new CUDCompanyResponseMessage
+            {
+                CreatedEntities = new CustomListDataContract<CompanyDataContract> { Items = new CustomList<CompanyDataContract>() },
+                UpdatedEntities = new CustomListDataContract<CompanyDataContract> { Items = new CustomList<CompanyDataContract>() },
+            };
+            lock (companies)
+            {
+                if (request.EntitiesToCreate != null && request.EntitiesToCreate.Items != null)
+                    foreach (CompanyCreateDataContract created in request.EntitiesToCreate.Items)
+                    {
+                        CompanyDataContract stored = MembersOf<CompanyDataContract>(created);
+                        stored.Id = ++lastCompanyId;
+                        companies[stored.Id] = stored;
+                        response.CreatedEntities.Items.Add(stored);
+                    }
+                if (request.EntitiesToUpdate != null && request.EntitiesToUpdate.Items != null)
+                    foreach (CompanyUpdateDataContract updated in request.EntitiesToUpdate.Items)
+                        if (companies.ContainsKey(updated.Id))
+                        {
+                            CompanyDataContract stored = MembersOf<CompanyDataContract>(updated);
+                            stored.VersionNumber = companies[updated.Id].VersionNumber + 1;
+                            companies[updated.Id] = stored;
+                            response.UpdatedEntities.Items.Add(stored);
+                        }
+                if (request.EntitiesToDelete != null && request.EntitiesToDelete.Items != null)
+                    foreach (long id in request.EntitiesToDelete.Items)
+                        companies.Remove(id);
+            }
+            return response;
+        }
+
+        public InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request)
+        {
+            CompanyDataContract stored = null;
+            lock (companies)
+                if (request.CompanyId.HasValue)
+                    companies.TryGetValue(request.CompanyId.Value, out stored);
+            return new InitCompanyDisplayModelResponseMessage { CompanyToDisplay = stored };
+        }
+
+        // A contract of type T with the members of the same name and type that the source has.
+        private static T MembersOf<T>(object source) where T : new()
+        {
+            var copy = new T();
+            foreach (var property in typeof(T).GetProperties())
+            {
+                var from = source.GetType().GetProperty(property.Name);
+                if (property.CanWrite && from != null && property.PropertyType.IsAssignableFrom(from.PropertyType))
+                    property.SetValue(copy, from.GetValue(source));
+            }
+            return copy;
         }
 
         // The stored form of a type: its members as a plain company type contract.

@@ -216,6 +216,25 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(WebApplication.Get("Companies/CompanyTypeDisplay/Index?id=" + id, out status), Does.Contain("Public buyers"));
         }
 
+        [Test]
+        public void TheCompanyDisplayShowsAStoredCompanyAndDeletesIt()
+        {
+            var company = new CompanyCreateDataContract { Name = "Acme Supplies", VAT = "PT500100200", WebAddress = "http://acme.example" };
+            var request = new CUDCompanyRequestMessage { EntitiesToCreate = new CustomListDataContract<CompanyCreateDataContract> { Items = new CustomList<CompanyCreateDataContract> { company } } };
+            var factory = new ChannelFactory<ICompaniesService>(new BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Companies.ICompaniesService");
+            long id = factory.CreateChannel().CUDCompany(request).CreatedEntities.Items[0].Id;
+            factory.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyDisplay/Index?companyId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Acme Supplies").And.Contain("PT500100200"));
+
+            WebApplication.Get("Companies/CompanyDisplay/Delete?__ModelKey=" + ModelKeyOf(page), out status);
+            WebApplication.Get("Companies/CompanyDisplay/Index?companyId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;

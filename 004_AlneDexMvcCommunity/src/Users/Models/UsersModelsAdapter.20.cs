@@ -2,12 +2,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Users;
-using Fenlalio.CommonLibrary.SOA.Query;
-using Fenlalio.CommonLibrary.SOA.Query.Condition;
-using Fenlalio.CommonLibrary.SOA.Query.Conditions;
-using Fenlalio.CommonLibrary.SOA.Query.Expression;
-using Fenlalio.CommonLibrary.SOA.Query.Order;
-using Fenlalio.CommonLibrary.SOA.Query.Table;
 using AlneDex.Mvc.Community.Users.Models;
 
 namespace AlneDex.Mvc.Community.Users.Models

@@ -17,7 +17,7 @@ namespace AlneDex.Mvc.Community.Users.Models {
 	/// models. Contract-to-model overloads either fill the given model or create one. List
 	/// overloads merge a page of results into an existing node tree.
 	/// </summary>
-	public static class UsersModelsAdapter {
+	public static partial class UsersModelsAdapter {
 		
 		/// <summary>
 		/// Populates the existing model with member values from the SOA DataContract.

@@ -2,11 +2,7 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;  // MVCModel related BASE classes.
-    using Fenlalio.CommonLibrary.DocumentsManager.DomainModel.User;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.DocumentsManager.DomainModel.Image;
-    using Fenlalio.CommonLibrary.ServiceLocator;
-    using Fenlalio.CommonLibrary.DocumentsManager.DomainModel.Contact;
 
     /// <summary>
     /// Base of the result for the phone lookup: the user's phone number and language code, both

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;  // MVCModel related BASE classes.
-    using Fenlalio.CommonLibrary.ServiceLocator;  // Container.Resolve
 
     [Serializable]
     public abstract class GetUserPhoneNumberByNameUserIdAndEmailQueryResultSetModelValidatorGenerated : NodeValidator<GetUserPhoneNumberByNameUserIdAndEmailQueryResultSetModel>

@@ -817,7 +817,7 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated {
             if (((this.UsersAccess.HasValue && this.UsersAccess.Value.ChildNodesCount > 0))) {
                 // A new container is built so the clone does not share the source's access
                 // collection.
-                clonedContainer.UsersAccess.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Users.Models.Generated.UserAccessModelValueNode>();
+                clonedContainer.UsersAccess.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Users.Models.UserAccessModelValueNode>();
                 foreach (UserAccessModelValueNode itemsToClone in this.UsersAccess.Value) {
                     // Each access record is cloned and wrapped in a fresh node, so editing the
                     // clone's access list leaves the source untouched.

@@ -7,9 +7,6 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using ValidationCallBack = Fenlalio.CommonLibrary.MvcLib.Callbacks.ValidationCallBack;
-	using ReadOnlyCallBack = Fenlalio.CommonLibrary.MvcLib.Callbacks.ReadOnlyCallBack;
-	using Visibility = Fenlalio.CommonLibrary.Common.CommonEnum.Visibility;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
 	using Models = AlneDex.Mvc.Community.Users.Models;

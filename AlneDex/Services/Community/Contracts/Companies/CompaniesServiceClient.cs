@@ -551,6 +551,24 @@ namespace AlneDex.Services.Community.Contracts.Companies
             }
         }
 
+        public InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyDisplayModel", request);
+                return Channel.Service.InitCompanyDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyDisplayModel", request);
+            }
+        }
+
         public InitCompanyTypeEditModelResponseMessage InitCompanyTypeEditModel(InitCompanyTypeEditModelRequestMessage request)
         {
             try

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
     public class CompanyCreateDataContract : EntityDataContract
     {
         [DataMember]
-        public MembershipOptionDataContract MembershipOption { get; set; }
+        public MembershipOptionDataContract? MembershipOption { get; set; }
 
         [DataMember]
         public string ActivationStateName { get; set; }
@@ -114,16 +114,16 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public DateTime? EndDateContractOrder { get; set; }
 
         [DataMember]
-        public WantToDODataContract WantToDO { get; set; }
+        public WantToDODataContract? WantToDO { get; set; }
 
         [DataMember]
-        public PaymentConditionDataContract PaymentCondition { get; set; }
+        public PaymentConditionDataContract? PaymentCondition { get; set; }
 
         [DataMember]
-        public PaymentMethodDataContract PaymentMethod { get; set; }
+        public PaymentMethodDataContract? PaymentMethod { get; set; }
 
         [DataMember]
-        public PaymentFrequencyDataContract PaymentFrequency { get; set; }
+        public PaymentFrequencyDataContract? PaymentFrequency { get; set; }
 
         [DataMember]
         public string IBAN { get; set; }
@@ -240,7 +240,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public string AccountSWIFT { get; set; }
 
         [DataMember]
-        public BankAccountTypeDataContract AccountType { get; set; }
+        public BankAccountTypeDataContract? AccountType { get; set; }
 
         [DataMember]
         public string ContactPersonEmployeeNumber { get; set; }
@@ -309,16 +309,16 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public PartnerCompanyCUDListDataContract PartnerCompanies { get; set; }
 
         [DataMember]
-        public CreationTypeDataContract CreationType { get; set; }
+        public CreationTypeDataContract? CreationType { get; set; }
 
         [DataMember]
         public CustomListDataContract<long> RelatedDocumentsIds { get; set; }
 
         [DataMember]
-        public ExportFormatDataContract ExportFormat { get; set; }
+        public ExportFormatDataContract? ExportFormat { get; set; }
 
         [DataMember]
-        public MainActivityDataContract MainActivity { get; set; }
+        public MainActivityDataContract? MainActivity { get; set; }
 
         [DataMember]
         public string OtherMainActivity { get; set; }
@@ -354,7 +354,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public long? TypeOfDocumentId { get; set; }
 
         [DataMember]
-        public CompanySizeTypeDataContract CompanySize { get; set; }
+        public CompanySizeTypeDataContract? CompanySize { get; set; }
 
         [DataMember]
         public CompanyGroupDetailCUDListDataContract Details { get; set; }
@@ -363,7 +363,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public bool? BelongsToEthnicGroup { get; set; }
 
         [DataMember]
-        public NARPTypeDataContract NARP { get; set; }
+        public NARPTypeDataContract? NARP { get; set; }
 
         [DataMember]
         public string IndigenousPeople { get; set; }
@@ -372,7 +372,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public string RromPeople { get; set; }
 
         [DataMember]
-        public SpecialConditionsTypeDataContract SpecialConditions { get; set; }
+        public SpecialConditionsTypeDataContract? SpecialConditions { get; set; }
 
         [DataMember]
         public bool? RegisteredInSGR { get; set; }

@@ -103,6 +103,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CUDCompanyTypeResponseMessage CUDCompanyType(CUDCompanyTypeRequestMessage request);
 
         [OperationContract]
+        InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request);
+
+        [OperationContract]
         InitCompanyTypeEditModelResponseMessage InitCompanyTypeEditModel(InitCompanyTypeEditModelRequestMessage request);
 
         [OperationContract]

@@ -17,6 +17,12 @@ namespace AlneDex.Services.Community.Contracts.Users
         }
 
         [MessageBodyMember]
+        public CustomListDataContract<UserCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<UserUpdateDataContract> EntitiesToUpdate { get; set; }
+
+        [MessageBodyMember]
         public CustomListDataContract<long> EntitiesToDelete { get; set; }
     }
 }

@@ -8,5 +8,10 @@ namespace AlneDex.Services.Community.Contracts.Users
     [MessageContract]
     public class CUDUserResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<UserDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<UserDataContract> UpdatedEntities { get; set; }
     }
 }

@@ -159,6 +159,9 @@ namespace AlneDex.Services.Community.Contracts.Users
         BlockingPolicyGetByIdResponseMessage BlockingPolicyGetById(BlockingPolicyGetByIdRequestMessage request);
 
         [OperationContract]
+        UserGetByIdResponseMessage UserGetById(UserGetByIdRequestMessage request);
+
+        [OperationContract]
         InitBlockingPolicyDisplayModelResponseMessage InitBlockingPolicyDisplayModel(InitBlockingPolicyDisplayModelRequestMessage request);
 
         [OperationContract]

@@ -892,6 +892,24 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public UserGetByIdResponseMessage UserGetById(UserGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserGetById", request);
+                return Channel.Service.UserGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserGetById", request);
+            }
+        }
+
         public InitBlockingPolicyDisplayModelResponseMessage InitBlockingPolicyDisplayModel(InitBlockingPolicyDisplayModelRequestMessage request)
         {
             try

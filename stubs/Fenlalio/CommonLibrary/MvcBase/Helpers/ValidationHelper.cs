@@ -44,6 +44,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             AddValidationErrorMessage(node, type, message, defaultMessage, sentenceCode: customTransformName, values: tempValues);
         }
 
+        // The form that names the value the field's value was compared with (an expiry date not after its issue date).
+        public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message, string defaultMessage,
+            object comparedValue, List<object> values)
+        {
+            AddValidationErrorMessage(node, type, message, defaultMessage, values: values);
+        }
+
         // The form that gives the message's text alone (an error).
         public static void AddValidationErrorMessage(INode node, string message)
         {

@@ -53,6 +53,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         // A required value missing and an e-mail address that is not valid, as the blocking policy model's rules name them.
         VALIDATION_FAILED_FIELD_REQUIRED = RequiredPropery,
         VALIDATION_FAILED_INCORRECT_EMAIL = InvalidEmail,
+        // A plain rule's message, a read-only choice's and a value compared with another (the user model's and identity card's rules).
+        Standard,
+        ReadOnly,
+        Value,
         // An error, as the recognized certificate edit's rules name it.
         ERROR_MESSAGE = Error
     }

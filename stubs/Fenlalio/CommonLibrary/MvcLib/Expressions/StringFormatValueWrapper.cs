@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: a text formatted from a format string and the values
-// read when the text is.
+// read when the text is; a kind of text wrapper (a validator tests a text wrapper for it).
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     using System;
@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     using Fenlalio.CommonLibrary.Collections;
 
     [Serializable]
-    public class StringFormatValueWrapper : IValueWrapper<string>
+    public class StringFormatValueWrapper : StringValueWrapper
     {
         public StringFormatValueWrapper()
         {
@@ -22,7 +22,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         public CustomList<IValueWrapper<string>> Values { get; set; } = new CustomList<IValueWrapper<string>>();
 
-        public string Value
+        public override string Value
         {
             get
             {
@@ -40,9 +40,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
                 Values = new CustomList<IValueWrapper<string>>();
             }
         }
-
-        public bool HasValue => FormatString != null && FormatString.HasValue;
-
-        public override string ToString() => Value;
     }
 }

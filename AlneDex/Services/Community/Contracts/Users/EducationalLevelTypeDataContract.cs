@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the educational levels of a user of the community users service, which no part ships (no
+// file names one of its values; the screens list whatever values the service answers).
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public enum EducationalLevelTypeDataContract
+    {
+    }
+}
