@@ -235,6 +235,18 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
         }
 
+        [Test]
+        public void TheCompanyRegistrationConfirmationEditRefusesAConfirmationWithoutNameCodeAndCountries()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Create", out status);
+            Assert.That(page, Does.Contain("txtNameGen").And.Contain("rtxaHTMLCode"));
+
+            string refused = WebApplication.Post("Companies/CompanyRegistrationConfirmationEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txaDescription1Gen=Welcome", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            Assert.That(refused, Does.Contain("Fix this node.Name").And.Contain("Fix this node.HTMLCode").And.Contain("Fix this node.SelectedCountries"));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;

@@ -1,16 +1,12 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ClientBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HintModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Core.TreeModel.ValueNodes;
-using Fenlalio.ReferenceData.Mvc.Core.Validation;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Companies;
 

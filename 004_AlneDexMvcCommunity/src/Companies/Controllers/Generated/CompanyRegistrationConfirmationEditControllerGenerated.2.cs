@@ -11,14 +11,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Encoding;
-    using Fenlalio.CommonLibrary.Services.Contracts.Manager;
-    using Fenlalio.CommonLibrary.Services.Contracts.ServiceCallback;
-    using Fenlalio.CommonLibrary.Services.Contracts.Synchronization;
-    using Fenlalio.CommonLibrary.Services.Validation;
     using AlneDex.Services.Community.Contracts.Faults;
-    using Fenlalio.ReferenceData.Mvc.Providers;
-    using AlneDex.Mvc.Community.Companies.Controllers.Installer;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Companies;
     using Fenlalio.CommonLibrary.MetaModels;

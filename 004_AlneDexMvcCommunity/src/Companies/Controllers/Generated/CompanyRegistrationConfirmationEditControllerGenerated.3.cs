@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Web;
-using System.Web.Http;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using System.Net.Http;
@@ -12,7 +11,6 @@ using Fenlalio.CommonLibrary.Common.Caching;
 using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.ServiceClientBase;
 using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.Common.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -25,14 +23,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Security.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Execution; 
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ViewStates;
 
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 
-using AlneDex.Services.Community.Contracts.Models.Companies;
 using AlneDex.Mvc.Community.Companies.Models;
 using V = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 

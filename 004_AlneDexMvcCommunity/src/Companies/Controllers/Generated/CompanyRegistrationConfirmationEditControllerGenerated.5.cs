@@ -6,79 +6,40 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStructureItems;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.DataStructure;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Binders;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Models.BindingModels;
-	using Fenlalio.CommonLibrary.MvcLib.Event_arguments;
-	using Fenlalio.CommonLibrary.MvcLib.Event_arguments.eventArguments;
 	using Fenlalio.CommonLibrary.MvcLib.Events;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.FluentMarkup.ExecutionPrioritySupport;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeModelVisitors;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.View_action_support;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ArrayElementSupport;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Dialogs;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSupport.ElementEvents;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlAttributeSupport;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStructureItems.StructureItems;
 	using AlneDex.Mvc.Community.Companies.Models;
-	using AlneDex.Mvc.Community.Companies.Services;
-	using AlneDex.Mvc.Community.Companies.Validators;
-	using AlneDex.Mvc.Community.CompanyTypeScopes.Models;
-	using AlneDex.Mvc.Community.CompanyTypeWantToDOs.Services;
-	using Fenlalio.CommonLibrary.MvcBase.Models.ModelMergers;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MetaModels.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.CommonEditProcessing;
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.HtmlHelperExtensions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementContainers;
-	using AlneDex.Mvc.Community.Companies.Models.Helpers;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.ExtensionMethods;
 	using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 	using AlneDex.Mvc.Community.Companies.Models.Generated;
-	using AlneDex.Mvc.Community.Companies.Routes;
-	using AlneDex.Mvc.Community.Companies.Binders;
-	using AlneDex.Mvc.Community.Companies.Delegates;
-	using AlneDex.Mvc.Community.CompanyTypeWantToDOs.Models;
 	using AlneDex.CommonBusiness.Mvc.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Models.ModeliValues;
 	
 	public abstract partial class CompanyRegistrationConfirmationEditControllerGenerated : CommunityControllerBase<CompanyRegistrationConfirmationEditModel>
 	{
-		protected MVCViewTableCell _trCompRegConfContentItemRowTdCell1;
 		
-		protected MVCViewTable _fdsCompRegConfContentItemConfigurationP2GenTblHeaderTableConfiguration;
 		
-		protected MVCViewTableCell _trCompanyScopeRowSelectTdCell1;
 		
-		protected MVCViewAddRemoveList _arlSelectScope;
 		
-		protected MVCViewTableRow _trWantToDORowLabel;
 		
-		protected MVCViewTableCell _trWantToDORowLabelTdCell1;
 		
-		protected MVCViewLabel _lblCompRegConfContentItemWantToDOGen;
 		
-		protected MVCViewTableRow _trWantToDORowSelect;
 		
-		protected MVCViewTableCell _trWantToDORowSelectTdCell1;
 		
-		protected MVCViewAddRemoveList _arlWhatTheyWantToDo;
 		
-		protected MVCViewFieldSet _fdsCompRegConfContentItemDefinitionP2Gen;
 		
-		protected MVCViewTable _tblCompRegConfHTMLCodeTable;
 		
 		/// <summary>
 		/// The list is fed from Model.Scopes, so that collection must be loaded before this runs,

@@ -8,11 +8,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 
 using Fenlalio.Translator.Services.Contracts.Messages;
-using Fenlalio.Translator.Services.Contracts.OperationContracts;
 
 using Fenlalio.Receiver.Services.Contracts;
 
-using AlneDex.Services.Community.Contracts.MessageContracts.Common;
 using AlneDex.Services.Community.Contracts.OperationContracts;
 
 using Newtonsoft.Json;
@@ -22,35 +20,20 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MVCModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Extensions.Actions.Controllers;
 
-using Fenlalio.Translator.Mvc.HtmlHelpers;
-using Fenlalio.Translator.Mvc.ModelBinders;
 
-using Fenlalio.ReferenceData.Mvc.HtmlHelpers;
-using Fenlalio.ReferenceData.Mvc.ModelBinders;
 
-using AlneDex.ReferenceData.Mvc.Client.HtmlHelpers;
-using AlneDex.ReferenceData.Mvc.Client.ModelBinders;
 
-using AlneDex.Archive.Client.HtmlHelpers;
-using AlneDex.Archive.Client.ModelBinders;
 
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.ModelBinders;
 using AlneDex.Mvc.Community.Companies.ViewModels;
 using AlneDex.Mvc.Community.Companies.Helpers;
-using AlneDex.Mvc.Community.Companies.HtmlHelpers;
 
-using Fenlalio.CommonLibrary.DocumentsManager.ClientObjects;
-using Fenlalio.CommonLibrary.DocumentsManager.ClientObjects.Messages;
-using Fenlalio.CommonLibrary.DocumentsManager.ClientObjects.OperationContracts;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

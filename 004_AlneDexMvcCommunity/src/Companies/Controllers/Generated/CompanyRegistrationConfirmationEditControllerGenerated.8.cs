@@ -13,16 +13,10 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Common;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Validations.ValidationItem;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.SOA.Exceptions.Request;
-using Fenlalio.CommonLibrary.SOA.Exceptions.Service;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
 using AlneDex.Archive.Client;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

@@ -1,36 +1,26 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Requests;
-using Fenlalio.CommonLibrary.MvcLib.Routes;
 using Fenlalio.CommonLibrary.MvcLib.Identity;
-using Fenlalio.CommonLibrary.MvcLib.Sessions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Imports;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Sessions.Extensions;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Extensions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils.PopUp;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils.FilterWidget;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Controllers.Widgets;
-using AlneDex.Mvc.Community.Controllers.Widgets.Generated;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Bids.Models;
 using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Common.Controllers;
 
@@ -184,7 +174,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     // Entries are added in the order current page, management list, admin
                     // dashboard, so the list runs from the most specific page to the most general.
                     // Any reversal for display is left to the breadcrumb rendering.
-                    var tmpLabel = new MVCViewLabel("Community.Companies.CompanyRegistrationConfirmationEdit." + Model.CurrentPerspective + "_Title")
+                    MVCViewLabel tmpLabel = null;
+                    tmpLabel = new MVCViewLabel("Community.Companies.CompanyRegistrationConfirmationEdit." + Model.CurrentPerspective + "_Title")
                     {
                         Controller = this,
                         CssClass = "BreadCrumbLabel",

@@ -7,12 +7,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Visitors;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Core.TreeModel.ValueNodes;
-using Fenlalio.ReferenceData.Mvc.Core.Validation;
-using Fenlalio.CommonLibrary.MvcLib.HintModel;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {

@@ -551,6 +551,42 @@ namespace AlneDex.Services.Community.Contracts.Companies
             }
         }
 
+        public CompanyRegistrationConfirmationSaveResponseMessage CompanyRegistrationConfirmationSave(CompanyRegistrationConfirmationSaveRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyRegistrationConfirmationSave", request);
+                return Channel.Service.CompanyRegistrationConfirmationSave(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyRegistrationConfirmationSave", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyRegistrationConfirmationSave", request);
+            }
+        }
+
+        public InitCompanyRegistrationConfirmationEditModelResponseMessage InitCompanyRegistrationConfirmationEditModel(InitCompanyRegistrationConfirmationEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyRegistrationConfirmationEditModel", request);
+                return Channel.Service.InitCompanyRegistrationConfirmationEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyRegistrationConfirmationEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyRegistrationConfirmationEditModel", request);
+            }
+        }
+
         public InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request)
         {
             try

@@ -103,6 +103,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CUDCompanyTypeResponseMessage CUDCompanyType(CUDCompanyTypeRequestMessage request);
 
         [OperationContract]
+        CompanyRegistrationConfirmationSaveResponseMessage CompanyRegistrationConfirmationSave(CompanyRegistrationConfirmationSaveRequestMessage request);
+
+        [OperationContract]
+        InitCompanyRegistrationConfirmationEditModelResponseMessage InitCompanyRegistrationConfirmationEditModel(InitCompanyRegistrationConfirmationEditModelRequestMessage request);
+
+        [OperationContract]
         InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request);
 
         [OperationContract]

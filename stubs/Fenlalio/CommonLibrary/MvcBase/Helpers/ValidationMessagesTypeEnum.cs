@@ -57,6 +57,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Standard,
         ReadOnly,
         Value,
+        // A rule on an attribute of the model (the registration confirmation edit's rules).
+        Attribute,
         // An error, as the recognized certificate edit's rules name it.
         ERROR_MESSAGE = Error
     }

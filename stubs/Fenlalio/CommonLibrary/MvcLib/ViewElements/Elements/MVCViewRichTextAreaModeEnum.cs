@@ -9,6 +9,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The editor with all its tools (the video tutorial edit's publishing code).
         AdvancedMode,
         // The editor's usual tools (the terms of use version edit's content).
-        Default
+        Default,
+        // The editor with its advanced tools (the registration confirmation edit's HTML code).
+        Advanced
     }
 }
