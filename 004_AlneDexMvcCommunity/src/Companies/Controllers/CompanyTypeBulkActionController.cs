@@ -1,16 +1,11 @@
 using System.Web;
 using StarterSTSLib;
-using Fenlalio.CommonLibrary.ContentManagement.Documents;
-using Fenlalio.CommonLibrary.DocumentManagement.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.ContentManagement;
 using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 using Fenlalio.CommonLibrary.ContentManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.Actions;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Business.Workflow;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers.Generated;
 using Fenlalio.CommonLibrary.AOP.Attributes;
@@ -21,10 +16,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using AlneDex.Data.Services.Contracts.Importer;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.CertificateValidator.Contracts.OCSP;
-using Fenlalio.ReferenceData.Services.Contracts.Translator;
 using AlneDex.ReferenceData.Mvc.Client;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers
