@@ -2,7 +2,6 @@ using System.Linq;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Companies.Controllers.Generated;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Views.CompanyRegistryConfigOptionEditSupport;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

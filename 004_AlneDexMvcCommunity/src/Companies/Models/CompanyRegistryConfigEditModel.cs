@@ -1,4 +1,5 @@
 using AlneDex.Mvc.Community.Companies.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {

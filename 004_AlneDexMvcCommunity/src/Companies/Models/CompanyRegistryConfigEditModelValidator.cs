@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Actions.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Mvc.Community.Companies.Models.Generated;

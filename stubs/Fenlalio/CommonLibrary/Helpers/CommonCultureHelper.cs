@@ -21,5 +21,12 @@ namespace Fenlalio.CommonLibrary.Helpers
                 return string.IsNullOrWhiteSpace(codes) ? new string[0] : codes.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
             }
         }
+
+        // The language the platform's texts are first written in: the setting "MasterLanguageCode" (which the screens also read
+        // directly).
+        public static string MasterLanguageCode
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["MasterLanguageCode"]; }
+        }
     }
 }

@@ -16,8 +16,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids.Columns;
     using Fenlalio.CommonLibrary.Helpers;
     using System.Web.SessionState;
     

@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Mvc.Community.Archiving.Models;
-using AlneDex.Mvc.Community.Questionnaires.Models;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 
