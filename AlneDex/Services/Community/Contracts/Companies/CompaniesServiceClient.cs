@@ -551,6 +551,114 @@ namespace AlneDex.Services.Community.Contracts.Companies
             }
         }
 
+        public CompanyRegistrationConfirmationSaveResponseMessage CompanyRegistrationConfirmationSave(CompanyRegistrationConfirmationSaveRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyRegistrationConfirmationSave", request);
+                return Channel.Service.CompanyRegistrationConfirmationSave(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyRegistrationConfirmationSave", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyRegistrationConfirmationSave", request);
+            }
+        }
+
+        public InitCompanyRegistrationConfirmationEditModelResponseMessage InitCompanyRegistrationConfirmationEditModel(InitCompanyRegistrationConfirmationEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyRegistrationConfirmationEditModel", request);
+                return Channel.Service.InitCompanyRegistrationConfirmationEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyRegistrationConfirmationEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyRegistrationConfirmationEditModel", request);
+            }
+        }
+
+        public InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyDisplayModel", request);
+                return Channel.Service.InitCompanyDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyDisplayModel", request);
+            }
+        }
+
+        public InitCompanyTypeEditModelResponseMessage InitCompanyTypeEditModel(InitCompanyTypeEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyTypeEditModel", request);
+                return Channel.Service.InitCompanyTypeEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyTypeEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyTypeEditModel", request);
+            }
+        }
+
+        public CreateCompanyTypeResponseMessage CreateCompanyType(CreateCompanyTypeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CreateCompanyType", request);
+                return Channel.Service.CreateCompanyType(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CreateCompanyType", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CreateCompanyType", request);
+            }
+        }
+
+        public UpdateCompanyTypeResponseMessage UpdateCompanyType(UpdateCompanyTypeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.UpdateCompanyType", request);
+                return Channel.Service.UpdateCompanyType(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.UpdateCompanyType", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.UpdateCompanyType", request);
+            }
+        }
+
         public GetCompanyByCodeResponseMessage GetCompanyByCode(GetCompanyByCodeRequestMessage request)
         {
             try
