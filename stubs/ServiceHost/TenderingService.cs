@@ -23,7 +23,8 @@
 // unique identifier) given, with its dates, percentages, reference and observations, or none; the plan edit's init the plan so
 // found with its dates and observations and, as the item lines it receives, the stored item lines of that plan (their CUD stores
 // them as the plans'), each with the plan's dates and observations. The opportunities widget configuration's init answers a new
-// widget for Create (the backend keeps no widget: an id is refused with a fault). The backend's other operations answer empty.
+// widget for Create (the backend keeps no widget: an id is refused with a fault). It keeps the procedure profile catalogs (their CUD
+// stores them as the amendments'), which the catalogs search dialog's search finds by label. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -46,6 +47,8 @@ namespace ServiceHost.Community
         private static long lastPlanId;
         private static readonly List<ContractExecutionPlanItemLineDataContract> planLines = new List<ContractExecutionPlanItemLineDataContract>();
         private static long lastPlanLineId;
+        private static readonly List<PPCatalogDataContract> catalogs = new List<PPCatalogDataContract>();
+        private static long lastCatalogId;
 
         public CUDPublicityAmendmentResponseMessage CUDPublicityAmendment(CUDPublicityAmendmentRequestMessage request)
         {
@@ -574,6 +577,49 @@ namespace ServiceHost.Community
                 RealDeliveryDate = plan.RealDeliveryDate,
                 Description = plan.DeliveryObservations
             };
+        }
+
+        // The procedure profile catalogs: their CUD stores, replaces and removes them (a new one gets the next id).
+        public CUDPPCatalogResponseMessage CUDPPCatalog(CUDPPCatalogRequestMessage request)
+        {
+            var response = new CUDPPCatalogResponseMessage { CreatedEntities = new CustomListDataContract<PPCatalogDataContract>(), UpdatedEntities = new CustomListDataContract<PPCatalogDataContract>() };
+            lock (catalogs)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    catalogs.RemoveAll(c => c.Id == id);
+                foreach (PPCatalogUpdateDataContract catalog in request.EntitiesToUpdate ?? Enumerable.Empty<PPCatalogUpdateDataContract>())
+                {
+                    catalogs.RemoveAll(c => c.Id == catalog.Id);
+                    response.UpdatedEntities.Add(StoreCatalog(catalog, catalog.Id));
+                }
+                foreach (PPCatalogCreateDataContract catalog in request.EntitiesToCreate ?? Enumerable.Empty<PPCatalogCreateDataContract>())
+                {
+                    response.CreatedEntities.Add(StoreCatalog(catalog, ++lastCatalogId));
+                }
+            }
+            return response;
+        }
+
+        private static PPCatalogDataContract StoreCatalog(PPCatalogDataContract catalog, long id)
+        {
+            var stored = new PPCatalogDataContract { InternalUID = catalog.InternalUID, Id = id, Name = catalog.Name, Label = catalog.Label };
+            catalogs.Add(stored);
+            return stored;
+        }
+
+        // The procedure profile catalogs search dialog's search: the stored catalogs whose label matches the text asked for (its %
+        // wildcards standing for any text), by label, in the rows asked for.
+        public PPCatalogsSearchQueryResponseMessage PPCatalogsSearchQuery(PPCatalogsSearchQueryRequestMessage request)
+        {
+            var c = request.QueryParameters ?? new PPCatalogsSearchQueryQueryParametersDataContract();
+            string pattern = "^" + string.Join(".*", (c.QuickSearch ?? "%").Split('%').Select(System.Text.RegularExpressions.Regex.Escape)) + "$";
+            List<PPCatalogDataContract> found;
+            lock (catalogs)
+                found = catalogs.Where(p => System.Text.RegularExpressions.Regex.IsMatch(p.Label ?? string.Empty, pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase)).OrderBy(p => p.Label).ToList();
+            int first = Math.Max(c.StartIdx ?? 1, 1);
+            int count = Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            var rows = found.Skip(first - 1).Take(count).Select(p => new PPCatalogsSearchQueryQueryResultSetDataContract { InternalUID = Guid.NewGuid(), PPCatalogId = p.Id, Label = p.Label });
+            return new PPCatalogsSearchQueryResponseMessage { QueryResult = new CustomListDataContract<PPCatalogsSearchQueryQueryResultSetDataContract>(rows) { HasMoreEntities = found.Count > first - 1 + count } };
         }
 
         private static ContractExecutionPlanDataContract Plan(long? id, string uniqueIdentifier)

@@ -476,6 +476,41 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(body, Does.Contain("OpportunitiesWidgetConfig: select at least one to delete."));
         }
 
+        // The procedure profile catalogs search as its openers open it (MultipleFiltered): its search finds the two catalogs stored
+        // whose label holds the text; Select with none checked is refused with the dialog's own message, with two it closes on them.
+        [Test]
+        public void ThePPCatalogsSearchViewSelectsTheCatalogsFound()
+        {
+            StoreCatalogs("Gravel roads", "Gravel quarries", "Asphalt");
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PPCatalogsSearchView/MultipleFiltered?parentModelKey=K1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Select Procedure Profiles").And.Contain("id=\"grdMultipleSelectResults\""));
+
+            string grid = WebApplication.Get("Tendering/PPCatalogsSearchView/Search?searchInputText=gravel&__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(grid, Does.Contain(">Gravel quarries<").And.Contain(">Gravel roads<").And.Not.Contain("Asphalt"));
+
+            string none = WebApplication.Post("Tendering/PPCatalogsSearchView/SelectMultiple?grdMultipleSelectResultsSelection=", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(none, Does.Contain("It is required to add at least one procedure"));
+            string two = WebApplication.Post("Tendering/PPCatalogsSearchView/SelectMultiple?grdMultipleSelectResultsSelection=Gravel%20roads,Gravel%20quarries", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(two, Does.Contain("window.opener").And.Contain("window.close()"));
+        }
+
+        // The single selection picks a row by its label and calls the opener back; a label no row holds only closes the dialog.
+        [Test]
+        public void ThePPCatalogsSearchViewSingleSelectionMatchesTheRowsLabel()
+        {
+            StoreCatalogs("Bridges upkeep");
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PPCatalogsSearchView/Single", out status);
+            Assert.That(page, Does.Contain("id=\"grdSingleSelectResults\"").And.Contain(">Bridges upkeep<").And.Contain("lnkSelectSingle_0"));
+
+            string other = WebApplication.Get("Tendering/PPCatalogsSearchView/SelectSingle?label=Tunnels&__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(other, Does.Contain("window.close()").And.Not.Contain("window.opener"));
+            string picked = WebApplication.Get("Tendering/PPCatalogsSearchView/SelectSingle?label=Bridges%20upkeep&__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(picked, Does.Contain("window.opener"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;
@@ -494,6 +529,12 @@ namespace AlneDex.Tests.MvcCommunity
             var plan = new ContractExecutionPlanCreateDataContract { InternalUID = Guid.NewGuid(), PlanReference = reference, DeliveryObservations = "Second instalment", ExpectedPercentageOfExecution = 40m, PlanState = state, RealDeliveryDate = realDeliveryDate };
             using (var client = new TenderingServiceClient())
                 return client.CUDContractExecutionPlan(new CUDContractExecutionPlanRequestMessage { EntitiesToCreate = new CustomListDataContract<ContractExecutionPlanCreateDataContract>(new[] { plan }) }).CreatedEntities.Single().Id;
+        }
+
+        private static void StoreCatalogs(params string[] labels)
+        {
+            using (var client = new TenderingServiceClient())
+                client.CUDPPCatalog(new CUDPPCatalogRequestMessage { EntitiesToCreate = new CustomListDataContract<PPCatalogCreateDataContract>(labels.Select(l => new PPCatalogCreateDataContract { InternalUID = Guid.NewGuid(), Name = l, Label = l })) });
         }
 
         private static string ModelKeyOf(string page)

@@ -154,5 +154,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         PPCatalogSearchResponseMessage PPCatalogSearch(PPCatalogSearchRequestMessage request);
+
+        [OperationContract]
+        InitPPCatalogsSearchViewModelResponseMessage InitPPCatalogsSearchViewModel(InitPPCatalogsSearchViewModelRequestMessage request);
+
+        [OperationContract]
+        PPCatalogsSearchQueryResponseMessage PPCatalogsSearchQuery(PPCatalogsSearchQueryRequestMessage request);
     }
 }

@@ -888,5 +888,41 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 Channel.AfterRequest("Community.Tendering.PPCatalogSearch", request);
             }
         }
+
+        public InitPPCatalogsSearchViewModelResponseMessage InitPPCatalogsSearchViewModel(InitPPCatalogsSearchViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.InitPPCatalogsSearchViewModel", request);
+                return Channel.Service.InitPPCatalogsSearchViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.InitPPCatalogsSearchViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.InitPPCatalogsSearchViewModel", request);
+            }
+        }
+
+        public PPCatalogsSearchQueryResponseMessage PPCatalogsSearchQuery(PPCatalogsSearchQueryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.PPCatalogsSearchQuery", request);
+                return Channel.Service.PPCatalogsSearchQuery(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.PPCatalogsSearchQuery", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.PPCatalogsSearchQuery", request);
+            }
+        }
     }
 }

@@ -190,6 +190,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumberWithInput = Pagination,
         // ... and the comparative evaluation management's: its page navigation and its "load more".
         PageNavigation = Normal,
-        LoadMore = Pagination
+        LoadMore = Pagination,
+        // ... and the procedure profile catalogs search dialog's: its 0 (the paginator under the grid) and its other (the modal one).
+        FooterPaging = Normal,
+        ModalPaging = Pagination
     }
 }
