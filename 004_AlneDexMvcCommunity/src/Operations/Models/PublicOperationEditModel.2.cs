@@ -20,6 +20,8 @@ namespace AlneDex.Mvc.Community.Operations.Models
         /// Default is zero, so each public operation perspective is one higher than its init action
         /// namesake.
         /// </summary>
-        Default, Create, Update, View
+        Default, Create, Update, View,
+        // The name piece 8 of the generated controller gives the default perspective (the page id it shares with no model).
+        Main = Default
     }
 }

@@ -641,7 +641,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 			string pageId = null;
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == PublicOperationEditPerspectiveEnum.Default)
+				if (this.Model.CurrentPerspective == PublicOperationEditPerspectiveEnum.Main)
 				{
 					pageId = "12003408";
 				}
@@ -674,7 +674,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 			string packageId = null;
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == PublicOperationEditPerspectiveEnum.Default)
+				if (this.Model.CurrentPerspective == PublicOperationEditPerspectiveEnum.Main)
 				{
 					packageId = "operations.12003408";
 				}
