@@ -1,5 +1,6 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Directory;
@@ -55,6 +56,28 @@ namespace AlneDex.Tests.MvcCommunity
         {
             using (var client = new DirectoryServiceClient())
                 return client.GetGeneralConfigurationValueByDescription(new GetGeneralConfigurationValueByDescriptionRequestMessage { Description = "IPNotificationsEmail" }).Value;
+        }
+
+        // The company feedback record's rules: a sanction due before its act date is refused with the model's own message; a record
+        // of another type needs only its motive, type, company and due date (no act number, fine or sanction type).
+        [Test]
+        public void ASanctionDueBeforeItsActIsRefusedAndAnotherTypeNeedsNoSanctionFields()
+        {
+            var sanction = new AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackModel();
+            sanction.Type.Value = CompanyFeedbackTypeDataContract.Sanction;
+            sanction.Motive.Value = "Late delivery";
+            sanction.SelectedCompany.Value = "C1";
+            sanction.IssueDate.Value = new System.DateTime(2026, 3, 10);
+            sanction.EndDate.Value = new System.DateTime(2026, 3, 1);
+            Assert.That(new AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackModelValidator().Validate(sanction), Is.False);
+            Assert.That(sanction.EndDate.ValidationMessages.Select(m => m.Message), Is.EqualTo(new[] { "'Due Date' must be greater than or equal 'Act Date'" }));
+
+            var procedure = new AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackModel();
+            procedure.Type.Value = CompanyFeedbackTypeDataContract.Procedure;
+            procedure.Motive.Value = "Late delivery";
+            procedure.SelectedCompany.Value = "C1";
+            procedure.EndDate.Value = new System.DateTime(2026, 3, 1);
+            Assert.That(new AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackModelValidator().Validate(procedure), Is.True);
         }
     }
 }

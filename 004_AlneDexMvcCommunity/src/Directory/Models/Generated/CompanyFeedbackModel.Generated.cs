@@ -1,5 +1,4 @@
 using AlneDex.Services.Community.Contracts.Directory;
-using Fenlalio.CommonLibrary.Common.BuiltInTypes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 

@@ -2,19 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 
-using Fenlalio.CommonLibrary.MvcBase.Models.ComplexTypes;
-using Fenlalio.CommonLibrary.MvcBase.Models.MetaDetails;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serialization;
-using Fenlalio.CommonLibrary.Common.DataManagement;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.AutoCompleteSources;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 
-using AlneDex.CommonBusiness.Mvc.Common.Models.ComplexTypes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeStructure;
 using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.DocumentsManager.DataContracts;

@@ -99,5 +99,23 @@ namespace AlneDex.Services.Community.Contracts.Directory
                 Channel.AfterRequest("Community.Directory.UpdateGeneralConfigurationsValues", request);
             }
         }
+
+        public CUDCompanyFeedbackResponseMessage CUDCompanyFeedback(CUDCompanyFeedbackRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.CUDCompanyFeedback", request);
+                return Channel.Service.CUDCompanyFeedback(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.CUDCompanyFeedback", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.CUDCompanyFeedback", request);
+            }
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Directory
     /// <summary>
     /// The Community Directory service: the operations that every service answers (<see cref="IService"/>, part 004's
     /// integration checks and Ping page), a general configuration value by its description, the directory management's
-    /// model, the storing of the general configuration values, the import and the export of the directory.
+    /// model, the storing of the general configuration values, the import and the export of the directory, the storing of company feedback records.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Directory")]
     public interface IDirectoryService : IService
@@ -26,5 +26,8 @@ namespace AlneDex.Services.Community.Contracts.Directory
 
         [OperationContract]
         UpdateGeneralConfigurationsValuesResponseMessage UpdateGeneralConfigurationsValues(UpdateGeneralConfigurationsValuesRequestMessage request);
+
+        [OperationContract]
+        CUDCompanyFeedbackResponseMessage CUDCompanyFeedback(CUDCompanyFeedbackRequestMessage request);
     }
 }

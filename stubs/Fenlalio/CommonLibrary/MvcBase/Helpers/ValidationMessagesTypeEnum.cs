@@ -57,6 +57,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         VALIDATION_FAILED_FIELD_REQUIRED = RequiredPropery,
         VALIDATION_FAILED_INCORRECT_EMAIL = InvalidEmail,
         // An error, as the recognized certificate edit's rules name it.
-        ERROR_MESSAGE = Error
+        ERROR_MESSAGE = Error,
+        // A required value missing, and a rule comparing two of the model's values (the company feedback model's rules).
+        Revalidation,
+        LocalFilters
     }
 }
