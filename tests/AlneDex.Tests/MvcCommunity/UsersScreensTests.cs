@@ -505,6 +505,29 @@ namespace AlneDex.Tests.MvcCommunity
             }
         }
 
+        // The certificate request management's bulk action opens on each of its perspectives (accept is a post) with its title; a
+        // run on no ticked row is refused with the screen's message, a run on two goes to the backend, whose plain stand-in answers
+        // the change of state not done: no confirmation, nothing removed.
+        [Test]
+        public void CertificateRequestBulkActionRefusesAnEmptySelectionAndSendsTwoTickedRows()
+        {
+            HttpStatusCode status;
+            const string query = "?perspective=AcceptCertificateRequests&currentInitAction=AcceptCertificateRequests";
+            string page = WebApplication.Post("Users/CertificateRequestManagementBulkAction/AcceptCertificateRequests" + query, "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("class=\"PageTitle\">Accept Certificate Requests</span>", page);
+            foreach (string action in new[] { "RejectCertificateRequests", "RevokeCertificates" })
+                StringAssert.Contains("class=\"PageTitle\">" + (action == "RevokeCertificates" ? "Revoke Certificates" : "Reject Certificate Requests") + "</span>",
+                    WebApplication.Get("Users/CertificateRequestManagementBulkAction/" + action + "?perspective=" + action + "&currentInitAction=" + action, out status));
+
+            string none = WebApplication.Post("Users/CertificateRequestManagementBulkAction/AcceptCertificateRequestsCertificateRequests" + query, ModelKey(page), out status);
+            StringAssert.Contains("<li>Please select the Certificate Requests to accept.</li>", none);
+            string two = WebApplication.Post("Users/CertificateRequestManagementBulkAction/AcceptCertificateRequestsCertificateRequests" + query + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=31%2C32", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), two);
+            StringAssert.DoesNotContain("accepted successfully", two);
+            StringAssert.DoesNotContain("Please select", two);
+        }
+
         // The stand-in answers no recovery way and no user: the dialog offers the certificate way only, opens its explanation, and
         // refuses to mail a user it cannot find, naming him.
         [Test]

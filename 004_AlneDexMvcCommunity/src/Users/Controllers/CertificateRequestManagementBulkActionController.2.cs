@@ -7,7 +7,6 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Controllers.Generated;
 using AlneDex.Services.Community.Contracts.Users;
-using Fenlalio.CommonLibrary.MvcLib.ModelInterfaces;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Users.ViewModels;
 using System.Web.UI;
@@ -31,7 +30,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
     /// <summary>
     /// Provides implementation of business logic for the CertificateRequestManagementBulkActionController controller.
     /// </summary>
-    public class CertificateRequestManagementBulkActionController : CertificateRequestManagementBulkActionControllerGenerated
+    public partial class CertificateRequestManagementBulkActionController : CertificateRequestManagementBulkActionControllerGenerated
     {
 
         #region Internal methods

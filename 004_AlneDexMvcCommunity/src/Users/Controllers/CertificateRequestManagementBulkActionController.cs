@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Core.Policy;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Users.Models;
 
@@ -11,14 +10,12 @@ using ReferenceDataApplication = AlneDex.ReferenceData.Mvc;
 
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.SearchQuery;
 using Fenlalio.CommonLibrary.MvcBase.Authentication;
 
 using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Navigators;
-using Fenlalio.CommonLibrary.MvcLib.ControlPath;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

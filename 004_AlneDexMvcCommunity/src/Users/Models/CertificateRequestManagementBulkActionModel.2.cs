@@ -1,6 +1,5 @@
 using System;
 using AlneDex.Mvc.Community.Users.Models.Generated;
-using Fenlalio.CommonLibrary.Entities.Models;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {

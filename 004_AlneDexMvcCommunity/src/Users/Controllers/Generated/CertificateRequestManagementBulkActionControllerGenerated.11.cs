@@ -22,11 +22,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.Security.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using AlneDex.CommonBusiness.Mvc.Tortelio.Controllers;
     using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.Mvc.Community.Models;
     using AlneDex.Services.Community.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.GenericModels;
     using AlneDex.CommonBusiness.Services.Contracts;
     
     

@@ -14,17 +14,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Common.Interfaces;
-    using Fenlalio.CommonLibrary.Common.Objects;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Lookup;
     using Fenlalio.CommonLibrary.MvcLib.Objects;
-    using Fenlalio.CommonLibrary.MvcLib.Objects.Toolbar;
-    using Fenlalio.CommonLibrary.MvcLib.Objects.Trees;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -32,9 +28,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Resources;
-    using Fenlalio.CommonLibrary.Resources.Enums;
-    using Fenlalio.CommonLibrary.Resources.Keys;
-    using Fenlalio.CommonLibrary.ServicesContracts.ProxyBase;
     using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.ReferenceData.Services.Contracts.Entities;
 

@@ -4,22 +4,16 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Settings.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Services.Community.CommonObjects.Users;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Users.Controllers.Generated;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Services.Contracts.Used.CommonBusiness.SentenceExternalization;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation.DataAnnotations;
-using AlneDex.Services.Community.Contracts.Users.AuxiliaryObjects;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewElements.Triggers;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

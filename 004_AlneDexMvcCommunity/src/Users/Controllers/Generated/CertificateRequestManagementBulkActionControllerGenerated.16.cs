@@ -14,10 +14,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Controls=Fenlalio.CommonLibrary.MvcLib.Controls;
     using Expressions=Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using ResourceElements=Fenlalio.CommonLibrary.Common.ResourceElements;
     using Helpers=Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.SolutionModel;
-    using Fenlalio.CommonLibrary.MetaModels.ViewModels;
 	using Utilities=Fenlalio.CommonLibrary.MvcLib.Utilities;
     using System.Linq;
     using System.Web;
@@ -26,7 +23,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Extensions;
 
     using Fenlalio.CommonLibrary.MvcBase.Binders;
-    using SR=AlneDex.Services.Community.Contracts.Resources;
 
     public abstract partial class CertificateRequestManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.CertificateRequestManagementBulkActionModel>
     {

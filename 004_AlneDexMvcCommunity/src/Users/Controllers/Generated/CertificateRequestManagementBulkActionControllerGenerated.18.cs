@@ -9,11 +9,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.FilteringAndAggregation;
-using Fenlalio.CommonLibrary.MvcLib.JQueryDataTable;
-using Fenlalio.CommonLibrary.MvcLib.ConfigHelper;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModelSeal;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.Translator.Services.Contracts;
@@ -26,29 +22,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	{
 		#region saveSearchAjax
 
-		/// <summary>
-		/// virtual method for events binding
-		/// </summary>
-		protected virtual void ProcessSaveSearchAjaxBoundArguments()
-		{
-			// process bindings
-			Model.SearchCriteria.Value.AllWords2Search.Value = _saveSearchAjaxAllWords2Search;
-			// Saving a search copies the full criteria set, paging and display state into the
-			// model, unlike quick search.
-			Model.PageNumber.Value = _saveSearchAjaxPageNumber;
-			Model.SearchCriteria.Value.StartIdx.Value = _saveSearchAjaxStartIdx;
-			Model.SearchCriteria.Value.EndIdx.Value = _saveSearchAjaxEndIdx;
-			Model.CurrentPagingStyle.Value = _saveSearchAjaxCurrentPagingStyle;
-			Model.DisplayAdvancedParams.Value = _saveSearchAjaxDisplayAdvancedParams;
-			Model.SearchCriteria.Value.OrderParam.Value = _saveSearchAjaxOrderParam;
-			Model.SearchExecuted.Value = _saveSearchAjaxSearchExecuted;
-			Model.SearchCriteria.Value.Name.Value = _saveSearchAjaxName;
-			Model.SearchCriteria.Value.Usercode.Value = _saveSearchAjaxUsercode;
-			Model.SearchCriteria.Value.RequestState.Value = _saveSearchAjaxRequestState;
-			Model.SearchCriteria.Value.DateFrom.Value = _saveSearchAjaxDateFrom;
-			Model.SearchCriteria.Value.DateTo.Value = _saveSearchAjaxDateTo;
-
-		}
 
 		#endregion
 		#region quickSearchAjax

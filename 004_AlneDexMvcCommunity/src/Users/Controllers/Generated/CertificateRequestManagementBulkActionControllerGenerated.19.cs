@@ -20,31 +20,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
   /// <summary>
   /// Defines a base class that should be used for other controllers which inherit from the <see cref="CertificateRequestManagementBulkAction"/> screen.
   /// </summary>
-  public abstract class CertificateRequestManagementBulkActionControllerGenerated : CommunityManagementControllerBase< AlneDex.Mvc.Community.Users.Models.CertificateRequestManagementBulkActionModel>
+  public abstract partial class CertificateRequestManagementBulkActionControllerGenerated : CommunityManagementControllerBase< AlneDex.Mvc.Community.Users.Models.CertificateRequestManagementBulkActionModel>
   {
     #region Fields
 
     #region Fields
 
-    private System.Nullable<CertificateRequestManagementBulkActionPerspectiveEnum> _currentPerspective;
-    private System.Nullable<CertificateRequestManagementBulkActionInitActionEnum> _currentInitAction;
-    protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
-    private string _advancedSearchAjaxAllWords2Search;
-    private System.Nullable<int> _advancedSearchAjaxPageNumber;
-    private System.Nullable<long> _advancedSearchAjaxStartIdx;
-    private System.Nullable<long> _advancedSearchAjaxEndIdx;
-    private System.Nullable<int> _advancedSearchAjaxCurrentPagingStyle;
-    private System.Nullable<bool> _advancedSearchAjaxDisplayAdvancedParams;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Users.CertificateRequestSearchOrderParamDataContract> _advancedSearchAjaxOrderParam;
-    private System.Nullable<bool> _advancedSearchAjaxSearchExecuted;
-    private string _advancedSearchAjaxName;
-    private string _advancedSearchAjaxUsercode;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Users.CertificateRequestStateDataContract> _advancedSearchAjaxRequestState;
-    private System.Nullable<System.DateTime> _advancedSearchAjaxDateFrom;
-    private System.Nullable<System.DateTime> _advancedSearchAjaxDateTo;
 
     #endregion
 
@@ -54,30 +36,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
     #region Properties
 
-    /// <see cref="MVCControllerBase.ViewName"/>
-    public override string ViewName
-    {
-      get { return Screens.CertificateRequestManagementBulkAction; }
-    }
 
-    /// <see cref="MVCControllerBase.ScreenCode"/>
-    public override string ScreenCode
-    {
-      get { return Screens.CertificateRequestManagementBulkAction; }
-    }
 
     #endregion
 
     #region ModelStorage
 
-    /// <see cref="MVCInstanceControllerBase.ModelStorageEnabled"/>
-    public override bool ModelStorageEnabled
-    {
-      get
-      {
-        return users.CertificateRequestManagementBulkAction_ModelStorageEnabled;
-      }
-    }
 
     #endregion
 
@@ -118,7 +82,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         this._currentInitAction = currentInitAction;
         
         
-        InitializeModel(useDefaultModel: false, customInitAction: null, customSelectionAction: ProcessRevokeCertificatesCertificateRequestsSelectionArguments, selectionArg: tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection);
+        InitializeModel(false, null, ProcessRevokeCertificatesCertificateRequestsSelectionArguments, tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection);
         
         Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "Authentication Certificate Request Bulk Action"));
       }
@@ -545,7 +509,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         this._currentInitAction = currentInitAction;
         
         
-        InitializeModel(useDefaultModel: false, customInitAction: null, customSelectionAction: null, selectionArg: null);
+        InitializeModel(false, null, null, null);
         
         Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "Authentication Certificate Request Bulk Action"));
       }

@@ -8,10 +8,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Generated;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Responses;
     using Fenlalio.CommonLibrary.MvcLib.Utilities;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Descriptors;

@@ -13,15 +13,8 @@ using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public abstract class CertificateRequestManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CertificateRequestManagementBulkActionModel>
+    public abstract partial class CertificateRequestManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CertificateRequestManagementBulkActionModel>
     {
-        public override string ScreenCode
-        {
-            get
-            {
-                return "Users.CertificateRequestManagementBulkAction";
-            }
-        }
 
         /// <summary>
         /// Initializes the model.
@@ -160,11 +153,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	FillQueryParameters(req.InitialSearchParameters);
 }
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
         /// <summary>
         /// Resets all four title spans to new empty wrappers so no text from an earlier state is

@@ -12,66 +12,26 @@ using Fenlalio.CommonLibrary.Cryptography;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Logging.Interfaces;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.STS.Contracts;
-using Fenlalio.CommonLibrary.Metaobjects;
-using Fenlalio.CommonLibrary.Metaobjects.Operations;
-using Fenlalio.CommonLibrary.DynamicReflector;
-using Fenlalio.CommonLibrary.Metaobjects.DataManagement;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Button;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Form;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Input;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Paragraph;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Anchor;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.DropDownList;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.CheckBox;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Image;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.LinkButton;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.DataView;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.FileInputText;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.HiddenInput;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.TextArea;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Panels.DefaultPanel;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Panels.BreadCrumb;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Panels.DrawingResultPanel;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Panels.MessagePanel;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Panels.NavigationPanel;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Panels.OverlayPanel;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Panels.PopUpPanel;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Panels.SearchPanel;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Panels.SecondaryOperationsPanel;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Panels.DropDownMenu.MenuCategory;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Grid;
-using Fenlalio.CommonLibrary.MvcBase.WebElements.Special;
-using Fenlalio.CommonLibrary.Metaobjects.DataManagement.Operations;
-using Fenlalio.CommonLibrary.Metaobjects.MetaData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ListNodes;
-using Fenlalio.CommonLibrary.MvcLib.WebElements.MenuCategory;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.Service;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Metaobjects.DataManagement.DVO;
 using Fenlalio.CommonLibrary.Exceptions.Base;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controller;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DropDownList;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.Receiver.Services.Contracts.SecretValidation;
 using Fenlalio.Receiver.Services.Contracts;
 
-using Fenlalio.CommonLibrary.MvcBase.Common.Controller;
 
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Translation;
-using Fenlalio.Translator.Services.Contracts.I18nData;
 using Fenlalio.Translator.Mvc.Models;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Users;
@@ -79,22 +39,6 @@ using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Body.Forms.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Body.Forms.Generic.FormField;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Body.Forms.Generic.FormField.Custom;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Body.Forms.Generic.FormField.Others;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Body.Forms.Generic.FormField.Regular;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Body.Forms.Generic.FormField.Special;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Body.Forms.Generic.FormField.Window;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Body.GridDesign.GridMainArea;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Body.GridDesign.GridMainArea;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MasterPage;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MasterPage.HeadArea;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MasterPage.MenuArea;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MasterPage.MessageArea;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MasterPage.BodyArea;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MasterPage.ValidationsArea;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MasterPage.HistoryArea;
 using AlneDex.Services.Community.Contracts.Users;
 
 
@@ -446,7 +390,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				// The id is taken from the selection entry and then used to find the matching grid
 				// row by certificate request id.
 				selectedIds.Add(Model.CertificateRequestsSelected.Value[i].Value.Value);
-				remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(m => (m.CertificateRequest.Value.Id.Value == Model.CertificateRequestsSelected.Value[i].Value)));
+				remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(m => (m.Value.Id.Value == Model.CertificateRequestsSelected.Value[i].Value)));
 			}
 		}
 		

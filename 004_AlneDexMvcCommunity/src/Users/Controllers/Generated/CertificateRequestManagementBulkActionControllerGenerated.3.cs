@@ -3,19 +3,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using MainWidgets = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MainWidgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterCollectors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utility;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using DefaultWidgets = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DefaultWidgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.GenericInterpreter;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.CollectionSettings;
-using Fenlalio.CommonLibrary.Common.QuickFilters;
-using Fenlalio.CommonLibrary.Common.FilterCommon;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -24,18 +17,9 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Vortal.Receiver.Documents;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.LoaderAndAutoCompleteHelpers;
-using Fenlalio.CommonLibrary.Services.Contracts.RowCountRequests;
-using Fenlalio.CommonLibrary.Common.ExpressionParser;
-using Fenlalio.CommonLibrary.Common.TypedObjectValues;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentExport;
-using AlneDex.Mvc.Community.Controllers.Base;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Global;
 using Fenlalio.CommonLibrary.MvcLib.Errors;
-using AlneDex.CommonBusiness.Services.Contracts.CommonLibrary.MvcLib.Permissions;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -19,148 +19,52 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblForm
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1;
 
 
-        /// <summary>
-        /// Defines a Span element to display information about the PageTitle
-        /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget
-        /// </summary>
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
 
-        /// <summary>
-        /// Gets or sets the _txtAllWords2Search
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2Search;
 
 
-        /// <summary>
-        /// Gets or sets the _txtAllWords2SearchAdvanced
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
 
-        /// <summary>
-        /// Gets or sets the _txtName
-        /// </summary>
-        protected MVCViewTextBox _txtName;
 
 
-        /// <summary>
-        /// Gets or sets the _txtUsercode
-        /// </summary>
-        protected MVCViewTextBox _txtUsercode;
 
 
-        /// <summary>
-        /// Gets or sets the _selRequestState
-        /// </summary>
-        protected MVCViewSelect _selRequestState;
 
 
-        /// <summary>
-        /// Gets or sets the _dtmbDateFrom
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbDateFrom;
 
 
-        /// <summary>
-        /// Gets or sets the _dtmbDateTo
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbDateTo;
 
 
-        /// <summary>
-        /// Gets or sets the _btnGoButton
-        /// </summary>
-        protected MVCViewButton _btnGoButton;
 
 
-        /// <summary>
-        /// Gets or sets the _btnSearchButton
-        /// </summary>
-        protected MVCViewButton _btnSearchButton;
 
 
-        /// <summary>
-        /// Gets or sets the _lnkCollapseFields
-        /// </summary>
-        protected MVCViewLink _lnkCollapseFields;
 
 
-        /// <summary>
-        /// Gets or sets the _lnkAdvancedSearch
-        /// </summary>
-        protected MVCViewLink _lnkAdvancedSearch;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
 
 
-        /// <summary>
-        /// Gets or sets the _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 
 
 

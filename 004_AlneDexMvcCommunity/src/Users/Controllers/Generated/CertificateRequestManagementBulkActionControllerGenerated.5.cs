@@ -16,13 +16,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	/// builds one field bound to a node of Model.SearchCriteria.Value, gives it a label and
 	/// publishes it in ViewData under its own Id, which the view reads back by that key.
 	/// </summary>
-	public abstract class CertificateRequestManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CertificateRequestManagementBulkActionModel>
+	public abstract partial class CertificateRequestManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CertificateRequestManagementBulkActionModel>
 	{
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtUsercode;
-		protected MVCViewSelect _selRequestState;
-		protected MVCViewDateTimeBox _dtmbDateFrom;
 
 		#region Initializer for: AllWords2SearchAdvancedElement
 
@@ -165,7 +160,7 @@ _dtmbDateFrom = new MVCViewDateTimeBox("Community.Users.CertificateRequestManage
 Id = "dtmbDateFrom",
 Name = "dtmbDateFrom",
              ValueNode = () => Model.SearchCriteria.Value.DateFrom,
- HelpText = helpText,  Title = helpText,               Value = (IValueWrapper<DateTime?>)Model.SearchCriteria.Value.DateFrom     };
+ HelpText = helpText,  Title = helpText,               Value = Model.SearchCriteria.Value.DateFrom     };
 // The working-hours flag is worked out once, from the element and the criteria path
 // "Model_SearchCriteria_DateFrom". That path has to keep in step with the model's member path, and
 // a later change to the date does not re-run it.

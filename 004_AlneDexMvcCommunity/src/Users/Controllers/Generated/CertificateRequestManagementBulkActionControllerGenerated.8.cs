@@ -18,7 +18,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.Loggers;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
 
     
@@ -53,7 +52,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
                 if ((_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
                     List<object> sentenceValues = new List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper fvwSentence = (_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
-                    foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper value in fvwSentence.Values) {
+                    foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> value in fvwSentence.Values) {
                         // A value without content becomes an empty string so the serialized list
                         // keeps one entry per placeholder, in the same order.
                         sentenceValues.Add(new { Hover = string.Empty, Value = (value.HasValue ? value.Value : string.Empty) });

@@ -15,14 +15,11 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Validation;
-using FenlalioComponents = Fenlalio.CommonLibrary.Components;
 using FenlalioExceptions = Fenlalio.CommonLibrary.Common.Exceptions;
 using FormateModels = Fenlalio.ReferenceData.Mvc.Models;
 using ElmeLor = Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using FormateValidators = Fenlalio.ReferenceData.Mvc.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.Tools.MetaModels;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
 using AlneDex.Mvc.Community.Users.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
@@ -41,7 +38,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 		public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
 		{
 			// grid types
-			ElmeLor.MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.CertificateRequestSearchQueryResultSetModelValueNode> rowCreatorResultList = null;
+			MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.CertificateRequestSearchQueryResultSetModelValueNode> rowCreatorResultList = null;
 			// order by triggers
 			MVCViewElementCallActionTrigger nameColOrderBy = null;
 			MVCViewElementCallActionTrigger requestStateColOrderBy = null;
@@ -314,7 +311,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				{
 					// The row creator is called once per result item with its row index. It builds
 					// one cell per header column, in header order.
-					rowCreatorResultList = ( rowIdxResultList, item ) =>
+					rowCreatorResultList = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.CertificateRequestSearchQueryResultSetModelValueNode>(( int rowIdxResultList, AlneDex.Mvc.Community.Users.Models.CertificateRequestSearchQueryResultSetModelValueNode item ) =>
 					{
 						// add row
 						MVCViewGridRow row = new MVCViewGridRow(this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null) { Controller = this };
@@ -402,7 +399,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 						MVCViewSpan val4Column4 = this.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDateColMatchingResultDateElement( column4, item, rowIdxResultList );
 						column4.Elements.Add( val4Column4 );
 						return row;
-					};
+					});
 				}
 				// Rows are generated lazily from MatchingResult through the creator above.
 				// Changing the node type here requires the generic arguments of the row creator to

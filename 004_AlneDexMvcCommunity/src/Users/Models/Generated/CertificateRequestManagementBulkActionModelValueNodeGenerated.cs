@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CommonBusiness.Mvc.CustomLookups.Models;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Mvc.Community.Users.Models.Generated

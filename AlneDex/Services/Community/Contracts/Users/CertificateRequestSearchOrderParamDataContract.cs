@@ -31,6 +31,30 @@ namespace AlneDex.Services.Community.Contracts.Users
         CertificateRequestStateAsc,
 
         [EnumMember]
-        CertificateRequestStateDesc
+        CertificateRequestStateDesc,
+
+        [EnumMember]
+        UsernameAsc,
+
+        [EnumMember]
+        ModificationOnDesc,
+
+        [EnumMember]
+        ASC_DISPLAY_NAME,
+
+        [EnumMember]
+        DESC_DISPLAY_NAME,
+
+        [EnumMember]
+        ASC_CERTIFICATE_REQUEST_STATE,
+
+        [EnumMember]
+        DESC_CERTIFICATE_REQUEST_STATE,
+
+        [EnumMember]
+        ASC_VERSION_DATE,
+
+        [EnumMember]
+        DESC_VERSION_DATE
     }
 }

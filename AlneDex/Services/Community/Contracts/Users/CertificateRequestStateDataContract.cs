@@ -19,6 +19,9 @@ namespace AlneDex.Services.Community.Contracts.Users
         Downloaded,
 
         [EnumMember]
-        Revoked
+        Revoked,
+
+        [EnumMember]
+        Assigned
     }
 }

@@ -1108,6 +1108,42 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public InitCertificateRequestManagementBulkActionModelResponseMessage InitCertificateRequestManagementBulkActionModel(InitCertificateRequestManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitCertificateRequestManagementBulkActionModel", request);
+                return Channel.Service.InitCertificateRequestManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitCertificateRequestManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitCertificateRequestManagementBulkActionModel", request);
+            }
+        }
+
+        public ChangeCertificateRequestStateResponseMessage ChangeCertificateRequestState(ChangeCertificateRequestStateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.ChangeCertificateRequestState", request);
+                return Channel.Service.ChangeCertificateRequestState(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.ChangeCertificateRequestState", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.ChangeCertificateRequestState", request);
+            }
+        }
+
         public PasswordPolicyActivateResponseMessage PasswordPolicyActivate(PasswordPolicyActivateRequestMessage request)
         {
             try

@@ -18,5 +18,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public bool? Value { get; set; }
 
         public bool HasValue => Value.HasValue;
+
+        // The generated screens cast a flag worked out by the controller (e.g. ValidateWorkingHours) to a wrapper.
+        public static explicit operator BooleanValueWrapper(bool value) => new BooleanValueWrapper(value);
     }
 }

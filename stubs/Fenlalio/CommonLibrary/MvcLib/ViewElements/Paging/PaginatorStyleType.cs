@@ -190,6 +190,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumberWithInput = Pagination,
         // ... and the comparative evaluation management's: its page navigation and its "load more".
         PageNavigation = Normal,
-        LoadMore = Pagination
+        LoadMore = Pagination,
+        // ... and the certificate request management's bulk action's: its full paginator (its 0) and its incremental one (its 1).
+        FULL_PAGINATOR = Normal,
+        INCREMENTAL_PAGINATOR = Pagination
     }
 }

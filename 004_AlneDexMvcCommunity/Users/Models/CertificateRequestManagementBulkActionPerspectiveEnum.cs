@@ -1,0 +1,11 @@
+// The CertificateRequestManagementBulkAction screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum CertificateRequestManagementBulkActionPerspectiveEnum
+    {
+        AcceptCertificateRequests,
+        RejectCertificateRequests,
+        RevokeCertificates,
+        Default
+    }
+}
