@@ -193,6 +193,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         LoadMore = Pagination,
         // ... and the procedure profile catalogs search dialog's: its 0 (the paginator under the grid) and its other (the modal one).
         FooterPaging = Normal,
-        ModalPaging = Pagination
+        ModalPaging = Pagination,
+        // ... and the certificate request management's bulk action's: its full paginator (its 0) and its incremental one (its 1).
+        FULL_PAGINATOR = Normal,
+        INCREMENTAL_PAGINATOR = Pagination
     }
 }
