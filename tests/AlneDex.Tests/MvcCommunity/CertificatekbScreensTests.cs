@@ -207,9 +207,9 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The edit's add driver dialog opens on the edit's model with the operating systems to choose; its Add refuses a driver without
-        // name with the validator's message, the operating system chosen being taken.
+        // name with the validator's message, the operating system chosen being taken; a complete driver is listed in the edit's grid.
         [Test]
-        public void TheEditsAddDriverDialogRefusesAnEmptyDriver()
+        public void TheEditsAddDriverDialogRefusesAnEmptyDriverAndAddsAComplete()
         {
             HttpStatusCode status;
             string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateEdit/Create", out status));
@@ -222,11 +222,19 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("node.Driver.Value.Name", refused);
             StringAssert.DoesNotContain("node.Driver.Value.OperatingSystem", refused);
+
+            string added = WebApplication.Post("Certificatekb/AddDriverInRCSupport/Add", key + "&txtDriverName=eToken+PKI&txtDriverLocation=eTPKCS11.dll&chkDriverManualPassword=true&selDriverOS=1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            StringAssert.DoesNotContain("node.Driver.Value", added);
+            string grid = WebApplication.Post("Certificatekb/RecognizedCertificateEdit/AddDriver", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("eToken PKI", grid);
         }
 
-        // The edit's add field dialog opens on the edit's model; its Add refuses a field without its expression rule.
+        // The edit's add field dialog opens on the edit's model; its Add refuses a field without its expression rule and adds a
+        // complete one to the edit's rules grid.
         [Test]
-        public void TheEditsAddFieldDialogRefusesAFieldWithoutItsRule()
+        public void TheEditsAddFieldDialogRefusesAFieldWithoutItsRuleAndAddsAComplete()
         {
             HttpStatusCode status;
             string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateEdit/Create", out status));
@@ -238,6 +246,13 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("node.Field.Value.ExpressionRule", refused);
             StringAssert.DoesNotContain("node.Field.Value.Name", refused);
+
+            string added = WebApplication.Post("Certificatekb/AddFieldInRCSupport/Add", key + "&txtFieldName=SerialNumber&selExpressionRule=1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            StringAssert.DoesNotContain("node.Field.Value", added);
+            string grid = WebApplication.Post("Certificatekb/RecognizedCertificateEdit/AddField", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("SerialNumber", grid);
         }
 
         // The edit's add issuer dialog opens on the edit's model with its certificate upload.

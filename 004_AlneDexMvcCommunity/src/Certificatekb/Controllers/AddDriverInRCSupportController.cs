@@ -59,9 +59,10 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
                 this.Model.CurrentRecognizedCertificate.Value.Drivers.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Certificatekb.Models.CertificateDriversModelValueNode>();
             }
             // A clone is stored so that the reset below leaves the added driver intact.
-            this.Model.CurrentRecognizedCertificate.Value.Drivers.Value.AddChildNode(new CertificateDriversModelValueNode(this.Model.Driver.Value.Clone(true)));
-                        // Assumes the driver already has an id; an empty id throws when read.
-                        this.Model.DriversId.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(this.Model.Driver.Value.Id.Value.Value));
+            var added = this.Model.Driver.Value.Clone(true);
+            this.Model.CurrentRecognizedCertificate.Value.Drivers.Value.AddChildNode(new CertificateDriversModelValueNode(added));
+                        // The id list takes the added copy's id (its temporary one), the id its grid row carries.
+                        this.Model.DriversId.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(added.Id.Value.Value));
             this.Model.Driver.Value = new CertificateDriversModel();
                         // Closes the popup and asks the edit page to run its AddDriver action.
                         return CloseModalAndCallOpenerAction("Certificatekb", "RecognizedCertificateEdit", "AddDriver");

@@ -47,9 +47,10 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
                 this.Model.CurrentRecognizedCertificate.Value.CertificateValidationRules.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Certificatekb.Models.CertificateValidationRulesModelValueNode>();
             }
             // Clone first; the popup's field is replaced right after.
-            this.Model.CurrentRecognizedCertificate.Value.CertificateValidationRules.Value.AddChildNode(new CertificateValidationRulesModelValueNode(this.Model.Field.Value.Clone(true)));
-                        // Requires a field id value, otherwise reading it throws.
-                        this.Model.FieldsId.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(this.Model.Field.Value.Id.Value.Value));
+            var added = this.Model.Field.Value.Clone(true);
+            this.Model.CurrentRecognizedCertificate.Value.CertificateValidationRules.Value.AddChildNode(new CertificateValidationRulesModelValueNode(added));
+                        // The id list takes the added copy's id (its temporary one), the id its grid row carries.
+                        this.Model.FieldsId.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(added.Id.Value.Value));
             this.Model.Field.Value = new CertificateValidationRulesModel();
                         // Closes the popup and triggers AddField on the edit page.
                         return CloseModalAndCallOpenerAction("Certificatekb", "RecognizedCertificateEdit", "AddField");

@@ -48,10 +48,10 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
             }
             // A clone is stored so that resetting the popup's issuer below does not alter the node
             // added to the record.
-            this.Model.CurrentRecognizedCertificate.Value.CertificateIssuers.Value.AddChildNode(new RecognizedCertificateIssuersModelValueNode(this.Model.Issuer.Value.Clone(true)));
-                        // The id list gets the same issuer id; this throws if the issuer has no id
-                        // value.
-                        this.Model.CertificateIssuersId.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(this.Model.Issuer.Value.Id.Value.Value));
+            var added = this.Model.Issuer.Value.Clone(true);
+            this.Model.CurrentRecognizedCertificate.Value.CertificateIssuers.Value.AddChildNode(new RecognizedCertificateIssuersModelValueNode(added));
+                        // The id list takes the added copy's id (its temporary one), the id its grid row carries.
+                        this.Model.CertificateIssuersId.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(added.Id.Value.Value));
             // Reset after the clone so the popup starts empty next time it opens.
             this.Model.Issuer.Value = new RecognizedCertificateIssuersModel();
                         return CloseModalAndCallOpenerAction("Certificatekb", "RecognizedCertificateEdit", "AddIssuer");
