@@ -195,6 +195,58 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
         }
 
+        [Test]
+        public void TheCompanyTypeEditRefusesEmptyFieldsThenCreatesAndUpdatesAType()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyTypeEdit/Create", out status);
+            string refused = WebApplication.Post("Companies/CompanyTypeEdit/Save", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(refused, Does.Contain("Fix this node.Reference").And.Contain("Fix this node.CompanyTypeProfileId"));
+
+            string saved = WebApplication.Post("Companies/CompanyTypeEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtCompanyTypeReference=CT-EDIT&txtCompanyTypeName=Buyers&txtCompanyTypeDescription=Public+buyers&selCompanyTypeProfile=7&chkAllowedCountriesCheckbox=false", out status);
+            Assert.That(saved, Does.Contain("Company Type Saved Successfuly").And.Contain("/Companies/CompanyTypeManagement/Index"));
+
+            int id = 1;
+            while (!WebApplication.Get("Companies/CompanyTypeDisplay/Index?id=" + id, out status).Contains("CT-EDIT") && id < 20)
+                id++;
+            string update = WebApplication.Get("Companies/CompanyTypeEdit/Update?id=" + id, out status);
+            Assert.That(update, Does.Contain("value=\"CT-EDIT\"").And.Contain("btnCopy"));
+            string updated = WebApplication.Post("Companies/CompanyTypeEdit/Save", "__ModelKey=" + ModelKeyOf(update) + "&txtCompanyTypeReference=CT-EDIT&txtCompanyTypeName=Public+buyers&txtCompanyTypeDescription=Buyers&selCompanyTypeProfile=7&chkAllowedCountriesCheckbox=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), updated);
+            Assert.That(WebApplication.Get("Companies/CompanyTypeDisplay/Index?id=" + id, out status), Does.Contain("Public buyers"));
+        }
+
+        [Test]
+        public void TheCompanyDisplayShowsAStoredCompanyAndDeletesIt()
+        {
+            var company = new CompanyCreateDataContract { Name = "Acme Supplies", VAT = "PT500100200", WebAddress = "http://acme.example" };
+            var request = new CUDCompanyRequestMessage { EntitiesToCreate = new CustomListDataContract<CompanyCreateDataContract> { Items = new CustomList<CompanyCreateDataContract> { company } } };
+            var factory = new ChannelFactory<ICompaniesService>(new BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Companies.ICompaniesService");
+            long id = factory.CreateChannel().CUDCompany(request).CreatedEntities.Items[0].Id;
+            factory.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyDisplay/Index?companyId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Acme Supplies").And.Contain("PT500100200"));
+
+            WebApplication.Get("Companies/CompanyDisplay/Delete?__ModelKey=" + ModelKeyOf(page), out status);
+            WebApplication.Get("Companies/CompanyDisplay/Index?companyId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+        }
+
+        [Test]
+        public void TheCompanyRegistrationConfirmationEditRefusesAConfirmationWithoutNameCodeAndCountries()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Create", out status);
+            Assert.That(page, Does.Contain("txtNameGen").And.Contain("rtxaHTMLCode"));
+
+            string refused = WebApplication.Post("Companies/CompanyRegistrationConfirmationEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txaDescription1Gen=Welcome", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            Assert.That(refused, Does.Contain("Fix this node.Name").And.Contain("Fix this node.HTMLCode").And.Contain("Fix this node.SelectedCountries"));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;

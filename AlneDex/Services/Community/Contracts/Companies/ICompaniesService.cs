@@ -103,6 +103,24 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CUDCompanyTypeResponseMessage CUDCompanyType(CUDCompanyTypeRequestMessage request);
 
         [OperationContract]
+        CompanyRegistrationConfirmationSaveResponseMessage CompanyRegistrationConfirmationSave(CompanyRegistrationConfirmationSaveRequestMessage request);
+
+        [OperationContract]
+        InitCompanyRegistrationConfirmationEditModelResponseMessage InitCompanyRegistrationConfirmationEditModel(InitCompanyRegistrationConfirmationEditModelRequestMessage request);
+
+        [OperationContract]
+        InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request);
+
+        [OperationContract]
+        InitCompanyTypeEditModelResponseMessage InitCompanyTypeEditModel(InitCompanyTypeEditModelRequestMessage request);
+
+        [OperationContract]
+        CreateCompanyTypeResponseMessage CreateCompanyType(CreateCompanyTypeRequestMessage request);
+
+        [OperationContract]
+        UpdateCompanyTypeResponseMessage UpdateCompanyType(UpdateCompanyTypeRequestMessage request);
+
+        [OperationContract]
         GetCompanyByCodeResponseMessage GetCompanyByCode(GetCompanyByCodeRequestMessage request);
 
         [OperationContract]
