@@ -5,7 +5,8 @@
 // (words of the name, name pattern, format, state, text only), by name or the last modified first, in the rows asked for. The init
 // of the ad zone edit model answers the stored zone of the id asked for (none for a create), every stored type and the active
 // types to choose from; the init of the ad zone detail model the stored zone of the id asked for, every stored type and the types
-// the zone allows. The other operations answer empty.
+// the zone allows. The campaigns are kept the same way (their CUD); the init of the ad campaign display model answers the stored
+// campaign of the id asked for (a fault for one it does not hold) and every campaign target type. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -21,6 +22,7 @@ namespace ServiceHost.Community
     {
         private static readonly List<AdTypeDataContract> types = new List<AdTypeDataContract>();
         private static readonly List<AdZoneDataContract> zones = new List<AdZoneDataContract>();
+        private static readonly List<AdCampaignDataContract> campaigns = new List<AdCampaignDataContract>();
         private static long lastId;
         // The ids of the types in the order of their last change (the last modified last).
         private static readonly List<long> modified = new List<long>();
@@ -110,6 +112,44 @@ namespace ServiceHost.Community
                     CurrentZoneListOfTypes = new CustomListDataContract<AdTypeDataContract>(allowed.Select(id => Find(types, t => t.Id, id))),
                 };
             }
+        }
+
+        public CUDAdCampaignResponseMessage CUDAdCampaign(CUDAdCampaignRequestMessage request)
+        {
+            var response = new CUDAdCampaignResponseMessage { CreatedEntities = new CustomListDataContract<AdCampaignCreateDataContract>(), UpdatedEntities = new CustomListDataContract<AdCampaignUpdateDataContract>() };
+            lock (types)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    campaigns.Remove(Find(campaigns, c => c.Id, id));
+                foreach (AdCampaignUpdateDataContract c in request.EntitiesToUpdate ?? Enumerable.Empty<AdCampaignUpdateDataContract>())
+                {
+                    AdCampaignDataContract stored = Find(campaigns, s => s.Id, c.Id);
+                    campaigns[campaigns.IndexOf(stored)] = Campaign(stored.InternalUID, c.Id, c.Name, c.Description, c.Target, c.StartDate, c.EndDate, c.PlafondValue, c.PlafondCurrencyCode, c.OwnerId, c.ActivationState);
+                    response.UpdatedEntities.Add(c);
+                }
+                foreach (AdCampaignCreateDataContract c in request.EntitiesToCreate ?? Enumerable.Empty<AdCampaignCreateDataContract>())
+                {
+                    c.Id = ++lastId;
+                    campaigns.Add(Campaign(Guid.NewGuid(), c.Id, c.Name, c.Description, c.Target, c.StartDate, c.EndDate, c.PlafondValue, c.PlafondCurrencyCode, c.OwnerId, c.ActivationState));
+                    response.CreatedEntities.Add(c);
+                }
+            }
+            return response;
+        }
+
+        public InitAdCampaignDisplayModelResponseMessage InitAdCampaignDisplayModel(InitAdCampaignDisplayModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdCampaignDisplayModelResponseMessage
+                {
+                    CurrentCampaign = Find(campaigns, c => c.Id, request.Id ?? 0),
+                    CampaignTargetTypes = new CustomListDataContract<AdCampaignTargetTypeDataContract>((AdCampaignTargetTypeDataContract[])Enum.GetValues(typeof(AdCampaignTargetTypeDataContract))),
+                };
+        }
+
+        private static AdCampaignDataContract Campaign(Guid uid, long id, string name, string description, AdCampaignTargetTypeDataContract? target, DateTime? start, DateTime? end, decimal? plafond, string currency, long? owner, BaseStateDataContract? state)
+        {
+            return new AdCampaignDataContract { InternalUID = uid, Id = id, Name = name, Description = description, Target = target, StartDate = start, EndDate = end, PlafondValue = plafond, PlafondCurrencyCode = currency, OwnerId = owner, ActivationState = state };
         }
 
         private static void Touch(long id)

@@ -176,6 +176,24 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("ACTIVE CAMPAIGNS", active);
         }
 
+        // The campaign display shows a stored campaign read-only, with its Edit button on the campaign's id.
+        [Test]
+        public void TheAdCampaignDisplayShowsACampaign()
+        {
+            long id;
+            var campaign = new AdCampaignCreateDataContract { Name = "Winter tenders", Description = "Banners for buyers", Target = AdCampaignTargetTypeDataContract.Suppliers };
+            using (var client = new AdvertisingServiceClient())
+                id = client.CUDAdCampaign(new CUDAdCampaignRequestMessage { EntitiesToCreate = new CustomListDataContract<AdCampaignCreateDataContract>(new[] { campaign }) }).CreatedEntities.Single().Id;
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdCampaignDisplay/Index?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("AdCampaign Detail", page);
+            StringAssert.Contains("value=\"Winter tenders\"", page);
+            StringAssert.Contains("Banners for buyers", page);
+            StringAssert.Contains("AdCampaignEdit/Update&#39;+&#39;?id=&#39;+&#39;" + id + "&#39;", page);
+        }
+
         // The campaign edit's owner dialog opens on the edit's model; selecting a company closes it and has the edit refresh its
         // companies.
         [Test]

@@ -37,7 +37,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         protected MVCViewTableRow _trCampaignInformationRow;
         protected MVCViewTableCell _trCampaignInformationRowTdCampaignInformationCell;
         protected MVCViewFieldSet _fdsCampaignInformationAreaP2Gen;
-        protected MVCViewTable _fdsCampaignInformationAreaP2GenTblCampaignInformation;
         protected MVCViewTableRow _fdsCampaignInformationAreaP2GenTblCampaignInformationTrNameRow;
         protected MVCViewTableCell _fdsCampaignInformationAreaP2GenTblCampaignInformationTrNameRowTdNameLabelCell;
         protected MVCViewSpan _spnNameLabel;
@@ -52,19 +51,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         protected MVCViewTextArea _txaDescriptionGen;
         protected MVCViewTableCell _fdsCampaignInformationAreaP2GenTblCampaignInformationTrDescriptionRowTdValidation;
         protected MVCViewHelpText _helpDescriptionHelpText;
-        protected MVCViewTableRow _fdsCampaignInformationAreaP2GenTblCampaignInformationTrTargetRow;
         protected MVCViewTableCell _fdsCampaignInformationAreaP2GenTblCampaignInformationTrTargetRowTdTargetLabelCell;
         protected MVCViewSpan _spnTargetGen;
-        protected MVCViewTableCell _fdsCampaignInformationAreaP2GenTblCampaignInformationTrTargetRowTdTargetCell;
-        protected MVCViewSelect _selTargetP2Gen;
-        protected MVCViewTableCell _fdsCampaignInformationAreaP2GenTblCampaignInformationTrTargetRowTdValidation;
-        protected MVCViewTableRow _fdsCampaignInformationAreaP2GenTblCampaignInformationTrStartDateRow;
-        protected MVCViewTableCell _fdsCampaignInformationAreaP2GenTblCampaignInformationTrStartDateRowTdStartDateLabelCell;
-        protected MVCViewSpan _spnStartDateLabel;
-        protected MVCViewTableCell _fdsCampaignInformationAreaP2GenTblCampaignInformationTrStartDateRowTdStartDateCell;
-        protected MVCViewDateTimeBox _dtmbStartDateP3Gen;
-        protected MVCViewTableCell _fdsCampaignInformationAreaP2GenTblCampaignInformationTrStartDateRowTdValidation;
-        protected MVCViewHelpText _helpStartDateHelpText;
         protected MVCViewTableRow _fdsCampaignInformationAreaP2GenTblCampaignInformationTrEndDateRow;
         protected MVCViewTableCell _fdsCampaignInformationAreaP2GenTblCampaignInformationTrEndDateRowTdEndDateLabelCell;
         protected MVCViewSpan _spnEndDateLabel;

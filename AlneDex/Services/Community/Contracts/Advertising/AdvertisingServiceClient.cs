@@ -118,6 +118,24 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public InitAdCampaignDisplayModelResponseMessage InitAdCampaignDisplayModel(InitAdCampaignDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdCampaignDisplayModel", request);
+                return Channel.Service.InitAdCampaignDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdCampaignDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdCampaignDisplayModel", request);
+            }
+        }
+
         public CUDAdTypeResponseMessage CUDAdType(CUDAdTypeRequestMessage request)
         {
             try

@@ -21,6 +21,9 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdCampaignEditModelResponseMessage InitAdCampaignEditModel(InitAdCampaignEditModelRequestMessage request);
 
         [OperationContract]
+        InitAdCampaignDisplayModelResponseMessage InitAdCampaignDisplayModel(InitAdCampaignDisplayModelRequestMessage request);
+
+        [OperationContract]
         AdCampaignGetActiveCompaniesByTargetResponseMessage AdCampaignGetActiveCompaniesByTarget(AdCampaignGetActiveCompaniesByTargetRequestMessage request);
 
         [OperationContract]

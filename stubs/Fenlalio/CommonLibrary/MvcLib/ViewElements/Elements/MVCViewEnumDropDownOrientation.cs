@@ -83,6 +83,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DropDownDown = Down,
         // The password policy edit's lists: opening to the right, and below the field.
         RIGHT = Right,
-        DowardDirection = Down
+        DowardDirection = Down,
+        // The ad campaign display's target select: the side the list opens to is found as it opens.
+        AUTOMATIC = Automatic
     }
 }
