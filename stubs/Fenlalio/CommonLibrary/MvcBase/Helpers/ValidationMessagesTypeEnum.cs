@@ -63,6 +63,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         // A rule on an attribute of the model (the registration confirmation edit's rules).
         Attribute,
         // An error, as the recognized certificate edit's rules name it.
-        ERROR_MESSAGE = Error
+        ERROR_MESSAGE = Error,
+        // A required value missing, and a rule comparing two of the model's values (the company feedback model's rules).
+        Revalidation,
+        LocalFilters
     }
 }
