@@ -20,6 +20,9 @@ namespace AlneDex.Mvc.Community.Advertising.Models
         /// Default is the sole member and zero value, so campaign display has one fixed
         /// perspective.
         /// </summary>
-        Default
+        Default,
+
+        // The name the display's generated piece .8 (another version) reads the same perspective under.
+        Index = Default
     }
 }

@@ -256,13 +256,13 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
         #endregion
 
         /// <summary>
-        /// A null model still gets the page id; a model with any perspective other than Default gets
+        /// A null model still gets the page id; a model with any perspective other than Index gets
         /// null.
         /// </summary>
         protected override string GetPageId() {
             string param = null;
             if (this.Model != null) {
-                if (this.Model.CurrentPerspective == AdCampaignDisplayPerspectiveEnum.Default) {
+                if (this.Model.CurrentPerspective == AdCampaignDisplayPerspectiveEnum.Index) {
                     param = "12001224";
                 }
             }
@@ -275,7 +275,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
         protected override string GetPackageId() {
             string param = null;
             // Unlike GetPageId, a null model yields null here.
-            if (this.Model != null && this.Model.CurrentPerspective == AdCampaignDisplayPerspectiveEnum.Default) {
+            if (this.Model != null && this.Model.CurrentPerspective == AdCampaignDisplayPerspectiveEnum.Index) {
                 param = "advertising.12001224";
             }
             return param;
