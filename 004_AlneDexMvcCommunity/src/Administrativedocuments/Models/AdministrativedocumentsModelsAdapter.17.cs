@@ -1,11 +1,7 @@
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.GenericMVCModels;
-using Fenlalio.CommonLibrary.MvcLib.LookupInfos;
-using Fenlalio.CommonLibrary.MvcLib.PagerEntries;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -1,7 +1,5 @@
 using AlneDex.CommonBusiness;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Query;
 using System.Linq;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Templates;

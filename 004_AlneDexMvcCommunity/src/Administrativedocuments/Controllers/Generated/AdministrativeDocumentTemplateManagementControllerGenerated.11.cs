@@ -21,17 +21,12 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 	using Fenlalio.CommonLibrary.Services.Contracts.Model;
-	using Fenlalio.CommonLibrary.Services.Contracts.ModelCodeDocs;
-	using Vortal.ReferenceData.Services.Contracts.Model;
-	using Vortal.ReferenceData.Services.Contracts.ServiceInterfaces;
-	using AlneDex.Common.MvcLib.Models;
 	using AlneDex.CommonBusiness.Services.Contracts.Model;
 	using AlneDex.Mvc.Community.Administrativedocuments.Models;
 	using AlneDex.Services.Community.Contracts.Model;
-	using AlneDex.Services.Community.Contracts.ServiceInterfaces;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-	public abstract class AdministrativeDocumentTemplateManagementControllerGenerated : CommunityManagementControllerBase<AdministrativeDocumentTemplateManagementModel>
+	public abstract partial class AdministrativeDocumentTemplateManagementControllerGenerated : CommunityManagementControllerBase<AdministrativeDocumentTemplateManagementModel>
 	{
 		/// <summary>
 		/// Specifies the associated area with the element.

@@ -12,15 +12,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Expressions;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Deferring;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.FileElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Indicators;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Loadings;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.ProgressIndicatorElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Validations;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Confirmation;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Routing;
@@ -30,18 +22,14 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.TableLayout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabHosts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Validation;
-    using Fenlalio.Translator.CommonTranslatations;
     using Fenlalio.Translator.Services.Contracts;
     
     

@@ -9,28 +9,20 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 
-using AlneDex.Services.Community.Configuration;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Services.Community.Contracts.Entities.EntityParameterObjects;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Services.Community.Contracts.Entities.Queries;
 using Fenlalio.CommonLibrary.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Entities.Values;
 using AlneDex.ReferenceData.Mvc.Client;
 
 
 
 
-using Fenlalio.CommonLibrary.Services.Entities.Queries;
-using AlneDex.Services.Archive.Configuration.Attachment;
-using AlneDex.Archive.Client.Common;
 using AlneDex.Archive.Client;
 using AlneDex.Mvc.Community;
-using Fenlalio.CommonLibrary.DocumentsManager.General;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.CertificateValidator.Client;
 

@@ -1,18 +1,11 @@
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Tools;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using Newtonsoft.Json;
 using System;
-using Fenlalio.CommonLibrary.Attributes.Diagnostics;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MetaModels.Constraints;
-using Fenlalio.CommonLibrary.MetaModels.Implementations;
 using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-using Fenlalio.CommonLibrary.Models.Bindings;
-using Fenlalio.CommonLibrary.Models.Providers.Mapping;
-using Fenlalio.CommonLibrary.Models.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -21,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
-using static AlneDex.Mvc.Community.Administrativedocuments.Views.Areas.Administrativedocuments.Methodinstances.AdministrativeDocumentTemplateManagementMethodInstance;
 using ModelAlias = AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateManagementModel;
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {

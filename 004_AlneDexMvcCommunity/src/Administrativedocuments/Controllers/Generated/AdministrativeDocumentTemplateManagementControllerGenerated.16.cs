@@ -3,60 +3,34 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	using System;
 	using System.Web;
 	using System.Web.Mvc;
-	using AlneDex.CommonBusiness.Mvc.Factories;
 	using AlneDex.Mvc.Community.Administrativedocuments.Models;
 	using Fenlalio.CommonLibrary.Common.Attributes;
-	using Fenlalio.CommonLibrary.MvcBase.Controls.Actions;
-	using Fenlalio.CommonLibrary.MvcBase.Controls.Layout;
-	using Fenlalio.CommonLibrary.MvcBase.Controls.Layout.Elements;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Description;
-	using Fenlalio.CommonLibrary.MvcLib.Factories.Controls;
 	using Fenlalio.CommonLibrary.MvcLib.Metadata;
-	using Fenlalio.CommonLibrary.MvcLib.Metadata.DocumentsManager;
-	using Fenlalio.CommonLibrary.MvcLib.Metadata.General;
-	using Fenlalio.CommonLibrary.MvcLib.Metadata.Widgets.Generic;
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.Services.Contracts.Repository;
 	using Fenlalio.CommonLibrary.Services.Contracts.Settings;
 	using Fenlalio.CommonLibrary.Services.Contracts.Structure;
 	using Fenlalio.CommonLibrary.Services.Contracts.User;
 	using Fenlalio.CommonLibrary.MvcLib.Settings;
-	using Fenlalio.ReferenceData.Services.Contracts.TimeZone;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Ext;
-	using Fenlalio.CommonLibrary.Services.BusinessLayer;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessLayer;
-	using MvcContrib.UI.Grid;
-    using MvcContribFork.UI.Grid.ActionSyntax.Button;
-	using MvcContrib.Sorting;
-	using MvcContrib.Pagination;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.Demarcation;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.Common.Logging;
 	using System.Configuration;
 	using System.Linq;
 	using System.Xml.Linq;
 	using String = System.String;
-	using Fenlalio.CommonLibrary.Common.Runtime;
-	using AlneDex.Mvc.Community.Administrativedocuments.Helpers;
 	using Fenlalio.CommonLibrary.Common.Constants;
 
-	using Fenlalio.CommonLibrary.MvcBase.Controls.Actions.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcBase.Controls.Data.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcBase.Controls.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcBase.Controls.Layout.Generated;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Controls;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Controls.Generated;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 	
@@ -64,46 +38,28 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	
 	using Fenlalio.CommonLibrary.MvcLib.Widgets;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Description.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Grids;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Grids.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Metadata.Behaviors.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Metadata.ControlTokens.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Metadata.Control.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Metadata.Fields.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Metadata.FormManagers.Generated;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Pagination.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Runtime.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Search.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Settings.Generated;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Warnings;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Warnings.Generated;
 	
 	using AlneDex.Services.Community.Contracts.Administrativedocuments;
-	using AlneDex.Services.Community.Clients.Administrativedocuments;
-	using AlneDex.Services.Community.Contracts.Administrativedocuments.Progress;
-	using AlneDex.Mvc.Community.Administrativedocuments.Helpers.Progress;
 	
-	using Fenlalio.CommonLibrary.MetaModels.DocumentsManager;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 	public abstract partial class AdministrativeDocumentTemplateManagementControllerGenerated : CommunityManagementControllerBase<AdministrativeDocumentTemplateManagementModel>

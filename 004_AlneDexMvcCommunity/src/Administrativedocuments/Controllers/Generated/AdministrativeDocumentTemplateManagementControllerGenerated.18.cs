@@ -1,19 +1,14 @@
 using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
 using System.Xml.Serialization;
-using System.Activities;
-using System.Activities.Statements;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionResolution;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Factories;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Pagination;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Mapping;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
@@ -22,18 +17,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.RenderingEngine;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Types;
-using Fenlalio.CommonLibrary.MvcLib.Diagnostics;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.StateContext;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.Controllers.Translation;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Services.Community.Contracts;
 

@@ -4,13 +4,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using System;
     using System.Web.Mvc;
 
-    using Fenlalio.CommonLibrary.MvcBase.Expressions.FormWidget;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Data.Repository.RepositoryItems;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.FormWidget;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.FormWidget.FormLevel;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.FormWidget.TableLevel;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.TrackingData;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
@@ -21,10 +15,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Definitions;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Utils;
-    using Fenlalio.CommonLibrary.Utils.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.AdvancedNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.AdvancedNodes.RepositoryItems;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Administrativedocuments;
     #endregion Using Directives

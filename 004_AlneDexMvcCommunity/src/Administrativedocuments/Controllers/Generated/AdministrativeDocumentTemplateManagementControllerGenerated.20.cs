@@ -15,15 +15,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presentation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visual;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Download;
-using Fenlalio.CommonLibrary.MvcBase.Upload;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
-using AlneDex.Mvc.Community.AssemblyInfra.Controllers;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 
 #region Generated code (DO NOT CHANGE!)

@@ -15,34 +15,19 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Archive;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.Templates;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Administrativedocuments;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Locale;
-	using Fenlalio.CommonLibrary.MvcLib.RouteManager;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.ViewState;
-	using Vortal.Receiver.Common;
-	using Vortal.Receiver.Services;
-	using Vortal.Receiver.Services.Contracts.Receiver;
-	using Vortal.ReferenceData.Mvc.Permissions;
-	using Vortal.ReferenceData.Services.Contracts;
-	using Vortal.ReferenceData.Services.Contracts.Security;
-	using Vortal.ReferenceData.Services.Participants.v2;
-	using Vortal.ReferenceData.Services.Participants.v2.Contracts;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.GlobalDefinitions;
 
 	using AlneDex.Mvc.Community;
 	using AlneDex.Mvc.Community.Administrativedocuments;
 	using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 	using AlneDex.Mvc.Community.Administrativedocuments.Models;
-	using AlneDex.Services.Community.Contracts.Administrativedocuments.Models;
-	using AlneDex.Services.Community.Contracts.Administrativedocuments.Services;
 	using System.Web;
 	using System.Web.UI;
 

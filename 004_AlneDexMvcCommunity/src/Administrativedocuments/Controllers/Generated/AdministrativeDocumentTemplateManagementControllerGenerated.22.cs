@@ -7,30 +7,21 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcBase.Translation;
-    using Fenlalio.CommonLibrary.MvcBase.Validation.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.SmartClient;
-    using Fenlalio.CommonLibrary.MvcLib.CommonMenu.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.Receiver.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts.Common;
     using AlneDex.CommonBusiness.Mvc.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Helper;
     using System.Configuration;
     using AlneDex.CommonBusiness.Common;
     using AlneDex.Services.Community.Contracts.Administrativedocuments;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Bindings.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.ReferenceData.Client;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Common.Management.Generic;
-    using AlneDex.Mvc.Community.Communitytyp.Models;
-    using AlneDex.Services.Community.Contracts.Communitytyp;
 
     /// <summary>
     /// Administrative Document Template Management controller

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.BaseModels;
 using Fenlalio.CommonLibrary.MvcLib.ValidationModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
@@ -25,7 +24,6 @@ using AlneDex.Mvc.Community.Administrativedocuments.Models;
 
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListItems;
-using Fenlalio.CommonLibrary.MvcLib.Web.UI.UserControlMetaData;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Common;
@@ -27,7 +25,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	///
 	/// </remarks>
 
-    public abstract partial class AdministrativeDocumentTemplateManagementControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AdministrativeDocumentTemplateManagementModel>
+    public abstract partial class AdministrativeDocumentTemplateManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AdministrativeDocumentTemplateManagementModel>
     {
         /// <summary>
         /// This method is used to cleanup the title, friendly text and tab title fields.

@@ -17,33 +17,21 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     /// Model.SearchCriteria; each Initialize method builds its element once and publishes it in
     /// ViewData under its id.
     /// </summary>
-    public abstract class AdministrativeDocumentTemplateManagementControllerGenerated : CommunityManagementControllerBase<AdministrativeDocumentTemplateManagementModel>
+    public abstract partial class AdministrativeDocumentTemplateManagementControllerGenerated : CommunityManagementControllerBase<AdministrativeDocumentTemplateManagementModel>
     {
-        private const string AREA_NAME = "Administrativedocuments";
         protected MVCViewTextBox _txtAllWords2Search;
 
 
-        protected MVCViewRadioButtonGroup _rdbgPeriodicity;
 
 
-        protected MVCViewRadioButtonGroup _rdbgSpecificLanguage;
 
 
-        protected MVCViewSelect _selState;
 
 
         protected MVCViewButton _btnGoButton;
 
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "AdministrativeDocumentTemplateManagement"; }
-        }
 
         public virtual void InitializePeriodicityElement()
         {

@@ -7,18 +7,12 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using AlneDex.Mvc.Community.Models;
-    using Fenlalio.CommonLibrary.MvcBase.MVCSiteMap;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewBinding;
-    using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcLib.Search.Enums;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ELearning.Search;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.InputSets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomTools;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Newtonsoft.Json;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;

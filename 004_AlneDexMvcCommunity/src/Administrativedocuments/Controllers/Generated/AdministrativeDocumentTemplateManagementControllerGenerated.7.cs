@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.AssestsHelper;
 
 	using AlneDex.Services.Community.Contracts;
 	

@@ -4,24 +4,16 @@ using System.Data.SqlTypes;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.Common.Composite;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Policy;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding.Validation;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding.ModelBinding;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding.ModelBinding.Converters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ProxyTemplates;
 
 
 using AlneDex.Services.Community.Contracts.Administrativedocuments;

@@ -1,18 +1,13 @@
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
     using System;
-using Fenlalio.CommonLibrary.Contracts.Security;
-using StarterSTSLib.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Token;
     using Fenlalio.CommonLibrary.MvcLib.Utilities;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.BaseModels;
-    using Fenlalio.CommonLibrary.Contracts.Result;
     using Fenlalio.CommonLibrary.Utils;
 using AlneDex.Services.Community.Contracts;
     using global::System.Diagnostics;

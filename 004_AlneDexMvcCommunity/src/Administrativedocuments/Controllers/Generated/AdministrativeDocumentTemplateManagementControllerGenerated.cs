@@ -15,23 +15,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.StarterConfiguration;
-using Fenlalio.CommonLibrary.Services.Contracts.Automation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FluentBindings;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.SiteStructure.Attributes;
-using Fenlalio.CommonLibrary.CriteriaHelpers.Extensions;
-using Fenlalio.CommonLibrary.CriteriaHelpers.SearchWidgets;
-using Fenlalio.CommonLibrary.SiteStructure;
-using Fenlalio.CommonLibrary.SiteStructure.Runner;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using Fenlalio.CommonLibrary.MvcBase.Translations.Controllers;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
@@ -43,8 +34,6 @@ using Fenlalio.Translator.Mvc.Models;
 using Fenlalio.Translator.Services.Contracts.DataContracts;
 using Fenlalio.Translator.Services.Contracts.Models;
 
-using Fenlalio.CommonLibrary.CriteriaHelpers;
-using Fenlalio.CommonLibrary.CriteriaHelpers.Models;
 
 
 

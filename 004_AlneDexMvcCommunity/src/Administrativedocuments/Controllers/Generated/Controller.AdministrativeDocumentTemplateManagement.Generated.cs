@@ -5,8 +5,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Utils;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Folders;
-    using Fenlalio.CommonLibrary.MvcLib.Strings;
     using Fenlalio.CommonLibrary.MvcLib.Notifications;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
@@ -16,43 +14,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conductions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Modifications;
-    using Fenlalio.CommonLibrary.MvcLib.Visibility;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.NonFenlalioExcpetions;
-    using Fenlalio.CommonLibrary.ServiceExceptions.CacheService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.CommonBusinessService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.ConfigurationService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.CustomerProfileService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.DataAdaptorService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.DocumentsManagerService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.EmailingService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.FtpService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.LoggerService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.MetadataService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.NotifierService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.ReferenceDataService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.SecurityService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.TranslatorService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.WebsiteEnvironmentService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.WorkflowService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.ExecutorService;
-    using Fenlalio.Receiver.Services.Contracts.Subscription;
-    using Fenlalio.Receiver.Services.Contracts.Subscription.Publisher;
-    using StarterSTSLib.STS;
-    using StarterSTSLib.STS.Exceptions;
-    using Fenlalio.CommonLibrary.ServiceExceptions.StsService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.LicensingService;
-    using Fenlalio.CommonLibrary.ServiceExceptions.WebApiGatewayService;
-    using AlneDex.CommonBusiness.Services.Contracts.Culture;
-    using AlneDex.ReferenceData.Services.Contracts.StandardListVersion;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
     using System.ServiceModel;
-    using AlneDex.Administrativedocuments.Service.Contracts.Interfaces;
-    using Fenlalio.CommonLibrary.AddressService.Contracts;
-    using AlneDex.CommonServices.Contracts.Services;
     using AlneDex.Services.Community.Contracts.Administrativedocuments;
     using AlneDex.Services.Community.Contracts.Community; 
 
@@ -63,7 +28,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         /// ControllerName and ViewName below return the same texts. Keep them in step if any one of
         /// them changes.
         /// </summary>
-        private const string AREA_NAME = "Administrativedocuments";
         private const string CONTROLLER_NAME = "AdministrativeDocumentTemplateManagement";
         private const string VIEW_NAME = "AdministrativeDocumentTemplateManagement";
         private AdministrativeDocumentTemplateManagementPerspectiveEnum? _currentPerspective;
@@ -83,34 +47,14 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
         protected MVCViewTableRow _tblMainTableTrRowMiddle;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
         protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtDocumentTemplateName;
-        protected MVCViewTextBox _txtDossierTemplateName;
-        protected MVCViewRadioButtonGroup _rdbgValidationTime;
-        protected MVCViewRadioButtonGroup _rdbgPeriodicity;
-        protected MVCViewRadioButtonGroup _rdbgSpecificLanguage;
-        protected MVCViewSelect _selState;
-        protected MVCViewButton _btnGoButton;
         protected MVCViewButton _btnSearchButton;
         protected MVCViewLink _lnkCollapseFields;
         protected MVCViewLink _lnkAdvancedSearch;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
         protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
@@ -119,8 +63,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
         protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
@@ -246,21 +188,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             }
         }
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "AdministrativeDocumentTemplateManagement";
-            }
-        }
 
         public override string ViewName
         {

@@ -171,5 +171,40 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
                 Channel.AfterRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateByCode", request);
             }
         }
+        public InitAdministrativeDocumentTemplateManagementModelResponseMessage InitAdministrativeDocumentTemplateManagementModel(InitAdministrativeDocumentTemplateManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.InitAdministrativeDocumentTemplateManagementModel", request);
+                return Channel.Service.InitAdministrativeDocumentTemplateManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.InitAdministrativeDocumentTemplateManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.InitAdministrativeDocumentTemplateManagementModel", request);
+            }
+        }
+
+        public AdministrativeDocumentTemplateSearchQueryResponseMessage AdministrativeDocumentTemplateSearchQuery(AdministrativeDocumentTemplateSearchQueryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQuery", request);
+                return Channel.Service.AdministrativeDocumentTemplateSearchQuery(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQuery", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQuery", request);
+            }
+        }
     }
 }

@@ -37,5 +37,11 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 
         [OperationContract]
         AdministrativeDocumentTemplateByCodeResponseMessage AdministrativeDocumentTemplateByCode(AdministrativeDocumentTemplateByCodeRequestMessage request);
+
+        [OperationContract]
+        InitAdministrativeDocumentTemplateManagementModelResponseMessage InitAdministrativeDocumentTemplateManagementModel(InitAdministrativeDocumentTemplateManagementModelRequestMessage request);
+
+        [OperationContract]
+        AdministrativeDocumentTemplateSearchQueryResponseMessage AdministrativeDocumentTemplateSearchQuery(AdministrativeDocumentTemplateSearchQueryRequestMessage request);
     }
 }
