@@ -30,6 +30,9 @@ using AlneDex.CertificateValidator.Client;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Identifiers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {

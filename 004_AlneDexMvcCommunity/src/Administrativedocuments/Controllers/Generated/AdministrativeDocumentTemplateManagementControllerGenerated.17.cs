@@ -171,7 +171,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         	string hyperLink = null;
 		    // A link is built only when the model was initialized through Index. Every other case
 		    // returns null.
-		    if(Model != null && Model.InitAction == InitActionEnum.Index)
+		    if(Model != null && Model.InitAction == AdministrativeDocumentTemplateManagementInitActionEnum.Index)
 		    {
 			    hyperLink = GetIndexHyperLink();
 		    }

@@ -142,7 +142,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 
             // The init action name is set only for Index. Any other action leaves it unset in the
             // request.
-            if(base.Model.InitAction ==Fenlalio.CommonLibrary.MvcLib.Controllers.InitActionEnum.Index)
+            if(base.Model.InitAction ==AdministrativeDocumentTemplateManagementInitActionEnum.Index)
             {
                 req.ControllerInitActionName=global::AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateManagementInitActionEnum.Index.ToString();
             }

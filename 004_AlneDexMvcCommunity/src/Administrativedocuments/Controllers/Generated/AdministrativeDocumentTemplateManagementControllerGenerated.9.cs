@@ -21,8 +21,8 @@ using AlneDex.Services.Community.Contracts;
             // One empty wrapper is shared by HelpText and Title, so the grid shows no title or
             // help text.
             StringValueWrapper _nullString = new StringValueWrapper("");
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid paginatorGrid2;
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid paginatorGrid3;
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid paginatorGrid2;
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid paginatorGrid3;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn gridHeaderColumn20;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger callActionTrigger30;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn gridHeaderColumn21;
@@ -31,7 +31,7 @@ using AlneDex.Services.Community.Contracts;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger callActionTrigger32;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn gridHeaderColumn23;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn gridHeaderColumn24;
-            Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateSearchQueryQueryResultSetModelValueNode> mvcModelTreeNodeRowCreator7;
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateSearchQueryQueryResultSetModelValueNode> mvcModelTreeNodeRowCreator7;
             Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier4;
             // The whole grid is built only on the first call, while the field is still null. Later
             // calls change nothing, so the argument values copied from the model below stay as
@@ -73,7 +73,7 @@ using AlneDex.Services.Community.Contracts;
                 {
                     // Both paginators get the same child count and more-rows flag, so switching
                     // between them shows the same result set.
-                    paginatorGrid2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    paginatorGrid2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     paginatorGrid2.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     paginatorGrid2.PostBackTrigger.AreaName = AREA_NAME;
                     paginatorGrid2.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -84,7 +84,7 @@ using AlneDex.Services.Community.Contracts;
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(paginatorGrid2);
                     // The gradual-bind paginator is the second one added and is made the active
                     // one below. The numbered paginator is there only to switch to.
-                    paginatorGrid3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    paginatorGrid3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     paginatorGrid3.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     paginatorGrid3.PostBackTrigger.AreaName = AREA_NAME;
                     paginatorGrid3.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -534,7 +534,7 @@ using AlneDex.Services.Community.Contracts;
                 // cell initializer, so ids can be kept unique per row. Cells are added in the same
                 // order as the header columns above. Keep the two orders the same, or cells will
                 // fall under the wrong headers.
-                mvcModelTreeNodeRowCreator7 = delegate(int rowIdxResultList, AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateSearchQueryQueryResultSetModelValueNode item)
+                mvcModelTreeNodeRowCreator7 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateSearchQueryQueryResultSetModelValueNode>(delegate(int rowIdxResultList, AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateSearchQueryQueryResultSetModelValueNode item)
                 {
                     MVCViewGridRow row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null);
                     row.Controller = this;
@@ -585,7 +585,7 @@ using AlneDex.Services.Community.Contracts;
                     column7.Elements.Add(linkDetailColDetail_Col);
 
                     return row;
-                }
+                })
                 ;
                 // The row creator wraps the MatchingResult node as it is now, together with the
                 // delegate above. Each item in that node becomes one row.

@@ -1,4 +1,4 @@
-// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract (no value is named by the screens in the build).
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract (the values the document template management names).
 namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 {
     using System.Runtime.Serialization;
@@ -7,5 +7,19 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
     [DataContract]
     public enum AdministrativeDocumentTemplateSearchQueryOrderParamDataContract
     {
+        [EnumMember]
+        NAME_ASC,
+        [EnumMember]
+        NAME_DESC,
+        [EnumMember]
+        NameCol_Asc,
+        [EnumMember]
+        NameCol_Desc,
+        [EnumMember]
+        CreatedDate,
+        [EnumMember]
+        LastChangedDate,
+        [EnumMember]
+        Version,
     }
 }

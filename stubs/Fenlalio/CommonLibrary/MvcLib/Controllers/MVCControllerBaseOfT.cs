@@ -104,6 +104,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 InitModel();
         }
 
+        // The same, for the callers that name bindToState: whether the model is kept for the next request is the controller's
+        // ModelStorageEnabled (the callers that pass false reach it with storage off); the model is loaded from the services.
+        protected void InitializeModel(bool? bindToState)
+        {
+            InitializeModel(true);
+        }
+
         // Creates the screen's model, puts the action's arguments into it (processBoundArguments,
         // then processArguments with its argument), sets its defaults and, when asked, loads it
         // from the services.

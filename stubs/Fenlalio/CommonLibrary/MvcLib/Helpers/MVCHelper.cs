@@ -85,6 +85,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return CreateUrl(null, areaName, controllerName, actionName, arguments);
         }
 
+        // The action's URL (no screen's model) with the arguments in its query string, for the callers that name
+        // raiseModelStateErrors: whether the target shows the model state's errors is the target's own (no message is passed on).
+        public static string CreateUrl(string area, string controller, string action, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool? raiseModelStateErrors)
+        {
+            return CreateUrl(null, area, controller, action, arguments);
+        }
+
         // The action's URL (no screen's model) with the arguments in its query string, as a quoted script text when asScriptText.
         public static string CreateUrl(string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText)
         {

@@ -190,6 +190,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumberWithInput = Pagination,
         // ... and the comparative evaluation management's: its page navigation and its "load more".
         PageNavigation = Normal,
-        LoadMore = Pagination
+        LoadMore = Pagination,
+        // ... and the document template management's: its 1 (a page number to jump to; its 0 is Normal).
+        Jump = Pagination
     }
 }

@@ -43,6 +43,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Mandatory = Search,
         // ... and the company type management screen's name of the saved search (the standard reset).
         Perpective = Search,
+        // ... and the document template management screen's name of the saved search (the standard reset).
+        BuiltIn = Search,
         // ... and the help entry management screen's names of the saved search (the standard reset) and the query builder folder.
         Folder = Search,
         CustomNamedFolder = Custom,
