@@ -7,8 +7,9 @@
 // answers the stored template of the id asked for (an id it does not hold is refused with a fault) with the dossier templates, time
 // measurements and nationalities to show it among; the init of the document template edit answers the same (for a create, a new
 // template: a national document for national companies, not for all markets and portals), with the other stored templates it can
-// be related to; the search by code answers the stored templates of that code other than the template of the id given. The other
-// operations answer empty.
+// be related to; the search by code answers the stored templates of that code other than the template of the id given. The search of
+// the document template management answers the stored templates that match it (its init answers the same for its first search, with
+// the states to choose from). The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -16,6 +17,7 @@ namespace ServiceHost.Community
     using System.Linq;
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Administrativedocuments;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
 
     public class AdministrativedocumentsService
@@ -133,6 +135,56 @@ namespace ServiceHost.Community
             }
 
             return response;
+        }
+
+        public InitAdministrativeDocumentTemplateManagementModelResponseMessage InitAdministrativeDocumentTemplateManagementModel(InitAdministrativeDocumentTemplateManagementModelRequestMessage request)
+        {
+            return new InitAdministrativeDocumentTemplateManagementModelResponseMessage
+            {
+                MatchingResult = Search(request.InitialSearchParameters),
+                BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+            };
+        }
+
+        public AdministrativeDocumentTemplateSearchQueryResponseMessage AdministrativeDocumentTemplateSearchQuery(AdministrativeDocumentTemplateSearchQueryRequestMessage request)
+        {
+            return new AdministrativeDocumentTemplateSearchQueryResponseMessage { QueryResult = Search(request.QueryParameters) };
+        }
+
+        // The stored templates that match the search (a word in the name or code; a name pattern "%text%"; the dossier template's
+        // name; the flags and the state given), ordered by name when asked (else as stored), rows StartIdx to EndIdx (from 1).
+        private static CustomListDataContract<AdministrativeDocumentTemplateSearchQueryQueryResultSetDataContract> Search(AdministrativeDocumentTemplateSearchQueryQueryParametersDataContract prms)
+        {
+            prms = prms ?? new AdministrativeDocumentTemplateSearchQueryQueryParametersDataContract();
+            Func<string, string, bool> like = (value, pattern) => pattern == null || (value ?? "").IndexOf(pattern.Trim('%'), StringComparison.OrdinalIgnoreCase) >= 0;
+            lock (dossiers)
+            {
+                var found = documents.Where(d =>
+                {
+                    AdministrativeDossierTemplateDataContract dossier = dossiers.FirstOrDefault(x => x.Id == d.AdministrativeDossierTemplateId);
+                    return (string.IsNullOrEmpty(prms.AllWords2Search) || like(d.Name, prms.AllWords2Search) || like(d.Code, prms.AllWords2Search))
+                        && like(d.Name, prms.DocumentTemplateName) && (prms.DossierTemplateName == null || (dossier != null && like(dossier.Name, prms.DossierTemplateName)))
+                        && (prms.ValidationTime == null || d.ValidationTime == prms.ValidationTime) && (prms.Periodicity == null || d.Periodicity == prms.Periodicity)
+                        && (prms.SpecificLanguage == null || d.SpecificLanguage == prms.SpecificLanguage) && (prms.State == null || d.ActivationState == prms.State);
+                });
+                if (prms.OrderParam == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NAME_ASC || prms.OrderParam == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameCol_Asc)
+                    found = found.OrderBy(d => d.Name);
+                else if (prms.OrderParam == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NAME_DESC || prms.OrderParam == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameCol_Desc)
+                    found = found.OrderByDescending(d => d.Name);
+                long start = Math.Max(prms.StartIdx ?? 1, 1);
+                long end = prms.EndIdx ?? long.MaxValue;
+                return new CustomListDataContract<AdministrativeDocumentTemplateSearchQueryQueryResultSetDataContract>(found.Skip((int)(start - 1)).Take((int)Math.Min(end - start + 1, int.MaxValue)).Select(d =>
+                {
+                    AdministrativeDossierTemplateDataContract dossier = dossiers.FirstOrDefault(x => x.Id == d.AdministrativeDossierTemplateId);
+                    return new AdministrativeDocumentTemplateSearchQueryQueryResultSetDataContract
+                    {
+                        Id = d.Id ?? 0, DocumentTemplateId = d.Id ?? 0, DocumentTemplateCode = d.Code, DocumentTemplateName = d.Name,
+                        AdministrativeDossierId = d.AdministrativeDossierTemplateId ?? 0, DossierTemplateCode = dossier?.Code, DossierTemplateName = dossier?.Name,
+                        ValidationTime = d.ValidationTime ?? false, Periodicity = d.Periodicity ?? false, SpecificLanguage = d.SpecificLanguage ?? false,
+                        TimeMeasurement = d.TimeMeasurement ?? default(TimeMeasurementDataContract), State = d.ActivationState ?? BaseStateDataContract.Active,
+                    };
+                }).ToList());
+            }
         }
 
         // The template as stored: the values of the created or changed one, under a new identity.

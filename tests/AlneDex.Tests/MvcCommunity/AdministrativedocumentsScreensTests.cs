@@ -4,6 +4,7 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Net;
     using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Administrativedocuments;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
 
@@ -173,6 +174,45 @@ namespace AlneDex.Tests.MvcCommunity
             }
             string grid = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateEdit/RefreshRelatedDocumentGrid?__ModelKey=" + key, out status);
             Assert.That(Regex.Matches(grid, ">" + name + "<").Count, Is.EqualTo(1), grid);
+        }
+
+        private static void CreateDocumentTemplate(long dossier, string code, string name, BaseStateDataContract state)
+        {
+            using (var client = new AdministrativedocumentsServiceClient())
+            {
+                var request = new CUDAdministrativeDocumentTemplateRequestMessage { EntitiesToCreate = new CustomListDataContract<AdministrativeDocumentTemplateCreateDataContract>() };
+                request.EntitiesToCreate.Add(new AdministrativeDocumentTemplateCreateDataContract { Code = code, Name = name, AdministrativeDossierTemplateId = dossier, ActivationState = state });
+                client.CUDAdministrativeDocumentTemplate(request);
+            }
+        }
+
+        // The document template management lists the stored templates with their dossier template; its quick search finds those of
+        // a word (in the name or code); its Inactive folder shows only the inactive ones.
+        [Test]
+        public void TheDocumentTemplateManagementSearchesTheStoredTemplates()
+        {
+            long dossier = CreateDossierTemplate("DOSMG", "Dossier for searches", "Searches");
+            string word = "W" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            CreateDocumentTemplate(dossier, "DOCA" + word, "Alpha " + word, BaseStateDataContract.Active);
+            CreateDocumentTemplate(dossier, "DOCB" + word, "Beta " + word, BaseStateDataContract.Inactive);
+            CreateDocumentTemplate(dossier, "DOCC" + System.Guid.NewGuid().ToString("N").Substring(0, 6), "Gamma", BaseStateDataContract.Active);
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Alpha " + word, page);
+            StringAssert.Contains("Dossier for searches", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Administrativedocuments/AdministrativeDocumentTemplateManagement/QuickSearchAjax", "__ModelKey=" + key + "&allWords2Search=" + word, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Beta " + word, body);
+            StringAssert.DoesNotContain("Gamma", body);
+
+            body = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateManagement/Folder?mkey=" + key + "&folderName=Inactive", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Beta " + word, body);
+            StringAssert.DoesNotContain("Alpha " + word, body);
         }
     }
 }
