@@ -192,6 +192,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PageNavigation = Normal,
         LoadMore = Pagination,
         // ... and the document template management's: its 1 (a page number to jump to; its 0 is Normal).
-        Jump = Pagination
+        Jump = Pagination,
+        // ... and the procedure profile catalogs search dialog's: its 0 (the paginator under the grid) and its other (the modal one).
+        FooterPaging = Normal,
+        ModalPaging = Pagination
     }
 }
