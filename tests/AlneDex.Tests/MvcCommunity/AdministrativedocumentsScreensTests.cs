@@ -187,7 +187,7 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The document template management lists the stored templates with their dossier template; its quick search finds those of
-        // a word (in the name or code); its Inactive folder shows only the inactive ones.
+        // a word (in the name or code), its advanced search those of a name; its Inactive folder shows only the inactive ones.
         [Test]
         public void TheDocumentTemplateManagementSearchesTheStoredTemplates()
         {
@@ -208,6 +208,10 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Beta " + word, body);
             StringAssert.DoesNotContain("Gamma", body);
+
+            body = WebApplication.Post("Administrativedocuments/AdministrativeDocumentTemplateManagement/AdvancedSearchAjax", "__ModelKey=" + key + "&displayAdvancedParams=true&documentTemplateName=Beta+" + word, out status);
+            StringAssert.Contains("Beta " + word, body);
+            StringAssert.DoesNotContain("Alpha " + word, body);
 
             body = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateManagement/Folder?mkey=" + key + "&folderName=Inactive", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
