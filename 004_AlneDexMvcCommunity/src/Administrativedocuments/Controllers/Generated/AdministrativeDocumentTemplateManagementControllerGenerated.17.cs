@@ -4,26 +4,19 @@ using System.Linq.Expressions;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Sorters.DataContracts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.StructuresModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData.MetaModels;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
-using Fenlalio.ReferenceData.Services.Contracts.MetaModels;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.MetaModels;
-using AlneDex.Services.Community.Contracts.ReferenceData.MetaModels;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Administrativedocuments;
@@ -178,7 +171,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         	string hyperLink = null;
 		    // A link is built only when the model was initialized through Index. Every other case
 		    // returns null.
-		    if(Model != null && Model.InitAction == InitActionEnum.Index)
+		    if(Model != null && Model.InitAction == AdministrativeDocumentTemplateManagementInitActionEnum.Index)
 		    {
 			    hyperLink = GetIndexHyperLink();
 		    }
