@@ -12,7 +12,7 @@ namespace AlneDex.Mvc.Community.Directory.Models
         /// <summary>
         /// Initializes a new instance of the <see cref="CompanyFeedbackManagementModel"/> class.
         /// </summary>
-        public CompanyFeedbackManagementModel(CompanyFeedbackManagementInitActionEnum? initAction, CompanyFeedbackManagementPerspectiveEnum? initPerspective)
+        public CompanyFeedbackManagementModel(CompanyFeedbackManagementInitActionEnum? initAction = null, CompanyFeedbackManagementPerspectiveEnum? initPerspective = null)
             : base(initAction, initPerspective)
         {
         }   

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.MvcLib.LocalizedResources;
 
 namespace AlneDex.Mvc.Community.Directory.Models
 {

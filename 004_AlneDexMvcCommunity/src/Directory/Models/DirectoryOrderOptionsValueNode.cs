@@ -1,11 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serializers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.DataTransformers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeMergers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Validation.Contracts;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts.Directory;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Abstraction;
 using Fenlalio.CommonLibrary.Common.Reflection;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

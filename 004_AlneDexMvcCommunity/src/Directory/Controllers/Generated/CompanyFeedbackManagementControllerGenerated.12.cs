@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Reading;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -12,18 +11,13 @@ using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcLib.Responses;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Reading;
 using Fenlalio.CommonLibrary.Common.ErrorHandling;
 using System.IO;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Itemization;
-using AlneDex.CommonBusiness.Common.Reading;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Archive.Common.Reading;
-using Fenlalio.ReferenceData.Common.Reading;
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {
 	public abstract partial class CompanyFeedbackManagementControllerGenerated : CommunityManagementControllerBase<CompanyFeedbackManagementModel>

@@ -2,30 +2,18 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.CommonBusiness.Mvc.Directory.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.Translate;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Filters;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Common.Transliterate;
 using Fenlalio.CommonLibrary.Common.Result;
 using System.IO;
-using Fenlalio.CommonLibrary.Common.XmlSerializing;
 
-using Fenlalio.CommonLibrary.Common.PhysicalFile.File;
-using Fenlalio.CommonLibrary.Common.PhysicalFile.Folder;
-using Fenlalio.CommonLibrary.Common.PhysicalFile.Storage;
-using Fenlalio.CommonLibrary.Common.PhysicalFile.Sequences;
-using Fenlalio.CommonLibrary.Common.ValidationRules;
-using Fenlalio.CommonLibrary.Services.Contracts.Maintenance.Logging;
 
-using Fenlalio.CommonLibrary.Common.ExecutionContext;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
@@ -40,7 +28,6 @@ using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Search;
-using AlneDex.Services.Community.Contracts.DTOs;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 

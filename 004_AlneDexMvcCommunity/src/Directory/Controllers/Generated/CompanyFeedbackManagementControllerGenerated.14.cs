@@ -6,22 +6,14 @@ using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateWrappers;
-using Fenlalio.CommonLibrary.MvcLib.ObjectRegistry;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.LinqExtension;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.MvcHelpers;
-using AlneDex.CommonBusiness.Mvc.Utilities;
-using AlneDex.Services.Community.Contracts.CompanyFeedbackService;
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.CommonBusiness.Services.Contracts.UserStateManager;
-using AlneDex.Mvc.Community.Directory.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Common.Models;
 
 

@@ -6,27 +6,14 @@ using System.ServiceModel;
 using AlneDex.Mvc.Community.Directory.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Filter;
-using Fenlalio.CommonLibrary.Common.Sort;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.Entity;
-using Fenlalio.CommonLibrary.Services.Contracts.Faults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageTemplates;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.Core.Entities;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.Extenders.View;
-using Fenlalio.CommonLibrary.Extenders.View.Grid;
-using Fenlalio.CommonLibrary.Extenders.View.Document;
-using Fenlalio.CommonLibrary.Extenders.View.Report;
-using Fenlalio.CommonLibrary.Extenders.View.Tree;
-using Fenlalio.CommonLibrary.Extenders.View.Map;
-using Fenlalio.CommonLibrary.Transform;
 using Newtonsoft.Json;
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated

@@ -11,12 +11,6 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using AlneDex.Mvc.Community.Directory.Models;
     using AlneDex.Services.Community.Contracts.Directory;
-    using AlneDex.Mvc.Community.Employees.Models;
-    using AlneDex.Services.Community.Contracts.Employees;
-    using AlneDex.Mvc.Community.Offices.Models;
-    using AlneDex.Services.Community.Contracts.Offices;
-    using AlneDex.Mvc.Community.Irregularities.Models;
-    using AlneDex.Services.Community.Contracts.Irregularities;
 
     public abstract partial class CompanyFeedbackManagementControllerGenerated : CommunityManagementControllerBase<CompanyFeedbackManagementModel>
     {

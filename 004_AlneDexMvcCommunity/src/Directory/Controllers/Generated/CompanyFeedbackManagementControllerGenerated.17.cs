@@ -4,7 +4,6 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using ExpressionModelWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionModelWrapper;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
@@ -12,7 +11,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {
     #region CompanyFeedbackManagementControllerGenerated
     
-    public abstract partial class CompanyFeedbackManagementControllerGenerated : AlneDex.Mvc.Community.Directory.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackManagementModel>
+    public abstract partial class CompanyFeedbackManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackManagementModel>
     {
         /// <summary>
         /// Builds the feedback-type cell for one result row. The span's resource key is

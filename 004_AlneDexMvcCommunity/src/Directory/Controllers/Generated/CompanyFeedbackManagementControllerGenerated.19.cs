@@ -14,7 +14,6 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-  using Fenlalio.CommonLibrary.ServiceCommunication;
   using Fenlalio.CommonLibrary.Services.Contracts;
   using Models;
   
@@ -60,7 +59,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
         new MVCViewArgument(){Name = "prevCtxLbl", Value = Model.CurrentPageName}, 
         new MVCViewArgument(){Name = "prevCtxUrl", Value = Model.CurrentUrl}, 
       });
-      link.Href = MVCHelper.CreateUrl(null, AREA_NAME, "CompanyFeedbackReview", "View", linkActionArguments);
+      link.Href = new StringValueWrapper(MVCHelper.CreateUrl(null, AREA_NAME, "CompanyFeedbackReview", "View", linkActionArguments));
       // Uses the same CompanyFeedbackReview.View pair as the Href above.
       GetServiceActionConfiguration(new []{"CompanyFeedbackReview.View"},  link);
       return link;

@@ -8,28 +8,21 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.BasePages;
 using Fenlalio.CommonLibrary.MvcBase.Controller;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using AlneDex.CommonBusiness.Mvc.Controller;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using AlneDex.CommonBusiness.Mvc.Model;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContextMenu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modal;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.Services.Community.Contracts.Bl;
-using AlneDex.Services.Community.Contracts.ReferenceData.Lookups;
-using Fenlalio.ReferenceData.Services.Contracts.Lookups;
 using AlneDex.Mvc.Community.Directory.Controllers.Generated;
 using AlneDex.Mvc.Community.Directory.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -62,10 +55,10 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated {
 					var pagNumbered = new MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid);
 					// Both paginators post back to the same page action, so switching style does
 					// not change how pages are fetched.
-					pagNumbered.PostBackTrigger = new MVCViewElementPostBackTrigger() {AreaName = AREA_NAME, ActionName = nameof(CustomQueryResultGridGoToPage), ControllerName = "CompanyFeedbackManagement", Arguments = GetAllMvcViewArguments()};
+					pagNumbered.PostBackTrigger = new MVCViewElementPostBackTrigger() {AreaName = AREA_NAME, ActionName = "CustomQueryResultGridGoToPage", ControllerName = "CompanyFeedbackManagement", Arguments = GetAllMvcViewArguments()};
 					this._grdCustomQueryResultGrid.Paginators.Add(pagNumbered);
 					var pagGradual = new MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid);
-					pagGradual.PostBackTrigger = new MVCViewElementPostBackTrigger() {AreaName = AREA_NAME, ActionName = nameof(CustomQueryResultGridGoToPage), ControllerName = "CompanyFeedbackManagement", Arguments = GetAllMvcViewArguments()};
+					pagGradual.PostBackTrigger = new MVCViewElementPostBackTrigger() {AreaName = AREA_NAME, ActionName = "CustomQueryResultGridGoToPage", ControllerName = "CompanyFeedbackManagement", Arguments = GetAllMvcViewArguments()};
 					this._grdCustomQueryResultGrid.Paginators.Add(pagGradual);
 					// Gradual loading starts as the active style; the numbered paginator is the
 					// alternative offered by the toggle link.

@@ -225,7 +225,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated {
                 // the call runs. Nothing is posted, so the request carries only the three
                 // arguments listed.
                 this._lnkLastModifiedPerspectiveBoxLink.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger() {
-                        AreaName = this.AREA_NAME,
+                        AreaName = AREA_NAME,
                         ControllerName = "CompanyFeedbackManagement",
                         ActionName = "Folder",
                         UseAjax = true,
@@ -285,7 +285,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated {
                 }
 
                 this._lnkAllPerspectiveBoxLink.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger() {
-                        AreaName = this.AREA_NAME,
+                        AreaName = AREA_NAME,
                         ControllerName = "CompanyFeedbackManagement",
                         ActionName = "Folder",
                         UseAjax = true,

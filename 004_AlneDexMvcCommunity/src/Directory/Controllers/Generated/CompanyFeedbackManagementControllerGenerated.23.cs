@@ -9,9 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Mvc.Community.Directory.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Collections.Filtering;
-using Fenlalio.CommonLibrary.Collections.Paging;
-using Fenlalio.CommonLibrary.Enums.Generated;
 using Fenlalio.CommonLibrary.Enums;
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated

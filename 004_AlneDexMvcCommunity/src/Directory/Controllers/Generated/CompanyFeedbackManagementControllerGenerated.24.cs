@@ -4,12 +4,9 @@ using AlneDex.Mvc.Community.Communications;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Directory.Controllers.Generated;
 using AlneDex.Mvc.Community.Directory.Controllers;
-using AlneDex.Mvc.Community.Directory.Controllers.Builders;
-using AlneDex.Mvc.Community.Directory.Hubs;
 using AlneDex.Mvc.Community.Directory.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Directory;
-using AlneDex.Services.Community.Contracts.Nomenclatures;
 using System;
 using System.Configuration;
 using System.Linq;
@@ -25,11 +22,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.BindingModels;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.SearchModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -37,7 +32,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Common;
-using Fenlalio.Translator.Services.Contracts.Serialization;
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {

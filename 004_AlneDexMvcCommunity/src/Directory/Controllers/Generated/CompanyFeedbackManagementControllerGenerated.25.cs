@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 using Fenlalio.CommonLibrary.MetaModels.Services;
 using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts;
@@ -112,7 +111,7 @@ if(criteria.HasValue && ((ValueNodeBase<DateTime?, INode>)criteria.Value.ValidUn
 protected override string GetHyperLink(){
     string link=null;
     // The null check runs first, so InitAction is never read on a null model.
-    if(Model!=null && Model.InitAction==AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackManagementActionEnum.Index)
+    if(Model!=null && Model.InitAction==AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackManagementInitActionEnum.Index)
     {
         link=GetIndexHyperLink();
     }

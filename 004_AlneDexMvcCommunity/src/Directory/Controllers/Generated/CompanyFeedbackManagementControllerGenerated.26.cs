@@ -10,34 +10,21 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
     using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Support;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.Translator.Mvc.Models;
     using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
     using Fenlalio.CommonLibrary.Services.Contracts.Model.Security;
-    using Fenlalio.CommonLibrary.Common.Diagnostics.CodeStamp;
-    using Fenlalio.CommonLibrary.Common.Services.Support;
-    using Fenlalio.CommonLibrary.Services.Contracts.Model.Parameterizations;
-    using Fenlalio.CommonLibrary.Common.Localization.TranslationTree;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
-    using Fenlalio.CommonLibrary.MvcLib.Instrumentation;
-    using Fenlalio.CommonLibrary.Common.FormValidation;
-    using Fenlalio.CommonLibrary.DocumentsManager.Cabinets.Data;
-    using Fenlalio.CommonLibrary.DocumentsManager.Services.Support.Data;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.DocumentsManager.Documents;
     using Fenlalio.CommonLibrary.DocumentsManager.DataContract;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.UploadTreatment;
 
     // AlneDex
     using AlneDex.Services.Community.Contracts.Directory;
     using AlneDex.Mvc.Community.Directory.Models.Generated;
     using AlneDex.Mvc.Community.Directory.Models;
-    using AlneDex.Mvc.Community.Directory.Services.Support;
-    using AlneDex.Services.Community.Contracts.Model.Security;
-    using AlneDex.Services.Community.Contracts.Model.Util;
 
     public abstract partial class CompanyFeedbackManagementControllerGenerated : CommunityManagementControllerBase<CompanyFeedbackManagementModel>
     {

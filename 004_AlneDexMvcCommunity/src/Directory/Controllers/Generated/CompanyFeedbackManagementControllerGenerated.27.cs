@@ -6,9 +6,7 @@ using System.Web.Mvc.Html;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.CertificateValidator.Client.Filters;
 using AlneDex.Mvc.Community.Directory.Models;
-using ExcelModels = AlneDex.Mvc.Community.Directory.Models.ExcelReports;
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {

@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.Mvc.Community.Directory.Models;
-    using Fenlalio.CommonLibrary.BusinessEntities;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
@@ -22,28 +21,9 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     {
         #region Elements
 
-        protected MVCViewTable _tblMainTable;
-        protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-        protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 
         #endregion Elements
 
-        public override System.String ReleaseName
-        {
-            get { return "Community"; }
-        }
 
         public virtual void InitializeMainTableRowTopCell1PerpectiveFoldersElement()
         {

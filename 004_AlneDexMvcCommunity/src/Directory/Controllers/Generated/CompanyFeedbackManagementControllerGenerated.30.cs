@@ -8,17 +8,13 @@ using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Editor.ViewModels;
 using AlneDex.ReferenceData.Mvc.Models;
 using AlneDex.Services.Community.Contracts.Directory;
-using AlneDex.Services.Community.Contracts.Editor;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Receiver.Metadata.MetaModel;
-using Fenlalio.ReferenceData.Services.Contracts.Data;
 using Fenlalio.Translator.Services.Contracts.Data;
 
 

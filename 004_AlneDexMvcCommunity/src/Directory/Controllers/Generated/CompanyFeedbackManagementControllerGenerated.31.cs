@@ -8,8 +8,6 @@ using AlneDex.Services.Community.Contracts;
 using System;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Filter;
-using Fenlalio.CommonLibrary.Common.RoleManagment;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
@@ -18,10 +16,8 @@ using Fenlalio.CommonLibrary.MvcBase.Generated;
 
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.References;
 
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Tokenization;
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {

@@ -17,7 +17,6 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using AlneDex.CommonBusiness.Services.Contracts.EFormCore.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
     using AlneDex.Mvc.Community.Directory.Models;
     

@@ -6,11 +6,8 @@ using System.Dynamic;
 using System.ComponentModel.Design;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions.CommonExceptions;
-using Fenlalio.CommonLibrary.Common.Exceptions.DatabaseExceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Common.DocumentUtils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -18,14 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Community.Contracts.Constants;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Matchmaking;
 using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Community.ClientAdapter;
-using AlneDex.Services.Community.Contracts.Designer;
-using AlneDex.Services.Community.Contracts.Replies;
-using AlneDex.Services.Community.Contracts.Settings;
-using AlneDex.Services.Community.Contracts.Wiki;
-using Fenlalio.Archive.Client;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -35,7 +25,6 @@ using Fenlalio.Receiver.Services.Contracts.Models;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
 using Fenlalio.Translator.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using AlneDex.Services.Community.Contracts.LocaliztionObjecs;
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {

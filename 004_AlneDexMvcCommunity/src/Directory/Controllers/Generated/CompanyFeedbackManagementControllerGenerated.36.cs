@@ -3,26 +3,17 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Controls.TreeControl;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using AlneDex.Messages;
-using AlneDex.Mvc.Community.Areas.AlneDexDirectory.Helpers;
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Models.Helpers.Ajax;
-using AlneDex.ReferenceData.Translator;
-using AlneDex.ReceiverTranslator.Helpers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Contracts;
-using AlneDex.TranslatorHelpers;
 using System;
 using System.Web.Mvc;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Base.Models.Helpers;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Community.Controllers.Generated;
-using AlneDex.Mvc.Community.Directory.RouteExtensions;
 
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated

@@ -1,14 +1,11 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.BusinessService;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Guards;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -19,20 +16,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Themes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.UserManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.UserManagement.Mvc;
 using Fenlalio.ReferenceData.Mvc.ViewElements;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Widgets;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataServiceFaults;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.ReferenceData.Mvc.ViewElements;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Data;
-using AlneDex.Services.Community.Contracts.Data.Sorting;
 
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated

@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
   using Fenlalio.CommonLibrary.Collections;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.Expressions;
-  using Fenlalio.CommonLibrary.TreeModel;
+  using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,26 +17,17 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
   /// <summary>
   /// Defines common members in generated controller classes.
   /// </summary>
-  public abstract class CompanyFeedbackManagementControllerGenerated : AlneDex.Mvc.Community.Directory.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackManagementModel>
+  public abstract partial class CompanyFeedbackManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackManagementModel>
   {
-    private const String AREA_NAME = "Directory";
-
-    protected MVCViewLookup _lkpCompanyAuthorCode;
-
-    protected MVCViewHidden _hdnCompanyAuthorCodeHidden;
-
-    protected MVCViewTextBox _txtCompanyAuthorCodeText;
-
-    protected MVCViewButton _btnCompanyAuthorCodeButton;
 
 
 
 
-    /// <inheritdoc />
-    public override String AreaName => "Directory";
 
-    /// <inheritdoc />
-    public override String ControllerName => "CompanyFeedbackManagement";
+
+
+
+
 
     public virtual void InitializeCompanyAuthorCodeElement()
     {

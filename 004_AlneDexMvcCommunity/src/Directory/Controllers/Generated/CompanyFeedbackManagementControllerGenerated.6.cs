@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
 
-    using Fenlalio.CommonLibrary.Common.Abstraction;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.MvcBase;
@@ -20,12 +19,9 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.Common.ModelMetadata;
-    using Fenlalio.CommonLibrary.MvcBase.DesignPatterns.Builder;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Validation;
-    using Fenlalio.CommonLibrary.Common.Enums.ValidationRules;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -35,38 +31,16 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.ServiceContracts;
-    using Fenlalio.CommonLibrary.Common.ModelMetadata.Attributes.Enums;
     using Newtonsoft.Json;
-    using Fenlalio.CommonLibrary.Common.Enums.ViewEnums;
-    using AlneDex.CommonBusiness.MvcBase.Models;
 
     using AlneDex.Mvc.Community.Directory.Models;
-    public abstract class CompanyFeedbackManagementControllerGenerated : CommunityManagementControllerBase<CompanyFeedbackManagementModel>
+    public abstract partial class CompanyFeedbackManagementControllerGenerated : CommunityManagementControllerBase<CompanyFeedbackManagementModel>
     {
         #region Variables declaration
-        private const string AREA_NAME = "Directory";
 
-        protected MVCViewLookup _lkpSelectedCompany;
-        protected MVCViewHidden _hdnSelectedCompanyHidden;
-        protected MVCViewTextBox _txtSelectedCompanyText;
-        protected MVCViewButton _btnSelectedCompanyButton;
         #endregion
         #region Overriden properties
-        /// <summary>
-        /// View area
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// Controller name
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "CompanyFeedbackManagement"; }
-        }
 
         #endregion
 

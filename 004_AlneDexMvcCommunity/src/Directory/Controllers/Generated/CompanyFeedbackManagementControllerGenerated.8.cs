@@ -11,7 +11,7 @@ using AlneDex.Mvc.Community.Directory.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated {
-    public abstract partial class CompanyFeedbackManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackManagementModel> {
+    public abstract partial class CompanyFeedbackManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackManagementModel> {
 
         ///
         /// Init methods

@@ -3,18 +3,12 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcHelpers.Exceptions;
 using Fenlalio.CommonLibrary.Services;
 
-using Fenlalio.CommonLibrary.MvcHelpers.Controller;
 
-using Fenlalio.CommonLibrary.MvcHelpers.Extensions;
 
 
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Imports;
-using Fenlalio.CommonLibrary.MvcHelpers.Loaders;
-using Fenlalio.CommonLibrary.MvcLib.Loaders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -26,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewModes;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;

@@ -2,8 +2,6 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Responses;
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Common.Factories;
-    using Fenlalio.CommonLibrary.Interfaces.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.DataTransferObjects;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using System.ComponentModel.DataAnnotations;
@@ -15,23 +13,14 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common.Interfaces;
     using AlneDex.Mvc.Community.Directory.Models;
-    using AlneDex.Mvc.Community.Directory.ModelValidators;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ModelValidators.Components;
-    using AlneDex.Mvc.Community.Directory.ModelValidators.Components;
     using Fenlalio.CommonLibrary.MvcLib.ModelValidators;
-    using AlneDex.Mvc.Community.Directory.ModelValidators.Models;
-    using Fenlalio.CommonLibrary.MvcLib.LabelServices.Model;
-    using Fenlalio.CommonLibrary.MvcLib.LabelServices;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Services.Community.Contracts.Community;
-    using AlneDex.Mvc.Community.Directory.Services;
     using Fenlalio.Translator.Mvc.Services;
-    using Fenlalio.CommonLibrary.MvcLib.MappedActions;
     using System.IO;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Common.Provider;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -40,12 +29,11 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated {
     using AlneDex.CommonBusiness.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Components;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using AlneDex.Mvc.Community.Directory.Threads;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Community.Directory.Controllers.Generated;
     
     
-    public abstract partial class CompanyFeedbackManagementControllerGenerated : AlneDex.Mvc.Community.Directory.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackManagementModel> {
+    public abstract partial class CompanyFeedbackManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackManagementModel> {
         
         /// <summary>
         /// Builds the dash placeholder for the procedure request column. It is visible exactly when

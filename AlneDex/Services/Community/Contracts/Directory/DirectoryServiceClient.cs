@@ -117,5 +117,41 @@ namespace AlneDex.Services.Community.Contracts.Directory
                 Channel.AfterRequest("Community.Directory.CUDCompanyFeedback", request);
             }
         }
+
+        public InitCompanyFeedbackManagementModelResponseMessage InitCompanyFeedbackManagementModel(InitCompanyFeedbackManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.InitCompanyFeedbackManagementModel", request);
+                return Channel.Service.InitCompanyFeedbackManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.InitCompanyFeedbackManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.InitCompanyFeedbackManagementModel", request);
+            }
+        }
+
+        public CompanyFeedbackSearchResponseMessage CompanyFeedbackSearch(CompanyFeedbackSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.CompanyFeedbackSearch", request);
+                return Channel.Service.CompanyFeedbackSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.CompanyFeedbackSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.CompanyFeedbackSearch", request);
+            }
+        }
     }
 }

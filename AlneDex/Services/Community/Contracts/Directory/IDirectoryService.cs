@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Directory
     /// <summary>
     /// The Community Directory service: the operations that every service answers (<see cref="IService"/>, part 004's
     /// integration checks and Ping page), a general configuration value by its description, the directory management's
-    /// model, the storing of the general configuration values, the import and the export of the directory, the storing of company feedback records.
+    /// model, the storing of the general configuration values, the import and the export of the directory, the storing of company feedback records, the company feedback management's model and its search.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Directory")]
     public interface IDirectoryService : IService
@@ -29,5 +29,11 @@ namespace AlneDex.Services.Community.Contracts.Directory
 
         [OperationContract]
         CUDCompanyFeedbackResponseMessage CUDCompanyFeedback(CUDCompanyFeedbackRequestMessage request);
+
+        [OperationContract]
+        InitCompanyFeedbackManagementModelResponseMessage InitCompanyFeedbackManagementModel(InitCompanyFeedbackManagementModelRequestMessage request);
+
+        [OperationContract]
+        CompanyFeedbackSearchResponseMessage CompanyFeedbackSearch(CompanyFeedbackSearchRequestMessage request);
     }
 }

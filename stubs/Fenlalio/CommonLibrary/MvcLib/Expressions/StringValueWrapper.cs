@@ -60,5 +60,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue ToMVCViewArgumentValue() => this;
 
         public static implicit operator StringValueWrapper(string value) => new StringValueWrapper(value);
+
+        // A string node as a text (the company feedback management's lookups cast their hidden value's node): its value as it is
+        // when read.
+        public static explicit operator StringValueWrapper(Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode node) =>
+            new StringValueWrapper(() => node == null ? null : node.Value);
     }
 }

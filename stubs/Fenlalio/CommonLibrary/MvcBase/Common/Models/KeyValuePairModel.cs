@@ -1,23 +1,14 @@
-// Stand-in for the maker's framework: a key and a text (a choice of a list, a found entry ...).
+// Stand-in for the maker's framework: a key and a text (a choice of a list, a found entry ...); its members stand in its generated
+// base.
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class KeyValuePairModel : MVCInstanceModelBase
+    public class KeyValuePairModel : Generated.KeyValuePairModelGenerated
     {
         public KeyValuePairModel()
         {
-            Key = new StringValueNode();
-            AddChildNode(Key);
-            Value = new StringValueNode();
-            AddChildNode(Value);
         }
-
-        public StringValueNode Key { get; set; }
-
-        public StringValueNode Value { get; set; }
     }
 }

@@ -21,5 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public static implicit operator string(StringValueNode node) => node?.Value;
 
         public static implicit operator StringValueNode(string value) => new StringValueNode(value);
+
+        // The node as a text (the company feedback management's lookup rows cast an entry's text so): its value as it is when read.
+        public static explicit operator Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<string>(StringValueNode node) =>
+            new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(() => node == null ? null : node.Value);
     }
 }

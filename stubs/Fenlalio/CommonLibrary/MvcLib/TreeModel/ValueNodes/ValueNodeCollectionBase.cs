@@ -10,6 +10,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         // The nodes of the list it holds (part 024's budgets deletion counts the budgets selected so).
         public new int ChildNodesCount => Value?.ChildNodesCount ?? 0;
 
+        // The list it holds, as the generated models read a list's state (the company feedback management's IsDirty casts its
+        // lists so): none held reads as an empty list.
+        public static explicit operator NodeBase<TNode>(ValueNodeCollectionBase<TNode, T> node) =>
+            node == null ? null : node.Value ?? new NodeBase<TNode>();
+
         // Takes the nodes holding the value out of the list.
         public void Remove(T value)
         {

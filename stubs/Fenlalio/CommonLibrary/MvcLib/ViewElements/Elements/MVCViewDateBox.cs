@@ -11,6 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public enum DatePattern
         {
             YearMonthDay,
+            // ... the day alone in its short form, as the company feedback management's issue date names it.
+            Compact = YearMonthDay,
             DateTime,
             // A day and a time, shown as text.
             DateTimeText,

@@ -32,6 +32,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The pattern of the date shown (a day by default, or a day and a time).
         public MVCViewDateBox.DatePattern Pattern { get; set; }
 
+        // The patterns under this field's name, as the company feedback management's end date names them: a long date is the day
+        // alone.
+        public static class DatePattern
+        {
+            public const MVCViewDateBox.DatePattern LongDatePattern = MVCViewDateBox.DatePattern.Default;
+        }
+
         // The time zone the date is shown in (sent to the browser).
         public IValueWrapper<string> TimeZoneCode { get; set; }
 

@@ -27,6 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DOWN_RIGHT,
         Right,
         AfterControl,
+        // Opening above the field (the company feedback management's state select).
+        Above,
         // The options shown as a list (the directory management's social security value).
         List,
         // The list opens from the field's left towards its right (the video tutorial edit's language).

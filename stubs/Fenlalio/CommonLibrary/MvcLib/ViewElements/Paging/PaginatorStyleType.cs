@@ -16,6 +16,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         SinglePage,
         SeveralPagesNumber,
         Full = Normal,
+        // The names the company feedback management reads them under: the numbered pages (its 0) and previous/next (its 1).
+        NumbericPaginator = Normal,
+        PreviousNextPaginator = Pagination,
         StateOnly = Pagination,
         // The names the team management screen reads them under: a paging style of 0 (links) and of 1 (the paging label).
         DefaultLink = Normal,

@@ -18,6 +18,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         INTERFACE,
         Instance,
         Label,
+        // The label of an option and of a control (the company feedback management's state select).
+        OptionLabel,
+        ControlLabel,
         LabelDesignation,
         MODULE_SCOPED,
         Phrase,
