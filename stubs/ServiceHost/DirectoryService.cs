@@ -3,12 +3,21 @@
 // YoungGroupAgeLimit ...), kept in memory, one set for the host. Storing values replaces those of the names given; the init of the
 // directory management (ImportExport) model answers the stored ones (a name never stored: no value) and the read of a value by its
 // description answers the value stored under that name. No social security value types are known (their data contract names
-// none). The other operations (the import and the export of the directory, which need its spreadsheets) answer empty.
+// none). The company feedback records are kept in memory too: their CUD stores, replaces and removes them (a new record gets the
+// next id; each stored record's modified date is the time it was stored), and the company feedback management's search finds them
+// by its criteria (the words over the motive and the act, procedure and contract references; the author and target companies; the
+// act number and references as the LIKE patterns the screen sends, '%' for any text; the state, the one left out, the type; the
+// issue and due dates; published ones only when asked), in the order asked, one page at a time; its Init offers every state and
+// type to choose from. The other operations (the import and the export of the directory, which need its spreadsheets) answer
+// empty.
 namespace ServiceHost.Community
 {
     using System;
     using System.Collections.Generic;
     using System.Globalization;
+    using System.Linq;
+    using System.Text.RegularExpressions;
+    using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Community.Contracts.Directory;
 
     public class DirectoryService
@@ -44,6 +53,132 @@ namespace ServiceHost.Community
                 IPNotificationsEmail = Value("IPNotificationsEmail"),
                 YoungGroupAgeLimit = string.IsNullOrEmpty(Value("YoungGroupAgeLimit")) ? (short?)null : short.Parse(Value("YoungGroupAgeLimit"), CultureInfo.CurrentCulture),
             };
+        }
+
+        private static readonly List<CompanyFeedbackCreateDataContract> feedbacks = new List<CompanyFeedbackCreateDataContract>();
+
+        private static long lastFeedbackId;
+
+        public CUDCompanyFeedbackResponseMessage CUDCompanyFeedback(CUDCompanyFeedbackRequestMessage request)
+        {
+            var response = new CUDCompanyFeedbackResponseMessage
+            {
+                CreatedEntities = new CustomListDataContract<CompanyFeedbackCreateDataContract>(),
+                UpdatedEntities = new CustomListDataContract<CompanyFeedbackUpdateDataContract>(),
+            };
+            lock (feedbacks)
+            {
+                foreach (CompanyFeedbackCreateDataContract created in request.EntitiesToCreate ?? new CustomListDataContract<CompanyFeedbackCreateDataContract>())
+                {
+                    created.Id = ++lastFeedbackId;
+                    created.ModifiedDate = DateTime.Now;
+                    feedbacks.Add(created);
+                    response.CreatedEntities.Add(created);
+                }
+                foreach (CompanyFeedbackUpdateDataContract updated in request.EntitiesToUpdate ?? new CustomListDataContract<CompanyFeedbackUpdateDataContract>())
+                {
+                    updated.ModifiedDate = DateTime.Now;
+                    feedbacks.RemoveAll(f => f.Id == updated.Id);
+                    feedbacks.Add(Copy<CompanyFeedbackCreateDataContract>(updated));
+                    response.UpdatedEntities.Add(updated);
+                }
+                foreach (long id in request.EntitiesToDelete ?? new CustomListDataContract<long>())
+                    feedbacks.RemoveAll(f => f.Id == id);
+            }
+            return response;
+        }
+
+        public InitCompanyFeedbackManagementModelResponseMessage InitCompanyFeedbackManagementModel(InitCompanyFeedbackManagementModelRequestMessage request)
+        {
+            return new InitCompanyFeedbackManagementModelResponseMessage
+            {
+                CompanyFeedbackStates = new CustomListDataContract<CompanyFeedbackStateDataContract>(Enum.GetValues(typeof(CompanyFeedbackStateDataContract)).Cast<CompanyFeedbackStateDataContract>()),
+                CompanyFeedbackTypes = new CustomListDataContract<CompanyFeedbackTypeDataContract>(Enum.GetValues(typeof(CompanyFeedbackTypeDataContract)).Cast<CompanyFeedbackTypeDataContract>()),
+            };
+        }
+
+        public CompanyFeedbackSearchResponseMessage CompanyFeedbackSearch(CompanyFeedbackSearchRequestMessage request)
+        {
+            CompanyFeedbackSearchQueryParametersDataContract q = request.QueryParameters ?? new CompanyFeedbackSearchQueryParametersDataContract();
+            List<CompanyFeedbackCreateDataContract> found;
+            lock (feedbacks)
+                found = feedbacks.Where(f =>
+                    Words(q.AllWords2Search, f.Motive, f.ActNumber, f.ProcedureRequestReference, f.ProcurementContractReference)
+                    && (q.CompanyAuthorCode == null || q.CompanyAuthorCode == f.CompanyAuthorCode)
+                    && (q.SelectedCompany == null || q.SelectedCompany == f.SelectedCompany)
+                    && Like(q.ActNumber, f.ActNumber)
+                    && Like(q.ProcedureRequest, f.ProcedureRequestReference)
+                    && Like(q.ProcurementContract, f.ProcurementContractReference)
+                    && (!q.State.HasValue || q.State == f.State)
+                    && (!q.State2Exclude.HasValue || q.State2Exclude != f.State)
+                    && (!q.Type.HasValue || q.Type == f.Type)
+                    && (!q.IssueDateFrom.HasValue || f.IssueDate >= q.IssueDateFrom)
+                    && (!q.IssueDateTo.HasValue || f.IssueDate <= q.IssueDateTo)
+                    && (!q.ValidUntilDateFrom.HasValue || f.EndDate >= q.ValidUntilDateFrom)
+                    && (!q.ValidUntilDateTo.HasValue || f.EndDate <= q.ValidUntilDateTo)
+                    && (q.OnlyNonCompliancesPublished != true || f.PublishedDate.HasValue)).ToList();
+
+            switch (q.OrderParam ?? CompanyFeedbackSearchOrderParamDataContract.LastModified)
+            {
+                case CompanyFeedbackSearchOrderParamDataContract.LastModifiedAsc: found = found.OrderBy(f => f.ModifiedDate).ToList(); break;
+                case CompanyFeedbackSearchOrderParamDataContract.IssueDateASC: found = found.OrderBy(f => f.IssueDate).ToList(); break;
+                case CompanyFeedbackSearchOrderParamDataContract.IssueDateDESC: found = found.OrderByDescending(f => f.IssueDate).ToList(); break;
+                case CompanyFeedbackSearchOrderParamDataContract.EndDateASC: found = found.OrderBy(f => f.EndDate).ToList(); break;
+                case CompanyFeedbackSearchOrderParamDataContract.EndDateDESC: found = found.OrderByDescending(f => f.EndDate).ToList(); break;
+                default: found = found.OrderByDescending(f => f.ModifiedDate).ToList(); break;
+            }
+
+            int start = (int)Math.Max(1, q.StartIdx ?? 1);
+            int end = (int)(q.EndIdx ?? found.Count);
+            var page = new CustomListDataContract<CompanyFeedbackSearchQueryResultSetDataContract>(found.Skip(start - 1).Take(Math.Max(0, end - start + 1)).Select(f =>
+                new CompanyFeedbackSearchQueryResultSetDataContract
+                {
+                    InternalUID = Guid.NewGuid(),
+                    Id = f.Id,
+                    CompanyAuthorCode = f.CompanyAuthorCode,
+                    CompanyAuthorName = f.CompanyAuthorCode,
+                    UserAuthorCode = f.UserAuthorCode,
+                    SelectedCompany = f.SelectedCompany,
+                    SelectedCompanyName = f.SelectedCompany,
+                    State = f.State,
+                    IssueDate = f.IssueDate,
+                    EndDate = f.EndDate,
+                    Type = f.Type,
+                    ActNumber = f.ActNumber,
+                    ProcurementContractReference = f.ProcurementContractReference,
+                    ProcedureRequestReference = f.ProcedureRequestReference,
+                }));
+            page.HasMoreEntities = found.Count > end;
+            return new CompanyFeedbackSearchResponseMessage { QueryResult = page };
+        }
+
+        // Every word found in one of the texts (no words: any record).
+        private static bool Words(string words, params string[] texts)
+        {
+            return string.IsNullOrWhiteSpace(words) || words.Split((char[])null, StringSplitOptions.RemoveEmptyEntries).All(w =>
+                texts.Any(t => t != null && t.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0));
+        }
+
+        // A LIKE pattern ('%' any text, '_' one character), without regard to case (no pattern: any record).
+        private static bool Like(string pattern, string text)
+        {
+            if (string.IsNullOrEmpty(pattern))
+                return true;
+            string regex = "^" + Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$";
+            return text != null && Regex.IsMatch(text, regex, RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        }
+
+        // A record as another contract of the same members (an update kept as the record it replaces).
+        private static T Copy<T>(object from) where T : new()
+        {
+            var to = new T();
+            foreach (var property in typeof(T).GetProperties().Where(p => p.CanWrite))
+            {
+                var source = from.GetType().GetProperty(property.Name);
+                if (source != null && source.PropertyType == property.PropertyType)
+                    property.SetValue(to, source.GetValue(from));
+            }
+            return to;
         }
 
         private static string Value(string name)

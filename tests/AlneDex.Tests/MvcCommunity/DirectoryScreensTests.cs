@@ -52,6 +52,41 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(IPNotificationsEmail(), Is.EqualTo("ipn@example.org"));
         }
 
+        // The company feedback management lists the records that its search finds: the quick search's words find a stored record;
+        // the Canceled folder shows the canceled records alone, and no folder shows a deleted one.
+        [Test]
+        public void TheFeedbackManagementFindsTheStoredRecordsAndItsFoldersKeepToTheirStates()
+        {
+            StoreFeedback("ACT-H33-1", "Late delivery of the goods", CompanyFeedbackStateDataContract.Approved);
+            StoreFeedback("ACT-H33-2", "Late delivery, canceled", CompanyFeedbackStateDataContract.Canceled);
+            StoreFeedback("ACT-H33-3", "Late delivery, deleted", CompanyFeedbackStateDataContract.Deleted);
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Directory/CompanyFeedbackManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Company Feedback Management", page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string search = WebApplication.Post("Directory/CompanyFeedbackManagement/QuickSearchAjax", key + "&allWords2Search=late delivery", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
+            StringAssert.Contains("ACT-H33-1", search);
+            StringAssert.Contains("ACT-H33-2", search);
+            StringAssert.DoesNotContain("ACT-H33-3", search);
+
+            string canceled = WebApplication.Get("Directory/CompanyFeedbackManagement/Folder?folderName=Canceled&folderCode=Folder&" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), canceled);
+            StringAssert.Contains("ACT-H33-2", canceled);
+            StringAssert.DoesNotContain("ACT-H33-1", canceled);
+            StringAssert.DoesNotContain("ACT-H33-3", canceled);
+        }
+
+        private static void StoreFeedback(string act, string motive, CompanyFeedbackStateDataContract state)
+        {
+            var feedback = new CompanyFeedbackCreateDataContract { ActNumber = act, Motive = motive, State = state, Type = CompanyFeedbackTypeDataContract.Sanction, SelectedCompany = "C1", IssueDate = System.DateTime.Today };
+            using (var client = new DirectoryServiceClient())
+                client.CUDCompanyFeedback(new CUDCompanyFeedbackRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyFeedbackCreateDataContract>(new[] { feedback }) });
+        }
+
         private static string IPNotificationsEmail()
         {
             using (var client = new DirectoryServiceClient())
