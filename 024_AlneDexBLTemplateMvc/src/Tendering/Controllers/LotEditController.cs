@@ -9,7 +9,6 @@ using System.Web.UI;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.Generated;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
@@ -17,20 +16,14 @@ using AlneDex.CommonBusiness.Mvc.Categories.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Factory;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ActionTriggers.Attributes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Common.GlobalSettings;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.ViewComponents;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -4,31 +4,22 @@ using System.Web;
 using System.Web.Routing;
 using System.Web.Mvc.Html;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Config.Attributes;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Processors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.ReferenceData.Common;
 using Fenlalio.ReferenceData.MVC;
-using Fenlalio.ReferenceData.MVC.Controllers;
 using Fenlalio.ReferenceData.MVC.Models;
-using Fenlalio.ReferenceData.MVC.ViewElements;
-using Fenlalio.ReferenceData.MVC.Services;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Proxies;
-using Fenlalio.CommonLibrary.MvcLib.RequestPipeline.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Context;
-using Fenlalio.CommonLibrary.MvcLib.RequestPipeline.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.RequestPipeline.Filters.Assemblers;
 #pragma warning restore 1591
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

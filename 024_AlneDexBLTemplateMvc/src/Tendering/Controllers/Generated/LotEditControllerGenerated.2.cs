@@ -1,28 +1,20 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelStateLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewResult;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericResponseModels;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
-using MetaModel = Fenlalio.CommonLibrary.MetaModels.Serialize;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using System.ServiceModel;
-using AlneDex.Mvc.Marketplace.Tendering.TreeModel;
-using AlneDex.Services.Contracts.Models.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Models.Tendering.MarketplaceLot;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Services.Marketplace.Contracts.ApiRequestModels.Tendering;
-using AlneDex.Mvc.Community.TreeModel.Repository;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

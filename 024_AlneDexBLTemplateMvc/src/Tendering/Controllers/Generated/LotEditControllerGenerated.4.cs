@@ -4,20 +4,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Models;
     using AlneDex.BLTemplate.Mvc.Resources;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Services.Contracts.Contracts.Tendering;
-    using AlneDex.BusinessItemLibrary.MVC.ViewModels;
-    using AlneDex.CommonBusiness.Services.Contracts.Contracts.Screens;
-    using AlneDex.Mvc.Common.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
-    using AlneDex.Services.Marketplace.Contracts.AuctionServices;
-    using AlneDex.Services.Marketplace.Contracts.ChangeRequests;
-    using AlneDex.Services.Marketplace.Contracts.CreateTender;
     using AlneDex.Services.Marketplace.Contracts.Marketplace;
-    using AlneDex.Services.Marketplace.Contracts.Payments;
-    using AlneDex.Services.Marketplace.Contracts.ServiceOrderServices;
-    using AlneDex.Services.Marketplace.Contracts.SupplierPortal;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
     using System.Collections.Generic;
@@ -25,7 +15,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.HTML.Controls;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

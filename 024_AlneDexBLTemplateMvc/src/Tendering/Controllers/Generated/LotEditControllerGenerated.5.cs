@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Class that is used as a controller for the LotEdit screen of the Tendering business line. This class is used to perform 
     /// operations as receiving an input and initializing the corresponding model. 
     /// </summary>	
-	public abstract class LotEditControllerGenerated: BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.LotEditModel>
+	public abstract partial class LotEditControllerGenerated: BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.LotEditModel>
     {
         /// <summary>
         /// Called when initializing the current perspective placeholder tooltip.

@@ -1,20 +1,26 @@
-// Stand-in for the product's own code: a lot (of a catalogue or a procedure), as part 024's screens hold it: its identifier, name and
-// main category.
+// Stand-in for the product's own code: a lot (of a catalogue or a procedure), as part 024's screens hold it: its identifier, name,
+// description, content type and main category, and whether it inherits its category or holds its own.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class LotModel : MVCEntityModelBase
+    public class LotModel : Generated.LotModelGenerated
     {
         public LotModel()
         {
             Identifier = new StringValueNode();
             AddChildNode(Identifier);
-            Name = new StringValueNode();
-            AddChildNode(Name);
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            IsCategoryInherited = new BooleanValueNode();
+            AddChildNode(IsCategoryInherited);
+            CategoryId = new Int64ValueNode();
+            AddChildNode(CategoryId);
+            VirtualCategory = new LotCategoryValueNode();
+            AddChildNode(VirtualCategory);
             SelectedMainCategory = new StringValueNode();
             AddChildNode(SelectedMainCategory);
             LotReplied = new BooleanValueNode();
@@ -25,7 +31,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         public StringValueNode Identifier { get; set; }
 
-        public StringValueNode Name { get; set; }
+        public StringValueNode Description { get; set; }
+
+        // Whether the lot takes the category of its catalogue; if not, its own category (and that category's id) is held here.
+        public BooleanValueNode IsCategoryInherited { get; set; }
+
+        public Int64ValueNode CategoryId { get; set; }
+
+        public LotCategoryValueNode VirtualCategory { get; set; }
 
         public StringValueNode SelectedMainCategory { get; set; }
 
@@ -33,5 +46,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public BooleanValueNode LotReplied { get; set; }
 
         public BooleanValueNode LimitRepliesToSmallCompanies { get; set; }
+
+        // A lot that does not inherit its category must have one of its own: the category node is required then.
+        public void UpdateCategorizationIsRequired()
+        {
+            VirtualCategory.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => IsCategoryInherited.Value != true);
+        }
     }
 }

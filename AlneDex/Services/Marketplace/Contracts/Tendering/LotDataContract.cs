@@ -16,6 +16,18 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         public string Name { get; set; }
 
         [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public LotContentTypeDataContract? ContentType { get; set; }
+
+        [DataMember]
+        public bool? IsCategoryInherited { get; set; }
+
+        [DataMember]
+        public long? CategoryId { get; set; }
+
+        [DataMember]
         public string SelectedMainCategory { get; set; }
 
         [DataMember]

@@ -14,14 +14,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         private readonly string trueSentenceCode;
         private readonly string falseSentenceCode;
 
-        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, IValueWrapper<string> trueText, IValueWrapper<string> falseText, string trueSentenceCode, string falseSentenceCode)
+        // The sentence codes of the two texts come as trueSentenceCode/falseSentenceCode or, as the lot edit passes them, as
+        // trueValueReference/falseValueReference.
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, IValueWrapper<string> trueText, IValueWrapper<string> falseText, string trueSentenceCode = null, string falseSentenceCode = null, string trueValueReference = null, string falseValueReference = null)
         {
             this.group = group;
             this.node = node;
             this.trueText = trueText;
             this.falseText = falseText;
-            this.trueSentenceCode = trueSentenceCode;
-            this.falseSentenceCode = falseSentenceCode;
+            this.trueSentenceCode = trueSentenceCode ?? trueValueReference;
+            this.falseSentenceCode = falseSentenceCode ?? falseValueReference;
         }
 
         // The same, its texts named trueString and falseString (as the document template display passes them).

@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the generated base of a lot, holding the members that part 024's lot edit reads through this
+// type (its name and content type, which the lot edit marks required).
+namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public abstract class LotModelGenerated : MVCEntityModelBase
+    {
+        protected LotModelGenerated()
+        {
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            ContentType = new LotContentTypeValueNode();
+            AddChildNode(ContentType);
+        }
+
+        public StringValueNode Name { get; set; }
+
+        public LotContentTypeValueNode ContentType { get; set; }
+    }
+}
