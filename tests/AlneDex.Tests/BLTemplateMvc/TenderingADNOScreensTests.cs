@@ -336,6 +336,60 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.DeleteBudgetsSuccess.Value));
         }
 
+        // The lot edit (the buyer catalogue edit's lot dialog): Create opens its form, and OK with a name and a content type closes it back
+        // to its opener; the view perspective shows the lot disabled, without OK.
+        [Test]
+        public void TheLotEditCreatesALotAndClosesBackToItsOpener()
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("Tendering/LotEdit/Create?categorizationSystemUniqueName=CPV", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), form);
+            StringAssert.Contains("name=\"txtLotNameTextBoxGen\"", form);
+            string key = Regex.Match(form, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Tendering/LotEdit/SetLotDataAndReturnToCaller", "__ModelKey=" + key + "&txtLotNameTextBoxGen=Lot+1&selLotContentTypeSelect=Product&rdbgLotCategorizationRBGroupP2Gen=true", out status);
+            StringAssert.Contains("window.opener", body);
+
+            body = WebApplication.Get("Tendering/LotEdit/View?lotId=5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtLotNameTextBoxGen\" disabled", body);
+            StringAssert.DoesNotContain("id=\"btnOKGen\"", body);
+        }
+
+        // A lot needs a name and a content type; a lot that defines its own category (UpdateView shows the categorization editor of the
+        // lot edit's system, a configuration written here) needs its main category.
+        [Test]
+        public void TheLotEditRefusesALotWithoutNameOrOwnMainCategory()
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("Tendering/LotEdit/Create?categorizationSystemUniqueName=LOTS", out status);
+            string key = "__ModelKey=" + Regex.Match(form, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string body = WebApplication.Post("Tendering/LotEdit/SetLotDataAndReturnToCaller", key + "&txtLotNameTextBoxGen=&rdbgLotCategorizationRBGroupP2Gen=true", out status);
+            StringAssert.Contains("The field txtLotNameTextBoxGen is required.", body);
+            StringAssert.DoesNotContain("window.opener", body);
+
+            string file = System.IO.Path.Combine(WebApplication.Root, "009_AlneDexWebPTExternalIntegration", "App_Data", "CategorizationSystems", "tests-lot-categorization.xml");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+            System.IO.File.WriteAllText(file, "<CategorizationSystemConfig xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><UniqueName>LOTS</UniqueName><Label><TranslatorKey>L</TranslatorKey><Default>Lot categorization</Default></Label><Items>"
+                + "<CategorizationItem xsi:type=\"CategorizationSimpleItem\"><UniqueIdentifier>main</UniqueIdentifier><Label><TranslatorKey>M</TranslatorKey><Default>Main category</Default></Label>"
+                + "<MinOccurs>Occurs1</MinOccurs><MaxOccurs>Occurs1</MaxOccurs><CategoryTypeRefDataCode>CPV</CategoryTypeRefDataCode></CategorizationItem></Items></CategorizationSystemConfig>");
+            try
+            {
+                string lot = key + "&txtLotNameTextBoxGen=Lot+1&selLotContentTypeSelect=Product&rdbgLotCategorizationRBGroupP2Gen=false";
+                body = WebApplication.Post("Tendering/LotEdit/UpdateView", lot, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+                StringAssert.Contains("id=\"main_0_LabelText\">Main category</label>", body);
+
+                body = WebApplication.Post("Tendering/LotEdit/SetLotDataAndReturnToCaller", lot, out status);
+                StringAssert.Contains("- Main category", body);
+                StringAssert.DoesNotContain("window.opener", body);
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
         // The controller in a request, on an inbox's model.
         private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
         {
