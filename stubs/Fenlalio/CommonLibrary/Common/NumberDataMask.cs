@@ -43,6 +43,8 @@ namespace Fenlalio.CommonLibrary.Common
         // A money amount, with two decimals (part 024's evaluation input dialog's scores).
         Currency,
         // Digits only, as the password policy edit names it (its lengths and periods).
-        NumberOnly = Digits
+        NumberOnly = Digits,
+        // A price, as a money amount (part 024's question evaluation configuration's criterion weight).
+        Price = Currency
     }
 }

@@ -22,24 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class QuestionEvaluationConfigControllerGenerated:BusinessLineControllerBase<QuestionEvaluationConfigModel>
 	{
-		protected MVCViewFieldSet _fdsDetailsRegionP2Gen;
-
-		protected MVCViewTable _fdsDetailsRegionP2GenTblDetailsTable;
-		protected MVCViewTableRow _fdsDetailsRegionP2GenTblDetailsTableTrRow1;
-		protected MVCViewTableCell _fdsDetailsRegionP2GenTblDetailsTableTrRow1TdCell1;
-		protected MVCViewLabel _lblQuestionLabelGen;
-		protected MVCViewTableCell _fdsDetailsRegionP2GenTblDetailsTableTrRow1TdCell2;
-		protected MVCViewSpan _fdsDetailsRegionP2GenTblDetailsTableTrRow1TdCell2SpnContent;
-		protected MVCViewTableCell _fdsDetailsRegionP2GenTblDetailsTableTrRow1TdCell3;
-		protected MVCViewTableRow _fdsDetailsRegionP2GenTblDetailsTableTrRow2;
-		protected MVCViewTableCell _fdsDetailsRegionP2GenTblDetailsTableTrRow2TdCell1;
-		protected MVCViewLabel _lblCriterionDescriptorGen;
-		protected MVCViewTableCell _fdsDetailsRegionP2GenTblDetailsTableTrRow2TdCell2;
-		protected MVCViewTableCell _fdsDetailsRegionP2GenTblDetailsTableTrRow2TdCell3;
-		protected MVCViewTableRow _fdsDetailsRegionP2GenTblDetailsTableTrRow3;
-		protected MVCViewTableRow _trRowConsiderQuestionTotalValueOnly;
-		protected MVCViewTableRow _fdsDetailsRegionP2GenTblDetailsTableTrRow5;
-		protected MVCViewTableRow _fdsDetailsRegionP2GenTblDetailsTableTrRow6;
 
 		/// <summary>
 		/// Builds the details table once. The null guard makes repeated calls do nothing, and the

@@ -15,12 +15,23 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             AddChildNode(Name = new StringValueNode());
             AddChildNode(EvaluationSystemEvaluationMatrixId = new Int64ValueNode());
+            AddChildNode(Items = new EvaluationMatrixItemModelValueNodeCollectionValueNode());
+            AddChildNode(Scales = new RelativeEvaluationScaleModelValueNodeCollectionValueNode());
+            AddChildNode(UseTheSameScoring4AllItems = new BooleanValueNode());
+            AddChildNode(TotalValueType = new EvaluationMatrixTotalValueTypeValueNode());
         }
 
         public StringValueNode Name { get; set; }
 
         // The evaluation system the matrix belongs to.
         public Int64ValueNode EvaluationSystemEvaluationMatrixId { get; set; }
+
+        // The question's items (or options) the matrix weights, each scored by one of its scales (part 024's question evaluation
+        // configuration); with the same scoring for all items, one scale serves them all.
+        public EvaluationMatrixItemModelValueNodeCollectionValueNode Items { get; set; }
+        public RelativeEvaluationScaleModelValueNodeCollectionValueNode Scales { get; set; }
+        public BooleanValueNode UseTheSameScoring4AllItems { get; set; }
+        public EvaluationMatrixTotalValueTypeValueNode TotalValueType { get; set; }
 
         // Stores the matrix through the tendering support service; the matrix takes the id the service answers.
         public void Persist()

@@ -564,5 +564,62 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 return new BusinessItemLineModelValueNode(model);
             });
         }
+
+        // The evaluation settings of a question associated with a criterion, read into the given model (a new one when none is given).
+        public static EvaluationSystemAssociatedQuestionModel Transform(EvaluationSystemAssociatedQuestionModel model, EvaluationSystemAssociatedQuestionDataContract dc)
+        {
+            model = model ?? new EvaluationSystemAssociatedQuestionModel();
+            if (dc != null)
+            {
+                model.Id.Value = dc.Id;
+                model.ConsiderQuestionTotalValueOnly.Value = dc.ConsiderQuestionTotalValueOnly;
+                model.AllowManualIntervention.Value = dc.AllowManualIntervention;
+                model.MandatoryManualIntervention.Value = dc.MandatoryManualIntervention;
+            }
+            return model;
+        }
+
+        // The evaluation settings of an associated question as the service takes them.
+        public static EvaluationSystemAssociatedQuestionDataContract Transform(EvaluationSystemAssociatedQuestionModel model)
+        {
+            if (model == null)
+                return null;
+            return new EvaluationSystemAssociatedQuestionDataContract
+            {
+                Id = model.Id.Value,
+                ConsiderQuestionTotalValueOnly = model.ConsiderQuestionTotalValueOnly.Value,
+                AllowManualIntervention = model.AllowManualIntervention.Value,
+                MandatoryManualIntervention = model.MandatoryManualIntervention.Value,
+            };
+        }
+
+        // A question of any type: the model of its type (the given one when it is of that type), with its text.
+        public static IQuestionModel Transform(IQuestionModel model, IQuestionDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            switch (dc.QuestionType)
+            {
+                case BusinessItemPimTypeDataContract.MatrixChoiceQuestion:
+                    model = model as MatrixChoiceQuestionModel ?? new MatrixChoiceQuestionModel();
+                    break;
+                case BusinessItemPimTypeDataContract.MultipleChoiceQuestion:
+                    model = model as MultipleChoiceQuestionModel ?? new MultipleChoiceQuestionModel();
+                    break;
+                case BusinessItemPimTypeDataContract.PriceListQuestion:
+                    model = model as PriceListQuestionModel ?? new PriceListQuestionModel();
+                    break;
+                default:
+                    return model;
+            }
+            model.Id.Value = dc.Id;
+            model.Content.Value = dc.Content;
+            return model;
+        }
+
+        public static NodeBase<EvaluationMatrixTotalValueTypeValueNode> Transform(NodeBase<EvaluationMatrixTotalValueTypeValueNode> list, CustomListDataContract<EvaluationMatrixTotalValueTypeDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new EvaluationMatrixTotalValueTypeValueNode(dc));
+        }
     }
 }

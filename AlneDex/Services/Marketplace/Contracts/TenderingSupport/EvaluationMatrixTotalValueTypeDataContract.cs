@@ -1,13 +1,12 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationMatrixTotalValueTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationMatrixTotalValueTypeDataContract:
+// how an evaluation matrix makes its total value (its callers offer each value as a radio button and name "Sum").
 namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The evaluation matrix total value type on the wire.</summary>
-    [Serializable]
     [DataContract]
-    public class EvaluationMatrixTotalValueTypeDataContract
+    public enum EvaluationMatrixTotalValueTypeDataContract
     {
+        [EnumMember] Sum,
     }
 }

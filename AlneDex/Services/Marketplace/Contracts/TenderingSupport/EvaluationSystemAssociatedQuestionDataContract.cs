@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class EvaluationSystemAssociatedQuestionDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public bool? ConsiderQuestionTotalValueOnly { get; set; }
+
+        [DataMember]
+        public bool? AllowManualIntervention { get; set; }
+
+        [DataMember]
+        public bool? MandatoryManualIntervention { get; set; }
     }
 }

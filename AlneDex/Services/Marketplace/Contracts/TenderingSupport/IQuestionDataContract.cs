@@ -9,5 +9,14 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class IQuestionDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        // The question's text and type (which model of a question it is read into).
+        [DataMember]
+        public string Content { get; set; }
+
+        [DataMember]
+        public BusinessItemPimTypeDataContract? QuestionType { get; set; }
     }
 }
