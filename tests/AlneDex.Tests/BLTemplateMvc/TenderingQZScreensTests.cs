@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Collections.Specialized;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -9,6 +10,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -427,12 +429,75 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(span.Title.Value, Is.EqualTo("Jury made an action"));
         }
 
-        private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
+
+        // The question evaluation configuration's Confirm sends the question's evaluation settings and its matrix to the business-line
+        // Tendering service (its plain stand-in answers no saved question, so the settings stay as they were) and closes the dialog,
+        // its opener reloading.
+        [Test]
+        public void TheQuestionEvaluationConfigConfirmsItsSettingsAndCloses()
+        {
+            var controller = InRequest(new QuestionEvaluationConfigController(), new NameValueCollection());
+            controller.Model = new QuestionEvaluationConfigModel(QuestionEvaluationConfigInitActionEnum.Update, null);
+            controller.Model.CurrentEval.Value = new EvaluationSystemAssociatedQuestionModel();
+            controller.Model.CurrentEval.Value.AllowManualIntervention.Value = true;
+            controller.Model.EvalMatrix.Value = new EvaluationMatrixModel();
+
+            var result = controller.Confirm(new FormCollection()) as ContentResult;
+            StringAssert.Contains("window.close()", result.Content);
+            Assert.That(controller.Model.CurrentEval.Value.AllowManualIntervention.Value, Is.True);
+        }
+
+        // The question evaluation configuration's evaluation matrix: with the same scoring for all items it keeps the first scale and
+        // scores every item with it; switched back while one scale is left, each item after the first gets its own copy of it (a new
+        // scale). Either way the matrix is redrawn (a price list question without requirements: an empty table).
+        [Test]
+        public void TheEvaluationMatrixSharesOneScaleOrCopiesItPerItem()
+        {
+            // The redraw encodes its attributes: Mono's encoder, when none is set, is read from the web configuration, which would
+            // then stand for this process's configuration (and hide the tests' endpoints from the tests after this one).
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new QuestionEvaluationConfigController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new QuestionEvaluationConfigModel(QuestionEvaluationConfigInitActionEnum.Update, null);
+            controller.Model.CurrentQuestion.Value = new PriceListQuestionModel();
+            var matrix = controller.Model.EvalMatrix.Value = new EvaluationMatrixModel();
+            matrix.Name.Value = "Matrix.1";
+            for (int i = 1; i <= 3; i++)
+            {
+                var scale = new RelativeEvaluationScaleModel();
+                scale.Id.Value = i;
+                matrix.Scales.Value.AddChildNode(new RelativeEvaluationScaleModelValueNode(scale));
+                var item = new EvaluationMatrixItemModel();
+                item.ScaleId.Value = i;
+                matrix.Items.Value.AddChildNode(new EvaluationMatrixItemModelValueNode(item));
+            }
+
+            matrix.UseTheSameScoring4AllItems.Value = true;
+            controller.UseTheSameScoring4AllItemsChanged(new FormCollection());
+            Assert.That(matrix.Scales.Value.ChildNodesCount, Is.EqualTo(1));
+            Assert.That(matrix.Items.Value.ChildNodes.Select(i => i.Value.ScaleId.Value), Is.All.EqualTo(1));
+            StringAssert.Contains("divEvalMatrix", output.ToString());
+
+            matrix.UseTheSameScoring4AllItems.Value = false;
+            controller.UseTheSameScoring4AllItemsChanged(new FormCollection());
+            var scaleIds = matrix.Scales.Value.ChildNodes.Select(o => o.Value.Id.Value).ToList();
+            Assert.That(scaleIds.Count, Is.EqualTo(3));
+            Assert.That(matrix.Items.Value.ChildNodes.Select(i => i.Value.ScaleId.Value), Is.EqualTo(scaleIds));
+            Assert.That(scaleIds.Skip(1), Is.All.LessThan(0));
+        }
+
+        private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();
             request.Setup(r => r.Headers).Returns(headers);
             var context = new Mock<HttpContextBase>();
             context.Setup(c => c.Request).Returns(request.Object);
+            if (output != null)
+            {
+                var response = new Mock<HttpResponseBase>();
+                response.Setup(r => r.Output).Returns(output);
+                context.Setup(c => c.Response).Returns(response.Object);
+            }
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             return controller;
         }
