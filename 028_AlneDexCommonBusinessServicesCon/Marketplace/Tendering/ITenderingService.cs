@@ -59,6 +59,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         ComparativeEvaluationIndexedSearchResponseMessage ComparativeEvaluationIndexedSearch(ComparativeEvaluationIndexedSearchRequestMessage request);
 
         [OperationContract()]
+        BuyerCatalogIndexedSearchResponseMessage BuyerCatalogIndexedSearch(BuyerCatalogIndexedSearchRequestMessage request);
+
+        [OperationContract()]
         GetInboxEnvelopeActionsByEnvelopeIdResponseMessage GetInboxEnvelopeActionsByEnvelopeId(GetInboxEnvelopeActionsByEnvelopeIdRequestMessage request);
 
         [OperationContract()]

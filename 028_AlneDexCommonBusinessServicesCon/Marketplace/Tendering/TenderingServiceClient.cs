@@ -308,6 +308,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             }
         }
 
+        public virtual BuyerCatalogIndexedSearchResponseMessage BuyerCatalogIndexedSearch(BuyerCatalogIndexedSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.BuyerCatalogIndexedSearch", request);
+                return this.Channel.Service.BuyerCatalogIndexedSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.BuyerCatalogIndexedSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.BuyerCatalogIndexedSearch", request);
+            }
+        }
+
         public virtual GetInboxEnvelopeNotesByEnvelopeIdResponseMessage GetInboxEnvelopeNotesByEnvelopeId(GetInboxEnvelopeNotesByEnvelopeIdRequestMessage request)
         {
             try

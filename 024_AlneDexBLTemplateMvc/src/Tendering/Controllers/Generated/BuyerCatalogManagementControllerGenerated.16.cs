@@ -83,7 +83,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// one grid cell for the result list, and the methods are virtual so derived controllers can
     /// replace a cell's construction.
     /// </summary>
-    public abstract class BuyerCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementModel>
+    public abstract partial class BuyerCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementModel>
     {
         #region Element Initialization Methods
         /// <summary>

@@ -107,7 +107,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Defines the base controller for the <see cref="AlneDex.BLTemplate.Mvc.Tendering.Controllers.BuyerCatalogManagementController"/> class.
     /// </para>
     /// </summary>
-    public abstract partial class BuyerCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementModel>
+    public abstract partial class BuyerCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementModel>
     {
         /// <summary>
         /// Builds the custom query result grid once, with its columns, rows, visibility and paging,
@@ -150,7 +150,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // Both paginators take the same count and more-pages flag from the result
                     // node, so they agree on the number of pages. Both are built only when the
                     // result node has a value.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid grdCustomQueryResultGridLgcNumberedPaginatorGridOnLocation = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid grdCustomQueryResultGridLgcNumberedPaginatorGridOnLocation = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     grdCustomQueryResultGridLgcNumberedPaginatorGridOnLocation.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     grdCustomQueryResultGridLgcNumberedPaginatorGridOnLocation.PostBackTrigger.AreaName = AREA_NAME;
                     // Both triggers post to this action name on the BuyerCatalogManagement
@@ -162,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // built.
                     grdCustomQueryResultGridLgcNumberedPaginatorGridOnLocation.PostBackTrigger.Arguments = this.GetAllMvcViewArguments();
                     _grdCustomQueryResultGrid.Paginators.Add(grdCustomQueryResultGridLgcNumberedPaginatorGridOnLocation);
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid grdCustomQueryResultGridLgcGradualBindPaginatorGridGridPagerOnLocation = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid grdCustomQueryResultGridLgcGradualBindPaginatorGridGridPagerOnLocation = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     grdCustomQueryResultGridLgcGradualBindPaginatorGridGridPagerOnLocation.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     grdCustomQueryResultGridLgcGradualBindPaginatorGridGridPagerOnLocation.PostBackTrigger.AreaName = AREA_NAME;
                     grdCustomQueryResultGridLgcGradualBindPaginatorGridGridPagerOnLocation.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

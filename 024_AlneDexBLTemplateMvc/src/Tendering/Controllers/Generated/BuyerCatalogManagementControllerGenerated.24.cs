@@ -25,7 +25,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Reports.ExcelReports;
 using Fenlalio.CommonLibrary.MvcBase.Routing.Router;
 using AlneDex.CommonBusiness.Services.Contracts.Webintegration.ItemPropertiesBox;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using NWPagingStyleEnum = AlneDex.CommonBusiness.Services.Contracts.MvcExtensions.Control.PagingStyleEnum;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -380,7 +379,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitializeModel(true, ProcessIndexBoundArguments);
                 // The label is looked up by ScreenCode, with "Buyer Contract Management" as the
                 // text passed in.
-                Model.CurrentPageName = this.GetScreenLabelSentenceValue(ScreenCode, "Buyer Contract Management");
+                Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(ScreenCode, "Buyer Contract Management"));
             }
             ActionResult result = new EmptyResult();
             // The same credit, hook and charge sequence as PrintPDF, keyed to the Index action.

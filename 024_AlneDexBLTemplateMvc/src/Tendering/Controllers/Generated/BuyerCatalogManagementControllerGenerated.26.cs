@@ -73,7 +73,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// Controller base for the buyer catalog management screen. It supplies the cancel link back to
     /// the search list and the page and package identifiers for the current perspective.
     /// </summary>
-    public abstract class BuyerCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementModel> { 
+    public abstract partial class BuyerCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementModel> { 
          
         /// <summary>
         /// Rebuilds the search list URL from the model so that cancelling returns the user to the

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Reference;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;

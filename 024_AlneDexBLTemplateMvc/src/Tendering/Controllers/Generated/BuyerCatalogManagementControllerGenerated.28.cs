@@ -45,7 +45,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// The overall idea is to separate web flow in several architectural projects and have a clean division of logic and yet enable easy extensibility - this is the idea
     /// of BusinessLine structure with flexible architecture.
     /// </summary>
-    public abstract partial class BuyerCatalogManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.Base.BusinessLineManagementControllerBase<BuyerCatalogManagementModel>
+    public abstract partial class BuyerCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<BuyerCatalogManagementModel>
     {
         #region < Protected Methods >
 

@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class BuyerCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementModel>
+	public abstract partial class BuyerCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementModel>
 	{
 		/// <summary>
 		/// Copies the save-search arguments, captured earlier into the _saveSearchAjax fields, onto

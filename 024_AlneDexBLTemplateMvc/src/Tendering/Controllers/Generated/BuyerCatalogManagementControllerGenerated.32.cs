@@ -73,7 +73,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Base class for Buyer Catalog Management controller
 	/// </summary>
-	public abstract class BuyerCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<BuyerCatalogManagementModel>
+	public abstract partial class BuyerCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<BuyerCatalogManagementModel>
 	{
         #region Widget fields
 		/// <summary>Internal MVC view definition</summary>
@@ -81,18 +81,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
         #region Public functions
-		/// <summary>
-		/// Command with input Folder FolderName
-		/// </summary>
-		public string FolderFolderName {get; set;}
-		/// <summary>
-		/// Command with input DeleteFolder FolderName
-		/// </summary>
-		public string DeleteFolderFolderName {get; set;}
-        /// <summary>
-        /// Command with input DeleteFolder FolderCode
-        /// </summary>
-        public string DeleteFolderFolderCode { get; set; }
 		#endregion
 		#region Actions
 

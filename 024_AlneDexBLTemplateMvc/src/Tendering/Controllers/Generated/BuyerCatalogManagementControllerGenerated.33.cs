@@ -29,6 +29,7 @@ using AlneDex.ExceptionHandling.Common.Exceptions;
 using AlneDex.ExceptionHandling.Common.ExceptionValidations;
 using AlneDex.ExceptionHandling.Common.ExceptionValidations.Builders;
 using AlneDex.Mvc.Marketplace.Managers;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Model.CriterionsGeneration;

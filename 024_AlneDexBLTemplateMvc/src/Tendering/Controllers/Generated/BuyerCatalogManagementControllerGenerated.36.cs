@@ -151,7 +151,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Set before validation, so the screen counts as searched even when the parameters are
             // rejected.
             Model.SearchExecuted.Value = true;
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient client = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
             {
                 CustomListDataContract<BuyerCatalogIndexedSearchQueryResultSetDataContract> result = null;
                 BuyerCatalogIndexedSearchRequestMessage request = new BuyerCatalogIndexedSearchRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);

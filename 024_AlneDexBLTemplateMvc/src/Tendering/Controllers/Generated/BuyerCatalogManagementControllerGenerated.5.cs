@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     /// <summary>
     ///A generated partial base class for the BuyerCatalogManagementControllerGenerated</summary>
-    public abstract partial class BuyerCatalogManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.BusinessLineLibrary.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementModel>
+    public abstract partial class BuyerCatalogManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementModel>
     {
         
         /// <summary>

@@ -31,31 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class BuyerCatalogManagementControllerGenerated: BusinessLineManagementControllerBase<BuyerCatalogManagementModel>
 	{
-		/// <summary>
-		/// Area segment shared by the controller's AreaName, the popup callback URL and the
-		/// autocomplete trigger, so changing it moves all three routes together.
-		/// </summary>
-		private const string AREA_NAME = "Tendering"; 
-
-		protected MVCViewLookup _lkpSupplierName;
-		protected MVCViewHidden _hdnSupplierNameHidden;
-		protected MVCViewTextBox _txtSupplierNameText;
-		protected MVCViewButton _btnSupplierNameButton;
-		protected MVCViewLookup _lkpContractingAuthName;
-		protected MVCViewHidden _hdnContractingAuthNameHidden;
-		protected MVCViewTextBox _txtContractingAuthNameText;
-		protected MVCViewButton _btnContractingAuthNameButton;
-
-		public override string AreaName
-		{
-			get { return AREA_NAME; }
-		}
-
-		public override string ControllerName
-		{
-			get { return "BuyerCatalogManagement"; }
-		}
-
 		public virtual void InitializeSupplierNameHiddenElement()
 		{
 			if (_hdnSupplierNameHidden == null)

@@ -26,13 +26,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// This is the base for the buyer catalog management search screen. It builds the contracting
     /// authority lookup parts and the creation date range fields on demand.
     /// </summary>
-    public abstract class BuyerCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<BuyerCatalogManagementModel>
+    public abstract partial class BuyerCatalogManagementControllerGenerated : BusinessLineManagementControllerBase<BuyerCatalogManagementModel>
     {
-        // <summary>
-        // Name of the area where the controller is located.
-        // </summary>
-        private const string AREA_NAME = "Tendering";
-        
         #region View Elements
         /// <summary>
         /// Gets or sets field that represents the lookup lkpContractingAuthName.
@@ -64,33 +59,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewDateTimeBox _dtmbCreateDateTo;
         #endregion View Elements
-        
-        /// <summary>
-        /// Gets the name of the area where the controller is located.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                // AREA_NAME is also used to build the popup callback URL, so changing it moves
-                // both.
-                return AREA_NAME;
-            }
-        }
-        
-        /// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // The callback URL in InitializeContractingAuthNameButtonElement repeats this
-                // literal. Renaming the controller here alone would leave that callback pointing
-                // at the old name.
-                return "BuyerCatalogManagement";
-            }
-        }
         
         /// <summary>
         /// Initializes the ViewElement contractingAuthNameHidden.

@@ -20,6 +20,12 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return entries.FirstOrDefault(e => e.Code.Value == code && e.Version.Value == version && e.CategoryTypeCode.Value == categoryTypeCode);
         }
 
+        // The entry of the code in the category type, with no version named: its latest catalogue version.
+        public CategoryRefDataModel Get(string code, string categoryTypeCode)
+        {
+            return GetCurrentCatalogVersion(code, categoryTypeCode);
+        }
+
         // The entry of the code in the latest catalogue version of the category type.
         public CategoryRefDataModel GetCurrentCatalogVersion(string code, string categoryTypeCode)
         {

@@ -1,6 +1,6 @@
 // Stand-in for the product's own code: puts the tendering data contracts of the sales contract
 // integration search into the screens' models (part 022), and those of the other searches and
-// lists the screens of part 024 read (the comparative evaluation search among them).
+// lists the screens of part 024 read (the comparative evaluation and buyer catalogue searches among them).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System.Linq;
@@ -701,6 +701,73 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.StartIdx.Value = dataContract.StartIdx;
             model.EndIdx.Value = dataContract.EndIdx;
             return model;
+        }
+
+        // The buyer catalogues found by the search: a node each added to the given list (a new one when none is given); the list says
+        // whether the service holds more.
+        public static NodeBase<BuyerCatalogIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<BuyerCatalogIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<BuyerCatalogIndexedSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<BuyerCatalogIndexedSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (BuyerCatalogIndexedSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new BuyerCatalogIndexedSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        // A catalogue found: its type and state as the names the screen's sentences end with.
+        public static BuyerCatalogIndexedSearchQueryResultSetModel Transform(BuyerCatalogIndexedSearchQueryResultSetModel model, BuyerCatalogIndexedSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new BuyerCatalogIndexedSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.Id.Value = dataContract.Id;
+            model.CatalogReference.Value = dataContract.CatalogReference;
+            model.CatalogTitle.Value = dataContract.CatalogTitle;
+            model.CatalogType.Value = dataContract.CatalogType?.ToString();
+            model.State.Value = dataContract.State?.ToString();
+            model.MainCategoryCode.Value = dataContract.MainCategoryCode;
+            model.MainCategoryTypeCode.Value = dataContract.MainCategoryTypeCode;
+            model.IsOwner.Value = dataContract.IsOwner;
+            return model;
+        }
+
+        // The criteria of the buyer catalogue search put into the model (a new model when none is given).
+        public static BuyerCatalogIndexedSearchQueryParametersModel Transform(BuyerCatalogIndexedSearchQueryParametersModel model, BuyerCatalogIndexedSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new BuyerCatalogIndexedSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.CatalogTitle.Value = dataContract.CatalogTitle;
+            model.CatalogReference.Value = dataContract.CatalogReference;
+            model.MainCategoryCPV.Value = dataContract.MainCategoryCPV;
+            model.MainCategoryCALVALIO.Value = dataContract.MainCategoryCALVALIO;
+            model.SupplierName.Value = dataContract.SupplierName;
+            model.ContractingAuthName.Value = dataContract.ContractingAuthName;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.CatalogType.Value = dataContract.CatalogType;
+            model.State.Value = dataContract.State;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
+
+        // The catalogue types offered: a non-empty list replaces the node with a new one holding a node per type; a null or empty
+        // list leaves the node as it is (a new node when it is null).
+        public static NodeBase<BuyerCatalogTypeValueNode> Transform(NodeBase<BuyerCatalogTypeValueNode> list, CustomListDataContract<BuyerCatalogTypeDataContract> dataContracts)
+        {
+            list = list ?? new NodeBase<BuyerCatalogTypeValueNode>();
+            if (dataContracts == null || dataContracts.Count == 0)
+                return list;
+            list = new NodeBase<BuyerCatalogTypeValueNode>();
+            list.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            foreach (BuyerCatalogTypeDataContract value in dataContracts)
+                list.AddChildNode(new BuyerCatalogTypeValueNode(value));
+            return list;
         }
     }
 }

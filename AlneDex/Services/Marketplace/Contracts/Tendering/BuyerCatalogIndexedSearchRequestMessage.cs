@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class BuyerCatalogIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public BuyerCatalogIndexedSearchRequestMessage()
+        {
+        }
+
+        public BuyerCatalogIndexedSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public BuyerCatalogIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class BuyerCatalogIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of catalogues found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<BuyerCatalogIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

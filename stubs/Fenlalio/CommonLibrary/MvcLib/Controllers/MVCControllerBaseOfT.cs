@@ -156,6 +156,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(callInitModel, customModelInjector, null, null);
         }
 
+        // The same, for the callers that name the action's arguments processor actionProcessor (the buyer catalogue management's
+        // saved search); whether the model is kept for the next request is the controller's ModelStorageEnabled.
+        protected void InitializeModel(Action actionProcessor, bool? bindToState = null)
+        {
+            InitializeModel(true, actionProcessor, null, null);
+        }
+
         private bool modelInitialized;
 
         // Loads the model from the screen's services (InitModelInternal).

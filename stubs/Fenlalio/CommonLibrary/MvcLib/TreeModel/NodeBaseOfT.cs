@@ -44,6 +44,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public bool HasChildNodes => childNodes.Count > 0;
 
+        // Runs the action on each child node, in order (a category tree's selected categories taken one by one).
+        public void Each(Action<T> action)
+        {
+            foreach (T child in childNodes.ToList())
+                action(child);
+        }
+
         // Whether the node is among the children: the node itself, or an id node of the same id (the opportunities widget
         // configuration's lists of market and company ids).
         public bool HasChildNode(T node)

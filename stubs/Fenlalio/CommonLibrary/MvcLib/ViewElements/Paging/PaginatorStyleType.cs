@@ -198,6 +198,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ModalPaging = Pagination,
         // ... and the certificate request management's bulk action's: its full paginator (its 0) and its incremental one (its 1).
         FULL_PAGINATOR = Normal,
-        INCREMENTAL_PAGINATOR = Pagination
+        INCREMENTAL_PAGINATOR = Pagination,
+        // ... and the buyer catalogue management's 0 (its 1 is Slider).
+        Numbers = Normal
     }
 }

@@ -96,6 +96,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Common = Search,
         // ... and the terms of use management screen's names of the saved search (the standard reset) and of the folder of the custom path.
         Dynamic = Search,
-        Ajax = Custom
+        Ajax = Custom,
+        // ... and the buyer catalogue management screen's names of the saved search (the standard reset) and of the folder of the
+        // custom path.
+        searchUrl = Search,
+        advancedSearch = Custom
     }
 }

@@ -47,6 +47,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         UserType = User,
         CompanyType = Company,
         // ... and the administrative users management screen's name of the user's own folders.
-        NORMAL_USER = User
+        NORMAL_USER = User,
+        // ... and the buyer catalogue management screen's names of the user's own folders and of the company's.
+        companyUser = User,
+        company = Company
     }
 }

@@ -1,0 +1,32 @@
+// Stand-in for the product's own contracts (no part ships them): the orders of the buyer catalogue search (the values its callers name).
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.Runtime.Serialization;
+
+    [DataContract]
+    public enum BuyerCatalogIndexedSearchOrderParamDataContract
+    {
+        [EnumMember]
+        FEATURED,
+        [EnumMember]
+        NAME,
+        [EnumMember]
+        PUBLICATION_DATE_DESC,
+        [EnumMember]
+        CatalogReferenceAsc,
+        [EnumMember]
+        CatalogReferenceDesc,
+        [EnumMember]
+        CatalogTitleAsc,
+        [EnumMember]
+        CatalogTitleDesc,
+        [EnumMember]
+        CatalogTypeAsc,
+        [EnumMember]
+        CatalogTypeDesc,
+        [EnumMember]
+        BaseStateAsc,
+        [EnumMember]
+        BaseStateDesc
+    }
+}
