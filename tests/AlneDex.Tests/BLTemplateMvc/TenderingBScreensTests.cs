@@ -8,6 +8,10 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Routing;
     using AlneDex.BLTemplate.Mvc.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -166,6 +170,63 @@ namespace AlneDex.Tests.BLTemplateMvc
             reply.LotsRepliedTo.Value = lots;
             var span = new BiddersRepliesListItemsController().InitializeLotsRepliedToElement(new MVCViewGridColumn(null, null), new GetProcedureBiddersRepliesListItemByListIdQueryResultSetModelValueNode(reply), 0);
             return span.Text.Value;
+        }
+
+        // The buyer catalogue management opens on its last modified folder; its quick search asks the marketplace Tendering service,
+        // whose plain stand-in finds no catalogue, so the grid shows its columns and no row; another folder opens selected.
+        [Test]
+        public void TheBuyerCatalogManagementSearchesAndOpensItsFolders()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerCatalogManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/BuyerCatalogManagement/Folder?folderName=LastModifiedBuyerCatalogs", body);
+
+            body = WebApplication.Get("Tendering/BuyerCatalogManagement/QuickSearchAjax?perspective=Default&allWords2Search=roads&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;roads&#39;", body);
+            StringAssert.Contains("grdResultList_thCatalogReferenceCol", body);
+            StringAssert.DoesNotContain("spnMatchingResultCatalogReference_0", body);
+
+            body = WebApplication.Get("Tendering/BuyerCatalogManagement/Folder?folderName=InactiveBuyerCatalogs&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/BuyerCatalogManagement/Folder?folderName=InactiveBuyerCatalogs", body);
+        }
+
+        // The catalogue search asks for the folder's state (valid catalogues in the active folder, invalid ones in the inactive), whatever
+        // state the advanced criteria name, and for titles and references that contain the trimmed text typed.
+        [Test]
+        public void TheBuyerCatalogSearchAsksTheFoldersStateAndTheTitlesContainingTheText()
+        {
+            var active = CatalogQuery(BuyerCatalogManagementPerspectiveEnum.ActiveBuyerCatalogs);
+            var inactive = CatalogQuery(BuyerCatalogManagementPerspectiveEnum.InactiveBuyerCatalogs);
+            var all = CatalogQuery(BuyerCatalogManagementPerspectiveEnum.AllBuyerCatalogs);
+
+            Assert.That(active.State, Is.EqualTo(BaseStateDataContract.VALID));
+            Assert.That(inactive.State, Is.EqualTo(BaseStateDataContract.INVALID));
+            Assert.That(all.State, Is.EqualTo(BaseStateDataContract.INVALID));
+            Assert.That(all.CatalogTitle, Is.EqualTo("%gravel roads%"));
+            Assert.That(all.CatalogReference, Is.EqualTo("%BC-7%"));
+        }
+
+        private static BuyerCatalogIndexedSearchQueryParametersDataContract CatalogQuery(BuyerCatalogManagementPerspectiveEnum folder)
+        {
+            var model = new BuyerCatalogManagementModel(BuyerCatalogManagementInitActionEnum.Index, folder);
+            model.CurrentPerspective = folder;
+            model.DisplayAdvancedParams.Value = true;
+            model.EndIndex.Value = 10;
+            model.SearchCriteria.Value = new BuyerCatalogIndexedSearchQueryParametersModel();
+            model.SearchCriteria.Value.CatalogTitle.Value = " gravel roads ";
+            model.SearchCriteria.Value.CatalogReference.Value = "BC-7";
+            model.SearchCriteria.Value.State.Value = BaseStateDataContract.INVALID;
+            var query = new BuyerCatalogIndexedSearchQueryParametersDataContract();
+            new CatalogManagement { Model = model }.Fill(query);
+            return query;
+        }
+
+        private class CatalogManagement : BuyerCatalogManagementController
+        {
+            public void Fill(BuyerCatalogIndexedSearchQueryParametersDataContract query) => FillQueryParameters(query);
         }
     }
 }
