@@ -160,5 +160,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
         
         [EnumMemberAttribute()]
         PriceList,
+        
+        [EnumMemberAttribute()]
+        RootNodeIsClickable,
     }
 }

@@ -1,7 +1,7 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using System;

@@ -32,7 +32,6 @@ using AlneDex.Mvc.Community.ExchangeData.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Menus;
 using AlneDex.Services.Marketplace.Contracts.BI;
 using Fenlalio.CommonLibrary.MvcLib.Translation;
-using AlneDex.BLTemplate.Mvc.Tendering.Utils;
 using AlneDex.Services.Community.Contracts.ExchangeData;
 using AlneDex.Mvc.Community.Collaboration.Utils;
 using AlneDex.Services.Marketplace.Contracts;

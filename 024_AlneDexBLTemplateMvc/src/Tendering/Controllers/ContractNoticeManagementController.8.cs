@@ -63,14 +63,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // to its children.
             base.InitializeElements();
             MVCViewScript scrContractNoticeManagementTableResizeFixScript = new MVCViewScript();
-            scrContractNoticeManagementTableResizeFixScript.AddAttributes["type"] = new StringValueWrapper("text/javascript");
+            scrContractNoticeManagementTableResizeFixScript.AddAttributes[new StringValueWrapper("type")] = new StringValueWrapper("text/javascript");
             scrContractNoticeManagementTableResizeFixScript.Id = "scr_ContractNoticeManagementTableResizeFixScript";
             // The jQuery ready handler defers the call until the DOM is loaded.
             // ContractNoticeManagementTableResizeFix must already be defined on the page by then,
             // or the handler throws.
-            scrContractNoticeManagementTableResizeFixScript.Text = @"
+            scrContractNoticeManagementTableResizeFixScript.Text = new StringValueWrapper(@"
 $(function(){ContractNoticeManagementTableResizeFix();});
-";
+");
             this._frmMainForm.ChildElements.Add(scrContractNoticeManagementTableResizeFixScript);
         }
 
@@ -108,13 +108,13 @@ $(function(){ContractNoticeManagementTableResizeFix();});
                     Id = "txtRequestStatus",
                     Name = "txtRequestStatus",
                     ValueNode = () => Model.SearchCriteria.Value.RequestStatus,
-                    HelpText = "",
-                    Title = "",
+                    HelpText = new StringValueWrapper(""),
+                    Title = new StringValueWrapper(""),
                     ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<ContractNoticeStateValueNode, ContractNoticeStateDataContract?>(GetContractNoticeStates(), itemRequestStatus =>
                         new MVCViewOption("CommonLibrary.Common.ContractNoticeState." + itemRequestStatus.Value.ToString())
                         {
-                            Text = itemRequestStatus.Value.ToString(),
-                            Value = ((int)itemRequestStatus.Value).ToString(),
+                            Text = new StringValueWrapper(itemRequestStatus.Value.ToString()),
+                            Value = new StringValueWrapper(((int)itemRequestStatus.Value).ToString()),
                             Selected = (Model.SearchCriteria.Value.RequestStatus.HasValue && Model.SearchCriteria.Value.RequestStatus.Value == (int?)itemRequestStatus.Value),
                         }
                     )
@@ -123,7 +123,7 @@ $(function(){ContractNoticeManagementTableResizeFix();});
                 // Binds the criteria node to an identifier named like the select, so the posted
                 // "txtRequestStatus" value maps back to RequestStatus.
                 Model.SearchCriteria.Value.RequestStatus.NodeId = selectRequestStatusIdentifier0;
-                selectRequestStatusIdentifier0.Label = "Request Status";
+                selectRequestStatusIdentifier0.Label = new StringValueWrapper("Request Status");
                 MVCViewLabel selectRequestStatusLabel = new MVCViewLabel(@"BusinessLine.Tendering.ContractNoticeManagement.txtRequestStatus") { Id = "RequestStatusLabel", Controller = this, Text = selectRequestStatusIdentifier0.Label };
                 this._selRequestStatus.AssociatedLabel = selectRequestStatusLabel;
             }
@@ -245,7 +245,7 @@ $(function(){ContractNoticeManagementTableResizeFix();});
                 // The node identifier uses the select's name, so the posted "txtMarket" value
                 // binds back to the Market criteria.
                 Model.SearchCriteria.Value.Market.NodeId = selectMarketIdentifier0;
-                selectMarketIdentifier0.Label = new TranslatorValueWrapper() { ScreenCode = @"BusinessLine.Tendering.ContractNoticeManagement.txtMarket", ScopeCode = SentenceTypeDataContract.EidsGiven, DefaultValue = "Market" };
+                selectMarketIdentifier0.Label = new TranslatorValueWrapper() { ScreenCode = @"BusinessLine.Tendering.ContractNoticeManagement.txtMarket", ScopeCode = SentenceTypeDataContract.EidsGiven, DefaultValue = new StringValueWrapper("Market") };
                 MVCViewLabel selectMarketLabel = new MVCViewLabel() { Id = "MarketLabel", Controller = this, Text = selectMarketIdentifier0.Label };
                 this._selMarket.AssociatedLabel = selectMarketLabel;
             }

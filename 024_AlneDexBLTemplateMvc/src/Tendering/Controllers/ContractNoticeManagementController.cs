@@ -1,6 +1,6 @@
 using System;
 
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -15,19 +15,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     {
         protected MVCViewTextBox _txtCompanyDataAdvanced;
 
-        protected MVCViewTextBox _txtProcedureDataAdvanced;
 
-        protected MVCViewLookup _lkpCompanyData;
 
         protected MVCViewHidden _hdnCompanyDataHidden;
 
         protected MVCViewTextBox _txtCompanyDataText;
 
-        protected MVCViewDiv _divContainer_SelectedCompanyInfoContainer2;
 
-        protected MVCViewButton _btnCompanyDataButton;
 
-        protected MVCViewTag _tagCompanyDataVatsTag;
 
         private MVCViewSelect _selRequestStatus;
 

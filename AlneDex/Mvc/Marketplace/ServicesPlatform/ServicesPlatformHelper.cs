@@ -20,6 +20,16 @@ namespace AlneDex.Mvc.Marketplace.ServicesPlatform
             return false;
         }
 
+        // Whether the company may open a notice through the services it holds on the platform for the notice's country, region, market
+        // and procedure profile; hasServicesAccess says whether it holds any. It holds none here (see above).
+        public bool HasAccessToContractNoticeBasedOnServices(string companyCode, string portalCode, string countryCode, string regionCode, string market, string procedureProfileName, out bool hasServicesAccess)
+        {
+            Check(companyCode, "companyCode");
+            Check(portalCode, "portalCode");
+            hasServicesAccess = false;
+            return false;
+        }
+
         private static void Check(string value, string name)
         {
             if (value == null)

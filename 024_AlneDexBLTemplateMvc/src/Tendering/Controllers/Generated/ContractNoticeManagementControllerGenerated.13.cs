@@ -121,7 +121,6 @@ using AlneDex.BLTemplate.Common.Authorization;
 using AlneDex.BLTemplate.Common.Helpers;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Renderers;
 using AlneDex.BLTemplate.Services.Contracts.Helpers;
 using AlneDex.BLTemplate.Services.Contracts.Managers;
 using AlneDex.BLTemplate.Services.Contracts.ServiceInterfaces;

@@ -17,8 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GroupElements.Interfac
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using CL = Fenlalio.CommonLibrary.MvcLib.ControllerLogic;
-using BL = AlneDex.BLTemplate.Services.Contracts.BusinessLibrary;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Newtonsoft.Json;

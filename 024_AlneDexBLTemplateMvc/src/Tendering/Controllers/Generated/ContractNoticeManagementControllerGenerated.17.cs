@@ -26,7 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using global::AlneDex.Mvc.Community.Tendering.Models;
     using global::AlneDex.Mvc.Community.Tendering.ResourceManager;
     using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using global::AlneDex.BLTemplate.Mvc.Tendering.ResourceManager;
     
     public abstract partial class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<ContractNoticeManagementModel>
     {

@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Describes the MVC Controller for the structure Contract Notice Management
     /// </summary>
-    public abstract class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel>
+    public abstract partial class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel>
     {
 
         /// <summary>

@@ -1,8 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BLTemplate.Mvc.Models.Querybuilder;
     using AlneDex.BLTemplate.Mvc.Templates.Basic;
-    using AlneDex.BLTemplate.Object;
-    using AlneDex.BLTemplate.Object.Common;
     using System.Linq;
     using System.Web;
     using System.Web.Mvc;
@@ -27,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     
-    public abstract partial class ContractNoticeManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel> {
+    public abstract partial class ContractNoticeManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel> {
         
         /// <summary>
         /// Builds the custom query result grid only once; after the first call the field is set and
@@ -63,7 +61,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 if ((this.Model.CustomQueryResult.Value != null)) {
                     // Both paginators get the same child count and more-rows flag, so either style
                     // shows the same paging state.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid customQueryResultGrid_NumberedPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid customQueryResultGrid_NumberedPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid);
                     customQueryResultGrid_NumberedPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     customQueryResultGrid_NumberedPaginator.PostBackTrigger.AreaName = AREA_NAME;
                     // Both paging styles post back to the same action; only the style differs.
@@ -72,7 +70,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     // Arguments are taken once at build time.
                     customQueryResultGrid_NumberedPaginator.PostBackTrigger.Arguments = this.GetAllMvcViewArguments();
                     this._grdCustomQueryResultGrid.Paginators.Add(customQueryResultGrid_NumberedPaginator);
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid customQueryResultGrid_GradualBindPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid customQueryResultGrid_GradualBindPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid);
                     customQueryResultGrid_GradualBindPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     customQueryResultGrid_GradualBindPaginator.PostBackTrigger.AreaName = AREA_NAME;
                     customQueryResultGrid_GradualBindPaginator.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

@@ -43,7 +43,6 @@ using Fenlalio.CommonLibrary.MvcLib.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Workflow;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Extensions;
 using AlneDex.BLTemplate.Mvc.Mvc3.HelperCallers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Mvc.Intouch;

@@ -21,12 +21,9 @@ using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
 using Utils = Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Services.Marketplace.Contracts.PlaceOfExecutionActCaseManager.Impl.MetaModels;
-using Data = Fenlalio.CommonLibrary.MetaModels.BaseMetaModels;
 using Community = AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModels.CommunityMembership;
 
-using Forms = Fenlalio.CommonLibrary.MvcBase.Resources.Forms;
-using Files = Fenlalio.CommonLibrary.MvcBase.Resources.Files;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using System.Web.Mvc.Html;
 using Microsoft.Win32;
@@ -51,169 +48,161 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<ClosurePathModel>
     {
         #region fields
-        private MvcHtmlString _frmMainForm;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
         
-        private MvcHtmlString _tblMainTable;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTable;
         
-        private MvcHtmlString _tblMainTableTrRowTop;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowTop;
         
-        private MvcHtmlString _tblMainTableTrRowTopTdCell1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowTopTdCell1;
         
-        private MvcHtmlString _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
         
-        private MvcHtmlString _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
         
-        private MvcHtmlString _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
         
-        private MvcHtmlString _tblMainTableTrRowMiddle;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddle;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblForm;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-
-        protected MvcHtmlString _txtAllWords2Search;
-        
-        protected MvcHtmlString _txtAllWords2SearchAdvanced;
-        
-        protected MvcHtmlString _txtRequestReference;
-        
-        protected MvcHtmlString _txtRequestName;
-        
-        protected MvcHtmlString _txtRequestDescription;
-        
-        protected MvcHtmlString _lkpMainCategory;
-        
-        protected MvcHtmlString _hdnMainCategoryHidden;
-        
-        protected MvcHtmlString _txtMainCategoryText;
-        
-        protected MvcHtmlString _btnMainCategoryButton;
-        
-        protected MvcHtmlString spnMainCategorySpanFriendlyId;
-        
-        protected MvcHtmlString _txtRegion;
-        
-        protected MvcHtmlString _txtRequestStatus;
-        
-        protected MvcHtmlString _txtMarket;
-        
-        protected MvcHtmlString _dtmbPublishDateFrom;
-        
-        protected MvcHtmlString _dtmbPublishDateTo;
-        
-        protected MvcHtmlString _dtmbRepliesDeadlineFrom;
-        
-        protected MvcHtmlString _dtmbRepliesDeadlineTo;
-        
-        protected MvcHtmlString _dtmbPublishDateDrFrom;
-        
-        protected MvcHtmlString _dtmbPublishDateDrTo;
-        
-        protected MvcHtmlString _dtmbPublishDateJoueFrom;
-        
-        protected MvcHtmlString _dtmbPublishDateJoueTo;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
         
-        protected MvcHtmlString _dtmbEstimatedOpeningDateFrom;
+        
+        
+        
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpMainCategory;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnMainCategoryHidden;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtMainCategoryText;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnMainCategoryButton;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnMainCategorySpanFriendlyId;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtRegion;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtRequestStatus;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtMarket;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbPublishDateFrom;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbPublishDateTo;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbRepliesDeadlineFrom;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbRepliesDeadlineTo;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbPublishDateDrFrom;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbPublishDateDrTo;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbPublishDateJoueFrom;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbPublishDateJoueTo;
 
-        protected MvcHtmlString _dtmbEstimatedOpeningDateTo;
+        
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbEstimatedOpeningDateFrom;
+
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbEstimatedOpeningDateTo;
 
 
-        protected MvcHtmlString _btnGoButton;
         
-        protected MvcHtmlString _btnSearchButton;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnSearchButton;
         
-        protected MvcHtmlString _lnkCollapseFields;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkCollapseFields;
         
-        protected MvcHtmlString _lnkAdvancedSearch;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkAdvancedSearch;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
 
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenSearchWidgetAndResultsGridRow;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenSearchWidgetAndResultsGridRow;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenSearchWidgetAndResultsGridRowTdBetweenSearchWidgetAndResultsGridCell;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenSearchWidgetAndResultsGridRowTdBetweenSearchWidgetAndResultsGridCell;
         
-        private MvcHtmlString _divProcedureTypeDiv;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divProcedureTypeDiv;
         
-        private MvcHtmlString _selProcedureType;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selProcedureType;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
         
-        private MvcHtmlString _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
         
-        private MvcHtmlString _tblMainTableTrRowBottom;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowBottom;
 
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
         
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1TblForm;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowBottomTdCell1TblForm;
         
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;
         
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCell;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCell;
         
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCellBoxBoxOptions;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCellBoxBoxOptions;
         
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1;
         
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell;
         
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
         
-        protected MvcHtmlString _lnkLastModifiedContractNoticesPerspectiveBoxLink;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkLastModifiedContractNoticesPerspectiveBoxLink;
         
-        protected MvcHtmlString _lnkAllContractNoticesPerspectiveBoxLink;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkAllContractNoticesPerspectiveBoxLink;
         
-        protected MvcHtmlString _lnkFavoritePerspectiveBoxLink;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkFavoritePerspectiveBoxLink;
         
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2;
         
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell;
         
-        private MvcHtmlString _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools;
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools;
 
         #endregion
         

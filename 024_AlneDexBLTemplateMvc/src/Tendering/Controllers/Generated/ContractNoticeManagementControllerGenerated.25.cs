@@ -13,7 +13,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Repository.HTMLContentElement.MetaModel;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     // CLASS: AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ContractNoticeManagementControllerGenerated
-    public abstract class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel>  {
+    public abstract partial class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel>  {
         /// <summary>
         /// Returns a relative link (no leading slash) to the Index action that carries the current
         /// perspective, paging, ordering and every search filter that holds a value. Unset values

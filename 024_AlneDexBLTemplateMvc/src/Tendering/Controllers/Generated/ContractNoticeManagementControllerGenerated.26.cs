@@ -7,6 +7,7 @@ using nw = AlneDex;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
+using InitActionEnum = AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementInitActionEnum;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>

@@ -7,7 +7,6 @@ using MVCLibConst = Fenlalio.CommonLibrary.MvcLib.Constants;
 using CommonConst = Fenlalio.CommonLibrary.Common.Constants;
 using BaseConst = Fenlalio.CommonLibrary.MvcBase.Common.Constants;
 using CommonDataContracts = Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using BIDataContracts = Fenlalio.BI.Services.Contracts.DataContracts;
 
 using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -39,7 +38,6 @@ using ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Contracts.DataContracts.Tendering.Common;
 using AlneDex.Services.Contracts.DataContracts.Tendering.Contracts;
 using AlneDex.Services.Contracts.DataContracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Business;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts.Tendering.Common;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts.Tendering.Contracts;

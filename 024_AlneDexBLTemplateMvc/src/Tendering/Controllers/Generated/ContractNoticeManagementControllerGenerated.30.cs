@@ -67,7 +67,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers.Url;
 using Fenlalio.CommonLibrary.MvcBase.Common.UrlParameters;
 using Fenlalio.CommonLibrary.Services.Contracts.CommonMessageProperties;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Parameters;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

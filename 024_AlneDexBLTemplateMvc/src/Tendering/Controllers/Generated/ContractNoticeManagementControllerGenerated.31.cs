@@ -50,29 +50,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         #region Properties
 
-        public string FolderFolderName
-        {
-            get;
-            set;
-        }
 
-        public string FolderFolderCode
-        {
-            get;
-            set;
-        }
 
-        public string DeleteFolderFolderName
-        {
-            get;
-            set;
-        }
 
-        public string DeleteFolderFolderCode
-        {
-            get;
-            set;
-        }
 
         #endregion
 

@@ -389,7 +389,7 @@ Model.SearchCriteria.Value.OrderParam.Value = GetSortOrder<ContractIndexedSearch
                 InitContractNoticeManagementModelResponseMessage _responseMessage = null;
                 // The client is disposed as soon as the call returns. FillModel then works only on
                 // the response message.
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     InitContractNoticeManagementModelRequestMessage _requestMessage = new InitContractNoticeManagementModelRequestMessage(this.CurrentUserContext) { };
                     FillInitModelRequestMessage(_requestMessage);

@@ -4,6 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Common.Models;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.Services.Community.Contracts.Tendering.Generated;
     using Fenlalio.CommonLibrary.Collections;
@@ -24,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
     
     
-    public abstract partial class ContractNoticeManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Core.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel>
+    public abstract partial class ContractNoticeManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel>
     {
 
         protected virtual void FillInitModelRequestMessage(InitContractNoticeManagementModelRequestMessage req)
@@ -141,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // SearchExecuted is set before validation and the service call, so it stays true even
             // when the search is skipped or the call throws.
             this.Model.SearchExecuted.Value = true;
-            using (TenderingServiceClientGenerated service = new TenderingServiceClient())
+            using (TenderingServiceClientGenerated service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 CustomListDataContract<ContractIndexedSearchQueryQueryResultSetDataContract> res = null;
                 ContractIndexedSearchQueryRequestMessage req = new ContractIndexedSearchQueryRequestMessage(UserContext.CurrentUserContext);

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ControllerAttributes;
 using Fenlalio.CommonLibrary.Filters.EntitiesFiltering;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Expression;
 using Fenlalio.CommonLibrary.Helpers;

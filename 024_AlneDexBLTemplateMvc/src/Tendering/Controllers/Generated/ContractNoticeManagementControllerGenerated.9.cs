@@ -27,7 +27,6 @@ using Fenlalio.CommonLibrary.MvcBase.ViewResult.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Results.ViewResultForms.FilterForms;
 using Fenlalio.CommonLibrary.MvcLib.Results.ViewResultForms.FilterForms.MetaData;
 using Fenlalio.CommonLibrary.MvcLib.Results.ViewResultForms.FilterForms.MetaData.Tagging;
-using MetaModelLib=AlneDex.Mvc.Community.Tendering.MetaModels.BusinessLine.Tendering;
 using ModelLib=AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 

@@ -60,6 +60,19 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return found.Take(maxElems).ToList();
         }
 
+        // The entry of the code in the current version of its categorization system.
+        public CategoryRefDataModel Get(string code, string categoryTypeCode)
+        {
+            return GetCurrentCatalogVersion(code, categoryTypeCode);
+        }
+
+        // The entries of the current version that match the search text and may be chosen under the rule.
+        public List<CategoryRefDataModel> SearchTreeNodesWithoutAncestors(string searchText, string categoryTypeCode, CategorizationRulesDataContract rule)
+        {
+            string current = entries.Where(e => e.CategoryTypeCode.Value == categoryTypeCode).Select(e => e.Version.Value).OrderByDescending(v => v).FirstOrDefault();
+            return SearchTreeNodesWithoutAncestors(searchText, categoryTypeCode, current, rule, int.MaxValue, false);
+        }
+
         private IEnumerable<CategoryRefDataModel> Of(string categoryTypeCode, string version)
         {
             return entries.Where(e => e.CategoryTypeCode.Value == categoryTypeCode && e.Version.Value == version);

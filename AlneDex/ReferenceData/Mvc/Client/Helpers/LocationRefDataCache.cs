@@ -15,6 +15,13 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 
         public static LocationRefDataCache Instance { get; } = new LocationRefDataCache();
 
+        // The markup of the country's flag (an image named after its code), or nothing for a code the cache does not hold.
+        public string GetFlagUrl(string countryCode)
+        {
+            LocationRefDataModel country = Get(countryCode);
+            return country == null ? string.Empty : "<img src=\"/Content/Images/Flags/" + countryCode + ".png\" alt=\"" + countryCode + "\" />";
+        }
+
         public LocationRefDataModel Get(string code)
         {
             return entries.FirstOrDefault(e => e.Code.Value == code);

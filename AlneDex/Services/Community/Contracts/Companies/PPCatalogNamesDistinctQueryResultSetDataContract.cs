@@ -3,11 +3,15 @@ namespace AlneDex.Services.Community.Contracts.Companies
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The pp catalog names distinct query result set on the wire.</summary>
+    /// <summary>The pp catalog names distinct query result set on the wire: a procedure profile's name (part 024's contract notice
+    /// management lists them).</summary>
     [Serializable]
     [DataContract]
-    public class PPCatalogNamesDistinctQueryResultSetDataContract
+    public class PPCatalogNamesDistinctQueryResultSetDataContract : EntityDataContract
     {
+        [DataMember]
+        public string Name { get; set; }
     }
 }

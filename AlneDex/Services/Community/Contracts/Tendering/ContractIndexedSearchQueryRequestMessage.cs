@@ -8,5 +8,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [MessageContract]
     public class ContractIndexedSearchQueryRequestMessage : RequestMessageDataContract
     {
+        public ContractIndexedSearchQueryRequestMessage()
+        {
+        }
+
+        /// <summary>A search with the caller's context.</summary>
+        public ContractIndexedSearchQueryRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        /// <summary>The criteria, the paging window and the order of the search.</summary>
+        [MessageBodyMember]
+        public ContractIndexedSearchQueryQueryParametersDataContract QueryParameters { get; set; }
     }
 }

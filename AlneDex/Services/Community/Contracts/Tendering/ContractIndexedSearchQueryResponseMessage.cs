@@ -8,5 +8,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [MessageContract]
     public class ContractIndexedSearchQueryResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The notices found, in the page asked.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ContractIndexedSearchQueryQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -10,6 +10,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         OPEN,
         [EnumMember]
-        PublicNotice
+        PublicNotice,
+        // Part 024's contract notice management: a notice open to all, or restricted to those invited.
+        [EnumMember]
+        All,
+        [EnumMember]
+        Restricted
     }
 }

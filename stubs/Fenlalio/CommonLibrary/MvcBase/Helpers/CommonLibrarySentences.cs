@@ -34,6 +34,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             public static TranslatorValueWrapper EmailTemplateAlreadyExists => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailTemplateAlreadyExists", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("An email template with this name already exists.") };
 
             // The sample e-mail dialog's notice once the sample is sent (its text answers the sentence's code).
+            // The contract notice management's advanced search: the company and procedure fields' labels and place holders (their texts
+            // answer the sentences' codes).
+            public static TranslatorValueWrapper CompanyDataAdvancedSearchLabel => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.CompanyDataAdvancedSearchLabel", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.CompanyDataAdvancedSearchLabel") };
+
+            public static TranslatorValueWrapper CompanyDataAdvancedSearchPlaceHolder => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.CompanyDataAdvancedSearchPlaceHolder", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.CompanyDataAdvancedSearchPlaceHolder") };
+
+            public static TranslatorValueWrapper ProcedureDataAdvancedSearchLabel => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ProcedureDataAdvancedSearchLabel", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.ProcedureDataAdvancedSearchLabel") };
+
+            public static TranslatorValueWrapper ProcedureDataAdvancedSearchPlaceHolder => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ProcedureDataAdvancedSearchPlaceHolder", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.ProcedureDataAdvancedSearchPlaceHolder") };
+
             public static TranslatorValueWrapper SampleEmailSuccess => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SampleEmailSuccess", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.SampleEmailSuccess") };
         }
 

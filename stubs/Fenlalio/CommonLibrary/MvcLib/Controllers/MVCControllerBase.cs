@@ -136,6 +136,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // True for a screen opened from another one to work on its model.
         public virtual bool IsSupportController => false;
 
+        // Whether the named action is bound by a captcha (a screen names its own); by default none is.
+        public virtual bool IsActionBindedByCaptcha(string action) => false;
+
+        // Whether the platform runs as a CCE installation (the application setting "IsCCE"); a screen then drops its market choice.
+        public static bool IsCCE()
+        {
+            bool cce;
+            return bool.TryParse(System.Configuration.ConfigurationManager.AppSettings["IsCCE"], out cce) && cce;
+        }
+
         public virtual List<string> BreadCrumbAvailabledScreenCodes() => new List<string>();
 
         protected virtual bool DisableAccessValidation() => false;
@@ -550,6 +560,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string CreateUrl(string modelKey, string areaName, string controllerName, string actionName)
         {
             return Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName);
+        }
+
+        // The URL of an action of a controller with the arguments of its query (under the names the generated links pass).
+        protected string CreateUrl(string area, string controler, string action, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection viewArgumentCollection)
+        {
+            return Helpers.MVCHelper.CreateUrl(area, controler, action, viewArgumentCollection);
         }
 
         // Builds an element (a grid row's link ...): the first step makes it with its markup's properties, the second sets

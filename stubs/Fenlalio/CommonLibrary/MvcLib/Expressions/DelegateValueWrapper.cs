@@ -13,6 +13,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             this.getter = getter;
         }
 
+        // A wrapper whose delegate is given afterwards (GetValueFunc).
+        public DelegateValueWrapper()
+        {
+        }
+
+        // The delegate that computes the value.
+        public Func<T> GetValueFunc
+        {
+            get { return getter; }
+            set { getter = value; }
+        }
+
         // Set: the value answers the one set from then on.
         public T Value
         {

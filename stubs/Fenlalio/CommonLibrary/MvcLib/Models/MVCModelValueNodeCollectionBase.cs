@@ -6,11 +6,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     [Serializable]
-    public abstract class MVCModelValueNodeCollectionBase<TNode, T> : Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeCollectionBase<TNode, T>
+    public class MVCModelValueNodeCollectionBase<TNode, T> : Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeCollectionBase<TNode, T>
         where TNode : MVCModelValueNodeBase<T>
         where T : IMVCModel
     {
-        protected MVCModelValueNodeCollectionBase()
+        public MVCModelValueNodeCollectionBase()
         {
             Value = new NodeBase<TNode>();
             OriginalValue = Value;

@@ -42,6 +42,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
             }
         }
 
+        // The categorization system of the company's main category (the application setting "SignedInMainCategorizationSystemCode").
+        public string MainCategorizationSystemCode => ConfigurationManager.AppSettings["SignedInMainCategorizationSystemCode"];
+
         public string UserCode { get; private set; }
 
         public string CurrentCompanyCode { get; private set; }

@@ -28,6 +28,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return model;
         }
 
+        // A list of contract notice states as their value nodes (a new list when some are given).
+        public static NodeBase<ContractNoticeStateValueNode> Transform(NodeBase<ContractNoticeStateValueNode> list, CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<ContractNoticeStateValueNode>();
+            if (dcs != null && dcs.Count > 0)
+            {
+                list = new NodeBase<ContractNoticeStateValueNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract dc in dcs.Items)
+                    list.AddChildNode(new ContractNoticeStateValueNode(dc));
+            }
+            return list;
+        }
+
         public static NodeBase<PageIdentificationModelValueNode> Transform(NodeBase<PageIdentificationModelValueNode> list, CustomListDataContract<PageIdentificationDataContract> dcs)
         {
             if (list == null)

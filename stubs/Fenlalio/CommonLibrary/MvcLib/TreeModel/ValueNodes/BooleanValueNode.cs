@@ -20,5 +20,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 
         // As a wrapper of its flag (the generated toolbars read a node so).
         public static explicit operator Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool?>(BooleanValueNode node) => new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool?> { Value = node?.Value };
+
+        // The yes/no held, or no when the node holds none.
+        public bool GetValueOrDefault()
+        {
+            return Value ?? false;
+        }
     }
 }

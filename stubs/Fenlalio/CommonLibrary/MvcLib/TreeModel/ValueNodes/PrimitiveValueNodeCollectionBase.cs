@@ -5,9 +5,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using System;
 
     [Serializable]
-    public abstract class PrimitiveValueNodeCollectionBase<TNode, T> : ValueNodeCollectionBase<TNode, T> where TNode : ValueNodeBase<T, INode>
+    public class PrimitiveValueNodeCollectionBase<TNode, T> : ValueNodeCollectionBase<TNode, T> where TNode : ValueNodeBase<T, INode>
     {
-        protected PrimitiveValueNodeCollectionBase()
+        public PrimitiveValueNodeCollectionBase()
         {
             Value = new NodeBase<TNode>();
             OriginalValue = Value;

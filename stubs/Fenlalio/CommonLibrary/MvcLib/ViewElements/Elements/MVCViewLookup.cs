@@ -28,6 +28,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        // The id of the element the chosen item's content is copied into.
+        public string CopySelectedContentTo { get; set; }
+
+        // Whether the lookup renders as a div rather than its inline span.
+        public bool RenderAsDiv { get; set; }
+
+        // Whether the text field suggests items as the user types.
+        public bool UseAutoComplete { get; set; }
+
         // Shows its text only: no text box, no button.
         public bool IsReadOnly { get; set; }
 
@@ -48,12 +57,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // What runs when an item is chosen (in the text's suggestions or in the dialog).
         public System.Collections.Generic.List<MVCViewElementTrigger> OnSelectTriggers { get; } = new System.Collections.Generic.List<MVCViewElementTrigger>();
 
-        protected override string TagName => "span";
+        protected override string TagName => RenderAsDiv ? "div" : "span";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             if (BindTrigger != null)
                 writer.AddAttribute("data-bindurl", BindTrigger.UrlScript());
+            if (!string.IsNullOrEmpty(CopySelectedContentTo))
+                writer.AddAttribute("data-copyto", CopySelectedContentTo);
             if (OnSelectTriggers.Count > 0)
                 writer.AddAttribute("data-onselect", MVCViewElementTrigger.Script(OnSelectTriggers, this));
             base.AddAttributesToRender(writer);

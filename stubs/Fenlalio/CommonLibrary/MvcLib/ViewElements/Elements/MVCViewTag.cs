@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IMVCViewTagItemsCreator ItemCreator { get; set; }
 
+        // The label written for the tags.
+        public MVCViewLabel AssociatedLabel { get; set; }
+
         protected override string TagName => "div";
 
         protected override void WriteChildren(HtmlTextWriter writer)

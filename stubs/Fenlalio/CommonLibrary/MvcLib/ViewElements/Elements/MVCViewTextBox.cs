@@ -46,6 +46,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Whether the box's value stays out of the model: the box is then written without a name, so no post binds it.
         public IValueWrapper<bool?> AvoidValueBinding { get; set; }
 
+        // Shows the value without letting it be typed over.
+        public bool IsReadOnly { get; set; }
+
+        // The hint shown in the empty box.
+        public IValueWrapper<string> PlaceHolder { get; set; }
+
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
@@ -54,6 +60,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             if (MaxLength > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
+            if (IsReadOnly)
+                writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
+            if (TextOf(PlaceHolder) != null)
+                writer.AddAttribute("placeholder", TextOf(PlaceHolder));
             if (OnChange.Count > 0)
                 writer.AddAttribute("onchange", Triggers.MVCViewElementTrigger.Script(OnChange, this));
             string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text) ?? TextOf(otherValue);

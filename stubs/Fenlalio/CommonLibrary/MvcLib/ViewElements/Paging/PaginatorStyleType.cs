@@ -198,6 +198,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ModalPaging = Pagination,
         // ... and the certificate request management's bulk action's: its full paginator (its 0) and its incremental one (its 1).
         FULL_PAGINATOR = Normal,
-        INCREMENTAL_PAGINATOR = Pagination
+        INCREMENTAL_PAGINATOR = Pagination,
+        // ... and the contract notice management's: its page numbers (its 0) and its arrows (its 1).
+        Numeric = Normal,
+        Arrows = Pagination
     }
 }

@@ -5,6 +5,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
     public class MVCViewElementTriggerCollection : Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElementTrigger>
     {
+        // Adds the trigger and answers it (so that a caller can keep it).
+        public T Add<T>(T trigger) where T : MVCViewElementTrigger
+        {
+            base.Add(trigger);
+            return trigger;
+        }
+
         // The trigger at the index.
         public MVCViewElementTrigger GetElement(int index)
         {

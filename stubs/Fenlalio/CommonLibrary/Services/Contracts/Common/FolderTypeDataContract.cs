@@ -96,6 +96,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Common = Search,
         // ... and the terms of use management screen's names of the saved search (the standard reset) and of the folder of the custom path.
         Dynamic = Search,
-        Ajax = Custom
+        Ajax = Custom,
+        // The contract notice management's folders kept on the server (its perspectives), as against its custom folders.
+        ServerFolder = Search
     }
 }

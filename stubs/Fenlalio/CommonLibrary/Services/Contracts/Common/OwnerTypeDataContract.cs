@@ -47,6 +47,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         UserType = User,
         CompanyType = Company,
         // ... and the administrative users management screen's name of the user's own folders.
-        NORMAL_USER = User
+        NORMAL_USER = User,
+        // The contract notice management's folders shared with all the company's users (editable by their creator only).
+        AllUsers = Company,
+        Free = Company
     }
 }

@@ -1,30 +1,11 @@
-// Stand-in for the maker's framework: the client of the query builder service; the endpoint comes from the configuration.
+// Stand-in for the maker's framework: the client of the query builder service; the endpoint comes from the configuration (its
+// operations are its generated base's).
 namespace Fenlalio.CommonLibrary.Services.Contracts.Querybuilder
 {
-    using Fenlalio.CommonLibrary.SOA;
-
-    public class QuerybuilderServiceClient : ServiceClientBase<IQuerybuilderService>, IQuerybuilderService
+    public class QuerybuilderServiceClient : QuerybuilderServiceClientGenerated
     {
         public QuerybuilderServiceClient()
         {
-        }
-
-        public virtual ExecuteQueryResponseMessage ExecuteQuery(ExecuteQueryRequestMessage request)
-        {
-            try
-            {
-                this.Channel.BeforeRequest("Querybuilder.ExecuteQuery", request);
-                return Channel.Service.ExecuteQuery(request);
-            }
-            catch (System.Exception ex)
-            {
-                this.Channel.OnError("Querybuilder.ExecuteQuery", request, ex);
-                throw;
-            }
-            finally
-            {
-                this.Channel.AfterRequest("Querybuilder.ExecuteQuery", request);
-            }
         }
     }
 }

@@ -168,6 +168,12 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the descriptions of an enum's values (part 024's non-compliance types).
         Description,
         // The scope of the generic sentences (part 024's evaluation input dialog's yes and no).
-        Generic
+        Generic,
+        // The scope of the global data's sentences (part 024's contract notice management: a procedure profile's label, a phase's name).
+        GlobalData,
+        // The scopes of a field's help text, title and given text (the contract notice management's market field).
+        EidsHelpText,
+        EidsTitle,
+        EidsGiven
     }
 }

@@ -15,10 +15,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
             AddChildNode(Name);
             Value = new StringValueNode();
             AddChildNode(Value);
+            FolderIdId = new Int64ValueNode();
+            AddChildNode(FolderIdId);
         }
 
         public StringValueNode Name { get; set; }
 
         public StringValueNode Value { get; set; }
+
+        // The id of the folder the argument belongs to.
+        public Int64ValueNode FolderIdId { get; set; }
     }
 }

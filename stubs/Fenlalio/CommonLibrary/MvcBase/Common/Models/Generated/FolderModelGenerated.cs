@@ -30,6 +30,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
             AddChildNode(Query);
             Icon = new StringValueNode();
             AddChildNode(Icon);
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
         }
 
         public StringValueNode FolderCode { get; set; }
@@ -53,5 +55,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 
         // The image file of the folder's icon (under the content's Images\Icons), when it has one.
         public StringValueNode Icon { get; set; }
+
+        // The folder's id, once it is stored.
+        public Int64ValueNode Id { get; set; }
     }
 }

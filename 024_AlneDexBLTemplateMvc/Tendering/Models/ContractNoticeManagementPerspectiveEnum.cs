@@ -1,0 +1,13 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the ContractNoticeManagement screen, as
+// its generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum ContractNoticeManagementPerspectiveEnum
+    {
+        Default,
+        All,
+        AllContractNotices,
+        LastModifiedContractNotices,
+        Favorite
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the maker's framework: Each over a list or an array, under the collections' namespace (the contract notice
+// management's pieces call it so).
+namespace Fenlalio.CommonLibrary.Collections
+{
+    using System;
+    using System.Collections.Generic;
+
+    public static class CollectionExtensions
+    {
+        /// <summary>Runs the action on each item of the list, in order.</summary>
+        public static void Each<T>(this List<T> items, Action<T> action)
+        {
+            foreach (T item in items)
+                action(item);
+        }
+
+        /// <summary>Runs the action on each item of the array, in order.</summary>
+        public static void Each<T>(this T[] items, Action<T> action)
+        {
+            foreach (T item in items)
+                action(item);
+        }
+    }
+}
