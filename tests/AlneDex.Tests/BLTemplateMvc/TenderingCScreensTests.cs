@@ -81,6 +81,41 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("&amp;OrderParam=&#39;+&#39;CodeAsc&#39;", body);
         }
 
+        // The contract notice management opens on its result grid's columns and its last modified folder; a quick search keeps the words
+        // and shows the business-line Tendering service's empty result (the plain stand-in finds no notice).
+        [Test]
+        public void TheContractNoticeQuickSearchKeepsTheWordsAndListsNoNotice()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ContractNoticeManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thRequestReference", body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/ContractNoticeManagement/Folder?folderName=LastModifiedContractNotices", body);
+
+            body = WebApplication.Get("Tendering/ContractNoticeManagement/QuickSearchAjax?perspective=Default&allWords2Search=notice&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;notice&#39;", body);
+            StringAssert.DoesNotContain("soMatchingResultStarred_0", body);
+        }
+
+        // Its advanced search keeps the criteria typed in the advanced panel, and a folder opens selected.
+        [Test]
+        public void TheContractNoticeAdvancedSearchKeepsItsCriteriaAndAFolderOpensSelected()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ContractNoticeManagement/AdvancedSearchAjax?perspective=Default&requestReference=REF-1&requestName=Bridge&displayAdvancedParams=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("name=\"txtRequestReference\" maxlength=\"100\" value=\"REF-1\"", body);
+            StringAssert.Contains("name=\"txtRequestName\" maxlength=\"100\" value=\"Bridge\"", body);
+
+            body = WebApplication.Get("Tendering/ContractNoticeManagement/Folder?folderName=Favorite&folderCode=Folder", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/ContractNoticeManagement/Folder?folderName=Favorite", body);
+        }
+
         // The company creation without responsible opens on a new company (the business-line Tendering stand-in's init); its Save with
         // every field left empty is refused with the screen's own messages, and the dialog stays open.
         [Test]
