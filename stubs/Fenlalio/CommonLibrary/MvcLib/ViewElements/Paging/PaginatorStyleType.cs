@@ -203,6 +203,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         FULL_PAGINATOR = Normal,
         INCREMENTAL_PAGINATOR = Pagination,
         // ... and the buyer catalogue management's 0 (its 1 is Slider).
-        Numbers = Normal
+        Numbers = Normal,
+        // ... and the contract notice management's: its page numbers (its 0) and its arrows (its 1).
+        Numeric = Normal,
+        Arrows = Pagination
     }
 }

@@ -100,6 +100,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the buyer catalogue management screen's names of the saved search (the standard reset) and of the folder of the
         // custom path.
         searchUrl = Search,
-        advancedSearch = Custom
+        advancedSearch = Custom,
+        // The contract notice management's folders kept on the server (its perspectives), as against its custom folders.
+        ServerFolder = Search
     }
 }

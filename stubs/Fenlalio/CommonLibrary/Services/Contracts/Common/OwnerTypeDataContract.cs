@@ -50,6 +50,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         NORMAL_USER = User,
         // ... and the buyer catalogue management screen's names of the user's own folders and of the company's.
         companyUser = User,
-        company = Company
+        company = Company,
+        // The contract notice management's folders shared with all the company's users (editable by their creator only).
+        AllUsers = Company,
+        Free = Company
     }
 }
