@@ -8,8 +8,11 @@
 // update (UpdateCompanyType) replaces the stored type of its id (an id not stored is answered without success), and its init
 // (InitCompanyTypeEditModel) answers the stored type of the id updated or copied. Companies (CUDCompany) are kept in memory the
 // same way (a created company gets the next id), and the company display's init (InitCompanyDisplayModel) answers the stored
-// company of its id (none for an id not stored) with no primary contact (the users backend is not rebuilt). The backend's other
-// operations answer empty.
+// company of its id (none for an id not stored) with no primary contact (the users backend is not rebuilt). Company registration
+// confirmations are kept the same way: the edit's save (CompanyRegistrationConfirmationSave) stores a new one under the next id or
+// replaces the stored one of its id (an id not stored is answered without success), with the codes of the countries it names, and
+// the edit's init (InitCompanyRegistrationConfirmationEditModel) answers the stored one of its id and its countries. The backend's
+// other operations answer empty.
 namespace ServiceHost
 {
     using System.Collections.Generic;
@@ -141,6 +144,48 @@ namespace ServiceHost
                 if (request.CompanyId.HasValue)
                     companies.TryGetValue(request.CompanyId.Value, out stored);
             return new InitCompanyDisplayModelResponseMessage { CompanyToDisplay = stored };
+        }
+
+        private static readonly Dictionary<long, CompanyRegistrationConfirmationUpdateDataContract> registrationConfirmations = new Dictionary<long, CompanyRegistrationConfirmationUpdateDataContract>();
+        private static readonly Dictionary<long, List<string>> registrationConfirmationCountries = new Dictionary<long, List<string>>();
+        private static long lastRegistrationConfirmationId;
+
+        public CompanyRegistrationConfirmationSaveResponseMessage CompanyRegistrationConfirmationSave(CompanyRegistrationConfirmationSaveRequestMessage request)
+        {
+            if (request.CompRegConf == null)
+                return new CompanyRegistrationConfirmationSaveResponseMessage { Success = false };
+            var stored = MembersOf<CompanyRegistrationConfirmationUpdateDataContract>(request.CompRegConf);
+            var countries = new List<string>();
+            if (request.SelectedCountries != null && request.SelectedCountries.Items != null)
+                foreach (var country in request.SelectedCountries.Items)
+                    if (country != null)
+                        countries.Add(country.Code);
+            lock (registrationConfirmations)
+            {
+                if (request.SaveAsNew)
+                    stored.Id = ++lastRegistrationConfirmationId;
+                else if (!registrationConfirmations.ContainsKey(stored.Id))
+                    return new CompanyRegistrationConfirmationSaveResponseMessage { Success = false };
+                else
+                    stored.VersionNumber = registrationConfirmations[stored.Id].VersionNumber + 1;
+                registrationConfirmations[stored.Id] = stored;
+                registrationConfirmationCountries[stored.Id] = countries;
+            }
+            return new CompanyRegistrationConfirmationSaveResponseMessage { Success = true, SavedCompRegConf = stored };
+        }
+
+        public InitCompanyRegistrationConfirmationEditModelResponseMessage InitCompanyRegistrationConfirmationEditModel(InitCompanyRegistrationConfirmationEditModelRequestMessage request)
+        {
+            var response = new InitCompanyRegistrationConfirmationEditModelResponseMessage();
+            lock (registrationConfirmations)
+                if (request.CompRegConfId.HasValue && registrationConfirmations.ContainsKey(request.CompRegConfId.Value))
+                {
+                    response.CompRegConf = registrationConfirmations[request.CompRegConfId.Value];
+                    response.SelectedCountries = new CustomListDataContract<string> { Items = new CustomList<string>() };
+                    foreach (string code in registrationConfirmationCountries[request.CompRegConfId.Value])
+                        response.SelectedCountries.Items.Add(code);
+                }
+            return response;
         }
 
         // A contract of type T with the members of the same name and type that the source has.

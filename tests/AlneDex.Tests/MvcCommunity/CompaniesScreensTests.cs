@@ -236,7 +236,7 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
-        public void TheCompanyRegistrationConfirmationEditRefusesAConfirmationWithoutNameCodeAndCountries()
+        public void TheCompanyRegistrationConfirmationEditRefusesEmptyFieldsThenSavesAndUpdatesAConfirmation()
         {
             HttpStatusCode status;
             string page = WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Create", out status);
@@ -245,6 +245,19 @@ namespace AlneDex.Tests.MvcCommunity
             string refused = WebApplication.Post("Companies/CompanyRegistrationConfirmationEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txaDescription1Gen=Welcome", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             Assert.That(refused, Does.Contain("Fix this node.Name").And.Contain("Fix this node.HTMLCode").And.Contain("Fix this node.SelectedCountries"));
+
+            string form = "&txtNameGen=Supplier+welcome&rtxaHTMLCode=%26lt%3Bp%26gt%3BHello%26lt%3B%2Fp%26gt%3B&trCountryRowSelect_tdCell1_arlSelectCountries=PT&trCountryRowSelect_tdCell1_arlSelectCountries=ES";
+            string saved = WebApplication.Post("Companies/CompanyRegistrationConfirmationEdit/Save", "__ModelKey=" + ModelKeyOf(page) + form, out status);
+            Assert.That(saved, Does.Not.Contain("Fix this node").And.Contain("CompanyRegistrationConfirmation: the operation was successful."));
+
+            int id = 1;
+            while (!WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Update?id=" + id, out status).Contains("Supplier welcome") && id < 20)
+                id++;
+            string update = WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Update?id=" + id, out status);
+            Assert.That(update, Does.Contain("&lt;p&gt;Hello&lt;/p&gt;"));
+            string updated = WebApplication.Post("Companies/CompanyRegistrationConfirmationEdit/SaveAndReturn", "__ModelKey=" + ModelKeyOf(update) + form.Replace("Supplier+welcome", "Buyer+welcome"), out status);
+            Assert.That(updated, Does.Contain("/Companies/CompanyRegistrationConfirmationManagement/Index"));
+            Assert.That(WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Update?id=" + id, out status), Does.Contain("Buyer welcome"));
         }
 
         private static string ModelKeyOf(string page)

@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework: puts posted form values into the value nodes of a model
-// tree that are linked to a field (MVCViewElementNodeIdentifier); an empty field clears the value; a list of ids takes the ids chosen. A text in several languages
+// tree that are linked to a field (MVCViewElementNodeIdentifier); an empty field clears the value; a list of ids takes the ids chosen,
+// a list of texts the values chosen. A text in several languages
 // takes the posted text in the language its field shows (DesiredLanguage). A node is found under the name its identifier gives, or
 // else under the name its field was last rendered with (a field may be named otherwise than its node's identifier, or its node may
 // have none).
@@ -60,6 +61,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             if (ids != null)
             {
                 SetIds(ids, text);
+                return;
+            }
+            var texts = node as ValueNodes.StringValueNodeCollection;
+            if (texts != null)
+            {
+                texts.SetValueFromSelectionList(text.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
                 return;
             }
             PropertyInfo value = NodeValueProperty.Of(node);
