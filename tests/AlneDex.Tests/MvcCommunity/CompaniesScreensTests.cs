@@ -260,6 +260,23 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Update?id=" + id, out status), Does.Contain("Buyer welcome"));
         }
 
+        [Test]
+        public void TheCompanyRegistryConfigEditRefusesASaveAndARegionWithoutPortalThenAddsARegion()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistryConfigEdit/Create", out status);
+            Assert.That(page, Does.Contain("selPortal").And.Contain("btnAddRegionButton"));
+
+            string refused = WebApplication.Post("Companies/CompanyRegistryConfigEdit/Save", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(refused, Does.Contain("Portal is required."));
+            string noRegion = WebApplication.Post("Companies/CompanyRegistryConfigEdit/AddFieldGroup", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(noRegion, Does.Contain("Please define a portal before adding a region."));
+
+            string region = WebApplication.Post("Companies/CompanyRegistryConfigEdit/AddFieldGroup", "__ModelKey=" + ModelKeyOf(page) + "&selPortal=4", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), region);
+            Assert.That(region, Does.Contain("/Companies/FieldGroupEditSupport/Update&#39;+&#39;?id=&#39;+&#39;-1&#39;"));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;

@@ -7,13 +7,8 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.XmlConverters;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Configuration.ValidatorsConfig;
-using Fenlalio.CommonLibrary.Services.Contracts.EventInfo.ValidatorsConfiguration;
-using Fenlalio.CommonLibrary.Services.Contracts.EventPipeline;
-using Fenlalio.CommonLibrary.Services.Contracts.TechnicalLogs;
 using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Common;
 using AlneDex.CommonBusiness.Mvc.Models;
@@ -23,8 +18,6 @@ using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Controllers.Generated;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
-using AlneDex.Services.Community.Contracts.Companies.Generated.Enums;
-using AlneDex.Services.Community.Contracts.Companies.Generated.xml.XPath;
 using AlneDex.Services.Community.Contracts.Generated;
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     public abstract partial class CompanyRegistryConfigEditControllerGenerated : CommunityControllerBase<global::AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigEditModel> {

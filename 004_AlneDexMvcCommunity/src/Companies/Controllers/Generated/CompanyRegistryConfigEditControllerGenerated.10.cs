@@ -6,16 +6,11 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExtraClasses;
-using Fenlalio.CommonLibrary.MvcLib.OffersManagement;
-using Fenlalio.CommonLibrary.MvcLib.PermissionsManagement;
-using Fenlalio.CommonLibrary.MvcLib.SearchParametersManagement;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.WizardsManagement;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.Mvc.Community.Companies.Models;
 
@@ -27,46 +22,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
 	/// </summary>
 	public abstract partial class CompanyRegistryConfigEditControllerGenerated : CommunityControllerBase<CompanyRegistryConfigEditModel> {
 
-        /// <summary>
-        /// Passed as the area of the popup trigger. It must match AreaName.
-        /// </summary>
-        private const string AREA_NAME = "Companies";
 
-		/// <summary>
-		/// Stores the instance of the _fdsRegionsFieldSetTblRegionsTable's MVCViewTable
-		/// </summary>
-		protected MVCViewTable _fdsRegionsFieldSetTblRegionsTable;
-
-		/// <summary>
-		/// Stores the instance of the _fdsRegionsFieldSetTblRegionsTableTrRow2's MVCViewTableRow
-		/// </summary>
-		protected MVCViewTableRow _fdsRegionsFieldSetTblRegionsTableTrRow2;
-
-		/// <summary>
-		/// Stores the instance of the _tdScreenPreviewCell's MVCViewTableCell
-		/// </summary>
-		protected MVCViewTableCell _tdScreenPreviewCell;
-
-		/// <summary>
-		/// Stores the instance of the _rptScreenPreview's MVCViewRepeater
-		/// </summary>
-		protected MVCViewRepeater _rptScreenPreview;
-
-        /// <summary>
-        /// Gets the AreaName of this controller
-        /// </summary>
-        public override string AreaName
-        {
-            get { return "Companies"; }
-        }
-
-        /// <summary>
-        /// Gets the ControllerName of this controller
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "CompanyRegistryConfigEdit"; }
-        }
 
 		/// <summary>
 		/// Initializes the _fdsRegionsFieldSetTblRegionsTableTrRow2's MVCViewTableRow element

@@ -4,19 +4,13 @@ using AlneDex.CommonBusiness.Mvc.Controllers;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelBuilding;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Filtering.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.ModelBuilding.BuilderClasses;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
-using Fenlalio.CommonLibrary.Services.Contracts.Filtering.Cache;
 
 using System.Web.Mvc;
 using System.Web.Routing;

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -13,7 +13,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MvcLib.Context;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ElementsLib;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -23,22 +22,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Validators;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Modules.AuthLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Modules.MetaData.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Modules.NumberSeriesLib.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Modules.NumberSeriesLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Modules.SessionsLib.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Modules.SessionsLib.General.Models;
-	using Fenlalio.ReferenceData.Mvc.Area.ReferenceData.Models.Dynamic;
-	using Fenlalio.ReferenceData.Mvc.Area.ReferenceData.Models.Predefined;
-	using Fenlalio.CommonLibrary.MVCSTSClient.Modules.AuthLib.Main.Components;
-	using Fenlalio.Translator.Mvc.Area.Language.Models;
-	using Fenlalio.Translator.Mvc.Area.Language.Models.Predefined;
 
     using AlneDex.Mvc.Community.Companies.Helpers;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Services.Community.Contracts.Company;
-    using AlneDex.Services.Community.Contracts.Market;
     using AlneDex.Services.Community.Contracts.Action;
     
     #region CompanyRegistryConfigEdit Controller

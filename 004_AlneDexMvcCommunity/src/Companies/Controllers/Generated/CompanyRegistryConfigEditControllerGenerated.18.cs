@@ -7,7 +7,6 @@ using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders.AmbientValues;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -16,34 +15,11 @@ using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-	public abstract class CompanyRegistryConfigEditControllerGenerated : CommunityControllerBase<CompanyRegistryConfigEditModel>
+	public abstract partial class CompanyRegistryConfigEditControllerGenerated : CommunityControllerBase<CompanyRegistryConfigEditModel>
 	{
-		private CompanyRegistryConfigEditPerspectiveEnum? _currentPerspective = null;
-		private CompanyRegistryConfigEditInitActionEnum? _currentInitAction = null;
-		private long? _removeSelectedDocDocId;
-		private long? _removeFieldGroupId;
-		private long? _updateId;
-		private long? _viewId;
-		private string _onFieldGroupConfirmedPopupModelKey;
 	
 
 
-		public override string ViewName
-		{
-			get 
-			{
-				return "AlneDex.Mvc.Community.Companies.Controllers.CompanyRegistryConfigEditController";
-			}
-		}
-	
-		public override string ScreenCode
-		{
-			get 
-			{
-				// Used as the prefix of every credit charge key and as the Default page id.
-				return "12002357";
-			}
-		}
 	
 
 

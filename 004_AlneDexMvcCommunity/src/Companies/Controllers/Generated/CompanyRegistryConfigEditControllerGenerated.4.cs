@@ -4,10 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Executions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ContextExtenders.AdvancedSearchInterfaces;
-using Fenlalio.CommonLibrary.MvcLib.ControllerAttributes.ActionAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -18,7 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     ///The class CompanyRegistryConfigEditControllerGenerated
-    public  abstract partial class CompanyRegistryConfigEditControllerGenerated : AlneDex.CommonBusiness.Mvc.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigEditModel>
+    public  abstract partial class CompanyRegistryConfigEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigEditModel>
 {
         #region ViewElements
         

@@ -13,15 +13,11 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using AlneDex.CommonBusiness.Mvc;
     using System;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using CMock = Fenlalio.CommonLibrary.MvcLib.Controllers.ConditionHandling.Mock;
     
     
     public abstract partial class CompanyRegistryConfigEditControllerGenerated : CommunityControllerBase<CompanyRegistryConfigEditModel>
     {
         
-        protected MVCViewTableCell _fdsFormFieldSetP2GenTblFormTableTrRow7TdCell1;
-        
-        protected MVCViewGrid _grdGridDocumentList;
         /// <summary>
         /// Builds the document grid once per controller instance; later calls return early because
         /// the field is already set, so changes to columns or rows only take effect on a fresh
@@ -117,12 +113,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 removeHeader.DisplayOrderBy = false;
                 this._grdGridDocumentList.HeaderColumns.Add(removeHeader);
                 // The creator starts as null, so the branch below always runs and builds it.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldDocModelValueNode> rowCreator = null;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldDocModelValueNode> rowCreator = null;
                 if ((rowCreator == null))
                 {
                     // Runs once per document. The row index is passed to every element initializer
                     // so that each row's elements can be told apart.
-                    rowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Models.CompanyRegistryFieldDocModelValueNode>(delegate(int rowIdxGridDocumentList, Models.CompanyRegistryFieldDocModelValueNode item)
+                    rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Models.CompanyRegistryFieldDocModelValueNode>(delegate(int rowIdxGridDocumentList, Models.CompanyRegistryFieldDocModelValueNode item)
                     {
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdGridDocumentList, rowIdxGridDocumentList, null);
                         row.Controller = this;
@@ -197,7 +193,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                         return row;
                     });
                 }
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldDocModelValueNode> strFuncInitializeRowGridDocumentList = rowCreator;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldDocModelValueNode> strFuncInitializeRowGridDocumentList = rowCreator;
                 // The rows creator is given the Documents value as it stands now. This
                 // dereferences Config.Value before the HasValue check below, so it runs even when
                 // Config has no value.

@@ -587,6 +587,60 @@ namespace AlneDex.Services.Community.Contracts.Companies
             }
         }
 
+        public InitCompanyRegistryConfigEditModelResponseMessage InitCompanyRegistryConfigEditModel(InitCompanyRegistryConfigEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyRegistryConfigEditModel", request);
+                return Channel.Service.InitCompanyRegistryConfigEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyRegistryConfigEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyRegistryConfigEditModel", request);
+            }
+        }
+
+        public CompanyRegistryConfigSaveResponseMessage CompanyRegistryConfigSave(CompanyRegistryConfigSaveRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyRegistryConfigSave", request);
+                return Channel.Service.CompanyRegistryConfigSave(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyRegistryConfigSave", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyRegistryConfigSave", request);
+            }
+        }
+
+        public CompanyRegistryFieldHasCompanyAttributeResponseMessage CompanyRegistryFieldHasCompanyAttribute(CompanyRegistryFieldHasCompanyAttributeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyRegistryFieldHasCompanyAttribute", request);
+                return Channel.Service.CompanyRegistryFieldHasCompanyAttribute(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyRegistryFieldHasCompanyAttribute", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyRegistryFieldHasCompanyAttribute", request);
+            }
+        }
+
         public InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request)
         {
             try

@@ -34,6 +34,47 @@ namespace AlneDex.Services.Community.Contracts.Companies
         Email,
 
         [EnumMember]
-        LegalPerson
+        LegalPerson,
+        [EnumMember]
+        NAME,
+
+        [EnumMember]
+        VATNUMBER,
+
+        [EnumMember]
+        COUNTRYCODE,
+
+        [EnumMember]
+        ADMINSTATUS,
+
+        [EnumMember]
+        ADMSTADATE,
+
+        [EnumMember]
+        OFFICIALCMPNAME,
+
+        [EnumMember]
+        OFFICIALCMPADDRESS,
+
+        [EnumMember]
+        OFFICIALCMPCITY,
+
+        [EnumMember]
+        OFFICIALCMPPOSTALCODE,
+
+        [EnumMember]
+        CLASSIFICATION,
+
+        [EnumMember]
+        BASICCOMPANYINFORMATIONNOTAVOID,
+
+        [EnumMember]
+        HIGHERORGANISATIONNOTAVOID,
+
+        [EnumMember]
+        CURRENCYCODE,
+
+        [EnumMember]
+        LANGUAGECODE
     }
 }

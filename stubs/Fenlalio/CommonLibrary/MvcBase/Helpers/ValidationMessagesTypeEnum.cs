@@ -66,6 +66,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         ERROR_MESSAGE = Error,
         // A required value missing, and a rule comparing two of the model's values (the company feedback model's rules).
         Revalidation,
-        LocalFilters
+        LocalFilters,
+        // A message of the screen's own text (the registry configuration edit's missing known fields).
+        CustomMessage
     }
 }

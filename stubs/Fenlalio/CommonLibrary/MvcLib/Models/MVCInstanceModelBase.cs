@@ -49,6 +49,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public bool HasElementData(string key) => key != null && elementData.ContainsKey(key);
 
+        // An argument value read at the path of properties from the model when the trigger's script is written.
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue CreateReference(string path) => new NodeReferenceArgumentValue(this, path);
+
         public void AddElementData(string key, object data)
         {
             elementData[key] = data;

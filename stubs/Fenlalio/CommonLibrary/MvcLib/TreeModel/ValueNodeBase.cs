@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     [Serializable]
-    public abstract class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T> where TChild : INode
+    public abstract class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T>, ValueNodeBase where TChild : INode
     {
         private T value;
 
@@ -102,6 +102,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         }
 
         // As the argument of a trigger: the node's value when the script is written.
+        // An argument value read at the path of properties from this node when the trigger's script is written.
+        public IMVCViewArgumentValue CreateReference(string path) => new NodeReferenceArgumentValue(this, path);
+
         public string GetArgumentScript() => "'" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(ToString())) + "'";
 
         public override string ToString() => value == null ? string.Empty : value.ToString();

@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             set { SetValueFromCulture(DesiredLanguage, value); }
         }
 
+        // The text shown where the node has none in the desired language: the first text it holds.
+        public string DefaultValue => Value?.FirstOrDefault()?.Value;
+
         // The value in the desired language (the first one, when useFirstAsDefault, if it has none in that language).
         public string GetValueFromCulture(bool useFirstAsDefault)
         {

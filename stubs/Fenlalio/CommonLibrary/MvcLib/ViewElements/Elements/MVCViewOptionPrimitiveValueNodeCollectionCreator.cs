@@ -11,10 +11,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         private readonly PrimitiveValueNodeCollectionBase<TNode, T> collection;
         private readonly Func<TNode, MVCViewOption> creator;
 
-        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> data, Func<TNode, MVCViewOption> itemCreator)
+        // The collection and the option maker, under the names either version of the screens gives them (data and itemCreator,
+        // collection and optionCreatorFunction).
+        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> data = null, Func<TNode, MVCViewOption> itemCreator = null, PrimitiveValueNodeCollectionBase<TNode, T> collection = null, Func<TNode, MVCViewOption> optionCreatorFunction = null)
         {
-            this.collection = data;
-            this.creator = itemCreator;
+            this.collection = data ?? collection;
+            this.creator = itemCreator ?? optionCreatorFunction;
         }
 
         public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, T> collection, MVCViewOptionCreator<TNode> creator)

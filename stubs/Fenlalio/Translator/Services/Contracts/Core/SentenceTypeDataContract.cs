@@ -168,6 +168,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the descriptions of an enum's values (part 024's non-compliance types).
         Description,
         // The scope of the generic sentences (part 024's evaluation input dialog's yes and no).
-        Generic
+        Generic,
+        // The scope of the web rules' sentences (the registry configuration edit's missing known fields).
+        WEBRULE
     }
 }
