@@ -261,7 +261,7 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
-        public void TheCompanyRegistryConfigEditRefusesASaveAndARegionWithoutPortalThenAddsARegion()
+        public void TheCompanyRegistryConfigEditRefusesASaveAndARegionWithoutPortalThenAddsARegionNamedInItsDialog()
         {
             HttpStatusCode status;
             string page = WebApplication.Get("Companies/CompanyRegistryConfigEdit/Create", out status);
@@ -275,6 +275,12 @@ namespace AlneDex.Tests.MvcCommunity
             string region = WebApplication.Post("Companies/CompanyRegistryConfigEdit/AddFieldGroup", "__ModelKey=" + ModelKeyOf(page) + "&selPortal=4", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), region);
             Assert.That(region, Does.Contain("/Companies/FieldGroupEditSupport/Update&#39;+&#39;?id=&#39;+&#39;-1&#39;"));
+
+            string dialog = WebApplication.Get("Companies/FieldGroupEditSupport/Update?id=-1&selectedLanguage=en&__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(dialog, Does.Contain("txtFieldGroupName"));
+            string confirmed = WebApplication.Post("Companies/FieldGroupEditSupport/Save", "__ModelKey=" + ModelKeyOf(dialog) + "&txtFieldGroupName=Identification&selPosition=1", out status);
+            Assert.That(confirmed, Does.Contain("/Companies/CompanyRegistryConfigEdit/OnFieldGroupConfirmed").And.Contain("window.close()"));
+            Assert.That(WebApplication.Get("Companies/CompanyRegistryConfigEdit/OnFieldGroupConfirmed?__ModelKey=" + ModelKeyOf(page), out status), Does.Contain("Identification"));
         }
 
         private static string ModelKeyOf(string page)

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Metas;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
@@ -22,12 +21,9 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 using Fenlalio.CommonLibrary.Common.DataContracts;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Models.OrderBys;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Filters;
 using WcfServices = Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Extensions;
-using AlneDex.Mvc.Community.Companies.TreeModel.ValueNodes;
 
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.Helpers;

@@ -11,6 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The editor's usual tools (the terms of use version edit's content).
         Default,
         // The editor with its advanced tools (the registration confirmation edit's HTML code).
-        Advanced
+        Advanced,
+        // The TinyMCE editor (the registry configuration's field group dialog's warning message).
+        TinyMCE
     }
 }
