@@ -274,13 +274,29 @@ namespace AlneDex.Tests.MvcCommunity
 
             string region = WebApplication.Post("Companies/CompanyRegistryConfigEdit/AddFieldGroup", "__ModelKey=" + ModelKeyOf(page) + "&selPortal=4", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), region);
-            Assert.That(region, Does.Contain("/Companies/FieldGroupEditSupport/Update&#39;+&#39;?id=&#39;+&#39;-1&#39;"));
+            string id = Regex.Match(region, "/Companies/FieldGroupEditSupport/Update&#39;\\+&#39;\\?id=&#39;\\+&#39;(-[0-9]+)&#39;").Groups[1].Value;
+            Assert.That(id, Is.Not.Empty, region);
 
-            string dialog = WebApplication.Get("Companies/FieldGroupEditSupport/Update?id=-1&selectedLanguage=en&__ModelKey=" + ModelKeyOf(page), out status);
+            string dialog = WebApplication.Get("Companies/FieldGroupEditSupport/Update?id=" + id + "&selectedLanguage=en&__ModelKey=" + ModelKeyOf(page), out status);
             Assert.That(dialog, Does.Contain("txtFieldGroupName"));
             string confirmed = WebApplication.Post("Companies/FieldGroupEditSupport/Save", "__ModelKey=" + ModelKeyOf(dialog) + "&txtFieldGroupName=Identification&selPosition=1", out status);
             Assert.That(confirmed, Does.Contain("/Companies/CompanyRegistryConfigEdit/OnFieldGroupConfirmed").And.Contain("window.close()"));
             Assert.That(WebApplication.Get("Companies/CompanyRegistryConfigEdit/OnFieldGroupConfirmed?__ModelKey=" + ModelKeyOf(page), out status), Does.Contain("Identification"));
+        }
+
+        [Test]
+        public void TheAddFieldsDialogRefusesACustomFieldWithoutNameAndDataType()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistryConfigEdit/Create", out status);
+            string region = WebApplication.Post("Companies/CompanyRegistryConfigEdit/AddFieldGroup", "__ModelKey=" + ModelKeyOf(page) + "&selPortal=4", out status);
+            string id = Regex.Match(region, "fieldGroupId=&#39;\\+&#39;(-[0-9]+)&#39;").Groups[1].Value;
+            string dialog = WebApplication.Get("Companies/AddFieldsToFieldGroupSupport/Add?fieldGroupId=" + id + "&selectedLanguage=en&__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(dialog, Does.Contain("name=\"SelectedFieldType2Add\" value=\"CUSTOM\""));
+
+            string refused = WebApplication.Post("Companies/AddFieldsToFieldGroupSupport/Confirm", "__ModelKey=" + ModelKeyOf(dialog) + "&SelectedFieldType2Add=CUSTOM", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            Assert.That(refused, Does.Contain("Fix this node.FieldName").And.Contain("Fix this node.DataType"));
         }
 
         private static string ModelKeyOf(string page)

@@ -192,7 +192,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                     if (!txts.ChildNodes.Any(c => c.Language == "en"))
                     {
                         Model.FieldInEdition.Value.FieldName.GetAllValues().AddChildNode(
-                            new LocalizedStringValueNode(Helpers.CommunitySentences.CompanyMessages.NewField.Value,
+                            new LocalizedStringValueNode(Community.Helpers.CommunitySentences.CompanyMessages.NewField.Value,
                             "en"));
                     }
                 }

@@ -9,10 +9,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ActionTypes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.MinimalCodeMetaModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData.ConfigurationHandler;
-    using Fenlalio.CommonLibrary.MetaModels.CoreModel;
-    using Fenlalio.CommonLibrary.MetaModels.CMPModel;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.Requests;

@@ -16,10 +16,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Components;
 using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

@@ -14,19 +14,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.ServicesFramework.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using CommonLibrary.Models.Enums;
-using CommonLibrary.Models.Meta;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.Services.Community.Contracts.Companies;
-using CommonLibrary.CommonBusiness.Mvc;
-using CommonLibrary.CommonBusiness.Helpers;
-using CommonLibrary.CommonBusiness.Models.Companies;
-using CommonLibrary.CommonBusiness.Mvc.Models.Reference;
-using CommonLibrary.CommonBusiness.Models.Reference;
 using Fenlalio.CommonLibrary.Collections;
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     /// <summary>

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.CommonLibrary.MetaModels.Membership;
 using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

@@ -16,56 +16,29 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementsLocation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementsLocation.Navigators.Basic;
-    using Vortal.CommonBusiness.Metadata;
-    using Vortal.CommonBusiness.Metadata.DataTypeMetadata;
-    using Vortal.CommonBusiness.PropertyValueProviders;
-    using Vortal.CommonBusiness.TransformingClasses;
-    using Vortal.CommonBusiness.Validators;
-    using Vortal.CommonBusiness.Validators.Attributes;
     using AlneDex.Mvc.Community.Companies.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.StyleProperties;
     
     
     public abstract partial class AddFieldsToFieldGroupSupportControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCSupportControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trFormRowSelectExtendedTdCell1TblExtendedTable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblIsMandatoryLabel;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5TdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkIsMandatory;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5TdCell3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow6;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow6TdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblIsEditableLabel;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow6TdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkIsEditable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow6TdCell3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow7;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow7TdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblIsBuyerFieldLabel;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow7TdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkIsBuyerField;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow7TdCell3;
         
         /// <summary>
         /// Initializes View Element <see cref="_chkIsMandatory"/>.

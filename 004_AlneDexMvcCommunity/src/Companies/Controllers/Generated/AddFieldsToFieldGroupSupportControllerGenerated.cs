@@ -5,27 +5,14 @@ using System.Collections.Generic;
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Extended.MetaModels;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Mapping;
-using Fenlalio.CommonLibrary.MvcLib.Mapping.SyncMapper;
-using Fenlalio.CommonLibrary.Mvc2;
-using Fenlalio.CommonLibrary.MvcLib.Commons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCContextControls.HTMLUI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.MasterData;
-using Fenlalio.CommonLibrary.Mvc2.ViewMapping;
-using Fenlalio.CommonLibrary.MvcLib.Mapping.Serializers;
-using Fenlalio.CommonLibrary.MvcLib.Mapping.Mappers;
-using Fenlalio.CommonLibrary.MvcLib.Mapping.Domains;
-using Fenlalio.CommonLibrary.Extended.Common;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Interfaces;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.ActionParameters;
 using AlneDex.Mvc.Community.Companies.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

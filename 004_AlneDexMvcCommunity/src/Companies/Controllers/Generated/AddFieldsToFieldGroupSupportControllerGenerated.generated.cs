@@ -8,16 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.ViewModelComponents;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Cloning;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DateHelper;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Collections.Comparison;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using System.Linq.Expressions;
@@ -33,98 +29,26 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	/// </summary>
 	public abstract partial class AddFieldsToFieldGroupSupportControllerGenerated : AlneDexMVCSupportControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigEditModel>
 	{	
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTable.
-		/// </summary>
-		protected MVCViewTable _trFormRowSelectExtendedTdCell1TblExtendedTable;
-		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow3.
-		/// </summary>
-		protected MVCViewTableRow _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow3;
-		
-		/// <summary>
-		/// The view element lblDisplayInDirectoryProfileLabel.
-		/// </summary>
-		protected MVCViewLabel _lblDisplayInDirectoryProfileLabel;
-		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow3TdCell2.
-		/// </summary>
-		protected MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow3TdCell2;
-		
-		/// <summary>
-		/// The view element chkDisplayInDirectoryProfile.
-		/// </summary>
-		protected MVCViewCheckBox _chkDisplayInDirectoryProfile;
 		
 		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow3TdCell3.
-		/// </summary>
-		protected MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow3TdCell3;
-		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow4.
-		/// </summary>
-		protected MVCViewTableRow _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow4;
-		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow4TdCell1.
-		/// </summary>
-		protected MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow4TdCell1;
-		
-		/// <summary>
-		/// The view element lblDisplayInRegistryLabel.
-		/// </summary>
-		protected MVCViewLabel _lblDisplayInRegistryLabel;
-		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow4TdCell2.
-		/// </summary>
-		protected MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow4TdCell2;
-		
-		/// <summary>
-		/// The view element chkDisplayInRegistry.
-		/// </summary>
-		protected MVCViewCheckBox _chkDisplayInRegistry;
 		
 		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow4TdCell3.
-		/// </summary>
-		protected MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow4TdCell3;
-		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5.
-		/// </summary>
-		protected MVCViewTableRow _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5;
-		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5TdCell1.
-		/// </summary>
-		protected MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5TdCell1;
-		
-		/// <summary>
-		/// The view element lblIsMandatoryLabel.
-		/// </summary>
-		protected MVCViewLabel _lblIsMandatoryLabel;
-		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5TdCell2.
-		/// </summary>
-		protected MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5TdCell2;
-		
-		/// <summary>
-		/// The view element chkIsMandatory.
-		/// </summary>
-		protected MVCViewCheckBox _chkIsMandatory;
 		
 		
-		/// <summary>
-		/// The view element trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5TdCell3.
-		/// </summary>
-		protected MVCViewTableCell _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow5TdCell3;
+		
+		
+		
+		
+		
+		
+		
+		
+		
+		
+		
+		
+		
+		
 		
 
 

@@ -641,6 +641,24 @@ namespace AlneDex.Services.Community.Contracts.Companies
             }
         }
 
+        public SaveCompanyRegistryFieldResponseMessage SaveCompanyRegistryField(SaveCompanyRegistryFieldRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.SaveCompanyRegistryField", request);
+                return Channel.Service.SaveCompanyRegistryField(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.SaveCompanyRegistryField", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.SaveCompanyRegistryField", request);
+            }
+        }
+
         public InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request)
         {
             try

@@ -75,6 +75,35 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CURRENCYCODE,
 
         [EnumMember]
-        LANGUAGECODE
+        LANGUAGECODE,
+        [EnumMember]
+        NIF,
+
+        [EnumMember]
+        CompanyShortName,
+
+        [EnumMember]
+        CAE,
+
+        [EnumMember]
+        COUNTRYOFORIGIN,
+
+        [EnumMember]
+        SITECOUNTRY,
+
+        [EnumMember]
+        COUNTRY,
+
+        [EnumMember]
+        SITEADMINISTRATIVEDIVISION,
+
+        [EnumMember]
+        ADMINISTRATIVEDIVISION,
+
+        [EnumMember]
+        SITECITY,
+
+        [EnumMember]
+        CITY
     }
 }

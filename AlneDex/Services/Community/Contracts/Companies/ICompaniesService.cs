@@ -118,6 +118,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CompanyRegistryFieldHasCompanyAttributeResponseMessage CompanyRegistryFieldHasCompanyAttribute(CompanyRegistryFieldHasCompanyAttributeRequestMessage request);
 
         [OperationContract]
+        SaveCompanyRegistryFieldResponseMessage SaveCompanyRegistryField(SaveCompanyRegistryFieldRequestMessage request);
+
+        [OperationContract]
         InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request);
 
         [OperationContract]

@@ -5,6 +5,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewTableHeaderRow : MVCViewElement
     {
+        // A header row whose table is given as its ParentElement.
+        public MVCViewTableHeaderRow()
+        {
+        }
+
         public MVCViewTableHeaderRow(MVCViewTable table)
         {
             ParentElement = table;
