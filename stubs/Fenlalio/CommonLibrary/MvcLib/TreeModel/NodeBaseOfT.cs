@@ -163,13 +163,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // Whether a child node matches.
         public bool Exists(Predicate<T> match) => childNodes.Exists(match);
 
-        // Runs the action on each child node, in order.
-        public void Each(Action<T> action)
-        {
-            foreach (T node in childNodes.ToArray())
-                action(node);
-        }
-
         // Puts the child nodes in the order of the given key.
         public void OrderChildNodesBy<TKey>(Func<T, TKey> key)
         {
