@@ -177,6 +177,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of a field's help text, title and given text (the contract notice management's market field).
         EidsHelpText,
         EidsTitle,
-        EidsGiven
+        EidsGiven,
+        // The scope of the web rules' sentences (the registry configuration edit's missing known fields).
+        WEBRULE
     }
 }
