@@ -12,7 +12,9 @@
 // edit's inits answer the one of their id (none for an id not stored, or on Create), its companies' ids and the units a blocking
 // period can have. The password policies are kept in memory by id the same way (their CUD, get by id); their total counts the
 // default ones, and the password policy display's and edit's inits answer the one of their id, its companies' ids and the units its
-// periods can have. The backend's other operations answer empty.
+// periods can have. The memberships (a user's access to a company, with its administrative mode) are kept in memory by id the same
+// way (their CUD, get by id); the administrative user edit's init answers the one of its id (none on Create). The backend's other
+// operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -28,6 +30,7 @@ namespace ServiceHost.Community
         private static readonly List<AdminIpsSearchQueryResultSetDataContract> adminIps = new List<AdminIpsSearchQueryResultSetDataContract>();
         private static readonly Dictionary<long, BlockingPolicyDataContract> blockingPolicies = new Dictionary<long, BlockingPolicyDataContract>();
         private static readonly Dictionary<long, PasswordPolicyDataContract> passwordPolicies = new Dictionary<long, PasswordPolicyDataContract>();
+        private static readonly Dictionary<long, MembershipDataContract> memberships = new Dictionary<long, MembershipDataContract>();
 
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
@@ -210,6 +213,45 @@ namespace ServiceHost.Community
             lock (gate)
                 total = passwordPolicies.Values.Count(p => p.DefaultPolicy);
             return new PasswordPolicyGetTotalResponseMessage { QueryResult = new CustomListDataContract<PasswordPolicyGetTotalQueryResultSetDataContract>(new[] { new PasswordPolicyGetTotalQueryResultSetDataContract { Total = total } }) };
+        }
+
+        public CUDMembershipResponseMessage CUDMembership(CUDMembershipRequestMessage request)
+        {
+            var response = new CUDMembershipResponseMessage { CreatedEntities = new CustomListDataContract<MembershipCreateDataContract>(), UpdatedEntities = new CustomListDataContract<MembershipUpdateDataContract>() };
+            lock (gate)
+            {
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    memberships.Remove(id);
+                foreach (MembershipCreateDataContract membership in request.EntitiesToCreate?.Items ?? Enumerable.Empty<MembershipCreateDataContract>())
+                {
+                    membership.Id = memberships.Count == 0 ? 1 : memberships.Keys.Max() + 1;
+                    memberships[membership.Id] = CopyOf<MembershipDataContract>(membership);
+                    response.CreatedEntities.Add(membership);
+                }
+                foreach (MembershipUpdateDataContract membership in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<MembershipUpdateDataContract>())
+                {
+                    memberships[membership.Id] = CopyOf<MembershipDataContract>(membership);
+                    response.UpdatedEntities.Add(membership);
+                }
+            }
+            return response;
+        }
+
+        public MembershipGetByIdResponseMessage MembershipGetById(MembershipGetByIdRequestMessage request)
+        {
+            MembershipDataContract membership;
+            lock (gate)
+                memberships.TryGetValue(request.Id, out membership);
+            return new MembershipGetByIdResponseMessage { QueryResult = membership };
+        }
+
+        public InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request)
+        {
+            MembershipDataContract membership = null;
+            lock (gate)
+                if (request.Id.HasValue)
+                    memberships.TryGetValue(request.Id.Value, out membership);
+            return new InitMembershipAdministrativeUserEditModelResponseMessage { Membership = membership };
         }
 
         private static BlockingPolicyDataContract StoredBlockingPolicy(long? id)

@@ -433,6 +433,13 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("<li>node.Name</li><li>node.PasswordLength</li><li>node.PasswordValidationPeriod</li><li>node.PasswordValidationPeriodType</li><li>node.ContainLetters</li>", refused);
 
+            // Filled, the validation period's unit (Days) is bound from its select; the recovery blocking unit, which has no value to
+            // choose, is still refused.
+            string filled = WebApplication.Post("Users/PasswordPolicyEdit/Save", ModelKey(page) + "&PolicyName=Strict&PasswordLength=12&PasswordValidationPeriod=90&selPasswordValidationPeriodType=Days&RecoveryAttemptsLimit=3&RecoveryTimeBlocked=2&chkContainLetters=true", out status);
+            StringAssert.Contains("<option value=\"Days\" selected=\"selected\">", filled);
+            StringAssert.Contains("<li>node.RecoveryTimeBlockedType</li>", filled);
+            StringAssert.DoesNotContain("<li>node.PasswordValidationPeriodType</li>", filled);
+
             var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
             var request = new AlneDex.Services.Community.Contracts.Users.CUDPasswordPolicyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract>() };
             request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract { Name = "Editable policy", PasswordLength = 10 });
@@ -441,6 +448,32 @@ namespace AlneDex.Tests.MvcCommunity
             page = WebApplication.Get("Users/PasswordPolicyEdit/Update?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("value=\"Editable policy\"", page);
+        }
+
+        // The administrative user edit's Save on Create stores nothing and goes back to the management; on Update it shows a stored
+        // membership as no administrator, and its Save with the box ticked stores the membership as a full administrator.
+        [Test]
+        public void AdministrativeUserEditMakesAStoredMembershipAnAdministrator()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/MembershipAdministrativeUserEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create Administrative User", page);
+            StringAssert.Contains("Adminstrative User: the operation was successful.", WebApplication.Post("Users/MembershipAdministrativeUserEdit/Save", ModelKey(page), out status));
+
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var service = users.CreateChannel();
+            var request = new AlneDex.Services.Community.Contracts.Users.CUDMembershipRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract { AdministrativeUser = Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.No });
+            long id = service.CUDMembership(request).CreatedEntities.Items.Single().Id;
+            page = WebApplication.Get("Users/MembershipAdministrativeUserEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"rdbgIsAdministrator\" value=\"false\" checked=\"checked\"", page);
+            string saved = WebApplication.Post("Users/MembershipAdministrativeUserEdit/Save", ModelKey(page) + "&rdbgIsAdministrator=true", out status);
+            StringAssert.Contains("Adminstrative User: the operation was successful.", saved);
+            var stored = service.MembershipGetById(new AlneDex.Services.Community.Contracts.Users.MembershipGetByIdRequestMessage { Id = id }).QueryResult;
+            users.Close();
+            Assert.That(stored.AdministrativeUser, Is.EqualTo(Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.Full));
         }
 
         // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on

@@ -1,12 +1,10 @@
 #region Using Directives
 
-using AlneDex.CommonBusiness.Services.Contracts.Marketplaces;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Users.Controllers.Generated;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Marketplaces;
 using AlneDex.Services.Community.Contracts.Users;
 using System.Linq;
 using System.Threading;
@@ -21,8 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Caching;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AjaxElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeModelElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using Fenlalio.ReferenceData.Services;

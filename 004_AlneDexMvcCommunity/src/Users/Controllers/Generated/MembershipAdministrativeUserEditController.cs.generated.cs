@@ -3,10 +3,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
-    using Collections;
-    using Fenlalio.CommonLibrary.Helpers.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.Metadata;
-    using Fenlalio.CommonLibrary.MvcBase.Actions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Converters;
@@ -14,7 +10,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Html;
     using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.Filter;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -27,21 +22,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Contexts;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.PerspectiveStrategies;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.InitActionStrategies;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Common.Configuration;
     using Fenlalio.CommonLibrary.DocumentsManager;
     
-    using InitActionStrategyType = Fenlalio.CommonLibrary.MvcLib.Controllers.IMVCControllerDefineInitActionStrategy;
-    using PerspectiveStrategyType = Fenlalio.CommonLibrary.MvcLib.Controllers.IMVCControllerDefineCurrentPerspectiveStrategy;
-    using WindowCloseActionPagerStrategy = Fenlalio.CommonLibrary.MvcLib.Controllers.WindowClosePagerStrategy;
-    using ModelProviderType = Fenlalio.CommonLibrary.MvcLib.ViewElements.IMVCViewElementDocumentModelProvider;
 
     using AlneDex.Mvc.Community.Users.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contexts;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Matrix;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
 using Models = AlneDex.Mvc.Community.Users.Models;
@@ -61,13 +48,6 @@ using Models = AlneDex.Mvc.Community.Users.Models;
         private MembershipAdministrativeUserEditPerspectiveEnum? _currentPerspective = null;
         private MembershipAdministrativeUserEditInitActionEnum? _currentInitAction = null;
 
-/// <summary>
-/// The toolbar has no selectable items, so the only member is a placeholder.
-/// </summary>
-protected enum ToolBarEnum
-{
-			_none
-		}
 
 
         /// <summary>

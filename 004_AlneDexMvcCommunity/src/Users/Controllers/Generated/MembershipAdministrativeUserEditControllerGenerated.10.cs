@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using System.Dynamic;
-using Fenlalio.CommonLibrary.Utilities.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Utilities.Helpers;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc;

@@ -5,29 +5,17 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Services.WSUtility;
 using Fenlalio.CommonLibrary.MvcLib.Repositories;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Services.NotificationsUtility;
-using Fenlalio.CommonLibrary.MvcLib.View.ImageUtility;
 using Fenlalio.CommonLibrary.MvcLib.DataGrid;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Services.Community.Contracts.Boats;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Decisions;
-using AlneDex.Services.Community.Contracts.Managements;
-using AlneDex.Services.Community.Contracts.Opinions;
-using AlneDex.Services.Community.Contracts.Shortlists;
-using AlneDex.Services.Community.Contracts.SingleSignOn;
-using AlneDex.Services.Community.Contracts.StudentStatuses;
-using AlneDex.Services.Community.Contracts.UserArchive;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.CommonBusiness.Services.Contracts.Users;
-using Fenlalio.CommonLibrary.MvcLib.Security.Authorization.Attributes;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -1,16 +1,13 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.ExceptionHandler;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HandlerElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Users.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
@@ -27,8 +24,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	/// </summary>
 	public abstract partial class MembershipAdministrativeUserEditControllerGenerated : CommunityControllerBase<MembershipAdministrativeUserEditModel>
 	{
-		
-		protected MVCViewRadioButtonGroup _rdbgIsAdministrator;
 		
 		protected MembershipAdministrativeUserEditControllerGenerated()
 		{

@@ -1,18 +1,13 @@
 using System;
 using System.Web.Mvc;
-using AlneDex.Common.Roles;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.DTO.Responses;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Base.Helpers;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Localization;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.DTO.Requests;
-using AlneDex.Services.Community.DTO.Responses;
 using StarterSTSLib.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -20,15 +15,8 @@ using Fenlalio.CommonLibrary.MvcBase.Localization;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Render;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.DTO.Responses;
-using Fenlalio.ReferenceData.Model;
-using Fenlalio.Receiver.Services.Exceptions;
-using Fenlalio.Receiver.Services.Proxy;
-using Fenlalio.Translator.Services.DTO.Models;
-using Fenlalio.Translator.Services.DTO.Responses;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

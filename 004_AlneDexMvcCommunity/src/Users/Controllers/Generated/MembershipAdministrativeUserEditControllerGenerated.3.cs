@@ -19,8 +19,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MetaModels.Definitions;
-    using Fenlalio.CommonLibrary.MetaModels.Definitions.SecurityDefinition;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
@@ -28,32 +26,18 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.Contracts;
     using Fenlalio.CommonLibrary.Contracts.Common;
     using Fenlalio.CommonLibrary.ExceptionHandling;
-    using Fenlalio.CommonLibrary.MetaModels.Definitions.PaginationDefinition;
-    using Fenlalio.CommonLibrary.MetaModels.Definitions.SecurityDefinition.Common;
     using Fenlalio.CommonLibrary.Mvc;
     using Fenlalio.CommonLibrary.Services.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.SiteManagement.Contracts;
     using Fenlalio.CommonLibrary.Utility;
-    using Fenlalio.CommonLibrary.Utility.Constants;
-    using Fenlalio.CommonLibrary.Utility.Helpers;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Validation.Contracts;
-    using Vortal.Receiver.Services.Contracts;
-    using Vortal.Translator.Mvc.Helpers;
-    using Vortal.Translator.Services.Contracts;
-    using AlneDex.Mvc.Community.Addresses.Models;
-    using AlneDex.Mvc.Community.Companies.Contracts;
+    using Fenlalio.Receiver.Services.Contracts;
     using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Users.Contracts;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Community.Users.Presenters;
-    using AlneDex.Mvc.Portals.Contracts.Models;
-    using AlneDex.SystemSettings.Common;
     
     
-    public abstract partial class MembershipAdministrativeUserEditControllerGenerated : AlneDex.Mvc.Community.Controllers.Base.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserEditModel> {
+    public abstract partial class MembershipAdministrativeUserEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserEditModel> {
         #region  Initialize Element Methods 
         /// <summary>
         /// Creates the read-only company-name text box once; later calls return early because the

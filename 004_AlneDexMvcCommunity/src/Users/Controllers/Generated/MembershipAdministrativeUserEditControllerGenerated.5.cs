@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// <summary>
     /// Defines the controller to be used by the related view of Administrative User
     /// </summary>
-    public abstract partial class MembershipAdministrativeUserEditControllerGenerated : Community.Controllers.CommunityControllerBase<MembershipAdministrativeUserEditModel>
+    public abstract partial class MembershipAdministrativeUserEditControllerGenerated : CommunityControllerBase<MembershipAdministrativeUserEditModel>
     {
         /// <summary>
         /// Initializes the _arlPortals element.

@@ -2,34 +2,24 @@
 
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Users.Models.Definition;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Tuples;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Core;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Community.Users.Models.Constants;
 using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Mvc.Community.Models.Definition;
-using AlneDex.Mvc.Community.Users.Models.Commands;
 using AlneDex.Services.Community;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Users.Constants;
-using AlneDex.Mvc.Community.Administration.Models.Definition;
 using System;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Action;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.FenlalioApplication;
-using Fenlalio.CommonLibrary.MvcLib.FenlalioApplication.Menu;
 
 #endregion
 

@@ -8,9 +8,6 @@ using Fenlalio.CommonLibrary.Exception;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.MVCInvocation;
-using Fenlalio.CommonLibrary.MVCInvocation.SerializationObjects;
-using Fenlalio.CommonLibrary.WebServicesClient;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -20,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styling;
-using Fenlalio.CommonLibrary.MvcLib.WebServices;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -30,20 +26,13 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using HttpUtility = System.Web.HttpUtility;
 using System.Collections.Generic;
 using System.Linq;
-using AlneDex.Mvc.Community.Users.ViewElements.Custom;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ViewArguments;
-using AlneDex.Mvc.Community.Users.Services.Managers;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.ViewElements.Generated.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.Managers;
-using Fenlalio.CommonLibrary.DocumentsManager.ViewElements;
 using AlneDex.Services.Community.Contracts.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Exceptions;
-using AlneDex.Mvc.Community.Users.Services;
 using AlneDex.Mvc.Community.Users.Models;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -112,7 +101,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             }
             ;
             _grdCompanies.HeaderColumns.Add(headerCompanyDetailHeaderColumn);
-            MVCViewGridRowCreator<global::AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode> rowsCreator = delegate(int rowIdxCompanies, global::AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode item)
+            MVCViewGridRowCreator<global::AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode> rowsCreator = new MVCViewGridRowCreator<global::AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode>(delegate(int rowIdxCompanies, global::AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode item)
             {
                 var grdCompaniesTableRow = new MVCViewGridRow(_grdCompanies, rowIdxCompanies)
                 {Controller = this};
@@ -165,7 +154,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 grdCompaniesTableColumn2.Elements.Add(grdCompaniesLinkP3GenLink);
                 return grdCompaniesTableRow;
             }
-            ;
+            );
             // Rows are produced per company by the creator delegate above, so rowIdxCompanies is
             // the row's position in MembershipCompanies and keeps the per-row Ids distinct.
             _grdCompanies.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<global::AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode, AlneDex.Mvc.Community.Companies.Models.CompanyModel>(Model.MembershipCompanies, rowsCreator);

@@ -171,6 +171,9 @@ namespace AlneDex.Services.Community.Contracts.Users
         InitPasswordPolicyEditModelResponseMessage InitPasswordPolicyEditModel(InitPasswordPolicyEditModelRequestMessage request);
 
         [OperationContract]
+        InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request);
+
+        [OperationContract]
         PasswordPolicyGetMarketplacesResponseMessage PasswordPolicyGetMarketplaces(PasswordPolicyGetMarketplacesRequestMessage request);
 
         [OperationContract]

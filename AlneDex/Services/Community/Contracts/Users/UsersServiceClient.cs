@@ -964,6 +964,24 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitMembershipAdministrativeUserEditModel", request);
+                return Channel.Service.InitMembershipAdministrativeUserEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitMembershipAdministrativeUserEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitMembershipAdministrativeUserEditModel", request);
+            }
+        }
+
         public PasswordPolicyGetMarketplacesResponseMessage PasswordPolicyGetMarketplaces(PasswordPolicyGetMarketplacesRequestMessage request)
         {
             try

@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: the periods a validation lasts of the community users service (no screen names a value), which no part ships.
+// Stand-in for the product's own code: the periods a validation lasts of the community users service, which no part ships; the one
+// value a file names is Days (the password policy display's select builds its option codes from it).
 namespace AlneDex.Services.Community.Contracts.Users
 {
     using System.Runtime.Serialization;
@@ -6,5 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
     public enum ValidationPeriodDataContract
     {
+        [EnumMember]
+        Days
     }
 }

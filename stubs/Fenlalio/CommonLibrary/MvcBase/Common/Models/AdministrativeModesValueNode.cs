@@ -8,5 +8,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     [Serializable]
     public class AdministrativeModesValueNode : EnumValueNodeBase<AdministrativeModesDataContract>
     {
+        public AdministrativeModesValueNode()
+        {
+        }
+
+        public AdministrativeModesValueNode(AdministrativeModesDataContract? value)
+            : base(value)
+        {
+        }
     }
 }

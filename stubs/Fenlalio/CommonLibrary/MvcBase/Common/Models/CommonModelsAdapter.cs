@@ -143,6 +143,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return TransformEnums(list, dcs, value => new BaseStateValueNode(value));
         }
 
+        public static NodeBase<AdministrativeModesValueNode> Transform(NodeBase<AdministrativeModesValueNode> list, CustomListDataContract<AdministrativeModesDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new AdministrativeModesValueNode(value));
+        }
+
         public static NodeBase<BooleanTypeValueNode> Transform(NodeBase<BooleanTypeValueNode> list, CustomListDataContract<BooleanTypeDataContract> dcs)
         {
             return TransformEnums(list, dcs, value => new BooleanTypeValueNode(value));

@@ -30,6 +30,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Whether an empty option (no choice) comes first.
         public bool AddDefaultOption { get; set; }
 
+        // The text that empty first option shows.
+        public string DefaultFirstOptionText { get; set; }
+
         // Several options may be chosen (the list is rendered as a multiple select).
         public bool AllowMultiple { get; set; }
 
@@ -63,7 +66,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             if (AddDefaultOption)
-                new MVCViewOption { Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty) }.Render(writer);
+                new MVCViewOption { Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty), Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(DefaultFirstOptionText) }.Render(writer);
             if (Options != null)
                 foreach (MVCViewOption option in Options)
                     option?.Render(writer);

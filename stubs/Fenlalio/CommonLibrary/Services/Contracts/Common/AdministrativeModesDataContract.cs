@@ -15,6 +15,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // An administrator acting for a party (the company it chose).
         [EnumMember]
         AdministratorForParty,
+        // A membership that gives no administration (the administrative user edit's unticked box).
+        [EnumMember]
+        No,
+        // A membership that gives full administration (the administrative user edit's ticked box).
+        [EnumMember]
+        Full,
         // The community administrator's mode: acting for the company it chooses.
         COMMUNITY = InAdminMode
     }

@@ -1,0 +1,10 @@
+// The MembershipAdministrativeUserEdit screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum MembershipAdministrativeUserEditPerspectiveEnum
+    {
+        Default,
+        Create,
+        Update
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the orders of the users search by name of the community users service, which no part ships;
+// no file names a value (adapter piece 55 copies it), so it declares none.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public enum UserSearchByNameOrderParamDataContract
+    {
+    }
+}
