@@ -13,7 +13,8 @@
 // period can have. The password policies are kept in memory by id the same way (their CUD, get by id); their total counts the
 // default ones, and the password policy display's and edit's inits answer the one of their id, its companies' ids and the units its
 // periods can have. The memberships (a user's access to a company, with its administrative mode) are kept in memory by id the same
-// way (their CUD, get by id); the administrative user edit's init answers the one of its id (none on Create). The backend's other
+// way (their CUD, get by id); the administrative user edit's and display's inits answer the one of their id (none on Create), the
+// display's with its user (the users are kept by id too: their CUD) and its company (the companies stand-in's). The backend's other
 // operations answer empty.
 namespace ServiceHost.Community
 {
@@ -31,6 +32,7 @@ namespace ServiceHost.Community
         private static readonly Dictionary<long, BlockingPolicyDataContract> blockingPolicies = new Dictionary<long, BlockingPolicyDataContract>();
         private static readonly Dictionary<long, PasswordPolicyDataContract> passwordPolicies = new Dictionary<long, PasswordPolicyDataContract>();
         private static readonly Dictionary<long, MembershipDataContract> memberships = new Dictionary<long, MembershipDataContract>();
+        private static readonly Dictionary<long, UserDataContract> users = new Dictionary<long, UserDataContract>();
 
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
@@ -243,6 +245,36 @@ namespace ServiceHost.Community
             lock (gate)
                 memberships.TryGetValue(request.Id, out membership);
             return new MembershipGetByIdResponseMessage { QueryResult = membership };
+        }
+
+        public InitMembershipAdministrativeUserDisplayModelResponseMessage InitMembershipAdministrativeUserDisplayModel(InitMembershipAdministrativeUserDisplayModelRequestMessage request)
+        {
+            MembershipDataContract membership = InitMembershipAdministrativeUserEditModel(new InitMembershipAdministrativeUserEditModelRequestMessage { Id = request.Id }).Membership;
+            UserDataContract user = null;
+            lock (gate)
+                if (membership?.UserId != null)
+                    users.TryGetValue(membership.UserId.Value, out user);
+            var company = new CompaniesService().InitCompanyDisplayModel(new AlneDex.Services.Community.Contracts.Companies.InitCompanyDisplayModelRequestMessage { CompanyId = membership?.CompanyId }).CompanyToDisplay;
+            return new InitMembershipAdministrativeUserDisplayModelResponseMessage { Membership = membership, User = user, Company = company };
+        }
+
+        public CUDUserResponseMessage CUDUser(CUDUserRequestMessage request)
+        {
+            var response = new CUDUserResponseMessage { CreatedEntities = new CustomListDataContract<UserDataContract>(), UpdatedEntities = new CustomListDataContract<UserDataContract>() };
+            lock (gate)
+            {
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    users.Remove(id);
+                foreach (UserCreateDataContract user in request.EntitiesToCreate?.Items ?? Enumerable.Empty<UserCreateDataContract>())
+                {
+                    user.Id = users.Count == 0 ? 1 : users.Keys.Max() + 1;
+                    response.CreatedEntities.Add(users[user.Id.Value] = CopyOf<UserDataContract>(user));
+                }
+                foreach (UserUpdateDataContract user in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<UserUpdateDataContract>())
+                    if (user.Id.HasValue)
+                        response.UpdatedEntities.Add(users[user.Id.Value] = CopyOf<UserDataContract>(user));
+            }
+            return response;
         }
 
         public InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request)

@@ -451,9 +451,10 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The administrative user edit's Save on Create stores nothing and goes back to the management; on Update it shows a stored
-        // membership as no administrator, and its Save with the box ticked stores the membership as a full administrator.
+        // membership as no administrator, and its Save with the box ticked stores the membership as a full administrator, which the
+        // administrative user display then shows.
         [Test]
-        public void AdministrativeUserEditMakesAStoredMembershipAnAdministrator()
+        public void AdministrativeUserEditMakesAStoredMembershipAnAdministratorAndTheDisplayShowsIt()
         {
             HttpStatusCode status;
             string page = WebApplication.Get("Users/MembershipAdministrativeUserEdit/Create", out status);
@@ -464,7 +465,13 @@ namespace AlneDex.Tests.MvcCommunity
             var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
             var service = users.CreateChannel();
             var request = new AlneDex.Services.Community.Contracts.Users.CUDMembershipRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract>() };
-            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract { AdministrativeUser = Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.No });
+            var user = new AlneDex.Services.Community.Contracts.Users.CUDUserRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserCreateDataContract>() };
+            user.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserCreateDataContract { DisplayName = "Ana Admin" });
+            var companies = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Companies.ICompaniesService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Companies.ICompaniesService");
+            var company = new AlneDex.Services.Community.Contracts.Companies.CUDCompanyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyCreateDataContract>() };
+            company.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Companies.CompanyCreateDataContract { Name = "Acme Admins" });
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract { AdministrativeUser = Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.No, UserId = service.CUDUser(user).CreatedEntities.Items.Single().Id, CompanyId = companies.CreateChannel().CUDCompany(company).CreatedEntities.Items.Single().Id });
+            companies.Close();
             long id = service.CUDMembership(request).CreatedEntities.Items.Single().Id;
             page = WebApplication.Get("Users/MembershipAdministrativeUserEdit/Update?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
@@ -474,6 +481,13 @@ namespace AlneDex.Tests.MvcCommunity
             var stored = service.MembershipGetById(new AlneDex.Services.Community.Contracts.Users.MembershipGetByIdRequestMessage { Id = id }).QueryResult;
             users.Close();
             Assert.That(stored.AdministrativeUser, Is.EqualTo(Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.Full));
+
+            // The administrative user display (opened by a post of the id) shows the membership's user and company, as an administrator.
+            page = WebApplication.Post("Users/MembershipAdministrativeUserDisplay/Index?id=" + id, "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"rdbgIsAdministrator\" value=\"true\" checked=\"checked\"", page);
+            StringAssert.Contains("value=\"Ana Admin\"", page);
+            StringAssert.Contains("value=\"Acme Admins\"", page);
         }
 
         // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on

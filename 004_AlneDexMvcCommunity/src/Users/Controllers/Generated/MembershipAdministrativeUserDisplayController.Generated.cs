@@ -8,18 +8,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ServerExpressions;
-    using Fenlalio.CommonLibrary.MvcLib.ClientExpressions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ValidationExpressions;
     using Fenlalio.CommonLibrary.MvcLib.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.Custom;
-    using Fenlalio.CommonLibrary.MvcBase.Sandbox;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Common;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Models.DialogModels;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Administration.Models;
@@ -32,12 +26,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// records view credits, and leaves extension points as virtual methods for the hand-written
     /// subclass.
     /// </summary>
-    public abstract class MembershipAdministrativeUserDisplayControllerGenerated : CommunityControllerBase<MembershipAdministrativeUserDisplayModel>
+    public abstract partial class MembershipAdministrativeUserDisplayControllerGenerated : CommunityControllerBase<MembershipAdministrativeUserDisplayModel>
     {
-        private MembershipAdministrativeUserDisplayPerspectiveEnum? _currentPerspective;
-        private Int64? _indexId;
-        public override string ViewName { get { return "MembershipAdministrativeUserDisplay"; } }
-        public override string ScreenCode { get { return "12005372"; } }
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult Index(Int64? id)
         {

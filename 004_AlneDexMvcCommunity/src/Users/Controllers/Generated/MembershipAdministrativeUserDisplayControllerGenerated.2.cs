@@ -14,24 +14,15 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Controllers;
-using Fenlalio.CommonLibrary.MetaModels.Repositories;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.ConfigurationService;
-using Fenlalio.CommonLibrary.Services.SecurityService;
-using Fenlalio.CommonLibrary.Services.UserService;
-using Fenlalio.CommonLibrary.Services.WebService;
-using Fenlalio.CommonLibrary.Validations.Validator;
-using Fenlalio.CommonLibrary.Validations.ValidatorResult;
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Models.Properties;
 #endregion
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

@@ -11,11 +11,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.CommonBusiness.Mvc.ViewModels.Common;
-using AlneDex.CommonBusiness.Mvc.ViewModels.Country;
-using AlneDex.CommonBusiness.Mvc.ViewModels.Currency;
-using AlneDex.CommonBusiness.Mvc.ViewModels.Language;
-using AlneDex.CommonBusiness.Mvc.ViewModels.Organization;
 
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Users.Models;
@@ -25,23 +20,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     public abstract partial class MembershipAdministrativeUserDisplayControllerGenerated : CommunityControllerBase<MembershipAdministrativeUserDisplayModel>
     {
-        protected MVCViewTableCell _tdcell1234;
-        protected MVCViewFieldSet _tdcell1234FdsUserInformationFieldSet;
-        protected MVCViewTable _tdcell1234FdsUserInformationFieldSetTblUserInformationTable;
-        protected MVCViewTableRow _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow0;
-        protected MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow0TdCell1;
-        protected MVCViewLabel _lblDisplayNameLabel;
-        protected MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow0TdCell2;
-        protected MVCViewTextBox _txtDisplayName;
-        protected MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow0TdCell3;
-        protected MVCViewFieldSet _tdcell1234FdsCompanyInformationFieldSet;
-        protected MVCViewTable _tdcell1234FdsCompanyInformationFieldSetTblCompanyInformationTable;
-        protected MVCViewTableRow _tdcell1234FdsCompanyInformationFieldSetTblCompanyInformationTableTrRow0;
-        protected MVCViewTableCell _tdcell1234FdsCompanyInformationFieldSetTblCompanyInformationTableTrRow0TdCell1;
-        protected MVCViewLabel _lblCompanyNameLabel;
-        protected MVCViewTableCell _tdcell1234FdsCompanyInformationFieldSetTblCompanyInformationTableTrRow0TdCell2;
-        protected MVCViewTextBox _txtCompanyName;
-        protected MVCViewTableCell _tdcell1234FdsCompanyInformationFieldSetTblCompanyInformationTableTrRow0TdCell3;
         
         public virtual void Initializecell1234UserInformationFieldSetUserInformationTableElement()
         {

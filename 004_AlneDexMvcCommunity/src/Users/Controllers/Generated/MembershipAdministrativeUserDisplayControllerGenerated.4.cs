@@ -4,21 +4,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.DocumentsManager.Enums;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.BusinessInterfaces;
-    using Fenlalio.CommonLibrary.MvcLib.BusinessInterfaces.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Parameters;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SecondaryModels;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Validators;
@@ -278,7 +274,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                         // missing becomes an empty string. For example, values "A" and (none) give
                         // [("", "A"), ("", "")], so the list keeps one entry per placeholder
                         // position.
-                        _lblAdministratorTextSentenceValues.Add(new Pair<string, string>(string.Empty, (_lblAdministratorTextStrValue.HasValue ? _lblAdministratorTextStrValue.Value : string.Empty)));
+                        _lblAdministratorTextSentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (_lblAdministratorTextStrValue.HasValue ? _lblAdministratorTextStrValue.Value : string.Empty)));
                     }
                     // The list is serialized for use inside an HTML attribute rather than as raw
                     // JSON, so it can sit in the data-sentencevalues attribute value.

@@ -6,17 +6,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using AlneDex.Community;
     using AlneDex.Mvc.Community.Users.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Headers;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.InputModels;
-    using Fenlalio.CommonLibrary.MvcBase.OutputModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.Headers;
     
     /// <summary>
     /// This class is the Controller for the MembershipAdministrativeUserDisplay in Community.

@@ -5,13 +5,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Files;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Consts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Globalization;
-using Fenlalio.CommonLibrary.MvcLib.Persistence;
-using Fenlalio.CommonLibrary.MvcLib.Queries;
-using Fenlalio.CommonLibrary.MvcLib.Remoting.Clients;
-using Fenlalio.CommonLibrary.MvcLib.Remoting.Server;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -20,43 +14,11 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.Mvc.Community.Users.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Models.Queries;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Queries;
-using AlneDex.Services.Community.Contracts.Users.Views;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated{
 	public abstract partial class MembershipAdministrativeUserDisplayControllerGenerated : CommunityControllerBase<MembershipAdministrativeUserDisplayModel> {
 		#region Fields
-		
-		protected MVCViewTableCell _tdcell1234;
-		
-		protected MVCViewFieldSet _tdcell1234FdsMarketplacesAccessFieldSet;
-			
-		protected MVCViewTable _tdcell1234FdsMarketplacesAccessFieldSetTblMarketplacesAccessTable;
-			
-		protected MVCViewTableRow _tdcell1234FdsMarketplacesAccessFieldSetTblMarketplacesAccessTableTrRow0;
-			
-		protected MVCViewTableCell _tdcell1234FdsMarketplacesAccessFieldSetTblMarketplacesAccessTableTrRow0TdCell1;
-			
-		protected MVCViewDiv _divAUMA;
-			
-		protected MVCViewTable _divAUMATblAUMAT;
-			
-		protected MVCViewTableRow _divAUMATblAUMATTrAUMATR1;
-			
-		protected MVCViewTableCell _divAUMATblAUMATTrAUMATR1TdAUMATR1C1;
-			
-		protected MVCViewLabel _lblMarketplacesText;
-			
-		protected MVCViewTableRow _divAUMATblAUMATTrAUMATR2;
-			
-		protected MVCViewTableCell _divAUMATblAUMATTrAUMATR2TdAUMATR2C1;
-			
-		protected MVCViewBreakline _divAUMATblAUMATTrAUMATR2TdAUMATR2C1BrkSpacer;
-			
-		protected MVCViewAddRemoveList _arlMarketplaces;
-			
 
 		#endregion
 

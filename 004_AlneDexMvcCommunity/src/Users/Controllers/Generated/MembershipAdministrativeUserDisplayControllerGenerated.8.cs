@@ -24,8 +24,6 @@ using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Filters;
-using AlneDex.Services.Community.DataTransferObjects;
 using AlneDex.Mvc.Community.Users.Models;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

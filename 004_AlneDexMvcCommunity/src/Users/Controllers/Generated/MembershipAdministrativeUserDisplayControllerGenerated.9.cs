@@ -8,9 +8,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Assemblers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Results;
-using Fenlalio.CommonLibrary.MvcBase.ModelTreeHandlers;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
@@ -23,10 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Utils;
-using Vortal.Translator.Mvc.Attributes;
-using Vortal.Translator.Mvc.DataProviders;
-using Vortal.Translator.Mvc.Expressions;
-using Vortal.Translator.Mvc.Mapping;
 
 using AlneDex.Mvc.Community.Users.Models;
 
@@ -619,8 +612,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			// A new model always starts with the Index load action and the controller's current
 			// perspective.
 			return new MembershipAdministrativeUserDisplayModel(
-				actionOnLoad: MembershipAdministrativeUserDisplayInitActionEnum.Index,
-				perspective: _currentPerspective);
+				initAction: MembershipAdministrativeUserDisplayInitActionEnum.Index,
+				initPerspective: _currentPerspective);
 		}
 	}
 

@@ -1,21 +1,13 @@
 using System;
 using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.DataAccess.Enumerators;
-using Fenlalio.CommonLibrary.MvcLib.Annotations.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Annotations.CustomFilterAttributes;
-using Fenlalio.CommonLibrary.MvcLib.Annotations.Results;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HelperMethods;
 using Fenlalio.CommonLibrary.MvcLib.Security.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Opening;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Notifications.Enums;
-using Fenlalio.CommonLibrary.Security.Enums;
-using Fenlalio.CommonLibrary.Utils.Constants;
 using AlneDex.Mvc.Community.Users.Models;
 using System.Web.Mvc;
 

@@ -9,24 +9,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Utility;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.ViewInfo;
-	using Fenlalio.CommonLibrary.MvcLib.Filters.AsynchronousActionFilters;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Contracts.Exceptions;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.PersistentFilter;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.PersistentFilter.Condition;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.Filter;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.Filter.Condition;
 	using Fenlalio.CommonLibrary.Diagnostics;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.MetaModels.Exceptions;
-	using Fenlalio.CommonLibrary.MetaModels.MetaObject;
-	using Fenlalio.CommonLibrary.MetaModels.MetaObject.Enums;
-	using Fenlalio.CommonLibrary.MetaModels.MetaField;
-	using Fenlalio.CommonLibrary.MetaModels.Events;
-	using Fenlalio.CommonLibrary.MetaModels.CustomEvents;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Mvc.Community.Users.Models;
@@ -35,26 +22,18 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using AlneDex.Mvc.Community.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Services.Contracts.Common.PersistentFilter;
-	using Fenlalio.CommonLibrary.MvcBase.Services.Contracts.Common.PersistentFilter.Condition;
-	using Fenlalio.CommonLibrary.MvcBase.Services.Proxies;
 	using Fenlalio.CommonLibrary.MvcBase.Security;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Models.ObjectTree;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Models.ObjectTree.NodeChanger;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Factory;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conventions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conventions.Creation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factory;
 	using SESSE = Fenlalio.CommonLibrary.MvcLib;
 	using JH = Fenlalio.CommonLibrary.Helpers.JsonHelper;
 	using MT = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using NET = System.Convert;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.Conversion;
 
 	/// <summary>
 	/// Represents a request handler that displays the page of a Membership Administrative User.

@@ -6,7 +6,6 @@ using System.Security.Claims;
 using System.Security.Principal;
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.Data.Objects;
 using System.Web.Mvc;
 using System.Security.Permissions;
 using System.Security.Cryptography;
@@ -26,26 +25,16 @@ using System.Diagnostics.Contracts;
 
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.TreeModelValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Paging;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ProxyObjects;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serialization;
 using Fenlalio.CommonLibrary.Common.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Core.Contracts;
-using Fenlalio.CommonLibrary.Core.Models;
-using Fenlalio.CommonLibrary.Core.Models.UserType;
-using Fenlalio.CommonLibrary.Core.Services;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.MvcLib.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.Core.Services;
 
 
 namespace AlneDex.Mvc.Community.Users.Models.Generated {

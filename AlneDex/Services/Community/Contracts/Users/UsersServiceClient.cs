@@ -964,6 +964,24 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public InitMembershipAdministrativeUserDisplayModelResponseMessage InitMembershipAdministrativeUserDisplayModel(InitMembershipAdministrativeUserDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitMembershipAdministrativeUserDisplayModel", request);
+                return Channel.Service.InitMembershipAdministrativeUserDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitMembershipAdministrativeUserDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitMembershipAdministrativeUserDisplayModel", request);
+            }
+        }
+
         public InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request)
         {
             try

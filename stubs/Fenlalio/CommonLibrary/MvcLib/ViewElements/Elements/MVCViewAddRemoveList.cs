@@ -16,7 +16,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public IMVCViewOptionsCreator ItemCreator { get; set; }
+        // An options creator, or any element creator of options (the administrative user display gives the latter).
+        public IMVCViewElementCreator<MVCViewOption> ItemCreator { get; set; }
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
@@ -34,7 +35,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             if (ItemCreator != null)
-                foreach (MVCViewOption option in ItemCreator.CreateOptions())
+                foreach (MVCViewOption option in ItemCreator.CreateElements())
                     option?.Render(writer);
         }
     }
