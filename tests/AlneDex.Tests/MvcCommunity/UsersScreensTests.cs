@@ -451,8 +451,8 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The administrative user edit's Save on Create stores nothing and goes back to the management; on Update it shows a stored
-        // membership as no administrator, and its Save with the box ticked stores the membership as a full administrator, which the
-        // administrative user display then shows.
+        // membership as no administrator (so does the administrative user display), and its Save with the box ticked stores the
+        // membership as a full administrator, which the display then shows.
         [Test]
         public void AdministrativeUserEditMakesAStoredMembershipAnAdministratorAndTheDisplayShowsIt()
         {
@@ -476,13 +476,14 @@ namespace AlneDex.Tests.MvcCommunity
             page = WebApplication.Get("Users/MembershipAdministrativeUserEdit/Update?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("name=\"rdbgIsAdministrator\" value=\"false\" checked=\"checked\"", page);
+            StringAssert.Contains("name=\"rdbgIsAdministrator\" value=\"false\" checked=\"checked\"", WebApplication.Post("Users/MembershipAdministrativeUserDisplay/Index?id=" + id, "", out status));
             string saved = WebApplication.Post("Users/MembershipAdministrativeUserEdit/Save", ModelKey(page) + "&rdbgIsAdministrator=true", out status);
             StringAssert.Contains("Adminstrative User: the operation was successful.", saved);
             var stored = service.MembershipGetById(new AlneDex.Services.Community.Contracts.Users.MembershipGetByIdRequestMessage { Id = id }).QueryResult;
             users.Close();
             Assert.That(stored.AdministrativeUser, Is.EqualTo(Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.Full));
 
-            // The administrative user display (opened by a post of the id) shows the membership's user and company, as an administrator.
+            // The administrative user display (opened by a post of the id) shows the membership's user and company, now as an administrator.
             page = WebApplication.Post("Users/MembershipAdministrativeUserDisplay/Index?id=" + id, "", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("name=\"rdbgIsAdministrator\" value=\"true\" checked=\"checked\"", page);

@@ -6,6 +6,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
     public enum AdministrativeModesDataContract
     {
+        // A membership that gives no administration (the administrative user edit's unticked box): the default mode, as the
+        // administrative user display reads it (a mode other than the default administers).
+        [EnumMember]
+        No,
         [EnumMember]
         None,
         [EnumMember]
@@ -15,9 +19,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // An administrator acting for a party (the company it chose).
         [EnumMember]
         AdministratorForParty,
-        // A membership that gives no administration (the administrative user edit's unticked box).
-        [EnumMember]
-        No,
         // A membership that gives full administration (the administrative user edit's ticked box).
         [EnumMember]
         Full,
