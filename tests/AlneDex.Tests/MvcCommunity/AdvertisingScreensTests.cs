@@ -191,6 +191,7 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("AdCampaign Detail", page);
             StringAssert.Contains("value=\"Winter tenders\"", page);
             StringAssert.Contains("Banners for buyers", page);
+            StringAssert.Contains("<option value=\"2\" selected=\"selected\" id=\"Suppliers\">", page);
             StringAssert.Contains("AdCampaignEdit/Update&#39;+&#39;?id=&#39;+&#39;" + id + "&#39;", page);
         }
 
