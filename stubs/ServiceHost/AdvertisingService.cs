@@ -6,7 +6,9 @@
 // of the ad zone edit model answers the stored zone of the id asked for (none for a create), every stored type and the active
 // types to choose from; the init of the ad zone detail model the stored zone of the id asked for, every stored type and the types
 // the zone allows. The campaigns are kept the same way (their CUD); the init of the ad campaign display model answers the stored
-// campaign of the id asked for (a fault for one it does not hold) and every campaign target type. The other operations answer empty.
+// campaign of the id asked for (a fault for one it does not hold) and every campaign target type. The ad instances are kept the same
+// way (their CUD); the init of the ad instance display model answers the stored instance of the id asked for (a fault for one it does
+// not hold), every stored zone and type, the types its zone allows and its campaign. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -23,6 +25,7 @@ namespace ServiceHost.Community
         private static readonly List<AdTypeDataContract> types = new List<AdTypeDataContract>();
         private static readonly List<AdZoneDataContract> zones = new List<AdZoneDataContract>();
         private static readonly List<AdCampaignDataContract> campaigns = new List<AdCampaignDataContract>();
+        private static readonly List<AdInstanceDataContract> instances = new List<AdInstanceDataContract>();
         private static long lastId;
         // The ids of the types in the order of their last change (the last modified last).
         private static readonly List<long> modified = new List<long>();
@@ -137,6 +140,47 @@ namespace ServiceHost.Community
             return response;
         }
 
+        public CUDAdInstanceResponseMessage CUDAdInstance(CUDAdInstanceRequestMessage request)
+        {
+            var response = new CUDAdInstanceResponseMessage { CreatedEntities = new CustomListDataContract<AdInstanceCreateDataContract>(), UpdatedEntities = new CustomListDataContract<AdInstanceUpdateDataContract>() };
+            lock (types)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    instances.Remove(Find(instances, i => i.Id, id));
+                foreach (AdInstanceUpdateDataContract i in request.EntitiesToUpdate ?? Enumerable.Empty<AdInstanceUpdateDataContract>())
+                {
+                    AdInstanceDataContract stored = Find(instances, s => s.Id, i.Id);
+                    instances[instances.IndexOf(stored)] = Instance(stored.InternalUID, i.Id, i.Name, i.Description, i.Content, i.TargetURL, i.ZoneId, i.TypeId, i.CampaignId, i.ActivationState, i.TargetCompaniesIds);
+                    response.UpdatedEntities.Add(i);
+                }
+                foreach (AdInstanceCreateDataContract i in request.EntitiesToCreate ?? Enumerable.Empty<AdInstanceCreateDataContract>())
+                {
+                    i.Id = ++lastId;
+                    instances.Add(Instance(Guid.NewGuid(), i.Id, i.Name, i.Description, i.Content, i.TargetURL, i.ZoneId, i.TypeId, i.CampaignId, i.ActivationState, i.TargetCompaniesIds));
+                    response.CreatedEntities.Add(i);
+                }
+            }
+            return response;
+        }
+
+        public InitAdInstanceDisplayModelResponseMessage InitAdInstanceDisplayModel(InitAdInstanceDisplayModelRequestMessage request)
+        {
+            lock (types)
+            {
+                AdInstanceDataContract instance = Find(instances, i => i.Id, request.InstanceId ?? 0);
+                AdZoneDataContract zone = zones.FirstOrDefault(z => z.Id == instance.ZoneId);
+                IEnumerable<long> allowed = zone?.AllowedTypesIds ?? Enumerable.Empty<long>();
+                return new InitAdInstanceDisplayModelResponseMessage
+                {
+                    CurrentInstance = instance,
+                    ListOfZones = new CustomListDataContract<AdZoneDataContract>(zones),
+                    ListOfTypes = new CustomListDataContract<AdTypeDataContract>(types),
+                    ListOfZoneTypes = new CustomListDataContract<AdTypeDataContract>(types.Where(t => allowed.Contains(t.Id))),
+                    CurrentCampaign = campaigns.FirstOrDefault(c => c.Id == instance.CampaignId),
+                };
+            }
+        }
+
         public InitAdCampaignDisplayModelResponseMessage InitAdCampaignDisplayModel(InitAdCampaignDisplayModelRequestMessage request)
         {
             lock (types)
@@ -150,6 +194,11 @@ namespace ServiceHost.Community
         private static AdCampaignDataContract Campaign(Guid uid, long id, string name, string description, AdCampaignTargetTypeDataContract? target, DateTime? start, DateTime? end, decimal? plafond, string currency, long? owner, BaseStateDataContract? state)
         {
             return new AdCampaignDataContract { InternalUID = uid, Id = id, Name = name, Description = description, Target = target, StartDate = start, EndDate = end, PlafondValue = plafond, PlafondCurrencyCode = currency, OwnerId = owner, ActivationState = state };
+        }
+
+        private static AdInstanceDataContract Instance(Guid uid, long id, string name, string description, string content, string url, long? zone, long? type, long? campaign, BaseStateDataContract? state, CustomListDataContract<long> companies)
+        {
+            return new AdInstanceDataContract { InternalUID = uid, Id = id, Name = name, Description = description, Content = content, TargetURL = url, ZoneId = zone, TypeId = type, CampaignId = campaign, ActivationState = state, TargetCompaniesIds = companies };
         }
 
         private static void Touch(long id)

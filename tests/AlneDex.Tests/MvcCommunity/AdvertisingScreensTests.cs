@@ -195,6 +195,27 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("AdCampaignEdit/Update&#39;+&#39;?id=&#39;+&#39;" + id + "&#39;", page);
         }
 
+        // The ad instance display shows a stored instance read-only, with its zone chosen among the stored zones.
+        [Test]
+        public void TheAdInstanceDisplayShowsAnInstance()
+        {
+            long id, zoneId;
+            using (var client = new AdvertisingServiceClient())
+            {
+                zoneId = client.CUDAdZone(new CUDAdZoneRequestMessage { EntitiesToCreate = new CustomListDataContract<AdZoneCreateDataContract>(new[] { new AdZoneCreateDataContract { Name = "Top banner zone" } }) }).CreatedEntities.Single().Id;
+                var instance = new AdInstanceCreateDataContract { Name = "Spring banner", Description = "Shown to buyers", TargetURL = "http://example.org/spring", ZoneId = zoneId };
+                id = client.CUDAdInstance(new CUDAdInstanceRequestMessage { EntitiesToCreate = new CustomListDataContract<AdInstanceCreateDataContract>(new[] { instance }) }).CreatedEntities.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdInstanceDisplay/Index?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("AdInstance Detail", page);
+            StringAssert.Contains("Spring banner", page);
+            StringAssert.Contains("http://example.org/spring", page);
+            StringAssert.IsMatch("<option value=\"" + zoneId + "\" selected=\"selected\"[^>]*>\\s*Top banner zone", page);
+        }
+
         // The campaign edit's owner dialog opens on the edit's model; selecting a company closes it and has the edit refresh its
         // companies.
         [Test]

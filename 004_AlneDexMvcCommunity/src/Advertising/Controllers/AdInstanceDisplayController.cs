@@ -5,20 +5,13 @@ using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.SessionProvider.Sts;
-using Fenlalio.CommonLibrary.DocumentsManager.TreeModels;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Excel.Wrapper;
 using System.Web;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MetaModels.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.SessionProvider;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.ReferenceData.Mvc.Service.Controllers.Logic.Entity;
-using Fenlalio.ReferenceData.Mvc.Service.Controllers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Fts;
 using AlneDex.Mvc.Community.Companies.Models;
 
 

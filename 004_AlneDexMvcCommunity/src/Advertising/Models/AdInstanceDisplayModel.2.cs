@@ -19,7 +19,10 @@ namespace AlneDex.Mvc.Community.Advertising.Models
        /// <summary>
        /// Default is the sole member and zero value, so this perspective never varies.
        /// </summary>
-       Default
+       Default,
+
+       // The name the display's generated piece .10 reads the same perspective under.
+       Master = Default
     }
 
 }

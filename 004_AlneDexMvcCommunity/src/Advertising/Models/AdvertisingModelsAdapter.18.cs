@@ -6,7 +6,6 @@ using AlneDex.Services.Community.Contracts.Advertising.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ValidationAttributes;
 using Fenlalio.CommonLibrary.SOA;
 using Common = Fenlalio.CommonLibrary.Services.Contracts.Common;
 

@@ -17,20 +17,17 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.DataComponents;
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Responses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Behaviors;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -43,18 +40,9 @@ using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Results;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.SharePoint.Context;
 
-using Fenlalio.StarterSTSLib.Context;
 
-using Fenlalio.CommonLibrary.MetaModels.PPM.Metadata;
-using Fenlalio.CommonLibrary.MetaModels.Metadata.Definition;
-using Fenlalio.CommonLibrary.MetaModels.Metadata.Reading;
-using Fenlalio.CommonLibrary.MetaModels.Metadata.DataModels;
-using Fenlalio.CommonLibrary.DocumentManagement.Bindings;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentManagement.Metadata;
-using Fenlalio.CommonLibrary.Common.Language;
 
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Advertising.Controllers;
@@ -62,12 +50,8 @@ using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.CommonBusiness.Services.Contracts.Organizations;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Postal;
-using AlneDex.ReferenceData.DataComponents;
-using AlneDex.ReferenceData.WebElements;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.Services.Community.Contracts.Advertising.DataComponents;
 
 // Do not modify this file, rely on partial classes to change behaviour if needed.
 

@@ -7,7 +7,6 @@ using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Services.Community.Contracts.Advertising.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Excel.Wrapper;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MetaModels.Models;
@@ -16,13 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.SessionProvider;
-using Fenlalio.CommonLibrary.SessionProvider.Sts;
-using Fenlalio.CommonLibrary.DocumentsManager.TreeModels;
-using Fenlalio.ReferenceData.Mvc.Service.Controllers.Logic.Entity;
-using Fenlalio.ReferenceData.Mvc.Service.Controllers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Fts;
 using AlneDex.Mvc.Community.Companies.Models;
  
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

@@ -6,12 +6,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Collections.Generic;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DynamicEvent;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.StateObject;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Mvc.Community.Advertising.Actions;
 using AlneDex.Mvc.Community.Advertising.Models;
 using System.Web.Mvc;
 

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Library.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -16,19 +15,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.Community.Mvc.Core.Controllers.Generated;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Archive.Client;
-using Fenlalio.Configuration.Controllers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Helpers.Security;
-using Fenlalio.CommonLibrary.Helpers.Security.Models;
-using Fenlalio.CommonLibrary.Helpers.Security.Classes;
-using AlneDex.Common.Connectors.RefDataConnector;
-using AlneDex.Common.Connectors.RefDataConnector.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Models.BusinessModels;
 using AlneDex.Common;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

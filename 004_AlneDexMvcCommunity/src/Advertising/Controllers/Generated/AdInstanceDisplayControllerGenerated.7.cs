@@ -5,12 +5,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ActionPacks;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Native;
     using Fenlalio.CommonLibrary.MvcLib.Serializers;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.App;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;    
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Enums;
@@ -19,15 +16,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.Translator.Mvc.Core;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
-    using Fenlalio.ReferenceData.Mvc.Client.ActionPack;    
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Core;
-    using AlneDex.CommonBusiness.Mvc.Compositions;   
     using AlneDex.CertificateValidator.Client;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Mvc.Community.Advertising.Managers;
     using AlneDex.Mvc.Community.Advertising.Validators;
-    using AlneDex.Mvc.Community.ActionPacks.Advertising;   
     using AlneDex.Mvc.Community.Advertising.Controllers;
     using AlneDex.Services.Community.Contracts;   
     using AlneDex.Services.Community.Contracts.Advertising;

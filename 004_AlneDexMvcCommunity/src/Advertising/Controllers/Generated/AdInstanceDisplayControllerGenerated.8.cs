@@ -2,33 +2,20 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated{
 	using System;
 	using System.Linq;
 	using System.Web.UI.WebControls;
-	using Fenlalio.CommonLibrary.Brokers;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Internationalization;
-	using Fenlalio.CommonLibrary.MvcBase.ModelMapping;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.BootstrapComponents;
-	using Fenlalio.CommonLibrary.MvcLib.BootstrapViewElements.Layout.ExplicitDevice;
-	using Fenlalio.CommonLibrary.MvcLib.Components.Navigation;
 	using Fenlalio.CommonLibrary.MvcLib.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.ContentProviders;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.InputProviders;
-	using Fenlalio.CommonLibrary.MvcLib.LogHandling;
-	using Fenlalio.CommonLibrary.MvcLib.OutputProviders;
 	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-	using Fenlalio.CommonLibrary.MvcLib.WidgetEngine;
-	using Fenlalio.CommonLibrary.Services.MetaModels;
-	using Fenlalio.CommonLibrary.Services.MetaModels.AttributeMetadata;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using AlneDex.Mvc.Community.Advertising.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BootstrapViewElements;
 	
 	public abstract partial class AdInstanceDisplayControllerGenerated : CommunityControllerBase<AdInstanceDisplayModel>{
     

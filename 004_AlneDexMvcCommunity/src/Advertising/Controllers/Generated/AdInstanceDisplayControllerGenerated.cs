@@ -2,17 +2,12 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Lookup;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community;
-using Vortal.ReferenceData.Model.Collections;
-using Vortal.ReferenceData.Model.Collections.Linked;
-using Vortal.MessageServer.ProcessRouter.Services.Contracts;
-using Vortal.ReferenceData.Model.Built;
 
 #pragma warning disable 1591
 
@@ -66,9 +61,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
         
         /// <summary><b>fdsInstanceInformationArea_p_2_gen</b> MVCViewFieldSet </summary> 
         protected MVCViewFieldSet _fdsInstanceInformationAreaP2Gen;
-        
-        /// <summary><b>fdsInstanceInformationArea_p_2_gen_tblInstanceInformation</b> MVCViewTable </summary> 
-        protected MVCViewTable _fdsInstanceInformationAreaP2GenTblInstanceInformation;
         
         /// <summary><b>fdsInstanceInformationArea_p_2_gen_tblInstanceInformation_trNameRow</b> MVCViewTableRow </summary> 
         protected MVCViewTableRow _fdsInstanceInformationAreaP2GenTblInstanceInformationTrNameRow;
@@ -172,9 +164,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
         /// <summary><b>helpTargetURLHelpText</b> MVCViewHelpText </summary> 
         protected MVCViewHelpText _helpTargetURLHelpText;
         
-        /// <summary><b>fdsInstanceInformationArea_p_2_gen_tblInstanceInformation_trTargetCategoryRow</b> MVCViewTableRow </summary> 
-        protected MVCViewTableRow _fdsInstanceInformationAreaP2GenTblInstanceInformationTrTargetCategoryRow;
-        
         /// <summary><b>fdsInstanceInformationArea_p_2_gen_tblInstanceInformation_trTargetCategoryRow_tdTargetCategoryLabelCell</b> MVCViewTableCell </summary> 
         protected MVCViewTableCell _fdsInstanceInformationAreaP2GenTblInstanceInformationTrTargetCategoryRowTdTargetCategoryLabelCell;
         
@@ -204,30 +193,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
         
         /// <summary><b>lkpCategorySelection_acplAutoComplete1_spnItemName1</b> MVCViewSpan </summary> 
         protected MVCViewSpan _lkpCategorySelectionAcplAutoComplete1SpnItemName1;
-        
-        /// <summary><b>fdsInstanceInformationArea_p_2_gen_tblInstanceInformation_trTargetCategoryRow_tdValidation</b> MVCViewTableCell </summary> 
-        protected MVCViewTableCell _fdsInstanceInformationAreaP2GenTblInstanceInformationTrTargetCategoryRowTdValidation;
-        
-        /// <summary><b>helpTargetCategoryHelpText</b> MVCViewHelpText </summary> 
-        protected MVCViewHelpText _helpTargetCategoryHelpText;
-        
-        /// <summary><b>fdsInstanceInformationArea_p_2_gen_tblInstanceInformation_trZoneRow</b> MVCViewTableRow </summary> 
-        protected MVCViewTableRow _fdsInstanceInformationAreaP2GenTblInstanceInformationTrZoneRow;
-        
-        /// <summary><b>fdsInstanceInformationArea_p_2_gen_tblInstanceInformation_trZoneRow_tdZoneLabelCell</b> MVCViewTableCell </summary> 
-        protected MVCViewTableCell _fdsInstanceInformationAreaP2GenTblInstanceInformationTrZoneRowTdZoneLabelCell;
-        
-        /// <summary><b>spnZoneInstanceGen</b> MVCViewSpan </summary> 
-        protected MVCViewSpan _spnZoneInstanceGen;
-        
-        /// <summary><b>fdsInstanceInformationArea_p_2_gen_tblInstanceInformation_trZoneRow_tdZoneCell</b> MVCViewTableCell </summary> 
-        protected MVCViewTableCell _fdsInstanceInformationAreaP2GenTblInstanceInformationTrZoneRowTdZoneCell;
-        
-        /// <summary><b>selZoneSelect</b> MVCViewSelect </summary> 
-        protected MVCViewSelect _selZoneSelect;
-        
-        /// <summary><b>fdsInstanceInformationArea_p_2_gen_tblInstanceInformation_trZoneRow_tdValidation</b> MVCViewTableCell </summary> 
-        protected MVCViewTableCell _fdsInstanceInformationAreaP2GenTblInstanceInformationTrZoneRowTdValidation;
         
         /// <summary><b>fdsInstanceInformationArea_p_2_gen_tblInstanceInformation_trTypeRow</b> MVCViewTableRow </summary> 
         protected MVCViewTableRow _fdsInstanceInformationAreaP2GenTblInstanceInformationTrTypeRow;

@@ -136,6 +136,24 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public InitAdInstanceDisplayModelResponseMessage InitAdInstanceDisplayModel(InitAdInstanceDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdInstanceDisplayModel", request);
+                return Channel.Service.InitAdInstanceDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdInstanceDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdInstanceDisplayModel", request);
+            }
+        }
+
         public CUDAdTypeResponseMessage CUDAdType(CUDAdTypeRequestMessage request)
         {
             try

@@ -24,6 +24,9 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdCampaignDisplayModelResponseMessage InitAdCampaignDisplayModel(InitAdCampaignDisplayModelRequestMessage request);
 
         [OperationContract]
+        InitAdInstanceDisplayModelResponseMessage InitAdInstanceDisplayModel(InitAdInstanceDisplayModelRequestMessage request);
+
+        [OperationContract]
         AdCampaignGetActiveCompaniesByTargetResponseMessage AdCampaignGetActiveCompaniesByTarget(AdCampaignGetActiveCompaniesByTargetRequestMessage request);
 
         [OperationContract]

@@ -1,18 +1,18 @@
 // Stand-in for the maker's framework: builds a lookup's suggestions from the items of a
-// collection node, one per item.
+// collection node (of models, or of other values such as the reference data's categories), one per item.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     public class MVCViewAutoCompleteValueNodeRowsCreator<TNode, T> : IMVCViewAutoCompleteRowsCreator
-        where TNode : MVCModelValueNodeBase<T>
-        where T : IMVCModel
+        where TNode : ValueNodeBase<T, INode>
     {
-        private readonly MVCModelValueNodeCollectionBase<TNode, T> collection;
+        private readonly ValueNodeCollectionBase<TNode, T> collection;
         private readonly MVCViewAutoCompleteRowCreator<TNode> creator;
 
-        public MVCViewAutoCompleteValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewAutoCompleteRowCreator<TNode> creator)
+        public MVCViewAutoCompleteValueNodeRowsCreator(ValueNodeCollectionBase<TNode, T> collection, MVCViewAutoCompleteRowCreator<TNode> creator)
         {
             this.collection = collection;
             this.creator = creator;

@@ -85,6 +85,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         RIGHT = Right,
         DowardDirection = Down,
         // The ad campaign display's target select: the side the list opens to is found as it opens.
-        AUTOMATIC = Automatic
+        AUTOMATIC = Automatic,
+        // The ad instance display's zone select: the list opens below the field.
+        VerticalAbstract = Down
     }
 }

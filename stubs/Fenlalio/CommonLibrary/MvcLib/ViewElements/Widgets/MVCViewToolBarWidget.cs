@@ -50,6 +50,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         // The text of a folder from its name and label.
         public Func<string, string, IValueWrapper<string>> TranslatedTextFunction { get; set; }
 
+        // Whether the user may use the folders; when it answers false none is shown.
+        public Func<bool> HasPermissionFunction { get; set; }
+
         // A saved (custom) folder of the user, after the screen's own folders.
         public void AddFolder(string name, string folderCode, FolderArgumentCUDListDataContract arguments)
         {
@@ -67,6 +70,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             writer.RenderBeginTag(HtmlTextWriterTag.Ul);
             foreach (FolderDataContract folder in Folders)
             {
+                if (HasPermissionFunction != null && !HasPermissionFunction())
+                    break;
                 if (folder.Name == selected)
                     writer.AddAttribute(HtmlTextWriterAttribute.Class, "Selected");
                 writer.RenderBeginTag(HtmlTextWriterTag.Li);
