@@ -8,7 +8,8 @@
 // the zone allows. The campaigns are kept the same way (their CUD); the init of the ad campaign display model answers the stored
 // campaign of the id asked for (a fault for one it does not hold) and every campaign target type. The ad instances are kept the same
 // way (their CUD); the init of the ad instance display model answers the stored instance of the id asked for (a fault for one it does
-// not hold), every stored zone and type, the types its zone allows and its campaign. The other operations answer empty.
+// not hold), every stored zone and type, the types its zone allows and its campaign; the init of the ad instance edit model the same
+// (no instance for a create), the active types besides and the campaign asked for. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -161,6 +162,26 @@ namespace ServiceHost.Community
                 }
             }
             return response;
+        }
+
+        public InitAdInstanceEditModelResponseMessage InitAdInstanceEditModel(InitAdInstanceEditModelRequestMessage request)
+        {
+            lock (types)
+            {
+                AdInstanceDataContract instance = request.InstanceId == null ? null : Find(instances, i => i.Id, request.InstanceId.Value);
+                AdZoneDataContract zone = instance == null ? null : zones.FirstOrDefault(z => z.Id == instance.ZoneId);
+                IEnumerable<long> allowed = zone?.AllowedTypesIds ?? Enumerable.Empty<long>();
+                return new InitAdInstanceEditModelResponseMessage
+                {
+                    CurrentInstance = instance,
+                    ListOfZones = new CustomListDataContract<AdZoneDataContract>(zones),
+                    ListOfTypes = new CustomListDataContract<AdTypeDataContract>(types),
+                    ListOfActiveTypes = new CustomListDataContract<AdTypeSearchQueryResultSetDataContract>(types.Where(t => t.ActivationState == BaseStateDataContract.Active).Select(t =>
+                        new AdTypeSearchQueryResultSetDataContract { InternalUID = t.InternalUID, Id = t.Id, Name = t.Name, Format = t.Format, DisplayTextOnly = t.DisplayTextOnly, ActivationState = t.ActivationState })),
+                    ListOfZoneTypes = new CustomListDataContract<AdTypeDataContract>(types.Where(t => allowed.Contains(t.Id))),
+                    CurrentCampaign = campaigns.FirstOrDefault(c => c.Id == request.CampaignId),
+                };
+            }
         }
 
         public InitAdInstanceDisplayModelResponseMessage InitAdInstanceDisplayModel(InitAdInstanceDisplayModelRequestMessage request)

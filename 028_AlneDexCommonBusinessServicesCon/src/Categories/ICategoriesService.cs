@@ -160,5 +160,9 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
         
         [EnumMemberAttribute()]
         PriceList,
+
+        // The rule the ad instance edit's category search names (no entry is kept from it).
+        [EnumMemberAttribute()]
+        SourceCategorizationList,
     }
 }

@@ -216,6 +216,29 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.IsMatch("<option value=\"" + zoneId + "\" selected=\"selected\"[^>]*>\\s*Top banner zone", page);
         }
 
+        // The ad instance edit opens on a stored campaign; a Save without a name is refused with the instance model's message (the
+        // campaign, filled, passes), and a named one is stored.
+        [Test]
+        public void TheAdInstanceEditRefusesANamelessInstanceAndSavesANamedOne()
+        {
+            long campaignId;
+            var campaign = new AdCampaignCreateDataContract { Name = "Autumn", StartDate = System.DateTime.Today, EndDate = System.DateTime.Today.AddDays(30), PlafondValue = 100, PlafondCurrencyCode = "EUR", Target = AdCampaignTargetTypeDataContract.Buyers };
+            using (var client = new AdvertisingServiceClient())
+                campaignId = client.CUDAdCampaign(new CUDAdCampaignRequestMessage { EntitiesToCreate = new CustomListDataContract<AdCampaignCreateDataContract>(new[] { campaign }) }).CreatedEntities.Single().Id;
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdInstanceEdit/Create?campaignId=" + campaignId, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("AdInstance Edit", page);
+
+            string refused = WebApplication.Post("Advertising/AdInstanceEdit/Save", ModelKey(page), out status);
+            StringAssert.Contains("Fix this node.Name", refused);
+            StringAssert.DoesNotContain("Fix this node.StartDate", refused);
+
+            string saved = WebApplication.Post("Advertising/AdInstanceEdit/Save", ModelKey(page) + "&txtNameGen=Autumn+banner&txtTargetURLGen=http%3A%2F%2Fexample.org", out status);
+            StringAssert.DoesNotContain("Fix this node", saved);
+            StringAssert.Contains("Instance successfully updated.", saved);
+        }
+
         // The campaign edit's owner dialog opens on the edit's model; selecting a company closes it and has the edit refresh its
         // companies.
         [Test]

@@ -4,6 +4,7 @@ using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.Extensions;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;

@@ -20,22 +20,10 @@ using V=Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using A=Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using AF=Fenlalio.CommonLibrary.MvcLib.Filters;
 using VG=AlneDex.Mvc.Community.Advertising.Controllers.Generated;
-using CP=Fenlalio.CommonLibrary.MvcLib.Controllers.Partial;
-using VP=Fenlalio.CommonLibrary.MvcLib.ViewElements.Partial;
 using System.Web.Routing;
 
-using AlneDex.Services.Community.Contracts.Advertising.Items;
-using AlneDex.Services.Community.Contracts.Advertising.Queries;
-using AlneDex.CommonBusiness.Mvc.Services.Client;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Services.Community.Contracts.Channels.Queries;
-using AlneDex.Services.Community.Contracts.Channels.Items;
-using AlneDex.Services.Community.Contracts.AdPaymentMethods.Queries;
-using AlneDex.Services.Community.Contracts.AdPaymentMethods.Items;
-using AlneDex.Services.Community.Contracts.VATValues.Queries;
-using AlneDex.Services.Community.Contracts.VATValues.Items;
-using AlneDex.Services.Community.Contracts.Companies.Items;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

@@ -10,13 +10,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcLib.Helpers;
   using Fenlalio.CommonLibrary.MvcBase.Helpers;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-  using Fenlalio.CommonLibrary.MvcLib.TypeConverters;
   using AlneDex.Mvc.Community.Advertising.Models;
   using AlneDex.Services.Community.Contracts.Advertising;
   using AlneDex.Services.Community.Contracts.Common;
   using AlneDex.Services.Community.Contracts.Entities;
-  using AlneDex.Services.Community.Contracts.DataContracts.Advertising;
-  using AlneDex.Services.Community.Contracts.DataContracts.Common;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     public abstract partial class AdInstanceEditControllerGenerated : CommunityControllerBase<AdInstanceEditModel>

@@ -1,6 +1,5 @@
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Resources;
 using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Advertising;
@@ -10,14 +9,10 @@ using Fenlalio.CommonLibrary.Mvc.Helper;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helper;
-using Fenlalio.CommonLibrary.MvcLib.Knockout;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.KoModel;
-using Fenlalio.Mvc.CommunityTranslateSet.Helper;
-using Fenlalio.ReferenceData.Mvc.Core.Helper;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

@@ -4,19 +4,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Collections.Generic;
 
     using Fenlalio.CommonLibrary.Contracts;
-    using Fenlalio.CommonLibrary.Contracts.Items;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataTransfer;
-    using Fenlalio.CommonLibrary.MvcLib.DataTransfer.Base;
-    using Fenlalio.CommonLibrary.MvcLib.DataTransfer.Json;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Metadata;
-    using Fenlalio.CommonLibrary.MvcLib.OperationResults;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Security.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.InstanceSets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.Web.Mvc;

@@ -1,17 +1,12 @@
 using System.Linq.Expressions;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomizationWrappers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewStateInfo;
-using Fenlalio.CommonLibrary.Navigation;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Security.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ViewXmlSerialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 using System.Web.Mvc;

@@ -16,7 +16,6 @@ using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcLib.AccessControl;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Html;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -1,5 +1,4 @@
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Util;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -408,7 +407,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				// leaves the link visible even when the browser history has only one entry and
 				// there is no page to go back to.
 				_trTopButtonRowTdCell1TbToolBar.Instructions.Add(
-					new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement(){ 
+					new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement(){ 
 						Content = 
 							"<script> if(history.length == 1) $('#trTopButtonRow_tdCell1_tbToolBar_lnkBack').hide(); </script>"
 

@@ -7,13 +7,10 @@ namespace AlneDex.Mvc.Community.Advertising.Models.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
 
-    using MVCCommon=Fenlalio.CommonLibrary.MvcLib.MVCCommon;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Enum = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Enum;
     
 	
 	using Fenlalio.CommonLibrary.MvcLib.Validators;
-	using Fenlalio.CommonLibrary.MvcLib.Validators.Common;	
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	
 	using AlneDex.Mvc.Community.Advertising.Models;

@@ -60,6 +60,14 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return found.Take(maxElems).ToList();
         }
 
+        // The entries that match the search text and may be chosen under the rule, in the latest catalogue version of the
+        // category type.
+        public List<CategoryRefDataModel> SearchTreeNodesCurrentCatalogVersion(string searchText, string categoryTypeCode, CategorizationRulesDataContract rule)
+        {
+            string version = entries.Where(e => e.CategoryTypeCode.Value == categoryTypeCode).Max(e => e.Version.Value);
+            return Search(searchText, categoryTypeCode, version, rule).ToList();
+        }
+
         private IEnumerable<CategoryRefDataModel> Of(string categoryTypeCode, string version)
         {
             return entries.Where(e => e.CategoryTypeCode.Value == categoryTypeCode && e.Version.Value == version);

@@ -24,6 +24,9 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdCampaignDisplayModelResponseMessage InitAdCampaignDisplayModel(InitAdCampaignDisplayModelRequestMessage request);
 
         [OperationContract]
+        InitAdInstanceEditModelResponseMessage InitAdInstanceEditModel(InitAdInstanceEditModelRequestMessage request);
+
+        [OperationContract]
         InitAdInstanceDisplayModelResponseMessage InitAdInstanceDisplayModel(InitAdInstanceDisplayModelRequestMessage request);
 
         [OperationContract]

@@ -87,6 +87,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The ad campaign display's target select: the side the list opens to is found as it opens.
         AUTOMATIC = Automatic,
         // The ad instance display's zone select: the list opens below the field.
-        VerticalAbstract = Down
+        VerticalAbstract = Down,
+        // The ad instance edit's type select: the list opens above the field.
+        UpMount = Up
     }
 }

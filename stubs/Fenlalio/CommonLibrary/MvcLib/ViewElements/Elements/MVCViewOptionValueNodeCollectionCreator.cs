@@ -7,9 +7,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public class MVCViewOptionValueNodeCollectionCreator<TNode, T> : IMVCViewOptionsCreator, IMVCViewElementCreator<MVCViewOption> where TNode : MVCModelValueNodeBase<T> where T : IMVCModel
     {
         private readonly MVCModelValueNodeCollectionBase<TNode, T> collection;
-        private readonly MVCViewOptionValueNodeCreator<TNode, T> creator;
+        private readonly MVCViewElementValueNodeCreator<TNode, T, MVCViewOption> creator;
 
-        public MVCViewOptionValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewOptionValueNodeCreator<TNode, T> creator)
+        // The options made by an option creator or, as the ad instance edit passes it, by an element creator of options.
+        public MVCViewOptionValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewElementValueNodeCreator<TNode, T, MVCViewOption> creator)
         {
             this.collection = collection;
             this.creator = creator;

@@ -4,15 +4,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    public class MVCViewOptionValueNodeCreator<TNode, T> where TNode : MVCModelValueNodeBase<T> where T : IMVCModel
+    public class MVCViewOptionValueNodeCreator<TNode, T> : MVCViewElementValueNodeCreator<TNode, T, MVCViewOption> where TNode : MVCModelValueNodeBase<T> where T : IMVCModel
     {
-        private readonly Func<TNode, MVCViewOption> create;
-
         public MVCViewOptionValueNodeCreator(Func<TNode, MVCViewOption> create)
+            : base(create)
         {
-            this.create = create;
         }
-
-        public MVCViewOption Create(TNode node) => create(node);
     }
 }
