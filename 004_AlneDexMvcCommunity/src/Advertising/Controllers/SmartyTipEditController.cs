@@ -4,8 +4,6 @@ using System.Linq;
 using System.Web.UI;
 using AlneDex.Services.Community.Contracts.Advertising;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Mvc.Helpers.Filters.Attributes;
-using Fenlalio.CommonLibrary.Mvc.ViewModel;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers

@@ -15,7 +15,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using AlneDex.Mvc.Community.Advertising.Models;
     using AlneDex.Mvc.Community.Advertising.Controllers.Generated;
     using AlneDex.Mvc.Community.Helpers;
-    using AlneDex.Mvc.CommunityConstants;
     using Fenlalio.CommonLibrary.MvcLib.Converters;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Advertising;

@@ -12,14 +12,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.Encryption;
-    using Fenlalio.CommonLibrary.Security.PermissionClaims;
-    using Fenlalio.CommonLibrary.MvcLib.JQueryUI;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewLogger;
-    using Fenlalio.CommonLibrary.MvcLib.WebSecurity;
 
 
     using AlneDex.Mvc.Community.Advertising.Models;

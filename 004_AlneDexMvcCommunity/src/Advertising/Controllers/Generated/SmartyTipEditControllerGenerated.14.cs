@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
 using AlneDex.Mvc.Community.Advertising.Controllers;
-using AlneDex.Mvc.Community.Advertising.Models.Rics;
-using AlneDex.Mvc.Community.Advertising.Models.Grids;
 using AlneDex.Mvc.Community.Advertising.Models;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

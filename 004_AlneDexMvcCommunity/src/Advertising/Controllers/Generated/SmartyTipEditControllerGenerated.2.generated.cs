@@ -1,6 +1,5 @@
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.SmartyTip.Models.SmartyTipEdit;
 using AlneDex.Mvc.Community.Companies.Models;
 using System;
 using System.Collections.Generic;

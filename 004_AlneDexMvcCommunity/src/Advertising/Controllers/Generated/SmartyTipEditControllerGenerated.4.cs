@@ -6,42 +6,28 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Authorization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Dictionaries;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Authentication;
     using Fenlalio.CommonLibrary.MvcLib.Authorization;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Dispatchers;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Metadata;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Refs;
-    using Fenlalio.CommonLibrary.MvcLib.Refs.WildCards.References;
-    using Fenlalio.CommonLibrary.MvcLib.StateManagment;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.XmlParsing;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.DataStructures.NodeMapping;
-    using Fenlalio.CommonLibrary.MvcLib.Wizards.Stages;
     using Fenlalio.CommonLibrary.MetaModels.Base;
-    using Fenlalio.CommonLibrary.MetaModels.Ref;
-    using Fenlalio.Receiver.Services.Contracts.BasicTypes;
-    using Fenlalio.Receiver.Services.Contracts.ContractsExtension;
     using Fenlalio.Receiver.Services.Contracts;
-    using Fenlalio.Receiver.Services.Contracts.Managment;
     using Fenlalio.Receiver.Services.Contracts.DataContracts;
     using global::AlneDex.CommonBusiness.Mvc.Authentication;
     using global::AlneDex.CommonBusiness.Mvc.Security;
-    using global::AlneDex.CommonBusiness.Mvc.Security.Menu;
-    using global::AlneDex.Mvc.Community.Infrastructure.Controllers;
 
     using global::Fenlalio.Translator.Mvc.Translation;
 
@@ -52,8 +38,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 
 
     using global::AlneDex.Mvc.Community.Advertising.Models;
-    using global::AlneDex.Mvc.Community.Advertising.Models.ContractExtension;
-    using global::AlneDex.Mvc.Community.Infrastructure.Controllers.Security;
     
     
     public abstract partial class SmartyTipEditControllerGenerated : CommunityControllerBase<global::AlneDex.Mvc.Community.Advertising.Models.SmartyTipEditModel> {

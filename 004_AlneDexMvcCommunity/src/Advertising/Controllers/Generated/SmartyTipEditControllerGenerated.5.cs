@@ -37,7 +37,6 @@ using System.Web.UI.WebControls;
 
 
 
-using Microsoft.Practices.EnterpriseLibrary.PolicyInjection;
 
 
 
@@ -54,7 +53,6 @@ using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Common.Exceptions;
 
-using Fenlalio.CommonLibrary.Common.Exceptions.Faults;
 
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -70,7 +68,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.ValueRestrictions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -79,29 +76,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Exceptions.Faults;
-using GlobalLookupService.MvcService.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 
 
-using Fenlalio.CommonLibrary.AsyncTasks;
 
-using Fenlalio.CommonLibrary.AsyncTasks.Contracts;
 
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.EntityValues;
 using AlneDex.Services.Community.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.ServiceOperationResults;
-using AlneDex.Services.Community.Contracts.Arguments;
-using AlneDex.Services.Community.Contracts.Argument;
-using AlneDex.Services.Community.Contracts.ServiceReadyOnlyOperations.Arguments;
-using AlneDex.Services.Community.Contracts.ServiceOperationResults.ArgumentValues;
-using AlneDex.Services.Community.Contracts.ServiceOperationResults.EntityValues;
 using AlneDex.Services.Community.Contracts.Helpers;
-using AlneDex.Services.Community.Contracts.ServiceOperationResults.ListEntriesValue;
 using System.Web.UI.WebControls;
 
 using AlneDex.Services.Community.Contracts;
@@ -112,7 +97,6 @@ using AlneDex.Services.Community.Contracts.DataTypes;
 
 using AlneDex.Services.Community.Contracts.Helpers;
 
-using AlneDex.Services.Community.Contracts.ServiceStatusCodes;
 
 
 
@@ -124,7 +108,6 @@ using AlneDex.Services.Community.Contracts.ServiceStatusCodes;
 
 
 
-using Fenlalio.CommonLibrary.Common.Interception;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -141,7 +124,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 
 
 
-using Fenlalio.CommonLibrary.AsyncTasks.Contracts;
 
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -161,7 +143,6 @@ using AlneDex.Services.Community.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
-using Fenlalio.CommonLibrary.MvcLib.ValueRestrictions;
 
 using System.Web.UI.WebControls;
 
@@ -175,9 +156,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 
 
-using AlneDex.Mvc.Community.Base.Contracts;
 
-using AlneDex.Mvc.Community.Base.Navigation;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
@@ -217,22 +196,17 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 
 using Fenlalio.CommonLibrary.MvcBase.Services;
-using Fenlalio.CommonLibrary.MvcBase.EntityValues;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Utilities;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Cache;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Paging;
-using AlneDex.Mvc.Community.Base.Session;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using System.ServiceModel;
 
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Paging;
 using System.ServiceModel;
 using System.Linq;
 
@@ -248,7 +222,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// <summary>
     /// Class to generate SmartyTipEditController.
     /// </summary>
-    public abstract class SmartyTipEditControllerGenerated : AlneDex.Mvc.Community.Base.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Advertising.Models.SmartyTipEditModel>
+    public abstract partial class SmartyTipEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Advertising.Models.SmartyTipEditModel>
     {
 
         // !! DO NOT DELETE !!

@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -16,46 +15,21 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.BusinessRules;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Handlers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Handlers.Generics;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.DataManagers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.JsonModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Expressions.Dictionary;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generics;
-using Fenlalio.CommonLibrary.MvcLib.Models.Ranges;
-using Fenlalio.CommonLibrary.MvcLib.Models.Syncronization;
 using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Rest.WebApi;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Startup;
-using Fenlalio.CommonLibrary.MvcLib.ToolTips;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GoogleMaps;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Pagers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Ribbon;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Triggers.Void;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.video;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebExtensions;
-using Fenlalio.CommonLibrary.Pds;
-using Fenlalio.CommonLibrary.Pds.DocumentsManager;
-using Fenlalio.CommonLibrary.PxsType.PxsTypeHelper;
-using Fenlalio.CommonLibrary.ResourcesProvider.Provider;
 using Fenlalio.ReferenceData.Models;
-using Fenlalio.ReferenceData.Models.Generics.Fields;
 using AlneDex.Mvc.Community.Administration.Controllers.Generated;
 using AlneDex.Mvc.Community.Advertising.Models;
 
@@ -63,7 +37,7 @@ using AlneDex.Mvc.Community.Advertising.Models;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-	public abstract partial class SmartyTipEditControllerGenerated : AlneDex.Mvc.Community.Base.Interfaces.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Advertising.Models.SmartyTipEditModel>
+	public abstract partial class SmartyTipEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Advertising.Models.SmartyTipEditModel>
 	{
 						public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeMarketplaceConfigurationNameColumnP2GenMarketplaceConfigurationNameElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement marketplaceConfigurationNameColumnColumn, MarketplaceConfigurationModelValueNode item, int rowIdxMarketplaceConfigurationsGrid)
 		{

@@ -13,9 +13,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.UserControls;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.Common.CodeGeneration;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
   using AlneDex.Mvc.Community.Advertising.Models;
   

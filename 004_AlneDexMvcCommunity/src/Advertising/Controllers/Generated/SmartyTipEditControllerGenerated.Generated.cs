@@ -13,19 +13,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.WCFDataContracts;
-using Fenlalio.ReferenceData.Services.Contracts.WCFDataContracts;
-using Fenlalio.Translator.Services.Contracts.WCFDataContracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Faults;
-using AlneDex.Services.Community.Contracts.WCFDataContracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.WCFDataContracts;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Advertising.Controllers;
-using AlneDex.Mvc.Community.Advertising.ViewModels;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
@@ -35,7 +29,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		/// <summary>
 		/// Returned by AreaName. Routing and view lookup depend on it matching the area folder.
 		/// </summary>
-		private const string AREA_NAME = "Advertising";
 		/// <summary>
 		/// Returned by ControllerName. It must match the controller's route name without the
 		/// "Controller" suffix.
@@ -287,28 +280,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		// Table declared onTable tblMarketplaceTable
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsTipFiltersTblMarketplaceTableTrRow2;
 
-		// Table declared onTable tblMarketplaceTable
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdMarketplaceCell;
 
-		/// <summary>
-		/// Div element grouping controls over which event will be attached.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _tdMarketplaceCellDivSpecifyMarketplaceConfigurationsToolbar;
 
-		/// <summary>
-		/// Button control with command "addMarketplaceConfigurationGen".
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddMarketplaceConfigurationGen;
 
-		/// <summary>
-		/// Button control with command "removeMarketplaceConfigurationsGen".
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnRemoveMarketplaceConfigurationsGen;
 
-		/// <summary>
-		/// Grid element with name "MarketplaceConfigurationsGrid".
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdMarketplaceConfigurationsGrid;
 
 		// Table declared onTable tblMarketplaceTable
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsTipFiltersTblMarketplaceTableTrRow3Display;
@@ -628,33 +603,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			}
 		}
 
-		/// <summary>
-		/// Root area name.
-		/// </summary>
-		/// <value>
-		/// The name of the area.
-		/// </value>
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 
-		/// <summary>
-		/// Controller name.
-		/// </summary>
-		/// <value>
-		/// The name of the controller.
-		/// </value>
-		public override string ControllerName
-		{
-			get
-			{
-				return CONTROLLER_NAME;
-			}
-		}
 
 		/// <summary>
 		/// View name.
@@ -670,19 +619,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			}
 		}
 
-		/// <summary>
-		/// Unique screen code identifier.
-		/// </summary>
-		public override string ScreenCode
-		{
-			get
-			{
-				// Screen code built from release, area and controller name, e.g. "Community" +
-				// "Advertising" + "SmartyTipEdit". It is a literal, so changing AREA_NAME or
-				// CONTROLLER_NAME does not update it.
-				return "Community.Advertising.SmartyTipEdit";
-			}
-		}
 
 
 		/// <summary>

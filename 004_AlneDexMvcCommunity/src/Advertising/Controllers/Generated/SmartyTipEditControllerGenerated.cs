@@ -4,31 +4,19 @@ using System.Linq;
 using System.Security.Permissions;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Advertising.ECMAScriptLib;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ECMAScriptLib;
-using Fenlalio.CommonLibrary.MvcLib.ECMAScriptLib.MVCViewElementsScriptAccessObjects;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.QueryElements;
-using Fenlalio.CommonLibrary.MvcLib.Utilities.QueryBuilderLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.QueryControl;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.QueryControl.BooleanExpressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.QueryControl.CompositeExpressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.QueryControl.CompositeExpressions.Criteria;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.QueryControl.DecimalExpressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.QueryControl.StringExpressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StoreManagers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.FieldValidatorBehaviorWidgets;
 
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
