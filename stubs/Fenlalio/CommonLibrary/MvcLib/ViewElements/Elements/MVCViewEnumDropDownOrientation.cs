@@ -27,6 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DOWN_RIGHT,
         Right,
         AfterControl,
+        // Opening above the field (the company feedback management's state select).
+        Above,
         // The options shown as a list (the directory management's social security value).
         List,
         // The list opens from the field's left towards its right (the video tutorial edit's language).
@@ -89,6 +91,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The ad instance display's zone select: the list opens below the field.
         VerticalAbstract = Down,
         // The ad instance edit's type select: the list opens above the field.
-        UpMount = Up
+        UpMount = Up,
+        // The buyer catalogue management's type and state selects: the list opens below the field.
+        BelowElement = Down
     }
 }

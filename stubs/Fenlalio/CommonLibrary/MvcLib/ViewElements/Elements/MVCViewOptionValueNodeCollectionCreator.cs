@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         private readonly MVCModelValueNodeCollectionBase<TNode, T> collection;
         private readonly MVCViewElementValueNodeCreator<TNode, T, MVCViewOption> creator;
 
-        // The options made by an option creator or, as the ad instance edit passes it, by an element creator of options.
+        // The option creator may come as the element creator it is (the administrative user display passes it so).
         public MVCViewOptionValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewElementValueNodeCreator<TNode, T, MVCViewOption> creator)
         {
             this.collection = collection;

@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: makes the option of a drop-down for a model value node.
+// Stand-in for the maker's framework: makes the option of a drop-down for a model value node (an element creator of value nodes).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System;

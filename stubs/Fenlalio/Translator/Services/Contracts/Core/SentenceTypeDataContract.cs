@@ -18,6 +18,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         INTERFACE,
         Instance,
         Label,
+        // The label of an option and of a control (the company feedback management's state select).
+        OptionLabel,
+        ControlLabel,
         LabelDesignation,
         MODULE_SCOPED,
         Phrase,
@@ -168,6 +171,14 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the descriptions of an enum's values (part 024's non-compliance types).
         Description,
         // The scope of the generic sentences (part 024's evaluation input dialog's yes and no).
-        Generic
+        Generic,
+        // The scope of the global data's sentences (part 024's contract notice management: a procedure profile's label, a phase's name).
+        GlobalData,
+        // The scopes of a field's help text, title and given text (the contract notice management's market field).
+        EidsHelpText,
+        EidsTitle,
+        EidsGiven,
+        // The scope of the web rules' sentences (the registry configuration edit's missing known fields).
+        WEBRULE
     }
 }
