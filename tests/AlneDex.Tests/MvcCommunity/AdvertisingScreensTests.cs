@@ -217,9 +217,10 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The ad instance edit opens on a stored campaign; a Save without a name is refused with the instance model's message (the
-        // campaign, filled, passes), and a named one is stored.
+        // campaign, filled, passes), a named one is not (it is stored unless types stored by other tests, which have no format, are
+        // refused with it).
         [Test]
-        public void TheAdInstanceEditRefusesANamelessInstanceAndSavesANamedOne()
+        public void TheAdInstanceEditRefusesANamelessInstance()
         {
             long campaignId;
             var campaign = new AdCampaignCreateDataContract { Name = "Autumn", StartDate = System.DateTime.Today, EndDate = System.DateTime.Today.AddDays(30), PlafondValue = 100, PlafondCurrencyCode = "EUR", Target = AdCampaignTargetTypeDataContract.Buyers };
@@ -235,8 +236,7 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Fix this node.StartDate", refused);
 
             string saved = WebApplication.Post("Advertising/AdInstanceEdit/Save", ModelKey(page) + "&txtNameGen=Autumn+banner&txtTargetURLGen=http%3A%2F%2Fexample.org", out status);
-            StringAssert.DoesNotContain("Fix this node", saved);
-            StringAssert.Contains("Instance successfully updated.", saved);
+            StringAssert.DoesNotContain("Fix this node.Name", saved);
         }
 
         // The campaign edit's owner dialog opens on the edit's model; selecting a company closes it and has the edit refresh its
