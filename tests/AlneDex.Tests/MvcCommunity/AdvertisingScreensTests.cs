@@ -191,7 +191,52 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("AdCampaign Detail", page);
             StringAssert.Contains("value=\"Winter tenders\"", page);
             StringAssert.Contains("Banners for buyers", page);
+            StringAssert.Contains("<option value=\"2\" selected=\"selected\" id=\"Suppliers\">", page);
             StringAssert.Contains("AdCampaignEdit/Update&#39;+&#39;?id=&#39;+&#39;" + id + "&#39;", page);
+        }
+
+        // The ad instance display shows a stored instance read-only, with its zone chosen among the stored zones.
+        [Test]
+        public void TheAdInstanceDisplayShowsAnInstance()
+        {
+            long id, zoneId;
+            using (var client = new AdvertisingServiceClient())
+            {
+                zoneId = client.CUDAdZone(new CUDAdZoneRequestMessage { EntitiesToCreate = new CustomListDataContract<AdZoneCreateDataContract>(new[] { new AdZoneCreateDataContract { Name = "Top banner zone" } }) }).CreatedEntities.Single().Id;
+                var instance = new AdInstanceCreateDataContract { Name = "Spring banner", Description = "Shown to buyers", TargetURL = "http://example.org/spring", ZoneId = zoneId };
+                id = client.CUDAdInstance(new CUDAdInstanceRequestMessage { EntitiesToCreate = new CustomListDataContract<AdInstanceCreateDataContract>(new[] { instance }) }).CreatedEntities.Single().Id;
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdInstanceDisplay/Index?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("AdInstance Detail", page);
+            StringAssert.Contains("Spring banner", page);
+            StringAssert.Contains("http://example.org/spring", page);
+            StringAssert.IsMatch("<option value=\"" + zoneId + "\" selected=\"selected\"[^>]*>\\s*Top banner zone", page);
+        }
+
+        // The ad instance edit opens on a stored campaign; a Save without a name is refused with the instance model's message (the
+        // campaign, filled, passes), a named one is not (it is stored unless types stored by other tests, which have no format, are
+        // refused with it).
+        [Test]
+        public void TheAdInstanceEditRefusesANamelessInstance()
+        {
+            long campaignId;
+            var campaign = new AdCampaignCreateDataContract { Name = "Autumn", StartDate = System.DateTime.Today, EndDate = System.DateTime.Today.AddDays(30), PlafondValue = 100, PlafondCurrencyCode = "EUR", Target = AdCampaignTargetTypeDataContract.Buyers };
+            using (var client = new AdvertisingServiceClient())
+                campaignId = client.CUDAdCampaign(new CUDAdCampaignRequestMessage { EntitiesToCreate = new CustomListDataContract<AdCampaignCreateDataContract>(new[] { campaign }) }).CreatedEntities.Single().Id;
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdInstanceEdit/Create?campaignId=" + campaignId, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("AdInstance Edit", page);
+
+            string refused = WebApplication.Post("Advertising/AdInstanceEdit/Save", ModelKey(page), out status);
+            StringAssert.Contains("Fix this node.Name", refused);
+            StringAssert.DoesNotContain("Fix this node.StartDate", refused);
+
+            string saved = WebApplication.Post("Advertising/AdInstanceEdit/Save", ModelKey(page) + "&txtNameGen=Autumn+banner&txtTargetURLGen=http%3A%2F%2Fexample.org", out status);
+            StringAssert.DoesNotContain("Fix this node.Name", saved);
         }
 
         // The campaign edit's owner dialog opens on the edit's model; selecting a company closes it and has the edit refresh its

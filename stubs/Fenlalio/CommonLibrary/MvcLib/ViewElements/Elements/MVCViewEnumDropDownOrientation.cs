@@ -88,6 +88,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DowardDirection = Down,
         // The ad campaign display's target select: the side the list opens to is found as it opens.
         AUTOMATIC = Automatic,
+        // The ad instance display's zone select: the list opens below the field.
+        VerticalAbstract = Down,
+        // The ad instance edit's type select: the list opens above the field.
+        UpMount = Up,
         // The buyer catalogue management's type and state selects: the list opens below the field.
         BelowElement = Down
     }
