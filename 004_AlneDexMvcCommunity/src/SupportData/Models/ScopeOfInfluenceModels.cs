@@ -10,7 +10,6 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 	using Fenlalio.CommonLibrary.Common;
 	using AlneDex.Mvc.Community.SupportData.Constants.Generated;
 	using AlneDex.Services.Community.Contracts.DataContracts.SupportData;
-	using AlneDex.Mvc.CommonBusiness.Models;
 
 	#region  Get All Scope Of Influence Items By Unique Identifier Query Parameters Model
 

@@ -9,7 +9,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// Copies service data contracts into editable page models, setting each field's Value and
     /// OriginalValue together.
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         /// <summary>
         /// Transforms DataContract to Model

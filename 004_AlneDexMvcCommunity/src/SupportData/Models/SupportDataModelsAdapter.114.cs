@@ -20,7 +20,6 @@ using NCO = Fenlalio.CommonLibrary.Collections;
 using CORE = Fenlalio.CommonLibrary.SOA;
 using NCB = Fenlalio.CommonLibrary.Services.Contracts;
 using PCO = AlneDex.Services.Community.Contracts.SupportData;
-using UDC = Fenlalio.CommonLibrary.UtilityDataContracts;
 using TS = Fenlalio.Translator.Services.Contracts;
 
 using Newtonsoft.Json;

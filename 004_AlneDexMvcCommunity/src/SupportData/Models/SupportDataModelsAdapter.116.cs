@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.SupportData.Models
 {
-	public static class SupportDataModelsAdapter
+	public static partial class SupportDataModelsAdapter
 	{
 		public static BaseContractTypeItemModel Transform(BaseContractTypeItemModel model, BaseContractTypeItemDataContract dc)
 		{

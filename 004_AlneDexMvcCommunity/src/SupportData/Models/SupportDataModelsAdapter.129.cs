@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.SupportData.Models
 {
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         #region BaseContractTypeListModel
 

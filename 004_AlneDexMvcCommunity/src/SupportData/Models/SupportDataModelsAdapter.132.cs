@@ -14,7 +14,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// Maps company sector entries in both directions: tree models to read, create and update
     /// contracts, and service contracts back onto existing tree models.
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         #region EntitiyModels
 

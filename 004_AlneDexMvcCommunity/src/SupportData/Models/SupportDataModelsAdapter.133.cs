@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using TreeModelExtensions = Fenlalio.CommonLibrary.MvcLib.Generic.TreeModelExtensions;
 
 namespace AlneDex.Mvc.Community.SupportData.Models
 {

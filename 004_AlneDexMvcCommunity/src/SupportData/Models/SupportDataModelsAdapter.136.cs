@@ -5,7 +5,7 @@ using System.ServiceModel;
 
 namespace AlneDex.Mvc.Community.SupportData.Models
 {
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         /// <summary>
         /// Builds an update contract from the page model; returns null for a null model.

@@ -12,7 +12,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// <summary>
     /// Provides methods for fetching and populating model objects from services data contracts.
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         /// <summary>
         /// Converts the given payment terms model into a service data contract that can be passed to the server in 

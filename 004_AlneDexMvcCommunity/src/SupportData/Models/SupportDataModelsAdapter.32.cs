@@ -16,7 +16,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// Maps unit-of-measure records between the editable UoMVCModel and its read, create and update
     /// contracts, in both directions, singly and as lists.
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         #region Internal
 

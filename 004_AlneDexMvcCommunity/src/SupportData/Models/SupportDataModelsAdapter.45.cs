@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// <summary>
     ///  The SupportDataModelsAdapter class.
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         /// <summary>
         /// The BaseAnnouncementTypeListModel transformation method.

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// Maps legal framework item contracts from the service layer into screen models, either
     /// filling a fresh model or merging into one the caller already holds.
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
 
         /// <summary>

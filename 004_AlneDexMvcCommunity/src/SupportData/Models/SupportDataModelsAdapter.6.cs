@@ -14,7 +14,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
   /// <summary>
   /// Adapter's to transform MVC models to DataContracts and vice-versa for entity <see cref="PillarToAgreementPointModel" />.
   /// </summary>
-  public static class SupportDataModelsAdapter
+  public static partial class SupportDataModelsAdapter
   {
     // transforms to PillarToAgreementPointDataContract
     #region Methods -> Transform(PillarToAgreementPointModel)

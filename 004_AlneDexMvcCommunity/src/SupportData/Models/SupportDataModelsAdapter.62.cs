@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlneDex.Mvc.Community.SupportData.Models
 {
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         #region Create Models
 

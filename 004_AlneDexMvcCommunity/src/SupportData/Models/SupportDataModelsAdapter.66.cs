@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
-using static Fenlalio.CommonLibrary.MvcBase.ActionResults.DataFromExcelResult;
 
 namespace AlneDex.Mvc.Community.SupportData.Models
 {

@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.Mvc.Community.SupportData.Models
 {
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {        
         /// <summary>
         /// Builds the query contract from the page model; returns null for a null model, and copies

@@ -12,7 +12,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// leaves the target untouched, when its input is null or empty, so callers must check the
     /// result.
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         #region Configuration.SystemParameters
         public static AlneDex.Services.Community.Contracts.SupportData.DocClassificationsSelectSearchNoPagingQueryParametersDataContract Transform(DocClassificationsSelectSearchNoPagingQueryParametersModel model)

@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// frameworks and active scopes of influence. Both regions follow the same rules, so a change
     /// to one usually belongs in the other.
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
         #region GetActiveLegalFrameworkList
 

@@ -25,7 +25,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 	/// <summary>
 	/// PaymentTermOption for MVC applications 
 	/// </summary>
-	public static class SupportDataModelsAdapter
+	public static partial class SupportDataModelsAdapter
 	{
 		#region transformation
 

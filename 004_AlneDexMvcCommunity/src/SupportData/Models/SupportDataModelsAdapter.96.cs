@@ -15,7 +15,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// Value set and then OriginalValue set to the same value, so a freshly mapped model starts
     /// with no pending changes.
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
 		
         /// <summary>

@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
     /// <summary>
     /// Adapter for transforming SupportData service DataContracts into client models
     /// </summary>
-    public static class SupportDataModelsAdapter
+    public static partial class SupportDataModelsAdapter
     {
 #region JustificationTypeOfContractItem
 

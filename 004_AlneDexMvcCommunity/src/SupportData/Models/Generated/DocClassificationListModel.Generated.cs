@@ -22,9 +22,9 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 
 		private DocClassificationModelValueNodeCollectionValueNode _docClassifications;
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MultiLanguageStringValueNode _description;
-		private AlneDex.Mvc.Community.SupportData.Models.Generated.SupportDataAccessTypeValueNode _accessType;
+		private AlneDex.Mvc.Community.SupportData.Models.SupportDataAccessTypeValueNode _accessType;
 		private Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode _activationState;
-		private AlneDex.Mvc.Community.SupportData.Models.Generated.SupportDataTypeValueNode _type;
+		private AlneDex.Mvc.Community.SupportData.Models.SupportDataTypeValueNode _type;
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode _ownerPortalCode;
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode _ownerCompanyCode;
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode _uniqueIdentifier;
@@ -78,7 +78,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 			get { return _description; }
 			protected set { _description = value; }
 		}
-		public virtual AlneDex.Mvc.Community.SupportData.Models.Generated.SupportDataAccessTypeValueNode AccessType
+		public virtual AlneDex.Mvc.Community.SupportData.Models.SupportDataAccessTypeValueNode AccessType
 		{
 			get { return _accessType; }
 			protected set { _accessType = value; }
@@ -88,7 +88,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 			get { return _activationState; }
 			protected set { _activationState = value; }
 		}
-		public virtual AlneDex.Mvc.Community.SupportData.Models.Generated.SupportDataTypeValueNode Type
+		public virtual AlneDex.Mvc.Community.SupportData.Models.SupportDataTypeValueNode Type
 		{
 			get { return _type; }
 			protected set { _type = value; }
@@ -136,11 +136,11 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 			this.AddChildNode(DocClassifications);
     		this.Description = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MultiLanguageStringValueNode();
 			this.AddChildNode(Description);
-    		this.AccessType = new AlneDex.Mvc.Community.SupportData.Models.Generated.SupportDataAccessTypeValueNode();
+    		this.AccessType = new AlneDex.Mvc.Community.SupportData.Models.SupportDataAccessTypeValueNode();
 			this.AddChildNode(AccessType);
     		this.ActivationState = new Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode();
 			this.AddChildNode(ActivationState);
-    		this.Type = new AlneDex.Mvc.Community.SupportData.Models.Generated.SupportDataTypeValueNode();
+    		this.Type = new AlneDex.Mvc.Community.SupportData.Models.SupportDataTypeValueNode();
 			this.AddChildNode(Type);
     		this.OwnerPortalCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
 			this.AddChildNode(OwnerPortalCode);

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Web;
 using System.Xml.Serialization;
 using Microsoft.Win32;
-using AlneDex.Mvc.Community.Archive.Models;
 using AlneDex.Mvc.Community.Certification.Models;
 using AlneDex.Mvc.Community.DocumentsManagement;
 using AlneDex.Mvc.Community.EProcurement.Common.Enums;

@@ -2,7 +2,9 @@
 // data item models implement it: each can be copied, the copy marked new or not.
 namespace AlneDex.Mvc.Community.SupportData.Models
 {
-    public interface ISupportDataItemModel
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    public interface ISupportDataItemModel : IMVCModel
     {
         ISupportDataItemModel Clone();
 

@@ -3,11 +3,23 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Collections;
 
     /// <summary>The documents type class on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class DocumentsTypeClassDataContract
+    public class DocumentsTypeClassDataContract : EntityDataContract
     {
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string PPCatalogsIds { get; set; }
     }
 }

@@ -3,10 +3,49 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Collections;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class LegalFrameworkItemDataContract
+    public class LegalFrameworkItemDataContract : EntityDataContract
     {
+
+        [DataMember]
+        public string CountryCode { get; set; }
+
+        [DataMember]
+        public string CountryNorm { get; set; }
+
+        [DataMember]
+        public string CountryVersion { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Description { get; set; }
+
+        [DataMember]
+        public bool Disabled { get; set; }
+
+        [DataMember]
+        public string ExternalID { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string LegalFrameworksId { get; set; }
+
+        [DataMember]
+        public string MappingID { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Name { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
     }
 }

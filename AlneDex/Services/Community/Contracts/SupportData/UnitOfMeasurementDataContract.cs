@@ -3,14 +3,43 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class UnitOfMeasurementDataContract
+    public class UnitOfMeasurementDataContract : EntityDataContract
     {
         // The unit's symbol in each language (shown for the unit's code on the contract execution plan's item lines).
         [DataMember]
         public MultiLanguageDataContractValueCollection<string> Symbol { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Description { get; set; }
+
+        [DataMember]
+        public bool Disabled { get; set; }
+
+        [DataMember]
+        public string ExternalID { get; set; }
+
+        [DataMember]
+        public string ExternalReference { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string MappingID { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public long? UnitOfMeasurementPackUnitsOfMeasurementId { get; set; }
     }
 }

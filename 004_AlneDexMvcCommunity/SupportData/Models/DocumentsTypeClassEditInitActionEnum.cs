@@ -1,0 +1,10 @@
+// The DocumentsTypeClassEdit screen's actions that open it, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.SupportData.Models
+{
+    public enum DocumentsTypeClassEditInitActionEnum
+    {
+        Create,
+        Update,
+        View
+    }
+}

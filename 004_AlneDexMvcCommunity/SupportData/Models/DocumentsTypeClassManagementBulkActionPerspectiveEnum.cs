@@ -1,0 +1,11 @@
+// The DocumentsTypeClassManagementBulkAction screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.SupportData.Models
+{
+    public enum DocumentsTypeClassManagementBulkActionPerspectiveEnum
+    {
+        Default,
+        BasicInfo,
+        Delete,
+        SearchForm
+    }
+}

@@ -1,0 +1,13 @@
+// The SupportDataEdit screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.SupportData.Models
+{
+    public enum SupportDataEditPerspectiveEnum
+    {
+        Default,
+        Create,
+        Gen,
+        Unspecified,
+        Update,
+        View
+    }
+}

@@ -1,0 +1,11 @@
+// The SupportDataItemEdit screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.SupportData.Models
+{
+    public enum SupportDataItemEditPerspectiveEnum
+    {
+        Default,
+        Create,
+        Main,
+        Update
+    }
+}

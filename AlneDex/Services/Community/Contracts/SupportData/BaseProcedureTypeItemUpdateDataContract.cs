@@ -1,0 +1,51 @@
+// Stand-in for the product's own code: the data contract BaseProcedureTypeItemUpdateDataContract of the Community support data service, which no part ships (the members that
+// part 004's SupportData models and their models adapter name).
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
+    public class BaseProcedureTypeItemUpdateDataContract : EntityDataContract
+    {
+        [DataMember]
+        public string BaseDescription { get; set; }
+
+        [DataMember]
+        public string BaseId { get; set; }
+
+        [DataMember]
+        public long? BaseProcedureTypesId { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Description { get; set; }
+
+        [DataMember]
+        public bool Disabled { get; set; }
+
+        [DataMember]
+        public string ExternalID { get; set; }
+
+        [DataMember]
+        public string FenlalioId { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public bool? IsFallback { get; set; }
+
+        [DataMember]
+        public string MappingID { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+    }
+}

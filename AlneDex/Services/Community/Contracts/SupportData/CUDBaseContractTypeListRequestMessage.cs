@@ -1,0 +1,31 @@
+// Stand-in for the product's own code: the message CUDBaseContractTypeListRequestMessage of the Community support data service, which no part ships (the members that
+// part 004's SupportData models and their models adapter name).
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [MessageContract]
+    public class CUDBaseContractTypeListRequestMessage : RequestMessageDataContract
+    {
+        public CUDBaseContractTypeListRequestMessage()
+        {
+        }
+
+        public CUDBaseContractTypeListRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public CustomListDataContract<BaseContractTypeListCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<BaseContractTypeListUpdateDataContract> EntitiesToUpdate { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+// Stand-in for the product's own code: the message CUDClarificationQuestionTypeListRequestMessage of the Community support data service, which no part ships (the members that
+// part 004's SupportData models and their models adapter name).
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [MessageContract]
+    public class CUDClarificationQuestionTypeListRequestMessage : RequestMessageDataContract
+    {
+        public CUDClarificationQuestionTypeListRequestMessage()
+        {
+        }
+
+        public CUDClarificationQuestionTypeListRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public CustomListDataContract<ClarificationQuestionTypeListCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<ClarificationQuestionTypeListUpdateDataContract> EntitiesToUpdate { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the product's own code: the data contract CompanyTaxSystemItemCUDListDataContract of the Community support data service, which no part ships (the members that
+// part 004's SupportData models and their models adapter name).
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
+    public class CompanyTaxSystemItemCUDListDataContract : EntityDataContract
+    {
+        [DataMember]
+        public CustomListDataContract<long> DeletedEntities { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<CompanyTaxSystemItemUpdateDataContract> ExistingEntities { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<CompanyTaxSystemItemCreateDataContract> NewEntities { get; set; }
+    }
+}

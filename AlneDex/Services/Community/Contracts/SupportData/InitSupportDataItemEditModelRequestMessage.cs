@@ -1,0 +1,34 @@
+// Stand-in for the product's own code: the message InitSupportDataItemEditModelRequestMessage of the Community support data service, which no part ships (the members that
+// part 004's SupportData models and their models adapter name).
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [MessageContract]
+    public class InitSupportDataItemEditModelRequestMessage : RequestMessageDataContract
+    {
+        public InitSupportDataItemEditModelRequestMessage()
+        {
+        }
+
+        public InitSupportDataItemEditModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+
+        [MessageBodyMember]
+        public long Id { get; set; }
+
+        [MessageBodyMember]
+        public string SelectedLanguage { get; set; }
+
+        [MessageBodyMember]
+        public string SupportDataType { get; set; }
+    }
+}
