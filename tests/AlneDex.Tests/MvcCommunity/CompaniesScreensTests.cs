@@ -236,7 +236,7 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
-        public void TheCompanyRegistrationConfirmationEditRefusesAConfirmationWithoutNameCodeAndCountries()
+        public void TheCompanyRegistrationConfirmationEditRefusesEmptyFieldsThenSavesAndUpdatesAConfirmation()
         {
             HttpStatusCode status;
             string page = WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Create", out status);
@@ -245,6 +245,58 @@ namespace AlneDex.Tests.MvcCommunity
             string refused = WebApplication.Post("Companies/CompanyRegistrationConfirmationEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txaDescription1Gen=Welcome", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             Assert.That(refused, Does.Contain("Fix this node.Name").And.Contain("Fix this node.HTMLCode").And.Contain("Fix this node.SelectedCountries"));
+
+            string form = "&txtNameGen=Supplier+welcome&rtxaHTMLCode=%26lt%3Bp%26gt%3BHello%26lt%3B%2Fp%26gt%3B&trCountryRowSelect_tdCell1_arlSelectCountries=PT&trCountryRowSelect_tdCell1_arlSelectCountries=ES";
+            string saved = WebApplication.Post("Companies/CompanyRegistrationConfirmationEdit/Save", "__ModelKey=" + ModelKeyOf(page) + form, out status);
+            Assert.That(saved, Does.Not.Contain("Fix this node").And.Contain("CompanyRegistrationConfirmation: the operation was successful."));
+
+            int id = 1;
+            while (!WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Update?id=" + id, out status).Contains("Supplier welcome") && id < 20)
+                id++;
+            string update = WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Update?id=" + id, out status);
+            Assert.That(update, Does.Contain("&lt;p&gt;Hello&lt;/p&gt;"));
+            string updated = WebApplication.Post("Companies/CompanyRegistrationConfirmationEdit/SaveAndReturn", "__ModelKey=" + ModelKeyOf(update) + form.Replace("Supplier+welcome", "Buyer+welcome"), out status);
+            Assert.That(updated, Does.Contain("/Companies/CompanyRegistrationConfirmationManagement/Index"));
+            Assert.That(WebApplication.Get("Companies/CompanyRegistrationConfirmationEdit/Update?id=" + id, out status), Does.Contain("Buyer welcome"));
+        }
+
+        [Test]
+        public void TheCompanyRegistryConfigEditRefusesASaveAndARegionWithoutPortalThenAddsARegionNamedInItsDialog()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistryConfigEdit/Create", out status);
+            Assert.That(page, Does.Contain("selPortal").And.Contain("btnAddRegionButton"));
+
+            string refused = WebApplication.Post("Companies/CompanyRegistryConfigEdit/Save", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(refused, Does.Contain("Portal is required."));
+            string noRegion = WebApplication.Post("Companies/CompanyRegistryConfigEdit/AddFieldGroup", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(noRegion, Does.Contain("Please define a portal before adding a region."));
+
+            string region = WebApplication.Post("Companies/CompanyRegistryConfigEdit/AddFieldGroup", "__ModelKey=" + ModelKeyOf(page) + "&selPortal=4", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), region);
+            string id = Regex.Match(region, "/Companies/FieldGroupEditSupport/Update&#39;\\+&#39;\\?id=&#39;\\+&#39;(-[0-9]+)&#39;").Groups[1].Value;
+            Assert.That(id, Is.Not.Empty, region);
+
+            string dialog = WebApplication.Get("Companies/FieldGroupEditSupport/Update?id=" + id + "&selectedLanguage=en&__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(dialog, Does.Contain("txtFieldGroupName"));
+            string confirmed = WebApplication.Post("Companies/FieldGroupEditSupport/Save", "__ModelKey=" + ModelKeyOf(dialog) + "&txtFieldGroupName=Identification&selPosition=1", out status);
+            Assert.That(confirmed, Does.Contain("/Companies/CompanyRegistryConfigEdit/OnFieldGroupConfirmed").And.Contain("window.close()"));
+            Assert.That(WebApplication.Get("Companies/CompanyRegistryConfigEdit/OnFieldGroupConfirmed?__ModelKey=" + ModelKeyOf(page), out status), Does.Contain("Identification"));
+        }
+
+        [Test]
+        public void TheAddFieldsDialogRefusesACustomFieldWithoutNameAndDataType()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistryConfigEdit/Create", out status);
+            string region = WebApplication.Post("Companies/CompanyRegistryConfigEdit/AddFieldGroup", "__ModelKey=" + ModelKeyOf(page) + "&selPortal=4", out status);
+            string id = Regex.Match(region, "fieldGroupId=&#39;\\+&#39;(-[0-9]+)&#39;").Groups[1].Value;
+            string dialog = WebApplication.Get("Companies/AddFieldsToFieldGroupSupport/Add?fieldGroupId=" + id + "&selectedLanguage=en&__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(dialog, Does.Contain("name=\"SelectedFieldType2Add\" value=\"CUSTOM\""));
+
+            string refused = WebApplication.Post("Companies/AddFieldsToFieldGroupSupport/Confirm", "__ModelKey=" + ModelKeyOf(dialog) + "&SelectedFieldType2Add=CUSTOM", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            Assert.That(refused, Does.Contain("Fix this node.FieldName").And.Contain("Fix this node.DataType"));
         }
 
         private static string ModelKeyOf(string page)

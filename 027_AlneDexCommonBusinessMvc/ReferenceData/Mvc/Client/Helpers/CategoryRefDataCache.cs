@@ -20,6 +20,12 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return entries.FirstOrDefault(e => e.Code.Value == code && e.Version.Value == version && e.CategoryTypeCode.Value == categoryTypeCode);
         }
 
+        // The entry of the code in the category type, with no version named: its latest catalogue version.
+        public CategoryRefDataModel Get(string code, string categoryTypeCode)
+        {
+            return GetCurrentCatalogVersion(code, categoryTypeCode);
+        }
+
         // The entry of the code in the latest catalogue version of the category type.
         public CategoryRefDataModel GetCurrentCatalogVersion(string code, string categoryTypeCode)
         {
@@ -58,6 +64,13 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             if (distinctCode)
                 found = found.GroupBy(e => e.Code.Value).Select(g => g.First());
             return found.Take(maxElems).ToList();
+        }
+
+        // The entries of the current version that match the search text and may be chosen under the rule.
+        public List<CategoryRefDataModel> SearchTreeNodesWithoutAncestors(string searchText, string categoryTypeCode, CategorizationRulesDataContract rule)
+        {
+            string current = entries.Where(e => e.CategoryTypeCode.Value == categoryTypeCode).Select(e => e.Version.Value).OrderByDescending(v => v).FirstOrDefault();
+            return SearchTreeNodesWithoutAncestors(searchText, categoryTypeCode, current, rule, int.MaxValue, false);
         }
 
         private IEnumerable<CategoryRefDataModel> Of(string categoryTypeCode, string version)

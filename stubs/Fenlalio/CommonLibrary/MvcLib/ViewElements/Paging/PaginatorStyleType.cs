@@ -16,6 +16,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         SinglePage,
         SeveralPagesNumber,
         Full = Normal,
+        // The names the company feedback management reads them under: the numbered pages (its 0) and previous/next (its 1).
+        NumbericPaginator = Normal,
+        PreviousNextPaginator = Pagination,
         StateOnly = Pagination,
         // The names the team management screen reads them under: a paging style of 0 (links) and of 1 (the paging label).
         DefaultLink = Normal,
@@ -198,6 +201,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ModalPaging = Pagination,
         // ... and the certificate request management's bulk action's: its full paginator (its 0) and its incremental one (its 1).
         FULL_PAGINATOR = Normal,
-        INCREMENTAL_PAGINATOR = Pagination
+        INCREMENTAL_PAGINATOR = Pagination,
+        // ... and the buyer catalogue management's 0 (its 1 is Slider).
+        Numbers = Normal,
+        // ... and the contract notice management's: its page numbers (its 0) and its arrows (its 1).
+        Numeric = Normal,
+        Arrows = Pagination
     }
 }
