@@ -1,0 +1,28 @@
+namespace AlneDex.Tests.MvcCommunity
+{
+    using AlneDex.Mvc.Community.SupportData.Models;
+    using AlneDex.Services.Community.Contracts.SupportData;
+    using NUnit.Framework;
+
+    // Part 004's SupportData area: its models and models adapter (no screen of the area is in the build yet).
+    [TestFixture]
+    public class SupportDataScreensTests
+    {
+        // The active doc classification list's filter goes to the service with only the fields that hold a value: the others stay unset.
+        [Test]
+        public void TheDocClassificationListFilterSendsOnlyTheFieldsThatHoldAValue()
+        {
+            var model = new GetActiveDocClassificationListQueryParametersModel();
+            model.OwnerCompanyCode.Value = "C1";
+            model.AccessType.Value = SupportDataAccessTypeDataContract.Company;
+
+            GetActiveDocClassificationListQueryParametersDataContract dc = SupportDataModelsAdapter.Transform(model);
+
+            Assert.That(dc.OwnerCompanyCode, Is.EqualTo("C1"));
+            Assert.That(dc.AccessType, Is.EqualTo(SupportDataAccessTypeDataContract.Company));
+            Assert.That(dc.OwnerPortalCode, Is.Null);
+            Assert.That(dc.GetAuditFields, Is.Null);
+            Assert.That(SupportDataModelsAdapter.Transform((GetActiveDocClassificationListQueryParametersModel)null), Is.Null);
+        }
+    }
+}
