@@ -299,6 +299,27 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(refused, Does.Contain("Fix this node.FieldName").And.Contain("Fix this node.DataType"));
         }
 
+        [Test]
+        public void TheCustomFieldQuestionDialogRefusesAnEmptyQuestionAndFillsTheAddedFieldForTheAddFieldsConfirm()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistryConfigEdit/Create", out status);
+            string key = ModelKeyOf(page);
+            string region = WebApplication.Post("Companies/CompanyRegistryConfigEdit/AddFieldGroup", "__ModelKey=" + key + "&selPortal=4", out status);
+            string id = Regex.Match(region, "fieldGroupId=&#39;\\+&#39;(-[0-9]+)&#39;").Groups[1].Value;
+            WebApplication.Get("Companies/AddFieldsToFieldGroupSupport/Add?fieldGroupId=" + id + "&selectedLanguage=en&__ModelKey=" + key, out status);
+            string dialog = WebApplication.Get("Companies/ConfigureCustomFieldQuestionSupport/Index?fieldGroupId=" + id + "&fieldName=Size&dataType=0&isMandatory=true&isEditable=true&availableToBuyer=true&availableToSupplier=false&__ModelKey=" + key, out status);
+            Assert.That(dialog, Does.Contain("txtQuestionTextBox").And.Contain("rdbgQuestionMandatoryValue"));
+
+            string refused = WebApplication.Post("Companies/ConfigureCustomFieldQuestionSupport/ConfirmConfiguration", "__ModelKey=" + ModelKeyOf(dialog), out status);
+            Assert.That(refused, Does.Contain("Fix this node.Question"));
+            string confirmed = WebApplication.Post("Companies/ConfigureCustomFieldQuestionSupport/ConfirmConfiguration", "__ModelKey=" + ModelKeyOf(dialog) + "&txtQuestionTextBox=How+big", out status);
+            Assert.That(confirmed, Does.Contain("/Companies/AddFieldsToFieldGroupSupport/Confirm").And.Contain("window.close()"));
+            string added = WebApplication.Post("Companies/AddFieldsToFieldGroupSupport/Confirm", "__ModelKey=" + key + "&SelectedFieldType2Add=CUSTOM", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            Assert.That(added, Does.Not.Contain("Fix this node.FieldName").And.Not.Contain("Fix this node.DataType"));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;

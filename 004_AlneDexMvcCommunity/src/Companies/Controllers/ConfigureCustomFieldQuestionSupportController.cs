@@ -1,22 +1,13 @@
 using System.Linq;
-using AlneDex.Mvc.Community.Caches;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Helpers.Extensions;
-using AlneDex.Mvc.Community.Helpers.SentencesPack;
-using AlneDex.Mvc.Community.Helpers.ViewModels;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.RegistrationForms;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Results;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceImplementations;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceImplementationTypes;
-using Fenlalio.Translator.Services.Contracts.Types.DataContracts;
 
 
 namespace AlneDex.Mvc.Community.Companies.Controllers

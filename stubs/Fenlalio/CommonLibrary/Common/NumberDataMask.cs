@@ -45,6 +45,8 @@ namespace Fenlalio.CommonLibrary.Common
         // Digits only, as the password policy edit names it (its lengths and periods).
         NumberOnly = Digits,
         // A price, as a money amount (part 024's question evaluation configuration's criterion weight).
-        Price = Currency
+        Price = Currency,
+        // Whole numbers with their thousands grouped (the custom field question dialog's maximum size).
+        NumberIntegerGrouped
     }
 }

@@ -24,9 +24,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Language;
     using AlneDex.Mvc.Community.Companies.Controllers;
-    using Fenlalio.CommonLibrary.DocumentsManager.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using AlneDex.Mvc.Community.Companies.Models;
@@ -1437,7 +1435,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     Width = new Unit("10%")
                 };
                 _grdOptionsGrid.HeaderColumns.Add(optionEditColumnHeaderColumn);
-                MVCViewGridRowCreator<CompanyRegistryFieldOptionModelValueNode> grdOptionsGridRowsCreator = (rowIdxOptionsGrid, item) =>
+                MVCViewGridRowCreator<CompanyRegistryFieldOptionModelValueNode> grdOptionsGridRowsCreator = new MVCViewGridRowCreator<CompanyRegistryFieldOptionModelValueNode>((rowIdxOptionsGrid, item) =>
                 {
                   MVCViewGridRow row = new MVCViewGridRow(_grdOptionsGrid, rowIdxOptionsGrid, null)
                   {
@@ -1483,7 +1481,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                   MVCViewLink lineEdit1P3Gen = InitializeLineEdit1P3GenElement(optionEditColumn, item, rowIdxOptionsGrid);
                   optionEditColumn.Elements.Add(lineEdit1P3Gen);
                   return row;
-                };    _grdOptionsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldOptionModelValueNode,AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldOptionModel>(Model.FieldInEdition.Value.Options, grdOptionsGridRowsCreator);
+                });    _grdOptionsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldOptionModelValueNode,AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldOptionModel>(Model.FieldInEdition.Value.Options, grdOptionsGridRowsCreator);
                 if (Model.FieldInEdition.HasValue && Model.FieldInEdition.Value.Options != null && Model.FieldInEdition.Value.Options.IsEnabled)
                 {
                     MVCViewElementNodeIdentifier id = new MVCViewElementNodeIdentifier(Model.FieldInEdition.Value.Options);

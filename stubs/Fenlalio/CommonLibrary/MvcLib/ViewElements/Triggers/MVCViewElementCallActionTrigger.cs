@@ -40,6 +40,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             Arguments = arguments;
         }
 
+        // The same, asking the confirmation message given (none when null) before the call (the custom field question
+        // dialog's remove options button); its callers give no verb, content or loader options (httpMethod, contentMethod, loader).
+        public MVCViewElementCallActionTrigger(string areaName, string controllerName, string actionName, bool useAjax, bool blockForm, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> confirmMessage, HttpVerbs method, object httpMethod = null, object contentMethod = null, object loader = null, MVCViewArgumentCollection arguments = null)
+            : this(areaName, controllerName, actionName, useAjax, blockForm, method, arguments)
+        {
+            ConfirmationMessage = confirmMessage;
+        }
+
         public bool UseAjax { get; set; }
 
         // What kind of answer the action gives (the ad type management's folder links name it).

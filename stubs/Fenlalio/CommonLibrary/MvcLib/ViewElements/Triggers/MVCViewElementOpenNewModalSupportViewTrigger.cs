@@ -6,6 +6,28 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
     public class MVCViewElementOpenNewModalSupportViewTrigger : MVCViewElementOpenPageInModalDialogBoxTrigger
     {
+        public MVCViewElementOpenNewModalSupportViewTrigger()
+        {
+        }
+
+        // The support screen's action of the area's controller in the dialog of the given id, size and options (the custom
+        // field question dialog's option buttons; its callers give no loader).
+        public MVCViewElementOpenNewModalSupportViewTrigger(string modalDialogId, int height, int width, bool scrollBar, bool escClose, bool modalClose, bool showTitle, object loader, bool iframeScrollBar, string areaName, string controllerName, string actionName, MVCViewArgumentCollection arguments = null)
+            : base(modalDialogId)
+        {
+            DialogHeight = height;
+            DialogWidth = width;
+            ScrollBar = scrollBar;
+            EscClose = escClose;
+            ModalClose = modalClose;
+            ShowTitle = showTitle;
+            IframeScrollBar = iframeScrollBar;
+            AreaName = areaName;
+            ControllerName = controllerName;
+            ActionName = actionName;
+            Arguments = arguments;
+        }
+
         public int DialogHeight { get; set; }
 
         // Whether the dialog window shows scroll bars.
