@@ -511,6 +511,19 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(picked, Does.Contain("window.opener"));
         }
 
+        // The public message display asks the backend for the message of the id; one it does not answer (the stand-in keeps no
+        // message) sends the browser to the error page with code 1002 and the page it came from. A document's download goes to the
+        // archive's file of the community.
+        [Test]
+        public void ThePublicMessageDisplaySendsAnUnknownMessageToTheErrorPage()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PublicMessageDisplay/Index?id=5&contractNoticeUniqueIdentifier=CN-1&prevCtxUrl=/Tendering/OpportunityDetail/Index", out status);
+            Assert.That(page, Does.Contain("/Common/ErrorPage/Index"), page);
+            string download = WebApplication.Get("Tendering/PublicMessageDisplay/DownloadFile?documentId=7", out status);
+            Assert.That(download, Does.Contain("window.location.replace('/Archive/Home/RetrieveFile/7?fromCommunity=True"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

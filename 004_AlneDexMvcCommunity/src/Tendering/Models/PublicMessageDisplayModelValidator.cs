@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using BusinessExceptionFramework = AlneDex.Mvc.Community.Tendering.Models.BusinessSupport.BusinessExceptionFramework;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

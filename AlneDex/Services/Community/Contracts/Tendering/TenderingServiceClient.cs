@@ -1,4 +1,4 @@
-// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the opportunity detail (part 004) whether a procurement contract has a detail, and by the publicity amendment edit for its amendment; the service host answers them empty (no detail, no amendment).
+// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the opportunity detail (part 004) whether a procurement contract has a detail, by the publicity amendment edit for its amendment and by the public message display for its message; the service host answers them empty (no detail, no amendment, no message).
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
     using System;
@@ -130,6 +130,24 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Community.Tendering.InitPublicityAmendmentEditModel", request);
+            }
+        }
+
+        public virtual InitPublicMessageDisplayModelResponseMessage InitPublicMessageDisplayModel(InitPublicMessageDisplayModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitPublicMessageDisplayModel", request);
+                return this.Channel.Service.InitPublicMessageDisplayModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitPublicMessageDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitPublicMessageDisplayModel", request);
             }
         }
 

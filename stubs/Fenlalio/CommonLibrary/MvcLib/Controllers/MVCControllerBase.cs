@@ -652,6 +652,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)operation);
         }
 
+        // Sends the browser to the error page (Common/ErrorPage/Index) with the error's code, its message when given and the
+        // address to go back to; the screen's action then builds nothing more (IsRequestBeingRedirected).
+        protected void RedirectToErrorPage(string errorCode, string errorMessage = null, string previousContextUrl = null)
+        {
+            string url = CreateUrl(null, "Common", "ErrorPage", "Index") + "?ErrorCode=" + HttpUtility.UrlEncode(errorCode);
+            if (!string.IsNullOrEmpty(errorMessage))
+                url += "&ErrorMessage=" + HttpUtility.UrlEncode(errorMessage);
+            if (!string.IsNullOrEmpty(previousContextUrl))
+                url += "&prevCtxUrl=" + HttpUtility.UrlEncode(previousContextUrl);
+            Response.Redirect(url, false);
+            IsRequestBeingRedirected = true;
+        }
+
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
         public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false)
         {

@@ -20,6 +20,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return ownerIdentifier == null ? url : url + "&ownerIdentifier=" + HttpUtility.UrlEncode(ownerIdentifier);
         }
 
+        // ... saved rather than shown (the browser downloads it).
+        public static string GetRetrieveFileURL(long documentId, bool fromCommunity)
+        {
+            return GetRetrieveFileURL(documentId, fromCommunity, false);
+        }
+
         public static string GetRetrieveFileURL(long documentId)
         {
             return GetRetrieveFileURL(documentId, false, false);

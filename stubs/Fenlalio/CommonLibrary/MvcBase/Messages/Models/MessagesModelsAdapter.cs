@@ -33,5 +33,30 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
             }
             return list;
         }
+
+        /// <summary>The message's values put into the model (a new model when none is given), with its attachments and recipients.</summary>
+        public static MessageModel Transform(MessageModel model, MessageDataContract dc)
+        {
+            model = model ?? new MessageModel();
+            if (dc == null)
+                return model;
+            model.Id.Value = dc.Id;
+            model.Subject.Value = dc.Subject;
+            model.Body.Value = dc.Body;
+            model.BuyerPPI.Value = dc.BuyerPPI;
+            model.ObjectReference.Value = dc.ObjectReference;
+            model.Attachments.Value = new NodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>();
+            foreach (var document in dc.Attachments ?? new System.Collections.Generic.List<Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract>())
+                model.Attachments.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode(Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.Transform(null, document)));
+            model.DistributionList.Value = new NodeBase<MessageRecipientModelValueNode>();
+            foreach (MessageRecipientDataContract recipient in dc.Recipients ?? new System.Collections.Generic.List<MessageRecipientDataContract>())
+            {
+                var recipientModel = new MessageRecipientModel();
+                recipientModel.ReceiverName.Value = recipient.ReceiverName;
+                recipientModel.Address.Value = recipient.Address;
+                model.DistributionList.Value.AddChildNode(new MessageRecipientModelValueNode(recipientModel));
+            }
+            return model;
+        }
     }
 }

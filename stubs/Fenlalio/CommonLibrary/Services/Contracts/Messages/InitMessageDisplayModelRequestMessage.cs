@@ -18,6 +18,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         {
         }
 
+        // The message to show and the contract notice it was opened from.
+        [MessageBodyMember]
+        public long? MessageId { get; set; }
+
+        [MessageBodyMember]
+        public string ContractNoticeUniqueIdentifier { get; set; }
+
         /// <summary>A request with the given context (the service side rebuilds it so).</summary>
         public InitMessageDisplayModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
         {

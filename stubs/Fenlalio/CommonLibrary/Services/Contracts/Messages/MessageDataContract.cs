@@ -9,5 +9,28 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [DataContract]
     public class MessageDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Subject { get; set; }
+
+        [DataMember]
+        public string Body { get; set; }
+
+        [DataMember]
+        public string BuyerPPI { get; set; }
+
+        [DataMember]
+        public string ObjectReference { get; set; }
+
+        [DataMember]
+        public string SenderUserCode { get; set; }
+
+        [DataMember]
+        public System.Collections.Generic.List<Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract> Attachments { get; set; }
+
+        [DataMember]
+        public System.Collections.Generic.List<MessageRecipientDataContract> Recipients { get; set; }
     }
 }

@@ -9,5 +9,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [DataContract]
     public class MessageRecipientDataContract
     {
+        [DataMember]
+        public string ReceiverName { get; set; }
+
+        [DataMember]
+        public string Address { get; set; }
     }
 }
