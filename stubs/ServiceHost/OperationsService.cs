@@ -1,8 +1,9 @@
 // Stand-in for the Community Operations backend (AlneDex.Services.Community.Contracts.Operations.IOperationsService), which no
-// part ships: the operation types of part 004's OperationTypeDisplay screen, kept in memory. The CUD stores a created operation
+// part ships: the operation types of part 004's OperationTypeDisplay and OperationTypeEdit screens, kept in memory. The CUD stores a created operation
 // type under a new id, replaces an updated one and removes the deleted ids, answering them as stored; the read by id and the init
 // of the display model answer the operation type of the id asked for (an id it does not hold is refused with a fault), the
-// display with no markets or portals to choose from (the Administration backend's are not kept here). The public operations of
+// display and the edit with no markets or portals to choose from (the Administration backend's are not kept here); the edit's
+// Init answers none on Create, and the existence check tells whether an operation type of the code asked for is stored. The public operations of
 // the PublicOperationEdit screen are kept the same way: the save stores a new one (no id) under a new id and replaces one with an
 // id, answering it as stored; the edit's Init answers the public operation of the id asked for (none on Create) and the caller's
 // company code and its main location (the one it names, else a new one of the caller's company), no companies or locations found. The other operations answer empty.
@@ -64,6 +65,19 @@ namespace ServiceHost.Community
         {
             lock (operationTypes)
                 return new InitOperationTypeDisplayModelResponseMessage { OperationTypeToDisplay = Find(request.OperationTypeId) };
+        }
+
+        public InitOperationTypeEditModelResponseMessage InitOperationTypeEditModel(InitOperationTypeEditModelRequestMessage request)
+        {
+            // Create (no init action) opens on no operation type; Update and Copy on the one asked for.
+            lock (operationTypes)
+                return new InitOperationTypeEditModelResponseMessage { OperationTypeToEdit = string.IsNullOrEmpty(request.ControllerInitActionName) ? null : Find(request.OperationTypeId) };
+        }
+
+        public ValidateOperationTypeExistenceResponseMessage ValidateOperationTypeExistence(ValidateOperationTypeExistenceRequestMessage request)
+        {
+            lock (operationTypes)
+                return new ValidateOperationTypeExistenceResponseMessage { OperationExists = operationTypes.Any(e => e.Code == request.OperationTypeReference) };
         }
 
         public OperationTypeGetByIdResponseMessage OperationTypeGetById(OperationTypeGetByIdRequestMessage request)

@@ -87,6 +87,32 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Fix this node.OwnerCompanyName", page);
         }
 
+        // The operation type edit opens on Create; Save refuses the empty type with its own messages and, with reference, name and
+        // description posted, still refuses it without the market and portal that no backend here offers.
+        [Test]
+        public void TheOperationTypeEditRefusesAnIncompleteSave()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Operations/OperationTypeEdit/Create", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create New Business Operation Type", page);
+            StringAssert.Contains("name=\"txtReference\"", page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            page = WebApplication.Post("Operations/OperationTypeEdit/Save", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Business Operation Type Name is required.", page);
+            StringAssert.Contains("Business Operation Type Ref is required.", page);
+
+            page = WebApplication.Post("Operations/OperationTypeEdit/Save", key + "&selMultiLanguageSelect=en&txtReference=OPT-BRIDGE&txtNameGen=Bridge+works&txtDescriptionGen=Bridge+repair", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.DoesNotContain("Business Operation Type Name is required.", page);
+            StringAssert.Contains("value=\"OPT-BRIDGE\"", page);
+            StringAssert.Contains("At least one market is mandatory.", page);
+            StringAssert.Contains("At least one portal is mandatory.", page);
+        }
+
         // The public operation edit on View shows a stored public operation read-only (its fields disabled); an id the service does
         // not hold is refused.
         [Test]

@@ -19,6 +19,10 @@ namespace AlneDex.Mvc.Community.Operations.Models
         /// Default is zero; the perspectives name the operation type and cover only create and
         /// update.
         /// </summary>
-        Default,OperationTypeCreate,OperationTypeUpdate
+        Default,OperationTypeCreate,OperationTypeUpdate,
+        // The perspective the controller's switch names beside create and update (no page of its own).
+        OperationTypeDelete,
+        // The name the generated controller's page and package ids give the default perspective (its id when no model is set).
+        GeneralInformation = Default
     }
 }

@@ -2,15 +2,11 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.NodeRelations;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ClientActions;
 using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.MvcLib.ModelSources;
 using AlneDex.Mvc.Community.Operations.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Operations.Models

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ClientActions;
 using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Mvc.Community.Operations.Models.Generated;
 

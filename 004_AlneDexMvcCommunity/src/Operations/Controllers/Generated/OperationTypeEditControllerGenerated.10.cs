@@ -15,27 +15,19 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.Mvc.Async;
 
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.WebControls;
-    using Fenlalio.CommonLibrary.MvcLib.ControlData;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.MVCNavigation;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceClientFactory;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UIConfiguration;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicData;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
 
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Elements;
 
     using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Services.Contracts.ObjRefData;
 
     using Fenlalio.Translator.Mvc.Models;
     
@@ -43,7 +35,6 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 
 using OperationsElem = AlneDex.Mvc.Community.Operations;
 using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Mvc.Community.Operations.Elements;
 using AlneDex.Mvc.Community.Operations.Controllers;
 using ServiceContracts = AlneDex.Services.Community.Contracts;
     
@@ -58,7 +49,6 @@ using ServiceContracts = AlneDex.Services.Community.Contracts;
             
             #region MultiLanguageChange Action
 
-            private enum ToolBarEnum {}
         
             public ActionResult MultiLanguageChange(FormCollection frmData)
             {

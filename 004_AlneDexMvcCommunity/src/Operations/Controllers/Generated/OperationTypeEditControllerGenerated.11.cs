@@ -6,21 +6,15 @@ using AlneDex.Services.Community.Contracts.Operations;
 using System.Web.UI;
 using AlneDex.Mvc.Community.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.FolderHierarchy;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.DomainModel;
-using Fenlalio.CommonLibrary.MvcLib.DataStructuresMVC;
 using Fenlalio.CommonLibrary.DataStructures;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MetaModels.ExternalComponents.ValueNodes;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using Fenlalio.StarterSTS.Common.ExternalLogger;
-using AlneDex.CommonBusiness.Mvc.FileRepository.TopUpFutureFolder;
 
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated

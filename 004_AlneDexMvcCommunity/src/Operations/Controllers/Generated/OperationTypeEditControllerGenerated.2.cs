@@ -13,11 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
 using AlneDex.Mvc.Community.Operations.Models;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using AlneDex.Mvc.Community.Operations.DataProvider;
-using AlneDex.Mvc.Community.Filters;
-using AlneDex.Services.Community.Model.DataContract;
-using AlneDex.Services.Community.Model.DataContractGroup;
-using AlneDex.Services.Community.Model.ServiceContract;
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {
 	/// <summary>

@@ -6,8 +6,6 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using System.Web;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Core.Exceptions;
-    using Fenlalio.CommonLibrary.Core.Contracts;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -15,7 +13,6 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -13,59 +13,26 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Formatters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.MVC;
-using Fenlalio.CommonLibrary.MvcLib.Filters.EditCommands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.Receiver.Services.Contracts.Model;
-using Fenlalio.CommonLibrary.Common.Configuration.Model;
-using Fenlalio.Receiver.Services.Contracts.Providers.DataModel;
-using Fenlalio.Receiver.Services.Contracts.Providers.ServicesModel;
-using Fenlalio.CommonLibrary.MvcLib.Providers.SearchTableProviders;
-using Fenlalio.Receiver.Services.Contracts.Providers.DataModel.ExecutionServices;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Tuples;
-using Fenlalio.CommonLibrary.Services.Model;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.Translator.Mvc.Modals;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.Translator.Services.Contracts.Base;
 using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Helpers.Enumerations.Files;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.EditCommands;
-using Fenlalio.CommonLibrary.MvcLib.EditCommands.EventSubscribers;
 using Fenlalio.CommonLibrary.Services.Contracts.Base;
-using Fenlalio.CommonLibrary.Services.Contracts.Providers.CommonContracts.Data.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Providers.CommonContracts.Data.Responses;
-using Fenlalio.CommonLibrary.Services.Contracts.Providers.CommonContracts.Services.Provide.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Providers.CommonContracts.Services.Provide.Responses;
-using Fenlalio.CommonLibrary.Services.Contracts.Providers.CommonContracts.Services.Process.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Providers.CommonContracts.Services.Process.Responses;
-using Fenlalio.CommonLibrary.Services.Contracts.Providers.CommonContracts.Services.Request.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Providers.CommonContracts.Services.Request.Responses;
-using Fenlalio.CommonLibrary.Services.Contracts.Providers.CommonContracts.Services.Personalize.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Providers.CommonContracts.Services.Personalize.Responses;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MetaModels;
-using NWClient = AlneDex.CertificateValidator.Client.Communications.Services;
-using ReferenceDataClientGenerated = AlneDex.ReferenceData.Mvc.Client.Generated.Services.Client;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Helper.PropagationHelper;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.BaseTypes;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentsOperations;
-using Fenlalio.CommonLibrary.DocumentsManager.EMails.Estructures;
-using Fenlalio.CommonLibrary.DocumentsManager.Files.Estructures;
-using Fenlalio.CommonLibrary.DocumentsManager.Files.Operations;
 using Fenlalio.CommonLibrary.DocumentsManager.Providers;
-using Fenlalio.CommonLibrary.DocumentsManager.Types.Email;
 
 // <summary>
 // Aplication Community v1.0.0.0

@@ -2,46 +2,28 @@
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.CssClasses;
-using Fenlalio.CommonLibrary.MvcLib.Environment;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.FilterCriteria;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModalWindows;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ScreenElementRules;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.UserSettings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewFilters;
-using Fenlalio.CommonLibrary.MvcLib.ModalWindows.Criteria;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Operations;
 using Fenlalio.Receiver.Services.Contracts;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Operations.TextContent;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Operations.Models.Modals;
 using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Mvc.Community.Operations.Operations;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.CommonBusiness.Operations;
 using AlneDex.Archive.Client;
-using AlneDex.CommonBusiness.Mvc.Media.Operations;
-using AlneDex.CommonBusiness.Mvc.Media.Models;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.CommonBusiness.Mvc.Identity.Models;
-using Fenlalio.Translator.Services.Contracts.Operations;
-using AlneDex.Mvc.Community.Operations.FilterCriteria.Modals;
-using AlneDex.CommonBusiness.MetaModels.Operations;
-using AlneDex.Mvc.Community.Operations.Help;
 using AlneDex.CertificateValidator.Client;
 
 

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Managers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -22,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Mvc.Community.Operations.Controllers;
 using AlneDex.Mvc.Community.Operations;
-using AlneDex.Mvc.Community.Operations.Managers;
 using AlneDex.Mvc.Community.Operations.Models;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated

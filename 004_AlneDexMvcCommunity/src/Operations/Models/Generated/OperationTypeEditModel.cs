@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ClientActions;
-using Fenlalio.CommonLibrary.MvcLib.ModelSources;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,12 +1,8 @@
 using System;
 
-using AlneDex.Common.Types;
 using Fenlalio.CommonLibrary.Common.Types;
-using AlneDex.Community.Service.Contracts.Types;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.NavActions;
-using Fenlalio.CommonLibrary.MvcLib.ClientActions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -6,7 +6,7 @@ namespace AlneDex.Services.Community.Contracts.Operations
 
     /// <summary>
     /// The Community Operations service: the operations that every service answers (<see cref="IService"/>, part 004's
-    /// integration checks and Ping page), the operation type display's and public operation edit's models, the save of a public operation, the
+    /// integration checks and Ping page), the operation type display's and edit's and the public operation edit's models, the check that an operation type's code is stored, the save of a public operation, the
     /// creation, change, deletion and read by id of operation types.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Operations")]
@@ -14,6 +14,12 @@ namespace AlneDex.Services.Community.Contracts.Operations
     {
         [OperationContract]
         InitOperationTypeDisplayModelResponseMessage InitOperationTypeDisplayModel(InitOperationTypeDisplayModelRequestMessage request);
+
+        [OperationContract]
+        InitOperationTypeEditModelResponseMessage InitOperationTypeEditModel(InitOperationTypeEditModelRequestMessage request);
+
+        [OperationContract]
+        ValidateOperationTypeExistenceResponseMessage ValidateOperationTypeExistence(ValidateOperationTypeExistenceRequestMessage request);
 
         [OperationContract]
         InitPublicOperationEditModelResponseMessage InitPublicOperationEditModel(InitPublicOperationEditModelRequestMessage request);

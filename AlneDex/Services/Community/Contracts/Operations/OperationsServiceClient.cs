@@ -28,6 +28,42 @@ namespace AlneDex.Services.Community.Contracts.Operations
             }
         }
 
+        public InitOperationTypeEditModelResponseMessage InitOperationTypeEditModel(InitOperationTypeEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.InitOperationTypeEditModel", request);
+                return Channel.Service.InitOperationTypeEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.InitOperationTypeEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.InitOperationTypeEditModel", request);
+            }
+        }
+
+        public ValidateOperationTypeExistenceResponseMessage ValidateOperationTypeExistence(ValidateOperationTypeExistenceRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.ValidateOperationTypeExistence", request);
+                return Channel.Service.ValidateOperationTypeExistence(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.ValidateOperationTypeExistence", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.ValidateOperationTypeExistence", request);
+            }
+        }
+
         public InitPublicOperationEditModelResponseMessage InitPublicOperationEditModel(InitPublicOperationEditModelRequestMessage request)
         {
             try

@@ -55,6 +55,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // key (release, area and controller), the code the generated controllers name.
         public virtual string ScreenCode => ControllerKey;
 
+        // The code under which the elements that one generator version builds read their sentences (the operation type edit's
+        // form and table): the screen's code.
+        public string ScreenCodes => ScreenCode;
+
+        // A generated element initializer finding its element already built (by an earlier controller of the screen) completes it
+        // for this controller: the element and the elements under it act for this one.
+        protected void CompleteGenerationOfModifiedViewElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element)
+        {
+            element.Controller = this;
+            foreach (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement child in element.ChildElements ?? Enumerable.Empty<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>())
+                CompleteGenerationOfModifiedViewElement(child);
+        }
+
         public UserContext CurrentUserContext => currentUserContext ?? (currentUserContext = UserContext.CurrentUserContext);
 
         // The context of the person signed in (no one acts for another here: the signed-in user's context).

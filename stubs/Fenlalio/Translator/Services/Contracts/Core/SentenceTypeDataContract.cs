@@ -43,6 +43,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UiSentence,
         // The scope of other sentences (a weighting item's actions).
         Other,
+        // The scope of a step's names shown as the page's text (the operation type edit's general information step).
+        Html,
         // The scopes of a screen's sentences of context (an error's description) and of hints (a dialog's explanation).
         Context,
         Hint,
