@@ -23,7 +23,9 @@
 // portals known (the companies are the companies backend's, which is not rebuilt: none); the terms of use search answers those whose title (its first text) matches the name pattern, holds
 // every word searched for and is of the target asked for (none is published: a published version or publication date asked for
 // matches none), in the order asked for
-// (the latest stored first for the latest-modified orders), rows StartIdx to EndIdx (from 1) when given, telling whether more follow. The other operations answer empty.
+// (the latest stored first for the latest-modified orders), rows StartIdx to EndIdx (from 1) when given, telling whether more follow. The
+// skin edition content item's init answers a new skin (no skin is stored: the skins are the skin management's, which is not rebuilt)
+// in edition, with no login HTML yet. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -73,6 +75,11 @@ namespace ServiceHost.Community
                 }
                 return response;
             }
+        }
+
+        public InitSkinEditionContentItemModelResponseMessage InitSkinEditionContentItemModel(InitSkinEditionContentItemModelRequestMessage request)
+        {
+            return new InitSkinEditionContentItemModelResponseMessage { Editing = true, CurrentSkin = new SkinDataContract { InternalUID = Guid.NewGuid() } };
         }
 
         public InitScopeEditModelResponseMessage InitScopeEditModel(InitScopeEditModelRequestMessage request)

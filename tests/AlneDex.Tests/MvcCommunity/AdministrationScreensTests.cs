@@ -70,6 +70,21 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"P" + language + "\"", page);
         }
 
+        // The skin's login HTML include opens as its rich text editor (the skin is in edition) on the master language of the settings; a
+        // change of language answers the editor again.
+        [Test]
+        public void TheSkinEditionContentItemEditsTheLoginHtmlInTheLanguageChosen()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/SkinEditionContentItem/Edit", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("data-richtext=\"Full\"", page);
+            StringAssert.Contains("<option value=\"en\" selected=\"selected\">", page);
+            string body = WebApplication.Post("Administration/SkinEditionContentItem/MultiLanguageChange", Key(page) + "&selMultiLanguageSelectContentItem=en", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"rtxaHTMLCode\"", body);
+        }
+
         // The skin logo dialog opens with no logo; its check of an upload shows that it validates and calls the next try, gives up after
         // the tenth try that reads no image, and its Confirm closes the dialog.
         [Test]

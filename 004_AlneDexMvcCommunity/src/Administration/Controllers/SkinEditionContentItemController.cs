@@ -2,7 +2,6 @@
 
 using System;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Administration.Common.Properties;
 using AlneDex.Mvc.Community.Administration.Controllers.Generated;
 using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
@@ -11,9 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventCreators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewDefinition;
 using Fenlalio.Translator.Services.Contracts.Core;
 #endregion
 

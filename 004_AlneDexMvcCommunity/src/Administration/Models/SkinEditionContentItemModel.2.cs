@@ -9,10 +9,11 @@ namespace AlneDex.Mvc.Community.Administration.Models
     }
 
     /// <summary>
-    /// Default is the sole member, so this perspective is always the zero value.
+    /// Default is the zero value.
     /// </summary>
     public enum SkinEditionContentItemPerspectiveEnum
     {
-        Default
+        Default,
+        SkinContentItemEditingPerspective
     }
 }

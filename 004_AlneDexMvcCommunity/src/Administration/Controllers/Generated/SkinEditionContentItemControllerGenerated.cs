@@ -13,17 +13,11 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Collections.Base;
 using Fenlalio.CommonLibrary.MetaModels.MetaActions;
-using Fenlalio.CommonLibrary.MetaModels.MetaActions.Actions;
-using Fenlalio.CommonLibrary.MetaModels.MetaEvents.Actions.MetaEventForms.Events;
-using Fenlalio.CommonLibrary.MetaModels.MetaEvents.Actions.StateMachine.Events;
-using Fenlalio.CommonLibrary.MetaModels.MetaForms.Elements;
 using Fenlalio.CommonLibrary.MetaModels.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Decorator;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
@@ -31,19 +25,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementsStyle;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Messages;
-using Fenlalio.ReferenceData.Services.Contracts.Messages.InMessages;
 using Fenlalio.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     /// <summary>
     /// Base class for the controller SkinEditionContentItemController. Do not, in any circumstance, update this class manually
     /// </summary>
-    public abstract class SkinEditionContentItemControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinEditionContentItemModel> {
+    public abstract class SkinEditionContentItemControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinEditionContentItemModel> {
         
         private const string AREA_NAME = "Administration";
         

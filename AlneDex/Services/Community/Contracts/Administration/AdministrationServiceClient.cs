@@ -82,6 +82,24 @@ namespace AlneDex.Services.Community.Contracts.Administration
             }
         }
 
+        public InitSkinEditionContentItemModelResponseMessage InitSkinEditionContentItemModel(InitSkinEditionContentItemModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSkinEditionContentItemModel", request);
+            try
+            {
+                return Channel.Service.InitSkinEditionContentItemModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitSkinEditionContentItemModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSkinEditionContentItemModel", request);
+            }
+        }
+
         public PortalGetByCodeResponseMessage PortalGetByCode(PortalGetByCodeRequestMessage request)
         {
             Channel.BeforeRequest("PortalGetByCode", request);

@@ -23,6 +23,10 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [OperationContract]
         InitSkinLogoUploaderModelResponseMessage InitSkinLogoUploaderModel(InitSkinLogoUploaderModelRequestMessage request);
 
+        /// <summary>The SkinEditionContentItem include's init: the skin whose login HTML it shows.</summary>
+        [OperationContract]
+        InitSkinEditionContentItemModelResponseMessage InitSkinEditionContentItemModel(InitSkinEditionContentItemModelRequestMessage request);
+
         /// <summary>Reads the portal of a code.</summary>
         [OperationContract]
         PortalGetByCodeResponseMessage PortalGetByCode(PortalGetByCodeRequestMessage request);

@@ -93,6 +93,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The ad instance edit's type select: the list opens above the field.
         UpMount = Up,
         // The buyer catalogue management's type and state selects: the list opens below the field.
-        BelowElement = Down
+        BelowElement = Down,
+        // The skin edition content item's language select: the list opens from the field's left towards its right.
+        LTR = LeftToRight
     }
 }

@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool ConvertUrls { get; set; } = true;
 
+        // The editor's id where the screen is included in another (its include's prefix before the element's id).
+        public string IncludedElementId { get; set; }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute("data-richtext", Mode.ToString());
@@ -30,6 +33,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (!Height.IsEmpty)
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
             writer.AddAttribute("data-converturls", ConvertUrls ? "true" : "false");
+            if (!string.IsNullOrEmpty(IncludedElementId))
+                writer.AddAttribute("data-includedid", IncludedElementId);
             base.AddAttributesToRender(writer);
         }
     }

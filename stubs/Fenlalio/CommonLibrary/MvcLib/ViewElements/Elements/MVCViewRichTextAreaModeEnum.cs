@@ -13,6 +13,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The editor with its advanced tools (the registration confirmation edit's HTML code).
         Advanced,
         // The TinyMCE editor (the registry configuration's field group dialog's warning message).
-        TinyMCE
+        TinyMCE,
+        // The editor with every tool (the skin edition content item's login HTML).
+        Full
     }
 }
