@@ -55,6 +55,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // key (release, area and controller), the code the generated controllers name.
         public virtual string ScreenCode => ControllerKey;
 
+        // The code under which the elements that one generator version builds read their sentences (the operation type edit's
+        // form and table): the screen's code.
+        public string ScreenCodes => ScreenCode;
+
+        // A generated element initializer finding its element already built (by an earlier controller of the screen) completes it
+        // for this controller: the element and the elements under it act for this one.
+        protected void CompleteGenerationOfModifiedViewElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element)
+        {
+            element.Controller = this;
+            foreach (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement child in element.ChildElements ?? Enumerable.Empty<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>())
+                CompleteGenerationOfModifiedViewElement(child);
+        }
+
         public UserContext CurrentUserContext => currentUserContext ?? (currentUserContext = UserContext.CurrentUserContext);
 
         // The context of the person signed in (no one acts for another here: the signed-in user's context).
@@ -650,6 +663,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseDataOperationsEnumDataContract operation)
         {
             return BuildBulkActionsWarningMessage(sentenceCode, entityName, (ActionsTypesEnum)operation);
+        }
+
+        // Sends the browser to the error page (Common/ErrorPage/Index) with the error's code, its message when given and the
+        // address to go back to; the screen's action then builds nothing more (IsRequestBeingRedirected).
+        protected void RedirectToErrorPage(string errorCode, string errorMessage = null, string previousContextUrl = null)
+        {
+            string url = CreateUrl(null, "Common", "ErrorPage", "Index") + "?ErrorCode=" + HttpUtility.UrlEncode(errorCode);
+            if (!string.IsNullOrEmpty(errorMessage))
+                url += "&ErrorMessage=" + HttpUtility.UrlEncode(errorMessage);
+            if (!string.IsNullOrEmpty(previousContextUrl))
+                url += "&prevCtxUrl=" + HttpUtility.UrlEncode(previousContextUrl);
+            Response.Redirect(url, false);
+            IsRequestBeingRedirected = true;
         }
 
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
