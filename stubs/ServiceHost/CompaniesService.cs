@@ -7,7 +7,7 @@
 // of its id (none for an id not stored). The company type edit's create (CreateCompanyType) stores a type under the next id, its
 // update (UpdateCompanyType) replaces the stored type of its id (an id not stored is answered without success), and its init
 // (InitCompanyTypeEditModel) answers the stored type of the id updated or copied. Companies (CUDCompany) are kept in memory the
-// same way (a created company gets the next id), and the company display's init (InitCompanyDisplayModel) answers the stored
+// same way (a created company gets the next id, and that id as its code, which the create contract does not carry), and the company display's init (InitCompanyDisplayModel) answers the stored
 // company of its id (none for an id not stored) with no primary contact (the users backend is not rebuilt). Company registration
 // confirmations are kept the same way: the edit's save (CompanyRegistrationConfirmationSave) stores a new one under the next id or
 // replaces the stored one of its id (an id not stored is answered without success), with the codes of the countries it names, and
@@ -16,6 +16,7 @@
 namespace ServiceHost
 {
     using System.Collections.Generic;
+    using System.Linq;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.Services.Community.Contracts.Companies;
     using Fenlalio.CommonLibrary.Collections;
@@ -118,6 +119,7 @@ namespace ServiceHost
                     {
                         CompanyDataContract stored = MembersOf<CompanyDataContract>(created);
                         stored.Id = ++lastCompanyId;
+                        stored.Code = stored.Id.ToString();
                         companies[stored.Id] = stored;
                         response.CreatedEntities.Items.Add(stored);
                     }
@@ -135,6 +137,13 @@ namespace ServiceHost
                         companies.Remove(id);
             }
             return response;
+        }
+
+        // The companies stored, in the order of their ids (the users stand-in's search of the companies an administrator can be given).
+        internal static List<CompanyDataContract> StoredCompanies()
+        {
+            lock (companies)
+                return companies.Values.OrderBy(c => c.Id).ToList();
         }
 
         public InitCompanyDisplayModelResponseMessage InitCompanyDisplayModel(InitCompanyDisplayModelRequestMessage request)

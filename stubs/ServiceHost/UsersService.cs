@@ -14,8 +14,9 @@
 // default ones, and the password policy display's and edit's inits answer the one of their id, its companies' ids and the units its
 // periods can have. The memberships (a user's access to a company, with its administrative mode) are kept in memory by id the same
 // way (their CUD, get by id); the administrative user edit's and display's inits answer the one of their id (none on Create), the
-// display's with its user (the users are kept by id too: their CUD) and its company (the companies stand-in's). The backend's other
-// operations answer empty.
+// display's with its user (the users are kept by id too: their CUD) and its company (the companies stand-in's). The search of the
+// companies an administrative user can be given answers the companies stand-in's companies whose name or code holds the text
+// between the quick search's wildcards, in the window asked. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -349,6 +350,18 @@ namespace ServiceHost.Community
             int first = (int)Math.Max(c.StartIdx ?? 1, 1);
             int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
             return new CustomListDataContract<AdminIpsSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count };
+        }
+
+        public MembershipGetCompaniesAccessesInAdminModeSearchResponseMessage MembershipGetCompaniesAccessesInAdminModeSearch(MembershipGetCompaniesAccessesInAdminModeSearchRequestMessage request)
+        {
+            string text = (request.QuickSearch ?? string.Empty).Trim('%');
+            var found = CompaniesService.StoredCompanies()
+                .Where(c => (c.Name ?? string.Empty).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0 || (c.Code ?? string.Empty).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
+                .Select(c => new MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract { InternalUID = Guid.NewGuid(), CompanyId = c.Id, CompanyCode = c.Code, CompanyName = c.Name })
+                .ToList();
+            int first = Math.Max(request.StartIdx ?? 1, 1);
+            int count = Math.Max(0, (request.EndIdx ?? int.MaxValue) - first + 1);
+            return new MembershipGetCompaniesAccessesInAdminModeSearchResponseMessage { QueryResult = new CustomListDataContract<MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count } };
         }
     }
 }

@@ -491,6 +491,31 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("value=\"Acme Admins\"", page);
         }
 
+        // The administrative user edit's company picker (opened on the edit's model) finds a stored company by a part of its name, and
+        // its Select adds the ticked company to the membership, whose companies grid (shown to an administrator) then lists it.
+        [Test]
+        public void SelectCompanysSupportFindsACompanyAndAddsItToTheAdministrativeUser()
+        {
+            var companies = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Companies.ICompaniesService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Companies.ICompaniesService");
+            var company = new AlneDex.Services.Community.Contracts.Companies.CUDCompanyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyCreateDataContract>() };
+            company.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Companies.CompanyCreateDataContract { Name = "Zephyr Logistics" });
+            string code = companies.CreateChannel().CUDCompany(company).CreatedEntities.Items.Single().Code;
+            companies.Close();
+
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Users/MembershipAdministrativeUserEdit/Create", out status));
+            WebApplication.Get("Users/MembershipAdministrativeUserEdit/IsAdministratorClicked?value=true&" + key, out status);
+            string page = WebApplication.Get("Users/SelectCompanysSupport/Display?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("txtSearchInputText", page);
+            page = WebApplication.Get("Users/SelectCompanysSupport/Search?inputText=phyr&" + key, out status);
+            Assert.That(page, Does.Contain("Zephyr Logistics").And.Contain("value=\"" + code + "\""));
+            page = WebApplication.Post("Users/SelectCompanysSupport/SelectCompanies", key + "&grdSelectResultsSelection=" + code, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("RefreshCompaniesGrid", page);
+            StringAssert.Contains("Zephyr Logistics", WebApplication.Get("Users/MembershipAdministrativeUserEdit/RefreshCompaniesGrid?" + key, out status));
+        }
+
         // The blocking policy management's bulk action lists the policies it can activate (or deactivate) and runs the action on
         // two ticked rows (the service host's plain stand-in answers the activation and the deactivation empty).
         [Test]

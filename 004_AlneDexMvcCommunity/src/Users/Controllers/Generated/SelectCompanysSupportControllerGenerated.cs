@@ -441,7 +441,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     // Paging is driven by the count of child nodes and the more-rows flag of the
                     // current result set. Page links post back to SelectResultsGoToPage on this
                     // controller.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid paginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.Companies.Value.ChildNodesCount, Model.Companies.Value.HasMoreChildNodes, _grdSelectResults);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid paginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.Companies.Value.ChildNodesCount, Model.Companies.Value.HasMoreChildNodes, _grdSelectResults);
                     paginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     paginator.PostBackTrigger.AreaName = AREA_NAME;
                     paginator.PostBackTrigger.ActionName = "SelectResultsGoToPage";
@@ -464,7 +464,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 _grdSelectResults.HeaderColumns.Add(headerColMSRNameCol);
                 // This builds one grid row: a selection cell holding a checkbox and a hidden
                 // company code, followed by the name cell.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetModelValueNode> SelectResultsGridRowCreator = (int rowIdxSelectResults, AlneDex.Mvc.Community.Users.Models.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetModelValueNode item) =>
+                System.Func<int, AlneDex.Mvc.Community.Users.Models.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetModelValueNode, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> SelectResultsGridRowCreator = (int rowIdxSelectResults, AlneDex.Mvc.Community.Users.Models.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetModelValueNode item) =>
                 {
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow gridRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdSelectResults, rowIdxSelectResults, null);
                     gridRow.Controller = this;

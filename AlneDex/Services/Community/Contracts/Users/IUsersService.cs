@@ -223,5 +223,8 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         MembershipAdministrativeUserSearchResponseMessage MembershipAdministrativeUserSearch(MembershipAdministrativeUserSearchRequestMessage request);
+
+        [OperationContract]
+        MembershipGetCompaniesAccessesInAdminModeSearchResponseMessage MembershipGetCompaniesAccessesInAdminModeSearch(MembershipGetCompaniesAccessesInAdminModeSearchRequestMessage request);
     }
 }

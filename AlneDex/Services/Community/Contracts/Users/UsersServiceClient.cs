@@ -1287,5 +1287,23 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.MembershipAdministrativeUserSearch", request);
             }
         }
+
+        public MembershipGetCompaniesAccessesInAdminModeSearchResponseMessage MembershipGetCompaniesAccessesInAdminModeSearch(MembershipGetCompaniesAccessesInAdminModeSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.MembershipGetCompaniesAccessesInAdminModeSearch", request);
+                return Channel.Service.MembershipGetCompaniesAccessesInAdminModeSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.MembershipGetCompaniesAccessesInAdminModeSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.MembershipGetCompaniesAccessesInAdminModeSearch", request);
+            }
+        }
     }
 }
