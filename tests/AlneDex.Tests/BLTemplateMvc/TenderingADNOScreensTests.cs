@@ -390,6 +390,45 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The evaluation sheet management opens on its result grid's columns and its last modified folder; a quick search keeps the
+        // words and shows the business-line Tendering service's empty result (the plain stand-in finds no sheet).
+        [Test]
+        public void TheEvaluationSheetQuickSearchKeepsTheWordsAndListsNoSheet()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/EvaluationSheetManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thNameCol", body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/EvaluationSheetManagement/Folder?folderName=LastModifiedEvaluationSheets", body);
+
+            body = WebApplication.Post("Tendering/EvaluationSheetManagement/QuickSearchAjax", "perspective=Default&allWords2Search=sheet&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;sheet&#39;", body);
+            StringAssert.DoesNotContain("spnMatchingResultUniqueIdentifier_0", body);
+        }
+
+        // Its folders order the search as the screen says: the last modified sheets first, all the sheets in the default order; its
+        // advanced search keeps the criteria typed.
+        [Test]
+        public void TheEvaluationSheetFoldersOrderTheSearchAndTheAdvancedSearchKeepsItsCriteria()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/EvaluationSheetManagement/Index", out status);
+            StringAssert.Contains("&amp;OrderParam=&#39;+&#39;LastModifiedEvaluationSheetsFirst&#39;", body);
+
+            body = WebApplication.Get("Tendering/EvaluationSheetManagement/Folder?perspective=AllEvaluationSheets&folderName=AllEvaluationSheets&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("&amp;OrderParam=&#39;+&#39;Default&#39;", body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/EvaluationSheetManagement/Folder?folderName=AllEvaluationSheets", body);
+
+            body = WebApplication.Get("Tendering/EvaluationSheetManagement/AdvancedSearchAjax?perspective=Default&name=Sheet1&uniqueIdentifier=ES-1&displayAdvancedParams=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("value=\"Sheet1\"", body);
+            StringAssert.Contains("value=\"ES-1\"", body);
+        }
+
         // The controller in a request, on an inbox's model.
         private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
         {

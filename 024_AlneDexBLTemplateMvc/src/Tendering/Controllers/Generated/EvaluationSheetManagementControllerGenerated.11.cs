@@ -9,37 +9,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.DocumentsManager.TransferObjects;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cache;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Single;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Results;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Bag;
-	using Fenlalio.CommonLibrary.MetaModels.Bag.Model;
-	using Fenlalio.CommonLibrary.MetaModels.Bag.Presentation;
-	using Fenlalio.CommonLibrary.MvcBase.UploadService;
-	using Fenlalio.CommonLibrary.MvcBase.PaginatorObjects;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	using Fenlalio.CommonLibrary.MvcBase.Security;
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.Comparer;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-	using AlneDex.BLTemplate.Services.Contracts.Common.TransferObjects.Tendering;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.Services.Marketplace.Contracts.TransferObjects.Marketplace.Tendering;
 	using Fenlalio.CommonLibrary.MvcLib.MetaModel;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
 	using AlneDex.BLTemplate.Mvc;
@@ -97,7 +86,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					// Both paginators are built from the same child count and "has more" flag, and
 					// both post to CustomQueryResultGridGoToPage. They differ only in how pages
 					// are presented.
-					MvcViewPaginatorGrid grdCustomQueryResultGridPaginatorNumbered = new MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+					MVCViewPaginatorGrid grdCustomQueryResultGridPaginatorNumbered = new MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
 					grdCustomQueryResultGridPaginatorNumbered.PostBackTrigger = new MVCViewElementPostBackTrigger();
 					grdCustomQueryResultGridPaginatorNumbered.PostBackTrigger.AreaName = AREA_NAME;
 					grdCustomQueryResultGridPaginatorNumbered.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
@@ -106,7 +95,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					// trigger gets its own argument collection.
 					grdCustomQueryResultGridPaginatorNumbered.PostBackTrigger.Arguments = GetAllMvcViewArguments();
 					_grdCustomQueryResultGrid.Paginators.Add(grdCustomQueryResultGridPaginatorNumbered);
-					MvcViewPaginatorGrid grdCustomQueryResultGridPaginatorGradual = new MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+					MVCViewPaginatorGrid grdCustomQueryResultGridPaginatorGradual = new MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
 					grdCustomQueryResultGridPaginatorGradual.PostBackTrigger = new MVCViewElementPostBackTrigger();
 					grdCustomQueryResultGridPaginatorGradual.PostBackTrigger.AreaName = AREA_NAME;
 					grdCustomQueryResultGridPaginatorGradual.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

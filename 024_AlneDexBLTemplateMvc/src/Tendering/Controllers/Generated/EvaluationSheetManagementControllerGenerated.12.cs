@@ -11,7 +11,6 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.BLTemplate.Mvc.BusinessItemLibraryMvc.Models;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
@@ -19,7 +18,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.BI.MvcLib.ManagementViewElements.Controllers.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Xml.Xsl;
 

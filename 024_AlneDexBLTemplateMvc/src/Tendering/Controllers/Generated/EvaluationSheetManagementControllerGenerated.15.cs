@@ -168,7 +168,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 #region ACTION INDEX : ACTION LAND PAGE (WITH/WITHOUT PERSISTENCY)
                 // This is the landing-page case: returning goes back to Index with the current
                 // settings.
-                if(Model.InitAction == ManagementInitActionEnum.DoNothing) { result = GetIndexHyperLink();  } 
+                if(Model.InitAction == EvaluationSheetManagementInitActionEnum.DoNothing) { result = GetIndexHyperLink();  } 
                 #endregion
             }
 

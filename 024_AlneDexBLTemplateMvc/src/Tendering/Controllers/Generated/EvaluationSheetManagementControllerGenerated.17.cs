@@ -1,7 +1,6 @@
 using System;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Client;
-using Fenlalio.CommonLibrary.MvcBase.MetaFramework;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -18,15 +17,9 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.ServiceModel;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.HtmlLibUtils;
 using Fenlalio.CommonLibrary.DataContract;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Mvc.DataSheetManager;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.SearchControllers;
-using Fenlalio.Mvc.CommonServices.DataContracts;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.AdvancedFilters.SimpleFilters;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.AdvancedFilters;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -11,12 +11,10 @@ using Fenlalio.CommonLibrary.MvcLib.Grids;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Atoms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Themes;
-using Fenlalio.CommonLibrary.MvcLib.Encrypting;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -30,23 +28,14 @@ using System.Configuration;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Validation;
-using Fenlalio.CommonLibrary.Services.Contracts.FaultException;
-using Fenlalio.CommonLibrary.Translator.Common;
-using Fenlalio.CommonLibrary.Translator.Common.Contracts;
-using Fenlalio.CommonLibrary.Translator.Common.DataContracts;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.ViewElements.Elements;
-using Fenlalio.Services.Querybuilder.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewElements.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Widgets;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Configuration;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.ServiceInvoker;
     using Fenlalio.CommonLibrary.OperationContext;
     using System.ServiceModel;
     using System.Transactions;
@@ -12,18 +11,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Data.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MetaModel;
-    using Fenlalio.CommonLibrary.MetaModel.Builder;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContract.Generated;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.STS.SecurityToken;
     using System.Web;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.DataContract.Generated;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContract;
     using AlneDex.Mvc.Marketplace.Tendering;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -177,7 +171,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitEvaluationSheetManagementModelResponseMessage responseMessage = null;
                 // The service client is disposed once the reply arrives; FillModel then runs on
                 // the reply outside the using block.
-                using (var client = new TenderingServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var request = new InitEvaluationSheetManagementModelRequestMessage(this.CurrentUserContext);
                     FillInitModelRequestMessage(request);

@@ -7,13 +7,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Framework;
     using Fenlalio.CommonLibrary.MvcLib.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.MessageUI;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Session;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.StyleSkin;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -25,7 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Interfaces.Querybuilder;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -35,7 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-    using AlneDex.Services.Marketplace.Interfaces.Tendering;
     using System;
     using System.Web;
     using System.Web.UI;
@@ -48,7 +43,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-    using AlneDex.Services.Marketplace.Interfaces.Tendering;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -56,7 +50,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-    using AlneDex.Services.Marketplace.Interfaces.Tendering;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -86,7 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Set before the service call, so the flag reads true even when validation rejects the
             // parameters or the call throws.
             Model.SearchExecuted.Value = true;
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
 				CustomListDataContract<EvaluationSheetIndexedSearchQueryResultSetDataContract> matchingResult = null;
 				// The request carries the current user context; the service runs the search on

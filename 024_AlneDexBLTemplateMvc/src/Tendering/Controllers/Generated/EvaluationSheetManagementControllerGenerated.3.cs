@@ -5,12 +5,8 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ConstantDefinition;
-using Fenlalio.CommonLibrary.MvcLib.Core.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.FilePipeLine;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UploadSessions;
-using Fenlalio.CommonLibrary.MvcLib.UploadSessions.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
@@ -21,11 +17,9 @@ using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-using AlneDex.BLTemplate.Services.DataContracts;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.DataContracts;
@@ -35,7 +29,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Services.Marketplace.Contracts;
 
 using Fenlalio.CommonLibrary.EntitiesBase.DataContracts;
-using Fenlalio.CommonLibrary.QueryEngine.QueryLanguage;
 using Fenlalio.CommonLibrary.Services.DataContracts;
 using AlneDex.CommonBusiness.Contracts;
 

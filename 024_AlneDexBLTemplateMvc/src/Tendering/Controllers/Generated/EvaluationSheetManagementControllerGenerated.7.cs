@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// Defines the base class for controller EvaluationSheetManagementController, that is responsible for the management of the resources related with
     /// the base generic entity
     /// </summary>
-    public abstract partial class EvaluationSheetManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationSheetManagementModel> {
+    public abstract partial class EvaluationSheetManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationSheetManagementModel> {
         
         /// <summary>
         /// This method initializes the view element LnkSaveSearch defined in the partial

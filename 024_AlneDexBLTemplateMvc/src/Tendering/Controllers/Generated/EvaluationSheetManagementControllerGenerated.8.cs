@@ -12,11 +12,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.Server;
 	using Fenlalio.CommonLibrary.MvcLib.Notifications;
-	using Fenlalio.CommonLibrary.MvcLib.Int;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Int.ViewEngines;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	
@@ -347,7 +344,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The grid invokes this delegate once for each item in the result set. The row
 				// index is passed on to the cell initializers so that element ids stay unique per
 				// row.
-				MVCViewGridRowCreator<EvaluationSheetIndexedSearchQueryResultSetModelValueNode> accessTarget14 = (rowIdxResultList, item) =>
+				MVCViewGridRowCreator<EvaluationSheetIndexedSearchQueryResultSetModelValueNode> accessTarget14 = new MVCViewGridRowCreator<EvaluationSheetIndexedSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
 				{
 					MVCViewGridRow accessTarget53 = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null);
 					accessTarget53.Controller = this;
@@ -402,7 +399,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					MVCViewLink accessTarget69 = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListViewColViewColLinkElement(accessTarget67, item, rowIdxResultList);
 					accessTarget67.Elements.Add(accessTarget69);
 					return accessTarget53;
-				};
+				});
 				// Rows are produced from Model.MatchingResult. An empty result gives a grid with
 				// headers and no rows.
 				IMVCViewGridRowsCreator accessTarget15 = new MVCViewGridCollectionValueNodeRowsCreator<EvaluationSheetIndexedSearchQueryResultSetModelValueNode, EvaluationSheetIndexedSearchQueryResultSetModel>(Model.MatchingResult, accessTarget14);

@@ -12,15 +12,13 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Serializers.Xml;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class EvaluationSheetManagementControllerGenerated : BusinessLineManagementControllerBase<EvaluationSheetManagementModel>
+	public abstract partial class EvaluationSheetManagementControllerGenerated : BusinessLineManagementControllerBase<EvaluationSheetManagementModel>
 	{
-		private const string AREA_NAME = "Tendering";
 
 		/// <summary>
 		/// Builds the identifier cell for one result row; rowIdxResultList is the zero-or-greater

@@ -2,33 +2,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.Api;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.GeneratedCode;
-	using Fenlalio.CommonLibrary.GeneratedCode.Configuration;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MetaModels.MetaMappings;
 	using Fenlalio.CommonLibrary.Enumerations;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.Instances;
 	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Messaging;
 	using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults.Pagination;
 	using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.CrossEvents;
     using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Action;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.List;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListInfo;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.RazorHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Formatting;   
     using Fenlalio.CommonLibrary.MvcLib.Translator;
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.CacheHelper;
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.FileHelper;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.UI;
 	using Fenlalio.CommonLibrary.Security;
@@ -40,16 +30,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Helpers;
     using System.Web.Security;
 	using System.Web.Mvc;
-    using AlneDex.BLTemplate.Services.Contracts.Services;
-    using AlneDex.BLTemplate.Services.Contracts.Enumerations;
-    using AlneDex.BLTemplate.Services.Contracts.Filters;
-    using AlneDex.BLTemplate.Services.Contracts.Controllers;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using Fenlalio.CommonLibrary.Common.DataComponent.Interfaces;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataComponent;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScriptConfigurations.Converters;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.Services.Contracts.Tagging;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	
 	public abstract partial class EvaluationSheetManagementControllerGenerated : BusinessLineManagementControllerBase<EvaluationSheetManagementModel>

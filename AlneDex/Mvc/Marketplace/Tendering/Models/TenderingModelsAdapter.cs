@@ -703,6 +703,48 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return model;
         }
 
+        // The evaluation sheets found by the search: a node each added to the given list (a new one when none is given); the
+        // list says whether the service holds more.
+        public static NodeBase<EvaluationSheetIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<EvaluationSheetIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<EvaluationSheetIndexedSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<EvaluationSheetIndexedSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (EvaluationSheetIndexedSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new EvaluationSheetIndexedSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static EvaluationSheetIndexedSearchQueryResultSetModel Transform(EvaluationSheetIndexedSearchQueryResultSetModel model, EvaluationSheetIndexedSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new EvaluationSheetIndexedSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Name.Value = dataContract.Name;
+            model.BaseState.Value = dataContract.BaseState;
+            model.PPI.Value = dataContract.PPI;
+            return model;
+        }
+
+        // The criteria of the evaluation sheet search put into the model (a new model when none is given).
+        public static EvaluationSheetIndexedSearchQueryParametersModel Transform(EvaluationSheetIndexedSearchQueryParametersModel model, EvaluationSheetIndexedSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new EvaluationSheetIndexedSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Name.Value = dataContract.Name;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
+
         // The buyer catalogues found by the search: a node each added to the given list (a new one when none is given); the list says
         // whether the service holds more.
         public static NodeBase<BuyerCatalogIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<BuyerCatalogIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<BuyerCatalogIndexedSearchQueryResultSetDataContract> dataContracts)

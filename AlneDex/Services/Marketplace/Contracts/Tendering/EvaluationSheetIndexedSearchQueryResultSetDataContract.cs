@@ -4,10 +4,21 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The evaluation sheet indexed search query result set on the wire.</summary>
+    /// <summary>An evaluation sheet found by the indexed search, on the wire.</summary>
     [Serializable]
     [DataContract]
     public class EvaluationSheetIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string BaseState { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class EvaluationSheetIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public EvaluationSheetIndexedSearchRequestMessage()
+        {
+        }
+
+        public EvaluationSheetIndexedSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public EvaluationSheetIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

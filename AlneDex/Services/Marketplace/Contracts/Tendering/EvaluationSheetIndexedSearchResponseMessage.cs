@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class EvaluationSheetIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of evaluation sheets found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<EvaluationSheetIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

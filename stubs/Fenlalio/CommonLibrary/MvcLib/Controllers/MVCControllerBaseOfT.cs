@@ -163,6 +163,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(true, actionProcessor, null, null);
         }
 
+        // The form the generated evaluation sheet management writes: a clean instance is a new model that is not loaded from the
+        // services; the action's arguments are put into the model (processBoundActions); whether the model is kept for the next
+        // request is the controller's ModelStorageEnabled.
+        protected void InitializeModel(bool cleanInstance, Action processBoundActions, bool? bindToState = null)
+        {
+            InitializeModel(!cleanInstance, processBoundActions, null, null);
+        }
+
         private bool modelInitialized;
 
         // Loads the model from the screen's services (InitModelInternal).

@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using System;
 
     [Serializable]
-    public class StringValueNode : ValueNodeBase<string, INode>
+    public class StringValueNode : StringValueWrapperBase
     {
         public StringValueNode()
         {

@@ -206,6 +206,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Numbers = Normal,
         // ... and the contract notice management's: its page numbers (its 0) and its arrows (its 1).
         Numeric = Normal,
-        Arrows = Pagination
+        Arrows = Pagination,
+        // ... and the evaluation sheet management's: its previous and next buttons (its 0) and its list of page numbers (its 1).
+        ForwardAndBackwardButtons = Normal,
+        NumberList = Pagination
     }
 }
