@@ -266,5 +266,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("the operation was successful", body);
         }
+
+        // The procedure profile options page: its back link and the profiles' menu under its label (the session holds no profile, so
+        // the menu lists none); opened with a profile to start, it asks the service to start it, and the plain stand-in starts none.
+        [Test]
+        public void TheProcedureProfileOptionsListsTheProfilesAndStartsNoneTheServiceRefuses()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureProfileOptions/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"lnkBack\" onclick=\"history.back(); return false;\">Back</a>", body);
+            StringAssert.Contains("<span>Procedure Profiles</span><ul>", body);
+            StringAssert.DoesNotContain("createAndOpenSupportModal", body);
+
+            body = WebApplication.Get("ProcedureProfile/ProcedureProfileOptions/Index?ActionName=PP-1&catalogVersion=2", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError), body);
+            StringAssert.Contains("ProcedureProfileRuntime.GetProcedureFirstStepUrl", body);
+            StringAssert.DoesNotContain("createAndOpenSupportModal", body);
+        }
     }
 }

@@ -12,8 +12,10 @@ namespace Fenlalio.CommonLibrary.SOA
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
     public class CustomListDataContract<T> : IEnumerable<T>
     {
+        // An empty list (callers add to Items right after making one).
         public CustomListDataContract()
         {
+            this.Items = new CustomList<T>();
         }
 
         /// <summary>A list holding the given items.</summary>

@@ -1,8 +1,14 @@
 // Stand-in for the product's own code: a procedure document (a request, an inbox, a reply ...) as the procedure profile engine's
-// screens hand it to their base (CurrentDocument). Its callers read no member of it yet.
+// screens hand it to their base (CurrentDocument): its identifier and the procedure profile instance (PPI) it belongs to, which the
+// procedure profile runtime puts on a business transaction's request.
 namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 {
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
     public interface IProcedureDocumentModel
     {
+        StringValueNode UniqueIdentifier { get; }
+
+        StringValueNode PPI { get; }
     }
 }

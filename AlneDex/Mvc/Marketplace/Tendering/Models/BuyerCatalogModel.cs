@@ -1,6 +1,6 @@
 // Stand-in for the product's own code: the model of a buyer catalogue, as part 024's screens hold it: its id and identifier, its
 // reference, title, type and main category, the company that created it, its lots, its suppliers and the ids of its documents; a
-// procedure document (its documents screen is on the procedure profile engine's base).
+// procedure document (its documents screen is on the procedure profile engine's base) of a procedure profile instance (PPI).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
@@ -33,6 +33,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(CatalogSupplierData);
             DocumentListIds = new Int64ValueNodeCollection();
             AddChildNode(DocumentListIds);
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
         }
 
         public Int64ValueNode Id { get; set; }
@@ -54,5 +56,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public CatalogSupplierDataModelValueNodeCollectionValueNode CatalogSupplierData { get; set; }
 
         public Int64ValueNodeCollection DocumentListIds { get; set; }
+
+        public StringValueNode PPI { get; set; }
     }
 }

@@ -12,6 +12,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // User tasks can be reassigned to other users of the company.
         public bool UserTaskReassignmentIsActive => IsActive("UserTaskReassignment");
 
+        // The user may open the procedure teams.
+        public bool CanAccessProcedureTeam => IsActive("AccessProcedureTeam");
+
+        // The procedure profiles the buyer may start, by unique name: the sign-in stand-in loads none into the session.
+        public System.Collections.Generic.Dictionary<string, Fenlalio.CommonLibrary.ResourceConfiguration.ProcedureProfileElement> BuyerProcedureProfiles { get; }
+            = new System.Collections.Generic.Dictionary<string, Fenlalio.CommonLibrary.ResourceConfiguration.ProcedureProfileElement>();
+
         private static bool IsActive(string resource)
         {
             bool active;

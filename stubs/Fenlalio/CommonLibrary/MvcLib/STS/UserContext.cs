@@ -103,6 +103,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
             }
         }
 
+        // The items of the user's menu: none until the sign-in loads them (the sign-in stand-in loads none).
+        public System.Collections.Generic.List<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.MenuItemDataContract> MenuItems { get; set; }
+
         // The resources (features) active in the user's session.
         public SessionResourceProvider SessionResourceProvider { get; } = new SessionResourceProvider();
 

@@ -181,6 +181,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         EidsTitle,
         EidsGiven,
         // The scope of the web rules' sentences (the registry configuration edit's missing known fields).
-        WEBRULE
+        WEBRULE,
+        // The scopes of an element's texts and of tool tips (part 024's procedure profile options page: its back link, a profile's description).
+        ElementSentence,
+        ToolTipSentence
     }
 }
