@@ -165,10 +165,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // The form the generated evaluation sheet management writes: a clean instance is a new model that is not loaded from the
         // services; the action's arguments are put into the model (processBoundActions); whether the model is kept for the next
-        // request is the controller's ModelStorageEnabled.
-        protected void InitializeModel(bool cleanInstance, Action processBoundActions, bool? bindToState = null)
+        // request is the controller's ModelStorageEnabled. (The flag is nullable so that the positional calls keep the overloads above.)
+        protected void InitializeModel(bool? cleanInstance, Action processBoundActions)
         {
-            InitializeModel(!cleanInstance, processBoundActions, null, null);
+            InitializeModel(cleanInstance != true, processBoundActions, null, null);
         }
 
         private bool modelInitialized;
