@@ -417,7 +417,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             string body = WebApplication.Get("Tendering/EvaluationSheetManagement/Index", out status);
             StringAssert.Contains("&amp;OrderParam=&#39;+&#39;LastModifiedEvaluationSheetsFirst&#39;", body);
 
-            body = WebApplication.Get("Tendering/EvaluationSheetManagement/Folder?perspective=AllEvaluationSheets&folderName=AllEvaluationSheets&folderCode=Folder", out status);
+            body = WebApplication.Get("Tendering/EvaluationSheetManagement/Folder?folderName=AllEvaluationSheets&folderCode=Folder", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("&amp;OrderParam=&#39;+&#39;Default&#39;", body);
             StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/EvaluationSheetManagement/Folder?folderName=AllEvaluationSheets", body);

@@ -2,12 +2,15 @@
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
     using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib.ActionInvokers;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Threading;
 
     // Not abstract: a screen makes one to resolve content URLs (part 004's email template edit).
     public class FenlalioControllerBase : Controller
     {
+        protected override IActionInvoker CreateActionInvoker() => new FenlalioActionInvoker();
+
         // URL of a file of the web application ("Scripts\\x.css" -> "/Scripts/x.css").
         public string GenerateContentUrl(string path)
         {
