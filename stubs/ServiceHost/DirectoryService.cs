@@ -8,7 +8,9 @@
 // by its criteria (the words over the motive and the act, procedure and contract references; the author and target companies; the
 // act number and references as the LIKE patterns the screen sends, '%' for any text; the state, the one left out, the type; the
 // issue and due dates; published ones only when asked), in the order asked, one page at a time; its Init offers every state and
-// type to choose from. The other operations (the import and the export of the directory, which need its spreadsheets) answer
+// type to choose from. The company feedback review's Init answers a stored record by its id (with every type and sanction type to
+// choose from, and the record's history), and its change of state (Cancel) moves the stored record to the state asked, adding the
+// change and its reason to the record's history (a record not stored: an error message, which the review shows). The other operations (the import and the export of the directory, which need its spreadsheets) answer
 // empty.
 namespace ServiceHost.Community
 {
@@ -150,6 +152,64 @@ namespace ServiceHost.Community
                 }));
             page.HasMoreEntities = found.Count > end;
             return new CompanyFeedbackSearchResponseMessage { QueryResult = page };
+        }
+
+        // A record's history: the changes of state made through the company feedback review, by record id, oldest first.
+        private static readonly Dictionary<long, List<CompanyFeedbackLogDataContract>> feedbackLogs = new Dictionary<long, List<CompanyFeedbackLogDataContract>>();
+
+        public InitCompanyFeedbackReviewModelResponseMessage InitCompanyFeedbackReviewModel(InitCompanyFeedbackReviewModelRequestMessage request)
+        {
+            CompanyFeedbackCreateDataContract stored;
+            List<CompanyFeedbackLogDataContract> logs;
+            lock (feedbacks)
+            {
+                stored = feedbacks.FirstOrDefault(f => f.Id == request.FeedbackId);
+                feedbackLogs.TryGetValue(request.FeedbackId ?? 0, out logs);
+                logs = logs == null ? null : new List<CompanyFeedbackLogDataContract>(logs);
+            }
+            return new InitCompanyFeedbackReviewModelResponseMessage
+            {
+                Feedback = stored == null ? null : Copy<CompanyFeedbackDataContract>(stored),
+                SelectedCompanyIsGroup = stored == null ? null : stored.IsDistinctCompaniesGroup,
+                Logs = logs == null ? null : new CustomListDataContract<CompanyFeedbackLogDataContract>(logs),
+                Types = new CustomListDataContract<CompanyFeedbackTypeDataContract>(Enum.GetValues(typeof(CompanyFeedbackTypeDataContract)).Cast<CompanyFeedbackTypeDataContract>()),
+                SanctionTypes = new CustomListDataContract<CompanyFeedbackSanctionTypeDataContract>(Enum.GetValues(typeof(CompanyFeedbackSanctionTypeDataContract)).Cast<CompanyFeedbackSanctionTypeDataContract>()),
+            };
+        }
+
+        // The stored record of the feedback sent moves to the state asked; the change and its reason join the record's history.
+        public CompanyFeedbackChangeStateResponseMessage CompanyFeedbackChangeState(CompanyFeedbackChangeStateRequestMessage request)
+        {
+            long id = request.Feedback == null ? 0 : request.Feedback.Id;
+            lock (feedbacks)
+            {
+                CompanyFeedbackCreateDataContract stored = feedbacks.FirstOrDefault(f => f.Id == id);
+                if (stored == null)
+                    return new CompanyFeedbackChangeStateResponseMessage { ErrorMessage = string.Format(CultureInfo.InvariantCulture, "No company feedback record has the id {0}.", id) };
+                List<CompanyFeedbackLogDataContract> logs;
+                if (!feedbackLogs.TryGetValue(id, out logs))
+                    feedbackLogs[id] = logs = new List<CompanyFeedbackLogDataContract>();
+                logs.Add(new CompanyFeedbackLogDataContract
+                {
+                    InternalUID = Guid.NewGuid(),
+                    Id = logs.Count + 1,
+                    LogDate = DateTime.Now,
+                    UserAuthorCode = request.Info == null ? null : request.Info.UserCode,
+                    CompanyAuthorCode = request.Info == null ? null : request.Info.CompanyCode,
+                    Reason = request.LogReason,
+                    PreviousState = stored.State,
+                    NextState = request.NextState,
+                    CompanyFeedbackLogsId = id,
+                });
+                stored.State = request.NextState;
+                stored.ModifiedDate = DateTime.Now;
+                return new CompanyFeedbackChangeStateResponseMessage
+                {
+                    SavedFeedback = Copy<CompanyFeedbackDataContract>(stored),
+                    SavedDocuments = request.Documents,
+                    Logs = new CustomListDataContract<CompanyFeedbackLogDataContract>(logs),
+                };
+            }
         }
 
         // Every word found in one of the texts (no words: any record).

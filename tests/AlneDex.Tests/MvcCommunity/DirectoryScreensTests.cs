@@ -80,11 +80,45 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("ACT-H33-3", canceled);
         }
 
-        private static void StoreFeedback(string act, string motive, CompanyFeedbackStateDataContract state)
+        // The company feedback review opens a stored record; its Cancel moves the record to Canceled with the reason given.
+        [Test]
+        public void TheFeedbackReviewOpensARecordAndCancelsIt()
         {
-            var feedback = new CompanyFeedbackCreateDataContract { ActNumber = act, Motive = motive, State = state, Type = CompanyFeedbackTypeDataContract.Sanction, SelectedCompany = "C1", IssueDate = System.DateTime.Today };
+            long id = StoreFeedback("ACT-H33R-1", "Goods never delivered", CompanyFeedbackStateDataContract.Submitted);
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Directory/CompanyFeedbackReview/Review?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Goods never delivered", page);
+
+            page = WebApplication.Get("Directory/CompanyFeedbackReview/Cancel?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string body = WebApplication.Post("Directory/CompanyFeedbackReview/CancelFeedback", key + "&txaFeedbackReview=Sent by mistake", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("CompanyFeedbackReview/View", body);
             using (var client = new DirectoryServiceClient())
-                client.CUDCompanyFeedback(new CUDCompanyFeedbackRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyFeedbackCreateDataContract>(new[] { feedback }) });
+                Assert.That(client.InitCompanyFeedbackReviewModel(new InitCompanyFeedbackReviewModelRequestMessage { FeedbackId = id }).Feedback.State, Is.EqualTo(CompanyFeedbackStateDataContract.Canceled));
+        }
+
+        // The review's Save refuses a record with no document, with the screen's own message.
+        [Test]
+        public void TheFeedbackReviewRefusesToSaveWithoutADocument()
+        {
+            long id = StoreFeedback("ACT-H33R-2", "Penalty unpaid", CompanyFeedbackStateDataContract.NegativeFeedback);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Directory/CompanyFeedbackReview/Review?id=" + id, out status);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Directory/CompanyFeedbackReview/Save", key + "&cbxFineValue=100&selFineCurrency=EUR&cbxPaidValue=0&selPaidCurrency=EUR&txaFeedbackReview=Reviewed", out status);
+            StringAssert.Contains("It is mandatory to upload the document (.PDF)", body);
+        }
+
+        private static long StoreFeedback(string act, string motive, CompanyFeedbackStateDataContract state)
+        {
+            var feedback = new CompanyFeedbackCreateDataContract { ActNumber = act, Motive = motive, State = state, Type = CompanyFeedbackTypeDataContract.Sanction, SelectedCompany = "C1", IssueDate = System.DateTime.Today, EndDate = System.DateTime.Today.AddDays(30), SanctionType = CompanyFeedbackSanctionTypeDataContract.Fine, IsConsideredForCalculation = true };
+            using (var client = new DirectoryServiceClient())
+                return client.CUDCompanyFeedback(new CUDCompanyFeedbackRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyFeedbackCreateDataContract>(new[] { feedback }) }).CreatedEntities.Items[0].Id;
         }
 
         private static string IPNotificationsEmail()

@@ -9,11 +9,9 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using AlneDex.Services.Community.Contracts.Locations.Regioes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -31,6 +29,9 @@ using System.IO;
 using AlneDex.Mvc.Community.Helpers;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using System.Web.UI.WebControls;
 
 namespace AlneDex.Mvc.Community.Directory.Controllers
 {

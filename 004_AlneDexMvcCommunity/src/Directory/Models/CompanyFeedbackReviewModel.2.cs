@@ -19,6 +19,7 @@ namespace AlneDex.Mvc.Community.Directory.Models
         /// Default is zero, so each feedback perspective is one higher than its init action
         /// namesake.
         /// </summary>
-        Default, Review,View,Cancel
+        Default, Review,View,Cancel,
+        Post
     }
 }

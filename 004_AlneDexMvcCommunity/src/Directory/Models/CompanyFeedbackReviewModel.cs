@@ -1,5 +1,4 @@
 using System;
-using Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Common.Models;

@@ -3,7 +3,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Adapters.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Community.Directory.Models
@@ -12,7 +11,7 @@ namespace AlneDex.Mvc.Community.Directory.Models
     /// Converts lookup lists in both directions between tree-model nodes and service list
     /// contracts; each lookup type has a pair of overloads.
     /// </summary>
-    public static class DirectoryModelsAdapter
+    public static partial class DirectoryModelsAdapter
     {
         /// <summary>
         /// Returns an empty contract, never null, when the node is null or has no children; on that

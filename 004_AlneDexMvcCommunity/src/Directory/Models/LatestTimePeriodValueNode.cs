@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.Directory;

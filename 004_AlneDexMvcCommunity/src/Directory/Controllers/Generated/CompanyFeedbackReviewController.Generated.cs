@@ -10,7 +10,6 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.DesignPatterns;
-    using Fenlalio.CommonLibrary.DesignPatterns.TemplateMethod;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Extensions;
@@ -19,21 +18,12 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Translators;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Restrictions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Net;
-    using Fenlalio.CommonLibrary.Security.ComplexTypes;
-    using Fenlalio.CommonLibrary.Security.Security;
-    using Fenlalio.CommonLibrary.Security.Sts;
-    using Fenlalio.CommonLibrary.Services.Configuration;
-    using Fenlalio.CommonLibrary.Services.Configuration.ApplicationConfiguration;
-    using Fenlalio.CommonLibrary.Services.Configuration.ApplicationConfiguration.SystemInformation;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ServiceOperation;
     using Fenlalio.CommonLibrary.Serialization;
     using AlneDex.Mvc.Community.Directory.Models;
 

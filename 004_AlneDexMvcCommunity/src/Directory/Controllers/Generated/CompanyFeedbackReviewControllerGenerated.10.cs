@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.PartialViews;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
     

@@ -2,30 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Generated.CastClasses;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Infrastructure.Subsystems.SubsystemAttributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.CDistribution;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager.Documents;
-using Fenlalio.CommonLibrary.MvcLib.Utility.MvcPolicyValidator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.CommonObjects.MvcObjects;
 using Fenlalio.CommonLibrary.MvcLib.Http;
-using Fenlalio.CommonLibrary.Services.Contracts.PolicyValidator;
-using AlneDex.Framework.ReferenceData.MvcBase.Controllers;
-using Fenlalio.Framework.Translator.MvcBase.Controllers;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.CommonBusiness;
 using AlneDex.Mvc.Community.Directory.Models;
-using Fenlalio.CommonLibrary.MvcLib.WebFormTable;
-using Fenlalio.CommonLibrary.PlaneTables.Celled;
 using AlneDex.Services.Community.Contracts.Directory;
-using Fenlalio.CommonLibrary.PlaneTables.Planar;
 
     
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated

@@ -11,12 +11,11 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Operations;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;   
     using global::Fenlalio.CommonLibrary.Helpers;  
     using global::AlneDex.CommonBusiness.Mvc;
     using global::AlneDex.Mvc.Community.Directory.Models;  
-    using global::Vortal.ReferenceData.Mvc;
+    using global::Fenlalio.ReferenceData.Mvc;
     using global::AlneDex.Mvc.Community;
     using global::AlneDex.Mvc.Community.Directory.Controllers;
     using global::AlneDex.Mvc.Community.Tendering.Models;

@@ -1,14 +1,8 @@
-using AlneDex.Mvc.Community.Directory.ClientAccess;
-using AlneDex.Mvc.Community.Directory.Helpers;
 using AlneDex.Mvc.Community.Directory.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.ValueWrappers;
-using Fenlalio.CommonLibrary.Common.ValueWrappers.StandardTypes;
-using Fenlalio.CommonLibrary.MvcBase.ControllerModels;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.InterActions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Builders.ExternalInterfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -33,9 +27,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
         /// <summary>
         /// MVC-Element Definitions
         /// </summary>
-        protected MVCViewTableCell _fdsDocsFieldSetTblDocsTableTrRow2TdCell1;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdGridDocumentList;
 
         #endregion
 
@@ -89,7 +81,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
                 hdrColumnDocumentPreview.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty);
                 hdrColumnDocumentPreview.DisplayOrderBy = false;
                 this._grdGridDocumentList.HeaderColumns.Add(hdrColumnDocumentPreview);
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode> rowItemFunctionGridDocumentList = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>(((int rowIdxGridDocumentList, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item) => {
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode> rowItemFunctionGridDocumentList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>(((int rowIdxGridDocumentList, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item) => {
                             // The row index passed in is the one used in every per-row Id below.
                             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow newRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdGridDocumentList, rowIdxGridDocumentList) {
                                 Controller = this

@@ -5,57 +5,32 @@ using Fenlalio.CommonLibrary.DocumentsManager.Documents;
 using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Utils;
-using CommonLibrary.Common;
-using CommonLibrary.Services.Contracts;
-using CommonLibrary.Services.Contracts.Errors;
-using CommonLibrary.Services.Contracts.Errors.CommonErrors;
-using CommonLibrary.Services.Contracts.Errors.GeneralErrors;
-using CommonLibrary.Services.Contracts.Errors.ValidationErrors;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.MvcStateTransitions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.FieldGroups;
-using Fenlalio.CommonLibrary.MvcLib.Services.Contracts.Receiver;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.FormExecution;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.FormExecution.Synchronization;
-using Fenlalio.CommonLibrary.MvcLib.ReportLinks;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using StarterSTSLib.Models;
-using StarterSTSLib.Models.Security;
-using StarterSTSLib.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Logging.Contracts;
 using Newtonsoft.Json;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Directory;
 using AlneDex.Mvc.Community.Directory.Controllers;
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.CommonBusiness.Mvc.Referencing;
-using AlneDex.CommonBusiness.Data.Community;
-using AlneDex.CommonBusiness.Data;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.CommonBusiness.Mvc.MvcState;
 
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {
     public abstract partial class CompanyFeedbackReviewControllerGenerated : CommunityControllerBase<CompanyFeedbackReviewModel>
     {
-        protected MVCViewTableCell _frmMainFormTblMainTableTrLogsRowTdCell1;
     
-        protected MVCViewFieldSet _fdsLogsFieldSet;
     
-        protected MVCViewTable _fdsLogsFieldSetTblLogsTable;
     
-        protected MVCViewTableRow _fdsLogsFieldSetTblLogsTableTrRow2;
     
-        protected MVCViewTableCell _fdsLogsFieldSetTblLogsTableTrRow2TdCell1;
     
-        protected MVCViewGrid _grdGridLogs;
     
         #region public Methods
 

@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.Validator;
     using Fenlalio.CommonLibrary.Enumerations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ServiceModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -29,26 +28,11 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Enumerations;
-    using Fenlalio.CommonLibrary.CacheDependencies;
-    using Fenlalio.CommonLibrary.DataManager.Abstractions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Interpreter;
     using Fenlalio.CommonLibrary.Serialization.Serializers;
-    using Fenlalio.CommonLibrary.Serialization.Serializers.Abstractions;
     using Fenlalio.CommonLibrary.Translations;
-    using Fenlalio.CommonLibrary.Translations.Abstractions;
-    using Fenlalio.CommonLibrary.Translations.Enumerations;
-    using Fenlalio.CommonLibrary.Utils.DataTypes;
-    using Fenlalio.CommonLibrary.Validator.Abstractions;
-    using Fenlalio.CommonLibrary.DataManager.Abstractions.Positions;
     using Fenlalio.CommonLibrary.MvcLib.Managers;
-    using Fenlalio.CommonLibrary.ViewManager;
     using Fenlalio.CommonLibrary.Requests;
-    using Fenlalio.CommonLibrary.DataManager.Content.Models;
-    using Fenlalio.CommonLibrary.Content.Types;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.FilterGroups;
-    using AlneDex.CommonBusiness.Mvc.Directory.Controllers;
-    using Fenlalio.CommonLibrary.ReferenceData.MVCIntegrator;
     
     
     /// <summary>

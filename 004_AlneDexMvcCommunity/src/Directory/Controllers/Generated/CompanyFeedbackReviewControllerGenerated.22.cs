@@ -6,15 +6,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Constants;
 using Fenlalio.CommonLibrary.MvcBase.MetaModel;
-using Fenlalio.CommonLibrary.MvcBase.Arguments;
-using Fenlalio.CommonLibrary.MvcBase.RepeatingSection;
 using Fenlalio.CommonLibrary.MvcBase.Plugins;
-using Fenlalio.CommonLibrary.MvcBase.ExtensionContainers;
 using Fenlalio.CommonLibrary.MvcBase.Services;
 
 
-using Fenlalio.CommonLibrary.MvcBase.UroBorosModel.ToolBox;
-using Fenlalio.CommonLibrary.MvcBase.UroBorosModel.Communication;
 
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {

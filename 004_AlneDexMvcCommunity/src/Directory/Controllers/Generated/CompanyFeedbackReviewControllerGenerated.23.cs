@@ -2,21 +2,12 @@ using System.Web.Mvc;
 using System;
 using AlneDex.Mvc.Community.Directory;
 using AlneDex.Mvc.Community.Directory.Models;
-using AlneDex.Mvc.Community.Directory.Views.ViewModels;
 using AlneDex.Mvc.Community.Directory.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using AlneDex.Mvc.Community.Directory.Action;
-using Fenlalio.CommonLibrary.MvcBase.Dialogs;
-using Fenlalio.CommonLibrary.MvcBase.ExtensibleAttributes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Community.Core;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Extensions;
-using Fenlalio.CommonLibrary.MvcBase.DataStructures.JsonCSharp;
 using AlneDex.Mvc.Community.Directory.Views;
 using Fenlalio.CommonLibrary.MvcBase.Constants;
-using AlneDex.Mvc.Community.Directory.Action.QueryActions;
-using AlneDex.Mvc.Community.Directory.Action.QueryActions.Results;
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {
 	/// <summary>

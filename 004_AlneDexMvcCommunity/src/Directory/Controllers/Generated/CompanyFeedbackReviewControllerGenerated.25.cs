@@ -2,37 +2,26 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {
     using System.Web;
 
-    using Fenlalio.CommonLibrary.MvcBase.Authorize;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Context;
-    using Fenlalio.CommonLibrary.MvcBase.DynamicJs;
-    using Fenlalio.CommonLibrary.MvcBase.BlobManager;
-    using Fenlalio.CommonLibrary.MvcLib.MessageServiceConfiguration;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcBase.Documents;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
     
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.Translator.Mvc;
     using AlneDex.Mvc.Community.Directory;
 	using AlneDex.Mvc.Community.Directory.Models.Generated;
 	using AlneDex.Mvc.Community.Directory.Models;
-	using AlneDex.Mvc.Community.Directory.Attributes;
 	using AlneDex.Services.Community.Contracts.Directory;
-	using AlneDex.Services.Community.Contracts.Directory.Generated;
-	using DirectorySynchronousClients;
-	using DirectoryAsyncClients;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Companies.Generated;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using AlneDex.Services.Community.Contracts.Tendering;
 	using AlneDex.Services.Community.Contracts.Tendering.Generated;
-	using AlneDex.Services.Community.Contracts.Tendering.Common;
-	using AlneDex.Services.Community.Contracts.Tendering.Common.Generated;
 
 	
 	public abstract partial class CompanyFeedbackReviewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackReviewModel>

@@ -1,6 +1,5 @@
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {
-    using AlneDex.Services.Community.Contracts.Directory.Generated;
     using AlneDex.Mvc.Community.Directory.Models.Generated;
     using AlneDex.Services.Community.Contracts.Directory;
     using AlneDex.Mvc.Community.Directory.Models;

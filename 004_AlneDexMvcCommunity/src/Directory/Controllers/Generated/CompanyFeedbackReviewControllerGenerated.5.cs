@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.CallManager;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,13 +15,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Community.Directory.Models.Validators.Generated;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
-using OperationContract = Fenlalio.CommonLibrary.Contracts.OperationContract;
 
-using Fenlalio.CommonLibrary.MvcBase.IoC;
-using Fenlalio.CommonLibrary.MvcLib.ProcessExecution;
 
 #endregion
 

@@ -12,83 +12,42 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Converters;
     using Fenlalio.CommonLibrary.MvcLib.Enumerations;
-    using Fenlalio.CommonLibrary.MvcLib.Requests.Validations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Requests;
     using Fenlalio.CommonLibrary.MvcLib.Reports;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UI.IconsIndex;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ResponseResults;
-    using Fenlalio.CommonLibrary.MvcLib.DropDown;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.Receiver.Services.Contracts.DTOs;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-    using Fenlalio.Receiver.Services.Contracts.Operations;
     using AlneDex.CertificateValidator.Client;
-    using Fenlalio.ReferenceData.Services.Contracts.DTOs;
     using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
-    using Fenlalio.ReferenceData.Mvc.UIControls;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using AlneDex.Services.Community.Contracts.DataContracts;
-    using AlneDex.Services.Community.Contracts.DTOs;
     using AlneDex.Services.Community.Contracts.Operations;
-    using AlneDex.Services.Community.Contracts.ServiceOperations;
-    using AlneDex.Services.Community.Contracts.ViewContracts;
     using AlneDex.Archive.Client;
-    using AlneDex.Mvc.Controllers.Generated;
     using AlneDex.Mvc.Community.Controllers.Generated;
-    using AlneDex.Mvc.CommunityBase.Controllers;
-    using AlneDex.Mvc.CommunityBase.Controllers.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.DTOs;
     using Fenlalio.CommonLibrary.Services.Contracts.Reporting;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataEntity;
-    using Fenlalio.CommonLibrary.Services.Contracts.Identity.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Identity.DTOs;
-    using Fenlalio.CommonLibrary.Services.Contracts.Identity.Operations;
-    using Fenlalio.CommonLibrary.Services.Contracts.Identity.ViewContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.DTOs;
-    using Fenlalio.CommonLibrary.Services.Contracts.MasterData.Operations;
-    using AlneDex.CommonBusiness.Services.Contracts.DTOs;
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.CommonBusiness.Mvc.ViewElements;
     using AlneDex.ReferenceData.Mvc.Common;
-    using AlneDex.ReferenceData.Mvc.Controllers;
     using AlneDex.ReferenceData.Mvc;
-    using AlneDex.ReferenceData.Mvc.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Enumerations;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.Translator.Mvc;
     using Fenlalio.Translator.Mvc.Models;
-    using Fenlalio.Translator.Mvc.ViewsEngine;
-    using Fenlalio.Translator.Services.Contracts.DTOs;
-    using Fenlalio.Translator.Services.Contracts.Operations;
-    using Fenlalio.Translator.Services.Contracts.Factories;
-    using CommunityBase.CommonResources;
     using AlneDex.Mvc.Community.Common.Controllers.Generated;
-    using AlneDex.Mvc.Community.Common.Extensions;
-    using AlneDex.Mvc.Community.Common.Factories;
     using AlneDex.Mvc.Community.Common.Controllers;
-    using Fenlalio.GDE.Loader.Component.Proxy.DataContracts;
-    using FileExportResult = Fenlalio.CommonLibrary.MvcLib.ResponseResults.FileStreamOutputExportResult;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.RequestHandlers;
-    using AlneDex.Mvc.Community.Common.Common.ViewModels;
-    using AlneDex.Mvc.Community.Directory.Common.Controllers;
     using AlneDex.Mvc.Community.Directory.Controllers.Generated;
     using AlneDex.Mvc.Community.Directory.Models;
-    using AlneDex.Mvc.Community.Directory.ViewElements;
-    using AlneDex.Mvc.Community.Directory.Common.Factories;
     using AlneDex.Mvc.Community.Companies.Controllers.Generated;
     using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Directory.FicheSummaryProviders;
-    using AlneDex.CommonBusiness.Mvc.Models.Fenlalio.CommonLibrary.Services.Contracts.Identity.Subsystem.DataContracts;
-    using Fenlalio.CommonLibrary.Utility.Resources.Sanitization;
     
     
     #line 1 "C:\Projects\quaneNoBackOffice\NW.Mvc.Community.Directory\Controllers\Generated\CompanyFeedbackReviewControllerGenerated.cs"
@@ -103,20 +62,8 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     /// parent field once, at construction, a parent must be initialized before its children or the
     /// child gets a null ParentElement.
     /// </summary>
-    public abstract class CompanyFeedbackReviewControllerGenerated : CommunityControllerBase<CompanyFeedbackReviewModel>
+    public abstract partial class CompanyFeedbackReviewControllerGenerated : CommunityControllerBase<CompanyFeedbackReviewModel>
     {
-        protected MVCViewTable _fdsFormFieldSetP2GenTblFormTable;
-        protected MVCViewTableRow _trCompanyGroupRadioRow;
-        protected MVCViewTableCell _trCompanyGroupRadioRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgIsDistinctCompaniesGroupRadio;
-        protected MVCViewTableCell _trCompanyGroupRadioRowTdCell3;
-        protected MVCViewTableRow _trCompanyGroupGridRow;
-        protected MVCViewTableCell _trCompanyGroupGridRowTdCell1;
-        protected MVCViewLabel _lblCompanyGroupGridLabel;
-        protected MVCViewTableCell _trCompanyGroupGridRowTdCell2;
-        protected MVCViewDiv _divIsDistinctCompaniesGroupDiv;
-        protected MVCViewGrid _grdDistinctCompaniesGroupGrid;
-        protected MVCViewTableCell _trCompanyGroupGridRowTdCell3;
 
         public virtual void InitializeIsDistinctCompaniesGroupRadioElement()
         {
@@ -451,7 +398,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
                 #line hidden
                 #line default
                 #line hidden
-                MVCViewGridRowCreator<CompanyModelValueNode> mvcGridRowItemCreator = (rowIdxDistinctCompaniesGroupGrid, item) => {
+                MVCViewGridRowCreator<CompanyModelValueNode> mvcGridRowItemCreator = new MVCViewGridRowCreator<CompanyModelValueNode>((rowIdxDistinctCompaniesGroupGrid, item) => {
                     #line default
                     #line hidden
                     #line default
@@ -536,7 +483,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
                     return dc;
                     #line default
                     #line hidden
-                };
+                });
                 #line 606
                 // The rows are bound to the TargetCompaniesList object held at this moment. If the
                 // model property is later replaced with a different list, this creator keeps the

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 
 using AlneDex.Mvc.Community.Directory.Models;
-using  Fenlalio.CommonLibrary.Services.Contracts.BusinessEntities;
 
 
 using Fenlalio.CommonLibrary.MvcLib.HelperClasses;

@@ -16,6 +16,11 @@ namespace AlneDex.Services.Community.Contracts.Directory
         [EnumMember]
         GiftFromForeignCountry,
         [EnumMember]
-        Type
+        Type,
+        // The kinds that the company feedback review's rows show their motive and sanction type for.
+        [EnumMember]
+        Inability,
+        [EnumMember]
+        Type_1
     }
 }

@@ -3,8 +3,8 @@ namespace AlneDex.Services.Community.Contracts.Directory
 {
     using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The client of <see cref="IDirectoryService"/>; the endpoint comes from the configuration.</summary>
-    public class DirectoryServiceClient : ServiceClientBase<IDirectoryService>, IDirectoryService
+    /// <summary>The client of <see cref="IDirectoryService"/>; the endpoint comes from the configuration (its generated base holds the channel).</summary>
+    public class DirectoryServiceClient : DirectoryServiceClientGenerated, IDirectoryService
     {
         public DirectoryServiceClient()
         {
@@ -151,6 +151,42 @@ namespace AlneDex.Services.Community.Contracts.Directory
             finally
             {
                 Channel.AfterRequest("Community.Directory.CompanyFeedbackSearch", request);
+            }
+        }
+
+        public SendCompanyFeedbackResponseMessage SendCompanyFeedback(SendCompanyFeedbackRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.SendCompanyFeedback", request);
+                return Channel.Service.SendCompanyFeedback(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.SendCompanyFeedback", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.SendCompanyFeedback", request);
+            }
+        }
+
+        public CompanyFeedbackChangeStateResponseMessage CompanyFeedbackChangeState(CompanyFeedbackChangeStateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.CompanyFeedbackChangeState", request);
+                return Channel.Service.CompanyFeedbackChangeState(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.CompanyFeedbackChangeState", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.CompanyFeedbackChangeState", request);
             }
         }
     }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Directory
     /// <summary>
     /// The Community Directory service: the operations that every service answers (<see cref="IService"/>, part 004's
     /// integration checks and Ping page), a general configuration value by its description, the directory management's
-    /// model, the storing of the general configuration values, the import and the export of the directory, the storing of company feedback records, the company feedback management's model and its search.
+    /// model, the storing of the general configuration values, the import and the export of the directory, the storing of company feedback records, the company feedback management's model and its search, the company feedback review's model, the sending of a feedback record and its change of state.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Directory")]
     public interface IDirectoryService : IService
@@ -35,5 +35,14 @@ namespace AlneDex.Services.Community.Contracts.Directory
 
         [OperationContract]
         CompanyFeedbackSearchResponseMessage CompanyFeedbackSearch(CompanyFeedbackSearchRequestMessage request);
+
+        [OperationContract]
+        InitCompanyFeedbackReviewModelResponseMessage InitCompanyFeedbackReviewModel(InitCompanyFeedbackReviewModelRequestMessage request);
+
+        [OperationContract]
+        SendCompanyFeedbackResponseMessage SendCompanyFeedback(SendCompanyFeedbackRequestMessage request);
+
+        [OperationContract]
+        CompanyFeedbackChangeStateResponseMessage CompanyFeedbackChangeState(CompanyFeedbackChangeStateRequestMessage request);
     }
 }

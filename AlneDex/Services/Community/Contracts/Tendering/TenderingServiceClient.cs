@@ -115,6 +115,24 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             }
         }
 
+        public virtual WarrantyPurposeGetByIdResponseMessage WarrantyPurposeGetById(WarrantyPurposeGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.WarrantyPurposeGetById", request);
+                return this.Channel.Service.WarrantyPurposeGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.WarrantyPurposeGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.WarrantyPurposeGetById", request);
+            }
+        }
+
         public virtual InitPublicityAmendmentEditModelResponseMessage InitPublicityAmendmentEditModel(InitPublicityAmendmentEditModelRequestMessage request)
         {
             try

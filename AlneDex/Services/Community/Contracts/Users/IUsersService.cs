@@ -15,6 +15,9 @@ namespace AlneDex.Services.Community.Contracts.Users
         GetUserByUserCodeResponseMessage GetUserByUserCode(GetUserByUserCodeRequestMessage request);
 
         [OperationContract]
+        GetUserNameByCodeResponseMessage GetUserNameByCode(GetUserNameByCodeRequestMessage request);
+
+        [OperationContract]
         LoadCommunityUserContextResponseMessage LoadCommunityUserContext(LoadCommunityUserContextRequestMessage request);
 
         [OperationContract]

@@ -28,6 +28,24 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public GetUserNameByCodeResponseMessage GetUserNameByCode(GetUserNameByCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUserNameByCode", request);
+                return Channel.Service.GetUserNameByCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUserNameByCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUserNameByCode", request);
+            }
+        }
+
         public LoadCommunityUserContextResponseMessage LoadCommunityUserContext(LoadCommunityUserContextRequestMessage request)
         {
             try

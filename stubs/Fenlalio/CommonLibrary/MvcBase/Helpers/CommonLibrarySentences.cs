@@ -59,6 +59,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         {
             // The notice of a download of all the documents when each of them is confidential (its text answers the sentence's code).
             public static TranslatorValueWrapper AllDocumentsAreConfidential => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.AllDocumentsAreConfidential", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.AllDocumentsAreConfidential") };
+
+            // The notice of a download asked with no document selected (its text answers the sentence's code).
+            public static TranslatorValueWrapper DocumentSelectionValidation => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentSelectionValidation", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentSelectionValidation") };
         }
     }
 }

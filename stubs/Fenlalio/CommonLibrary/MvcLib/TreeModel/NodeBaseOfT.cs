@@ -36,6 +36,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public List<T> ChildNodes => childNodes;
 
+        // The nodes it holds, as the company feedback review reads a list's documents (its Value's Value).
+        public List<T> Value => childNodes;
+
         public int ChildNodesCount => childNodes.Count;
 
         public T this[int index] => childNodes[index];

@@ -12,6 +12,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             for (Type type = node.GetType(); type != null; type = type.BaseType)
             {
+                // A list's nodes (NodeBase<T>.Value) are no value of the node.
+                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(NodeBase<>))
+                    return null;
                 PropertyInfo value = type.GetProperty("Value", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
                 if (value != null)
                     return value;

@@ -21,7 +21,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(IsConfidential = new BooleanValueNode());
             AddChildNode(EnvelopeDocumentsId = new Int64ValueNode());
             AddChildNode(Tags = new Fenlalio.CommonLibrary.MvcLib.Tags.Models.TagModelValueNodeCollectionValueNode());
+            AddChildNode(Type = new StringValueNode());
         }
+
+        // The kind of the file (its content type, e.g. application/pdf), as the company feedback review checks its documents.
+        public StringValueNode Type { get; set; }
 
         // A confidential document is not handed out with the others (a reply's documents downloaded at once).
         public BooleanValueNode IsConfidential { get; set; }
@@ -56,6 +60,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             clone.Name.Value = Name.Value;
             clone.IsSigned.Value = IsSigned.Value;
             clone.FileId.Value = FileId.Value;
+            clone.Type.Value = Type.Value;
             clone.SaveToCompanyDocs.Value = SaveToCompanyDocs.Value;
             foreach (Common.Models.OwnerModelValueNode owner in Owners.Value)
                 clone.Owners.Value.AddChildNode(new Common.Models.OwnerModelValueNode(owner.Value));

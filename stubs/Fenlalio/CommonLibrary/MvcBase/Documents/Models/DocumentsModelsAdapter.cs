@@ -16,6 +16,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             model.Id.Value = dc.Id;
             model.Name.Value = dc.Name;
             model.Description.Value = dc.Description;
+            model.Type.Value = dc.Type;
+            model.FileId.Value = dc.FileId;
+            model.KeyLocation.Value = dc.KeyLocation;
             return model;
         }
 
@@ -24,7 +27,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         {
             if (model == null)
                 return null;
-            return new DocumentDataContract { Id = model.Id.Value ?? 0, Name = model.Name.Value, Description = model.Description.Value };
+            return new DocumentDataContract { Id = model.Id.Value ?? 0, Name = model.Name.Value, Description = model.Description.Value, Type = model.Type.Value, FileId = model.FileId.Value, KeyLocation = model.KeyLocation.Value };
         }
 
         // The documents of the models (for a service request).

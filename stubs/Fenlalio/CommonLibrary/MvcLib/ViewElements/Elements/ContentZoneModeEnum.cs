@@ -38,6 +38,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The name the opportunities widget gives a zone its row's action answers (the buyer's company logo).
         ActionContentZone = ElementZone,
         // The plan edit's name of a zone loaded at once by invoking its action (the plan's company business card).
-        LoadNow = InvokeAction
+        LoadNow = InvokeAction,
+        // The company feedback review's name of a zone that shows another screen's action as one of its elements (the supplier's
+        // business card).
+        IntegratedPAC = ElementZone
     }
 }

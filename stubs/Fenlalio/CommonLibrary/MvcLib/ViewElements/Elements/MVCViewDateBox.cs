@@ -40,7 +40,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... and as part 024's objections widget names it.
             WithSeconds = DateTime,
         // ... and as the plan edit's previous versions names it.
-        DateTimeWithSecond = DateTime
+        DateTimeWithSecond = DateTime,
+            // ... the day alone, as the company feedback review's issue date (a calendar) and due date (standard) name it.
+            Calendar = Default,
+            Standard = Default,
+            // ... the day with its hour and minute, as the company feedback review's history names it.
+            FullDateWithHourAndMinutes = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

@@ -39,6 +39,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             public const MVCViewDateBox.DatePattern LongDatePattern = MVCViewDateBox.DatePattern.Default;
         }
 
+        // The time of day that a day chosen in the browser gets (sent to the browser), as the company feedback review's dates give it.
+        public IValueWrapper<string> DefaultTime { get; set; }
+
         // The time zone the date is shown in (sent to the browser).
         public IValueWrapper<string> TimeZoneCode { get; set; }
 
@@ -56,6 +59,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern == MVCViewDateBox.DatePattern.YearMonthDay ? DateFormat : "yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture));
             if (ValidateWorkingHours != null && ValidateWorkingHours.Value == true)
                 writer.AddAttribute("data-validateworkinghours", "true");
+            if (DefaultTime != null && DefaultTime.Value != null)
+                writer.AddAttribute("data-defaulttime", DefaultTime.Value);
             if (TimeZoneCode != null && TimeZoneCode.Value != null)
                 writer.AddAttribute("data-timezone", TimeZoneCode.Value);
             if (!PaddingLeft.IsEmpty)

@@ -19,5 +19,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [DataMember]
         public FileDataContract File { get; set; }
+
+        // The kind of its file (its content type).
+        [DataMember]
+        public string Type { get; set; }
+
+        // Where its file is kept: the file's id and the storage location's key (the company feedback review zips them).
+        [DataMember]
+        public string FileId { get; set; }
+
+        [DataMember]
+        public string KeyLocation { get; set; }
     }
 }

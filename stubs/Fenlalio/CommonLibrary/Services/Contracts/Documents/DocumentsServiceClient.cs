@@ -21,6 +21,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         {
         }
 
+        // The client of the endpoint's configuration with another address (the company feedback review's download of documents).
+        public DocumentsServiceClient(EndpointAddress address) : base(address)
+        {
+        }
+
         public ExistsFileByIdResponseMessage ExistsFileById(ExistsFileByIdRequestMessage request)
         {
             return this.Call("ExistsFileById", request, () => Channel.Service.ExistsFileById(request));

@@ -181,6 +181,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         EidsTitle,
         EidsGiven,
         // The scope of the web rules' sentences (the registry configuration edit's missing known fields).
-        WEBRULE
+        WEBRULE,
+        // The scopes of the company feedback review's sentences: its communication messages, its warnings, the text shown when the
+        // mouse is over a field.
+        CommunicationMessages,
+        Warning,
+        MouseOver
     }
 }
