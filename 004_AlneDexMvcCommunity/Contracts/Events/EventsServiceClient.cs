@@ -101,6 +101,24 @@ namespace AlneDex.Services.Community.Contracts.Events
             }
         }
 
+        public InitEventSubscriptionCommunityManagementModelResponseMessage InitEventSubscriptionCommunityManagementModel(InitEventSubscriptionCommunityManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitEventSubscriptionCommunityManagementModel", request);
+                return Channel.Service.InitEventSubscriptionCommunityManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitEventSubscriptionCommunityManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitEventSubscriptionCommunityManagementModel", request);
+            }
+        }
+
         public InitEmailTemplateManagementBulkActionModelResponseMessage InitEmailTemplateManagementBulkActionModel(InitEmailTemplateManagementBulkActionModelRequestMessage request)
         {
             try

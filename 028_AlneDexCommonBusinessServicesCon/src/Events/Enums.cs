@@ -363,6 +363,17 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		[EnumMember] SubscriptionNotificationDate,
 		[EnumMember] SubscriptionNotificationDateDescending,
 		[EnumMember] SubscriptionState,
+		[EnumMember] NameAsc,
+		[EnumMember] NameDesc,
+		[EnumMember] JobTypeAsc,
+		[EnumMember] JobTypeDesc,
+		[EnumMember] BeginDateAsc,
+		[EnumMember] BeginDateDesc,
+		[EnumMember] EndDateAsc,
+		[EnumMember] EndDateDesc,
+		[EnumMember] ActivationStateAsc,
+		[EnumMember] ActivationStateDesc,
+		[EnumMember] LastModified,
 	}
 
 	/// <summary>

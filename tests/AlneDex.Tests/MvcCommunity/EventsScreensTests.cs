@@ -284,6 +284,19 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(Scalar("SELECT count(*) FROM email_content WHERE name = @name", kept), Is.EqualTo(1));
         }
 
+        // The community event subscription management opens on what the Community Events service's Init answers (the host's plain
+        // stand-in: no subscription), with its folders.
+        [Test]
+        public void TheEventSubscriptionManagementOpensWithItsFolders()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/EventSubscriptionCommunityManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Event Subscription Management", page);
+            StringAssert.Contains("Folder?folderName=Inactive", page);
+        }
+
         // A body without content between its body tags is refused for its language.
         [Test]
         public void TheEmailTemplateEditRefusesAnEmptyBody()

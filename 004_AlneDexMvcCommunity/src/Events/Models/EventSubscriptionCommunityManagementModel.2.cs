@@ -20,6 +20,7 @@ namespace AlneDex.Mvc.Community.Events.Models
         /// Default is zero; LastModified, All, Active and Inactive follow as one to four in
         /// declaration order.
         /// </summary>
-        Default, LastModified, All, Active, Inactive
+        Default, LastModified, All, Active, Inactive,
+        Index
     }
 }

@@ -10,9 +10,7 @@ namespace AlneDex.Mvc.Community.Events.Models {
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Contracts;
     using Fenlalio.CommonLibrary.DataAccess;
-    using Fenlalio.CommonLibrary.DataAccess.Models;
     using Fenlalio.CommonLibrary.Business;
-    using Fenlalio.CommonLibrary.Business.Harmonizers;
     using Fenlalio.Receiver.Services.Contracts;
     using Fenlalio.Receiver.Services.Contracts.Models;
     using Fenlalio.ReferenceData.Services.Contracts;
@@ -21,14 +19,7 @@ namespace AlneDex.Mvc.Community.Events.Models {
     using Fenlalio.Translator.Services.Contracts.Models;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.DocumentsManager.Models;
-    using Fenlalio.CommonLibrary.SDK.DocumentsManager;
-    using Fenlalio.CommonLibrary.SDK.ContextManager;
-    using Fenlalio.CommonLibrary.Contextmanager;
-    using Fenlalio.CommonLibrary.Contextmanager.Models;
-    using Fenlalio.CommonLibrary.BaseEntities;
     using Fenlalio.CommonLibrary.Lookups;
-    using Fenlalio.CommonLibrary.SDK.ApplicationBase.Akt;
-    using Fenlalio.SDK.Events.EventQueue;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using AlneDex.CommonBusiness.Mvc.Events.Models;

@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Community.Events.Extensions;
 using AlneDex.Mvc.Community.Events.Models;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Extensions;

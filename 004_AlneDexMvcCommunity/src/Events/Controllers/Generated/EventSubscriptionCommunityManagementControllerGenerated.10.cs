@@ -13,21 +13,16 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     using Fenlalio.CommonLibrary.Services.ServiceContracts;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Handlers;
-    using Fenlalio.CommonLibrary.Services.ServiceContracts.Base;
-    using Fenlalio.CommonLibrary.Services.Bindings;
     using Fenlalio.CommonLibrary.Common.Localisation;
     using AlneDex.Mvc.Community.Events.Models;
-    using Vortal.Translator.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using AlneDex.ReferenceData.Mvc.Menus;
-    using Fenlalio.CommonLibrary.Common.ServiceHelper;
     using System.Runtime.CompilerServices;
     using System.CodeDom.Compiler;
     using System;
     using System.ServiceModel;
     
     
-    public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel> {
+    public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel> {
         
         public virtual void InitializeMainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTableRow1ButtonsSaveSearchElement() {
             // Lazy initialisation: the link is built only while its field is null, so later calls

@@ -8,27 +8,21 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JSMethods;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validator;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Components.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Components.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewInfos;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Generated.Events;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Archive.Client.Extensions;
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
     /// <summary>
@@ -271,7 +265,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // The row creator is called once per result item with that item's row index. It
                 // builds the cells in the same order as the header columns above, which the
                 // cell-to-header pairing relies on.
-                MVCViewGridRowCreator<EventSubscriptionIndexedSearchCommunityQueryResultSetModelValueNode> rowsResultListCreator = (rowIdxResultList, item) => {
+                MVCViewGridRowCreator<EventSubscriptionIndexedSearchCommunityQueryResultSetModelValueNode> rowsResultListCreator = new MVCViewGridRowCreator<EventSubscriptionIndexedSearchCommunityQueryResultSetModelValueNode>((rowIdxResultList, item) => {
                 MVCViewGridRow grdcTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTdEditColTdDetail0 = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null);
                 grdcTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTdEditColTdDetail0.Controller = this;
                 // Each row shares the grid's own IsVisible wrapper, so rows hide and show together
@@ -352,7 +346,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 grdcTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTdEditColTdDetailTdDetailCol, item, rowIdxResultList);
                 grdcTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTdEditColTdDetailTdDetailCol.Elements.Add(lnkMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailCol);
                 return grdcTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTdEditColTdDetail0;
-                };
+                });
                 // Rows are created from Model.MatchingResult as it is referenced at build time,
                 // using the row creator above.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<EventSubscriptionIndexedSearchCommunityQueryResultSetModelValueNode, EventSubscriptionIndexedSearchCommunityQueryResultSetModel>(Model.MatchingResult, rowsResultListCreator);

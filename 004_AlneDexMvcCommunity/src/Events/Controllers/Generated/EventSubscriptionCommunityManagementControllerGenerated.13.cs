@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Messages.ModelState;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -8,15 +7,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.Models.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Models.Messages.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Common.Messages;
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Messages.Message;
 using Fenlalio.CommonLibrary.Services.Contracts.Context;
 using Fenlalio.CommonLibrary.Services.Contracts.Session;
 using Fenlalio.CommonLibrary.Services;
@@ -33,38 +27,14 @@ using AlneDex.CommonBusiness.Mvc.Events.Models;
 
 
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Events.Models.Metadata;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.Providers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Cache;
-using Fenlalio.ReferenceData.Services.Contracts.CountryData;
-using Fenlalio.ReferenceData.Services.Contracts.CurrencyData;
-using Fenlalio.ReferenceData.Services.Contracts.GovernmentLevelData;
-using Fenlalio.ReferenceData.Services.Contracts.LanguageData;
-using Fenlalio.ReferenceData.Services.Contracts.MunicipalityData;
-using Fenlalio.ReferenceData.Services.Contracts.NotificationSubscriptionData;
-using Fenlalio.ReferenceData.Services.Contracts.OfferTypeData;
-using Fenlalio.ReferenceData.Services.Contracts.PageData;
-using Fenlalio.ReferenceData.Services.Contracts.PhysicalPersonData;
-using Fenlalio.ReferenceData.Services.Contracts.PhysicalPersonTypeData;
-using Fenlalio.ReferenceData.Services.Contracts.PurchasingTypeData;
-using Fenlalio.ReferenceData.Services.Contracts.RepositoryData;
-using Fenlalio.ReferenceData.Services.Contracts.SearchSubscriptionData;
-using Fenlalio.ReferenceData.Services.Contracts.ValidationRuleData;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Mvc.Controllers;
-using Fenlalio.Translator.Mvc.ExportImport;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Cache;
 using Fenlalio.Translator.Services.Contracts.Entity;
-using Fenlalio.Translator.Services.Contracts.Export;
-using Fenlalio.Translator.Services.Contracts.Import;
-using Fenlalio.Translator.Services.Contracts.Language;
-using Fenlalio.Translator.Services.Contracts.ResourceStringForeignKey;
-using Fenlalio.Translator.Services.Contracts.TranslationHistory;
 
 using AlneDex.Mvc.Community.Events.Models.Generated;
 using System;

@@ -5,33 +5,17 @@ using System.Linq;
 using Fenlalio.Receiver.Services.Contracts.Models;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
 using Fenlalio.ReferenceData.Services.Contracts.Enums;
-using Fenlalio.ReferenceData.Services.Contracts.Models.Requests;
-using Fenlalio.ReferenceData.Services.Contracts.Models.ProductionProcess;
 using Fenlalio.CommonLibrary.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Arguments;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Children;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.TranslationEditor.Common.Models;
-using AlneDex.Mvc.Common.Models;
-using AlneDex.Mvc.Common.Models.Addresses;
-using AlneDex.Mvc.Common.Models.Registration;
-using AlneDex.ReferenceData.Mvc.Client.BusinessLink;
-using AlneDex.ReferenceData.Services.Contracts.Enums;
-using AlneDex.ReferenceData.Services.Contracts.Models;
-using AlneDex.ReferenceData.Services.Contracts.Models.Persons;
-using AlneDex.Mvc.Community.Events.Localization.Getters;
 using AlneDex.Mvc.Community.Events.Models;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
@@ -76,14 +60,14 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 {
                     // Both paginators take the same child count and has-more flag and post back to
                     // the same go-to-page action, so either style pages the same result set.
-                    var numberedPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    var numberedPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     numberedPaginatorGrid.PostBackTrigger = new MVCViewElementPostBackTrigger();
                     numberedPaginatorGrid.PostBackTrigger.AreaName = AREA_NAME;
                     numberedPaginatorGrid.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
                     numberedPaginatorGrid.PostBackTrigger.ControllerName = "EventSubscriptionCommunityManagement";
                     numberedPaginatorGrid.PostBackTrigger.Arguments = GetAllMvcViewArguments();
                     _grdCustomQueryResultGrid.Paginators.Add(numberedPaginatorGrid);
-                    var gradualBindPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    var gradualBindPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     gradualBindPaginatorGrid.PostBackTrigger = new MVCViewElementPostBackTrigger();
                     gradualBindPaginatorGrid.PostBackTrigger.AreaName = AREA_NAME;
                     gradualBindPaginatorGrid.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-    public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel>
+    public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel>
     {
         /// <summary>
         /// Initializes 'grdCustomQueryResultGrid_lnkLinkChangePagingStyle' element of the controller

@@ -7,39 +7,23 @@ using System.Xml.Serialization;
 
 using Resources;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.AppStore;
-using Fenlalio.CommonLibrary.MVCBase.ExtensionMethods;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
-using Fenlalio.CommonLibrary.MetaModels.MetaManagerLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Mvc.Community.Events.Models.ViewPageModels;
-using AlneDex.Mvc.Community.AppStore;
-using AlneDex.Mvc.Community.Enums;
-using AlneDex.Mvc.Community.MetaManagerLib.Events;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.MetaManagerLib.Community;
-using AlneDex.Mvc.Community.MetaManagerLib;
-using AlneDex.Mvc.Community.Models.Partners;
-using AlneDex.Mvc.Community.Translator;
-using AlneDex.Mvc.Community.CommercialActivities;
 
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using AlneDex.CommonBusiness.Mvc.Community;
-using AlneDex.CommonBusiness.Mvc.Mail.Models;
-using AlneDex.CommonBusiness.Mvc.Community.Models;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.CommonBusiness.Services.Contracts.Documents;
 
-using AlneDex.Services.Community.Contracts.ReceivingContractors;
-using AlneDex.Services.Community.Contracts.Receivers;
 
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
@@ -217,7 +201,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             
             // Only a GetValues request produces a link, because only then does the model carry the
             // bound Index arguments that the link reproduces.
-            if ((Model != null) && (Model.InitAction == MVCInitAction.GetValues))
+            if ((Model != null) && (Model.InitAction == EventSubscriptionCommunityManagementInitActionEnum.Index))
             {
                 hyperLinkString = GetIndexHyperLink();
             }

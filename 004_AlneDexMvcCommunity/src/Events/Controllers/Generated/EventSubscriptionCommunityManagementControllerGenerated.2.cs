@@ -4,7 +4,6 @@
 
 using System.Collections.Generic;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
-using AlneDex.Mvc.Community.Events.Configuration;
 using AlneDex.Mvc.Community.Events.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -15,21 +15,10 @@ using Fenlalio.CommonLibrary.Services.Contracts.Metamodel;
 using Fenlalio.CommonLibrary.Services.Contracts.Resources;
 using Fenlalio.CommonLibrary.Services.Contracts.Requests;
 using Fenlalio.CommonLibrary.Services.Contracts.Responses;
-using Fenlalio.CommonLibrary.Services.Contracts.Transactional;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.Analytics;
-using Fenlalio.CommonLibrary.Document;
-using Fenlalio.Interface.Application.Contract;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.CommonLibrary.ActionFilters.Security;
-using Fenlalio.CommonLibrary.ActionFilters.HtmlInjection;
-using Fenlalio.CommonLibrary.LogHandler;
-using Fenlalio.CommonLibrary.Util.DataStructure;
-using Fenlalio.CommonLibrary.MvcLib.Responsive;
-using Fenlalio.Portal.Claim.Mvc.TreeModel;
-using Fenlalio.CommonLibrary.Document.EDoc.Model.Document;
 
 /*Import Entity Namespaces*/
 using AlneDex.CommonBusiness.Services.Contracts.Events;
@@ -37,7 +26,7 @@ using AlneDex.CommonBusiness.Mvc.Events.Models;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
-    public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.CommunityManagementControllerBase<EventSubscriptionCommunityManagementModel>
+    public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : CommunityManagementControllerBase<EventSubscriptionCommunityManagementModel>
     {
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult ChangePagingStyle(EventSubscriptionCommunityManagementPerspectiveEnum? perspective, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, EventSubscriptionIndexedSearchCommunityOrderParamDataContract? orderParam, bool? searchExecuted, string name, string eventName, string description, EventSubscriptionJobTypeDataContract? jobType, string beginDate, string endDate, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? state)

@@ -1,37 +1,23 @@
-using AlneDex.Common.Mvc.Base.Helpers;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.Mvc.Community.Events.Models;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Core.DependencyManagement;
-using Fenlalio.CommonLibrary.Common.Core.Logging.Messages;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using StartAbstractQueryParameters = AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityQueryParametersDataContract;
-using StartBusinessContractDataContract = AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityResultItemDataContract;
-using AlneDex.Common.Mvc.Base.Helpers.WidgetDisplays;
-using AlneDex.CommonBusiness.Services.Contracts.CommonMatrixRequirements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Common.Core.Logging.BusinessExceptions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.CommonBusiness.Mvc.CommonMatrixRequirements.Helpers.WidgetDisplays;
-using Fenlalio.CommonLibrary.MvcLib.Elements.ViewElements.StaticAreas;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Standards;
-using AlneDex.CommonBusiness.Services.Contracts.CommonMatrixRequirements.PerspectiveModels;
 using AlneDex.Common.Mvc.Base;
-using Fenlalio.Translator.Mvc.Elements.ViewElements.Standards.Behaviours;
 using Fenlalio.Translator.Mvc.Services;
-using static Fenlalio.CommonLibrary.Common.Core.DependencyManagement.FenlalioObjectFactory;
 using static AlneDex.Mvc.Community.Events.Controllers.EventSubscriptionCommunityManagementController;
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
@@ -72,7 +58,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         {
         }
 
-        [AcceptVerbs(new HttpVerbs[] { HttpVerbs.Get | HttpVerbs.Post })]
+        [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult Folder(EventSubscriptionCommunityManagementPerspectiveEnum? perspective, string folderName, string folderCode)
         {
 			_currentPerspective = perspective;
@@ -142,7 +128,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         {
         }
 
-        [AcceptVerbs(new HttpVerbs[] { HttpVerbs.Get | HttpVerbs.Post })]
+        [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult DeleteFolder(EventSubscriptionCommunityManagementPerspectiveEnum? perspective, string folderName, string folderCode)
         {
 			_currentPerspective = perspective;

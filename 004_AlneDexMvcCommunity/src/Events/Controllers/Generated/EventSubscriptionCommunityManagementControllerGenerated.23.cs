@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     /// <summary>
     /// Generated abstract class for EventSubscriptionCommunityManagementController. Do not modify.
     /// </summary>
-    public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel>
+    public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel>
     {
         
         #region MVC actions
@@ -71,7 +71,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 					folderArgumentModel = new Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderArgumentModel();
 					folderArgumentModel.Name.Value = urlArgument.Name;
 					// Only the name and value of each URL argument are copied into the folder.
-					folderArgumentModel.Value.Value = urlArgument.Value.Value;
+					folderArgumentModel.Value.Value = (urlArgument.Value as Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper).Value;
 					folderArgument = new Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderArgumentModelValueNode(folderArgumentModel);
 					folderEdit.Arguments.Value.AddChildNode(folderArgument);
 				}

@@ -9,26 +9,16 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated.Custom;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.Common.InstanceContext;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.WebServices;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Contracts.Common;
-using Fenlalio.ReferenceData.Contracts.WebServices;
 using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Oasis.Client;
-using Fenlalio.Translator.Contracts.WebServices;
 using Fenlalio.Translator.Mvc.Client;
 using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.Mvc.Community.Events.Models.Generated;
-using AlneDex.Mvc.Community.Events.ViewElements.Fields;
-using AlneDex.Mvc.Community.Events.ViewElements.Fields.Generated;
-using AlneDex.Mvc.Community.Events.ViewElements.Forms;
-using AlneDex.Mvc.Community.Events.ViewElements.Forms.Generated;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
+using EventsServiceClient = AlneDex.Services.Community.Contracts.Events.EventsServiceClient;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

@@ -9,12 +9,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase.Base;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.ExceptionManagement;
-    using Fenlalio.CommonLibrary.MvcBase.JsonModels;
-    using Fenlalio.CommonLibrary.MvcBase.ModelBinding;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcBase.System;
     using Fenlalio.CommonLibrary.MvcBase.Utils;
     using Fenlalio.CommonLibrary.MvcLib.Communication;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -33,26 +29,18 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     /// Base for the event subscription management screen; the abstract class leaves the grid field
     /// and model hooks to a derived controller.
     /// </summary>
-    public abstract class EventSubscriptionCommunityManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel>
+    public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel>
     {
         
         /// <summary>
         /// Results grid; SetGridState dereferences it, so it must be assigned before that call or
         /// it throws a NullReferenceException.
         /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         
         /// <summary>
         /// Constant screen identifier, also sent to the service as ControllerScreenCode when the
         /// init request is built.
         /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "EventSubscriptionCommunityManagement";
-            }
-        }
         
         /// <summary>
         /// Copies service data into the model. Null values and empty lists are skipped, so model

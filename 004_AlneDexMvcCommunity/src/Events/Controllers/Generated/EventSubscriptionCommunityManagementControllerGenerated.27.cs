@@ -3,18 +3,11 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 /// <summary>
 /// Controller class for the dynamic view EventSubscriptionCommunityManagement, of type EventSubscriptionCommunityManagement found in the model namespace AlneDex.Mvc.Community.Events.Models
 /// </summary>
-public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel>
+public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel>
 {
 	
 	#region Constructors
 	
-	/// <summary>
-	/// The constructor for the EventSubscriptionCommunityManagement controller class
-	/// </summary>
-	public EventSubscriptionCommunityManagementControllerGenerated()
-	{
-		
-	}
 	#endregion
 	#region Public methods
 	/// <summary>
@@ -36,7 +29,7 @@ public abstract partial class EventSubscriptionCommunityManagementControllerGene
 			if (Model.PageNumber.Value.HasValue && _grdCustomQueryResultGrid.ActivePaginator != null)
 			{
 				(_grdCustomQueryResultGrid).ActivePaginator.CurrentPage = Model.PageNumber.Value.Value;
-				(_grdCustomQueryResultGrid).ActivePaginator.PageSize = Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+				(_grdCustomQueryResultGrid).ActivePaginator.PageSize = System.Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 			}
 	}
 	/// <summary>

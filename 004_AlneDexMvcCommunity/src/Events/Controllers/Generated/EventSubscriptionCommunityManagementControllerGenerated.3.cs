@@ -5,38 +5,23 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Column;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ListPageInformationProviders;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bags;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bags.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bags.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bags.Filters.Default;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bags.GroupBys;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bags.PageSize;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paginators;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ContextMenu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ListPage;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Tree;
     using Fenlalio.CommonLibrary.Resources;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Result;
-    using Fenlalio.CommonLibrary.Services.Contracts.DocumentManager;
     using Fenlalio.CommonLibrary.Settings;
     using Fenlalio.ReferenceData.Services.Contracts;
 
-    using Fenlalio.CommonLibrary.MvcBase.Utils.TreeModel;
     using AlneDex.Mvc.Community.Events.Controllers;
     using AlneDex.Mvc.Community.Events.Models;
 

@@ -1,9 +1,6 @@
 using Newtonsoft.Json.Linq;
-using Fenlalio.CommonLibrary.Common.JSONObjects;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridTableManagement;
-using Fenlalio.CommonLibrary.MvcLib.TemplateEngine;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
@@ -13,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.JSONObjects;
 using System;
 using Newtonsoft.Json.Linq;
 using System.Web.Mvc;
@@ -21,8 +17,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridColumns;
-using Fenlalio.CommonLibrary.MvcLib.GridTableManagement;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Views;
@@ -31,20 +25,16 @@ using Fenlalio.CommonLibrary.MvcBase.Views;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.JSONObjects;
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridColumns;
-using Fenlalio.CommonLibrary.MvcLib.GridTableManagement;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Services.Community.Contracts.DataContracts.Events;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -55,7 +45,6 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.JSONObjects;
 using System;
 using Newtonsoft.Json.Linq;
 using System.Web.Mvc;
@@ -63,8 +52,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridColumns;
-using Fenlalio.CommonLibrary.MvcLib.GridTableManagement;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Views;
@@ -79,13 +66,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridColumns;
-using Fenlalio.CommonLibrary.MvcLib.GridTableManagement;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Services.Community.Contracts.DataContracts.Events;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 
@@ -93,7 +77,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
     public abstract partial class EventSubscriptionCommunityManagementControllerGenerated : CommunityManagementControllerBase<EventSubscriptionCommunityManagementModel>
     {
-		protected MVCViewTextBox _txtName;
 
 		
 		/// <summary>
@@ -124,7 +107,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			}
 		}
 
-		protected MVCViewTextBox _txtEventName;
 
 		
 		/// <summary>
@@ -148,7 +130,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			}
 		}
 
-		protected MVCViewTextBox _txtDescription;
 
 		
 		/// <summary>
@@ -171,7 +152,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			}
 		}
 
-		protected MVCViewSelect _selJobType;
 
 		
 		/// <summary>

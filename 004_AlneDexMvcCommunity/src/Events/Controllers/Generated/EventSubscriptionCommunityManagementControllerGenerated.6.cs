@@ -4,23 +4,18 @@ using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.Services.Community.Contracts.Events;
-using Fenlalio.CommonLibrary.Common.Library;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Library;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Feedback;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using AlneDex.CommonBusiness.Mvc.Events.Controllers;
-using CommandFactory = AlneDex.CommonBusiness.Mvc.Events.Factories.Commands.EventSubscriptionCommandFactory;
-using QueryFactory = AlneDex.CommonBusiness.Mvc.Events.Factories.Queries.EventSubscriptionQueryFactory;
 
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated

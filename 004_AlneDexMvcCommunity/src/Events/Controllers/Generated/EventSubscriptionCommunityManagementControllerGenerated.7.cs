@@ -12,18 +12,13 @@ using System.Security.Principal;
 
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Architecture;
-using Fenlalio.CommonLibrary.Common.Multiplicity;
 using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Common.Serializable;
 using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.CustomEventArgs;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceConfiguration;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
@@ -33,44 +28,20 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementGroups;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Arguments;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewTemplate;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Pagination;
-using Fenlalio.CommonLibrary.SSO.Contracts.Shared.Filters;
-using Fenlalio.CommonLibrary.SSO.Contracts.Shared.Enums;
-using Fenlalio.CommonLibrary.SSO.Contracts.Shared.Return;
-using Fenlalio.CommonLibrary.SSO.Contracts.Shared.ResultObjects;
 
 using Fenlalio.Translator.Mvc;
-using Fenlalio.Translator.Mvc.CustomEventArgs;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Return;
-using Fenlalio.Translator.Services.Contracts.Enums;
-using Fenlalio.Translator.Services.Contracts.Filters;
-using Fenlalio.Translator.Services.Contracts.Filters.Generated;
-using Fenlalio.Translator.Services.Contracts.ResultObjects;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Return;
 using Fenlalio.ReferenceData.Services.Contracts.Enums;
-using Fenlalio.ReferenceData.Services.Contracts.Filters;
-using Fenlalio.ReferenceData.Services.Contracts.Filters.Generated;
-using Fenlalio.ReferenceData.Services.Contracts.ResultObjects;
 
-using Fenlalio.Receiver.Services.Client.Services.Adapters;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Serializable;
 using Fenlalio.Receiver.Services.Contracts.Enums;
-using Fenlalio.Receiver.Services.Contracts.Filters;
 using AlneDex.CommonBusiness.Mvc.Shared;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.ResultObjects;
 using Fenlalio.ReferenceData.Mvc.Helpers;
-using Fenlalio.Receiver.Services.Contracts.States;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
 
   namespace AlneDex.Mvc.Community.Events.Controllers.Generated
   {

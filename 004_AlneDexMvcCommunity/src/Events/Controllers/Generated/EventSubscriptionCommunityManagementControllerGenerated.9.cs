@@ -3,7 +3,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     
     public abstract partial class 
                     EventSubscriptionCommunityManagementControllerGenerated :
-                    Fenlalio.CommonLibrary.MvcLib.Controllers.Base.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel> {
+                    CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementModel> {
         
         /// <summary>
         /// Builds the table that holds the search summary and its buttons. Like every Initialize
@@ -99,7 +99,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
                     sentenceValues = new System.Collections.Generic.List<object>();
                     stringFormatValue = (this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> value in stringFormatValue.Values) {
-                        sentenceValues.Add(new Fenlalio.CommonLibrary.Common.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(sentenceValues);
                 }
@@ -159,7 +159,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
                     sentenceValues = new System.Collections.Generic.List<object>();
                     stringFormatValue = (this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> value in stringFormatValue.Values) {
-                        sentenceValues.Add(new Fenlalio.CommonLibrary.Common.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(sentenceValues);
                 }

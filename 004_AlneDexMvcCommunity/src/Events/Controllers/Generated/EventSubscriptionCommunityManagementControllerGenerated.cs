@@ -2,27 +2,17 @@ using AlneDex.Mvc.Community.Events.Models;
 using Fenlalio.CommonLibrary.Common;
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Excepting;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Parsers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.QueryBuilderParameters;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.AccessControl;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.DalParamForms;
-using Fenlalio.CommonLibrary.Services.Contracts.Diagnostic;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceLocating;
-using Fenlalio.CommonLibrary.Services.Contracts.Paging;
-using Fenlalio.CommonLibrary.Services.Contracts.UserPreferences;
-using Fenlalio.CommonLibrary.Services.Contracts.UserSession;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated 
@@ -776,14 +766,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 		/// The popup model key is the one input of this region with no counterpart in the other
 		/// regions. It raises only the region flag.
 		/// </summary>
-		public virtual string SaveSearchAjaxPopupModelKey
-		{
-			set 
-			{
-				this._saveSearchAjaxPopupModelKey = value;				
-				this.HasSaveSearchAjaxParamsChanged = true;
-			}		
-		}
 	
 		/// <summary>
 		/// Unlike the other regions, no SaveSearchAjax setter raises HasQuickSearchChanged or
@@ -1132,23 +1114,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 		/// Folder and DeleteFolder keep separate fields and flags. A name or code bound for one
 		/// action is never seen by the other.
 		/// </summary>
-		public virtual string FolderFolderName
-		{
-			set 
-			{
-				this._folderFolderName = value;
-				this.HasFolderParamsChanged = true;
-			}		
-		}
 	
-		public virtual string FolderFolderCode
-		{
-			set 
-			{
-				this._folderFolderCode = value;
-				this.HasFolderParamsChanged = true;
-			}		
-		}		
 		#endregion
 		#region DeleteFolder Parameters Input
 
@@ -1158,23 +1124,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 		/// </summary>
 		private string _deleteFolderFolderName;
 		private string _deleteFolderFolderCode;
-		public virtual string DeleteFolderFolderName
-		{
-			set 
-			{
-				this._deleteFolderFolderName = value;
-				this.HasDeleteFolderParamsChanged = true;
-			}		
-		}
 	
-		public virtual string DeleteFolderFolderCode
-		{
-			set 
-			{
-				this._deleteFolderFolderCode = value;
-				this.HasDeleteFolderParamsChanged = true;
-			}		
-		}		
 		#endregion
 
 		#region Constructor

@@ -90,6 +90,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Buttons = Pagination,
         Standard = Normal,
         Responsive = Pagination,
+        // ... and the community event subscription management's: its 0 (the page indexes) and its 1 (next/previous), and its
+        // query builder grid's.
+        CompleteWithPagesIndexes = Normal,
+        NextPrev = Pagination,
+        Style1 = Normal,
+        Style2 = Pagination,
         // ... and the email content management screen's: its 0 and its 1.
         Default = Normal,
         VGPaginator = Pagination,
