@@ -403,6 +403,51 @@ if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.Even
                 }
                 // This is reached by any contract order without a branch above, including any
                 // relevance variant other than Relevance and RelevanceDesc.
+// The orders the community event subscription management sorts by (another generator version of the contract).
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.NameAsc)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.NameAsc;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.NameDesc)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.NameDesc;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.JobTypeAsc)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.JobTypeAsc;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.JobTypeDesc)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.JobTypeDesc;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.BeginDateAsc)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.BeginDateAsc;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.BeginDateDesc)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.BeginDateDesc;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.EndDateAsc)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.EndDateAsc;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.EndDateDesc)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.EndDateDesc;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.ActivationStateAsc)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.ActivationStateAsc;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.ActivationStateDesc)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.ActivationStateDesc;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.LastModified)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.LastModified;
+                }
                 throw new NotSupportedException();
             }
 
@@ -470,6 +515,50 @@ if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.Even
 	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.RelevanceDesc)
 	                {
 	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.RelevanceDesc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.NameAsc)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.NameAsc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.NameDesc)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.NameDesc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.JobTypeAsc)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.JobTypeAsc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.JobTypeDesc)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.JobTypeDesc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.BeginDateAsc)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.BeginDateAsc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.BeginDateDesc)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.BeginDateDesc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.EndDateAsc)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.EndDateAsc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.EndDateDesc)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.EndDateDesc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.ActivationStateAsc)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.ActivationStateAsc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.ActivationStateDesc)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.ActivationStateDesc;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.LastModified)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.LastModified;
 	                }
 	                throw new NotSupportedException();
 	            }

@@ -284,17 +284,23 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(Scalar("SELECT count(*) FROM email_content WHERE name = @name", kept), Is.EqualTo(1));
         }
 
-        // The community event subscription management opens on what the Community Events service's Init answers (the host's plain
-        // stand-in: no subscription), with its folders.
+        // The community event subscription management opens with its folders; its quick search lists the subscriptions that part
+        // 007's community search finds by their words.
         [Test]
-        public void TheEventSubscriptionManagementOpensWithItsFolders()
+        public void TheEventSubscriptionManagementQuickSearchFindsAStoredSubscription()
         {
+            string name = "Digest " + Guid.NewGuid().ToString("N");
+            Scalar("INSERT INTO event_subscription (name, job_type, activation_state) VALUES (@name, 'Type1', 'Active') RETURNING id", name);
+
             HttpStatusCode status;
             string page = WebApplication.Get("Events/EventSubscriptionCommunityManagement/Index", out status);
-
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("Event Subscription Management", page);
             StringAssert.Contains("Folder?folderName=Inactive", page);
+
+            string body = WebApplication.Post("Events/EventSubscriptionCommunityManagement/QuickSearchAjax", "__ModelKey=" + ModelKeyOf(page) + "&allWords2Search=" + name, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains(name, body);
         }
 
         // A body without content between its body tags is refused for its language.

@@ -31,5 +31,17 @@ namespace AlneDex.CommonBusiness.Entities.Events
         SubscriptionNotificationDate = 25,
         SubscriptionNotificationDateDescending = 26,
         SubscriptionState = 27,
+        // The orders the community event subscription management sorts by.
+        NameAsc = 28,
+        NameDesc = 29,
+        JobTypeAsc = 30,
+        JobTypeDesc = 31,
+        BeginDateAsc = 32,
+        BeginDateDesc = 33,
+        EndDateAsc = 34,
+        EndDateDesc = 35,
+        ActivationStateAsc = 36,
+        ActivationStateDesc = 37,
+        LastModified = 38,
     }
 }

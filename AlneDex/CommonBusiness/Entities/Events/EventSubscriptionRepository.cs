@@ -228,6 +228,18 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 case EventSubscriptionIndexedSearchCommunityOrderParamEnum.StartDateTimeAsc: return "s.begin_date, s.id";
                 case EventSubscriptionIndexedSearchCommunityOrderParamEnum.StartDateTimeDesc: return "s.begin_date DESC, s.id";
                 case EventSubscriptionIndexedSearchCommunityOrderParamEnum.CreateDateDesc: return "s.id DESC";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.NameAsc: return "s.name, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.NameDesc: return "s.name DESC, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.JobTypeAsc: return "s.job_type, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.JobTypeDesc: return "s.job_type DESC, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.BeginDateAsc: return "s.begin_date, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.BeginDateDesc: return "s.begin_date DESC, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.EndDateAsc: return "s.end_date, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.EndDateDesc: return "s.end_date DESC, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.ActivationStateAsc: return "s.activation_state, s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.ActivationStateDesc: return "s.activation_state DESC, s.id";
+                // No modification date is kept: the last stored first.
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.LastModified: return "s.id DESC";
                 default: return "s.id";
             }
         }
