@@ -182,6 +182,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         EidsGiven,
         // The scope of the web rules' sentences (the registry configuration edit's missing known fields).
         WEBRULE,
+        // The scopes of an element's texts and of tool tips (part 024's procedure profile options page: its back link, a profile's description).
+        ElementSentence,
+        ToolTipSentence,
         // The scopes of the company feedback review's sentences: its communication messages, its warnings, the text shown when the
         // mouse is over a field.
         CommunicationMessages,
