@@ -80,7 +80,8 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("ACT-H33-3", canceled);
         }
 
-        // The company feedback review opens a stored record; its Cancel moves the record to Canceled with the reason given.
+        // The company feedback review opens a stored record; its Cancel moves the record to Canceled with the reason given, which
+        // the record's View then shows as its latest history entry.
         [Test]
         public void TheFeedbackReviewOpensARecordAndCancelsIt()
         {
@@ -99,6 +100,9 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("CompanyFeedbackReview/View", body);
             using (var client = new DirectoryServiceClient())
                 Assert.That(client.InitCompanyFeedbackReviewModel(new InitCompanyFeedbackReviewModelRequestMessage { FeedbackId = id }).Feedback.State, Is.EqualTo(CompanyFeedbackStateDataContract.Canceled));
+            page = WebApplication.Get("Directory/CompanyFeedbackReview/View?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Sent by mistake", page);
         }
 
         // The review's Save refuses a record with no document, with the screen's own message.
