@@ -184,6 +184,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         WEBRULE,
         // The scopes of an element's texts and of tool tips (part 024's procedure profile options page: its back link, a profile's description).
         ElementSentence,
-        ToolTipSentence
+        ToolTipSentence,
+        // The scopes of the company feedback review's sentences: its communication messages, its warnings, the text shown when the
+        // mouse is over a field.
+        CommunicationMessages,
+        Warning,
+        MouseOver
     }
 }
