@@ -320,6 +320,38 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(added, Does.Not.Contain("Fix this node.FieldName").And.Not.Contain("Fix this node.DataType"));
         }
 
+        [Test]
+        public void TheAddDocumentsDialogRefusesACustomDocumentWithoutNameAndAddsANamedOneToTheEdit()
+        {
+            HttpStatusCode status;
+            string key = ModelKeyOf(WebApplication.Get("Companies/CompanyRegistryConfigEdit/Create", out status));
+            string dialog = WebApplication.Get("Companies/AddAdministrativeDocumentsSupport/Index?__ModelKey=" + key, out status);
+            Assert.That(dialog, Does.Contain("value=\"ADMINISTRATIVE_DOCUMENT\" checked=\"checked\"").And.Contain("selFilterByCountry"));
+
+            string refused = WebApplication.Post("Companies/AddAdministrativeDocumentsSupport/ConfirmDoc", "__ModelKey=" + key + "&SelectedDocType2Add=CUSTOM", out status);
+            Assert.That(refused, Does.Contain("Fix this node.CustomDocName"));
+            string confirmed = WebApplication.Post("Companies/AddAdministrativeDocumentsSupport/ConfirmDoc", "__ModelKey=" + key + "&SelectedDocType2Add=CUSTOM&txtCustomDocName=Tax+certificate", out status);
+            Assert.That(confirmed, Does.Contain("OnDocumentAdded").And.Contain("window.close()"));
+            Assert.That(WebApplication.Get("Companies/CompanyRegistryConfigEdit/OnDocumentAdded?__ModelKey=" + key, out status), Does.Contain("Tax certificate"));
+        }
+
+        [Test]
+        public void TheAddDocumentsDialogEditsAnAddedDocumentInPlaceWithoutAddingItAgain()
+        {
+            HttpStatusCode status;
+            string key = ModelKeyOf(WebApplication.Get("Companies/CompanyRegistryConfigEdit/Create", out status));
+            WebApplication.Get("Companies/AddAdministrativeDocumentsSupport/Index?__ModelKey=" + key, out status);
+            WebApplication.Post("Companies/AddAdministrativeDocumentsSupport/ConfirmDoc", "__ModelKey=" + key + "&SelectedDocType2Add=CUSTOM&txtCustomDocName=Tax+certificate", out status);
+            string id = Regex.Match(WebApplication.Get("Companies/CompanyRegistryConfigEdit/OnDocumentAdded?__ModelKey=" + key, out status), "docId=&#39;\\+&#39;(-?[0-9]+)&#39;").Groups[1].Value;
+
+            string update = WebApplication.Get("Companies/AddAdministrativeDocumentsSupport/Update?docId=" + id + "&__ModelKey=" + key, out status);
+            Assert.That(update, Does.Contain("name=\"txtCustomDocName\" maxlength=\"300\" value=\"Tax certificate\""));
+            WebApplication.Post("Companies/AddAdministrativeDocumentsSupport/ConfirmDoc", "__ModelKey=" + key + "&SelectedDocType2Add=CUSTOM&txtCustomDocName=Trade+licence", out status);
+            string list = WebApplication.Get("Companies/CompanyRegistryConfigEdit/OnDocumentAdded?__ModelKey=" + key, out status);
+            Assert.That(list, Does.Contain("Trade licence").And.Not.Contain("Tax certificate"));
+            Assert.That(Regex.Matches(list, "docId=").Count, Is.EqualTo(1));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;

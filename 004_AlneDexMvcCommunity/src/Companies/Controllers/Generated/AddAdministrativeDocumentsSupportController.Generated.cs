@@ -8,51 +8,28 @@ using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.UserSupport;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.UserNotifications;
 using Fenlalio.CommonLibrary.MetaModels.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.GridEngine;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Grid;
 using System.Linq.Expressions;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Binders;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.Services.GetAdministrativeDocumentTemplate;
-using AlneDex.Mvc.Community.Administrativedocuments.ViewElements.Grids.DataModels;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using AlneDex.Mvc.Community.Companies.Services;
-using AlneDex.Mvc.Community.Companies.Trends.UploadCompanyAnnualReport.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.BusinessEntities.Managers;
-using AlneDex.Mvc.Community.Companies.Models.Grid.AttachmentPerObjectId;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.GridEngine.GridTemplates.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.GridEngine.Generators.Delegates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.GridEngine.GridTemplates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.GridEngine.GridTemplates.Json;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.GridEngine.Generators;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Replies;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.Generators;
 using System.Collections.Concurrent;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Language;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.MenuItems;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.Receiver.Services.Contracts;
-using ResourcesFenlalioCommon = Fenlalio.CommonLibrary.DocumentsManager.Resources.Fenlalio_x0020_Common;
-using ResourceScopesFenlalioCommon = Fenlalio.CommonLibrary.DocumentsManager.Resources.Fenlalio_x0020_Common.Scopes;
-using ResourceStringsFenlalioCommon = Fenlalio.CommonLibrary.DocumentsManager.Resources.Fenlalio_x0020_Common.Strings;
 
 
 
@@ -63,35 +40,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// </summary>
     public abstract partial class AddAdministrativeDocumentsSupportControllerGenerated : AlneDexMVCSupportControllerBase<CompanyRegistryConfigEditModel>
     {
-        private const string AREA_NAME = "Companies";
-
-        private const string CONTROLLER_NAME = "AddAdministrativeDocumentsSupport";
-
-        protected MVCViewTableCell _trFormRowAdminDocTdCell1;
-
-        protected MVCViewGrid _grdAdministrativeDocumentTemplateGrid;
 
          
-        #region Context properties
-
-          
-        public override string AreaName
-        {
-            get
-            {
-                return "Companies";
-            }
-        }
-
-        public override string ControllerName
-        {
-            get
-            {
-                return "AddAdministrativeDocumentsSupport";
-            }
-        }
-
-        #endregion
 
          
         #region Elements initializers

@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using System.Web.UI.WebControls;
 
     using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Contracts.Security;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Common;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -20,7 +19,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
-    using AlneDex.Community.Contracts.Security;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Companies;
     using AlneDex.Mvc.Community.Companies.Controllers;

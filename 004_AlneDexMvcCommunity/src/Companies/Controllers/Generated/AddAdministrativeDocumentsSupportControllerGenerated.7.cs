@@ -7,16 +7,13 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.NavigationCommands;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Layout;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementExtensions.UpdateProgressExtension;
 using Fenlalio.CommonLibrary.MvcLib.Web;
-using Cred = Fenlalio.CommonLibrary.MvcLib.Expressions.CredentialsLib;
 using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

@@ -7,13 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.AttributesValidations.Rules;
-using Fenlalio.CommonLibrary.MvcLib.AttributesValidations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Fields.Models;
 using System.Collections.Generic;
 using System;
-using AlneDex.CommonBusiness.Utility;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Configurations;
@@ -25,26 +21,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     /// Builds the "Filter Documents by Country" row of the company registry settings form as a
     /// label cell, a country drop-down cell and a validation cell.
     /// </summary>
-    public abstract class AddAdministrativeDocumentsSupportControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCSupportControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigEditModel>
+    public abstract partial class AddAdministrativeDocumentsSupportControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCSupportControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigEditModel>
 		{
-			private const string AREA_NAME = "Companies";
-				private const string CONTROLLER_NAME = "AddAdministrativeDocumentsSupport";
-				
-			public override string AreaName { get { return AREA_NAME; } }
-			public override string ControllerName { get { return CONTROLLER_NAME; } }
-					#region Instance Fields
-
-			/// <summary>
-			/// Each element below is built lazily by its Initialize method and cached here, so a
-			/// view tree is created at most once per controller instance.
-			/// </summary>
-			protected MVCViewTableRow _trFormRowAdminDocTdCell1TblMainTable3TrRowFilterByCountry = null;
-			protected MVCViewTableCell _trFormRowAdminDocTdCell1TblMainTable3TrRowFilterByCountryTdCell1 = null;
-			protected MVCViewLabel _lblFilterByCountryLabel = null;
-			protected MVCViewTableCell _trFormRowAdminDocTdCell1TblMainTable3TrRowFilterByCountryTdCell2 = null;
-			protected MVCViewSelect _selFilterByCountry = null;
-			protected MVCViewTableCell _trFormRowAdminDocTdCell1TblMainTable3TrRowFilterByCountryTdCell3 = null;
-			#endregion Instance Fields
 
 				#region UI Elements Initialization
 

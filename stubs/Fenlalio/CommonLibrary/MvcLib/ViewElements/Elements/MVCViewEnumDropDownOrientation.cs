@@ -95,6 +95,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The buyer catalogue management's type and state selects: the list opens below the field.
         BelowElement = Down,
         // The skin edition content item's language select: the list opens from the field's left towards its right.
-        LTR = LeftToRight
+        LTR = LeftToRight,
+        // The registry configuration edit's add documents dialog's language select: the list opens from the field's top left corner.
+        TopLeft
     }
 }

@@ -15,6 +15,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.creator = creator;
         }
 
+        public MVCViewRadioButtonValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, System.Func<TNode, MVCViewRadioButton> create)
+            : this(collection, new MVCViewRadioButtonValueNodeCreator<TNode, T>(create))
+        {
+        }
+
         public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
         {
             if (collection == null || collection.Value == null)
