@@ -16,7 +16,9 @@
 // way (their CUD, get by id); the administrative user edit's and display's inits answer the one of their id (none on Create), the
 // display's with its user (the users are kept by id too: their CUD) and its company (the companies stand-in's). The search of the
 // companies an administrative user can be given answers the companies stand-in's companies whose name or code holds the text
-// between the quick search's wildcards, in the window asked. The backend's other operations answer empty.
+// between the quick search's wildcards, in the window asked. The user accesses (a user's sign-in name, its dates and delegation)
+// are kept in memory by id the same way (their CUD); the user access detail's init answers the one of its id (none for an id not
+// stored) as the access shown and the access in edit. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -34,6 +36,7 @@ namespace ServiceHost.Community
         private static readonly Dictionary<long, PasswordPolicyDataContract> passwordPolicies = new Dictionary<long, PasswordPolicyDataContract>();
         private static readonly Dictionary<long, MembershipDataContract> memberships = new Dictionary<long, MembershipDataContract>();
         private static readonly Dictionary<long, UserDataContract> users = new Dictionary<long, UserDataContract>();
+        private static readonly Dictionary<long, UserAccessDataContract> userAccesses = new Dictionary<long, UserAccessDataContract>();
 
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
@@ -276,6 +279,37 @@ namespace ServiceHost.Community
                         response.UpdatedEntities.Add(users[user.Id.Value] = CopyOf<UserDataContract>(user));
             }
             return response;
+        }
+
+        public CUDUserAccessResponseMessage CUDUserAccess(CUDUserAccessRequestMessage request)
+        {
+            var response = new CUDUserAccessResponseMessage { CreatedEntities = new CustomListDataContract<UserAccessCreateDataContract>(), UpdatedEntities = new CustomListDataContract<UserAccessUpdateDataContract>() };
+            lock (gate)
+            {
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    userAccesses.Remove(id);
+                foreach (UserAccessCreateDataContract access in request.EntitiesToCreate?.Items ?? Enumerable.Empty<UserAccessCreateDataContract>())
+                {
+                    access.Id = userAccesses.Count == 0 ? 1 : userAccesses.Keys.Max() + 1;
+                    userAccesses[access.Id] = CopyOf<UserAccessDataContract>(access);
+                    response.CreatedEntities.Add(access);
+                }
+                foreach (UserAccessUpdateDataContract access in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<UserAccessUpdateDataContract>())
+                {
+                    userAccesses[access.Id] = CopyOf<UserAccessDataContract>(access);
+                    response.UpdatedEntities.Add(access);
+                }
+            }
+            return response;
+        }
+
+        public InitUserAccessDetailModelResponseMessage InitUserAccessDetailModel(InitUserAccessDetailModelRequestMessage request)
+        {
+            UserAccessDataContract access = null;
+            lock (gate)
+                if (request.Id.HasValue)
+                    userAccesses.TryGetValue(request.Id.Value, out access);
+            return new InitUserAccessDetailModelResponseMessage { UserAccess = access, UserAccessInEdit = access };
         }
 
         public InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request)

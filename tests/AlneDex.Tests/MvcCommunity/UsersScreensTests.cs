@@ -659,5 +659,31 @@ namespace AlneDex.Tests.MvcCommunity
             admin.AccessType.Value = AlneDex.Services.Community.Contracts.Users.AccessTypesDataContract.Admin;
             Assert.That(new AlneDex.Mvc.Community.Users.Models.UserAccessModelValidator().Validate(admin), Is.True);
         }
+
+        // The user access detail shows the access of its id: its user name, and its start and end dates when it has them; an access
+        // with neither date is a permanent one, which shows the permanent row instead of the dates.
+        [Test]
+        public void UserAccessDetailShowsTheDatesOfALimitedAccessAndThePermanentRowOfAnAccessWithout()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var request = new AlneDex.Services.Community.Contracts.Users.CUDUserAccessRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserName = "ana.limited", StartDate = new System.DateTime(2026, 1, 5), EndDate = new System.DateTime(2026, 6, 30) });
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserName = "ana.permanent" });
+            var created = users.CreateChannel().CUDUserAccess(request).CreatedEntities.Items;
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserAccessDetail/Index?id=" + created[0].Id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("User Access Information", page);
+            StringAssert.Contains(">ana.limited</label>", page);
+            StringAssert.Contains("2026", page);
+            StringAssert.DoesNotContain("id=\"lblPAcc\"", page);
+
+            page = WebApplication.Get("Users/UserAccessDetail/Index?id=" + created[1].Id, out status);
+            StringAssert.Contains(">ana.permanent</label>", page);
+            StringAssert.Contains("id=\"lblPAcc\"", page);
+            StringAssert.DoesNotContain("id=\"lblSD\"", page);
+        }
     }
 }

@@ -6,9 +6,7 @@ using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.ExtendedTreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionBase;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {

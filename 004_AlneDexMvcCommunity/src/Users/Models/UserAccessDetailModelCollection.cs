@@ -3,14 +3,9 @@ using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Users.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.HelperServices;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.MvcHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Popup;
-using Fenlalio.CommonLibrary.MvcLib.RestWsClients;
-using Fenlalio.CommonLibrary.MvcLib.TreeModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionBase;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.Mvc.Community.Users.Models

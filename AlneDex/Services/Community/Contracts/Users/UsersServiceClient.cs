@@ -982,6 +982,24 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public InitUserAccessDetailModelResponseMessage InitUserAccessDetailModel(InitUserAccessDetailModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserAccessDetailModel", request);
+                return Channel.Service.InitUserAccessDetailModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserAccessDetailModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserAccessDetailModel", request);
+            }
+        }
+
         public InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request)
         {
             try
