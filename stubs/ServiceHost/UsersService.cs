@@ -18,7 +18,9 @@
 // companies an administrative user can be given answers the companies stand-in's companies whose name or code holds the text
 // between the quick search's wildcards, in the window asked. The user accesses (a user's sign-in name, its dates and delegation)
 // are kept in memory by id the same way (their CUD); the user access detail's init answers the one of its id (none for an id not
-// stored) as the access shown and the access in edit. The backend's other operations answer empty.
+// stored) as the access shown and the access in edit. The user display's init answers the user of its id (none for an id not
+// stored), its code, its accesses (the user accesses of that user) and its memberships (with their companies, the companies
+// stand-in's). The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -310,6 +312,35 @@ namespace ServiceHost.Community
                 if (request.Id.HasValue)
                     userAccesses.TryGetValue(request.Id.Value, out access);
             return new InitUserAccessDetailModelResponseMessage { UserAccess = access, UserAccessInEdit = access };
+        }
+
+        public InitUserDisplayModelResponseMessage InitUserDisplayModel(InitUserDisplayModelRequestMessage request)
+        {
+            UserDataContract user;
+            List<UserAccessDataContract> accesses;
+            List<MembershipDataContract> userMemberships;
+            lock (gate)
+            {
+                if (!users.TryGetValue(request.Id, out user))
+                    return new InitUserDisplayModelResponseMessage();
+                accesses = userAccesses.Values.Where(a => a.UserId == request.Id).OrderBy(a => a.Id).ToList();
+                userMemberships = memberships.Values.Where(m => m.UserId == request.Id).OrderBy(m => m.Id).ToList();
+            }
+            var companies = new CompaniesService();
+            return new InitUserDisplayModelResponseMessage
+            {
+                UserToDisplay = user,
+                CurrentUserCode = user.Code,
+                UserAccessList = new CustomListDataContract<UserAccessGetByUserCodeQueryResultSetDataContract>(accesses.Select(a => new UserAccessGetByUserCodeQueryResultSetDataContract
+                {
+                    InternalUID = Guid.NewGuid(), Id = a.Id, Username = a.UserName, UserDisplayName = user.DisplayName, AccessType = a.AccessType, StartDate = a.StartDate, EndDate = a.EndDate,
+                })),
+                MembershipsToDisplay = new CustomListDataContract<MembershipDetailGetByUserQueryResultSetDataContract>(userMemberships.Select(m =>
+                {
+                    var company = companies.InitCompanyDisplayModel(new AlneDex.Services.Community.Contracts.Companies.InitCompanyDisplayModelRequestMessage { CompanyId = m.CompanyId }).CompanyToDisplay;
+                    return new MembershipDetailGetByUserQueryResultSetDataContract { InternalUID = Guid.NewGuid(), MembershipID = m.Id, MembershipState = m.State, CompanyName = company?.Name, CompanyCode = company?.Code };
+                })),
+            };
         }
 
         public InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request)

@@ -685,5 +685,27 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("id=\"lblPAcc\"", page);
             StringAssert.DoesNotContain("id=\"lblSD\"", page);
         }
+
+        // The user display opens on a stored user: its name, and the accesses of that user in its accesses grid.
+        [Test]
+        public void UserDisplayShowsAStoredUserAndItsAccesses()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var service = users.CreateChannel();
+            var user = new AlneDex.Services.Community.Contracts.Users.CUDUserRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserCreateDataContract>() };
+            user.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserCreateDataContract { DisplayName = "Rui Display", IDCard = new AlneDex.Services.Community.Contracts.Users.IDCardDataContract { Number = "ID-4711" }, Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract(), Disabilities = new AlneDex.Services.Community.Contracts.Common.DisabilitiesDataContract() });
+            long id = service.CUDUser(user).CreatedEntities.Items.Single().Id.Value;
+            var access = new AlneDex.Services.Community.Contracts.Users.CUDUserAccessRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>() };
+            access.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserId = id, UserName = "rui.display" });
+            service.CUDUserAccess(access);
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserDisplay/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"Rui Display\"", page);
+            StringAssert.Contains("rui.display", page);
+            StringAssert.Contains("value=\"ID-4711\"", page);
+        }
     }
 }

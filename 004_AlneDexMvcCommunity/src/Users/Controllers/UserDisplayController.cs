@@ -4,24 +4,13 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.Backoffice.Mvc.Extensions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.UIMessages;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Redis;
-using Fenlalio.Fenlalio.CommonLibrary.MvcLib.ActionResultExtensions;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Services.Contracts.GeographicPolygons;
-using Fenlalio.ReferenceData.Services.Contracts.GeographicPolygonsPointsLink;
-using Fenlalio.ReferenceData.Services.Contracts.Companies;
-using Fenlalio.ReferenceData.Services.Contracts.Categories;
-using Fenlalio.ReferenceData.Services.Contracts.Countries;
-using Fenlalio.ReferenceData.Services.Contracts.Companies.DataContracts;
-using Fenlalio.ReferenceData.Services.Contracts.Categories.DataContracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.Mvc.Community.Helpers;
@@ -29,12 +18,7 @@ using AlneDex.Mvc.Community.Users;
 using AlneDex.Mvc.Community.Users.Controllers.Generated;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Common.Models.Support;
-using AlneDex.Services.Community.Contracts.Common.DataContracts;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.DataContracts;
-using AlneDex.Services.Community.Contracts.ProductsServices;
-using AlneDex.Services.Community.Contracts.Common.Support;
 
 namespace AlneDex.Mvc.Community.Users.Controllers
 {

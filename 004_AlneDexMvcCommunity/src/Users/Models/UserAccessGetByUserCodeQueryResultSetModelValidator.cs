@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ValidationResults;
 using AlneDex.Mvc.Community.Users.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Users.Models

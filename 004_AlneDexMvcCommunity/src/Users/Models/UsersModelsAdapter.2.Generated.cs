@@ -4,8 +4,6 @@ namespace AlneDex.Mvc.Community.Users.Models
     using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModelServices;
-    using Fenlalio.CommonLibrary.MvcLib.ModelData;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 

@@ -15,32 +15,20 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Defaults;
 using Fenlalio.CommonLibrary.MvcLib.Url;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Indicators;
 using Fenlalio.CommonLibrary.MvcLib.FilterConditions;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
-using AlneDex.ReferenceData.Mvc.Client.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Primitives;
-using Fenlalio.Translator.Mvc.ViewElements.Elements;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Entities.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.Entities.Entities;
-using AlneDex.ReferenceData.Mvc.Client.FilterConditions;
 using AlneDex.ReferenceData.Mvc.Client.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Table;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.CollectionsFormatted.Interfaces;
-using Fenlalio.CommonLibrary.CollectionsFormatted.Concrete;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
 
 using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.Users.Controllers.Bases.Generated;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<UserDisplayModel> {

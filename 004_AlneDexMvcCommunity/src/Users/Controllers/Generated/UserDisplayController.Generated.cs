@@ -13,25 +13,18 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.EventHandlers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.FormHandlers;
-using Fenlalio.CommonLibrary.MvcLib.MVCViewModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.Identifiers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Hardware;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.ExceptionReporting;
-using Fenlalio.CommonLibrary.MetaModels.Persons;
-using Fenlalio.CommonLibrary.MetaModels.Security;
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
-using Fenlalio.Receiver.Services.Contracts.ServicesContracts;
 using AlneDex.CommonBusiness.Mvc.Enums;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.ServicesContracts;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
   					public abstract partial class UserDisplayControllerGenerated: CommunityControllerBase< AlneDex.Mvc.Community.Users.Models.UserDisplayModel >

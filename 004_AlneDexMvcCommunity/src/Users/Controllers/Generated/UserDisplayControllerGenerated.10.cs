@@ -5,27 +5,18 @@ using AlneDex.Services.Community.Contracts.Messaging;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.ReferenceData.Services.Contracts;
 using System.Collections.Generic;
-using Fenlalio.Translator.Services.Contracts.TranslationUI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.SessionManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ValidationHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.Receiver.Services.Contracts.ModuleConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes.FluentAttributes;
-using Fenlalio.CommonLibrary.MvcLib.InputNodes;
-using Fenlalio.CommonLibrary.DocumentsManagement;
-using AlneDex.CertificateValidator.Client.DataInterface.Communication;
-using AlneDex.Services.Community.Contracts.Archive;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-	public abstract partial class UserDisplayControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel>
+	public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel>
 	{	
 		#region TdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow5Cell2Element Initialization		
 		/// <summary>
@@ -224,7 +215,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				#region Screen code registration
 				// AddIfNew keeps IncludedScreenCodes free of duplicates when several labels
 				// register the same screen code.
-				System.Collections.Generic.CollectionExtensions.AddIfNew(IncludedScreenCodes, "Community.Users.UserDisplay");
+				IncludedScreenCodes.AddIfNew("Community.Users.UserDisplay");
 				#endregion
 				#region ViewElements initialization (without assigning parents and child collections yet)
 				// The label shares its sentence code with the date box and its node identifier, so

@@ -12,17 +12,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using System.Web.Mvc;
 	using System.Collections.Generic;
 	using Newtonsoft.Json;
-	using StarterSTSLib = Sts.Client.Library;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Navigation;
-	using Fenlalio.CommonLibrary.MvcLib.SessionParameters;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.JsonSelectors;
 	using Fenlalio.Translator.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -7,15 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.AjaxForms;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.Binding.MVCModelBinding.BindingTargets;
-using Fenlalio.CommonLibrary.Binding.MVCModelBinding.ModelBinder;
-using Fenlalio.CommonLibrary.MvcLib.FormResponse;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.WindowParameters;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils.Network;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -23,9 +17,7 @@ using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.Users.Metadata;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Enum;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<Models.UserDisplayModel> {
         /// <summary>
@@ -37,7 +29,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             // its own element.
             if (_divDisabilitiesTblTableDisabilities == null)
             {
-                _divDisabilitiesTblTableDisabilities = new MVCViewTable(id: null) {
+                _divDisabilitiesTblTableDisabilities = new MVCViewTable(null) {
                     Controller = this,
                     Id = "divDisabilities_tblTableDisabilities",
                     CssClass = "Form",
@@ -72,7 +64,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             {
                 // ParentElement reads _divDisabilitiesTblTableDisabilities at this moment, so this
                 // row gets a null parent if it is initialized before the table.
-                _divDisabilitiesTblTableDisabilitiesTrRow1 = new MVCViewTableRow(id: null){
+                _divDisabilitiesTblTableDisabilitiesTrRow1 = new MVCViewTableRow(null){
                     Controller = this,
                     Id = "divDisabilities_tblTableDisabilities_trRow1",
                     ParentElement = _divDisabilitiesTblTableDisabilities};
@@ -94,7 +86,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             // Cell 1 of each row holds the translated label for that row.
             if (_divDisabilitiesTblTableDisabilitiesTrRow1TdCell1 == null)
             {
-                _divDisabilitiesTblTableDisabilitiesTrRow1TdCell1 = new MVCViewTableCell(id: null){
+                _divDisabilitiesTblTableDisabilitiesTrRow1TdCell1 = new MVCViewTableCell(null){
                     Controller = this,
                     Id = "divDisabilities_tblTableDisabilities_trRow1_tdCell1",
                     CssClass = "Label",
@@ -114,7 +106,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
                 
                 // The resource key supplies the translated text; "Auditory" serves as the text,
                 // title and help text when no translation is found.
-                MVCViewLabel widgetTemp4 = new MVCViewLabel(resourceKey: @"Community.Users.UserDisplay.lblAuditoryGen", tooltipResourceKey: null) {
+                MVCViewLabel widgetTemp4 = new MVCViewLabel(@"Community.Users.UserDisplay.lblAuditoryGen") {
                     Controller = this,
                     Id = "lblAuditoryGen",
                     ParentElement = _divDisabilitiesTblTableDisabilitiesTrRow1TdCell1,
@@ -151,7 +143,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             // flag.
             if (_divDisabilitiesTblTableDisabilitiesTrRow1TdCell2 == null)
             {
-                _divDisabilitiesTblTableDisabilitiesTrRow1TdCell2 = new MVCViewTableCell(id: null){
+                _divDisabilitiesTblTableDisabilitiesTrRow1TdCell2 = new MVCViewTableCell(null){
                     Controller = this,
                     Id = "divDisabilities_tblTableDisabilities_trRow1_tdCell2",
                     CssClass = "Field",
@@ -174,7 +166,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
                 
                 // The group's own resource key is the FalseText key, the same one the creator uses
                 // for the "No" option.
-                parentObject._rdbgAuditoryField = new MVCViewRadioButtonGroup(resourceKey: @"Community.Users.UserDisplay.rdbgAuditoryFieldFalseText") {
+                parentObject._rdbgAuditoryField = new MVCViewRadioButtonGroup(@"Community.Users.UserDisplay.rdbgAuditoryFieldFalseText") {
                     Controller = this,
                     Id = "rdbgAuditoryField",
                     Name = "rdbgAuditoryField",
@@ -212,7 +204,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             // to create one first.
             if (_divDisabilitiesTblTableDisabilitiesTrRow1TdCell3 == null)
             {
-                _divDisabilitiesTblTableDisabilitiesTrRow1TdCell3 = new MVCViewTableCell(id: null){
+                _divDisabilitiesTblTableDisabilitiesTrRow1TdCell3 = new MVCViewTableCell(null){
                     Controller = this,
                     Id = "divDisabilities_tblTableDisabilities_trRow1_tdCell3",
                     CssClass = "Validation",
@@ -225,7 +217,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
         public virtual void InitializeDisabilitiesTableDisabilitiesRow2Element() {
             if (_divDisabilitiesTblTableDisabilitiesTrRow2 == null)
             {
-                _divDisabilitiesTblTableDisabilitiesTrRow2 = new MVCViewTableRow(id: null){
+                _divDisabilitiesTblTableDisabilitiesTrRow2 = new MVCViewTableRow(null){
                     Controller = this,
                     Id = "divDisabilities_tblTableDisabilities_trRow2",
                     ParentElement = _divDisabilitiesTblTableDisabilities};
@@ -244,7 +236,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
         public virtual void InitializeDisabilitiesTableDisabilitiesRow2Cell1Element() {
             if (_divDisabilitiesTblTableDisabilitiesTrRow2TdCell1 == null)
             {
-                _divDisabilitiesTblTableDisabilitiesTrRow2TdCell1 = new MVCViewTableCell(id: null){
+                _divDisabilitiesTblTableDisabilitiesTrRow2TdCell1 = new MVCViewTableCell(null){
                     Controller = this,
                     Id = "divDisabilities_tblTableDisabilities_trRow2_tdCell1",
                     CssClass = "Label",
@@ -264,7 +256,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             {
                 StringValueWrapper strValueWrap26 = new StringValueWrapper(@"Physical");
                 
-                MVCViewLabel widgetTemp11 = new MVCViewLabel(resourceKey: @"Community.Users.UserDisplay.lblPhysicalGen", tooltipResourceKey: null) {
+                MVCViewLabel widgetTemp11 = new MVCViewLabel(@"Community.Users.UserDisplay.lblPhysicalGen") {
                     Controller = this,
                     Id = "lblPhysicalGen",
                     ParentElement = _divDisabilitiesTblTableDisabilitiesTrRow2TdCell1,
@@ -291,7 +283,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
         public virtual void InitializeDisabilitiesTableDisabilitiesRow2Cell2Element() {
             if (_divDisabilitiesTblTableDisabilitiesTrRow2TdCell2 == null)
             {
-                _divDisabilitiesTblTableDisabilitiesTrRow2TdCell2 = new MVCViewTableCell(id: null){
+                _divDisabilitiesTblTableDisabilitiesTrRow2TdCell2 = new MVCViewTableCell(null){
                     Controller = this,
                     Id = "divDisabilities_tblTableDisabilities_trRow2_tdCell2",
                     CssClass = "Field",

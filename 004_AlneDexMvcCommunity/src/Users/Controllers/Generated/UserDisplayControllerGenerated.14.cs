@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DAL;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.BLL;
-using Fenlalio.CommonLibrary.MetaDataACLCommon;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
@@ -18,8 +16,6 @@ using AlneDex.CommonBusiness.Mvc.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-using AlneDex.Mvc.Community.Communities.Controllers;
-using AlneDex.Mvc.Community.Users.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Security.Authorization;
 
 

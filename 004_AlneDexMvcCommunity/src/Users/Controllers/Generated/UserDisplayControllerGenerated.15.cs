@@ -14,9 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.Types.MVCExpressions;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.CommonBusiness.Mvc.Dialogs;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

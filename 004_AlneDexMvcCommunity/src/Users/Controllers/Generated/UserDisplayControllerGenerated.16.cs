@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Dialog;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -13,8 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.CommonMvc.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MVCUtils;
 using AlneDex.Mvc.Community.Users.Models;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -78,7 +75,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				
 				// English fallback text, used as the label's text unless a translation for the
 				// sentence code replaces it.
-				this._lblDisplayNameLabel.Text = "Display Name";
+				this._lblDisplayNameLabel.Text = new StringValueWrapper("Display Name");
 				
 				
 			 	// Only a format wrapper carries placeholder values; a plain text label skips this
@@ -144,8 +141,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				Name = "txtDisplayName",
 				ValueNode = () => Model.UserToDisplay.Value.DisplayName,
 				ParentElement =  _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow12TdCell2,
-				HelpText = "",
-				Title = "",
+				HelpText = new StringValueWrapper(""),
+				Title = new StringValueWrapper(""),
 				Value = Model.UserToDisplay.Value.DisplayName,
 				MaxLength = 80,
 			};
@@ -161,8 +158,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			{
 			MVCViewElementNodeIdentifier txtDisplayNameIdentifier = new  MVCViewElementNodeIdentifier(Model.UserToDisplay.Value.DisplayName);
             txtDisplayNameIdentifier.Name = "txtDisplayName";
-            txtDisplayNameIdentifier.Label = "Display Name";
-            txtDisplayNameIdentifier.SentenceCode = "Community.Users.UserDisplay.txtDisplayName";
+            txtDisplayNameIdentifier.Label = new StringValueWrapper("Display Name");
+            txtDisplayNameIdentifier.SentenceCode = new StringValueWrapper("Community.Users.UserDisplay.txtDisplayName");
 			// Setting NodeId on the model node ties the field's name, label and sentence code back
 			// to that data node.
 			Model.UserToDisplay.Value.DisplayName.NodeId = txtDisplayNameIdentifier;
@@ -266,7 +263,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				};
 				
 				// English fallback text for the employee number label.
-				this._lblEmployeeNumberLabel.Text = "Employee Number";
+				this._lblEmployeeNumberLabel.Text = new StringValueWrapper("Employee Number");
 				
 				
 			 	if(this._lblEmployeeNumberLabel.Text is StringFormatValueWrapper)
@@ -323,8 +320,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				Name = "txtEmployeeNumber",
 				ValueNode = () => Model.UserToDisplay.Value.EmployeeNumber,
 				ParentElement =  _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow13TdCell2,
-				HelpText = "",
-				Title = "",
+				HelpText = new StringValueWrapper(""),
+				Title = new StringValueWrapper(""),
 				Value = Model.UserToDisplay.Value.EmployeeNumber,
 				MaxLength = 50,
 			};
@@ -339,8 +336,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			{
 			MVCViewElementNodeIdentifier txtEmployeeNumberIdentifier = new  MVCViewElementNodeIdentifier(Model.UserToDisplay.Value.EmployeeNumber);
             txtEmployeeNumberIdentifier.Name = "txtEmployeeNumber";
-            txtEmployeeNumberIdentifier.Label = "Employee Number";
-            txtEmployeeNumberIdentifier.SentenceCode = "Community.Users.UserDisplay.txtEmployeeNumber";
+            txtEmployeeNumberIdentifier.Label = new StringValueWrapper("Employee Number");
+            txtEmployeeNumberIdentifier.SentenceCode = new StringValueWrapper("Community.Users.UserDisplay.txtEmployeeNumber");
 			Model.UserToDisplay.Value.EmployeeNumber.NodeId = txtEmployeeNumberIdentifier;
 			}
             }

@@ -10,20 +10,14 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.JsonRequest;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.BaseModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementAttributes;
-using Fenlalio.CommonLibrary.Test;
-using Fenlalio.CommonLibrary.Trace.TraceComponents;
-using Fenlalio.CommonLibrary.Web.HelperClasses;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-	public abstract partial class UserDisplayControllerGenerated : Fenlalio.CommunityServices.Mvc.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel>
+	public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel>
 	{
     
 		/// <summary>

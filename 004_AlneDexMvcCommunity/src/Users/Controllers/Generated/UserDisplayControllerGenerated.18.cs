@@ -1,16 +1,12 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.ProcessManager;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Views.Events;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Lib.Serialization;
-using AlneDex.Common.Mvc.Filters;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Mvc.Community.Users.Models;
 using System.Collections.Generic;
@@ -24,22 +20,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<UserDisplayModel>
     {
-        protected MVCViewTable _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTable;
-        protected MVCViewTableRow _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow15;
-        protected MVCViewLabel _lblIdentificationCardIdLabel;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow15TdCell2;
-        protected MVCViewTextBox _txtIdentificationCardId;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow15TdCell3;
-        protected MVCViewTableRow _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow16;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow16TdCell1;
-        protected MVCViewLabel _lblIssueDateLabel;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow16TdCell2;
-        protected MVCViewDateTimeBox _dtmbIssueDate;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow16TdCell3;
-        protected MVCViewTableRow _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow17;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow17TdCell1;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow17TdCell2;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow17TdCell3;
         public virtual void InitializeIdentificationCardIdElement()
         {
             // Each Initialize method builds its element only while the field is null, so a
@@ -63,7 +43,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     MaxLength = 20
                 };
 
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewInputBase) this._txtIdentificationCardId).AssociatedLabel = this._lblIdentificationCardIdLabel;
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInputBase) this._txtIdentificationCardId).AssociatedLabel = this._lblIdentificationCardIdLabel;
                 // NodeId is set only when the user, the card and the number are all present and
                 // the number node is enabled; a missing or disabled number leaves the node without
                 // an identifier, so nothing links it back to this text box or its sentence code.
@@ -222,7 +202,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 }
                 ;
 
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewInputBase) this._dtmbIssueDate).AssociatedLabel = this._lblIssueDateLabel;
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInputBase) this._dtmbIssueDate).AssociatedLabel = this._lblIssueDateLabel;
                 // ValidateWorkingHours is given the finished box and the model path string; it
                 // runs once, when the box is first built, and its result is stored as a fixed
                 // boolean wrapper.

@@ -10,44 +10,24 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.Common.DateTimeManagement;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.Price;
 using Fenlalio.CommonLibrary.Common.Web;
 using Fenlalio.CommonLibrary.EntityFramework;
 using Fenlalio.CommonLibrary.EntityFramework.Services;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.LocalizationBase.ModelsAndServices;
-using Fenlalio.CommonLibrary.MailManagement.Models;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Security.AdminEntities.ModelsAndServices;
-using Fenlalio.CommonLibrary.Security.EFModels;
 using Fenlalio.CommonLibrary.Security.Models;
-using Fenlalio.CommonLibrary.Security.Models.SecurityAdmin;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Client;
-using Fenlalio.CommonLibrary.Services.Contracts.ConcreteServices;
-using Fenlalio.CommonLibrary.MvcBase.SentencesHelpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CodeGeneration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.JavaScriptInitialization;
-using Fenlalio.CommonLibrary.MvcLib.ListIndexesAwareData;
-using Fenlalio.CommonLibrary.MvcLib.RenderControls;
 using Fenlalio.CommonLibrary.MvcLib.Serializers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConvertHelpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DropDownLists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RadGridHelpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RadGridHelpers.Models;
-using HtmlActionOptionsModel = Fenlalio.CommonLibrary.MvcLib.Models.HtmlActionOptionsModel;
-using AjaxActionOptionsModel = Fenlalio.CommonLibrary.MvcLib.Models.AjaxActionOptionsModel;
-using ResourcesManager = Fenlalio.CommonLibrary.MvcLib.ResourcesManager;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
@@ -56,31 +36,16 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MasterActions;
-using Fenlalio.CommonLibrary.MvcLib.DetailsActions;
-using Fenlalio.CommonLibrary.MvcLib.ListActions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ActionsInHTML;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntityFramework.Services;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcBase.ResourceAccess.Actions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ConcreteServices;
 using Fenlalio.CommonLibrary.Services.Contracts.Client;
-using Fenlalio.CommonLibrary.MvcLib.RenderControls;
-using Fenlalio.CommonLibrary.MvcLib.IconsHelper;
-using Fenlalio.CommonLibrary.MvcLib.ListIndexesAwareData;
 using Fenlalio.CommonLibrary.MvcLib.Serializers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.ActionsHelpers;
-using Fenlalio.CommonLibrary.MvcLib.JavaScriptInitialization;
-using Fenlalio.CommonLibrary.MvcLib.CodeGeneration;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.Common.Web.SecurityHelpers;
-using Fenlalio.CommonLibrary.Translator.Client;
-using Fenlalio.CommonLibrary.MvcLib.SentencesHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 
@@ -93,19 +58,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     {
         #region Private elements references fields
 
-        protected MVCViewTable _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTable;
-        protected MVCViewTableRow _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow17;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow17TdCell1;
-        protected MVCViewLabel _lblIssuedInLabel;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow17TdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtIssuedIn;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow17TdCell3;
-        protected MVCViewTableRow _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow18;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow18TdCell1;
-        protected MVCViewLabel _lblExpireDateLabel;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow18TdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbExpireDate;
-        protected MVCViewTableCell _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow18TdCell3;
 
         #endregion
 

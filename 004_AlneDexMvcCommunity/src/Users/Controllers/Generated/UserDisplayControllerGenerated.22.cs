@@ -1,17 +1,12 @@
-using AlneDex.Mvc.Community.Common.Constants;
-using AlneDex.Mvc.Community.Personalities.Models;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Services;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.IntelliSenseElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Routing;

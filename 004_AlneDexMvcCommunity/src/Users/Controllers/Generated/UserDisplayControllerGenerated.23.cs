@@ -8,34 +8,21 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     
     
-    public abstract partial class UserDisplayControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel>
+    public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel>
     {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tdUserInformationFdsUserContactSectionFieldSetTblUserContactSectionTable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdUserInformationFdsUserContactSectionFieldSetTblUserContactSectionTableTrRow3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdUserInformationFdsUserContactSectionFieldSetTblUserContactSectionTableTrRow3TdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblZipCodeLabel;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdUserInformationFdsUserContactSectionFieldSetTblUserContactSectionTableTrRow3TdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtZipCode;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdUserInformationFdsUserContactSectionFieldSetTblUserContactSectionTableTrRow3TdCell3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdUserInformationFdsUserContactSectionFieldSetTblUserContactSectionTableTrRow4;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdUserInformationFdsUserContactSectionFieldSetTblUserContactSectionTableTrRow4TdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblUserEmailLabel;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdUserInformationFdsUserContactSectionFieldSetTblUserContactSectionTableTrRow4TdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtUserEmail;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdUserInformationFdsUserContactSectionFieldSetTblUserContactSectionTableTrRow4TdCell3;
         
         /// <summary>
         /// Builds the zip-code row once: the null check makes repeated calls return early, and

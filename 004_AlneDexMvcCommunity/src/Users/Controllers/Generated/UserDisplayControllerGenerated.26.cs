@@ -4,7 +4,6 @@ using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Events;
@@ -20,33 +19,19 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {        
     public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<UserDisplayModel>
     {
-        protected MVCViewTable _tdUserInformationFdsSettingsFieldSetTblSettingsTable;
         
-        protected MVCViewTable _divSettingsDivTblComDefTable;
         
-        protected MVCViewTableRow _divSettingsDivTblComDefTableTrDivRow1;
         
-        protected MVCViewTableCell _divSettingsDivTblComDefTableTrDivRow1TdDivCell1;
         
-        protected MVCViewLabel _lblUseMyCompanyDefaultGen;
         
-        protected MVCViewTableCell _divSettingsDivTblComDefTableTrDivRow1TdDivCell2;
         
-        protected MVCViewCheckBox _chkchkUseDefault;
         
-        protected MVCViewTableCell _divSettingsDivTblComDefTableTrDivRow1TdDivCell3;
         
-        protected MVCViewTableRow _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow1;
         
-        protected MVCViewTableCell _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow1TdCell1;
         
-        protected MVCViewLabel _lblSelectTimeZonesLabel;
         
-        protected MVCViewTableCell _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow1TdCell2;
         
-        protected MVCViewSelect _selSelectTimeZones;
         
-        protected MVCViewTableCell _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow1TdCell3;
         
         /// <summary>
         /// Every Initialize method here returns early once its field is set. Calling one again

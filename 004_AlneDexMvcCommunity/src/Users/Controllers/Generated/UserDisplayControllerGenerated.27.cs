@@ -12,28 +12,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Handlers;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.DataTableModel;
-    using Fenlalio.CommonLibrary.MvcLib.Models.JsTreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ListBoxModel;
-    using Fenlalio.CommonLibrary.MvcLib.Models.MenuModel;
-    using Fenlalio.CommonLibrary.MvcLib.Models.PageMode;
-    using Fenlalio.CommonLibrary.MvcLib.Models.SystemMessage;
-    using Fenlalio.CommonLibrary.MvcLib.Models.TabsModel;
     using Fenlalio.CommonLibrary.MvcLib.Models.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.RemoteServices;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase.ErrorHandling;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase.FilterInterpreter;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase.Renderers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase.ViewData;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Composite;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.MvcClientHandler.Controllers;
-    using Fenlalio.MvcClientHandler.RoutingSettings;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
     using Fenlalio.Translator.Mvc;
     
@@ -41,29 +25,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<UserDisplayModel>
     {
         
-        protected MVCViewTable _tdUserInformationFdsSettingsFieldSetTblSettingsTable;
         
-        protected MVCViewTableRow _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow1;
         
-        protected MVCViewLabel _lblSelectTimeZonesLabel;
         
-        protected MVCViewTableCell _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow1TdCell2;
         
-        protected MVCViewSelect _selSelectTimeZones;
         
-        protected MVCViewTableCell _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow1TdCell3;
         
-        protected MVCViewTableRow _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow2;
         
-        protected MVCViewTableCell _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow2TdCell1;
         
-        protected MVCViewLabel _lblLanguageLabel;
         
-        protected MVCViewTableCell _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow2TdCell2;
         
-        protected MVCViewSelect _selLanguage;
         
-        protected MVCViewTableCell _tdUserInformationFdsSettingsFieldSetTblSettingsTableTrRow2TdCell3;
         
         #region Initialize Methods
         /// <summary>

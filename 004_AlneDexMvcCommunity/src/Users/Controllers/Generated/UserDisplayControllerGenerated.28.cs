@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Mvc.Community.Commons.Models;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Controllers;

@@ -8,24 +8,14 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ResultValues;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Models.ReferenceData;
-using Fenlalio.ReferenceData.Mvc.Models.ReferenceData.Lists;
-using Fenlalio.ReferenceData.Mvc.Models.Queries;
-using VRC = Fenlalio.ReferenceData.Mvc.ReferenceControllers;
-using Fenlalio.CommonLibrary.MvcLib.Commands.Arguments;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.Receiver.Mvc.Models.ReceiverEvent;
-using Fenlalio.Receiver.Mvc.Models.ReceiverEvent.ControllerSpecific;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Common.Models.ControllerCommon;
-using AlneDex.Mvc.Community.Users.Models.CommandExecution;
 
 
 
@@ -40,13 +30,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 		/// holds the access grid. Override a single Initialize method to change one element without
 		/// rebuilding the others.
 		/// </summary>
-		public abstract class UserDisplayControllerGenerated : CommunityControllerBase<UserDisplayModel>
+		public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<UserDisplayModel>
 	{
 
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserAccessesFdsAccessesFieldSetTblAccessesTableTrRow0;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserAccessesFdsAccessesFieldSetTblAccessesTableTrRow0TdCell1;
-		protected MVCViewDiv _divAccesses;
-		protected MVCViewGrid _grdAccessListGrid;
 
 		public virtual void InitializeMainFormMainTableRow2Cell1StepPlaceUserAccessesAccessesFieldSetAccessesTableRow0Cell1Element()
 		{
@@ -168,7 +154,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				// Runs once per access row and builds its cells in the same order as the header
 				// columns above; each cell's HeaderId must match a header Id, so adding, removing
 				// or reordering a column means changing both lists.
-				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<UserAccessGetByUserCodeQueryResultSetModelValueNode> rowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<UserAccessGetByUserCodeQueryResultSetModelValueNode>((rowIdxAccessListGrid, item) =>
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<UserAccessGetByUserCodeQueryResultSetModelValueNode> rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<UserAccessGetByUserCodeQueryResultSetModelValueNode>((rowIdxAccessListGrid, item) =>
 					{
 						// create the grid row
 						Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow r = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdAccessListGrid, rowIdxAccessListGrid, null) { Controller = this };

@@ -8,19 +8,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Translator.Mvc.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewStructure;
-    using Fenlalio.CommonLibrary.MvcLib.Structure;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Models;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcLib.ViewStructure.Triggers;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.ReferenceData.Contracts.Services;
-    using Fenlalio.CommonLibrary.ReferenceData.Contracts.ModelsV3;
-    using Fenlalio.CommonLibrary.ReferenceData.Contracts.Services.Restrictions;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.Services.Community.Contracts;
@@ -29,21 +24,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using AlneDex.Mvc.Community.Users.Models;
 
     
-    public abstract class UserDisplayControllerGenerated : CommunityControllerBase<UserDisplayModel>
+    public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<UserDisplayModel>
     {
         #region Prototype Functions
 
-        private const string AREA_NAME = "Users";
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        public override string ControllerName
-        {
-            get { return "UserDisplay"; }
-        }
 
         /// <summary>
         /// Builds the read-only username cell for one access row. The cell is underlined through

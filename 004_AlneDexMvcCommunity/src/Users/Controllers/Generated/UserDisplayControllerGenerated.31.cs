@@ -13,30 +13,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     /// <summary>
     /// Base UserDisplay Class
     /// </summary>
-    public abstract partial class UserDisplayControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel> {
-        private const string AREA_NAME = "Users";
+    public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel> {
         
-        protected MVCViewStep _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserAccesses;
         
-        protected MVCViewFieldSet _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserAccessesFdsAccessesHistoryFieldSet;
         
-        protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserAccessesFdsAccessesHistoryFieldSetTblAccessesHistoryTable;
         
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserAccessesFdsAccessesHistoryFieldSetTblAccessesHistoryTableTrRow0;
         
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserAccessesFdsAccessesHistoryFieldSetTblAccessesHistoryTableTrRow0TdCell1;
         
-        protected MVCViewDiv _divAccessesHistory;
         
-        protected MVCViewImage _divAccessesHistoryImgMessageImage;
         
-        protected MVCViewSpan _spnBelowIsTheListOfAllAccessesDonGen;
         
-        protected MVCViewGrid _grdAccessHistoryGrid;
 
-        public override string AreaName => AREA_NAME;
-
-        public override string ControllerName => "UserDisplay";
         
         /// <summary>
         /// Initializes a table the grid's

@@ -20,38 +20,15 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// Base for the user display controller. It holds the access history grid and builds its
     /// paging, headers and per-row read-only cells.
     /// </summary>
-    public abstract class UserDisplayControllerGenerated :
+    public abstract partial class UserDisplayControllerGenerated :
         CommunityControllerBase<UserDisplayModel>
     {
         /// <summary>
         /// This holds the same text as AreaName and is used in every resource key and postback
         /// trigger. Both must change together.
         /// </summary>
-        private const string AREA_NAME = "Users";
 
-        protected MVCViewDiv _divAccessesHistory;
-        protected MVCViewGrid _grdAccessHistoryGrid;
 
-        #region AreaName
-        public override string AreaName
-        {
-            get
-            {
-                return "Users";
-            }
-        }
-
-        #endregion
-        #region ControllerName
-        public override string ControllerName
-        {
-            get
-            {
-                return "UserDisplay";
-            }
-        }
-
-        #endregion
         #region InitializeAccessHistoryGridElement
         public virtual void InitializeAccessHistoryGridElement()
         {

@@ -5,45 +5,24 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Extensions;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ScreenParameters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes.ValidationAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EnumResources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Receiver.Services.Contracts.Receiver;
-using Fenlalio.CommonLibrary.Services.Contracts.Verification;
-using Fenlalio.CommonLibrary.Services.Contracts.Fundamentals;
 using Fenlalio.Translator.Services.Contracts.Translations;
-using Fenlalio.Translator.Mvc.Requests.Translations;
-using Fenlalio.ReferenceData.Services.Contracts.CheckList;
 using Fenlalio.ReferenceData.Services.Contracts.Common;
-using AlneDex.CommonBusiness.Services.Contracts.ReferenceData;
-using AlneDex.CommonBusiness.Mvc.Requests.ReferenceData;
-using AlneDex.CommonBusiness.Services.Contracts.Communication;
-using AlneDex.CommonBusiness.Services.Contracts.SharePoint.SharePointDocuments;
-using AttributeIdentifier =
-	Fenlalio.ReferenceData.Services.Contracts.CheckList.CheckListAttributeIdentifier;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Generic.Parameters;
-using AlneDex.Services.Community.Contracts.Generic.Results.Errors;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Users.Controllers.Generated;
-using AlneDex.Mvc.Community.Users.Requests;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Parameters;
-using AlneDex.Services.Community.Contracts.Users.Results.Errors;
-using AlneDex.Services.Community.Contracts.Users.Results.Messages;
-using AlneDex.Services.Community.Contracts.Translator.Enums;
 
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

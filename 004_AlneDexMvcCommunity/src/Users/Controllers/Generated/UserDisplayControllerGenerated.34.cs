@@ -9,44 +9,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.TypeBinders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Strings;
     using Fenlalio.CommonLibrary.Reflection;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.Mvc.Community.Users.Controllers;
     public abstract partial class UserDisplayControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<UserDisplayModel>
     {
-        public override string AreaName
-        {
-            get
-            {
-                return "Community";
-            }
-        }
-        public override string ControllerName
-        {
-            get
-            {
-                return "UserDisplay";
-            }
-        }
-        protected MVCViewStepsPlaceHolder _frmMainFormTblMainTableTrRow2TdCell1StphStepPlace;
-        protected MVCViewStepManager _stpmStepManager;
-        protected MVCViewStep _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpAuthentication;
-        protected MVCViewFieldSet _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpAuthenticationFdsAuthenticationFieldSet;
-        protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpAuthenticationFdsAuthenticationFieldSetTblAuthenticationTable;
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpAuthenticationFdsAuthenticationFieldSetTblAuthenticationTableTrRow0;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpAuthenticationFdsAuthenticationFieldSetTblAuthenticationTableTrRow0TdCell1;
-        protected MVCViewDiv _divAuthentication;
-        protected MVCViewImage _divAuthenticationImgMessageImage;
-        protected MVCViewSpan _spnDigitalCertificates;
-        protected MVCViewGrid _grdUserCertificatesGrid;
         /// <summary>
         /// Builds the Authentication step with its click trigger, label and certificate content,
         /// then registers it with the step manager. It sets StepOver when configuration disables or

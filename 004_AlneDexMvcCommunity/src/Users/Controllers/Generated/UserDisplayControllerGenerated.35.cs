@@ -2,26 +2,17 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Delegates;
-using Fenlalio.CommonLibrary.Helpers.Web;
-using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.DatePicker;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Team;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TextBoxItem;
-using Fenlalio.Receiver.Common.Helpers;
-using Fenlalio.Translator.Services.Caching;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Team.Models;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -7,104 +7,43 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Enumerations;
-    using Fenlalio.CommonLibrary.Compression;
-    using Fenlalio.CommonLibrary.ConcurrencyControl;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.ExportFormats;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.InputData;
-    using Fenlalio.CommonLibrary.InputData.Importer;
-    using Fenlalio.CommonLibrary.InputData.Importer.Properties;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcBase.DropDownLists;
     using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Comparators;
     using Fenlalio.CommonLibrary.MvcLib.Constants;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.EventArgs.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ExportFormats;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.MVCResources;
     using Fenlalio.CommonLibrary.MvcLib.Selectors;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeContributors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Finders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStates;
-    using Fenlalio.CommonLibrary.Reporting.Core;
     using Fenlalio.CommonLibrary.SearchEngine;
     using Fenlalio.CommonLibrary.Session;
     using Fenlalio.CommonLibrary.TreeModel;
-    using Fenlalio.ReferenceData.Constants;
-    using Fenlalio.ReferenceData.Controllers;
-    using Fenlalio.ReferenceData.Mvc.Constants;
     using Fenlalio.ReferenceData.Mvc.Controllers;
     using Fenlalio.ReferenceData.Mvc.Models;
     using AlneDex.Mvc.Community.Constants;
     using AlneDex.Mvc.Community.Controllers;
-    using AlneDex.Mvc.Community.MembershipAccreditation.Models;
-    using AlneDex.Mvc.Community.SearchEngine.ViewModels.Generated;
-    using AlneDex.Mvc.Community.SearchEngine.ViewModels.Operations;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Community.Workflows.Models;
-    using AlneDex.Mvc.GenericModels;
-    using AlneDex.Mvc.Helpers.Constants;
     using AlneDex.Mvc.Models;
-    using AlneDex.Mvc.Models.Factories;
-    using AlneDex.Mvc.Models.Validators;
-    using AlneDex.Mvc.Models.ViewModels;
-    using AlneDex.Mvc.Models.ViewModels.Generated;
-    using AlneDex.Mvc.ViewsGenerated;
-    using AlneDex.CommonBusiness.Mvc.GenericModels;
-    using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models.Generated;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.CommonBusiness.Mvc.ViewsGenerated;
-    using Fenlalio.CommonLibrary.Mvc.Membership;
-    using Fenlalio.CommonLibrary.Mvc.Membership.Models;
-    using Fenlalio.ReferenceData.Constants.Models;
-    using Fenlalio.ReferenceData.Constants.Models.Generated;
-    using Fenlalio.Translator.Mvc.Constants;
     using Fenlalio.Translator.Mvc;
     
     
     public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<UserDisplayModel>
     {
         
-        protected MVCViewStepsPlaceHolder _frmMainFormTblMainTableTrRow2TdCell1StphStepPlace;
         
-        protected MVCViewStepManager _stpmStepManager;
         
-        protected MVCViewStep _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpMemberships;
         
-        protected MVCViewFieldSet _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpMembershipsFdsMembershipsFieldSet;
         
-        protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpMembershipsFdsMembershipsFieldSetTblMembershipsTable;
         
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpMembershipsFdsMembershipsFieldSetTblMembershipsTableTrRow0;
         
-        #region Controller Properties
-        public override string AreaName
-        {
-            get
-            {
-                return UserDisplayController.AreaNameConst;
-            }
-        }
-        public override string ControllerName
-        {
-            get
-            {
-                return UserDisplayController.ControllerNameConst;
-            }
-        }
-        #endregion
         
         /// <summary>
         /// Builds the read-only qualification-type span for one row of the user certificates grid.

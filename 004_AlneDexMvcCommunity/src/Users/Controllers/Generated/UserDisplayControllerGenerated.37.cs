@@ -8,14 +8,11 @@ using Fenlalio.CommonLibrary.Provider;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.PresentationModel;
 using Fenlalio.CommonLibrary.DependencyInjection;
 
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Mvc.Community.Users.ViewElements;
 
-using Fenlalio.CommonLibrary.Common.DateTimeHandling;
 using AlneDex.Mvc.Community;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -244,7 +241,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			// This runs once per item in MembershipsToDisplay, with rowIdx being the item's
 			// position. Each row's visibility is copied from the grid's IsVisible when the row is
 			// made, not bound to it afterwards.
-			Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.MembershipDetailGetByUserQueryResultSetModelValueNode> _UserMembershipStatusRowCreator = (rowIdxUserMembershipStatus, item) => 
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.MembershipDetailGetByUserQueryResultSetModelValueNode> _UserMembershipStatusRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Users.Models.MembershipDetailGetByUserQueryResultSetModelValueNode>((rowIdxUserMembershipStatus, item) => 
 				{
 				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow _UserMembershipStatusRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdUserMembershipStatus, rowIdxUserMembershipStatus) 
 				{
@@ -305,7 +302,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				_UserMembershipStatustd_MembershipStateP2Gen.Elements.Add(_MembershipStateP2Gen2);
 				
 				return _UserMembershipStatusRow;
-				};
+				});
 			// The row creator is built from the MembershipsToDisplay value read at this moment.
 			// The ValueNode lambda reads the model lazily, so if Model is swapped after
 			// initialization the two can point at different collections.

@@ -4,26 +4,15 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Web.Mvc;
     using System.Drawing.Imaging;
     using System.Web.UI;
-    using Fenlalio.CommonLibrary.Common.DTOs;
     using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Common.Misc;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Client.Templates;
     using Fenlalio.CommonLibrary.MvcLib.BaseClasses;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Newtonsoft.Json;
-    using Fenlalio.CommonLibrary.MvcLib.DataObjects;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CtlInterfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CtlInterfaces.Panels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Panels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SingleClass.Standard;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementHints;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewParameters;
-    using Fenlalio.CommonLibrary.MvcLib.Common.InputHandlers;
     using AlneDex.Mvc.Community.Users.Models;
     
     public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<UserDisplayModel>

@@ -5,10 +5,8 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Community.Users.Models;
 using System.Text;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.BreadcrumbHelper;
 using Fenlalio.CommonLibrary.MvcBase.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

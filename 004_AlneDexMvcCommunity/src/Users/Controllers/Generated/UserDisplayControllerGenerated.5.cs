@@ -17,11 +17,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Components;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ErrorArea;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.PageModel;
     using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.RouteEngine;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -36,47 +33,26 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
     public abstract partial class UserDisplayControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserInformation;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserInformationTblUserInformation;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserInformationTblUserInformationTrUserInformation;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdUserInformation;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _tdUserInformationFdsGeneralInformationFieldSet;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tdUserInformationFdsGeneralInformationFieldSetTblGeneralInformationTable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdUserInformationFdsGeneralInformationFieldSetTblGeneralInformationTableTrRow0;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdUserInformationFdsGeneralInformationFieldSetTblGeneralInformationTableTrRow0TdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divStatusDiv;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblStatusTable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trStatusRow;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdStatusCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblStatusLabel;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdStatusCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtStatus;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdStatusCell3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdStatusCell4;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _tdUserInformationFdsUserInformationSectionFieldSet;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _tdUserInformationFdsUserContactSectionFieldSet;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _tdUserInformationFdsSettingsFieldSet;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpUserInformationTblUserInformationTrUserInformationTdPhoto;
         
         public virtual void InitializeMainFormMainTableRow2Cell1StepPlaceUserInformationUserInformationElement()
         {
@@ -341,7 +317,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     StringFormatValueWrapper textValue = (this._lblStatusLabel.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> valueWrapper in textValue.Values)
                     {
-                        values.Add(new Fenlalio.CommonLibrary.Collections.Pair<String, String>(string.Empty, valueWrapper.HasValue ? valueWrapper.Value : string.Empty));
+                        values.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<String, String>(string.Empty, valueWrapper.HasValue ? valueWrapper.Value : string.Empty));
                     }
                     // This serializes through the HTML-attribute helper rather than plain JSON,
                     // because the result sits inside an attribute value.

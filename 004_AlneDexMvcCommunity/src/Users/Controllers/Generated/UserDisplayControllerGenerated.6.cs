@@ -1,22 +1,12 @@
 #pragma warning disable
-using AlneDex.CommonBusiness.GuiBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Expressions.Filters;
-using Fenlalio.CommonLibrary.Expressions.Orderers;
 using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Faults;
-using Fenlalio.CommonLibrary.MvcBase.Gui;
-using Fenlalio.CommonLibrary.MvcBase.Gui.StoragePolicies;
-using Fenlalio.CommonLibrary.Mvc.ModelsCreator;
-using Fenlalio.CommonLibrary.Mvc.ModelsProvider;
-using Fenlalio.CommonLibrary.Mvc.ModelsProvider.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MvcHttpHandler;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.StatisticsTracking;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -30,8 +20,6 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Mvc.Security;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Mvc.Community.Controller;
-using AlneDex.Mvc.Community.Contracts;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

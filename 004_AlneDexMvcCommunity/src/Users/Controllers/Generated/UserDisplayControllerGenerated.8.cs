@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public abstract partial class UserDisplayControllerGenerated:AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel>
+    public abstract partial class UserDisplayControllerGenerated:CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserDisplayModel>
     {
     
         #region Initialization
@@ -338,35 +338,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             }
         }
         
-        /// <summary>
-        /// The field column of the third row. It has no child elements.
-        /// </summary>
-        public virtual void InitializeUserInformationUserInformationSectionFieldSetUserInformationSectionTableRow3Cell2Element()
-        {
-            if ((_tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell2 == null))
-            {
-                _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell();
-                _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell2.Controller = this;
-                _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell2.Id = "tdUserInformation_fdsUserInformationSectionFieldSet_tblUserInformationSectionTable_trRow3_tdCell2";
-                _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell2.CssClass = "Field";
-                _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell2.ParentElement = _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3;
-            }
-        }
-        
-        /// <summary>
-        /// The validation column of the third row. It has no child elements.
-        /// </summary>
-        public virtual void InitializeUserInformationUserInformationSectionFieldSetUserInformationSectionTableRow3Cell3Element()
-        {
-            if ((_tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell3 == null))
-            {
-                _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell();
-                _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell3.Controller = this;
-                _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell3.Id = "tdUserInformation_fdsUserInformationSectionFieldSet_tblUserInformationSectionTable_trRow3_tdCell3";
-                _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell3.CssClass = "Validation";
-                _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3TdCell3.ParentElement = _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow3;
-            }
-        }
         #endregion
     }
 }

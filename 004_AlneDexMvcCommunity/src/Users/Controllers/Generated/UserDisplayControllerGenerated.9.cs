@@ -3,10 +3,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Collections.Generic;
     using AlneDex.Mvc.Community.Users.Models;
     using AlneDex.Mvc.Community.Users.Controllers;
-    using AlneDex.Mvc.Community.Users.ViewElements.Elements;
-	using AlneDex.Mvc.Community.Users.ViewElements.TreeModel;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Expression;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;

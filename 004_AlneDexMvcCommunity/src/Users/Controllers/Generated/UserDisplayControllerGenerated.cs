@@ -2,12 +2,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc.Context;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.Translator.Mvc.Controllers.Attributes;
-    using Fenlalio.Translator.Mvc.Controllers.Attributes.Parameters;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Users.Models;
     

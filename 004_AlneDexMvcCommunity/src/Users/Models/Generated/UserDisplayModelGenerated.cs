@@ -1,6 +1,4 @@
 namespace AlneDex.Mvc.Community.Users.Models.Generated {
-    using Fenlalio.CommonLibrary.MvcLib.ValidationModels;
-    using Fenlalio.CommonLibrary.MvcLib.ValidationModels.Rules;
     
     
     /// <summary>

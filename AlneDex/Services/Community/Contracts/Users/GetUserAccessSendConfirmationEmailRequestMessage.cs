@@ -16,6 +16,10 @@ namespace AlneDex.Services.Community.Contracts.Users
         {
         }
 
+        public GetUserAccessSendConfirmationEmailRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
         [MessageBodyMember]
         public string Username { get; set; }
 

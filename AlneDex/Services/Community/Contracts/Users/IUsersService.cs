@@ -174,6 +174,15 @@ namespace AlneDex.Services.Community.Contracts.Users
         InitMembershipAdministrativeUserDisplayModelResponseMessage InitMembershipAdministrativeUserDisplayModel(InitMembershipAdministrativeUserDisplayModelRequestMessage request);
 
         [OperationContract]
+        BlockOrUnlockUserResponseMessage BlockOrUnlockUser(BlockOrUnlockUserRequestMessage request);
+
+        [OperationContract]
+        UserAccessLoggingGetByUserCodeResponseMessage UserAccessLoggingGetByUserCode(UserAccessLoggingGetByUserCodeRequestMessage request);
+
+        [OperationContract]
+        InitUserDisplayModelResponseMessage InitUserDisplayModel(InitUserDisplayModelRequestMessage request);
+
+        [OperationContract]
         InitUserAccessDetailModelResponseMessage InitUserAccessDetailModel(InitUserAccessDetailModelRequestMessage request);
 
         [OperationContract]

@@ -982,6 +982,60 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public BlockOrUnlockUserResponseMessage BlockOrUnlockUser(BlockOrUnlockUserRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.BlockOrUnlockUser", request);
+                return Channel.Service.BlockOrUnlockUser(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.BlockOrUnlockUser", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.BlockOrUnlockUser", request);
+            }
+        }
+
+        public UserAccessLoggingGetByUserCodeResponseMessage UserAccessLoggingGetByUserCode(UserAccessLoggingGetByUserCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserAccessLoggingGetByUserCode", request);
+                return Channel.Service.UserAccessLoggingGetByUserCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserAccessLoggingGetByUserCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserAccessLoggingGetByUserCode", request);
+            }
+        }
+
+        public InitUserDisplayModelResponseMessage InitUserDisplayModel(InitUserDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserDisplayModel", request);
+                return Channel.Service.InitUserDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserDisplayModel", request);
+            }
+        }
+
         public InitUserAccessDetailModelResponseMessage InitUserAccessDetailModel(InitUserAccessDetailModelRequestMessage request)
         {
             try

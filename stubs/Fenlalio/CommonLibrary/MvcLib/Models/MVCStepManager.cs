@@ -33,6 +33,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             steps.Add(step);
         }
 
+        // Takes the step of that id out of the steps (it is no longer shown nor moved to); an unknown id changes nothing.
+        public void RemoveStep(string id)
+        {
+            MVCStep step = GetStepById(id);
+            if (step == null)
+                return;
+            steps.Remove(step);
+            if (currentStep == step)
+                currentStep = null;
+        }
+
         public MVCStep GetStepById(string id)
         {
             return steps.FirstOrDefault(s => s.Id == id);

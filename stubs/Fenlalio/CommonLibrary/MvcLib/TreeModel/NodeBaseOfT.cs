@@ -18,8 +18,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             IsEnabled = true;
         }
 
-        public virtual INodeIdentifier NodeId { get; set; }
-
         public INode ParentNode { get; set; }
 
         public INodeValidator Validator { get; set; }

@@ -13,6 +13,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
             AddChildNode(CertificateQualificationType = new CertificateQualificationTypeValueNode());
             AddChildNode(ThumbPrint = new StringValueNode());
             AddChildNode(BinaryData = new BinaryValueNode());
+            AddChildNode(Subject = new StringValueNode());
+            AddChildNode(Issuer = new StringValueNode());
+            AddChildNode(ValidTo = new DateTimeValueNode());
+            AddChildNode(Validity = new ValidityValueNode());
         }
 
         public CertificateQualificationTypeValueNode CertificateQualificationType { get; set; }
@@ -21,5 +25,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
         public StringValueNode ThumbPrint { get; set; }
 
         public BinaryValueNode BinaryData { get; set; }
+
+        // Whom the certificate was issued to and by, until when it is valid, and its validity (the user display's certificates grid).
+        public StringValueNode Subject { get; set; }
+
+        public StringValueNode Issuer { get; set; }
+
+        public DateTimeValueNode ValidTo { get; set; }
+
+        public ValidityValueNode Validity { get; set; }
     }
 }

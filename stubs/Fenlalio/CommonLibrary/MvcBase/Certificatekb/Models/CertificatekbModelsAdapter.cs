@@ -1,7 +1,9 @@
 // Stand-in for the maker's framework: the transforms of the certificate models from the Certificatekb service's data contracts.
 namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
 {
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
+    using Fenlalio.CommonLibrary.SOA;
 
     public static class CertificatekbModelsAdapter
     {
@@ -18,7 +20,26 @@ namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
             model.ThumbPrint.OriginalValue = model.ThumbPrint.Value;
             model.BinaryData.Value = dc.CertificateData;
             model.BinaryData.OriginalValue = model.BinaryData.Value;
+            model.Subject.Value = dc.Subject;
+            model.Subject.OriginalValue = model.Subject.Value;
+            model.Issuer.Value = dc.Issuer;
+            model.Issuer.OriginalValue = model.Issuer.Value;
+            model.ValidTo.Value = dc.ValidTo;
+            model.ValidTo.OriginalValue = model.ValidTo.Value;
+            model.Validity.Value = dc.Validity;
+            model.Validity.OriginalValue = model.Validity.Value;
             return model;
+        }
+
+        /// <summary>The certificates given, added to the list given (a new list when none is given).</summary>
+        public static NodeBase<BusinessCertificateModelValueNode> Transform(NodeBase<BusinessCertificateModelValueNode> list, CustomListDataContract<BusinessCertificateDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<BusinessCertificateModelValueNode>();
+            if (dcs != null)
+                foreach (BusinessCertificateDataContract dc in dcs)
+                    list.AddChildNode(new BusinessCertificateModelValueNode(Transform(null, dc)));
+            return list;
         }
     }
 }

@@ -38,6 +38,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The name the opportunities widget gives a zone its row's action answers (the buyer's company logo).
         ActionContentZone = ElementZone,
         // The plan edit's name of a zone loaded at once by invoking its action (the plan's company business card).
-        LoadNow = InvokeAction
+        LoadNow = InvokeAction,
+        // What another screen's action answers to the form submitted to it (the user display's user photo).
+        OnSubmit
     }
 }

@@ -22,5 +22,14 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Certificatekb
 
         [DataMember]
         public string ThumbPrint { get; set; }
+
+        [DataMember]
+        public string Subject { get; set; }
+
+        [DataMember]
+        public string Issuer { get; set; }
+
+        [DataMember]
+        public DateTime? ValidTo { get; set; }
     }
 }

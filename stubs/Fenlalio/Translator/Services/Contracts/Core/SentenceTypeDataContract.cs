@@ -181,6 +181,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         EidsTitle,
         EidsGiven,
         // The scope of the web rules' sentences (the registry configuration edit's missing known fields).
-        WEBRULE
+        WEBRULE,
+        // The scopes of a stepper's step names and of the activation state labels (the Users area's user display).
+        StepperSentenceType,
+        Policy
     }
 }
