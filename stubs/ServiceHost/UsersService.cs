@@ -20,7 +20,8 @@
 // are kept in memory by id the same way (their CUD); the user access detail's init answers the one of its id (none for an id not
 // stored) as the access shown and the access in edit. The user display's init answers the user of its id (none for an id not
 // stored), its code, its accesses (the user accesses of that user) and its memberships (with their companies, the companies
-// stand-in's). The backend's other operations answer empty.
+// stand-in's). Blocking or unblocking a user sets the blocked flag (and the unblock date) of the stored user of that code, and
+// answers whether there was one. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -312,6 +313,19 @@ namespace ServiceHost.Community
                 if (request.Id.HasValue)
                     userAccesses.TryGetValue(request.Id.Value, out access);
             return new InitUserAccessDetailModelResponseMessage { UserAccess = access, UserAccessInEdit = access };
+        }
+
+        public BlockOrUnlockUserResponseMessage BlockOrUnlockUser(BlockOrUnlockUserRequestMessage request)
+        {
+            lock (gate)
+            {
+                UserDataContract user = users.Values.FirstOrDefault(u => u.Code != null && u.Code == request.UserCode);
+                if (user == null)
+                    return new BlockOrUnlockUserResponseMessage { Success = false };
+                user.IsBlocked = request.IsBlocked;
+                user.AccessUnlockDate = request.IsBlocked ? null : request.UnlockDate;
+                return new BlockOrUnlockUserResponseMessage { Success = true };
+            }
         }
 
         public InitUserDisplayModelResponseMessage InitUserDisplayModel(InitUserDisplayModelRequestMessage request)

@@ -707,5 +707,27 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("rui.display", page);
             StringAssert.Contains("value=\"ID-4711\"", page);
         }
+
+        // A blocked user shows the lock and the unlock link; UnlockUser on its code unblocks it (the display then shows no lock), on
+        // a code no user holds it reports the error.
+        [Test]
+        public void UserDisplayUnlocksABlockedUserAndReportsAnUnknownCode()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var user = new AlneDex.Services.Community.Contracts.Users.CUDUserRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserCreateDataContract>() };
+            user.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserCreateDataContract { Code = "U-LOCKED", IsBlocked = true, DisplayName = "Lia Locked", IDCard = new AlneDex.Services.Community.Contracts.Users.IDCardDataContract(), Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract(), Disabilities = new AlneDex.Services.Community.Contracts.Common.DisabilitiesDataContract() });
+            long id = users.CreateChannel().CUDUser(user).CreatedEntities.Items.Single().Id.Value;
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserDisplay/Index?id=" + id, out status);
+            StringAssert.Contains("id=\"imgPhaseLocked\"", page);
+            string unlocked = WebApplication.Get("Users/UserDisplay/UnlockUser?code=U-LOCKED&" + ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), unlocked);
+            StringAssert.Contains("Unlock successfully performed", unlocked);
+            StringAssert.DoesNotContain("id=\"imgPhaseLocked\"", WebApplication.Get("Users/UserDisplay/Index?id=" + id, out status));
+
+            StringAssert.Contains("An error occurred when performing the unlock", WebApplication.Get("Users/UserDisplay/UnlockUser?code=U-NOBODY&" + ModelKey(page), out status));
+        }
     }
 }
