@@ -21,28 +21,18 @@ using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Exceptions.DataExceptions;
-using Fenlalio.CommonLibrary.Common.Exceptions.UIExceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logger;
 
 using Fenlalio.CommonLibrary.MetaModels.Models;
-using Fenlalio.CommonLibrary.Common.Behaviors;
-using Fenlalio.CommonLibrary.Behaviors;
 
 using AlneDex.Services.Community.Contracts.Models;
 using AlneDex.Services.Community.Contracts;
 using System.Net.Mail;
 
-using AlneDex.Mvc.Community.Users.Enums;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Helpers;
-using AlneDex.Mvc.Community.Users.Helpers.AuthenticationProviders;
 
-using AlneDex.Services.Contracts.Core.Users.Enums;
-using AlneDex.Services.Core.Users.Contracts.Models;
 
-using Fenlalio.CommonLibrary.Common.Behaviors.Exceptions;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
