@@ -40,7 +40,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... and as part 024's objections widget names it.
             WithSeconds = DateTime,
         // ... and as the plan edit's previous versions names it.
-        DateTimeWithSecond = DateTime
+        DateTimeWithSecond = DateTime,
+            // The full date, with its time (the admin IPs management's registration date).
+            fulldate
         }
 
         public MVCViewDateBox()
