@@ -9,38 +9,23 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Web.HtmlHelpers;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.Interfaces.Common;
-using Fenlalio.Interfaces.Common.AppConfiguration;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     public abstract partial class CertificateRequestManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Users.Models.CertificateRequestManagementBulkActionModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkCollapseFields;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkAdvancedSearch;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
         /// <summary>
         /// Builds the "(Back to simple search)" link. Its click triggers match the advanced-search
@@ -79,7 +64,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper strFormatWrapper = (_lnkCollapseFields.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (IValueWrapper<string> wrapper in strFormatWrapper.Values)
                     {
-                        sentenceValues.Add(new AlneDex.Mvc.Community.Pair<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
                     }
                     // The pairs go into a data attribute so that script code can read the sentence
                     // values.
@@ -150,7 +135,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper strFormatWrapper = (_lnkAdvancedSearch.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (IValueWrapper<string> wrapper in strFormatWrapper.Values)
                     {
-                        sentenceValues.Add(new AlneDex.Mvc.Community.Pair<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
                     }
                     _lnkAdvancedSearch.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
@@ -283,7 +268,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper strFormatWrapper = (_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (IValueWrapper<string> wrapper in strFormatWrapper.Values)
                     {
-                        sentenceValues.Add(new AlneDex.Mvc.Community.Pair<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
                     }
                     _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
@@ -323,7 +308,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper strFormatWrapper = (_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (IValueWrapper<string> wrapper in strFormatWrapper.Values)
                     {
-                        sentenceValues.Add(new AlneDex.Mvc.Community.Pair<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
                     }
                     _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
