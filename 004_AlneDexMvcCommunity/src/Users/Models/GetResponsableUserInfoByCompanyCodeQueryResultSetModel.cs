@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Common.ForeignKeyLight.CodeModelEnums;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {

@@ -1,0 +1,17 @@
+// Stand-in for the product's own code: the parameters of the community users service's users contact of a company (the members its screens read), which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
+    public class GetUsersContactByCompanyCodeQueryParametersDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+    }
+}
