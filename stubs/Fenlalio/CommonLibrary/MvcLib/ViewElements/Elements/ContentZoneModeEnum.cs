@@ -28,6 +28,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // (the dossier template edit's image).
         Read,
         Include,
+        // What another screen's action answers to the form submitted to it (the user display's user photo).
+        OnSubmit,
         // The names the procedure profile catalog edit gives the last one and a zone shown as an element (its user business cards).
         Async = Ajax,
         // Only the zone's own elements, shown as they are (the announcements widget's options of a row).
@@ -39,7 +41,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         ActionContentZone = ElementZone,
         // The plan edit's name of a zone loaded at once by invoking its action (the plan's company business card).
         LoadNow = InvokeAction,
-        // What another screen's action answers to the form submitted to it (the user display's user photo).
-        OnSubmit
+        // The company feedback review's name of a zone that shows another screen's action as one of its elements (the supplier's
+        // business card).
+        IntegratedPAC = ElementZone
     }
 }

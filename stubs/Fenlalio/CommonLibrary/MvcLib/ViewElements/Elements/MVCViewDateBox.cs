@@ -21,6 +21,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateTimeHourAndMinuteInterval,
             // The day alone, as the user's default date pattern.
             Default,
+            // The full date, with its time (the admin IPs management's registration date).
+            fulldate,
             // ... the day with its hour and minute, as the publicity amendment management screen names it.
             DateDayHoursMinutes = DateTimeHourAndMinuteInterval,
             // ... and as the email content management screen names it.
@@ -41,8 +43,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             WithSeconds = DateTime,
         // ... and as the plan edit's previous versions names it.
         DateTimeWithSecond = DateTime,
-            // The full date, with its time (the admin IPs management's registration date).
-            fulldate
+            // ... the day alone, as the company feedback review's issue date (a calendar) and due date (standard) name it.
+            Calendar = Default,
+            Standard = Default,
+            // ... the day with its hour and minute, as the company feedback review's history names it.
+            FullDateWithHourAndMinutes = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

@@ -185,6 +185,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of an element's texts and of tool tips (part 024's procedure profile options page: its back link, a profile's description).
         ElementSentence,
         ToolTipSentence,
+        // The scopes of the company feedback review's sentences: its communication messages, its warnings, the text shown when the
+        // mouse is over a field.
+        CommunicationMessages,
+        Warning,
+        MouseOver,
         // The scopes of a stepper's step names and of the activation state labels (the Users area's user display).
         StepperSentenceType,
         Policy
