@@ -2,7 +2,9 @@
 // part ships: the ad types and ad zones of part 004's Advertising screens, kept in memory. The CUD of types (and of zones) stores a
 // created entry (with a new id and unique id), replaces an updated one and removes the deleted ids; an entry it does not hold is
 // refused with a fault. The type search and the init of the type management model answer the types that match the criteria
-// (words of the name, name pattern, format, state, text only), by name or the last modified first, in the rows asked for. The init
+// (words of the name, name pattern, format, state, text only), by name or the last modified first, in the rows asked for; the zone
+// search and the init of the zone management model the same over the zones (words and pattern of the name, width and height bounds,
+// state, the pattern of an allowed type's name; by name, by width or the last modified first). The init
 // of the ad zone edit model answers the stored zone of the id asked for (none for a create), every stored type and the active
 // types to choose from; the init of the ad zone detail model the stored zone of the id asked for, every stored type and the types
 // the zone allows. The campaigns are kept the same way (their CUD); the init of the ad campaign display model answers the stored
@@ -80,15 +82,29 @@ namespace ServiceHost.Community
                     AdZoneDataContract stored = Find(zones, s => s.Id, z.Id);
                     zones[zones.IndexOf(stored)] = new AdZoneDataContract { InternalUID = stored.InternalUID, Id = z.Id, Name = z.Name, Width = z.Width, Height = z.Height, ActivationState = z.ActivationState, AllowedTypesIds = z.AllowedTypesIds };
                     response.UpdatedEntities.Add(z);
+                    Touch(z.Id);
                 }
                 foreach (AdZoneCreateDataContract z in request.EntitiesToCreate ?? Enumerable.Empty<AdZoneCreateDataContract>())
                 {
                     z.Id = ++lastId;
                     zones.Add(new AdZoneDataContract { InternalUID = Guid.NewGuid(), Id = z.Id, Name = z.Name, Width = z.Width, Height = z.Height, ActivationState = z.ActivationState, AllowedTypesIds = z.AllowedTypesIds });
                     response.CreatedEntities.Add(z);
+                    Touch(z.Id);
                 }
             }
             return response;
+        }
+
+        public InitAdZoneManagementModelResponseMessage InitAdZoneManagementModel(InitAdZoneManagementModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdZoneManagementModelResponseMessage { MatchingResult = ZoneRows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters };
+        }
+
+        public AdZoneSearchResponseMessage AdZoneSearch(AdZoneSearchRequestMessage request)
+        {
+            lock (types)
+                return new AdZoneSearchResponseMessage { QueryResult = ZoneRows(request.QueryParameters) };
         }
 
         public InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request)
@@ -248,6 +264,38 @@ namespace ServiceHost.Community
             {
                 InternalUID = t.InternalUID, Id = t.Id, Name = t.Name, Format = t.Format, DisplayTextOnly = t.DisplayTextOnly, ActivationState = t.ActivationState,
             })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        // The zones that match the criteria (every word typed in the name, the name's pattern with % for any text, the width and
+        // height bounds, state, the pattern of the name of a type the zone allows), ordered by name, by width or the last modified
+        // first, in the rows asked for (from 1).
+        private static CustomListDataContract<AdZoneSearchQueryResultSetDataContract> ZoneRows(AdZoneSearchQueryParametersDataContract c)
+        {
+            c = c ?? new AdZoneSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            IEnumerable<AdZoneDataContract> found = zones.Where(z => words.All((z.Name ?? string.Empty).ToLowerInvariant().Contains)
+                && (c.Name == null || Like(z.Name, c.Name))
+                && (c.MinimumWidth == null || z.Width >= c.MinimumWidth) && (c.MaximumWidth == null || z.Width <= c.MaximumWidth)
+                && (c.MinimumHeight == null || z.Height >= c.MinimumHeight) && (c.MaximumHeight == null || z.Height <= c.MaximumHeight)
+                && (c.State == null || z.ActivationState == c.State)
+                && (c.AllowedTypes == null || (z.AllowedTypesIds ?? Enumerable.Empty<long>()).Any(id => types.Any(t => t.Id == id && Like(t.Name, c.AllowedTypes)))));
+            string order = (c.OrderParam ?? AdZoneSearchOrderParamDataContract.ModifiedDateDesc).ToString();
+            bool desc = order.EndsWith("DESC", StringComparison.OrdinalIgnoreCase);
+            List<AdZoneDataContract> all = (order.StartsWith("Name") ? (desc ? found.OrderByDescending(z => z.Name) : found.OrderBy(z => z.Name))
+                : order.StartsWith("Width") ? (desc ? found.OrderByDescending(z => z.Width) : found.OrderBy(z => z.Width))
+                : found.OrderByDescending(z => modified.IndexOf(z.Id))).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<AdZoneSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(z => new AdZoneSearchQueryResultSetDataContract
+            {
+                InternalUID = z.InternalUID, Id = z.Id, Name = z.Name, Width = z.Width, Height = z.Height, ActivationState = z.ActivationState,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        // Whether the text matches the pattern, % standing for any text (letter case aside).
+        private static bool Like(string text, string pattern)
+        {
+            return Regex.IsMatch(text ?? string.Empty, "^" + string.Join(".*", pattern.Split('%').Select(Regex.Escape)) + "$", RegexOptions.IgnoreCase);
         }
 
         private static T Find<T>(List<T> store, Func<T, long> id, long key)

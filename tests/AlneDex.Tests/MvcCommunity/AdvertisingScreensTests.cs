@@ -137,6 +137,50 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Wavecrest retired", active);
         }
 
+        // The zone management's quick search finds the stored zones with the word typed; its Active folder lists the active ones only;
+        // the advanced search keeps the zones within the width bounds that allow a type of the name typed.
+        [Test]
+        public void TheAdZoneManagementSearchesAndFoldersTheStoredZones()
+        {
+            using (var client = new AdvertisingServiceClient())
+            {
+                long typeId = client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(new[] {
+                    new AdTypeCreateDataContract { Name = "Harborbanner" } }) }).CreatedEntities.Single().Id;
+                var zones = new[]
+                {
+                    new AdZoneCreateDataContract { Name = "Lagoon top", Width = 728, Height = 90, ActivationState = BaseStateDataContract.Active, AllowedTypesIds = new CustomListDataContract<long>(new[] { typeId }) },
+                    new AdZoneCreateDataContract { Name = "Lagoon retired", Width = 300, Height = 250, ActivationState = BaseStateDataContract.Inactive },
+                    new AdZoneCreateDataContract { Name = "Quiet side", Width = 160, Height = 600, ActivationState = BaseStateDataContract.Active, AllowedTypesIds = new CustomListDataContract<long>(new[] { typeId }) },
+                };
+                client.CUDAdZone(new CUDAdZoneRequestMessage { EntitiesToCreate = new CustomListDataContract<AdZoneCreateDataContract>(zones) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdZoneManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Zone Management", page);
+
+            string found = WebApplication.Post("Advertising/AdZoneManagement/QuickSearchAjax", "perspective=LastModified&allWords2Search=lagoon&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Lagoon top", found);
+            StringAssert.Contains("Lagoon retired", found);
+            StringAssert.DoesNotContain("Quiet side", found);
+
+            string active = WebApplication.Post("Advertising/AdZoneManagement/Folder", "perspective=LastModified&folderName=Active", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("Lagoon top", active);
+            StringAssert.Contains("Quiet side", active);
+            StringAssert.DoesNotContain("Lagoon retired", active);
+
+            string advanced = WebApplication.Post("Advertising/AdZoneManagement/AdvancedSearchAjax", "perspective=All&displayAdvancedParams=true&minimumWidth=200&allowedTypes=harbor", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains("Lagoon top", advanced);
+            StringAssert.DoesNotContain("Lagoon retired", advanced);
+            StringAssert.DoesNotContain("Quiet side", advanced);
+        }
+
         // The campaign edit's Create opens the empty form; Save with its required fields left empty is refused with the validator's
         // messages.
         [Test]

@@ -1,26 +1,13 @@
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.ControllerProcessManagement;
-using Fenlalio.CommonLibrary.MvcBase.DelegationShims;
-using Fenlalio.CommonLibrary.MvcBase.LanguageSynchronizer;
-using Fenlalio.CommonLibrary.MvcBase.ViewManagement;
-using Fenlalio.CommonLibrary.MvcLib.DynamicFilter;
-using Fenlalio.CommonLibrary.MvcLib.DynamicSubQuery;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.NoSync;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Community.Advertising.Common;
-using AlneDex.Mvc.Community.Advertising.Controls;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Repository;
-using AlneDex.Mvc.Community.Advertising.ViewModels;
 using AlneDex.Services.Community.Contracts.Proxy;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using AlneDex.Mvc.Community.Advertising.Models.Generated;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Filtering;
-using Fenlalio.CommonLibrary.MetaModels.Attributes.UI;
 using AlneDex.Mvc.Community.Advertising.Controllers.Generated;
 using System.Web.Mvc;
 

@@ -17,7 +17,7 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-    public abstract partial class AdZoneManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AdZoneManagementModel>
+    public abstract partial class AdZoneManagementControllerGenerated : CommunityManagementControllerBase<AdZoneManagementModel>
     {
         #region Control: MVCViewTextBox 'txtMaximumHeight'
         

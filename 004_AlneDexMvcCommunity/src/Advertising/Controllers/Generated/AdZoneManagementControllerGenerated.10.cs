@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.ServiceMessages;
     using Fenlalio.CommonLibrary.Common.Utility;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
@@ -22,9 +21,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
-    using Fenlalio.Translator.Mvc.TranslatorIntegration;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Mvc.Community.Advertising.Services;
     
     
     /// <summary>

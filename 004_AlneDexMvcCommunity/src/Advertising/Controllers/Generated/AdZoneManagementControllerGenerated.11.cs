@@ -10,15 +10,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientScript;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientTemplating;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ArgumentModels;
 
 
     /// <summary>
@@ -65,7 +62,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                             AreaName = AREA_NAME,
                             ActionName = "CustomQueryResultGridGoToPage",
                             ControllerName = "AdZoneManagement",
-                            Arguments = base.GetAllMvcViewArguments()
+                            Arguments = this.GetAllMvcViewArguments()
                         }
                     };
                     
@@ -79,7 +76,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                             AreaName = AREA_NAME,
                             ActionName = "CustomQueryResultGridGoToPage",
                             ControllerName = "AdZoneManagement",
-                            Arguments = base.GetAllMvcViewArguments()
+                            Arguments = this.GetAllMvcViewArguments()
                         }
                     };
                     

@@ -12,9 +12,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Web.Mvc;
     
     using Fenlalio.CommonLibrary.MvcBase.Model;
-    using Fenlalio.CommonLibrary.MvcBase.Model.ActionNodes;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Metalontology;
 
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -23,17 +21,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Formatters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewConditional;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.NavigationBasedViewContext;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pagination;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PreConditions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Security;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Metalontology;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.Templates;
 
@@ -41,7 +33,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Controllers = Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 
-    using Fenlalio.CommonLibrary.MvcLib.ParameterItemDataSourceProvider;
 
     public abstract partial class AdZoneManagementControllerGenerated : CommunityManagementControllerBase<AdZoneManagementModel>
     {

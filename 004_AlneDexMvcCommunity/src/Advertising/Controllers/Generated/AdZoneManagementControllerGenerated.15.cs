@@ -7,19 +7,15 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.Management.Model;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MetaService;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.ServiceCatalog.Community;
 using AlneDex.Mvc.Community.Catalogs;
 using AlneDex.Mvc.Community.Advertising;
-using Fenlalio.CommonLibrary.MvcBaseManagement.Controllers.Model;
 using Fenlalio.CommonLibrary.MvcLib.SearchModel;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

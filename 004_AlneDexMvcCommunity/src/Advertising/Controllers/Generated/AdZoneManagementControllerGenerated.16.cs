@@ -3,56 +3,20 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.BL.Common;
-using Fenlalio.CommonLibrary.BL.Extensions;
-using Fenlalio.CommonLibrary.BL.Validation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Common.Expressions.Expressions;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Images;
-using Fenlalio.CommonLibrary.DocumentsManager.Upload;
 using Fenlalio.CommonLibrary.MetaModels.Enumerations;
 using Fenlalio.CommonLibrary.MetaModels.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.Components.UIComponentComposition;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.Common;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.Events;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.Events.MouseEvents;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.Events.Service;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.HyperLinks;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.Images;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.Layout;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.Service;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.TextBox;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.WYSIWYG;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Constants;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Json.JsonModels;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents.UI.Components.DocumentsManager.Upload;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Keys;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ResultSearching;
-using Fenlalio.CommonLibrary.MvcLib.Rights;
-using Fenlalio.CommonLibrary.MvcLib.SecurityKeys;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using EntityKeyDataContract = Fenlalio.CommonLibrary.Services.Contracts.EntityKeyDataContract;
-using ActionResultKeys = Fenlalio.CommonLibrary.MvcLib.ActionResults.Keys.ActionResultKeys;
-using ActionResultTitles = Fenlalio.CommonLibrary.MvcLib.ActionResults.Keys.ActionResultTitles;
 
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Services.Community.Contracts.Accounting;
-using AlneDex.Services.Community.Contracts.Accounting.References;
-using AlneDex.Services.Community.Contracts.Accounting.References.SearchParams;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.Services.Community.Contracts.Advertising.References;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
@@ -198,7 +162,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                         string result = null;
                         if(Model != null)
                         {
-                                if(Model.InitAction == Fenlalio.CommonLibrary.MvcLib.Enumerations.ControllerInitAction.Index) 
+                                if(Model.InitAction == AdZoneManagementInitActionEnum.Index) 
                                 {
                                        result = GetIndexHyperLink();
                                 }

@@ -22,14 +22,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Mvc.Community.Common;
     using AlneDex.Services.Community.Contracts.Advertising;
-    using AlneDex.Services.Community.Contracts.Advertising.Metadata;
     using Fenlalio.CommonLibrary.MvcBase.Attributes;
-    using Fenlalio.CommonLibrary.DocumentsManager.Mvc.Common;
-    using Fenlalio.CommonLibrary.DocumentsManager.Mvc;
     using Fenlalio.CommonLibrary.MetaModels.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
-    using AlneDex.MasterData.Mvc.Common;
-    using AlneDex.Mvc.Community.Common.MetaBuilders;
     using AlneDex.Mvc.Community.Advertising.Models;
     public abstract partial class AdZoneManagementControllerGenerated : CommunityManagementControllerBase<AdZoneManagementModel> {
         /// <summary>

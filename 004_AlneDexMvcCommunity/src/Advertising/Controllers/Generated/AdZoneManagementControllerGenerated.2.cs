@@ -1,31 +1,16 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exporters;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces.ControlsInitializers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.TranslatorServices.Contracts;
-using Fenlalio.TranslatorServices.Contracts.ContractA;
-using Fenlalio.TranslatorServices.Contracts.ContractA.Data;
-using Fenlalio.CommonLibrary.Services.Contracts.ContractA.Data.SentenceMappings;
-using Fenlalio.ServicesContracts.Processor.ContractA;
-using Fenlalio.ServicesContracts.Processor.ContractA.Data;
-using Fenlalio.CommonLibrary.Services.Contracts.ContractA.Data.WorkflowManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.ContractA.ProductSupport;
-using NumericRange = Fenlalio.CommonLibrary.Services.Contracts.ContractA.Data.NumericRange;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.ServicesContracts.Advertising.ContractA.Data;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.TranslatorServices.Contracts.ContractA.Data.BasicWorkflow;
-using Fenlalio.CommonLibrary.Delimiters;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

@@ -10,37 +10,19 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-    using WebExtensions = Fenlalio.CommonLibrary.MvcLib.Controllers.WebExtensions;
-    using static Fenlalio.CommonLibrary.Common.Orm.QueryParams;
     using static System.String;
     using static System.Double;
-    using static Fenlalio.CommonLibrary.SOA.UserContextCallException.ErrorDetail.UserActionRequest;
-    using static Fenlalio.CommonLibrary.Common.Constants;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Plumbing;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Common.X509;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
     using AlneDex.Services.Community.Contracts.Advertising;
     using Fenlalio.CommonLibrary.Common.Utils;
-    using Fenlalio.CommonLibrary.Common.Utils.Data;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.LinkGeneration;
     using Fenlalio.CommonLibrary.Common.Patterns;
-    using Fenlalio.CommonLibrary.MvcLib.Paginator;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ReferenceData.DropDownLists;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils.Cats;
-    using Fenlalio.CommonLibrary.MvcLib.SysParams.DropDownLists;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.BusinessObjects.Hypercas;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.Constants.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.Extensions;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Mvc.Community.Advertising.Filters;
     using AlneDex.Mvc.Community.Advertising.Models.Generated;
 
     public abstract partial class AdZoneManagementControllerGenerated: CommunityManagementControllerBase<AdZoneManagementModel>

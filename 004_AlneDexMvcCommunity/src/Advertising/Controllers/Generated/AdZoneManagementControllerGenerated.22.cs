@@ -15,20 +15,14 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Security;
     using Fenlalio.CommonLibrary.Common.Serialization;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Tree;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Security.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Persistence;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.StandardWrappers;
     using AlneDex.Services.Community.Contracts.Advertising;
-    using AlneDex.Services.Community.Contracts.Advertising.Provider;
     using AlneDex.Mvc.Community.Advertising.Models;
     using AlneDex.Services.Community.Contracts;
 
-    public abstract class AdZoneManagementControllerGenerated : CommunityManagementControllerBase<AdZoneManagementModel>
+    public abstract partial class AdZoneManagementControllerGenerated : CommunityManagementControllerBase<AdZoneManagementModel>
     {
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;

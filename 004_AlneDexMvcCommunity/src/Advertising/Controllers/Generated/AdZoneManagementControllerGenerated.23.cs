@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using AlneDex.Mvc.Community.Advertising.Services;
-using Fenlalio.CommonLibrary.MvcLib.WCF;
 using Fenlalio.CommonLibrary.MvcLib.Json;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
@@ -19,14 +17,10 @@ using AlneDex.Services.Community.Contracts.Advertising.Generated;
 using AlneDex.Mvc.Community.Advertising.Models.Generated;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using System.Configuration;
-using AlneDex.Mvc.Community.Advertising.Services.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Json.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.WCF.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Evaluation;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.CodeDom.Compiler;
@@ -89,14 +83,14 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             		protected virtual void PerformCustomSearch(){
             		  // The columns are copied into the model before the request is built, because
             		  // the request and the later grid rendering both use CustomQueryColumns.
-            		  Model.CustomQueryColumns.Value = Model.SelectedFolder.Query.Query.ResultColumns.Value;
+            		  Model.CustomQueryColumns.Value = Model.SelectedFolder.Value.Query.Value.ResultColumns.Value;
             
                         using(var client = new Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QuerybuilderServiceClient()){
                           var request = new Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ExecuteQueryRequestMessage (CurrentUserContext);
                     
                     
                     		  request.Columns = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform (Model.CustomQueryColumns.Value);
-                    		  request.QueryText = Model.SelectedFolder.Query.Query.QuerySQL.Value;
+                    		  request.QueryText = Model.SelectedFolder.Value.Query.Value.QuerySQL.Value;
                     		  
                     		  request.HasPagingLogic = true;
                               request.StartIndex = Model.StartIndex.Value.Value;

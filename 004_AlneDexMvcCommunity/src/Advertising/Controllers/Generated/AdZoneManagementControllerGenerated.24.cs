@@ -1,25 +1,17 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.ControllerProcessManagement;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Process;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.ViewManagement;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.DynamicSubQuery;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Repository;
-using AlneDex.Mvc.Community.Advertising.ViewModels;
 using AlneDex.Services.Community.Contracts.Proxy;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Filtering;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Attributes.UI;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
@@ -28,7 +20,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	/// Base controller for the zone management screen; the model type parameter ties it to the
 	/// AdZoneManagementModel that the screen edits.
 	/// </summary>
-	public abstract class AdZoneManagementControllerGenerated : CommunityManagementControllerBase <AdZoneManagementModel>
+	public abstract partial class AdZoneManagementControllerGenerated : CommunityManagementControllerBase <AdZoneManagementModel>
 	{
 		/// <summary>
 		/// Each box serves both the search filter and the detail form, so a value left in one shows

@@ -22,23 +22,15 @@ using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
 using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using global::Fenlalio.CommonLibrary.MetaModels;
 using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using global::Fenlalio.CommonLibrary.MvcLib.ViewParameterServices;
 using global::Fenlalio.CommonLibrary.Exceptions;
 using global::Fenlalio.ReferenceData.Mvc;
-using global::Fenlalio.ReferenceData.Services.Contracts.Dynamic;
 using global::Fenlalio.Receiver.Services.Contracts;
 using global::Fenlalio.ReferenceData.Services.Contracts;
-using global::Fenlalio.CommonLibrary.Expressions.ControllerScope;
-using global::Fenlalio.CommonLibrary.Expressions.ControllerScope.Operands;
-using global::Fenlalio.CommonLibrary.Expressions.QueryParameters;
 using global::AlneDex.Services.Community.Contracts;
 using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Plugins;
 using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
-using global::Fenlalio.CommonLibrary.MvcCompatibilityLayer.SecurityFramework;
-using Fenlalio.CommonLibrary.MvcCompatibilityLayer;
-using global::AlneDex.Mvc.Community.Advertising.ViewParameterServices;
 using global::AlneDex.Mvc.Community.Advertising.Models;
 
 

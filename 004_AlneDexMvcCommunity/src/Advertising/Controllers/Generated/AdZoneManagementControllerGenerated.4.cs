@@ -8,7 +8,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Designer.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -17,8 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Advertising.Models;
 using System.Web.Mvc;
-using AlneDex.Services.Community.Advertising.Contracts;
-using AlneDex.Services.Community.Advertising.DataContracts;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common.Diagnostics;
 #endregion

@@ -22,7 +22,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     /// <summary>
     /// This is an automatically generated controller base class for the Community.Advertising.AdZoneManagement controller.
     /// </summary>
-    public abstract partial class AdZoneManagementControllerGenerated : AlneDex.Mvc.Community.Advertising.Controllers.CommunityManagementControllerBase<AdZoneManagementModel> {
+    public abstract partial class AdZoneManagementControllerGenerated : CommunityManagementControllerBase<AdZoneManagementModel> {
         
         /// <summary>
         /// Creates element 'tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow'

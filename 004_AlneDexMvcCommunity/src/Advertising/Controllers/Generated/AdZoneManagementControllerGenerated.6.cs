@@ -10,15 +10,10 @@ using OrtedCommon = Fenlalio.CommonLibrary.Common;
 using ViewModel3G = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Options;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Controls.General;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelConverter;
-using Fenlalio.CommonLibrary.MvcLib.HtmlMetaInformation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Advanced;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FriendlySearch;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -26,12 +21,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Mvc.Controls;
 
 using AlneDex.Mvc.Community.Advertising.Controllers;
-using AlneDex.Mvc.Community.Advertising.Controllers.ViewModels;
-using AlneDex.Mvc.Community.Advertising.ViewModelConverter;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.FriendlySearch;
-using AlneDex.Mvc.Community.Advertising.Options;
-using AlneDex.Mvc.Community.Advertising.Helpers.EnumExtensions;
 using CBusMVC = AlneDex.CommonBusiness.Mvc;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

@@ -3,18 +3,10 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-using Fenlalio.CommonLibrary.MetaModels.Metadata;
-using Fenlalio.CommonLibrary.MetaModels.Metadata.Literals;
-using Fenlalio.CommonLibrary.MetaModels.Metadata.Members;
-using Fenlalio.CommonLibrary.MetaModels.Security;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormElementBinding;
-using Fenlalio.CommonLibrary.MvcLib.Framework;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Handling;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.SitemapResolving;
 using Fenlalio.CommonLibrary.MvcLib.State;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
@@ -23,13 +15,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Options;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Security.Parameters;
-using Fenlalio.Receiver.Services.Contracts.Objects;
-using Fenlalio.Translator.Services.Contracts.Objects.Parameters;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.Translator.Mvc.Helpers;
-using AlneDex.Mvc.Community.Advertising.Facades;
 using AlneDex.Mvc.Community.Advertising.Models;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

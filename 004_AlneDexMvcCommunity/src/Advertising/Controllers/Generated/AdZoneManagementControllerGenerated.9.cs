@@ -19,7 +19,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// of the result grid, and each method is virtual so a derived controller can override a single
     /// cell.
     /// </summary>
-    public abstract class AdZoneManagementControllerGenerated : CommunityManagementControllerBase<AdZoneManagementModel>
+    public abstract partial class AdZoneManagementControllerGenerated : CommunityManagementControllerBase<AdZoneManagementModel>
     {
         private const string AREA_NAME = "Advertising";
         

@@ -4,61 +4,31 @@ using System;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-using Fenlalio.Receiver.MvcLib.Controllers;
 using Fenlalio.ReferenceData.Mvc.Helpers;
-using Fenlalio.ReferenceData.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.PropertyEntries;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.PropertyCollections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Templates;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.PropertyEntries.Templates;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.PropertyCollections.Templates;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Templates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.SharedValuesCacheInstanceUsagePolicies;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Templates;
 using Fenlalio.CommonLibrary.MvcLib.Communication;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Templates;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewBase;
-using Fenlalio.CommonLibrary.MvcLib.ViewBase.Templates;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MasterPages;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MasterPages.SettingsModels;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Strategies;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.CrossSite;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.CrossSite.ResponseCombinationStrategies;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.CrossSite.RequestParameterProcessingStrategies;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrappers.TypeSupportHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements.Templates;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets.Templates;
-using Fenlalio.CommonLibrary.MvcBase.ViewBase;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Templates;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
 	public abstract partial class AdZoneManagementControllerGenerated : CommunityManagementControllerBase<Models.AdZoneManagementModel>
 	{
-		/// <summary>
-		/// Returned by AreaName. It must match the MVC area that routes to this controller.
-		/// </summary>
-		private const string AREA_NAME = "Advertising";
 		/// <summary>
 		/// Returned by ControllerName, and used together with the area name to build routes.
 		/// </summary>
@@ -72,20 +42,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		/// which holds the one passed in by the request, so the two can differ.
 		/// </summary>
 		private AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementPerspectiveEnum? _currentPerspective;
-		/// <summary>
-		/// The control fields below follow the layout nesting of the view: table, then row, then
-		/// cell, then widget. The long names repeat that path, so a field's name shows where its
-		/// control sits in the page.
-		/// </summary>
-		protected MVCViewForm _frmMainForm;
-		protected MVCViewTable _tblMainTable;
-		protected MVCViewTableRow _tblMainTableTrRowTop;
-		protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
-		protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton;
-		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-		protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-		protected MVCViewTableRow _tblMainTableTrRowMiddle;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
@@ -96,13 +52,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		/// GetAllMvcViewArguments.
 		/// </summary>
 		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtMinimumWidth;
-		protected MVCViewTextBox _txtMaximumWidth;
-		protected MVCViewTextBox _txtMinimumHeight;
-		protected MVCViewTextBox _txtMaximumHeight;
-		protected MVCViewTextBox _txtAllowedTypes;
 		protected MVCViewButton _btnGoButton;
 		protected MVCViewButton _btnSearchButton;
 		protected MVCViewLink _lnkCollapseFields;
@@ -110,13 +59,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
 		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
@@ -127,17 +70,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-		/// <summary>
-		/// The dynamic grid used for custom query results. It has its own paging style link,
-		/// separate from the main result grid's link.
-		/// </summary>
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
-		protected MVCViewTableRow _tblMainTableTrRowBottom;
 		protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
 		protected MVCViewTable _tblMainTableTrRowBottomTdCell1TblForm;
 		protected MVCViewTableRow _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;
@@ -270,7 +206,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		private System.String _deleteFolderFolderName;
 		private System.String _deleteFolderFolderCode;
 
-		private List<String> availableScreenCodes;
 
 		/// <summary>
 		/// Returns null by default, meaning no folder on the perspective toolbar is marked as
@@ -282,32 +217,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			return null;
 		}
 
-		/// <summary>
-		/// Fixed release name reported to the base controller for this screen.
-		/// </summary>
-		public override string ReleaseName
-		{
-			get
-			{
-				return "Community";
-			}
-		}
 
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 
-		public override string ControllerName
-		{
-			get
-			{
-				return CONTROLLER_NAME;
-			}
-		}
 
 		public override string ViewName
 		{
@@ -317,17 +228,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			}
 		}
 
-		/// <summary>
-		/// Fixed code that identifies this screen to the base controller. It is returned as a
-		/// constant on every call.
-		/// </summary>
-		public override string ScreenCode
-		{
-			get
-			{
-				return "Community.Advertising.AdZoneManagement";
-			}
-		}
 
 		/// <summary>
 		/// Always false, so the base class's model storage is switched off for this screen.

@@ -11,32 +11,24 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.DataReceivers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Services;
-	using Fenlalio.CommonLibrary.MvcLib.Services.ActionResults;
 	
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.OutputCaching;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.ReportsTemplates.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using AlneDex.Mvc.Community.Advertising.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Documents.Common;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Documents.DocumentsManager;
 	
 	
 	
 	public abstract partial class AdZoneManagementControllerGenerated 
 		: CommunityManagementControllerBase<AdZoneManagementModel>
 	{
-			private const string AREA_NAME = "Advertising";
 
 			protected MVCViewForm _frmMainForm;
 

@@ -334,6 +334,42 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public AdZoneSearchResponseMessage AdZoneSearch(AdZoneSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdZoneSearch", request);
+                return Channel.Service.AdZoneSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdZoneSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdZoneSearch", request);
+            }
+        }
+
+        public InitAdZoneManagementModelResponseMessage InitAdZoneManagementModel(InitAdZoneManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdZoneManagementModel", request);
+                return Channel.Service.InitAdZoneManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdZoneManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdZoneManagementModel", request);
+            }
+        }
+
         public InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request)
         {
             try

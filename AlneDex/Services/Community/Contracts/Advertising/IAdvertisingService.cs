@@ -66,6 +66,12 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdTypeManagementModelResponseMessage InitAdTypeManagementModel(InitAdTypeManagementModelRequestMessage request);
 
         [OperationContract]
+        AdZoneSearchResponseMessage AdZoneSearch(AdZoneSearchRequestMessage request);
+
+        [OperationContract]
+        InitAdZoneManagementModelResponseMessage InitAdZoneManagementModel(InitAdZoneManagementModelRequestMessage request);
+
+        [OperationContract]
         InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request);
 
         [OperationContract]

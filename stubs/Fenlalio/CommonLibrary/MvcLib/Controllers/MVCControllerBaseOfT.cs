@@ -133,6 +133,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(callInitModel, processBoundArguments, _ => processArguments?.Invoke(arg1, arg2, arg3), null);
         }
 
+        // The form the other generator version's management screens write: the model is loaded from the services with the
+        // action's bound arguments put into it (action1, then action2). The stand-in's searches never shuffle their rows
+        // (randomizeResults: its callers pass false) and it shows an error message as the service gives it (errorMessagePostFix,
+        // an object so that the four-argument form above stays the one a call with two nulls reaches).
+        protected void InitializeModel(bool randomizeResults, Action action1, Action action2, object errorMessagePostFix)
+        {
+            InitializeModel(true, () => { action1?.Invoke(); action2?.Invoke(); }, null, null);
+        }
+
         // An empty model (emptyModelYn) is loaded from the services; the action's arguments are put into it.
         protected void InitializeModel(bool emptyModelYn, Action setModelPropertiesAction)
         {

@@ -77,6 +77,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The names the procedure documents catalog management screen reads them under: first/next (its 0) and the page numbers (its 1).
         FirstNext = Normal,
         PageNumbers = Pagination,
+        // ... and the ad zone management screen's name of its 1 (its 0 is PageNumbers).
+        Navigator = Normal,
         // ... and the e-mail template management screen's: its 0 and its 1.
         traditional = Normal,
         stepped = Pagination,

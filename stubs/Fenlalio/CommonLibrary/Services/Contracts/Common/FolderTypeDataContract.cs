@@ -102,6 +102,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         searchUrl = Search,
         advancedSearch = Custom,
         // The contract notice management's folders kept on the server (its perspectives), as against its custom folders.
-        ServerFolder = Search
+        ServerFolder = Search,
+        // ... and the ad zone management screen's name of the folder a user saves (the standard reset).
+        Filter = Search
     }
 }
