@@ -11,7 +11,10 @@
 // campaign of the id asked for (a fault for one it does not hold) and every campaign target type. The ad instances are kept the same
 // way (their CUD); the init of the ad instance display model answers the stored instance of the id asked for (a fault for one it does
 // not hold), every stored zone and type, the types its zone allows and its campaign; the init of the ad instance edit model the same
-// (no instance for a create), the active types besides and the campaign asked for. The other operations answer empty.
+// (no instance for a create), the active types besides and the campaign asked for. The instance search by campaign and the init of
+// the instance management model answer the campaign's instances that match the criteria (words of the name or content, patterns of
+// the name, content, address and category, state; by name or the last modified first), the latter with the states to choose; a
+// campaign is read by its id (none for an id it does not hold). The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -107,6 +110,29 @@ namespace ServiceHost.Community
                 return new AdZoneSearchResponseMessage { QueryResult = ZoneRows(request.QueryParameters) };
         }
 
+        public AdCampaignGetByIdResponseMessage AdCampaignGetById(AdCampaignGetByIdRequestMessage request)
+        {
+            lock (types)
+                return new AdCampaignGetByIdResponseMessage { QueryResult = campaigns.FirstOrDefault(c => c.Id == request.Id) };
+        }
+
+        public InitAdInstanceManagementModelResponseMessage InitAdInstanceManagementModel(InitAdInstanceManagementModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdInstanceManagementModelResponseMessage
+                {
+                    MatchingResult = InstanceRows(request.InitialSearchParameters),
+                    SearchCriteria = request.InitialSearchParameters,
+                    BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+                };
+        }
+
+        public AdInstanceByCampaignIndexedSearchResponseMessage AdInstanceByCampaignIndexedSearch(AdInstanceByCampaignIndexedSearchRequestMessage request)
+        {
+            lock (types)
+                return new AdInstanceByCampaignIndexedSearchResponseMessage { QueryResult = InstanceRows(request.QueryParameters) };
+        }
+
         public InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request)
         {
             lock (types)
@@ -169,12 +195,14 @@ namespace ServiceHost.Community
                     AdInstanceDataContract stored = Find(instances, s => s.Id, i.Id);
                     instances[instances.IndexOf(stored)] = Instance(stored.InternalUID, i.Id, i.Name, i.Description, i.Content, i.TargetURL, i.ZoneId, i.TypeId, i.CampaignId, i.ActivationState, i.TargetCompaniesIds);
                     response.UpdatedEntities.Add(i);
+                    Touch(i.Id);
                 }
                 foreach (AdInstanceCreateDataContract i in request.EntitiesToCreate ?? Enumerable.Empty<AdInstanceCreateDataContract>())
                 {
                     i.Id = ++lastId;
                     instances.Add(Instance(Guid.NewGuid(), i.Id, i.Name, i.Description, i.Content, i.TargetURL, i.ZoneId, i.TypeId, i.CampaignId, i.ActivationState, i.TargetCompaniesIds));
                     response.CreatedEntities.Add(i);
+                    Touch(i.Id);
                 }
             }
             return response;
@@ -289,6 +317,29 @@ namespace ServiceHost.Community
             return new CustomListDataContract<AdZoneSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(z => new AdZoneSearchQueryResultSetDataContract
             {
                 InternalUID = z.InternalUID, Id = z.Id, Name = z.Name, Width = z.Width, Height = z.Height, ActivationState = z.ActivationState,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        // The instances of the campaign asked for that match the criteria (every word typed in the name or content, the patterns
+        // of the name, content, target address and category, state), ordered by name or the last modified first, in the rows asked
+        // for (from 1).
+        private static CustomListDataContract<AdInstanceByCampaignIndexedSearchQueryResultSetDataContract> InstanceRows(AdInstanceByCampaignIndexedSearchQueryParametersDataContract c)
+        {
+            c = c ?? new AdInstanceByCampaignIndexedSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            IEnumerable<AdInstanceDataContract> found = instances.Where(i => i.CampaignId == c.CampaignId
+                && words.All(w => ((i.Name ?? string.Empty) + " " + (i.Content ?? string.Empty)).ToLowerInvariant().Contains(w))
+                && (c.Name == null || Like(i.Name, c.Name)) && (c.Content == null || Like(i.Content, c.Content))
+                && (c.TargetURL == null || Like(i.TargetURL, c.TargetURL)) && (c.TargetCategory == null || Like(i.TargetCategoryCode, c.TargetCategory))
+                && (c.State == null || i.ActivationState == c.State));
+            string order = (c.OrderParam ?? AdInstanceByCampaignIndexedSearchOrderParamDataContract.CreationDateDesc).ToString();
+            List<AdInstanceDataContract> all = (order.StartsWith("Name") ? (order.EndsWith("Desc", StringComparison.OrdinalIgnoreCase) ? found.OrderByDescending(i => i.Name) : found.OrderBy(i => i.Name))
+                : found.OrderByDescending(i => modified.IndexOf(i.Id))).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<AdInstanceByCampaignIndexedSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(i => new AdInstanceByCampaignIndexedSearchQueryResultSetDataContract
+            {
+                InternalUID = i.InternalUID, Id = i.Id, Name = i.Name, Content = i.Content, TargetURL = i.TargetURL, TargetCategory = i.TargetCategoryCode, ActivationState = i.ActivationState,
             })) { HasMoreEntities = all.Count > first - 1 + count };
         }
 

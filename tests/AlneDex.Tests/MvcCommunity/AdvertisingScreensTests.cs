@@ -181,6 +181,48 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Quiet side", advanced);
         }
 
+        // The instance management lists a stored campaign's instances only; its quick search finds those with the word typed, its Active
+        // folder the active ones.
+        [Test]
+        public void TheAdInstanceManagementSearchesACampaignsInstances()
+        {
+            long campaignId;
+            using (var client = new AdvertisingServiceClient())
+            {
+                var campaigns = new[] { new AdCampaignCreateDataContract { Name = "Tides" }, new AdCampaignCreateDataContract { Name = "Other tides" } };
+                var ids = client.CUDAdCampaign(new CUDAdCampaignRequestMessage { EntitiesToCreate = new CustomListDataContract<AdCampaignCreateDataContract>(campaigns) }).CreatedEntities.Select(c => c.Id).ToArray();
+                campaignId = ids[0];
+                var instances = new[]
+                {
+                    new AdInstanceCreateDataContract { Name = "Tide banner", CampaignId = ids[0], ActivationState = BaseStateDataContract.Active },
+                    new AdInstanceCreateDataContract { Name = "Tide retired", CampaignId = ids[0], ActivationState = BaseStateDataContract.Inactive },
+                    new AdInstanceCreateDataContract { Name = "Calm strip", CampaignId = ids[0], ActivationState = BaseStateDataContract.Active },
+                    new AdInstanceCreateDataContract { Name = "Tide elsewhere", CampaignId = ids[1], ActivationState = BaseStateDataContract.Active },
+                };
+                client.CUDAdInstance(new CUDAdInstanceRequestMessage { EntitiesToCreate = new CustomListDataContract<AdInstanceCreateDataContract>(instances) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdInstanceManagement/Index?campaignId=" + campaignId, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Calm strip", page);
+            StringAssert.DoesNotContain("Tide elsewhere", page);
+
+            string found = WebApplication.Post("Advertising/AdInstanceManagement/QuickSearchAjax", "perspective=LastModified&campaignId=" + campaignId + "&allWords2Search=tide&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Tide banner", found);
+            StringAssert.Contains("Tide retired", found);
+            StringAssert.DoesNotContain("Calm strip", found);
+            StringAssert.DoesNotContain("Tide elsewhere", found);
+
+            string active = WebApplication.Post("Advertising/AdInstanceManagement/Folder", "perspective=LastModified&campaignId=" + campaignId + "&folderName=Active", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("Tide banner", active);
+            StringAssert.Contains("Calm strip", active);
+            StringAssert.DoesNotContain("Tide retired", active);
+        }
+
         // The campaign edit's Create opens the empty form; Save with its required fields left empty is refused with the validator's
         // messages.
         [Test]

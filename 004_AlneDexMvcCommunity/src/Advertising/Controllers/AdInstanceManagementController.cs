@@ -6,22 +6,16 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.Authentication.Messages;
     using AlneDex.Mvc.Community.Advertising.Models;
     using AlneDex.Services.Community.Contracts.Advertising;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
 	
-    using Fenlalio.CommonLibrary.Mvc.Renderers.Base;
 	
-	using IDescribable = Fenlalio.CommonLibrary.Common.IDescribable;
-	using AlneDex.CommonBusiness.Mvc.Categories.Constants;
 	using AlneDex.CommonBusiness.Mvc.Categories.Models;
 	using AlneDex.Mvc.Community.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Navigator;
-	using Fenlalio.CommonLibrary.MvcLib.PopUps;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using AlneDex.ReferenceData.Mvc.Client.Helpers;
-	using Fenlalio.CommonLibrary.Mvc.ModelBase;
 	using System.Web.Mvc;
 	using AlneDex.Mvc.Community.Advertising.Controllers.Generated;
 	

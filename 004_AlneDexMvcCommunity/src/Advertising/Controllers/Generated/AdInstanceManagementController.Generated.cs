@@ -56,7 +56,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                     if (Model.MatchingResult.Value != null)
             
                     {
-                        var temp_id56922 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                        var temp_id56922 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                         temp_id56922.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                         temp_id56922.PostBackTrigger.AreaName = AREA_NAME;
                         temp_id56922.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -68,7 +68,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                         // Same counts, grid and postback action as the numbered paginator. Only
                         // the paging behaviour differs, so both styles page through
                         // "ResultListGoToPage".
-                        var temp_id56923 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                        var temp_id56923 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                         temp_id56923.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                         temp_id56923.PostBackTrigger.AreaName = AREA_NAME;
                         temp_id56923.PostBackTrigger.ActionName = "ResultListGoToPage";

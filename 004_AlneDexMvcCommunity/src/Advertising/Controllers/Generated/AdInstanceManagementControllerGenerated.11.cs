@@ -14,9 +14,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Validation;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Validation.Rules;
-	using Fenlalio.CommonLibrary.MvcLib.Xml;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using AlneDex.Mvc.Community.Advertising.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -37,7 +34,7 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 	/// <summary>
 	/// Generated file. Custom code in AdInstanceManagementController
 	/// </summary>
-	public abstract class AdInstanceManagementControllerGenerated : CommunityManagementControllerBase<AdInstanceManagementModel>
+	public abstract partial class AdInstanceManagementControllerGenerated : CommunityManagementControllerBase<AdInstanceManagementModel>
 	{
 		/// <summary>
 		/// Used as the area of the paging link's call trigger, and has the same value as AreaName.

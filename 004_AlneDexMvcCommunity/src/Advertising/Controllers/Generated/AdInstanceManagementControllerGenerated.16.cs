@@ -16,27 +16,18 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.CacheGovernment;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.BYOD;
-using Fenlalio.CommonLibrary.MvcBase.Query;
-using Fenlalio.CommonLibrary.MvcBase.OpenApi;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.ScreenElement;
 using Fenlalio.CommonLibrary.Services.Contracts.Audit;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentElement;
 using Fenlalio.CommonLibrary.Services.Contracts.Search;
 using Fenlalio.CommonLibrary.Services.Contracts.Document;
 using Newtonsoft.Json;
 using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Common;
 using AlneDex.CommonBusiness.Security;
-using AlneDex.CommonBusiness.Validation.DocumentLogging;
-using AlneDex.CommonBusiness.Sso.Security;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Providers;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

@@ -5,12 +5,10 @@ using System.Web.Configuration;
 using StarterSTSLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Actions.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Receiver.Services.Contracts.Receiver;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionCheckers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.Translator.Services.Contracts.Translator;
 using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
@@ -19,41 +17,26 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcBase.DataBindingHelpers.CheckBoxList;
-using Fenlalio.CommonLibrary.MvcBase.DataBindingHelpers.DropDownList;
-using Fenlalio.CommonLibrary.MvcBase.DataBindingProcessor;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ValidationRules;
 using System.Resources;
 using System.Web;
 using System.ServiceModel;
 using Newtonsoft.Json;
 
-using Fenlalio.CommonLibrary.MetaModels.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.CountryAware;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Visitors;
 
 using AlneDex.CommonBusiness.Mvc.Controllers;
 
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Services.Proxy.Facade.Advertising;
-using AlneDex.Mvc.Community.Services.Proxy.Facade.Community;
-using AlneDex.Mvc.Community.Services.Proxy.Facade.Common;
 // ns smart: ccc.mvc.using_ServiceContracts_Translator
-using Fenlalio.Translator.Mvc.Services.Proxy.Facade.Translator;
-using Fenlalio.ReferenceData.Mvc.Services.Proxy.Facade.ReferenceData;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Services.Proxy.Common;
 
-using Fenlalio.CommonLibrary.MvcBase.AjaxValidationAttributes.Validators;
 using System.ComponentModel.DataAnnotations;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Services.Community.Contracts.GamificationGame;
-using AlneDex.Services.Community.Contracts.Transaction;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
@@ -221,7 +204,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				// model, returns null.
 				switch(Model.InitAction)
 				{
-					case InitActionEnum.Index:
+					case AdInstanceManagementInitActionEnum.Index:
 					{
 						url = GetIndexHyperLink();
 						break;

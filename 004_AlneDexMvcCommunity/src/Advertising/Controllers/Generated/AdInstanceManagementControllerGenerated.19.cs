@@ -8,11 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
-using Fenlalio.CommonLibrary.MvcLib.Converters.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Infrasctructure;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Compilation.Code.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 using AlneDex.Mvc.Community.Advertising.Models;

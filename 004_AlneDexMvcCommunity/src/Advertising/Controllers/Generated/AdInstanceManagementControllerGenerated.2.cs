@@ -8,7 +8,6 @@ using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.MvcBase.FileModels;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,28 +15,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewControlTrees;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Data;
-using Fenlalio.ReferenceData.Services.Contracts.FaultContracts;
-using Fenlalio.ReferenceData.Services.Contracts.Filters;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.FaultContracts;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Common.Data;
-using AlneDex.Services.Community.Contracts.Common.Filters;
-using AlneDex.Services.Community.Contracts.Common.FaultContracts;
 using Fenlalio.Receiver.Services.Contracts.Data;
-using Fenlalio.Receiver.Services.Contracts.Filters;
-using Fenlalio.Translator.Services.Contracts.Filters;
 using AlneDex.CommonBusiness.Services.Contracts.Data;
-using AlneDex.CommonBusiness.Services.Contracts.Filters;
 using Fenlalio.CommonLibrary.Services.Contracts.Settings;
 using Fenlalio.CommonLibrary.SOA;
 using DM = Fenlalio.CommonLibrary.DocumentsManager;
@@ -49,14 +36,11 @@ using AlneDex.Mvc.Community.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Common.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CommonElements;
 using AlneDex.Mvc.Community.Advertising;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.Services.Community.Contracts.Advertising;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Services.Community.Contracts.Common.Enums;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     /// <summary>

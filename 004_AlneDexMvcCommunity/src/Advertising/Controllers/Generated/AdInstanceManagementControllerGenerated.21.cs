@@ -10,56 +10,34 @@ using System.Web.Mvc;
 using StarterSTSLib;
 
 using Fenlalio.CommonLibrary.Common.Caching;
-using Fenlalio.CommonLibrary.Common.Configurations.Applications;
 using Fenlalio.CommonLibrary.Common.Documents;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.ExpressionBuilders;
 using Fenlalio.CommonLibrary.Common.Filters;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Sorters;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.Modules.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Models.WidgetParameters;
 using Fenlalio.CommonLibrary.MvcLib.Permissions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Plugins;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.WidgetParameters;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Modules.Common;
-using Fenlalio.CommonLibrary.MvcBase.ToolItems;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.Models.CommonManager;
 
-using Fenlalio.Translator.Mvc.Modules.Common;
-using Fenlalio.Translator.Mvc.ViewElements;
-using Fenlalio.Translator.Mvc.ViewElements.Plugins.Common;
-using Fenlalio.Translator.Mvc.ViewElements.Widgets.Common;
 
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models.WidgetParameters;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Plugins;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Client;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.CommonBusiness.Services.Contracts.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.Types.DataContracts;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Services.Community.Client.Advertising;
-using AlneDex.Services.Community.Client.Billing;
-using AlneDex.Services.Community.Client.Common;
-using AlneDex.Services.Community.Client.Condominiums;
-using AlneDex.Services.Community.Client.Payment;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Services.Community.Contracts.Common;
 
@@ -79,19 +57,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	  
         #region SYSTEM
         
-		public override bool ModelStorageEnabled
-		{ 
-			get 
-			{
-				return true; 
-			}
-		}
 
-		public string FolderFolderName { get; set; }
-		public string FolderFolderCode { get; set; }
 
-		public string DeleteFolderFolderName { get; set; }
-		public string DeleteFolderFolderCode { get; set; }
 
         private AdInstanceManagementPerspectiveEnum GetCurrentPerspective(string folderName)
         {

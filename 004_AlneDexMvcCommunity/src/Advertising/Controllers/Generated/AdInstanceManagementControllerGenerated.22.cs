@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 
-	using Fenlalio.CommonLibrary.MvcBase.AlneDexAuthentication;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;	
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
@@ -16,7 +15,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ControlService;
 	using Fenlalio.CommonLibrary.MvcLib.Render;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;

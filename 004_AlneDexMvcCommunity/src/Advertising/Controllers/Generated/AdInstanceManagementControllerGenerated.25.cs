@@ -2,21 +2,15 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Settings;
-    using Fenlalio.CommonLibrary.TranslatorHelper;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Navigator;
-    using Fenlalio.CommonLibrary.MvcLib.MasterPageManager;
-    using Fenlalio.CommonLibrary.MvcLib.PopUps;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Authentication.Messages;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Mvc.Renderers.Base;
-    using Fenlalio.CommonLibrary.Mvc.Controllers.Base;
     using Newtonsoft.Json;
 	using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Action;

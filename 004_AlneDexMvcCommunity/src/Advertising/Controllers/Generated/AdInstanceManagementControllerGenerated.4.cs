@@ -8,19 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.BLC;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Typings;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using AlneDex.Services.Community.Advertising.Plugin.Lib;
-using AlneDex.Services.Community.Advertising.Contracts;
-using AlneDex.Services.Community.Common.Plugin.Lib;
-using AlneDex.Services.Community.Common.Local.Contracts;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Advertising.Models.Generated;
-using AlneDex.Mvc.Community.Advertising.Services;
-using AlneDex.Mvc.Community.Advertising.Services.Generated;
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     //#####################################################################################################################

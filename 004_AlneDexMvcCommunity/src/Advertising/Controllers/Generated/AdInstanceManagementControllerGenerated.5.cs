@@ -11,13 +11,11 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormBinding;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetadataContainers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -123,8 +121,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                       new MVCViewElementCallActionTrigger()
                       {
                           AreaName = AREA_NAME,
-                          ControllerName = C.AdInstanceManagementController.ControllerName,
-                          ActionName = C.AdInstanceManagementController.ActionNames.QuickSearchAjax,
+                          ControllerName = this.ControllerName,
+                          ActionName = nameof(C.AdInstanceManagementController.QuickSearchAjax),
                           UseAjax = true,
                           BlockForm = true,
                           Method = HttpVerbs.Get,
@@ -161,7 +159,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 base.ViewData["btnGoButton"] = this._btnGoButton;
                 // The configuration key has the form "ControllerName.ActionName", matching the
                 // action the click trigger calls.
-                base.GetServiceActionConfiguration(new List<string>() { (C.AdInstanceManagementController.ControllerName + "." + C.AdInstanceManagementController.ActionNames.QuickSearchAjax) }, _btnGoButton);
+                base.GetServiceActionConfiguration(new List<string>() { (this.ControllerName + "." + nameof(C.AdInstanceManagementController.QuickSearchAjax)) }, _btnGoButton);
             }
         }
         #endregion Element Initialization

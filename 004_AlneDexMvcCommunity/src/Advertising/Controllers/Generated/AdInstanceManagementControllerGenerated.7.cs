@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
 
-    using Fenlalio.CommonLibrary.Common.Exceptions.Mvc;
 
     using Fenlalio.CommonLibrary.Helpers;
 
@@ -21,7 +20,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-    using Fenlalio.CommonLibrary.MvcLib.ControllerSupport.Attributes;
 
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
@@ -29,7 +27,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewContextModel;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 

@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MvcControls;
-using Fenlalio.CommonLibrary.MvcLib.Common.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DataContracts;
@@ -18,28 +16,17 @@ using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.CommonBusiness.Common.DataContracts;
-using AlneDex.Services.Community.Contracts.DataContracts.Advertising;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Community.Common.DataContracts;
-using AlneDex.Mvc.Community.Advertising.ViewModels;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-    public abstract partial class AdInstanceManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdInstanceManagementModel>
+    public abstract partial class AdInstanceManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdInstanceManagementModel>
     {
-        /// <summary>
-        /// The area name used by the reset trigger. It must match AreaName below, or the call goes
-        /// to another area.
-        /// </summary>
-        private const string AREA_NAME = "Advertising";
         
         #region Declaration
 		#region Form:MainTable (Advertising.AdInstanceManagement:MainTable)
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
 		protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
@@ -51,21 +38,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         
         #region Methods
 		#region Form:MainTable (Advertising.AdInstanceManagement:MainTable)
-	/// <summary>
-	/// Names the area and controller for this management page. The reset trigger passes the same
-	/// controller name as a literal, so a rename has to be made in both places.
-	/// </summary>
-	public override string AreaName {
-			get {
-				return "Advertising";
-			}
-		}
 	
-		public override string ControllerName {
-			get {
-				return "AdInstanceManagement";
-			}
-		}
 
 
 

@@ -8,26 +8,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Event.ValidResult;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Commands.ControllerActions;
-using Fenlalio.CommonLibrary.MvcLib.Commands.ControllerActions.Arguments;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.WebArchitecture.Client.Mvc.Common.Commands.Entities;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Community.Advertising.Controller;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.Receiver.Service.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
 using System.ServiceModel;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using AlneDex.Mvc.Community.Advertising.Hierarchy;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     public abstract partial class AdInstanceManagementControllerGenerated : CommunityManagementControllerBase<AdInstanceManagementModel> {

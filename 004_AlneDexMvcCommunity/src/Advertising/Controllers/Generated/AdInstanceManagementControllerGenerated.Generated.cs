@@ -5,22 +5,17 @@ using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataActions.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridColumns;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Error;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using template = Fenlalio.CommonLibrary.MvcLib.Text.TextTemplate;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Editor;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.I18N;
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
 	public abstract partial class AdInstanceManagementControllerGenerated : CommunityManagementControllerBase<AdInstanceManagementModel>

@@ -3,34 +3,25 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.WidgetModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.OnClickRedirects;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.OnSuccessRedirects;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Common.Contracts;
 using AlneDex.Services.Community.Contracts.Advertising;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.WidgetModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.OnClickRedirects;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.OnSuccessRedirects;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Common;
 
@@ -38,11 +29,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     public abstract partial class AdInstanceManagementControllerGenerated : CommunityManagementControllerBase<AdInstanceManagementModel>
     {
-        /// <summary>
-        /// The area, controller and view names feed the overrides below and the screen code. The
-        /// controller and view share one name.
-        /// </summary>
-        private const string AREA_NAME = "Advertising";
         private const string CONTROLLER_NAME = "AdInstanceManagement";
         private const string VIEW_NAME = "AdInstanceManagement";
 
@@ -63,11 +49,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
 
-        /// <summary>
-        /// The toolbar is typed by PerpectiveFoldersEnum, whose spelling is used as it stands.
-        /// Renaming it means changing it here and in GetPerpectiveFoldersSelectedItem.
-        /// </summary>
-        protected MVCViewToolBarWidget<AdInstanceManagementControllerGenerated.PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
         protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton;
         protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
         protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
@@ -76,7 +57,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 
@@ -88,12 +68,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// sent as allWords2Search.
         /// </summary>
         protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewTextBox _txtContent;
-        protected MVCViewTextBox _txtTargetURL;
-        protected MVCViewTextBox _txtOwnerCompany;
-        protected MVCViewSelect _selState;
         protected MVCViewButton _btnGoButton;
         protected MVCViewButton _btnSearchButton;
         protected MVCViewLink _lnkCollapseFields;
@@ -103,40 +77,22 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
 
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
 
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
 
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
 
-        protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
 
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
 
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
 
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
 
         /// <summary>
         /// A dynamic grid beside the fixed result grid, with its own paging-style link.
@@ -173,7 +129,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
         protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell;
 
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
         protected MVCViewLink _lnkLastModifiedPerspectiveBoxLink;
         protected MVCViewLink _lnkAllPerspectiveBoxLink;
         protected MVCViewLink _lnkActivePerspectiveBoxLink;
@@ -335,9 +290,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
         public override string ReleaseName => "Community";
 
-        public override string AreaName => AREA_NAME;
 
-        public override string ControllerName => CONTROLLER_NAME;
 
         public override string ViewName => VIEW_NAME;
 
@@ -352,6 +305,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// come back through the action parameters declared below.
         /// </summary>
         public override bool ModelStorageEnabled => false;
+
 
         /// <summary>
         /// Builds the arguments that search, paging and save actions send back. Model storage is

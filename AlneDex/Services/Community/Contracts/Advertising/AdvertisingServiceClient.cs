@@ -370,6 +370,42 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public AdInstanceByCampaignIndexedSearchResponseMessage AdInstanceByCampaignIndexedSearch(AdInstanceByCampaignIndexedSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdInstanceByCampaignIndexedSearch", request);
+                return Channel.Service.AdInstanceByCampaignIndexedSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdInstanceByCampaignIndexedSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdInstanceByCampaignIndexedSearch", request);
+            }
+        }
+
+        public InitAdInstanceManagementModelResponseMessage InitAdInstanceManagementModel(InitAdInstanceManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdInstanceManagementModel", request);
+                return Channel.Service.InitAdInstanceManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdInstanceManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdInstanceManagementModel", request);
+            }
+        }
+
         public InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request)
         {
             try

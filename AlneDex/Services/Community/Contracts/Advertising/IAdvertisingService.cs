@@ -72,6 +72,12 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdZoneManagementModelResponseMessage InitAdZoneManagementModel(InitAdZoneManagementModelRequestMessage request);
 
         [OperationContract]
+        AdInstanceByCampaignIndexedSearchResponseMessage AdInstanceByCampaignIndexedSearch(AdInstanceByCampaignIndexedSearchRequestMessage request);
+
+        [OperationContract]
+        InitAdInstanceManagementModelResponseMessage InitAdInstanceManagementModel(InitAdInstanceManagementModelRequestMessage request);
+
+        [OperationContract]
         InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request);
 
         [OperationContract]

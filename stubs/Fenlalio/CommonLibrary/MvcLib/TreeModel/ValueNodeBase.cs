@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework: a node holding a value, the value it was loaded with
-// (OriginalValue) and whether it changed since (IsDirty).
+// (OriginalValue) and whether it changed since (IsDirty). An empty one can be made as it is (the ad instance management's grid
+// links fall back on one, holding no value, for a row without a node).
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 {
     using System;
@@ -9,11 +10,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     [Serializable]
-    public abstract class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T>, ValueNodeBase where TChild : INode
+    public class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T>, ValueNodeBase where TChild : INode
     {
         private T value;
 
-        protected ValueNodeBase()
+        public ValueNodeBase()
         {
         }
 

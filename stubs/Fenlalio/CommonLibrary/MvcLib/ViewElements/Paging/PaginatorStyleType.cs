@@ -79,6 +79,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PageNumbers = Pagination,
         // ... and the ad zone management screen's name of its 1 (its 0 is PageNumbers).
         Navigator = Normal,
+        // ... and the ad instance management screen's: the rows read from the database page by page (its 0, under both spellings)
+        // and the live list (its 1).
+        DataBase = Normal,
+        Database = Normal,
+        Live = Pagination,
         // ... and the e-mail template management screen's: its 0 and its 1.
         traditional = Normal,
         stepped = Pagination,
