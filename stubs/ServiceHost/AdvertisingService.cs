@@ -14,7 +14,10 @@
 // (no instance for a create), the active types besides and the campaign asked for. The instance search by campaign and the init of
 // the instance management model answer the campaign's instances that match the criteria (words of the name or content, patterns of
 // the name, content, address and category, state; by name or the last modified first), the latter with the states to choose; a
-// campaign is read by its id (none for an id it does not hold). The other operations answer empty.
+// campaign is read by its id (none for an id it does not hold). The smarty tips are kept the same way (their CUD); their search and
+// the init of the smarty tip management model answer those that match the criteria (words of the title or a description, patterns
+// of the title and a description, a description's language, state; by title or the last modified first), the latter with the
+// states to choose. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -32,6 +35,7 @@ namespace ServiceHost.Community
         private static readonly List<AdZoneDataContract> zones = new List<AdZoneDataContract>();
         private static readonly List<AdCampaignDataContract> campaigns = new List<AdCampaignDataContract>();
         private static readonly List<AdInstanceDataContract> instances = new List<AdInstanceDataContract>();
+        private static readonly List<SmartyTipDataContract> tips = new List<SmartyTipDataContract>();
         private static long lastId;
         // The ids of the types in the order of their last change (the last modified last).
         private static readonly List<long> modified = new List<long>();
@@ -131,6 +135,48 @@ namespace ServiceHost.Community
         {
             lock (types)
                 return new AdInstanceByCampaignIndexedSearchResponseMessage { QueryResult = InstanceRows(request.QueryParameters) };
+        }
+
+        public CUDSmartyTipResponseMessage CUDSmartyTip(CUDSmartyTipRequestMessage request)
+        {
+            var response = new CUDSmartyTipResponseMessage { CreatedEntities = new CustomListDataContract<SmartyTipCreateDataContract>(), UpdatedEntities = new CustomListDataContract<SmartyTipUpdateDataContract>() };
+            lock (types)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    tips.Remove(Find(tips, t => t.Id, id));
+                foreach (SmartyTipUpdateDataContract t in request.EntitiesToUpdate ?? Enumerable.Empty<SmartyTipUpdateDataContract>())
+                {
+                    SmartyTipDataContract stored = Find(tips, s => s.Id, t.Id);
+                    tips[tips.IndexOf(stored)] = new SmartyTipDataContract { InternalUID = stored.InternalUID, Id = t.Id, Title = t.Title, TipDescription = t.TipDescription, DefaultLanguage = t.DefaultLanguage, ActivationState = t.ActivationState, ByCompany = t.ByCompany, ByMarketplace = t.ByMarketplace, ByResource = t.ByResource, TipCompanyIds = t.TipCompanyIds, TipMarketplaceIds = t.TipMarketplaceIds, TipResource = t.TipResource };
+                    response.UpdatedEntities.Add(t);
+                    Touch(t.Id);
+                }
+                foreach (SmartyTipCreateDataContract t in request.EntitiesToCreate ?? Enumerable.Empty<SmartyTipCreateDataContract>())
+                {
+                    t.Id = ++lastId;
+                    tips.Add(new SmartyTipDataContract { InternalUID = Guid.NewGuid(), Id = t.Id, Title = t.Title, TipDescription = t.TipDescription, DefaultLanguage = t.DefaultLanguage, ActivationState = t.ActivationState, ByCompany = t.ByCompany, ByMarketplace = t.ByMarketplace, ByResource = t.ByResource, TipCompanyIds = t.TipCompanyIds, TipMarketplaceIds = t.TipMarketplaceIds, TipResource = t.TipResource });
+                    response.CreatedEntities.Add(t);
+                    Touch(t.Id);
+                }
+            }
+            return response;
+        }
+
+        public InitSmartyTipManagementModelResponseMessage InitSmartyTipManagementModel(InitSmartyTipManagementModelRequestMessage request)
+        {
+            lock (types)
+                return new InitSmartyTipManagementModelResponseMessage
+                {
+                    MatchingResult = TipRows(request.InitialSearchParameters),
+                    SearchCriteria = request.InitialSearchParameters,
+                    BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+                };
+        }
+
+        public SmartyTipIndexedSearchResponseMessage SmartyTipIndexedSearch(SmartyTipIndexedSearchRequestMessage request)
+        {
+            lock (types)
+                return new SmartyTipIndexedSearchResponseMessage { QueryResult = TipRows(request.QueryParameters) };
         }
 
         public InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request)
@@ -340,6 +386,30 @@ namespace ServiceHost.Community
             return new CustomListDataContract<AdInstanceByCampaignIndexedSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(i => new AdInstanceByCampaignIndexedSearchQueryResultSetDataContract
             {
                 InternalUID = i.InternalUID, Id = i.Id, Name = i.Name, Content = i.Content, TargetURL = i.TargetURL, TargetCategory = i.TargetCategoryCode, ActivationState = i.ActivationState,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        // The smarty tips that match the criteria (every word typed in the title or a description, the patterns of the title and of a
+        // description, a description in the language asked for, state), ordered by title or the last modified first, in the rows asked
+        // for (from 1); a row shows the tip's description in its default language and the languages it has one in.
+        private static CustomListDataContract<SmartyTipIndexedSearchQueryResultSetDataContract> TipRows(SmartyTipIndexedSearchQueryParametersDataContract c)
+        {
+            c = c ?? new SmartyTipIndexedSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            Func<SmartyTipDataContract, IEnumerable<MultiLanguageDataContractValue<string>>> texts = t => t.TipDescription ?? Enumerable.Empty<MultiLanguageDataContractValue<string>>();
+            IEnumerable<SmartyTipDataContract> found = tips.Where(t => words.All(w => ((t.Title ?? string.Empty) + " " + string.Join(" ", texts(t).Select(d => d.Value))).ToLowerInvariant().Contains(w))
+                && (c.Title == null || Like(t.Title, c.Title)) && (c.TipDescription == null || texts(t).Any(d => Like(d.Value, c.TipDescription)))
+                && (c.LanguageCode == null || texts(t).Any(d => d.Language == c.LanguageCode)) && (c.State == null || t.ActivationState == c.State));
+            string order = (c.OrderParam ?? SmartyTipIndexedSearchOrderParamDataContract.LastModified).ToString();
+            List<SmartyTipDataContract> all = (order.StartsWith("Title") || order == "Name" ? (order.EndsWith("DESC") ? found.OrderByDescending(t => t.Title) : found.OrderBy(t => t.Title))
+                : found.OrderByDescending(t => modified.IndexOf(t.Id))).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<SmartyTipIndexedSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(t => new SmartyTipIndexedSearchQueryResultSetDataContract
+            {
+                InternalUID = t.InternalUID, Id = t.Id, Title = t.Title, State = t.ActivationState,
+                TipDescription = texts(t).Where(d => d.Language == t.DefaultLanguage).Select(d => d.Value).FirstOrDefault() ?? texts(t).Select(d => d.Value).FirstOrDefault(),
+                Languages = string.Join(", ", texts(t).Select(d => d.Language)),
             })) { HasMoreEntities = all.Count > first - 1 + count };
         }
 

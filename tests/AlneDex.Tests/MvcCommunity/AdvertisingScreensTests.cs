@@ -223,6 +223,41 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Tide retired", active);
         }
 
+        // The smarty tip management's quick search finds the stored tips with the word typed (in a title or a description); its Active
+        // folder lists the active ones only.
+        [Test]
+        public void TheSmartyTipManagementSearchesAndFoldersTheStoredTips()
+        {
+            using (var client = new AdvertisingServiceClient())
+            {
+                var tips = new[]
+                {
+                    new SmartyTipCreateDataContract { Title = "Quartz bidding", TipDescription = "Bid early", ActivationState = BaseStateDataContract.Active },
+                    new SmartyTipCreateDataContract { Title = "Old advice", TipDescription = "Mind the quartz deadline", ActivationState = BaseStateDataContract.Inactive },
+                    new SmartyTipCreateDataContract { Title = "Calm tip", TipDescription = "Read the notice", ActivationState = BaseStateDataContract.Active },
+                };
+                client.CUDSmartyTip(new CUDSmartyTipRequestMessage { EntitiesToCreate = new CustomListDataContract<SmartyTipCreateDataContract>(tips) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/SmartyTipManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Calm tip", page);
+
+            string found = WebApplication.Post("Advertising/SmartyTipManagement/QuickSearchAjax", "perspective=LastModified&allWords2Search=quartz&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Quartz bidding", found);
+            StringAssert.Contains("Old advice", found);
+            StringAssert.DoesNotContain("Calm tip", found);
+
+            string active = WebApplication.Post("Advertising/SmartyTipManagement/Folder", "perspective=LastModified&folderName=Active", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("Quartz bidding", active);
+            StringAssert.Contains("Calm tip", active);
+            StringAssert.DoesNotContain("Old advice", active);
+        }
+
         // The campaign edit's Create opens the empty form; Save with its required fields left empty is refused with the validator's
         // messages.
         [Test]

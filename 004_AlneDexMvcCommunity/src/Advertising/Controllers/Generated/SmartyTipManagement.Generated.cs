@@ -1,7 +1,6 @@
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Impl;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;

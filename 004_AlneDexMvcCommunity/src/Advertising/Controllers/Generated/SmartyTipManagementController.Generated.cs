@@ -12,14 +12,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Osp = Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.OutPaginatorAttribute;
     using Fenlalio.CommonLibrary.Services.Contracts;
 
     using AlneDex.Mvc.Community.Advertising.Models;
     using S = AlneDex.Services.Community.Contracts.Advertising;
 
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CSS;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -6,11 +6,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Exceptions.ServiceExceptionHandling;
-    using Fenlalio.CommonLibrary.Exceptions.SessionExceptionHandling;
-    using Fenlalio.CommonLibrary.Exceptions.SystemUsageForbiddenHandling;
-    using Fenlalio.CommonLibrary.Exceptions.TaskExceptionHandling;
-    using Fenlalio.CommonLibrary.Exceptions.ValidationExceptionHandling;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

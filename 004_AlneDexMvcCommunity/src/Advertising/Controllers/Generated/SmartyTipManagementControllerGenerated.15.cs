@@ -1,4 +1,6 @@
 #pragma warning restore 1591
+using System;
+using System.Web.Mvc;
 
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
@@ -7,7 +9,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     /// <summary>
     /// Controller class for Smarty Tip Management
     /// </summary>
-    public abstract partial class SmartyTipManagementControllerGenerated : AlneDex.Mvc.Community.BaseControllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.SmartyTipManagementModel> {
+    public abstract partial class SmartyTipManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.SmartyTipManagementModel> {
         
 /// <summary>
 /// Given the key of an input, initialize a suggestion text based on the key and on the action name.

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Services;
 using AlneDex.Services.Community.Contracts.Advertising;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
@@ -161,7 +160,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
 			// Only the Index init action has a return link; any other init action, or a null
 			// model, yields null.
-			if (Model != null && Model.InitAction == SmartyTipManagementInitEnum.Index)
+			if (Model != null && Model.InitAction == SmartyTipManagementInitActionEnum.Index)
 			{
 				returnValue = GetIndexHyperLink();
 			}

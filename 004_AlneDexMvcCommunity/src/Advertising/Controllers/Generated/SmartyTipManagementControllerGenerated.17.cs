@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using AlneDex.Mvc.Community.Advertising.Models;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Arguments;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Services.Community.Contracts.Advertising;
@@ -17,28 +16,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// </summary>
     public  abstract partial class SmartyTipManagementControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementModel>
     {
-        /// <summary>
-        /// Gets The View Name for the Controller
-        /// </summary>
-        public override string ViewName {
-            get {
-                return "CommunityManagement/Advertising/SmartyTipManagement/SmartyTipManagementView";
-            }
-        }
         
-        /// <summary>
-        /// Gets The Screen code for the Controller
-        /// </summary>
-        public override string ScreenCode {
-            get { return "UC0200"; }
-        }
         
-        /// <summary>
-        /// Checks if a Model Storage Context Is Available To Be Used
-        /// </summary>
-        public override bool ModelStorageEnabled {
-            get { return true; }
-        }
         
         /// <summary>
         /// The perspective is stored per request by every action before any model work, so hooks
@@ -136,7 +115,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 }
                 // No bound-arguments action is passed here, because a reset carries no search
                 // values to copy into the model.
-                InitializeModel(forceNewModel: false, boundArgumentsInitializationAction: null, exceptionHandlingAction: null);
+                InitializeModel(callInitModel: false, cacheCallback: null, cacheConstraint: null);
                 // The page name comes from the screen label lookup for ScreenCode, with "Smarty
                 // Tip Management" as the sentence key.
                 Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "Smarty Tip Management"));
@@ -245,7 +224,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 }
                 // Passing the binding method lets InitializeModel apply the request values to a
                 // model it has just created.
-                InitializeModel(forceNewModel: false, boundArgumentsInitializationAction: ProcessSaveSearchAjaxBoundArguments, exceptionHandlingAction: null);
+                InitializeModel(callInitModel: false, cacheCallback: ProcessSaveSearchAjaxBoundArguments, cacheConstraint: null);
                 Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "Smarty Tip Management"));
             }
             /// Execute Methods
@@ -379,7 +358,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 }
                 // The same two-field binding is applied when the model is created here, so a new
                 // model gets only the words and the panel flag.
-                InitializeModel(forceNewModel: false, boundArgumentsInitializationAction: ProcessQuickSearchAjaxBoundArguments, exceptionHandlingAction: null);
+                InitializeModel(callInitModel: false, cacheCallback: ProcessQuickSearchAjaxBoundArguments, cacheConstraint: null);
                 Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "Smarty Tip Management"));
             }
             /// Execute Methods
@@ -486,7 +465,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 {
                     _currentPerspective = perspective;
                 }
-                InitializeModel(forceNewModel: false, boundArgumentsInitializationAction: ProcessAdvancedSearchAjaxBoundArguments, exceptionHandlingAction: null);
+                InitializeModel(callInitModel: false, cacheCallback: ProcessAdvancedSearchAjaxBoundArguments, cacheConstraint: null);
                 Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "Smarty Tip Management"));
             }
             /// Execute Methods

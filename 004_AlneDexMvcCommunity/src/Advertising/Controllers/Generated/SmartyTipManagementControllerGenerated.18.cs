@@ -1,89 +1,50 @@
 #region [Using Directives]
-using Fenlalio.CommonLibrary.Background;
-using Fenlalio.CommonLibrary.Background.Messages;
 using Fenlalio.CommonLibrary.BaseClasses;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Commands;
-using Fenlalio.CommonLibrary.Common.Commands.DataContracts;
 using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Interface;
-using Fenlalio.CommonLibrary.DocumentsManager.Settings;
 using Fenlalio.CommonLibrary.IO;
-using Fenlalio.CommonLibrary.LookUp;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Methods.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.Common.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.Common.Validation;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelManagement;
-using Fenlalio.CommonLibrary.MetaModels.UIMetaModels;
-using Fenlalio.CommonLibrary.MetaModels.UIMetaModels.Validation;
-using Fenlalio.CommonLibrary.MetaModels.ValueInstances;
-using Fenlalio.CommonLibrary.MetaModels.ValueInstances.Enumerations;
-using Fenlalio.CommonLibrary.MetaModels.ValueInstances.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.ValueInstances.Validation;
-using Fenlalio.CommonLibrary.MetaModels.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Converters;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Services;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.UIUpdateActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.PostProcessor;
-using Fenlalio.CommonLibrary.Services.Contracts.Background;
-using Fenlalio.CommonLibrary.Services.Contracts.Background.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.MVC.DataContracts;
 using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.CommonLibrary.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.ViewElements;
 using Fenlalio.CommonLibrary.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ViewElements.Elements.Grids;
-using Fenlalio.CommonLibrary.ViewElements.Elements.TreeElement;
-using Fenlalio.CommonLibrary.ViewElements.Elements.UIElementValidators;
-using Fenlalio.CommonLibrary.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.ViewElements.Widgets.Grid;
 using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.MethodExpressions;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Controllers.Base;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Models.Advertising;
 #endregion
 
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-            public abstract class SmartyTipManagementControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementModel>
+            public abstract partial class SmartyTipManagementControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementModel>
 
     {
         #region [Private Fields]
 
-        /// <summary>
-        /// This stays null only when a caller passes a null perspective. The parameterless
-        /// overloads always pass Default.
-        /// </summary>
-        SmartyTipManagementPerspectiveEnum? _currentPerspective;
 
         // SearchWidget Elements
         protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
@@ -93,18 +54,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
         // AdvancedSearchAjax Bound Variables
-        string _advancedSearchAjaxAllWords2Search;
-        int? _advancedSearchAjaxPageNumber;
-        long? _advancedSearchAjaxStartIdx;
-        long? _advancedSearchAjaxEndIdx;
-        int? _advancedSearchAjaxCurrentPagingStyle;
-        bool? _advancedSearchAjaxDisplayAdvancedParams;
-        SmartyTipIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-        bool? _advancedSearchAjaxSearchExecuted;
-        string _advancedSearchAjaxTitle;
-        string _advancedSearchAjaxTipDescription;
-        string _advancedSearchAjaxLanguageCode;
-        Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _advancedSearchAjaxState;
 
         // Folder Bound Variables
         string _folderFolderName;
@@ -119,33 +68,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
 
         #region [Properties]
-        public override string ViewName
-        {
-            get
-            {
-                return "Advertising/SmartyTipManagement";
-            }
-        }
 
-        public override string ScreenCode
-        {
-            get
-            {
-                return "Community.SmartyTipManagement";
-            }
-        }
 
-        /// <summary>
-        /// Returning false makes every Folder and DeleteFolder request rebuild the model when none
-        /// is present. It also means ResetSearchAjaxInternal keeps existing criteria.
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get
-            {
-                return false;
-            }
-        }
         #endregion [Properties]
 
 

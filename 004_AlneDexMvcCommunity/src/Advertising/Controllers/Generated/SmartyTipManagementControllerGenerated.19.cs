@@ -1,75 +1,35 @@
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MetaModels.Expressions;
-    using Fenlalio.CommonLibrary.MetaModels.Expressions.Criteria;
-    using Fenlalio.CommonLibrary.MetaModels.Expressions.Order;
-    using Fenlalio.CommonLibrary.MetaModels.Guards.Expressions;
     using global::Fenlalio.CommonLibrary.Client;
     using global::Fenlalio.CommonLibrary.Common.Enumerations;
     using global::Fenlalio.CommonLibrary.Exceptions;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.Curator;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.DataLayers;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.ExceptionsDataContracts;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.FaultHandling;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.Infrastructure;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.MVC;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.Presentation;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.Search;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.Services;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.ServicesContractors;
-    using global::Fenlalio.CommonLibrary.Exceptions.Identified.Validation;
     using global::Fenlalio.CommonLibrary.Identity;
-    using global::Fenlalio.CommonLibrary.Identity.Dynamics;
-    using global::Fenlalio.CommonLibrary.Identity.IdentityModel;
     using global::Fenlalio.CommonLibrary.Log;
-    using global::Fenlalio.CommonLibrary.Log.Logging;
     using global::Fenlalio.CommonLibrary.Messages;
     using global::Fenlalio.CommonLibrary.MetaModels;
-    using global::Fenlalio.CommonLibrary.MetaModels.Expressions.Generated;
-    using global::Fenlalio.CommonLibrary.MetaModels.Guards;
-    using global::Fenlalio.CommonLibrary.MetaModels.Guards.Expressions.Generated;
-    using global::Fenlalio.CommonLibrary.MetaModels.Searching;
-    using global::Fenlalio.CommonLibrary.Modules.MetaModelContainer;
     using global::Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using global::Fenlalio.CommonLibrary.MvcLib.Converters;
     using global::Fenlalio.CommonLibrary.MvcLib.Export;
-    using global::Fenlalio.CommonLibrary.MvcLib.Export.DataProviders;
-    using global::Fenlalio.CommonLibrary.MvcLib.Export.DataReaders;
-    using global::Fenlalio.CommonLibrary.MvcLib.Export.Excel;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
     using global::Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using global::Fenlalio.CommonLibrary.MvcLib.Migration;
-    using global::Fenlalio.CommonLibrary.MvcLib.RequestLifeCycle;
     using global::Fenlalio.CommonLibrary.MvcLib.Results;
-    using global::Fenlalio.CommonLibrary.MvcLib.Reventon;
-    using global::Fenlalio.CommonLibrary.MvcLib.TenantSite;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendars;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Chart;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.Blocks;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.RichTextEditor;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.OData;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Search;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Workflow;
     using global::Fenlalio.CommonLibrary.MvcLib.Views;
-    using global::Fenlalio.CommonLibrary.Services.Client.Helpers;
     using global::Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Documents.Common.Data;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentsRepository;
     using global::AlneDex.CommonBusiness.Mvc;
     using global::AlneDex.Mvc.Community.Advertising.Controllers;
     using global::AlneDex.Mvc.Community.Advertising.Models;
-    using global::AlneDex.Mvc.Community.Advertising.Popup;
     using global::AlneDex.Services.Community.Contracts.Advertising;
     using global::Newtonsoft.Json.Linq;
     
@@ -123,7 +83,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             // than being cleared.
             if (arguments != null) {
                 
-                wrapperModel.Value.Arguments.Value = new global::Fenlalio.CommonLibrary.TreeModel.NodeBase<global::Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderArgumentModelValueNode>();
+                wrapperModel.Value.Arguments.Value = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderArgumentModelValueNode>();
                 
                 foreach (var argument in arguments) {
                     
@@ -154,7 +114,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             // so a failed persist never shows up in the widgets.
             if (!this.Model.ExtraFolders.HasValue) {
                 
-                this.Model.ExtraFolders.Value = new global::Fenlalio.CommonLibrary.TreeModel.NodeBase<global::Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNode>();
+                this.Model.ExtraFolders.Value = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNode>();
             }
             
             this.Model.ExtraFolders.Value.AddChildNode(new global::Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNode(wrapperModel.Value));

@@ -8,11 +8,9 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-using Fenlalio.CommonLibrary.IntegrationLib;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Asynchronous;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,17 +21,11 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Managed;
-using Fenlalio.CommonLibrary.MvcLib.PagedLogic;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Managed;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Base;
 
 using AlneDex.Mvc.Community.Advertising.Models;
-using Fenlalio.Translator.Mvc.Common;
-using AlneDex.Mvc.Community.Errors;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

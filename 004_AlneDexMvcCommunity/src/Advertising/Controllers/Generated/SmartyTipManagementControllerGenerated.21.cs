@@ -15,9 +15,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Utils;
 
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.DataAccessService;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.Advertising.Services;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.Mvc.Community.Advertising.Models;
 

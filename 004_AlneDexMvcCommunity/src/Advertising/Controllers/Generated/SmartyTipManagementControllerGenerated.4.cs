@@ -3,30 +3,21 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Javascript.Dynamic;
-using Fenlalio.CommonLibrary.MvcLib.Conventions.Models;
 using Fenlalio.CommonLibrary.Common.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Persistence;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-    public abstract class SmartyTipManagementControllerGenerated : AlneDex.Mvc.Community.Advertising.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.SmartyTipManagementModel>
+    public abstract partial class SmartyTipManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.SmartyTipManagementModel>
     {
     
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         
-        protected MVCViewTextBox _txtTitle;
         
-        protected MVCViewHidden _hdnTipDescription;
         
-        protected MVCViewTextBox _txtLanguageCode;
         
-        protected MVCViewSelect _selState;
         
 
         /// <summary>

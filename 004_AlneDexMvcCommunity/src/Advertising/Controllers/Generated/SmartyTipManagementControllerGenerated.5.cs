@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.ServiceExecutor;
-using Fenlalio.CommonLibrary.ServiceExecutor.Expressions;
 
 using AlneDex.Mvc.Community.Advertising.Models;
 
@@ -19,7 +17,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// Base controller for SmartyTip management. It builds the search buttons and the collapse link
     /// on demand and publishes each one to ViewData under its id.
     /// </summary>
-    public abstract class SmartyTipManagementControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementModel>
+    public abstract partial class SmartyTipManagementControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementModel>
     {
         /// <summary>
         /// This must agree with the "Advertising" area literal used in the Ajax triggers, or the
@@ -27,15 +25,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// </summary>
         private const string AREA_NAME = "Advertising";
 
-      protected MVCViewTextBox _txtAllWords2Search;
-      protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-      protected MVCViewTextBox _txtTitle;
-      protected MVCViewHidden _hdnTipDescription;
-      protected MVCViewTextBox _txtLanguageCode;
-      protected MVCViewSelect _selState;
-      protected MVCViewButton _btnGoButton;
-      protected MVCViewButton _btnSearchButton;
-      protected MVCViewLink _lnkCollapseFields;
 
         public override String AreaName
         {

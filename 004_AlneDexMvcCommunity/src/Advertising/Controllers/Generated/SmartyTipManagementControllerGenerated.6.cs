@@ -6,7 +6,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Fields;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Documents;
@@ -23,7 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using Fenlalio.Receiver.MvcLib.MultiScreen;
 using Fenlalio.ReferenceData.Mvc.Controls;
 using Fenlalio.Translator.Mvc;
 

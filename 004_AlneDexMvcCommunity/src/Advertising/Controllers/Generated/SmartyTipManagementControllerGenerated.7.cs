@@ -11,13 +11,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Controls.MVCSelectControl;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.Receiver.Consts;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Resources;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

@@ -40,14 +40,14 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // no result the grid gets no paginators, no active paginator and no paging-style
                 // switch link.
                 if (Model.MatchingResult.Value != null)
-                { _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(((Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.IMVCViewPaginator)(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList))
+                { _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(((Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.IMVCViewPaginator)(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList))
                 { PostBackTrigger = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger)(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger()
                     { AreaName = (string)(AREA_NAME), ActionName = (string)("ResultListGoToPage"), ControllerName = (string)("SmartyTipManagement"), Arguments = GetAllMvcViewArguments() }) }
                 )));
                     // Both paginators post back to the same ResultListGoToPage action with the
                     // same argument set; they differ only in how the page range is presented,
                     // numbered pages versus incremental loading.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid mVCViewGradualBindPaginatorGrid_resultList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList))
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid mVCViewGradualBindPaginatorGrid_resultList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList))
                 { PostBackTrigger = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger)(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger()
                     { AreaName = (string)(AREA_NAME), ActionName = (string)("ResultListGoToPage"), ControllerName = (string)("SmartyTipManagement"), Arguments = GetAllMvcViewArguments() }) }
                 ;
@@ -160,7 +160,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
                 // The delegate runs once per result item and gets the row index, which is passed
                 // to each cell initializer so elements in different rows stay distinguishable.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<SmartyTipIndexedSearchQueryResultSetModelValueNode> mvcVGRCS = (rowIdxResultList, item) =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<SmartyTipIndexedSearchQueryResultSetModelValueNode> mvcVGRCS = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<SmartyTipIndexedSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                 {
                     // Each row shares the grid's visibility wrapper, so in custom search mode rows
                     // are hidden along with the grid rather than separately.
@@ -207,7 +207,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                             mVCViewGridColumn_thDetailCol.Elements.Add((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(mVCViewLink_mainTableChoiceColDetailColLinkElement));
                         } return mVCViewGridRow_resultListRow;
                     }
-                    ;
+                    );
                     // The rows creator is bound to the MatchingResult collection object held now,
                     // while the grid's ValueNode reads the property afresh on each call; replacing
                     // MatchingResult after this point leaves the rows tied to the old collection.

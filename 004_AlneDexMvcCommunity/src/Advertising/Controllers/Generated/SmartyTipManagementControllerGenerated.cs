@@ -4,12 +4,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Collections.Generic;
 
     using Advertising.Models;
-    using AlneDex.CommonBusiness.Services.Contracts.ReferenceData;
     using AlneDex.Mvc.Community.Localization;
-    using AlneDex.Services.Community.Contracts.Advertising.Base;
     using Resources;
-    using Fenlalio.CommonLibrary.Common.MetaModelCodeGenerator;
-    using Fenlalio.CommonLibrary.MvcBase.ValidationModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Menu;
@@ -18,7 +14,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcBase.QuerybuilderColumnFormatter;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     public abstract partial class SmartyTipManagementControllerGenerated : 
@@ -26,7 +21,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     {
         #region constants
 
-        private const string AREA_NAME = "Advertising";
         private const string CONTROLLER_NAME = "SmartyTipManagement";
         private const string VIEW_NAME = "SmartyTipManagement";
 
@@ -34,10 +28,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
         #region backing field
 
-        /// <summary>
-        /// Null means no perspective has been chosen yet for this request.
-        /// </summary>
-        private System.Nullable<SmartyTipManagementPerspectiveEnum> _currentPerspective;
         
         #endregion
 
@@ -51,46 +41,15 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// through its parent tables and cells.
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTable;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowTop;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowTopTdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddle;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        /// <summary>
-        /// Holds the quick and advanced search fields that follow.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2Search;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtTitle;
-        /// <summary>
-        /// The description criterion is a hidden field, not a text box. Its value is still posted
-        /// as the tipDescription argument.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnTipDescription;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtLanguageCode;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selState;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnGoButton;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnSearchButton;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkCollapseFields;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkAdvancedSearch;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
@@ -99,7 +58,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         /// <summary>
         /// Grid for the standard indexed search results.
@@ -112,7 +70,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid _grdCustomQueryResultGrid;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowBottom;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
@@ -185,85 +142,31 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         #endregion
         #region ResultListGoToPageAction
 
-        private string _resultListGoToPageAllWords2Search;
-        private System.Nullable<int> _resultListGoToPagePageNumber;
-        private System.Nullable<long> _resultListGoToPageStartIdx;
-        private System.Nullable<long> _resultListGoToPageEndIdx;
-        private System.Nullable<int> _resultListGoToPageCurrentPagingStyle;
-        private System.Nullable<bool> _resultListGoToPageDisplayAdvancedParams;
-        private System.Nullable<AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract> _resultListGoToPageOrderParam;
-        private System.Nullable<bool> _resultListGoToPageSearchExecuted;
-        private string _resultListGoToPageTitle;
-        private string _resultListGoToPageTipDescription;
-        private string _resultListGoToPageLanguageCode;
-        private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> _resultListGoToPageState;
 
         
         #endregion
         #region SaveSearchAjaxAction
 
-        private string _saveSearchAjaxPopupModelKey;
-        private string _saveSearchAjaxAllWords2Search;
-        private System.Nullable<int> _saveSearchAjaxPageNumber;
-        private System.Nullable<long> _saveSearchAjaxStartIdx;
-        private System.Nullable<long> _saveSearchAjaxEndIdx;
-        private System.Nullable<int> _saveSearchAjaxCurrentPagingStyle;
-        private System.Nullable<bool> _saveSearchAjaxDisplayAdvancedParams;
-        private System.Nullable<AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract> _saveSearchAjaxOrderParam;
-        private System.Nullable<bool> _saveSearchAjaxSearchExecuted;
-        private string _saveSearchAjaxTitle;
-        private string _saveSearchAjaxTipDescription;
-        private string _saveSearchAjaxLanguageCode;
-        private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> _saveSearchAjaxState;
 
         
         #endregion
         #region QuickSearchAjaxAction
 
-        /// <summary>
-        /// Quick search takes only the word text and the advanced panel flag. The other criteria
-        /// come from the advanced search fields.
-        /// </summary>
-        private string _quickSearchAjaxAllWords2Search;
-        private System.Nullable<bool> _quickSearchAjaxDisplayAdvancedParams;
 
         
         #endregion
         #region AdvancedSearchAjaxAction
 
-        private string _advancedSearchAjaxAllWords2Search;
-        private System.Nullable<int> _advancedSearchAjaxPageNumber;
-        private System.Nullable<long> _advancedSearchAjaxStartIdx;
-        private System.Nullable<long> _advancedSearchAjaxEndIdx;
-        private System.Nullable<int> _advancedSearchAjaxCurrentPagingStyle;
-        private System.Nullable<bool> _advancedSearchAjaxDisplayAdvancedParams;
-        private System.Nullable<AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract> _advancedSearchAjaxOrderParam;
-        private System.Nullable<bool> _advancedSearchAjaxSearchExecuted;
-        private string _advancedSearchAjaxTitle;
-        private string _advancedSearchAjaxTipDescription;
-        private string _advancedSearchAjaxLanguageCode;
-        private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> _advancedSearchAjaxState;
 
         
         #endregion
         #region FolderAction
 
-        /// <summary>
-        /// Folder name and code received by the folder action. They are exposed through the public
-        /// properties below.
-        /// </summary>
-        private string _folderFolderName;
-        private string _folderFolderCode;
 
         
         #endregion
         #region DeleteFolderAction
 
-        /// <summary>
-        /// Same pair as the folder action, but used only when a folder is deleted.
-        /// </summary>
-        private string _deleteFolderFolderName;
-        private string _deleteFolderFolderCode;
         
         #endregion
 
@@ -289,23 +192,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             }
         }
         
-        /// <inheritdoc/>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        /// <inheritdoc/>
-        public override string ControllerName
-        {
-            get
-            {
-                return CONTROLLER_NAME;
-            }
-        }
         
         /// <inheritdoc/>
         public override string ViewName

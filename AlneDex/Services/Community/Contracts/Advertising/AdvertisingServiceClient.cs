@@ -406,6 +406,42 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public SmartyTipIndexedSearchResponseMessage SmartyTipIndexedSearch(SmartyTipIndexedSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.SmartyTipIndexedSearch", request);
+                return Channel.Service.SmartyTipIndexedSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.SmartyTipIndexedSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.SmartyTipIndexedSearch", request);
+            }
+        }
+
+        public InitSmartyTipManagementModelResponseMessage InitSmartyTipManagementModel(InitSmartyTipManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitSmartyTipManagementModel", request);
+                return Channel.Service.InitSmartyTipManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitSmartyTipManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitSmartyTipManagementModel", request);
+            }
+        }
+
         public InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request)
         {
             try

@@ -78,6 +78,12 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdInstanceManagementModelResponseMessage InitAdInstanceManagementModel(InitAdInstanceManagementModelRequestMessage request);
 
         [OperationContract]
+        SmartyTipIndexedSearchResponseMessage SmartyTipIndexedSearch(SmartyTipIndexedSearchRequestMessage request);
+
+        [OperationContract]
+        InitSmartyTipManagementModelResponseMessage InitSmartyTipManagementModel(InitSmartyTipManagementModelRequestMessage request);
+
+        [OperationContract]
         InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request);
 
         [OperationContract]

@@ -1,0 +1,34 @@
+// Stand-in for the product's own code: the request message of the Community Advertising service's InitSmartyTipManagementModel, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Advertising
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class InitSmartyTipManagementModelRequestMessage : RequestMessageDataContract
+    {
+        public InitSmartyTipManagementModelRequestMessage()
+        {
+        }
+
+        public InitSmartyTipManagementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public SmartyTipIndexedSearchQueryParametersDataContract InitialSearchParameters { get; set; }
+
+        [MessageBodyMember]
+        public string PerpectiveName { get; set; }
+
+        [MessageBodyMember]
+        public string LoggedUserCode { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerScreenCode { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
+    }
+}
