@@ -14,8 +14,10 @@
 // values it sends, its parameters created, updated and deleted) and removes the deleted ids (a fault for a rule it does not
 // hold); the init of the rule edit model answers the stored rule of the id asked for (a fault for one it does not hold; none for
 // a new rule), the stored providers and the default one (which the rule's parameters use while there is one); the init of the
-// rule display model the stored rule of the id asked for (a fault for one it does not hold) and the default provider. The other operations (the TSA events, which no screen stores, among
-// them) answer empty.
+// rule display model the stored rule of the id asked for (a fault for one it does not hold) and the default provider. The rule search
+// and the init of the rules management model answer the stored rules that match the criteria (words and pattern of the name, the
+// patterns of a parameter's provider and event, the state; by name or the last stored first), each with its parameters' providers.
+// The other operations (the TSA events, which no screen stores, among them) answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -137,6 +139,18 @@ namespace ServiceHost.Community
             }
         }
 
+        public InitTSARulesManagementModelResponseMessage InitTSARulesManagementModel(InitTSARulesManagementModelRequestMessage request)
+        {
+            lock (rules)
+                return new InitTSARulesManagementModelResponseMessage { MatchingResult = RuleRows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters };
+        }
+
+        public TSARuleIndexedSearchResponseMessage TSARuleIndexedSearch(TSARuleIndexedSearchRequestMessage request)
+        {
+            lock (rules)
+                return new TSARuleIndexedSearchResponseMessage { QueryResult = RuleRows(request.QueryParameters) };
+        }
+
         public InitTSARuleEditModelResponseMessage InitTSARuleEditModel(InitTSARuleEditModelRequestMessage request)
         {
             var response = new InitTSARuleEditModelResponseMessage();
@@ -249,6 +263,31 @@ namespace ServiceHost.Community
             {
                 InternalUID = p.InternalUID, Id = p.Id, ProviderName = p.ProviderName, ProviderCountryCode = p.ProviderCountryCode, ServerURL = p.ServerURL,
                 TimeStampMode = p.TimeStampMode, State = p.ActivationState, BackupProviderName1 = p.BackupProviderName1, BackupProviderName2 = p.BackupProviderName2,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        // The stored rules that match the criteria (every word typed in the name, the name's pattern, a parameter's provider and event
+        // patterns, the state), by name when asked so and else the last stored first, in the rows asked for (from 1); a row names the
+        // providers of the rule's parameters.
+        private static CustomListDataContract<TSARuleIndexedSearchQueryResultSetDataContract> RuleRows(TSARuleIndexedSearchQueryParametersDataContract c)
+        {
+            c = c ?? new TSARuleIndexedSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            Func<TSARuleDataContract, IEnumerable<TSARuleParameterUpdateDataContract>> parameters = r => r.TSARuleParameters?.ExistingEntities?.Items ?? new List<TSARuleParameterUpdateDataContract>();
+            IEnumerable<TSARuleDataContract> found = rules.Where(r => words.All((r.Name ?? string.Empty).ToLowerInvariant().Contains) && Like(r.Name, c.Name)
+                && (c.Provider == null || parameters(r).Any(p => Like(p.TSAProviderName, c.Provider)))
+                && (c.EventUniqueId == null || parameters(r).Any(p => Like(p.EventUniqueId, c.EventUniqueId)))
+                && (c.State == null || r.ActivationState == c.State));
+            string order = c.OrderParam.ToString();
+            List<TSARuleDataContract> all = (order.IndexOf("NAME", StringComparison.OrdinalIgnoreCase) >= 0
+                ? (order.EndsWith("DESC") ? found.OrderByDescending(r => r.Name) : found.OrderBy(r => r.Name))
+                : found.OrderByDescending(r => r.Id)).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<TSARuleIndexedSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(r => new TSARuleIndexedSearchQueryResultSetDataContract
+            {
+                InternalUID = r.InternalUID, Id = r.Id, Name = r.Name, State = r.ActivationState,
+                Provider = string.Join(", ", parameters(r).Select(p => p.TSAProviderName).Where(n => n != null).Distinct()),
             })) { HasMoreEntities = all.Count > first - 1 + count };
         }
 

@@ -96,6 +96,44 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Tidewater Retired", active);
         }
 
+        // The rules management's quick search finds the stored rules with the word typed; its Active folder lists the active ones only;
+        // the advanced search keeps those with a parameter of the provider named.
+        [Test]
+        public void TheTsaRulesManagementSearchesAndFoldersTheStoredRules()
+        {
+            using (var client = new TsaproxyServiceClient())
+            {
+                System.Func<string, string, BaseStateDataContract, TSARuleCreateDataContract> rule = (name, provider, state) => new TSARuleCreateDataContract { Name = name, ActivationState = state,
+                    TSARuleParameters = new TSARuleParameterCUDListDataContract { NewEntities = new CustomListDataContract<TSARuleParameterCreateDataContract>(new[] { new TSARuleParameterCreateDataContract { EventUniqueId = "CN-PUBLISH", TSAProviderName = provider } }) } };
+                var rules = new[] { rule("Lighthouse notices", "Beacon Stamps", BaseStateDataContract.Active), rule("Lighthouse retired", "Other Stamps", BaseStateDataContract.Inactive), rule("Harbour offers", "Other Stamps", BaseStateDataContract.Active) };
+                client.CUDTSARule(new CUDTSARuleRequestMessage { EntitiesToCreate = new CustomListDataContract<TSARuleCreateDataContract>(rules) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tsaproxy/TSARulesManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Harbour offers", page);
+
+            string found = WebApplication.Post("Tsaproxy/TSARulesManagement/QuickSearchAjax", "perspective=LastModified&allWords2Search=lighthouse&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Lighthouse notices", found);
+            StringAssert.Contains("Lighthouse retired", found);
+            StringAssert.DoesNotContain("Harbour offers", found);
+
+            string active = WebApplication.Post("Tsaproxy/TSARulesManagement/Folder", "perspective=LastModified&folderName=Active", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("Lighthouse notices", active);
+            StringAssert.Contains("Harbour offers", active);
+            StringAssert.DoesNotContain("Lighthouse retired", active);
+
+            string advanced = WebApplication.Post("Tsaproxy/TSARulesManagement/AdvancedSearchAjax", "perspective=All&displayAdvancedParams=true&provider=beacon", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains("Lighthouse notices", advanced);
+            StringAssert.DoesNotContain("Harbour offers", advanced);
+        }
+
         private static string ModelKey(string page)
         {
             return "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;

@@ -1,16 +1,14 @@
 using Fenlalio.CommonLibrary.MvcLib.Config;
 using Fenlalio.CommonLibrary.MvcQuery.SearchFields;
-using Fenlalio.CommonLibrary.MvcBase.Common.Ajax;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Helpers.CommunitySentences;
+using static AlneDex.Mvc.Community.Helpers.CommunitySentences;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.WebUtilityModels;
 using System;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Models

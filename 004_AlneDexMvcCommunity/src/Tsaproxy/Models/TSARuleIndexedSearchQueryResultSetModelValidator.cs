@@ -6,7 +6,7 @@ using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Helpers.CommunitySentences;
+using static AlneDex.Mvc.Community.Helpers.CommunitySentences;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;

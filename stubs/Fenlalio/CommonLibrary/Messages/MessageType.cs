@@ -62,6 +62,8 @@ namespace Fenlalio.CommonLibrary.Messages
         WarningMessage = Warning,
         // The password policy edit's success and warnings, by the short names it gives them.
         Suc = Success,
-        War = Warning
+        War = Warning,
+        // ... and the refusal of a search too short, as the TSA rules management names it (an error).
+        CRITICAL = Error
     }
 }

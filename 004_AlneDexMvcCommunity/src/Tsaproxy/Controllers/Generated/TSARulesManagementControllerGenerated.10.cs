@@ -14,43 +14,24 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.ScreenJourney;
 
-    using Fenlalio.CommonLibrary.DelegateModels;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.Messages.Errors;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.BasicQuery;
     using Fenlalio.CommonLibrary.Services.Proxies;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Actions;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Constants;
     using Fenlalio.CommonLibrary.MvcBase.Controllers.Management;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Base.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ClientScripting.JavaScript.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ClientScripting.JavaScript.JQuery;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DropDownLists;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.HTML;
     using Fenlalio.CommonLibrary.MvcLib.Managers;
-    using Fenlalio.CommonLibrary.MvcLib.Modal;
-    using Fenlalio.CommonLibrary.MvcLib.ResultArea;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewActions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewScripts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewScripts.Resources;
-    using AlneDex.CommonBusiness.Services.Contracts.BaseQueries;
-    using AlneDex.CommonBusiness.Services.Contracts.BaseQueries.Credential;
-    using AlneDex.CommonBusiness.Services.Contracts.BaseStates;
     using AlneDex.Mvc.Community.Tsaproxy.Models;
-    using AlneDex.Services.Community.Contracts.DataContracts.Tsaproxy;
     using AlneDex.CommonBusiness.Mvc.Base;
 
     #endregion
@@ -250,7 +231,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             // screen can offer a way back to this search. Model arguments are not appended, so
             // only these three values travel; item.Value is read without a check, so a row without
             // a value fails here.
-            element.Href = new StringValueWrapper(MVCHelper.CreateUrl(controller: null, area: AREA_NAME, controllerName: @"TSARuleEdit", actionMethodName: @"Update", arguments: new MVCViewArgumentCollection(new MVCViewArgument()
+            element.Href = new StringValueWrapper(MVCHelper.CreateUrl(modelKey: null, areaName: AREA_NAME, controllerName: @"TSARuleEdit", actionName: @"Update", arguments: new MVCViewArgumentCollection(new MVCViewArgument()
             {
                 Name = @"id",
                 Value = item.Value.Id
@@ -262,7 +243,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             {
                 Name = @"prevCtxUrl",
                 Value = Model.CurrentUrl
-            }), appendModelArguments: false, messages: null));
+            }), asScriptText: false, messages: null));
             // The link is configured against the TSARuleEdit.Update service action, which ties it
             // to that action's settings, for example who may call it.
             GetServiceActionConfiguration(new string[] {
@@ -304,7 +285,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             }
             // Built the same way as the edit URL, but pointing to the display screen's Index
             // action, again with the id and the return context.
-            element.Href = new StringValueWrapper(MVCHelper.CreateUrl(controller: null, area: AREA_NAME, controllerName: @"TSARuleDisplay", actionMethodName: @"Index", arguments: new MVCViewArgumentCollection(new MVCViewArgument()
+            element.Href = new StringValueWrapper(MVCHelper.CreateUrl(modelKey: null, areaName: AREA_NAME, controllerName: @"TSARuleDisplay", actionName: @"Index", arguments: new MVCViewArgumentCollection(new MVCViewArgument()
             {
                 Name = @"id",
                 Value = item.Value.Id
@@ -316,7 +297,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             {
                 Name = @"prevCtxUrl",
                 Value = Model.CurrentUrl
-            }), appendModelArguments: false, messages: null));
+            }), asScriptText: false, messages: null));
             // Ties this link to the TSARuleDisplay.Index action, so its settings follow the
             // display action rather than the edit action.
             GetServiceActionConfiguration(new string[] {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Contracts.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -113,7 +112,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			{
 				// Both paginators use the same node count, more-nodes flag and go-to-page action,
 				// so switching style keeps the same data and paging target.
-				Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid pager_5BBEE6F8AF414D349ABD518EE08D7BEB = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid) 
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid pager_5BBEE6F8AF414D349ABD518EE08D7BEB = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid) 
 				{					
 					PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger
 											{
@@ -123,7 +122,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 				};		
 				this._grdCustomQueryResultGrid.Paginators.Add(pager_5BBEE6F8AF414D349ABD518EE08D7BEB);
 				
-				var scrollable_5BBEE6F8AF414D349ABD518EE08D7BEB = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid) 
+				var scrollable_5BBEE6F8AF414D349ABD518EE08D7BEB = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(this.Model.CustomQueryResult.Value.ChildNodesCount, this.Model.CustomQueryResult.Value.HasMoreChildNodes, this._grdCustomQueryResultGrid) 
 				{					
 					PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger
 											{

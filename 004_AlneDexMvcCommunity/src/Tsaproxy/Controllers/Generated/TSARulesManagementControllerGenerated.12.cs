@@ -9,7 +9,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -20,40 +19,24 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Businesses.Mvc.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
-using Fenlalio.CommonLibrary.Converters;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Enumerators;
-using Fenlalio.ReferenceData.Mvc.ViewElements.UploadedImage;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Enumerators;
-using Fenlalio.ReferenceData.Mvc.Controllers.Configuration;
-using Fenlalio.ReferenceData.Expressions;
-using Fenlalio.Translator.Mvc.Enumerators;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.CommonLibrary.Mvc.Collections;
-using AlneDex.CommonBusiness.Services.Contracts.Enumerators;
-using Fenlalio.CommonLibrary.Collections.Converters;
-using Fenlalio.CommonLibrary.TraceEventEx.Mvc;
-using Fenlalio.CommonLibrary.TraceEventEx.Mvc.Controllers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.Services.Community.Contracts;
 
-using AlneDex.Mvc.Community.Tsaproxy.Controllers.Configuration;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Dtos;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Enumerators;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {

@@ -18,26 +18,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.Services.DTOs;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.Business;
 using Fenlalio.CommonLibrary.MetaModels.Database;
-using Fenlalio.CommonLibrary.MetaModels.Database.Enums;
-using Fenlalio.CommonLibrary.MetaModels.ValueWrapperModels;
-using Fenlalio.CommonLibrary.MetaModels.ModelActions;
-using Fenlalio.CommonLibrary.MetaModels.Service;
 
-using AlneDex.SharedServicesManagement.Managers;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 
-using AlneDex.CommonBusiness.Mvc.Filter;
 using AlneDex.CommonBusiness.Mvc.ActionFilters;
 using Newtonsoft.Json;
-using Fenlalio.Controllers;
-using Fenlalio.Models;
-using Fenlalio.ServicesHandler.Services.Contracts;
 
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Mvc.Community.Tsaproxy.ViewModels;
@@ -46,7 +35,6 @@ using Fenlalio.Translator.Mvc.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Community.Contracts.ProxyClient;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {

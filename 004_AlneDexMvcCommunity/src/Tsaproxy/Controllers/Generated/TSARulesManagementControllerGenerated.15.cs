@@ -6,26 +6,17 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using System.Web.Mvc;
     using System.Linq;
     using Fenlalio.CommonLibrary.MvcLib.Helpers.Ajax;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.AjaxMessageDialog;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.Ajax;
-    using Fenlalio.CommonLibrary.Common.Dtos;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.WidgetsModel;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Fenlalio.CommonLibrary.Common.DataContracts.Exception;
     using Fenlalio.CommonLibrary.MvcLib.Html;
     using Fenlalio.CommonLibrary.Common.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.Common.Dtos.Result;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Services;
-    using Fenlalio.CommonLibrary.Common.Wrappers.ModelWrappers;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerConfig;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using System.Web.UI;
-    using AlneDex.Mvc.Community.Tsaproxy.Builders;
 
     #endregion
 
@@ -44,27 +35,12 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     #region Using Directives For Services
 
 
-    using PersonServices = AlneDex.Services.Community.Contracts.PersonService;
-    using ActivistInfoServices = AlneDex.Services.Community.Contracts.ActivistInfoService;
-    using CareerLevelServices = AlneDex.Services.Community.Contracts.CareerLevelService;
-    using PersonGraphServices = AlneDex.Services.Community.Contracts.PersonGraphService;
-    using WorkingStatusServices = AlneDex.Services.Community.Contracts.WorkingStatusService;
-    using StakeholderGroupServices = AlneDex.Services.Community.Contracts.StakeholderGroupService;
-    using EducationLevelServices = AlneDex.Services.Community.Contracts.EducationLevelService;
-    using InstitutionalPositionServices = AlneDex.Services.Community.Contracts.InstitutionalPositionService;
-    using PoliticalPositionServices = AlneDex.Services.Community.Contracts.PoliticalPositionService;
-    using ManagementCapacityServices = AlneDex.Services.Community.Contracts.ManagementCapacityService;
-    using CountryServices = AlneDex.Services.Community.Contracts.CountryService;
-    using GenderServices = AlneDex.Services.Community.Contracts.GenderService;
-    using TSARuleServices = AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleService;
-    using TSARuleControllerServices = AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleControllerService;
         
     #endregion
 
     #region Using Directives For Enums
 
 
-    using SearchResultTypeEnum = AlneDex.Services.Community.Contracts.Tsaproxy.SearchResultType;
         
     #endregion
     

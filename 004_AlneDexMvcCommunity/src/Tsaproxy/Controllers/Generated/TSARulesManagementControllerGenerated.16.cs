@@ -7,10 +7,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
    using Fenlalio.CommonLibrary.MvcBase.Helpers;
    using Fenlalio.CommonLibrary.MvcBase.Providers;
    using Fenlalio.CommonLibrary.MvcLib.Expressions;
-   using Fenlalio.CommonLibrary.MvcLib.HorizonLabel;
    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-   using Fenlalio.CommonLibrary.MvcLib.TreeModel.TypesWrappers;
-   using Fenlalio.Translator.MvcLib.Utilities;
 
    using AlneDex.Mvc.Community.Tsaproxy.Models;
 
@@ -20,29 +17,8 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
    public abstract partial class TSARulesManagementControllerGenerated : CommunityManagementControllerBase<TSARulesManagementModel>
    {
 
-     /// <summary>
-     /// Gets the view name associated with the current controller.<br />
-     /// </summary>
-     public override string ViewName
-     {
-         get { return "TSARulesManagement"; }
-     }
 
-       /// <summary>
-       /// Gets the screen code corresponding to the current controller.<br />
-       /// </summary>
-       public override string ScreenCode
-       {
-           get { return "tsaproxy"; }
-       }
 
-		/// <summary>
-		/// Gets a value indicating wether the application uses model storage for this controller.<br />
-		/// </summary> 
-		public override bool ModelStorageEnabled
-		{
-			get { return false; }
-		}
 
 		/// <summary>
 		/// Gets the indexing string of the action passed in the URL.<br />
@@ -141,7 +117,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
            string result = null;
 				// An address is produced only when the model was initialised with the Default
 				// action. Any other initial action, or a null model, yields null.
-				if (Model != null && Model.InitAction == AlneDex.Mvc.Community.Tsaproxy.Models.ActionEnum.Default)
+				if (Model != null && Model.InitAction == AlneDex.Mvc.Community.Tsaproxy.Models.TSARulesManagementInitActionEnum.Index)
 				{
 					result = GetIndexHyperLink();
 				}

@@ -5,26 +5,19 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Panels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Common.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Templates;
-    using Fenlalio.CommonLibrary.MvcLib.Panels.ContainerPanel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Vortal.ReferenceData.Services.Contracts.ReferenceTableData;
     using Fenlalio.CommonLibrary.Services.Contracts.Metamodel;
-    using Fenlalio.CommonLibrary.MvcLib.Panels.ResultSetPanel;
-    using Fenlalio.CommonLibrary.MvcLib.Panels.FormPanel;
     using Fenlalio.CommonLibrary.MvcLib.Menu;
 
-    using Vortal.Receiver.Services.Contracts;
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Vortal.Translator.Services.Contracts;
 
 
     using AlneDex.Mvc.Community.Tsaproxy.Models;

@@ -1,36 +1,24 @@
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcBase.ExceptionHandling;
-using Fenlalio.CommonLibrary.MvcLib.CSharp;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Support;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.FormSupportingWidgets;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.WebServiceProvider.Exceptions;
-using Fenlalio.CommonLibrary.Backup.Helpers;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Support;
 
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Mvc.Community.Tsaproxy;
-using AlneDex.Mvc.Community.Tsaproxy.Extensions;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 
 using Newtonsoft.Json;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Mvc.Tsaproxy;
 
-using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.SystemMessages;
 using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages;
-using static AlneDex.Mvc.Community.CommunitySentences;
 using Fenlalio.CommonLibrary.Common.Enums;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated

@@ -16,19 +16,10 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Common;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Broker;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Client;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
-using AlneDex.Mvc.Community.Tsaproxy.Authorization;
-using AlneDex.Mvc.Community.Tsaproxy.Providers;
-using AlneDex.Mvc.Community.Tsaproxy.Services.Clients;
-using AlneDex.Mvc.Community.Tsaproxy.Router.HttpRouteHandlerBase;
-using AlneDex.Mvc.Community.Tsaproxy.Generated;
-using AlneDex.Mvc.Community.Tsaproxy.DataContractCUD;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
 	///<summary>

@@ -7,9 +7,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementStates;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Contracts.Language;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

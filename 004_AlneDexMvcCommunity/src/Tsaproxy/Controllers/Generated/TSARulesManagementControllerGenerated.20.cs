@@ -10,36 +10,24 @@ using AlneDex.CommonBusiness.Mvc.Extensions;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Contracts;
 using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.Common.Builders;
-using AlneDex.Mvc.Community.Common.UniqueFolderCodes;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Tsaproxy;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Delegates;
-using Fenlalio.CommonLibrary.DelegatesLimited;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExpectedParameters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.InputElements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Query;
-using Fenlalio.CommonLibrary.MvcLib.SqlParser.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContainerElements.BasicUiElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Models;
-using ArrayList = Fenlalio.CommonLibrary.MvcLib.CustomClasses.ArrayList;
 
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated

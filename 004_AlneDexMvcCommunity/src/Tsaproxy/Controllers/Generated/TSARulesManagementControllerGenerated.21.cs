@@ -8,11 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generators;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.PlatformUI.MvcLibBase.Models;
-using Fenlalio.CommonLibrary.LookupManagement.Expressions;
 
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
@@ -137,7 +134,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 					// is loaded for that user.
 					InitTSARulesManagementModelRequestMessage initModelRequest = new InitTSARulesManagementModelRequestMessage(this.CurrentUserContext);
 					FillInitModelRequestMessage(initModelRequest);
-					initModelResponse = ((TsaproxyServiceClientGenerated)soaClient).InitTSARulesManagementModel(initModelRequest);
+					initModelResponse = soaClient.InitTSARulesManagementModel(initModelRequest);
 				}
 
 				FillModel(initModelResponse);

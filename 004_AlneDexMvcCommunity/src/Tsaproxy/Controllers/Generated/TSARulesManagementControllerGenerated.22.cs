@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.Debugging;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
@@ -11,10 +10,8 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.Communication.Messages;
 
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 
@@ -28,7 +25,7 @@ using System.Configuration;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
-	public abstract partial class TSARulesManagementControllerGenerated : AlneDex.Mvc.Community.Base.Controllers.CommunityManagementControllerBase<TSARulesManagementModel>
+	public abstract partial class TSARulesManagementControllerGenerated : CommunityManagementControllerBase<TSARulesManagementModel>
 	{
 		#region Utility Methods
 		/// <summary>

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Theming;
-using Fenlalio.CommonLibrary.MvcLib.WindowManager;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;

@@ -9,31 +9,17 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Batch;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonButtons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonHeaders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonLinks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commons.FilterPager;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commons.SearchPager;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Listing;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModel.Html;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Model.BaseModel.CoreBaseModel;
-    using Fenlalio.ReferenceData.Services.Contracts.Model.Generated.Types;
     using Fenlalio.Translator.Services.Contracts;
 
     using AlneDex.Mvc.Community.Tsaproxy.Models;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Model.Generated;
 
     #pragma warning disable 108
     public abstract partial class TSARulesManagementControllerGenerated : CommunityManagementControllerBase<TSARulesManagementModel>

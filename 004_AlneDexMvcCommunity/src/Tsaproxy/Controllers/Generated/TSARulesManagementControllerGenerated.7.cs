@@ -5,7 +5,6 @@ using System.Web.UI;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.TypeExtensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
@@ -13,9 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mvc.BeginElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mvc.EditElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RegularExpressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated

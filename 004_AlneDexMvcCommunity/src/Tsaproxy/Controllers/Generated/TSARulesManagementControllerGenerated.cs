@@ -7,10 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.CollectionExpressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Channels;
-using Fenlalio.CommonLibrary.MvcLib.DataSourceStrategies.Pagination;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
@@ -23,11 +20,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         private const string AREA_NAME = "Tsaproxy";
         private const string CONTROLLER_NAME = "TSARulesManagement";
         private const string VIEW_NAME = "TSARulesManagement";
-        /// <summary>
-        /// The value stays null until a perspective is chosen, so code that reads it must handle
-        /// the no-perspective case.
-        /// </summary>
-        private TSARulesManagementPerspectiveEnum? _currentPerspective = default(TSARulesManagementPerspectiveEnum? );
 
         #region Elements
         #region Main table
@@ -407,37 +399,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         private string _indexProvider = default(string);
         private string _indexEventUniqueId = default(string);
 
-        /// <summary>
-        /// The arguments for the change-paging-style command hold the full search state, so the
-        /// same results can be shown again after the paging style switches.
-        /// </summary>
-        private string _changePagingStyleAllWords2Search = default(string);
-        private int? _changePagingStylePageNumber = default(int? );
-        private long? _changePagingStyleStartIdx = default(long? );
-        private long? _changePagingStyleEndIdx = default(long? );
-        private int? _changePagingStyleCurrentPagingStyle = default(int? );
-        private bool? _changePagingStyleDisplayAdvancedParams = default(bool? );
-        private TSARuleIndexedSearchOrderParamDataContract? _changePagingStyleOrderParam = default(TSARuleIndexedSearchOrderParamDataContract? );
-        private bool? _changePagingStyleSearchExecuted = default(bool? );
-        private string _changePagingStyleName = default(string);
-        private string _changePagingStyleProvider = default(string);
-        private string _changePagingStyleEventUniqueId = default(string);
 
-        /// <summary>
-        /// The arguments for going to a page carry the filters and order as well as the page
-        /// number, so the new page comes from the same search.
-        /// </summary>
-        private string _resultListGoToPageAllWords2Search = default(string);
-        private int? _resultListGoToPagePageNumber = default(int? );
-        private long? _resultListGoToPageStartIdx = default(long? );
-        private long? _resultListGoToPageEndIdx = default(long? );
-        private int? _resultListGoToPageCurrentPagingStyle = default(int? );
-        private bool? _resultListGoToPageDisplayAdvancedParams = default(bool? );
-        private TSARuleIndexedSearchOrderParamDataContract? _resultListGoToPageOrderParam = default(TSARuleIndexedSearchOrderParamDataContract? );
-        private bool? _resultListGoToPageSearchExecuted = default(bool? );
-        private string _resultListGoToPageName = default(string);
-        private string _resultListGoToPageProvider = default(string);
-        private string _resultListGoToPageEventUniqueId = default(string);
 
         /// <summary>
         /// The save-search command also carries a popup model key, which ties the posted search to

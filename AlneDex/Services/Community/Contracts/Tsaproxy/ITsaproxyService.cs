@@ -36,6 +36,12 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
         TSAProviderIndexedSearchResponseMessage TSAProviderIndexedSearch(TSAProviderIndexedSearchRequestMessage request);
 
         [OperationContract]
+        InitTSARulesManagementModelResponseMessage InitTSARulesManagementModel(InitTSARulesManagementModelRequestMessage request);
+
+        [OperationContract]
+        TSARuleIndexedSearchResponseMessage TSARuleIndexedSearch(TSARuleIndexedSearchRequestMessage request);
+
+        [OperationContract]
         GetTimestampBalanceResponseMessage GetTimestampBalance(GetTimestampBalanceRequestMessage request);
 
         [OperationContract]

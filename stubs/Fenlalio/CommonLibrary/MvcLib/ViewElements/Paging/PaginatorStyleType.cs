@@ -87,6 +87,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the smarty tip management screen's: the rows as data read by the page (its 0) and the server's pages (its 1).
         Json = Normal,
         Server = Pagination,
+        // ... and the TSA rules management screen's: the classic list (its 0) and the numbered pages (its 1).
+        ClassicList = Normal,
+        GoogleStyle = Pagination,
         // ... and the e-mail template management screen's: its 0 and its 1.
         traditional = Normal,
         stepped = Pagination,
