@@ -258,6 +258,18 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Old advice", active);
         }
 
+        // The instance management on a campaign that is not stored does not open: it goes back to the campaign management.
+        [Test]
+        public void TheAdInstanceManagementOfAnUnknownCampaignGoesBackToTheCampaigns()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdInstanceManagement/Index?campaignId=987654", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Campaign Management", page);
+            StringAssert.DoesNotContain("Instance Management", page);
+        }
+
         // The campaign edit's Create opens the empty form; Save with its required fields left empty is refused with the validator's
         // messages.
         [Test]
