@@ -137,6 +137,139 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Wavecrest retired", active);
         }
 
+        // The zone management's quick search finds the stored zones with the word typed; its Active folder lists the active ones only;
+        // the advanced search keeps the zones within the width bounds that allow a type of the name typed.
+        [Test]
+        public void TheAdZoneManagementSearchesAndFoldersTheStoredZones()
+        {
+            using (var client = new AdvertisingServiceClient())
+            {
+                long typeId = client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(new[] {
+                    new AdTypeCreateDataContract { Name = "Harborbanner" } }) }).CreatedEntities.Single().Id;
+                var zones = new[]
+                {
+                    new AdZoneCreateDataContract { Name = "Lagoon top", Width = 728, Height = 90, ActivationState = BaseStateDataContract.Active, AllowedTypesIds = new CustomListDataContract<long>(new[] { typeId }) },
+                    new AdZoneCreateDataContract { Name = "Lagoon retired", Width = 300, Height = 250, ActivationState = BaseStateDataContract.Inactive },
+                    new AdZoneCreateDataContract { Name = "Quiet side", Width = 160, Height = 600, ActivationState = BaseStateDataContract.Active, AllowedTypesIds = new CustomListDataContract<long>(new[] { typeId }) },
+                };
+                client.CUDAdZone(new CUDAdZoneRequestMessage { EntitiesToCreate = new CustomListDataContract<AdZoneCreateDataContract>(zones) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdZoneManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Zone Management", page);
+
+            string found = WebApplication.Post("Advertising/AdZoneManagement/QuickSearchAjax", "perspective=LastModified&allWords2Search=lagoon&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Lagoon top", found);
+            StringAssert.Contains("Lagoon retired", found);
+            StringAssert.DoesNotContain("Quiet side", found);
+
+            string active = WebApplication.Post("Advertising/AdZoneManagement/Folder", "perspective=LastModified&folderName=Active", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("Lagoon top", active);
+            StringAssert.Contains("Quiet side", active);
+            StringAssert.DoesNotContain("Lagoon retired", active);
+
+            string advanced = WebApplication.Post("Advertising/AdZoneManagement/AdvancedSearchAjax", "perspective=All&displayAdvancedParams=true&minimumWidth=200&allowedTypes=harbor", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains("Lagoon top", advanced);
+            StringAssert.DoesNotContain("Lagoon retired", advanced);
+            StringAssert.DoesNotContain("Quiet side", advanced);
+        }
+
+        // The instance management lists a stored campaign's instances only; its quick search finds those with the word typed, its Active
+        // folder the active ones.
+        [Test]
+        public void TheAdInstanceManagementSearchesACampaignsInstances()
+        {
+            long campaignId;
+            using (var client = new AdvertisingServiceClient())
+            {
+                var campaigns = new[] { new AdCampaignCreateDataContract { Name = "Tides" }, new AdCampaignCreateDataContract { Name = "Other tides" } };
+                var ids = client.CUDAdCampaign(new CUDAdCampaignRequestMessage { EntitiesToCreate = new CustomListDataContract<AdCampaignCreateDataContract>(campaigns) }).CreatedEntities.Select(c => c.Id).ToArray();
+                campaignId = ids[0];
+                var instances = new[]
+                {
+                    new AdInstanceCreateDataContract { Name = "Tide banner", CampaignId = ids[0], ActivationState = BaseStateDataContract.Active },
+                    new AdInstanceCreateDataContract { Name = "Tide retired", CampaignId = ids[0], ActivationState = BaseStateDataContract.Inactive },
+                    new AdInstanceCreateDataContract { Name = "Calm strip", CampaignId = ids[0], ActivationState = BaseStateDataContract.Active },
+                    new AdInstanceCreateDataContract { Name = "Tide elsewhere", CampaignId = ids[1], ActivationState = BaseStateDataContract.Active },
+                };
+                client.CUDAdInstance(new CUDAdInstanceRequestMessage { EntitiesToCreate = new CustomListDataContract<AdInstanceCreateDataContract>(instances) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdInstanceManagement/Index?campaignId=" + campaignId, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Calm strip", page);
+            StringAssert.DoesNotContain("Tide elsewhere", page);
+
+            string found = WebApplication.Post("Advertising/AdInstanceManagement/QuickSearchAjax", "perspective=LastModified&campaignId=" + campaignId + "&allWords2Search=tide&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Tide banner", found);
+            StringAssert.Contains("Tide retired", found);
+            StringAssert.DoesNotContain("Calm strip", found);
+            StringAssert.DoesNotContain("Tide elsewhere", found);
+
+            string active = WebApplication.Post("Advertising/AdInstanceManagement/Folder", "perspective=LastModified&campaignId=" + campaignId + "&folderName=Active", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("Tide banner", active);
+            StringAssert.Contains("Calm strip", active);
+            StringAssert.DoesNotContain("Tide retired", active);
+        }
+
+        // The smarty tip management's quick search finds the stored tips with the word typed (in a title or a description); its Active
+        // folder lists the active ones only.
+        [Test]
+        public void TheSmartyTipManagementSearchesAndFoldersTheStoredTips()
+        {
+            using (var client = new AdvertisingServiceClient())
+            {
+                var tips = new[]
+                {
+                    new SmartyTipCreateDataContract { Title = "Quartz bidding", TipDescription = "Bid early", ActivationState = BaseStateDataContract.Active },
+                    new SmartyTipCreateDataContract { Title = "Old advice", TipDescription = "Mind the quartz deadline", ActivationState = BaseStateDataContract.Inactive },
+                    new SmartyTipCreateDataContract { Title = "Calm tip", TipDescription = "Read the notice", ActivationState = BaseStateDataContract.Active },
+                };
+                client.CUDSmartyTip(new CUDSmartyTipRequestMessage { EntitiesToCreate = new CustomListDataContract<SmartyTipCreateDataContract>(tips) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/SmartyTipManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Calm tip", page);
+
+            string found = WebApplication.Post("Advertising/SmartyTipManagement/QuickSearchAjax", "perspective=LastModified&allWords2Search=quartz&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Quartz bidding", found);
+            StringAssert.Contains("Old advice", found);
+            StringAssert.DoesNotContain("Calm tip", found);
+
+            string active = WebApplication.Post("Advertising/SmartyTipManagement/Folder", "perspective=LastModified&folderName=Active", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains("Quartz bidding", active);
+            StringAssert.Contains("Calm tip", active);
+            StringAssert.DoesNotContain("Old advice", active);
+        }
+
+        // The instance management on a campaign that is not stored does not open: it goes back to the campaign management.
+        [Test]
+        public void TheAdInstanceManagementOfAnUnknownCampaignGoesBackToTheCampaigns()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdInstanceManagement/Index?campaignId=987654", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Campaign Management", page);
+            StringAssert.DoesNotContain("Instance Management", page);
+        }
+
         // The campaign edit's Create opens the empty form; Save with its required fields left empty is refused with the validator's
         // messages.
         [Test]
