@@ -190,6 +190,7 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         [EnumMemberAttribute()] SearchRelevanceDescending,
         [EnumMemberAttribute()] Source,
         [EnumMemberAttribute()] Tracking,
+        [EnumMemberAttribute()] NoOrder,
         CreationDateAsc = CreateDateASC,
         CreationDateDesc = CreateDateDESC,
         OrderByDataContractDescriptionAsc = DescriptionASC,
@@ -207,7 +208,6 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         VersionDateAsc = VersionDateASC,
         VersionDateDesc = VersionDateDESC,
         TransactionDateDesc = CreateDateDESC,
-        [EnumMemberAttribute()] NoOrder,
     }
 
     /// <summary>

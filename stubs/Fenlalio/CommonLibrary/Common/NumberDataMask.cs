@@ -19,6 +19,16 @@ namespace Fenlalio.CommonLibrary.Common
 
         /// <summary>A decimal number not below zero.</summary>
         DecimalPositive,
+        // Whole numbers only (the credit pack screens' credits and days).
+        IntegerOnly,
+        // A decimal number (the contract execution plan's expected percentage).
+        Decimal,
+        // A number with its thousands grouped (the contract execution plan's real percentage).
+        Grouping,
+        // A money amount, with two decimals (part 024's evaluation input dialog's scores).
+        Currency,
+        // Whole numbers with their thousands grouped (the custom field question dialog's maximum size).
+        NumberIntegerGrouped,
 
         /// <summary>No mask (as NoMask).</summary>
         None = NoMask,
@@ -26,8 +36,6 @@ namespace Fenlalio.CommonLibrary.Common
         ValidValue = Numeric_Decimal_2 + 1,
         /// <summary>A decimal number (the file size box of the file configuration edit screen).</summary>
         NumberDataType3 = Numeric,
-        // Whole numbers only (the credit pack screens' credits and days).
-        IntegerOnly,
         // Any number (the credit pack edit screen's price).
         Number = Numeric,
         // No mask (the password security settings' attempts box).
@@ -36,17 +44,9 @@ namespace Fenlalio.CommonLibrary.Common
         Default = NoMask,
         // Whole numbers (the ad zone edit's width and height).
         Integer = IntegerOnly,
-        // A decimal number (the contract execution plan's expected percentage).
-        Decimal,
-        // A number with its thousands grouped (the contract execution plan's real percentage).
-        Grouping,
-        // A money amount, with two decimals (part 024's evaluation input dialog's scores).
-        Currency,
         // Digits only, as the password policy edit names it (its lengths and periods).
         NumberOnly = Digits,
         // A price, as a money amount (part 024's question evaluation configuration's criterion weight).
         Price = Currency,
-        // Whole numbers with their thousands grouped (the custom field question dialog's maximum size).
-        NumberIntegerGrouped
     }
 }

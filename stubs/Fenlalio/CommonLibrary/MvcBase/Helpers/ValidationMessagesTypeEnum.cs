@@ -53,21 +53,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         // A check of the model's own that failed, and a value that is not valid (the TSA rule model's rules).
         CheckFailed,
         ValueInvalid,
-        // A required value missing and an e-mail address that is not valid, as the blocking policy model's rules name them.
-        VALIDATION_FAILED_FIELD_REQUIRED = RequiredPropery,
-        VALIDATION_FAILED_INCORRECT_EMAIL = InvalidEmail,
         // A plain rule's message, a read-only choice's and a value compared with another (the user model's and identity card's rules).
         Standard,
         ReadOnly,
         Value,
         // A rule on an attribute of the model (the registration confirmation edit's rules).
         Attribute,
-        // An error, as the recognized certificate edit's rules name it.
-        ERROR_MESSAGE = Error,
         // A required value missing, and a rule comparing two of the model's values (the company feedback model's rules).
         Revalidation,
         LocalFilters,
         // A message of the screen's own text (the registry configuration edit's missing known fields).
-        CustomMessage
+        CustomMessage,
+        // A required value missing and an e-mail address that is not valid, as the blocking policy model's rules name them.
+        VALIDATION_FAILED_FIELD_REQUIRED = RequiredPropery,
+        VALIDATION_FAILED_INCORRECT_EMAIL = InvalidEmail,
+        // An error, as the recognized certificate edit's rules name it.
+        ERROR_MESSAGE = Error,
     }
 }

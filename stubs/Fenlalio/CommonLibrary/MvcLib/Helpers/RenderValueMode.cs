@@ -12,8 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         FormattedEditMode,
         // The plan edit's spans' modes: the text with its raw data, and the text alone.
         WithRawData,
-        TextOnly = Text,
         // The value written in place of the field's content (the registration confirmation edit's HTML code).
-        Replace
+        Replace,
+        TextOnly = Text,
     }
 }

@@ -30,10 +30,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Include,
         // What another screen's action answers to the form submitted to it (the user display's user photo).
         OnSubmit,
-        // The names the procedure profile catalog edit gives the last one and a zone shown as an element (its user business cards).
-        Async = Ajax,
         // Only the zone's own elements, shown as they are (the announcements widget's options of a row).
         ReadOnly,
+        // The names the procedure profile catalog edit gives the last one and a zone shown as an element (its user business cards).
+        Async = Ajax,
         ByMvcInstanceWidget = ElementZone,
         // The zone of part 024's delivery panel that invokes an action (its replying company's card).
         Action = InvokeAction,

@@ -35,13 +35,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         LeftToRight,
         // The list opens from the field's top left corner (the ad campaign edit's currency).
         TopLeftXToLeftY,
-        // The list opens below the field (the plan management screen's drop-downs).
-        South = Down,
         BelowRight,
-        downward = Down,
-        DropAuto = Auto,
         // Opens below the button, aligned on its left.
         BottomLeft,
+        // The procedure profile catalog management's state list: its options side by side.
+        Horizontal,
+        // The password policy management's marketplace list: it opens upwards, widening to the right.
+        UpExpandRight,
+        // The password policy bulk action's state list: it opens centred under the field.
+        Center,
+        // The opportunities widget configuration's lists: shown as a drop-down box.
+        DropDownBox,
+        // The registry configuration edit's add documents dialog's language select: the list opens from the field's top left corner.
+        TopLeft,
+        // The list opens below the field (the plan management screen's drop-downs).
+        South = Down,
+        downward = Down,
+        DropAuto = Auto,
         Normal = Default,
         // The blocking policy management bulk action's state list (its default orientation).
         Invisible = Default,
@@ -55,8 +65,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The recognized certificate management's selects: the side the list opens to is found as it opens.
         AutoDetectOrientation = Auto,
         AutoDetect = Auto,
-        // The procedure profile catalog management's state list: its options side by side.
-        Horizontal,
         // ... as part 024's delivery panel names it.
         DEFAULT = Default,
         // The document template display's selects: the list opens below the field.
@@ -67,12 +75,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         auto = Auto,
         // The terms of use version display's language list: its options one under the other.
         VL = Down,
-        // The password policy management's marketplace list: it opens upwards, widening to the right.
-        UpExpandRight,
-        // The password policy bulk action's state list: it opens centred under the field.
-        Center,
-        // The opportunities widget configuration's lists: shown as a drop-down box.
-        DropDownBox,
         // The terms of use management's target select: the list written from left to right.
         Ltr = LeftToRight,
         // The scope edit's market, portal and company selects (their default orientation).
@@ -96,7 +98,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BelowElement = Down,
         // The skin edition content item's language select: the list opens from the field's left towards its right.
         LTR = LeftToRight,
-        // The registry configuration edit's add documents dialog's language select: the list opens from the field's top left corner.
-        TopLeft
     }
 }

@@ -149,11 +149,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ProfileVisualElementsLabelNameMapping,
         Pages,
         MessageTranslator,
-        // The catalog team bulk action's name of the scope of its yes and no.
-        ProcessWorkflowTask = FormsOfWebPage,
-        // The alert group dialog's names of the help text and expression scopes.
-        HELP = HelpText,
-        EXPRESSION = Expression,
         // The company type display's scope of its confirmation messages.
         System,
         // The scopes of the buttons' and captions' sentences (the document template display's Yes and No, its grids' headers).
@@ -192,6 +187,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         MouseOver,
         // The scopes of a stepper's step names and of the activation state labels (the Users area's user display).
         StepperSentenceType,
-        Policy
+        Policy,
+        // The catalog team bulk action's name of the scope of its yes and no.
+        ProcessWorkflowTask = FormsOfWebPage,
+        // The alert group dialog's names of the help text and expression scopes.
+        HELP = HelpText,
+        EXPRESSION = Expression,
     }
 }
