@@ -3,7 +3,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Net;
     using NUnit.Framework;
 
-    // The Ping page of part 024's App, Editors, Financial, OpportunityBudget, ProcedureProfile and Workflow areas pings its area's business-line service (the service host's
+    // The Ping page of part 024's App, Editors, Financial, OpportunityBudget, ProcedureProfile, TenderingSupport and Workflow areas pings its area's business-line service (the service host's
     // stand-in). Financial/Test answers part 024's page (part 022 declares one too); Tests/Test answers another part's.
     [TestFixture]
     public class PingTests
@@ -19,6 +19,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         [TestCase("Financial")]
         [TestCase("OpportunityBudget")]
         [TestCase("ProcedureProfile")]
+        [TestCase("TenderingSupport")]
         [TestCase("Workflow")]
         public void ThePingOfEachAreaReachesItsServiceAndAnswersEmpty(string area)
         {

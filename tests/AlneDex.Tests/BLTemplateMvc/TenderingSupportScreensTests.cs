@@ -55,5 +55,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("name=\"rdbgComparativeAnalysisConfigShowSP2Gen\" value=\"false\" checked=\"checked\"", body);
             StringAssert.DoesNotContain("name=\"rdbgComparativeAnalysisConfigBlockP2Gen\" value=\"true\" checked", body);
         }
+
+        // The business-line TenderingSupport service (the service host's plain stand-in) answers no current step for the document, so
+        // the redirect writes no address and the page shows itself.
+        [Test]
+        public void TheDocumentRedirectWithoutACurrentStepShowsItsPage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("TenderingSupport/DocumentRedirect/Index?documentUId=DOC-1&documentClassName=BuyerDossier", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<h1 class=\"PageTitle\">", body);
+            StringAssert.DoesNotContain("window.location", body);
+        }
     }
 }

@@ -63,5 +63,8 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Models {
     public enum DocumentRedirectPerspectiveEnum {
         
         Default = 0,
+        
+        // The perspective named after the screen, which the generated controller's page id reads.
+        DocumentRedirect = 1,
     }
 }

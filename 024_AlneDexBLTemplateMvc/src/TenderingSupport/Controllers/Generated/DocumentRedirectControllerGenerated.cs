@@ -37,6 +37,7 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
+using TenderingSupportServiceClient = AlneDex.BLTemplate.Services.Contracts.TenderingSupport.TenderingSupportServiceClient;
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.AOP.Transactions;
 using Fenlalio.CommonLibrary.SOA.DataContracts;

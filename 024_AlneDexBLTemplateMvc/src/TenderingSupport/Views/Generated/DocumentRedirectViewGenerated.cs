@@ -28,6 +28,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;
 
 #endregion
