@@ -21,6 +21,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateTimeHourAndMinuteInterval,
             // The day alone, as the user's default date pattern.
             Default,
+            // The full date, with its time (the admin IPs management's registration date).
+            fulldate,
             // ... the day with its hour and minute, as the publicity amendment management screen names it.
             DateDayHoursMinutes = DateTimeHourAndMinuteInterval,
             // ... and as the email content management screen names it.

@@ -77,6 +77,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The names the procedure documents catalog management screen reads them under: first/next (its 0) and the page numbers (its 1).
         FirstNext = Normal,
         PageNumbers = Pagination,
+        // ... and the ad zone management screen's name of its 1 (its 0 is PageNumbers).
+        Navigator = Normal,
+        // ... and the ad instance management screen's: the rows read from the database page by page (its 0, under both spellings)
+        // and the live list (its 1).
+        DataBase = Normal,
+        Database = Normal,
+        Live = Pagination,
+        // ... and the smarty tip management screen's: the rows as data read by the page (its 0) and the server's pages (its 1).
+        Json = Normal,
+        Server = Pagination,
+        // ... and the TSA rules management screen's: the classic list (its 0) and the numbered pages (its 1).
+        ClassicList = Normal,
+        GoogleStyle = Pagination,
         // ... and the e-mail template management screen's: its 0 and its 1.
         traditional = Normal,
         stepped = Pagination,

@@ -189,6 +189,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // mouse is over a field.
         CommunicationMessages,
         Warning,
-        MouseOver
+        MouseOver,
+        // The scopes of a stepper's step names and of the activation state labels (the Users area's user display).
+        StepperSentenceType,
+        Policy
     }
 }
