@@ -18,5 +18,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public CUDBaseAnnouncementTypeItemRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public CustomListDataContract<BaseAnnouncementTypeItemCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<BaseAnnouncementTypeItemUpdateDataContract> EntitiesToUpdate { get; set; }
     }
 }

@@ -10,5 +10,11 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class CUDBaseAnnouncementTypeItemResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<BaseAnnouncementTypeItemCreateDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<BaseAnnouncementTypeItemUpdateDataContract> UpdatedEntities { get; set; }
+    }
 }

@@ -18,5 +18,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public CUDCompanyBranchListRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CompanyBranchListCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CompanyBranchListUpdateDataContract> EntitiesToUpdate { get; set; }
     }
 }

@@ -10,5 +10,11 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class CUDCompanyBranchListResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<CompanyBranchListCreateDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CompanyBranchListUpdateDataContract> UpdatedEntities { get; set; }
+    }
 }

@@ -10,5 +10,11 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class CUDCompanySectorItemResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<CompanySectorItemCreateDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<CompanySectorItemUpdateDataContract> UpdatedEntities { get; set; }
+    }
 }

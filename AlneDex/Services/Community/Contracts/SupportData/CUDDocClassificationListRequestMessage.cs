@@ -18,5 +18,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public CUDDocClassificationListRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public CustomListDataContract<DocClassificationListCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<DocClassificationListUpdateDataContract> EntitiesToUpdate { get; set; }
     }
 }

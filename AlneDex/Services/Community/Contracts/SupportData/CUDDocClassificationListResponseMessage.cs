@@ -10,5 +10,11 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class CUDDocClassificationListResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<DocClassificationListCreateDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<DocClassificationListUpdateDataContract> UpdatedEntities { get; set; }
+    }
 }

@@ -10,5 +10,11 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class CUDDocClassificationResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<DocClassificationCreateDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<DocClassificationUpdateDataContract> UpdatedEntities { get; set; }
+    }
 }

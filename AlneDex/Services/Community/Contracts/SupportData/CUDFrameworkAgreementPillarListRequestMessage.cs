@@ -18,5 +18,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public CUDFrameworkAgreementPillarListRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public CustomListDataContract<FrameworkAgreementPillarListCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<FrameworkAgreementPillarListUpdateDataContract> EntitiesToUpdate { get; set; }
     }
 }

@@ -10,5 +10,11 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class CUDFrameworkAgreementPillarListResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<FrameworkAgreementPillarListCreateDataContract> CreatedEntities { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<FrameworkAgreementPillarListUpdateDataContract> UpdatedEntities { get; set; }
+    }
 }

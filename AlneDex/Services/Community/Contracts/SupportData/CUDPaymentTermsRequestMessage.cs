@@ -18,5 +18,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public CUDPaymentTermsRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public CustomListDataContract<PaymentTermsCreateDataContract> EntitiesToCreate { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<PaymentTermsUpdateDataContract> EntitiesToUpdate { get; set; }
     }
 }

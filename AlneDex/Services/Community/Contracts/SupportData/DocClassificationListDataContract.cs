@@ -10,7 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class DocClassificationListDataContract : EntityDataContract
+    public class DocClassificationListDataContract : EntityDataContract, ISupportDataDataContract
     {
         [DataMember]
         public SupportDataAccessTypeDataContract AccessType { get; set; }

@@ -8,8 +8,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-    [Serializable]
-    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class ISupportDataDataContract : EntityDataContract
-    {    }
+    /// <summary>A support data entry of any kind: the data contract of each kind that the models adapter's dispatcher tells apart.</summary>
+    public interface ISupportDataDataContract
+    {
+    }
 }

@@ -26,7 +26,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         BaseCompanyTypeListGetByIdResponseMessage BaseCompanyTypeListGetById(BaseCompanyTypeListGetByIdRequestMessage request);
 
         [OperationContract]
-        CUDBaseContractTypeItemResponseMessage BaseContractTypeItemGetById(CUDBaseContractTypeItemRequestMessage request);
+        BaseContractTypeItemGetByIdResponseMessage BaseContractTypeItemGetById(BaseContractTypeItemGetByIdRequestMessage request);
 
         [OperationContract]
         BaseContractTypeListGetByIdResponseMessage BaseContractTypeListGetById(BaseContractTypeListGetByIdRequestMessage request);
@@ -44,10 +44,10 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         BaseProcedureTypeListGetByIdResponseMessage BaseProcedureTypeListGetById(BaseProcedureTypeListGetByIdRequestMessage request);
 
         [OperationContract]
-        BaseCompanyTypeItemGetByIdResponseMessage CUDBaseCompanyTypeItem(BaseCompanyTypeItemGetByIdRequestMessage request);
+        CUDBaseCompanyTypeItemResponseMessage CUDBaseCompanyTypeItem(CUDBaseCompanyTypeItemRequestMessage request);
 
         [OperationContract]
-        BaseCompanyTypeListGetByIdResponseMessage CUDBaseCompanyTypeList(BaseCompanyTypeListGetByIdRequestMessage request);
+        CUDBaseCompanyTypeListResponseMessage CUDBaseCompanyTypeList(CUDBaseCompanyTypeListRequestMessage request);
 
         [OperationContract]
         CUDBaseContractTypeItemResponseMessage CUDBaseContractTypeItem(CUDBaseContractTypeItemRequestMessage request);
@@ -56,130 +56,130 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         CUDBaseContractTypeListResponseMessage CUDBaseContractTypeList(CUDBaseContractTypeListRequestMessage request);
 
         [OperationContract]
-        BaseLegalFrameworkItemGetByIdResponseMessage CUDBaseLegalFrameworkItem(BaseLegalFrameworkItemGetByIdRequestMessage request);
+        CUDBaseLegalFrameworkItemResponseMessage CUDBaseLegalFrameworkItem(CUDBaseLegalFrameworkItemRequestMessage request);
 
         [OperationContract]
-        BaseLegalFrameworkListGetByIdResponseMessage CUDBaseLegalFrameworkList(BaseLegalFrameworkListGetByIdRequestMessage request);
+        CUDBaseLegalFrameworkListResponseMessage CUDBaseLegalFrameworkList(CUDBaseLegalFrameworkListRequestMessage request);
 
         [OperationContract]
-        BaseProcedureTypeItemGetByIdResponseMessage CUDBaseProcedureTypeItem(BaseProcedureTypeItemGetByIdRequestMessage request);
+        CUDBaseProcedureTypeItemResponseMessage CUDBaseProcedureTypeItem(CUDBaseProcedureTypeItemRequestMessage request);
 
         [OperationContract]
-        BaseProcedureTypeListGetByIdResponseMessage CUDBaseProcedureTypeList(BaseProcedureTypeListGetByIdRequestMessage request);
+        CUDBaseProcedureTypeListResponseMessage CUDBaseProcedureTypeList(CUDBaseProcedureTypeListRequestMessage request);
 
         [OperationContract]
-        ClarificationQuestionTypeGetByIdResponseMessage CUDClarificationQuestionType(ClarificationQuestionTypeGetByIdRequestMessage request);
+        CUDClarificationQuestionTypeResponseMessage CUDClarificationQuestionType(CUDClarificationQuestionTypeRequestMessage request);
 
         [OperationContract]
-        ClarificationQuestionTypeListGetByIdResponseMessage CUDClarificationQuestionTypeList(ClarificationQuestionTypeListGetByIdRequestMessage request);
+        CUDClarificationQuestionTypeListResponseMessage CUDClarificationQuestionTypeList(CUDClarificationQuestionTypeListRequestMessage request);
 
         [OperationContract]
-        CommercialAgreementItemGetByIdResponseMessage CUDCommercialAgreementItem(CommercialAgreementItemGetByIdRequestMessage request);
+        CUDCommercialAgreementItemResponseMessage CUDCommercialAgreementItem(CUDCommercialAgreementItemRequestMessage request);
 
         [OperationContract]
-        CommercialAgreementListGetByIdResponseMessage CUDCommercialAgreementList(CommercialAgreementListGetByIdRequestMessage request);
+        CUDCommercialAgreementListResponseMessage CUDCommercialAgreementList(CUDCommercialAgreementListRequestMessage request);
 
         [OperationContract]
-        CompanyBranchItemGetByIdResponseMessage CUDCompanyBranchItem(CompanyBranchItemGetByIdRequestMessage request);
+        CUDCompanyBranchItemResponseMessage CUDCompanyBranchItem(CUDCompanyBranchItemRequestMessage request);
 
         [OperationContract]
-        CompanyBranchListGetByIdResponseMessage CUDCompanyBranchList(CompanyBranchListGetByIdRequestMessage request);
+        CUDCompanyBranchListResponseMessage CUDCompanyBranchList(CUDCompanyBranchListRequestMessage request);
 
         [OperationContract]
-        CompanySectorItemGetByIdResponseMessage CUDCompanySectorItem(CompanySectorItemGetByIdRequestMessage request);
+        CUDCompanySectorItemResponseMessage CUDCompanySectorItem(CUDCompanySectorItemRequestMessage request);
 
         [OperationContract]
-        CompanySectorListGetByIdResponseMessage CUDCompanySectorList(CompanySectorListGetByIdRequestMessage request);
+        CUDCompanySectorListResponseMessage CUDCompanySectorList(CUDCompanySectorListRequestMessage request);
 
         [OperationContract]
-        CompanyTaxSystemItemGetByIdResponseMessage CUDCompanyTaxSystemItem(CompanyTaxSystemItemGetByIdRequestMessage request);
+        CUDCompanyTaxSystemItemResponseMessage CUDCompanyTaxSystemItem(CUDCompanyTaxSystemItemRequestMessage request);
 
         [OperationContract]
-        CompanyTaxSystemListGetByIdResponseMessage CUDCompanyTaxSystemList(CompanyTaxSystemListGetByIdRequestMessage request);
+        CUDCompanyTaxSystemListResponseMessage CUDCompanyTaxSystemList(CUDCompanyTaxSystemListRequestMessage request);
 
         [OperationContract]
-        DeliveryConditionItemGetByIdResponseMessage CUDDeliveryConditionItem(DeliveryConditionItemGetByIdRequestMessage request);
+        CUDDeliveryConditionItemResponseMessage CUDDeliveryConditionItem(CUDDeliveryConditionItemRequestMessage request);
 
         [OperationContract]
-        DeliveryConditionsGetByIdResponseMessage CUDDeliveryConditions(DeliveryConditionsGetByIdRequestMessage request);
+        CUDDeliveryConditionsResponseMessage CUDDeliveryConditions(CUDDeliveryConditionsRequestMessage request);
 
         [OperationContract]
-        DocClassificationGetByIdResponseMessage CUDDocClassification(DocClassificationGetByIdRequestMessage request);
+        CUDDocClassificationResponseMessage CUDDocClassification(CUDDocClassificationRequestMessage request);
 
         [OperationContract]
-        DocClassificationListGetByIdResponseMessage CUDDocClassificationList(DocClassificationListGetByIdRequestMessage request);
+        CUDDocClassificationListResponseMessage CUDDocClassificationList(CUDDocClassificationListRequestMessage request);
 
         [OperationContract]
-        DocumentsTypeClassGetByIdResponseMessage CUDDocumentsTypeClass(DocumentsTypeClassGetByIdRequestMessage request);
+        CUDDocumentsTypeClassResponseMessage CUDDocumentsTypeClass(CUDDocumentsTypeClassRequestMessage request);
 
         [OperationContract]
-        FiduciaryEntityGetByIdResponseMessage CUDFiduciaryEntity(FiduciaryEntityGetByIdRequestMessage request);
+        CUDFiduciaryEntityResponseMessage CUDFiduciaryEntity(CUDFiduciaryEntityRequestMessage request);
 
         [OperationContract]
-        FiduciaryEntityListGetByIdResponseMessage CUDFiduciaryEntityList(FiduciaryEntityListGetByIdRequestMessage request);
+        CUDFiduciaryEntityListResponseMessage CUDFiduciaryEntityList(CUDFiduciaryEntityListRequestMessage request);
 
         [OperationContract]
-        FrameworkAgreementPillarItemGetByIdResponseMessage CUDFrameworkAgreementPillarItem(FrameworkAgreementPillarItemGetByIdRequestMessage request);
+        CUDFrameworkAgreementPillarItemResponseMessage CUDFrameworkAgreementPillarItem(CUDFrameworkAgreementPillarItemRequestMessage request);
 
         [OperationContract]
-        FrameworkAgreementPillarListGetByIdResponseMessage CUDFrameworkAgreementPillarList(FrameworkAgreementPillarListGetByIdRequestMessage request);
+        CUDFrameworkAgreementPillarListResponseMessage CUDFrameworkAgreementPillarList(CUDFrameworkAgreementPillarListRequestMessage request);
 
         [OperationContract]
-        FrameworkAgreementPointItemGetByIdResponseMessage CUDFrameworkAgreementPointItem(FrameworkAgreementPointItemGetByIdRequestMessage request);
+        CUDFrameworkAgreementPointItemResponseMessage CUDFrameworkAgreementPointItem(CUDFrameworkAgreementPointItemRequestMessage request);
 
         [OperationContract]
-        FrameworkAgreementPointListGetByIdResponseMessage CUDFrameworkAgreementPointList(FrameworkAgreementPointListGetByIdRequestMessage request);
+        CUDFrameworkAgreementPointListResponseMessage CUDFrameworkAgreementPointList(CUDFrameworkAgreementPointListRequestMessage request);
 
         [OperationContract]
-        JustificationTypeOfContractItemGetByIdResponseMessage CUDJustificationTypeOfContractItem(JustificationTypeOfContractItemGetByIdRequestMessage request);
+        CUDJustificationTypeOfContractItemResponseMessage CUDJustificationTypeOfContractItem(CUDJustificationTypeOfContractItemRequestMessage request);
 
         [OperationContract]
-        JustificationTypeOfContractListGetByIdResponseMessage CUDJustificationTypeOfContractList(JustificationTypeOfContractListGetByIdRequestMessage request);
+        CUDJustificationTypeOfContractListResponseMessage CUDJustificationTypeOfContractList(CUDJustificationTypeOfContractListRequestMessage request);
 
         [OperationContract]
-        LegalFrameworkItemGetByIdResponseMessage CUDLegalFrameworkItem(LegalFrameworkItemGetByIdRequestMessage request);
+        CUDLegalFrameworkItemResponseMessage CUDLegalFrameworkItem(CUDLegalFrameworkItemRequestMessage request);
 
         [OperationContract]
-        LegalFrameworkListGetByIdResponseMessage CUDLegalFrameworkList(LegalFrameworkListGetByIdRequestMessage request);
+        CUDLegalFrameworkListResponseMessage CUDLegalFrameworkList(CUDLegalFrameworkListRequestMessage request);
 
         [OperationContract]
-        PaymentModeOptionGetByIdResponseMessage CUDPaymentModeOption(PaymentModeOptionGetByIdRequestMessage request);
+        CUDPaymentModeOptionResponseMessage CUDPaymentModeOption(CUDPaymentModeOptionRequestMessage request);
 
         [OperationContract]
-        PaymentModesGetByIdResponseMessage CUDPaymentModes(PaymentModesGetByIdRequestMessage request);
+        CUDPaymentModesResponseMessage CUDPaymentModes(CUDPaymentModesRequestMessage request);
 
         [OperationContract]
-        PaymentTermOptionGetByIdResponseMessage CUDPaymentTermOption(PaymentTermOptionGetByIdRequestMessage request);
+        CUDPaymentTermOptionResponseMessage CUDPaymentTermOption(CUDPaymentTermOptionRequestMessage request);
 
         [OperationContract]
-        PaymentTermOptionsGetByIdResponseMessage CUDPaymentTermOptions(PaymentTermOptionsGetByIdRequestMessage request);
+        CUDPaymentTermOptionsResponseMessage CUDPaymentTermOptions(CUDPaymentTermOptionsRequestMessage request);
 
         [OperationContract]
-        ScopeOfInfluenceItemGetByIdResponseMessage CUDScopeOfInfluenceItem(ScopeOfInfluenceItemGetByIdRequestMessage request);
+        CUDScopeOfInfluenceItemResponseMessage CUDScopeOfInfluenceItem(CUDScopeOfInfluenceItemRequestMessage request);
 
         [OperationContract]
-        ScopeOfInfluenceListGetByIdResponseMessage CUDScopeOfInfluenceList(ScopeOfInfluenceListGetByIdRequestMessage request);
+        CUDScopeOfInfluenceListResponseMessage CUDScopeOfInfluenceList(CUDScopeOfInfluenceListRequestMessage request);
 
         [OperationContract]
-        SpecificLegalFrameworkItemGetByIdResponseMessage CUDSpecificLegalFrameworkItem(SpecificLegalFrameworkItemGetByIdRequestMessage request);
+        CUDSpecificLegalFrameworkItemResponseMessage CUDSpecificLegalFrameworkItem(CUDSpecificLegalFrameworkItemRequestMessage request);
 
         [OperationContract]
-        SpecificLegalFrameworkListGetByIdResponseMessage CUDSpecificLegalFrameworkList(SpecificLegalFrameworkListGetByIdRequestMessage request);
+        CUDSpecificLegalFrameworkListResponseMessage CUDSpecificLegalFrameworkList(CUDSpecificLegalFrameworkListRequestMessage request);
 
         [OperationContract]
-        SubProcedureTypeItemGetByIdResponseMessage CUDSubProcedureTypeItem(SubProcedureTypeItemGetByIdRequestMessage request);
+        CUDSubProcedureTypeItemResponseMessage CUDSubProcedureTypeItem(CUDSubProcedureTypeItemRequestMessage request);
 
         [OperationContract]
-        SubProcedureTypeListGetByIdResponseMessage CUDSubProcedureTypeList(SubProcedureTypeListGetByIdRequestMessage request);
+        CUDSubProcedureTypeListResponseMessage CUDSubProcedureTypeList(CUDSubProcedureTypeListRequestMessage request);
 
         [OperationContract]
-        TypeOfContractItemGetByIdResponseMessage CUDTypeOfContractItem(TypeOfContractItemGetByIdRequestMessage request);
+        CUDTypeOfContractItemResponseMessage CUDTypeOfContractItem(CUDTypeOfContractItemRequestMessage request);
 
         [OperationContract]
-        TypeOfContractListGetByIdResponseMessage CUDTypeOfContractList(TypeOfContractListGetByIdRequestMessage request);
+        CUDTypeOfContractListResponseMessage CUDTypeOfContractList(CUDTypeOfContractListRequestMessage request);
 
         [OperationContract]
-        TypeOfDocumentsListGetByIdResponseMessage CUDTypeOfDocumentsList(TypeOfDocumentsListGetByIdRequestMessage request);
+        CUDTypeOfDocumentsListResponseMessage CUDTypeOfDocumentsList(CUDTypeOfDocumentsListRequestMessage request);
 
         [OperationContract]
         CUDUnitOfMeasurementResponseMessage CUDUnitOfMeasurement(CUDUnitOfMeasurementRequestMessage request);
@@ -338,6 +338,24 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         UnitOfMeasurementGetByIdResponseMessage UnitOfMeasurementGetById(UnitOfMeasurementGetByIdRequestMessage request);
 
         [OperationContract]
-        CUDUnitOfMeasurementPackResponseMessage UnitOfMeasurementPackGetById(CUDUnitOfMeasurementPackRequestMessage request);
+        UnitOfMeasurementPackGetByIdResponseMessage UnitOfMeasurementPackGetById(UnitOfMeasurementPackGetByIdRequestMessage request);
+
+        [OperationContract]
+        BaseAnnouncementTypeItemGetByIdResponseMessage BaseAnnouncementTypeItemGetById(BaseAnnouncementTypeItemGetByIdRequestMessage request);
+
+        [OperationContract]
+        BaseAnnouncementTypeListGetByIdResponseMessage BaseAnnouncementTypeListGetById(BaseAnnouncementTypeListGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDBaseAnnouncementTypeItemResponseMessage CUDBaseAnnouncementTypeItem(CUDBaseAnnouncementTypeItemRequestMessage request);
+
+        [OperationContract]
+        CUDBaseAnnouncementTypeListResponseMessage CUDBaseAnnouncementTypeList(CUDBaseAnnouncementTypeListRequestMessage request);
+
+        [OperationContract]
+        CUDPaymentTermsResponseMessage CUDPaymentTerms(CUDPaymentTermsRequestMessage request);
+
+        [OperationContract]
+        PaymentTermsGetByIdResponseMessage PaymentTermsGetById(PaymentTermsGetByIdRequestMessage request);
     }
 }

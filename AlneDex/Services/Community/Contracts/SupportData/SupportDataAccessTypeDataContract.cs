@@ -10,6 +10,35 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         [EnumMember]
         Portal,
         [EnumMember]
-        Company
+        Company,
+        // The values that part 004's SupportData files name.
+        [EnumMember]
+        COMPANY,
+        [EnumMember]
+        CompanyAccess,
+        [EnumMember]
+        CompanySpecific,
+        [EnumMember]
+        Domain,
+        [EnumMember]
+        List,
+        [EnumMember]
+        PORTAL,
+        [EnumMember]
+        PortalAccess,
+        [EnumMember]
+        Portal_2,
+        [EnumMember]
+        PrivateCompany,
+        [EnumMember]
+        PrivateIfCompany,
+        [EnumMember]
+        PrivateIfPortal,
+        [EnumMember]
+        PrivatePersonal,
+        [EnumMember]
+        PrivatePortal,
+        [EnumMember]
+        Public
     }
 }

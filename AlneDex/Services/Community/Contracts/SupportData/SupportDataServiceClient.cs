@@ -100,7 +100,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public CUDBaseContractTypeItemResponseMessage BaseContractTypeItemGetById(CUDBaseContractTypeItemRequestMessage request)
+        public BaseContractTypeItemGetByIdResponseMessage BaseContractTypeItemGetById(BaseContractTypeItemGetByIdRequestMessage request)
         {
             try
             {
@@ -208,7 +208,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public BaseCompanyTypeItemGetByIdResponseMessage CUDBaseCompanyTypeItem(BaseCompanyTypeItemGetByIdRequestMessage request)
+        public CUDBaseCompanyTypeItemResponseMessage CUDBaseCompanyTypeItem(CUDBaseCompanyTypeItemRequestMessage request)
         {
             try
             {
@@ -226,7 +226,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public BaseCompanyTypeListGetByIdResponseMessage CUDBaseCompanyTypeList(BaseCompanyTypeListGetByIdRequestMessage request)
+        public CUDBaseCompanyTypeListResponseMessage CUDBaseCompanyTypeList(CUDBaseCompanyTypeListRequestMessage request)
         {
             try
             {
@@ -280,7 +280,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public BaseLegalFrameworkItemGetByIdResponseMessage CUDBaseLegalFrameworkItem(BaseLegalFrameworkItemGetByIdRequestMessage request)
+        public CUDBaseLegalFrameworkItemResponseMessage CUDBaseLegalFrameworkItem(CUDBaseLegalFrameworkItemRequestMessage request)
         {
             try
             {
@@ -298,7 +298,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public BaseLegalFrameworkListGetByIdResponseMessage CUDBaseLegalFrameworkList(BaseLegalFrameworkListGetByIdRequestMessage request)
+        public CUDBaseLegalFrameworkListResponseMessage CUDBaseLegalFrameworkList(CUDBaseLegalFrameworkListRequestMessage request)
         {
             try
             {
@@ -316,7 +316,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public BaseProcedureTypeItemGetByIdResponseMessage CUDBaseProcedureTypeItem(BaseProcedureTypeItemGetByIdRequestMessage request)
+        public CUDBaseProcedureTypeItemResponseMessage CUDBaseProcedureTypeItem(CUDBaseProcedureTypeItemRequestMessage request)
         {
             try
             {
@@ -334,7 +334,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public BaseProcedureTypeListGetByIdResponseMessage CUDBaseProcedureTypeList(BaseProcedureTypeListGetByIdRequestMessage request)
+        public CUDBaseProcedureTypeListResponseMessage CUDBaseProcedureTypeList(CUDBaseProcedureTypeListRequestMessage request)
         {
             try
             {
@@ -352,7 +352,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public ClarificationQuestionTypeGetByIdResponseMessage CUDClarificationQuestionType(ClarificationQuestionTypeGetByIdRequestMessage request)
+        public CUDClarificationQuestionTypeResponseMessage CUDClarificationQuestionType(CUDClarificationQuestionTypeRequestMessage request)
         {
             try
             {
@@ -370,7 +370,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public ClarificationQuestionTypeListGetByIdResponseMessage CUDClarificationQuestionTypeList(ClarificationQuestionTypeListGetByIdRequestMessage request)
+        public CUDClarificationQuestionTypeListResponseMessage CUDClarificationQuestionTypeList(CUDClarificationQuestionTypeListRequestMessage request)
         {
             try
             {
@@ -388,7 +388,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public CommercialAgreementItemGetByIdResponseMessage CUDCommercialAgreementItem(CommercialAgreementItemGetByIdRequestMessage request)
+        public CUDCommercialAgreementItemResponseMessage CUDCommercialAgreementItem(CUDCommercialAgreementItemRequestMessage request)
         {
             try
             {
@@ -406,7 +406,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public CommercialAgreementListGetByIdResponseMessage CUDCommercialAgreementList(CommercialAgreementListGetByIdRequestMessage request)
+        public CUDCommercialAgreementListResponseMessage CUDCommercialAgreementList(CUDCommercialAgreementListRequestMessage request)
         {
             try
             {
@@ -424,7 +424,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public CompanyBranchItemGetByIdResponseMessage CUDCompanyBranchItem(CompanyBranchItemGetByIdRequestMessage request)
+        public CUDCompanyBranchItemResponseMessage CUDCompanyBranchItem(CUDCompanyBranchItemRequestMessage request)
         {
             try
             {
@@ -442,7 +442,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public CompanyBranchListGetByIdResponseMessage CUDCompanyBranchList(CompanyBranchListGetByIdRequestMessage request)
+        public CUDCompanyBranchListResponseMessage CUDCompanyBranchList(CUDCompanyBranchListRequestMessage request)
         {
             try
             {
@@ -460,7 +460,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public CompanySectorItemGetByIdResponseMessage CUDCompanySectorItem(CompanySectorItemGetByIdRequestMessage request)
+        public CUDCompanySectorItemResponseMessage CUDCompanySectorItem(CUDCompanySectorItemRequestMessage request)
         {
             try
             {
@@ -478,7 +478,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public CompanySectorListGetByIdResponseMessage CUDCompanySectorList(CompanySectorListGetByIdRequestMessage request)
+        public CUDCompanySectorListResponseMessage CUDCompanySectorList(CUDCompanySectorListRequestMessage request)
         {
             try
             {
@@ -496,7 +496,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public CompanyTaxSystemItemGetByIdResponseMessage CUDCompanyTaxSystemItem(CompanyTaxSystemItemGetByIdRequestMessage request)
+        public CUDCompanyTaxSystemItemResponseMessage CUDCompanyTaxSystemItem(CUDCompanyTaxSystemItemRequestMessage request)
         {
             try
             {
@@ -514,7 +514,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public CompanyTaxSystemListGetByIdResponseMessage CUDCompanyTaxSystemList(CompanyTaxSystemListGetByIdRequestMessage request)
+        public CUDCompanyTaxSystemListResponseMessage CUDCompanyTaxSystemList(CUDCompanyTaxSystemListRequestMessage request)
         {
             try
             {
@@ -532,7 +532,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public DeliveryConditionItemGetByIdResponseMessage CUDDeliveryConditionItem(DeliveryConditionItemGetByIdRequestMessage request)
+        public CUDDeliveryConditionItemResponseMessage CUDDeliveryConditionItem(CUDDeliveryConditionItemRequestMessage request)
         {
             try
             {
@@ -550,7 +550,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public DeliveryConditionsGetByIdResponseMessage CUDDeliveryConditions(DeliveryConditionsGetByIdRequestMessage request)
+        public CUDDeliveryConditionsResponseMessage CUDDeliveryConditions(CUDDeliveryConditionsRequestMessage request)
         {
             try
             {
@@ -568,7 +568,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public DocClassificationGetByIdResponseMessage CUDDocClassification(DocClassificationGetByIdRequestMessage request)
+        public CUDDocClassificationResponseMessage CUDDocClassification(CUDDocClassificationRequestMessage request)
         {
             try
             {
@@ -586,7 +586,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public DocClassificationListGetByIdResponseMessage CUDDocClassificationList(DocClassificationListGetByIdRequestMessage request)
+        public CUDDocClassificationListResponseMessage CUDDocClassificationList(CUDDocClassificationListRequestMessage request)
         {
             try
             {
@@ -604,7 +604,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public DocumentsTypeClassGetByIdResponseMessage CUDDocumentsTypeClass(DocumentsTypeClassGetByIdRequestMessage request)
+        public CUDDocumentsTypeClassResponseMessage CUDDocumentsTypeClass(CUDDocumentsTypeClassRequestMessage request)
         {
             try
             {
@@ -622,7 +622,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public FiduciaryEntityGetByIdResponseMessage CUDFiduciaryEntity(FiduciaryEntityGetByIdRequestMessage request)
+        public CUDFiduciaryEntityResponseMessage CUDFiduciaryEntity(CUDFiduciaryEntityRequestMessage request)
         {
             try
             {
@@ -640,7 +640,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public FiduciaryEntityListGetByIdResponseMessage CUDFiduciaryEntityList(FiduciaryEntityListGetByIdRequestMessage request)
+        public CUDFiduciaryEntityListResponseMessage CUDFiduciaryEntityList(CUDFiduciaryEntityListRequestMessage request)
         {
             try
             {
@@ -658,7 +658,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public FrameworkAgreementPillarItemGetByIdResponseMessage CUDFrameworkAgreementPillarItem(FrameworkAgreementPillarItemGetByIdRequestMessage request)
+        public CUDFrameworkAgreementPillarItemResponseMessage CUDFrameworkAgreementPillarItem(CUDFrameworkAgreementPillarItemRequestMessage request)
         {
             try
             {
@@ -676,7 +676,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public FrameworkAgreementPillarListGetByIdResponseMessage CUDFrameworkAgreementPillarList(FrameworkAgreementPillarListGetByIdRequestMessage request)
+        public CUDFrameworkAgreementPillarListResponseMessage CUDFrameworkAgreementPillarList(CUDFrameworkAgreementPillarListRequestMessage request)
         {
             try
             {
@@ -694,7 +694,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public FrameworkAgreementPointItemGetByIdResponseMessage CUDFrameworkAgreementPointItem(FrameworkAgreementPointItemGetByIdRequestMessage request)
+        public CUDFrameworkAgreementPointItemResponseMessage CUDFrameworkAgreementPointItem(CUDFrameworkAgreementPointItemRequestMessage request)
         {
             try
             {
@@ -712,7 +712,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public FrameworkAgreementPointListGetByIdResponseMessage CUDFrameworkAgreementPointList(FrameworkAgreementPointListGetByIdRequestMessage request)
+        public CUDFrameworkAgreementPointListResponseMessage CUDFrameworkAgreementPointList(CUDFrameworkAgreementPointListRequestMessage request)
         {
             try
             {
@@ -730,7 +730,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public JustificationTypeOfContractItemGetByIdResponseMessage CUDJustificationTypeOfContractItem(JustificationTypeOfContractItemGetByIdRequestMessage request)
+        public CUDJustificationTypeOfContractItemResponseMessage CUDJustificationTypeOfContractItem(CUDJustificationTypeOfContractItemRequestMessage request)
         {
             try
             {
@@ -748,7 +748,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public JustificationTypeOfContractListGetByIdResponseMessage CUDJustificationTypeOfContractList(JustificationTypeOfContractListGetByIdRequestMessage request)
+        public CUDJustificationTypeOfContractListResponseMessage CUDJustificationTypeOfContractList(CUDJustificationTypeOfContractListRequestMessage request)
         {
             try
             {
@@ -766,7 +766,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public LegalFrameworkItemGetByIdResponseMessage CUDLegalFrameworkItem(LegalFrameworkItemGetByIdRequestMessage request)
+        public CUDLegalFrameworkItemResponseMessage CUDLegalFrameworkItem(CUDLegalFrameworkItemRequestMessage request)
         {
             try
             {
@@ -784,7 +784,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public LegalFrameworkListGetByIdResponseMessage CUDLegalFrameworkList(LegalFrameworkListGetByIdRequestMessage request)
+        public CUDLegalFrameworkListResponseMessage CUDLegalFrameworkList(CUDLegalFrameworkListRequestMessage request)
         {
             try
             {
@@ -802,7 +802,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public PaymentModeOptionGetByIdResponseMessage CUDPaymentModeOption(PaymentModeOptionGetByIdRequestMessage request)
+        public CUDPaymentModeOptionResponseMessage CUDPaymentModeOption(CUDPaymentModeOptionRequestMessage request)
         {
             try
             {
@@ -820,7 +820,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public PaymentModesGetByIdResponseMessage CUDPaymentModes(PaymentModesGetByIdRequestMessage request)
+        public CUDPaymentModesResponseMessage CUDPaymentModes(CUDPaymentModesRequestMessage request)
         {
             try
             {
@@ -838,7 +838,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public PaymentTermOptionGetByIdResponseMessage CUDPaymentTermOption(PaymentTermOptionGetByIdRequestMessage request)
+        public CUDPaymentTermOptionResponseMessage CUDPaymentTermOption(CUDPaymentTermOptionRequestMessage request)
         {
             try
             {
@@ -856,7 +856,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public PaymentTermOptionsGetByIdResponseMessage CUDPaymentTermOptions(PaymentTermOptionsGetByIdRequestMessage request)
+        public CUDPaymentTermOptionsResponseMessage CUDPaymentTermOptions(CUDPaymentTermOptionsRequestMessage request)
         {
             try
             {
@@ -874,7 +874,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public ScopeOfInfluenceItemGetByIdResponseMessage CUDScopeOfInfluenceItem(ScopeOfInfluenceItemGetByIdRequestMessage request)
+        public CUDScopeOfInfluenceItemResponseMessage CUDScopeOfInfluenceItem(CUDScopeOfInfluenceItemRequestMessage request)
         {
             try
             {
@@ -892,7 +892,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public ScopeOfInfluenceListGetByIdResponseMessage CUDScopeOfInfluenceList(ScopeOfInfluenceListGetByIdRequestMessage request)
+        public CUDScopeOfInfluenceListResponseMessage CUDScopeOfInfluenceList(CUDScopeOfInfluenceListRequestMessage request)
         {
             try
             {
@@ -910,7 +910,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public SpecificLegalFrameworkItemGetByIdResponseMessage CUDSpecificLegalFrameworkItem(SpecificLegalFrameworkItemGetByIdRequestMessage request)
+        public CUDSpecificLegalFrameworkItemResponseMessage CUDSpecificLegalFrameworkItem(CUDSpecificLegalFrameworkItemRequestMessage request)
         {
             try
             {
@@ -928,7 +928,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public SpecificLegalFrameworkListGetByIdResponseMessage CUDSpecificLegalFrameworkList(SpecificLegalFrameworkListGetByIdRequestMessage request)
+        public CUDSpecificLegalFrameworkListResponseMessage CUDSpecificLegalFrameworkList(CUDSpecificLegalFrameworkListRequestMessage request)
         {
             try
             {
@@ -946,7 +946,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public SubProcedureTypeItemGetByIdResponseMessage CUDSubProcedureTypeItem(SubProcedureTypeItemGetByIdRequestMessage request)
+        public CUDSubProcedureTypeItemResponseMessage CUDSubProcedureTypeItem(CUDSubProcedureTypeItemRequestMessage request)
         {
             try
             {
@@ -964,7 +964,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public SubProcedureTypeListGetByIdResponseMessage CUDSubProcedureTypeList(SubProcedureTypeListGetByIdRequestMessage request)
+        public CUDSubProcedureTypeListResponseMessage CUDSubProcedureTypeList(CUDSubProcedureTypeListRequestMessage request)
         {
             try
             {
@@ -982,7 +982,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public TypeOfContractItemGetByIdResponseMessage CUDTypeOfContractItem(TypeOfContractItemGetByIdRequestMessage request)
+        public CUDTypeOfContractItemResponseMessage CUDTypeOfContractItem(CUDTypeOfContractItemRequestMessage request)
         {
             try
             {
@@ -1000,7 +1000,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public TypeOfContractListGetByIdResponseMessage CUDTypeOfContractList(TypeOfContractListGetByIdRequestMessage request)
+        public CUDTypeOfContractListResponseMessage CUDTypeOfContractList(CUDTypeOfContractListRequestMessage request)
         {
             try
             {
@@ -1018,7 +1018,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public TypeOfDocumentsListGetByIdResponseMessage CUDTypeOfDocumentsList(TypeOfDocumentsListGetByIdRequestMessage request)
+        public CUDTypeOfDocumentsListResponseMessage CUDTypeOfDocumentsList(CUDTypeOfDocumentsListRequestMessage request)
         {
             try
             {
@@ -1972,7 +1972,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public CUDUnitOfMeasurementPackResponseMessage UnitOfMeasurementPackGetById(CUDUnitOfMeasurementPackRequestMessage request)
+        public UnitOfMeasurementPackGetByIdResponseMessage UnitOfMeasurementPackGetById(UnitOfMeasurementPackGetByIdRequestMessage request)
         {
             try
             {
@@ -1987,6 +1987,114 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             finally
             {
                 Channel.AfterRequest("Community.SupportData.UnitOfMeasurementPackGetById", request);
+            }
+        }
+
+        public BaseAnnouncementTypeItemGetByIdResponseMessage BaseAnnouncementTypeItemGetById(BaseAnnouncementTypeItemGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.BaseAnnouncementTypeItemGetById", request);
+                return Channel.Service.BaseAnnouncementTypeItemGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.BaseAnnouncementTypeItemGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.BaseAnnouncementTypeItemGetById", request);
+            }
+        }
+
+        public BaseAnnouncementTypeListGetByIdResponseMessage BaseAnnouncementTypeListGetById(BaseAnnouncementTypeListGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.BaseAnnouncementTypeListGetById", request);
+                return Channel.Service.BaseAnnouncementTypeListGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.BaseAnnouncementTypeListGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.BaseAnnouncementTypeListGetById", request);
+            }
+        }
+
+        public CUDBaseAnnouncementTypeItemResponseMessage CUDBaseAnnouncementTypeItem(CUDBaseAnnouncementTypeItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.CUDBaseAnnouncementTypeItem", request);
+                return Channel.Service.CUDBaseAnnouncementTypeItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.CUDBaseAnnouncementTypeItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.CUDBaseAnnouncementTypeItem", request);
+            }
+        }
+
+        public CUDBaseAnnouncementTypeListResponseMessage CUDBaseAnnouncementTypeList(CUDBaseAnnouncementTypeListRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.CUDBaseAnnouncementTypeList", request);
+                return Channel.Service.CUDBaseAnnouncementTypeList(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.CUDBaseAnnouncementTypeList", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.CUDBaseAnnouncementTypeList", request);
+            }
+        }
+
+        public CUDPaymentTermsResponseMessage CUDPaymentTerms(CUDPaymentTermsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.CUDPaymentTerms", request);
+                return Channel.Service.CUDPaymentTerms(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.CUDPaymentTerms", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.CUDPaymentTerms", request);
+            }
+        }
+
+        public PaymentTermsGetByIdResponseMessage PaymentTermsGetById(PaymentTermsGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.PaymentTermsGetById", request);
+                return Channel.Service.PaymentTermsGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.PaymentTermsGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.PaymentTermsGetById", request);
             }
         }
     }

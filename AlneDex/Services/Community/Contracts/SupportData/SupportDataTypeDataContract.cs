@@ -7,6 +7,25 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public enum SupportDataTypeDataContract
     {
         [EnumMember]
-        UnitOfMeasurement
+        UnitOfMeasurement,
+        // The values that part 004's SupportData files name.
+        [EnumMember]
+        Company,
+        [EnumMember]
+        Company_3,
+        [EnumMember]
+        FW_AGREEMENT_POINTS,
+        [EnumMember]
+        FrameworkAgreementPillarItem,
+        [EnumMember]
+        HoldingCompany,
+        [EnumMember]
+        JustificationTypeOfContractItem,
+        [EnumMember]
+        PrivateCompany,
+        [EnumMember]
+        SubProcedureType,
+        [EnumMember]
+        TypeOfContracts
     }
 }

@@ -10,6 +10,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class TypeOfDocumentsListDataContract : EntityDataContract
+    public class TypeOfDocumentsListDataContract : EntityDataContract, ISupportDataDataContract
     {    }
 }

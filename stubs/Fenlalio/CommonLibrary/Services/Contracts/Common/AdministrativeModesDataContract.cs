@@ -23,6 +23,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember]
         Full,
         // The community administrator's mode: acting for the company it chooses.
-        COMMUNITY = InAdminMode
+        COMMUNITY = InAdminMode,
+        // The values that part 004's SupportData files name.
+        [EnumMember]
+        PreMode
     }
 }
