@@ -1,5 +1,6 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Linq;
     using AlneDex.Mvc.Community.SupportData.Models;
     using AlneDex.Services.Community.Contracts.SupportData;
     using NUnit.Framework;
@@ -23,6 +24,18 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(dc.OwnerPortalCode, Is.Null);
             Assert.That(dc.GetAuditFields, Is.Null);
             Assert.That(SupportDataModelsAdapter.Transform((GetActiveDocClassificationListQueryParametersModel)null), Is.Null);
+        }
+
+        // A base company type item without its description is refused by its validator, with the message on the description; with one it passes.
+        [Test]
+        public void ABaseCompanyTypeItemNeedsItsDescription()
+        {
+            var item = new BaseCompanyTypeItemModel();
+            Assert.That(new BaseCompanyTypeItemModelValidator().Validate(item), Is.False);
+            Assert.That(item.Description.ValidationMessages.Select(m => m.Message), Is.EqualTo(new[] { "Fix this node.Description" }));
+
+            item.Description.SetValueFromCulture("en", "Public company");
+            Assert.That(new BaseCompanyTypeItemModelValidator().Validate(item), Is.True);
         }
     }
 }
