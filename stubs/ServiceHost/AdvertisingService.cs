@@ -2,14 +2,22 @@
 // part ships: the ad types and ad zones of part 004's Advertising screens, kept in memory. The CUD of types (and of zones) stores a
 // created entry (with a new id and unique id), replaces an updated one and removes the deleted ids; an entry it does not hold is
 // refused with a fault. The type search and the init of the type management model answer the types that match the criteria
-// (words of the name, name pattern, format, state, text only), by name or the last modified first, in the rows asked for. The init
+// (words of the name, name pattern, format, state, text only), by name or the last modified first, in the rows asked for; the zone
+// search and the init of the zone management model the same over the zones (words and pattern of the name, width and height bounds,
+// state, the pattern of an allowed type's name; by name, by width or the last modified first). The init
 // of the ad zone edit model answers the stored zone of the id asked for (none for a create), every stored type and the active
 // types to choose from; the init of the ad zone detail model the stored zone of the id asked for, every stored type and the types
 // the zone allows. The campaigns are kept the same way (their CUD); the init of the ad campaign display model answers the stored
 // campaign of the id asked for (a fault for one it does not hold) and every campaign target type. The ad instances are kept the same
 // way (their CUD); the init of the ad instance display model answers the stored instance of the id asked for (a fault for one it does
 // not hold), every stored zone and type, the types its zone allows and its campaign; the init of the ad instance edit model the same
-// (no instance for a create), the active types besides and the campaign asked for. The other operations answer empty.
+// (no instance for a create), the active types besides and the campaign asked for. The instance search by campaign and the init of
+// the instance management model answer the campaign's instances that match the criteria (words of the name or content, patterns of
+// the name, content, address and category, state; by name or the last modified first), the latter with the states to choose; a
+// campaign is read by its id (none for an id it does not hold). The smarty tips are kept the same way (their CUD); their search and
+// the init of the smarty tip management model answer those that match the criteria (words of the title or a description, patterns
+// of the title and a description, a description's language, state; by title or the last modified first), the latter with the
+// states to choose. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -27,6 +35,7 @@ namespace ServiceHost.Community
         private static readonly List<AdZoneDataContract> zones = new List<AdZoneDataContract>();
         private static readonly List<AdCampaignDataContract> campaigns = new List<AdCampaignDataContract>();
         private static readonly List<AdInstanceDataContract> instances = new List<AdInstanceDataContract>();
+        private static readonly List<SmartyTipDataContract> tips = new List<SmartyTipDataContract>();
         private static long lastId;
         // The ids of the types in the order of their last change (the last modified last).
         private static readonly List<long> modified = new List<long>();
@@ -80,15 +89,94 @@ namespace ServiceHost.Community
                     AdZoneDataContract stored = Find(zones, s => s.Id, z.Id);
                     zones[zones.IndexOf(stored)] = new AdZoneDataContract { InternalUID = stored.InternalUID, Id = z.Id, Name = z.Name, Width = z.Width, Height = z.Height, ActivationState = z.ActivationState, AllowedTypesIds = z.AllowedTypesIds };
                     response.UpdatedEntities.Add(z);
+                    Touch(z.Id);
                 }
                 foreach (AdZoneCreateDataContract z in request.EntitiesToCreate ?? Enumerable.Empty<AdZoneCreateDataContract>())
                 {
                     z.Id = ++lastId;
                     zones.Add(new AdZoneDataContract { InternalUID = Guid.NewGuid(), Id = z.Id, Name = z.Name, Width = z.Width, Height = z.Height, ActivationState = z.ActivationState, AllowedTypesIds = z.AllowedTypesIds });
                     response.CreatedEntities.Add(z);
+                    Touch(z.Id);
                 }
             }
             return response;
+        }
+
+        public InitAdZoneManagementModelResponseMessage InitAdZoneManagementModel(InitAdZoneManagementModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdZoneManagementModelResponseMessage { MatchingResult = ZoneRows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters };
+        }
+
+        public AdZoneSearchResponseMessage AdZoneSearch(AdZoneSearchRequestMessage request)
+        {
+            lock (types)
+                return new AdZoneSearchResponseMessage { QueryResult = ZoneRows(request.QueryParameters) };
+        }
+
+        public AdCampaignGetByIdResponseMessage AdCampaignGetById(AdCampaignGetByIdRequestMessage request)
+        {
+            lock (types)
+                return new AdCampaignGetByIdResponseMessage { QueryResult = campaigns.FirstOrDefault(c => c.Id == request.Id) };
+        }
+
+        public InitAdInstanceManagementModelResponseMessage InitAdInstanceManagementModel(InitAdInstanceManagementModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdInstanceManagementModelResponseMessage
+                {
+                    MatchingResult = InstanceRows(request.InitialSearchParameters),
+                    SearchCriteria = request.InitialSearchParameters,
+                    BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+                };
+        }
+
+        public AdInstanceByCampaignIndexedSearchResponseMessage AdInstanceByCampaignIndexedSearch(AdInstanceByCampaignIndexedSearchRequestMessage request)
+        {
+            lock (types)
+                return new AdInstanceByCampaignIndexedSearchResponseMessage { QueryResult = InstanceRows(request.QueryParameters) };
+        }
+
+        public CUDSmartyTipResponseMessage CUDSmartyTip(CUDSmartyTipRequestMessage request)
+        {
+            var response = new CUDSmartyTipResponseMessage { CreatedEntities = new CustomListDataContract<SmartyTipCreateDataContract>(), UpdatedEntities = new CustomListDataContract<SmartyTipUpdateDataContract>() };
+            lock (types)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    tips.Remove(Find(tips, t => t.Id, id));
+                foreach (SmartyTipUpdateDataContract t in request.EntitiesToUpdate ?? Enumerable.Empty<SmartyTipUpdateDataContract>())
+                {
+                    SmartyTipDataContract stored = Find(tips, s => s.Id, t.Id);
+                    tips[tips.IndexOf(stored)] = new SmartyTipDataContract { InternalUID = stored.InternalUID, Id = t.Id, Title = t.Title, TipDescription = t.TipDescription, DefaultLanguage = t.DefaultLanguage, ActivationState = t.ActivationState, ByCompany = t.ByCompany, ByMarketplace = t.ByMarketplace, ByResource = t.ByResource, TipCompanyIds = t.TipCompanyIds, TipMarketplaceIds = t.TipMarketplaceIds, TipResource = t.TipResource };
+                    response.UpdatedEntities.Add(t);
+                    Touch(t.Id);
+                }
+                foreach (SmartyTipCreateDataContract t in request.EntitiesToCreate ?? Enumerable.Empty<SmartyTipCreateDataContract>())
+                {
+                    t.Id = ++lastId;
+                    tips.Add(new SmartyTipDataContract { InternalUID = Guid.NewGuid(), Id = t.Id, Title = t.Title, TipDescription = t.TipDescription, DefaultLanguage = t.DefaultLanguage, ActivationState = t.ActivationState, ByCompany = t.ByCompany, ByMarketplace = t.ByMarketplace, ByResource = t.ByResource, TipCompanyIds = t.TipCompanyIds, TipMarketplaceIds = t.TipMarketplaceIds, TipResource = t.TipResource });
+                    response.CreatedEntities.Add(t);
+                    Touch(t.Id);
+                }
+            }
+            return response;
+        }
+
+        public InitSmartyTipManagementModelResponseMessage InitSmartyTipManagementModel(InitSmartyTipManagementModelRequestMessage request)
+        {
+            lock (types)
+                return new InitSmartyTipManagementModelResponseMessage
+                {
+                    MatchingResult = TipRows(request.InitialSearchParameters),
+                    SearchCriteria = request.InitialSearchParameters,
+                    BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+                };
+        }
+
+        public SmartyTipIndexedSearchResponseMessage SmartyTipIndexedSearch(SmartyTipIndexedSearchRequestMessage request)
+        {
+            lock (types)
+                return new SmartyTipIndexedSearchResponseMessage { QueryResult = TipRows(request.QueryParameters) };
         }
 
         public InitAdZoneEditModelResponseMessage InitAdZoneEditModel(InitAdZoneEditModelRequestMessage request)
@@ -153,12 +241,14 @@ namespace ServiceHost.Community
                     AdInstanceDataContract stored = Find(instances, s => s.Id, i.Id);
                     instances[instances.IndexOf(stored)] = Instance(stored.InternalUID, i.Id, i.Name, i.Description, i.Content, i.TargetURL, i.ZoneId, i.TypeId, i.CampaignId, i.ActivationState, i.TargetCompaniesIds);
                     response.UpdatedEntities.Add(i);
+                    Touch(i.Id);
                 }
                 foreach (AdInstanceCreateDataContract i in request.EntitiesToCreate ?? Enumerable.Empty<AdInstanceCreateDataContract>())
                 {
                     i.Id = ++lastId;
                     instances.Add(Instance(Guid.NewGuid(), i.Id, i.Name, i.Description, i.Content, i.TargetURL, i.ZoneId, i.TypeId, i.CampaignId, i.ActivationState, i.TargetCompaniesIds));
                     response.CreatedEntities.Add(i);
+                    Touch(i.Id);
                 }
             }
             return response;
@@ -248,6 +338,85 @@ namespace ServiceHost.Community
             {
                 InternalUID = t.InternalUID, Id = t.Id, Name = t.Name, Format = t.Format, DisplayTextOnly = t.DisplayTextOnly, ActivationState = t.ActivationState,
             })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        // The zones that match the criteria (every word typed in the name, the name's pattern with % for any text, the width and
+        // height bounds, state, the pattern of the name of a type the zone allows), ordered by name, by width or the last modified
+        // first, in the rows asked for (from 1).
+        private static CustomListDataContract<AdZoneSearchQueryResultSetDataContract> ZoneRows(AdZoneSearchQueryParametersDataContract c)
+        {
+            c = c ?? new AdZoneSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            IEnumerable<AdZoneDataContract> found = zones.Where(z => words.All((z.Name ?? string.Empty).ToLowerInvariant().Contains)
+                && (c.Name == null || Like(z.Name, c.Name))
+                && (c.MinimumWidth == null || z.Width >= c.MinimumWidth) && (c.MaximumWidth == null || z.Width <= c.MaximumWidth)
+                && (c.MinimumHeight == null || z.Height >= c.MinimumHeight) && (c.MaximumHeight == null || z.Height <= c.MaximumHeight)
+                && (c.State == null || z.ActivationState == c.State)
+                && (c.AllowedTypes == null || (z.AllowedTypesIds ?? Enumerable.Empty<long>()).Any(id => types.Any(t => t.Id == id && Like(t.Name, c.AllowedTypes)))));
+            string order = (c.OrderParam ?? AdZoneSearchOrderParamDataContract.ModifiedDateDesc).ToString();
+            bool desc = order.EndsWith("DESC", StringComparison.OrdinalIgnoreCase);
+            List<AdZoneDataContract> all = (order.StartsWith("Name") ? (desc ? found.OrderByDescending(z => z.Name) : found.OrderBy(z => z.Name))
+                : order.StartsWith("Width") ? (desc ? found.OrderByDescending(z => z.Width) : found.OrderBy(z => z.Width))
+                : found.OrderByDescending(z => modified.IndexOf(z.Id))).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<AdZoneSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(z => new AdZoneSearchQueryResultSetDataContract
+            {
+                InternalUID = z.InternalUID, Id = z.Id, Name = z.Name, Width = z.Width, Height = z.Height, ActivationState = z.ActivationState,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        // The instances of the campaign asked for that match the criteria (every word typed in the name or content, the patterns
+        // of the name, content, target address and category, state), ordered by name or the last modified first, in the rows asked
+        // for (from 1).
+        private static CustomListDataContract<AdInstanceByCampaignIndexedSearchQueryResultSetDataContract> InstanceRows(AdInstanceByCampaignIndexedSearchQueryParametersDataContract c)
+        {
+            c = c ?? new AdInstanceByCampaignIndexedSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            IEnumerable<AdInstanceDataContract> found = instances.Where(i => i.CampaignId == c.CampaignId
+                && words.All(w => ((i.Name ?? string.Empty) + " " + (i.Content ?? string.Empty)).ToLowerInvariant().Contains(w))
+                && (c.Name == null || Like(i.Name, c.Name)) && (c.Content == null || Like(i.Content, c.Content))
+                && (c.TargetURL == null || Like(i.TargetURL, c.TargetURL)) && (c.TargetCategory == null || Like(i.TargetCategoryCode, c.TargetCategory))
+                && (c.State == null || i.ActivationState == c.State));
+            string order = (c.OrderParam ?? AdInstanceByCampaignIndexedSearchOrderParamDataContract.CreationDateDesc).ToString();
+            List<AdInstanceDataContract> all = (order.StartsWith("Name") ? (order.EndsWith("Desc", StringComparison.OrdinalIgnoreCase) ? found.OrderByDescending(i => i.Name) : found.OrderBy(i => i.Name))
+                : found.OrderByDescending(i => modified.IndexOf(i.Id))).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<AdInstanceByCampaignIndexedSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(i => new AdInstanceByCampaignIndexedSearchQueryResultSetDataContract
+            {
+                InternalUID = i.InternalUID, Id = i.Id, Name = i.Name, Content = i.Content, TargetURL = i.TargetURL, TargetCategory = i.TargetCategoryCode, ActivationState = i.ActivationState,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        // The smarty tips that match the criteria (every word typed in the title or a description, the patterns of the title and of a
+        // description, a description in the language asked for, state), ordered by title or the last modified first, in the rows asked
+        // for (from 1); a row shows the tip's description in its default language and the languages it has one in.
+        private static CustomListDataContract<SmartyTipIndexedSearchQueryResultSetDataContract> TipRows(SmartyTipIndexedSearchQueryParametersDataContract c)
+        {
+            c = c ?? new SmartyTipIndexedSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            Func<SmartyTipDataContract, IEnumerable<MultiLanguageDataContractValue<string>>> texts = t => t.TipDescription ?? Enumerable.Empty<MultiLanguageDataContractValue<string>>();
+            IEnumerable<SmartyTipDataContract> found = tips.Where(t => words.All(w => ((t.Title ?? string.Empty) + " " + string.Join(" ", texts(t).Select(d => d.Value))).ToLowerInvariant().Contains(w))
+                && (c.Title == null || Like(t.Title, c.Title)) && (c.TipDescription == null || texts(t).Any(d => Like(d.Value, c.TipDescription)))
+                && (c.LanguageCode == null || texts(t).Any(d => d.Language == c.LanguageCode)) && (c.State == null || t.ActivationState == c.State));
+            string order = (c.OrderParam ?? SmartyTipIndexedSearchOrderParamDataContract.LastModified).ToString();
+            List<SmartyTipDataContract> all = (order.StartsWith("Title") || order == "Name" ? (order.EndsWith("DESC") ? found.OrderByDescending(t => t.Title) : found.OrderBy(t => t.Title))
+                : found.OrderByDescending(t => modified.IndexOf(t.Id))).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<SmartyTipIndexedSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(t => new SmartyTipIndexedSearchQueryResultSetDataContract
+            {
+                InternalUID = t.InternalUID, Id = t.Id, Title = t.Title, State = t.ActivationState,
+                TipDescription = texts(t).Where(d => d.Language == t.DefaultLanguage).Select(d => d.Value).FirstOrDefault() ?? texts(t).Select(d => d.Value).FirstOrDefault(),
+                Languages = string.Join(", ", texts(t).Select(d => d.Language)),
+            })) { HasMoreEntities = all.Count > first - 1 + count };
+        }
+
+        // Whether the text matches the pattern, % standing for any text (letter case aside).
+        private static bool Like(string text, string pattern)
+        {
+            return Regex.IsMatch(text ?? string.Empty, "^" + string.Join(".*", pattern.Split('%').Select(Regex.Escape)) + "$", RegexOptions.IgnoreCase);
         }
 
         private static T Find<T>(List<T> store, Func<T, long> id, long key)

@@ -16,7 +16,12 @@
 // way (their CUD, get by id); the administrative user edit's and display's inits answer the one of their id (none on Create), the
 // display's with its user (the users are kept by id too: their CUD) and its company (the companies stand-in's). The search of the
 // companies an administrative user can be given answers the companies stand-in's companies whose name or code holds the text
-// between the quick search's wildcards, in the window asked. The backend's other operations answer empty.
+// between the quick search's wildcards, in the window asked. The user accesses (a user's sign-in name, its dates and delegation)
+// are kept in memory by id the same way (their CUD); the user access detail's init answers the one of its id (none for an id not
+// stored) as the access shown and the access in edit. The user display's init answers the user of its id (none for an id not
+// stored), its code, its accesses (the user accesses of that user) and its memberships (with their companies, the companies
+// stand-in's). Blocking or unblocking a user sets the blocked flag (and the unblock date) of the stored user of that code, and
+// answers whether there was one. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -34,6 +39,7 @@ namespace ServiceHost.Community
         private static readonly Dictionary<long, PasswordPolicyDataContract> passwordPolicies = new Dictionary<long, PasswordPolicyDataContract>();
         private static readonly Dictionary<long, MembershipDataContract> memberships = new Dictionary<long, MembershipDataContract>();
         private static readonly Dictionary<long, UserDataContract> users = new Dictionary<long, UserDataContract>();
+        private static readonly Dictionary<long, UserAccessDataContract> userAccesses = new Dictionary<long, UserAccessDataContract>();
 
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
@@ -276,6 +282,79 @@ namespace ServiceHost.Community
                         response.UpdatedEntities.Add(users[user.Id.Value] = CopyOf<UserDataContract>(user));
             }
             return response;
+        }
+
+        public CUDUserAccessResponseMessage CUDUserAccess(CUDUserAccessRequestMessage request)
+        {
+            var response = new CUDUserAccessResponseMessage { CreatedEntities = new CustomListDataContract<UserAccessCreateDataContract>(), UpdatedEntities = new CustomListDataContract<UserAccessUpdateDataContract>() };
+            lock (gate)
+            {
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    userAccesses.Remove(id);
+                foreach (UserAccessCreateDataContract access in request.EntitiesToCreate?.Items ?? Enumerable.Empty<UserAccessCreateDataContract>())
+                {
+                    access.Id = userAccesses.Count == 0 ? 1 : userAccesses.Keys.Max() + 1;
+                    userAccesses[access.Id] = CopyOf<UserAccessDataContract>(access);
+                    response.CreatedEntities.Add(access);
+                }
+                foreach (UserAccessUpdateDataContract access in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<UserAccessUpdateDataContract>())
+                {
+                    userAccesses[access.Id] = CopyOf<UserAccessDataContract>(access);
+                    response.UpdatedEntities.Add(access);
+                }
+            }
+            return response;
+        }
+
+        public InitUserAccessDetailModelResponseMessage InitUserAccessDetailModel(InitUserAccessDetailModelRequestMessage request)
+        {
+            UserAccessDataContract access = null;
+            lock (gate)
+                if (request.Id.HasValue)
+                    userAccesses.TryGetValue(request.Id.Value, out access);
+            return new InitUserAccessDetailModelResponseMessage { UserAccess = access, UserAccessInEdit = access };
+        }
+
+        public BlockOrUnlockUserResponseMessage BlockOrUnlockUser(BlockOrUnlockUserRequestMessage request)
+        {
+            lock (gate)
+            {
+                UserDataContract user = users.Values.FirstOrDefault(u => u.Code != null && u.Code == request.UserCode);
+                if (user == null)
+                    return new BlockOrUnlockUserResponseMessage { Success = false };
+                user.IsBlocked = request.IsBlocked;
+                user.AccessUnlockDate = request.IsBlocked ? null : request.UnlockDate;
+                return new BlockOrUnlockUserResponseMessage { Success = true };
+            }
+        }
+
+        public InitUserDisplayModelResponseMessage InitUserDisplayModel(InitUserDisplayModelRequestMessage request)
+        {
+            UserDataContract user;
+            List<UserAccessDataContract> accesses;
+            List<MembershipDataContract> userMemberships;
+            lock (gate)
+            {
+                if (!users.TryGetValue(request.Id, out user))
+                    return new InitUserDisplayModelResponseMessage();
+                accesses = userAccesses.Values.Where(a => a.UserId == request.Id).OrderBy(a => a.Id).ToList();
+                userMemberships = memberships.Values.Where(m => m.UserId == request.Id).OrderBy(m => m.Id).ToList();
+            }
+            var companies = new CompaniesService();
+            return new InitUserDisplayModelResponseMessage
+            {
+                UserToDisplay = user,
+                CurrentUserCode = user.Code,
+                UserAccessList = new CustomListDataContract<UserAccessGetByUserCodeQueryResultSetDataContract>(accesses.Select(a => new UserAccessGetByUserCodeQueryResultSetDataContract
+                {
+                    InternalUID = Guid.NewGuid(), Id = a.Id, Username = a.UserName, UserDisplayName = user.DisplayName, AccessType = a.AccessType, StartDate = a.StartDate, EndDate = a.EndDate,
+                })),
+                MembershipsToDisplay = new CustomListDataContract<MembershipDetailGetByUserQueryResultSetDataContract>(userMemberships.Select(m =>
+                {
+                    var company = companies.InitCompanyDisplayModel(new AlneDex.Services.Community.Contracts.Companies.InitCompanyDisplayModelRequestMessage { CompanyId = m.CompanyId }).CompanyToDisplay;
+                    return new MembershipDetailGetByUserQueryResultSetDataContract { InternalUID = Guid.NewGuid(), MembershipID = m.Id, MembershipState = m.State, CompanyName = company?.Name, CompanyCode = company?.Code };
+                })),
+            };
         }
 
         public InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request)

@@ -15,6 +15,9 @@ namespace AlneDex.Services.Community.Contracts.Users
         GetUserByUserCodeResponseMessage GetUserByUserCode(GetUserByUserCodeRequestMessage request);
 
         [OperationContract]
+        GetUserNameByCodeResponseMessage GetUserNameByCode(GetUserNameByCodeRequestMessage request);
+
+        [OperationContract]
         LoadCommunityUserContextResponseMessage LoadCommunityUserContext(LoadCommunityUserContextRequestMessage request);
 
         [OperationContract]
@@ -172,6 +175,18 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         InitMembershipAdministrativeUserDisplayModelResponseMessage InitMembershipAdministrativeUserDisplayModel(InitMembershipAdministrativeUserDisplayModelRequestMessage request);
+
+        [OperationContract]
+        BlockOrUnlockUserResponseMessage BlockOrUnlockUser(BlockOrUnlockUserRequestMessage request);
+
+        [OperationContract]
+        UserAccessLoggingGetByUserCodeResponseMessage UserAccessLoggingGetByUserCode(UserAccessLoggingGetByUserCodeRequestMessage request);
+
+        [OperationContract]
+        InitUserDisplayModelResponseMessage InitUserDisplayModel(InitUserDisplayModelRequestMessage request);
+
+        [OperationContract]
+        InitUserAccessDetailModelResponseMessage InitUserAccessDetailModel(InitUserAccessDetailModelRequestMessage request);
 
         [OperationContract]
         InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request);

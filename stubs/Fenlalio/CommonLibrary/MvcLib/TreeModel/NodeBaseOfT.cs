@@ -18,8 +18,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             IsEnabled = true;
         }
 
-        public virtual INodeIdentifier NodeId { get; set; }
-
         public INode ParentNode { get; set; }
 
         public INodeValidator Validator { get; set; }
@@ -35,6 +33,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper MaxValue => ((object)this as ValueNodes.DecimalValueNode)?.MaxValue;
 
         public List<T> ChildNodes => childNodes;
+
+        // The nodes it holds, as the company feedback review reads a list's documents (its Value's Value).
+        public List<T> Value => childNodes;
 
         public int ChildNodesCount => childNodes.Count;
 

@@ -77,6 +77,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The names the procedure documents catalog management screen reads them under: first/next (its 0) and the page numbers (its 1).
         FirstNext = Normal,
         PageNumbers = Pagination,
+        // ... and the ad zone management screen's name of its 1 (its 0 is PageNumbers).
+        Navigator = Normal,
+        // ... and the ad instance management screen's: the rows read from the database page by page (its 0, under both spellings)
+        // and the live list (its 1).
+        DataBase = Normal,
+        Database = Normal,
+        Live = Pagination,
+        // ... and the smarty tip management screen's: the rows as data read by the page (its 0) and the server's pages (its 1).
+        Json = Normal,
+        Server = Pagination,
+        // ... and the TSA rules management screen's: the classic list (its 0) and the numbered pages (its 1).
+        ClassicList = Normal,
+        GoogleStyle = Pagination,
         // ... and the e-mail template management screen's: its 0 and its 1.
         traditional = Normal,
         stepped = Pagination,
@@ -90,6 +103,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Buttons = Pagination,
         Standard = Normal,
         Responsive = Pagination,
+        // ... and the community event subscription management's: its 0 (the page indexes) and its 1 (next/previous), and its
+        // query builder grid's.
+        CompleteWithPagesIndexes = Normal,
+        NextPrev = Pagination,
+        Style1 = Normal,
+        Style2 = Pagination,
         // ... and the email content management screen's: its 0 and its 1.
         Default = Normal,
         VGPaginator = Pagination,
@@ -206,6 +225,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Numbers = Normal,
         // ... and the contract notice management's: its page numbers (its 0) and its arrows (its 1).
         Numeric = Normal,
-        Arrows = Pagination
+        Arrows = Pagination,
+        // ... and the evaluation sheet management's: its previous and next buttons (its 0) and its list of page numbers (its 1).
+        ForwardAndBackwardButtons = Normal,
+        NumberList = Pagination
     }
 }
