@@ -22,10 +22,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // A membership that gives full administration (the administrative user edit's ticked box).
         [EnumMember]
         Full,
-        // The community administrator's mode: acting for the company it chooses.
-        COMMUNITY = InAdminMode,
         // The values that part 004's SupportData files name.
         [EnumMember]
-        PreMode
+        PreMode,
+        // The community administrator's mode: acting for the company it chooses.
+        COMMUNITY = InAdminMode,
     }
 }
