@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

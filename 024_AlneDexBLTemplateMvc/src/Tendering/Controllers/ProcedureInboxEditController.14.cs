@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureInboxEditController : ProcedureInboxEditControllerGenerated
+    public partial class ProcedureInboxEditController : ProcedureInboxEditControllerGenerated
     {
         /// <summary>
         /// Decides whether an envelope may be opened: yes when its phase has no earlier phase for

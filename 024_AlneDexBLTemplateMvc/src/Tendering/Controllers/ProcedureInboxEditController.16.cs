@@ -33,7 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
 	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.ProcedureProfile;
-	using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;	   
+	using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;	   
 
 
     public partial class ProcedureInboxEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureInboxEditControllerGenerated

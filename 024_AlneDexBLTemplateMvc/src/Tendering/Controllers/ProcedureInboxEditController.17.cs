@@ -1,5 +1,3 @@
-using AlneDex.BLTemplate.Mvc.ProjectConfig;
-using AlneDex.BLTemplate.Mvc.ProjectConfig.CustomMvcActionInvoker;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -51,7 +51,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// <summary>
     /// The ProcedureInboxEditController.
     /// </summary>
-    public class ProcedureInboxEditController : ProcedureInboxEditControllerGenerated
+    public partial class ProcedureInboxEditController : ProcedureInboxEditControllerGenerated
     {
         /// <summary>
         /// The ShowHideActions.

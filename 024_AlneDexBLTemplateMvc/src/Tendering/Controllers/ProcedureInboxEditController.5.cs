@@ -15,7 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Partial-update actions for the procedure inbox. Each one writes its HTML fragment straight
     /// to the response writer and returns an EmptyResult, so no view is rendered afterwards.
     /// </summary>
-    public class ProcedureInboxEditController : ProcedureInboxEditControllerGenerated
+    public partial class ProcedureInboxEditController : ProcedureInboxEditControllerGenerated
     {
         protected override ActionResult RemoveNonComplianceInternal()
         {

@@ -17,7 +17,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.LocalEvents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientEvents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.ProcedureInboxEditViews.Generated;

@@ -17,7 +17,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts.Community;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling.Exceptions;
-using ViewElementsConstants = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Constants;
 using AlneDex.Services.Marketplace.Contracts.RolesAndPermissions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Forms;
 using AlneDex.ProcurementProcedureProfile.Engine.Contracts;
@@ -38,7 +37,7 @@ using System.Data;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.Archive.Client;
 using AlneDex.Services.Marketplace.Contracts.RolesAndPermissions.CommonCompanyRoles;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.SOA.Exceptions;
 
@@ -46,7 +45,7 @@ using Fenlalio.CommonLibrary.SOA.Exceptions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureInboxEditController : ProcedureInboxEditControllerGenerated
+    public partial class ProcedureInboxEditController : ProcedureInboxEditControllerGenerated
     {
         #region ActionMethods
 

@@ -7,10 +7,7 @@ using Fenlalio.CommonLibrary.MvcBase.Authorization;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Indexes;
-using AlneDex.BLTemplate.Mvc.Tendering.Shared;
 using AlneDex.Mvc.Community.Resolver;
-using AlneDex.BLTemplate.Mvc.Solutions;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using System.Web.Mvc;
 

@@ -8,10 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Indexes;
-using AlneDex.BLTemplate.Mvc.Tendering.Shared;
 using AlneDex.Mvc.Community.Resolver;
-using AlneDex.BLTemplate.Mvc.Solutions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -4,10 +4,7 @@ using Fenlalio.CommonLibrary.MvcBase.Authorization;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Indexes;
-using AlneDex.BLTemplate.Mvc.Tendering.Shared;
 using AlneDex.Mvc.Community.Resolver;
-using AlneDex.BLTemplate.Mvc.Solutions;
 using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

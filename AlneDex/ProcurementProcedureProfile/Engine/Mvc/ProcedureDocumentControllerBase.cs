@@ -3,15 +3,68 @@
 // rebuilt, so the screen stays on the step it was given.
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 {
+    using System.IO;
+    using System.Text;
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers;
+    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Models;
 
     public abstract class ProcedureDocumentControllerBase<TModel> : ProcedureDocumentControllerBaseBase<TModel> where TModel : MVCInstanceModelBase, INode
     {
         // Opens the given step of the instance: this screen is the step's screen, so there is nowhere else to go.
         protected void RedirectToStep(StepMetaDataModel step)
         {
+        }
+
+        // Shows the step's action buttons that the step allows and hides the others: the engine's steps and their actions are not
+        // rebuilt, so a screen keeps the buttons it has.
+        protected virtual void ShowHideActions()
+        {
+        }
+
+        // The approval area: the engine's approval task include, shown while the step waits on an approval task (the task approval
+        // key names it); with no task it is hidden.
+        protected virtual MVCViewInclude<ApprovalTaskEditController, ApprovalTaskEditModel, TModel> InitializeApprovalArea()
+        {
+            bool hasTask = TaskApprovalModelKey != null && TaskApprovalModelKey.HasValue && !string.IsNullOrEmpty(TaskApprovalModelKey.Value);
+            return new MVCViewInclude<ApprovalTaskEditController, ApprovalTaskEditModel, TModel>
+            {
+                Controller = this,
+                Id = "ApprovalArea",
+                IsVisible = new BooleanValueWrapper(hasTask),
+            };
+        }
+
+        // Before the approval task is accepted: the screen may refuse it.
+        public virtual bool OnBeforeAcceptApprovalTask(UserTaskModel approvalTask)
+        {
+            return true;
+        }
+
+        // After the approval task was accepted (workflowEnded: the approval's workflow has no step left).
+        public virtual void OnAfterAcceptApprovalTask(UserTaskModel approvalTask, bool workflowEnded)
+        {
+        }
+
+        // The printed version of the document: its print elements as an HTML page.
+        protected virtual byte[] PrintVersion()
+        {
+            using (var text = new StringWriter())
+            {
+                using (var writer = new HtmlTextWriter(text))
+                {
+                    foreach (MVCViewElement element in PrintElements)
+                        element?.Render(writer);
+                }
+                return Encoding.UTF8.GetBytes(text.ToString());
+            }
         }
     }
 }

@@ -36,7 +36,6 @@ using Fenlalio.CommonLibrary.PDFrm.Exceptions;
 using Fenlalio.CommonLibrary.Service;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

@@ -39,7 +39,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Contracts.BusinessEntities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Checklist.MetaModel;
-using BLTemplate.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 

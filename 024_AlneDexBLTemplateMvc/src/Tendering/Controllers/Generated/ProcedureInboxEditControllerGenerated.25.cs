@@ -31,7 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Tendering.Contract.APIs;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using LabelDefinitions = AlneDex.Mvc.Marketplace.Tendering.Models.LabelDefinitions;
 
     public abstract partial class ProcedureInboxEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureInboxEditModel>
     {

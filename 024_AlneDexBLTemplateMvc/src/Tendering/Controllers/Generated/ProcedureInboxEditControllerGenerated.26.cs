@@ -14,55 +14,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureInboxEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureInboxEditModel>
 	{
         
-		/// <summary>
-		/// Defines backing field for _tblProcedureInboxSummaryTable ViewElement
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblProcedureInboxSummaryTable;
 
-		/// <summary>
-		/// Defines backing field for _tblProcedureInboxSummaryTableTrRow1 ViewElement
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblProcedureInboxSummaryTableTrRow1;
 
-		/// <summary>
-		/// Defines backing field for _tblProcedureInboxSummaryTableTrRow1TdCell1Image ViewElement
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblProcedureInboxSummaryTableTrRow1TdCell1Image;
 
-		/// <summary>
-		/// Defines backing field for _imgProcedureInboxSummaryImage ViewElement
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage _imgProcedureInboxSummaryImage;
 
-		/// <summary>
-		/// Defines backing field for _tblProcedureInboxSummaryTableTrRow1TdCell1Title ViewElement
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblProcedureInboxSummaryTableTrRow1TdCell1Title;
 
-		/// <summary>
-		/// Defines backing field for _spnProcedureInboxSummaryTitle ViewElement
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnProcedureInboxSummaryTitle;
 
-		/// <summary>
-		/// Defines backing field for _tblProcedureInboxSummaryTableTrRow2 ViewElement
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblProcedureInboxSummaryTableTrRow2;
 
-		/// <summary>
-		/// Defines backing field for _tblProcedureInboxSummaryTableTrRow2TdCell1 ViewElement
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblProcedureInboxSummaryTableTrRow2TdCell1;
 
-		/// <summary>
-		/// Defines backing field for _divProcedureSummaryDataView ViewElement
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divProcedureSummaryDataView;
 
-		/// <summary>
-		/// Defines backing field for _divProcedureSummaryDataViewRptAllProceduresSummary ViewElement
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _divProcedureSummaryDataViewRptAllProceduresSummary;
     
 		/// <summary>
 		/// Initializes _tblProcedureInboxSummaryTableTrRow1 instance.

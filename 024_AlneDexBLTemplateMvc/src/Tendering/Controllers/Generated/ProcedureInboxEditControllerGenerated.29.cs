@@ -20,18 +20,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Models;
     using AlneDex.ProcurementProcedureProfile.Engine;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using Filters;
     using AlneDex.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Archive.Client;
     using AlneDex.Archive.Azure.Storage;
-    using Responses;
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.CommonBusiness.MetaModels.Entities;
     using AlneDex.Mvc.Community.Models;
-    using ProfileModels;
     using AlneDex.ReferenceData.Mvc.Client.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -50,14 +50,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             ProcedureInboxEditModel>
         
     {																																				
-        /// <remarks/>
-        protected MVCViewDiv _divApprovalArea;
             
-        /// <remarks/>
-        protected MVCViewDiv _divToolbarPlaceHolderDiv;
             
-        /// <remarks/>
-        protected MVCViewToolBarWidget<ProcedureInboxEditControllerGenerated.ToolBarEnum> _tbToolBarPlaceHolder;
             
         #region EnvelopesLeftArea.InboxEnvelopesItem.Envelopes.Row2.ReplyName GENERATED CODE
 

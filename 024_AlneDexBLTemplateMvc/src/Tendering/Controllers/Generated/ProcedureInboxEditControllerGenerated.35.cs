@@ -1,8 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.BLTemplate.Mvc.Tendering.InternalContracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.GlobalExtensions;
     using AlneDex.BusinessItemLibrary.MVC.Models.Common;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.ProcurementProcedureDocuments.MetaModel.Models;
@@ -24,45 +22,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Generated class containing the necessary code for the correct execution of a controller used for implementing the
     /// ProcedureInboxEdit UI screen. This file should not me modified.
     /// </summary>
-    public abstract class ProcedureInboxEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureInboxEditModel>
+    public abstract partial class ProcedureInboxEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureInboxEditModel>
     {
         #region Private Fields
         
-        private Nullable<ProcedureInboxEditPerspectiveEnum> _currentPerspective;
-        private Nullable<ProcedureInboxEditInitActionEnum> _currentInitAction;
-        private Nullable<ProcedureInboxEditPerspectiveEnum> _givenPerspective;
-        private string _updateDocUniqueIdentifier;
-        private Nullable<long> _updatePhaseId;
-        private string _viewDocUniqueIdentifier;
-        private Nullable<long> _viewPhaseId;
-        private Nullable<long> _removeNonComplianceId;
-        private Nullable<int> _removeNonComplianceNonComplianceIndex;
-        private Nullable<long> _removeNonComplianceEnvelopeId;
-        private Nullable<int> _removeNonComplianceEnvelopeIndex;
-        private Nullable<int> _removeNonCompliancePhaseIndex;
         #endregion
         
         #region Public Properties and Indexers
-        /// <summary>
-        /// Gets a value indicating the name of the view that should be rendered as result for this controller.
-        /// </summary>
-        public override string ViewName
-        {
-            get
-            {
-                return "~/Tendering/ProcedureInboxEdit.cshtml";
-            }
-        }
-        /// <summary>
-        /// Gets a value indicating the code of the UI screen implemented by this controller.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "10004306";
-            }
-        }
         #endregion
         #region Virtual, Wrapper and Template Methods for Controller
         /// <summary>

@@ -10,10 +10,10 @@ using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.ReferenceData.Mvc.Attributes;
-using Vortal.ReferenceData.Mvc.ClientAjaxManager;
-using Vortal.ReferenceData.Mvc.Manager;
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Mvc.Attributes;
+using Fenlalio.ReferenceData.Mvc.ClientAjaxManager;
+using Fenlalio.ReferenceData.Mvc.Manager;
+using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -32,7 +32,6 @@ using AlneDex.Services.Community.Contracts.DocumentBeingModified;
 using AlneDex.Services.Marketplace.Contracts.Common;
 
 using AlneDex.BLTemplate.Mvc.Tendering;
-using AlneDex.BLTemplate.Mvc.Tendering.Configuration;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 

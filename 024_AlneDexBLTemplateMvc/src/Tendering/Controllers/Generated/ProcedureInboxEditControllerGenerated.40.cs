@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ErrorHandler;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQueryGrid;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Sessions;
 using System.Web;

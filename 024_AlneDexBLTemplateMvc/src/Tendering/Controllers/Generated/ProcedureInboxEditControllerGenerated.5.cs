@@ -34,7 +34,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.Profile.MetaModels;
-using Vortal.BI.MvcLib.Controllers;
+using Fenlalio.BI.MvcLib.Controllers;
 using AlneDex.CommonBusiness.Initialization;
 using AlneDex.CommonBusiness.UserDocumentsMetaModels;
 using AlneDex.CommonBusiness.Mvc.Controllers;

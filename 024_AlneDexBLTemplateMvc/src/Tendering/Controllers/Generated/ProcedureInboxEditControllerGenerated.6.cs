@@ -20,13 +20,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Graphics;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Specialized;
 using Fenlalio.CommonLibrary.WebException.ExceptionBlock.Mapping.MVCExceptionBlock;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureInboxEditController;
+using static AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureInboxEditController;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Geners.Json;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureInboxEditController.Actions;
 
 
 

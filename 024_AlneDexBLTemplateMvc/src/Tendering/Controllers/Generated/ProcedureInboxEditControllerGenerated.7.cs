@@ -31,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcMessageHandler;
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.Mvc.Marketplace.Tendering;
-	using AlneDex.Mvc.Marketplace.Tendering.Ib.ItemModel;
+	using AlneDex.Mvc.Marketplace.Tendering.IB.ItemModel;
 	using AlneDex.Mvc.Marketplace.Tendering.IB.ItemModel;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Services.Archive.Contracts.Contracts;

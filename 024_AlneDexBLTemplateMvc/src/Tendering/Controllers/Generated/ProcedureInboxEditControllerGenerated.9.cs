@@ -34,26 +34,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureInboxEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureInboxEditModel>
     {
-        /// <summary>
-        /// ProcedureInboxEdit Controller area name 
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// Area
-        /// </summary> 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// ProcedureInboxEdit Controller Name 
-        /// </summary> 
-        public override string ControllerName
-        {
-            get { return "ProcedureInboxEdit"; }
-        }
 
         #region Element Initializes
 

@@ -31,7 +31,6 @@ using Fenlalio.ReferenceData.Mvc.ReferenceDataClient;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BLTemplate.DataBase;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager.Models.Metadata;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Discussions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.MetaModel;
 using AlneDex.Mvc;
 using AlneDex.Mvc.Controllers;
 using AlneDex.Services.Contracts;
@@ -38,7 +37,6 @@ using Fenlalio.CommonLibrary.Common.MessagingLib.Logging;
 using Fenlalio.CommonLibrary.Common.MessagingLib.Exceptions;
 using Fenlalio.CommonLibrary.TransferObjects;
 using Fenlalio.CommonLibrary.MvcLib.Utils.Serializer;
-using AlneDex.Marketplace.Domain;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Common.Utils;
 

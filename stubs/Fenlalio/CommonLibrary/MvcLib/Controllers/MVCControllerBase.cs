@@ -206,6 +206,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             => new StringValueWrapper(folderLabel ?? folderName);
 
         // A multilingual resource's text in the request's culture; the translator holds none, so the resource's key (its text).
+        // The language switch of the page: the signed-in user's language becomes the one given (a screen then reloads itself).
+        public virtual ActionResult SwitchLanguage(string languageCode)
+        {
+            CurrentUserContext.SwitchLanguage(languageCode);
+            return new EmptyResult();
+        }
+
         public string GetMultilingualResourceInCurrentCulture(string resourceKey) => Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(resourceKey) ?? resourceKey;
 
         // Rows of a grid page (the setting "DefaultGridPageSize").

@@ -132,6 +132,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
             return this.LanguageCode;
         }
 
+        // The user picks another language: the texts of the next pages are in it.
+        public void SwitchLanguage(string languageCode)
+        {
+            if (!string.IsNullOrEmpty(languageCode))
+                this.LanguageCode = languageCode;
+        }
+
         /// <summary>The context of this user's requests, for the application the config names (when it is one of ApplicationNamesEnum).</summary>
         public RequestMessageInfo GetRequestMessageInfo()
         {
